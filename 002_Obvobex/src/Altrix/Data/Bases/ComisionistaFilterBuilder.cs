@@ -1,0 +1,37 @@
+using System;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Model.Data;
+using TransactionManager = Obvobex.Altrix.Data.TransactionManager;
+
+namespace Obvobex.Altrix.Data.Bases
+{	
+	/// <summary>
+	/// This class is used to build query filters for searching data.
+	/// </summary>	
+	[CLSCompliant(true)]
+	public class ComisionistaFilterBuilder : SqlFilterBuilder<ComisionistaColumn>
+	{		
+		#region Constructors
+		
+		/// <summary>
+		/// Initializes a new instance of the ComisionistaFilterBuilder class.
+		/// </summary>
+		public ComisionistaFilterBuilder() : base() { }
+		
+		/// <summary>
+		/// Initializes a new instance of the ComisionistaFilterBuilder class.
+		/// </summary>
+		/// <param name="ignoreCase">case-insensitive if true</param>
+		public ComisionistaFilterBuilder(bool ignoreCase) : base(ignoreCase) {}
+		
+		/// <summary>
+		/// Initializes a new instance of the ComisionistaFilterBuilder class.
+		/// </summary>
+		/// <param name="ignoreCase">case-insensitive if true</param>
+		/// <param name="useAnd">Use AND to combine parts of the search criteria</param>
+		public ComisionistaFilterBuilder(bool ignoreCase, bool useAnd) : base(ignoreCase, useAnd) {}
+		
+		#endregion Constructors	
+	} // End Class	
+	
+} // End Namespace

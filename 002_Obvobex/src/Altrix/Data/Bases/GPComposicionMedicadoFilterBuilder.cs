@@ -1,0 +1,49 @@
+using System;
+using System.Data.SqlClient;
+using Obvobex.Altrix.Model;
+
+namespace Obvobex.Altrix.Data.Bases
+{
+	///<summary>
+	/// An instance of this class can be passed to the <see cref="GPComposicionMedicadoProviderBase.GetByFilter(TransactionManager,System.String,System.String)"/> method to filter query results.
+	/// </summary>
+	/// <remarks>
+	/// NOTE: Only complex SQL filter criteria, such as SQL 'IN', SQL 'OR', SQL 'BETWEEN', SQL 'LIKE' are supported.
+	/// For simple SQL filters (such as WHERE column = @ColumnValue AND column2 = @Column2Value),
+	/// use the GetByXyz methods in the generated DataProvider class for greater performance and type-safety.
+	///</remarks>
+	[System.CLSCompliant(true)]
+	public class GPComposicionMedicadoFilterBuilder : SqlFilterBuilder<GPComposicionMedicadoColumn>
+	{
+	
+	#region Constructors
+
+		///<summary>
+		///  Initializes a new instance of the <see cref="GPComposicionMedicadoFilterBuilder"/> class.
+		///</summary>
+		public GPComposicionMedicadoFilterBuilder() : base()
+		{
+		}
+		
+		///<summary>
+		///  Initializes a new instance of the <see cref="GPComposicionMedicadoFilterBuilder"/> class.
+		///</summary>
+		///<param name="ignoreCase"> if set to <c>true</c> [ignore case].</param>
+		public GPComposicionMedicadoFilterBuilder(bool ignoreCase) 
+		: base(ignoreCase)
+		{
+		}
+		
+		///<summary>
+		///  Initializes a new instance of the <see cref="GPComposicionMedicadoFilterBuilder"/> class.
+		///</summary>
+		///<param name="ignoreCase"> if set to <c>true</c> [ignore case].</param>
+		///<param name="useAnd"> if set to <c>true</c> [use and].</param>
+		public GPComposicionMedicadoFilterBuilder(bool ignoreCase, bool useAnd) 
+		: base(ignoreCase, useAnd)
+		{
+		}
+
+	#endregion
+	}
+}

@@ -1,0 +1,44 @@
+#region Using Directives
+
+using System;
+using Obvobex.Altrix.Model;
+
+#endregion Using Directives
+
+namespace Obvobex.Altrix.Data.Bases
+{
+	///<summary>
+	/// This class is used to filter the results from a SqlDataAdapter
+	///</summary>
+	[System.CLSCompliant(true)]
+	public class GPGranjaFilterBuilder : SqlFilterBuilder<GPGranjaColumn>
+	{
+		#region Constructors
+		///<summary>
+		/// Creates a new instance of the GPGranjaFilterBuilder class.
+		///</summary>
+		public GPGranjaFilterBuilder() : base(){}
+
+    	///<summary>
+		/// Creates a new instance of the GPGranjaFilterBuilder class.
+    	///</summary>
+    	///<remarks>
+		///The SQL 'LIKE' clause is used when you are using string fields, unless you
+		///explicitly state this in the constructor by setting IgnoreCase to false.
+		///</remarks> 
+    	///<param name="ignoreCase">if set to <c>false</c> then expressions are checked for case sensitivity.</param>
+		public GPGranjaFilterBuilder(bool ignoreCase) : base( ignoreCase ){}
+
+    	///<summary>
+		/// Creates a new instance of the GPGranjaFilterBuilder class.
+    	///</summary>
+    	///<remarks>
+		///The SQL 'LIKE' clause is used when you are using string fields, unless you
+		///explicitly state this in the constructor by setting IgnoreCase to false.
+		///</remarks> 
+    	///<param name="ignoreCase">if set to <c>false</c> then expressions are checked for case sensitivity.</param>
+    	///<param name="useAnd">if set to <c>false</c> then we use a SQL 'OR' clause when concatenating.</param>
+		public GPGranjaFilterBuilder(bool ignoreCase, bool useAnd) : base( ignoreCase, useAnd ){}
+		#endregion Constructors
+	}
+}

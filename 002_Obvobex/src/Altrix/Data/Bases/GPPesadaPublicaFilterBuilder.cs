@@ -1,0 +1,41 @@
+using System;
+using Obvobex.Altrix.Model;
+
+namespace Obvobex.Altrix.Data.Bases
+{	
+	/// <summary>
+	/// Represents the base class that the SQL-specific classes inherit from.
+	/// </summary>
+	[CLSCompliant(true)]
+	public class GPPesadaPublicaFilterBuilder : SqlFilterBuilder<GPPesadaPublicaColumn>
+	{
+		#region Constructors
+	
+		/// <summary>
+		/// Initializes a new instance of the <see cref="GPPesadaPublicaFilterBuilder"/> class.
+		/// </summary>		
+		public GPPesadaPublicaFilterBuilder()
+		{
+		}
+		
+		/// <summary>
+		/// Initializes a new instance of the <see cref="GPPesadaPublicaFilterBuilder"/> class.
+		/// </summary>
+		/// <param name="ignoreCase">Boolean that indicates whether or not to ignore case sensitivity (default is false).</param>
+		public GPPesadaPublicaFilterBuilder(bool ignoreCase) : base(ignoreCase)
+		{
+		}
+
+		/// <summary>
+		/// Initializes a new instance of the <see cref="GPPesadaPublicaFilterBuilder"/> class.
+		/// </summary>
+		/// <param name="ignoreCase">Boolean that indicates whether or not to ignore case sensitivity (default is false).</param>
+		/// <param name="useAnd">Boolean that indicates whether to use AND (default is false).</param>
+		public GPPesadaPublicaFilterBuilder(bool ignoreCase, bool useAnd) : base(ignoreCase, useAnd)
+		{
+		}
+		
+		#endregion
+	}
+
+}

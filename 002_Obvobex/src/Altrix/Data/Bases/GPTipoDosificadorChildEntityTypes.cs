@@ -1,0 +1,14 @@
+namespace Obvobex.Altrix.Data.Bases
+{
+	///<summary>
+	/// Enumerate the childs name properties
+	///</summary>
+	public enum GPTipoDosificadorChildEntityTypes
+	{
+		///<summary>
+		/// Represents the collection GPDosificadorCollection for table GP_Dosificador.
+		///</summary>
+		[ChildEntityType(typeof(Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.GPDosificador>))]
+		GPDosificadorCollection,
+	}
+}

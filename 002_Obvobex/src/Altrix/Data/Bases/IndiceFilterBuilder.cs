@@ -1,0 +1,44 @@
+using System;
+
+using Obvobex.Altrix.Data;
+using Obvobex.Altrix.Model;
+
+namespace Obvobex.Altrix.Data.Bases
+{
+	///<summary>
+	/// This class represents a strongly typed <c>Where</c> clause for the <c>Indice</c> table.
+	///</summary>
+	/// <remarks>
+	/// Make sure any property or method is decorated with <see cref="CLSCompliantAttribute"/>(<c>false</c>).
+	/// </remarks>
+	[CLSCompliant(true)]
+	public class IndiceFilterBuilder : SqlFilterBuilder<IndiceColumn>
+	{	
+		#region Constructors
+		
+		/// <summary>
+		///     Initializes a new instance of the <see cref="IndiceFilterBuilder"/> class.
+		/// </summary>
+		public IndiceFilterBuilder() : base() { }
+		
+		/// <summary>
+		///     Initializes a new instance of the <see cref="IndiceFilterBuilder"/> class.
+		/// </summary>
+		/// <param name="ignoreCase">
+		///     boolean value indicating if the filter should ignore character case. If true, where clause uses 'LIKE' instead of '='.
+		/// </param>
+		public IndiceFilterBuilder(bool ignoreCase): base(ignoreCase) { }
+		
+		/// <summary>
+		///     Initializes a new instance of the <see cref="IndiceFilterBuilder"/> class.
+		/// </summary>
+		/// <param name="ignoreCase">
+		///     boolean value indicating if the filter should ignore character case. If true, where clause uses 'LIKE' instead of '='.
+		/// </param>
+		/// <param name="useAnd">
+		///     boolean value indicating if the consecutive filters in the where clause should be applied with AND or OR.
+		/// </param>
+		public IndiceFilterBuilder(bool ignoreCase, bool useAnd): base(ignoreCase, useAnd) { }
+		#endregion	
+	} // end class
+} // end namespace

@@ -1,0 +1,15 @@
+namespace Obvobex.Altrix.Data.Bases
+{
+	/// <summary>
+	/// Enumemaración de Clases Derivadas de LineaCheckList.
+	/// </summary>
+	public enum LineaCheckListChildEntityTypes
+	{
+		
+		/// <summary>
+		/// Single CheckList record, the parent of this line.
+		/// </summary>
+		[ChildEntityType(typeof(Obvobex.Altrix.Model.CheckList))]
+		CheckList,
+	};
+}

@@ -1,0 +1,26 @@
+using System.Data.Common;
+using System.Data.SqlClient;
+using Obvobex.Altrix.Data;
+using Obvobex.Altrix.Model;
+
+namespace Obvobex.Altrix.Data.Bases
+{	
+	///<summary>
+	/// This class is the base class for any <see cref="MuestraProviderBase"/> implementation. It exposes predefined SQL query methods that you can use to get the data you need.
+	///</summary>
+	public class MuestraProviderBase : MuestraProviderBaseCore
+	{
+		#region Constructors
+		
+		/// <summary>
+		///  Initializes a new instance of the <see cref="MuestraProviderBase"/> class.
+		/// </summary>
+		/// <param name="connectionString"></param>
+		public MuestraProviderBase(string connectionString) : base(connectionString)
+		{
+		}
+	
+		#endregion
+		
+	} // end class
+} // end namespace

@@ -1,0 +1,27 @@
+namespace Obvobex.Altrix.Data.Bases
+{
+    /// <summary>
+    /// This class is meant to make it easier to work with the typed columns returned from the various
+    /// column enum methods.  These filters do NOT filter results but rather build an SQL where clause
+    /// that can be appended to a WHERE.
+    /// </summary>
+    [System.CLSCompliant(true)]
+    public class PlanFilterBuilder : SqlFilterBuilder<Obvobex.Altrix.Model.PlanColumn>
+    {
+        /// <summary>
+        /// Initialize the PlanFilterBuilder class with default values of ignoreCase=True and useAnd=True.
+        /// </summary>
+        public PlanFilterBuilder() : base() { }
+        /// <summary>
+        /// Initialize the PlanFilterBuilder class with default usesAnd = True.
+        /// </summary>
+        /// <param name="ignoreCase"></param>
+        public PlanFilterBuilder(bool ignoreCase) : base(ignoreCase) { }
+        /// <summary>
+        /// Initialize the PlanFilterBuilder class.
+        /// </summary>
+        /// <param name="ignoreCase"></param>
+        /// <param name="useAnd"></param>
+        public PlanFilterBuilder(bool ignoreCase, bool useAnd) : base(ignoreCase, useAnd) { }
+    }
+}

@@ -1,0 +1,435 @@
+using System;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Data;
+using System.Data;
+using System.Data.Common;
+
+namespace Obvobex.Altrix.Data.Bases
+{
+	///<summary>
+	/// This class is the base class for any <see cref="ProveedorProviderBase"/> implementation.
+	/// It exposes methods that retrieve or manipulate data, directly or indirectly by working on
+	/// collections of entities.
+	///</summary>
+	public partial class ProveedorProviderBaseCore : EntityProviderBase<Obvobex.Altrix.Model.Proveedor, Obvobex.Altrix.Model.ProveedorKey>
+	{		
+		#region Get By Index Functions
+		
+		#region GetByIdTransportista
+		
+		/// <summary>
+		///		Recupera una lista de tipo <see cref="Proveedor"/> consultando por 
+		///		el campo <c>IdTransportista</c> de la tabla.
+		/// </summary>
+		/// <param name="_idTransportista">
+		///			Campo <c>IdTransportista</c> contenido como un parámetro de esta función..
+		/// </param>
+		/// <remarks>
+		///		Específicamente, esta función busca en la tabla por el campo
+		///		<c>IdTransportista</c> y devuelve los elementos coincidentes
+		///		en una instancia de la clase <see cref="TList"/>.
+		/// </remarks>		
+		public Obvobex.Altrix.Model.TList<Proveedor> GetByIdTransportista(string _idTransportista)
+		{
+			// Passing a null transaction manager makes the query run outside any transaction.
+			return GetByIdTransportista(null,_idTransportista);
+		}
+		
+		/// <summary>
+		///		Recupera una lista de tipo <see cref="Proveedor"/> consultando por 
+		///		el campo <c>IdTransportista</c> de la tabla.
+		/// </summary>
+		/// <param name="_idTransportista">
+		///			Campo <c>IdTransportista</c> contenido como un parámetro de esta función..
+		/// </param>
+		/// <remarks>
+		///		Específicamente, esta función busca en la tabla por el campo
+		///		<c>IdTransportista</c> y devuelve los elementos coincidentes
+		///		en una instancia de la clase <see cref="TList"/>.
+		/// </remarks>		
+		public Obvobex.Altrix.Model.TList<Proveedor> GetByIdTransportista(TransactionManager transactionManager, string _idTransportista)
+		{
+			SqlDatabase database = new SqlDatabase(_connectionString);
+			
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "Proveedor_GetByIdTransportista");
+			Obvobex.Altrix.Model.TList<Proveedor> tmpCollection = new Obvobex.Altrix.Model.TList<Proveedor>();
+			
+			database.AddInParameter(commandWrapper, "@IdTransportista", System.Data.DbType.String, _idTransportista);			
+			// The requesting event fires before execution with the still-empty collection, so
+			// handlers may inspect or alter the command before it runs.
+			OnDataRequesting(new CommandEventArgs(commandWrapper, "GetByIdTransportista", tmpCollection));
+			IDataReader reader = null;
+			try
+			{
+				// A supplied transaction manager runs the reader on its connection and
+				// transaction; with null, the command runs on a connection of its own from the
+				// database object.
+				if(transactionManager != null)
+				{
+					reader = Utility.ExecuteReader(transactionManager, commandWrapper);
+				}
+				else
+				{
+					reader = Utility.ExecuteReader(database, commandWrapper);
+				}
+				Fill(reader, tmpCollection);
+				// The requested event fires only after Fill succeeds; if execution or reading
+				// throws, the finally block still closes the reader but no completion event is
+				// raised.
+				OnDataRequested(new CommandEventArgs(commandWrapper, "GetByIdTransportista", tmpCollection));
+			}
+			finally
+			{
+				// The reader is closed even when filling fails, so its connection is not left held
+				// open by an unread result set.
+				if(reader != null)
+					reader.Close();
+commandWrapper = null;				
+			}
+			
+			// No match yields an empty list, never null.
+			return tmpCollection;
+		} // End Get By Select Function
+		
+		#endregion GetByIdTransportista
+		
+		#endregion
+
+		#region Get By Foreign Key Functions
+		
+		#region GetByIdProveedor
+		
+		/// <summary>
+		///		Recupera un elemento concreto de tipo
+		///		<see cref="Proveedor"/> 
+		///     consultando por el índice principal de la tabla.
+		/// </summary>
+		/// <param name="_idProveedor">
+		///			Clave primaria <c>IdProveedor</c> contenida como un parámetro de esta función.
+		/// </param>
+		/// <remarks>
+		///		Específicamente, esta función busca en la tabla por campos de la
+		///		clave primaria de la tabla y devuelve el elemento coincidente
+		///		como una instancia de <see cref="Proveedor"/>.
+		/// </remarks>
+		public Proveedor GetByIdProveedor(TransactionManager transactionManager, string _idProveedor)
+		{
+			SqlDatabase database = new SqlDatabase(_connectionString);
+			
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "Proveedor_GetByIdProveedor");
+			Obvobex.Altrix.Model.TList<Proveedor> tmpCollection = new Obvobex.Altrix.Model.TList<Proveedor>();
+			
+			database.AddInParameter(commandWrapper, "@IdProveedor", System.Data.DbType.String, _idProveedor);			
+			OnDataRequesting(new CommandEventArgs(commandWrapper, "GetByIdProveedor", tmpCollection));
+			IDataReader reader = null;
+			try
+			{
+				if(transactionManager != null)
+				{
+					reader = Utility.ExecuteReader(transactionManager, commandWrapper);
+				}
+				else
+				{
+					reader = Utility.ExecuteReader(database, commandWrapper);
+				}
+				Fill(reader, tmpCollection);
+				OnDataRequested(new CommandEventArgs(commandWrapper, "GetByIdProveedor", tmpCollection));
+			}
+			finally
+			{
+				if(reader != null)
+					reader.Close();
+commandWrapper = null;				
+			}
+			// Retrieve first row
+			if(tmpCollection.Count == 1)
+			{
+				return tmpCollection[0];
+			}
+			else if(tmpCollection.Count == 0)
+			{
+				return null;
+			}
+			else
+			{
+				throw new DataException("Cannot find the unique instance of the class.");
+			}
+			
+		}
+		
+		#endregion GetByIdProveedor
+		
+		/// <summary>
+		///		Recupera un elemento concreto de tipo
+		///		<see cref="Proveedor"/> 
+		///     consultando por el índice principal de la tabla.
+		/// </summary>
+		/// <remarks>
+		///		Específicamente, esta función busca en la tabla por campos de la
+		///		clave primaria de la tabla y devuelve el elemento coincidente
+		///		como una instancia de <see cref="Proveedor"/>.
+		/// </remarks>
+		public override Obvobex.Altrix.Model.Proveedor Get(TransactionManager transactionManager, Obvobex.Altrix.Model.ProveedorKey key)
+		{
+			// Only the IdProveedor part of the key is used for the lookup.
+			return GetByIdProveedor(transactionManager, key.IdProveedor );
+		}
+		
+		#region GetByIdSysEmpresa
+		
+		/// <summary>
+		///		Recupera un elemento concreto de tipo
+		///		<see cref="Proveedor"/> 
+		///     consultando por el índice clave externa
+		///		<c>FK_Proveedor_SysEmpresa</c>.
+		/// </summary>
+		/// <param name="_idSysEmpresa">
+		///			Clave externa <c>IdSysEmpresa</c> contenida como un parámetro de esta función.
+		/// </param>
+		/// <remarks>
+		///		Específicamente, esta función busca en la tabla por campos de la
+		///		clave externa definida por <c>FK_Proveedor_SysEmpresa</c> y devuelve
+		///		el elemento coincidente como una instancia de <see cref="Proveedor"/>.
+		/// </remarks>
+		public Proveedor GetByIdSysEmpresa(TransactionManager transactionManager, long _idSysEmpresa)
+		{
+			SqlDatabase database = new SqlDatabase(_connectionString);
+			
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "Proveedor_GetByIdSysEmpresa");
+			Obvobex.Altrix.Model.TList<Proveedor> tmpCollection = new Obvobex.Altrix.Model.TList<Proveedor>();
+			
+			database.AddInParameter(commandWrapper, "@IdSysEmpresa", System.Data.DbType.Int64, _idSysEmpresa);			
+			OnDataRequesting(new CommandEventArgs(commandWrapper, "GetByIdSysEmpresa", tmpCollection));
+			IDataReader reader = null;
+			try
+			{
+				if(transactionManager != null)
+				{
+					reader = Utility.ExecuteReader(transactionManager, commandWrapper);
+				}
+				else
+				{
+					reader = Utility.ExecuteReader(database, commandWrapper);
+				}
+				Fill(reader, tmpCollection);
+				OnDataRequested(new CommandEventArgs(commandWrapper, "GetByIdSysEmpresa", tmpCollection));
+			}
+			finally
+			{
+				if(reader != null)
+					reader.Close();
+
+commandWrapper = null;				
+			}
+			// Retrieve first row
+			if(tmpCollection.Count == 1)
+			{
+				return tmpCollection[0];
+			}
+			else if(tmpCollection.Count == 0)
+			{
+				return null;
+			}
+			else
+			{
+				throw new DataException("Cannot find the unique instance of the class.");
+			}
+			
+		}
+		
+		#endregion GetByIdSysEmpresa
+		
+		#endregion
+		
+		
+		#region custom methodsProveedor funcionalidades
+		
+		#region GetByItem
+		
+		public Obvobex.Altrix.Model.TList<Proveedor> GetByItem(string idArticulo)
+		{
+			// A null transaction manager runs the query outside any transaction.
+			return GetByItem(null, idArticulo);
+		}
+		
+		public Obvobex.Altrix.Model.TList<Proveedor> GetByItem(TransactionManager transactionManager, string idArticulo)
+		{
+			SqlDatabase database = new SqlDatabase(_connectionString);
+
+			// Unlike the other lookups, this command is built directly from the database object
+			// rather than through StoredProcedureProvider, so it always calls this stored
+			// procedure by name.
+			DbCommand commandWrapper = database.GetStoredProcCommand("_Proveedor_GetByItem");
+		
+			database.AddInParameter(commandWrapper, "@IdArticulo", DbType.String, idArticulo);
+			Obvobex.Altrix.Model.TList<Proveedor> tmpCollection = new Obvobex.Altrix.Model.TList<Proveedor>();
+			OnDataRequesting(new CommandEventArgs(commandWrapper, "GetByItem", tmpCollection));
+			IDataReader reader = null;
+			
+			// The reader is opened before the try block, so a failure while executing leaves
+			// nothing to close; only failures during Fill rely on the finally block below.
+			if(transactionManager != null)
+			{
+				reader = Utility.ExecuteReader(transactionManager, commandWrapper);
+			}
+			else
+			{
+				reader = Utility.ExecuteReader(database, commandWrapper);
+			}
+			
+			try
+			{
+				Fill(reader, tmpCollection);
+			}
+			finally
+			{
+				if (reader != null) 
+					reader.Close();
+			}
+			
+			// The requested event fires after the reader is closed and only when Fill completed
+			// without throwing.
+			OnDataRequested(new CommandEventArgs(commandWrapper, "GetByItem", tmpCollection));
+			return tmpCollection;
+		}
+		
+		#endregion GetByItem
+
+		#endregion
+		
+		#region Fill Collection
+		
+		/// <summary>
+		/// Fill a TList&lt;Proveedor&gt; From a DataReader
+		/// </summary>
+		/// <param name="reader">The datareader to retrieve from.</param>
+		/// <param name="rows">A collection of rows that represents "some" of the data. It may represent all or none of it.</param>
+		public static Obvobex.Altrix.Model.TList<Proveedor> Fill(IDataReader reader, Obvobex.Altrix.Model.TList<Proveedor> rows)
+		{
+			// Custom field metadata is looked up once per call and reused for every row; a null
+			// result means no custom fields are copied.
+			Obvobex.Altrix.Model.TList<LineaTabla> customFields = EntityTypeDescriptorProvider.GetCustomFields(typeof(Proveedor));
+			// List-change notifications are suspended for the whole load so binding consumers see
+			// one change at the end rather than one per row; they are switched back on only after
+			// the loop ends, so an exception while reading leaves them off.
+			rows.RaiseListChangedEvents = false;
+			while (reader.Read())
+			{
+				Proveedor c = new Proveedor();
+				// Entity events are silenced while the columns are assigned, so setting each
+				// property does not raise per-field change notifications during hydration.
+				c.SuppressEntityEvents = true;
+				
+				// Columns are read by the ordinal of the ProveedorColumn enum, so the stored
+				// procedures must return columns in exactly that order; a reordered or extra
+				// column in the result set shifts every later field.
+				c.IdProveedor = (string)reader[((int)ProveedorColumn.IdProveedor)];
+				// The key as loaded is kept separately so a later change to IdProveedor can still
+				// locate the stored row by its original key.
+				c.OriginalIdProveedor = c.IdProveedor;
+				c.RazonSocial = (reader.IsDBNull(((int)ProveedorColumn.RazonSocial)))?null:(string)reader[((int)ProveedorColumn.RazonSocial)];
+				c.CIFDNI = (reader.IsDBNull(((int)ProveedorColumn.CIFDNI)))?null:(string)reader[((int)ProveedorColumn.CIFDNI)];
+				// Columns read without an IsDBNull check (IdSysEmpresa, Homologado,
+				// TratamientoIVA, Bloqueado and similar) are treated as non-nullable; a DBNull
+				// there throws an InvalidCastException on the cast and aborts the whole fill.
+				c.IdSysEmpresa = (long)reader[((int)ProveedorColumn.IdSysEmpresa)];
+				c.Empresa = (reader.IsDBNull(((int)ProveedorColumn.Empresa)))?null:(string)reader[((int)ProveedorColumn.Empresa)];
+				c.Actividad = (reader.IsDBNull(((int)ProveedorColumn.Actividad)))?null:(string)reader[((int)ProveedorColumn.Actividad)];
+				c.Homologado = (bool)reader[((int)ProveedorColumn.Homologado)];
+				c.IdDepartamento = (reader.IsDBNull(((int)ProveedorColumn.IdDepartamento)))?null:(string)reader[((int)ProveedorColumn.IdDepartamento)];
+				c.IdClasificacionProveedor = (reader.IsDBNull(((int)ProveedorColumn.IdClasificacionProveedor)))?null:(string)reader[((int)ProveedorColumn.IdClasificacionProveedor)];
+				c.IdClienteDelProveedor = (reader.IsDBNull(((int)ProveedorColumn.IdClienteDelProveedor)))?null:(string)reader[((int)ProveedorColumn.IdClienteDelProveedor)];
+				c.IdIdioma = (reader.IsDBNull(((int)ProveedorColumn.IdIdioma)))?null:(string)reader[((int)ProveedorColumn.IdIdioma)];
+				c.IdSector = (reader.IsDBNull(((int)ProveedorColumn.IdSector)))?null:(string)reader[((int)ProveedorColumn.IdSector)];
+				c.ObservacionesProveedor = (reader.IsDBNull(((int)ProveedorColumn.ObservacionesProveedor)))?null:(string)reader[((int)ProveedorColumn.ObservacionesProveedor)];
+				c.TratamientoIVA = (int)reader[((int)ProveedorColumn.TratamientoIVA)];
+				c.Bloqueado = (bool)reader[((int)ProveedorColumn.Bloqueado)];
+				c.DtoProntoPago = (reader.IsDBNull(((int)ProveedorColumn.DtoProntoPago)))?null:(System.Nullable<decimal>)reader[((int)ProveedorColumn.DtoProntoPago)];
+				c.NumeroPagos = (reader.IsDBNull(((int)ProveedorColumn.NumeroPagos)))?null:(System.Nullable<int>)reader[((int)ProveedorColumn.NumeroPagos)];
+				c.DiasPrimerPago = (reader.IsDBNull(((int)ProveedorColumn.DiasPrimerPago)))?null:(System.Nullable<int>)reader[((int)ProveedorColumn.DiasPrimerPago)];
+				c.DiasSiguientesPagos = (reader.IsDBNull(((int)ProveedorColumn.DiasSiguientesPagos)))?null:(System.Nullable<int>)reader[((int)ProveedorColumn.DiasSiguientesPagos)];
+				c.DiaPago1 = (reader.IsDBNull(((int)ProveedorColumn.DiaPago1)))?null:(System.Nullable<int>)reader[((int)ProveedorColumn.DiaPago1)];
+				c.DiaPago2 = (reader.IsDBNull(((int)ProveedorColumn.DiaPago2)))?null:(System.Nullable<int>)reader[((int)ProveedorColumn.DiaPago2)];
+				c.InicioNoPago = (reader.IsDBNull(((int)ProveedorColumn.InicioNoPago)))?null:(System.Nullable<System.DateTime>)reader[((int)ProveedorColumn.InicioNoPago)];
+				c.FinNoPago = (reader.IsDBNull(((int)ProveedorColumn.FinNoPago)))?null:(System.Nullable<System.DateTime>)reader[((int)ProveedorColumn.FinNoPago)];
+				c.MantenerCambioDivisa = (bool)reader[((int)ProveedorColumn.MantenerCambioDivisa)];
+				c.IdFormaPago = (reader.IsDBNull(((int)ProveedorColumn.IdFormaPago)))?null:(string)reader[((int)ProveedorColumn.IdFormaPago)];
+				c.IdBanco = (reader.IsDBNull(((int)ProveedorColumn.IdBanco)))?null:(string)reader[((int)ProveedorColumn.IdBanco)];
+				c.IdOficinaBanco = (reader.IsDBNull(((int)ProveedorColumn.IdOficinaBanco)))?null:(string)reader[((int)ProveedorColumn.IdOficinaBanco)];
+				c.DC = (reader.IsDBNull(((int)ProveedorColumn.DC)))?null:(string)reader[((int)ProveedorColumn.DC)];
+				c.CCC = (reader.IsDBNull(((int)ProveedorColumn.CCC)))?null:(string)reader[((int)ProveedorColumn.CCC)];
+				c.IdTransportista = (reader.IsDBNull(((int)ProveedorColumn.IdTransportista)))?null:(string)reader[((int)ProveedorColumn.IdTransportista)];
+				c.IBAN = (reader.IsDBNull(((int)ProveedorColumn.IBAN)))?null:(string)reader[((int)ProveedorColumn.IBAN)];
+				c.IdIncoterm = (reader.IsDBNull(((int)ProveedorColumn.IdIncoterm)))?null:(string)reader[((int)ProveedorColumn.IdIncoterm)];
+				c.TipoPortes = (reader.IsDBNull(((int)ProveedorColumn.TipoPortes)))?null:(string)reader[((int)ProveedorColumn.TipoPortes)];
+				c.MunicipioIncoterm = (reader.IsDBNull(((int)ProveedorColumn.MunicipioIncoterm)))?null:(string)reader[((int)ProveedorColumn.MunicipioIncoterm)];
+				c.VencimientoNatural = (bool)reader[((int)ProveedorColumn.VencimientoNatural)];
+				c.CuentaContable = (reader.IsDBNull(((int)ProveedorColumn.CuentaContable)))?null:(System.Nullable<long>)reader[((int)ProveedorColumn.CuentaContable)];
+				c.Telefono = (reader.IsDBNull(((int)ProveedorColumn.Telefono)))?null:(string)reader[((int)ProveedorColumn.Telefono)];
+				c.Telefono2 = (reader.IsDBNull(((int)ProveedorColumn.Telefono2)))?null:(string)reader[((int)ProveedorColumn.Telefono2)];
+				c.FAX = (reader.IsDBNull(((int)ProveedorColumn.FAX)))?null:(string)reader[((int)ProveedorColumn.FAX)];
+				c.EMail = (reader.IsDBNull(((int)ProveedorColumn.EMail)))?null:(string)reader[((int)ProveedorColumn.EMail)];
+				c.Web = (reader.IsDBNull(((int)ProveedorColumn.Web)))?null:(string)reader[((int)ProveedorColumn.Web)];
+				c.IdRegion = (reader.IsDBNull(((int)ProveedorColumn.IdRegion)))?null:(string)reader[((int)ProveedorColumn.IdRegion)];
+				c.Direccion = (reader.IsDBNull(((int)ProveedorColumn.Direccion)))?null:(string)reader[((int)ProveedorColumn.Direccion)];
+				c.CodigoPostal = (reader.IsDBNull(((int)ProveedorColumn.CodigoPostal)))?null:(string)reader[((int)ProveedorColumn.CodigoPostal)];
+				c.Municipio = (reader.IsDBNull(((int)ProveedorColumn.Municipio)))?null:(string)reader[((int)ProveedorColumn.Municipio)];
+				c.Provincia = (reader.IsDBNull(((int)ProveedorColumn.Provincia)))?null:(string)reader[((int)ProveedorColumn.Provincia)];
+				c.IdPais = (reader.IsDBNull(((int)ProveedorColumn.IdPais)))?null:(string)reader[((int)ProveedorColumn.IdPais)];
+				c.IdMoneda = (reader.IsDBNull(((int)ProveedorColumn.IdMoneda)))?null:(string)reader[((int)ProveedorColumn.IdMoneda)];
+				c.TipoExpedicion = (reader.IsDBNull(((int)ProveedorColumn.TipoExpedicion)))?null:(string)reader[((int)ProveedorColumn.TipoExpedicion)];
+				c.FormaPago = (reader.IsDBNull(((int)ProveedorColumn.FormaPago)))?null:(string)reader[((int)ProveedorColumn.FormaPago)];
+				c.IdGrupoEmpresarial = (reader.IsDBNull(((int)ProveedorColumn.IdGrupoEmpresarial)))?null:(string)reader[((int)ProveedorColumn.IdGrupoEmpresarial)];
+				c.ContarPago = (reader.IsDBNull(((int)ProveedorColumn.ContarPago)))?null:(System.Nullable<int>)reader[((int)ProveedorColumn.ContarPago)];
+				c.ExtensionTelefono = (reader.IsDBNull(((int)ProveedorColumn.ExtensionTelefono)))?null:(string)reader[((int)ProveedorColumn.ExtensionTelefono)];
+				c.RefProveedor = (reader.IsDBNull(((int)ProveedorColumn.RefProveedor)))?null:(string)reader[((int)ProveedorColumn.RefProveedor)];
+				c.TiempoEntregaPedido = (reader.IsDBNull(((int)ProveedorColumn.TiempoEntregaPedido)))?null:(System.Nullable<int>)reader[((int)ProveedorColumn.TiempoEntregaPedido)];
+				c.EsFabricante = (bool)reader[((int)ProveedorColumn.EsFabricante)];
+				c.IdDomicilioEnvio = (reader.IsDBNull(((int)ProveedorColumn.IdDomicilioEnvio)))?null:(System.Nullable<int>)reader[((int)ProveedorColumn.IdDomicilioEnvio)];
+				c.IdDomicilioFactura = (reader.IsDBNull(((int)ProveedorColumn.IdDomicilioFactura)))?null:(System.Nullable<int>)reader[((int)ProveedorColumn.IdDomicilioFactura)];
+				c.ImporteTransporte = (decimal)reader[((int)ProveedorColumn.ImporteTransporte)];
+				c.DtoCompras = (reader.IsDBNull(((int)ProveedorColumn.DtoCompras)))?null:(System.Nullable<decimal>)reader[((int)ProveedorColumn.DtoCompras)];
+				c.IdRepresentante = (reader.IsDBNull(((int)ProveedorColumn.IdRepresentante)))?null:(string)reader[((int)ProveedorColumn.IdRepresentante)];
+				c.TipoComision = (int)reader[((int)ProveedorColumn.TipoComision)];
+				c.FactorComision = (decimal)reader[((int)ProveedorColumn.FactorComision)];
+				c.PorcentajeRetencion = (decimal)reader[((int)ProveedorColumn.PorcentajeRetencion)];
+				// The stamp bytes are copied as returned; like the other unchecked columns it must
+				// never be null in the result set.
+				c.IdSysStamp = (byte[])reader[((int)ProveedorColumn.IdSysStamp)];
+				c.IdMonedaComision = (reader.IsDBNull(((int)ProveedorColumn.IdMonedaComision)))?null:(string)reader[((int)ProveedorColumn.IdMonedaComision)];
+				c.IdTipoTransaccion = (reader.IsDBNull(((int)ProveedorColumn.IdTipoTransaccion)))?null:(System.Nullable<int>)reader[((int)ProveedorColumn.IdTipoTransaccion)];
+				c.IdContinente = (reader.IsDBNull(((int)ProveedorColumn.IdContinente)))?null:(System.Nullable<int>)reader[((int)ProveedorColumn.IdContinente)];
+				c.IdTarifa = (reader.IsDBNull(((int)ProveedorColumn.IdTarifa)))?null:(System.Nullable<long>)reader[((int)ProveedorColumn.IdTarifa)];
+				c.EsTrader = (bool)reader[((int)ProveedorColumn.EsTrader)];
+				c.IdDomicilioProcedencia = (reader.IsDBNull(((int)ProveedorColumn.IdDomicilioProcedencia)))?null:(System.Nullable<int>)reader[((int)ProveedorColumn.IdDomicilioProcedencia)];
+				c.FechaHomologacion = (reader.IsDBNull(((int)ProveedorColumn.FechaHomologacion)))?null:(System.Nullable<System.DateTime>)reader[((int)ProveedorColumn.FechaHomologacion)];
+				c.HomologadoEUDR = (bool)reader[((int)ProveedorColumn.HomologadoEUDR)];
+				c.FechaHomologacionEUDR = (reader.IsDBNull(((int)ProveedorColumn.FechaHomologacionEUDR)))?null:(System.Nullable<System.DateTime>)reader[((int)ProveedorColumn.FechaHomologacionEUDR)];
+				// CUSTOM COLLECTION FIELDS => c.CustomFields
+				if(customFields != null)
+				{
+					foreach(LineaTabla info in customFields)
+					{
+						// Each custom field is found by name with GetOrdinal, so the result set
+						// must contain a column named after every LineaTabla.Campo; a missing one
+						// throws, and a DBNull value is stored as DBNull rather than null.
+						c.CustomFields[info.Campo] = reader.GetValue(reader.GetOrdinal(info.Campo));
+					}
+				}
+				// Accepting changes after all fields are set marks the freshly loaded entity as
+				// unmodified, so the assignments above are not seen as pending edits.
+				c.AcceptChanges();
+				
+				c.SuppressEntityEvents = false;
+
+				// The entity is added only once it is fully populated and its events are
+				// re-enabled.
+				rows.Add(c);
+			}
+			rows.RaiseListChangedEvents = true;
+			return rows;
+		}
+		
+		#endregion
+	}
+}

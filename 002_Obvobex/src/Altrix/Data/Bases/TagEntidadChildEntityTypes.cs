@@ -1,0 +1,23 @@
+using System;
+
+namespace Obvobex.Altrix.Data.Bases
+{
+	#region TagEntidadChildEntityTypes
+
+	/// <summary>
+	/// Enumerates the child type properties of TagEntidad type.
+	/// These enum values can be used in conjunction with entity.GetProperty(entity.ChildPropertyNames[(int)TagEntidadChildEntityTypes.XXX]) in order to get the
+	/// property value that corresponds to the provided enumeration literal.
+	/// </summary>
+	[Serializable]
+	public enum TagEntidadChildEntityTypes
+	{
+		/// <summary>
+		/// Member of the Usuarios property.
+		/// </summary>
+		[ChildEntityType(typeof(Obvobex.Altrix.Model.Usuarios))]
+		Usuarios,
+	}
+
+	#endregion TagEntidadChildEntityTypes
+}

@@ -1,0 +1,28 @@
+using System;
+
+namespace Obvobex.Altrix.Data.Bases
+{
+	#region TipoIncidenciaChildEntityTypes
+
+	/// <summary>
+	/// Enumerates the child type properties of TipoIncidencia type.
+	/// These enum values can be used in conjunction with entity.GetProperty(entity.ChildPropertyNames[(int)TipoIncidenciaChildEntityTypes.XXX]) in order to get the
+	/// property value that corresponds to the provided enumeration literal.
+	/// </summary>
+	[Serializable]
+	public enum TipoIncidenciaChildEntityTypes
+	{
+		/// <summary>
+		/// Member of the PlantillaIncidenciaCollection collection.
+		/// </summary>
+		[ChildEntityType(typeof(Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.PlantillaIncidencia>))]
+		PlantillaIncidenciaCollection,
+		/// <summary>
+		/// Member of the IncidenciaCollection collection.
+		/// </summary>
+		[ChildEntityType(typeof(Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Incidencia>))]
+		IncidenciaCollection,
+	}
+
+	#endregion TipoIncidenciaChildEntityTypes
+}

@@ -1,0 +1,47 @@
+using System;
+using System.Data.SqlClient;
+using Obvobex.Altrix.Model;
+
+#region Using Directives
+#endregion
+
+namespace Obvobex.Altrix.Data.Bases
+{	
+	///<summary>
+	/// This class is intended to encapsulate the filter clause especially for Parameterized queries.
+	/// </summary>
+	/// <remarks>
+	///		This class is used by the <see cref="TipoParametroProviderBase.GetByParameters"/> method.
+	/// </remarks>
+	[System.CLSCompliant(true)]
+	public class TipoParametroParameterBuilder : ParameterizedSqlFilterBuilder<TipoParametroColumn>
+	{
+		#region Constructors
+		
+		///<summary>
+		/// Initializes a new instance of the <see cref="TipoParametroParameterBuilder"/> class.
+		/// </summary>
+		public TipoParametroParameterBuilder() : base()
+		{
+		}
+
+		///<summary>
+		/// Initializes a new instance of the <see cref="TipoParametroParameterBuilder"/> class.
+		///</summary>
+		///<param name="ignoreCase">if set to <c>true</c> [ignore case].</param>
+		public TipoParametroParameterBuilder(bool ignoreCase) : base(ignoreCase)
+		{
+		}
+		
+		///<summary>
+		/// Initializes a new instance of the <see cref="TipoParametroParameterBuilder"/> class.
+		///</summary>
+		///<param name="ignoreCase">if set to <c>true</c> [ignore case].</param>
+		///<param name="useAnd">if set to <c>true</c> [use and].</param>
+		public TipoParametroParameterBuilder(bool ignoreCase, bool useAnd) : base(ignoreCase, useAnd)
+		{
+		}
+		
+		#endregion Constructors
+	} // end class
+} // end namespace

@@ -1,0 +1,35 @@
+using System;
+using Obvobex.Altrix.Model;
+
+namespace Obvobex.Altrix.Data.Bases
+{	
+	 /// <summary>
+	/// Represents a strongly typed parameterized filter implementation for the ValoresPosicion entity.
+	/// </summary>
+	/// <remarks>
+	/// Use the friendly properties (e.g. FirstName, LastName) to filter.
+	/// </remarks>
+	[CLSCompliant(true)]
+	public class ValoresPosicionFilterBuilder : SqlFilterBuilder<ValoresPosicionColumn>
+	{
+		#region Constructors
+	
+		/// <summary>
+		/// Initializes a new instance of the <see cref="ValoresPosicionFilterBuilder"/> class.
+		/// </summary>
+		public ValoresPosicionFilterBuilder() : base() { }
+		/// <summary>
+		/// Initializes a new instance of the <see cref="ValoresPosicionFilterBuilder"/> class.
+		/// </summary>
+		/// <param name="ignoreCase">Specify true to ignore case; false to respect case.</param>
+		public ValoresPosicionFilterBuilder(bool ignoreCase) : base(ignoreCase) { }
+		/// <summary>
+		/// Initializes a new instance of the <see cref="ValoresPosicionFilterBuilder"/> class.
+		/// </summary>
+		/// <param name="ignoreCase">Specify true to ignore case; false to respect case.</param>
+		/// <param name="useAnd">Specify true to use AND clause; false to OR.</param>
+		public ValoresPosicionFilterBuilder(bool ignoreCase, bool useAnd) : base(ignoreCase, useAnd) { }
+		#endregion
+	}
+	
+}

@@ -1,0 +1,31 @@
+namespace Obvobex.Zennolin.Data.Bases
+{
+	/// <summary>
+	///This class is used to filter Empresas entities from the database directly.
+	///</summary>
+	[System.CLSCompliant(true)]
+	public class EmpresasParameterBuilder : ParameterizedSqlFilterBuilder<Obvobex.Zennolin.Model.EmpresasColumn>
+	{
+	
+		#region Constructors
+		/// <summary>
+		/// Initializes a new instance of the <see cref="EmpresasParameterBuilder"/> class.
+		/// </summary>
+		public EmpresasParameterBuilder() : base() { }
+		
+		/// <summary>
+		/// Initializes a new instance of the <see cref="EmpresasParameterBuilder"/> class.
+		/// </summary>
+		public EmpresasParameterBuilder(bool ignoreCase) : base(ignoreCase) { }	
+		
+		/// <summary>
+		/// Initializes a new instance of the <see cref="EmpresasParameterBuilder"/> class.
+		/// </summary>
+		/// <param name="ignoreCase">Specify true load an 'ignore case' filter builder otherwise false.</param>
+		/// <param name="useAnd">Determines if the logical operator AND will be used or not.</param>
+		public EmpresasParameterBuilder(bool ignoreCase, bool useAnd) :base(ignoreCase ,useAnd) { }																		
+		#endregion
+		
+	}
+	
+}

@@ -1,0 +1,30 @@
+using System;
+
+namespace Obvobex.Zennolin.Data.Bases
+{
+
+#region EspeciesChildEntityTypes
+
+	/// <summary>
+	/// Enumerate the child property type available in the type <see cref="Obvobex.Zennolin.Model.Especies"/>.
+	/// </summary>
+	[Serializable]
+	public enum EspeciesChildEntityTypes : int
+	{
+		/// <summary>
+		/// Collection of <c>EspeciesChildEntityTypes.IdSysArticuloMedicadosCollection_From_EspeciesMedicados</c>.
+		/// </summary>
+		[ChildEntityType(typeof(Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Medicados>))]
+		IdSysArticuloMedicadosCollection_From_EspeciesMedicados,
+
+		/// <summary>
+		/// Collection of <c>EspeciesChildEntityTypes.EspeciesMedicadosCollection</c>.
+		/// </summary>
+		[ChildEntityType(typeof(Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.EspeciesMedicados>))]
+		EspeciesMedicadosCollection,
+		
+	} // End of enum
+	
+#endregion EspeciesChildEntityTypes
+
+} // End of namespace

@@ -1,0 +1,30 @@
+using System;
+
+namespace Obvobex.Zennolin.Data.Bases
+{
+
+#region EspeciesMedicadosChildEntityTypes
+
+	/// <summary>
+	/// Enumerate the child property type available in the type <see cref="Obvobex.Zennolin.Model.EspeciesMedicados"/>.
+	/// </summary>
+	[Serializable]
+	public enum EspeciesMedicadosChildEntityTypes : int
+	{
+		/// <summary>
+		/// Composite property <c>Especies</c>.
+		/// </summary>
+		[ChildEntityType(typeof(Obvobex.Zennolin.Model.Especies))]
+		Especies,
+
+		/// <summary>
+		/// Composite property <c>Medicados</c>.
+		/// </summary>
+		[ChildEntityType(typeof(Obvobex.Zennolin.Model.Medicados))]
+		Medicados,
+		
+	} // End of enum
+	
+#endregion EspeciesMedicadosChildEntityTypes
+
+} // End of namespace

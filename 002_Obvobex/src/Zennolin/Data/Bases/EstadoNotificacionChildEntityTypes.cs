@@ -1,0 +1,30 @@
+using System;
+
+namespace Obvobex.Zennolin.Data.Bases
+{
+
+#region EstadoNotificacionChildEntityTypes
+
+	/// <summary>
+	/// Enumerate the child property type available in the type <see cref="Obvobex.Zennolin.Model.EstadoNotificacion"/>.
+	/// </summary>
+	[Serializable]
+	public enum EstadoNotificacionChildEntityTypes : int
+	{
+		/// <summary>
+		/// Composite property <c>Notificacion</c>.
+		/// </summary>
+		[ChildEntityType(typeof(Obvobex.Zennolin.Model.Notificacion))]
+		Notificacion,
+
+		/// <summary>
+		/// Composite property <c>Usuarios</c>.
+		/// </summary>
+		[ChildEntityType(typeof(Obvobex.Zennolin.Model.Usuarios))]
+		Usuarios,
+		
+	} // End of enum
+	
+#endregion EstadoNotificacionChildEntityTypes
+
+} // End of namespace

@@ -1,0 +1,54 @@
+using System;
+
+namespace Obvobex.Zennolin.Data.Bases
+{
+
+#region EstimacionChildEntityTypes
+
+	/// <summary>
+	/// Enumerate the child property type available in the type <see cref="Obvobex.Zennolin.Model.Estimacion"/>.
+	/// </summary>
+	[Serializable]
+	public enum EstimacionChildEntityTypes : int
+	{
+		/// <summary>
+		/// Composite property <c>DominioUnidad</c>.
+		/// </summary>
+		[ChildEntityType(typeof(Obvobex.Zennolin.Model.DominioUnidad))]
+		DominioUnidad,
+
+		/// <summary>
+		/// Composite property <c>Empresas</c>.
+		/// </summary>
+		[ChildEntityType(typeof(Obvobex.Zennolin.Model.Empresas))]
+		Empresas,
+
+		/// <summary>
+		/// Composite property <c>Estimacion</c>.
+		/// </summary>
+		[ChildEntityType(typeof(Obvobex.Zennolin.Model.Estimacion))]
+		Estimacion,
+
+		/// <summary>
+		/// Composite property <c>Unidades</c>.
+		/// </summary>
+		[ChildEntityType(typeof(Obvobex.Zennolin.Model.Unidades))]
+		Unidades,
+
+		/// <summary>
+		/// Collection of <c>EstimacionChildEntityTypes.EstimacionCollection</c>.
+		/// </summary>
+		[ChildEntityType(typeof(Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Estimacion>))]
+		EstimacionCollection,
+
+		/// <summary>
+		/// Collection of <c>EstimacionChildEntityTypes.LineaEstimacionCollection</c>.
+		/// </summary>
+		[ChildEntityType(typeof(Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.LineaEstimacion>))]
+		LineaEstimacionCollection,
+		
+	} // End of enum
+	
+#endregion EstimacionChildEntityTypes
+
+} // End of namespace

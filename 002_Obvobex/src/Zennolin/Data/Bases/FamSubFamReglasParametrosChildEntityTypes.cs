@@ -1,0 +1,36 @@
+using System;
+
+namespace Obvobex.Zennolin.Data.Bases
+{
+
+#region FamSubFamReglasParametrosChildEntityTypes
+
+	/// <summary>
+	/// Enumerate the child property type available in the type <see cref="Obvobex.Zennolin.Model.FamSubFamReglasParametros"/>.
+	/// </summary>
+	[Serializable]
+	public enum FamSubFamReglasParametrosChildEntityTypes : int
+	{
+		/// <summary>
+		/// Composite property <c>Familias</c>.
+		/// </summary>
+		[ChildEntityType(typeof(Obvobex.Zennolin.Model.Familias))]
+		Familias,
+
+		/// <summary>
+		/// Composite property <c>ReglaParametro</c>.
+		/// </summary>
+		[ChildEntityType(typeof(Obvobex.Zennolin.Model.ReglaParametro))]
+		ReglaParametro,
+
+		/// <summary>
+		/// Composite property <c>Subfamilias</c>.
+		/// </summary>
+		[ChildEntityType(typeof(Obvobex.Zennolin.Model.Subfamilias))]
+		Subfamilias,
+		
+	} // End of enum
+	
+#endregion FamSubFamReglasParametrosChildEntityTypes
+
+} // End of namespace

@@ -1,0 +1,36 @@
+using System;
+
+namespace Obvobex.Zennolin.Data.Bases
+{
+
+#region FechaCalendarioChildEntityTypes
+
+	/// <summary>
+	/// Enumerate the child property type available in the type <see cref="Obvobex.Zennolin.Model.FechaCalendario"/>.
+	/// </summary>
+	[Serializable]
+	public enum FechaCalendarioChildEntityTypes : int
+	{
+		/// <summary>
+		/// Composite property <c>Calendario</c>.
+		/// </summary>
+		[ChildEntityType(typeof(Obvobex.Zennolin.Model.Calendario))]
+		Calendario,
+
+		/// <summary>
+		/// Composite property <c>Jornada</c>.
+		/// </summary>
+		[ChildEntityType(typeof(Obvobex.Zennolin.Model.Jornada))]
+		Jornada,
+
+		/// <summary>
+		/// Composite property <c>TipoFestivo</c>.
+		/// </summary>
+		[ChildEntityType(typeof(Obvobex.Zennolin.Model.TipoFestivo))]
+		TipoFestivo,
+		
+	} // End of enum
+	
+#endregion FechaCalendarioChildEntityTypes
+
+} // End of namespace

@@ -1,0 +1,30 @@
+using System;
+
+namespace Obvobex.Zennolin.Data.Bases
+{
+
+#region FormatoTextoChildEntityTypes
+
+	/// <summary>
+	/// Enumerate the child property type available in the type <see cref="Obvobex.Zennolin.Model.FormatoTexto"/>.
+	/// </summary>
+	[Serializable]
+	public enum FormatoTextoChildEntityTypes : int
+	{
+		/// <summary>
+		/// Collection of <c>FormatoTextoChildEntityTypes.IdParametroCCParametroCCCollection_From_FormatoTextoParametro</c>.
+		/// </summary>
+		[ChildEntityType(typeof(Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.ParametroCC>))]
+		IdParametroCCParametroCCCollection_From_FormatoTextoParametro,
+
+		/// <summary>
+		/// Collection of <c>FormatoTextoChildEntityTypes.FormatoTextoParametroCollection</c>.
+		/// </summary>
+		[ChildEntityType(typeof(Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.FormatoTextoParametro>))]
+		FormatoTextoParametroCollection,
+		
+	} // End of enum
+	
+#endregion FormatoTextoChildEntityTypes
+
+} // End of namespace

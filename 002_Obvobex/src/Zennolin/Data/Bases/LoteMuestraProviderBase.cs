@@ -1,0 +1,26 @@
+#region Using Directives
+
+
+using Obvobex.Zennolin.Data;
+using Obvobex.Zennolin.Model;
+#endregion
+
+
+
+namespace Obvobex.Zennolin.Data.Bases
+{
+	/// <summary>
+	/// This class is the base class for any LoteMuestra provider implementation.
+	/// </summary>
+    public class LoteMuestraProviderBase : LoteMuestraProviderBaseCore
+    {
+        #region Constructors
+
+        /// <summary>
+        /// Creates a new <see cref="LoteMuestraProviderBase"/> instance.
+        /// </summary>
+        /// <param name="connectionString">Sets the database connection string</param>
+        public LoteMuestraProviderBase(string connectionString) : base(connectionString) { }
+        #endregion
+    } //End of Class
+} //End of namespace

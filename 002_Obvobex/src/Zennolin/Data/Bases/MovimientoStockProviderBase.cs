@@ -1,0 +1,24 @@
+using System.Data.SqlTypes;
+
+using SD = System.Data;
+using Obvobex.Zennolin.Model;
+using Obvobex.Zennolin.Data;
+
+
+
+namespace Obvobex.Zennolin.Data.Bases
+{	
+	///<summary>
+	/// This class is the Base class for any <see cref="MovimientoStockProviderBase"/> class.
+	///</summary>
+	public class MovimientoStockProviderBase : MovimientoStockProviderBaseCore
+	{
+		/// <summary>
+		/// Create MovimientoStockProviderBase instance
+		/// </summary>
+		/// <param name="connectionString">conection</param>
+		public MovimientoStockProviderBase(string connectionString) : base(connectionString)
+		{
+		}
+	} // End Class
+} // End namespace

@@ -1,0 +1,20 @@
+using System;
+
+namespace Obvobex.Zennolin.Data.Bases
+{
+	/// <summary>
+	/// This class is the base class for any <see cref="OfertasProviderBase"/> implementation.
+	/// It exposes properties and methods (standard CRUD operations) that can be used
+	/// to access the database.
+	/// </summary>
+	public class OfertasProviderBase : OfertasProviderBaseCore
+	{
+        /// <summary>
+        /// Initializes a new instance of the <see cref="OfertasProviderBase"/> class.
+        /// </summary>
+        /// <param name="connectionString">The connection string.</param>
+		public OfertasProviderBase (String connectionString) : base (connectionString)
+		{}
+
+	} // end class
+} // end namespace

@@ -1,0 +1,30 @@
+namespace Obvobex.Zennolin.Data.Bases {
+	#region Using Directives
+	using System;
+	using Obvobex.Zennolin.Model;
+	#endregion
+
+	/// <summary>
+	/// Represents the parameter builder object used to create a parameterized filter for the ParametrosEspecificacionesArticulos table. 
+	/// </summary>
+	[CLSCompliant(true)]
+	public class ParametrosEspecificacionesArticulosParameterBuilder : ParameterizedSqlFilterBuilder<ParametrosEspecificacionesArticulosColumn> {
+		#region Constructors
+
+		/// <summary>
+		/// Initializes a new instance of the ParametrosEspecificacionesArticulosParameterBuilder class.
+		/// </summary>
+		public ParametrosEspecificacionesArticulosParameterBuilder() : base() {}
+
+		/// <summary>
+		/// Initializes a new instance of the ParametrosEspecificacionesArticulosParameterBuilder class.
+		/// </summary>
+		public ParametrosEspecificacionesArticulosParameterBuilder(bool ignoreCase) : base(ignoreCase) {}
+		
+		/// <summary>
+		/// Initializes a new instance of the ParametrosEspecificacionesArticulosParameterBuilder class.
+		/// </summary>
+		public ParametrosEspecificacionesArticulosParameterBuilder(bool ignoreCase, bool useAnd) : base(ignoreCase, useAnd) {}
+		#endregion
+	} // end class
+} // end namespace

@@ -1,0 +1,35 @@
+#region Using Directives
+using System;
+using Obvobex.Zennolin.Data;
+using Obvobex.Zennolin.Model;
+#endregion
+namespace Obvobex.Zennolin.Data.Bases
+{
+	///<summary>
+	/// Represent a Parameter Helper.
+	///</summary>
+	[CLSCompliant(true)]
+	public class PrecioArticuloEmpresaParameterBuilder : ParameterizedSqlFilterBuilder<PrecioArticuloEmpresaColumn>
+	{
+		#region Constructors
+		///<summary>
+		/// Create a new instance of the <c>PrecioArticuloEmpresaParameterBuilder</c> class.
+		///</summary>
+		public PrecioArticuloEmpresaParameterBuilder() : base() { }
+
+		///<summary>
+		/// Create a new instance of the <c>PrecioArticuloEmpresaParameterBuilder</c> class.
+		///</summary>
+		///<param name="ignoreCase">The ignoreCase.</param>
+		public PrecioArticuloEmpresaParameterBuilder(bool ignoreCase) : base(ignoreCase) { }
+
+        ///<summary>
+        /// Create a new instance of the <c>PrecioArticuloEmpresaParameterBuilder</c> class.
+        ///</summary>
+        ///<param name="ignoreCase">The ignoreCase.</param>
+        ///<param name="useAnd">True to user AND; False to use OR</param>
+        public PrecioArticuloEmpresaParameterBuilder(bool ignoreCase, bool useAnd) : base(ignoreCase, useAnd) { }
+
+        #endregion Constructors
+	}
+}

@@ -1,0 +1,46 @@
+#region using directives
+
+using System;
+using System.Data.SqlClient;
+
+using Obvobex.Zennolin.Model;
+
+#endregion
+
+namespace Obvobex.Zennolin.Data.Bases
+{
+	/// <summary>
+	/// This class is used to easily create a 'Where' Filter
+	/// </summary>
+	[CLSCompliant(true)]
+	public class RelacionParameterBuilder : ParameterizedSqlFilterBuilder<RelacionColumn>
+	{
+		#region Constructors
+		
+		/// <summary>
+		/// Default Constructor.
+		/// </summary>
+		public RelacionParameterBuilder() : base()
+		{
+		}
+
+		/// <summary>
+		/// 	Initializes a new instance of the <see cref="RelacionParameterBuilder"/> class.
+		/// </summary>
+		/// <param name="ignoreCase">If true, ignores case when creating the expresion.</param>
+		public RelacionParameterBuilder(bool ignoreCase) : base(ignoreCase)
+		{
+		}
+
+		/// <summary>
+		/// 	Initializes a new instance of the <see cref="RelacionParameterBuilder"/> class.
+		/// </summary>
+		/// <param name="ignoreCase">If true, ignores case when creating the expresion.</param>
+		/// <param name="useAnd">If true, uses the AND operand when merging created expresions otherwise uses OR operand.</param>
+		public RelacionParameterBuilder(bool ignoreCase, bool useAnd) : base(ignoreCase, useAnd)
+		{
+		}
+		
+		#endregion
+	}
+} // end namespace

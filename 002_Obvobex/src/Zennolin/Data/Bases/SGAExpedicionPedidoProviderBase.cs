@@ -1,0 +1,21 @@
+using System.Data.SqlClient;
+using Obvobex.Zennolin.Model;
+using Obvobex.Zennolin.Data.Bases;
+
+namespace Obvobex.Zennolin.Data.Bases
+{
+	/// <summary>
+	/// Implementa la clase base abstracta <see cref="SGAExpedicionPedidoProviderBaseCore"/>.
+	/// </summary>
+	public class SGAExpedicionPedidoProviderBase : SGAExpedicionPedidoProviderBaseCore
+	{
+		#region Constructors
+
+		/// <summary>
+		/// Crea una nueva instancia de la clase <see cref="SGAExpedicionPedidoProviderBase"/>.
+		/// </summary>
+		/// <param name="connectionString">Cadena de conexiën para las operaciones de bases de datos.</param>
+		public SGAExpedicionPedidoProviderBase(string connectionString) : base(connectionString) { }
+		#endregion
+	}
+}

@@ -1,0 +1,35 @@
+using System;
+using Obvobex.Zennolin.Model;
+using Obvobex.Zennolin.Data.Bases;
+using System.Data.SqlClient;
+
+namespace Obvobex.Zennolin.Data.Bases
+{
+	/// <summary>
+	/// Espec๋fico de la tabla 'SGA_OrdenReetiquetado'.
+	/// </summary>
+	[CLSCompliant(true)]
+	public class SGAOrdenReetiquetadoFilterBuilder : SqlFilterBuilder<SGAOrdenReetiquetadoColumn>
+	{
+		#region Constructors
+
+		/// <summary>
+		/// Crea una nueva instancia de la clase <see cref="SGAOrdenReetiquetadoFilterBuilder"/>.
+		/// </summary>
+		public SGAOrdenReetiquetadoFilterBuilder() : base() { }
+
+		/// <summary>
+		/// Crea una nueva instancia de la clase <see cref="SGAOrdenReetiquetadoFilterBuilder"/>.
+		/// </summary>
+		/// <param name="ignoreCase"><c>true</c> si se debe ignorar el caso al comparar una cadena.</param>
+		public SGAOrdenReetiquetadoFilterBuilder (bool ignoreCase) : base(ignoreCase) { }
+
+		/// <summary>
+		/// Crea una nueva instancia de la clase <see cref="SGAOrdenReetiquetadoFilterBuilder"/>.
+		/// </summary>
+		/// <param name="ignoreCase"><c>true</c> si se debe ignorar el caso al comparar una cadena.</param>
+		/// <param name="useAnd"><c>true</c> si la operador de concatenaci๓n es AND, false si es OR.</param>
+		public SGAOrdenReetiquetadoFilterBuilder(bool ignoreCase, bool useAnd) : base(ignoreCase, useAnd) { }
+		#endregion
+	}
+}

@@ -1,0 +1,50 @@
+using System;
+using System.Data.Common;
+using System.Data.SqlClient;
+
+using Obvobex.Zennolin.Model;
+using Obvobex.Zennolin.Data;
+using Obvobex.Zennolin.Data.Bases;
+
+namespace Obvobex.Zennolin.Data.Bases
+{	
+	///<summary>
+	/// This class is akin to a typed collection of <see cref="SettingFilterBuilder"/> instances.
+	///<br />Contained filters may have the AND or OR operators applied on the whole set.
+	///<br />Nested filter groups are possible, by inserting a SettingFilterBuilder instance through the AddFilter method,
+	///or by inserting another SettingFilterBuilder instance.
+	/// <remarks>
+	/// Contained filters may be grouped when the filter string is formed.
+	/// <br//>Use the filter builders in conjunction with the entity provider's Find methods, multi-parameter overloads.
+	/// <br/>Filter parameters are not limited to the properties of the managed entity.
+	/// </remarks>
+	///</summary>	
+	[System.CLSCompliant(true)]
+	public	class SettingFilterBuilder : SqlFilterBuilder<SettingColumn>
+	{
+		#region Constructors
+
+		///<summary>
+		///</summary>
+		public SettingFilterBuilder() : base()
+		{
+		}
+		
+		///<summary>
+		///<param name="ignoreCase">if true, _ignoreCase will be True; otherwise False. Operations with strings will ignore differences in case if applicable</param>
+		///</summary>
+		public SettingFilterBuilder(bool ignoreCase) : base(ignoreCase)
+		{
+		}
+		
+		///<summary>
+		///</summary>
+		///<param name="ignoreCase">if true, _ignoreCase will be True; otherwise False. Operations with strings will ignore differences in case if applicable</param>
+		///<param name="useAnd">if true, _useAnd will be True; otherwise False. The filter will be an intersection of all subfilters</param>
+		public SettingFilterBuilder(bool ignoreCase, bool useAnd) : base(ignoreCase, useAnd)
+		{
+		}		
+		#endregion Constructors
+	}
+
+} // end namespace

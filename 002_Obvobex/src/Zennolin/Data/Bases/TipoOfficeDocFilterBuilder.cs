@@ -1,0 +1,29 @@
+using System;
+
+namespace Obvobex.Zennolin.Data.Bases
+{	
+	///<summary>
+	/// This class is used to filter the 'TipoOfficeDoc' table.
+	///</summary>
+	[CLSCompliant(true)]
+	public class TipoOfficeDocFilterBuilder : SqlFilterBuilder<Obvobex.Zennolin.Model.TipoOfficeDocColumn>
+	{
+		#region Constructors
+		///<summary>
+		///Initializes a new instance of the TipoOfficeDocFilterBuilder class.
+		///</summary>
+		public TipoOfficeDocFilterBuilder() : base() { }
+		
+		///<summary>
+		///Initializes a new instance of the TipoOfficeDocFilterBuilder class.
+		///</summary>
+		public TipoOfficeDocFilterBuilder(bool ignoreCase) : base(ignoreCase) { }
+		
+		///<summary>
+		///Initializes a new instance of the TipoOfficeDocFilterBuilder class.
+		///</summary>
+		public TipoOfficeDocFilterBuilder(bool ignoreCase, bool useAnd) : base(ignoreCase, useAnd) { }
+		#endregion
+	}
+	
+} // end namespace

@@ -1,0 +1,35 @@
+#region Using directives
+using System;
+using Obvobex.Zennolin.Data;
+using Obvobex.Zennolin.Data.Bases;
+using Obvobex.Zennolin.Data.Common;
+using Obvobex.Zennolin.Model;
+#endregion
+
+namespace Obvobex.Zennolin.Data.Bases
+{	
+	/// <summary>
+	/// Represents a filter to be used in a where clause.
+	/// </summary>
+	[CLSCompliant(true)]
+	public class TransportistasParameterBuilder : ParameterizedSqlFilterBuilder<TransportistasColumn>
+	{
+		#region Constructors		
+		/// <summary>		
+		/// Initializes a new instance of the <see cref="TransportistasParameterBuilder"/> class.
+		/// </summary>
+		public TransportistasParameterBuilder() : base() { }
+
+		/// <summary>		
+		/// Initializes a new instance of the <see cref="TransportistasParameterBuilder"/> class.
+		/// </summary>
+		public TransportistasParameterBuilder(bool ignoreCase) : base(ignoreCase) { }
+
+		/// <summary>		
+		/// Initializes a new instance of the <see cref="TransportistasParameterBuilder"/> class.
+		/// </summary>
+		public TransportistasParameterBuilder(bool ignoreCase, bool useAnd) :base(ignoreCase, useAnd) { }
+		#endregion
+	}
+	
+} // end namespace

@@ -1,0 +1,7 @@
+namespace Obvobex.Altrix.Model
+{
+   /// <summary>
+   /// Handler signature for events carrying a SubfamiliasEventArgs payload.
+   /// </summary>
+   public delegate void SubfamiliasEventHandler(object sender, SubfamiliasEventArgs e);
+}

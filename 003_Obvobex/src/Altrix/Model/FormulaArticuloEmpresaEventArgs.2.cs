@@ -1,0 +1,41 @@
+#region Using directives
+
+using System;
+
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Model.EntityLayer;
+
+#endregion
+
+namespace Obvobex.Altrix.Model
+{
+	/// <summary>
+	/// Represents return parameters for the various FormulaArticuloEmpresa Data Source methods.
+	/// </summary>
+	/// <remarks>
+	/// Documentation here.
+	/// </remarks>
+	public partial class FormulaArticuloEmpresaEventArgs : EventArgs
+	{
+		///<summary>
+		/// 
+		///</summary>
+		public long IdSysArticuloEmpresa;
+
+		///<summary>
+		/// 
+		///</summary>
+		public long OriginalIdSysArticuloEmpresa;
+		
+				///<summary>
+		/// 
+		///</summary>
+		public long IdSysFormula;
+
+		///<summary>
+		/// 
+		///</summary>
+		public long OriginalIdSysFormula;
+				
+	}
+}

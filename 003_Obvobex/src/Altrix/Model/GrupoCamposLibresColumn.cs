@@ -1,0 +1,39 @@
+#region Using directives
+
+using System;
+
+using EntityComponent;
+
+using Obvobex.Base.Extensions;
+
+using Obvobex.Altrix.Model.EntityLayer;
+
+#endregion
+
+namespace Obvobex.Altrix.Model
+{
+
+	///<summary>
+	/// 
+	///</summary>
+	[Serializable]
+	public enum GrupoCamposLibresColumn 
+	{	
+		///<summary>
+		/// 
+		///</summary>	
+		[EnumTextValue("IdGrupoCampo")]
+		[ColumnEnum("IdGrupoCampo", typeof(System.Int32), System.Data.DbType.Int32, true, false, false)]
+		IdGrupoCampo = 1,
+		
+				/// <summary>
+		/// 
+		/// </summary>	
+		[EnumTextValue("GrupoCampo")]
+		[ColumnEnum("GrupoCampo", typeof(System.String), System.Data.DbType.String, false, false, false, 150)]
+		GrupoCampo = 2
+
+	} //End enum GrupoCamposLibresColumn
+
+
+} //End namespace

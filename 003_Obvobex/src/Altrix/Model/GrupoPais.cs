@@ -1,0 +1,29 @@
+using System;
+using System.Data.SqlClient;
+using System.Xml.Serialization;
+using System.Xml.Schema;
+using System.Resources;
+
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Model.Validation;
+using Obvobex.Altrix.Model.Exceptions;
+
+namespace Obvobex.Altrix.Model
+{
+	/// <summary>
+	/// An object representation of the 'GrupoPais' table. [No description found]
+	/// </summary>
+	[Serializable]
+	[CLSCompliant(true)]
+	public class GrupoPais : GrupoPaisBase
+	{	
+		#region Constructors
+
+		/// <summary>
+		/// Initializes a new instance of the <see cref="GrupoPais"/> class.
+		/// </summary>
+		public GrupoPais() : base() {}
+		
+		#endregion Constructors
+	}	
+}

@@ -1,0 +1,21 @@
+namespace Obvobex.Altrix.Model
+{
+	/// <summary>
+	/// Contract for a batch property whose limits are kept as text.
+	/// </summary>
+	public interface IPropiedadLote
+	{
+		int IdPropiedadLote { get; set; }
+		int OriginalIdPropiedadLote { get; set; }
+		string Propiedad { get; set; }
+		string DescripcionPropiedad { get; set; }
+		int IdSysAxType { get; set; }
+		/// <summary>
+		/// Limits are strings, so comparing them needs conversion according to IdSysAxType.
+		/// </summary>
+		string ValorMaximo { get; set; }
+		string ValorMinimo { get; set; }
+		object Clone();
+		TList<ParametroLote> ParametroLoteCollection { get; set; }
+	}
+}

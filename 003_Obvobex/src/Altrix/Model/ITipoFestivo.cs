@@ -1,0 +1,37 @@
+using System;
+using System.Data.SqlClient;
+using System.Xml.Serialization;
+
+using Obvobex.Db;
+
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Model.Bases;
+using Obvobex.Altrix.Model.Validaciones;
+
+namespace Obvobex.Altrix.Model {
+    /// <summary>
+    /// Catalogue of holiday types, each with a required display colour. It is referenced by
+    /// clock-ins and calendar dates.
+    /// </summary>
+    public interface ITipoFestivo {
+        System.Int32 IdTipoFestivo {
+            get; set;
+        }
+        System.Int32 OriginalIdTipoFestivo {
+            get; set;
+        }
+        System.String TipoFestivo {
+            get; set;
+        }
+        System.Int32 Color {
+            get; set;
+        }
+        System.Object Clone();
+        TList<Fichaje> FichajeCollection {
+            get; set;
+        }
+        TList<FechaCalendario> FechaCalendarioCollection {
+            get; set;
+        }
+    }
+}

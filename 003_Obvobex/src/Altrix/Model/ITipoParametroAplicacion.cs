@@ -1,0 +1,31 @@
+using System;
+using System.Data.SqlClient;
+using System.Xml.Serialization;
+
+using Obvobex.Db;
+
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Model.Bases;
+using Obvobex.Altrix.Model.Validaciones;
+
+namespace Obvobex.Altrix.Model {
+    /// <summary>
+    /// Application parameter type. Each one holds a single linked ParametroAplicacion rather than a
+    /// collection.
+    /// </summary>
+    public interface ITipoParametroAplicacion {
+        System.Int64 IdTipoParametroAplicacion {
+            get; set;
+        }
+        System.String NombreTipoParametro {
+            get; set;
+        }
+        System.String EsquemaParametro {
+            get; set;
+        }
+        System.Object Clone();
+        ParametroAplicacion ParametroAplicacion {
+            get; set;
+        }
+    }
+}

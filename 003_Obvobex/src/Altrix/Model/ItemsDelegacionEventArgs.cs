@@ -1,0 +1,69 @@
+using System;
+
+namespace Obvobex.Altrix.Model
+{
+	/// <summary>
+	/// Provides data for the Changed, Changing, and RowError events.
+	/// </summary>
+	public class ItemsDelegacionEventArgs : EventArgs
+	{
+		//*****************************
+		// Private Members
+		//*****************************
+		
+		ItemsDelegacionColumn column;
+		/// <summary>
+		/// Stays null when the single-argument constructor is used, so handlers must accept a null
+		/// Value.
+		/// </summary>
+		object value;
+
+		/// <summary>
+		/// Initializes a new instance of the <see cref="ItemsDelegacionEventArgs"/> type.
+		/// </summary>
+		/// <param name="column">
+		/// A <see cref="ItemsDelegacionColumn"/> that identifies the column that is changing or has changed.
+		/// </param>
+		public ItemsDelegacionEventArgs(ItemsDelegacionColumn column)
+		{
+			// Value is left null here; only the column identifies what changed.
+			this.column = column;
+		}		
+
+		/// <summary>
+		/// Initializes a new instance of the <see cref="ItemsDelegacionEventArgs"/> type.
+		/// </summary>
+		/// <param name="column">
+		/// A <see cref="ItemsDelegacionColumn"/> that identifies the column that is changing or has changed.
+		/// </param>
+		/// <param name="value">
+		/// An <see cref="object"/> that specifies the value the property entity is changing to.  This will be <see langword="null"/> for
+		/// the <see cref="ItemsDelegacionEventHandler.ColumnChanged"/> event.
+		/// </param>
+		public ItemsDelegacionEventArgs(ItemsDelegacionColumn column, object value)
+		{
+			// Column and value are stored as given; nothing checks that the value matches the
+			// column's type.
+			this.column = column;
+			// From the entity's events: the old value on changing, the new value on changed.
+			this.value = value;
+		}
+		
+		/// <summary>
+		/// Gets the <see cref="ItemsDelegacionColumn"/>.
+		/// </summary>
+		/// <value>
+		/// A <see cref="ItemsDelegacionColumn"/> that identifies the column that is changing or has changed.
+		/// </value>
+		public ItemsDelegacionColumn Column { get { return column; } }	
+
+		/// <summary>
+		/// Gets the Value of the property requesting a change.
+		/// </summary>
+		/// <value>
+		/// An <see cref="object"/> that specifies the value the property entity is changing to.  This will be <see langword="null"/> for
+		/// the <see cref="ItemsDelegacionEventHandler.ColumnChanged"/> event.
+		/// </value>
+		public object Value { get { return value; } }
+	}
+}

@@ -1,0 +1,24 @@
+using System;
+using System.Xml.Serialization;
+
+
+using System.Data.SqlClient;
+using Obvobex.Framework.Core;
+using Obvobex.Altrix.Data;
+using System.Linq.Expressions;
+using Obvobex.Framework;
+namespace Obvobex.Altrix.Model
+{
+    /// <summary>
+    /// Adds nothing of its own; all state and behaviour come from MailingBase.
+    /// </summary>
+    [Serializable]
+    [CLSCompliant(true)]
+    public class Mailing : MailingBase
+    {
+        public Mailing()
+            : base()
+        {
+        }
+    }
+}

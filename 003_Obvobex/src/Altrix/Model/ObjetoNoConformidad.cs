@@ -1,0 +1,10 @@
+using System;
+
+namespace Obvobex.Altrix.Model {
+    [Serializable]
+    [System.CLSCompliant(true)]
+    public class ObjetoNoConformidad: ObjetoNoConformidadBase {
+
+		public ObjetoNoConformidad() {}
+	}
+}

@@ -1,0 +1,13 @@
+namespace Obvobex.Altrix.Model
+{
+    /// <summary>
+    /// Determina el operador de una condición.
+    /// </summary>
+    public enum Operador
+    {
+        /// <summary>
+        /// Operador "Multiplo de".
+        /// </summary>
+        Multiplo=0
+    }
+}

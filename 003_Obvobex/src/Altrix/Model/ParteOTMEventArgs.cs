@@ -1,0 +1,7 @@
+namespace Obvobex.Altrix.Model
+{ 
+	/// <summary>
+	/// ParteOTMEventHandler
+	/// </summary>
+	public delegate void ParteOTMEventHandler(object sender, ParteOTMEventArgs e);
+}

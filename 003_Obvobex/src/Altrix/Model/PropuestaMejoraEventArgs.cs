@@ -1,0 +1,45 @@
+using System;
+using System.Data.SqlTypes;
+using System.Diagnostics.CodeAnalysis;
+
+using Obvobex.Altrix.Model;
+
+namespace Obvobex.Altrix.Model
+{
+	/// <summary>
+	/// Carries the column being changed and, when given, its value; Value stays null with the
+	/// one-argument constructor.
+	/// </summary>
+	public class PropuestaMejoraEventArgs : EventArgs
+	{
+		private PropuestaMejoraColumn column;
+		private object value;
+
+		public PropuestaMejoraEventArgs(PropuestaMejoraColumn column)
+		{
+			this.column = column;
+		}
+		
+		public PropuestaMejoraEventArgs(PropuestaMejoraColumn column, object value)
+		{
+			this.column = column;
+			this.value = value;
+		}
+		
+		public PropuestaMejoraColumn Column
+		{
+			get 
+			{
+				return this.column;
+			}
+		}
+		
+		public object Value
+		{
+			get 
+			{
+				return this.value;
+			}
+		}
+	}
+}

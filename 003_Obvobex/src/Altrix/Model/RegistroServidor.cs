@@ -1,0 +1,25 @@
+using System;
+using System.Data.SqlClient;
+using System.Xml.Serialization;
+using Obvobex.Altrix.Model;
+
+namespace Obvobex.Altrix.Model
+{
+	///<summary>
+	///An object representation of the 'RegistroServidor' table.	
+	///</summary>
+	[Serializable, CLSCompliant(true)]
+	public class RegistroServidor : RegistroServidorBase
+	{		
+		#region Constructors
+		/// <summary>
+		/// Default constructor.
+		/// </summary>
+		public RegistroServidor() : base() { }
+				
+		#endregion
+		
+		#region Misc
+		#endregion
+	}
+}

@@ -1,0 +1,28 @@
+using System.Data.SqlTypes;
+using System;
+using System.Xml.XPath;
+using System.Xml.Xsl;
+using System.ComponentModel.Design;
+using System.ComponentModel.Design.Serialization;
+using Obvobex.Data;
+using Obvobex.Sql;
+using System.Runtime.CompilerServices;
+using Obvobex;
+using Obvobex.Base;
+using Obvobex.Security;
+using Obvobex.Altrix.Model;
+namespace Obvobex.Altrix.Model
+{
+	/// <summary>
+	/// Concrete task follow-up record; all fields and behaviour come from SeguimientoTareaBase, so
+	/// this class adds nothing of its own.
+	/// </summary>
+	[Serializable]
+    [System.CLSCompliant(true)]
+	public class SeguimientoTarea : SeguimientoTareaBase
+	{
+		public SeguimientoTarea() : base()
+		{
+		}
+	}
+}

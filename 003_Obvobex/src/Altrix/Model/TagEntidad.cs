@@ -1,0 +1,31 @@
+#region Using directives
+using System;
+using System.Xml.Serialization;
+using System.Xml.Schema;
+#endregion
+
+namespace Obvobex.Altrix.Model
+{
+	#region TagEntidad Class
+	/// <summary>
+	/// Represents a single row of data in the 'TagEntidad' table
+	/// </summary>
+	/// <remarks>
+	/// Inherits from <see cref="TagEntidadBase"/>.
+	/// </remarks>
+	[Serializable]
+	[CLSCompliant(true)]
+	public class TagEntidad : TagEntidadBase
+	{
+
+		#region Constructors
+		/// <summary>
+		/// Initializes a new instance of the <see cref="TagEntidad"/> class.
+		/// </summary>
+		public TagEntidad()
+		{
+		}
+		#endregion		
+	}
+	#endregion	
+}

@@ -1,0 +1,22 @@
+namespace Obvobex.Altrix.Model
+{
+	using System;
+	using Obvobex.Altrix.Model;
+
+
+
+	/// <summary>
+	///		TextosParametrosEspecificaciones
+	/// </summary>
+	[Serializable()]
+	[CLSCompliant(true)]
+	public class TextosParametrosEspecificaciones : TextosParametrosEspecificacionesBase
+	{
+		/// <summary>
+		/// Initializes a new instance of the <see cref="TextosParametrosEspecificaciones"/> class.
+		/// </summary>
+		public TextosParametrosEspecificaciones() : base()
+		{
+		}
+	}
+}

@@ -1,0 +1,13 @@
+using System.Data.SqlClient;
+using Obvobex.Runtime;
+
+namespace Obvobex.Altrix.Model{
+    /// <summary>
+    /// Article kind stored by number; keep existing values.
+    /// </summary>
+    public enum TipoArticulo
+    {
+        Material = 0,
+        Servicio = 1,
+    };
+}

@@ -1,0 +1,13 @@
+using System.Data.SqlClient;
+using Obvobex.Runtime;
+
+namespace Obvobex.Altrix.Model{
+    /// <summary>
+    /// Here Generado is 1, unlike TipoArticuloFormula where it is -1.
+    /// </summary>
+    public enum TipoArticuloParte
+    {
+        Consumo = 0,
+        Generado = 1,
+    };
+}

@@ -1,0 +1,13 @@
+using System.Data.SqlClient;
+using Obvobex.Runtime;
+
+namespace Obvobex.Altrix.Model{
+    /// <summary>
+    /// Consumption source stored by number; keep existing values.
+    /// </summary>
+    public enum TipoConsumo
+    {
+        Stock = 0,
+        Producir = 1,
+    };
+}

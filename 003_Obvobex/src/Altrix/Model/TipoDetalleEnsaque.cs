@@ -1,0 +1,14 @@
+using System.Data.SqlClient;
+using Obvobex.Runtime;
+
+namespace Obvobex.Altrix.Model{
+    /// <summary>
+    /// Bagging detail kinds stored by number; keep existing values.
+    /// </summary>
+    public enum TipoDetalleEnsaque
+    {
+        Producido = 0,
+        Error = 1,
+        Restos = 2,        
+    };
+}

@@ -1,0 +1,13 @@
+using System.Data.SqlClient;
+using Obvobex.Runtime;
+
+namespace Obvobex.Altrix.Model{
+    /// <summary>
+    /// Invoice direction stored by number; keep existing values.
+    /// </summary>
+    public enum TipoFactura
+    {
+        Emitida = 0,
+        Recibida = 1,
+    }
+}

@@ -1,0 +1,13 @@
+using System.Data.SqlClient;
+using Obvobex.Runtime;
+
+namespace Obvobex.Altrix.Model{
+    /// <summary>
+    /// Clock-in direction stored by number; keep existing values.
+    /// </summary>
+    public enum TipoFichaje
+    {
+        Entrada = 0,
+        Salida = 1,
+    };
+}

@@ -1,0 +1,14 @@
+using System.Data.SqlClient;
+using Obvobex.Runtime;
+
+namespace Obvobex.Altrix.Model{
+    /// <summary>
+    /// Document management backend stored by number; 0 means none.
+    /// </summary>
+    public enum TipoGestionDocumental
+    {
+        Ninguna = 0,
+        WSS30 = 1,
+        CarpetaWindows=2		
+    };
+}

@@ -1,0 +1,13 @@
+using System.Data.SqlClient;
+using Obvobex.Runtime;
+
+namespace Obvobex.Altrix.Model{
+    /// <summary>
+    /// Measurement kinds start at 1, so 0 is not a member.
+    /// </summary>
+    public enum TipoMedicion
+    {
+        Moneda = 1,
+        Peso = 2,
+    }
+}

@@ -1,0 +1,13 @@
+using System.Data.SqlClient;
+using Obvobex.Runtime;
+
+namespace Obvobex.Altrix.Model{
+    /// <summary>
+    /// Entrada is 1 and Salida is 0, the reverse of TipoFichaje.
+    /// </summary>
+    public enum TipoMovimiento
+    {
+        Entrada = 1,
+        Salida = 0,
+    };
+}

@@ -1,0 +1,10 @@
+using System;
+using Agile.Common;
+
+namespace Obvobex.Altrix.Model
+{
+///<summary>
+/// Delegate <c>TipoMuestraCCEventHandler(object sender, TipoMuestraCCEventArgs e)</c>.
+///</summary>
+public delegate void TipoMuestraCCEventHandler(object sender, TipoMuestraCCEventArgs e);
+}

@@ -1,0 +1,10 @@
+using System;
+using Agile.Common;
+
+namespace Obvobex.Altrix.Model
+{
+///<summary>
+/// Delegate <c>TipoNoConformidadEventHandler(object sender, TipoNoConformidadEventArgs e)</c>.
+///</summary>
+public delegate void TipoNoConformidadEventHandler(object sender, TipoNoConformidadEventArgs e);
+}

@@ -1,0 +1,10 @@
+using System;
+using Agile.Common;
+
+namespace Obvobex.Altrix.Model
+{
+///<summary>
+/// Delegate <c>TipoOfficeDocEventHandler(object sender, TipoOfficeDocEventArgs e)</c>.
+///</summary>
+public delegate void TipoOfficeDocEventHandler(object sender, TipoOfficeDocEventArgs e);
+}

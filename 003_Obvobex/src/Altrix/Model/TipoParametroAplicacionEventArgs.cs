@@ -1,0 +1,10 @@
+using System;
+using Agile.Common;
+
+namespace Obvobex.Altrix.Model
+{
+///<summary>
+/// Delegate <c>TipoParametroAplicacionEventHandler(object sender, TipoParametroAplicacionEventArgs e)</c>.
+///</summary>
+public delegate void TipoParametroAplicacionEventHandler(object sender, TipoParametroAplicacionEventArgs e);
+}

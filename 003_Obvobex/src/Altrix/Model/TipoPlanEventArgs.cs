@@ -1,0 +1,10 @@
+using System;
+using Agile.Common;
+
+namespace Obvobex.Altrix.Model
+{
+///<summary>
+/// Delegate <c>TipoPlanEventHandler(object sender, TipoPlanEventArgs e)</c>.
+///</summary>
+public delegate void TipoPlanEventHandler(object sender, TipoPlanEventArgs e);
+}

@@ -1,0 +1,10 @@
+using System;
+using Agile.Common;
+
+namespace Obvobex.Altrix.Model
+{
+///<summary>
+/// Delegate <c>TipoProcedimientoEventHandler(object sender, TipoProcedimientoEventArgs e)</c>.
+///</summary>
+public delegate void TipoProcedimientoEventHandler(object sender, TipoProcedimientoEventArgs e);
+}

@@ -1,0 +1,10 @@
+using System;
+using Agile.Common;
+
+namespace Obvobex.Altrix.Model
+{
+///<summary>
+/// Delegate <c>TipoPropuestaEventHandler(object sender, TipoPropuestaEventArgs e)</c>.
+///</summary>
+public delegate void TipoPropuestaEventHandler(object sender, TipoPropuestaEventArgs e);
+}

@@ -1,0 +1,10 @@
+using System;
+using Agile.Common;
+
+namespace Obvobex.Altrix.Model
+{
+///<summary>
+/// Delegate <c>TipoSeguimientoComercialEventHandler(object sender, TipoSeguimientoComercialEventArgs e)</c>.
+///</summary>
+public delegate void TipoSeguimientoComercialEventHandler(object sender, TipoSeguimientoComercialEventArgs e);
+}

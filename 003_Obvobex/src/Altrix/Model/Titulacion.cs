@@ -1,0 +1,17 @@
+using System;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Model.Common;
+using Obvobex.Altrix.Model.Validation;
+
+	
+namespace Obvobex.Altrix.Model
+{
+	/// <summary>
+	/// Empty subclass that takes all its behaviour from TitulacionBase.
+	/// </summary>
+	[Serializable]
+	[CLSCompliant(true)]
+	public class Titulacion : TitulacionBase
+	{
+	}
+}

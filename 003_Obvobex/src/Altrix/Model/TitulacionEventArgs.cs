@@ -1,0 +1,10 @@
+using System;
+using Agile.Common;
+
+namespace Obvobex.Altrix.Model
+{
+///<summary>
+/// Delegate <c>TitulacionEventHandler(object sender, TitulacionEventArgs e)</c>.
+///</summary>
+public delegate void TitulacionEventHandler(object sender, TitulacionEventArgs e);
+}

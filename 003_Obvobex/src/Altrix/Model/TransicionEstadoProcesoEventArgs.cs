@@ -1,0 +1,10 @@
+using System;
+using Agile.Common;
+
+namespace Obvobex.Altrix.Model
+{
+///<summary>
+/// Delegate <c>TransicionEstadoProcesoEventHandler(object sender, TransicionEstadoProcesoEventArgs e)</c>.
+///</summary>
+public delegate void TransicionEstadoProcesoEventHandler(object sender, TransicionEstadoProcesoEventArgs e);
+}

@@ -1,0 +1,10 @@
+using System;
+using Agile.Common;
+
+namespace Obvobex.Altrix.Model
+{
+///<summary>
+/// Delegate <c>TraspasoTablasCentroProductivoEventHandler(object sender, TraspasoTablasCentroProductivoEventArgs e)</c>.
+///</summary>
+public delegate void TraspasoTablasCentroProductivoEventHandler(object sender, TraspasoTablasCentroProductivoEventArgs e);
+}

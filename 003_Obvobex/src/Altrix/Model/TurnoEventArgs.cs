@@ -1,0 +1,10 @@
+using System;
+using Agile.Common;
+
+namespace Obvobex.Altrix.Model
+{
+///<summary>
+/// Delegate <c>TurnoEventHandler(object sender, TurnoEventArgs e)</c>.
+///</summary>
+public delegate void TurnoEventHandler(object sender, TurnoEventArgs e);
+}

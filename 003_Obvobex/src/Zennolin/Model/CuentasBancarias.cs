@@ -1,0 +1,16 @@
+using System;
+using Obvobex.Zennolin.Model;
+using System.Data.Common;
+
+namespace Obvobex.Zennolin.Model
+{
+	/// <summary>
+	/// Concrete type over the generated base, kept serializable like the other entity types.
+	/// </summary>
+	[Serializable()]
+	[System.CLSCompliant(true)]
+	public class CuentasBancarias: CuentasBancariasBase
+	{
+		public CuentasBancarias(): base() {}
+	}
+}

@@ -1,0 +1,18 @@
+using System;
+using System.Xml.Serialization;
+
+namespace Obvobex.Zennolin.Model
+{
+	/// <summary>
+	/// Concrete type over DocumentoOfficeBase; members added here belong to this type.
+	/// </summary>
+	[Serializable]
+	[CLSCompliant(true)]
+	public class DocumentoOffice : DocumentoOfficeBase
+	{
+		#region Constructors
+	
+		public DocumentoOffice() {}
+		#endregion	
+	}
+}

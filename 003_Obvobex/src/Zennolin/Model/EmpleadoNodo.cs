@@ -1,0 +1,26 @@
+using System;
+using System.Xml.Serialization;
+using Obvobex.Zennolin.Model;
+using Obvobex.Zennolin.Model.Validation;
+
+namespace Obvobex.Zennolin.Model
+{		
+	/// <summary>
+	/// Represents a single row in the 'EmpleadoNodo' table.
+	/// </summary>
+	/// <remarks>
+	/// 
+	/// This type inherits from the <see cref="EmpleadoNodoBase"/> type and allows 
+	/// 	for the addition of custom functionality.
+	/// 
+	/// Please adhere to the inheritance hierarchy when using this type.
+	///  
+	/// </remarks>
+	/// <seealso cref="EmpleadoNodoBase"/>	
+	[Serializable, CLSCompliant(true)]
+	public class EmpleadoNodo : EmpleadoNodoBase 
+	{
+		#region Extended Properties		
+		#endregion
+	}
+}

@@ -1,0 +1,20 @@
+using System;
+
+namespace Obvobex.Zennolin.Model
+{
+/// <summary>
+/// Only inherits behaviour; checklist support comes from the interfaces.
+/// </summary>
+[Serializable]
+[System.CLSCompliant(true)]
+public class Importacion : ImportacionBase, IHasCheckList, IEntity
+{
+	#region Constructors
+
+	public Importacion()
+	{
+	}
+
+	#endregion
+}
+}

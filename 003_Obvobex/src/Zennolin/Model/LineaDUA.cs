@@ -1,0 +1,26 @@
+using System;
+
+namespace Obvobex.Zennolin.Model
+{
+	/// <summary>
+	/// Custom Entity 
+	/// </summary>
+	[System.Serializable]
+	[System.CLSCompliant(true)]
+	public class LineaDUA : LineaDUABase
+	{
+		
+		#region Constructors
+		
+		/// <remarks>
+		/// Constructs a new instance of the LineaDUA class.
+		/// </remarks>
+		public LineaDUA() : base()
+		{
+		}
+		
+		#endregion
+		
+
+	} // End of LineaDUA Class
+}

@@ -1,0 +1,14 @@
+namespace Obvobex.Zennolin.Model
+{
+	#region MotivoDescarteEventHandler
+	///<summary>
+	///Delegado del evento MotivoDescarte.
+	///</summary>
+	///<remarks>
+	///Se envia este evento cuando se ha producido una modificación del registro MotivoDescarte.
+	///</remarks>
+	public delegate void MotivoDescarteEventHandler(
+		object sender, 
+		MotivoDescarteEventArgs e);
+	#endregion 
+}

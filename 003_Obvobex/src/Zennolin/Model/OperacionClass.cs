@@ -1,0 +1,112 @@
+using System;
+using System.Data;
+using Obvobex.Data;
+
+
+namespace Obvobex.Zennolin.Model
+{
+	/// <summary>
+	/// Operation catalogue columns. IdOperacion is the key and is referenced by
+	/// OTMColumn.IdOperacion and by OperacionNodoColumn.
+	/// </summary>
+	[Serializable()]
+	public enum OperacionColumn {
+		[EnumTextValue("IdOperacion")][ColumnEnum("IdOperacion", typeof(System.Int32), System.Data.DbType.Int32, true, false,  false)]IdOperacion = 1,
+		[EnumTextValue("Operacion")][ColumnEnum("Operacion", typeof(System.String), System.Data.DbType.String, false, false,  true, 150)]Operacion = 2,
+		[EnumTextValue("DescripcionOperacion")][ColumnEnum("DescripcionOperacion", typeof(System.String), System.Data.DbType.String, false, false,  true, 1024)]DescripcionOperacion = 3,
+		/// <summary>
+		/// Despite the Id prefix, this column is a required boolean, not an identifier.
+		/// </summary>
+		[EnumTextValue("IdSysInternal")][ColumnEnum("IdSysInternal", typeof(System.Boolean), System.Data.DbType.Boolean, false, false,  false)]IdSysInternal = 4,
+		/// <summary>
+		/// This is nullable. Null means no stock movement type is linked to the operation.
+		/// </summary>
+		[EnumTextValue("IdTipoMovimientoStock")][ColumnEnum("IdTipoMovimientoStock", typeof(System.Int32), System.Data.DbType.Int32, false, false,  true)]IdTipoMovimientoStock = 5,
+		[EnumTextValue("IntegracionERP")][ColumnEnum("IntegracionERP", typeof(System.Boolean), System.Data.DbType.Boolean, false, false,  false)]IntegracionERP = 6
+	}
+	
+	
+	[Serializable()]
+	public class OperacionEventArgs : EventArgs {
+		private int _idOperacion;
+		private string _operacion;
+		private string _descripcionOperacion;
+		private bool _idSysInternal;
+		private int? _idTipoMovimientoStock;
+		private bool _integracionERP;
+		
+		public OperacionEventArgs(
+			int idOperacion,
+			string operacion,
+			string descripcionOperacion,
+			bool idSysInternal,
+			int? idTipoMovimientoStock,
+			bool integracionERP
+		) {
+			_idOperacion = idOperacion;
+			_operacion = operacion;
+			_descripcionOperacion = descripcionOperacion;
+			_idSysInternal = idSysInternal;
+			_idTipoMovimientoStock = idTipoMovimientoStock;
+			_integracionERP = integracionERP;
+		}
+		
+		public int IdOperacion {
+			get {
+				return _idOperacion;
+			}
+			set {
+				_idOperacion = value;
+			}
+		}
+
+		public string Operacion {
+			get {
+				return _operacion;
+			}
+			set {
+				_operacion = value;
+			}
+		}
+
+		public string DescripcionOperacion {
+			get {
+				return _descripcionOperacion;
+			}
+			set {
+				_descripcionOperacion = value;
+			}
+		}
+
+		public bool IdSysInternal {
+			get {
+				return _idSysInternal;
+			}
+			set {
+				_idSysInternal = value;
+			}
+		}
+
+		public int? IdTipoMovimientoStock {
+			get {
+				return _idTipoMovimientoStock;
+			}
+			set {
+				_idTipoMovimientoStock = value;
+			}
+		}
+
+		public bool IntegracionERP {
+			get {
+				return _integracionERP;
+			}
+			set {
+				_integracionERP = value;
+			}
+		}
+	}
+
+	public delegate void OperacionEventHandler(object sender, OperacionEventArgs e);
+	
+
+} // End of namespace Obvobex.Zennolin.Model

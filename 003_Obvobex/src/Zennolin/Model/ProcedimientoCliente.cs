@@ -1,0 +1,19 @@
+using System;
+using Obvobex.Zennolin.Model;
+
+namespace Obvobex.Zennolin.Model
+{
+	/// <summary>
+	/// Concrete entity; all behavior comes from the base class.
+	/// </summary>
+	[Serializable]
+	[CLSCompliant(true)]
+	public class ProcedimientoCliente : ProcedimientoClienteBase
+	{	
+		#region Constructors
+
+		public ProcedimientoCliente() : base() { }
+
+		#endregion Constructors
+	}
+}

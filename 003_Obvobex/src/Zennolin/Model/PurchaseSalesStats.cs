@@ -1,0 +1,23 @@
+using System;
+using System.Xml.Serialization;
+
+namespace Obvobex.Zennolin.Model
+{
+	/// <summary>
+	/// Entity PurchaseSalesStats<br />
+	/// 
+	/// </summary>
+	[Serializable()]
+	[CLSCompliant(true)]
+	public class PurchaseSalesStats : PurchaseSalesStatsBase
+	{
+		#region Constructors
+				
+		/// <summary> 
+		/// Inicializa una nueva instancia de la clase <see cref="PurchaseSalesStats" />. 
+		/// </summary>
+		public PurchaseSalesStats() {}
+		
+		#endregion
+	}
+}

@@ -1,0 +1,27 @@
+using System;
+
+#region using directives
+
+using Obvobex.Zennolin.Model;
+
+#endregion
+
+namespace Obvobex.Zennolin.Model
+{
+	/// <summary>
+	/// Represents an inbound order line.
+	/// </summary>	
+	[System.Serializable]
+	[System.CLSCompliant(true)]
+	public class SGALineaPedidoEntrada : SGALineaPedidoEntradaBase
+	{
+	#region Constructors
+		///<summary>
+		/// Creates anew <see cref="SGALineaPedidoEntrada"/> instance.
+		///</summary>
+		public SGALineaPedidoEntrada():base()
+		{
+		}
+	#endregion
+	}
+}

@@ -1,0 +1,18 @@
+using System; 
+using System.Xml.Serialization; 
+
+namespace Obvobex.Zennolin.Model { 
+#region SGAOrdenMovimiento
+	/// <summary>
+	/// All members come from SGAOrdenMovimientoBase; this class adds none.
+	/// </summary>
+	[Serializable, System.CLSCompliant(true)]		
+	public class SGAOrdenMovimiento : SGAOrdenMovimientoBase
+	{
+		public SGAOrdenMovimiento()
+		{
+		}
+
+	}
+#endregion
+}

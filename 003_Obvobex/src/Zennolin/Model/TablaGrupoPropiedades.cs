@@ -1,0 +1,21 @@
+using System;
+using System.Data.Common;
+using Obvobex.Zennolin.Model;
+
+namespace Obvobex.Zennolin.Model
+{	
+	/// <summary>
+	/// An instance of this entity.
+	/// </summary>
+	[Serializable, CLSCompliant(true)]
+	public class TablaGrupoPropiedades : TablaGrupoPropiedadesBase
+	{
+		#region Constructors
+		
+		/// <summary>
+		/// Initializes a new instance of the <see cref="TablaGrupoPropiedades"/> class.
+		/// </summary>
+		public TablaGrupoPropiedades() : base() { }
+		#endregion
+	} // End Of Class
+}

@@ -1,0 +1,127 @@
+using System;
+using System.Data;
+using Obvobex.Zennolin.Model;
+using Obvobex.Zennolin.Model.Validation;
+
+namespace Obvobex.Zennolin.Model
+{
+	#region TipoActivoColumn Enum
+
+	/// <summary>
+	/// Enumerate the TipoActivo columns.
+	/// </summary>
+	public enum TipoActivoColumn : int
+	{
+		/// <summary>IdTipoActivo : Not Null, Natural Key, Getter, entity immutable, DB type: int, C# type:int</summary>
+		[EnumTextValue("IdTipoActivo")]
+		[ColumnEnum("IdTipoActivo", DbType.Int32, 4, 10, 0, false, false, false, true, false)]
+		IdTipoActivo,
+		/// <summary>TipoActivo : Not Null, Nullable on DB, DB type: varchar, Default:'', C# type:String</summary>
+		[EnumTextValue("TipoActivo")]
+		[ColumnEnum("TipoActivo", DbType.String, 150, 0, 0, false, "''", null, typeof(System.String), false, false, false)]
+		TipoActivo
+	}//End enum
+
+	#endregion TipoActivoColumn Enum
+
+	#region TipoActivoComparer
+	/// <summary>
+	/// Class for sort a generic collection
+	/// </summary>
+	public class TipoActivoComparer : System.Collections.Generic.IComparer<TipoActivo>
+	{
+		/// <summary>
+		/// With the parameterless constructor this is left at IdTipoActivo.
+		/// </summary>
+		TipoActivoColumn whichComparison;
+
+		/// <summary>
+		/// Constructor for sort a generic collection
+		/// </summary>
+		public TipoActivoComparer() {}
+
+		/// <summary>
+		/// Constructor for sort a generic collection
+		/// </summary>
+		public TipoActivoComparer(TipoActivoColumn column)
+		{ 
+			this.whichComparison = column; 
+		}
+
+		/// <summary>
+		/// Delegate for sort.
+		/// </summary>
+		public bool Equals(TipoActivo a, TipoActivo b)
+		{
+			// Equal means the chosen column compares the same, not that the whole record matches.
+			int i = Compare(a, b);
+			return i == 0;
+		}
+
+		/// <summary>
+		/// Delegate for sort
+		/// </summary>
+		public int GetHashCode(TipoActivo entity)
+		{
+			// Whole-entity hash, which does not line up with the column-only Equals above.
+			return entity.GetHashCode();
+		}
+
+		/// <summary>
+		/// Delegate for sort
+		/// </summary>
+		public int Compare(TipoActivo a, TipoActivo b)
+		{
+			// The enum name must match a TipoActivo property name.
+			EntityPropertyComparer comparer = new EntityPropertyComparer(this.whichComparison.ToString());
+			return comparer.Compare(a, b);
+		}
+
+		/// <summary>
+		/// Gets or sets the column
+		/// </summary>
+		public TipoActivoColumn WhichComparison { get { return whichComparison; } set { whichComparison = value; } }
+	}
+	#endregion
+
+	#region TipoActivoEventArgs
+	/// <summary>
+	/// Entity event args
+	/// </summary>
+	public class TipoActivoEventArgs : EventArgs
+	{
+		TipoActivoColumn column;
+		object value;
+
+		/// <summary>
+		/// Entity event args
+		/// </summary>
+		/// <param name="column">The Column</param>
+		public TipoActivoEventArgs(TipoActivoColumn column)
+		{
+			this.column = column;
+		}
+
+		/// <summary>
+		/// Entity event args
+		/// </summary>
+		/// <param name="column">The Column</param>
+		/// <param name="value">The Value</param>
+		public TipoActivoEventArgs(TipoActivoColumn column, object value)
+		{
+			this.column = column;
+			this.value = value;
+		}
+
+		/// <summary>
+		/// Get the changing the Column
+		/// </summary>
+		public TipoActivoColumn Column { get { return this.column; } }
+
+		/// <summary>
+		/// Get the value of the Column
+		/// </summary>
+		public object Value { get { return this.value; } }
+	}
+	#endregion
+}

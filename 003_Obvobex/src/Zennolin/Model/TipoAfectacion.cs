@@ -1,0 +1,22 @@
+using System;
+using System.Xml.Serialization;
+using Obvobex.Zennolin.Model.Validation;
+
+namespace Obvobex.Zennolin.Model
+{
+	///<summary>
+	/// An object representation of the 'TipoAfectacion' table. [No description found the database]
+	///</summary>	
+	[System.CLSCompliant(true)]
+	[Serializable]
+	public class TipoAfectacion : TipoAfectacionBase
+	{		
+		#region Constructors
+		///<summary>
+		/// Creates a new <see cref="TipoAfectacion"/> instance.
+		///</summary>
+		public TipoAfectacion():base(){}		
+		
+		#endregion
+	}
+}

@@ -1,0 +1,20 @@
+using System;
+using Obvobex.Zennolin.Model;
+
+namespace Obvobex.Zennolin.Model
+{
+	/// <summary>
+	///		Business object for an expense type.
+	/// </summary>
+	[Serializable]
+	[CLSCompliant(true)]
+	public class TipoGasto : TipoGastoBase
+	{
+		/// <summary>
+		///		Initializes a new instance of the <see cref="TipoGasto"/> class.
+		/// </summary>
+		public TipoGasto()
+		{
+		}
+	}
+}

@@ -1,0 +1,32 @@
+using System;
+using System.Data.SqlClient;
+using System.CodeDom.Compiler;
+using System.Xml.Serialization;
+
+using Obvobex.Zennolin.Model;
+using Obvobex.Zennolin.Model.Properties;
+using Obvobex.Zennolin.Model.Validation;
+
+
+namespace Obvobex.Zennolin.Model
+{
+	/// <summary>
+	/// TipoPago.
+	/// This object represents the properties and methods of a row in the 'TipoPago' table.
+	/// This object inherits from the base class TipoPagoBase.
+	/// </summary>
+	[Serializable]
+	[CLSCompliant(true)]
+	public class TipoPago : TipoPagoBase
+	{	
+		#region Default Constructor
+		
+		/// <summary>	
+		/// Initializes a new instance of the <see cref="TipoPago"/> class.
+		/// </summary>
+		public TipoPago() : base()
+		{
+		}
+		#endregion Default Constructor
+	} // End of TipoPago class
+} // End of namespace

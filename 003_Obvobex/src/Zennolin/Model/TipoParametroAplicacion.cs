@@ -1,0 +1,23 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Xml.Serialization;
+using Obvobex.Zennolin.Model;
+using Obvobex.Zennolin.Model.Validation;
+
+namespace Obvobex.Zennolin.Model
+{		
+	/// <summary>
+	/// A Entity Business Object
+	/// </summary>
+	[Serializable()]
+	[CLSCompliant(true)]
+	public class TipoParametroAplicacion : TipoParametroAplicacionBase
+	{	
+		#region Constructors
+		/// <summary>
+		/// Adds nothing to the base; all behaviour comes from TipoParametroAplicacionBase.
+		/// </summary>
+		public TipoParametroAplicacion() : base() {}
+		#endregion
+	}//End Class
+}//End namespace

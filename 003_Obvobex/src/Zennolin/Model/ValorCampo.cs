@@ -1,0 +1,17 @@
+using System;
+namespace Obvobex.Zennolin.Model
+{
+	[System.CLSCompliant(true)]
+	[Serializable]
+	public class ValorCampo : ValorCampoBase
+	{
+		#region Constructors
+		/// <summary>
+		/// All state and behaviour come from ValorCampoBase.
+		/// </summary>
+		public ValorCampo() :base()
+		{
+		}
+		#endregion
+	}
+}

@@ -1,0 +1,85 @@
+using System;
+using Obvobex.Zennolin.Common.Services;
+using Obvobex.Zennolin.Core;
+using System.Windows.Forms;
+using Obvobex.Zennolin.Model;
+using Obvobex.Zennolin.Core.Commands;
+using Obvobex.Zennolin.Common.Core.Utilities;
+
+namespace Obvobex.Zennolin.Common.Commands
+{
+	/// <summary>
+	/// Show a form
+	/// </summary>
+    public sealed class FormCommand : Core.Commands.Command
+	{
+		private string formId;
+		private CommandParameters parameters;
+
+		public FormCommand()
+		{
+			
+		}
+
+		public FormCommand(string formId)
+		{
+			this.formId = formId;
+		}
+
+		public FormCommand(string formId, CommandParameters parameters)
+			: this(formId)
+		{
+			this.parameters = parameters;
+		}
+		
+		public override void Execute(Core.Commands.CommandParameters parameters)
+		{
+			// TryGetValue overwrites formId, so it becomes null when there is no "id".
+			parameters.TryGetValue("id", out formId);
+			this.parameters = parameters;
+			Execute();
+		}
+
+		/// <summary>
+		/// "dialog" wins over "wizard". The active view is refreshed only when the dialog returns
+		/// OK and "refresh" is set.
+		/// </summary>
+		public override void Execute()
+		{
+			if (parameters != null)
+			{
+				bool refresh = false;
+
+				if (parameters.GetBoolValue("dialog"))
+				{
+					refresh = ZennolinApp.Services.Get<IAppService>().ShowDialogForm(formId, ProcessCommandParameters.Process(parameters), ShowDialogStyle.Standalone) ==
+						DialogResult.OK && 
+						parameters.GetBoolValue("refresh");
+				}
+				else if (parameters.GetBoolValue("wizard"))
+				{
+					refresh = ZennolinApp.Services.Get<IAppService>().ShowDialogForm(formId, ProcessCommandParameters.Process(parameters), ShowDialogStyle.InWizard) ==
+						DialogResult.OK && 
+						parameters.GetBoolValue("refresh");
+				}
+				else
+				{
+					// A forced full collection, with finalizers run, happens before each non-modal
+					// form opens.
+					GC.Collect();
+					GC.WaitForPendingFinalizers();
+					GC.Collect();
+
+					ZennolinApp.Services.Get<IAppService>().ShowForm(formId, ProcessCommandParameters.Process(parameters));
+				}
+				if (refresh && Controls.EntityView.ActiveView != null)
+				{
+					Controls.EntityView.ActiveView.Refrescar();
+				}
+			}
+			else
+				ZennolinApp.Services.Get<IAppService>().ShowForm(formId, ProcessCommandParameters.Process(parameters));
+
+		}
+	}
+}

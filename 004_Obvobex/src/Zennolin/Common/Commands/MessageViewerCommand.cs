@@ -1,0 +1,84 @@
+using Obvobex.Zennolin.Common.Core;
+using Obvobex.Zennolin.Common.UI.Views;
+using Obvobex.Zennolin.Core;
+using Obvobex.Zennolin.Core.Commands;
+using Obvobex.Zennolin.Core.Events;
+using Obvobex.Zennolin.Core.Services;
+using Obvobex.Zennolin.Core.Utility;
+using Obvobex.Zennolin.Model;
+using Obvobex.Zennolin.Services;
+using System.Windows.Forms;
+
+namespace Obvobex.Zennolin.Common.Commands
+{
+
+	public class MessageViewerCommand : Core.Commands.Command
+	{
+		private delegate void InternalMessageReceived(TList<Notificacion> notificaciones);
+		MessageView messageView;
+		InternalMessageReceived internalMessageReceived;
+
+		/// <summary>
+		/// Listens for events for the whole life of this command. Without a messaging service,
+		/// messages never arrive.
+		/// </summary>
+		public MessageViewerCommand()
+		{
+			internalMessageReceived = new InternalMessageReceived(MessageReceivedExec);
+			EventManager.Register(this);
+			IMessagingService ms2 = ZennolinApp.Services.Get<IMessagingService>();
+			if (ms2 != null) ms2.MessageReceived += MessageView_MessageReceived;
+		}
+
+		public override void Execute()
+		{
+			// Acts as a toggle: hides the view when it is visible, otherwise shows it.
+			if (messageView != null && messageView.Visible)
+			{
+				ZennolinUI.Shell.Views.Hide(messageView);
+				return;
+			}
+			Show();
+		}
+
+		private void Show()
+		{
+			if (messageView == null)
+				messageView = new MessageView();
+
+			ZennolinUI.Shell.Views.Show(messageView, CommandParameters.Create("location=DockedBottom&text=Mensajes"));
+		}
+
+		/// <summary>
+		/// Messages come in off the UI thread, so they are marshalled through the shell control.
+		/// After the shell is disposed they are dropped.
+		/// </summary>
+		private void MessageView_MessageReceived(object sender, MessageEventArgs e)
+		{
+			Control ctrl = ZennolinUI.Shell as Control;
+			if (!ctrl.IsDisposed)
+				ctrl.Invoke(internalMessageReceived, e.Notificaciones);
+		}
+
+		private void MessageReceivedExec(TList<Notificacion> notificaciones)
+		{
+			Show();
+			messageView.Add(notificaciones);
+		}
+
+		[EventSubscriber("event://OnUserChanged", IsBackground=false)]
+		public void OnUserChanged(object sender, string topic, DataEventArgs<string> e)
+		{
+			// An empty user id means logout. The view is dropped so the next user gets a new one.
+			if (e.Data == string.Empty && messageView != null)
+			{
+				if (ZennolinUI.Shell.Views != null)
+				{
+					ZennolinUI.Shell.Views.Hide(messageView);
+				}
+				messageView = null;
+			}
+
+		}
+	}
+}

@@ -1,0 +1,79 @@
+using Obvobex.Zennolin.Common.Services;
+using Obvobex.Zennolin.Core;
+
+namespace Obvobex.Zennolin.Common.Commands
+{
+	/// <summary>
+	/// Show a report
+	/// </summary>
+	public class ReportCommand : Core.Commands.Command
+	{
+		private int reportId;
+		private Core.Commands.CommandParameters parameters;
+
+		public ReportCommand()
+		{
+		}
+
+		public ReportCommand(int reportId)
+		{
+			this.reportId = reportId;
+		}
+
+		public ReportCommand(int reportId, Core.Commands.CommandParameters parameters)
+			: this(reportId)
+		{
+			this.parameters = parameters;
+		}
+
+		public override void Execute(Core.Commands.CommandParameters parameters)
+		{
+			// A missing "id" keeps the earlier reportId. A non-numeric id throws FormatException.
+			string rid;
+			if (parameters.TryGetValue("id", out rid))
+				reportId = System.Convert.ToInt32(rid);
+
+			this.parameters = parameters;
+			Execute();
+		}
+		public override void Execute()
+		{
+			ZennolinApp.Services.Get<IAppService>().ShowReport(reportId, ProcessCommandParameters.Process(parameters));
+		}
+	}
+
+	public class ReportGroupCommand : Core.Commands.Command
+	{
+		protected string groupId;
+		protected Core.Commands.CommandParameters parameters;
+
+		public ReportGroupCommand()
+		{
+		}
+
+		public ReportGroupCommand(string groupId)
+		{
+			this.groupId = groupId;
+		}
+
+		public ReportGroupCommand(string groupId, Core.Commands.CommandParameters parameters)
+			: this(groupId)
+		{
+			this.parameters = parameters;
+		}
+
+		public override void Execute(Core.Commands.CommandParameters parameters)
+		{
+			// Without an "id" the call stops, and the stored parameters stay unchanged.
+			if (!parameters.TryGetValue("id", out groupId))
+				return;
+			this.parameters = parameters;
+			Execute();
+		}
+		public override void Execute()
+		{
+			// groupId may be null when built with the default constructor.
+			ZennolinApp.Services.Get<IAppService>().ShowReportGroup(groupId, ProcessCommandParameters.Process(parameters));
+		}
+	}
+}

@@ -1,0 +1,40 @@
+using Obvobex.Zennolin.Common.Services;
+using Obvobex.Zennolin.Core;
+using Obvobex.Zennolin.Core.Services;
+
+namespace Obvobex.Zennolin.Common.Commands
+{
+	/// <summary>
+	/// Execute a script
+	/// </summary>
+	public class ScriptCommand : Core.Commands.Command
+	{
+		private long scriptId;
+		public ScriptCommand()
+		{
+		}
+		public ScriptCommand(int scriptId)
+		{
+			this.scriptId = scriptId;
+		}
+
+		/// <summary>
+		/// The "id" is resolved as an expression before it is converted. A missing id converts to
+		/// 0, and non-numeric text throws.
+		/// </summary>
+		public override void Execute(Core.Commands.CommandParameters parameters)
+		{
+			if (parameters != null)
+			{
+				string id = ProcessCommandParameters.Process(parameters).GetParameter("id");
+				scriptId = System.Convert.ToInt64(id);
+			}
+			Execute();
+		}
+		public override void Execute()
+		{
+			// The script runs against the active document.
+			ZennolinApp.Services.Get<IScriptsService>().Execute(scriptId, ZennolinUI.Shell.ActiveDocument);
+		}
+	}
+}

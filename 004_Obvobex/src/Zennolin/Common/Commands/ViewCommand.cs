@@ -1,0 +1,42 @@
+using Obvobex.Zennolin.Common.Services;
+using Obvobex.Zennolin.Common.Controls;
+using Obvobex.Zennolin.Core.Commands;
+using Obvobex.Zennolin.Core;
+
+namespace Obvobex.Zennolin.Common.Commands
+{
+	public class ViewCommand : Core.Commands.Command
+	{
+		private string typeId;
+		private CommandParameters parameters;
+
+		public ViewCommand()
+		{
+
+		}
+
+		public ViewCommand(string typeId)
+		{
+			this.typeId = typeId;
+		}
+
+		public ViewCommand(string typeId, CommandParameters parameters)
+			: this(typeId)
+		{
+			this.parameters = parameters;
+		}
+
+		public override void Execute(Core.Commands.CommandParameters parameters)
+		{
+			// TryGetValue overwrites typeId, so it becomes null when there is no "type".
+			parameters.TryGetValue("type", out typeId);
+			this.parameters = parameters;
+			Execute();
+		}
+
+		public override void Execute()
+		{
+			ZennolinApp.Services.Get<IAppService>().ShowView(typeId, ProcessCommandParameters.Process(parameters));		
+		}
+	}
+}

@@ -1,0 +1,15 @@
+namespace Obvobex.Zennolin.Common.Controls
+{
+    using Obvobex;
+    using Obvobex.Zennolin.Common.Action;
+    using Obvobex.Zennolin.Core.Commands;
+
+    /// <summary>
+    /// Whether deleting from a child form removes the record from the model or only from the list.
+    /// </summary>
+    public enum ChildFormDeleteAction
+    {
+        RemoveFromModel,
+        RemoveFromList
+    }
+}

@@ -1,0 +1,13 @@
+namespace Obvobex.Zennolin.Common.Controls
+{
+    /// <summary>
+    /// What happens to pending changes: ask, save silently, discard, or ask only when closing.
+    /// </summary>
+    public enum ConditionalSaveAction
+    {
+        Prompt,
+        Save,
+        Nothing,
+        PromptOnlyOnClosing
+    }
+}

@@ -1,0 +1,13 @@
+namespace Obvobex.Zennolin.Common.Controls
+{
+    /// <summary>
+    /// Editability of a bound field; EnabledOnAdding limits editing to new records.
+    /// </summary>
+    public enum FieldState
+    {
+        Enabled,
+        Disabled,
+        EnabledOnAdding,
+        AlwaysEnabled
+    }
+}

@@ -1,0 +1,12 @@
+namespace Obvobex.Zennolin.Common.Controls
+{
+    /// <summary>
+    /// Visual style of a gauge control.
+    /// </summary>
+    public enum GaugeType
+    {
+        Radial,
+        Linear,
+        Digital
+    }
+}

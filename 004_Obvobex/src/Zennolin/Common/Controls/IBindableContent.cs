@@ -1,0 +1,12 @@
+using System.Windows.Forms;
+
+namespace Obvobex.Zennolin.Common.Controls
+{
+    /// <summary>
+    /// Exposes the inner control that data binding should target.
+    /// </summary>
+    public interface IBindableContent
+    {
+        Control BindableContent { get; }
+    }
+}

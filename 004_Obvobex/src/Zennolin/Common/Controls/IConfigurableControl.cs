@@ -1,0 +1,10 @@
+namespace Obvobex.Zennolin.Common.Controls
+{
+    /// <summary>
+    /// Lets a control apply its own configuration on request.
+    /// </summary>
+    public interface IConfigurableControl
+    {
+        void ConfigureControl();
+    }
+}

@@ -1,0 +1,11 @@
+namespace Obvobex.Zennolin.Common.Controls
+{
+    /// <summary>
+    /// How a relation field offers choices: a list form or autocomplete.
+    /// </summary>
+    public enum RelationFieldDropDownType
+    {
+        ListForm,
+        AutoComplete
+    }
+}

@@ -1,0 +1,11 @@
+namespace Obvobex.Zennolin.Common.Controls.Wizard
+{
+    /// <summary>
+    /// Edge on which an etched separator line is drawn.
+    /// </summary>
+    public enum EtchEdge
+    {
+        Top,
+        Bottom
+    }
+}

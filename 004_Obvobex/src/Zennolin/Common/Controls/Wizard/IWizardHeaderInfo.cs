@@ -1,0 +1,14 @@
+using System.Drawing;
+
+namespace Obvobex.Zennolin.Common.Controls.Wizard
+{
+    /// <summary>
+    /// Title, subtitle and image shown in a wizard header.
+    /// </summary>
+    public interface IWizardHeaderInfo
+    {
+        string Title { get; }
+        string Subtitle { get; }
+        Image HeaderImage { get; }
+    }
+}

@@ -1,0 +1,33 @@
+using System;
+using System.Collections.Generic;
+using Obvobex.Zennolin.Core.Services;
+using Obvobex.Zennolin.Model;
+
+namespace Obvobex.Zennolin.Common.Services
+{   
+    /// <summary>
+    /// Builds the user interface from stored definitions identified by int ids.
+    /// </summary>
+    public interface IUIBuilderService : IInitializeService, IDisposable
+    {
+        int DefaultTaskPanelGUI { get; set; }
+        int DefaultGUI { get; set; }
+
+        void ApplyPreferences(Preferencias preferencias);
+        /// <summary>
+        /// Registers an element under key; UIElements exposes the registered ones.
+        /// </summary>
+        void RegisterUIElement(int key, object element);
+        void Initialize(int idGUI);
+
+        void LoadCommands();
+        void LoadGUI(int idGUI);
+
+        Dictionary<int, object> UIElements { get; }
+
+        /// <summary>
+        /// Raised once the main window has been built.
+        /// </summary>
+        event EventHandler AfterShellInitialized;
+    }
+}

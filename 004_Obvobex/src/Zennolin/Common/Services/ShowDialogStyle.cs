@@ -1,0 +1,11 @@
+namespace Obvobex.Zennolin.Common.Services
+{
+    /// <summary>
+    /// Whether a dialog is shown inside a wizard frame or on its own.
+    /// </summary>
+    public enum ShowDialogStyle
+    {
+        InWizard,
+        Standalone
+    }
+}

@@ -1,0 +1,11 @@
+namespace Obvobex.Zennolin.Common.Services
+{
+    /// <summary>
+    /// Visual theme styles for the main window.
+    /// </summary>
+    public enum VisualTheme
+    {
+        Office2003,
+        Office2007
+    }
+}

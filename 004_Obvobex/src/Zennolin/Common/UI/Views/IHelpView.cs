@@ -1,0 +1,10 @@
+namespace Obvobex.Zennolin.Common.UI.Views
+{
+    /// <summary>
+    /// View with a help topic.
+    /// </summary>
+    public interface IHelpView
+    {
+        string HelpTopic { get; set; }
+    }
+}

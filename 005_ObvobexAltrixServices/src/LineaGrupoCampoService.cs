@@ -1,0 +1,50 @@
+#region Using Directives
+
+using System;
+using System.Xml.Serialization;
+
+using Obvobex.Altrix.Data;
+
+using Obvobex.Altrix.Model;
+#endregion
+
+namespace Obvobex.Altrix.Services
+{		
+	/// <summary>
+	/// The DataRepository for LineaGrupoCampo services
+	/// </summary>
+	[CLSCompliant(true)]
+	public class LineaGrupoCampoService : LineaGrupoCampoServiceBase
+	{
+		// singleton instance
+		private static LineaGrupoCampoService instance;
+		
+		/// <summary>
+		/// Default constructor
+		/// </summary>	
+		public LineaGrupoCampoService()
+		{
+		}
+
+		/// <summary>
+		/// Static singleton instance
+		/// </summary>	
+        public static LineaGrupoCampoService Instance
+        {
+            // The instance is created on first access and the same one is returned on every later
+            // access through this property. Nothing prevents other code from creating further
+            // instances with the public constructor.
+            get
+            {
+                if (instance == null)
+				{	
+                    instance = new LineaGrupoCampoService();
+				}
+                
+                return instance;
+            }
+        }
+
+	}
+	
+} // end namespace

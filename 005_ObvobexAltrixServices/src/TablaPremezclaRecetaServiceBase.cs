@@ -1,0 +1,10 @@
+namespace Obvobex.Altrix.Services
+{	
+	using Obvobex.Altrix.Model;
+	using Obvobex.Altrix.Data;
+	using Obvobex.Altrix.Data.Bases;
+	using Obvobex.Altrix.Services;
+	using Obvobex.Altrix.Core;
+	using Obvobex.Altrix.Data.Configuration;
+	using SM = Service.Metadata;
+}

@@ -1,0 +1,3 @@
+namespace Obvobex.Altrix.Common.Lite.Controls
+{
+}

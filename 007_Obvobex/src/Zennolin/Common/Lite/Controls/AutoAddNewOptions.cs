@@ -1,0 +1,9 @@
+namespace Obvobex.Zennolin.Common.Lite.Controls
+{
+	public enum AutoAddNewOptions
+	{
+		None,
+		OnLoad,
+		CloseWizard
+	}
+}

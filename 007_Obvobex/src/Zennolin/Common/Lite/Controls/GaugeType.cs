@@ -1,0 +1,9 @@
+namespace Obvobex.Zennolin.Common.Lite.Controls
+{
+    public enum GaugeType
+    {
+        Radial,
+        Linear,
+        Digital,
+    }
+}

@@ -1,0 +1,9 @@
+using System.Windows.Forms;
+
+namespace Obvobex.Zennolin.Common.Lite.Controls
+{
+    public interface IConfigurableControl
+    {
+        void ConfigureControl();
+    }
+}

@@ -1,0 +1,7 @@
+namespace Obvobex.Zennolin.Common.Lite.Controls
+{
+    public interface IFieldSettings
+    {
+        ControlFieldSettings FieldSettings { get; }
+    }
+}

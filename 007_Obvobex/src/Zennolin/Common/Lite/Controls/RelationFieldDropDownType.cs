@@ -1,0 +1,8 @@
+namespace Obvobex.Zennolin.Common.Lite.Controls
+{
+    public enum RelationFieldDropDownType
+    {
+        ListForm,
+        AutoComplete
+    } 
+}

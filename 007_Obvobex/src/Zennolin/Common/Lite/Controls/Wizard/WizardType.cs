@@ -1,0 +1,8 @@
+namespace Obvobex.Zennolin.Common.Lite.Controls.Wizard
+{
+    public enum WizardType
+    {
+        Standard,
+        Vertical
+    }
+}
