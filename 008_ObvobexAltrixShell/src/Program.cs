@@ -1,0 +1,12 @@
+using System;
+
+namespace Obvobex.Altrix.Shell
+{
+	static class Program
+	{
+		[STAThread]
+		static void Main()
+		{
+		}
+	}
+}
