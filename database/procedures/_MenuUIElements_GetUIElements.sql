@@ -1,0 +1,12 @@
+-- parameters: @IdGUI, @IdCulture
+-- The elements of one GUI with their texts in one culture (the resource name when it has none),
+-- parents before their children.
+SELECT u.[IdUI], u.[ParentIdUI], u.[IdResource], u.[IdCommandLink], IFNULL(u.[CommandName], c.[CommandName]) AS [CommandName],
+	IFNULL(u.[ImageName], c.[ImageName]) AS [ImageName], u.[BeginGroup], u.[Register], u.[UIElementType], u.[IdGUI],
+	IFNULL(r.[Descripcion], u.[IdResource]) AS [Descripcion], r.[Tooltip], c.[CommandLink], IFNULL(u.[Shortcut], c.[Shortcut]) AS [Shortcut],
+	r.[IdCulture], u.[Orden], u.[IdModulo], u.[Visible]
+FROM [UIElement] u
+	LEFT JOIN [CommandLink] c ON c.[IdCommandLink] = u.[IdCommandLink]
+	LEFT JOIN [Recursos] r ON r.[IdResource] = u.[IdResource] AND r.[IdCulture] = @IdCulture
+WHERE u.[IdGUI] = @IdGUI
+ORDER BY u.[ParentIdUI], u.[Orden];

@@ -1,0 +1,9 @@
+CREATE TABLE [AccionesSAT] (
+	[IdSAT] INT NOT NULL,
+	[IdAccionSAT] INT IDENTITY,
+	[AtendidoPor] NVARCHAR(50) COLLATE NOCASE,
+	[FechaAccion] DATETIME NOT NULL,
+	[DescripcionAccionSAT] NVARCHAR COLLATE NOCASE,
+	[TiempoDedicado] DECIMAL(18, 6) NOT NULL,
+	PRIMARY KEY ([IdSAT], [IdAccionSAT])
+);

@@ -1,0 +1,5 @@
+CREATE TABLE [ActivoNodo] (
+	[IdActivo] INT NOT NULL,
+	[IdNode] INT NOT NULL,
+	PRIMARY KEY ([IdActivo], [IdNode])
+);

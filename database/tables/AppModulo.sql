@@ -1,0 +1,5 @@
+CREATE TABLE [AppModulo] (
+	[IdModulo] INT NOT NULL PRIMARY KEY,
+	[Modulo] NVARCHAR(150) COLLATE NOCASE,
+	[Activo] BIT NOT NULL
+);

@@ -1,0 +1,5 @@
+CREATE TABLE [ArchivoNodoActivo] (
+	[IdArchivo] BIGINT NOT NULL,
+	[IdNode] INT NOT NULL,
+	PRIMARY KEY ([IdArchivo], [IdNode])
+);

@@ -1,0 +1,5 @@
+CREATE TABLE [ArticuloEPI] (
+	[IdArticulo] NVARCHAR(20) COLLATE NOCASE NOT NULL,
+	[IdEPI] INT NOT NULL,
+	PRIMARY KEY ([IdArticulo], [IdEPI])
+);

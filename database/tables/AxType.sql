@@ -1,0 +1,9 @@
+CREATE TABLE [AxType] (
+	[IdSysAxType] INT NOT NULL PRIMARY KEY,
+	[TypeName] NVARCHAR(200) COLLATE NOCASE NOT NULL,
+	[TypeDescription] NVARCHAR COLLATE NOCASE,
+	[IdSysInternal] BIT NOT NULL,
+	[IdSysAxTypeCategory] INT,
+	[IdSysAxBaseType] INT,
+	[InternalTypeName] NVARCHAR(150) COLLATE NOCASE
+);

@@ -1,0 +1,4 @@
+CREATE TABLE [AxTypeCategory] (
+	[IdSysAxTypeCategory] INT NOT NULL PRIMARY KEY,
+	[TypeCategory] NVARCHAR(150) COLLATE NOCASE NOT NULL
+);

@@ -1,0 +1,20 @@
+CREATE TABLE [Calendario] (
+	[IdCalendario] BIGINT NOT NULL PRIMARY KEY,
+	[Calendario] NVARCHAR(150) COLLATE NOCASE,
+	[IdPais] NVARCHAR(3) COLLATE NOCASE,
+	[IdRegion] NVARCHAR(15) COLLATE NOCASE,
+	[Municipio] NVARCHAR(75) COLLATE NOCASE,
+	[IdCalendarioBase] BIGINT,
+	[Observaciones] NVARCHAR(512) COLLATE NOCASE,
+	[IdEmpleado] NVARCHAR(20) COLLATE NOCASE,
+	[IdJornada1] INT,
+	[IdJornada2] INT,
+	[IdJornada3] INT,
+	[IdJornada4] INT,
+	[IdJornada5] INT,
+	[IdJornada6] INT,
+	[IdJornada0] INT,
+	[NodeDepth] INT,
+	[NodePath] NVARCHAR(255) COLLATE NOCASE,
+	[IdNode] INT
+);

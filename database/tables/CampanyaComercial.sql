@@ -1,0 +1,8 @@
+CREATE TABLE [CampanyaComercial] (
+	[IdCampanyaComercial] NVARCHAR(10) COLLATE NOCASE NOT NULL PRIMARY KEY,
+	[CampanyaComercial] NVARCHAR(100) COLLATE NOCASE NOT NULL,
+	[DescripcionCampanya] NVARCHAR(512) COLLATE NOCASE,
+	[FechaInicio] DATETIME NOT NULL,
+	[FechaFin] DATETIME,
+	[ObservacionesCampanya] NVARCHAR COLLATE NOCASE
+);

@@ -1,0 +1,15 @@
+CREATE TABLE [Campo] (
+	[IdCampo] INT NOT NULL PRIMARY KEY,
+	[Campo] NVARCHAR(75) COLLATE NOCASE NOT NULL,
+	[TipoDato] INT NOT NULL,
+	[Descripcion] NVARCHAR(255) COLLATE NOCASE,
+	[Longitud] INT NOT NULL,
+	[Decimales] INT NOT NULL,
+	[ValorPorDefecto] NVARCHAR(1024) COLLATE NOCASE,
+	[Sinonimo] NVARCHAR(75) COLLATE NOCASE,
+	[IdModulo] INT,
+	[Version] NVARCHAR(15) COLLATE NOCASE NOT NULL,
+	[IdSysStamp] ROWVERSION,
+	[TipoCampo] INT NOT NULL,
+	[EsPersonalizado] BIT NOT NULL
+);

@@ -1,0 +1,7 @@
+CREATE TABLE [Campos] (
+	[Campo] NVARCHAR(100) COLLATE NOCASE NOT NULL,
+	[IdSysRelObject] BIGINT NOT NULL,
+	[ValorCampo] NVARCHAR(255) COLLATE NOCASE,
+	[IdCampo] INT,
+	PRIMARY KEY ([Campo], [IdSysRelObject])
+);

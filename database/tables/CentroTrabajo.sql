@@ -1,0 +1,5 @@
+CREATE TABLE [CentroTrabajo] (
+	[IdCentroTrabajo] INT NOT NULL PRIMARY KEY,
+	[IdTipoCentroTabajo] NVARCHAR(15) COLLATE NOCASE,
+	[CentroTrabajo] NVARCHAR(150) COLLATE NOCASE
+);

@@ -1,0 +1,5 @@
+CREATE TABLE [CentrosProductivosDelegacion] (
+	[IdSysCentroProductivoDelegacion] INT IDENTITY PRIMARY KEY,
+	[IdSysCentroProductivo] INT,
+	[IdSysDelegacion] INT
+);

@@ -1,0 +1,6 @@
+CREATE TABLE [CheckList] (
+	[IdCheckList] BIGINT NOT NULL PRIMARY KEY,
+	[CheckList] NVARCHAR(150) COLLATE NOCASE,
+	[IdResponsableCheckList] NVARCHAR(20) COLLATE NOCASE,
+	[EsModelo] BIT NOT NULL
+);

@@ -1,0 +1,6 @@
+CREATE TABLE [ComandoProgramado] (
+	[IdComandoProgramado] BIGINT NOT NULL PRIMARY KEY,
+	[CommandName] NVARCHAR(512) COLLATE NOCASE NOT NULL,
+	[Nombre] NVARCHAR(75) COLLATE NOCASE NOT NULL,
+	[Desactivado] BIT NOT NULL
+);

@@ -1,0 +1,7 @@
+CREATE TABLE [Comentarios] (
+	[IdComentario] INT IDENTITY PRIMARY KEY,
+	[IdSysObject] BIGINT NOT NULL,
+	[FechaComentario] DATETIME NOT NULL,
+	[Comentario] NVARCHAR(255) COLLATE NOCASE,
+	[IdUsuario] NVARCHAR(50) COLLATE NOCASE
+);

@@ -1,0 +1,7 @@
+CREATE TABLE [Comunicaciones] (
+	[IdComunicacion] INT IDENTITY PRIMARY KEY,
+	[IdTipoComunicacion] NVARCHAR(5) COLLATE NOCASE NOT NULL,
+	[ValorComunicacion] NVARCHAR(75) COLLATE NOCASE,
+	[Descripcion] NVARCHAR(255) COLLATE NOCASE,
+	[IdSysRelObject] BIGINT NOT NULL
+);

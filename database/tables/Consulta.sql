@@ -1,0 +1,10 @@
+CREATE TABLE [Consulta] (
+	[IdConsulta] INT NOT NULL PRIMARY KEY,
+	[Descripcion] NVARCHAR(255) COLLATE NOCASE,
+	[GrupoConsulta] NVARCHAR(100) COLLATE NOCASE,
+	[QuerySql] NVARCHAR COLLATE NOCASE,
+	[TipoConsulta] INT NOT NULL,
+	[Nombre] NVARCHAR(75) COLLATE NOCASE,
+	[Relaciones] NVARCHAR(512) COLLATE NOCASE,
+	[IdRegistroServidor] INT
+);

@@ -1,0 +1,4 @@
+CREATE TABLE [Continente] (
+	[IdContinente] INT NOT NULL PRIMARY KEY,
+	[Continente] NVARCHAR(25) COLLATE NOCASE
+);

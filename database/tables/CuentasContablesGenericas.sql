@@ -1,0 +1,6 @@
+CREATE TABLE [CuentasContablesGenericas] (
+	[IdSysCuentaContableGenerica] BIGINT IDENTITY PRIMARY KEY,
+	[IdSysDelegacion] INT NOT NULL,
+	[IdTipoCuentaContable] INT NOT NULL,
+	[CuentaContable] BIGINT NOT NULL
+);

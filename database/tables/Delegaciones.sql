@@ -1,0 +1,5 @@
+CREATE TABLE [Delegaciones] (
+	[IdSysDelegacion] INT IDENTITY PRIMARY KEY,
+	[IdDelegacion] NVARCHAR(30) COLLATE NOCASE NOT NULL,
+	[NombreDelegacion] NVARCHAR(50) COLLATE NOCASE
+);

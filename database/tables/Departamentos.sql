@@ -1,0 +1,5 @@
+CREATE TABLE [Departamentos] (
+	[IdDepartamento] NVARCHAR(20) COLLATE NOCASE NOT NULL PRIMARY KEY,
+	[Departamento] NVARCHAR(150) COLLATE NOCASE,
+	[IdResponsableDepartamento] NVARCHAR(20) COLLATE NOCASE
+);

@@ -1,0 +1,7 @@
+CREATE TABLE [DocumentoOfficeEmpresa] (
+	[IdSysOfficeDocEmpresa] BIGINT NOT NULL PRIMARY KEY,
+	[IdSysEmpresa] BIGINT NOT NULL,
+	[IdOfficeDoc] NVARCHAR(15) COLLATE NOCASE NOT NULL,
+	[IdArticulo] NVARCHAR(20) COLLATE NOCASE,
+	[IdFamilia] NVARCHAR(20) COLLATE NOCASE
+);

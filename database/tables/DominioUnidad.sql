@@ -1,0 +1,7 @@
+CREATE TABLE [DominioUnidad] (
+	[IdDominioUnidad] INT NOT NULL PRIMARY KEY,
+	[DominioUnidad] NVARCHAR(75) COLLATE NOCASE NOT NULL,
+	[IdUnidadReferenciaBase] NVARCHAR(10) COLLATE NOCASE,
+	[IdUnidadReferenciaPrecio] NVARCHAR(10) COLLATE NOCASE,
+	[Nombre] NVARCHAR(75) COLLATE NOCASE NOT NULL
+);

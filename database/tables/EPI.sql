@@ -1,0 +1,7 @@
+CREATE TABLE [EPI] (
+	[IdEPI] INT NOT NULL PRIMARY KEY,
+	[Nombre] NVARCHAR(75) COLLATE NOCASE,
+	[Observaciones] NVARCHAR(2048) COLLATE NOCASE,
+	[Bloqueado] BIT,
+	[CategoriaEpi] INT
+);

@@ -1,0 +1,6 @@
+CREATE TABLE [EjercicioFiscal] (
+	[EjercicioFiscal] INT NOT NULL PRIMARY KEY,
+	[FechaInicioEjercicio] DATETIME NOT NULL,
+	[FechaFinEjercicio] DATETIME NOT NULL,
+	[EstadoEjercicioFiscal] INT NOT NULL
+);

@@ -1,0 +1,5 @@
+CREATE TABLE [EmpleadoNodo] (
+	[IdEmpleadoNodo] INT IDENTITY PRIMARY KEY,
+	[IdEmpleado] NVARCHAR(20) COLLATE NOCASE NOT NULL,
+	[IdNode] INT NOT NULL
+);

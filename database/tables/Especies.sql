@@ -1,0 +1,5 @@
+CREATE TABLE [Especies] (
+	[IdEspecie] INT NOT NULL PRIMARY KEY,
+	[Nombre] NVARCHAR(75) COLLATE NOCASE NOT NULL,
+	[Desactivado] BIT NOT NULL
+);

@@ -1,0 +1,9 @@
+CREATE TABLE [ExtraPalletWeightSCRAP] (
+	[IdExtraPalletWeightSCRAP] BIGINT NOT NULL PRIMARY KEY,
+	[ExtraPalletCompositionSCRAP] INT NOT NULL,
+	[IdSysArticuloSCRAP] BIGINT NOT NULL,
+	[PesoArticuloSCRAP] DECIMAL(18, 6) NOT NULL,
+	[IdUnidadBasePesoArticuloSCRAP] NVARCHAR(10) COLLATE NOCASE NOT NULL,
+	[FechaInicio] DATETIME,
+	[FechaFin] DATETIME
+);

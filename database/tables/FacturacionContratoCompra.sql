@@ -1,0 +1,21 @@
+CREATE TABLE [FacturacionContratoCompra] (
+	[IdFacturacionContrato] BIGINT NOT NULL PRIMARY KEY,
+	[IdCondicionFactura] INT,
+	[CondicionFactura] NVARCHAR(150) COLLATE NOCASE,
+	[FechaFactura] DATETIME NOT NULL,
+	[ImporteTotal] MONEY NOT NULL,
+	[IdSysContrato] BIGINT NOT NULL,
+	[PorcentajeFactura] DECIMAL(18, 6) NOT NULL,
+	[ObservacionesFactura] NVARCHAR(255) COLLATE NOCASE,
+	[IdSysFactura] BIGINT,
+	[IdFormaPago] NVARCHAR(20) COLLATE NOCASE,
+	[DiasPrimerPago] INT,
+	[DiasSiguientesPagos] INT,
+	[DiaPago1] INT,
+	[DiaPago2] INT,
+	[NumeroPagos] INT,
+	[IdArticuloFacturaEstimada] NVARCHAR(20) COLLATE NOCASE,
+	[EstadoFacturaEstimada] INT NOT NULL,
+	[IdSysStamp] ROWVERSION,
+	[IdFacturacionContratoVenta] BIGINT
+);

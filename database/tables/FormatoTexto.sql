@@ -1,0 +1,5 @@
+CREATE TABLE [FormatoTexto] (
+	[IdFormatoTexto] INT NOT NULL PRIMARY KEY,
+	[Nombre] NVARCHAR(75) COLLATE NOCASE,
+	[Observaciones] NVARCHAR(2048) COLLATE NOCASE
+);

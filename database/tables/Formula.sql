@@ -1,0 +1,23 @@
+CREATE TABLE [Formula] (
+	[IdSysFormula] BIGINT NOT NULL PRIMARY KEY,
+	[IdFormula] NVARCHAR(20) COLLATE NOCASE,
+	[IdArticulo] NVARCHAR(20) COLLATE NOCASE NOT NULL,
+	[DescripcionFormula] NVARCHAR(255) COLLATE NOCASE,
+	[FechaAlta] DATETIME NOT NULL,
+	[Bloqueado] BIT NOT NULL,
+	[Observaciones] NVARCHAR(1500) COLLATE NOCASE,
+	[Unidades] DECIMAL(18, 6) NOT NULL,
+	[IdUnidadBase] NVARCHAR(10) COLLATE NOCASE NOT NULL,
+	[TiempoPreparacion] DECIMAL(18, 6) NOT NULL,
+	[TiempoOperacion] DECIMAL(18, 6) NOT NULL,
+	[IdCheckList] BIGINT,
+	[Version] VARCHAR(50) COLLATE NOCASE,
+	[IdSysArticulo] BIGINT NOT NULL,
+	[PorDefecto] BIT NOT NULL,
+	[OrdenPreferencia] INT,
+	[CategoriaFormula] INT,
+	[IdDepartamento] NVARCHAR(20) COLLATE NOCASE,
+	[IdFamilia] NVARCHAR(20) COLLATE NOCASE,
+	[FechaModificacion] DATETIME,
+	[UnidadesPorcentaje] DECIMAL(18, 6)
+);

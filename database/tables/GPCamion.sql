@@ -1,0 +1,9 @@
+CREATE TABLE [GPCamion] (
+	[IdSysCamion] BIGINT NOT NULL PRIMARY KEY,
+	[IdCamion] NVARCHAR(20) COLLATE NOCASE NOT NULL,
+	[MatriculaVehiculo] NVARCHAR(25) COLLATE NOCASE NOT NULL,
+	[Descripcion] NVARCHAR(255) COLLATE NOCASE,
+	[TipoCamion] INT NOT NULL,
+	[IdSysConductor] BIGINT,
+	[Desactivado] BIT NOT NULL
+);

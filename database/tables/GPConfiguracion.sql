@@ -1,0 +1,20 @@
+CREATE TABLE [GPConfiguracion] (
+	[IdGPConfiguracion] INT NOT NULL PRIMARY KEY,
+	[ImprimeEtiquetaSaco] BIT NOT NULL,
+	[ImprimeEtiquetaRecepcion] BIT NOT NULL,
+	[EsSiloUnico] BIT NOT NULL,
+	[IntegracionERP] BIT NOT NULL,
+	[VersionERPJSON] NVARCHAR(15) COLLATE NOCASE NOT NULL,
+	[TipoRepositorioERP] NVARCHAR(20) COLLATE NOCASE NOT NULL,
+	[UsaMPV] BIT NOT NULL,
+	[ServirPedidoExpedido] BIT NOT NULL,
+	[MuestraFabricacion] BIT,
+	[MuestraExpedicion] BIT,
+	[MuestraRecepcion] BIT,
+	[IntegracionERPConsumos] BIT NOT NULL,
+	[IntegracionERPProduccion] INT,
+	[ExpedicionesStock] INT,
+	[LoteGenerado] NVARCHAR(50) COLLATE NOCASE,
+	[Generado] INT NOT NULL,
+	[UsaHistoricoFormula] BIT
+);

@@ -1,0 +1,21 @@
+CREATE TABLE [GPDetalleBatch] (
+	[IdDetalleBatch] BIGINT NOT NULL PRIMARY KEY,
+	[IdBatch] INT NOT NULL,
+	[IdDosificador] INT,
+	[Orden] INT NOT NULL,
+	[IdSysArticulo] BIGINT NOT NULL,
+	[IdLote] NVARCHAR(30) COLLATE NOCASE,
+	[Unidades] DECIMAL(18, 6) NOT NULL,
+	[UnidadesProg] DECIMAL(18, 6) NOT NULL,
+	[ColaInicial] DECIMAL(18, 6),
+	[ColaFinal] DECIMAL(18, 6),
+	[Tolerancia] DECIMAL(18, 6),
+	[Margen] DECIMAL(18, 6),
+	[Afinado] DECIMAL(18, 6),
+	[IdSysSilo] INT,
+	[Fecha] DATETIME NOT NULL,
+	[Manual] BIT NOT NULL,
+	[IdGPArticulo] BIGINT,
+	[IdSysFormula] BIGINT,
+	[NumeroEstacion] INT
+);

@@ -1,0 +1,6 @@
+CREATE TABLE [GPHistoricoParametro] (
+	[IdSysId] BIGINT IDENTITY PRIMARY KEY,
+	[IdParametroGP] INT NOT NULL,
+	[Fecha] DATETIME NOT NULL,
+	[Unidades] DECIMAL(18, 6) NOT NULL
+);

@@ -1,0 +1,22 @@
+CREATE TABLE [GPOrdenProduccion] (
+	[IdOP] BIGINT NOT NULL PRIMARY KEY,
+	[IdSysArticulo] BIGINT,
+	[Lotes] INT NOT NULL,
+	[Porcentaje] DECIMAL(18, 6) NOT NULL,
+	[IdSysSiloDestino] INT NOT NULL,
+	[Porcentajes] BIT NOT NULL,
+	[PesoLote] DECIMAL(18, 6),
+	[Ordenar] BIT NOT NULL,
+	[TiempoMelaza] DECIMAL(18, 6),
+	[EnCurso] BIT NOT NULL,
+	[IdOF] BIGINT NOT NULL,
+	[IdGPArticulo] BIGINT,
+	[IdSysFormula] BIGINT,
+	[IdNode] INT,
+	[IdLineaPedido] BIGINT,
+	[IdSysPedido] BIGINT,
+	[IdSysSiloOrigen] INT,
+	[OrdenacionManual] BIT NOT NULL,
+	[PackMedicado] NVARCHAR(20) COLLATE NOCASE,
+	[UnidadesProg] BIGINT
+);

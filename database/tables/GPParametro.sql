@@ -1,0 +1,13 @@
+CREATE TABLE [GPParametro] (
+	[IdParametroGP] INT NOT NULL PRIMARY KEY,
+	[Parametro] NVARCHAR(150) COLLATE NOCASE NOT NULL,
+	[IdNode] INT NOT NULL,
+	[Unidades] DECIMAL(18, 6) NOT NULL,
+	[DescripcionParametro] NVARCHAR(255) COLLATE NOCASE NOT NULL,
+	[PLC] INT NOT NULL,
+	[IdUnidadBase] NVARCHAR(10) COLLATE NOCASE NOT NULL,
+	[Registrar] BIT NOT NULL,
+	[Intervalo] INT,
+	[FechaLectura] DATETIME,
+	[IdTipoParametroGP] INT NOT NULL
+);

@@ -1,0 +1,5 @@
+CREATE TABLE [GrupoComercial] (
+	[IdGrupoComercial] INT NOT NULL PRIMARY KEY,
+	[GrupoComercial] NVARCHAR(150) COLLATE NOCASE NOT NULL,
+	[IdRepresentante2] NVARCHAR(20) COLLATE NOCASE
+);

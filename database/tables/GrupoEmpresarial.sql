@@ -1,0 +1,5 @@
+CREATE TABLE [GrupoEmpresarial] (
+	[IdGrupoEmpresarial] NVARCHAR(20) COLLATE NOCASE NOT NULL PRIMARY KEY,
+	[NombreGrupoEmpresarial] NVARCHAR(150) COLLATE NOCASE NOT NULL,
+	[IdRepresentante2] NVARCHAR(20) COLLATE NOCASE
+);

@@ -1,0 +1,4 @@
+CREATE TABLE [GrupoPais] (
+	[IdGrupoPais] INT NOT NULL PRIMARY KEY,
+	[NombreGrupoPais] NVARCHAR(150) COLLATE NOCASE
+);

@@ -1,0 +1,5 @@
+CREATE TABLE [GrupoPropiedades] (
+	[IdGrupoPropiedades] INT NOT NULL PRIMARY KEY,
+	[Nombre] NVARCHAR(75) COLLATE NOCASE NOT NULL,
+	[Descripcion] NVARCHAR(255) COLLATE NOCASE
+);

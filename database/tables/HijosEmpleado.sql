@@ -1,0 +1,6 @@
+CREATE TABLE [HijosEmpleado] (
+	[IdHijoEmpleado] INT NOT NULL PRIMARY KEY,
+	[IdEmpleado] NVARCHAR(20) COLLATE NOCASE NOT NULL,
+	[Nombre] NVARCHAR(75) COLLATE NOCASE,
+	[FechaNacimiento] DATETIME
+);

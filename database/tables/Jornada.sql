@@ -1,0 +1,7 @@
+CREATE TABLE [Jornada] (
+	[IdJornada] INT NOT NULL PRIMARY KEY,
+	[Jornada] NVARCHAR(150) COLLATE NOCASE,
+	[Color] INT NOT NULL,
+	[Duracion] DECIMAL(18, 6) NOT NULL,
+	[IdNode] INT
+);

@@ -1,0 +1,6 @@
+CREATE TABLE [LineaAdjuntoMailing] (
+	[IdLineaAdjuntoMailing] INT NOT NULL PRIMARY KEY,
+	[IdMailing] INT NOT NULL,
+	[Nombre] NVARCHAR(75) COLLATE NOCASE NOT NULL,
+	[Archivo] NVARCHAR(150) COLLATE NOCASE NOT NULL
+);

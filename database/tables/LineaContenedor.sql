@@ -1,0 +1,8 @@
+CREATE TABLE [LineaContenedor] (
+	[IdLineaContenedor] BIGINT NOT NULL PRIMARY KEY,
+	[IdSysContenedor] BIGINT NOT NULL,
+	[Unidades] DECIMAL(18, 6) NOT NULL,
+	[IdArticulo] NVARCHAR(20) COLLATE NOCASE NOT NULL,
+	[IdUnidadBase] NVARCHAR(10) COLLATE NOCASE NOT NULL,
+	[Paletizado] BIT NOT NULL
+);

@@ -1,0 +1,20 @@
+CREATE TABLE [LineaOperacionOF] (
+	[IdLineaOperacionOF] BIGINT NOT NULL PRIMARY KEY,
+	[IdOF] BIGINT NOT NULL,
+	[IdOperacion] INT NOT NULL,
+	[TiempoPreparacion] DECIMAL(18, 6) NOT NULL,
+	[TiempoOperacion] DECIMAL(18, 6) NOT NULL,
+	[IdCentroTrabajo] INT,
+	[ObservacionesOperacion] NVARCHAR(512) COLLATE NOCASE,
+	[EstadoOperacion] INT NOT NULL,
+	[FechaInicioOperacion] DATETIME,
+	[FechaFinOperacion] DATETIME,
+	[Unidades] DECIMAL(18, 6) NOT NULL,
+	[UnidadesPendientes] DECIMAL(18, 6) NOT NULL,
+	[UnidadesRealizadas] DECIMAL(18, 6) NOT NULL,
+	[IdUnidadTiempo] NVARCHAR(10) COLLATE NOCASE,
+	[IdNode] INT,
+	[Predecesoras] NVARCHAR(100) COLLATE NOCASE,
+	[GeneraProducto] BIT NOT NULL,
+	[IdCliente] NVARCHAR(20) COLLATE NOCASE
+);

@@ -1,0 +1,22 @@
+CREATE TABLE [LineaParteOF] (
+	[IdLineaParteOF] BIGINT NOT NULL PRIMARY KEY,
+	[IdParteOF] BIGINT NOT NULL,
+	[TipoArticuloParte] INT NOT NULL,
+	[IdArticulo] NVARCHAR(20) COLLATE NOCASE NOT NULL,
+	[IdLote] NVARCHAR(30) COLLATE NOCASE,
+	[Unidades] DECIMAL(18, 6) NOT NULL,
+	[IdUnidadBase] NVARCHAR(10) COLLATE NOCASE NOT NULL,
+	[PrecioCoste] MONEY NOT NULL,
+	[IdUnidadPrecio] NVARCHAR(10) COLLATE NOCASE,
+	[ObservacionesLinea] NVARCHAR(2048) COLLATE NOCASE,
+	[ImporteBruto] MONEY NOT NULL,
+	[Bultos] INT,
+	[IdSysAlmacen] INT,
+	[IdTipoMovimientoStock] INT,
+	[UnidadesTeoricas] DECIMAL(18, 6),
+	[Medicado] BIT NOT NULL,
+	[IdSysFormulaArticulo] BIGINT,
+	[Fecha] DATETIME,
+	[IdSysPalet] BIGINT,
+	[MovimientoPorPalet] BIT NOT NULL
+);

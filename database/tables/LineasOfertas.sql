@@ -1,0 +1,23 @@
+CREATE TABLE [LineasOfertas] (
+	[IdOferta] NVARCHAR(15) COLLATE NOCASE NOT NULL,
+	[EjercicioOferta] INT NOT NULL,
+	[IdLineaOferta] BIGINT NOT NULL PRIMARY KEY,
+	[IdArticulo] NVARCHAR(20) COLLATE NOCASE NOT NULL,
+	[DescripcionArticulo] NVARCHAR(150) COLLATE NOCASE,
+	[Unidades] DECIMAL(18, 6) NOT NULL,
+	[PrecioVenta] MONEY NOT NULL,
+	[BaseImponible] MONEY NOT NULL,
+	[ImporteTotal] MONEY NOT NULL,
+	[ImporteIVA] MONEY NOT NULL,
+	[IVAIncluido] BIT NOT NULL,
+	[PrecioCompetencia] MONEY NOT NULL,
+	[ObservacionesLinea] NVARCHAR(2048) COLLATE NOCASE,
+	[IdUnidadBase] NVARCHAR(10) COLLATE NOCASE,
+	[IdTipoIVA] NVARCHAR(10) COLLATE NOCASE,
+	[IdSysOferta] BIGINT,
+	[IdUnidadPrecio] NVARCHAR(10) COLLATE NOCASE,
+	[PrecioCoste] MONEY NOT NULL,
+	[IdSysArticuloEmpresa] BIGINT,
+	[IdEmpresaCompetencia] BIGINT,
+	[IdTarifa] BIGINT
+);

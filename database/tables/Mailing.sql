@@ -1,0 +1,15 @@
+CREATE TABLE [Mailing] (
+	[IdMailing] INT NOT NULL PRIMARY KEY,
+	[FechaMailing] DATETIME NOT NULL,
+	[Mailing] NVARCHAR(255) COLLATE NOCASE NOT NULL,
+	[Descripcion] NVARCHAR(255) COLLATE NOCASE,
+	[ObservacionesMailing] NVARCHAR(512) COLLATE NOCASE,
+	[EstadoMailing] INT NOT NULL,
+	[FechaEnvio] DATETIME,
+	[AsuntoMail] NVARCHAR(150) COLLATE NOCASE NOT NULL,
+	[CuerpoMail] NVARCHAR COLLATE NOCASE NOT NULL,
+	[IdIdioma] NVARCHAR(3) COLLATE NOCASE,
+	[IdMotivoMailing] INT,
+	[IdTipoMailing] INT,
+	[IdCampanyaComercial] NVARCHAR(10) COLLATE NOCASE
+);

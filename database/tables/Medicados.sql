@@ -1,0 +1,12 @@
+CREATE TABLE [Medicados] (
+	[IdSysArticulo] BIGINT NOT NULL PRIMARY KEY,
+	[NumRegistro] NVARCHAR(25) COLLATE NOCASE NOT NULL,
+	[Laboratorio] NVARCHAR(75) COLLATE NOCASE,
+	[Indicaciones] NVARCHAR(500) COLLATE NOCASE,
+	[Contraindicaciones] NVARCHAR(150) COLLATE NOCASE,
+	[Retirada] INT NOT NULL,
+	[Presentacion] NVARCHAR(25) COLLATE NOCASE,
+	[IdGPArticulo] BIGINT,
+	[RacionDiaria] NVARCHAR(255) COLLATE NOCASE,
+	[CodigoNacional] INT
+);

@@ -1,0 +1,6 @@
+CREATE TABLE [Monedas] (
+	[IdMoneda] NVARCHAR(3) COLLATE NOCASE NOT NULL PRIMARY KEY,
+	[Moneda] NVARCHAR(150) COLLATE NOCASE,
+	[CambioEuroMoneda] DECIMAL(18, 6),
+	[CambioMonedaEuro] DECIMAL(18, 6)
+);

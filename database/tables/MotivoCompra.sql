@@ -1,0 +1,4 @@
+CREATE TABLE [MotivoCompra] (
+	[IdMotivoCompra] INT NOT NULL PRIMARY KEY,
+	[MotivoCompra] NVARCHAR(150) COLLATE NOCASE NOT NULL
+);

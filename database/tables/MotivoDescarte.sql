@@ -1,0 +1,4 @@
+CREATE TABLE [MotivoDescarte] (
+	[IdMotivoDescarte] INT NOT NULL PRIMARY KEY,
+	[MotivoDescarte] NVARCHAR(150) COLLATE NOCASE NOT NULL
+);

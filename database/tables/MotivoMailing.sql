@@ -1,0 +1,4 @@
+CREATE TABLE [MotivoMailing] (
+	[IdMotivoMailing] INT NOT NULL PRIMARY KEY,
+	[MotivoMailing] NVARCHAR(150) COLLATE NOCASE NOT NULL
+);

@@ -1,0 +1,6 @@
+CREATE TABLE [Municipios] (
+	[Municipio] NVARCHAR(75) COLLATE NOCASE NOT NULL,
+	[Provincia] NVARCHAR(75) COLLATE NOCASE NOT NULL,
+	[IdPais] NVARCHAR(3) COLLATE NOCASE,
+	PRIMARY KEY ([Municipio], [Provincia])
+);

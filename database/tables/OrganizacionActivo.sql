@@ -1,0 +1,20 @@
+CREATE TABLE [OrganizacionActivo] (
+	[IdNode] INT NOT NULL PRIMARY KEY,
+	[IdParentNode] INT,
+	[Orden] INT NOT NULL,
+	[NodePath] NVARCHAR(255) COLLATE NOCASE,
+	[NodeDepth] INT NOT NULL,
+	[Nombre] NVARCHAR(75) COLLATE NOCASE NOT NULL,
+	[Descripcion] NVARCHAR(255) COLLATE NOCASE,
+	[IdTipoActivo] INT NOT NULL,
+	[IdActivo] INT,
+	[NodeTag] NVARCHAR(75) COLLATE NOCASE,
+	[Unidades] DECIMAL(18, 6) NOT NULL,
+	[UnidadesTeoricas] DECIMAL(18, 6) NOT NULL,
+	[Path] NVARCHAR(512) COLLATE NOCASE,
+	[Consolidar] BIT NOT NULL,
+	[IncluirActivo] BIT NOT NULL,
+	[EstadoNodo] INT NOT NULL,
+	[Abreviatura] NVARCHAR(25) COLLATE NOCASE,
+	[Bloqueado] BIT
+);

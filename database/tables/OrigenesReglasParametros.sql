@@ -1,0 +1,5 @@
+CREATE TABLE [OrigenesReglasParametros] (
+	[IdOrigenReglaParametro] INT NOT NULL PRIMARY KEY,
+	[IdReglaParametro] INT NOT NULL,
+	[IdOrigenTorta] NVARCHAR(20) COLLATE NOCASE NOT NULL
+);

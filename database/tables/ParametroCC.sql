@@ -1,0 +1,11 @@
+CREATE TABLE [ParametroCC] (
+	[IdParametroCC] NVARCHAR(5) COLLATE NOCASE NOT NULL PRIMARY KEY,
+	[Parametro] NVARCHAR(150) COLLATE NOCASE NOT NULL,
+	[DescripcionParametro] NVARCHAR(255) COLLATE NOCASE,
+	[IdSysAxType] INT NOT NULL,
+	[IdTipoParametro] INT,
+	[FormatoTextoMedia] NVARCHAR(100) COLLATE NOCASE,
+	[AdmiteMedias] BIT NOT NULL,
+	[ParametroWord] NVARCHAR(150) COLLATE NOCASE,
+	[Orden] INT
+);

@@ -1,0 +1,7 @@
+CREATE TABLE [ParametroLote] (
+	[IdParametroLote] BIGINT IDENTITY PRIMARY KEY,
+	[IdPropiedadLote] INT NOT NULL,
+	[NombrePropiedad] NVARCHAR(150) COLLATE NOCASE,
+	[IdSysLote] BIGINT NOT NULL,
+	[ValorParametro] NVARCHAR(4000) COLLATE NOCASE
+);

@@ -1,0 +1,9 @@
+CREATE TABLE [ParametroOF] (
+	[IdParametroOF] BIGINT IDENTITY PRIMARY KEY,
+	[IdParametroProduccion] INT NOT NULL,
+	[NombreParametro] NVARCHAR(150) COLLATE NOCASE,
+	[IdOF] BIGINT NOT NULL,
+	[ValorParametro] NVARCHAR(4000) COLLATE NOCASE,
+	[ObservacionesProduccion] NVARCHAR(512) COLLATE NOCASE,
+	[IdNode] INT
+);

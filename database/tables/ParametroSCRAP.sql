@@ -1,0 +1,8 @@
+CREATE TABLE [ParametroSCRAP] (
+	[IdParametroSCRAP] BIGINT NOT NULL PRIMARY KEY,
+	[Parametro] NVARCHAR(150) COLLATE NOCASE NOT NULL,
+	[DescripcionParametro] NVARCHAR(255) COLLATE NOCASE,
+	[IdSysAxType] INT NOT NULL,
+	[Orden] INT,
+	[EsParametroMPSCRAP] BIT NOT NULL
+);

@@ -1,0 +1,7 @@
+CREATE TABLE [ParametroTabla] (
+	[IdParametroTabla] BIGINT IDENTITY PRIMARY KEY,
+	[IdPropiedadTabla] INT NOT NULL,
+	[NombrePropiedad] NVARCHAR(150) COLLATE NOCASE,
+	[IdIdentificadorTabla] NVARCHAR(150) COLLATE NOCASE NOT NULL,
+	[ValorParametro] NVARCHAR(4000) COLLATE NOCASE
+);

@@ -1,0 +1,8 @@
+CREATE TABLE [PotencialClienteFamilia] (
+	[IdCliente] NVARCHAR(20) COLLATE NOCASE NOT NULL,
+	[IdFamilia] NVARCHAR(20) COLLATE NOCASE NOT NULL,
+	[Potencial] DECIMAL(18, 6) NOT NULL,
+	[IdUnidadBase] NVARCHAR(10) COLLATE NOCASE NOT NULL,
+	[FechaActualizacion] DATETIME NOT NULL,
+	PRIMARY KEY ([IdCliente], [IdFamilia])
+);

@@ -1,0 +1,20 @@
+CREATE TABLE [PrecioArticuloEmpresa] (
+	[IdPrecioArticulo] BIGINT IDENTITY PRIMARY KEY,
+	[IdArticulo] NVARCHAR(20) COLLATE NOCASE,
+	[FechaPrecio] DATETIME NOT NULL,
+	[PrecioVenta] MONEY NOT NULL,
+	[MargenVentas] DECIMAL(18, 6) NOT NULL,
+	[PrecioCoste] MONEY NOT NULL,
+	[Observaciones] NVARCHAR(512) COLLATE NOCASE,
+	[IdUnidadPrecio] NVARCHAR(10) COLLATE NOCASE NOT NULL,
+	[DtoVentas] DECIMAL(18, 6) NOT NULL,
+	[IdMoneda] NVARCHAR(3) COLLATE NOCASE NOT NULL,
+	[ObservacionesPrecio] NVARCHAR(255) COLLATE NOCASE,
+	[IdTarifa] BIGINT,
+	[IdSysEmpresa] BIGINT,
+	[TipoDocumento] NVARCHAR(2) COLLATE NOCASE,
+	[IdDocumento] NVARCHAR(30) COLLATE NOCASE,
+	[IdLineaDocumento] BIGINT,
+	[FactorCambioDivisas] DECIMAL(18, 6) NOT NULL,
+	[IdSysArticuloEmpresa] BIGINT
+);

@@ -1,0 +1,10 @@
+CREATE TABLE [PreparacionEtiquetas] (
+	[Matricula] NVARCHAR(50) COLLATE NOCASE NOT NULL PRIMARY KEY,
+	[IdDocumento] NVARCHAR(30) COLLATE NOCASE,
+	[TipoDocumento] NVARCHAR(2) COLLATE NOCASE,
+	[NumEtiqueta] INT,
+	[FechaCreacion] DATETIME NOT NULL,
+	[FechaLectura] DATETIME,
+	[TipoEtiqueta] NVARCHAR(2) COLLATE NOCASE,
+	[Impresora] NVARCHAR(50) COLLATE NOCASE
+);

@@ -1,0 +1,6 @@
+CREATE TABLE [Prioridad] (
+	[IdPrioridad] INT NOT NULL PRIMARY KEY,
+	[Nombre] NVARCHAR(75) COLLATE NOCASE NOT NULL,
+	[Prioridad] INT NOT NULL,
+	[DescripcionPrioridad] NVARCHAR(255) COLLATE NOCASE
+);

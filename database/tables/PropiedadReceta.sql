@@ -1,0 +1,8 @@
+CREATE TABLE [PropiedadReceta] (
+	[IdPropiedadReceta] INT NOT NULL PRIMARY KEY,
+	[Propiedad] NVARCHAR(150) COLLATE NOCASE NOT NULL,
+	[DescripcionPropiedad] NVARCHAR(255) COLLATE NOCASE,
+	[IdSysAxType] INT NOT NULL,
+	[ValorMaximo] NVARCHAR(4000) COLLATE NOCASE,
+	[ValorMinimo] NVARCHAR(4000) COLLATE NOCASE
+);

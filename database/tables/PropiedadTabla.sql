@@ -1,0 +1,9 @@
+CREATE TABLE [PropiedadTabla] (
+	[IdPropiedadTabla] INT NOT NULL PRIMARY KEY,
+	[Propiedad] NVARCHAR(150) COLLATE NOCASE NOT NULL,
+	[DescripcionPropiedad] NVARCHAR(255) COLLATE NOCASE,
+	[IdSysAxType] INT NOT NULL,
+	[IdTabla] INT NOT NULL,
+	[ValorMaximo] NVARCHAR(4000) COLLATE NOCASE,
+	[ValorMinimo] NVARCHAR(4000) COLLATE NOCASE
+);

@@ -1,0 +1,6 @@
+CREATE TABLE [Provincias] (
+	[Provincia] NVARCHAR(75) COLLATE NOCASE NOT NULL,
+	[IdPais] NVARCHAR(3) COLLATE NOCASE NOT NULL,
+	[IdProvincia] NVARCHAR(2) COLLATE NOCASE,
+	PRIMARY KEY ([Provincia], [IdPais])
+);

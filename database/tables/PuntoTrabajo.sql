@@ -1,0 +1,6 @@
+CREATE TABLE [PuntoTrabajo] (
+	[IdPuntoTrabajo] NVARCHAR(5) COLLATE NOCASE NOT NULL PRIMARY KEY,
+	[NombrePuntoTrabajo] NVARCHAR(150) COLLATE NOCASE,
+	[DescripcionPuntoTrabajo] NVARCHAR(255) COLLATE NOCASE,
+	[ExtensionTelefono] NVARCHAR(5) COLLATE NOCASE
+);

@@ -1,0 +1,10 @@
+CREATE TABLE [ReglaParametro] (
+	[IdReglaParametro] INT NOT NULL PRIMARY KEY,
+	[Nombre] NVARCHAR(75) COLLATE NOCASE,
+	[Expresion] NVARCHAR(512) COLLATE NOCASE NOT NULL,
+	[Activa] BIT NOT NULL,
+	[Color] INT NOT NULL,
+	[IdArticulo] NVARCHAR(20) COLLATE NOCASE,
+	[IdSysEmpresa] BIGINT,
+	[Puntuacion] DECIMAL(18, 6)
+);

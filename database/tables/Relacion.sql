@@ -1,0 +1,9 @@
+CREATE TABLE [Relacion] (
+	[IdRelacion] INT NOT NULL PRIMARY KEY,
+	[Nombre] NVARCHAR(75) COLLATE NOCASE NOT NULL,
+	[IdTabla] INT NOT NULL,
+	[IdTablaForanea] INT NOT NULL,
+	[Version] NVARCHAR(15) COLLATE NOCASE NOT NULL,
+	[IdSysStamp] ROWVERSION,
+	[EsPersonalizado] BIT NOT NULL
+);

@@ -1,0 +1,7 @@
+CREATE TABLE [RevisionPresupuesto] (
+	[IdRevisionPresupuesto] BIGINT IDENTITY PRIMARY KEY,
+	[IdPresupuesto] BIGINT NOT NULL,
+	[Nombre] NVARCHAR(75) COLLATE NOCASE NOT NULL,
+	[FechaAlta] DATETIME NOT NULL,
+	[Revision] NVARCHAR(50) COLLATE NOCASE NOT NULL
+);

@@ -1,0 +1,6 @@
+CREATE TABLE [RolUsuario] (
+	[IdUsuario] NVARCHAR(50) COLLATE NOCASE NOT NULL,
+	[IdRol] NVARCHAR(50) COLLATE NOCASE NOT NULL,
+	[IdSysInternal] BIT NOT NULL,
+	PRIMARY KEY ([IdUsuario], [IdRol])
+);

@@ -1,0 +1,18 @@
+CREATE TABLE [SGAExpedicionPedido] (
+	[IdExpedicionPedido] BIGINT NOT NULL PRIMARY KEY,
+	[IdArticulo] NVARCHAR(20) COLLATE NOCASE NOT NULL,
+	[IdLote] NVARCHAR(30) COLLATE NOCASE NOT NULL,
+	[FechaCaducidad] DATETIME,
+	[IdLineaPedidoSalida] BIGINT NOT NULL,
+	[Matricula] NVARCHAR(50) COLLATE NOCASE,
+	[IdSysAlmacen] INT,
+	[IdPedidoSalida] BIGINT NOT NULL,
+	[Unidades] DECIMAL(18, 6) NOT NULL,
+	[IdUnidadBase] NVARCHAR(10) COLLATE NOCASE NOT NULL,
+	[Observaciones] NVARCHAR(2048) COLLATE NOCASE,
+	[NumUT] INT,
+	[IdUsuario] NVARCHAR(50) COLLATE NOCASE,
+	[FechaAlta] DATETIME,
+	[ControlCalidad] BIT NOT NULL,
+	[IdSysPalet] BIGINT
+);

@@ -1,0 +1,23 @@
+CREATE TABLE [SGALineaPedidoEntrada] (
+	[IdLineaPedidoEntrada] BIGINT NOT NULL PRIMARY KEY,
+	[IdPedidoEntrada] BIGINT NOT NULL,
+	[IdLineaDocumento] BIGINT,
+	[IdArticulo] NVARCHAR(20) COLLATE NOCASE NOT NULL,
+	[DescripcionArticulo] NVARCHAR(150) COLLATE NOCASE NOT NULL,
+	[Unidades] DECIMAL(18, 6) NOT NULL,
+	[UnidadesReal] DECIMAL(18, 6),
+	[IdUnidadBase] NVARCHAR(10) COLLATE NOCASE NOT NULL,
+	[IdLote] NVARCHAR(30) COLLATE NOCASE,
+	[IdTipoControlCalidad] INT,
+	[Bultos] INT,
+	[BultosReal] INT,
+	[UnidadesPorBulto] DECIMAL(18, 6),
+	[Palets] INT,
+	[PaletsReal] INT,
+	[UnidadesPorPalet] DECIMAL(18, 6),
+	[ObservacionesLinea] NVARCHAR(2048) COLLATE NOCASE,
+	[EstadoLineaPE] INT NOT NULL,
+	[IdSysAlmacen] INT,
+	[IdLineaPedidoSalida] BIGINT,
+	[IdSysCentroLineaPedidoSalida] INT
+);

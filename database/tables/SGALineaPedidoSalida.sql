@@ -1,0 +1,22 @@
+CREATE TABLE [SGALineaPedidoSalida] (
+	[IdLineaPedidoSalida] BIGINT NOT NULL PRIMARY KEY,
+	[IdPedidoSalida] BIGINT NOT NULL,
+	[IdLineaDocumento] BIGINT,
+	[IdArticulo] NVARCHAR(20) COLLATE NOCASE NOT NULL,
+	[DescripcionArticulo] NVARCHAR(150) COLLATE NOCASE NOT NULL,
+	[Unidades] DECIMAL(18, 6) NOT NULL,
+	[UnidadesReal] DECIMAL(18, 6),
+	[IdUnidadBase] NVARCHAR(10) COLLATE NOCASE NOT NULL,
+	[IdLote] NVARCHAR(30) COLLATE NOCASE,
+	[IdTipoControlCalidad] INT,
+	[Bultos] INT,
+	[BultosReal] INT,
+	[UnidadesPorBulto] DECIMAL(18, 6),
+	[Palets] INT,
+	[PaletsReal] INT,
+	[UnidadesPorPalet] DECIMAL(18, 6),
+	[ObservacionesLinea] NVARCHAR(2048) COLLATE NOCASE,
+	[EstadoLineaPS] INT NOT NULL,
+	[IdSysAlmacenDestino] INT,
+	[IdSysAlmacen] INT
+);

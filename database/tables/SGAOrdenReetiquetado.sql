@@ -1,0 +1,20 @@
+CREATE TABLE [SGAOrdenReetiquetado] (
+	[IdOrdenReetiquetado] BIGINT NOT NULL PRIMARY KEY,
+	[IdArticuloOriginal] NVARCHAR(20) COLLATE NOCASE NOT NULL,
+	[IdLoteOriginal] NVARCHAR(30) COLLATE NOCASE NOT NULL,
+	[IdArticuloReetiquetado] NVARCHAR(20) COLLATE NOCASE NOT NULL,
+	[IdLoteReetiquetado] NVARCHAR(30) COLLATE NOCASE NOT NULL,
+	[FechaCreacion] DATETIME NOT NULL,
+	[FechaFin] DATETIME,
+	[FechaAltaPaleOriginal] DATETIME NOT NULL,
+	[FechaCaducidadPaleOriginal] DATETIME NOT NULL,
+	[FechaAltaPaleReetiquetado] DATETIME NOT NULL,
+	[FechaCaducidadPaleReetiquetado] DATETIME NOT NULL,
+	[IdUsuario] NVARCHAR(50) COLLATE NOCASE NOT NULL,
+	[EstadoOrdenReetiquetado] INT NOT NULL,
+	[IdEtiquetaSacoOriginal] BIGINT,
+	[IdEtiquetaPaleOriginal] BIGINT,
+	[IdEtiquetaSacoReetiquetado] BIGINT,
+	[IdEtiquetaPaleReetiquetado] BIGINT,
+	[Observaciones] NVARCHAR(2048) COLLATE NOCASE
+);

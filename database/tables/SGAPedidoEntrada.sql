@@ -1,0 +1,22 @@
+CREATE TABLE [SGAPedidoEntrada] (
+	[IdPedidoEntrada] BIGINT NOT NULL PRIMARY KEY,
+	[IdDocumento] NVARCHAR(30) COLLATE NOCASE,
+	[TipoDocumento] NVARCHAR(2) COLLATE NOCASE,
+	[IdProveedor] NVARCHAR(20) COLLATE NOCASE,
+	[RazonSocial] NVARCHAR(100) COLLATE NOCASE,
+	[IdPedidoDelProveedor] NVARCHAR(50) COLLATE NOCASE,
+	[IdTransportista] NVARCHAR(20) COLLATE NOCASE,
+	[MatriculaVehiculo] NVARCHAR(25) COLLATE NOCASE,
+	[FechaEntrada] DATETIME NOT NULL,
+	[IdDepartamento] NVARCHAR(20) COLLATE NOCASE NOT NULL,
+	[IdSysContenedor] BIGINT,
+	[CodigoContainer] NVARCHAR(25) COLLATE NOCASE,
+	[CodigoPrecintoContainer] NVARCHAR(25) COLLATE NOCASE,
+	[MuelleCarga] NVARCHAR(100) COLLATE NOCASE,
+	[ObservacionesPedido] NVARCHAR(255) COLLATE NOCASE,
+	[EstadoPedidoEntrada] INT NOT NULL,
+	[IdSysAlmacen] INT,
+	[ObservacionesDescarga] NVARCHAR(500) COLLATE NOCASE,
+	[IdSysMuelleDescarga] INT,
+	[IdSysAlmacenMuestreo] INT
+);

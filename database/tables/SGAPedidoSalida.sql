@@ -1,0 +1,23 @@
+CREATE TABLE [SGAPedidoSalida] (
+	[IdPedidoSalida] BIGINT NOT NULL PRIMARY KEY,
+	[IdDocumento] NVARCHAR(30) COLLATE NOCASE,
+	[TipoDocumento] NVARCHAR(2) COLLATE NOCASE,
+	[IdCliente] NVARCHAR(20) COLLATE NOCASE,
+	[RazonSocial] NVARCHAR(100) COLLATE NOCASE,
+	[IdPedidoDelCliente] NVARCHAR(50) COLLATE NOCASE,
+	[IdTransportista] NVARCHAR(20) COLLATE NOCASE,
+	[MatriculaVehiculo] NVARCHAR(25) COLLATE NOCASE,
+	[IdSysAlmacenTransito] INT,
+	[FechaSalida] DATETIME NOT NULL,
+	[IdDepartamento] NVARCHAR(20) COLLATE NOCASE NOT NULL,
+	[IdSysContenedor] BIGINT,
+	[CodigoContainer] NVARCHAR(25) COLLATE NOCASE,
+	[CodigoPrecintoContainer] NVARCHAR(25) COLLATE NOCASE,
+	[MuelleDescarga] NVARCHAR(100) COLLATE NOCASE,
+	[MuelleCargaDestino] NVARCHAR(100) COLLATE NOCASE,
+	[ObservacionesPedido] NVARCHAR(255) COLLATE NOCASE,
+	[EstadoPedidoSalida] INT NOT NULL,
+	[IdSysAlmacen] INT,
+	[EstadoSincronizacion] INT NOT NULL,
+	[IdSysAlmacenDestino] INT
+);

@@ -1,0 +1,18 @@
+CREATE TABLE [SGARecepcionPedido] (
+	[IdRecepcionPedido] BIGINT NOT NULL PRIMARY KEY,
+	[IdArticulo] NVARCHAR(20) COLLATE NOCASE NOT NULL,
+	[IdLote] NVARCHAR(30) COLLATE NOCASE NOT NULL,
+	[IdLoteProveedor] NVARCHAR(30) COLLATE NOCASE,
+	[FechaCaducidad] DATETIME,
+	[IdLineaPedidoEntrada] BIGINT,
+	[Matricula] NVARCHAR(50) COLLATE NOCASE,
+	[IdSysAlmacen] INT,
+	[IdPedidoEntrada] BIGINT,
+	[Unidades] DECIMAL(18, 6) NOT NULL,
+	[IdUnidadBase] NVARCHAR(10) COLLATE NOCASE NOT NULL,
+	[Observaciones] NVARCHAR(2048) COLLATE NOCASE,
+	[NumUT] INT,
+	[IdUsuario] NVARCHAR(50) COLLATE NOCASE,
+	[FechaAlta] DATETIME,
+	[ControlCalidad] BIT NOT NULL
+);

@@ -1,0 +1,10 @@
+CREATE TABLE [SGAReglas] (
+	[IdRegla] BIGINT NOT NULL PRIMARY KEY,
+	[Descripcion] NVARCHAR(255) COLLATE NOCASE,
+	[IdFamilia] NVARCHAR(20) COLLATE NOCASE,
+	[IdArticulo] NVARCHAR(20) COLLATE NOCASE,
+	[Permitir] BIT NOT NULL,
+	[Prioridad] INT,
+	[Activa] BIT,
+	[IdSubFamilia] NVARCHAR(20) COLLATE NOCASE
+);

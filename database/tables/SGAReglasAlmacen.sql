@@ -1,0 +1,5 @@
+CREATE TABLE [SGAReglasAlmacen] (
+	[IdRegla] BIGINT NOT NULL,
+	[IdSysAlmacen] INT NOT NULL,
+	PRIMARY KEY ([IdRegla], [IdSysAlmacen])
+);

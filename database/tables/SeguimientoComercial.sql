@@ -1,0 +1,21 @@
+CREATE TABLE [SeguimientoComercial] (
+	[IdSeguimiento] BIGINT NOT NULL PRIMARY KEY,
+	[FechaSeguimiento] DATETIME NOT NULL,
+	[DescripcionSeguimiento] NVARCHAR COLLATE NOCASE,
+	[Automatico] BIT NOT NULL,
+	[IdContacto] BIGINT,
+	[IdUsuario] NVARCHAR(50) COLLATE NOCASE,
+	[IdTipoSeguimiento] INT NOT NULL,
+	[ArticuloCompetencia] NVARCHAR(75) COLLATE NOCASE,
+	[PrecioCompetencia] MONEY NOT NULL,
+	[ObservacionesCompetencia] NVARCHAR(200) COLLATE NOCASE,
+	[ResumenSeguimiento] NVARCHAR(255) COLLATE NOCASE,
+	[IdMoneda] NVARCHAR(3) COLLATE NOCASE,
+	[TipoDocumento] NVARCHAR(2) COLLATE NOCASE,
+	[EjercicioDocumento] INT,
+	[IdDocumento] NVARCHAR(30) COLLATE NOCASE,
+	[IdRepresentante] NVARCHAR(20) COLLATE NOCASE,
+	[IdProyecto] NVARCHAR(15) COLLATE NOCASE,
+	[IdSysEmpresa] BIGINT,
+	[IdEmpresaCompetencia] BIGINT
+);

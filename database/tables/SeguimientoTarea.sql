@@ -1,0 +1,9 @@
+CREATE TABLE [SeguimientoTarea] (
+	[Id] INT IDENTITY PRIMARY KEY,
+	[FechaRegistro] DATETIME NOT NULL,
+	[IdUsuario] NVARCHAR(50) COLLATE NOCASE,
+	[IdOTM] BIGINT,
+	[IdIncidencia] BIGINT,
+	[Notas] NVARCHAR COLLATE NOCASE,
+	[IdDocumento] INT
+);

@@ -1,0 +1,5 @@
+CREATE TABLE [TagActivo] (
+	[Tag] NVARCHAR(255) COLLATE NOCASE NOT NULL,
+	[IdActivo] INT NOT NULL,
+	PRIMARY KEY ([Tag], [IdActivo])
+);

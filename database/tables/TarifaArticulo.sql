@@ -1,0 +1,8 @@
+CREATE TABLE [TarifaArticulo] (
+	[IdTarifa] BIGINT NOT NULL,
+	[IdArticulo] NVARCHAR(20) COLLATE NOCASE NOT NULL,
+	[Precio] MONEY NOT NULL,
+	[IdUnidadPrecio] NVARCHAR(10) COLLATE NOCASE NOT NULL,
+	[IdMoneda] NVARCHAR(3) COLLATE NOCASE NOT NULL,
+	PRIMARY KEY ([IdTarifa], [IdArticulo])
+);

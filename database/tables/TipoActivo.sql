@@ -1,0 +1,4 @@
+CREATE TABLE [TipoActivo] (
+	[IdTipoActivo] INT NOT NULL PRIMARY KEY,
+	[TipoActivo] NVARCHAR(150) COLLATE NOCASE
+);

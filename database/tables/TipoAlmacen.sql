@@ -1,0 +1,4 @@
+CREATE TABLE [TipoAlmacen] (
+	[IdTipoAlmacen] INT NOT NULL PRIMARY KEY,
+	[TipoAlmacen] NVARCHAR(50) COLLATE NOCASE NOT NULL
+);

@@ -1,0 +1,5 @@
+CREATE TABLE [TipoAusencia] (
+	[IdTipoAusencia] NVARCHAR(5) COLLATE NOCASE NOT NULL PRIMARY KEY,
+	[NombreTipoAusencia] NVARCHAR(150) COLLATE NOCASE,
+	[Color] INT NOT NULL
+);

@@ -1,0 +1,4 @@
+CREATE TABLE [TipoCalidad] (
+	[IdTipoCalidad] INT NOT NULL PRIMARY KEY,
+	[TipoCalidad] NVARCHAR(150) COLLATE NOCASE NOT NULL
+);

@@ -1,0 +1,4 @@
+CREATE TABLE [TipoComunicacion] (
+	[IdTipoComunicacion] NVARCHAR(5) COLLATE NOCASE NOT NULL PRIMARY KEY,
+	[Descripcion] NVARCHAR(255) COLLATE NOCASE
+);

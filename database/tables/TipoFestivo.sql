@@ -1,0 +1,5 @@
+CREATE TABLE [TipoFestivo] (
+	[IdTipoFestivo] INT NOT NULL PRIMARY KEY,
+	[TipoFestivo] NVARCHAR(150) COLLATE NOCASE,
+	[Color] INT NOT NULL
+);

@@ -1,0 +1,5 @@
+CREATE TABLE [TipoFormacion] (
+	[IdTipoFormacion] INT NOT NULL PRIMARY KEY,
+	[TipoFormacion] NVARCHAR(150) COLLATE NOCASE NOT NULL,
+	[Observaciones] NVARCHAR(2048) COLLATE NOCASE
+);

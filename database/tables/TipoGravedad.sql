@@ -1,0 +1,5 @@
+CREATE TABLE [TipoGravedad] (
+	[IdTipoGravedad] INT NOT NULL PRIMARY KEY,
+	[TipoGravedad] NVARCHAR(15) COLLATE NOCASE NOT NULL,
+	[DescripcionTipoGravedad] NVARCHAR(512) COLLATE NOCASE
+);

@@ -1,0 +1,11 @@
+CREATE TABLE [TipoIVA] (
+	[IdTipoIVA] NVARCHAR(10) COLLATE NOCASE NOT NULL PRIMARY KEY,
+	[TipoIVA] NVARCHAR(100) COLLATE NOCASE,
+	[IVA] DECIMAL(18, 6) NOT NULL,
+	[Recargo] DECIMAL(18, 6) NOT NULL,
+	[CuentaIVASoportado] BIGINT,
+	[CuentaIVARepercutido] BIGINT,
+	[CuentaIVASoportadoRE] BIGINT,
+	[CuentaIVARepercutidoRE] BIGINT,
+	[Bloqueado] BIT NOT NULL
+);

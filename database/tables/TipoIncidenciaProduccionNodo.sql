@@ -1,0 +1,6 @@
+CREATE TABLE [TipoIncidenciaProduccionNodo] (
+	[IdTipoIncidenciaProduccionNodo] INT IDENTITY PRIMARY KEY,
+	[IdNode] INT,
+	[IdTipoIncidenciaProduccion] INT,
+	[TiempoEstimadoTicks] BIGINT
+);

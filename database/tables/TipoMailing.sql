@@ -1,0 +1,4 @@
+CREATE TABLE [TipoMailing] (
+	[IdTipoMailing] INT NOT NULL PRIMARY KEY,
+	[TipoMailing] NVARCHAR(150) COLLATE NOCASE NOT NULL
+);

@@ -1,0 +1,5 @@
+CREATE TABLE [TipoOfficeDoc] (
+	[IdTipoOfficeDoc] INT NOT NULL PRIMARY KEY,
+	[TipoOfficeDoc] NVARCHAR(150) COLLATE NOCASE NOT NULL,
+	[IdSysInternal] BIT NOT NULL
+);

@@ -1,0 +1,6 @@
+CREATE TABLE [TipoPago] (
+	[IdTipoPago] INT NOT NULL PRIMARY KEY,
+	[TipoPago] NVARCHAR(100) COLLATE NOCASE NOT NULL,
+	[CuentaContable] BIGINT,
+	[Bloqueado] BIT NOT NULL
+);

@@ -1,0 +1,4 @@
+CREATE TABLE [TipoTarifa] (
+	[IdTipoTarifa] INT NOT NULL PRIMARY KEY,
+	[TipoTarifa] NVARCHAR(100) COLLATE NOCASE
+);

@@ -1,0 +1,5 @@
+CREATE TABLE [TipoTransaccion] (
+	[IdTipoTransaccion] INT NOT NULL PRIMARY KEY,
+	[TipoTransaccion] NVARCHAR(150) COLLATE NOCASE NOT NULL,
+	[TipoFactura] INT
+);

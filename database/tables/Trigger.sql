@@ -1,0 +1,7 @@
+CREATE TABLE [Trigger] (
+	[IdTrigger] INT NOT NULL PRIMARY KEY,
+	[TypeName] NVARCHAR(200) COLLATE NOCASE,
+	[Nombre] NVARCHAR(75) COLLATE NOCASE,
+	[Bloqueado] BIT NOT NULL,
+	[IdSysInternal] BIT NOT NULL
+);

@@ -1,0 +1,19 @@
+CREATE TABLE [UIElement] (
+	[IdGUI] INT NOT NULL,
+	[IdUI] INT NOT NULL PRIMARY KEY,
+	[ParentIdUI] INT NOT NULL,
+	[Orden] INT NOT NULL,
+	[IdResource] NVARCHAR(100) COLLATE NOCASE NOT NULL,
+	[IdCommandLink] INT,
+	[CommandName] NVARCHAR(512) COLLATE NOCASE,
+	[ImageName] NVARCHAR(75) COLLATE NOCASE,
+	[BeginGroup] BIT NOT NULL,
+	[Register] BIT NOT NULL,
+	[UIElementType] INT NOT NULL,
+	[Shortcut] NVARCHAR(20) COLLATE NOCASE,
+	[IdModulo] INT,
+	[Visible] BIT NOT NULL,
+	[IdSysInternal] BIT NOT NULL,
+	[WebAction] NVARCHAR(4000) COLLATE NOCASE,
+	[WebTaskPanel] BIGINT
+);

@@ -1,0 +1,8 @@
+CREATE TABLE [Unidades] (
+	[IdUnidadBase] NVARCHAR(10) COLLATE NOCASE NOT NULL PRIMARY KEY,
+	[Unidad] NVARCHAR(75) COLLATE NOCASE,
+	[Abreviatura] NVARCHAR(5) COLLATE NOCASE,
+	[IdSysObject] BIGINT NOT NULL,
+	[IdSysInternal] BIT NOT NULL,
+	[IdDominioUnidad] INT
+);

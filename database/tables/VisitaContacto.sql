@@ -1,0 +1,12 @@
+CREATE TABLE [VisitaContacto] (
+	[IdVisitaContacto] INT NOT NULL PRIMARY KEY,
+	[IdSysEmpresa] BIGINT,
+	[IdEmpleado] NVARCHAR(20) COLLATE NOCASE,
+	[IdContacto] BIGINT,
+	[IdDepartamento] NVARCHAR(20) COLLATE NOCASE,
+	[FechaEntrada] DATETIME NOT NULL,
+	[FechaSalida] DATETIME,
+	[MotivoVisita] NVARCHAR(255) COLLATE NOCASE,
+	[RazonSocial] NVARCHAR(100) COLLATE NOCASE NOT NULL,
+	[Recurso] NVARCHAR(150) COLLATE NOCASE NOT NULL
+);

@@ -1,0 +1,4 @@
+CREATE TABLE [ZonaGeografica] (
+	[IdZonaGeografica] NVARCHAR(15) COLLATE NOCASE NOT NULL PRIMARY KEY,
+	[ZonaGeografica] NVARCHAR(150) COLLATE NOCASE
+);
