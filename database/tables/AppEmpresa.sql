@@ -8,5 +8,7 @@ CREATE TABLE [AppEmpresa] (
 	[PublishedVersion] NVARCHAR(30) COLLATE NOCASE,
 	[Bloqueado] BIT NOT NULL,
 	[IdSysInternal] BIT NOT NULL,
-	[VersionBD] NVARCHAR(30) COLLATE NOCASE
+	[VersionBD] NVARCHAR(30) COLLATE NOCASE,
+	[Administracion] BIT NOT NULL DEFAULT 0,
+	[Baja] BIT NOT NULL DEFAULT 0
 );

@@ -259,6 +259,11 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.Sql
 				if (family != "_GetBy" && family != "_DeleteBy" && at + family.Length != name.Length) continue;
 				string table = FindTable(connection, transaction, name.Substring(0, at)) ?? FindTable(connection, transaction, name.Substring(0, at).TrimStart('_'));
 				if (table == null) continue;
+				// X_GetBy<Column>From<Junction>: the rows of X linked to the column's value in Junction
+				int from = family == "_GetBy" ? name.LastIndexOf("From", StringComparison.Ordinal) : -1;
+				string junction = from > at ? FindTable(connection, transaction, name.Substring(from + 4)) : null;
+				if (junction != null)
+					return JunctionSql(table, GetColumns(connection, transaction, table), junction, GetColumns(connection, transaction, junction), parameters);
 				return FamilySql(family, table, GetColumns(connection, transaction, table), parameters);
 			}
 			throw new SqliteException("Could not find stored procedure '" + name + "'.");
@@ -361,6 +366,20 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.Sql
 					return sql.ToString();
 			}
 			throw new SqliteException("Could not find stored procedure '" + table + family + "'.");
+		}
+
+		private static string JunctionSql(string table, List<Column> columns, string junction, List<Column> junctionColumns, Dictionary<string, DbParameter> parameters)
+		{
+			List<string> where = new List<string>();
+			foreach (Column column in columns)
+				if (column.PrimaryKey && Find(junctionColumns, column.Name) != null)
+					where.Add("j.[" + column.Name + "] = t.[" + column.Name + "]");
+			foreach (DbParameter p in parameters.Values)
+			{
+				Column column = Find(junctionColumns, p.ParameterName.TrimStart('@'));
+				if (column != null && IsInput(p)) where.Add("j.[" + column.Name + "] = @" + column.Name);
+			}
+			return "SELECT t.* FROM [" + table + "] t WHERE EXISTS (SELECT 1 FROM [" + junction + "] j WHERE " + string.Join(" AND ", where.ToArray()) + ")";
 		}
 
 		/// <summary>
