@@ -185,10 +185,13 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.Sql
 			return columns;
 		}
 
+		/// <summary>The column a parameter names: same name, case and underscores aside (@EsES is es_ES).</summary>
 		private static Column Find(List<Column> columns, string name)
 		{
 			foreach (Column column in columns)
 				if (string.Equals(column.Name, name, StringComparison.OrdinalIgnoreCase)) return column;
+			foreach (Column column in columns)
+				if (string.Equals(column.Name.Replace("_", ""), name.Replace("_", ""), StringComparison.OrdinalIgnoreCase)) return column;
 			return null;
 		}
 
@@ -284,7 +287,7 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.Sql
 					foreach (DbParameter p in parameters.Values)
 					{
 						Column column = Find(columns, p.ParameterName.TrimStart('@'));
-						if (column != null && IsInput(p)) where.Add("[" + column.Name + "] = @" + column.Name);
+						if (column != null && IsInput(p)) where.Add("[" + column.Name + "] = " + p.ParameterName);
 					}
 					if (where.Count == 0) throw new SqliteException("No key parameters for " + table + family);
 					return (family == "_GetBy" ? "SELECT * FROM [" : "DELETE FROM [") + table + "] WHERE " + string.Join(" AND ", where.ToArray());
@@ -295,8 +298,9 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.Sql
 					{
 						Column column = Find(columns, p.ParameterName.TrimStart('@'));
 						if (column == null || !IsInput(p)) continue;
-						where.Add(or ? "([" + column.Name + "] = @" + column.Name + " AND @" + column.Name + " IS NOT NULL)"
-							: "(@" + column.Name + " IS NULL OR [" + column.Name + "] = @" + column.Name + ")");
+						string name = p.ParameterName;
+						where.Add(or ? "([" + column.Name + "] = " + name + " AND " + name + " IS NOT NULL)"
+							: "(" + name + " IS NULL OR [" + column.Name + "] = " + name + ")");
 					}
 					sql.Append("SELECT * FROM [").Append(table).Append("]");
 					if (where.Count > 0) sql.Append(" WHERE ").Append(string.Join(or ? " OR " : " AND ", where.ToArray()));
@@ -320,14 +324,19 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.Sql
 
 				case "_Insert":
 					List<string> names = new List<string>();
+					List<string> values = new List<string>();
 					foreach (DbParameter p in parameters.Values)
 					{
 						Column column = Find(columns, p.ParameterName.TrimStart('@'));
-						if (column != null && IsInput(p) && !column.Identity && !column.RowVersion) names.Add(column.Name);
+						if (column != null && IsInput(p) && !column.Identity && !column.RowVersion && !names.Contains(column.Name))
+						{
+							names.Add(column.Name);
+							values.Add(p.ParameterName);
+						}
 					}
 					sql.Append("INSERT INTO [").Append(table).Append("] ");
 					if (names.Count == 0) sql.Append("DEFAULT VALUES");
-					else sql.Append("([").Append(string.Join("], [", names.ToArray())).Append("]) VALUES (@").Append(string.Join(", @", names.ToArray())).Append(")");
+					else sql.Append("([").Append(string.Join("], [", names.ToArray())).Append("]) VALUES (").Append(string.Join(", ", values.ToArray())).Append(")");
 					AppendOutputs(sql, table, columns, parameters, "rowid = last_insert_rowid()");
 					return sql.ToString();
 
@@ -335,6 +344,12 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.Sql
 					List<string> set = new List<string>();
 					List<string> keys = new List<string>();
 					List<string> newKeys = new List<string>();
+					Dictionary<string, string> given = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+					foreach (DbParameter p in parameters.Values)
+					{
+						Column column = Find(columns, p.ParameterName.TrimStart('@'));
+						if (column != null && IsInput(p)) given[column.Name] = p.ParameterName;
+					}
 					foreach (DbParameter p in parameters.Values)
 					{
 						string name = p.ParameterName.TrimStart('@');
@@ -342,21 +357,21 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.Sql
 						Column column = Find(columns, name);
 						if (column == null && name.StartsWith("Original", StringComparison.OrdinalIgnoreCase) && (column = Find(columns, name.Substring(8))) != null)
 						{
-							keys.Add("[" + column.Name + "] = @" + name);
-							newKeys.Add("[" + column.Name + "] = @" + column.Name);
+							keys.Add("[" + column.Name + "] = " + p.ParameterName);
+							newKeys.Add("[" + column.Name + "] = " + (given.ContainsKey(column.Name) ? given[column.Name] : p.ParameterName));
 						}
 						else if (column != null && column.RowVersion)
-							keys.Add("[" + column.Name + "] = @" + column.Name);
-						else if (column != null && !column.Identity)
-							set.Add("[" + column.Name + "] = @" + column.Name);
+							keys.Add("[" + column.Name + "] = " + p.ParameterName);
+						else if (column != null && !column.Identity && given[column.Name] == p.ParameterName)
+							set.Add("[" + column.Name + "] = " + p.ParameterName);
 					}
 					if (newKeys.Count == 0)
 					{
 						foreach (Column column in columns)
-							if ((column.PrimaryKey || column.Identity) && parameters.ContainsKey(column.Name))
+							if ((column.PrimaryKey || column.Identity) && given.ContainsKey(column.Name))
 							{
-								keys.Add("[" + column.Name + "] = @" + column.Name);
-								newKeys.Add("[" + column.Name + "] = @" + column.Name);
+								keys.Add("[" + column.Name + "] = " + given[column.Name]);
+								newKeys.Add("[" + column.Name + "] = " + given[column.Name]);
 							}
 					}
 					if (newKeys.Count == 0) throw new SqliteException("No key parameters for " + table + family);
@@ -377,7 +392,7 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.Sql
 			foreach (DbParameter p in parameters.Values)
 			{
 				Column column = Find(junctionColumns, p.ParameterName.TrimStart('@'));
-				if (column != null && IsInput(p)) where.Add("j.[" + column.Name + "] = @" + column.Name);
+				if (column != null && IsInput(p)) where.Add("j.[" + column.Name + "] = " + p.ParameterName);
 			}
 			return "SELECT t.* FROM [" + table + "] t WHERE EXISTS (SELECT 1 FROM [" + junction + "] j WHERE " + string.Join(" AND ", where.ToArray()) + ")";
 		}
