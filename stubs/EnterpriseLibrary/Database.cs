@@ -146,8 +146,19 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
 			return connection;
 		}
 
+		/// <summary>
+		/// The transaction a command given without one joins instead of opening its own connection
+		/// (none here; see SqlDatabase).
+		/// </summary>
+		protected virtual DbTransaction GetAmbientTransaction()
+		{
+			return null;
+		}
+
 		public virtual int ExecuteNonQuery(DbCommand command)
 		{
+			DbTransaction ambient = GetAmbientTransaction();
+			if (ambient != null) return ExecuteNonQuery(command, ambient);
 			using (DbConnection connection = OpenConnection())
 			{
 				return DoExecuteNonQuery(command, connection, null);
@@ -182,6 +193,8 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
 		/// <summary>The reader closes its connection when it is closed.</summary>
 		public virtual IDataReader ExecuteReader(DbCommand command)
 		{
+			DbTransaction ambient = GetAmbientTransaction();
+			if (ambient != null) return ExecuteReader(command, ambient);
 			DbConnection connection = OpenConnection();
 			try
 			{

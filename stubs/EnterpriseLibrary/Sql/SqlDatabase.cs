@@ -46,10 +46,20 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.Sql
 			}
 		}
 
+		/// <summary>
+		/// SQLite locks the whole file while a transaction writes, so a command this thread runs
+		/// without the transaction would wait for it forever; it joins the transaction instead.
+		/// </summary>
+		protected override DbTransaction GetAmbientTransaction()
+		{
+			return SqlServerStandIn.GetOpenTransaction(CreateConnection().ConnectionString);
+		}
+
 		protected override IDataReader DoExecuteReader(DbCommand command, DbConnection connection, DbTransaction transaction, CommandBehavior behavior)
 		{
 			command.Connection = connection;
 			command.Transaction = transaction;
+			SqlServerStandIn.NoteTransaction(transaction);
 			return command.ExecuteReader(behavior);
 		}
 
@@ -57,6 +67,7 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.Sql
 		{
 			command.Connection = connection;
 			command.Transaction = transaction;
+			SqlServerStandIn.NoteTransaction(transaction);
 			return command.ExecuteNonQuery();
 		}
 	}

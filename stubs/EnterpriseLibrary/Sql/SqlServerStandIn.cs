@@ -149,6 +149,32 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.Sql
 
 		#endregion
 
+		#region Transactions
+
+		[ThreadStatic]
+		private static Dictionary<string, WeakReference> openTransactions;
+
+		/// <summary>Remembers, for this thread, the transaction a command ran in.</summary>
+		public static void NoteTransaction(DbTransaction transaction)
+		{
+			if (transaction == null || transaction.Connection == null) return;
+			if (openTransactions == null) openTransactions = new Dictionary<string, WeakReference>();
+			openTransactions[transaction.Connection.ConnectionString] = new WeakReference(transaction);
+		}
+
+		/// <summary>The transaction this thread has open on the database, if any.</summary>
+		public static DbTransaction GetOpenTransaction(string sqliteConnectionString)
+		{
+			WeakReference reference;
+			if (openTransactions == null || !openTransactions.TryGetValue(sqliteConnectionString, out reference)) return null;
+			DbTransaction transaction = reference.Target as DbTransaction;
+			if (transaction != null && transaction.Connection != null && transaction.Connection.State == ConnectionState.Open) return transaction;
+			openTransactions.Remove(sqliteConnectionString);
+			return null;
+		}
+
+		#endregion
+
 		#region Tables
 
 		internal sealed class Column
