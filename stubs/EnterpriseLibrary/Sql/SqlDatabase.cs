@@ -20,6 +20,7 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.Sql
 
 		public override DbConnection CreateConnection()
 		{
+			TSqlFunctions.Register();
 			return new SqliteConnection(SqlServerStandIn.GetSqliteConnectionString(ConnectionString));
 		}
 

@@ -664,6 +664,8 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.Sql
 		};
 
 		private static readonly Regex DeleteWithoutFrom = new Regex(@"^(\s*)DELETE\s+(?!FROM\b)", RegexOptions.IgnoreCase);
+		private static readonly Regex ConcatBefore = new Regex(@"\+(\s*)$");
+		private static readonly Regex ConcatAfter = new Regex(@"^(\s*)\+");
 		private static readonly Regex UnicodePrefix = new Regex(@"(?<!\w)N$", RegexOptions.IgnoreCase);
 
 		private static KeyValuePair<Regex, string> Map(string pattern, string replacement)
@@ -675,7 +677,8 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.Sql
 
 		/// <summary>
 		/// T-SQL to SQLite, as far as the program's own SQL needs: dbo. prefixes, NOLOCK hints,
-		/// GETDATE, ISNULL, LEN, SCOPE_IDENTITY, N'...' strings, DELETE without FROM, SELECT TOP n.
+		/// GETDATE, ISNULL, LEN, SCOPE_IDENTITY, N'...' strings, + next to a string, DELETE without
+		/// FROM, SELECT TOP n.
 		/// </summary>
 		public static string ToSqlite(string sql)
 		{
@@ -691,6 +694,11 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.Sql
 					// N'...': the N goes, the string stays
 					if (s + 1 < segments.Count && segments[s + 1].Value.StartsWith("'"))
 						text = UnicodePrefix.Replace(text, "");
+					// 'a' + x, x + 'a': string concatenation
+					if (s + 1 < segments.Count && segments[s + 1].Value.StartsWith("'"))
+						text = ConcatBefore.Replace(text, "||$1");
+					if (s > 0 && segments[s - 1].Value.StartsWith("'"))
+						text = ConcatAfter.Replace(text, "$1||");
 					// DELETE table WHERE ...: at the start of a statement
 					string before = result.ToString().TrimEnd();
 					if (before.Length == 0 || before.EndsWith(";"))
