@@ -749,11 +749,32 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.Sql
 						for (int i = 0; i < inner.FieldCount; i++)
 						{
 							string name = inner.GetName(i);
-							if (command.Parameters.Contains(name)) command.Parameters[name].Value = inner.GetValue(i);
+							if (command.Parameters.Contains(name)) command.Parameters[name].Value = AsParameterType(GetValue(i), command.Parameters[name].DbType);
 						}
 					if (!inner.NextResult()) { done = true; return false; }
 				}
 				return true;
+			}
+
+			/// <summary>An output value as SqlClient gives it: of the parameter's type.</summary>
+			private static object AsParameterType(object value, DbType type)
+			{
+				if (value == null || value == DBNull.Value) return DBNull.Value;
+				Type want = null;
+				switch (type)
+				{
+					case DbType.Int16: want = typeof(short); break;
+					case DbType.Int32: want = typeof(int); break;
+					case DbType.Int64: want = typeof(long); break;
+					case DbType.Decimal: case DbType.Currency: want = typeof(decimal); break;
+					case DbType.Double: want = typeof(double); break;
+					case DbType.Boolean: want = typeof(bool); break;
+					case DbType.String: case DbType.AnsiString: case DbType.StringFixedLength: case DbType.AnsiStringFixedLength: want = typeof(string); break;
+					case DbType.DateTime: case DbType.Date: want = typeof(DateTime); break;
+				}
+				if (want == null || want.IsInstanceOfType(value)) return value;
+				try { return Convert.ChangeType(value, want, CultureInfo.InvariantCulture); }
+				catch (Exception) { return value; }
 			}
 
 			private bool IsOutputSet()
