@@ -5,19 +5,6 @@ namespace Obvobex.Altrix.Data
 
         #region Providers
  
-		/// <summary>
-		/// Returns the default instance of the concrete <see cref="Data.TipoNoConformidadProvider"/> class.
-		/// ConnectionString to TipoNoConformidad Repository.
-		/// </summary>
-        public Obvobex.Altrix.Data.Bases.TipoNoConformidadProviderBase SqlTipoNoConformidadProvider
-		{
-	        // This is an alias for the lazily created TipoNoConformidadProvider, so both names
-	        // share one instance and one creation path.
-	        get 
-			{
-				return TipoNoConformidadProvider;
-			}
-		}
 
 
 		/// <summary>

@@ -30,54 +30,6 @@ namespace Obvobex.Altrix.Data
 		/// has been stored for that table yet. Code that reads a slot must check for null, or fill
 		/// it, before calling into it.
 		/// </summary>
-		private SectoresProviderBase innerSqlSectoresProvider = null;
-		private PosicionesProviderBase innerSqlPosicionesProvider = null;
-		private PlantillaPresupuestoProviderBase innerSqlPlantillaPresupuestoProvider = null;
-		private ClasificacionProveedorProviderBase innerSqlClasificacionProveedorProvider = null;
-		private PlantillaHTMLProviderBase innerSqlPlantillaHTMLProvider = null;
-		private PlantillaAnaliticaProviderBase innerSqlPlantillaAnaliticaProvider = null;
-		private SeriesProviderBase innerSqlSeriesProvider = null;
-		private CentrosProductivosProviderBase innerSqlCentrosProductivosProvider = null;
-		private CargosProviderBase innerSqlCargosProvider = null;
-		private OrigenProviderBase innerSqlOrigenProvider = null;
-		private PlantillaIncidenciaProviderBase innerSqlPlantillaIncidenciaProvider = null;
-		private PreparacionEtiquetasProviderBase innerSqlPreparacionEtiquetasProvider = null;
-		private CentroCosteProviderBase innerSqlCentroCosteProvider = null;
-		private FamiliasProviderBase innerSqlFamiliasProvider = null;
-		private PaisesProviderBase innerSqlPaisesProvider = null;
-		private CategoriasProfesionalesProviderBase innerSqlCategoriasProfesionalesProvider = null;
-		private IdiomasProviderBase innerSqlIdiomasProvider = null;
-		private TipoIVAProviderBase innerSqlTipoIVAProvider = null;
-		private TipoAlmacenProviderBase innerSqlTipoAlmacenProvider = null;
-		private ParametroSCRAPProviderBase innerSqlParametroSCRAPProvider = null;
-		private IncotermProviderBase innerSqlIncotermProvider = null;
-		private TipoActivoProviderBase innerSqlTipoActivoProvider = null;
-		private SubfamiliasProviderBase innerSqlSubfamiliasProvider = null;
-		private ParametroProduccionProviderBase innerSqlParametroProduccionProvider = null;
-		private GUIProviderBase innerSqlGUIProvider = null;
-		private ParametrosEspecificacionesProviderBase innerSqlParametrosEspecificacionesProvider = null;
-		private ParametroTablaProviderBase innerSqlParametroTablaProvider = null;
-		private PersonalizacionTablaProviderBase innerSqlPersonalizacionTablaProvider = null;
-		private TipoComisionProviderBase innerSqlTipoComisionProvider = null;
-		private TipoControlCalidadProviderBase innerSqlTipoControlCalidadProvider = null;
-		private PresupuestoProviderBase innerSqlPresupuestoProvider = null;
-		private ContinenteProviderBase innerSqlContinenteProvider = null;
-		private TipoTransaccionProviderBase innerSqlTipoTransaccionProvider = null;
-		private PropiedadRecetaProviderBase innerSqlPropiedadRecetaProvider = null;
-		private DominioUnidadProviderBase innerSqlDominioUnidadProvider = null;
-		private TipoTarifaProviderBase innerSqlTipoTarifaProvider = null;
-		private PropiedadTablaProviderBase innerSqlPropiedadTablaProvider = null;
-		private MonedasProviderBase innerSqlMonedasProvider = null;
-		private ScriptProviderBase innerSqlScriptProvider = null;
-		private TitulacionProviderBase innerSqlTitulacionProvider = null;
-		private FormaPagosProviderBase innerSqlFormaPagosProvider = null;
-		private PropiedadLoteProviderBase innerSqlPropiedadLoteProvider = null;
-		private UnidadesProviderBase innerSqlUnidadesProvider = null;
-		private PuntoTrabajoProviderBase innerSqlPuntoTrabajoProvider = null;
-		private BancosProviderBase innerSqlBancosProvider = null;
-		private ProvinciasProviderBase innerSqlProvinciasProvider = null;
-		private AlmacenProviderBase innerSqlAlmacenProvider = null;
-		private RegionesProviderBase innerSqlRegionesProvider = null;
 		private RegistroServidorProviderBase innerSqlRegistroServidorProvider = null;
 		/// <summary>
 		/// Several other slots name related tables, such as ArticuloEmpresa, CosteArticulo and
@@ -241,57 +193,10 @@ namespace Obvobex.Altrix.Data
 		private CuentasBancariasProviderBase innerSqlCuentasBancariasProvider = null;
 		private TipoAfectacionProviderBase innerSqlTipoAfectacionProvider = null;
 		private SeguimientoComercialProviderBase innerSqlSeguimientoComercialProvider = null;
-		private ParametroLoteProviderBase innerSqlParametroLoteProvider = null;
-		private SeguimientoCampanyaEmpresaProviderBase innerSqlSeguimientoCampanyaEmpresaProvider = null;
-		private SeguimientoTareaProviderBase innerSqlSeguimientoTareaProvider = null;
 		/// <summary>
 		/// The Lote slot is separate from PropiedadLote, ParametroLote and the LoteLinea slots.
 		/// Each has to be checked for null on its own.
 		/// </summary>
-		private LoteProviderBase innerSqlLoteProvider = null;
-		private SeguridadProviderBase innerSqlSeguridadProvider = null;
-		private SGAEtiquetasProviderBase innerSqlSGAEtiquetasProvider = null;
-		private SeguroDivisaProviderBase innerSqlSeguroDivisaProvider = null;
-		private SettingProviderBase innerSqlSettingProvider = null;
-		private SATProviderBase innerSqlSATProvider = null;
-		private SesionesProviderBase innerSqlSesionesProvider = null;
-		private RPAProviderBase innerSqlRPAProvider = null;
-		private RolUsuarioProviderBase innerSqlRolUsuarioProvider = null;
-		private RelacionProviderBase innerSqlRelacionProvider = null;
-		private SGAPedidoSalidaProviderBase innerSqlSGAPedidoSalidaProvider = null;
-		private ReglaParametroProviderBase innerSqlReglaParametroProvider = null;
-		private RecursosProviderBase innerSqlRecursosProvider = null;
-		private RelacionCompraVentaProviderBase innerSqlRelacionCompraVentaProvider = null;
-		private RepresentanteDocumentoProviderBase innerSqlRepresentanteDocumentoProvider = null;
-		private RestriccionProviderBase innerSqlRestriccionProvider = null;
-		private RolProviderBase innerSqlRolProvider = null;
-		private RevisionPresupuestoProviderBase innerSqlRevisionPresupuestoProvider = null;
-		private SGALineaOrdenReetiquetadoProviderBase innerSqlSGALineaOrdenReetiquetadoProvider = null;
-		private RestriccionArticuloEmpresaProviderBase innerSqlRestriccionArticuloEmpresaProvider = null;
-		private SGALineaPedidoSalidaProviderBase innerSqlSGALineaPedidoSalidaProvider = null;
-		private TagActivoProviderBase innerSqlTagActivoProvider = null;
-		private SGALineaPedidoEntradaProviderBase innerSqlSGALineaPedidoEntradaProvider = null;
-		private TablaProviderBase innerSqlTablaProvider = null;
-		private TablaGrupoPropiedadesProviderBase innerSqlTablaGrupoPropiedadesProvider = null;
-		private SyncMasterProviderBase innerSqlSyncMasterProvider = null;
-		private TagEntidadProviderBase innerSqlTagEntidadProvider = null;
-		private TarifaArticuloProviderBase innerSqlTarifaArticuloProvider = null;
-		private TextosParametrosEspecificacionesProviderBase innerSqlTextosParametrosEspecificacionesProvider = null;
-		private TextoLocalizadoProviderBase innerSqlTextoLocalizadoProvider = null;
-		private TextoDocumentoProviderBase innerSqlTextoDocumentoProvider = null;
-		private TasaInteresDiarioProviderBase innerSqlTasaInteresDiarioProvider = null;
-		private SyncErrorProviderBase innerSqlSyncErrorProvider = null;
-		private SubfamiliasNCProviderBase innerSqlSubfamiliasNCProvider = null;
-		private StockUTProviderBase innerSqlStockUTProvider = null;
-		private SGAPedidoEntradaProviderBase innerSqlSGAPedidoEntradaProvider = null;
-		private SGAOrdenReetiquetadoProviderBase innerSqlSGAOrdenReetiquetadoProvider = null;
-		private SGAExpedicionPedidoProviderBase innerSqlSGAExpedicionPedidoProvider = null;
-		private SGAOrdenMovimientoProviderBase innerSqlSGAOrdenMovimientoProvider = null;
-		private SGARecepcionPedidoProviderBase innerSqlSGARecepcionPedidoProvider = null;
-		private SGAReglasProviderBase innerSqlSGAReglasProvider = null;
-		private StockProviderBase innerSqlStockProvider = null;
-		private SilosAlternativosProviderBase innerSqlSilosAlternativosProvider = null;
-		private SiloNodoProviderBase innerSqlSiloNodoProvider = null;
 		private SGAReglasAlmacenProviderBase innerSqlSGAReglasAlmacenProvider = null;
 		private VisitaContactoProviderBase innerSqlVisitaContactoProvider = null;
 		private EstadoAnaliticaProviderBase innerSqlEstadoAnaliticaProvider = null;

@@ -1,3 +1,4 @@
+using Obvobex.Altrix.Data.SqlClient;
 using System;
 using System.Data;
 using System.Data.SqlClient;
@@ -908,7 +909,7 @@ namespace Obvobex.Altrix.Data.Bases
 		/// <param name="deep">Boolean value, if true loads the <see cref="System.Collections.Generic.IList&lt;Obvobex.Altrix.Model.Activo&gt;"/> instance,
 		/// if false does nothing and returns.</param>
 		/// <param name="deepLoadType">
-		/// Type that defines the how the load will function. <seealso cref="Obvobex.Altrix.Model.DeepLoadType"/>
+		/// Type that defines the how the load will function. <seealso cref="Obvobex.Altrix.Data.DeepLoadType"/>
 		/// </param>
 		/// <param name="childTypes"> 
 		/// <see cref="System.Type"/> Array of Types that are allowed during the Deep Loading, this
@@ -1649,7 +1650,7 @@ namespace Obvobex.Altrix.Data.Bases
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="entity">A <see cref="Obvobex.Altrix.Model.Activo"/> instance.</param>
-		/// <param name="deepSaveType">Type that defines the how the load will function. enumarated from Obvobex.Altrix.Model.DeepLoadType</param>
+		/// <param name="deepSaveType">Type that defines the how the load will function. enumarated from Obvobex.Altrix.Data.DeepLoadType</param>
 		/// <param name="childTypes">Type Array that defines what child Types will be Deep Loaded during Load</param>
 		/// <param name="innerList">Internal list used to specify what has been visited for Deep Loading</param>
 		public override bool DeepSave(TransactionManager transactionManager, Obvobex.Altrix.Model.Activo entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)

@@ -1,7 +1,6 @@
 namespace Obvobex.Altrix.Data.Bases {
     using System;
     using Obvobex.Altrix.Data;
-    using Obvobex.Altrix.Data.Extensions;
     
     using Obvobex.Altrix.Model;
     

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Data.SqlClient;
-using Obvobex.Daf;
 using Obvobex.Altrix.Model;
 using System.Data.Common;
 

@@ -1,4 +1,5 @@
 #region Using Directives
+using Obvobex.Altrix.Data.SqlClient;
 using System.Data;
 using System.Data.Common;
 using System.Data.SqlClient;

@@ -3,7 +3,6 @@ using System.Data;
 using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Data.Bases;
-using Obvobex.Altrix.Data.Properties;
 using Obvobex.Altrix.Data.SqlClient;
 namespace Obvobex.Altrix.Data.Bases
 {

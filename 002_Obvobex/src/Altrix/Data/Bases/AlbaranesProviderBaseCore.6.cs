@@ -45,7 +45,7 @@ public abstract partial class AlbaranesProviderBaseCore : EntityProviderBase<Obv
 	/// <param name="childTypes">Type subclass of IEntity to load.</param>
 	/// <param name="deepLoadType">DeepLoadType.IncludeChildren or DeepLoadType.ExcludeChildren</param>
 	/// <param name="transactionManager">A <see cref="TransactionManager"/> object</param>
-	public override void DeepLoad(TransactionManager transactionManager, Obvobex.Altrix.Model.Albaranes entity, bool deep, Obvobex.Altrix.Model.DeepLoadType deepLoadType, System.Type[] childTypes, Obvobex.Altrix.Data.DeepSession innerList)
+	public override void DeepLoad(TransactionManager transactionManager, Obvobex.Altrix.Model.Albaranes entity, bool deep, Obvobex.Altrix.Data.DeepLoadType deepLoadType, System.Type[] childTypes, Obvobex.Altrix.Data.DeepSession innerList)
 	{
 		if (entity == null)
 		{

@@ -13,7 +13,7 @@ namespace Obvobex.Altrix.Data.Bases
 	/// It exposes methods for performing basic operations with the database
 	/// such as Insert, Update, Select and Delete records.
 	///</summary>
-	public class AlbaranesProviderBaseCore : EntityProviderBase<Obvobex.Altrix.Model.Albaranes, Obvobex.Altrix.Model.AlbaranesKey>
+	public partial class AlbaranesProviderBaseCore : EntityProviderBase<Obvobex.Altrix.Model.Albaranes, Obvobex.Altrix.Model.AlbaranesKey>
 	{		
 		#region BulkInsert Method
 

@@ -1,8 +1,6 @@
 using System.Data.SqlClient;
 
 using Obvobex.Altrix.Model;
-using Obvobex.Altrix.Model.Access;
-using Obvobex.Altrix.Model.BussinessBase;
 
 namespace Obvobex.Altrix.Data.Bases
 {

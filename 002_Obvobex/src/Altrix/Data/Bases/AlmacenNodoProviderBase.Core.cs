@@ -1,3 +1,4 @@
+using Obvobex.Altrix.Data.SqlClient;
 using System;
 using System.Data;
 using System.Data.SqlClient;
@@ -9,7 +10,6 @@ using System.Collections.Generic;
 using Obvobex.Altrix.Data.Bases;
 using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Model;
-using Obvobex.Data;
 
 namespace Obvobex.Altrix.Data.Bases
 {	

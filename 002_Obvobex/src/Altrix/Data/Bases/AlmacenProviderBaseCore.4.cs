@@ -3,8 +3,6 @@ using System.Data.SqlClient;
 using System.Collections.Generic;
 
 using Obvobex.Altrix.Model;
-using Obvobex.Altrix.Model.Validators;
-using Obvobex.Altrix.Model.Enums;
 
 namespace Obvobex.Altrix.Data.Bases
 {

@@ -4,7 +4,6 @@ using System.Data.Common;
 
 using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Model;
-using Obvobex.Data;
 
 namespace Obvobex.Altrix.Data.Bases
 {	

@@ -4,7 +4,6 @@ using System.Data.SqlClient;
 using System.Data.Common;
 using System.Xml.Serialization;
 using Obvobex.Altrix.Model;
-using Obvobex.Altrix.Data.Properties;
 
 namespace Obvobex.Altrix.Data.Bases
 {	

@@ -4,7 +4,6 @@ using Obvobex.Altrix.Data.Bases;
 using System.Data.SqlClient;
 using System.Data.Common;
 using System.Xml.Serialization;
-using Obvobex.Altrix.Data.Internal;
 using Obvobex.Altrix.Model;
  
 namespace Obvobex.Altrix.Data.Bases

@@ -1,3 +1,4 @@
+using Obvobex.Altrix.Data.SqlClient;
 using System;
 using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Data.Bases;
@@ -6,7 +7,6 @@ using System.Data.SqlClient;
 using System.Data.Common;
 using System.Collections.Generic;
 using System.Xml.Serialization;
-using Obvobex.Altrix.Data.Internal;
 using Obvobex.Altrix.Model;
  
 namespace Obvobex.Altrix.Data.Bases

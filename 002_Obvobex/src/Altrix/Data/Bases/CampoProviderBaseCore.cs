@@ -6,7 +6,6 @@ using System.Data.SqlClient;
 using System.Collections.Generic;
 
 using Obvobex.Altrix.Model;
-using Obvobex.Altrix.Model.Data;
 using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Data.SqlClient;
 using Obvobex.Altrix.Data.Bases;

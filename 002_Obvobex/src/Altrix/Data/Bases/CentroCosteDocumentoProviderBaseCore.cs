@@ -1,5 +1,6 @@
 #region using directives
 
+using Obvobex.Altrix.Data.SqlClient;
 using System;
 using System.Data;
 using System.Data.SqlClient;
@@ -9,10 +10,7 @@ using System.Collections.Generic;
 
 using System.Collections.ObjectModel;
 using Obvobex.Altrix.Model;
-using Obvobex.Altrix.Model.Entities;
 using Obvobex.Altrix.Model.Validation;
-using Obvobex.Altrix.Data.Wrappers;
-using Obvobex.Altrix.Data.Internal;
 using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Data.Bases;
 

@@ -684,7 +684,7 @@ namespace Obvobex.Altrix.Data.Bases
 			    // Every custom field must exist as a parameter of the stored procedure, named "@"
 			    // plus the field name, or the call fails.
 			    foreach (LineaTabla customField in customFields)
-				    database.AddInParameter(commandWrapper, "@" + customField.Campo, Obvobex.Altrix.Data.SqlClient.Utility.GetDbType(customField.IdCampoSource), entity.CustomFields[customField.Campo]);
+				    database.AddInParameter(commandWrapper, "@" + customField.Campo, Obvobex.Altrix.Data.Utility.GetDbType(customField.IdCampoSource), entity.CustomFields[customField.Campo]);
 			}
 
 			int results = 0;
@@ -734,7 +734,7 @@ namespace Obvobex.Altrix.Data.Bases
 			    // These are the same custom-field parameters as in Insert. The stored procedure
 			    // must accept each one.
 			    foreach (LineaTabla customField in customFields)
-				    database.AddInParameter(commandWrapper, "@" + customField.Campo, Obvobex.Altrix.Data.SqlClient.Utility.GetDbType(customField.IdCampoSource), entity.CustomFields[customField.Campo]);
+				    database.AddInParameter(commandWrapper, "@" + customField.Campo, Obvobex.Altrix.Data.Utility.GetDbType(customField.IdCampoSource), entity.CustomFields[customField.Campo]);
 			}
 
 			int results = 0;

@@ -1,4 +1,5 @@
 #region Using Directives
+using Obvobex.Altrix.Data.SqlClient;
 using System;
 using System.Data.SqlClient;
 using System.Collections.Generic;
@@ -8,10 +9,8 @@ using System.Data.Common;
 
 using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Data.Bases;
-using Obvobex.Altrix.Data.Hierarchical;
 using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Model.Validation;
-using Obvobex.Altrix.Model.Security;
 #endregion
 
 namespace Obvobex.Altrix.Data.Bases

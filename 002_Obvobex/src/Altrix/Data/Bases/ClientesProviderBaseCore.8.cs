@@ -1,3 +1,4 @@
+using Obvobex.Altrix.Data.SqlClient;
 using System;
 using System.Data;
 using System.Data.Common;
@@ -5,8 +6,6 @@ using System.Data.Common;
 using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Data.Bases;
 using Obvobex.Altrix.Model;
-using Obvobex.Data;
-using Obvobex.Data.Bases;
 
 namespace Obvobex.Altrix.Data.Bases
 {	
@@ -15,9 +14,8 @@ namespace Obvobex.Altrix.Data.Bases
 	/// It exposes methods to retrieve, Insert, update, and delete items from the <c>Clientes</c> table
 	/// that can be overriden by subclasses to provide specialized behaviour.
 	///</summary>
-	public class ClientesProviderBaseCore : EntityProviderBase<Obvobex.Altrix.Model.Clientes, Obvobex.Altrix.Model.ClientesKey>
+	public partial class ClientesProviderBaseCore : EntityProviderBase<Obvobex.Altrix.Model.Clientes, Obvobex.Altrix.Model.ClientesKey>
 	{
-		private string _connectionString;
 
 		#region Insert
 

@@ -1,12 +1,12 @@
 #region Using directives
 
+using Obvobex.Altrix.Data.SqlClient;
 using System;
 using System.Data;
 using System.Data.SqlClient;
 using System.Data.Common;
 using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Model;
-using Obvobex.Altrix.Model.Bases;
 
 #endregion
 

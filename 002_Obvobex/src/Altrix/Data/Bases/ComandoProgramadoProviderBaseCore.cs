@@ -1,3 +1,4 @@
+using Obvobex.Altrix.Data.SqlClient;
 using Obvobex.Altrix.Model;
 
 namespace Obvobex.Altrix.Data.Bases
@@ -72,11 +73,11 @@ namespace Obvobex.Altrix.Data.Bases
 				// Execute the command
 				if (transactionManager != null) 
 				{
-					reader = Obvobex.Altrix.Data.SqlClient.Utility.ExecuteReader(transactionManager, cmd);
+					reader = Obvobex.Altrix.Data.Utility.ExecuteReader(transactionManager, cmd);
 				}
 				else 
 				{
-					reader = Obvobex.Altrix.Data.SqlClient.Utility.ExecuteReader(db, cmd);
+					reader = Obvobex.Altrix.Data.Utility.ExecuteReader(db, cmd);
 				}
 				
 				// Read the data reader and fill the typed collection
@@ -139,11 +140,11 @@ namespace Obvobex.Altrix.Data.Bases
 				// Execute the command
 				if (transactionManager != null) 
 				{
-					reader = Obvobex.Altrix.Data.SqlClient.Utility.ExecuteReader(transactionManager, cmd);
+					reader = Obvobex.Altrix.Data.Utility.ExecuteReader(transactionManager, cmd);
 				}
 				else 
 				{
-					reader = Obvobex.Altrix.Data.SqlClient.Utility.ExecuteReader(db, cmd);
+					reader = Obvobex.Altrix.Data.Utility.ExecuteReader(db, cmd);
 				}
 				
 				Fill(reader, rows);
@@ -219,12 +220,12 @@ namespace Obvobex.Altrix.Data.Bases
 			// Execute the command with a transaction
 			if (transactionManager != null) 
 			{
-				results = Obvobex.Altrix.Data.SqlClient.Utility.ExecuteNonQuery(transactionManager, cmd);
+				results = Obvobex.Altrix.Data.Utility.ExecuteNonQuery(transactionManager, cmd);
 			}
 			// Execute the command non transactional 
 			else 
 			{
-				results = Obvobex.Altrix.Data.SqlClient.Utility.ExecuteNonQuery(db, cmd);
+				results = Obvobex.Altrix.Data.Utility.ExecuteNonQuery(db, cmd);
 			}
 			OnDataRequested(new CommandEventArgs(cmd, "Delete"));
 			
@@ -282,11 +283,11 @@ namespace Obvobex.Altrix.Data.Bases
 				// Execute the command
 				if (transactionManager != null) 
 				{
-					reader = Obvobex.Altrix.Data.SqlClient.Utility.ExecuteReader(transactionManager, cmd);
+					reader = Obvobex.Altrix.Data.Utility.ExecuteReader(transactionManager, cmd);
 				}
 				else 
 				{
-					reader = Obvobex.Altrix.Data.SqlClient.Utility.ExecuteReader(db, cmd);
+					reader = Obvobex.Altrix.Data.Utility.ExecuteReader(db, cmd);
 				}
 				
 				Fill(reader, rows);
@@ -502,12 +503,12 @@ namespace Obvobex.Altrix.Data.Bases
 		///<returns>Returns an instance of the <see cref="Obvobex.Altrix.Model.ComandoProgramado"/> class.</returns>
 		public override Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.ComandoProgramado> Find(Obvobex.Altrix.Data.TransactionManager transactionManager, Obvobex.Altrix.Data.IFilterParameterCollection parameters, string orderBy)
 		{
-			Obvobex.Altrix.Data.SqlClient.SqlFilterParameterCollection whereParameters = null;
+			Obvobex.Altrix.Data.SqlFilterParameterCollection whereParameters = null;
 			// A null parameter collection becomes an empty one, so the dynamic find runs with no
 			// filter.
 			if (parameters == null)
 			{
-				whereParameters = new Obvobex.Altrix.Data.SqlClient.SqlFilterParameterCollection();
+				whereParameters = new Obvobex.Altrix.Data.SqlFilterParameterCollection();
 			}
 			else
 			{
@@ -520,12 +521,12 @@ namespace Obvobex.Altrix.Data.Bases
 			// Create command wrapper
 			System.Data.Common.DbCommand cmd = StoredProcedureProvider.GetCommandWrapper(db, "ComandoProgramado_Find_Dynamic", typeof(Obvobex.Altrix.Model.ComandoProgramadoColumn), whereParameters, orderBy);
 			
-			Obvobex.Altrix.Data.SqlClient.SqlFilterParameter qfc;
+			Obvobex.Altrix.Data.SqlFilterParameter qfc;
 			// Every filter parameter is bound by its own name and DbType. The names must match the
 			// ones GetCommandWrapper used when it built the dynamic statement.
 			for (int i = 0; i < whereParameters.Count; i++)
 			{
-				qfc = (Obvobex.Altrix.Data.SqlClient.SqlFilterParameter)whereParameters[i];
+				qfc = (Obvobex.Altrix.Data.SqlFilterParameter)whereParameters[i];
 				db.AddInParameter(cmd, qfc.Name, qfc.DbType, qfc.GetValue());
 			}
 			
@@ -539,11 +540,11 @@ namespace Obvobex.Altrix.Data.Bases
 				// Execute the command
 				if (transactionManager != null) 
 				{
-					reader = Obvobex.Altrix.Data.SqlClient.Utility.ExecuteReader(transactionManager, cmd);
+					reader = Obvobex.Altrix.Data.Utility.ExecuteReader(transactionManager, cmd);
 				}
 				else 
 				{
-					reader = Obvobex.Altrix.Data.SqlClient.Utility.ExecuteReader(db, cmd);
+					reader = Obvobex.Altrix.Data.Utility.ExecuteReader(db, cmd);
 				}
 				
 				Fill(reader, rows);
@@ -688,7 +689,7 @@ namespace Obvobex.Altrix.Data.Bases
 					// Each custom field becomes a parameter named "@" plus the field name, typed
 					// through GetDbType from IdCampoSource. The stored procedure must declare a
 					// matching parameter for every custom field.
-					db.AddInParameter(cmd, "@" + resource.Campo, Obvobex.Altrix.Data.SqlClient.Utility.GetDbType(resource.IdCampoSource), entity.CustomFields[resource.Campo]);
+					db.AddInParameter(cmd, "@" + resource.Campo, Obvobex.Altrix.Data.Utility.GetDbType(resource.IdCampoSource), entity.CustomFields[resource.Campo]);
 				}
 			}
 			
@@ -697,11 +698,11 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			if (transactionManager != null) 
 			{
-				results = Obvobex.Altrix.Data.SqlClient.Utility.ExecuteNonQuery(transactionManager, cmd);
+				results = Obvobex.Altrix.Data.Utility.ExecuteNonQuery(transactionManager, cmd);
 			}
 			else
 			{
-				results = Obvobex.Altrix.Data.SqlClient.Utility.ExecuteNonQuery(db, cmd);
+				results = Obvobex.Altrix.Data.Utility.ExecuteNonQuery(db, cmd);
 			}
 			
 			// Refresh SequenceMember
@@ -754,7 +755,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				foreach (Obvobex.Altrix.Model.LineaTabla resource in imageLinks)
 				{
-					db.AddInParameter(cmd, "@" + resource.Campo, Obvobex.Altrix.Data.SqlClient.Utility.GetDbType(resource.IdCampoSource), entity.CustomFields[resource.Campo]);
+					db.AddInParameter(cmd, "@" + resource.Campo, Obvobex.Altrix.Data.Utility.GetDbType(resource.IdCampoSource), entity.CustomFields[resource.Campo]);
 				}
 			}
 			
@@ -763,11 +764,11 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			if (transactionManager != null)
 			{
-				results = Obvobex.Altrix.Data.SqlClient.Utility.ExecuteNonQuery(transactionManager, cmd);
+				results = Obvobex.Altrix.Data.Utility.ExecuteNonQuery(transactionManager, cmd);
 			}
 			else
 			{
-				results = Obvobex.Altrix.Data.SqlClient.Utility.ExecuteNonQuery(db, cmd);
+				results = Obvobex.Altrix.Data.Utility.ExecuteNonQuery(db, cmd);
 			}
 			
 			// Refresh SequenceMember

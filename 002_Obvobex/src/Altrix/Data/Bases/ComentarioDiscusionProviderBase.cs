@@ -1,7 +1,6 @@
 using System.Data.Common;
 using System.Data.SqlClient;
 using Obvobex.Altrix.Model;
-using Obvobex.Altrix.Model.Data;
 using TransactionManager = Obvobex.Altrix.Data.TransactionManager;
 
 namespace Obvobex.Altrix.Data.Bases

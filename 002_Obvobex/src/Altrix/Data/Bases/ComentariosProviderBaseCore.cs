@@ -1,3 +1,4 @@
+using Obvobex.Altrix.Data.SqlClient;
 using System;
 using System.Data;
 using System.Data.Common;
@@ -5,7 +6,6 @@ using System.Data.SqlClient;
 using System.Collections.Generic;
 
 using Obvobex.Altrix.Model;
-using Obvobex.Altrix.Model.Data;
 using TransactionManager = Obvobex.Altrix.Data.TransactionManager;
 
 namespace Obvobex.Altrix.Data.Bases

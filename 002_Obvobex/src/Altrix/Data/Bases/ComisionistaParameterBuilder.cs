@@ -1,6 +1,5 @@
 using System;
 using Obvobex.Altrix.Model;
-using Obvobex.Altrix.Model.Data;
 using TransactionManager = Obvobex.Altrix.Data.TransactionManager;
 
 namespace Obvobex.Altrix.Data.Bases

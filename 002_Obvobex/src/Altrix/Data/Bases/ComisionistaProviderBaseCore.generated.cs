@@ -4,6 +4,7 @@
 */
 
 #region using directives
+using Obvobex.Altrix.Data.SqlClient;
 using System;
 using System.Data.Common;
 using System.Data;

@@ -5,7 +5,6 @@ namespace Obvobex.Altrix.Data.Bases
 	using System.Data;
 	using Obvobex.Altrix.Model;
 	using Obvobex.Altrix.Data;
-	using Obvobex.Altrix.Data.SqlClientHelper;
 
 	/// <summary>
 	/// This class is the base class for any <see cref="ConfiguracionProviderBase"/> implementation.

@@ -6,7 +6,6 @@ namespace Obvobex.Altrix.Data.Bases
 	using System.Data.SqlClient;
 
 	using Obvobex.Altrix.Model;
-	using Obvobex.Altrix.Model.Components;
 	using Obvobex.Altrix.Data;
 	using Obvobex.Altrix.Data.SqlClient;
 

@@ -1,3 +1,4 @@
+using Obvobex.Altrix.Data.SqlClient;
 using System;
 using System.Data;
 using System.Data.Common;
@@ -6,7 +7,6 @@ using System.Xml.Serialization;
 using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Data.Bases;
 using Obvobex.Altrix.Model;
-using Obvobex.Altrix.Model.Enumerados;
 
 namespace Obvobex.Altrix.Data.Bases
 {

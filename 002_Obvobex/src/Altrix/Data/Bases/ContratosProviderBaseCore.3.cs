@@ -6,7 +6,6 @@ using System.Data.SqlClient;
 using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Data.Bases;
-using Obvobex.Altrix.Model.Enumerations;
 
 namespace Obvobex.Altrix.Data.Bases
 {	

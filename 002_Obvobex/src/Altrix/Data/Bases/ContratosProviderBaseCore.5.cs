@@ -1,3 +1,4 @@
+using Obvobex.Altrix.Data.SqlClient;
 using System.Data;
 using System.Data.Common;
 using System.Collections;

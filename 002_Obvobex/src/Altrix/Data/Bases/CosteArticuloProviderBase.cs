@@ -2,6 +2,7 @@
 
 using System;
 using System.Data;
+using System.ComponentModel;
 using System.Data.SqlClient;
 using System.Data.Common;
 using System.Collections;

@@ -39,7 +39,7 @@ namespace Obvobex.Altrix.Data.Bases
 	/// </code>	
 	///	</remarks>	
 	[System.CLSCompliant(true)]
-	public class DocumentoFilterBuilder : Obvobex.Altrix.Data.Bases.SqlFilterBuilder<Obvobex.Altrix.Model.DocumentoColumn>
+	public class DocumentoFilterBuilder : Obvobex.Altrix.Data.SqlFilterBuilder<Obvobex.Altrix.Model.DocumentoColumn>
 	{
 		#region Constructors
 		/// <summary>

@@ -6,7 +6,7 @@ namespace Obvobex.Altrix.Data.Bases
 	/// Builds parameterized filter expressions for document columns.	
 	/// </summary>	
 	[System.CLSCompliant(true)]
-	public class DocumentoParameterBuilder : Obvobex.Altrix.Data.Bases.ParameterizedSqlFilterBuilder<Obvobex.Altrix.Model.DocumentoColumn>
+	public class DocumentoParameterBuilder : Obvobex.Altrix.Data.ParameterizedSqlFilterBuilder<Obvobex.Altrix.Model.DocumentoColumn>
 	{
 		#region Constructors
 

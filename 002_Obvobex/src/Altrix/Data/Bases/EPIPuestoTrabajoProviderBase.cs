@@ -4,7 +4,6 @@ using System;
 using System.Data.SqlClient;
 using System.Data.Common;
 using Obvobex.Altrix.Model;
-using Obvobex.Altrix.Model.Common.SqlFunction;
 
 
 

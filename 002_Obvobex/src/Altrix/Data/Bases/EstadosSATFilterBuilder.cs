@@ -2,7 +2,6 @@
 
 using System;
 using Obvobex.Altrix.Model;
-using Obvobex.Altrix.Model.Common.SqlFunction;
 
 #endregion
 

@@ -1,12 +1,12 @@
 #region Using directives
 
+using Obvobex.Altrix.Data.SqlClient;
 using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
 using System.Data.Common;
 using Obvobex.Altrix.Model;
-using Obvobex.Altrix.Model.Common.SqlFunction;
 #endregion
 
 namespace Obvobex.Altrix.Data.Bases
@@ -324,7 +324,7 @@ namespace Obvobex.Altrix.Data.Bases
 		/// <param name="transactionManager"><see cref="TransactionManager"/> object</param>
 		/// <param name="entity">Obvobex.Altrix.Model.EstadosSAT object.</param>
 		/// <param name="deep">Boolean.</param>
-		/// <param name="deepLoadType">Obvobex.Altrix.Model.DeepLoadType object.</param>
+		/// <param name="deepLoadType">Obvobex.Altrix.Data.DeepLoadType object.</param>
 		/// <param name="childTypes">Obvobex.Altrix.Model.EntityTypes object</param>
 		/// <param name="innerList">Internal list for circular references.</param>
 		public override void DeepLoad(TransactionManager transactionManager, Obvobex.Altrix.Model.EstadosSAT entity, bool deep, DeepLoadType deepLoadType, Type[] childTypes, DeepSession innerList)
@@ -611,7 +611,7 @@ namespace Obvobex.Altrix.Data.Bases
 		/// </summary>
 		/// <param name="transactionManager"><see cref="TransactionManager"/> object</param>
 		/// <param name="entity">Obvobex.Altrix.Model.EstadosSAT object.</param>
-		/// <param name="deepSaveType">Obvobex.Altrix.Model.DeepLoadType object.</param>
+		/// <param name="deepSaveType">Obvobex.Altrix.Data.DeepLoadType object.</param>
 		/// <param name="childTypes">Obvobex.Altrix.Model.EntityTypes object</param>
 		/// <param name="innerList">Internal list for circular references.</param>
 		public override bool DeepSave(TransactionManager transactionManager, Obvobex.Altrix.Model.EstadosSAT entity, DeepSaveType deepSaveType, Type[] childTypes, DeepSession innerList)

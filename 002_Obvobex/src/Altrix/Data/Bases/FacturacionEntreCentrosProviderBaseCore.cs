@@ -1,3 +1,4 @@
+using Obvobex.Altrix.Data.SqlClient;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -186,11 +187,11 @@ namespace Obvobex.Altrix.Data.Bases
 		/// <summary>
 		/// 	Gets rows from the datasource based on the IX_FacturacionEntreCentros_1 index.
 		/// </summary>
-		/// <param name="transactionManager">A <see cref="Obvobex.Altrix.Data.Bases.TransactionManager"/> object.</param>
+		/// <param name="transactionManager">A <see cref="Obvobex.Altrix.Data.TransactionManager"/> object.</param>
 		/// <param name="_idCentroCoste"></param>
 		/// <remarks>SELECT * FROM dbo.[FacturacionEntreCentros] with (ROWLOCK) WHERE [IdCentroCoste] = @IdCentroCoste</remarks>
 		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.FacturacionEntreCentros objects.</returns>
-		/// <param name="transactionManager">A <see cref="Obvobex.Altrix.Data.Bases.TransactionManager"/> object.</param>
+		/// <param name="transactionManager">A <see cref="Obvobex.Altrix.Data.TransactionManager"/> object.</param>
 		/// <param name="_idCentroCoste"></param>		
 		public TList<FacturacionEntreCentros> GetByIdCentroCoste(TransactionManager transactionManager, int _idCentroCoste)
 		{
@@ -246,11 +247,11 @@ namespace Obvobex.Altrix.Data.Bases
 		/// <summary>
 		/// 	Gets rows from the datasource based on the FK_FacturacionEntreCentros_Proyecto foreign key.
 		/// </summary>
-		/// <param name="transactionManager">A <see cref="Obvobex.Altrix.Data.Bases.TransactionManager"/> object.</param>
+		/// <param name="transactionManager">A <see cref="Obvobex.Altrix.Data.TransactionManager"/> object.</param>
 		/// <param name="_idProyecto"></param>
 		/// <remarks>SELECT * FROM dbo.[FacturacionEntreCentros] with (ROWLOCK) WHERE [IdProyecto] = @IdProyecto</remarks>
 		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.FacturacionEntreCentros objects.</returns>
-		/// <param name="transactionManager">A <see cref="Obvobex.Altrix.Data.Bases.TransactionManager"/> object.</param>
+		/// <param name="transactionManager">A <see cref="Obvobex.Altrix.Data.TransactionManager"/> object.</param>
 		/// <param name="_idProyecto"></param>		
 		public TList<FacturacionEntreCentros> GetByIdProyecto(TransactionManager transactionManager, string _idProyecto)
 		{
@@ -295,7 +296,7 @@ namespace Obvobex.Altrix.Data.Bases
 		/// <summary>
 		/// 	Gets a row from the datasource based on its primary key.
 		/// </summary>
-		/// <param name="transactionManager">A <see cref="Obvobex.Altrix.Data.Bases.TransactionManager"/> object.</param>
+		/// <param name="transactionManager">A <see cref="Obvobex.Altrix.Data.TransactionManager"/> object.</param>
 		/// <param name="key">The unique identifier of the row to retrieve.</param>
 		/// <returns>Returns an instance of the Obvobex.Altrix.Model.FacturacionEntreCentros class.</returns>
 		public override Obvobex.Altrix.Model.FacturacionEntreCentros Get(TransactionManager transactionManager, FacturacionEntreCentrosKey key)
@@ -308,11 +309,11 @@ namespace Obvobex.Altrix.Data.Bases
 		/// <summary>
 		/// 	Gets rows from the datasource based on the PK_FacturacionEntreCentros index.
 		/// </summary>
-		/// <param name="transactionManager">A <see cref="Obvobex.Altrix.Data.Bases.TransactionManager"/> object.</param>
+		/// <param name="transactionManager">A <see cref="Obvobex.Altrix.Data.TransactionManager"/> object.</param>
 		/// <param name="_idLineaFacturaEntreCentros"></param>
 		/// <remarks>SELECT * FROM dbo.[FacturacionEntreCentros] with (ROWLOCK) WHERE [IdLineaFacturaEntreCentros] = @IdLineaFacturaEntreCentros</remarks>
 		/// <returns>Returns an instance of Obvobex.Altrix.Model.FacturacionEntreCentros class.</returns>
-		/// <param name="transactionManager">A <see cref="Obvobex.Altrix.Data.Bases.TransactionManager"/> object.</param>
+		/// <param name="transactionManager">A <see cref="Obvobex.Altrix.Data.TransactionManager"/> object.</param>
 		/// <param name="_idLineaFacturaEntreCentros"></param>		
 		public Obvobex.Altrix.Model.FacturacionEntreCentros GetByIdLineaFacturaEntreCentros(TransactionManager transactionManager, long _idLineaFacturaEntreCentros)
 		{
@@ -483,7 +484,7 @@ namespace Obvobex.Altrix.Data.Bases
 		#region DeepLoad Methods
 		/// <summary>
 		/// Deep Loads the <see cref="IEntity"/> object with criteria based of the child 
-		/// property collections only N Levels Deep based on the <see cref="Obvobex.Altrix.Data.Bases.DeepLoadType"/>.
+		/// property collections only N Levels Deep based on the <see cref="Obvobex.Altrix.Data.DeepLoadType"/>.
 		/// </summary>
 		/// <remarks>
 		/// Use this method with caution as it is possible to DeepLoad with recursion and traverse an entire object graph.
@@ -580,7 +581,7 @@ namespace Obvobex.Altrix.Data.Bases
 		/// 	If the <paramref name="orderBy"/> specified is <c>String.Empty</c>, the default indexed field is used.
 		/// </summary>
 		/// <remarks>If entityTrackingCache is enabled, this method will attempt to load entities from memory; otherwise, it will get data from the database.</remarks>
-		/// <param name="transactionManager">A <see cref="Obvobex.Altrix.Data.Bases.TransactionManager"/> object.</param>
+		/// <param name="transactionManager">A <see cref="Obvobex.Altrix.Data.TransactionManager"/> object.</param>
 		/// <param name="parameters">The criteria that must be satisfied in order for a row to be returned.</param>
 		/// <param name="orderBy">A string containing a SQL-format ORDER BY clause,
 		/// or <c>null</c> if ordering is unnecessary.</param>
@@ -659,7 +660,7 @@ namespace Obvobex.Altrix.Data.Bases
 		/// it is faster than a typical INSERT statement.
 		/// </para>
 		/// </remarks>
-		/// <param name="transactionManager">A <see cref="Obvobex.Altrix.Data.Bases.TransactionManager"/> object.</param>
+		/// <param name="transactionManager">A <see cref="Obvobex.Altrix.Data.TransactionManager"/> object.</param>
 		/// <param name="entities">An <see cref="IList{T}"/> of entities to persist.</param>
 		public override void BulkInsert(TransactionManager transactionManager, TList<FacturacionEntreCentros> entities)
 		{
@@ -785,7 +786,7 @@ namespace Obvobex.Altrix.Data.Bases
 		/// <summary>
 		/// Inserts a Obvobex.Altrix.Model.FacturacionEntreCentros object using a stored procedure.
 		/// </summary>
-		/// <param name="transactionManager">A <see cref="Obvobex.Altrix.Data.Bases.TransactionManager"/> object.</param>
+		/// <param name="transactionManager">A <see cref="Obvobex.Altrix.Data.TransactionManager"/> object.</param>
 		/// <remarks>
 		/// After inserting the row, the Obvobex.Altrix.Model.FacturacionEntreCentros object 
 		/// is updated with any default values from the database.
@@ -873,7 +874,7 @@ namespace Obvobex.Altrix.Data.Bases
 		/// <summary>
 		/// Updates a Obvobex.Altrix.Model.FacturacionEntreCentros object using a stored procedure.
 		/// </summary>
-		/// <param name="transactionManager">A <see cref="Obvobex.Altrix.Data.Bases.TransactionManager"/> object.</param>
+		/// <param name="transactionManager">A <see cref="Obvobex.Altrix.Data.TransactionManager"/> object.</param>
 		/// <param name="entity">Obvobex.Altrix.Model.FacturacionEntreCentros object to update.</param>
 		/// <remarks>
 		/// After updating the row, the Obvobex.Altrix.Model.FacturacionEntreCentros object 
@@ -960,7 +961,7 @@ namespace Obvobex.Altrix.Data.Bases
 		/// <summary>
 		/// Save the <see cref="Obvobex.Altrix.Model.FacturacionEntreCentros"/> and all of it's child collections.
 		/// </summary>
-		/// <param name="transactionManager">A <see cref="Obvobex.Altrix.Data.Bases.TransactionManager"/> object.</param>
+		/// <param name="transactionManager">A <see cref="Obvobex.Altrix.Data.TransactionManager"/> object.</param>
 		/// <param name="entity">A <see cref="Obvobex.Altrix.Model.FacturacionEntreCentros"/>object.</param>
 		/// <param name="deepSaveType">Type of deep save method to use. If EntityType is passed, entites in the list will be saved. If PropertyType is 
 		/// passed, the properties on the list will be saved.</param>

@@ -1,5 +1,5 @@
 using System;
-using SqlFilterBuilderGenerDAL = Obvobex.Altrix.Data.Bases.SqlFilterBuilder<Obvobex.Altrix.Model.FacturasColumn>;
+using SqlFilterBuilderGenerDAL = Obvobex.Altrix.Data.SqlFilterBuilder<Obvobex.Altrix.Model.FacturasColumn>;
 
 namespace Obvobex.Altrix.Data.Bases
 {	

@@ -2,7 +2,7 @@ using System;
 using System.Data.SqlClient;
 using System.Collections.Generic;
 
-using SqlFilterBuilderGenerDAL = Obvobex.Altrix.Data.Bases.ParameterizedSqlFilterBuilder<Obvobex.Altrix.Model.FacturasColumn>;
+using SqlFilterBuilderGenerDAL = Obvobex.Altrix.Data.ParameterizedSqlFilterBuilder<Obvobex.Altrix.Model.FacturasColumn>;
 
 namespace Obvobex.Altrix.Data.Bases
 {	

@@ -1,4 +1,5 @@
 #region Using Directives
+using Obvobex.Altrix.Data.SqlClient;
 using System;
 using System.Data;
 using System.Data.Common;
@@ -867,7 +868,7 @@ namespace Obvobex.Altrix.Data.Bases
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="entity"><see cref="FamSubFamReglasParametros"/> object.</param>
-		/// <param name="deepSaveType">The <see cref="Obvobex.Altrix.Model.DeepSaveType"/> method option to use.</param>
+		/// <param name="deepSaveType">The <see cref="Obvobex.Altrix.Data.DeepSaveType"/> method option to use.</param>
 		/// <param name="childTypes">Array of System.Type that is allowed for deep loading.</param>
 		/// <param name="innerList">The <see cref="DeepSession"/> that tracks the objects already saved.</param>
 		/// <returns>Returns true if operation suceeded.</returns>

@@ -1,5 +1,4 @@
 using System;
-using Obvobex.Data;
 using System.Data.SqlClient;
 
 namespace Obvobex.Altrix.Data.Bases

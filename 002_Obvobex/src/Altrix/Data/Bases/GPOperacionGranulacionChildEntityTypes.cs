@@ -1,3 +1,4 @@
+using Obvobex.Altrix.Model;
 namespace Obvobex.Altrix.Data.Bases
 {
 	///<summary>

@@ -1,5 +1,6 @@
 #region Using Directives
 
+using Obvobex.Altrix.Data.SqlClient;
 using System;
 using System.Data;
 using System.Data.Common;

@@ -2,7 +2,6 @@ using System.Data.SqlClient;
 using System.Data.Common;
 
 using Obvobex.Altrix.Model;
-using Obvobex.Altrix.Model.Ccs;
 using Obvobex.Altrix.Data.Bases;
 
 namespace Obvobex.Altrix.Data.Bases

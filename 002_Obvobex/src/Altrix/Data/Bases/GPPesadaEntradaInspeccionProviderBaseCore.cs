@@ -1,4 +1,5 @@
 // This class is "generated" and will be overwritten.
+using Obvobex.Altrix.Data.SqlClient;
 using System;
 using System.Data;
 using System.Data.SqlClient;

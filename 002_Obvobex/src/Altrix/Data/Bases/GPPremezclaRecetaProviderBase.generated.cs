@@ -1,6 +1,5 @@
 using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Model;
-using Obvobex.Altrix.Model.Bases;
 using System.Data.Common;
 
 

@@ -1,10 +1,10 @@
+using Obvobex.Altrix.Data.SqlClient;
 using System;
 using System.Data;
 using System.Data.SqlClient;
 using System.Collections.Generic;
 using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Model;
-using Obvobex.Altrix.Model.Bases;
 using System.Data.Common;
 
 

@@ -1,3 +1,4 @@
+using Obvobex.Altrix.Data.SqlClient;
 using Obvobex.Altrix.Data;
 using System;
 using System.Data;

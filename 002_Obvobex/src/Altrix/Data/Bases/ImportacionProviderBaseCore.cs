@@ -1,5 +1,6 @@
 #region
 
+using Obvobex.Altrix.Data.SqlClient;
 using System;
 using System.Collections.Generic;
 using System.Data;

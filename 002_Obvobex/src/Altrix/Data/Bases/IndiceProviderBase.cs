@@ -11,7 +11,7 @@ namespace Obvobex.Altrix.Data.Bases
 	/// <remarks>
 	/// MUST NOT BE mapped as a public API service to respect the encapsulation of provider definition.
 	/// </remarks>
-	public class IndiceProviderBase : IndiceProviderBaseCore
+	public partial class IndiceProviderBase : IndiceProviderBaseCore
 	{	
 		#region Constructors
 			

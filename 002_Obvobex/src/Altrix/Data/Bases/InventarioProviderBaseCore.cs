@@ -1,4 +1,5 @@
 #region Using Directives
+using Obvobex.Altrix.Data.SqlClient;
 using System;
 using System.Data;
 using System.Data.Common;
@@ -9,7 +10,6 @@ using System.Xml.XPath;
 using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Data.Bases;
 using Obvobex.Altrix.Model;
-using Obvobex.Altrix.Data.Bases.ExtensionMethods;
 #endregion
 
 namespace Obvobex.Altrix.Data.Bases

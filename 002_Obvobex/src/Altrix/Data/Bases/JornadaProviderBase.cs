@@ -1,6 +1,5 @@
 #region Using Directives
 
-using Obvobex.Altrix.Data.HelperClasses;
 using Obvobex.Altrix.Model;
 
 

@@ -6,7 +6,7 @@ namespace Obvobex.Altrix.Data.Bases
 	/// This class is used to contruct the parameterized filter used in a dynamic query.
 	/// </summary>
 	[System.CLSCompliant(true)]
-	public class LineaAlbaranCompraInspeccionParameterBuilder : Obvobex.Altrix.Data.Bases.ParameterizedSqlFilterBuilder<Obvobex.Altrix.Model.LineaAlbaranCompraInspeccionColumn> 
+	public class LineaAlbaranCompraInspeccionParameterBuilder : Obvobex.Altrix.Data.ParameterizedSqlFilterBuilder<Obvobex.Altrix.Model.LineaAlbaranCompraInspeccionColumn> 
 	{
 		#region Constructors
 

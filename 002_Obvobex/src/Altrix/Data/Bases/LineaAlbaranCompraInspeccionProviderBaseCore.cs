@@ -1,5 +1,6 @@
 #region Using Directives
 // Core namespaces
+using Obvobex.Altrix.Data.SqlClient;
 using System;
 using System.Data;
 using System.Data.Common;

@@ -2,7 +2,6 @@ using System;
 using System.Xml.Serialization;
 using System.Data.SqlClient;
 using Obvobex.Altrix.Data.Bases;
-using Obvobex.Altrix.Data.Factories;
 using Obvobex.Altrix.Model;
 
 namespace Obvobex.Altrix.Data.Bases

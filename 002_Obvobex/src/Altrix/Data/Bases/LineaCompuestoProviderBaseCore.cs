@@ -1,10 +1,10 @@
+using Obvobex.Altrix.Data.SqlClient;
 using System;
 using System.Data;
 using System.Data.Common;
 using System.Data.SqlClient;
 using System.Collections.Generic;
 using Obvobex.Altrix.Model;
-using Obvobex.Altrix.Model.Settings;
 using Obvobex.Altrix.Data;
 
 
@@ -1123,7 +1123,7 @@ namespace Obvobex.Altrix.Data.Bases
 		/// </remarks>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param> 
 		/// <param name="entity">Obvobex.Altrix.Model.LineaCompuesto instance.</param> 
-		/// <param name="deepSaveType">An Obvobex.Altrix.Model.DeepSaveType enumeration value.</param>
+		/// <param name="deepSaveType">An Obvobex.Altrix.Data.DeepSaveType enumeration value.</param>
 		/// <param name="childTypes">
 		/// <see cref="System.Type"/> Array of Property Types to Exclude or Include when deep saving.
 		/// This Type Array should contain the types for the properties to save or skip.

@@ -1,3 +1,4 @@
+using Obvobex.Altrix.Data.SqlClient;
 using System;
 using System.Data;
 using System.Data.SqlClient;
@@ -5,7 +6,6 @@ using System.Data.Common;
 
 using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Data.Bases;
-using Obvobex.Altrix.Data.Factories;
 using Obvobex.Altrix.Model;
 
 namespace Obvobex.Altrix.Data.Bases

@@ -1,3 +1,4 @@
+using Obvobex.Altrix.Data.SqlClient;
 using System;
 using System.Data;
 using System.Data.Common;
@@ -470,7 +471,7 @@ namespace Obvobex.Altrix.Data.Bases
 		/// <remarks>
 		///  Gets the row by its primary key.
 		/// </remarks>
-		/// <param name="transactionManager">A <see cref="Obvobex.Altrix.Data.Bases.TransactionManager"/> object.</param>
+		/// <param name="transactionManager">A <see cref="Obvobex.Altrix.Data.TransactionManager"/> object.</param>
 		/// <param name="key">Key to use for the query.</param>
 		/// <returns>Returns a LineaEmpleadoParteOF object.</returns>
 		public override Obvobex.Altrix.Model.LineaEmpleadoParteOF Get(TransactionManager transactionManager, Obvobex.Altrix.Model.LineaEmpleadoParteOFKey key)
@@ -739,9 +740,9 @@ namespace Obvobex.Altrix.Data.Bases
 		/// </remarks>
 		/// <param name="entity">The entity to load.</param>
 		/// <param name="deep">If true, Load all nested child Property collections in <see cref="IEntity"/> Graph, otherwise only first level of Property collections.</param>
-		/// <param name="transactionManager">A <see cref="Obvobex.Altrix.Data.Bases.TransactionManager"/> object.</param>
+		/// <param name="transactionManager">A <see cref="Obvobex.Altrix.Data.TransactionManager"/> object.</param>
 		/// <param name="deepLoadType">Type of deep load operation(Includes or Excludes collection).</param>
-		public override void DeepLoad(TransactionManager transactionManager, Obvobex.Altrix.Model.LineaEmpleadoParteOF entity, bool deep, Obvobex.Altrix.Data.Bases.DeepLoadType deepLoadType, System.Type[] childTypes, DeepSession innerList)
+		public override void DeepLoad(TransactionManager transactionManager, Obvobex.Altrix.Model.LineaEmpleadoParteOF entity, bool deep, Obvobex.Altrix.Data.DeepLoadType deepLoadType, System.Type[] childTypes, DeepSession innerList)
 		{
 			if (entity == null)
 			{
@@ -862,7 +863,7 @@ namespace Obvobex.Altrix.Data.Bases
 		/// <br/><br/>
 		/// Fill a TList&lt;LineaEmpleadoParteOF&gt; with the results.
 		/// </summary>
-		/// <param name="transactionManager">A <see cref="Obvobex.Altrix.Data.Bases.TransactionManager"/> object.</param>
+		/// <param name="transactionManager">A <see cref="Obvobex.Altrix.Data.TransactionManager"/> object.</param>
 		/// <param name="parameters">A <see cref="SqlFilterParameterCollection"/> class that
 		/// may contains a collection of filter parameters to search the datasource on.</param>
 		/// <param name="orderBy">A strings that contains columns to order the results by.</param> 
@@ -1206,7 +1207,7 @@ namespace Obvobex.Altrix.Data.Bases
 		/// <summary>
 		/// Deep Save the entire object graph of the Obvobex.Altrix.Model.LineaEmpleadoParteOF object
 		/// with criteria based of the child 
-		/// property collections only N Levels Deep based on the <see cref="Obvobex.Altrix.Data.Bases.DeepSaveType"/>.
+		/// property collections only N Levels Deep based on the <see cref="Obvobex.Altrix.Data.DeepSaveType"/>.
 		/// </summary>
 		/// <remarks>
 		/// Use this method to Save the child Property collections provided in the generated entity classes, 
@@ -1215,11 +1216,11 @@ namespace Obvobex.Altrix.Data.Bases
 		/// Deep Save is an expensive operation.
 		/// </para>
 		/// </remarks>
-		/// <param name="transactionManager">A <see cref="Obvobex.Altrix.Data.Bases.TransactionManager"/> object</param>
+		/// <param name="transactionManager">A <see cref="Obvobex.Altrix.Data.TransactionManager"/> object</param>
 		/// <param name="entity"><see cref="Obvobex.Altrix.Model.LineaEmpleadoParteOF"/> instance</param>
 		/// <param name="deepSaveType">Type of deep save operation (Includes or Excludes collection).</param>
 		/// <returns>Returns true if operation suceeded.</returns>
-		public override bool DeepSave(TransactionManager transactionManager, Obvobex.Altrix.Model.LineaEmpleadoParteOF entity, Obvobex.Altrix.Data.Bases.DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
+		public override bool DeepSave(TransactionManager transactionManager, Obvobex.Altrix.Model.LineaEmpleadoParteOF entity, Obvobex.Altrix.Data.DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
 		{
 			if (entity == null)
 			{

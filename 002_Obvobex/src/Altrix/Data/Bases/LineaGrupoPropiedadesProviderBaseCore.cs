@@ -1,5 +1,6 @@
 #region Using directives
 
+using Obvobex.Altrix.Data.SqlClient;
 using Obvobex.Altrix.Model;
 using System;
 using System.Collections.Generic;
@@ -621,7 +622,7 @@ namespace Obvobex.Altrix.Data.Bases
 		/// 	Returns rows meeting the whereclause condition from the DataSource.
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="Obvobex.Altrix.Data.TransactionManager"/> object.</param>
-		/// <param name="parameters">A <see cref="Obvobex.Altrix.Data.Bases.IFilterParameterCollection"/> object.</param>
+		/// <param name="parameters">A <see cref="Obvobex.Altrix.Data.IFilterParameterCollection"/> object.</param>
 		/// <param name="orderBy">Order by clause acceptable by SQL.</param>
 		///  ///'<returns>Returns a typed collection of Obvobex.Altrix.Model.LineaGrupoPropiedades objects.</returns>
 		public override TList<LineaGrupoPropiedades> Find(Obvobex.Altrix.Data.TransactionManager transactionManager, IFilterParameterCollection parameters, string orderBy)

@@ -1,4 +1,5 @@
 #region Using Directives
+using Obvobex.Altrix.Data.SqlClient;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -818,7 +819,7 @@ namespace Obvobex.Altrix.Data.Bases
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="entity">Obvobex.Altrix.Model.LineaJornada instance.</param>
-		/// <param name="deepSaveType">A <see cref="Obvobex.Altrix.Model.DeepSaveType"/> instance that is encapsulates a list of types that we want to deep load.</param>
+		/// <param name="deepSaveType">A <see cref="Obvobex.Altrix.Data.DeepSaveType"/> instance that is encapsulates a list of types that we want to deep load.</param>
 		/// <param name="childTypes">An array of child types to save.</param>
 		/// <param name="innerList">A strong-typed <see cref="LineaJornada"/> Collection which contains the list to enforce what child objects to deep save.</param>
 		/// <returns>Returns true if successful false otherwise.</returns>

@@ -1,5 +1,6 @@
 #region Using directives
 
+using Obvobex.Altrix.Data.SqlClient;
 using System;
 using System.Data;
 using System.Data.Common;
@@ -9,7 +10,6 @@ using System.Collections.Generic;
 using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Data.Bases;
-using Obvobex.Altrix.Data.Common;
 
 #endregion
 

@@ -1,4 +1,5 @@
 #region Using Directives
+using Obvobex.Altrix.Data.SqlClient;
 using System;using System.Collections.Generic;using System.Data;using System.Data.SqlClient;using System.Text;
 
 
@@ -8,7 +9,6 @@ using Obvobex.Altrix.Data;
 using System.Data.SqlTypes;
 
 
-using SqlServerDao;
 
 #endregion
 
@@ -73,11 +73,11 @@ namespace Obvobex.Altrix.Data.Bases
 				// otherwise a connection is taken from the connection string.
 				if (transactionManager != null)
 				{
-					reader = Obvobex.Altrix.Data.Bases.Utility.ExecuteReader(transactionManager, commandWrapper);
+					reader = Obvobex.Altrix.Data.Utility.ExecuteReader(transactionManager, commandWrapper);
 				}
 				else
 				{
-					reader = Obvobex.Altrix.Data.Bases.Utility.ExecuteReader(database, commandWrapper);
+					reader = Obvobex.Altrix.Data.Utility.ExecuteReader(database, commandWrapper);
 				}
                
 				Fill(reader, rows);
@@ -144,11 +144,11 @@ namespace Obvobex.Altrix.Data.Bases
 			int results = 0;
 			if (transactionManager != null)
 			{				
-				results = Obvobex.Altrix.Data.Bases.Utility.ExecuteNonQuery(transactionManager, commandWrapper);
+				results = Obvobex.Altrix.Data.Utility.ExecuteNonQuery(transactionManager, commandWrapper);
 			}
 			else
 			{
-				results = Obvobex.Altrix.Data.Bases.Utility.ExecuteNonQuery(database, commandWrapper);
+				results = Obvobex.Altrix.Data.Utility.ExecuteNonQuery(database, commandWrapper);
 			}
 			OnDataRequested(new CommandEventArgs(commandWrapper, "Delete"));
 			
@@ -198,11 +198,11 @@ namespace Obvobex.Altrix.Data.Bases
 			{
                 if (transactionManager != null)
                 {
-                    reader = Obvobex.Altrix.Data.Bases.Utility.ExecuteReader(transactionManager, commandWrapper);
+                    reader = Obvobex.Altrix.Data.Utility.ExecuteReader(transactionManager, commandWrapper);
                 }
                 else
                 {
-                    reader = Obvobex.Altrix.Data.Bases.Utility.ExecuteReader(database, commandWrapper);
+                    reader = Obvobex.Altrix.Data.Utility.ExecuteReader(database, commandWrapper);
                 }
                 Fill(reader, rows);
 				OnDataRequested(new CommandEventArgs(commandWrapper, "GetByIdArticulo", rows));
@@ -253,11 +253,11 @@ namespace Obvobex.Altrix.Data.Bases
 			{
                 if (transactionManager != null)
                 {
-                    reader = Obvobex.Altrix.Data.Bases.Utility.ExecuteReader(transactionManager, commandWrapper);
+                    reader = Obvobex.Altrix.Data.Utility.ExecuteReader(transactionManager, commandWrapper);
                 }
                 else
                 {
-                    reader = Obvobex.Altrix.Data.Bases.Utility.ExecuteReader(database, commandWrapper);
+                    reader = Obvobex.Altrix.Data.Utility.ExecuteReader(database, commandWrapper);
                 }
                 Fill(reader, rows);
 				OnDataRequested(new CommandEventArgs(commandWrapper, "GetByIdSysPalet", rows));
@@ -308,11 +308,11 @@ namespace Obvobex.Altrix.Data.Bases
 			{
                 if (transactionManager != null)
                 {
-                    reader = Obvobex.Altrix.Data.Bases.Utility.ExecuteReader(transactionManager, commandWrapper);
+                    reader = Obvobex.Altrix.Data.Utility.ExecuteReader(transactionManager, commandWrapper);
                 }
                 else
                 {
-                    reader = Obvobex.Altrix.Data.Bases.Utility.ExecuteReader(database, commandWrapper);
+                    reader = Obvobex.Altrix.Data.Utility.ExecuteReader(database, commandWrapper);
                 }
                 Fill(reader, rows);
 				OnDataRequested(new CommandEventArgs(commandWrapper, "GetByIdUnidadBase", rows));
@@ -367,11 +367,11 @@ namespace Obvobex.Altrix.Data.Bases
 			{
                 if (transactionManager != null)
                 {
-                    reader = Obvobex.Altrix.Data.Bases.Utility.ExecuteReader(transactionManager, commandWrapper);
+                    reader = Obvobex.Altrix.Data.Utility.ExecuteReader(transactionManager, commandWrapper);
                 }
                 else
                 {
-                    reader = Obvobex.Altrix.Data.Bases.Utility.ExecuteReader(database, commandWrapper);
+                    reader = Obvobex.Altrix.Data.Utility.ExecuteReader(database, commandWrapper);
                 }
 				Fill(reader, rows);
 				OnDataRequested(new CommandEventArgs(commandWrapper, "GetByIdLineaPalet", rows));
@@ -655,11 +655,11 @@ namespace Obvobex.Altrix.Data.Bases
 		{
 			if ( transactionManager != null )
 			{
-				reader = Obvobex.Altrix.Data.Bases.Utility.ExecuteReader(transactionManager, commandWrapper);
+				reader = Obvobex.Altrix.Data.Utility.ExecuteReader(transactionManager, commandWrapper);
 			}
 			else
 			{
-				reader = Obvobex.Altrix.Data.Bases.Utility.ExecuteReader(database, commandWrapper);
+				reader = Obvobex.Altrix.Data.Utility.ExecuteReader(database, commandWrapper);
 			}
 			Fill(reader, rows);
 			OnDataRequested(new CommandEventArgs(commandWrapper, "Find", rows));
@@ -820,18 +820,18 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				foreach( LineaTabla lineaTabla in customFields )
 				{
-					database.AddInParameter(commandWrapper, "@" + lineaTabla.Campo, Obvobex.Altrix.Data.Bases.Utility.GetDbType(lineaTabla.IdCampoSource), entity.CustomFields[lineaTabla.Campo]);
+					database.AddInParameter(commandWrapper, "@" + lineaTabla.Campo, Obvobex.Altrix.Data.Utility.GetDbType(lineaTabla.IdCampoSource), entity.CustomFields[lineaTabla.Campo]);
 				}
 			}
 	
 			int results = 0;
 			if (transactionManager != null)
 			{	
-				results = Obvobex.Altrix.Data.Bases.Utility.ExecuteNonQuery(transactionManager, commandWrapper);
+				results = Obvobex.Altrix.Data.Utility.ExecuteNonQuery(transactionManager, commandWrapper);
 			}
 			else
 			{
-				results = Obvobex.Altrix.Data.Bases.Utility.ExecuteNonQuery(database, commandWrapper);
+				results = Obvobex.Altrix.Data.Utility.ExecuteNonQuery(database, commandWrapper);
 			}
            		
 			// Retrieved the identity value.
@@ -886,18 +886,18 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				foreach( LineaTabla lineaTabla in customFields )
 				{
-					database.AddInParameter(commandWrapper, "@" + lineaTabla.Campo, Obvobex.Altrix.Data.Bases.Utility.GetDbType(lineaTabla.IdCampoSource), entity.CustomFields[lineaTabla.Campo]);
+					database.AddInParameter(commandWrapper, "@" + lineaTabla.Campo, Obvobex.Altrix.Data.Utility.GetDbType(lineaTabla.IdCampoSource), entity.CustomFields[lineaTabla.Campo]);
 				}
 			}
 	
 			int results = 0;
 			if (transactionManager != null)
 			{	
-				results = Obvobex.Altrix.Data.Bases.Utility.ExecuteNonQuery(transactionManager, commandWrapper);
+				results = Obvobex.Altrix.Data.Utility.ExecuteNonQuery(transactionManager, commandWrapper);
 			}
 			else
 			{
-				results = Obvobex.Altrix.Data.Bases.Utility.ExecuteNonQuery(database, commandWrapper);
+				results = Obvobex.Altrix.Data.Utility.ExecuteNonQuery(database, commandWrapper);
 			}
 			OnDataRequested(new CommandEventArgs(commandWrapper, "Update", entity));
 

@@ -1,4 +1,5 @@
 #region Using Directives
+using Obvobex.Altrix.Data.SqlClient;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -8,7 +9,6 @@ using System.Data.Common;
 using System.Data.SqlClient;
 using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Data;
-using Obvobex.Altrix.Data.Internal;
 #endregion
 
 namespace Obvobex.Altrix.Data.Bases

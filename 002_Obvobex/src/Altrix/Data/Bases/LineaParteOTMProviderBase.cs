@@ -1,6 +1,5 @@
 using System.Data.SqlClient;
 using Obvobex.Altrix.Model;
-using Obvobex.Altrix.Model.Bases;
 
 namespace Obvobex.Altrix.Data.Bases
 {	

@@ -1,7 +1,6 @@
 using System;
 using System.Data.SqlClient;
 using Obvobex.Altrix.Model;
-using Obvobex.Altrix.Model.Bases;
 using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Data.Bases;
 

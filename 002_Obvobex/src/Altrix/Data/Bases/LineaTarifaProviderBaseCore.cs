@@ -10,7 +10,6 @@ using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Data.Bases;
 using Obvobex.Altrix.Data.SqlClient;
 
-using Obvobex.Altrix.Data.SqlClient.Bases;
 using Obvobex.Altrix.Model;
 
 #endregion Using Directives

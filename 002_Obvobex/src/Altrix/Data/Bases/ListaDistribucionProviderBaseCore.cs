@@ -1,3 +1,4 @@
+using Obvobex.Altrix.Data.SqlClient;
 using System;
 using System.Data;
 using System.Data.SqlClient;
@@ -452,7 +453,7 @@ namespace Obvobex.Altrix.Data.Bases
 		/// 	Contains list of domains that were already visited (loaded).
 		/// </param>
 		public override void DeepLoad(TransactionManager transactionManager, Obvobex.Altrix.Model.ListaDistribucion entity, 
-			bool deep, Obvobex.Altrix.Model.DeepLoadType deepLoadType, System.Type[] childTypes,
+			bool deep, Obvobex.Altrix.Data.DeepLoadType deepLoadType, System.Type[] childTypes,
 			Obvobex.Altrix.Data.DeepSession innerList)
 		{
 			// A null entity is ignored, so callers may pass optional relations without checking

@@ -1,3 +1,4 @@
+using Obvobex.Altrix.Data.SqlClient;
 using System;
 using System.Data;
 using System.Data.SqlClient;
@@ -62,11 +63,11 @@ namespace Obvobex.Altrix.Data.Bases
 
 				if (transactionManager != null)
 				{
-					reader = Obvobex.Altrix.Data.Bases.Utility.ExecuteReader(transactionManager, commandWrapper);
+					reader = Obvobex.Altrix.Data.Utility.ExecuteReader(transactionManager, commandWrapper);
 				}
 				else
 				{
-					reader = Obvobex.Altrix.Data.Bases.Utility.ExecuteReader(database, commandWrapper);
+					reader = Obvobex.Altrix.Data.Utility.ExecuteReader(database, commandWrapper);
 				}
 
 				Fill(reader, rows);
@@ -125,11 +126,11 @@ namespace Obvobex.Altrix.Data.Bases
 			int results = 0;
 			if (transactionManager != null)
 			{
-				results = Obvobex.Altrix.Data.Bases.Utility.ExecuteNonQuery(transactionManager, commandWrapper);
+				results = Obvobex.Altrix.Data.Utility.ExecuteNonQuery(transactionManager, commandWrapper);
 			}
 			else
 			{
-				results = Obvobex.Altrix.Data.Bases.Utility.ExecuteNonQuery(database, commandWrapper);
+				results = Obvobex.Altrix.Data.Utility.ExecuteNonQuery(database, commandWrapper);
 			}
 			OnDataRequested(new CommandEventArgs(commandWrapper,"Delete"));
 
@@ -176,11 +177,11 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (transactionManager != null)
 				{
-					reader = Obvobex.Altrix.Data.Bases.Utility.ExecuteReader(transactionManager, commandWrapper);
+					reader = Obvobex.Altrix.Data.Utility.ExecuteReader(transactionManager, commandWrapper);
 				}
 				else
 				{
-					reader = Obvobex.Altrix.Data.Bases.Utility.ExecuteReader(database, commandWrapper);
+					reader = Obvobex.Altrix.Data.Utility.ExecuteReader(database, commandWrapper);
 				}
 
 				Fill(reader, rows);
@@ -231,11 +232,11 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (transactionManager != null)
 				{
-					reader = Obvobex.Altrix.Data.Bases.Utility.ExecuteReader(transactionManager, commandWrapper);
+					reader = Obvobex.Altrix.Data.Utility.ExecuteReader(transactionManager, commandWrapper);
 				}
 				else
 				{
-					reader = Obvobex.Altrix.Data.Bases.Utility.ExecuteReader(database, commandWrapper);
+					reader = Obvobex.Altrix.Data.Utility.ExecuteReader(database, commandWrapper);
 				}
 
 				Fill(reader, rows);
@@ -276,11 +277,11 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (transactionManager != null)
 				{
-					reader = Obvobex.Altrix.Data.Bases.Utility.ExecuteReader(transactionManager, commandWrapper);
+					reader = Obvobex.Altrix.Data.Utility.ExecuteReader(transactionManager, commandWrapper);
 				}
 				else
 				{
-					reader = Obvobex.Altrix.Data.Bases.Utility.ExecuteReader(database, commandWrapper);
+					reader = Obvobex.Altrix.Data.Utility.ExecuteReader(database, commandWrapper);
 				}
 
 				Fill(reader, rows);
@@ -320,11 +321,11 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (transactionManager != null)
 				{
-					reader = Obvobex.Altrix.Data.Bases.Utility.ExecuteReader(transactionManager, commandWrapper);
+					reader = Obvobex.Altrix.Data.Utility.ExecuteReader(transactionManager, commandWrapper);
 				}
 				else
 				{
-					reader = Obvobex.Altrix.Data.Bases.Utility.ExecuteReader(database, commandWrapper);
+					reader = Obvobex.Altrix.Data.Utility.ExecuteReader(database, commandWrapper);
 				}
 
 				Fill(reader, rows);
@@ -373,11 +374,11 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (transactionManager != null)
 				{
-					reader = Obvobex.Altrix.Data.Bases.Utility.ExecuteReader(transactionManager, commandWrapper);
+					reader = Obvobex.Altrix.Data.Utility.ExecuteReader(transactionManager, commandWrapper);
 				}
 				else
 				{
-					reader = Obvobex.Altrix.Data.Bases.Utility.ExecuteReader(database, commandWrapper);
+					reader = Obvobex.Altrix.Data.Utility.ExecuteReader(database, commandWrapper);
 				}
 
 				Fill(reader, rows);
@@ -426,11 +427,11 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (transactionManager != null)
 				{
-					reader = Obvobex.Altrix.Data.Bases.Utility.ExecuteReader(transactionManager, commandWrapper);
+					reader = Obvobex.Altrix.Data.Utility.ExecuteReader(transactionManager, commandWrapper);
 				}
 				else
 				{
-					reader = Obvobex.Altrix.Data.Bases.Utility.ExecuteReader(database, commandWrapper);
+					reader = Obvobex.Altrix.Data.Utility.ExecuteReader(database, commandWrapper);
 				}
 
 				Fill(reader, rows);
@@ -678,11 +679,11 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (transactionManager != null)
 				{
-					reader = Obvobex.Altrix.Data.Bases.Utility.ExecuteReader(transactionManager, commandWrapper);
+					reader = Obvobex.Altrix.Data.Utility.ExecuteReader(transactionManager, commandWrapper);
 				}
 				else
 				{
-					reader = Obvobex.Altrix.Data.Bases.Utility.ExecuteReader(database, commandWrapper);
+					reader = Obvobex.Altrix.Data.Utility.ExecuteReader(database, commandWrapper);
 				}
 
 				Fill(reader, rows);
@@ -854,11 +855,11 @@ namespace Obvobex.Altrix.Data.Bases
 			int results =0;
 			if (transactionManager != null)
 			{
-				results = Obvobex.Altrix.Data.Bases.Utility.ExecuteNonQuery(transactionManager, commandWrapper);
+				results = Obvobex.Altrix.Data.Utility.ExecuteNonQuery(transactionManager, commandWrapper);
 			}
 			else
 			{
-				results = Obvobex.Altrix.Data.Bases.Utility.ExecuteNonQuery(database, commandWrapper);
+				results = Obvobex.Altrix.Data.Utility.ExecuteNonQuery(database, commandWrapper);
 			}
 
 			// The stored procedure sets @IdSysLote as an output; it is read only after execution,
@@ -913,11 +914,11 @@ namespace Obvobex.Altrix.Data.Bases
 			int results =0;
 			if (transactionManager != null)
 			{
-				results = Obvobex.Altrix.Data.Bases.Utility.ExecuteNonQuery(transactionManager, commandWrapper);
+				results = Obvobex.Altrix.Data.Utility.ExecuteNonQuery(transactionManager, commandWrapper);
 			}
 			else
 			{
-				results = Obvobex.Altrix.Data.Bases.Utility.ExecuteNonQuery(database, commandWrapper);
+				results = Obvobex.Altrix.Data.Utility.ExecuteNonQuery(database, commandWrapper);
 			}
 			OnDataRequested(new CommandEventArgs(commandWrapper, "Update", entity as IEntity));
 			

@@ -1,3 +1,4 @@
+using Obvobex.Altrix.Data.SqlClient;
 using System;
 using System.Data;
 using System.Data.Common;
@@ -609,7 +610,7 @@ namespace Obvobex.Altrix.Data.Bases
 					// Each custom field becomes a parameter named after its column, typed from its
 					// field source; the procedure must declare a matching parameter for every
 					// configured field.
-					database.AddInParameter(commandWrapper, "@" + field.Campo, Obvobex.Altrix.Data.Bases.Utility.GetDbType(field.IdCampoSource), entity.CustomFields[field.Campo]);
+					database.AddInParameter(commandWrapper, "@" + field.Campo, Obvobex.Altrix.Data.Utility.GetDbType(field.IdCampoSource), entity.CustomFields[field.Campo]);
                 }
             }
 			
@@ -666,7 +667,7 @@ namespace Obvobex.Altrix.Data.Bases
             {
                 foreach (LineaTabla field in customFields)
                 {					
-					database.AddInParameter(commandWrapper, "@" + field.Campo, Obvobex.Altrix.Data.Bases.Utility.GetDbType(field.IdCampoSource), entity.CustomFields[field.Campo]);
+					database.AddInParameter(commandWrapper, "@" + field.Campo, Obvobex.Altrix.Data.Utility.GetDbType(field.IdCampoSource), entity.CustomFields[field.Campo]);
                 }
             }
 			

@@ -1,3 +1,4 @@
+using Obvobex.Altrix.Data.SqlClient;
 namespace Obvobex.Altrix.Data.Bases
 {	
 	///<summary>

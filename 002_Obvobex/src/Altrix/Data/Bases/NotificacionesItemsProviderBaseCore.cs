@@ -1,3 +1,4 @@
+using Obvobex.Altrix.Data.SqlClient;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -487,7 +488,7 @@ namespace Obvobex.Altrix.Data.Bases
 		/// <param name="transactionManager"><see cref="TransactionManager"/> object.</param>
 		/// <param name="entity">Type <c>Obvobex.Altrix.Model.NotificacionesItems</c> instance.</param>
 		/// <param name="deep">Boolean. True to recursively deep load child objects.</param>
-		/// <param name="deepLoadType">Type <c>Obvobex.Altrix.Model.DeepLoadType</c> instance.</param>
+		/// <param name="deepLoadType">Type <c>Obvobex.Altrix.Data.DeepLoadType</c> instance.</param>
 		/// <param name="childTypes">Array of child types to exclude or include.</param>
 		/// /// <param name="innerList"><see cref="DeepSession"/> instance of child types that have already been loaded/saved.</param>
 		public override void DeepLoad(TransactionManager transactionManager, Obvobex.Altrix.Model.NotificacionesItems entity, bool deep, DeepLoadType deepLoadType, System.Type[] childTypes, DeepSession innerList)
@@ -882,7 +883,7 @@ namespace Obvobex.Altrix.Data.Bases
 		/// </remarks>
 		/// <param name="transactionManager"><see cref="TransactionManager"/> object.</param>
 		/// <param name="entity">Type <c>NotificacionesItems</c> instance.</param>
-		/// <param name="deepSaveType">Type <c>Obvobex.Altrix.Model.DeepSaveType</c> instance.</param>
+		/// <param name="deepSaveType">Type <c>Obvobex.Altrix.Data.DeepSaveType</c> instance.</param>
 		/// <param name="childTypes">Array of child types to exclude or include.</param>
 		/// /// <param name="innerList"><see cref="DeepSession"/> instance of child types that have already been loaded/saved.</param>
 		public override bool DeepSave(TransactionManager transactionManager, Obvobex.Altrix.Model.NotificacionesItems entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)

@@ -5,7 +5,6 @@ namespace Obvobex.Altrix.Data.Bases
 	using System.Xml.Serialization;
 	using Obvobex.Altrix.Model;
 	using Obvobex.Altrix.Data;
-	using Obvobex.Altrix.Data.Providers;
 	#endregion	
 	
 	#region OTMProviderBase

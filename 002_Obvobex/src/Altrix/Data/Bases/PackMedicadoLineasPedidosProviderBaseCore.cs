@@ -1,3 +1,4 @@
+using Obvobex.Altrix.Data.SqlClient;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -756,7 +757,7 @@ namespace Obvobex.Altrix.Data.Bases
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="entity"><see cref="PackMedicadoLineasPedidos"/> instance.</param>
-		/// <param name="deepSaveType">The <see cref="Obvobex.Altrix.Model.DeepSaveType"/> which is one of INCLUDE or EXCLUDE child types in the save setting.</param>
+		/// <param name="deepSaveType">The <see cref="Obvobex.Altrix.Data.DeepSaveType"/> which is one of INCLUDE or EXCLUDE child types in the save setting.</param>
 		/// <param name="childTypes">A <see cref="System.Type"/> array of child types to INCLUDE or EXCLUDE in the save.</param>	
         /// <param name="innerList">A collection of child types for easy access.</param>
 		public override bool DeepSave(TransactionManager transactionManager, Obvobex.Altrix.Model.PackMedicadoLineasPedidos entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)

@@ -1,5 +1,4 @@
 #region
-using Obvobex.Data;
 using System.Data.Common;
 using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Data;

@@ -1,4 +1,5 @@
 #region Using Directives
+using Obvobex.Altrix.Data.SqlClient;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -9,7 +10,6 @@ using System.Xml.Serialization;
 using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Data.Bases;
-using Obvobex.Altrix.Data.Factories;
 using SD = Obvobex.Altrix.Data;
 #endregion
 

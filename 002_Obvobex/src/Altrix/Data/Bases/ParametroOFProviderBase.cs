@@ -1,7 +1,6 @@
 using System.Data.SqlClient;
 
 using Obvobex.Altrix.Model;
-using Obvobex.Altrix.Model.Data;
 
 namespace Obvobex.Altrix.Data.Bases
 {

@@ -2,7 +2,6 @@ using System;
 using System.Data.SqlClient;
 
 using Obvobex.Altrix.Model;
-using Obvobex.Altrix.Model.Data;
 
 namespace Obvobex.Altrix.Data.Bases
 {

@@ -1,10 +1,8 @@
 using System;
 using System.Data;
 using System.Data.SqlTypes;
-using Obvobex.DB;
 using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Data;
-using Obvobex.DB.SqlClient;
 
 namespace Obvobex.Altrix.Data.Bases
 {	

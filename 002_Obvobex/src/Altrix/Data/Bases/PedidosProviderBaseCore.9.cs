@@ -1,3 +1,4 @@
+using Obvobex.Altrix.Data.SqlClient;
 using System;
 using Obvobex.Altrix.Model;
 using System.Data;

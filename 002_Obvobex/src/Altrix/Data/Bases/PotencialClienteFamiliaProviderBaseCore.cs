@@ -1,5 +1,6 @@
 #pragma warning disable 1591
 
+using Obvobex.Altrix.Data.SqlClient;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -550,7 +551,7 @@ namespace Obvobex.Altrix.Data.Bases
 		/// <see cref="Type"/> Array of Entities types to load one level deep into the child collection objects.
 		/// </param>
 		/// <param name="innerList">The deep load session.</param>
-		/// <seealso cref="Obvobex.Altrix.Model.DeepLoadType"/>
+		/// <seealso cref="Obvobex.Altrix.Data.DeepLoadType"/>
 		public override void DeepLoad(TransactionManager transactionManager, Obvobex.Altrix.Model.PotencialClienteFamilia entity, bool deep, DeepLoadType deepLoadType, System.Type[] childTypes, DeepSession innerList)
 		{
 			// A null entity is ignored and nothing is loaded.
@@ -886,7 +887,7 @@ namespace Obvobex.Altrix.Data.Bases
 		/// <param name="innerList">
 		/// For internal use only to try and minimize SqlCommand creations.
 		/// </param>
-		/// <seealso cref="Obvobex.Altrix.Model.DeepSaveType"/>
+		/// <seealso cref="Obvobex.Altrix.Data.DeepSaveType"/>
 		public override bool DeepSave(TransactionManager transactionManager, Obvobex.Altrix.Model.PotencialClienteFamilia entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
 		{
 			// A null entity saves nothing and returns false.

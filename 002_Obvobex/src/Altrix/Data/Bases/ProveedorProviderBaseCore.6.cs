@@ -1,5 +1,6 @@
 #region using
 
+using Obvobex.Altrix.Data.SqlClient;
 using System;
 using System.Collections;
 using System.Data;

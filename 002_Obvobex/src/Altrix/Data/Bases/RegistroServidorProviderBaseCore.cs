@@ -1,4 +1,5 @@
 #region Using Directives
+using Obvobex.Altrix.Data.SqlClient;
 using Obvobex.Altrix.Model;
 using System;
 using System.Data;

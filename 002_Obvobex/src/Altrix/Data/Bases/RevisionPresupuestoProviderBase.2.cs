@@ -10,7 +10,7 @@ namespace Obvobex.Altrix.Data.Bases
 	/// This class is the base class for any <see cref="RevisionPresupuestoProviderBase"/> implementation.
 	/// It exposes predefined SQL methods.
 	///</summary>
-	public abstract class RevisionPresupuestoProviderBase : RevisionPresupuestoProviderBaseCore
+	public abstract partial class RevisionPresupuestoProviderBase : RevisionPresupuestoProviderBaseCore
 	{
 		#region Constructors
 		/// <summary>

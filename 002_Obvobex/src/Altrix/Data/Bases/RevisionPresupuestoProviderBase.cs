@@ -25,7 +25,7 @@ namespace Obvobex.Altrix.Data.Bases
 	/// }
 	/// </code>
 	///</remarks>
-	public class RevisionPresupuestoProviderBase : RevisionPresupuestoProviderBaseCore
+	public partial class RevisionPresupuestoProviderBase : RevisionPresupuestoProviderBaseCore
 	{
 		#region Constructors
 		

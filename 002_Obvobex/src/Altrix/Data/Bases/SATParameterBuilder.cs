@@ -3,7 +3,6 @@
 using System;
 using Obvobex.Altrix.Data.Bases;
 using Obvobex.Altrix.Model;
-using Obvobex.Data;
 using Microsoft.SqlServer.Server;
 
 #endregion

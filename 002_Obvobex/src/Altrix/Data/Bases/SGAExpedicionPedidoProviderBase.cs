@@ -15,7 +15,7 @@ namespace Obvobex.Altrix.Data.Bases
 	///</summary>
 	#region Derived from SGAExpedicionPedidoProviderBaseCore
 	
-	public abstract class SGAExpedicionPedidoProviderBase : Obvobex.Altrix.Data.Bases.SGAExpedicionPedidoProviderBaseCore
+	public abstract partial class SGAExpedicionPedidoProviderBase : Obvobex.Altrix.Data.Bases.SGAExpedicionPedidoProviderBaseCore
 	{
 		#region Constructors
 		

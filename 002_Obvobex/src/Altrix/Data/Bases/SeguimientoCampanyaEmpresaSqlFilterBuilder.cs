@@ -8,7 +8,7 @@ namespace Obvobex.Altrix.Data.Bases
 	/// Defines an object that is used to filter WHERE-clauses in SQL based provider.
 	/// </summary>
 	[System.CLSCompliant(true)]
-    public class SeguimientoCampanyaEmpresaFilterBuilder : Obvobex.Altrix.Data.Bases.SqlFilterBuilder<SeguimientoCampanyaEmpresaColumn>
+    public class SeguimientoCampanyaEmpresaFilterBuilder : Obvobex.Altrix.Data.SqlFilterBuilder<SeguimientoCampanyaEmpresaColumn>
 	{
 		#region Constructors
 	
@@ -36,7 +36,7 @@ namespace Obvobex.Altrix.Data.Bases
 	/// Defines an object that is used to filter WHERE-clauses in SQL based provider.
 	/// </summary>
 	[System.CLSCompliant(true)]
-    public class SeguimientoCampanyaEmpresaParameterBuilder : Obvobex.Altrix.Data.Bases.ParameterizedSqlFilterBuilder<SeguimientoCampanyaEmpresaColumn>
+    public class SeguimientoCampanyaEmpresaParameterBuilder : Obvobex.Altrix.Data.ParameterizedSqlFilterBuilder<SeguimientoCampanyaEmpresaColumn>
 	{
 		#region Constructors
 	

@@ -1,7 +1,6 @@
 using System;
 using System.Data.SqlClient;
 using System.Data.Common;
-using Obvobex.Data;
 using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Data;
 

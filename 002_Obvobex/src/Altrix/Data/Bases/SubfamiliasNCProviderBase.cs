@@ -1,6 +1,5 @@
 using System.Data.SqlClient;
 using Obvobex.Altrix.Model;
-using Obvobex.Altrix.Model.CustomEntities;
 
 namespace Obvobex.Altrix.Data.Bases
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Data.SqlClient;
 using Obvobex.Altrix.Model;
-using Obvobex.Altrix.Model.CustomEntities;
 
 namespace Obvobex.Altrix.Data.Bases
 {

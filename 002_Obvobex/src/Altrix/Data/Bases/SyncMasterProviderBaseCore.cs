@@ -1,3 +1,4 @@
+using Obvobex.Altrix.Data.SqlClient;
 using System;
 using System.Data;
 using System.Data.Common;
@@ -77,7 +78,7 @@ namespace Obvobex.Altrix.Data.Bases
 		/// Based on the Primary Key(s) in the 'SyncMasterKey' key,
 		/// delete the matching row from the database.
 		/// </remarks>
-		/// <param name="transactionManager">A <see cref="Obvobex.Altrix.Data.Bases.TransactionManager"/> object.</param>
+		/// <param name="transactionManager">A <see cref="Obvobex.Altrix.Data.TransactionManager"/> object.</param>
 		/// <param name="key">The Key to Delete</param>
 		/// <returns>Returns true if operation suceeded.</returns>	
 		public override  bool Delete(TransactionManager transactionManager, Obvobex.Altrix.Model.SyncMasterKey key)
@@ -95,7 +96,7 @@ namespace Obvobex.Altrix.Data.Bases
 		/// <remarks>
 		/// Based on the Primary Key(s) in the _id parameter, delete the row matching from the database.
 		/// </remarks>
-		/// <param name="transactionManager">A <see cref="Obvobex.Altrix.Data.Bases.TransactionManager"/> object.</param>
+		/// <param name="transactionManager">A <see cref="Obvobex.Altrix.Data.TransactionManager"/> object.</param>
 		/// <param name="_id"></param>
 		/// <returns>Returns true if operation suceeded.</returns>
 		public bool Delete(TransactionManager transactionManager, long _id)
@@ -140,7 +141,7 @@ namespace Obvobex.Altrix.Data.Bases
 		/// <summary>
 		/// 	Gets rows from the datasource based on the Foreign Key FK_SyncMaster_CentrosProductivos Index.
 		/// </summary>
-		/// <param name="transactionManager">A <see cref="Obvobex.Altrix.Data.Bases.TransactionManager"/> object.</param>
+		/// <param name="transactionManager">A <see cref="Obvobex.Altrix.Data.TransactionManager"/> object.</param>
 		/// <param name="_idSysCentroProductivo"></param>
 		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.SyncMaster objects.</returns>
 		public Obvobex.Altrix.Model.TList<SyncMaster> GetByIdSysCentroProductivo(TransactionManager transactionManager, Int32 _idSysCentroProductivo)
@@ -172,7 +173,7 @@ namespace Obvobex.Altrix.Data.Bases
 		/// <summary>
 		/// 	Gets rows from the datasource based on the Foreign Key FK_SyncMaster_Tabla Index.
 		/// </summary>
-		/// <param name="transactionManager">A <see cref="Obvobex.Altrix.Data.Bases.TransactionManager"/> object.</param>
+		/// <param name="transactionManager">A <see cref="Obvobex.Altrix.Data.TransactionManager"/> object.</param>
 		/// <param name="_idTabla"></param>
 		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.SyncMaster objects.</returns>
 		public Obvobex.Altrix.Model.TList<SyncMaster> GetByIdTabla(TransactionManager transactionManager, Int32 _idTabla)
@@ -193,7 +194,7 @@ namespace Obvobex.Altrix.Data.Bases
 		/// <summary>
 		/// 	Gets a row from the DataSource based on its primary key.
 		/// </summary>
-		/// <param name="transactionManager">A <see cref="Obvobex.Altrix.Data.Bases.TransactionManager"/> object.</param>
+		/// <param name="transactionManager">A <see cref="Obvobex.Altrix.Data.TransactionManager"/> object.</param>
 		/// <param name="key">primary key.</param>
 		/// <returns>Returns an instance of the Entity class.</returns>
 		public override Obvobex.Altrix.Model.SyncMaster Get(TransactionManager transactionManager, Obvobex.Altrix.Model.SyncMasterKey key)
@@ -204,7 +205,7 @@ namespace Obvobex.Altrix.Data.Bases
 		/// <summary>
 		/// 	Gets a row from the DataSource based on its primary key.
 		/// </summary>
-		/// <param name="transactionManager">A <see cref="Obvobex.Altrix.Data.Bases.TransactionManager"/> object.</param>
+		/// <param name="transactionManager">A <see cref="Obvobex.Altrix.Data.TransactionManager"/> object.</param>
 		/// <param name="_id"></param>
 		/// <returns>Returns an instance of the Entity class.</returns>
 		public Obvobex.Altrix.Model.SyncMaster GetById(TransactionManager transactionManager, long _id)
@@ -336,7 +337,7 @@ namespace Obvobex.Altrix.Data.Bases
 		/// Deep Loads the <see cref="IEntity"/> object with criteria based of the child 
 		/// property collection only N Level of Children.
 		/// </summary>
-		/// <param name="transactionManager">A <see cref="Obvobex.Altrix.Data.Bases.TransactionManager"/> object.</param>
+		/// <param name="transactionManager">A <see cref="Obvobex.Altrix.Data.TransactionManager"/> object.</param>
 		/// <param name="entity">The <see cref="Obvobex.Altrix.Model.SyncMaster"/> object to load.</param>
 		/// <param name="deep">Boolean. True/False Load only N-Level Deep</param>
 		/// <param name="deepLoadType">Deep Load Type.</param>
@@ -558,7 +559,7 @@ namespace Obvobex.Altrix.Data.Bases
 		/// <summary>
 		///	Inserts a SyncMaster record.
 		/// </summary>
-		/// <param name="transactionManager">A <see cref="Obvobex.Altrix.Data.Bases.TransactionManager"/> object.</param>
+		/// <param name="transactionManager">A <see cref="Obvobex.Altrix.Data.TransactionManager"/> object.</param>
 		/// <param name="entity">SyncMaster entity</param>
 		public override bool Insert(TransactionManager transactionManager, Obvobex.Altrix.Model.SyncMaster entity)
 		{
@@ -621,7 +622,7 @@ namespace Obvobex.Altrix.Data.Bases
 		/// <summary>
 		///	Updates the current SyncMaster record.
 		/// </summary>
-		/// <param name="transactionManager">A <see cref="Obvobex.Altrix.Data.Bases.TransactionManager"/> object.</param>
+		/// <param name="transactionManager">A <see cref="Obvobex.Altrix.Data.TransactionManager"/> object.</param>
 		/// <param name="entity">SyncMaster entity</param>
 		public override bool Update(TransactionManager transactionManager, Obvobex.Altrix.Model.SyncMaster entity)
 		{
@@ -675,7 +676,7 @@ namespace Obvobex.Altrix.Data.Bases
 		/// Deep Save <see cref="IEntity"/> object is an all or none operation. 
 		/// All child and sub child properties under the parent entity will be saved.
 		/// </summary>
-		/// <param name="transactionManager">A <see cref="Obvobex.Altrix.Data.Bases.TransactionManager"/> object.</param>
+		/// <param name="transactionManager">A <see cref="Obvobex.Altrix.Data.TransactionManager"/> object.</param>
 		/// <param name="entity">Obvobex.Altrix.Model.SyncMaster Object to Save.</param>
 		/// <param name="deepSaveType">Deep Save Type either Insert/Update.</param>
 		/// <param name="childTypes">System.Type Array of Child Types</param>

@@ -5,7 +5,6 @@ using System.Data.SqlClient;
 using System.Collections.Generic;
 using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Data;
-using Obvobex.Altrix.Data.SqlClient.Internal;
 using Obvobex.Altrix.Data.SqlClient;
 
 namespace Obvobex.Altrix.Data.Bases

@@ -1,7 +1,6 @@
 using System.Data.Common;
 using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Model.Validation;
-using Obvobex.Data;
 
 namespace Obvobex.Altrix.Data.Bases
 {	

@@ -1,10 +1,10 @@
+using Obvobex.Altrix.Data.SqlClient;
 using System;
 using System.Data;
 using System.Data.Common;
 using System.Collections.Generic;
 using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Model.Validation;
-using Obvobex.Data;
 
 namespace Obvobex.Altrix.Data.Bases
 {

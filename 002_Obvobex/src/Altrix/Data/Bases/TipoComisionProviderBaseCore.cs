@@ -1,3 +1,4 @@
+using Obvobex.Altrix.Data.SqlClient;
 using System;
 using System.Data;
 using System.Data.Common;
@@ -18,7 +19,7 @@ namespace Obvobex.Altrix.Data.Bases
 	/// Override this class if you want to provide a custom data-access solution. Otherwise you should override the 
 	/// main <see cref="TipoComisionProviderBase"/> class.
 	///</remarks>
-	public class TipoComisionProviderBaseCore : EntityProviderBase<Obvobex.Altrix.Model.TipoComision, Obvobex.Altrix.Model.TipoComisionKey>
+	public partial class TipoComisionProviderBaseCore : EntityProviderBase<Obvobex.Altrix.Model.TipoComision, Obvobex.Altrix.Model.TipoComisionKey>
 	{		
 		#region Private members
 		

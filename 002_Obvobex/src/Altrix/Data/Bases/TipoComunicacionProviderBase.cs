@@ -3,7 +3,6 @@ using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Data.Bases;
 using Obvobex.Altrix.Data.SqlClient;
-using Obvobex.Altrix.Data.SqlClient.Internal;
 
 namespace Obvobex.Altrix.Data.Bases
 {

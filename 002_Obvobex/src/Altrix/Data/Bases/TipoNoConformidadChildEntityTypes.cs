@@ -1,4 +1,5 @@
 using System;
+using Obvobex.Altrix.Model;
 
 namespace Obvobex.Altrix.Data.Bases
 {

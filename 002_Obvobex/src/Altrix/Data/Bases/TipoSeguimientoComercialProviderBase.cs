@@ -1,5 +1,6 @@
 #region Using Directives
 
+using Obvobex.Altrix.Data.SqlClient;
 using Obvobex.Altrix.Data.Bases;
 using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Model;

@@ -1,4 +1,5 @@
 #region Using Directives
+using Obvobex.Altrix.Data.SqlClient;
 using System;
 using System.Data;
 using System.Data.SqlClient;
@@ -648,7 +649,7 @@ namespace Obvobex.Altrix.Data.Bases
 		/// </summary>	
 		/// <param name="transactionManager">The <see cref="TransactionManager"/> object.</param>
 		/// <param name="entity">Obvobex.Altrix.Model.Titulacion object to deep Save.  Cannot be null.</param>
-		/// <param name="deepSaveType">A Obvobex.Altrix.Model.DeepSaveType that is one of the Obvobex.Altrix.Model.DeepSaveType enumeration values.
+		/// <param name="deepSaveType">A Obvobex.Altrix.Data.DeepSaveType that is one of the Obvobex.Altrix.Data.DeepSaveType enumeration values.
 		/// Use this method to save the child property collections in the property.
 		///</param>
 		/// <returns>

@@ -1,3 +1,4 @@
+using Obvobex.Altrix.Data.SqlClient;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Model;

@@ -550,17 +550,17 @@ namespace Obvobex.Altrix.Data.Bases
 					// Custom field parameters are named "@" plus the field name, and their type
 					// comes from IdCampoSource, so the stored procedure must declare a matching
 					// parameter for every custom field returned by GetCustomFields.
-					database.AddInParameter(commandWrapper, "@" + lineaTabla_.Campo, Obvobex.Altrix.Data.SqlClient.Utility.GetDbType(lineaTabla_.IdCampoSource), entity.CustomFields[lineaTabla_.Campo]);
+					database.AddInParameter(commandWrapper, "@" + lineaTabla_.Campo, Obvobex.Altrix.Data.Utility.GetDbType(lineaTabla_.IdCampoSource), entity.CustomFields[lineaTabla_.Campo]);
 				}
 			}
 			int results = 0;
 			if (transactionManager != null)
 			{
-				results = Obvobex.Altrix.Data.SqlClient.Utility.ExecuteNonQuery(transactionManager, commandWrapper);
+				results = Obvobex.Altrix.Data.Utility.ExecuteNonQuery(transactionManager, commandWrapper);
 			}
 			else
 			{
-				results = Obvobex.Altrix.Data.SqlClient.Utility.ExecuteNonQuery(database, commandWrapper);
+				results = Obvobex.Altrix.Data.Utility.ExecuteNonQuery(database, commandWrapper);
 			}
 			
 			// Reset Primary Key(s)
@@ -605,18 +605,18 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				foreach(Obvobex.Altrix.Model.LineaTabla lineaTabla_ in lineaTablaCollection)
 				{
-					database.AddInParameter(commandWrapper, "@" + lineaTabla_.Campo, Obvobex.Altrix.Data.SqlClient.Utility.GetDbType(lineaTabla_.IdCampoSource), entity.CustomFields[lineaTabla_.Campo]);
+					database.AddInParameter(commandWrapper, "@" + lineaTabla_.Campo, Obvobex.Altrix.Data.Utility.GetDbType(lineaTabla_.IdCampoSource), entity.CustomFields[lineaTabla_.Campo]);
 				}
 			}
 			int results = 0;
 			
 			if (transactionManager != null)
 			{
-				results = Obvobex.Altrix.Data.SqlClient.Utility.ExecuteNonQuery(transactionManager, commandWrapper);
+				results = Obvobex.Altrix.Data.Utility.ExecuteNonQuery(transactionManager, commandWrapper);
 			}
 			else
 			{
-				results = Obvobex.Altrix.Data.SqlClient.Utility.ExecuteNonQuery(database, commandWrapper);
+				results = Obvobex.Altrix.Data.Utility.ExecuteNonQuery(database, commandWrapper);
 			}
 			
 			// Reset Primary Key(s)

@@ -1,5 +1,6 @@
 #region Using directives
 
+using Obvobex.Altrix.Data.SqlClient;
 using System;
 using System.Data;
 using System.Data.Common;
@@ -704,7 +705,7 @@ namespace Obvobex.Altrix.Data.Bases
         /// </remarks>
         /// <param name="transactionManager"><see cref="TransactionManager"/> object</param>
         /// <param name="entity">Obvobex.Altrix.Model.Turno object</param>
-		/// <param name="deepSaveType">Obvobex.Altrix.Model.DeepSaveType Enumeration.</param>
+		/// <param name="deepSaveType">Obvobex.Altrix.Data.DeepSaveType Enumeration.</param>
 		/// <param name="childTypes">Obvobex.Altrix.Model.Turno Type Array</param>
 		/// <param name="innerList">DeepSession object.</param>
         public override bool DeepSave(TransactionManager transactionManager, Obvobex.Altrix.Model.Turno entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)

@@ -3,7 +3,6 @@ using System;
 using System.Data.SqlClient;
 
 using Obvobex.Altrix.Model;
-using Obvobex.Altrix.Model.Interfaces;
 using Obvobex.Altrix.Model.Properties;
 using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Data.Bases;

@@ -1,3 +1,4 @@
+using Obvobex.Altrix.Data.SqlClient;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -62,11 +63,11 @@ namespace Obvobex.Altrix.Data.Bases
 				OnDataRequesting(new CommandEventArgs(commandWrapper, "GetAll", tmp));
 				if(transactionManager != null)
 				{
-					reader = Obvobex.Altrix.Data.Bases.Utility.ExecuteReader(transactionManager, commandWrapper);
+					reader = Obvobex.Altrix.Data.Utility.ExecuteReader(transactionManager, commandWrapper);
 				}
 				else
 				{
-					reader = Obvobex.Altrix.Data.Bases.Utility.ExecuteReader(database, commandWrapper);
+					reader = Obvobex.Altrix.Data.Utility.ExecuteReader(database, commandWrapper);
 				}
 				Fill(reader, tmp);
 				OnDataRequested(new CommandEventArgs(commandWrapper, "GetAll", tmp));
@@ -123,11 +124,11 @@ namespace Obvobex.Altrix.Data.Bases
 			int results = 0;
 			if(transactionManager != null)
 			{
-				results = Obvobex.Altrix.Data.Bases.Utility.ExecuteNonQuery(transactionManager, commandWrapper);
+				results = Obvobex.Altrix.Data.Utility.ExecuteNonQuery(transactionManager, commandWrapper);
 			}
 			else
 			{
-				results = Obvobex.Altrix.Data.Bases.Utility.ExecuteNonQuery(database, commandWrapper);
+				results = Obvobex.Altrix.Data.Utility.ExecuteNonQuery(database, commandWrapper);
 			}
 			OnDataRequested(new CommandEventArgs(commandWrapper, "Delete"));
 			// Zero affected rows means no row had that key, so the method reports false. Any other
@@ -166,11 +167,11 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if(transactionManager != null)
 				{
-					reader = Obvobex.Altrix.Data.Bases.Utility.ExecuteReader(transactionManager, commandWrapper);
+					reader = Obvobex.Altrix.Data.Utility.ExecuteReader(transactionManager, commandWrapper);
 				}
 				else
 				{
-					reader = Obvobex.Altrix.Data.Bases.Utility.ExecuteReader(database, commandWrapper);
+					reader = Obvobex.Altrix.Data.Utility.ExecuteReader(database, commandWrapper);
 				}
 				Fill(reader, tmp);
 				OnDataRequested(new CommandEventArgs(commandWrapper, "GetByIdSysValorPosicion", tmp));
@@ -377,11 +378,11 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if(transactionManager != null)
 				{
-					reader = Obvobex.Altrix.Data.Bases.Utility.ExecuteReader(transactionManager, commandWrapper);
+					reader = Obvobex.Altrix.Data.Utility.ExecuteReader(transactionManager, commandWrapper);
 				}
 				else
 				{
-					reader = Obvobex.Altrix.Data.Bases.Utility.ExecuteReader(database, commandWrapper);
+					reader = Obvobex.Altrix.Data.Utility.ExecuteReader(database, commandWrapper);
 				}
 				Fill(reader, tmp);
 				OnDataRequested(new CommandEventArgs(commandWrapper, "Find", tmp));
@@ -534,17 +535,17 @@ namespace Obvobex.Altrix.Data.Bases
 					// Each custom field becomes a parameter named "@" plus the field name, typed
 					// from its source. The insert procedure must declare a matching parameter for
 					// every custom field.
-					database.AddInParameter(commandWrapper, "@" + field.Campo, Obvobex.Altrix.Data.Bases.Utility.GetDbType(field.IdCampoSource), entity.CustomFields[field.Campo]);
+					database.AddInParameter(commandWrapper, "@" + field.Campo, Obvobex.Altrix.Data.Utility.GetDbType(field.IdCampoSource), entity.CustomFields[field.Campo]);
 				}
 			}
 			int results = 0;
 			if(transactionManager != null)
 			{
-				results = Obvobex.Altrix.Data.Bases.Utility.ExecuteNonQuery(transactionManager, commandWrapper);
+				results = Obvobex.Altrix.Data.Utility.ExecuteNonQuery(transactionManager, commandWrapper);
 			}
 			else
 			{
-				results = Obvobex.Altrix.Data.Bases.Utility.ExecuteNonQuery(database, commandWrapper);
+				results = Obvobex.Altrix.Data.Utility.ExecuteNonQuery(database, commandWrapper);
 			}
 			// Read only after execution, when the output value is available. The (long) cast
 			// throws if the procedure leaves the parameter as DBNull.
@@ -584,18 +585,18 @@ namespace Obvobex.Altrix.Data.Bases
 				{
 					// Custom field parameters follow the same naming rule as in Insert. The update
 					// procedure must accept each one.
-					database.AddInParameter(commandWrapper, "@" + field.Campo, Obvobex.Altrix.Data.Bases.Utility.GetDbType(field.IdCampoSource), entity.CustomFields[field.Campo]);
+					database.AddInParameter(commandWrapper, "@" + field.Campo, Obvobex.Altrix.Data.Utility.GetDbType(field.IdCampoSource), entity.CustomFields[field.Campo]);
 				}
 			}
 			
 			int results = 0;
 			if(transactionManager != null)
 			{
-				results = Obvobex.Altrix.Data.Bases.Utility.ExecuteNonQuery(transactionManager, commandWrapper);
+				results = Obvobex.Altrix.Data.Utility.ExecuteNonQuery(transactionManager, commandWrapper);
 			}
 			else
 			{
-				results = Obvobex.Altrix.Data.Bases.Utility.ExecuteNonQuery(database, commandWrapper);
+				results = Obvobex.Altrix.Data.Utility.ExecuteNonQuery(database, commandWrapper);
 			}
 			OnDataRequested(new CommandEventArgs(commandWrapper, "Update", entity));
 			// AcceptChanges runs whatever the row count was, so an update that touched no row

@@ -10,7 +10,7 @@ namespace Obvobex.Altrix.Data.Bases
 	/// Supports building of filters to be applied to Dynamic SQL queries.
 	/// </summary>
 	[System.CLSCompliant(true)]
-	public class PropiedadRecetaFilterBuilder : Obvobex.Altrix.Data.Bases.SqlFilterBuilder<PropiedadRecetaColumn>
+	public class PropiedadRecetaFilterBuilder : Obvobex.Altrix.Data.SqlFilterBuilder<PropiedadRecetaColumn>
 	{
 		#region Constructors
 		/// <summary>

@@ -1,14 +1,11 @@
 using System.Xml.XPath;
 using System.Data.SqlClient;
 
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Model.Factory;
-using Obvobex.Zennolin.Model.Settings;
-using Obvobex.Zennolin.Data;
-using Obvobex.Zennolin.Data.Factory;
-using Obvobex.Zennolin.Data.Bases;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Data;
+using Obvobex.Altrix.Data.Bases;
 
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {
 	/// <summary>
 	/// The base class to implement for the BaseProvider.

@@ -1,16 +1,17 @@
+using Obvobex.Altrix.Data.SqlClient;
 using System;
 using System.Data;
 
-using Obvobex.Zennolin.Data;
-using Obvobex.Zennolin.Data.Bases;
-using Obvobex.Zennolin.Model;
+using Obvobex.Altrix.Data;
+using Obvobex.Altrix.Data.Bases;
+using Obvobex.Altrix.Model;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Xml.Serialization;
 using System.Data.SqlClient;
 using System.Data.Common;
 
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {	
 	///<summary>
 	/// This class is the base class for any <see cref="AnaliticaProviderBase"/> implementation.
@@ -18,7 +19,7 @@ namespace Obvobex.Zennolin.Data.Bases
 	///</summary>
 	[CLSCompliant(true)]
 	[DataObject]
-	public class AnaliticaProviderBaseCore : EntityProviderBase<Obvobex.Zennolin.Model.Analitica, Obvobex.Zennolin.Model.AnaliticaKey>
+	public class AnaliticaProviderBaseCore : EntityProviderBase<Obvobex.Altrix.Model.Analitica, Obvobex.Altrix.Model.AnaliticaKey>
 	{
 		/// <summary>
 		/// Connection string used to open a new SqlDatabase on every call; changing it through the
@@ -48,8 +49,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <summary>
 		/// 	Gets all items.
 		/// </summary>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.Analitica objects.</returns>		
-		public override Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Analitica> GetAll(TransactionManager transactionManager)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.Analitica objects.</returns>		
+		public override Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Analitica> GetAll(TransactionManager transactionManager)
 		{
 			 // A fresh SqlDatabase is built per call, so the provider holds no open connection
 			 // between calls.
@@ -57,7 +58,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "Analitica_Get_List");
 			
 			IDataReader reader  = null;
-			Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Analitica> rows = new Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Analitica>();
+			Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Analitica> rows = new Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Analitica>();
 			
 			try
 			{	
@@ -104,7 +105,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="key">The unique identifier of the row to delete.</param>
 		/// <returns>Returns true if operation suceeded.</returns>
-		public override bool Delete(TransactionManager transactionManager, Obvobex.Zennolin.Model.AnaliticaKey key)
+		public override bool Delete(TransactionManager transactionManager, Obvobex.Altrix.Model.AnaliticaKey key)
 		{
 			// Only IdAnalitica is read from the key, since it is the single primary key column.
 			return Delete(transactionManager, key.IdAnalitica);
@@ -173,8 +174,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// 	Gets rows from the datasource based on the EstadoAnalitica index key.
 		/// </summary>
 		/// <param name="_idEstadoAnalitica"></param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.Analitica objects.</returns>
-		public Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Analitica> GetByIdEstadoAnalitica(System.Nullable<System.Int32> _idEstadoAnalitica)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.Analitica objects.</returns>
+		public Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Analitica> GetByIdEstadoAnalitica(System.Nullable<System.Int32> _idEstadoAnalitica)
 		{
 			// Null here becomes a null parameter value; what rows it matches is decided by the
 			// stored procedure.
@@ -186,12 +187,12 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="_idEstadoAnalitica"></param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.Analitica objects.</returns>
-		public Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Analitica> GetByIdEstadoAnalitica(TransactionManager transactionManager, System.Nullable<System.Int32> _idEstadoAnalitica)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.Analitica objects.</returns>
+		public Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Analitica> GetByIdEstadoAnalitica(TransactionManager transactionManager, System.Nullable<System.Int32> _idEstadoAnalitica)
 		{
 			 SqlDatabase database = new SqlDatabase(this._connectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "Analitica_GetByIdEstadoAnalitica");
-			Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Analitica> rows = new Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Analitica>();
+			Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Analitica> rows = new Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Analitica>();
 			// A null Nullable is passed as the parameter value as it stands; the procedure decides
 			// whether that matches rows with no state.
 			database.AddInParameter(commandWrapper, "@IdEstadoAnalitica", System.Data.DbType.Int32, _idEstadoAnalitica);
@@ -227,8 +228,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// 	Gets rows from the datasource based on the MuestraCalidad index key.
 		/// </summary>
 		/// <param name="_idMuestraCC"></param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.Analitica objects.</returns>
-		public Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Analitica> GetByIdMuestraCC(System.Nullable<System.Int64> _idMuestraCC)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.Analitica objects.</returns>
+		public Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Analitica> GetByIdMuestraCC(System.Nullable<System.Int64> _idMuestraCC)
 		{
 			return GetByIdMuestraCC(null,_idMuestraCC);
 		}
@@ -238,12 +239,12 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="_idMuestraCC"></param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.Analitica objects.</returns>
-		public Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Analitica> GetByIdMuestraCC(TransactionManager transactionManager, System.Nullable<System.Int64> _idMuestraCC)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.Analitica objects.</returns>
+		public Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Analitica> GetByIdMuestraCC(TransactionManager transactionManager, System.Nullable<System.Int64> _idMuestraCC)
 		{
 			 SqlDatabase database = new SqlDatabase(this._connectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "Analitica_GetByIdMuestraCC");
-			Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Analitica> rows = new Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Analitica>();
+			Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Analitica> rows = new Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Analitica>();
 			// Same handling as the state lookup: a null sample id is sent unchanged to the
 			// procedure.
 			database.AddInParameter(commandWrapper, "@IdMuestraCC", System.Data.DbType.Int64, _idMuestraCC);
@@ -279,8 +280,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// 	Gets rows from the datasource based on the Proveedor index key.
 		/// </summary>
 		/// <param name="_idProveedor"></param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.Analitica objects.</returns>
-		public Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Analitica> GetByIdProveedor(System.String _idProveedor)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.Analitica objects.</returns>
+		public Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Analitica> GetByIdProveedor(System.String _idProveedor)
 		{
 			return GetByIdProveedor(null,_idProveedor);
 		}
@@ -290,12 +291,12 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="_idProveedor"></param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.Analitica objects.</returns>
-		public Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Analitica> GetByIdProveedor(TransactionManager transactionManager, System.String _idProveedor)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.Analitica objects.</returns>
+		public Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Analitica> GetByIdProveedor(TransactionManager transactionManager, System.String _idProveedor)
 		{
 			 SqlDatabase database = new SqlDatabase(this._connectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "Analitica_GetByIdProveedor");
-			Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Analitica> rows = new Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Analitica>();
+			Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Analitica> rows = new Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Analitica>();
 			// The supplier key is a string, so it is sent as DbType.String; a null string is
 			// passed as it stands.
 			database.AddInParameter(commandWrapper, "@IdProveedor", System.Data.DbType.String, _idProveedor);
@@ -337,7 +338,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="key">The unique identifier of the row to retrieve.</param>
 		/// <returns>Returns an instance of the Entity class.</returns>
-		public override Obvobex.Zennolin.Model.Analitica Get(TransactionManager transactionManager, Obvobex.Zennolin.Model.AnaliticaKey key)
+		public override Obvobex.Altrix.Model.Analitica Get(TransactionManager transactionManager, Obvobex.Altrix.Model.AnaliticaKey key)
 		{
 			// Delegates to the unique-index lookup, so a missing row yields null rather than an
 			// exception.
@@ -349,12 +350,12 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="_idAnalitica"></param>
-		/// <returns>Returns an instance of the <see cref="Obvobex.Zennolin.Model.Analitica"/> class.</returns>
-		public Obvobex.Zennolin.Model.Analitica GetByIdAnalitica(TransactionManager transactionManager, System.Int64 _idAnalitica)
+		/// <returns>Returns an instance of the <see cref="Obvobex.Altrix.Model.Analitica"/> class.</returns>
+		public Obvobex.Altrix.Model.Analitica GetByIdAnalitica(TransactionManager transactionManager, System.Int64 _idAnalitica)
 		{
 			 SqlDatabase database = new SqlDatabase(this._connectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "Analitica_GetByIdAnalitica");
-			Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Analitica> rows = new Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Analitica>();
+			Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Analitica> rows = new Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Analitica>();
 			database.AddInParameter(commandWrapper, "@IdAnalitica", System.Data.DbType.Int64, _idAnalitica);
 			OnDataRequesting(new CommandEventArgs(commandWrapper, "GetByIdAnalitica", rows));
 			IDataReader reader = null;
@@ -395,18 +396,18 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="reader">A <see cref="IDataReader"/> object.</param>
 		/// <param name="rows">The collection of rows to fill.</param>
 		/// <returns>A TList&lt;Analitica&gt;.</returns>
-		public static Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Analitica> Fill(IDataReader reader, Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Analitica> rows)
+		public static Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Analitica> Fill(IDataReader reader, Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Analitica> rows)
 		{
 			// Custom field definitions for Analitica are fetched once per fill, not per row; null
 			// means the type has none and only the fixed columns are read.
-			Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.LineaTabla> columns = Obvobex.Zennolin.Model.EntityTypeDescriptorProvider.GetCustomFields(typeof(Obvobex.Zennolin.Model.Analitica));
+			Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.LineaTabla> columns = Obvobex.Altrix.Model.EntityTypeDescriptorProvider.GetCustomFields(typeof(Obvobex.Altrix.Model.Analitica));
 			
 			// List change events are switched off while rows are added so bound listeners see one
 			// refresh at the end rather than one per row.
 			rows.RaiseListChangedEvents = false;
 			while (reader.Read())
 			{
-				Obvobex.Zennolin.Model.Analitica c = new Obvobex.Zennolin.Model.Analitica();
+				Obvobex.Altrix.Model.Analitica c = new Obvobex.Altrix.Model.Analitica();
 				// Entity events are suppressed while properties are set so loading is not reported
 				// as user edits.
 				c.SuppressEntityEvents = true;
@@ -431,7 +432,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				c.IdSysDeleted = (System.Boolean)reader[9];
                 if (columns != null)
                 {
-                    foreach (Obvobex.Zennolin.Model.LineaTabla column in columns)
+                    foreach (Obvobex.Altrix.Model.LineaTabla column in columns)
                     {
                         // Custom fields are read by name, not position, so each Campo must exist
                         // as a column in the result set; GetOrdinal throws if it does not.
@@ -452,11 +453,11 @@ namespace Obvobex.Zennolin.Data.Bases
 		}
 		
 		/// <summary>
-		/// Refreshes the <see cref="Obvobex.Zennolin.Model.Analitica"/> object from the <see cref="IDataReader"/>.
+		/// Refreshes the <see cref="Obvobex.Altrix.Model.Analitica"/> object from the <see cref="IDataReader"/>.
 		/// </summary>
 		/// <param name="reader">The <see cref="IDataReader"/> to read from.</param>
-		/// <param name="entity">The <see cref="Obvobex.Zennolin.Model.Analitica"/> object.</param>
-		public static void RefreshEntity(IDataReader reader, Obvobex.Zennolin.Model.Analitica entity)
+		/// <param name="entity">The <see cref="Obvobex.Altrix.Model.Analitica"/> object.</param>
+		public static void RefreshEntity(IDataReader reader, Obvobex.Altrix.Model.Analitica entity)
 		{
 			// With no row to read the entity is left untouched.
 			if (!reader.Read()) return;
@@ -478,11 +479,11 @@ namespace Obvobex.Zennolin.Data.Bases
 		}
 			
 		/// <summary>
-		/// Refreshes the <see cref="Obvobex.Zennolin.Model.Analitica"/> object from the <see cref="DataSet"/>.
+		/// Refreshes the <see cref="Obvobex.Altrix.Model.Analitica"/> object from the <see cref="DataSet"/>.
 		/// </summary>
 		/// <param name="dataSet">The <see cref="DataSet"/> to read from.</param>
-		/// <param name="entity">The <see cref="Obvobex.Zennolin.Model.Analitica"/> object.</param>
-		public static void RefreshEntity(DataSet dataSet, Obvobex.Zennolin.Model.Analitica entity)
+		/// <param name="entity">The <see cref="Obvobex.Altrix.Model.Analitica"/> object.</param>
+		public static void RefreshEntity(DataSet dataSet, Obvobex.Altrix.Model.Analitica entity)
 		{
 			// Only the first row of the first table is used; an empty table makes this indexer
 			// throw.
@@ -515,12 +516,12 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// so that the entity is completely in memory, no more subsequent calls to the database are needed.
 		/// </remarks>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> instance, this is the Database Transaction Manager for your connection.</param>
-		/// <param name="entity">A <see cref="Obvobex.Zennolin.Model.Analitica"/> instance.</param>
+		/// <param name="entity">A <see cref="Obvobex.Altrix.Model.Analitica"/> instance.</param>
 		/// <param name="deep">A <see cref="System.Boolean"/> Instance of deep, if false only Level 1 loading is done.</param>
 		/// <param name="deepLoadType">Type of deep load (IncludeChildren, ExcludeChildren, Hierarchical)</param>
 		/// <param name="childTypes"><see cref="Type"/>Array of Types that are child types that should be loaded, this only needed if you use <see cref="DeepLoadType.IncludeChildren"/>, if you use Exclude, this is ignored, if null or empty array all Children will be included.</param>
 		/// <param name="innerList">A strongly typed <see cref="DeepSession"/> instance hashtable List that functions as a cache to hold already loaded types for the current session.</param>
-		public override void DeepLoad(TransactionManager transactionManager, Obvobex.Zennolin.Model.Analitica entity, bool deep, DeepLoadType deepLoadType, System.Type[] childTypes, DeepSession innerList)
+		public override void DeepLoad(TransactionManager transactionManager, Obvobex.Altrix.Model.Analitica entity, bool deep, DeepLoadType deepLoadType, System.Type[] childTypes, DeepSession innerList)
 		{
 			// A null entity is a no-op so callers can pass optional relations without checking.
 			if (entity == null)
@@ -597,7 +598,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				{
 					// Child collection loads are queued and run after all parents are set, so the
 					// children see a fully populated parent.
-					collectionDictionary.Add("LineaAnaliticaCollection", new KeyValuePair<Delegate, object>((DeepLoadHandle<Obvobex.Zennolin.Model.LineaAnalitica>)DataRepository.LineaAnaliticaProvider.DeepLoad, new object[] { transactionManager, entity.LineaAnaliticaCollection, deep, deepLoadType, childTypes, innerList }));
+					collectionDictionary.Add("LineaAnaliticaCollection", new KeyValuePair<Delegate, object>((DeepLoadHandle<Obvobex.Altrix.Model.LineaAnalitica>)DataRepository.LineaAnaliticaProvider.DeepLoad, new object[] { transactionManager, entity.LineaAnaliticaCollection, deep, deepLoadType, childTypes, innerList }));
 				}
 			}
 
@@ -628,7 +629,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="orderBy">A string containing an Order By clause ex. <c>ORDER BY [Name] ASC.</c>
 		/// You should never include the word order by in this string.</param>
 		/// <returns>Returns rows as an array of Analitica objects.</returns>
-		public override Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Analitica> Find(TransactionManager transactionManager, IFilterParameterCollection parameters, string orderBy)
+		public override Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Analitica> Find(TransactionManager transactionManager, IFilterParameterCollection parameters, string orderBy)
 		{
 			// Null parameters give an empty collection, so the dynamic procedure runs with no
 			// filter and returns every row.
@@ -654,7 +655,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				database.AddInParameter(commandWrapper, sqlFilterParam.Name, sqlFilterParam.DbType, sqlFilterParam.GetValue());
 			}
 			
-		    Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Analitica> rows = new Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Analitica>();
+		    Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Analitica> rows = new Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Analitica>();
 			IDataReader reader = null;
 			
 			OnDataRequesting(new CommandEventArgs(commandWrapper, "Find", rows));
@@ -790,7 +791,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		#region Insert Methods
 		
 		/// <summary>
-		/// Inserts a Obvobex.Zennolin.Model.Analitica object into the datasource using a stored procedure.
+		/// Inserts a Obvobex.Altrix.Model.Analitica object into the datasource using a stored procedure.
 		/// </summary>
 		/// <remarks>After inserting into the datasource, the Entity object will be updated
 		/// by the primary key(s) from the newly inserted record.</remarks>
@@ -798,9 +799,9 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// See the appropriate stored procedure for the required parameters that must be set.</remarks>
 		/// <returns>Returns true if operation successful otherwise, false.</returns>
 		/// <param name="transactionManager">An open transaction.</param>
-		/// <param name="entity">The <see cref="Obvobex.Zennolin.Model.Analitica"/> object to insert.</param>
+		/// <param name="entity">The <see cref="Obvobex.Altrix.Model.Analitica"/> object to insert.</param>
 		/// <remarks>Success is also marked by the fact the property IsDirty = false upon return.</remarks>
-		public override bool Insert(TransactionManager transactionManager, Obvobex.Zennolin.Model.Analitica entity)
+		public override bool Insert(TransactionManager transactionManager, Obvobex.Altrix.Model.Analitica entity)
 		{
 		     SqlDatabase database = new SqlDatabase(this._connectionString);
 			// The handler sees the command before any parameters are added.
@@ -818,10 +819,10 @@ namespace Obvobex.Zennolin.Data.Bases
 			database.AddInParameter(commandWrapper, "@ObservacionesMuestra", System.Data.DbType.String, (System.String)entity.ObservacionesMuestra);
 			database.AddInParameter(commandWrapper, "@IdEstadoAnalitica", System.Data.DbType.Int32, (entity.IdEstadoAnalitica.HasValue ? (object)((System.Int32)entity.IdEstadoAnalitica) : (object)(DBNull.Value)));
 			database.AddInParameter(commandWrapper, "@IdSysDeleted", System.Data.DbType.Boolean, (System.Boolean)entity.IdSysDeleted);
-			Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.LineaTabla> columns = Obvobex.Zennolin.Model.EntityTypeDescriptorProvider.GetCustomFields(typeof(Obvobex.Zennolin.Model.Analitica));
+			Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.LineaTabla> columns = Obvobex.Altrix.Model.EntityTypeDescriptorProvider.GetCustomFields(typeof(Obvobex.Altrix.Model.Analitica));
             if (columns != null)
             {
-                foreach (Obvobex.Zennolin.Model.LineaTabla column in columns)
+                foreach (Obvobex.Altrix.Model.LineaTabla column in columns)
                 {
                     // Each custom field becomes a parameter named "@" plus its Campo, typed from
                     // its field definition, so the insert procedure must declare a parameter with
@@ -856,7 +857,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		#region Update Methods
 		
 		/// <summary>
-		/// Updates the Obvobex.Zennolin.Model.Analitica object in the datasource using a stored procedure.
+		/// Updates the Obvobex.Altrix.Model.Analitica object in the datasource using a stored procedure.
 		/// </summary>
 		/// <remarks>
 		/// Please use this method judiciously and if you do use
@@ -866,9 +867,9 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// See the appropriate stored procedure for the required parameters that must be set.</remarks>
 		/// <returns>Returns true if operation successful otherwise, false.</returns>
 		/// <param name="transactionManager">An open transaction.</param>
-		/// <param name="entity">The <see cref="Obvobex.Zennolin.Model.Analitica"/> object to update.</param>
+		/// <param name="entity">The <see cref="Obvobex.Altrix.Model.Analitica"/> object to update.</param>
 		/// <remarks>Success is also marked by the fact the property IsDirty = false upon return.</remarks>
-		public override bool Update(TransactionManager transactionManager, Obvobex.Zennolin.Model.Analitica entity)
+		public override bool Update(TransactionManager transactionManager, Obvobex.Altrix.Model.Analitica entity)
 		{
 		     SqlDatabase database = new SqlDatabase(this._connectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "Analitica_Update"); 
@@ -886,10 +887,10 @@ namespace Obvobex.Zennolin.Data.Bases
 			database.AddInParameter(commandWrapper, "@ObservacionesMuestra", System.Data.DbType.String, (System.String)entity.ObservacionesMuestra);
 			database.AddInParameter(commandWrapper, "@IdEstadoAnalitica", System.Data.DbType.Int32, (entity.IdEstadoAnalitica.HasValue ? (object)((System.Int32)entity.IdEstadoAnalitica) : (object)(DBNull.Value)));
 			database.AddInParameter(commandWrapper, "@IdSysDeleted", System.Data.DbType.Boolean, (System.Boolean)entity.IdSysDeleted);
-			Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.LineaTabla> columns = Obvobex.Zennolin.Model.EntityTypeDescriptorProvider.GetCustomFields(typeof(Obvobex.Zennolin.Model.Analitica));
+			Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.LineaTabla> columns = Obvobex.Altrix.Model.EntityTypeDescriptorProvider.GetCustomFields(typeof(Obvobex.Altrix.Model.Analitica));
             if (columns != null)
             {
-                foreach (Obvobex.Zennolin.Model.LineaTabla column in columns)
+                foreach (Obvobex.Altrix.Model.LineaTabla column in columns)
                 {
                     // Custom field parameters follow the same "@" plus Campo naming as in Insert.
                     database.AddInParameter(commandWrapper, "@" + column.Campo, Utility.GetDbType(column.IdCampoSource), entity.CustomFields[column.Campo]);
@@ -920,7 +921,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		#region DeepSave Methods
 
 		/// <summary>
-		/// Deep Save <see cref="Obvobex.Zennolin.Model.Analitica"/> object using the existing database Transaction.
+		/// Deep Save <see cref="Obvobex.Altrix.Model.Analitica"/> object using the existing database Transaction.
 		/// </summary>
 		/// <remarks>
 		/// This method saves a Single entity and cascades through its parent entities and
@@ -930,8 +931,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// use this method judiciously.
 		/// </remarks>
 		/// <param name="transactionManager">The <see cref="TransactionManager"/> Object representing the DB connection and transaction to use.</param>
-		/// <param name="entity">The <see cref="Obvobex.Zennolin.Model.Analitica"/> object to update.</param>
-		public override bool DeepSave(TransactionManager transactionManager, Obvobex.Zennolin.Model.Analitica entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
+		/// <param name="entity">The <see cref="Obvobex.Altrix.Model.Analitica"/> object to update.</param>
+		public override bool DeepSave(TransactionManager transactionManager, Obvobex.Altrix.Model.Analitica entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
 		{
 		   // A null entity returns false without touching the database.
 		   if (entity == null)
@@ -980,7 +981,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			#region LineaAnaliticaCollection
 			if (CanDeepSave(entity.LineaAnaliticaCollection, "List<LineaAnalitica>|LineaAnaliticaCollection", deepSaveType, innerList))
 			{
-				foreach (Obvobex.Zennolin.Model.LineaAnalitica item in entity.LineaAnaliticaCollection)
+				foreach (Obvobex.Altrix.Model.LineaAnalitica item in entity.LineaAnaliticaCollection)
 				{
 					// A child with its own parent object takes that parent's key; otherwise it is
 					// linked to this root.
@@ -999,7 +1000,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (entity.LineaAnaliticaCollection.Count > 0 || entity.LineaAnaliticaCollection.DeletedItems.Count > 0)
 				{
 					// Arguments are packed in the order DeepSave declares them for DynamicInvoke.
-					collectionDictionary.Add("LineaAnaliticaCollection", new KeyValuePair<Delegate, object>((DeepSaveHandle<Obvobex.Zennolin.Model.LineaAnalitica>)DataRepository.LineaAnaliticaProvider.DeepSave, new object[] { transactionManager, entity.LineaAnaliticaCollection, deepSaveType, childTypes, innerList }));
+					collectionDictionary.Add("LineaAnaliticaCollection", new KeyValuePair<Delegate, object>((DeepSaveHandle<Obvobex.Altrix.Model.LineaAnalitica>)DataRepository.LineaAnaliticaProvider.DeepSave, new object[] { transactionManager, entity.LineaAnaliticaCollection, deepSaveType, childTypes, innerList }));
 				}
 			}
 			#endregion 

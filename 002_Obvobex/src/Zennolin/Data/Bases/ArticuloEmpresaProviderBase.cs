@@ -1,7 +1,7 @@
 #region Using Directives
 #endregion
 
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {	
 	///<summary>
 	///This class is the provider base for the ArticuloEmpresa object.

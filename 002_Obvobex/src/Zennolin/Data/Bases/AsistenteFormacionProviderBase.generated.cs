@@ -1,3 +1,4 @@
+using Obvobex.Altrix.Data.SqlClient;
 using System;
 using System.Data;
 using System.Data.Common;
@@ -5,17 +6,17 @@ using System.Data.SqlClient;
 
 using System.Collections.Generic;
 
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Data;
-using Obvobex.Zennolin.Data.Bases;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Data;
+using Obvobex.Altrix.Data.Bases;
 
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {
 	///<summary>
 	/// This class is the base class for any <see cref="AsistenteFormacionProviderBase"/> implementation.
 	/// It exposes predefined data access functions. 
 	///</summary>
-	public class AsistenteFormacionProviderBaseCore : EntityProviderBase<Obvobex.Zennolin.Model.AsistenteFormacion, Obvobex.Zennolin.Model.AsistenteFormacionKey>
+	public class AsistenteFormacionProviderBaseCore : EntityProviderBase<Obvobex.Altrix.Model.AsistenteFormacion, Obvobex.Altrix.Model.AsistenteFormacionKey>
 	{
 
 		#region Constructors
@@ -56,12 +57,12 @@ namespace Obvobex.Zennolin.Data.Bases
 		///	Retrieves all rows from the database.
 		/// </summary>
 		/// <returns>
-		///	A list of <see cref="Obvobex.Zennolin.Model.AsistenteFormacion"/> objects.
+		///	A list of <see cref="Obvobex.Altrix.Model.AsistenteFormacion"/> objects.
 		///</returns>
 		/// <remarks>
 		/// Operations performed by this method are added to an ongoing transaction if available.
 		/// </remarks>
-		public override Obvobex.Zennolin.Model.TList<AsistenteFormacion> GetAll(TransactionManager transactionManager)
+		public override Obvobex.Altrix.Model.TList<AsistenteFormacion> GetAll(TransactionManager transactionManager)
 		{
 			// A new SqlDatabase is built from the stored connection string on every call. A change
 			// to ConnectionString applies to the next call.
@@ -71,7 +72,7 @@ namespace Obvobex.Zennolin.Data.Bases
 
 			IDataReader dataReader = null;
 
-			Obvobex.Zennolin.Model.TList<AsistenteFormacion> rows = new Obvobex.Zennolin.Model.TList<AsistenteFormacion>();
+			Obvobex.Altrix.Model.TList<AsistenteFormacion> rows = new Obvobex.Altrix.Model.TList<AsistenteFormacion>();
 			try
 			{
 				// OnDataRequesting is raised before execution, while the command can still be
@@ -125,7 +126,7 @@ namespace Obvobex.Zennolin.Data.Bases
         ///     </para>
         /// </remarks>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
-        public override bool Delete(TransactionManager transactionManager, Obvobex.Zennolin.Model.AsistenteFormacionKey key)
+        public override bool Delete(TransactionManager transactionManager, Obvobex.Altrix.Model.AsistenteFormacionKey key)
 		{
 			// This overload only unwraps the key object and uses the same stored procedure as the
 			// long overload.
@@ -137,7 +138,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="_idAsistenteFormacion"></param>
 		/// <remarks>
-		/// 	Deletes based on the primary key(s) of the <c>Obvobex.Zennolin.Model.AsistenteFormacion</c> object.
+		/// 	Deletes based on the primary key(s) of the <c>Obvobex.Altrix.Model.AsistenteFormacion</c> object.
 		/// </remarks>
 		/// <returns>Returns true if operation suceeded.</returns>
 		public bool Delete(long _idAsistenteFormacion)
@@ -153,7 +154,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="_idAsistenteFormacion"></param>
 		/// <remarks>
-		/// 	Deletes based on the primary key(s) of the <c>Obvobex.Zennolin.Model.AsistenteFormacion</c> object.
+		/// 	Deletes based on the primary key(s) of the <c>Obvobex.Altrix.Model.AsistenteFormacion</c> object.
 		/// </remarks>
 		/// <returns>Returns true if operation suceeded.</returns>
 		public bool Delete(TransactionManager transactionManager, long _idAsistenteFormacion)
@@ -200,8 +201,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <summary>
 		/// 	Gets rows from the datasource based on the FK_AsistenteFormacion_Empleados key.
 		/// </summary>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.AsistenteFormacion objects.</returns>
-		public Obvobex.Zennolin.Model.TList<AsistenteFormacion> GetByIdEmpleado(string _idEmpleado)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.AsistenteFormacion objects.</returns>
+		public Obvobex.Altrix.Model.TList<AsistenteFormacion> GetByIdEmpleado(string _idEmpleado)
 		{
 			return GetByIdEmpleado(null,_idEmpleado);
 		}
@@ -210,14 +211,14 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// 	Gets rows from the datasource based on the FK_AsistenteFormacion_Empleados key.
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.AsistenteFormacion objects.</returns>
-		public Obvobex.Zennolin.Model.TList<AsistenteFormacion> GetByIdEmpleado(TransactionManager transactionManager, string _idEmpleado)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.AsistenteFormacion objects.</returns>
+		public Obvobex.Altrix.Model.TList<AsistenteFormacion> GetByIdEmpleado(TransactionManager transactionManager, string _idEmpleado)
 		{
 			SqlDatabase database = new SqlDatabase(this._connectionString);
 
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "AsistenteFormacion_GetByIdEmpleado");
 
-			Obvobex.Zennolin.Model.TList<AsistenteFormacion> rows = new Obvobex.Zennolin.Model.TList<AsistenteFormacion>();
+			Obvobex.Altrix.Model.TList<AsistenteFormacion> rows = new Obvobex.Altrix.Model.TList<AsistenteFormacion>();
 			
 			// The employee ID is passed as a string, so the match follows the column's SQL Server
 			// collation.
@@ -262,8 +263,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <summary>
 		/// 	Gets rows from the datasource based on the IX_AsistenteFormacion_01 index.
 		/// </summary>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.AsistenteFormacion objects.</returns>
-		public Obvobex.Zennolin.Model.TList<AsistenteFormacion> GetByIdProveedor(string _idProveedor)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.AsistenteFormacion objects.</returns>
+		public Obvobex.Altrix.Model.TList<AsistenteFormacion> GetByIdProveedor(string _idProveedor)
 		{
 			return GetByIdProveedor(null,_idProveedor);
 		}
@@ -272,14 +273,14 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// 	Gets rows from the datasource based on the IX_AsistenteFormacion_01 index.
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.AsistenteFormacion objects.</returns>
-		public Obvobex.Zennolin.Model.TList<AsistenteFormacion> GetByIdProveedor(TransactionManager transactionManager, string _idProveedor)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.AsistenteFormacion objects.</returns>
+		public Obvobex.Altrix.Model.TList<AsistenteFormacion> GetByIdProveedor(TransactionManager transactionManager, string _idProveedor)
 		{
 			SqlDatabase database = new SqlDatabase(this._connectionString);
 
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "AsistenteFormacion_GetByIdProveedor");
 
-			Obvobex.Zennolin.Model.TList<AsistenteFormacion> rows = new Obvobex.Zennolin.Model.TList<AsistenteFormacion>();
+			Obvobex.Altrix.Model.TList<AsistenteFormacion> rows = new Obvobex.Altrix.Model.TList<AsistenteFormacion>();
 			
 			database.AddInParameter(commandWrapper, "@IdProveedor", System.Data.DbType.String, _idProveedor);
 			
@@ -322,8 +323,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <summary>
 		/// 	Gets rows from the datasource based on the FK_AsistenteFormacion_TipoCalidad key.
 		/// </summary>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.AsistenteFormacion objects.</returns>
-		public Obvobex.Zennolin.Model.TList<AsistenteFormacion> GetByIdEvaluacionFormacion(Nullable<System.Int32> _idEvaluacionFormacion)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.AsistenteFormacion objects.</returns>
+		public Obvobex.Altrix.Model.TList<AsistenteFormacion> GetByIdEvaluacionFormacion(Nullable<System.Int32> _idEvaluacionFormacion)
 		{
 			return GetByIdEvaluacionFormacion(null,_idEvaluacionFormacion);
 		}
@@ -332,14 +333,14 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// 	Gets rows from the datasource based on the FK_AsistenteFormacion_TipoCalidad key.
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.AsistenteFormacion objects.</returns>
-		public Obvobex.Zennolin.Model.TList<AsistenteFormacion> GetByIdEvaluacionFormacion(TransactionManager transactionManager, Nullable<System.Int32> _idEvaluacionFormacion)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.AsistenteFormacion objects.</returns>
+		public Obvobex.Altrix.Model.TList<AsistenteFormacion> GetByIdEvaluacionFormacion(TransactionManager transactionManager, Nullable<System.Int32> _idEvaluacionFormacion)
 		{
 			SqlDatabase database = new SqlDatabase(this._connectionString);
 
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "AsistenteFormacion_GetByIdEvaluacionFormacion");
 
-			Obvobex.Zennolin.Model.TList<AsistenteFormacion> rows = new Obvobex.Zennolin.Model.TList<AsistenteFormacion>();
+			Obvobex.Altrix.Model.TList<AsistenteFormacion> rows = new Obvobex.Altrix.Model.TList<AsistenteFormacion>();
 			
 			// A null ID is sent as a null parameter. Whether that matches rows with NULL depends
 			// on the stored procedure.
@@ -385,10 +386,10 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="key">The unique identifier of the row to retrieve.</param>
 		/// <returns>
-		///		An instance of the <see cref="Obvobex.Zennolin.Model.AsistenteFormacion"/> class
+		///		An instance of the <see cref="Obvobex.Altrix.Model.AsistenteFormacion"/> class
 		///		that corresponds to select values on  the key parameter.
 		/// </returns>
-		public override  Obvobex.Zennolin.Model.AsistenteFormacion Get(TransactionManager transactionManager, Obvobex.Zennolin.Model.AsistenteFormacionKey key)
+		public override  Obvobex.Altrix.Model.AsistenteFormacion Get(TransactionManager transactionManager, Obvobex.Altrix.Model.AsistenteFormacionKey key)
 		{
 			// This uses the single-row lookup, so it returns null when no row has the key and
 			// throws if more than one does.
@@ -402,14 +403,14 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="_idFormacion"></param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.AsistenteFormacion objects.</returns>
-		public Obvobex.Zennolin.Model.TList<AsistenteFormacion> GetByIdFormacion(TransactionManager transactionManager, Int32 _idFormacion)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.AsistenteFormacion objects.</returns>
+		public Obvobex.Altrix.Model.TList<AsistenteFormacion> GetByIdFormacion(TransactionManager transactionManager, Int32 _idFormacion)
 		{
 			SqlDatabase database = new SqlDatabase(this._connectionString);
 
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "AsistenteFormacion_GetByIdFormacion");
 
-			Obvobex.Zennolin.Model.TList<AsistenteFormacion> rows = new Obvobex.Zennolin.Model.TList<AsistenteFormacion>();
+			Obvobex.Altrix.Model.TList<AsistenteFormacion> rows = new Obvobex.Altrix.Model.TList<AsistenteFormacion>();
 			
 			database.AddInParameter(commandWrapper, "@IdFormacion", System.Data.DbType.Int32, _idFormacion);
 			
@@ -451,16 +452,16 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="_idAsistenteFormacion"></param>
 		/// <returns>
-		///		Returns an instance of the <see cref="Obvobex.Zennolin.Model.AsistenteFormacion"/> class that corresponds to select values on  the key parameter.
+		///		Returns an instance of the <see cref="Obvobex.Altrix.Model.AsistenteFormacion"/> class that corresponds to select values on  the key parameter.
 		///		<para><c>null</c> if the row was not found.</para>
 		/// </returns>
-		public Obvobex.Zennolin.Model.AsistenteFormacion GetByIdAsistenteFormacion(TransactionManager transactionManager, Int64 _idAsistenteFormacion)
+		public Obvobex.Altrix.Model.AsistenteFormacion GetByIdAsistenteFormacion(TransactionManager transactionManager, Int64 _idAsistenteFormacion)
 		{
 			SqlDatabase database = new SqlDatabase(this._connectionString);
 
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "AsistenteFormacion_GetByIdAsistenteFormacion");
 
-			Obvobex.Zennolin.Model.TList<AsistenteFormacion> rows = new Obvobex.Zennolin.Model.TList<AsistenteFormacion>();
+			Obvobex.Altrix.Model.TList<AsistenteFormacion> rows = new Obvobex.Altrix.Model.TList<AsistenteFormacion>();
 			
 			database.AddInParameter(commandWrapper, "@IdAsistenteFormacion", System.Data.DbType.Int64, _idAsistenteFormacion);
 			
@@ -512,7 +513,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		public static TList<AsistenteFormacion> Fill(IDataReader reader, TList<AsistenteFormacion> rows)
 		{
 			// The custom field list is fetched once per call, not once per row.
-			TList<Obvobex.Zennolin.Model.LineaTabla> rowCustomFields = EntityTypeDescriptorProvider.GetCustomFields(typeof(Obvobex.Zennolin.Model.AsistenteFormacion));
+			TList<Obvobex.Altrix.Model.LineaTabla> rowCustomFields = EntityTypeDescriptorProvider.GetCustomFields(typeof(Obvobex.Altrix.Model.AsistenteFormacion));
 
 			// List change notifications are paused during the loop, so bound controls get one
 			// refresh instead of one per row. They are turned back on after the last row.
@@ -543,7 +544,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				// Each custom field is read by its column name, so the result set must include a
 				// column named after every custom field defined for the type. If one is missing,
 				// GetOrdinal throws.
-				if (rowCustomFields != null) foreach (Obvobex.Zennolin.Model.LineaTabla columnCustomField in rowCustomFields)
+				if (rowCustomFields != null) foreach (Obvobex.Altrix.Model.LineaTabla columnCustomField in rowCustomFields)
 				    c.CustomFields[columnCustomField.Campo] = reader.GetValue(reader.GetOrdinal(columnCustomField.Campo));
 			    
 				// AcceptChanges marks the freshly read entity as unchanged, so a later Save does
@@ -559,11 +560,11 @@ namespace Obvobex.Zennolin.Data.Bases
 		}
 		
 		/// <summary>
-		/// Refreshes the <see cref="Obvobex.Zennolin.Model.AsistenteFormacion"/> object from the <see cref="IDataReader"/>.
+		/// Refreshes the <see cref="Obvobex.Altrix.Model.AsistenteFormacion"/> object from the <see cref="IDataReader"/>.
 		/// </summary>		
 		/// <param name="reader">An <see cref="IDataReader"/> with a row from a paged collection.</param>
-		/// <param name="entity">A <see cref="Obvobex.Zennolin.Model.AsistenteFormacion"/> object.</param>
-		public static void RefreshEntity(IDataReader reader, Obvobex.Zennolin.Model.AsistenteFormacion entity)
+		/// <param name="entity">A <see cref="Obvobex.Altrix.Model.AsistenteFormacion"/> object.</param>
+		public static void RefreshEntity(IDataReader reader, Obvobex.Altrix.Model.AsistenteFormacion entity)
 		{
 			// Only the next row of the reader is used. If there is none, the entity is left
 			// unchanged and no changes are accepted.
@@ -587,11 +588,11 @@ namespace Obvobex.Zennolin.Data.Bases
 		#region RefreshEntity
         
 		/// <summary>
-		/// Refreshes the <see cref="Obvobex.Zennolin.Model.AsistenteFormacion"/> object from the <see cref="DataSet"/>.
+		/// Refreshes the <see cref="Obvobex.Altrix.Model.AsistenteFormacion"/> object from the <see cref="DataSet"/>.
 		/// </summary>		
 		/// <param name="dataSet">A <see cref="DataSet"/> object.</param>
-		/// <param name="entity">A <see cref="Obvobex.Zennolin.Model.AsistenteFormacion"/> object.</param>
-		public static void RefreshEntity(DataSet dataSet, Obvobex.Zennolin.Model.AsistenteFormacion entity)
+		/// <param name="entity">A <see cref="Obvobex.Altrix.Model.AsistenteFormacion"/> object.</param>
+		public static void RefreshEntity(DataSet dataSet, Obvobex.Altrix.Model.AsistenteFormacion entity)
 		{
 			// Only the first row of the first table is used. An empty DataSet throws instead of
 			// leaving the entity unchanged.
@@ -622,7 +623,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </remarks>
 		/// 
 		/// <param name="transactionManager"><see cref="TransactionManager"/> object</param>
-		/// <param name="entity"><see cref="Obvobex.Zennolin.Model.AsistenteFormacion"/> object</param>
+		/// <param name="entity"><see cref="Obvobex.Altrix.Model.AsistenteFormacion"/> object</param>
 		/// <param name="deep">Boolean. True instantiates all child property types, false does not instantiate them.</param>
 		/// <param name="deepLoadType">
 		/// Type of deep load operation.
@@ -631,7 +632,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </param>
 		/// <param name="childTypes">The CLR Types of type <c>IEntity</c> to Load.</param>
 		/// <param name="innerList"><see cref="DeepSession"/> for internal use.</param>
-		public override void DeepLoad(TransactionManager transactionManager, Obvobex.Zennolin.Model.AsistenteFormacion entity, bool deep, DeepLoadType deepLoadType, System.Type[] childTypes, DeepSession innerList)
+		public override void DeepLoad(TransactionManager transactionManager, Obvobex.Altrix.Model.AsistenteFormacion entity, bool deep, DeepLoadType deepLoadType, System.Type[] childTypes, DeepSession innerList)
 		{
 			// A null entity is ignored, so a deep load on a missing record does nothing.
 			if (entity == null) return;
@@ -728,9 +729,9 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="parameters"><see cref="SqlFilterParameters"/> custom filter object.</param>
 		/// <param name="orderBy">An expression used to create the ORDER BY clause.</param>
 		/// <returns>
-		///		A list of <see cref="Obvobex.Zennolin.Model.AsistenteFormacion"/> objects that will be a subset of the rows of the data store, after the custom filter is applied.
+		///		A list of <see cref="Obvobex.Altrix.Model.AsistenteFormacion"/> objects that will be a subset of the rows of the data store, after the custom filter is applied.
 		/// </returns>
-		public override Obvobex.Zennolin.Model.TList<AsistenteFormacion> Find(TransactionManager transactionManager, IFilterParameterCollection parameters, string orderBy)
+		public override Obvobex.Altrix.Model.TList<AsistenteFormacion> Find(TransactionManager transactionManager, IFilterParameterCollection parameters, string orderBy)
 		{
 			SqlFilterParameterCollection SqlParams  = parameters as SqlFilterParameterCollection;
 			if(parameters == null)
@@ -741,7 +742,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			SqlDatabase database = new SqlDatabase(this._connectionString);
 			// The dynamic find builds its command from the filter parameters and the orderBy
 			// expression, checked against the AsistenteFormacionColumn type.
-			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "AsistenteFormacion_Find_Dynamic", typeof(Obvobex.Zennolin.Model.AsistenteFormacionColumn), SqlParams, orderBy);
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "AsistenteFormacion_Find_Dynamic", typeof(Obvobex.Altrix.Model.AsistenteFormacionColumn), SqlParams, orderBy);
 
 			// Every filter parameter is bound as an input parameter, so filter values travel as
 			// parameters rather than as SQL text.
@@ -751,7 +752,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				database.AddInParameter(commandWrapper, p.Name, p.DbType, p.GetValue());
 			}
 			
-			Obvobex.Zennolin.Model.TList<AsistenteFormacion> rows = new Obvobex.Zennolin.Model.TList<AsistenteFormacion>();
+			Obvobex.Altrix.Model.TList<AsistenteFormacion> rows = new Obvobex.Altrix.Model.TList<AsistenteFormacion>();
 			
 			OnDataRequesting(new CommandEventArgs(commandWrapper, "Find", rows));
 			
@@ -783,14 +784,14 @@ namespace Obvobex.Zennolin.Data.Bases
 		
 		#region BulkInsert
 		/// <summary>
-		/// 	Bulk inserts all <c>Obvobex.Zennolin.Model.AsistenteFormacion</c> records.
+		/// 	Bulk inserts all <c>Obvobex.Altrix.Model.AsistenteFormacion</c> records.
 		/// </summary>
 		/// <remarks>
-		/// 	It's recommended that you use the <see cref="DeepSave(Obvobex.Zennolin.Model.AsistenteFormacion)"/> family of methods instead.
+		/// 	It's recommended that you use the <see cref="DeepSave(Obvobex.Altrix.Model.AsistenteFormacion)"/> family of methods instead.
 		/// </remarks>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
-		/// <param name="entities">List of <c>Obvobex.Zennolin.Model.AsistenteFormacion</c> instances</param>
-		public override void BulkInsert(TransactionManager transactionManager, Obvobex.Zennolin.Model.TList<AsistenteFormacion> entities)
+		/// <param name="entities">List of <c>Obvobex.Altrix.Model.AsistenteFormacion</c> instances</param>
+		public override void BulkInsert(TransactionManager transactionManager, Obvobex.Altrix.Model.TList<AsistenteFormacion> entities)
 		{
 			//	This method uses SqlBulkCopy to perform an efficient "bulk-insert"
 			//	into the database.
@@ -855,7 +856,7 @@ namespace Obvobex.Zennolin.Data.Bases
 
 			// Loop through the underlying collection adding them to
 			// the underlying DataTable.
-			foreach (Obvobex.Zennolin.Model.AsistenteFormacion entity in entities)
+			foreach (Obvobex.Altrix.Model.AsistenteFormacion entity in entities)
 			{
 				// Only entities in the Added state are copied. Unchanged, modified or deleted
 				// entities in the list are skipped.
@@ -883,7 +884,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			
 			// Entities are marked unchanged only after WriteToServer returns. If the copy throws,
 			// they stay Added and can be retried.
-			foreach (Obvobex.Zennolin.Model.AsistenteFormacion entity in entities)
+			foreach (Obvobex.Altrix.Model.AsistenteFormacion entity in entities)
 			{
 				if (entity.EntityState == EntityState.Added)
 				{
@@ -898,16 +899,16 @@ namespace Obvobex.Zennolin.Data.Bases
 			#region Insert using Stored Procedure
 		
 		/// <summary>
-		///		Inserts a <see cref="Obvobex.Zennolin.Model.AsistenteFormacion"/> object using the SqlDataProvider using a stored procedure.
+		///		Inserts a <see cref="Obvobex.Altrix.Model.AsistenteFormacion"/> object using the SqlDataProvider using a stored procedure.
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
-		/// <param name="entity">The <see cref="Obvobex.Zennolin.Model.AsistenteFormacion"/> object to with the data to insert.</param>
+		/// <param name="entity">The <see cref="Obvobex.Altrix.Model.AsistenteFormacion"/> object to with the data to insert.</param>
 		/// <returns>
 		/// <c>true</c> if any row was affected by executing this method.</returns>
 		/// <remarks>
 		/// Custom fields defined for the AsistenteFormacion type are passed as additional parameters
 		/// to the Sql insert command. </remarks>
-		public override bool Insert(TransactionManager transactionManager, Obvobex.Zennolin.Model.AsistenteFormacion entity)
+		public override bool Insert(TransactionManager transactionManager, Obvobex.Altrix.Model.AsistenteFormacion entity)
 		{
 		
 			int results;
@@ -928,12 +929,12 @@ namespace Obvobex.Zennolin.Data.Bases
 			database.AddInParameter(commandWrapper, "@CIFDNI", System.Data.DbType.String, entity.CIFDNI);
 			database.AddInParameter(commandWrapper, "@IdProveedor", System.Data.DbType.String, entity.IdProveedor);
 		
-			TList<Obvobex.Zennolin.Model.LineaTabla> customFields = EntityTypeDescriptorProvider.GetCustomFields(typeof(Obvobex.Zennolin.Model.AsistenteFormacion));
+			TList<Obvobex.Altrix.Model.LineaTabla> customFields = EntityTypeDescriptorProvider.GetCustomFields(typeof(Obvobex.Altrix.Model.AsistenteFormacion));
 		
 		    // Each custom field adds a parameter named "@" plus its field name. The stored
 		    // procedure must declare a matching parameter for every custom field defined for the
 		    // type.
-		    if (customFields != null) foreach (Obvobex.Zennolin.Model.LineaTabla column in customFields)
+		    if (customFields != null) foreach (Obvobex.Altrix.Model.LineaTabla column in customFields)
 		        database.AddInParameter(commandWrapper, "@" + column.Campo, Utility.GetDbType(column.IdCampoSource), entity.CustomFields[column.Campo]);
 
 			// Execute the query/Update the record
@@ -971,7 +972,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			#region Update using Stored Procedure
 		
 		/// <summary>
-		///		Updates a <see cref="Obvobex.Zennolin.Model.AsistenteFormacion"/> object using the SqlDataProvider using a stored procedure.
+		///		Updates a <see cref="Obvobex.Altrix.Model.AsistenteFormacion"/> object using the SqlDataProvider using a stored procedure.
 		/// </summary>
 		/// <remarks>
 		///		<para>
@@ -980,9 +981,9 @@ namespace Obvobex.Zennolin.Data.Bases
 		///		</para>
 		/// </remarks>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
-		/// <param name="entity">The <see cref="Obvobex.Zennolin.Model.AsistenteFormacion"/> object to with the data to insert.</param>
+		/// <param name="entity">The <see cref="Obvobex.Altrix.Model.AsistenteFormacion"/> object to with the data to insert.</param>
 		/// <returns><c>true</c> if any row was affected by executing this method.</returns>
-		public override bool Update(TransactionManager transactionManager, Obvobex.Zennolin.Model.AsistenteFormacion entity)
+		public override bool Update(TransactionManager transactionManager, Obvobex.Altrix.Model.AsistenteFormacion entity)
 		{
 			int results = 0;
 
@@ -1003,9 +1004,9 @@ namespace Obvobex.Zennolin.Data.Bases
 			database.AddInParameter(commandWrapper, "@CIFDNI", System.Data.DbType.String, entity.CIFDNI);
 			database.AddInParameter(commandWrapper, "@IdProveedor", System.Data.DbType.String, entity.IdProveedor);
 		
-			TList<Obvobex.Zennolin.Model.LineaTabla> customFields = EntityTypeDescriptorProvider.GetCustomFields(typeof(Obvobex.Zennolin.Model.AsistenteFormacion));
+			TList<Obvobex.Altrix.Model.LineaTabla> customFields = EntityTypeDescriptorProvider.GetCustomFields(typeof(Obvobex.Altrix.Model.AsistenteFormacion));
 		
-		    if (customFields != null) foreach (Obvobex.Zennolin.Model.LineaTabla column in customFields)
+		    if (customFields != null) foreach (Obvobex.Altrix.Model.LineaTabla column in customFields)
 		        database.AddInParameter(commandWrapper, "@" + column.Campo, Utility.GetDbType(column.IdCampoSource), entity.CustomFields[column.Campo]);
 		
 			results = 0;
@@ -1039,7 +1040,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		#region DeepSave
 
 		/// <summary>
-		/// Deep Save the <see cref="Obvobex.Zennolin.Model.AsistenteFormacion"/> object with criteria based of the child 
+		/// Deep Save the <see cref="Obvobex.Altrix.Model.AsistenteFormacion"/> object with criteria based of the child 
 		/// property collections only N Level Deep based on the <see cref="DeepSaveType"/>.
 		/// </summary>
 		/// <remarks>
@@ -1047,7 +1048,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </remarks>
 		/// 
 		/// <param name="transactionManager"><see cref="TransactionManager"/> object</param>
-		/// <param name="entity"><see cref="Obvobex.Zennolin.Model.AsistenteFormacion"/> object</param>
+		/// <param name="entity"><see cref="Obvobex.Altrix.Model.AsistenteFormacion"/> object</param>
 		/// <param name="deepSaveType">
 		/// Type of deep save operation.
 		/// <para><c>DeepSaveType.IncludeChildren</c> Deep Saves the specified collection Property types.</para>
@@ -1056,7 +1057,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="childTypes">The CLR Types of type <c>IEntity</c> to Save.</param>
 		/// <param name="innerList"><see cref="DeepSession"/> for internal use.</param>
 		/// <returns>Success or failure</returns>
-		public override bool DeepSave(TransactionManager transactionManager, Obvobex.Zennolin.Model.AsistenteFormacion entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
+		public override bool DeepSave(TransactionManager transactionManager, Obvobex.Altrix.Model.AsistenteFormacion entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
 		{
 			// A null entity saves nothing and returns false. Every other path returns true
 			// whatever the individual saves report.

@@ -4,14 +4,14 @@ using System;
 
 #endregion
 
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {
 	/// <summary>
 	/// This class is meant to provide a flexible query building 
 	/// mechanism for interacting with a data store.
 	/// </summary>
 	[CLSCompliant(true)]
-	public class AuditTableFilterBuilder :  SqlFilterBuilder<Obvobex.Zennolin.Model.AuditTableColumn>
+	public class AuditTableFilterBuilder :  SqlFilterBuilder<Obvobex.Altrix.Model.AuditTableColumn>
 	{
 		#region Constructors
 		

@@ -1,14 +1,14 @@
 #region Using Directives
 #endregion
 
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {
 	/// <summary>
 	/// This class is meant to provide a flexible parameterized query 
 	/// building mechanism for interacting with a data store.
 	/// </summary>
 	[System.CLSCompliant(true)]
-	public class AuditTableParameterBuilder :  ParameterizedSqlFilterBuilder<Obvobex.Zennolin.Model.AuditTableColumn>
+	public class AuditTableParameterBuilder :  ParameterizedSqlFilterBuilder<Obvobex.Altrix.Model.AuditTableColumn>
 	{
 		#region Constructors
 	

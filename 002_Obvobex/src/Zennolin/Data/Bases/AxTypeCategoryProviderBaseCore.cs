@@ -1,16 +1,17 @@
+using Obvobex.Altrix.Data.SqlClient;
 using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.Common;
 
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {
 	/// <summary>
 	/// This class is the base class for any <see cref="AxTypeCategoryProviderBase"/> implementation.
 	/// It exposes methods to manipulate the items in the AxTypeCategory table, as well as methods
 	/// to query for items grouped by their keys.
 	/// </summary>	
-	public class AxTypeCategoryProviderBaseCore : EntityProviderBase<Obvobex.Zennolin.Model.AxTypeCategory, Obvobex.Zennolin.Model.AxTypeCategoryKey>
+	public class AxTypeCategoryProviderBaseCore : EntityProviderBase<Obvobex.Altrix.Model.AxTypeCategory, Obvobex.Altrix.Model.AxTypeCategoryKey>
 	{
 		#region Constructors
 		
@@ -44,15 +45,15 @@ namespace Obvobex.Zennolin.Data.Bases
 		///	 Gets all rows from the data source.
 		///</summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
-		///<returns>Returns a typed collection of Obvobex.Zennolin.Model.AxTypeCategory objects.</returns>
-		public override Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.AxTypeCategory> GetAll(TransactionManager transactionManager)
+		///<returns>Returns a typed collection of Obvobex.Altrix.Model.AxTypeCategory objects.</returns>
+		public override Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.AxTypeCategory> GetAll(TransactionManager transactionManager)
 		{
 		
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "AxTypeCategory_Get_List");
 			
 			IDataReader reader = null;
-            Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.AxTypeCategory> rows = new Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.AxTypeCategory>();
+            Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.AxTypeCategory> rows = new Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.AxTypeCategory>();
 			try
 			{
 			    // Handlers of the requesting event see the command before it runs, while rows is
@@ -92,7 +93,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object</param>
 		/// <param name="key">Primary Key(s)</param>
 		/// <returns>Returns true if operation suceeded.</returns>
-		public override bool Delete(TransactionManager transactionManager, Obvobex.Zennolin.Model.AxTypeCategoryKey key)
+		public override bool Delete(TransactionManager transactionManager, Obvobex.Altrix.Model.AxTypeCategoryKey key)
 		{
 			return Delete(transactionManager, key.IdSysAxTypeCategory);
 		}
@@ -151,7 +152,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		
 		#region Find Methods
 		///<summary>
-		///	 Returns a typed collection of Obvobex.Zennolin.Model.AxTypeCategory objects.
+		///	 Returns a typed collection of Obvobex.Altrix.Model.AxTypeCategory objects.
 		///</summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="key">Primary Key(s)</param>
@@ -159,25 +160,25 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// PrimaryKey(s) should not be Null. If a key is passed that doesn't exist in the db,
 		/// then null is returned.
 		/// </remarks>
-		/// <returns>Returns a Obvobex.Zennolin.Model.AxTypeCategory object.</returns>
-		public override Obvobex.Zennolin.Model.AxTypeCategory Get(TransactionManager transactionManager, Obvobex.Zennolin.Model.AxTypeCategoryKey key)
+		/// <returns>Returns a Obvobex.Altrix.Model.AxTypeCategory object.</returns>
+		public override Obvobex.Altrix.Model.AxTypeCategory Get(TransactionManager transactionManager, Obvobex.Altrix.Model.AxTypeCategoryKey key)
 		{
 			return GetByIdSysAxTypeCategory(transactionManager, key.IdSysAxTypeCategory);
 		}
 			
 		
 		/// <summary>
-		/// 	Returns a Obvobex.Zennolin.Model.AxTypeCategory object with of key parameters.
+		/// 	Returns a Obvobex.Altrix.Model.AxTypeCategory object with of key parameters.
 		///</summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="_idSysAxTypeCategory"></param>
-		/// <remarks>Returns a Obvobex.Zennolin.Model.AxTypeCategory object.</remarks>
-		/// <returns>Returns a Obvobex.Zennolin.Model.AxTypeCategory object.</returns>
-		public Obvobex.Zennolin.Model.AxTypeCategory GetByIdSysAxTypeCategory(TransactionManager transactionManager, int _idSysAxTypeCategory)
+		/// <remarks>Returns a Obvobex.Altrix.Model.AxTypeCategory object.</remarks>
+		/// <returns>Returns a Obvobex.Altrix.Model.AxTypeCategory object.</returns>
+		public Obvobex.Altrix.Model.AxTypeCategory GetByIdSysAxTypeCategory(TransactionManager transactionManager, int _idSysAxTypeCategory)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "AxTypeCategory_GetByIdSysAxTypeCategory");
-			Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.AxTypeCategory> rows = new Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.AxTypeCategory>();
+			Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.AxTypeCategory> rows = new Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.AxTypeCategory>();
 
 			database.AddInParameter(commandWrapper, "@IdSysAxTypeCategory", DbType.Int32, _idSysAxTypeCategory);
 			this.OnDataRequesting(new CommandEventArgs(commandWrapper, "GetByIdSysAxTypeCategory", rows));
@@ -205,7 +206,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			// is treated as an error.
 			if (rows.Count == 1)
 			{
-				return (Obvobex.Zennolin.Model.AxTypeCategory) rows[0];
+				return (Obvobex.Altrix.Model.AxTypeCategory) rows[0];
 			}
 			else if (rows.Count == 0)
 			{
@@ -225,17 +226,17 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="reader">Datasource to load records from.</param>
 		/// <param name="rows">The collection to fill.</param>
-		/// <returns>A Collection of Obvobex.Zennolin.Model.AxTypeCategory objects.</returns>
-		public static Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.AxTypeCategory> Fill(IDataReader reader, Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.AxTypeCategory> rows)
+		/// <returns>A Collection of Obvobex.Altrix.Model.AxTypeCategory objects.</returns>
+		public static Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.AxTypeCategory> Fill(IDataReader reader, Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.AxTypeCategory> rows)
 		{
-            Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.LineaTabla> customFields = Obvobex.Zennolin.Model.EntityTypeDescriptorProvider.GetCustomFields(typeof(Obvobex.Zennolin.Model.AxTypeCategory));
+            Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.LineaTabla> customFields = Obvobex.Altrix.Model.EntityTypeDescriptorProvider.GetCustomFields(typeof(Obvobex.Altrix.Model.AxTypeCategory));
             
 			// List-change events stay off while filling, so listeners get no event per row. They
 			// are turned back on after the loop, but not if an exception escapes it.
 			rows.RaiseListChangedEvents = false;
            	while (reader.Read())
 			{
-				Obvobex.Zennolin.Model.AxTypeCategory c = new Obvobex.Zennolin.Model.AxTypeCategory();
+				Obvobex.Altrix.Model.AxTypeCategory c = new Obvobex.Altrix.Model.AxTypeCategory();
 				// Entity events are suppressed while fields are set. AcceptChanges then marks the
 				// loaded row as unchanged, so it is not treated as new or modified.
 				c.SuppressEntityEvents = true;
@@ -248,7 +249,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			    
 			    if (customFields != null)
 			    {
-			        foreach (Obvobex.Zennolin.Model.LineaTabla col  in customFields)
+			        foreach (Obvobex.Altrix.Model.LineaTabla col  in customFields)
 			        {
 			            // Each custom field is read by column name, so the result set must hold a
 			            // column named exactly as col.Campo; GetOrdinal throws if there is none.
@@ -268,11 +269,11 @@ namespace Obvobex.Zennolin.Data.Bases
 		#region RefreshEntity
 		
 		/// <summary>
-		/// Refreshes the <see cref="Obvobex.Zennolin.Model.AxTypeCategory"/> object from the <see cref="IDataReader"/>.
+		/// Refreshes the <see cref="Obvobex.Altrix.Model.AxTypeCategory"/> object from the <see cref="IDataReader"/>.
 		/// </summary>
 		/// <param name="reader">The <see cref="IDataReader"/> to load the data from.</param>
-		/// <param name="entity">The Obvobex.Zennolin.Model.AxTypeCategory object to refresh.</param>
-		public static void RefreshEntity(IDataReader reader, Obvobex.Zennolin.Model.AxTypeCategory entity)
+		/// <param name="entity">The Obvobex.Altrix.Model.AxTypeCategory object to refresh.</param>
+		public static void RefreshEntity(IDataReader reader, Obvobex.Altrix.Model.AxTypeCategory entity)
 		{
 			// When the reader has no row, the entity is left unchanged.
 			if (!reader.Read()) return; 
@@ -284,11 +285,11 @@ namespace Obvobex.Zennolin.Data.Bases
 		}
 		
 		/// <summary>
-		/// Refreshes the <see cref="Obvobex.Zennolin.Model.AxTypeCategory"/> object from the DataSet at row 0.
+		/// Refreshes the <see cref="Obvobex.Altrix.Model.AxTypeCategory"/> object from the DataSet at row 0.
 		/// </summary>
 		/// <param name="dataSet">The <see cref="DataSet"/> to load the data from.</param>
-		/// <param name="entity">The Obvobex.Zennolin.Model.AxTypeCategory object to refresh.</param>
-		public static void RefreshEntity(DataSet dataSet, Obvobex.Zennolin.Model.AxTypeCategory entity)
+		/// <param name="entity">The Obvobex.Altrix.Model.AxTypeCategory object to refresh.</param>
+		public static void RefreshEntity(DataSet dataSet, Obvobex.Altrix.Model.AxTypeCategory entity)
 		{
 			// Only the first row of the first table is read. An empty table throws here.
 			DataRow dataRow = dataSet.Tables[0].Rows[0];
@@ -311,12 +312,12 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// and it is not recommended when you want to DeepLoad very large object graphs.
 		/// </remarks>
 		/// <param name="transactionManager"><see cref="TransactionManager"/> object</param>
-		/// <param name="entity">Obvobex.Zennolin.Model.AxTypeCategory object.</param>
+		/// <param name="entity">Obvobex.Altrix.Model.AxTypeCategory object.</param>
 		/// <param name="deep">Boolean. If true, all property collection one level deep will also be deep loaded. If false, only the load only the object specified. To get full deep load, recursive looping is required.</param>
 		/// <param name="deepLoadType">Type of deep load method to use.  If enum deepLoadType is DeepLoadType.Include, then the objects types in the includeChildTypes are included in the load, no other properties are loaded . If enum deepLoadType is DeepLoadType.Exclude, then all related types are included in the load except the child types in the excludeChildTypes.</param>
 		/// <param name="innerList">A collection of child types to Include or Exclude when doing the deepLoad operation.</param>
 		/// <param name="childTypes">System.Type[] objects to identify child properties to Include or Exclude from the deepLoadType.</param>
-		public override void DeepLoad(TransactionManager transactionManager, Obvobex.Zennolin.Model.AxTypeCategory entity, bool deep, DeepLoadType deepLoadType, System.Type[] childTypes, DeepSession innerList)
+		public override void DeepLoad(TransactionManager transactionManager, Obvobex.Altrix.Model.AxTypeCategory entity, bool deep, DeepLoadType deepLoadType, System.Type[] childTypes, DeepSession innerList)
 		{
 			// A null entity loads nothing.
 			if (entity == null)
@@ -336,7 +337,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (deep && entity.AxTypeCollection.Count > 0)
 				{
 					deepHandles.Add("AxTypeCollection",
-					new KeyValuePair<Delegate, object>((DeepLoadHandle<Obvobex.Zennolin.Model.AxType>) DataRepository.AxTypeProvider.DeepLoad,
+					new KeyValuePair<Delegate, object>((DeepLoadHandle<Obvobex.Altrix.Model.AxType>) DataRepository.AxTypeProvider.DeepLoad,
 					new object[] { transactionManager, entity.AxTypeCollection, deep, deepLoadType, childTypes, innerList }
 					));
 				}
@@ -351,7 +352,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (deep && entity.AxTypeMemberCollection.Count > 0)
 				{
 					deepHandles.Add("AxTypeMemberCollection",
-					new KeyValuePair<Delegate, object>((DeepLoadHandle<Obvobex.Zennolin.Model.AxTypeMember>) DataRepository.AxTypeMemberProvider.DeepLoad,
+					new KeyValuePair<Delegate, object>((DeepLoadHandle<Obvobex.Altrix.Model.AxTypeMember>) DataRepository.AxTypeMemberProvider.DeepLoad,
 					new object[] { transactionManager, entity.AxTypeMemberCollection, deep, deepLoadType, childTypes, innerList }
 					));
 				}
@@ -366,7 +367,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (deep && entity.LineaGrupoPropiedadesCollection.Count > 0)
 				{
 					deepHandles.Add("LineaGrupoPropiedadesCollection",
-					new KeyValuePair<Delegate, object>((DeepLoadHandle<Obvobex.Zennolin.Model.LineaGrupoPropiedades>) DataRepository.LineaGrupoPropiedadesProvider.DeepLoad,
+					new KeyValuePair<Delegate, object>((DeepLoadHandle<Obvobex.Altrix.Model.LineaGrupoPropiedades>) DataRepository.LineaGrupoPropiedadesProvider.DeepLoad,
 					new object[] { transactionManager, entity.LineaGrupoPropiedadesCollection, deep, deepLoadType, childTypes, innerList }
 					));
 				}
@@ -390,13 +391,13 @@ namespace Obvobex.Zennolin.Data.Bases
 		#region Find By Dynamic Where
 		
 		/// <summary>
-		/// Returns a TList of Obvobex.Zennolin.Model.AxTypeCategory objects/
+		/// Returns a TList of Obvobex.Altrix.Model.AxTypeCategory objects/
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object</param>
 		/// <param name="parameters">Criteria filter to match.</param>
 		/// <param name="orderBy">Criteria to sort the data that is returned.</param>
-		/// <returns>TList of Obvobex.Zennolin.Model.AxTypeCategory objects</returns>
-		public override Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.AxTypeCategory> Find(TransactionManager transactionManager, IFilterParameterCollection parameters, string orderBy)
+		/// <returns>TList of Obvobex.Altrix.Model.AxTypeCategory objects</returns>
+		public override Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.AxTypeCategory> Find(TransactionManager transactionManager, IFilterParameterCollection parameters, string orderBy)
 		{
 		    #region parameters List
 	        
@@ -414,7 +415,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			#endregion
 		
 			SqlDatabase database = new SqlDatabase(_connectionString);
-			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "AxTypeCategory_Find_Dynamic", typeof(Obvobex.Zennolin.Model.AxTypeCategoryColumn), myParams, orderBy );
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "AxTypeCategory_Find_Dynamic", typeof(Obvobex.Altrix.Model.AxTypeCategoryColumn), myParams, orderBy );
 			
 			// Each filter parameter is bound by name to the command that was built from the same
 			// collection.
@@ -424,7 +425,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				database.AddInParameter(commandWrapper, param.Name, param.DbType, param.GetValue());
 			}
 			
-            Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.AxTypeCategory> rows = new Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.AxTypeCategory>();
+            Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.AxTypeCategory> rows = new Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.AxTypeCategory>();
 			this.OnDataRequesting(new CommandEventArgs(commandWrapper, "Find", rows));
 			IDataReader reader = null;
 			try
@@ -454,11 +455,11 @@ namespace Obvobex.Zennolin.Data.Bases
 		#region BulkInsert
 		
 		/// <summary>
-		/// Bulk inserts a list of <see cref="Obvobex.Zennolin.Model.AxTypeCategory"/> objects.
+		/// Bulk inserts a list of <see cref="Obvobex.Altrix.Model.AxTypeCategory"/> objects.
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object </param>
 		/// <param name="entities">The entities.</param>
-		public override void BulkInsert(TransactionManager transactionManager, Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.AxTypeCategory> entities)
+		public override void BulkInsert(TransactionManager transactionManager, Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.AxTypeCategory> entities)
 		{
 		    System.Data.SqlClient.SqlBulkCopy bulkCopy = null;
 		    
@@ -491,11 +492,11 @@ namespace Obvobex.Zennolin.Data.Bases
 			c.AllowDBNull = false;
             bulkCopy.ColumnMappings.Add("IdSysAxTypeCategory", "IdSysAxTypeCategory" );
 			bulkCopy.ColumnMappings.Add("TypeCategory", "TypeCategory" );
-			foreach (Obvobex.Zennolin.Model.AxTypeCategory row in entities)
+			foreach (Obvobex.Altrix.Model.AxTypeCategory row in entities)
 			{
 			    // Only entities in the Added state are copied and all others are skipped. Custom
 			    // fields are not part of the copied table.
-			    if (row.EntityState == Obvobex.Zennolin.Model.EntityState.Added)
+			    if (row.EntityState == Obvobex.Altrix.Model.EntityState.Added)
 			    {
 			        System.Data.DataRow dataRow = table.NewRow();
                 
@@ -510,8 +511,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		    
    		    // Copied entities are marked unchanged only after WriteToServer returns, so a failed
    		    // copy leaves them in the Added state.
-   		    foreach (Obvobex.Zennolin.Model.AxTypeCategory e in entities)
-			    if (e.EntityState == Obvobex.Zennolin.Model.EntityState.Added)
+   		    foreach (Obvobex.Altrix.Model.AxTypeCategory e in entities)
+			    if (e.EntityState == Obvobex.Altrix.Model.EntityState.Added)
    		        e.AcceptChanges();
 		}
 		#endregion
@@ -519,10 +520,10 @@ namespace Obvobex.Zennolin.Data.Bases
 		#region Insert Methods
 		
 		/// <summary>
-		/// Inserts a Obvobex.Zennolin.Model.AxTypeCategory object into the database.
+		/// Inserts a Obvobex.Altrix.Model.AxTypeCategory object into the database.
 		/// </summary>
 		/// <returns>True if Insert operation success, False otherwise.</returns>
-        public override bool Insert(TransactionManager transactionManager, Obvobex.Zennolin.Model.AxTypeCategory entity)
+        public override bool Insert(TransactionManager transactionManager, Obvobex.Altrix.Model.AxTypeCategory entity)
 		{
 			
 			SqlDatabase database = new SqlDatabase(_connectionString);
@@ -534,10 +535,10 @@ namespace Obvobex.Zennolin.Data.Bases
 			database.AddInParameter(commandWrapper, "@TypeCategory", DbType.String, entity.TypeCategory);
 
 			
-			Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.LineaTabla> customFields = Obvobex.Zennolin.Model.EntityTypeDescriptorProvider.GetCustomFields(typeof(Obvobex.Zennolin.Model.AxTypeCategory));
+			Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.LineaTabla> customFields = Obvobex.Altrix.Model.EntityTypeDescriptorProvider.GetCustomFields(typeof(Obvobex.Altrix.Model.AxTypeCategory));
 			if (customFields != null)
 			{
-			    foreach (Obvobex.Zennolin.Model.LineaTabla col in customFields)
+			    foreach (Obvobex.Altrix.Model.LineaTabla col in customFields)
 			    {
 			        // Each custom field adds one parameter named "@" plus the field name, so a
 			        // field X becomes @X. The stored procedure must accept every such parameter.
@@ -571,10 +572,10 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// Updates an existing row in the DataSource with the primary key(s) specified in the entity object.
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object providing connection transaction context.</param>
-		/// <param name="entity">The Obvobex.Zennolin.Model.AxTypeCategory object to update.</param>
+		/// <param name="entity">The Obvobex.Altrix.Model.AxTypeCategory object to update.</param>
 		/// <returns>True if operation success, False otherwise.</returns>
 		/// <remarks>All the columns will be updated</remarks>
-		public override bool Update(TransactionManager transactionManager, Obvobex.Zennolin.Model.AxTypeCategory entity)
+		public override bool Update(TransactionManager transactionManager, Obvobex.Altrix.Model.AxTypeCategory entity)
 		{
 			
 			SqlDatabase database = new SqlDatabase(_connectionString);
@@ -585,10 +586,10 @@ namespace Obvobex.Zennolin.Data.Bases
 			database.AddInParameter(commandWrapper, "@OriginalIdSysAxTypeCategory", DbType.Int32, entity.OriginalIdSysAxTypeCategory);
 			database.AddInParameter(commandWrapper, "@TypeCategory", DbType.String, entity.TypeCategory);
 			
-			Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.LineaTabla> customFields = Obvobex.Zennolin.Model.EntityTypeDescriptorProvider.GetCustomFields(typeof(Obvobex.Zennolin.Model.AxTypeCategory));
+			Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.LineaTabla> customFields = Obvobex.Altrix.Model.EntityTypeDescriptorProvider.GetCustomFields(typeof(Obvobex.Altrix.Model.AxTypeCategory));
 			if (customFields != null)
 			{
-			    foreach (Obvobex.Zennolin.Model.LineaTabla col in customFields)
+			    foreach (Obvobex.Altrix.Model.LineaTabla col in customFields)
 			    {
 			        database.AddInParameter(commandWrapper, "@" + col.Campo, Utility.GetDbType(col.IdCampoSource), entity.CustomFields[col.Campo]);
 			    }
@@ -616,7 +617,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		#region DeepSave Methods
 
         /// <summary>
-        /// Deep Save the entire object graph of the Obvobex.Zennolin.Model.AxTypeCategory object with criteria based of a child
+        /// Deep Save the entire object graph of the Obvobex.Altrix.Model.AxTypeCategory object with criteria based of a child
         /// property collection only N Levels Deep based on the <see cref="DeepSaveType"/>.
         /// </summary>
         /// <remarks>
@@ -627,12 +628,12 @@ namespace Obvobex.Zennolin.Data.Bases
         /// all that data into the database.
         /// </remarks>
         /// <param name="transactionManager"><see cref="TransactionManager"/> object</param>
-        /// <param name="entity">Obvobex.Zennolin.Model.AxTypeCategory object.</param>
+        /// <param name="entity">Obvobex.Altrix.Model.AxTypeCategory object.</param>
         /// <param name="deepSaveType">Type of deep save method to use.  If enum deepSaveType is DeepSaveType.Include, then the objects types in the includeChildTypes are included in the save, no other properties are saved . If enum deepSaveType is DeepSaveType.Exclude, then all related types are included in the save except the child types in the excludeChildTypes.</param>
         /// <param name="innerList">A collection of child types to Include or Exclude when doing the deepSave operation.</param>
         /// <param name="childTypes">System.Type[] objects to identify child properties to Include or Exclude from the deepSaveType.</param>
         /// <returns>Returns true if success; otherwise false.</returns>
-		public override bool DeepSave(TransactionManager transactionManager, Obvobex.Zennolin.Model.AxTypeCategory entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
+		public override bool DeepSave(TransactionManager transactionManager, Obvobex.Altrix.Model.AxTypeCategory entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
 		{
 			// A null entity saves nothing and returns false.
 			if (entity == null)
@@ -657,7 +658,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				// with no deletions queues nothing.
 				if (entity.AxTypeCollection.Count > 0 || entity.AxTypeCollection.DeletedItems.Count > 0)
 				{
-					foreach(Obvobex.Zennolin.Model.AxType child in entity.AxTypeCollection)
+					foreach(Obvobex.Altrix.Model.AxType child in entity.AxTypeCollection)
 					{
 						// A child linked to a category object takes that object's key; any other
 						// child is tied to this entity. For example, with entity id 7, a child
@@ -673,7 +674,7 @@ namespace Obvobex.Zennolin.Data.Bases
 					}
 					
 					deepHandles.Add("AxTypeCollection",
-					new KeyValuePair<Delegate, object>((DeepSaveHandle<Obvobex.Zennolin.Model.AxType>) DataRepository.AxTypeProvider.DeepSave,
+					new KeyValuePair<Delegate, object>((DeepSaveHandle<Obvobex.Altrix.Model.AxType>) DataRepository.AxTypeProvider.DeepSave,
 					new object[] { transactionManager, entity.AxTypeCollection, deepSaveType, childTypes, innerList }
 					));
 				}
@@ -686,7 +687,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			{
 				if (entity.AxTypeMemberCollection.Count > 0 || entity.AxTypeMemberCollection.DeletedItems.Count > 0)
 				{
-					foreach(Obvobex.Zennolin.Model.AxTypeMember child in entity.AxTypeMemberCollection)
+					foreach(Obvobex.Altrix.Model.AxTypeMember child in entity.AxTypeMemberCollection)
 					{
 						if(child.IdSysAxTypeCategorySource != null)
 						{
@@ -699,7 +700,7 @@ namespace Obvobex.Zennolin.Data.Bases
 					}
 					
 					deepHandles.Add("AxTypeMemberCollection",
-					new KeyValuePair<Delegate, object>((DeepSaveHandle<Obvobex.Zennolin.Model.AxTypeMember>) DataRepository.AxTypeMemberProvider.DeepSave,
+					new KeyValuePair<Delegate, object>((DeepSaveHandle<Obvobex.Altrix.Model.AxTypeMember>) DataRepository.AxTypeMemberProvider.DeepSave,
 					new object[] { transactionManager, entity.AxTypeMemberCollection, deepSaveType, childTypes, innerList }
 					));
 				}
@@ -712,7 +713,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			{
 				if (entity.LineaGrupoPropiedadesCollection.Count > 0 || entity.LineaGrupoPropiedadesCollection.DeletedItems.Count > 0)
 				{
-					foreach(Obvobex.Zennolin.Model.LineaGrupoPropiedades child in entity.LineaGrupoPropiedadesCollection)
+					foreach(Obvobex.Altrix.Model.LineaGrupoPropiedades child in entity.LineaGrupoPropiedadesCollection)
 					{
 						if(child.IdSysAxTypeCategorySource != null)
 						{
@@ -725,7 +726,7 @@ namespace Obvobex.Zennolin.Data.Bases
 					}
 					
 					deepHandles.Add("LineaGrupoPropiedadesCollection",
-					new KeyValuePair<Delegate, object>((DeepSaveHandle<Obvobex.Zennolin.Model.LineaGrupoPropiedades>) DataRepository.LineaGrupoPropiedadesProvider.DeepSave,
+					new KeyValuePair<Delegate, object>((DeepSaveHandle<Obvobex.Altrix.Model.LineaGrupoPropiedades>) DataRepository.LineaGrupoPropiedadesProvider.DeepSave,
 					new object[] { transactionManager, entity.LineaGrupoPropiedadesCollection, deepSaveType, childTypes, innerList }
 					));
 				}
@@ -761,7 +762,7 @@ namespace Obvobex.Zennolin.Data.Bases
 	/// Represents a filter to be applied to a DataSource.
 	/// </summary>
 	[CLSCompliant(true)]
-	public class AxTypeCategoryFilterBuilder : SqlFilterBuilder<Obvobex.Zennolin.Model.AxTypeCategoryColumn>
+	public class AxTypeCategoryFilterBuilder : SqlFilterBuilder<Obvobex.Altrix.Model.AxTypeCategoryColumn>
 	{
 	#region Constructors
 
@@ -794,7 +795,7 @@ namespace Obvobex.Zennolin.Data.Bases
 	/// Represents a parameter filter to be applied to a DataSource.
 	/// </summary>
 	[CLSCompliant(true)]
-	public class AxTypeCategoryParameterBuilder : ParameterizedSqlFilterBuilder<Obvobex.Zennolin.Model.AxTypeCategoryColumn>
+	public class AxTypeCategoryParameterBuilder : ParameterizedSqlFilterBuilder<Obvobex.Altrix.Model.AxTypeCategoryColumn>
 	{
 	#region Constructors
 

@@ -4,7 +4,7 @@ using System.Data.Sql;
 using System.Data.SqlClient;
 #endregion
 
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {
 	///<summary>
 	/// This class is the base class for any <see cref="AxTypeMemberProviderBase"/> implementation. It exposes methods to retrieve and manipulate

@@ -1,14 +1,14 @@
 using System;
 using System.Diagnostics.CodeAnalysis;
 
-using Obvobex.Zennolin.Data.Bases;
-using Obvobex.Zennolin.Data;
-using Obvobex.Zennolin.Model;
+using Obvobex.Altrix.Data.Bases;
+using Obvobex.Altrix.Data;
+using Obvobex.Altrix.Model;
 
 
 
 
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {
 	/// <summary>
 	/// Class to Build SqlParameterCollection for AxType table.

@@ -1,22 +1,23 @@
 #region Using Directives
+using Obvobex.Altrix.Data.SqlClient;
 using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.Common;
 using System.Xml.Serialization;
 
-using Obvobex.Zennolin.Data;
-using Obvobex.Zennolin.Model;
+using Obvobex.Altrix.Data;
+using Obvobex.Altrix.Model;
 
 using System.Data.SqlClient;
 #endregion
 
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {	
 	///<summary>
 	/// This class is the base class for providers.
 	///</summary>	
-	public class AyudaFormulariosProviderBaseCore : EntityProviderBase<Obvobex.Zennolin.Model.AyudaFormularios, Obvobex.Zennolin.Model.AyudaFormulariosKey>
+	public class AyudaFormulariosProviderBaseCore : EntityProviderBase<Obvobex.Altrix.Model.AyudaFormularios, Obvobex.Altrix.Model.AyudaFormulariosKey>
 	{
 		#region Private Members
 		/// <summary>
@@ -43,7 +44,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// Gets all rows from the data store.
 		///</summary>
 		///<returns></returns>		
-		public override Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.AyudaFormularios> GetAll(TransactionManager transactionManager)
+		public override Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.AyudaFormularios> GetAll(TransactionManager transactionManager)
 		{	
 		
 			// Create an instance of the database object.
@@ -54,7 +55,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			DbCommand cmd = StoredProcedureProvider.GetCommandWrapper(db, "AyudaFormularios_Get_List");
 			
 			IDataReader reader = null;
-			Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.AyudaFormularios> rows = new Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.AyudaFormularios>();
+			Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.AyudaFormularios> rows = new Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.AyudaFormularios>();
 			try
 			{
 				// Fire event
@@ -80,7 +81,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				cmd = null;
 			}
 			
-			// return collection of type Obvobex.Zennolin.Model.AyudaFormularios
+			// return collection of type Obvobex.Altrix.Model.AyudaFormularios
 			return rows;
 		}
 		
@@ -90,7 +91,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="key">The unique identifier of the row to delete.</param>
 		/// <returns>Returns true if operation suceeded.</returns>
-		public override bool Delete(TransactionManager transactionManager, Obvobex.Zennolin.Model.AyudaFormulariosKey key)
+		public override bool Delete(TransactionManager transactionManager, Obvobex.Altrix.Model.AyudaFormulariosKey key)
 		{
 			return Delete(transactionManager, key.IdAyuda);
 		}
@@ -109,7 +110,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <summary>
 		/// Deletes a row from the DataSource.
 		/// </summary>
-		/// <param name="transactionManager">A <see cref="Obvobex.Zennolin.Data.TransactionManager"/> object.</param>
+		/// <param name="transactionManager">A <see cref="Obvobex.Altrix.Data.TransactionManager"/> object.</param>
 				/// <param name="_idAyuda">. Primary Key.</param>
 		/// <remarks></remarks>
 		/// <returns>Returns true if operation suceeded.</returns>
@@ -154,8 +155,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// Gets rows from the datasource based on the WHERE clause.
 		/// </summary>
 		/// <param name="_idFormulario"> A <c>System.String</c> instance.</param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.AyudaFormularios objects.</returns>
-		public Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.AyudaFormularios> GetByIdFormulario(System.String _idFormulario)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.AyudaFormularios objects.</returns>
+		public Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.AyudaFormularios> GetByIdFormulario(System.String _idFormulario)
 		{
 			return GetByIdFormulario(null, _idFormulario);
 		}
@@ -165,8 +166,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="_idFormulario"> A <c>System.String</c> instance.</param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.AyudaFormularios objects.</returns>
-		public Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.AyudaFormularios> GetByIdFormulario(TransactionManager transactionManager, System.String _idFormulario)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.AyudaFormularios objects.</returns>
+		public Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.AyudaFormularios> GetByIdFormulario(TransactionManager transactionManager, System.String _idFormulario)
 		{
 			// Create an instance of the database object.
 			SqlDatabase db = new SqlDatabase(_connectionString);
@@ -175,7 +176,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			// to execute against the database.
 			DbCommand cmd = StoredProcedureProvider.GetCommandWrapper(db, "AyudaFormularios_GetByIdFormulario");
 			
-			Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.AyudaFormularios> rows = new Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.AyudaFormularios>();
+			Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.AyudaFormularios> rows = new Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.AyudaFormularios>();
 			db.AddInParameter(cmd, "@IdFormulario", DbType.String, _idFormulario);
 			// Fire event
 			OnDataRequesting(new CommandEventArgs(cmd, "GetByIdFormulario", rows));
@@ -200,7 +201,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				// Dispose of the command object to ensure that proper clean up occurs
 				cmd = null;
 			}
-			// return collection of type Obvobex.Zennolin.Model.AyudaFormularios
+			// return collection of type Obvobex.Altrix.Model.AyudaFormularios
 			return rows;
 		}
 		
@@ -209,7 +210,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="key">The unique identifier of the row to retrieve.</param>
 		/// <returns>Returns an instance of the Entity class.</returns>
-		public override Obvobex.Zennolin.Model.AyudaFormularios Get(TransactionManager transactionManager, Obvobex.Zennolin.Model.AyudaFormulariosKey key)
+		public override Obvobex.Altrix.Model.AyudaFormularios Get(TransactionManager transactionManager, Obvobex.Altrix.Model.AyudaFormulariosKey key)
 		{
 			return GetByIdAyuda(transactionManager, key.IdAyuda);
 		}
@@ -219,7 +220,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="_idAyuda"> A <c>System.Int32</c> instance.</param>
 		/// <returns>Returns an instance of the Entity class.</returns>
-		public Obvobex.Zennolin.Model.AyudaFormularios GetByIdAyuda(TransactionManager transactionManager, System.Int32 _idAyuda)
+		public Obvobex.Altrix.Model.AyudaFormularios GetByIdAyuda(TransactionManager transactionManager, System.Int32 _idAyuda)
 		{
 			// Create an instance of the database object.
 			SqlDatabase db = new SqlDatabase(_connectionString);
@@ -228,7 +229,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			// to execute against the database.
 			DbCommand cmd = StoredProcedureProvider.GetCommandWrapper(db, "AyudaFormularios_GetByIdAyuda");
 			
-			Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.AyudaFormularios> rows = new Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.AyudaFormularios>();
+			Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.AyudaFormularios> rows = new Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.AyudaFormularios>();
 			db.AddInParameter(cmd, "@IdAyuda", DbType.Int32, _idAyuda);
 			// Fire event
 			OnDataRequesting(new CommandEventArgs(cmd, "GetByIdAyuda", rows));
@@ -258,7 +259,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			// throws instead of choosing a row.
 			if (rows.Count == 1)
 			{
-				// return single instance of type Obvobex.Zennolin.Model.AyudaFormularios
+				// return single instance of type Obvobex.Altrix.Model.AyudaFormularios
 				return rows[0];
 			}
 			else if (rows.Count == 0)
@@ -276,9 +277,9 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="reader">A <see cref="IDataReader"/> instance.</param>
 		/// <param name="rows">A <see cref="TList&lt;AyudaFormularios&gt;"/> instance.</param>
 		/// <returns>The Filled TList&lt;AyudaFormularios&gt;.</returns>
-		public static TList<Obvobex.Zennolin.Model.AyudaFormularios> Fill(IDataReader reader, TList<Obvobex.Zennolin.Model.AyudaFormularios> rows)
+		public static TList<Obvobex.Altrix.Model.AyudaFormularios> Fill(IDataReader reader, TList<Obvobex.Altrix.Model.AyudaFormularios> rows)
 		{
-			TList<Obvobex.Zennolin.Model.LineaTabla> customFields = EntityTypeDescriptorProvider.GetCustomFields(typeof(Obvobex.Zennolin.Model.AyudaFormularios));
+			TList<Obvobex.Altrix.Model.LineaTabla> customFields = EntityTypeDescriptorProvider.GetCustomFields(typeof(Obvobex.Altrix.Model.AyudaFormularios));
 
 			// turn off notification
 			rows.RaiseListChangedEvents = false;
@@ -287,7 +288,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			// the loop leaves them off, because no finally block restores them.
 			while (reader.Read())
 			{
-				Obvobex.Zennolin.Model.AyudaFormularios c = new Obvobex.Zennolin.Model.AyudaFormularios();
+				Obvobex.Altrix.Model.AyudaFormularios c = new Obvobex.Altrix.Model.AyudaFormularios();
 				// Entity events stay suppressed while the fields are set, so loading is not
 				// reported as an edit.
 				c.SuppressEntityEvents = true;
@@ -304,7 +305,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				
 				if (customFields != null)
 				{
-					foreach (Obvobex.Zennolin.Model.LineaTabla customProperty in customFields)
+					foreach (Obvobex.Altrix.Model.LineaTabla customProperty in customFields)
 					{
 						// Every custom field must be present as a named column in the result set,
 						// or GetOrdinal throws and the whole fill fails.
@@ -327,11 +328,11 @@ namespace Obvobex.Zennolin.Data.Bases
 		}
 		
 		/// <summary>
-		/// Refreshes the <see cref="Obvobex.Zennolin.Model.AyudaFormularios"/> object from the <see cref="DataReader"/>.
+		/// Refreshes the <see cref="Obvobex.Altrix.Model.AyudaFormularios"/> object from the <see cref="DataReader"/>.
 		/// </summary>
 		/// <param name="reader">The <see cref="IDataReader"/> instance.</param>
-		/// <param name="entity">The <see cref="Obvobex.Zennolin.Model.AyudaFormularios"/> object to refresh.</param>
-		static public void RefreshEntity(IDataReader reader, Obvobex.Zennolin.Model.AyudaFormularios entity)
+		/// <param name="entity">The <see cref="Obvobex.Altrix.Model.AyudaFormularios"/> object to refresh.</param>
+		static public void RefreshEntity(IDataReader reader, Obvobex.Altrix.Model.AyudaFormularios entity)
 		{
 			// Consumes only one row from the reader; with no row the entity is left untouched and
 			// keeps its pending changes.
@@ -348,11 +349,11 @@ namespace Obvobex.Zennolin.Data.Bases
 		}
 				
 		/// <summary>
-		/// Refreshes the <see cref="Obvobex.Zennolin.Model.AyudaFormularios"/> object from the <see cref="DataSet"/>.
+		/// Refreshes the <see cref="Obvobex.Altrix.Model.AyudaFormularios"/> object from the <see cref="DataSet"/>.
 		/// </summary>
 		/// <param name="dataSet">The <see cref="DataSet"/> instance.</param>
-		/// <param name="entity">The <see cref="Obvobex.Zennolin.Model.AyudaFormularios"/> object to refresh.</param>
-		static public void RefreshEntity(DataSet dataSet, Obvobex.Zennolin.Model.AyudaFormularios entity)
+		/// <param name="entity">The <see cref="Obvobex.Altrix.Model.AyudaFormularios"/> object to refresh.</param>
+		static public void RefreshEntity(DataSet dataSet, Obvobex.Altrix.Model.AyudaFormularios entity)
 		{
 			// Assumes at least one table with at least one row; an empty DataSet makes the indexer
 			// throw rather than return quietly.
@@ -375,12 +376,12 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// Use this method with caution as it is possible to DeepLoad with Recursion and traverse an entire object graph.
 		/// </remarks>		
 		/// <param name="transactionManager"><see cref="TransactionManager"/> object.</param>
-		/// <param name="entity"><see cref="Obvobex.Zennolin.Model.AyudaFormularios"/> object.</param>
+		/// <param name="entity"><see cref="Obvobex.Altrix.Model.AyudaFormularios"/> object.</param>
 		/// <param name="deep">Boolean. Pass in true if you wish to DeepLoad the object.</param>
 		/// <param name="deepLoadType">Type of <see cref="DeepLoadType"/>.</param>
-		/// <param name="childTypes">Type Array. <see cref="Obvobex.Zennolin.Model.AyudaFormularios"/> Property Array.</param>
+		/// <param name="childTypes">Type Array. <see cref="Obvobex.Altrix.Model.AyudaFormularios"/> Property Array.</param>
 		/// <param name="innerList">A <see cref="DeepSession"/> instance to attach to the session, useful for cyclic deep loads.</param>
-		public override void DeepLoad(TransactionManager transactionManager, Obvobex.Zennolin.Model.AyudaFormularios entity, bool deep, DeepLoadType deepLoadType, System.Type[] childTypes, DeepSession innerList)
+		public override void DeepLoad(TransactionManager transactionManager, Obvobex.Altrix.Model.AyudaFormularios entity, bool deep, DeepLoadType deepLoadType, System.Type[] childTypes, DeepSession innerList)
 		{
 			if (entity == null)
 				return;
@@ -423,8 +424,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		///<param name="transactionManager">A <see cref="TransactionManager"/> object.</param> 
 		///<param name="parameters">A <see cref="IFilterParameterCollection"/> object.</param> 
 		/// <param name="orderBy">Order by</param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.AyudaFormularios objects.</returns>
-		public override Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.AyudaFormularios> Find(TransactionManager transactionManager, IFilterParameterCollection parameters, string orderBy)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.AyudaFormularios objects.</returns>
+		public override Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.AyudaFormularios> Find(TransactionManager transactionManager, IFilterParameterCollection parameters, string orderBy)
 		{
 			SqlFilterParameterCollection coll = null;
 			// A null filter becomes an empty collection, so Find then runs the dynamic procedure
@@ -443,7 +444,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			
 			// The cmd object represents the SQL command or stored procedure
 			// to execute against the database.
-			DbCommand cmd = StoredProcedureProvider.GetCommandWrapper(db, "AyudaFormularios_Find_Dynamic", typeof(Obvobex.Zennolin.Model.AyudaFormulariosColumn), coll, orderBy);
+			DbCommand cmd = StoredProcedureProvider.GetCommandWrapper(db, "AyudaFormularios_Find_Dynamic", typeof(Obvobex.Altrix.Model.AyudaFormulariosColumn), coll, orderBy);
 			
 			// create a parameter for each collection item 
 			SqlFilterParameter filterParam;
@@ -455,7 +456,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				db.AddInParameter(cmd, filterParam.Name, filterParam.DbType, filterParam.GetValue());
 			}
 		
-			Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.AyudaFormularios> rows = new Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.AyudaFormularios>();
+			Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.AyudaFormularios> rows = new Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.AyudaFormularios>();
 			
 			// Fire event
 			OnDataRequesting(new CommandEventArgs(cmd, "Find", rows));
@@ -484,7 +485,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				cmd = null;
 			}
 			
-			// return collection of type Obvobex.Zennolin.Model.AyudaFormularios
+			// return collection of type Obvobex.Altrix.Model.AyudaFormularios
 			return rows;
 		}
 
@@ -499,7 +500,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		///<summary>
 		/// Inserts the added entities of the list in bulk.
 		///</summary>
-		public override void BulkInsert(TransactionManager transactionManager, TList<Obvobex.Zennolin.Model.AyudaFormularios> entities)
+		public override void BulkInsert(TransactionManager transactionManager, TList<Obvobex.Altrix.Model.AyudaFormularios> entities)
 		{
 			SqlBulkCopy copy = null;
 			
@@ -539,7 +540,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			copy.ColumnMappings.Add("IdFormulario","IdFormulario");
 			
 			// Loop through the TList
-			foreach (Obvobex.Zennolin.Model.AyudaFormularios entity in entities)
+			foreach (Obvobex.Altrix.Model.AyudaFormularios entity in entities)
 			{
 				// Only entities in the Added state are copied. Modified or deleted entities in the
 				// list are ignored by this method.
@@ -565,7 +566,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			copy.WriteToServer( schemaTable );
 			
 			// Accept the changes of the added entities
-			foreach( Obvobex.Zennolin.Model.AyudaFormularios entity in entities ) {
+			foreach( Obvobex.Altrix.Model.AyudaFormularios entity in entities ) {
 				// Changes are accepted only after WriteToServer has returned. If the write throws,
 				// every entity stays Added and can be sent again.
 				if (entity.EntityState == EntityState.Added) {
@@ -577,12 +578,12 @@ namespace Obvobex.Zennolin.Data.Bases
 		}
 
 		///<summary>
-		/// Inserts a <see cref="Obvobex.Zennolin.Model.AyudaFormularios"/> object in the database using a stored procedure.
+		/// Inserts a <see cref="Obvobex.Altrix.Model.AyudaFormularios"/> object in the database using a stored procedure.
 		///</summary>
 		/// <param name="transactionManager"><see cref="TransactionManager"/> object.</param>
-		/// <param name="entity">The <see cref="Obvobex.Zennolin.Model.AyudaFormularios"/> object to be Inserted</param>
+		/// <param name="entity">The <see cref="Obvobex.Altrix.Model.AyudaFormularios"/> object to be Inserted</param>
 		///<returns>Returns true if operation was successful.</returns>
-		public override bool Insert(TransactionManager transactionManager, Obvobex.Zennolin.Model.AyudaFormularios entity)
+		public override bool Insert(TransactionManager transactionManager, Obvobex.Altrix.Model.AyudaFormularios entity)
 		{
 			// Create an instance of the database object.
 			SqlDatabase db = new SqlDatabase(_connectionString);
@@ -599,10 +600,10 @@ namespace Obvobex.Zennolin.Data.Bases
 			db.AddInParameter(cmd, "@DescripcionAyuda", DbType.String, entity.DescripcionAyuda);
 			db.AddInParameter(cmd, "@IdFormulario", DbType.String, entity.IdFormulario);
 			
-			TList<Obvobex.Zennolin.Model.LineaTabla> customFields = EntityTypeDescriptorProvider.GetCustomFields(typeof(Obvobex.Zennolin.Model.AyudaFormularios));
+			TList<Obvobex.Altrix.Model.LineaTabla> customFields = EntityTypeDescriptorProvider.GetCustomFields(typeof(Obvobex.Altrix.Model.AyudaFormularios));
             if (customFields != null)
             {
-                foreach (Obvobex.Zennolin.Model.LineaTabla customProperty in customFields)
+                foreach (Obvobex.Altrix.Model.LineaTabla customProperty in customFields)
                 {
                     // Custom fields are passed as extra parameters named after their column, so
                     // the insert procedure must declare a matching parameter for each one.
@@ -635,12 +636,12 @@ namespace Obvobex.Zennolin.Data.Bases
 		}
 
 		///<summary>
-		/// Updates a <see cref="Obvobex.Zennolin.Model.AyudaFormularios"/> object in the database using a stored procedure.
+		/// Updates a <see cref="Obvobex.Altrix.Model.AyudaFormularios"/> object in the database using a stored procedure.
 		///</summary>
 		/// <param name="transactionManager"><see cref="TransactionManager"/> object.</param>
-		/// <param name="entity">The <see cref="Obvobex.Zennolin.Model.AyudaFormularios"/> object to be updated.</param>
+		/// <param name="entity">The <see cref="Obvobex.Altrix.Model.AyudaFormularios"/> object to be updated.</param>
 		///<returns>Returns true if operation was successful</returns>
-		public override bool Update(TransactionManager transactionManager, Obvobex.Zennolin.Model.AyudaFormularios entity)
+		public override bool Update(TransactionManager transactionManager, Obvobex.Altrix.Model.AyudaFormularios entity)
 		{
 			// Create an instance of the database object.
 			SqlDatabase db = new SqlDatabase(_connectionString);
@@ -661,10 +662,10 @@ namespace Obvobex.Zennolin.Data.Bases
 			db.AddInParameter(cmd, "@DescripcionAyuda", DbType.String, entity.DescripcionAyuda);
 			db.AddInParameter(cmd, "@IdFormulario", DbType.String, entity.IdFormulario);
 			
-			TList<Obvobex.Zennolin.Model.LineaTabla> customFields = EntityTypeDescriptorProvider.GetCustomFields(typeof(Obvobex.Zennolin.Model.AyudaFormularios));
+			TList<Obvobex.Altrix.Model.LineaTabla> customFields = EntityTypeDescriptorProvider.GetCustomFields(typeof(Obvobex.Altrix.Model.AyudaFormularios));
             if (customFields != null)
             {
-                foreach (Obvobex.Zennolin.Model.LineaTabla customProperty in customFields)
+                foreach (Obvobex.Altrix.Model.LineaTabla customProperty in customFields)
                 {
                     db.AddInParameter(cmd, "@" + customProperty.Campo, Utility.GetDbType(customProperty.IdCampoSource), entity.CustomFields[customProperty.Campo]);
                 }
@@ -697,18 +698,18 @@ namespace Obvobex.Zennolin.Data.Bases
 
 		#region DeepSave Methods
 		/// <summary>
-		/// Deep Save the entire object graph of the Obvobex.Zennolin.Model.AyudaFormularios object with criteria based of the child 
+		/// Deep Save the entire object graph of the Obvobex.Altrix.Model.AyudaFormularios object with criteria based of the child 
 		/// property collections only N Levels Deep based on the <see cref="DeepSaveType"/>.
 		/// </summary>
 		/// <remarks>
 		/// Use this method with caution as it is possible to DeepSave with Recursion and traverse an entire object graph.
 		/// </remarks>		
 		/// <param name="transactionManager"><see cref="TransactionManager"/> object.</param>
-		/// <param name="entity"><see cref="Obvobex.Zennolin.Model.AyudaFormularios"/> object.</param>
+		/// <param name="entity"><see cref="Obvobex.Altrix.Model.AyudaFormularios"/> object.</param>
 		/// <param name="deepSaveType">Type of <see cref="DeepSaveType"/>.</param>
-		/// <param name="childTypes">Type Array. <see cref="Obvobex.Zennolin.Model.AyudaFormularios"/> Property Array.</param>
+		/// <param name="childTypes">Type Array. <see cref="Obvobex.Altrix.Model.AyudaFormularios"/> Property Array.</param>
 		/// <param name="innerList">A <see cref="DeepSession"/> instance to attach to the session, useful for cyclic deep Saves.</param>
-		public override bool DeepSave(TransactionManager transactionManager, Obvobex.Zennolin.Model.AyudaFormularios entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
+		public override bool DeepSave(TransactionManager transactionManager, Obvobex.Altrix.Model.AyudaFormularios entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
 		{
 			if (entity == null)
 				return false;

@@ -1,7 +1,7 @@
 using System;
-using Obvobex.Zennolin.Model;
+using Obvobex.Altrix.Model;
 
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {
 	/// <summary> 
 	/// Represents a strongly typed way to create SQL filters.

@@ -1,12 +1,12 @@
 using System;
 
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {	
 	///<summary>
 	/// This class is used to filter the 'Clientes' table.
 	///</summary>
 	[CLSCompliant(true)]
-	public class ClientesFilterBuilder : SqlFilterBuilder<Obvobex.Zennolin.Model.ClientesColumn>
+	public class ClientesFilterBuilder : SqlFilterBuilder<Obvobex.Altrix.Model.ClientesColumn>
 	{
 		#region Constructors
 		///<summary>

@@ -1,12 +1,12 @@
 using System;
 
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {	
 	///<summary>
 	/// Represents a ParameterizedSqlFilterBuilder class which is used to filter the 'Clientes' table.
 	///</summary>
 	[CLSCompliant(true)]
-	public class ClientesParameterBuilder : ParameterizedSqlFilterBuilder<Obvobex.Zennolin.Model.ClientesColumn>
+	public class ClientesParameterBuilder : ParameterizedSqlFilterBuilder<Obvobex.Altrix.Model.ClientesColumn>
 	{		  	
 		#region Constructors
 		///<summary>

@@ -1,16 +1,17 @@
+using Obvobex.Altrix.Data.SqlClient;
 using System.Data;
 using System.Data.Common;
 using System.Data.SqlClient;
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Data;
-using Obvobex.Zennolin.Data.Bases;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Data;
+using Obvobex.Altrix.Data.Bases;
 
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {	
 	///<summary>
 	/// An component part that provides plumbing for working with the typed Clientes objects.
 	///</summary>
-	public partial class ClientesProviderBaseCore : EntityProviderBase<Obvobex.Zennolin.Model.Clientes, Obvobex.Zennolin.Model.ClientesKey>
+	public partial class ClientesProviderBaseCore : EntityProviderBase<Obvobex.Altrix.Model.Clientes, Obvobex.Altrix.Model.ClientesKey>
 	{		
 		#region Find Methods
 		
@@ -35,7 +36,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			// get the database
 			SqlDatabase database = new SqlDatabase(this._connectionString);
 			// create the command and set the stored procedure name
-			DbCommand cmd = StoredProcedureProvider.GetCommandWrapper(database, "Clientes_Find_Dynamic", typeof(Obvobex.Zennolin.Model.ClientesColumn), filterParameters, orderBy);
+			DbCommand cmd = StoredProcedureProvider.GetCommandWrapper(database, "Clientes_Find_Dynamic", typeof(Obvobex.Altrix.Model.ClientesColumn), filterParameters, orderBy);
 		
 			// add the parameters for filtering the results
 			for(int i=0; i<filterParameters.Count; i++)

@@ -1,17 +1,18 @@
 #region Using Directives
 
+using Obvobex.Altrix.Data.SqlClient;
 using System;
 using System.Data;
 using System.Data.SqlClient;
 using System.Collections.Generic;
 using System.Data.Common;
 using System.Data.SqlClient;
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Data.Bases;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Data.Bases;
 
 #endregion
 
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {	
 	///<summary>
 	/// This class is the base class for any <see cref="ComentarioDiscusionProviderBase"/> implementation.
@@ -26,7 +27,7 @@ namespace Obvobex.Zennolin.Data.Bases
 	/// <seealso cref="DataRepository"/>
 	/// <seealso cref="IComentarioDiscusionProvider"/>
 	/// <seealso cref="ComentarioDiscusion"/>
-	public class ComentarioDiscusionProviderBaseCore : EntityProviderBase<Obvobex.Zennolin.Model.ComentarioDiscusion, Obvobex.Zennolin.Model.ComentarioDiscusionKey>
+	public class ComentarioDiscusionProviderBaseCore : EntityProviderBase<Obvobex.Altrix.Model.ComentarioDiscusion, Obvobex.Altrix.Model.ComentarioDiscusionKey>
 	{
 		#region Declarations
 		/// <summary>
@@ -95,14 +96,14 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="key">The unique identifier of the row to delete.</param>
 		/// <returns>Returns true if operation suceeded.</returns>
-		public override bool Delete(TransactionManager transactionManager, Obvobex.Zennolin.Model.ComentarioDiscusionKey key)
+		public override bool Delete(TransactionManager transactionManager, Obvobex.Altrix.Model.ComentarioDiscusionKey key)
 		{
 			// Only the IdComentarioDiscusion part of the key is used to pick the row.
 			return Delete(transactionManager, key.IdComentarioDiscusion);
 		}
 		
 		/// <summary>
-		/// Delete a <see cref="Obvobex.Zennolin.Model.ComentarioDiscusion"/> object.
+		/// Delete a <see cref="Obvobex.Altrix.Model.ComentarioDiscusion"/> object.
 		/// </summary>
 		/// <param name="_idComentarioDiscusion">The unique instance identifier.</param>
 		/// <returns>Returns true if operation suceeded.</returns>
@@ -148,8 +149,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// 	Retrieves the rows from the DataSource created by the given employee.
 		/// </summary>
 		/// <param name="_idEmpleadoCreador">The identifier of the creating employee.</param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.ComentarioDiscusion objects.</returns>
-		public Obvobex.Zennolin.Model.TList<ComentarioDiscusion> GetByIdEmpleadoCreador(string _idEmpleadoCreador)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.ComentarioDiscusion objects.</returns>
+		public Obvobex.Altrix.Model.TList<ComentarioDiscusion> GetByIdEmpleadoCreador(string _idEmpleadoCreador)
 		{
 			return GetByIdEmpleadoCreador(null, _idEmpleadoCreador);
 		}
@@ -158,12 +159,12 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// 	Retrieves the rows from the DataSource created by the given employee.
 		/// </summary>
 		/// <param name="_idEmpleadoCreador">The identifier of the creating employee.</param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.ComentarioDiscusion objects.</returns>
-		public Obvobex.Zennolin.Model.TList<ComentarioDiscusion> GetByIdEmpleadoCreador(TransactionManager transactionManager, string _idEmpleadoCreador)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.ComentarioDiscusion objects.</returns>
+		public Obvobex.Altrix.Model.TList<ComentarioDiscusion> GetByIdEmpleadoCreador(TransactionManager transactionManager, string _idEmpleadoCreador)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			System.Data.Common.DbCommand cmd = StoredProcedureProvider.GetCommandWrapper(database, "ComentarioDiscusion_GetByIdEmpleadoCreador");
-			Obvobex.Zennolin.Model.TList<ComentarioDiscusion> ret = new Obvobex.Zennolin.Model.TList<ComentarioDiscusion>();
+			Obvobex.Altrix.Model.TList<ComentarioDiscusion> ret = new Obvobex.Altrix.Model.TList<ComentarioDiscusion>();
 			
 			// A null id is passed as-is; whether the procedure then matches no rows or rows with a
 			// null creator depends on its SQL.
@@ -197,8 +198,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// 	Retrieves the rows from the DataSource created by the given user.
 		/// </summary>
 		/// <param name="_idUsuarioCreador">The identifier of the creating user.</param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.ComentarioDiscusion objects.</returns>
-		public Obvobex.Zennolin.Model.TList<ComentarioDiscusion> GetByIdUsuarioCreador(string _idUsuarioCreador)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.ComentarioDiscusion objects.</returns>
+		public Obvobex.Altrix.Model.TList<ComentarioDiscusion> GetByIdUsuarioCreador(string _idUsuarioCreador)
 		{
 			return GetByIdUsuarioCreador(null, _idUsuarioCreador);
 		}
@@ -207,12 +208,12 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// 	Retrieves the rows from the DataSource created by the given user.
 		/// </summary>
 		/// <param name="_idUsuarioCreador">The identifier of the creating user.</param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.ComentarioDiscusion objects.</returns>
-		public Obvobex.Zennolin.Model.TList<ComentarioDiscusion> GetByIdUsuarioCreador(TransactionManager transactionManager, string _idUsuarioCreador)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.ComentarioDiscusion objects.</returns>
+		public Obvobex.Altrix.Model.TList<ComentarioDiscusion> GetByIdUsuarioCreador(TransactionManager transactionManager, string _idUsuarioCreador)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			System.Data.Common.DbCommand cmd = StoredProcedureProvider.GetCommandWrapper(database, "ComentarioDiscusion_GetByIdUsuarioCreador");
-			Obvobex.Zennolin.Model.TList<ComentarioDiscusion> ret = new Obvobex.Zennolin.Model.TList<ComentarioDiscusion>();
+			Obvobex.Altrix.Model.TList<ComentarioDiscusion> ret = new Obvobex.Altrix.Model.TList<ComentarioDiscusion>();
 			
 			database.AddInParameter(cmd, "@IdUsuarioCreador", System.Data.DbType.String, _idUsuarioCreador);
 			this.OnDataRequesting(new CommandEventArgs(cmd, "GetByIdUsuarioCreador", ret));
@@ -245,7 +246,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="key">The primary key of the row.</param>
 		/// <returns>Returns an instance of the Entity class.</returns>
-		public override Obvobex.Zennolin.Model.ComentarioDiscusion Get(TransactionManager transactionManager, Obvobex.Zennolin.Model.ComentarioDiscusionKey key)
+		public override Obvobex.Altrix.Model.ComentarioDiscusion Get(TransactionManager transactionManager, Obvobex.Altrix.Model.ComentarioDiscusionKey key)
 		{
 			return GetByIdComentarioDiscusion(transactionManager, key.IdComentarioDiscusion);
 		}
@@ -255,11 +256,11 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="_idComentarioDiscusion">The unique instance identifier.</param>
 		/// <returns>Returns an instance of the Entity class.</returns>
-		public Obvobex.Zennolin.Model.ComentarioDiscusion GetByIdComentarioDiscusion(TransactionManager transactionManager, long _idComentarioDiscusion)
+		public Obvobex.Altrix.Model.ComentarioDiscusion GetByIdComentarioDiscusion(TransactionManager transactionManager, long _idComentarioDiscusion)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			System.Data.Common.DbCommand cmd = StoredProcedureProvider.GetCommandWrapper(database, "ComentarioDiscusion_GetByIdComentarioDiscusion");
-			Obvobex.Zennolin.Model.TList<ComentarioDiscusion> ret = new Obvobex.Zennolin.Model.TList<ComentarioDiscusion>();
+			Obvobex.Altrix.Model.TList<ComentarioDiscusion> ret = new Obvobex.Altrix.Model.TList<ComentarioDiscusion>();
 			
 			database.AddInParameter(cmd, "@IdComentarioDiscusion", System.Data.DbType.Int64, _idComentarioDiscusion);
 			this.OnDataRequesting(new CommandEventArgs(cmd, "GetByIdComentarioDiscusion", ret));
@@ -295,14 +296,14 @@ namespace Obvobex.Zennolin.Data.Bases
 		#region Fill
 
 		/// <summary>
-		/// Fill the Obvobex.Zennolin.Model.TList&lt;ComentarioDiscusion&gt; From an IDataReader
+		/// Fill the Obvobex.Altrix.Model.TList&lt;ComentarioDiscusion&gt; From an IDataReader
 		/// </summary>
-		/// <returns>Obvobex.Zennolin.Model.TList&lt;ComentarioDiscusion&gt;</returns>		
-		public static Obvobex.Zennolin.Model.TList<ComentarioDiscusion> Fill(IDataReader reader, Obvobex.Zennolin.Model.TList<ComentarioDiscusion> rows)
+		/// <returns>Obvobex.Altrix.Model.TList&lt;ComentarioDiscusion&gt;</returns>		
+		public static Obvobex.Altrix.Model.TList<ComentarioDiscusion> Fill(IDataReader reader, Obvobex.Altrix.Model.TList<ComentarioDiscusion> rows)
 		{
 			// Custom fields are looked up once per call, not per row; each listed field name must
 			// exist as a column in the reader, or GetOrdinal throws.
-			TList<LineaTabla> customFields = Obvobex.Zennolin.Model.EntityTypeDescriptorProvider.GetCustomFields(typeof(ComentarioDiscusion));
+			TList<LineaTabla> customFields = Obvobex.Altrix.Model.EntityTypeDescriptorProvider.GetCustomFields(typeof(ComentarioDiscusion));
 
 			// List change events are turned off while rows are added, so bound consumers see one
 			// change at the end, not one per row.
@@ -352,12 +353,12 @@ namespace Obvobex.Zennolin.Data.Bases
 		}
 		
 		/// <summary>
-		/// Refreshes the <see cref="Obvobex.Zennolin.Model.ComentarioDiscusion"/> object from an <see cref="IDataReader" />.		
+		/// Refreshes the <see cref="Obvobex.Altrix.Model.ComentarioDiscusion"/> object from an <see cref="IDataReader" />.		
 		/// </summary>
 		/// <remarks>After refreshing, the IsDirty property is False.</remarks>
 		/// <param name="reader"><see cref="IDataReader"/> to refresh from.</param>
-		/// <param name="entity">The Obvobex.Zennolin.Model.ComentarioDiscusion object to refresh.</param>
-		public static void RefreshEntity(IDataReader reader, Obvobex.Zennolin.Model.ComentarioDiscusion entity)
+		/// <param name="entity">The Obvobex.Altrix.Model.ComentarioDiscusion object to refresh.</param>
+		public static void RefreshEntity(IDataReader reader, Obvobex.Altrix.Model.ComentarioDiscusion entity)
 		{
 			// An empty reader leaves the entity untouched and still dirty, since AcceptChanges is
 			// not reached.
@@ -376,11 +377,11 @@ namespace Obvobex.Zennolin.Data.Bases
 		}	
 		
 		/// <summary>
-		/// Refreshes the <see cref="Obvobex.Zennolin.Model.ComentarioDiscusion"/> object from the <see cref="DataSet"/>.		
+		/// Refreshes the <see cref="Obvobex.Altrix.Model.ComentarioDiscusion"/> object from the <see cref="DataSet"/>.		
 		/// </summary>
 		/// <param name="dataSet"><see cref="DataSet"/> to refresh from.</param>
-		/// <param name="entity">The Obvobex.Zennolin.Model.ComentarioDiscusion object to refresh.</param>
-		public static void RefreshEntity(DataSet dataSet, Obvobex.Zennolin.Model.ComentarioDiscusion entity)
+		/// <param name="entity">The Obvobex.Altrix.Model.ComentarioDiscusion object to refresh.</param>
+		public static void RefreshEntity(DataSet dataSet, Obvobex.Altrix.Model.ComentarioDiscusion entity)
 		{
 			// Only the first row of the first table is used; an empty table throws
 			// IndexOutOfRangeException.
@@ -407,7 +408,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="deep">Boolean. True if Deep Load.</param>
 		/// <param name="deepLoadType"><see cref="DeepLoadType"/> Enumeration to Include/Exclude object types from getting Deep Loaded.</param>
 		/// <param name="childTypes"><see cref="ComentarioDiscusion"/> Array of Types that are to be either included or excluded.</param>
-		public override void DeepLoad(TransactionManager transactionManager, Obvobex.Zennolin.Model.ComentarioDiscusion entity, bool deep, DeepLoadType deepLoadType, System.Type[] childTypes, DeepSession innerList)
+		public override void DeepLoad(TransactionManager transactionManager, Obvobex.Altrix.Model.ComentarioDiscusion entity, bool deep, DeepLoadType deepLoadType, System.Type[] childTypes, DeepSession innerList)
 		{
 			if (entity == null)
 			{
@@ -464,13 +465,13 @@ namespace Obvobex.Zennolin.Data.Bases
 		#region Find
 
 		/// <summary>
-		/// Gets All Obvobex.Zennolin.Model.ComentarioDiscusion objects.
+		/// Gets All Obvobex.Altrix.Model.ComentarioDiscusion objects.
 		/// </summary>		
 		/// <returns>A TList&lt;ComentarioDiscusion&gt; class.</returns>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="parameters">A <see cref="IFilterParameterCollection"/> object containing properties to filter from.</param>
 		/// <param name="orderBy">An expression used to Order the items returned.</param>
-		public override Obvobex.Zennolin.Model.TList<ComentarioDiscusion> Find(Obvobex.Zennolin.Data.TransactionManager transactionManager, Obvobex.Zennolin.Data.IFilterParameterCollection parameters, string orderBy)
+		public override Obvobex.Altrix.Model.TList<ComentarioDiscusion> Find(Obvobex.Altrix.Data.TransactionManager transactionManager, Obvobex.Altrix.Data.IFilterParameterCollection parameters, string orderBy)
 		{		
 			SqlFilterParameterCollection filters = null;
 			
@@ -529,7 +530,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="entities"><see cref="ComentarioDiscusion"/> collection to Bulk Copy.</param>
 		/// <param name="transactionManager"><see cref="TransactionManager"/> object.</param>		
-		public override void BulkInsert(TransactionManager transactionManager, Obvobex.Zennolin.Model.TList<ComentarioDiscusion> entities)
+		public override void BulkInsert(TransactionManager transactionManager, Obvobex.Altrix.Model.TList<ComentarioDiscusion> entities)
 		{
 			System.Data.SqlClient.SqlBulkCopy bulkCopy = null;
 
@@ -588,7 +589,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			bulkCopy.ColumnMappings.Add("IdUsuarioCreador", "IdUsuarioCreador"); 
 			bulkCopy.ColumnMappings.Add("IdEmpleadoCreador", "IdEmpleadoCreador"); 
 			
-			foreach (Obvobex.Zennolin.Model.ComentarioDiscusion entity in entities)
+			foreach (Obvobex.Altrix.Model.ComentarioDiscusion entity in entities)
 			{
 				// Only entities in Added state are copied; unchanged, modified and deleted ones
 				// are ignored.
@@ -615,7 +616,7 @@ namespace Obvobex.Zennolin.Data.Bases
 
 			//Accept all changes to clear the record state.
 
-			foreach (Obvobex.Zennolin.Model.ComentarioDiscusion entity in entities)
+			foreach (Obvobex.Altrix.Model.ComentarioDiscusion entity in entities)
 			{
 				// Same filter as the copy loop, so exactly the entities that were written are
 				// marked unchanged.
@@ -629,12 +630,12 @@ namespace Obvobex.Zennolin.Data.Bases
 		#region Insert Methods
 		
 		/// <summary>
-		/// Inserts a Obvobex.Zennolin.Model.ComentarioDiscusion object into the database using a stored procedure.
+		/// Inserts a Obvobex.Altrix.Model.ComentarioDiscusion object into the database using a stored procedure.
 		/// </summary>
-		/// <remarks>After Insert, the Obvobex.Zennolin.Model.ComentarioDiscusion object will be updated to contain the latest values.</remarks>
+		/// <remarks>After Insert, the Obvobex.Altrix.Model.ComentarioDiscusion object will be updated to contain the latest values.</remarks>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
-		/// <param name="entity">The Obvobex.Zennolin.Model.ComentarioDiscusion object to insert. This object must not already exist in the database.</param>
-		public override bool Insert(TransactionManager transactionManager, Obvobex.Zennolin.Model.ComentarioDiscusion entity)
+		/// <param name="entity">The Obvobex.Altrix.Model.ComentarioDiscusion object to insert. This object must not already exist in the database.</param>
+		public override bool Insert(TransactionManager transactionManager, Obvobex.Altrix.Model.ComentarioDiscusion entity)
 		{
 			SqlDatabase db = new SqlDatabase(_connectionString);
 			System.Data.Common.DbCommand cmd = StoredProcedureProvider.GetCommandWrapper(db, "ComentarioDiscusion_Insert");
@@ -651,7 +652,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		db.AddInParameter(cmd, "@IdEmpleadoCreador", System.Data.DbType.String, entity.IdEmpleadoCreador);
 			// Each custom field becomes a parameter named "@" plus its field name; the procedure
 			// must declare a matching parameter.
-			TList<LineaTabla> customFields = Obvobex.Zennolin.Model.EntityTypeDescriptorProvider.GetCustomFields(typeof(ComentarioDiscusion));
+			TList<LineaTabla> customFields = Obvobex.Altrix.Model.EntityTypeDescriptorProvider.GetCustomFields(typeof(ComentarioDiscusion));
 				
 			if (customFields != null)
 			{
@@ -686,12 +687,12 @@ namespace Obvobex.Zennolin.Data.Bases
 			
 		#region Update Methods
 		/// <summary>
-		/// Updates an existing Obvobex.Zennolin.Model.ComentarioDiscusion object.
+		/// Updates an existing Obvobex.Altrix.Model.ComentarioDiscusion object.
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
-		/// <param name="entity">The Obvobex.Zennolin.Model.ComentarioDiscusion object to Update.</param>
+		/// <param name="entity">The Obvobex.Altrix.Model.ComentarioDiscusion object to Update.</param>
 		/// <remarks>Update ComentarioDiscusionKey key provided refers to a unique Data.</remarks>
-		public override bool Update(TransactionManager transactionManager, Obvobex.Zennolin.Model.ComentarioDiscusion entity)
+		public override bool Update(TransactionManager transactionManager, Obvobex.Altrix.Model.ComentarioDiscusion entity)
         {
 			SqlDatabase db = new SqlDatabase(_connectionString);
 			System.Data.Common.DbCommand cmd = StoredProcedureProvider.GetCommandWrapper(db, "ComentarioDiscusion_Update");			
@@ -709,7 +710,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		db.AddInParameter(cmd, "@ComentarioDiscusion", System.Data.DbType.String, entity.ComentarioDiscusion);
 		db.AddInParameter(cmd, "@IdUsuarioCreador", System.Data.DbType.String, entity.IdUsuarioCreador);
 		db.AddInParameter(cmd, "@IdEmpleadoCreador", System.Data.DbType.String, entity.IdEmpleadoCreador);
-			TList<LineaTabla> customFields = Obvobex.Zennolin.Model.EntityTypeDescriptorProvider.GetCustomFields(typeof(ComentarioDiscusion));
+			TList<LineaTabla> customFields = Obvobex.Altrix.Model.EntityTypeDescriptorProvider.GetCustomFields(typeof(ComentarioDiscusion));
 			
 			if (customFields != null)
 			{
@@ -738,15 +739,15 @@ namespace Obvobex.Zennolin.Data.Bases
 		#region Deep Save Methods
 		
 		/// <summary>
-		/// Deep Save the entire object graph of the Obvobex.Zennolin.Model.ComentarioDiscusion object with criteria based of the child 
+		/// Deep Save the entire object graph of the Obvobex.Altrix.Model.ComentarioDiscusion object with criteria based of the child 
 		/// property collections only N Level Deep.<br/>
 		/// The Type array must contain the types you would like to Save.
 		/// </summary>
 		/// <param name="transactionManager"><see cref="TransactionManager"/> object.</param>		
-		/// <param name="entity"><see cref="Obvobex.Zennolin.Model.ComentarioDiscusion"/> instance.</param>
+		/// <param name="entity"><see cref="Obvobex.Altrix.Model.ComentarioDiscusion"/> instance.</param>
 		/// <param name="deepSaveType"><see cref="DeepSaveType"/> Enumeration to Include/Exclude object graphs from getting Deep Saved.</param>
 		/// <param name="childTypes"><see cref="System.Type"/> Array of Types that are to be either included or excluded.</param>
-		public override bool DeepSave(TransactionManager transactionManager, Obvobex.Zennolin.Model.ComentarioDiscusion entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
+		public override bool DeepSave(TransactionManager transactionManager, Obvobex.Altrix.Model.ComentarioDiscusion entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
 		{
 			if (entity == null)
 			{
@@ -810,7 +811,7 @@ namespace Obvobex.Zennolin.Data.Bases
 	/// Class that provides a filter builder for use with the ComentarioDiscusionProviderBase.Find methods.
 	/// </summary>
 	[CLSCompliant(true)]
-	public class ComentarioDiscusionFilterBuilder : SqlFilterBuilder<Obvobex.Zennolin.Model.ComentarioDiscusionColumn>
+	public class ComentarioDiscusionFilterBuilder : SqlFilterBuilder<Obvobex.Altrix.Model.ComentarioDiscusionColumn>
 	{
 	#region Constructors
 	
@@ -840,7 +841,7 @@ namespace Obvobex.Zennolin.Data.Bases
 	/// Class that provides a filter builder for use with the ComentarioDiscusionProviderBase.Find methods.
 	/// </summary>
 	[CLSCompliant(true)]
-	public class ComentarioDiscusionParameterBuilder : ParameterizedSqlFilterBuilder<Obvobex.Zennolin.Model.ComentarioDiscusionColumn>
+	public class ComentarioDiscusionParameterBuilder : ParameterizedSqlFilterBuilder<Obvobex.Altrix.Model.ComentarioDiscusionColumn>
 	{
 	#region Constructors
 

@@ -1,27 +1,28 @@
+using Obvobex.Altrix.Data.SqlClient;
 using System;
 using System.Data;
 using System.Data.Common;
 
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Data;
-using Obvobex.Zennolin.Data.Bases;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Data;
+using Obvobex.Altrix.Data.Bases;
 
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {	
 	///<summary>
 	/// This class is the base class for any <see cref="ConfiguracionProviderBase"/> implementation.
 	/// It exposes methods to retrieve and manipulate data sources as entities.
 	///</summary>
-	public partial class ConfiguracionProviderBaseCore : EntityProviderBase<Obvobex.Zennolin.Model.Configuracion, Obvobex.Zennolin.Model.ConfiguracionKey>
+	public partial class ConfiguracionProviderBaseCore : EntityProviderBase<Obvobex.Altrix.Model.Configuracion, Obvobex.Altrix.Model.ConfiguracionKey>
 	{	
 		#region Update Methods
 		
     ///<summary>
-    /// Updates an existing <see cref="Obvobex.Zennolin.Model.Configuracion"/> instance of the <see cref="ConfiguracionProviderBase"/> class.
+    /// Updates an existing <see cref="Obvobex.Altrix.Model.Configuracion"/> instance of the <see cref="ConfiguracionProviderBase"/> class.
     ///</summary>
-    /// <param name="entity">A <see cref="Obvobex.Zennolin.Model.Configuracion"/> instance.</param>
+    /// <param name="entity">A <see cref="Obvobex.Altrix.Model.Configuracion"/> instance.</param>
     /// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
-    public override bool Update(TransactionManager transactionManager, Obvobex.Zennolin.Model.Configuracion entity)
+    public override bool Update(TransactionManager transactionManager, Obvobex.Altrix.Model.Configuracion entity)
     {
       SqlDatabase database = new SqlDatabase(this._connectionString);
       DbCommand cmd = StoredProcedureProvider.GetCommandWrapper(database, "Configuracion_Update");

@@ -1,13 +1,13 @@
 using System;
 using System.Data.Common;
-using Obvobex.Zennolin.Model;
+using Obvobex.Altrix.Model;
 
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {
 	/// <summary>
 	/// ConfiguracionProviderBaseCore
 	/// </summary>
-	public partial class ConfiguracionProviderBaseCore : EntityProviderBase<Obvobex.Zennolin.Model.Configuracion, Obvobex.Zennolin.Model.ConfiguracionKey>
+	public partial class ConfiguracionProviderBaseCore : EntityProviderBase<Obvobex.Altrix.Model.Configuracion, Obvobex.Altrix.Model.ConfiguracionKey>
 	{	
 		/// <summary>
 		/// Copies the current row of the reader into the given entity, one column at a time, and

@@ -1,9 +1,9 @@
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {	
 	#region using directives
 
 using System;
-using Obvobex.Zennolin.Model;
+using Obvobex.Altrix.Model;
 	#endregion
 
 

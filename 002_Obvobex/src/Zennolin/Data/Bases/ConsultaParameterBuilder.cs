@@ -1,11 +1,11 @@
 using System; 
 using System.Data;
 
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {		
 	#region using directives
-	using Obvobex.Zennolin.Data;
-	using Obvobex.Zennolin.Model;
+	using Obvobex.Altrix.Data;
+	using Obvobex.Altrix.Model;
 	#endregion
 
 	/// <summary>

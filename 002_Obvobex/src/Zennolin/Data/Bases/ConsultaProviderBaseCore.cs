@@ -1,22 +1,23 @@
 #region Using Directives
+using Obvobex.Altrix.Data.SqlClient;
 using System;
 using System.Data;
 using System.Data.Common;
 using System.Data.SqlClient;
 using System.Collections.Generic;
 
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Data;
-using Obvobex.Zennolin.Data.Bases;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Data;
+using Obvobex.Altrix.Data.Bases;
 #endregion
 
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {	
 	///<summary>
 	///This class is the base class for any <see cref="ConsultaProviderBase"/> implementation.
 	///It exposes predefined Data Access methods that are commonly used.
 	///</summary>
-	public class ConsultaProviderBaseCore : EntityProviderBase<Obvobex.Zennolin.Model.Consulta, Obvobex.Zennolin.Model.ConsultaKey>
+	public class ConsultaProviderBaseCore : EntityProviderBase<Obvobex.Altrix.Model.Consulta, Obvobex.Altrix.Model.ConsultaKey>
 	{		
 		#region Private Fields
 		
@@ -54,18 +55,18 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// Gets all records from the Consulta_Get_List procedure.
 		/// </summary>
 		/// <remarks>This method will select all records in the Consulta table. For best performance, only use GetAll when you have a small amount of data in the database.</remarks>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.Consulta objects.</returns>
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.Consulta objects.</returns>
         /// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
         /// <remarks>This method is generated from the stored procedure named Consulta_Get_List.</remarks>
 		/// <exception cref="System.Configuration.Provider.ProviderException"></exception>
-		public override Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Consulta> GetAll(TransactionManager transactionManager)
+		public override Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Consulta> GetAll(TransactionManager transactionManager)
 		{
 			// A new SqlDatabase is built from the current connection string on every call.
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "Consulta_Get_List");
 
 			IDataReader reader = null;
-			Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Consulta> tmp = new Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Consulta>();
+			Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Consulta> tmp = new Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Consulta>();
 			try
 			{
 				OnDataRequesting(new CommandEventArgs(commandWrapper, "GetAll", tmp));
@@ -101,10 +102,10 @@ namespace Obvobex.Zennolin.Data.Bases
         #region DeleteByIdConsulta
 
         /// <summary>
-        ///		Deletes a <see cref="Obvobex.Zennolin.Model.Consulta"/> object from the database using ConsultaKey key.
+        ///		Deletes a <see cref="Obvobex.Altrix.Model.Consulta"/> object from the database using ConsultaKey key.
         /// </summary>
         /// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
-        /// <param name="key">The <see cref="ConsultaKey"/> key (primary key collection) of Obvobex.Zennolin.Model.Consulta object to delete.</param>
+        /// <param name="key">The <see cref="ConsultaKey"/> key (primary key collection) of Obvobex.Altrix.Model.Consulta object to delete.</param>
         /// <returns>Returns true if operation suceeded.</returns>
         /// <remarks>
         ///	Deletes based on primary key(s).
@@ -118,7 +119,7 @@ namespace Obvobex.Zennolin.Data.Bases
         }
 
         /// <summary>
-        ///		Deletes a <see cref="Obvobex.Zennolin.Model.Consulta"/> object from the database.
+        ///		Deletes a <see cref="Obvobex.Altrix.Model.Consulta"/> object from the database.
         /// </summary>
         /// <param name="_idConsulta"></param>
         /// <returns>Returns true if operation suceeded.</returns>
@@ -133,7 +134,7 @@ namespace Obvobex.Zennolin.Data.Bases
         }
 
         /// <summary>
-        ///		Deletes a <see cref="Obvobex.Zennolin.Model.Consulta"/> object from the database.
+        ///		Deletes a <see cref="Obvobex.Altrix.Model.Consulta"/> object from the database.
         /// </summary>
         /// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
         /// <param name="_idConsulta"></param>
@@ -178,29 +179,29 @@ namespace Obvobex.Zennolin.Data.Bases
 		#region GetByIdRegistroServidor
 
         /// <summary>
-        ///		Gets a Obvobex.Zennolin.Model.TList&lt;Consulta&gt; instance from the database using the Foreign Key IdRegistroServidor.
+        ///		Gets a Obvobex.Altrix.Model.TList&lt;Consulta&gt; instance from the database using the Foreign Key IdRegistroServidor.
         /// </summary>
         /// <param name="_idRegistroServidor"></param>
-        /// <returns>Returns a typed collection of Obvobex.Zennolin.Model.Consulta objects.</returns>
+        /// <returns>Returns a typed collection of Obvobex.Altrix.Model.Consulta objects.</returns>
         /// <remarks>This method is generated from the stored procedure called Consulta_GetByIdRegistroServidor, and can be overridden by adding an override in the partial class.</remarks>
-        public Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Consulta> GetByIdRegistroServidor(System.Nullable<Int32> _idRegistroServidor)
+        public Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Consulta> GetByIdRegistroServidor(System.Nullable<Int32> _idRegistroServidor)
         {
             
             return GetByIdRegistroServidor(null,_idRegistroServidor);
         }
 
         /// <summary>
-        ///		Gets a Obvobex.Zennolin.Model.TList&lt;Consulta&gt; instance from the database using the Foreign Key IdRegistroServidor.
+        ///		Gets a Obvobex.Altrix.Model.TList&lt;Consulta&gt; instance from the database using the Foreign Key IdRegistroServidor.
         /// </summary>
         /// <param name="_idRegistroServidor"></param>
         /// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
-        /// <returns>Returns a typed collection of Obvobex.Zennolin.Model.Consulta objects.</returns>
+        /// <returns>Returns a typed collection of Obvobex.Altrix.Model.Consulta objects.</returns>
         /// <remarks>This method is generated from the stored procedure called Consulta_GetByIdRegistroServidor, and can be overridden by adding an override in the partial class.</remarks>
-        public Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Consulta> GetByIdRegistroServidor(TransactionManager transactionManager, System.Nullable<Int32> _idRegistroServidor)
+        public Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Consulta> GetByIdRegistroServidor(TransactionManager transactionManager, System.Nullable<Int32> _idRegistroServidor)
         {
             SqlDatabase database = new SqlDatabase(_connectionString);
             DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "Consulta_GetByIdRegistroServidor");
-            Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Consulta> tmp = new Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Consulta>();
+            Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Consulta> tmp = new Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Consulta>();
             // A null value is passed as-is to the foreign-key procedure. How it matches is decided
             // by Consulta_GetByIdRegistroServidor.
             database.AddInParameter(commandWrapper, "@IdRegistroServidor", System.Data.DbType.Int32, _idRegistroServidor);
@@ -236,22 +237,22 @@ namespace Obvobex.Zennolin.Data.Bases
 		#region GetByIdConsulta
 
         /// <summary>
-        ///		Gets a Obvobex.Zennolin.Model.Consulta object from the database by its primary key(s).
+        ///		Gets a Obvobex.Altrix.Model.Consulta object from the database by its primary key(s).
         ///	In the database, the primary key(s) is/are mapped to the following table column(s).
         /// <list type="bullet">							
         ///		<item><description>IdConsulta</description></item>
         ///	</list>
         /// </summary>
-        /// <param name="key">Primary Key(s) of Obvobex.Zennolin.Model.Consulta object to retrieves.</param>
+        /// <param name="key">Primary Key(s) of Obvobex.Altrix.Model.Consulta object to retrieves.</param>
         /// <returns>Item</returns>
         /// <remarks>This method is generated from the stored procedure called Consulta_GetByIdConsulta, and can be overridden by adding an override in the partial class.</remarks>
-        public override Obvobex.Zennolin.Model.Consulta Get(TransactionManager transactionManager, ConsultaKey key)
+        public override Obvobex.Altrix.Model.Consulta Get(TransactionManager transactionManager, ConsultaKey key)
         {
             return GetByIdConsulta(transactionManager, key.IdConsulta);
         }
 
         /// <summary>
-        ///		Gets a Obvobex.Zennolin.Model.Consulta object from the database by its primary key(s).
+        ///		Gets a Obvobex.Altrix.Model.Consulta object from the database by its primary key(s).
         ///	In the database, the primary key(s) is/are mapped to the following table column(s).
         /// <list type="bullet">							
         ///		<item><description>IdConsulta</description></item>
@@ -261,11 +262,11 @@ namespace Obvobex.Zennolin.Data.Bases
         /// <param name="_idConsulta"></param>
         /// <returns>Item</returns>
         /// <remarks>This method is generated from the stored procedure called Consulta_GetByIdConsulta, and can be overridden by adding an override in the partial class.</remarks>
-        public Obvobex.Zennolin.Model.Consulta GetByIdConsulta(TransactionManager transactionManager, Int32 _idConsulta)
+        public Obvobex.Altrix.Model.Consulta GetByIdConsulta(TransactionManager transactionManager, Int32 _idConsulta)
         {
             SqlDatabase database = new SqlDatabase(_connectionString);
             DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "Consulta_GetByIdConsulta");
-            Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Consulta> tmp = new Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Consulta>();
+            Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Consulta> tmp = new Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Consulta>();
             database.AddInParameter(commandWrapper, "@IdConsulta", DbType.Int32, _idConsulta);
             OnDataRequesting(new CommandEventArgs(commandWrapper, "GetByIdConsulta", tmp));
             IDataReader reader = null;
@@ -316,15 +317,15 @@ namespace Obvobex.Zennolin.Data.Bases
         /// <param name="reader">An IDataReader object.</param>
         /// <param name="rows">The collection to fill.</param>
         /// <returns> A TList&lt;Consulta&gt;.</returns>
-		public static Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Consulta> Fill(IDataReader reader, Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Consulta> rows)
+		public static Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Consulta> Fill(IDataReader reader, Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Consulta> rows)
 		{
-            Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.LineaTabla> customFields = Obvobex.Zennolin.Model.EntityTypeDescriptorProvider.GetCustomFields(typeof(Obvobex.Zennolin.Model.Consulta));
+            Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.LineaTabla> customFields = Obvobex.Altrix.Model.EntityTypeDescriptorProvider.GetCustomFields(typeof(Obvobex.Altrix.Model.Consulta));
 			// List change notifications are switched off for the whole read, so listeners are not
 			// notified once per row. They are switched back on after the last row.
 			rows.RaiseListChangedEvents = false;			
 			while (reader.Read())
 			{
-			    Obvobex.Zennolin.Model.Consulta c = new Obvobex.Zennolin.Model.Consulta();
+			    Obvobex.Altrix.Model.Consulta c = new Obvobex.Altrix.Model.Consulta();
 				// Entity events stay off while the fields are assigned from the reader. They are
 				// turned back on only after AcceptChanges.
 				c.SuppressEntityEvents = true;
@@ -346,7 +347,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				c.IdRegistroServidor = (reader.IsDBNull(7))?null:(System.Int32?)reader[7];
                 if (customFields != null)
                 {
-                    foreach (Obvobex.Zennolin.Model.LineaTabla customProperty in customFields)
+                    foreach (Obvobex.Altrix.Model.LineaTabla customProperty in customFields)
                     {
                         // Custom fields are read by column name, not by position. Every field
                         // returned by GetCustomFields must therefore exist in the result set, or
@@ -369,11 +370,11 @@ namespace Obvobex.Zennolin.Data.Bases
 		#region RefreshEntity methods
 
         /// <summary>
-        /// Refreshes the <see cref="Obvobex.Zennolin.Model.Consulta"/> object from an open Data.SqlClient.SqlDataReader.
+        /// Refreshes the <see cref="Obvobex.Altrix.Model.Consulta"/> object from an open Data.SqlClient.SqlDataReader.
         /// </summary>
         /// <param name="reader">The reader.</param>
         /// <param name="entity">The entity.</param>        
-       public static void RefreshEntity(IDataReader reader, Obvobex.Zennolin.Model.Consulta entity)
+       public static void RefreshEntity(IDataReader reader, Obvobex.Altrix.Model.Consulta entity)
         {
             // When the reader has no row, the entity is left unchanged and AcceptChanges is not
             // called.
@@ -392,11 +393,11 @@ namespace Obvobex.Zennolin.Data.Bases
         }
 		
 		/// <summary>
-		/// Refreshes the <see cref="Obvobex.Zennolin.Model.Consulta"/> object from a DataSet.
+		/// Refreshes the <see cref="Obvobex.Altrix.Model.Consulta"/> object from a DataSet.
 		/// </summary>
 		/// <param name="dataSet">The <see cref="DataSet"/> instance to use to refresh the entity.</param>
-		/// <param name="entity">The Obvobex.Zennolin.Model.Consulta object to refresh.</param>
-		public static void RefreshEntity(DataSet dataSet, Obvobex.Zennolin.Model.Consulta entity)
+		/// <param name="entity">The Obvobex.Altrix.Model.Consulta object to refresh.</param>
+		public static void RefreshEntity(DataSet dataSet, Obvobex.Altrix.Model.Consulta entity)
 		{
 			// Only the first row of the first table is used. An empty table throws here.
 			DataRow dataRow = dataSet.Tables[0].Rows[0];
@@ -426,13 +427,13 @@ namespace Obvobex.Zennolin.Data.Bases
         /// Use this method with caution as it is possible to DeepLoad with Recursion and traverse an entire object graph.
 		/// </remarks>
         /// <param name="transactionManager">The <see cref="TransactionManager"/> object to be used for the method.</param>
-        /// <param name="entity">Obvobex.Zennolin.Model.Consulta object to load.</param>
+        /// <param name="entity">Obvobex.Altrix.Model.Consulta object to load.</param>
         /// <param name="deep">Boolean Flag to signify if the method should Recursively DeepLoad a Node.</param>
         /// <param name="deepLoadType">Object of <see cref="DeepLoadType"/> to use for loading an object.</param>
         /// <param name="childTypes">Child Types</param>
         /// <param name="innerList">A collection of child types for easy access.</param>
         /// <exception cref="System.Configuration.Provider.ProviderException">The data could not be retrieved.</exception>
-        public override void DeepLoad(TransactionManager transactionManager, Obvobex.Zennolin.Model.Consulta entity, bool deep, DeepLoadType deepLoadType, System.Type[] childTypes, DeepSession innerList)
+        public override void DeepLoad(TransactionManager transactionManager, Obvobex.Altrix.Model.Consulta entity, bool deep, DeepLoadType deepLoadType, System.Type[] childTypes, DeepSession innerList)
         {
             if (entity == null)
                 return;
@@ -469,7 +470,7 @@ namespace Obvobex.Zennolin.Data.Bases
                 if (deep && entity.DocumentoOfficeCollection.Count > 0)
                 {
                     deepHandles.Add("DocumentoOfficeCollection",
-                    new KeyValuePair<Delegate, object>((DeepLoadHandle<Obvobex.Zennolin.Model.DocumentoOffice>)DataRepository.DocumentoOfficeProvider.DeepLoad,
+                    new KeyValuePair<Delegate, object>((DeepLoadHandle<Obvobex.Altrix.Model.DocumentoOffice>)DataRepository.DocumentoOfficeProvider.DeepLoad,
                     new object[] { transactionManager, entity.DocumentoOfficeCollection, deep, deepLoadType, childTypes, innerList }
                     ));
                 }
@@ -489,19 +490,19 @@ namespace Obvobex.Zennolin.Data.Bases
 		#region DeepSave Methods
 
         /// <summary>
-        /// Deep Save the entire object graph of the Obvobex.Zennolin.Model.Consulta object with criteria based of the child 
+        /// Deep Save the entire object graph of the Obvobex.Altrix.Model.Consulta object with criteria based of the child 
         ///	property collections only N Levels Deep based on the <see cref="DeepSaveType" />.
         /// </summary>
         /// <remarks>
         /// Use this method with caution as it is possible to DeepSave with Recursion and traverse an entire object graph.
 		/// </remarks>
         /// <param name="transactionManager">The <see cref="TransactionManager"/> object to be used for the method.</param>
-        /// <param name="entity">Obvobex.Zennolin.Model.Consulta object to save.</param>
+        /// <param name="entity">Obvobex.Altrix.Model.Consulta object to save.</param>
         /// <param name="deepSaveType">Object of <see cref="DeepSaveType"/> which provides direction and clues to the childTypes array.</param>
         /// <param name="childTypes">Child Types</param>
         /// <param name="innerList">A collection of child types for easy access.</param>
         /// <exception cref="System.Configuration.Provider.ProviderException">The data could not be saved.</exception>
-        public override bool DeepSave(TransactionManager transactionManager, Obvobex.Zennolin.Model.Consulta entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
+        public override bool DeepSave(TransactionManager transactionManager, Obvobex.Altrix.Model.Consulta entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
         {
             if (entity == null)
                 return false;
@@ -526,7 +527,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			if (CanDeepSave(entity.DocumentoOfficeCollection, "List<DocumentoOffice>|DocumentoOfficeCollection", deepSaveType, innerList)) 
 			{
 			
-				foreach(Obvobex.Zennolin.Model.DocumentoOffice tmpDocumentoOffice in entity.DocumentoOfficeCollection)
+				foreach(Obvobex.Altrix.Model.DocumentoOffice tmpDocumentoOffice in entity.DocumentoOfficeCollection)
 				{
 					// A document linked to its own Consulta object takes that object's key;
 					// otherwise it takes this entity's key.
@@ -544,7 +545,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (entity.DocumentoOfficeCollection.Count > 0 || entity.DocumentoOfficeCollection.DeletedItems.Count > 0)
 				{
 	                deepHandles.Add("DocumentoOfficeCollection",
-					new KeyValuePair<Delegate, object>((DeepSaveHandle< Obvobex.Zennolin.Model.DocumentoOffice>) DataRepository.DocumentoOfficeProvider.DeepSave,
+					new KeyValuePair<Delegate, object>((DeepSaveHandle< Obvobex.Altrix.Model.DocumentoOffice>) DataRepository.DocumentoOfficeProvider.DeepSave,
 						new object[] { transactionManager, entity.DocumentoOfficeCollection, deepSaveType, childTypes, innerList }
 					));
 				}
@@ -573,9 +574,9 @@ namespace Obvobex.Zennolin.Data.Bases
         /// <param name="transactionManager">The <see cref="TransactionManager"/> object to be used for the method.</param>
         /// <param name="orderBy">Optional; Custom/Additional sorting specified at runtime.</param>
         /// <remarks>This method is generated from the stored procedure named Consulta_Find_Dynamic, and can be overridden by putting code in the partial class ConsultaProviderBase.</remarks>
-        /// <returns>Returns list of Obvobex.Zennolin.Model.Consulta class.</returns>
+        /// <returns>Returns list of Obvobex.Altrix.Model.Consulta class.</returns>
         /// <exception cref="System.Configuration.Provider.ProviderException">The data could not be retrieved.</exception>
-        public override Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Consulta> Find(TransactionManager transactionManager, IFilterParameterCollection parameters, string orderBy)
+        public override Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Consulta> Find(TransactionManager transactionManager, IFilterParameterCollection parameters, string orderBy)
         {
 			SqlFilterParameterCollection filterParams = null;
 			// A null filter becomes an empty collection, so the dynamic procedure still runs and
@@ -595,7 +596,7 @@ namespace Obvobex.Zennolin.Data.Bases
             // filters. Sorting is applied by the dynamic procedure.
             DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "Consulta_Find_Dynamic", typeof(ConsultaColumn), filterParams, orderBy);
 			SqlFilterParameter filterParam;
-            Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Consulta> rows = new Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Consulta>();
+            Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Consulta> rows = new Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Consulta>();
 			
             for (int i = 0; i < filterParams.Count; i++)
             {
@@ -643,7 +644,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// Since the Microsoft Data Access Block does not have provision to insert a collection of entity in BATCH, we have to use the standard SqlClient Object to achieve it.
 		/// The Bulk Copy Object allows us to Insert a bulk of records.
 		///</remarks>
-		public override void BulkInsert(TransactionManager transactionManager, TList<Obvobex.Zennolin.Model.Consulta> entities)
+		public override void BulkInsert(TransactionManager transactionManager, TList<Obvobex.Altrix.Model.Consulta> entities)
 		{
 			SqlBulkCopy bulkCopy = null;
 
@@ -697,7 +698,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			bulkCopy.ColumnMappings.Add("Relaciones", "Relaciones");
 			bulkCopy.ColumnMappings.Add("IdRegistroServidor", "IdRegistroServidor");
 			
-			foreach(Obvobex.Zennolin.Model.Consulta entity in entities)
+			foreach(Obvobex.Altrix.Model.Consulta entity in entities)
 			{
 				// Only entities in the Added state are copied. Others in the list are ignored, and
 				// the list may hold a mix.
@@ -721,7 +722,7 @@ namespace Obvobex.Zennolin.Data.Bases
 
 			// Entities are marked unchanged only after WriteToServer returns. If the copy throws,
 			// they stay in the Added state.
-			foreach(Obvobex.Zennolin.Model.Consulta entity in entities)
+			foreach(Obvobex.Altrix.Model.Consulta entity in entities)
 			{
 				if(entity.EntityState == EntityState.Added)
 				{
@@ -734,14 +735,14 @@ namespace Obvobex.Zennolin.Data.Bases
 		#region Insert Methods
 		
         /// <summary>
-        ///		Inserts a Obvobex.Zennolin.Model.Consulta object using a SqlCommand object.
+        ///		Inserts a Obvobex.Altrix.Model.Consulta object using a SqlCommand object.
         /// </summary>
-        /// <param name="entity">Obvobex.Zennolin.Model.Consulta object to insert.</param>
+        /// <param name="entity">Obvobex.Altrix.Model.Consulta object to insert.</param>
         /// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
         /// <returns>A boolean indicating if operation suceeded.</returns>
         /// <exception cref="System.Configuration.Provider.ProviderException"></exception>
         /// <remarks>This method is generated from the stored procedure named Consulta_Insert, and can be overridden by putting code in the partial class ConsultaProviderBase.</remarks>
-        public override bool Insert(TransactionManager transactionManager, Obvobex.Zennolin.Model.Consulta entity)
+        public override bool Insert(TransactionManager transactionManager, Obvobex.Altrix.Model.Consulta entity)
         {
             SqlDatabase database = new SqlDatabase(_connectionString);
             DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "Consulta_Insert");
@@ -756,10 +757,10 @@ namespace Obvobex.Zennolin.Data.Bases
             database.AddInParameter(commandWrapper, "@Relaciones", DbType.String, entity.Relaciones);
             // A missing IdRegistroServidor is sent as DBNull rather than as a default integer.
             database.AddInParameter(commandWrapper, "@IdRegistroServidor", DbType.Int32, (entity.IdRegistroServidor.HasValue ? entity.IdRegistroServidor : System.Convert.DBNull));
-            Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.LineaTabla> customFields = Obvobex.Zennolin.Model.EntityTypeDescriptorProvider.GetCustomFields(typeof(Obvobex.Zennolin.Model.Consulta));
+            Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.LineaTabla> customFields = Obvobex.Altrix.Model.EntityTypeDescriptorProvider.GetCustomFields(typeof(Obvobex.Altrix.Model.Consulta));
             if (customFields != null)
             {
-                foreach (Obvobex.Zennolin.Model.LineaTabla customProperty in customFields)
+                foreach (Obvobex.Altrix.Model.LineaTabla customProperty in customFields)
                 {
                     // Each custom field becomes a parameter named "@" plus its field name.
                     // Consulta_Insert must declare a matching parameter for each one.
@@ -788,14 +789,14 @@ namespace Obvobex.Zennolin.Data.Bases
 		#region Update Methods
 		
         /// <summary>
-        ///		Updates an existing <see cref="Obvobex.Zennolin.Model.Consulta"/> object.
+        ///		Updates an existing <see cref="Obvobex.Altrix.Model.Consulta"/> object.
         /// </summary>
-        /// <param name="entity">Obvobex.Zennolin.Model.Consulta object to update.</param>
+        /// <param name="entity">Obvobex.Altrix.Model.Consulta object to update.</param>
         /// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
         /// <returns>Returns a true if the update is successful.</returns>
         /// <exception cref="System.Configuration.Provider.ProviderException"></exception>
         /// <remarks>This method is generated from the stored procedure named Consulta_Update, and can be overridden by putting code in the partial class ConsultaProviderBase.</remarks>
-        public override bool Update(TransactionManager transactionManager, Obvobex.Zennolin.Model.Consulta entity)
+        public override bool Update(TransactionManager transactionManager, Obvobex.Altrix.Model.Consulta entity)
         {
             SqlDatabase database = new SqlDatabase(_connectionString);
             DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "Consulta_Update");
@@ -811,10 +812,10 @@ namespace Obvobex.Zennolin.Data.Bases
             database.AddInParameter(commandWrapper, "@Nombre", DbType.String, entity.Nombre);
             database.AddInParameter(commandWrapper, "@Relaciones", DbType.String, entity.Relaciones);
             database.AddInParameter(commandWrapper, "@IdRegistroServidor", DbType.Int32, (entity.IdRegistroServidor.HasValue ? entity.IdRegistroServidor : System.Convert.DBNull));
-            Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.LineaTabla> customFields = Obvobex.Zennolin.Model.EntityTypeDescriptorProvider.GetCustomFields(typeof(Obvobex.Zennolin.Model.Consulta));
+            Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.LineaTabla> customFields = Obvobex.Altrix.Model.EntityTypeDescriptorProvider.GetCustomFields(typeof(Obvobex.Altrix.Model.Consulta));
             if (customFields != null)
             {
-                foreach (Obvobex.Zennolin.Model.LineaTabla customProperty in customFields)
+                foreach (Obvobex.Altrix.Model.LineaTabla customProperty in customFields)
                 {
                     // Custom field parameters follow the same naming rule as in Insert and must be
                     // declared by Consulta_Update.

@@ -1,11 +1,11 @@
 using System.Data.SqlClient;
 using System.Xml.Serialization;
-using Obvobex.Zennolin.Data;
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Data.Bases;
-using Obvobex.Zennolin.Model.Properties;
+using Obvobex.Altrix.Data;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Data.Bases;
+using Obvobex.Altrix.Model.Properties;
 
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {
 	/// <summary>
 	/// Purchase contract provider that only passes the connection string to its core base class,

@@ -2,23 +2,23 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Data;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Data;
 
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {	
-	public partial class ContratosCompraProviderBaseCore : EntityProviderBase<Obvobex.Zennolin.Model.ContratosCompra, Obvobex.Zennolin.Model.ContratosCompraKey>
+	public partial class ContratosCompraProviderBaseCore : EntityProviderBase<Obvobex.Altrix.Model.ContratosCompra, Obvobex.Altrix.Model.ContratosCompraKey>
 	{		
 	
 		/// <summary>
 		/// Fill a TList&lt;ContratosCompra&gt; From a DataReader
 		/// </summary>
-		public static Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.ContratosCompra> Fill(IDataReader reader, Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.ContratosCompra> rows)
+		public static Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.ContratosCompra> Fill(IDataReader reader, Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.ContratosCompra> rows)
 		{
 			// Looked up once per call, not per row; when the result is null no extra fields are
 			// copied, and each listed field name must exist as a column in the reader, since
 			// GetOrdinal throws for an unknown name.
-			Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.LineaTabla> customFields = EntityTypeDescriptorProvider.GetCustomFields(typeof(Obvobex.Zennolin.Model.ContratosCompra));
+			Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.LineaTabla> customFields = EntityTypeDescriptorProvider.GetCustomFields(typeof(Obvobex.Altrix.Model.ContratosCompra));
 		
 			// List change notifications are switched off while loading so that subscribers see no
 			// event per added row; they are switched back on only after the loop, so an exception
@@ -26,7 +26,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			rows.RaiseListChangedEvents = false;
 			while (reader.Read())
 			{
-				Obvobex.Zennolin.Model.ContratosCompra c = new Obvobex.Zennolin.Model.ContratosCompra();
+				Obvobex.Altrix.Model.ContratosCompra c = new Obvobex.Altrix.Model.ContratosCompra();
 				// Entity events are suppressed while the properties are assigned one by one, so
 				// the partly filled entity raises no change notifications.
 				c.SuppressEntityEvents = true;
@@ -151,7 +151,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				{
 					// Extra values are copied as returned by GetValue, so a database NULL is
 					// stored as DBNull.Value rather than as null.
-					foreach (Obvobex.Zennolin.Model.LineaTabla customField in customFields)
+					foreach (Obvobex.Altrix.Model.LineaTabla customField in customFields)
 						c.CustomFields[customField.Campo] = reader.GetValue(reader.GetOrdinal(customField.Campo));
 				}
 				

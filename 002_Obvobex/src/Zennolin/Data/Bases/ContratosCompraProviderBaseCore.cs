@@ -3,17 +3,17 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Xml.Serialization;
 
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Data.Bases;
-using Obvobex.Zennolin.Data;
-using Obvobex.Zennolin.Data.SqlClient;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Data.Bases;
+using Obvobex.Altrix.Data;
+using Obvobex.Altrix.Data.SqlClient;
 
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {
 	///<summary>
 	///This class is the base class for provider componets.
 	///</summary>
-	public partial class ContratosCompraProviderBaseCore : EntityProviderBase<Obvobex.Zennolin.Model.ContratosCompra, Obvobex.Zennolin.Model.ContratosCompraKey>
+	public partial class ContratosCompraProviderBaseCore : EntityProviderBase<Obvobex.Altrix.Model.ContratosCompra, Obvobex.Altrix.Model.ContratosCompraKey>
 	{
 		#region Declarations
 		private string _connectionString;
@@ -52,16 +52,16 @@ namespace Obvobex.Zennolin.Data.Bases
 		///	Gets All ContratosCompra objects.
 		///</summary>
 		///<param name="transactionManager">A TransactionManager object.</param>
-		///<returns>Returns a typed collection of Obvobex.Zennolin.Model.ContratosCompra objects.</returns>
-		public override Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.ContratosCompra> GetAll(TransactionManager transactionManager)
+		///<returns>Returns a typed collection of Obvobex.Altrix.Model.ContratosCompra objects.</returns>
+		public override Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.ContratosCompra> GetAll(TransactionManager transactionManager)
 		{
 			// A fresh database object is built on every call, so no connection state is shared
 			// between calls on this provider.
-			Obvobex.Zennolin.Data.SqlClient.SqlDatabase database = new Obvobex.Zennolin.Data.SqlClient.SqlDatabase(_connectionString);
+			Obvobex.Altrix.Data.SqlClient.SqlDatabase database = new Obvobex.Altrix.Data.SqlClient.SqlDatabase(_connectionString);
 			
 			System.Data.Common.DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "ContratosCompra_Get_List");
 			System.Data.IDataReader reader = null;
-			Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.ContratosCompra> records = new Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.ContratosCompra>();
+			Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.ContratosCompra> records = new Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.ContratosCompra>();
 			
             try
             {
@@ -72,11 +72,11 @@ namespace Obvobex.Zennolin.Data.Bases
                 {
                     // With a transaction manager, the read runs in the caller's transaction and
                     // can see changes the caller has not yet committed.
-                    reader = Obvobex.Zennolin.Data.SqlClient.Utility.ExecuteReader(transactionManager, commandWrapper);
+                    reader = Obvobex.Altrix.Data.Utility.ExecuteReader(transactionManager, commandWrapper);
                 }
                 else
 				{
-                    reader = Obvobex.Zennolin.Data.SqlClient.Utility.ExecuteReader(database, commandWrapper);
+                    reader = Obvobex.Altrix.Data.Utility.ExecuteReader(database, commandWrapper);
 				}
                 
 				// Fill runs before OnDataRequested, so handlers of that event receive the list
@@ -116,7 +116,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// Deletes based on the primary key(s).
 		/// Generated from: <code>ContratosCompra_Delete</code>.
 		/// </remarks>	
-		public override bool Delete(TransactionManager transactionManager, Obvobex.Zennolin.Model.ContratosCompraKey key)
+		public override bool Delete(TransactionManager transactionManager, Obvobex.Altrix.Model.ContratosCompraKey key)
 		{
 			// When the key carries no entity, an empty byte array is sent in place of a row stamp,
 			// so the delete depends on how ContratosCompra_Delete compares that value. When an
@@ -152,7 +152,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <returns>Returns true if operation suceeded.</returns>
 		public bool Delete(TransactionManager transactionManager, System.Int64 _idSysContrato, System.Byte[] _idSysStamp)
 		{
-			Obvobex.Zennolin.Data.SqlClient.SqlDatabase database = new Obvobex.Zennolin.Data.SqlClient.SqlDatabase(_connectionString);
+			Obvobex.Altrix.Data.SqlClient.SqlDatabase database = new Obvobex.Altrix.Data.SqlClient.SqlDatabase(_connectionString);
 			System.Data.Common.DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "ContratosCompra_Delete");
 					database.AddInParameter(commandWrapper, "@IdSysContrato", DbType.Int64, _idSysContrato);
 			// The stamp is sent as binary so the procedure can match it against the row's current
@@ -168,11 +168,11 @@ namespace Obvobex.Zennolin.Data.Bases
 			// connection built from this provider's connection string.
 			if (transactionManager != null)
 			{
-                results = Obvobex.Zennolin.Data.SqlClient.Utility.ExecuteNonQuery(transactionManager, commandWrapper);
+                results = Obvobex.Altrix.Data.Utility.ExecuteNonQuery(transactionManager, commandWrapper);
 			}
 			else
 			{
-                results = Obvobex.Zennolin.Data.SqlClient.Utility.ExecuteNonQuery(database, commandWrapper);
+                results = Obvobex.Altrix.Data.Utility.ExecuteNonQuery(database, commandWrapper);
 			}
             OnDataRequested(new CommandEventArgs(commandWrapper, "Delete"));
             // A zero row count is treated as a concurrency conflict, so this method never returns
@@ -191,11 +191,11 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// 	Gets rows from the DataSource by the IdBanco column.
 		/// </summary>		
 		/// <param name="_idBanco">The value to match.</param>
-		/// <returns>Returns a typed collection of <see cref="Obvobex.Zennolin.Model.ContratosCompra"/> objects.</returns>
+		/// <returns>Returns a typed collection of <see cref="Obvobex.Altrix.Model.ContratosCompra"/> objects.</returns>
 		/// <remarks>
 		/// Generated from: <code>ContratosCompra_GetByIdBanco</code>.
 		/// </remarks>	
-		public Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.ContratosCompra> GetByIdBanco(System.String _idBanco)
+		public Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.ContratosCompra> GetByIdBanco(System.String _idBanco)
 		{
 			// Passes no transaction manager, so the query runs on its own connection.
 			return GetByIdBanco(null, _idBanco);
@@ -204,18 +204,18 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <summary>
 		/// 	Gets rows from the DataSource by the IdBanco column.
 		/// </summary>
-		/// <param name="transactionManager">A <see cref="Obvobex.Zennolin.Data.TransactionManager"/> object.</param>
+		/// <param name="transactionManager">A <see cref="Obvobex.Altrix.Data.TransactionManager"/> object.</param>
 		/// <param name="_idBanco">The value to match.</param>
 		/// <remarks>
 		/// Generated from: <code>ContratosCompra_GetByIdBanco</code>.
 		/// </remarks>	
-		/// <returns>Returns a typed collection of <see cref="Obvobex.Zennolin.Model.ContratosCompra"/> objects.</returns>
-		public Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.ContratosCompra> GetByIdBanco(Obvobex.Zennolin.Data.TransactionManager  transactionManager, System.String _idBanco)
+		/// <returns>Returns a typed collection of <see cref="Obvobex.Altrix.Model.ContratosCompra"/> objects.</returns>
+		public Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.ContratosCompra> GetByIdBanco(Obvobex.Altrix.Data.TransactionManager  transactionManager, System.String _idBanco)
 		{
-			Obvobex.Zennolin.Data.SqlClient.SqlDatabase database = new Obvobex.Zennolin.Data.SqlClient.SqlDatabase(_connectionString);
+			Obvobex.Altrix.Data.SqlClient.SqlDatabase database = new Obvobex.Altrix.Data.SqlClient.SqlDatabase(_connectionString);
 			System.Data.Common.DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "ContratosCompra_GetByIdBanco");
 			
-			Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.ContratosCompra> record = new Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.ContratosCompra>();
+			Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.ContratosCompra> record = new Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.ContratosCompra>();
 					// The bank id is sent as a string parameter. Which rows match, including for a
 					// null value, is decided by ContratosCompra_GetByIdBanco.
 					database.AddInParameter(commandWrapper, "@IdBanco", DbType.String, _idBanco);
@@ -229,11 +229,11 @@ namespace Obvobex.Zennolin.Data.Bases
 			{
 				if (transactionManager != null)
 				{
-					reader = Obvobex.Zennolin.Data.SqlClient.Utility.ExecuteReader(transactionManager, commandWrapper);
+					reader = Obvobex.Altrix.Data.Utility.ExecuteReader(transactionManager, commandWrapper);
 				}
 				else
 				{
-					reader = Obvobex.Zennolin.Data.SqlClient.Utility.ExecuteReader(database, commandWrapper);
+					reader = Obvobex.Altrix.Data.Utility.ExecuteReader(database, commandWrapper);
 				}
 			
 				// The list is filled before OnDataRequested, so handlers see the matched rows.
@@ -258,11 +258,11 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// 	Gets rows from the DataSource by the IdSysCentroProductivo column.
 		/// </summary>		
 		/// <param name="_idSysCentroProductivo">The value to match.</param>
-		/// <returns>Returns a typed collection of <see cref="Obvobex.Zennolin.Model.ContratosCompra"/> objects.</returns>
+		/// <returns>Returns a typed collection of <see cref="Obvobex.Altrix.Model.ContratosCompra"/> objects.</returns>
 		/// <remarks>
 		/// Generated from: <code>ContratosCompra_GetByIdSysCentroProductivo</code>.
 		/// </remarks>	
-		public Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.ContratosCompra> GetByIdSysCentroProductivo(System.Nullable<System.Int32> _idSysCentroProductivo)
+		public Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.ContratosCompra> GetByIdSysCentroProductivo(System.Nullable<System.Int32> _idSysCentroProductivo)
 		{
 			// Passes no transaction manager; a null argument is forwarded as is.
 			return GetByIdSysCentroProductivo(null, _idSysCentroProductivo);
@@ -271,18 +271,18 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <summary>
 		/// 	Gets rows from the DataSource by the IdSysCentroProductivo column.
 		/// </summary>
-		/// <param name="transactionManager">A <see cref="Obvobex.Zennolin.Data.TransactionManager"/> object.</param>
+		/// <param name="transactionManager">A <see cref="Obvobex.Altrix.Data.TransactionManager"/> object.</param>
 		/// <param name="_idSysCentroProductivo">The value to match.</param>
 		/// <remarks>
 		/// Generated from: <code>ContratosCompra_GetByIdSysCentroProductivo</code>.
 		/// </remarks>	
-		/// <returns>Returns a typed collection of <see cref="Obvobex.Zennolin.Model.ContratosCompra"/> objects.</returns>
-		public Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.ContratosCompra> GetByIdSysCentroProductivo(Obvobex.Zennolin.Data.TransactionManager  transactionManager, System.Nullable<System.Int32> _idSysCentroProductivo)
+		/// <returns>Returns a typed collection of <see cref="Obvobex.Altrix.Model.ContratosCompra"/> objects.</returns>
+		public Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.ContratosCompra> GetByIdSysCentroProductivo(Obvobex.Altrix.Data.TransactionManager  transactionManager, System.Nullable<System.Int32> _idSysCentroProductivo)
 		{
-			Obvobex.Zennolin.Data.SqlClient.SqlDatabase database = new Obvobex.Zennolin.Data.SqlClient.SqlDatabase(_connectionString);
+			Obvobex.Altrix.Data.SqlClient.SqlDatabase database = new Obvobex.Altrix.Data.SqlClient.SqlDatabase(_connectionString);
 			System.Data.Common.DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "ContratosCompra_GetByIdSysCentroProductivo");
 			
-			Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.ContratosCompra> record = new Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.ContratosCompra>();
+			Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.ContratosCompra> record = new Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.ContratosCompra>();
 					// The nullable value goes to the procedure unchanged. What a null matches is
 					// defined by the stored procedure, not by this code.
 					database.AddInParameter(commandWrapper, "@IdSysCentroProductivo", DbType.Int32, _idSysCentroProductivo);
@@ -296,11 +296,11 @@ namespace Obvobex.Zennolin.Data.Bases
 			{
 				if (transactionManager != null)
 				{
-					reader = Obvobex.Zennolin.Data.SqlClient.Utility.ExecuteReader(transactionManager, commandWrapper);
+					reader = Obvobex.Altrix.Data.Utility.ExecuteReader(transactionManager, commandWrapper);
 				}
 				else
 				{
-					reader = Obvobex.Zennolin.Data.SqlClient.Utility.ExecuteReader(database, commandWrapper);
+					reader = Obvobex.Altrix.Data.Utility.ExecuteReader(database, commandWrapper);
 				}
 			
 				// Populated before the requested event fires. Zero matching rows leave the list
@@ -323,11 +323,11 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// 	Gets rows from the DataSource by the IdContacto column.
 		/// </summary>		
 		/// <param name="_idContacto">The value to match.</param>
-		/// <returns>Returns a typed collection of <see cref="Obvobex.Zennolin.Model.ContratosCompra"/> objects.</returns>
+		/// <returns>Returns a typed collection of <see cref="Obvobex.Altrix.Model.ContratosCompra"/> objects.</returns>
 		/// <remarks>
 		/// Generated from: <code>ContratosCompra_GetByIdContacto</code>.
 		/// </remarks>	
-		public Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.ContratosCompra> GetByIdContacto(System.Nullable<System.Int64> _idContacto)
+		public Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.ContratosCompra> GetByIdContacto(System.Nullable<System.Int64> _idContacto)
 		{
 			// Runs outside any caller transaction; a null contact id is forwarded unchanged.
 			return GetByIdContacto(null, _idContacto);
@@ -336,18 +336,18 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <summary>
 		/// 	Gets rows from the DataSource by the IdContacto column.
 		/// </summary>
-		/// <param name="transactionManager">A <see cref="Obvobex.Zennolin.Data.TransactionManager"/> object.</param>
+		/// <param name="transactionManager">A <see cref="Obvobex.Altrix.Data.TransactionManager"/> object.</param>
 		/// <param name="_idContacto">The value to match.</param>
 		/// <remarks>
 		/// Generated from: <code>ContratosCompra_GetByIdContacto</code>.
 		/// </remarks>	
-		/// <returns>Returns a typed collection of <see cref="Obvobex.Zennolin.Model.ContratosCompra"/> objects.</returns>
-		public Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.ContratosCompra> GetByIdContacto(Obvobex.Zennolin.Data.TransactionManager  transactionManager, System.Nullable<System.Int64> _idContacto)
+		/// <returns>Returns a typed collection of <see cref="Obvobex.Altrix.Model.ContratosCompra"/> objects.</returns>
+		public Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.ContratosCompra> GetByIdContacto(Obvobex.Altrix.Data.TransactionManager  transactionManager, System.Nullable<System.Int64> _idContacto)
 		{
-			Obvobex.Zennolin.Data.SqlClient.SqlDatabase database = new Obvobex.Zennolin.Data.SqlClient.SqlDatabase(_connectionString);
+			Obvobex.Altrix.Data.SqlClient.SqlDatabase database = new Obvobex.Altrix.Data.SqlClient.SqlDatabase(_connectionString);
 			System.Data.Common.DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "ContratosCompra_GetByIdContacto");
 			
-			Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.ContratosCompra> record = new Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.ContratosCompra>();
+			Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.ContratosCompra> record = new Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.ContratosCompra>();
 					// The contact id is typed Int64, unlike the Int32 address and
 					// productive-centre keys. It must stay in step with the procedure's parameter
 					// type.
@@ -360,11 +360,11 @@ namespace Obvobex.Zennolin.Data.Bases
 			{
 				if (transactionManager != null)
 				{
-					reader = Obvobex.Zennolin.Data.SqlClient.Utility.ExecuteReader(transactionManager, commandWrapper);
+					reader = Obvobex.Altrix.Data.Utility.ExecuteReader(transactionManager, commandWrapper);
 				}
 				else
 				{
-					reader = Obvobex.Zennolin.Data.SqlClient.Utility.ExecuteReader(database, commandWrapper);
+					reader = Obvobex.Altrix.Data.Utility.ExecuteReader(database, commandWrapper);
 				}
 			
 				// Filled before notification; an empty list means no contract references this
@@ -387,11 +387,11 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// 	Gets rows from the DataSource by the IdDepartamento column.
 		/// </summary>		
 		/// <param name="_idDepartamento">The value to match.</param>
-		/// <returns>Returns a typed collection of <see cref="Obvobex.Zennolin.Model.ContratosCompra"/> objects.</returns>
+		/// <returns>Returns a typed collection of <see cref="Obvobex.Altrix.Model.ContratosCompra"/> objects.</returns>
 		/// <remarks>
 		/// Generated from: <code>ContratosCompra_GetByIdDepartamento</code>.
 		/// </remarks>	
-		public Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.ContratosCompra> GetByIdDepartamento(System.String _idDepartamento)
+		public Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.ContratosCompra> GetByIdDepartamento(System.String _idDepartamento)
 		{
 			// Runs on its own connection with no caller transaction.
 			return GetByIdDepartamento(null, _idDepartamento);
@@ -400,18 +400,18 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <summary>
 		/// 	Gets rows from the DataSource by the IdDepartamento column.
 		/// </summary>
-		/// <param name="transactionManager">A <see cref="Obvobex.Zennolin.Data.TransactionManager"/> object.</param>
+		/// <param name="transactionManager">A <see cref="Obvobex.Altrix.Data.TransactionManager"/> object.</param>
 		/// <param name="_idDepartamento">The value to match.</param>
 		/// <remarks>
 		/// Generated from: <code>ContratosCompra_GetByIdDepartamento</code>.
 		/// </remarks>	
-		/// <returns>Returns a typed collection of <see cref="Obvobex.Zennolin.Model.ContratosCompra"/> objects.</returns>
-		public Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.ContratosCompra> GetByIdDepartamento(Obvobex.Zennolin.Data.TransactionManager  transactionManager, System.String _idDepartamento)
+		/// <returns>Returns a typed collection of <see cref="Obvobex.Altrix.Model.ContratosCompra"/> objects.</returns>
+		public Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.ContratosCompra> GetByIdDepartamento(Obvobex.Altrix.Data.TransactionManager  transactionManager, System.String _idDepartamento)
 		{
-			Obvobex.Zennolin.Data.SqlClient.SqlDatabase database = new Obvobex.Zennolin.Data.SqlClient.SqlDatabase(_connectionString);
+			Obvobex.Altrix.Data.SqlClient.SqlDatabase database = new Obvobex.Altrix.Data.SqlClient.SqlDatabase(_connectionString);
 			System.Data.Common.DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "ContratosCompra_GetByIdDepartamento");
 			
-			Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.ContratosCompra> record = new Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.ContratosCompra>();
+			Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.ContratosCompra> record = new Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.ContratosCompra>();
 					// Department ids are strings; the value is passed without trimming or case
 					// changes.
 					database.AddInParameter(commandWrapper, "@IdDepartamento", DbType.String, _idDepartamento);
@@ -423,11 +423,11 @@ namespace Obvobex.Zennolin.Data.Bases
 			{
 				if (transactionManager != null)
 				{
-					reader = Obvobex.Zennolin.Data.SqlClient.Utility.ExecuteReader(transactionManager, commandWrapper);
+					reader = Obvobex.Altrix.Data.Utility.ExecuteReader(transactionManager, commandWrapper);
 				}
 				else
 				{
-					reader = Obvobex.Zennolin.Data.SqlClient.Utility.ExecuteReader(database, commandWrapper);
+					reader = Obvobex.Altrix.Data.Utility.ExecuteReader(database, commandWrapper);
 				}
 			
 				// Filled before notification; no match gives an empty list.
@@ -449,11 +449,11 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// 	Gets rows from the DataSource by the IdDomicilioEnvio column.
 		/// </summary>		
 		/// <param name="_idDomicilioEnvio">The value to match.</param>
-		/// <returns>Returns a typed collection of <see cref="Obvobex.Zennolin.Model.ContratosCompra"/> objects.</returns>
+		/// <returns>Returns a typed collection of <see cref="Obvobex.Altrix.Model.ContratosCompra"/> objects.</returns>
 		/// <remarks>
 		/// Generated from: <code>ContratosCompra_GetByIdDomicilioEnvio</code>.
 		/// </remarks>	
-		public Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.ContratosCompra> GetByIdDomicilioEnvio(System.Nullable<System.Int32> _idDomicilioEnvio)
+		public Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.ContratosCompra> GetByIdDomicilioEnvio(System.Nullable<System.Int32> _idDomicilioEnvio)
 		{
 			// Runs outside any caller transaction; null is forwarded unchanged.
 			return GetByIdDomicilioEnvio(null, _idDomicilioEnvio);
@@ -462,18 +462,18 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <summary>
 		/// 	Gets rows from the DataSource by the IdDomicilioEnvio column.
 		/// </summary>
-		/// <param name="transactionManager">A <see cref="Obvobex.Zennolin.Data.TransactionManager"/> object.</param>
+		/// <param name="transactionManager">A <see cref="Obvobex.Altrix.Data.TransactionManager"/> object.</param>
 		/// <param name="_idDomicilioEnvio">The value to match.</param>
 		/// <remarks>
 		/// Generated from: <code>ContratosCompra_GetByIdDomicilioEnvio</code>.
 		/// </remarks>	
-		/// <returns>Returns a typed collection of <see cref="Obvobex.Zennolin.Model.ContratosCompra"/> objects.</returns>
-		public Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.ContratosCompra> GetByIdDomicilioEnvio(Obvobex.Zennolin.Data.TransactionManager  transactionManager, System.Nullable<System.Int32> _idDomicilioEnvio)
+		/// <returns>Returns a typed collection of <see cref="Obvobex.Altrix.Model.ContratosCompra"/> objects.</returns>
+		public Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.ContratosCompra> GetByIdDomicilioEnvio(Obvobex.Altrix.Data.TransactionManager  transactionManager, System.Nullable<System.Int32> _idDomicilioEnvio)
 		{
-			Obvobex.Zennolin.Data.SqlClient.SqlDatabase database = new Obvobex.Zennolin.Data.SqlClient.SqlDatabase(_connectionString);
+			Obvobex.Altrix.Data.SqlClient.SqlDatabase database = new Obvobex.Altrix.Data.SqlClient.SqlDatabase(_connectionString);
 			System.Data.Common.DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "ContratosCompra_GetByIdDomicilioEnvio");
 			
-			Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.ContratosCompra> record = new Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.ContratosCompra>();
+			Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.ContratosCompra> record = new Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.ContratosCompra>();
 					// Shipping-address ids are Int32. The parameter name must match the one
 					// ContratosCompra_GetByIdDomicilioEnvio declares.
 					database.AddInParameter(commandWrapper, "@IdDomicilioEnvio", DbType.Int32, _idDomicilioEnvio);
@@ -485,11 +485,11 @@ namespace Obvobex.Zennolin.Data.Bases
 			{
 				if (transactionManager != null)
 				{
-					reader = Obvobex.Zennolin.Data.SqlClient.Utility.ExecuteReader(transactionManager, commandWrapper);
+					reader = Obvobex.Altrix.Data.Utility.ExecuteReader(transactionManager, commandWrapper);
 				}
 				else
 				{
-					reader = Obvobex.Zennolin.Data.SqlClient.Utility.ExecuteReader(database, commandWrapper);
+					reader = Obvobex.Altrix.Data.Utility.ExecuteReader(database, commandWrapper);
 				}
 			
 				// Filled before notification; no match gives an empty list.
@@ -511,11 +511,11 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// 	Gets rows from the DataSource by the IdDomicilioProcedencia column.
 		/// </summary>		
 		/// <param name="_idDomicilioProcedencia">The value to match.</param>
-		/// <returns>Returns a typed collection of <see cref="Obvobex.Zennolin.Model.ContratosCompra"/> objects.</returns>
+		/// <returns>Returns a typed collection of <see cref="Obvobex.Altrix.Model.ContratosCompra"/> objects.</returns>
 		/// <remarks>
 		/// Generated from: <code>ContratosCompra_GetByIdDomicilioProcedencia</code>.
 		/// </remarks>	
-		public Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.ContratosCompra> GetByIdDomicilioProcedencia(System.Nullable<System.Int32> _idDomicilioProcedencia)
+		public Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.ContratosCompra> GetByIdDomicilioProcedencia(System.Nullable<System.Int32> _idDomicilioProcedencia)
 		{
 			// Runs outside any caller transaction; null is forwarded unchanged.
 			return GetByIdDomicilioProcedencia(null, _idDomicilioProcedencia);
@@ -524,18 +524,18 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <summary>
 		/// 	Gets rows from the DataSource by the IdDomicilioProcedencia column.
 		/// </summary>
-		/// <param name="transactionManager">A <see cref="Obvobex.Zennolin.Data.TransactionManager"/> object.</param>
+		/// <param name="transactionManager">A <see cref="Obvobex.Altrix.Data.TransactionManager"/> object.</param>
 		/// <param name="_idDomicilioProcedencia">The value to match.</param>
 		/// <remarks>
 		/// Generated from: <code>ContratosCompra_GetByIdDomicilioProcedencia</code>.
 		/// </remarks>	
-		/// <returns>Returns a typed collection of <see cref="Obvobex.Zennolin.Model.ContratosCompra"/> objects.</returns>
-		public Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.ContratosCompra> GetByIdDomicilioProcedencia(Obvobex.Zennolin.Data.TransactionManager  transactionManager, System.Nullable<System.Int32> _idDomicilioProcedencia)
+		/// <returns>Returns a typed collection of <see cref="Obvobex.Altrix.Model.ContratosCompra"/> objects.</returns>
+		public Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.ContratosCompra> GetByIdDomicilioProcedencia(Obvobex.Altrix.Data.TransactionManager  transactionManager, System.Nullable<System.Int32> _idDomicilioProcedencia)
 		{
-			Obvobex.Zennolin.Data.SqlClient.SqlDatabase database = new Obvobex.Zennolin.Data.SqlClient.SqlDatabase(_connectionString);
+			Obvobex.Altrix.Data.SqlClient.SqlDatabase database = new Obvobex.Altrix.Data.SqlClient.SqlDatabase(_connectionString);
 			System.Data.Common.DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "ContratosCompra_GetByIdDomicilioProcedencia");
 			
-			Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.ContratosCompra> record = new Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.ContratosCompra>();
+			Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.ContratosCompra> record = new Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.ContratosCompra>();
 					// Origin-address ids are Int32, as with the shipping address.
 					database.AddInParameter(commandWrapper, "@IdDomicilioProcedencia", DbType.Int32, _idDomicilioProcedencia);
 			
@@ -546,11 +546,11 @@ namespace Obvobex.Zennolin.Data.Bases
 			{
 				if (transactionManager != null)
 				{
-					reader = Obvobex.Zennolin.Data.SqlClient.Utility.ExecuteReader(transactionManager, commandWrapper);
+					reader = Obvobex.Altrix.Data.Utility.ExecuteReader(transactionManager, commandWrapper);
 				}
 				else
 				{
-					reader = Obvobex.Zennolin.Data.SqlClient.Utility.ExecuteReader(database, commandWrapper);
+					reader = Obvobex.Altrix.Data.Utility.ExecuteReader(database, commandWrapper);
 				}
 			
 				// Filled before notification; no match gives an empty list.
@@ -572,11 +572,11 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// 	Gets rows from the DataSource by the IdFormaPago column.
 		/// </summary>		
 		/// <param name="_idFormaPago">The value to match.</param>
-		/// <returns>Returns a typed collection of <see cref="Obvobex.Zennolin.Model.ContratosCompra"/> objects.</returns>
+		/// <returns>Returns a typed collection of <see cref="Obvobex.Altrix.Model.ContratosCompra"/> objects.</returns>
 		/// <remarks>
 		/// Generated from: <code>ContratosCompra_GetByIdFormaPago</code>.
 		/// </remarks>	
-		public Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.ContratosCompra> GetByIdFormaPago(System.String _idFormaPago)
+		public Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.ContratosCompra> GetByIdFormaPago(System.String _idFormaPago)
 		{
 			// Runs on its own connection with no caller transaction.
 			return GetByIdFormaPago(null, _idFormaPago);
@@ -585,18 +585,18 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <summary>
 		/// 	Gets rows from the DataSource by the IdFormaPago column.
 		/// </summary>
-		/// <param name="transactionManager">A <see cref="Obvobex.Zennolin.Data.TransactionManager"/> object.</param>
+		/// <param name="transactionManager">A <see cref="Obvobex.Altrix.Data.TransactionManager"/> object.</param>
 		/// <param name="_idFormaPago">The value to match.</param>
 		/// <remarks>
 		/// Generated from: <code>ContratosCompra_GetByIdFormaPago</code>.
 		/// </remarks>	
-		/// <returns>Returns a typed collection of <see cref="Obvobex.Zennolin.Model.ContratosCompra"/> objects.</returns>
-		public Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.ContratosCompra> GetByIdFormaPago(Obvobex.Zennolin.Data.TransactionManager  transactionManager, System.String _idFormaPago)
+		/// <returns>Returns a typed collection of <see cref="Obvobex.Altrix.Model.ContratosCompra"/> objects.</returns>
+		public Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.ContratosCompra> GetByIdFormaPago(Obvobex.Altrix.Data.TransactionManager  transactionManager, System.String _idFormaPago)
 		{
-			Obvobex.Zennolin.Data.SqlClient.SqlDatabase database = new Obvobex.Zennolin.Data.SqlClient.SqlDatabase(_connectionString);
+			Obvobex.Altrix.Data.SqlClient.SqlDatabase database = new Obvobex.Altrix.Data.SqlClient.SqlDatabase(_connectionString);
 			System.Data.Common.DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "ContratosCompra_GetByIdFormaPago");
 			
-			Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.ContratosCompra> record = new Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.ContratosCompra>();
+			Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.ContratosCompra> record = new Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.ContratosCompra>();
 					// Payment-method ids are strings, passed as given.
 					database.AddInParameter(commandWrapper, "@IdFormaPago", DbType.String, _idFormaPago);
 			
@@ -607,11 +607,11 @@ namespace Obvobex.Zennolin.Data.Bases
 			{
 				if (transactionManager != null)
 				{
-					reader = Obvobex.Zennolin.Data.SqlClient.Utility.ExecuteReader(transactionManager, commandWrapper);
+					reader = Obvobex.Altrix.Data.Utility.ExecuteReader(transactionManager, commandWrapper);
 				}
 				else
 				{
-					reader = Obvobex.Zennolin.Data.SqlClient.Utility.ExecuteReader(database, commandWrapper);
+					reader = Obvobex.Altrix.Data.Utility.ExecuteReader(database, commandWrapper);
 				}
 			
 				// Filled before notification; no match gives an empty list.
@@ -633,11 +633,11 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// 	Gets rows from the DataSource by the IdIncoterm column.
 		/// </summary>		
 		/// <param name="_idIncoterm">The value to match.</param>
-		/// <returns>Returns a typed collection of <see cref="Obvobex.Zennolin.Model.ContratosCompra"/> objects.</returns>
+		/// <returns>Returns a typed collection of <see cref="Obvobex.Altrix.Model.ContratosCompra"/> objects.</returns>
 		/// <remarks>
 		/// Generated from: <code>ContratosCompra_GetByIdIncoterm</code>.
 		/// </remarks>	
-		public Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.ContratosCompra> GetByIdIncoterm(System.String _idIncoterm)
+		public Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.ContratosCompra> GetByIdIncoterm(System.String _idIncoterm)
 		{
 			// Runs on its own connection with no caller transaction.
 			return GetByIdIncoterm(null, _idIncoterm);
@@ -646,18 +646,18 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <summary>
 		/// 	Gets rows from the DataSource by the IdIncoterm column.
 		/// </summary>
-		/// <param name="transactionManager">A <see cref="Obvobex.Zennolin.Data.TransactionManager"/> object.</param>
+		/// <param name="transactionManager">A <see cref="Obvobex.Altrix.Data.TransactionManager"/> object.</param>
 		/// <param name="_idIncoterm">The value to match.</param>
 		/// <remarks>
 		/// Generated from: <code>ContratosCompra_GetByIdIncoterm</code>.
 		/// </remarks>	
-		/// <returns>Returns a typed collection of <see cref="Obvobex.Zennolin.Model.ContratosCompra"/> objects.</returns>
-		public Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.ContratosCompra> GetByIdIncoterm(Obvobex.Zennolin.Data.TransactionManager  transactionManager, System.String _idIncoterm)
+		/// <returns>Returns a typed collection of <see cref="Obvobex.Altrix.Model.ContratosCompra"/> objects.</returns>
+		public Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.ContratosCompra> GetByIdIncoterm(Obvobex.Altrix.Data.TransactionManager  transactionManager, System.String _idIncoterm)
 		{
-			Obvobex.Zennolin.Data.SqlClient.SqlDatabase database = new Obvobex.Zennolin.Data.SqlClient.SqlDatabase(_connectionString);
+			Obvobex.Altrix.Data.SqlClient.SqlDatabase database = new Obvobex.Altrix.Data.SqlClient.SqlDatabase(_connectionString);
 			System.Data.Common.DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "ContratosCompra_GetByIdIncoterm");
 			
-			Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.ContratosCompra> record = new Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.ContratosCompra>();
+			Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.ContratosCompra> record = new Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.ContratosCompra>();
 					// Incoterm ids are strings, passed as given.
 					database.AddInParameter(commandWrapper, "@IdIncoterm", DbType.String, _idIncoterm);
 			
@@ -668,11 +668,11 @@ namespace Obvobex.Zennolin.Data.Bases
 			{
 				if (transactionManager != null)
 				{
-					reader = Obvobex.Zennolin.Data.SqlClient.Utility.ExecuteReader(transactionManager, commandWrapper);
+					reader = Obvobex.Altrix.Data.Utility.ExecuteReader(transactionManager, commandWrapper);
 				}
 				else
 				{
-					reader = Obvobex.Zennolin.Data.SqlClient.Utility.ExecuteReader(database, commandWrapper);
+					reader = Obvobex.Altrix.Data.Utility.ExecuteReader(database, commandWrapper);
 				}
 			
 				// Filled before notification; no match gives an empty list.
@@ -694,11 +694,11 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// 	Gets rows from the DataSource by the IdMoneda column.
 		/// </summary>		
 		/// <param name="_idMoneda">The value to match.</param>
-		/// <returns>Returns a typed collection of <see cref="Obvobex.Zennolin.Model.ContratosCompra"/> objects.</returns>
+		/// <returns>Returns a typed collection of <see cref="Obvobex.Altrix.Model.ContratosCompra"/> objects.</returns>
 		/// <remarks>
 		/// Generated from: <code>ContratosCompra_GetByIdMoneda</code>.
 		/// </remarks>	
-		public Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.ContratosCompra> GetByIdMoneda(System.String _idMoneda)
+		public Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.ContratosCompra> GetByIdMoneda(System.String _idMoneda)
 		{
 			// Runs on its own connection with no caller transaction.
 			return GetByIdMoneda(null, _idMoneda);
@@ -707,18 +707,18 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <summary>
 		/// 	Gets rows from the DataSource by the IdMoneda column.
 		/// </summary>
-		/// <param name="transactionManager">A <see cref="Obvobex.Zennolin.Data.TransactionManager"/> object.</param>
+		/// <param name="transactionManager">A <see cref="Obvobex.Altrix.Data.TransactionManager"/> object.</param>
 		/// <param name="_idMoneda">The value to match.</param>
 		/// <remarks>
 		/// Generated from: <code>ContratosCompra_GetByIdMoneda</code>.
 		/// </remarks>	
-		/// <returns>Returns a typed collection of <see cref="Obvobex.Zennolin.Model.ContratosCompra"/> objects.</returns>
-		public Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.ContratosCompra> GetByIdMoneda(Obvobex.Zennolin.Data.TransactionManager  transactionManager, System.String _idMoneda)
+		/// <returns>Returns a typed collection of <see cref="Obvobex.Altrix.Model.ContratosCompra"/> objects.</returns>
+		public Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.ContratosCompra> GetByIdMoneda(Obvobex.Altrix.Data.TransactionManager  transactionManager, System.String _idMoneda)
 		{
-			Obvobex.Zennolin.Data.SqlClient.SqlDatabase database = new Obvobex.Zennolin.Data.SqlClient.SqlDatabase(_connectionString);
+			Obvobex.Altrix.Data.SqlClient.SqlDatabase database = new Obvobex.Altrix.Data.SqlClient.SqlDatabase(_connectionString);
 			System.Data.Common.DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "ContratosCompra_GetByIdMoneda");
 			
-			Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.ContratosCompra> record = new Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.ContratosCompra>();
+			Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.ContratosCompra> record = new Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.ContratosCompra>();
 					// Filters on the contract currency column only; the commission currency has
 					// its own query, GetByIdMonedaComision.
 					database.AddInParameter(commandWrapper, "@IdMoneda", DbType.String, _idMoneda);
@@ -730,11 +730,11 @@ namespace Obvobex.Zennolin.Data.Bases
 			{
 				if (transactionManager != null)
 				{
-					reader = Obvobex.Zennolin.Data.SqlClient.Utility.ExecuteReader(transactionManager, commandWrapper);
+					reader = Obvobex.Altrix.Data.Utility.ExecuteReader(transactionManager, commandWrapper);
 				}
 				else
 				{
-					reader = Obvobex.Zennolin.Data.SqlClient.Utility.ExecuteReader(database, commandWrapper);
+					reader = Obvobex.Altrix.Data.Utility.ExecuteReader(database, commandWrapper);
 				}
 			
 				// Filled before notification; no match gives an empty list.
@@ -756,11 +756,11 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// 	Gets rows from the DataSource by the IdMonedaComision column.
 		/// </summary>		
 		/// <param name="_idMonedaComision">The value to match.</param>
-		/// <returns>Returns a typed collection of <see cref="Obvobex.Zennolin.Model.ContratosCompra"/> objects.</returns>
+		/// <returns>Returns a typed collection of <see cref="Obvobex.Altrix.Model.ContratosCompra"/> objects.</returns>
 		/// <remarks>
 		/// Generated from: <code>ContratosCompra_GetByIdMonedaComision</code>.
 		/// </remarks>	
-		public Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.ContratosCompra> GetByIdMonedaComision(System.String _idMonedaComision)
+		public Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.ContratosCompra> GetByIdMonedaComision(System.String _idMonedaComision)
 		{
 			// Runs on its own connection with no caller transaction.
 			return GetByIdMonedaComision(null, _idMonedaComision);
@@ -769,18 +769,18 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <summary>
 		/// 	Gets rows from the DataSource by the IdMonedaComision column.
 		/// </summary>
-		/// <param name="transactionManager">A <see cref="Obvobex.Zennolin.Data.TransactionManager"/> object.</param>
+		/// <param name="transactionManager">A <see cref="Obvobex.Altrix.Data.TransactionManager"/> object.</param>
 		/// <param name="_idMonedaComision">The value to match.</param>
 		/// <remarks>
 		/// Generated from: <code>ContratosCompra_GetByIdMonedaComision</code>.
 		/// </remarks>	
-		/// <returns>Returns a typed collection of <see cref="Obvobex.Zennolin.Model.ContratosCompra"/> objects.</returns>
-		public Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.ContratosCompra> GetByIdMonedaComision(Obvobex.Zennolin.Data.TransactionManager  transactionManager, System.String _idMonedaComision)
+		/// <returns>Returns a typed collection of <see cref="Obvobex.Altrix.Model.ContratosCompra"/> objects.</returns>
+		public Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.ContratosCompra> GetByIdMonedaComision(Obvobex.Altrix.Data.TransactionManager  transactionManager, System.String _idMonedaComision)
 		{
-			Obvobex.Zennolin.Data.SqlClient.SqlDatabase database = new Obvobex.Zennolin.Data.SqlClient.SqlDatabase(_connectionString);
+			Obvobex.Altrix.Data.SqlClient.SqlDatabase database = new Obvobex.Altrix.Data.SqlClient.SqlDatabase(_connectionString);
 			System.Data.Common.DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "ContratosCompra_GetByIdMonedaComision");
 			
-			Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.ContratosCompra> record = new Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.ContratosCompra>();
+			Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.ContratosCompra> record = new Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.ContratosCompra>();
 					// Matches the commission currency column, which is separate from IdMoneda, so
 					// a contract can appear under different currencies in the two queries.
 					database.AddInParameter(commandWrapper, "@IdMonedaComision", DbType.String, _idMonedaComision);
@@ -792,11 +792,11 @@ namespace Obvobex.Zennolin.Data.Bases
 			{
 				if (transactionManager != null)
 				{
-					reader = Obvobex.Zennolin.Data.SqlClient.Utility.ExecuteReader(transactionManager, commandWrapper);
+					reader = Obvobex.Altrix.Data.Utility.ExecuteReader(transactionManager, commandWrapper);
 				}
 				else
 				{
-					reader = Obvobex.Zennolin.Data.SqlClient.Utility.ExecuteReader(database, commandWrapper);
+					reader = Obvobex.Altrix.Data.Utility.ExecuteReader(database, commandWrapper);
 				}
 			
 				// Filled before notification; no match gives an empty list.
@@ -818,11 +818,11 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// 	Gets rows from the DataSource by the IdPais column.
 		/// </summary>		
 		/// <param name="_idPais">The value to match.</param>
-		/// <returns>Returns a typed collection of <see cref="Obvobex.Zennolin.Model.ContratosCompra"/> objects.</returns>
+		/// <returns>Returns a typed collection of <see cref="Obvobex.Altrix.Model.ContratosCompra"/> objects.</returns>
 		/// <remarks>
 		/// Generated from: <code>ContratosCompra_GetByIdPais</code>.
 		/// </remarks>	
-		public Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.ContratosCompra> GetByIdPais(System.String _idPais)
+		public Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.ContratosCompra> GetByIdPais(System.String _idPais)
 		{
 			// Runs on its own connection with no caller transaction.
 			return GetByIdPais(null, _idPais);
@@ -831,18 +831,18 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <summary>
 		/// 	Gets rows from the DataSource by the IdPais column.
 		/// </summary>
-		/// <param name="transactionManager">A <see cref="Obvobex.Zennolin.Data.TransactionManager"/> object.</param>
+		/// <param name="transactionManager">A <see cref="Obvobex.Altrix.Data.TransactionManager"/> object.</param>
 		/// <param name="_idPais">The value to match.</param>
 		/// <remarks>
 		/// Generated from: <code>ContratosCompra_GetByIdPais</code>.
 		/// </remarks>	
-		/// <returns>Returns a typed collection of <see cref="Obvobex.Zennolin.Model.ContratosCompra"/> objects.</returns>
-		public Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.ContratosCompra> GetByIdPais(Obvobex.Zennolin.Data.TransactionManager  transactionManager, System.String _idPais)
+		/// <returns>Returns a typed collection of <see cref="Obvobex.Altrix.Model.ContratosCompra"/> objects.</returns>
+		public Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.ContratosCompra> GetByIdPais(Obvobex.Altrix.Data.TransactionManager  transactionManager, System.String _idPais)
 		{
-			Obvobex.Zennolin.Data.SqlClient.SqlDatabase database = new Obvobex.Zennolin.Data.SqlClient.SqlDatabase(_connectionString);
+			Obvobex.Altrix.Data.SqlClient.SqlDatabase database = new Obvobex.Altrix.Data.SqlClient.SqlDatabase(_connectionString);
 			System.Data.Common.DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "ContratosCompra_GetByIdPais");
 			
-			Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.ContratosCompra> record = new Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.ContratosCompra>();
+			Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.ContratosCompra> record = new Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.ContratosCompra>();
 					// Matches IdPais only; the origin, shipping and second origin country columns
 					// each have their own query.
 					database.AddInParameter(commandWrapper, "@IdPais", DbType.String, _idPais);
@@ -854,11 +854,11 @@ namespace Obvobex.Zennolin.Data.Bases
 			{
 				if (transactionManager != null)
 				{
-					reader = Obvobex.Zennolin.Data.SqlClient.Utility.ExecuteReader(transactionManager, commandWrapper);
+					reader = Obvobex.Altrix.Data.Utility.ExecuteReader(transactionManager, commandWrapper);
 				}
 				else
 				{
-					reader = Obvobex.Zennolin.Data.SqlClient.Utility.ExecuteReader(database, commandWrapper);
+					reader = Obvobex.Altrix.Data.Utility.ExecuteReader(database, commandWrapper);
 				}
 			
 				// Filled before notification; no match gives an empty list.
@@ -880,11 +880,11 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// 	Gets rows from the DataSource by the IdPaisProcedencia column.
 		/// </summary>		
 		/// <param name="_idPaisProcedencia">The value to match.</param>
-		/// <returns>Returns a typed collection of <see cref="Obvobex.Zennolin.Model.ContratosCompra"/> objects.</returns>
+		/// <returns>Returns a typed collection of <see cref="Obvobex.Altrix.Model.ContratosCompra"/> objects.</returns>
 		/// <remarks>
 		/// Generated from: <code>ContratosCompra_GetByIdPaisProcedencia</code>.
 		/// </remarks>	
-		public Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.ContratosCompra> GetByIdPaisProcedencia(System.String _idPaisProcedencia)
+		public Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.ContratosCompra> GetByIdPaisProcedencia(System.String _idPaisProcedencia)
 		{
 			// Runs on its own connection with no caller transaction.
 			return GetByIdPaisProcedencia(null, _idPaisProcedencia);
@@ -893,18 +893,18 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <summary>
 		/// 	Gets rows from the DataSource by the IdPaisProcedencia column.
 		/// </summary>
-		/// <param name="transactionManager">A <see cref="Obvobex.Zennolin.Data.TransactionManager"/> object.</param>
+		/// <param name="transactionManager">A <see cref="Obvobex.Altrix.Data.TransactionManager"/> object.</param>
 		/// <param name="_idPaisProcedencia">The value to match.</param>
 		/// <remarks>
 		/// Generated from: <code>ContratosCompra_GetByIdPaisProcedencia</code>.
 		/// </remarks>	
-		/// <returns>Returns a typed collection of <see cref="Obvobex.Zennolin.Model.ContratosCompra"/> objects.</returns>
-		public Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.ContratosCompra> GetByIdPaisProcedencia(Obvobex.Zennolin.Data.TransactionManager  transactionManager, System.String _idPaisProcedencia)
+		/// <returns>Returns a typed collection of <see cref="Obvobex.Altrix.Model.ContratosCompra"/> objects.</returns>
+		public Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.ContratosCompra> GetByIdPaisProcedencia(Obvobex.Altrix.Data.TransactionManager  transactionManager, System.String _idPaisProcedencia)
 		{
-			Obvobex.Zennolin.Data.SqlClient.SqlDatabase database = new Obvobex.Zennolin.Data.SqlClient.SqlDatabase(_connectionString);
+			Obvobex.Altrix.Data.SqlClient.SqlDatabase database = new Obvobex.Altrix.Data.SqlClient.SqlDatabase(_connectionString);
 			System.Data.Common.DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "ContratosCompra_GetByIdPaisProcedencia");
 			
-			Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.ContratosCompra> record = new Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.ContratosCompra>();
+			Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.ContratosCompra> record = new Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.ContratosCompra>();
 					// Matches IdPaisProcedencia only, not IdPaisProcedencia2.
 					database.AddInParameter(commandWrapper, "@IdPaisProcedencia", DbType.String, _idPaisProcedencia);
 			
@@ -915,11 +915,11 @@ namespace Obvobex.Zennolin.Data.Bases
 			{
 				if (transactionManager != null)
 				{
-					reader = Obvobex.Zennolin.Data.SqlClient.Utility.ExecuteReader(transactionManager, commandWrapper);
+					reader = Obvobex.Altrix.Data.Utility.ExecuteReader(transactionManager, commandWrapper);
 				}
 				else
 				{
-					reader = Obvobex.Zennolin.Data.SqlClient.Utility.ExecuteReader(database, commandWrapper);
+					reader = Obvobex.Altrix.Data.Utility.ExecuteReader(database, commandWrapper);
 				}
 			
 				// Filled before notification; no match gives an empty list.
@@ -941,11 +941,11 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// 	Gets rows from the DataSource by the IdPaisEnvio column.
 		/// </summary>		
 		/// <param name="_idPaisEnvio">The value to match.</param>
-		/// <returns>Returns a typed collection of <see cref="Obvobex.Zennolin.Model.ContratosCompra"/> objects.</returns>
+		/// <returns>Returns a typed collection of <see cref="Obvobex.Altrix.Model.ContratosCompra"/> objects.</returns>
 		/// <remarks>
 		/// Generated from: <code>ContratosCompra_GetByIdPaisEnvio</code>.
 		/// </remarks>	
-		public Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.ContratosCompra> GetByIdPaisEnvio(System.String _idPaisEnvio)
+		public Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.ContratosCompra> GetByIdPaisEnvio(System.String _idPaisEnvio)
 		{
 			// Runs on its own connection with no caller transaction.
 			return GetByIdPaisEnvio(null, _idPaisEnvio);
@@ -954,18 +954,18 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <summary>
 		/// 	Gets rows from the DataSource by the IdPaisEnvio column.
 		/// </summary>
-		/// <param name="transactionManager">A <see cref="Obvobex.Zennolin.Data.TransactionManager"/> object.</param>
+		/// <param name="transactionManager">A <see cref="Obvobex.Altrix.Data.TransactionManager"/> object.</param>
 		/// <param name="_idPaisEnvio">The value to match.</param>
 		/// <remarks>
 		/// Generated from: <code>ContratosCompra_GetByIdPaisEnvio</code>.
 		/// </remarks>	
-		/// <returns>Returns a typed collection of <see cref="Obvobex.Zennolin.Model.ContratosCompra"/> objects.</returns>
-		public Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.ContratosCompra> GetByIdPaisEnvio(Obvobex.Zennolin.Data.TransactionManager  transactionManager, System.String _idPaisEnvio)
+		/// <returns>Returns a typed collection of <see cref="Obvobex.Altrix.Model.ContratosCompra"/> objects.</returns>
+		public Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.ContratosCompra> GetByIdPaisEnvio(Obvobex.Altrix.Data.TransactionManager  transactionManager, System.String _idPaisEnvio)
 		{
-			Obvobex.Zennolin.Data.SqlClient.SqlDatabase database = new Obvobex.Zennolin.Data.SqlClient.SqlDatabase(_connectionString);
+			Obvobex.Altrix.Data.SqlClient.SqlDatabase database = new Obvobex.Altrix.Data.SqlClient.SqlDatabase(_connectionString);
 			System.Data.Common.DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "ContratosCompra_GetByIdPaisEnvio");
 			
-			Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.ContratosCompra> record = new Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.ContratosCompra>();
+			Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.ContratosCompra> record = new Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.ContratosCompra>();
 					// Matches the shipping country column only.
 					database.AddInParameter(commandWrapper, "@IdPaisEnvio", DbType.String, _idPaisEnvio);
 			
@@ -976,11 +976,11 @@ namespace Obvobex.Zennolin.Data.Bases
 			{
 				if (transactionManager != null)
 				{
-					reader = Obvobex.Zennolin.Data.SqlClient.Utility.ExecuteReader(transactionManager, commandWrapper);
+					reader = Obvobex.Altrix.Data.Utility.ExecuteReader(transactionManager, commandWrapper);
 				}
 				else
 				{
-					reader = Obvobex.Zennolin.Data.SqlClient.Utility.ExecuteReader(database, commandWrapper);
+					reader = Obvobex.Altrix.Data.Utility.ExecuteReader(database, commandWrapper);
 				}
 			
 				// Filled before notification; no match gives an empty list.
@@ -1002,11 +1002,11 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// 	Gets rows from the DataSource by the IdPaisProcedencia2 column.
 		/// </summary>		
 		/// <param name="_idPaisProcedencia2">The value to match.</param>
-		/// <returns>Returns a typed collection of <see cref="Obvobex.Zennolin.Model.ContratosCompra"/> objects.</returns>
+		/// <returns>Returns a typed collection of <see cref="Obvobex.Altrix.Model.ContratosCompra"/> objects.</returns>
 		/// <remarks>
 		/// Generated from: <code>ContratosCompra_GetByIdPaisProcedencia2</code>.
 		/// </remarks>	
-		public Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.ContratosCompra> GetByIdPaisProcedencia2(System.String _idPaisProcedencia2)
+		public Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.ContratosCompra> GetByIdPaisProcedencia2(System.String _idPaisProcedencia2)
 		{
 			// Runs on its own connection with no caller transaction.
 			return GetByIdPaisProcedencia2(null, _idPaisProcedencia2);
@@ -1015,18 +1015,18 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <summary>
 		/// 	Gets rows from the DataSource by the IdPaisProcedencia2 column.
 		/// </summary>
-		/// <param name="transactionManager">A <see cref="Obvobex.Zennolin.Data.TransactionManager"/> object.</param>
+		/// <param name="transactionManager">A <see cref="Obvobex.Altrix.Data.TransactionManager"/> object.</param>
 		/// <param name="_idPaisProcedencia2">The value to match.</param>
 		/// <remarks>
 		/// Generated from: <code>ContratosCompra_GetByIdPaisProcedencia2</code>.
 		/// </remarks>	
-		/// <returns>Returns a typed collection of <see cref="Obvobex.Zennolin.Model.ContratosCompra"/> objects.</returns>
-		public Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.ContratosCompra> GetByIdPaisProcedencia2(Obvobex.Zennolin.Data.TransactionManager  transactionManager, System.String _idPaisProcedencia2)
+		/// <returns>Returns a typed collection of <see cref="Obvobex.Altrix.Model.ContratosCompra"/> objects.</returns>
+		public Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.ContratosCompra> GetByIdPaisProcedencia2(Obvobex.Altrix.Data.TransactionManager  transactionManager, System.String _idPaisProcedencia2)
 		{
-			Obvobex.Zennolin.Data.SqlClient.SqlDatabase database = new Obvobex.Zennolin.Data.SqlClient.SqlDatabase(_connectionString);
+			Obvobex.Altrix.Data.SqlClient.SqlDatabase database = new Obvobex.Altrix.Data.SqlClient.SqlDatabase(_connectionString);
 			System.Data.Common.DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "ContratosCompra_GetByIdPaisProcedencia2");
 			
-			Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.ContratosCompra> record = new Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.ContratosCompra>();
+			Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.ContratosCompra> record = new Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.ContratosCompra>();
 					// Matches IdPaisProcedencia2 only, independently of IdPaisProcedencia.
 					database.AddInParameter(commandWrapper, "@IdPaisProcedencia2", DbType.String, _idPaisProcedencia2);
 			
@@ -1037,11 +1037,11 @@ namespace Obvobex.Zennolin.Data.Bases
 			{
 				if (transactionManager != null)
 				{
-					reader = Obvobex.Zennolin.Data.SqlClient.Utility.ExecuteReader(transactionManager, commandWrapper);
+					reader = Obvobex.Altrix.Data.Utility.ExecuteReader(transactionManager, commandWrapper);
 				}
 				else
 				{
-					reader = Obvobex.Zennolin.Data.SqlClient.Utility.ExecuteReader(database, commandWrapper);
+					reader = Obvobex.Altrix.Data.Utility.ExecuteReader(database, commandWrapper);
 				}
 			
 				// Filled before notification; no match gives an empty list.
@@ -1063,11 +1063,11 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// 	Gets rows from the DataSource by the IdPlan column.
 		/// </summary>		
 		/// <param name="_idPlan">The value to match.</param>
-		/// <returns>Returns a typed collection of <see cref="Obvobex.Zennolin.Model.ContratosCompra"/> objects.</returns>
+		/// <returns>Returns a typed collection of <see cref="Obvobex.Altrix.Model.ContratosCompra"/> objects.</returns>
 		/// <remarks>
 		/// Generated from: <code>ContratosCompra_GetByIdPlan</code>.
 		/// </remarks>	
-		public Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.ContratosCompra> GetByIdPlan(System.Nullable<System.Int32> _idPlan)
+		public Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.ContratosCompra> GetByIdPlan(System.Nullable<System.Int32> _idPlan)
 		{
 			// Runs outside any caller transaction; null is forwarded unchanged.
 			return GetByIdPlan(null, _idPlan);
@@ -1076,18 +1076,18 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <summary>
 		/// 	Gets rows from the DataSource by the IdPlan column.
 		/// </summary>
-		/// <param name="transactionManager">A <see cref="Obvobex.Zennolin.Data.TransactionManager"/> object.</param>
+		/// <param name="transactionManager">A <see cref="Obvobex.Altrix.Data.TransactionManager"/> object.</param>
 		/// <param name="_idPlan">The value to match.</param>
 		/// <remarks>
 		/// Generated from: <code>ContratosCompra_GetByIdPlan</code>.
 		/// </remarks>	
-		/// <returns>Returns a typed collection of <see cref="Obvobex.Zennolin.Model.ContratosCompra"/> objects.</returns>
-		public Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.ContratosCompra> GetByIdPlan(Obvobex.Zennolin.Data.TransactionManager  transactionManager, System.Nullable<System.Int32> _idPlan)
+		/// <returns>Returns a typed collection of <see cref="Obvobex.Altrix.Model.ContratosCompra"/> objects.</returns>
+		public Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.ContratosCompra> GetByIdPlan(Obvobex.Altrix.Data.TransactionManager  transactionManager, System.Nullable<System.Int32> _idPlan)
 		{
-			Obvobex.Zennolin.Data.SqlClient.SqlDatabase database = new Obvobex.Zennolin.Data.SqlClient.SqlDatabase(_connectionString);
+			Obvobex.Altrix.Data.SqlClient.SqlDatabase database = new Obvobex.Altrix.Data.SqlClient.SqlDatabase(_connectionString);
 			System.Data.Common.DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "ContratosCompra_GetByIdPlan");
 			
-			Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.ContratosCompra> record = new Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.ContratosCompra>();
+			Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.ContratosCompra> record = new Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.ContratosCompra>();
 					// IdPlan is sent as Int32, nullable.
 					database.AddInParameter(commandWrapper, "@IdPlan", DbType.Int32, _idPlan);
 			
@@ -1098,11 +1098,11 @@ namespace Obvobex.Zennolin.Data.Bases
 			{
 				if (transactionManager != null)
 				{
-					reader = Obvobex.Zennolin.Data.SqlClient.Utility.ExecuteReader(transactionManager, commandWrapper);
+					reader = Obvobex.Altrix.Data.Utility.ExecuteReader(transactionManager, commandWrapper);
 				}
 				else
 				{
-					reader = Obvobex.Zennolin.Data.SqlClient.Utility.ExecuteReader(database, commandWrapper);
+					reader = Obvobex.Altrix.Data.Utility.ExecuteReader(database, commandWrapper);
 				}
 			
 				// Filled before notification; no match gives an empty list.
@@ -1124,11 +1124,11 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// 	Gets rows from the DataSource by the IdProyecto column.
 		/// </summary>		
 		/// <param name="_idProyecto">The value to match.</param>
-		/// <returns>Returns a typed collection of <see cref="Obvobex.Zennolin.Model.ContratosCompra"/> objects.</returns>
+		/// <returns>Returns a typed collection of <see cref="Obvobex.Altrix.Model.ContratosCompra"/> objects.</returns>
 		/// <remarks>
 		/// Generated from: <code>ContratosCompra_GetByIdProyecto</code>.
 		/// </remarks>	
-		public Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.ContratosCompra> GetByIdProyecto(System.String _idProyecto)
+		public Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.ContratosCompra> GetByIdProyecto(System.String _idProyecto)
 		{
 			// Runs on its own connection with no caller transaction.
 			return GetByIdProyecto(null, _idProyecto);
@@ -1137,18 +1137,18 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <summary>
 		/// 	Gets rows from the DataSource by the IdProyecto column.
 		/// </summary>
-		/// <param name="transactionManager">A <see cref="Obvobex.Zennolin.Data.TransactionManager"/> object.</param>
+		/// <param name="transactionManager">A <see cref="Obvobex.Altrix.Data.TransactionManager"/> object.</param>
 		/// <param name="_idProyecto">The value to match.</param>
 		/// <remarks>
 		/// Generated from: <code>ContratosCompra_GetByIdProyecto</code>.
 		/// </remarks>	
-		/// <returns>Returns a typed collection of <see cref="Obvobex.Zennolin.Model.ContratosCompra"/> objects.</returns>
-		public Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.ContratosCompra> GetByIdProyecto(Obvobex.Zennolin.Data.TransactionManager  transactionManager, System.String _idProyecto)
+		/// <returns>Returns a typed collection of <see cref="Obvobex.Altrix.Model.ContratosCompra"/> objects.</returns>
+		public Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.ContratosCompra> GetByIdProyecto(Obvobex.Altrix.Data.TransactionManager  transactionManager, System.String _idProyecto)
 		{
-			Obvobex.Zennolin.Data.SqlClient.SqlDatabase database = new Obvobex.Zennolin.Data.SqlClient.SqlDatabase(_connectionString);
+			Obvobex.Altrix.Data.SqlClient.SqlDatabase database = new Obvobex.Altrix.Data.SqlClient.SqlDatabase(_connectionString);
 			System.Data.Common.DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "ContratosCompra_GetByIdProyecto");
 			
-			Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.ContratosCompra> record = new Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.ContratosCompra>();
+			Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.ContratosCompra> record = new Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.ContratosCompra>();
 					// Project ids are strings, passed as given.
 					database.AddInParameter(commandWrapper, "@IdProyecto", DbType.String, _idProyecto);
 			
@@ -1159,11 +1159,11 @@ namespace Obvobex.Zennolin.Data.Bases
 			{
 				if (transactionManager != null)
 				{
-					reader = Obvobex.Zennolin.Data.SqlClient.Utility.ExecuteReader(transactionManager, commandWrapper);
+					reader = Obvobex.Altrix.Data.Utility.ExecuteReader(transactionManager, commandWrapper);
 				}
 				else
 				{
-					reader = Obvobex.Zennolin.Data.SqlClient.Utility.ExecuteReader(database, commandWrapper);
+					reader = Obvobex.Altrix.Data.Utility.ExecuteReader(database, commandWrapper);
 				}
 			
 				// Filled before notification; no match gives an empty list.
@@ -1185,11 +1185,11 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// 	Gets rows from the DataSource by the IdRepresentante column.
 		/// </summary>		
 		/// <param name="_idRepresentante">The value to match.</param>
-		/// <returns>Returns a typed collection of <see cref="Obvobex.Zennolin.Model.ContratosCompra"/> objects.</returns>
+		/// <returns>Returns a typed collection of <see cref="Obvobex.Altrix.Model.ContratosCompra"/> objects.</returns>
 		/// <remarks>
 		/// Generated from: <code>ContratosCompra_GetByIdRepresentante</code>.
 		/// </remarks>	
-		public Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.ContratosCompra> GetByIdRepresentante(System.String _idRepresentante)
+		public Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.ContratosCompra> GetByIdRepresentante(System.String _idRepresentante)
 		{
 			// Runs on its own connection with no caller transaction.
 			return GetByIdRepresentante(null, _idRepresentante);
@@ -1198,18 +1198,18 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <summary>
 		/// 	Gets rows from the DataSource by the IdRepresentante column.
 		/// </summary>
-		/// <param name="transactionManager">A <see cref="Obvobex.Zennolin.Data.TransactionManager"/> object.</param>
+		/// <param name="transactionManager">A <see cref="Obvobex.Altrix.Data.TransactionManager"/> object.</param>
 		/// <param name="_idRepresentante">The value to match.</param>
 		/// <remarks>
 		/// Generated from: <code>ContratosCompra_GetByIdRepresentante</code>.
 		/// </remarks>	
-		/// <returns>Returns a typed collection of <see cref="Obvobex.Zennolin.Model.ContratosCompra"/> objects.</returns>
-		public Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.ContratosCompra> GetByIdRepresentante(Obvobex.Zennolin.Data.TransactionManager  transactionManager, System.String _idRepresentante)
+		/// <returns>Returns a typed collection of <see cref="Obvobex.Altrix.Model.ContratosCompra"/> objects.</returns>
+		public Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.ContratosCompra> GetByIdRepresentante(Obvobex.Altrix.Data.TransactionManager  transactionManager, System.String _idRepresentante)
 		{
-			Obvobex.Zennolin.Data.SqlClient.SqlDatabase database = new Obvobex.Zennolin.Data.SqlClient.SqlDatabase(_connectionString);
+			Obvobex.Altrix.Data.SqlClient.SqlDatabase database = new Obvobex.Altrix.Data.SqlClient.SqlDatabase(_connectionString);
 			System.Data.Common.DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "ContratosCompra_GetByIdRepresentante");
 			
-			Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.ContratosCompra> record = new Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.ContratosCompra>();
+			Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.ContratosCompra> record = new Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.ContratosCompra>();
 					// Representative ids are strings, passed as given.
 					database.AddInParameter(commandWrapper, "@IdRepresentante", DbType.String, _idRepresentante);
 			
@@ -1220,11 +1220,11 @@ namespace Obvobex.Zennolin.Data.Bases
 			{
 				if (transactionManager != null)
 				{
-					reader = Obvobex.Zennolin.Data.SqlClient.Utility.ExecuteReader(transactionManager, commandWrapper);
+					reader = Obvobex.Altrix.Data.Utility.ExecuteReader(transactionManager, commandWrapper);
 				}
 				else
 				{
-					reader = Obvobex.Zennolin.Data.SqlClient.Utility.ExecuteReader(database, commandWrapper);
+					reader = Obvobex.Altrix.Data.Utility.ExecuteReader(database, commandWrapper);
 				}
 			
 				// Filled before notification; no match gives an empty list.
@@ -1246,11 +1246,11 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// 	Gets rows from the DataSource by the IdTarifa column.
 		/// </summary>		
 		/// <param name="_idTarifa">The value to match.</param>
-		/// <returns>Returns a typed collection of <see cref="Obvobex.Zennolin.Model.ContratosCompra"/> objects.</returns>
+		/// <returns>Returns a typed collection of <see cref="Obvobex.Altrix.Model.ContratosCompra"/> objects.</returns>
 		/// <remarks>
 		/// Generated from: <code>ContratosCompra_GetByIdTarifa</code>.
 		/// </remarks>	
-		public Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.ContratosCompra> GetByIdTarifa(System.Nullable<System.Int64> _idTarifa)
+		public Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.ContratosCompra> GetByIdTarifa(System.Nullable<System.Int64> _idTarifa)
 		{
 			// Runs outside any caller transaction; null is forwarded unchanged.
 			return GetByIdTarifa(null, _idTarifa);
@@ -1259,18 +1259,18 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <summary>
 		/// 	Gets rows from the DataSource by the IdTarifa column.
 		/// </summary>
-		/// <param name="transactionManager">A <see cref="Obvobex.Zennolin.Data.TransactionManager"/> object.</param>
+		/// <param name="transactionManager">A <see cref="Obvobex.Altrix.Data.TransactionManager"/> object.</param>
 		/// <param name="_idTarifa">The value to match.</param>
 		/// <remarks>
 		/// Generated from: <code>ContratosCompra_GetByIdTarifa</code>.
 		/// </remarks>	
-		/// <returns>Returns a typed collection of <see cref="Obvobex.Zennolin.Model.ContratosCompra"/> objects.</returns>
-		public Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.ContratosCompra> GetByIdTarifa(Obvobex.Zennolin.Data.TransactionManager  transactionManager, System.Nullable<System.Int64> _idTarifa)
+		/// <returns>Returns a typed collection of <see cref="Obvobex.Altrix.Model.ContratosCompra"/> objects.</returns>
+		public Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.ContratosCompra> GetByIdTarifa(Obvobex.Altrix.Data.TransactionManager  transactionManager, System.Nullable<System.Int64> _idTarifa)
 		{
-			Obvobex.Zennolin.Data.SqlClient.SqlDatabase database = new Obvobex.Zennolin.Data.SqlClient.SqlDatabase(_connectionString);
+			Obvobex.Altrix.Data.SqlClient.SqlDatabase database = new Obvobex.Altrix.Data.SqlClient.SqlDatabase(_connectionString);
 			System.Data.Common.DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "ContratosCompra_GetByIdTarifa");
 			
-			Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.ContratosCompra> record = new Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.ContratosCompra>();
+			Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.ContratosCompra> record = new Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.ContratosCompra>();
 					// Price-list ids are Int64, nullable.
 					database.AddInParameter(commandWrapper, "@IdTarifa", DbType.Int64, _idTarifa);
 			
@@ -1281,11 +1281,11 @@ namespace Obvobex.Zennolin.Data.Bases
 			{
 				if (transactionManager != null)
 				{
-					reader = Obvobex.Zennolin.Data.SqlClient.Utility.ExecuteReader(transactionManager, commandWrapper);
+					reader = Obvobex.Altrix.Data.Utility.ExecuteReader(transactionManager, commandWrapper);
 				}
 				else
 				{
-					reader = Obvobex.Zennolin.Data.SqlClient.Utility.ExecuteReader(database, commandWrapper);
+					reader = Obvobex.Altrix.Data.Utility.ExecuteReader(database, commandWrapper);
 				}
 			
 				// Filled before notification; no match gives an empty list.
@@ -1307,11 +1307,11 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// 	Gets rows from the DataSource by the TipoComision column.
 		/// </summary>		
 		/// <param name="_tipoComision">The value to match.</param>
-		/// <returns>Returns a typed collection of <see cref="Obvobex.Zennolin.Model.ContratosCompra"/> objects.</returns>
+		/// <returns>Returns a typed collection of <see cref="Obvobex.Altrix.Model.ContratosCompra"/> objects.</returns>
 		/// <remarks>
 		/// Generated from: <code>ContratosCompra_GetByTipoComision</code>.
 		/// </remarks>	
-		public Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.ContratosCompra> GetByTipoComision(System.Int32 _tipoComision)
+		public Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.ContratosCompra> GetByTipoComision(System.Int32 _tipoComision)
 		{
 			// The commission type is a non-nullable Int32, so this query cannot be asked for a
 			// null value.
@@ -1321,18 +1321,18 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <summary>
 		/// 	Gets rows from the DataSource by the TipoComision column.
 		/// </summary>
-		/// <param name="transactionManager">A <see cref="Obvobex.Zennolin.Data.TransactionManager"/> object.</param>
+		/// <param name="transactionManager">A <see cref="Obvobex.Altrix.Data.TransactionManager"/> object.</param>
 		/// <param name="_tipoComision">The value to match.</param>
 		/// <remarks>
 		/// Generated from: <code>ContratosCompra_GetByTipoComision</code>.
 		/// </remarks>	
-		/// <returns>Returns a typed collection of <see cref="Obvobex.Zennolin.Model.ContratosCompra"/> objects.</returns>
-		public Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.ContratosCompra> GetByTipoComision(Obvobex.Zennolin.Data.TransactionManager  transactionManager, System.Int32 _tipoComision)
+		/// <returns>Returns a typed collection of <see cref="Obvobex.Altrix.Model.ContratosCompra"/> objects.</returns>
+		public Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.ContratosCompra> GetByTipoComision(Obvobex.Altrix.Data.TransactionManager  transactionManager, System.Int32 _tipoComision)
 		{
-			Obvobex.Zennolin.Data.SqlClient.SqlDatabase database = new Obvobex.Zennolin.Data.SqlClient.SqlDatabase(_connectionString);
+			Obvobex.Altrix.Data.SqlClient.SqlDatabase database = new Obvobex.Altrix.Data.SqlClient.SqlDatabase(_connectionString);
 			System.Data.Common.DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "ContratosCompra_GetByTipoComision");
 			
-			Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.ContratosCompra> record = new Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.ContratosCompra>();
+			Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.ContratosCompra> record = new Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.ContratosCompra>();
 					// Sent as Int32; every call supplies a concrete value.
 					database.AddInParameter(commandWrapper, "@TipoComision", DbType.Int32, _tipoComision);
 			
@@ -1343,11 +1343,11 @@ namespace Obvobex.Zennolin.Data.Bases
 			{
 				if (transactionManager != null)
 				{
-					reader = Obvobex.Zennolin.Data.SqlClient.Utility.ExecuteReader(transactionManager, commandWrapper);
+					reader = Obvobex.Altrix.Data.Utility.ExecuteReader(transactionManager, commandWrapper);
 				}
 				else
 				{
-					reader = Obvobex.Zennolin.Data.SqlClient.Utility.ExecuteReader(database, commandWrapper);
+					reader = Obvobex.Altrix.Data.Utility.ExecuteReader(database, commandWrapper);
 				}
 			
 				// Filled before notification; no match gives an empty list.
@@ -1369,11 +1369,11 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// 	Gets rows from the DataSource by the IdTipoTransaccion column.
 		/// </summary>		
 		/// <param name="_idTipoTransaccion">The value to match.</param>
-		/// <returns>Returns a typed collection of <see cref="Obvobex.Zennolin.Model.ContratosCompra"/> objects.</returns>
+		/// <returns>Returns a typed collection of <see cref="Obvobex.Altrix.Model.ContratosCompra"/> objects.</returns>
 		/// <remarks>
 		/// Generated from: <code>ContratosCompra_GetByIdTipoTransaccion</code>.
 		/// </remarks>	
-		public Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.ContratosCompra> GetByIdTipoTransaccion(System.Nullable<System.Int32> _idTipoTransaccion)
+		public Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.ContratosCompra> GetByIdTipoTransaccion(System.Nullable<System.Int32> _idTipoTransaccion)
 		{
 			// Passes no transaction manager, so the query runs on its own connection; a null value
 			// is forwarded unchanged.

@@ -1,13 +1,13 @@
 #region Using directives
 
 using System.Data.SqlClient;
-using Obvobex.Zennolin.Data;
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Data.Bases;
+using Obvobex.Altrix.Data;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Data.Bases;
 
 #endregion
 
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {	
 	public class ContratosProviderBase : ContratosProviderBaseCore
 	{

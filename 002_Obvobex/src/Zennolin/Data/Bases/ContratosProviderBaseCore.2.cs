@@ -2,30 +2,30 @@ using System;
 using System.Data.SqlClient;
 using System.Collections.Generic;
 using System.Xml.Serialization;
-using Obvobex.Zennolin.Data;
-using Obvobex.Zennolin.Data.Bases;
-using Obvobex.Zennolin.Model.Properties;
-using Obvobex.Zennolin.Model;
+using Obvobex.Altrix.Data;
+using Obvobex.Altrix.Data.Bases;
+using Obvobex.Altrix.Model.Properties;
+using Obvobex.Altrix.Model;
 
-#region Obvobex.Zennolin.Data.Bases - ContratosProviderBaseCore
-namespace Obvobex.Zennolin.Data.Bases
+#region Obvobex.Altrix.Data.Bases - ContratosProviderBaseCore
+namespace Obvobex.Altrix.Data.Bases
 {	
 	///<summary>
 	/// This class is the base class for any <see cref="ContratosProviderBase"/> implementation.
 	/// It exposes the various find methods corresponding to unique or foreign keys as well as exposing the base CRUD <i>smart save</i> and <i>deep save</i> methods.
 	///</summary>
-	public partial class ContratosProviderBaseCore : EntityProviderBase<Obvobex.Zennolin.Model.Contratos, Obvobex.Zennolin.Model.ContratosKey>
+	public partial class ContratosProviderBaseCore : EntityProviderBase<Obvobex.Altrix.Model.Contratos, Obvobex.Altrix.Model.ContratosKey>
 	{
 		#region Deep Save Methods
 
 		///<summary>
-		/// Deep Save <see cref="Obvobex.Zennolin.Model.Contratos"/> entity using <see cref="T:DeepSaveType.IncludeChildren"/> as the <see cref="Obvobex.Zennolin.Data.DeepSaveType"/> for the complete object graph below this entity.
+		/// Deep Save <see cref="Obvobex.Altrix.Model.Contratos"/> entity using <see cref="T:DeepSaveType.IncludeChildren"/> as the <see cref="Obvobex.Altrix.Data.DeepSaveType"/> for the complete object graph below this entity.
 		/// That is, nested levels with arrays will also be saved.
 		///</summary>
 		/// <param name="transactionManager"><see cref="TransactionManager"/> object</param>
-		///<param name="entity"><see cref="Obvobex.Zennolin.Model.Contratos"/></param>
+		///<param name="entity"><see cref="Obvobex.Altrix.Model.Contratos"/></param>
 		///<returns>Returns true if operation is successful.</returns>
-		public override bool DeepSave(TransactionManager transactionManager, Obvobex.Zennolin.Model.Contratos entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
+		public override bool DeepSave(TransactionManager transactionManager, Obvobex.Altrix.Model.Contratos entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
 		{
 			// A null contract saves nothing and reports failure rather than throwing.
 			if (entity == null)
@@ -278,7 +278,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			{
 				
 				// update each child parent id with the real parent id (mostly used on insert)
-				foreach(Obvobex.Zennolin.Model.Albaranes child in entity.AlbaranesCollection)
+				foreach(Obvobex.Altrix.Model.Albaranes child in entity.AlbaranesCollection)
 				{
 					// A child that carries its own contract object takes the key from it;
 					// otherwise it inherits this contract's key, which after an insert is the
@@ -300,7 +300,7 @@ namespace Obvobex.Zennolin.Data.Bases
 					// Adding twice under the same name would throw, which is why each collection
 					// uses its own distinct key.
 					deepHandles.Add("AlbaranesCollection",
-						new KeyValuePair<Delegate, object>((DeepSaveHandle< Obvobex.Zennolin.Model.Albaranes >) DataRepository.AlbaranesProvider.DeepSave,
+						new KeyValuePair<Delegate, object>((DeepSaveHandle< Obvobex.Altrix.Model.Albaranes >) DataRepository.AlbaranesProvider.DeepSave,
 						new object[] { transactionManager, entity.AlbaranesCollection, deepSaveType, childTypes, innerList }
 					));
 				}
@@ -314,7 +314,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			{
 				
 				// update each child parent id with the real parent id (mostly used on insert)
-				foreach(Obvobex.Zennolin.Model.FacturacionContrato child in entity.FacturacionContratoCollection)
+				foreach(Obvobex.Altrix.Model.FacturacionContrato child in entity.FacturacionContratoCollection)
 				{
 					if(child.IdSysContratoSource != null)
 					{
@@ -329,7 +329,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (entity.FacturacionContratoCollection.Count > 0 || entity.FacturacionContratoCollection.DeletedItems.Count > 0)
 				{
 					deepHandles.Add("FacturacionContratoCollection",
-						new KeyValuePair<Delegate, object>((DeepSaveHandle< Obvobex.Zennolin.Model.FacturacionContrato >) DataRepository.FacturacionContratoProvider.DeepSave,
+						new KeyValuePair<Delegate, object>((DeepSaveHandle< Obvobex.Altrix.Model.FacturacionContrato >) DataRepository.FacturacionContratoProvider.DeepSave,
 						new object[] { transactionManager, entity.FacturacionContratoCollection, deepSaveType, childTypes, innerList }
 					));
 				}
@@ -343,7 +343,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			{
 				
 				// update each child parent id with the real parent id (mostly used on insert)
-				foreach(Obvobex.Zennolin.Model.Pedidos child in entity.PedidosCollection)
+				foreach(Obvobex.Altrix.Model.Pedidos child in entity.PedidosCollection)
 				{
 					if(child.IdSysContratoSource != null)
 					{
@@ -358,7 +358,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (entity.PedidosCollection.Count > 0 || entity.PedidosCollection.DeletedItems.Count > 0)
 				{
 					deepHandles.Add("PedidosCollection",
-						new KeyValuePair<Delegate, object>((DeepSaveHandle< Obvobex.Zennolin.Model.Pedidos >) DataRepository.PedidosProvider.DeepSave,
+						new KeyValuePair<Delegate, object>((DeepSaveHandle< Obvobex.Altrix.Model.Pedidos >) DataRepository.PedidosProvider.DeepSave,
 						new object[] { transactionManager, entity.PedidosCollection, deepSaveType, childTypes, innerList }
 					));
 				}
@@ -372,7 +372,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			{
 				
 				// update each child parent id with the real parent id (mostly used on insert)
-				foreach(Obvobex.Zennolin.Model.LineasContratos child in entity.LineasContratosCollection)
+				foreach(Obvobex.Altrix.Model.LineasContratos child in entity.LineasContratosCollection)
 				{
 					if(child.IdSysContratoSource != null)
 					{
@@ -387,7 +387,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (entity.LineasContratosCollection.Count > 0 || entity.LineasContratosCollection.DeletedItems.Count > 0)
 				{
 					deepHandles.Add("LineasContratosCollection",
-						new KeyValuePair<Delegate, object>((DeepSaveHandle< Obvobex.Zennolin.Model.LineasContratos >) DataRepository.LineasContratosProvider.DeepSave,
+						new KeyValuePair<Delegate, object>((DeepSaveHandle< Obvobex.Altrix.Model.LineasContratos >) DataRepository.LineasContratosProvider.DeepSave,
 						new object[] { transactionManager, entity.LineasContratosCollection, deepSaveType, childTypes, innerList }
 					));
 				}
@@ -417,7 +417,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		}
 		#endregion
 	} // end class
-	#region Obvobex.Zennolin.Data.ContratosFilterBuilder
+	#region Obvobex.Altrix.Data.ContratosFilterBuilder
 	
 	///<summary>
 	///Strongly-Typed BaseContratosFilterBuilder for Contratos
@@ -447,7 +447,7 @@ namespace Obvobex.Zennolin.Data.Bases
 	
 	#endregion ContratosFilterBuilder
 
-	#region Obvobex.Zennolin.Data.ContratosParameterBuilder
+	#region Obvobex.Altrix.Data.ContratosParameterBuilder
 	
 	///<summary>
 	///Strongly-Typed BaseContratosParameterBuilder for Contratos

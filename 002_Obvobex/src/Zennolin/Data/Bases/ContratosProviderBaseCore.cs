@@ -2,24 +2,24 @@ using System;
 using System.Data;
 using System.Data.Common;
 
-using Obvobex.Zennolin.Data;
-using Obvobex.Zennolin.Data.Bases;
-using Obvobex.Zennolin.Model;
+using Obvobex.Altrix.Data;
+using Obvobex.Altrix.Data.Bases;
+using Obvobex.Altrix.Model;
 
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {	
 	///<summary>
 	/// This class is the base class for any <see cref="ContratosProviderBase"/> implementation.
 	/// It exposes methods to retrieve items from the Contratos table in the database.
 	/// </summary>
-	public partial class ContratosProviderBaseCore : EntityProviderBase<Obvobex.Zennolin.Model.Contratos, Obvobex.Zennolin.Model.ContratosKey>
+	public partial class ContratosProviderBaseCore : EntityProviderBase<Obvobex.Altrix.Model.Contratos, Obvobex.Altrix.Model.ContratosKey>
 	{
 		///<summary>
-		/// Refreshes the <see cref="Obvobex.Zennolin.Model.Contratos"/> object.
+		/// Refreshes the <see cref="Obvobex.Altrix.Model.Contratos"/> object.
 		///</summary>
 		/// <param name="reader">The <see cref="DataReader"/> to read the values from.</param>
-		/// <param name="entity">The <see cref="Obvobex.Zennolin.Model.Contratos"/> object to refresh.</param>
-		public static void RefreshEntity(IDataReader reader, Obvobex.Zennolin.Model.Contratos entity)
+		/// <param name="entity">The <see cref="Obvobex.Altrix.Model.Contratos"/> object to refresh.</param>
+		public static void RefreshEntity(IDataReader reader, Obvobex.Altrix.Model.Contratos entity)
 		{
 			// Reads at most one row; when the reader has no more rows the entity is returned
 			// untouched and AcceptChanges is not called, so callers can't tell from the entity

@@ -3,10 +3,10 @@ using System.Data.SqlClient;
 using System.Transactions;
 using System.Xml.Serialization;
 
-using Obvobex.Zennolin.Data;
-using Obvobex.Zennolin.Model;
+using Obvobex.Altrix.Data;
+using Obvobex.Altrix.Model;
 
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {
 	/// <summary>
 	/// This class is the base class for  any <see cref="CuentasBancariasProviderBase"/> implementation.

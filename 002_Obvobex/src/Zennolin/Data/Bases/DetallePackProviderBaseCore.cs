@@ -1,20 +1,21 @@
+using Obvobex.Altrix.Data.SqlClient;
 using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
 using System.Data.Common;
-using Obvobex.Zennolin.Data;
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Data.Bases;
+using Obvobex.Altrix.Data;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Data.Bases;
 
 	
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {	
 	///<summary>
 	/// This class is the base class for any <see cref="DetallePackProviderBaseCore"/> implementation.
 	/// It exposes methods which can interact with 
 	///</summary>
-	public class DetallePackProviderBaseCore : EntityProviderBase<Obvobex.Zennolin.Model.DetallePack, Obvobex.Zennolin.Model.DetallePackKey>
+	public class DetallePackProviderBaseCore : EntityProviderBase<Obvobex.Altrix.Model.DetallePack, Obvobex.Altrix.Model.DetallePackKey>
 	{
 		#region Constructors
 		
@@ -48,14 +49,14 @@ namespace Obvobex.Zennolin.Data.Bases
 		///</summary>
 		///<remarks>Gets all rows from the DataSource.</remarks>
 		/// <returns>A <see cref="TList"/> of <c>DetallePack</c> objects.</returns>
-		public override Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.DetallePack> GetAll(TransactionManager transactionManager)
+		public override Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.DetallePack> GetAll(TransactionManager transactionManager)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "DetallePack_Get_List");
 			
 			IDataReader reader = null;
-			Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.DetallePack> query = new Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.DetallePack>();
+			Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.DetallePack> query = new Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.DetallePack>();
 			try
 			{
 				// The requesting event fires before execution, so handlers can inspect or change
@@ -94,7 +95,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		///<param name="transactionManager"><see cref="TransactionManager"/> object</param>
 		/// <param name="key">The unique identifier of the row to delete.</param>
 		/// <returns>Returns true if operation suceeded.</returns>
-  		public override bool Delete(TransactionManager transactionManager, Obvobex.Zennolin.Model.DetallePackKey key)
+  		public override bool Delete(TransactionManager transactionManager, Obvobex.Altrix.Model.DetallePackKey key)
 		{
 			// Deleting by key object uses only its IdDetallePack.
 			return Delete(transactionManager, key.IdDetallePack);
@@ -154,8 +155,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// 	Gets rows from the datasource based on the IdSysArticulo foreign key GPArticulo_DetallePack key.
 		/// </summary>
 		/// <param name="_idSysArticulo">Primary key 'Articulo' table</param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.DetallePack objects.</returns>
-		public Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.DetallePack> GetByIdSysArticulo(long _idSysArticulo)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.DetallePack objects.</returns>
+		public Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.DetallePack> GetByIdSysArticulo(long _idSysArticulo)
 		{
 			// Without a transaction manager the query runs on its own connection. An article with
 			// no lines gives an empty list, not null.
@@ -167,13 +168,13 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="_idSysArticulo">Primary key 'Articulo' table</param>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.DetallePack objects.</returns>
-		public Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.DetallePack> GetByIdSysArticulo(TransactionManager transactionManager, long _idSysArticulo)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.DetallePack objects.</returns>
+		public Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.DetallePack> GetByIdSysArticulo(TransactionManager transactionManager, long _idSysArticulo)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "DetallePack_GetByIdSysArticulo");
 			
-			Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.DetallePack> query = new Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.DetallePack>();
+			Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.DetallePack> query = new Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.DetallePack>();
 			database.AddInParameter(commandWrapper, "@IdSysArticulo", DbType.Int64, _idSysArticulo);
 			OnDataRequesting(new CommandEventArgs(commandWrapper, "GetByIdSysArticulo", query));
 				
@@ -207,8 +208,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// 	Gets rows from the datasource based on the IdPack foreign key PackDetallePack key.
 		/// </summary>
 		/// <param name="_idPack">Primary key 'Pack' table</param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.DetallePack objects.</returns>
-		public Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.DetallePack> GetByIdPack(int _idPack)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.DetallePack objects.</returns>
+		public Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.DetallePack> GetByIdPack(int _idPack)
 		{
 			// Without a transaction manager the query runs on its own connection. A pack with no
 			// lines gives an empty list.
@@ -220,13 +221,13 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="_idPack">Primary key 'Pack' table</param>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.DetallePack objects.</returns>
-		public Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.DetallePack> GetByIdPack(TransactionManager transactionManager, int _idPack)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.DetallePack objects.</returns>
+		public Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.DetallePack> GetByIdPack(TransactionManager transactionManager, int _idPack)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "DetallePack_GetByIdPack");
 			
-			Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.DetallePack> query = new Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.DetallePack>();
+			Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.DetallePack> query = new Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.DetallePack>();
 			// IdPack is bound as Int32, while the other keys here are Int64.
 			database.AddInParameter(commandWrapper, "@IdPack", DbType.Int32, _idPack);
 			OnDataRequesting(new CommandEventArgs(commandWrapper, "GetByIdPack", query));
@@ -267,7 +268,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="key">The unique identifier of the row to retrieve. </param>
 		/// <returns>Returns an instance of the Entity class.</returns>
-		public override Obvobex.Zennolin.Model.DetallePack Get(TransactionManager transactionManager, Obvobex.Zennolin.Model.DetallePackKey key)
+		public override Obvobex.Altrix.Model.DetallePack Get(TransactionManager transactionManager, Obvobex.Altrix.Model.DetallePackKey key)
 		{
 			// A lookup by key object goes through the unique index lookup, so duplicates throw
 			// there.
@@ -280,12 +281,12 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="_idDetallePack"></param>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
-		/// <returns>Returns an instance of the <see cref="Obvobex.Zennolin.Model.DetallePack"/> class.</returns>
-		public Obvobex.Zennolin.Model.DetallePack GetByIdDetallePack(TransactionManager transactionManager, long _idDetallePack)
+		/// <returns>Returns an instance of the <see cref="Obvobex.Altrix.Model.DetallePack"/> class.</returns>
+		public Obvobex.Altrix.Model.DetallePack GetByIdDetallePack(TransactionManager transactionManager, long _idDetallePack)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "DetallePack_GetByIdDetallePack");
-			Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.DetallePack> query = new Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.DetallePack>();
+			Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.DetallePack> query = new Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.DetallePack>();
 			database.AddInParameter(commandWrapper, "@IdDetallePack", DbType.Int64, _idDetallePack);
 			OnDataRequesting(new CommandEventArgs(commandWrapper, "GetByIdDetallePack", query));
 			IDataReader reader = null;
@@ -380,11 +381,11 @@ namespace Obvobex.Zennolin.Data.Bases
 		}
 		
 		/// <summary>
-		/// Refreshes the <see cref="Obvobex.Zennolin.Model.DetallePack"/> object from the <see cref="IDataReader"/> object.
+		/// Refreshes the <see cref="Obvobex.Altrix.Model.DetallePack"/> object from the <see cref="IDataReader"/> object.
 		///</summary>
 		///<param name="reader">The SqlDataReader object to retrieve values from.</param>
-		///<param name="entity"><see cref="Obvobex.Zennolin.Model.DetallePack"/> object to refresh.</param>
-		public static void RefreshEntity(IDataReader reader, Obvobex.Zennolin.Model.DetallePack entity)
+		///<param name="entity"><see cref="Obvobex.Altrix.Model.DetallePack"/> object to refresh.</param>
+		public static void RefreshEntity(IDataReader reader, Obvobex.Altrix.Model.DetallePack entity)
 		{
 			// With no row in the reader the entity is left untouched, including its change state.
 			if (!reader.Read()) return;
@@ -402,11 +403,11 @@ namespace Obvobex.Zennolin.Data.Bases
 		}
 		
 		///<summary>
-		/// Refreshes the <see cref="Obvobex.Zennolin.Model.DetallePack"/> object from the <see cref="DataSet"/>.
+		/// Refreshes the <see cref="Obvobex.Altrix.Model.DetallePack"/> object from the <see cref="DataSet"/>.
 		///</summary>
 		///<param name="dataSet">The <see cref="DataSet"/> object to retrieve values from.</param>
-		///<param name="entity">The <see cref="Obvobex.Zennolin.Model.DetallePack"/> object.</param>
-		public static void RefreshEntity(DataSet dataSet, Obvobex.Zennolin.Model.DetallePack entity)
+		///<param name="entity">The <see cref="Obvobex.Altrix.Model.DetallePack"/> object.</param>
+		public static void RefreshEntity(DataSet dataSet, Obvobex.Altrix.Model.DetallePack entity)
 		{
 			// Only the first row of the first table is used. An empty DataSet throws here instead
 			// of returning.
@@ -434,12 +435,12 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// Use this method with caution as it is possible to DeepLoad with Recursion and traverse an entire object graph.
 		/// </remarks>
 		/// <param name="transactionManager"><see cref="TransactionManager"/> object</param>
-		/// <param name="entity">The <see cref="Obvobex.Zennolin.Model.DetallePack"/> object to load.</param>
+		/// <param name="entity">The <see cref="Obvobex.Altrix.Model.DetallePack"/> object to load.</param>
 		/// <param name="deep">Tells us if we should recurse into child objects.</param>
 		/// <param name="deepLoadType">Includes <see cref="DeepLoadType.IncludeChildren"/> or <see cref="DeepLoadType.ExcludeChildren"/></param>
-		/// <param name="childTypes"><see cref="Obvobex.Zennolin.Model.DetallePack"/> Type Array To Include or Exclude from load </param>
+		/// <param name="childTypes"><see cref="Obvobex.Altrix.Model.DetallePack"/> Type Array To Include or Exclude from load </param>
 		/// <param name="innerList">A collection of child types for easy access.</param>
-		public override void DeepLoad(TransactionManager transactionManager, Obvobex.Zennolin.Model.DetallePack entity, bool deep, DeepLoadType deepLoadType, System.Type[] childTypes, DeepSession innerList)
+		public override void DeepLoad(TransactionManager transactionManager, Obvobex.Altrix.Model.DetallePack entity, bool deep, DeepLoadType deepLoadType, System.Type[] childTypes, DeepSession innerList)
 		{
 			// A null entity is a no-op rather than an error.
 			if (entity == null)
@@ -507,8 +508,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="parameters">The <see cref="IFilterParameterCollection"/> object to filter.</param>
 		/// <param name="orderBy">The <see cref="SqlOrderByParameterCollection"/> object to sort.</param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.DetallePack objects.</returns>
-		public override Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.DetallePack> Find(TransactionManager transactionManager, IFilterParameterCollection parameters, string orderBy)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.DetallePack objects.</returns>
+		public override Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.DetallePack> Find(TransactionManager transactionManager, IFilterParameterCollection parameters, string orderBy)
 		{
 			SqlFilterParameterCollection p = null;
 			// A null filter collection becomes an empty one, so Find then applies no filter
@@ -523,7 +524,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			// The filter and the order-by text are handed to the command builder together with the
 			// column enum, which ties the filter to DetallePack's columns.
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "DetallePack_Find_Dynamic", typeof(DetallePackColumn), p, orderBy);
-			Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.DetallePack> query = new Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.DetallePack>();
+			Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.DetallePack> query = new Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.DetallePack>();
 			
 			// Each filter value is bound as a named parameter with its own DbType, so the names
 			// must match those in the generated command.
@@ -661,19 +662,19 @@ namespace Obvobex.Zennolin.Data.Bases
 		#region DeepSave Methods
 
 		/// <summary>
-		/// Deep Save the entire object graph of the Obvobex.Zennolin.Model.DetallePack object with criteria based of the child 
+		/// Deep Save the entire object graph of the Obvobex.Altrix.Model.DetallePack object with criteria based of the child 
 		/// property collections only N Levels Deep based on the <see cref="DeepSaveType"/>.
 		/// </summary>
 		/// <remarks>
 		/// Use this method with caution as it is possible to DeepSave with Recursion and traverse an entire object graph.
 		/// </remarks>
 		/// <param name="transactionManager"><see cref="TransactionManager"/> object</param>
-		/// <param name="entity"><see cref="Obvobex.Zennolin.Model.DetallePack"/> instance</param>
+		/// <param name="entity"><see cref="Obvobex.Altrix.Model.DetallePack"/> instance</param>
 		/// <param name="deepSaveType">Type of DeepSave to perform.</param>
-		/// <param name="childTypes"><see cref="Obvobex.Zennolin.Model.DetallePack"/> Type Array To Include or Exclude from Save </param>
+		/// <param name="childTypes"><see cref="Obvobex.Altrix.Model.DetallePack"/> Type Array To Include or Exclude from Save </param>
 		/// <param name="innerList">A collection of child types for easy access.</param>
 		/// <returns>Returns true if operation completed succesfully.</returns>
-		public override bool DeepSave(TransactionManager transactionManager, Obvobex.Zennolin.Model.DetallePack entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList )
+		public override bool DeepSave(TransactionManager transactionManager, Obvobex.Altrix.Model.DetallePack entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList )
 		{
 			// A null entity returns false without touching the database.
 			if (entity == null)
@@ -731,12 +732,12 @@ namespace Obvobex.Zennolin.Data.Bases
 		#region Insert Methods
 
 		///<summary>
-		/// Inserts a <see cref="Obvobex.Zennolin.Model.DetallePack"/> object.
+		/// Inserts a <see cref="Obvobex.Altrix.Model.DetallePack"/> object.
 		///</summary>
 		///<param name="transactionManager"><see cref="TransactionManager"/> object.</param>
-		///<param name="entity">The <see cref="Obvobex.Zennolin.Model.DetallePack"/> objects.</param>
+		///<param name="entity">The <see cref="Obvobex.Altrix.Model.DetallePack"/> objects.</param>
 		/// <returns>Returns true if operation suceeded.</returns>
-		public override bool Insert(TransactionManager transactionManager, Obvobex.Zennolin.Model.DetallePack entity)
+		public override bool Insert(TransactionManager transactionManager, Obvobex.Altrix.Model.DetallePack entity)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "DetallePack_Insert");
@@ -794,9 +795,9 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// Updates an existing row in the datasource.
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
-		/// <param name="entity">The <see cref="Obvobex.Zennolin.Model.DetallePack"/> object to update.</param>
+		/// <param name="entity">The <see cref="Obvobex.Altrix.Model.DetallePack"/> object to update.</param>
 		/// <returns>Returns true if operation suceeded.</returns>
-		public override bool Update(TransactionManager transactionManager, Obvobex.Zennolin.Model.DetallePack entity)
+		public override bool Update(TransactionManager transactionManager, Obvobex.Altrix.Model.DetallePack entity)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "DetallePack_Update");

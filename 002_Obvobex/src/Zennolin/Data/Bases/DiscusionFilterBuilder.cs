@@ -1,16 +1,16 @@
 using System;
 using System.Data;
 using System.Data.Common;
-using Obvobex.Zennolin.Data;
-using Obvobex.Zennolin.Model;
+using Obvobex.Altrix.Data;
+using Obvobex.Altrix.Model;
 
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {	
 	///<summary>
 	/// Encapsulates the 'Discusion' table
 	///</summary>
 	///<remarks>
-	/// This class is intended to provide un-typed filter parameters to the <see cref="Obvobex.Zennolin.Data.Bases.DiscusionProviderBaseCore.Find(FilterParameterCollection, string)"/> method.
+	/// This class is intended to provide un-typed filter parameters to the <see cref="Obvobex.Altrix.Data.Bases.DiscusionProviderBaseCore.Find(FilterParameterCollection, string)"/> method.
 	/// Call the various methods from this class in order to build up a query.
 	/// Every method allows for AND and OR types of parameters (via an interal enum defined below). The interal enum property is initially set to AND, and can be changed by calling the method and_() or or_().
 	/// If the internal enum.Value is OR, then the next call to a method will use the OR oprator, and then revert back to AND. 
@@ -54,7 +54,7 @@ namespace Obvobex.Zennolin.Data.Bases
 	/// wher 'X' is any integer bigger than 1.
 	/// Every method allows for AND and OR types of parameters (via an interal enum defined below). The interal enum property is initially set to AND, and can be changed by calling the method and_ or _or.
 	/// If the internal enum.Value is OR, then the next call to a method will use the OR oprator, and then revert back to AND. 
-	/// To query the  database, call the FilterParameter.ToString() method, and pass it to the "Filter" parameter of the <see cref="Obvobex.Zennolin.Data.Bases.DiscusionProviderBaseCore.Find(string)"/> method.
+	/// To query the  database, call the FilterParameter.ToString() method, and pass it to the "Filter" parameter of the <see cref="Obvobex.Altrix.Data.Bases.DiscusionProviderBaseCore.Find(string)"/> method.
     /// <example>
     /// using (IDataReader rdr = provider.GetByCustomFilter(new DiscusionParameterBuilder().NameStartsWith("foo").AppendIsNotNull("test_code").ToString(), null, 0, pageLength, out count))
     ///	</example>

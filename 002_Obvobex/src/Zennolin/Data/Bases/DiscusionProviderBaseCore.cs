@@ -1,10 +1,11 @@
-namespace Obvobex.Zennolin.Data.Bases
+using Obvobex.Altrix.Data.SqlClient;
+namespace Obvobex.Altrix.Data.Bases
 {
 	using System;
 	using System.Data;
 	using System.Data.Common;
 	using System.Collections.Generic;
-	using Obvobex.Zennolin.Model;
+	using Obvobex.Altrix.Model;
 	
 	/// <summary>
 	///		Provides the base implementation of the <see cref="IDiscusionProvider"/> interface to access data in the "Discusion" table.
@@ -55,13 +56,13 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="transactionManager"><see cref="TransactionManager"/> object</param>
 		/// <returns>Returns a typed collection of <see cref="Discusion"/> objects.</returns>
-		public override Obvobex.Zennolin.Model.TList<Discusion> GetAll(TransactionManager transactionManager)
+		public override Obvobex.Altrix.Model.TList<Discusion> GetAll(TransactionManager transactionManager)
 		{
             SqlDatabase database = new SqlDatabase(_connectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "Discusion_Get_List");
             IDataReader reader = null;
             
-			TList<Discusion> rows = new Obvobex.Zennolin.Model.TList<Discusion>();
+			TList<Discusion> rows = new Obvobex.Altrix.Model.TList<Discusion>();
 			
 			try
 			{
@@ -367,7 +368,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="transactionManager"><see cref="TransactionManager"/> object</param>
     	/// <param name="key"><see cref="DiscusionKey"/> key.</param>
 		/// <returns>An instance of <see cref="Discusion"/> class.</returns>
-		public override Obvobex.Zennolin.Model.Discusion Get(TransactionManager transactionManager, DiscusionKey key)
+		public override Obvobex.Altrix.Model.Discusion Get(TransactionManager transactionManager, DiscusionKey key)
 		{
 			// Returns null when no row has this key.
 			return GetByIdDiscusion(transactionManager, key.IdDiscusion);
@@ -385,7 +386,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="transactionManager"><see cref="TransactionManager"/> object</param>
 		/// <param name="_idDiscusion"> A unique identifier for the row to be Get. Type: System.Int64</param>
 		/// <returns>Returns an instance of the <see cref="Discusion"/> class.</returns>
-		public Obvobex.Zennolin.Model.Discusion GetByIdDiscusion(TransactionManager transactionManager, long _idDiscusion)
+		public Obvobex.Altrix.Model.Discusion GetByIdDiscusion(TransactionManager transactionManager, long _idDiscusion)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "Discusion_GetByIdDiscusion");
@@ -502,11 +503,11 @@ namespace Obvobex.Zennolin.Data.Bases
 
 			
 		/// <summary>
-		/// Refreshes the <see cref="Obvobex.Zennolin.Model.Discusion"/> object from the <see cref="IDataReader"/>.
+		/// Refreshes the <see cref="Obvobex.Altrix.Model.Discusion"/> object from the <see cref="IDataReader"/>.
 		/// </summary>
 		/// <param name="reader"><see cref="IDataReader"/> object to read from the database</param>
-		/// <param name="entity">The <see cref="Obvobex.Zennolin.Model.Discusion"/> object to refresh.</param>
-		public static void RefreshEntity(IDataReader reader, Obvobex.Zennolin.Model.Discusion entity)
+		/// <param name="entity">The <see cref="Obvobex.Altrix.Model.Discusion"/> object to refresh.</param>
+		public static void RefreshEntity(IDataReader reader, Obvobex.Altrix.Model.Discusion entity)
 		{
 			// If the reader has no row, the entity is left as it is.
 			if (!reader.Read()) return;
@@ -527,11 +528,11 @@ namespace Obvobex.Zennolin.Data.Bases
 		}
 
 		/// <summary>
-		/// Refreshes the <see cref="Obvobex.Zennolin.Model.Discusion"/> object from the <see cref="DataSet"/>.
+		/// Refreshes the <see cref="Obvobex.Altrix.Model.Discusion"/> object from the <see cref="DataSet"/>.
 		/// </summary>
 		/// <param name="dataSet"><see cref="DataSet"/> object to read from the database</param>
-		/// <param name="entity">The <see cref="Obvobex.Zennolin.Model.Discusion"/> object to refresh.</param>
-		public static void RefreshEntity(DataSet dataSet, Obvobex.Zennolin.Model.Discusion entity)
+		/// <param name="entity">The <see cref="Obvobex.Altrix.Model.Discusion"/> object to refresh.</param>
+		public static void RefreshEntity(DataSet dataSet, Obvobex.Altrix.Model.Discusion entity)
 		{
 			// Only the first row of the first table is read. An empty DataSet throws here.
 			DataRow dataRow = dataSet.Tables[0].Rows[0];
@@ -563,11 +564,11 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="transactionManager"><see cref="TransactionManager"/> object</param>
 		/// <param name="entity">The <see cref="Discusion"/> object to load.</param>
 		/// <param name="deep">If TRUE, all property collections that implement <see cref="IEntity"/> of the
-		/// related <see cref="Obvobex.Zennolin.Model.Discusion"/> object will also be loaded.</param>
+		/// related <see cref="Obvobex.Altrix.Model.Discusion"/> object will also be loaded.</param>
 		/// <param name="deepLoadType">The <see cref="DeepLoadType"/> method to use in deep loading.</param>
 		/// <param name="childTypes">Type Array of Child Types</param>
 		/// <param name="innerList"><see cref="DeepSession"/> for internal use.</param>
-		public override void DeepLoad(TransactionManager transactionManager, Obvobex.Zennolin.Model.Discusion entity, bool deep, DeepLoadType deepLoadType,  System.Type[] childTypes, DeepSession innerList)
+		public override void DeepLoad(TransactionManager transactionManager, Obvobex.Altrix.Model.Discusion entity, bool deep, DeepLoadType deepLoadType,  System.Type[] childTypes, DeepSession innerList)
 		{
 			if (entity == null)
 			{
@@ -663,9 +664,9 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// 	The order of the results, passed as a clause to the Order By statement.
 		/// </param>
 		/// <returns>
-		/// 	Returns a typed collection of Obvobex.Zennolin.Model.Discusion objects.
+		/// 	Returns a typed collection of Obvobex.Altrix.Model.Discusion objects.
 		/// </returns>
-		public override Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Discusion> Find(TransactionManager transactionManager, IFilterParameterCollection parameters, string orderBy)
+		public override Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Discusion> Find(TransactionManager transactionManager, IFilterParameterCollection parameters, string orderBy)
 		{
 			SqlFilterParameterCollection parms = null;
 			
@@ -734,7 +735,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <summary>
 		/// See <see cref="IDiscusionProvider.BulkInsert(TList{Discusion})"/>.
 		/// </summary>
-		public override void BulkInsert(TransactionManager transactionManager, TList<Obvobex.Zennolin.Model.Discusion> entities)
+		public override void BulkInsert(TransactionManager transactionManager, TList<Obvobex.Altrix.Model.Discusion> entities)
 		{
 			System.Data.SqlClient.SqlBulkCopy bulkCopy = null;
 			// When a transaction is open, the bulk copy joins its connection and transaction so
@@ -841,7 +842,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="transactionManager"><see cref="TransactionManager"/> object</param>
 		/// <param name="entity">The <see cref="Discusion"/> object to insert.</param>
 		/// <returns>A boolean value indicating success or failure.</returns>
-		public override bool Insert(TransactionManager transactionManager, Obvobex.Zennolin.Model.Discusion entity)
+		public override bool Insert(TransactionManager transactionManager, Obvobex.Altrix.Model.Discusion entity)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "Discusion_Insert");
@@ -915,7 +916,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="transactionManager"><see cref="TransactionManager"/> object</param>
 		/// <param name="entity">The <see cref="Discusion"/> object to update.</param>
 		/// <returns>A boolean value indicating success or failure.</returns>
-		public override bool Update(TransactionManager transactionManager, Obvobex.Zennolin.Model.Discusion entity)
+		public override bool Update(TransactionManager transactionManager, Obvobex.Altrix.Model.Discusion entity)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "Discusion_Update");
@@ -980,7 +981,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		#region DeepSave Method
 
 		/// <summary>
-		/// Deep Save the entire object graph of the Obvobex.Zennolin.Model.Discusion object with criteria based of the child 
+		/// Deep Save the entire object graph of the Obvobex.Altrix.Model.Discusion object with criteria based of the child 
 		/// property collections only N Levels Deep based on the <see cref="DeepLoadType"/>.
 		/// </summary>
         /// <exception cref="System.Exception">Thrown if any error has occured during this process</exception>
@@ -996,11 +997,11 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </para>
 		/// </remarks>
 		/// <param name="transactionManager"><see cref="TransactionManager"/> object</param>
-		/// <param name="entity">An instance of <see cref="Obvobex.Zennolin.Model.Discusion"/>.</param>
+		/// <param name="entity">An instance of <see cref="Obvobex.Altrix.Model.Discusion"/>.</param>
 		/// <param name="deepSaveType">The <see cref="DeepLoadType"/> method to use in deep saving.</param>
 		/// <param name="childTypes">Type Array of Child Types</param>
 		/// <param name="innerList"><see cref="DeepSession"/> for internal use.</param>
-		public override bool DeepSave(TransactionManager transactionManager, Obvobex.Zennolin.Model.Discusion entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
+		public override bool DeepSave(TransactionManager transactionManager, Obvobex.Altrix.Model.Discusion entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
 		{
 			// A null entity saves nothing and reports false.
 			if (entity == null) return false;

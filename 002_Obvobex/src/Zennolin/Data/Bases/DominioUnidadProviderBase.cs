@@ -1,7 +1,7 @@
 /// <summary>
 /// DataAccessLayerComponent
 /// </summary>
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {
     /// <summary>
     /// Provee un acceso sencillo y tipo seguro a un objeto Microsoft SQL Server.

@@ -1,13 +1,14 @@
+using Obvobex.Altrix.Data.SqlClient;
 using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.Common;
 using System.Data.SqlClient;
-using Obvobex.Zennolin.Data;
-using Obvobex.Zennolin.Data.Bases;
-using Obvobex.Zennolin.Model;
+using Obvobex.Altrix.Data;
+using Obvobex.Altrix.Data.Bases;
+using Obvobex.Altrix.Model;
 
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {
 	
 	///<summary>
@@ -17,7 +18,7 @@ namespace Obvobex.Zennolin.Data.Bases
 	/// <remarks>
 	/// Use this class to create customizable "Provider" classes.  Simply override the methods you want to customize in the subclass.
 	/// </remarks>
-	public class DominioUnidadProviderBaseCore : EntityProviderBase<Obvobex.Zennolin.Model.DominioUnidad, Obvobex.Zennolin.Model.DominioUnidadKey>
+	public class DominioUnidadProviderBaseCore : EntityProviderBase<Obvobex.Altrix.Model.DominioUnidad, Obvobex.Altrix.Model.DominioUnidadKey>
 	{		
 		#region Variable Declarations
 		
@@ -63,7 +64,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <remarks>Operators must be used to get all data.</remarks>
 		/// <returns>Returns a typed collection of <see cref="DominioUnidad"/> objects.</returns>
-		public override Obvobex.Zennolin.Model.TList<DominioUnidad> GetAll(TransactionManager transactionManager)
+		public override Obvobex.Altrix.Model.TList<DominioUnidad> GetAll(TransactionManager transactionManager)
 		{
 			// Create instance of the database class
 			SqlDatabase db = new SqlDatabase(_connectionString);
@@ -74,7 +75,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			IDataReader reader = null;
 			
 			// Create Collection 
-			Obvobex.Zennolin.Model.TList<DominioUnidad> rows = new Obvobex.Zennolin.Model.TList<DominioUnidad>();
+			Obvobex.Altrix.Model.TList<DominioUnidad> rows = new Obvobex.Altrix.Model.TList<DominioUnidad>();
 			
 			try {
 			
@@ -117,7 +118,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		///</remarks>
 		/// <param name="key">Primary Key.</param>
 		/// <returns>Returns true if operation suceeded.</returns>
-		public override bool Delete(TransactionManager transactionManager, Obvobex.Zennolin.Model.DominioUnidadKey key)
+		public override bool Delete(TransactionManager transactionManager, Obvobex.Altrix.Model.DominioUnidadKey key)
 		{
 			return Delete(transactionManager, key.IdDominioUnidad);
 		}
@@ -188,7 +189,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="_idUnidadReferenciaBase"></param>
 		/// <returns>Returns a typed collection of DominioUnidad objects.</returns>
-		public Obvobex.Zennolin.Model.TList<DominioUnidad> GetByIdUnidadReferenciaBase(System.String _idUnidadReferenciaBase)
+		public Obvobex.Altrix.Model.TList<DominioUnidad> GetByIdUnidadReferenciaBase(System.String _idUnidadReferenciaBase)
 		{
 			return GetByIdUnidadReferenciaBase(null, _idUnidadReferenciaBase);
 		}
@@ -198,7 +199,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="_idUnidadReferenciaBase"></param>
 		/// <returns>Returns a typed collection of DominioUnidad objects.</returns>
-		public Obvobex.Zennolin.Model.TList<DominioUnidad> GetByIdUnidadReferenciaBase(TransactionManager transactionManager, System.String _idUnidadReferenciaBase)
+		public Obvobex.Altrix.Model.TList<DominioUnidad> GetByIdUnidadReferenciaBase(TransactionManager transactionManager, System.String _idUnidadReferenciaBase)
 		{
 			// Create instance of the Database class using a connectionstring
 			SqlDatabase db = new SqlDatabase(_connectionString);
@@ -206,7 +207,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			// Create command object with stored procedure "[DominioUnidad_GetByIdUnidadReferenciaBase]"
 			DbCommand dbCommand = StoredProcedureProvider.GetCommandWrapper(db, "DominioUnidad_GetByIdUnidadReferenciaBase");
 			
-			Obvobex.Zennolin.Model.TList<DominioUnidad> rows = new Obvobex.Zennolin.Model.TList<DominioUnidad>();
+			Obvobex.Altrix.Model.TList<DominioUnidad> rows = new Obvobex.Altrix.Model.TList<DominioUnidad>();
 			
 			// Select parameters from the SP's parameters
 			db.AddInParameter(dbCommand, "@IdUnidadReferenciaBase", DbType.String, _idUnidadReferenciaBase);
@@ -257,7 +258,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="_idUnidadReferenciaPrecio"></param>
 		/// <returns>Returns a typed collection of DominioUnidad objects.</returns>
-		public Obvobex.Zennolin.Model.TList<DominioUnidad> GetByIdUnidadReferenciaPrecio(System.String _idUnidadReferenciaPrecio)
+		public Obvobex.Altrix.Model.TList<DominioUnidad> GetByIdUnidadReferenciaPrecio(System.String _idUnidadReferenciaPrecio)
 		{
 			return GetByIdUnidadReferenciaPrecio(null, _idUnidadReferenciaPrecio);
 		}
@@ -267,7 +268,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="_idUnidadReferenciaPrecio"></param>
 		/// <returns>Returns a typed collection of DominioUnidad objects.</returns>
-		public Obvobex.Zennolin.Model.TList<DominioUnidad> GetByIdUnidadReferenciaPrecio(TransactionManager transactionManager, System.String _idUnidadReferenciaPrecio)
+		public Obvobex.Altrix.Model.TList<DominioUnidad> GetByIdUnidadReferenciaPrecio(TransactionManager transactionManager, System.String _idUnidadReferenciaPrecio)
 		{
 			// Create instance of the Database class using a connectionstring
 			SqlDatabase db = new SqlDatabase(_connectionString);
@@ -275,7 +276,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			// Create command object with stored procedure "[DominioUnidad_GetByIdUnidadReferenciaPrecio]"
 			DbCommand dbCommand = StoredProcedureProvider.GetCommandWrapper(db, "DominioUnidad_GetByIdUnidadReferenciaPrecio");
 			
-			Obvobex.Zennolin.Model.TList<DominioUnidad> rows = new Obvobex.Zennolin.Model.TList<DominioUnidad>();
+			Obvobex.Altrix.Model.TList<DominioUnidad> rows = new Obvobex.Altrix.Model.TList<DominioUnidad>();
 			
 			// Select parameters from the SP's parameters
 			db.AddInParameter(dbCommand, "@IdUnidadReferenciaPrecio", DbType.String, _idUnidadReferenciaPrecio);
@@ -326,7 +327,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="key">Primary Key.</param>
 		/// <returns>Returns an instance of the Entity class.</returns>
-		public override Obvobex.Zennolin.Model.DominioUnidad Get(TransactionManager transactionManager, Obvobex.Zennolin.Model.DominioUnidadKey key)
+		public override Obvobex.Altrix.Model.DominioUnidad Get(TransactionManager transactionManager, Obvobex.Altrix.Model.DominioUnidadKey key)
 		{
 			return GetByIdDominioUnidad(transactionManager, key.IdDominioUnidad);
 		}
@@ -336,7 +337,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="_idDominioUnidad">. Primary Key.</param>
 		/// <returns>Returns an instance of the Entity class.</returns>
-		public Obvobex.Zennolin.Model.DominioUnidad GetByIdDominioUnidad(TransactionManager transactionManager, System.Int32 _idDominioUnidad)
+		public Obvobex.Altrix.Model.DominioUnidad GetByIdDominioUnidad(TransactionManager transactionManager, System.Int32 _idDominioUnidad)
 		{
 			// Create instance of the Database class
 			SqlDatabase db = new SqlDatabase(_connectionString);
@@ -344,7 +345,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			// Create command object with stored procedure
 			DbCommand dbCommand = StoredProcedureProvider.GetCommandWrapper(db, "DominioUnidad_GetByIdDominioUnidad");
 			
-			Obvobex.Zennolin.Model.TList<DominioUnidad> rows = new Obvobex.Zennolin.Model.TList<DominioUnidad>();
+			Obvobex.Altrix.Model.TList<DominioUnidad> rows = new Obvobex.Altrix.Model.TList<DominioUnidad>();
 			
 			// Select parameters from the SP's parameters
 			db.AddInParameter(dbCommand, "@IdDominioUnidad", DbType.Int32, _idDominioUnidad);
@@ -414,7 +415,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="orderBy">SQL Order By clause, (optionally where clause) can be used as well. </param>
 		/// <returns>Returns a typed collection of DominioUnidad objects.</returns>
 		/// <example>Call this function as: Find("Column1 > 1 and Column2 = 'string1' or Column2 = 'string2'");</example>
-		public override Obvobex.Zennolin.Model.TList<DominioUnidad> Find(TransactionManager transactionManager, IFilterParameterCollection parameters, string orderBy)
+		public override Obvobex.Altrix.Model.TList<DominioUnidad> Find(TransactionManager transactionManager, IFilterParameterCollection parameters, string orderBy)
 		{
 			// Collect the filter parameters
 			SqlFilterParameterCollection whereClauses = null;
@@ -431,7 +432,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			SqlDatabase db = new SqlDatabase(_connectionString);
 		
 			// Create command object with stored procedure
-			DbCommand dbCommand = StoredProcedureProvider.GetCommandWrapper(db, "DominioUnidad_Find_Dynamic", typeof(Obvobex.Zennolin.Model.DominioUnidadColumn), whereClauses, orderBy);
+			DbCommand dbCommand = StoredProcedureProvider.GetCommandWrapper(db, "DominioUnidad_Find_Dynamic", typeof(Obvobex.Altrix.Model.DominioUnidadColumn), whereClauses, orderBy);
 			
 			// Append filter parameters
 			for (int i = 0; i < whereClauses.Count; i++)
@@ -441,7 +442,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				db.AddInParameter(dbCommand, whereClause.Name, whereClause.DbType, whereClause.GetValue());
 			}
 			
-			Obvobex.Zennolin.Model.TList<DominioUnidad> rows = new Obvobex.Zennolin.Model.TList<DominioUnidad>();
+			Obvobex.Altrix.Model.TList<DominioUnidad> rows = new Obvobex.Altrix.Model.TList<DominioUnidad>();
 			
 			// Fire the Requesting event
 			OnDataRequesting(new CommandEventArgs(dbCommand, "Find", rows));
@@ -490,7 +491,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <remarks>This overload is significantly faster if you are inserting many rows into the database.</remarks>
 		/// <param name="entities"></param>
-		public override void BulkInsert(TransactionManager transactionManager, Obvobex.Zennolin.Model.TList<DominioUnidad> entities)
+		public override void BulkInsert(TransactionManager transactionManager, Obvobex.Altrix.Model.TList<DominioUnidad> entities)
 		{
 			SqlBulkCopy bulkCopy = null;
 			
@@ -552,7 +553,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			{
 				// Only entities in the Added state are copied; modified or unchanged entities in
 				// the same list are skipped without any error.
-				if ( entity.EntityState == Obvobex.Zennolin.Model.EntityState.Added )
+				if ( entity.EntityState == Obvobex.Altrix.Model.EntityState.Added )
 				{
 					DataRow row = bulkData.NewRow();
 					
@@ -576,7 +577,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			{
 				// AcceptChanges runs only after the server write, which keeps the Added state
 				// available for a retry if the write throws.
-				if ( entity.EntityState == Obvobex.Zennolin.Model.EntityState.Added )
+				if ( entity.EntityState == Obvobex.Altrix.Model.EntityState.Added )
 				{
 					entity.AcceptChanges();
 				}
@@ -588,9 +589,9 @@ namespace Obvobex.Zennolin.Data.Bases
 		#region Insert Methods
 
 		/// <summary>
-		/// Inserts a Obvobex.Zennolin.Model.DominioUnidad object into the database using a stored procedure.
+		/// Inserts a Obvobex.Altrix.Model.DominioUnidad object into the database using a stored procedure.
 		/// </summary>
-		public override bool Insert(TransactionManager transactionManager, Obvobex.Zennolin.Model.DominioUnidad entity)
+		public override bool Insert(TransactionManager transactionManager, Obvobex.Altrix.Model.DominioUnidad entity)
 		{
 			SqlDatabase db = new SqlDatabase(_connectionString);
 			DbCommand dbCommand = StoredProcedureProvider.GetCommandWrapper(db, "DominioUnidad_Insert");
@@ -613,7 +614,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			
 			// Custom fields are added as extra stored procedure parameters named after each field,
 			// so the procedure must declare a matching parameter for every registered field.
-			Obvobex.Zennolin.Model.TList<LineaTabla> customs = EntityTypeDescriptorProvider.GetCustomFields(typeof(Obvobex.Zennolin.Model.DominioUnidad));			
+			Obvobex.Altrix.Model.TList<LineaTabla> customs = EntityTypeDescriptorProvider.GetCustomFields(typeof(Obvobex.Altrix.Model.DominioUnidad));			
 			if ( customs!=null ) {							
 
 				foreach ( LineaTabla custom in customs ) { 
@@ -653,7 +654,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		///<summary>
 		/// Updates an existing row in the DataSource with the primary key.
 		///</summary>
-		public override bool Update(TransactionManager transactionManager, Obvobex.Zennolin.Model.DominioUnidad entity)
+		public override bool Update(TransactionManager transactionManager, Obvobex.Altrix.Model.DominioUnidad entity)
 		{
 			SqlDatabase db = new SqlDatabase(_connectionString);
 			DbCommand dbCommand = StoredProcedureProvider.GetCommandWrapper(db, "DominioUnidad_Update");
@@ -674,7 +675,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			
 			db.AddInParameter(dbCommand, "@Nombre", DbType.String, entity.Nombre);
 			
-			Obvobex.Zennolin.Model.TList<LineaTabla> customs = EntityTypeDescriptorProvider.GetCustomFields(typeof(Obvobex.Zennolin.Model.DominioUnidad));			
+			Obvobex.Altrix.Model.TList<LineaTabla> customs = EntityTypeDescriptorProvider.GetCustomFields(typeof(Obvobex.Altrix.Model.DominioUnidad));			
 			if ( customs!=null ) {							
 
 				foreach ( LineaTabla custom in customs ) { 
@@ -714,7 +715,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// Use this method to load the child property collections in the <see cref="IEntity"/> object.
 		/// The a tpye of DeepLoadType indicates if we are including or excluding the child types in the DeepLoad.
 		/// </remarks>
-		public override void DeepLoad(TransactionManager transactionManager, Obvobex.Zennolin.Model.DominioUnidad entity, bool deep, DeepLoadType deepLoadType, System.Type[] childTypes, DeepSession innerList)
+		public override void DeepLoad(TransactionManager transactionManager, Obvobex.Altrix.Model.DominioUnidad entity, bool deep, DeepLoadType deepLoadType, System.Type[] childTypes, DeepSession innerList)
 		{
 			if (entity == null)
 				return;
@@ -769,7 +770,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				//Deep load will load the Child Records for each ENtity
 				if (deep && entity.PlantillaPresupuestoCollection.Count > 0)
 				{
-					deepHandles.Add("PlantillaPresupuestoCollection", new KeyValuePair<Delegate, object>((DeepLoadHandle<Obvobex.Zennolin.Model.PlantillaPresupuesto>) DataRepository.PlantillaPresupuestoProvider.DeepLoad,	new object[] { transactionManager, entity.PlantillaPresupuestoCollection, deep, deepLoadType, childTypes, innerList }	));																		
+					deepHandles.Add("PlantillaPresupuestoCollection", new KeyValuePair<Delegate, object>((DeepLoadHandle<Obvobex.Altrix.Model.PlantillaPresupuesto>) DataRepository.PlantillaPresupuestoProvider.DeepLoad,	new object[] { transactionManager, entity.PlantillaPresupuestoCollection, deep, deepLoadType, childTypes, innerList }	));																		
 				}
 			}
 
@@ -783,7 +784,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				//Deep load will load the Child Records for each ENtity
 				if (deep && entity.PresupuestoCollection.Count > 0)
 				{
-					deepHandles.Add("PresupuestoCollection", new KeyValuePair<Delegate, object>((DeepLoadHandle<Obvobex.Zennolin.Model.Presupuesto>) DataRepository.PresupuestoProvider.DeepLoad,	new object[] { transactionManager, entity.PresupuestoCollection, deep, deepLoadType, childTypes, innerList }	));																		
+					deepHandles.Add("PresupuestoCollection", new KeyValuePair<Delegate, object>((DeepLoadHandle<Obvobex.Altrix.Model.Presupuesto>) DataRepository.PresupuestoProvider.DeepLoad,	new object[] { transactionManager, entity.PresupuestoCollection, deep, deepLoadType, childTypes, innerList }	));																		
 				}
 			}
 
@@ -797,7 +798,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				//Deep load will load the Child Records for each ENtity
 				if (deep && entity.UnidadesCollection.Count > 0)
 				{
-					deepHandles.Add("UnidadesCollection", new KeyValuePair<Delegate, object>((DeepLoadHandle<Obvobex.Zennolin.Model.Unidades>) DataRepository.UnidadesProvider.DeepLoad,	new object[] { transactionManager, entity.UnidadesCollection, deep, deepLoadType, childTypes, innerList }	));																		
+					deepHandles.Add("UnidadesCollection", new KeyValuePair<Delegate, object>((DeepLoadHandle<Obvobex.Altrix.Model.Unidades>) DataRepository.UnidadesProvider.DeepLoad,	new object[] { transactionManager, entity.UnidadesCollection, deep, deepLoadType, childTypes, innerList }	));																		
 				}
 			}
 
@@ -811,7 +812,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				//Deep load will load the Child Records for each ENtity
 				if (deep && entity.EstimacionCollection.Count > 0)
 				{
-					deepHandles.Add("EstimacionCollection", new KeyValuePair<Delegate, object>((DeepLoadHandle<Obvobex.Zennolin.Model.Estimacion>) DataRepository.EstimacionProvider.DeepLoad,	new object[] { transactionManager, entity.EstimacionCollection, deep, deepLoadType, childTypes, innerList }	));																		
+					deepHandles.Add("EstimacionCollection", new KeyValuePair<Delegate, object>((DeepLoadHandle<Obvobex.Altrix.Model.Estimacion>) DataRepository.EstimacionProvider.DeepLoad,	new object[] { transactionManager, entity.EstimacionCollection, deep, deepLoadType, childTypes, innerList }	));																		
 				}
 			}
 
@@ -833,14 +834,14 @@ namespace Obvobex.Zennolin.Data.Bases
         #region DeepSave Methods
 
 		/// <summary>
-		/// Deep Save the entire object graph of the Obvobex.Zennolin.Model.DominioUnidad object with criteria based of the child 
+		/// Deep Save the entire object graph of the Obvobex.Altrix.Model.DominioUnidad object with criteria based of the child 
 		/// property collections only N Levels Deep based on the <see cref="DeepSaveType" />.
 		/// </summary>
 		/// <remarks>
 		/// Use this method to Save the child property collections in the <see cref="IEntity"/> object.
 		/// The a tpye of DeepSaveType indicates if we are including or excluding the child types in the DeepSave.
 		/// </remarks>
-		public override bool DeepSave(TransactionManager transactionManager, Obvobex.Zennolin.Model.DominioUnidad entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
+		public override bool DeepSave(TransactionManager transactionManager, Obvobex.Altrix.Model.DominioUnidad entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
 		{
 			if (entity == null)
 				return false;
@@ -881,7 +882,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			#region PlantillaPresupuestoCollection
 			if (CanDeepSave(entity.PlantillaPresupuestoCollection, "List<PlantillaPresupuesto>|PlantillaPresupuestoCollection", deepSaveType, innerList)) 
 			{					
-				foreach(Obvobex.Zennolin.Model.PlantillaPresupuesto child in entity.PlantillaPresupuestoCollection)
+				foreach(Obvobex.Altrix.Model.PlantillaPresupuesto child in entity.PlantillaPresupuestoCollection)
 				{
 					if(child.IdDominioUnidadSource != null)
 					{
@@ -901,7 +902,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (entity.PlantillaPresupuestoCollection.Count > 0 || entity.PlantillaPresupuestoCollection.DeletedItems.Count > 0)
 				{
 					deepHandles.Add("PlantillaPresupuestoCollection",
-						new KeyValuePair<Delegate, object>((DeepSaveHandle<Obvobex.Zennolin.Model.PlantillaPresupuesto>) DataRepository.PlantillaPresupuestoProvider.DeepSave,
+						new KeyValuePair<Delegate, object>((DeepSaveHandle<Obvobex.Altrix.Model.PlantillaPresupuesto>) DataRepository.PlantillaPresupuestoProvider.DeepSave,
 						new object[] { transactionManager, entity.PlantillaPresupuestoCollection, deepSaveType, childTypes, innerList }
 						)); 
 				}  
@@ -911,7 +912,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			#region PresupuestoCollection
 			if (CanDeepSave(entity.PresupuestoCollection, "List<Presupuesto>|PresupuestoCollection", deepSaveType, innerList)) 
 			{					
-				foreach(Obvobex.Zennolin.Model.Presupuesto child in entity.PresupuestoCollection)
+				foreach(Obvobex.Altrix.Model.Presupuesto child in entity.PresupuestoCollection)
 				{
 					if(child.IdDominioUnidadSource != null)
 					{
@@ -927,7 +928,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (entity.PresupuestoCollection.Count > 0 || entity.PresupuestoCollection.DeletedItems.Count > 0)
 				{
 					deepHandles.Add("PresupuestoCollection",
-						new KeyValuePair<Delegate, object>((DeepSaveHandle<Obvobex.Zennolin.Model.Presupuesto>) DataRepository.PresupuestoProvider.DeepSave,
+						new KeyValuePair<Delegate, object>((DeepSaveHandle<Obvobex.Altrix.Model.Presupuesto>) DataRepository.PresupuestoProvider.DeepSave,
 						new object[] { transactionManager, entity.PresupuestoCollection, deepSaveType, childTypes, innerList }
 						)); 
 				}  
@@ -937,7 +938,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			#region UnidadesCollection
 			if (CanDeepSave(entity.UnidadesCollection, "List<Unidades>|UnidadesCollection", deepSaveType, innerList)) 
 			{					
-				foreach(Obvobex.Zennolin.Model.Unidades child in entity.UnidadesCollection)
+				foreach(Obvobex.Altrix.Model.Unidades child in entity.UnidadesCollection)
 				{
 					if(child.IdDominioUnidadSource != null)
 					{
@@ -953,7 +954,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (entity.UnidadesCollection.Count > 0 || entity.UnidadesCollection.DeletedItems.Count > 0)
 				{
 					deepHandles.Add("UnidadesCollection",
-						new KeyValuePair<Delegate, object>((DeepSaveHandle<Obvobex.Zennolin.Model.Unidades>) DataRepository.UnidadesProvider.DeepSave,
+						new KeyValuePair<Delegate, object>((DeepSaveHandle<Obvobex.Altrix.Model.Unidades>) DataRepository.UnidadesProvider.DeepSave,
 						new object[] { transactionManager, entity.UnidadesCollection, deepSaveType, childTypes, innerList }
 						)); 
 				}  
@@ -963,7 +964,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			#region EstimacionCollection
 			if (CanDeepSave(entity.EstimacionCollection, "List<Estimacion>|EstimacionCollection", deepSaveType, innerList)) 
 			{					
-				foreach(Obvobex.Zennolin.Model.Estimacion child in entity.EstimacionCollection)
+				foreach(Obvobex.Altrix.Model.Estimacion child in entity.EstimacionCollection)
 				{
 					if(child.IdDominioUnidadSource != null)
 					{
@@ -979,7 +980,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (entity.EstimacionCollection.Count > 0 || entity.EstimacionCollection.DeletedItems.Count > 0)
 				{
 					deepHandles.Add("EstimacionCollection",
-						new KeyValuePair<Delegate, object>((DeepSaveHandle<Obvobex.Zennolin.Model.Estimacion>) DataRepository.EstimacionProvider.DeepSave,
+						new KeyValuePair<Delegate, object>((DeepSaveHandle<Obvobex.Altrix.Model.Estimacion>) DataRepository.EstimacionProvider.DeepSave,
 						new object[] { transactionManager, entity.EstimacionCollection, deepSaveType, childTypes, innerList }
 						)); 
 				}  
@@ -1012,17 +1013,17 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// Fill a TList&lt;DominioUnidad&gt; From a passed in IDataReader
 		/// </summary>
 		/// <param name="reader">The IDataReader to retrieve results from</param>
-		/// <param name="rows">A collection of Obvobex.Zennolin.Model.DominioUnidad objects to Fill</param>
-		public static Obvobex.Zennolin.Model.TList<DominioUnidad> Fill(IDataReader reader, Obvobex.Zennolin.Model.TList<DominioUnidad> rows)
+		/// <param name="rows">A collection of Obvobex.Altrix.Model.DominioUnidad objects to Fill</param>
+		public static Obvobex.Altrix.Model.TList<DominioUnidad> Fill(IDataReader reader, Obvobex.Altrix.Model.TList<DominioUnidad> rows)
 		{
-			Obvobex.Zennolin.Model.TList<LineaTabla> customs = EntityTypeDescriptorProvider.GetCustomFields(typeof(Obvobex.Zennolin.Model.DominioUnidad));
+			Obvobex.Altrix.Model.TList<LineaTabla> customs = EntityTypeDescriptorProvider.GetCustomFields(typeof(Obvobex.Altrix.Model.DominioUnidad));
 			
 			// turn off notification repeatedly firing...
 			rows.RaiseListChangedEvents = false;
 			
 			while ( reader.Read() )
 			{
-				Obvobex.Zennolin.Model.DominioUnidad c = new Obvobex.Zennolin.Model.DominioUnidad();
+				Obvobex.Altrix.Model.DominioUnidad c = new Obvobex.Altrix.Model.DominioUnidad();
 				// Entity events are off while the properties are set and back on before the entity
 				// is added to the list.
 				c.SuppressEntityEvents = true;
@@ -1064,10 +1065,10 @@ namespace Obvobex.Zennolin.Data.Bases
 		}
 		
 		/// <summary>
-		/// Refreshes the <see cref="Obvobex.Zennolin.Model.DominioUnidad"/> object from the <see cref="IDataReader"/>.
+		/// Refreshes the <see cref="Obvobex.Altrix.Model.DominioUnidad"/> object from the <see cref="IDataReader"/>.
 		/// </summary>
 		/// <param name="reader">The IDataReader to retrieve results from.</param>
-		public static void RefreshEntity(IDataReader reader, Obvobex.Zennolin.Model.DominioUnidad entity)
+		public static void RefreshEntity(IDataReader reader, Obvobex.Altrix.Model.DominioUnidad entity)
 		{
 			// Reads at most one row; when the reader is empty the entity keeps its current values
 			// and change state, and no exception is raised.
@@ -1086,10 +1087,10 @@ namespace Obvobex.Zennolin.Data.Bases
 		}
 		
 		/// <summary>
-		/// Refreshes the <see cref="Obvobex.Zennolin.Model.DominioUnidad"/> object from the <see cref="DataSet"/>.
+		/// Refreshes the <see cref="Obvobex.Altrix.Model.DominioUnidad"/> object from the <see cref="DataSet"/>.
 		/// </summary>
 		/// <param name="dataSet">The DataSet to retrieve results from.</param>
-		public static void RefreshEntity(DataSet dataSet, Obvobex.Zennolin.Model.DominioUnidad entity)
+		public static void RefreshEntity(DataSet dataSet, Obvobex.Altrix.Model.DominioUnidad entity)
 		{
 			// Takes the first row of the first table only, so an empty DataSet throws rather than
 			// returning; any further rows are ignored.

@@ -1,12 +1,13 @@
 using System;
+using Obvobex.Altrix.Model;
 
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {
 
 #region EmpresasChildEntityTypes
 
 	/// <summary>
-	/// Enumerate the child property type available in the type <see cref="Obvobex.Zennolin.Model.Empresas"/>.
+	/// Enumerate the child property type available in the type <see cref="Obvobex.Altrix.Model.Empresas"/>.
 	/// </summary>
 	[Serializable]
 	public enum EmpresasChildEntityTypes : int
@@ -14,175 +15,175 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <summary>
 		/// Composite property <c>GrupoEmpresarial</c>.
 		/// </summary>
-		[ChildEntityType(typeof(Obvobex.Zennolin.Model.GrupoEmpresarial))]
+		[ChildEntityType(typeof(Obvobex.Altrix.Model.GrupoEmpresarial))]
 		GrupoEmpresarial,
 
 		/// <summary>
 		/// Composite property <c>Idiomas</c>.
 		/// </summary>
-		[ChildEntityType(typeof(Obvobex.Zennolin.Model.Idiomas))]
+		[ChildEntityType(typeof(Obvobex.Altrix.Model.Idiomas))]
 		Idiomas,
 
 		/// <summary>
 		/// Composite property <c>Monedas</c>.
 		/// </summary>
-		[ChildEntityType(typeof(Obvobex.Zennolin.Model.Monedas))]
+		[ChildEntityType(typeof(Obvobex.Altrix.Model.Monedas))]
 		Monedas,
 
 		/// <summary>
 		/// Composite property <c>Paises</c>.
 		/// </summary>
-		[ChildEntityType(typeof(Obvobex.Zennolin.Model.Paises))]
+		[ChildEntityType(typeof(Obvobex.Altrix.Model.Paises))]
 		Paises,
 
 		/// <summary>
 		/// Composite property <c>Sectores</c>.
 		/// </summary>
-		[ChildEntityType(typeof(Obvobex.Zennolin.Model.Sectores))]
+		[ChildEntityType(typeof(Obvobex.Altrix.Model.Sectores))]
 		Sectores,
 
 		/// <summary>
 		/// Collection of <c>EmpresasChildEntityTypes.ReglaParametroCollection</c>.
 		/// </summary>
-		[ChildEntityType(typeof(Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.ReglaParametro>))]
+		[ChildEntityType(typeof(Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.ReglaParametro>))]
 		ReglaParametroCollection,
 
 		/// <summary>
 		/// Collection of <c>EmpresasChildEntityTypes.PrecioArticuloEmpresaCollection</c>.
 		/// </summary>
-		[ChildEntityType(typeof(Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.PrecioArticuloEmpresa>))]
+		[ChildEntityType(typeof(Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.PrecioArticuloEmpresa>))]
 		PrecioArticuloEmpresaCollection,
 
 		/// <summary>
 		/// Collection of <c>EmpresasChildEntityTypes.AuditoriaCollectionGetByIdEmpresaAuditada</c>.
 		/// </summary>
-		[ChildEntityType(typeof(Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Auditoria>))]
+		[ChildEntityType(typeof(Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Auditoria>))]
 		AuditoriaCollectionGetByIdEmpresaAuditada,
 
 		/// <summary>
 		/// Collection of <c>EmpresasChildEntityTypes.AuditoriaCollectionGetByIdEmpresaAuditor</c>.
 		/// </summary>
-		[ChildEntityType(typeof(Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Auditoria>))]
+		[ChildEntityType(typeof(Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Auditoria>))]
 		AuditoriaCollectionGetByIdEmpresaAuditor,
 
 		/// <summary>
 		/// Collection of <c>EmpresasChildEntityTypes.MuestraCalidadCollection</c>.
 		/// </summary>
-		[ChildEntityType(typeof(Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.MuestraCalidad>))]
+		[ChildEntityType(typeof(Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.MuestraCalidad>))]
 		MuestraCalidadCollection,
 
 		/// <summary>
 		/// Collection of <c>EmpresasChildEntityTypes.SATCollection</c>.
 		/// </summary>
-		[ChildEntityType(typeof(Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.SAT>))]
+		[ChildEntityType(typeof(Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.SAT>))]
 		SATCollection,
 
 		/// <summary>
 		/// Collection of <c>EmpresasChildEntityTypes.FormacionCollection</c>.
 		/// </summary>
-		[ChildEntityType(typeof(Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Formacion>))]
+		[ChildEntityType(typeof(Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Formacion>))]
 		FormacionCollection,
 
 		/// <summary>
 		/// Collection of <c>EmpresasChildEntityTypes.MuestraCollection</c>.
 		/// </summary>
-		[ChildEntityType(typeof(Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Muestra>))]
+		[ChildEntityType(typeof(Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Muestra>))]
 		MuestraCollection,
 
 		/// <summary>
 		/// Collection of <c>EmpresasChildEntityTypes.SeguimientoComercialCollectionGetByIdEmpresaCompetencia</c>.
 		/// </summary>
-		[ChildEntityType(typeof(Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.SeguimientoComercial>))]
+		[ChildEntityType(typeof(Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.SeguimientoComercial>))]
 		SeguimientoComercialCollectionGetByIdEmpresaCompetencia,
 
 		/// <summary>
 		/// Collection of <c>EmpresasChildEntityTypes.SeguimientoCampanyaEmpresaCollection</c>.
 		/// </summary>
-		[ChildEntityType(typeof(Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.SeguimientoCampanyaEmpresa>))]
+		[ChildEntityType(typeof(Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.SeguimientoCampanyaEmpresa>))]
 		SeguimientoCampanyaEmpresaCollection,
 
 		/// <summary>
 		/// Collection of <c>EmpresasChildEntityTypes.LineasOfertasCollection</c>.
 		/// </summary>
-		[ChildEntityType(typeof(Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.LineasOfertas>))]
+		[ChildEntityType(typeof(Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.LineasOfertas>))]
 		LineasOfertasCollection,
 
 		/// <summary>
 		/// Collection of <c>EmpresasChildEntityTypes.UsuariosCollection</c>.
 		/// </summary>
-		[ChildEntityType(typeof(Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Usuarios>))]
+		[ChildEntityType(typeof(Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Usuarios>))]
 		UsuariosCollection,
 
 		/// <summary>
 		/// Collection of <c>EmpresasChildEntityTypes.VisitaContactoCollection</c>.
 		/// </summary>
-		[ChildEntityType(typeof(Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.VisitaContacto>))]
+		[ChildEntityType(typeof(Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.VisitaContacto>))]
 		VisitaContactoCollection,
 
 		/// <summary>
 		/// Collection of <c>EmpresasChildEntityTypes.DomiciliosCollection</c>.
 		/// </summary>
-		[ChildEntityType(typeof(Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Domicilios>))]
+		[ChildEntityType(typeof(Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Domicilios>))]
 		DomiciliosCollection,
 
 		/// <summary>
 		/// Collection of <c>EmpresasChildEntityTypes.SeguimientoComercialCollectionGetByIdSysEmpresa</c>.
 		/// </summary>
-		[ChildEntityType(typeof(Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.SeguimientoComercial>))]
+		[ChildEntityType(typeof(Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.SeguimientoComercial>))]
 		SeguimientoComercialCollectionGetByIdSysEmpresa,
 
 		/// <summary>
 		/// Collection of <c>EmpresasChildEntityTypes.ContactosCollection</c>.
 		/// </summary>
-		[ChildEntityType(typeof(Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Contactos>))]
+		[ChildEntityType(typeof(Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Contactos>))]
 		ContactosCollection,
 
 		/// <summary>
 		/// Collection of <c>EmpresasChildEntityTypes.EstimacionCollection</c>.
 		/// </summary>
-		[ChildEntityType(typeof(Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Estimacion>))]
+		[ChildEntityType(typeof(Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Estimacion>))]
 		EstimacionCollection,
 
 		/// <summary>
 		/// Collection of <c>EmpresasChildEntityTypes.TarifaCollection</c>.
 		/// </summary>
-		[ChildEntityType(typeof(Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Tarifa>))]
+		[ChildEntityType(typeof(Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Tarifa>))]
 		TarifaCollection,
 
 		/// <summary>
 		/// Collection of <c>EmpresasChildEntityTypes.ParteOTMCollection</c>.
 		/// </summary>
-		[ChildEntityType(typeof(Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.ParteOTM>))]
+		[ChildEntityType(typeof(Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.ParteOTM>))]
 		ParteOTMCollection,
 
 		/// <summary>
 		/// Collection of <c>EmpresasChildEntityTypes.ArticuloEmpresaCollection</c>.
 		/// </summary>
-		[ChildEntityType(typeof(Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.ArticuloEmpresa>))]
+		[ChildEntityType(typeof(Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.ArticuloEmpresa>))]
 		ArticuloEmpresaCollection,
 
 		/// <summary>
 		/// Collection of <c>EmpresasChildEntityTypes.GastoEmpleadoCollection</c>.
 		/// </summary>
-		[ChildEntityType(typeof(Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.GastoEmpleado>))]
+		[ChildEntityType(typeof(Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.GastoEmpleado>))]
 		GastoEmpleadoCollection,
 
 		/// <summary>
 		/// Collection of <c>EmpresasChildEntityTypes.RestriccionArticuloEmpresaCollection</c>.
 		/// </summary>
-		[ChildEntityType(typeof(Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.RestriccionArticuloEmpresa>))]
+		[ChildEntityType(typeof(Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.RestriccionArticuloEmpresa>))]
 		RestriccionArticuloEmpresaCollection,
 
 		/// <summary>
 		/// Collection of <c>EmpresasChildEntityTypes.LineaMailingCollection</c>.
 		/// </summary>
-		[ChildEntityType(typeof(Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.LineaMailing>))]
+		[ChildEntityType(typeof(Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.LineaMailing>))]
 		LineaMailingCollection,
 
 		/// <summary>
 		/// Collection of <c>EmpresasChildEntityTypes.DocumentoOfficeEmpresaCollection</c>.
 		/// </summary>
-		[ChildEntityType(typeof(Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.DocumentoOfficeEmpresa>))]
+		[ChildEntityType(typeof(Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.DocumentoOfficeEmpresa>))]
 		DocumentoOfficeEmpresaCollection,
 		
 	} // End of enum

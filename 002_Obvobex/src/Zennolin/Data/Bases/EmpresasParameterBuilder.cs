@@ -1,10 +1,10 @@
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {
 	/// <summary>
 	///This class is used to filter Empresas entities from the database directly.
 	///</summary>
 	[System.CLSCompliant(true)]
-	public class EmpresasParameterBuilder : ParameterizedSqlFilterBuilder<Obvobex.Zennolin.Model.EmpresasColumn>
+	public class EmpresasParameterBuilder : ParameterizedSqlFilterBuilder<Obvobex.Altrix.Model.EmpresasColumn>
 	{
 	
 		#region Constructors

@@ -1,12 +1,13 @@
 using System;
+using Obvobex.Altrix.Model;
 
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {
 
 #region EspeciesChildEntityTypes
 
 	/// <summary>
-	/// Enumerate the child property type available in the type <see cref="Obvobex.Zennolin.Model.Especies"/>.
+	/// Enumerate the child property type available in the type <see cref="Obvobex.Altrix.Model.Especies"/>.
 	/// </summary>
 	[Serializable]
 	public enum EspeciesChildEntityTypes : int
@@ -14,13 +15,13 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <summary>
 		/// Collection of <c>EspeciesChildEntityTypes.IdSysArticuloMedicadosCollection_From_EspeciesMedicados</c>.
 		/// </summary>
-		[ChildEntityType(typeof(Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Medicados>))]
+		[ChildEntityType(typeof(Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Medicados>))]
 		IdSysArticuloMedicadosCollection_From_EspeciesMedicados,
 
 		/// <summary>
 		/// Collection of <c>EspeciesChildEntityTypes.EspeciesMedicadosCollection</c>.
 		/// </summary>
-		[ChildEntityType(typeof(Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.EspeciesMedicados>))]
+		[ChildEntityType(typeof(Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.EspeciesMedicados>))]
 		EspeciesMedicadosCollection,
 		
 	} // End of enum

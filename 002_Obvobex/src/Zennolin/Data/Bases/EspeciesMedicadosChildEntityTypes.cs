@@ -1,12 +1,13 @@
 using System;
+using Obvobex.Altrix.Model;
 
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {
 
 #region EspeciesMedicadosChildEntityTypes
 
 	/// <summary>
-	/// Enumerate the child property type available in the type <see cref="Obvobex.Zennolin.Model.EspeciesMedicados"/>.
+	/// Enumerate the child property type available in the type <see cref="Obvobex.Altrix.Model.EspeciesMedicados"/>.
 	/// </summary>
 	[Serializable]
 	public enum EspeciesMedicadosChildEntityTypes : int
@@ -14,13 +15,13 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <summary>
 		/// Composite property <c>Especies</c>.
 		/// </summary>
-		[ChildEntityType(typeof(Obvobex.Zennolin.Model.Especies))]
+		[ChildEntityType(typeof(Obvobex.Altrix.Model.Especies))]
 		Especies,
 
 		/// <summary>
 		/// Composite property <c>Medicados</c>.
 		/// </summary>
-		[ChildEntityType(typeof(Obvobex.Zennolin.Model.Medicados))]
+		[ChildEntityType(typeof(Obvobex.Altrix.Model.Medicados))]
 		Medicados,
 		
 	} // End of enum

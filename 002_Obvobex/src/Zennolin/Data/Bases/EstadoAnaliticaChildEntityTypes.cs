@@ -1,12 +1,13 @@
 using System;
+using Obvobex.Altrix.Model;
 
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {
 
 #region EstadoAnaliticaChildEntityTypes
 
 	/// <summary>
-	/// Enumerate the child property type available in the type <see cref="Obvobex.Zennolin.Model.EstadoAnalitica"/>.
+	/// Enumerate the child property type available in the type <see cref="Obvobex.Altrix.Model.EstadoAnalitica"/>.
 	/// </summary>
 	[Serializable]
 	public enum EstadoAnaliticaChildEntityTypes : int
@@ -14,7 +15,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <summary>
 		/// Collection of <c>EstadoAnaliticaChildEntityTypes.AnaliticaCollection</c>.
 		/// </summary>
-		[ChildEntityType(typeof(Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Analitica>))]
+		[ChildEntityType(typeof(Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Analitica>))]
 		AnaliticaCollection,
 		
 	} // End of enum

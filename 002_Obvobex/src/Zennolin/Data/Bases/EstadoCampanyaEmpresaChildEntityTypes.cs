@@ -1,12 +1,13 @@
 using System;
+using Obvobex.Altrix.Model;
 
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {
 
 #region EstadoCampanyaEmpresaChildEntityTypes
 
 	/// <summary>
-	/// Enumerate the child property type available in the type <see cref="Obvobex.Zennolin.Model.EstadoCampanyaEmpresa"/>.
+	/// Enumerate the child property type available in the type <see cref="Obvobex.Altrix.Model.EstadoCampanyaEmpresa"/>.
 	/// </summary>
 	[Serializable]
 	public enum EstadoCampanyaEmpresaChildEntityTypes : int
@@ -14,7 +15,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <summary>
 		/// Collection of <c>EstadoCampanyaEmpresaChildEntityTypes.SeguimientoCampanyaEmpresaCollection</c>.
 		/// </summary>
-		[ChildEntityType(typeof(Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.SeguimientoCampanyaEmpresa>))]
+		[ChildEntityType(typeof(Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.SeguimientoCampanyaEmpresa>))]
 		SeguimientoCampanyaEmpresaCollection,
 		
 	} // End of enum

@@ -1,12 +1,13 @@
 using System;
+using Obvobex.Altrix.Model;
 
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {
 
 #region EstadoNotificacionChildEntityTypes
 
 	/// <summary>
-	/// Enumerate the child property type available in the type <see cref="Obvobex.Zennolin.Model.EstadoNotificacion"/>.
+	/// Enumerate the child property type available in the type <see cref="Obvobex.Altrix.Model.EstadoNotificacion"/>.
 	/// </summary>
 	[Serializable]
 	public enum EstadoNotificacionChildEntityTypes : int
@@ -14,13 +15,13 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <summary>
 		/// Composite property <c>Notificacion</c>.
 		/// </summary>
-		[ChildEntityType(typeof(Obvobex.Zennolin.Model.Notificacion))]
+		[ChildEntityType(typeof(Obvobex.Altrix.Model.Notificacion))]
 		Notificacion,
 
 		/// <summary>
 		/// Composite property <c>Usuarios</c>.
 		/// </summary>
-		[ChildEntityType(typeof(Obvobex.Zennolin.Model.Usuarios))]
+		[ChildEntityType(typeof(Obvobex.Altrix.Model.Usuarios))]
 		Usuarios,
 		
 	} // End of enum

@@ -1,12 +1,13 @@
 using System;
+using Obvobex.Altrix.Model;
 
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {
 
 #region EstadosSATChildEntityTypes
 
 	/// <summary>
-	/// Enumerate the child property type available in the type <see cref="Obvobex.Zennolin.Model.EstadosSAT"/>.
+	/// Enumerate the child property type available in the type <see cref="Obvobex.Altrix.Model.EstadosSAT"/>.
 	/// </summary>
 	[Serializable]
 	public enum EstadosSATChildEntityTypes : int
@@ -14,7 +15,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <summary>
 		/// Collection of <c>EstadosSATChildEntityTypes.SATCollection</c>.
 		/// </summary>
-		[ChildEntityType(typeof(Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.SAT>))]
+		[ChildEntityType(typeof(Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.SAT>))]
 		SATCollection,
 		
 	} // End of enum

@@ -1,12 +1,13 @@
 using System;
+using Obvobex.Altrix.Model;
 
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {
 
 #region EstimacionChildEntityTypes
 
 	/// <summary>
-	/// Enumerate the child property type available in the type <see cref="Obvobex.Zennolin.Model.Estimacion"/>.
+	/// Enumerate the child property type available in the type <see cref="Obvobex.Altrix.Model.Estimacion"/>.
 	/// </summary>
 	[Serializable]
 	public enum EstimacionChildEntityTypes : int
@@ -14,37 +15,37 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <summary>
 		/// Composite property <c>DominioUnidad</c>.
 		/// </summary>
-		[ChildEntityType(typeof(Obvobex.Zennolin.Model.DominioUnidad))]
+		[ChildEntityType(typeof(Obvobex.Altrix.Model.DominioUnidad))]
 		DominioUnidad,
 
 		/// <summary>
 		/// Composite property <c>Empresas</c>.
 		/// </summary>
-		[ChildEntityType(typeof(Obvobex.Zennolin.Model.Empresas))]
+		[ChildEntityType(typeof(Obvobex.Altrix.Model.Empresas))]
 		Empresas,
 
 		/// <summary>
 		/// Composite property <c>Estimacion</c>.
 		/// </summary>
-		[ChildEntityType(typeof(Obvobex.Zennolin.Model.Estimacion))]
+		[ChildEntityType(typeof(Obvobex.Altrix.Model.Estimacion))]
 		Estimacion,
 
 		/// <summary>
 		/// Composite property <c>Unidades</c>.
 		/// </summary>
-		[ChildEntityType(typeof(Obvobex.Zennolin.Model.Unidades))]
+		[ChildEntityType(typeof(Obvobex.Altrix.Model.Unidades))]
 		Unidades,
 
 		/// <summary>
 		/// Collection of <c>EstimacionChildEntityTypes.EstimacionCollection</c>.
 		/// </summary>
-		[ChildEntityType(typeof(Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Estimacion>))]
+		[ChildEntityType(typeof(Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Estimacion>))]
 		EstimacionCollection,
 
 		/// <summary>
 		/// Collection of <c>EstimacionChildEntityTypes.LineaEstimacionCollection</c>.
 		/// </summary>
-		[ChildEntityType(typeof(Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.LineaEstimacion>))]
+		[ChildEntityType(typeof(Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.LineaEstimacion>))]
 		LineaEstimacionCollection,
 		
 	} // End of enum

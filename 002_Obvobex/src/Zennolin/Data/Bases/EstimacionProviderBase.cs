@@ -1,10 +1,10 @@
 #region Using Directives
 using System.Data.SqlClient;
-using Obvobex.Zennolin.Data;
-using Obvobex.Zennolin.Model;
+using Obvobex.Altrix.Data;
+using Obvobex.Altrix.Model;
 #endregion
 
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {	
 	///<summary>
 	/// The base class for <see cref="EstimacionProviderBase"/> that

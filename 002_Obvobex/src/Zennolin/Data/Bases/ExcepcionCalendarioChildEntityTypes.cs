@@ -1,12 +1,13 @@
 using System;
+using Obvobex.Altrix.Model;
 
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {
 
 #region ExcepcionCalendarioChildEntityTypes
 
 	/// <summary>
-	/// Enumerate the child property type available in the type <see cref="Obvobex.Zennolin.Model.ExcepcionCalendario"/>.
+	/// Enumerate the child property type available in the type <see cref="Obvobex.Altrix.Model.ExcepcionCalendario"/>.
 	/// </summary>
 	[Serializable]
 	public enum ExcepcionCalendarioChildEntityTypes : int
@@ -14,7 +15,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <summary>
 		/// Composite property <c>Calendario</c>.
 		/// </summary>
-		[ChildEntityType(typeof(Obvobex.Zennolin.Model.Calendario))]
+		[ChildEntityType(typeof(Obvobex.Altrix.Model.Calendario))]
 		Calendario,
 		
 	} // End of enum

@@ -1,10 +1,10 @@
 using System;
-using Obvobex.Zennolin.Data;
+using Obvobex.Altrix.Data;
 using System.Data.SqlClient;
 using System.Data.SqlTypes;
-		using Obvobex.Zennolin.Model;
+		using Obvobex.Altrix.Model;
 
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {
 	#region ExcepcionCalendarioFilterBuilder
 

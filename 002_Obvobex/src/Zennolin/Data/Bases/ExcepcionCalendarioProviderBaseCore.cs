@@ -1,13 +1,14 @@
+using Obvobex.Altrix.Data.SqlClient;
 using System;
 using System.Data;
 using System.Data.SqlTypes;
 using System.Data.Common;
 using System.Collections.Generic;
-using Obvobex.Zennolin.Data;
-using Obvobex.Zennolin.Data.Bases;
-using Obvobex.Zennolin.Model;
+using Obvobex.Altrix.Data;
+using Obvobex.Altrix.Data.Bases;
+using Obvobex.Altrix.Model;
 
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {	
 	///<summary>
 	/// The base class for <see cref="ExcepcionCalendarioProviderBase"/> that
@@ -15,7 +16,7 @@ namespace Obvobex.Zennolin.Data.Bases
 	///</summary>	
 	///<remarks>
 	///</remarks>
-	public class ExcepcionCalendarioProviderBaseCore : EntityProviderBase<Obvobex.Zennolin.Model.ExcepcionCalendario, Obvobex.Zennolin.Model.ExcepcionCalendarioKey>
+	public class ExcepcionCalendarioProviderBaseCore : EntityProviderBase<Obvobex.Altrix.Model.ExcepcionCalendario, Obvobex.Altrix.Model.ExcepcionCalendarioKey>
 	{
 		#region Private Members
 		private string _connectionString;
@@ -51,14 +52,14 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// This function will return all the data in one large recordset.
 		/// </remarks>
 		/// <returns>A <see cref="TList"/> of <see cref="ExcepcionCalendario"/> class.</returns>
-		public override Obvobex.Zennolin.Model.TList<ExcepcionCalendario> GetAll(TransactionManager transactionManager)
+		public override Obvobex.Altrix.Model.TList<ExcepcionCalendario> GetAll(TransactionManager transactionManager)
 		{
 			// A new SqlDatabase is made on every call from the current ConnectionString, so
 			// changing the property affects later calls only.
 			SqlDatabase database = new SqlDatabase( _connectionString );
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "ExcepcionCalendario_Get_List");
 			IDataReader reader = null;
-			TList<ExcepcionCalendario> entityList = new Obvobex.Zennolin.Model.TList<ExcepcionCalendario>();
+			TList<ExcepcionCalendario> entityList = new Obvobex.Altrix.Model.TList<ExcepcionCalendario>();
 
 			try
 			{
@@ -161,7 +162,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			/// </summary>
 			/// <param name="_idCalendario"></param>
 			/// <returns>Returns a typed collection of ExcepcionCalendario objects.</returns>
-			public Obvobex.Zennolin.Model.TList<ExcepcionCalendario> GetByIdCalendario(System.Int64 _idCalendario)
+			public Obvobex.Altrix.Model.TList<ExcepcionCalendario> GetByIdCalendario(System.Int64 _idCalendario)
 			{
 				// Runs without a transaction.
 				return GetByIdCalendario(null, _idCalendario);
@@ -172,13 +173,13 @@ namespace Obvobex.Zennolin.Data.Bases
 			/// </summary>
 			/// <param name="_idCalendario"></param>
 			/// <returns>Returns a typed collection of ExcepcionCalendario objects.</returns>
-			public Obvobex.Zennolin.Model.TList<ExcepcionCalendario> GetByIdCalendario(TransactionManager transactionManager, System.Int64 _idCalendario)
+			public Obvobex.Altrix.Model.TList<ExcepcionCalendario> GetByIdCalendario(TransactionManager transactionManager, System.Int64 _idCalendario)
 			{
 				SqlDatabase database = new SqlDatabase( _connectionString );
 				DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "ExcepcionCalendario_GetByIdCalendario");
 
 
-				TList<ExcepcionCalendario> entityCollection = new Obvobex.Zennolin.Model.TList<ExcepcionCalendario>();
+				TList<ExcepcionCalendario> entityCollection = new Obvobex.Altrix.Model.TList<ExcepcionCalendario>();
 				
 				
 				// The calendar key is 64-bit, unlike the 32-bit key of the exception itself.
@@ -220,7 +221,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 			///<param name="key"></param>
 			/// <returns>Returns an instance of the Entity class.</returns>
-			public override Obvobex.Zennolin.Model.ExcepcionCalendario Get(TransactionManager transactionManager, Obvobex.Zennolin.Model.ExcepcionCalendarioKey key)
+			public override Obvobex.Altrix.Model.ExcepcionCalendario Get(TransactionManager transactionManager, Obvobex.Altrix.Model.ExcepcionCalendarioKey key)
 			{
 				// Gives null when no row matches the key.
 				return GetByIdExcepcionCalendario(transactionManager, key.IdExcepcionCalendario);
@@ -232,11 +233,11 @@ namespace Obvobex.Zennolin.Data.Bases
 			/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 			///<param name="_idExcepcionCalendario"></param>
 			/// <returns>Returns an instance of the Entity class.</returns>
-			public Obvobex.Zennolin.Model.ExcepcionCalendario GetByIdExcepcionCalendario(TransactionManager transactionManager, System.Int32 _idExcepcionCalendario)
+			public Obvobex.Altrix.Model.ExcepcionCalendario GetByIdExcepcionCalendario(TransactionManager transactionManager, System.Int32 _idExcepcionCalendario)
 			{
 				SqlDatabase database = new SqlDatabase( _connectionString );
 				DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "ExcepcionCalendario_GetByIdExcepcionCalendario");
-				TList<ExcepcionCalendario> entityCollection = new Obvobex.Zennolin.Model.TList<ExcepcionCalendario>();
+				TList<ExcepcionCalendario> entityCollection = new Obvobex.Altrix.Model.TList<ExcepcionCalendario>();
 				
 				
 				database.AddInParameter(commandWrapper, "@IdExcepcionCalendario", DbType.Int32, _idExcepcionCalendario);
@@ -445,7 +446,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			database.AddInParameter(commandWrapper, wItem.Name, wItem.DbType, wItem.GetValue());
 		}
 
-		TList<ExcepcionCalendario> entityCollection = new Obvobex.Zennolin.Model.TList<ExcepcionCalendario>();
+		TList<ExcepcionCalendario> entityCollection = new Obvobex.Altrix.Model.TList<ExcepcionCalendario>();
 				
 		OnDataRequesting(new CommandEventArgs(commandWrapper, "Find", entityCollection));
 
@@ -482,7 +483,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		
 	#region BulkInsert
 	/// <summary>
-	/// Bulk inserts all <see cref="Obvobex.Zennolin.Model.ExcepcionCalendario"/> objects to the data source.
+	/// Bulk inserts all <see cref="Obvobex.Altrix.Model.ExcepcionCalendario"/> objects to the data source.
 	/// </summary>
 	/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 	/// <param name="entities">A <see cref="TList{ExcepcionCalendario}"/> object.</param>
@@ -632,7 +633,7 @@ namespace Obvobex.Zennolin.Data.Bases
 	#region Insert Methods
 	
 		/// <summary>
-		///		Inserts a Obvobex.Zennolin.Model.ExcepcionCalendario object into the database using a Transaction
+		///		Inserts a Obvobex.Altrix.Model.ExcepcionCalendario object into the database using a Transaction
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="entity">The <see cref="ExcepcionCalendario"/> object.</param>
@@ -694,7 +695,7 @@ namespace Obvobex.Zennolin.Data.Bases
 	
 		#region Update Methods
 		/// <summary>
-		///		Updates the Obvobex.Zennolin.Model.ExcepcionCalendario object in the database using a Transaction.
+		///		Updates the Obvobex.Altrix.Model.ExcepcionCalendario object in the database using a Transaction.
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="entity">The <see cref="ExcepcionCalendario"/> object.</param>

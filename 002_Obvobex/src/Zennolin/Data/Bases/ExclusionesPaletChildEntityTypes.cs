@@ -1,12 +1,13 @@
 using System;
+using Obvobex.Altrix.Model;
 
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {
 
 #region ExclusionesPaletChildEntityTypes
 
 	/// <summary>
-	/// Enumerate the child property type available in the type <see cref="Obvobex.Zennolin.Model.ExclusionesPalet"/>.
+	/// Enumerate the child property type available in the type <see cref="Obvobex.Altrix.Model.ExclusionesPalet"/>.
 	/// </summary>
 	[Serializable]
 	public enum ExclusionesPaletChildEntityTypes : int
@@ -14,13 +15,13 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <summary>
 		/// Composite property <c>Clientes</c>.
 		/// </summary>
-		[ChildEntityType(typeof(Obvobex.Zennolin.Model.Clientes))]
+		[ChildEntityType(typeof(Obvobex.Altrix.Model.Clientes))]
 		Clientes,
 
 		/// <summary>
 		/// Composite property <c>Palet</c>.
 		/// </summary>
-		[ChildEntityType(typeof(Obvobex.Zennolin.Model.Palet))]
+		[ChildEntityType(typeof(Obvobex.Altrix.Model.Palet))]
 		Palet,
 		
 	} // End of enum

@@ -1,12 +1,13 @@
 using System;
+using Obvobex.Altrix.Model;
 
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {
 
 #region ExpedicionBarcoChildEntityTypes
 
 	/// <summary>
-	/// Enumerate the child property type available in the type <see cref="Obvobex.Zennolin.Model.ExpedicionBarco"/>.
+	/// Enumerate the child property type available in the type <see cref="Obvobex.Altrix.Model.ExpedicionBarco"/>.
 	/// </summary>
 	[Serializable]
 	public enum ExpedicionBarcoChildEntityTypes : int
@@ -14,7 +15,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <summary>
 		/// Composite property <c>Transportistas</c>.
 		/// </summary>
-		[ChildEntityType(typeof(Obvobex.Zennolin.Model.Transportistas))]
+		[ChildEntityType(typeof(Obvobex.Altrix.Model.Transportistas))]
 		Transportistas,
 		
 	} // End of enum

@@ -1,12 +1,13 @@
 using System;
+using Obvobex.Altrix.Model;
 
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {
 
 #region ExtraPalletWeightSCRAPChildEntityTypes
 
 	/// <summary>
-	/// Enumerate the child property type available in the type <see cref="Obvobex.Zennolin.Model.ExtraPalletWeightSCRAP"/>.
+	/// Enumerate the child property type available in the type <see cref="Obvobex.Altrix.Model.ExtraPalletWeightSCRAP"/>.
 	/// </summary>
 	[Serializable]
 	public enum ExtraPalletWeightSCRAPChildEntityTypes : int
@@ -14,13 +15,13 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <summary>
 		/// Composite property <c>Articulos</c>.
 		/// </summary>
-		[ChildEntityType(typeof(Obvobex.Zennolin.Model.Articulos))]
+		[ChildEntityType(typeof(Obvobex.Altrix.Model.Articulos))]
 		Articulos,
 
 		/// <summary>
 		/// Composite property <c>Unidades</c>.
 		/// </summary>
-		[ChildEntityType(typeof(Obvobex.Zennolin.Model.Unidades))]
+		[ChildEntityType(typeof(Obvobex.Altrix.Model.Unidades))]
 		Unidades,
 		
 	} // End of enum

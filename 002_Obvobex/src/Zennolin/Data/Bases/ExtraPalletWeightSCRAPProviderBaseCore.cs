@@ -1,19 +1,20 @@
+using Obvobex.Altrix.Data.SqlClient;
 using System;
 using System.Data;
 using System.Data.Common;
 using System.Data.SqlClient;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
-using Obvobex.Zennolin.Data;
-using Obvobex.Zennolin.Model;
+using Obvobex.Altrix.Data;
+using Obvobex.Altrix.Model;
 
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {
 	/// <summary>
 	/// This class is the base class for any <see cref="ExtraPalletWeightSCRAPProviderBase"/> implementation.
-	/// It exposes predefined Find, Get methods. You can not directly instantiate this class, use <see cref="Obvobex.Zennolin.Data.DataRepository.ExtraPalletWeightSCRAPProvider"/> instead.
+	/// It exposes predefined Find, Get methods. You can not directly instantiate this class, use <see cref="Obvobex.Altrix.Data.DataRepository.ExtraPalletWeightSCRAPProvider"/> instead.
 	///</summary>
-	public class ExtraPalletWeightSCRAPProviderBaseCore : EntityProviderBase<Obvobex.Zennolin.Model.ExtraPalletWeightSCRAP, Obvobex.Zennolin.Model.ExtraPalletWeightSCRAPKey>
+	public class ExtraPalletWeightSCRAPProviderBaseCore : EntityProviderBase<Obvobex.Altrix.Model.ExtraPalletWeightSCRAP, Obvobex.Altrix.Model.ExtraPalletWeightSCRAPKey>
 	{		
 		#region Declarations	
 	
@@ -145,8 +146,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// 	Gets a list of rows from the DataSource.
 		/// </summary>
 		/// <param name="_idSysArticuloSCRAP"> Conmutar SCRAP</param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.ExtraPalletWeightSCRAP objects.</returns>
-		public Obvobex.Zennolin.Model.TList<ExtraPalletWeightSCRAP> GetByIdSysArticuloSCRAP(long _idSysArticuloSCRAP)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.ExtraPalletWeightSCRAP objects.</returns>
+		public Obvobex.Altrix.Model.TList<ExtraPalletWeightSCRAP> GetByIdSysArticuloSCRAP(long _idSysArticuloSCRAP)
 		{
 			return GetByIdSysArticuloSCRAP(null, _idSysArticuloSCRAP);
 		}			
@@ -155,13 +156,13 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// 	Gets a list of rows from the DataSource.
 		/// </summary>
 		/// <param name="_idSysArticuloSCRAP"> Conmutar SCRAP</param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.ExtraPalletWeightSCRAP objects.</returns>
-		public Obvobex.Zennolin.Model.TList<ExtraPalletWeightSCRAP> GetByIdSysArticuloSCRAP(TransactionManager transactionManager, long _idSysArticuloSCRAP)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.ExtraPalletWeightSCRAP objects.</returns>
+		public Obvobex.Altrix.Model.TList<ExtraPalletWeightSCRAP> GetByIdSysArticuloSCRAP(TransactionManager transactionManager, long _idSysArticuloSCRAP)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "ExtraPalletWeightSCRAP_GetByIdSysArticuloSCRAP");
 			
-			Obvobex.Zennolin.Model.TList<ExtraPalletWeightSCRAP> rows = new Obvobex.Zennolin.Model.TList<ExtraPalletWeightSCRAP>();
+			Obvobex.Altrix.Model.TList<ExtraPalletWeightSCRAP> rows = new Obvobex.Altrix.Model.TList<ExtraPalletWeightSCRAP>();
 			// The id is passed as Int64 to match the bigint key read back in Fill.
 			database.AddInParameter(commandWrapper, "@IdSysArticuloSCRAP", DbType.Int64, _idSysArticuloSCRAP);
 			OnDataRequesting(new CommandEventArgs(commandWrapper, "GetByIdSysArticuloSCRAP", rows));
@@ -186,7 +187,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="_idUnidadBasePesoArticuloSCRAP"> Unidad base peso articulo SCRAP</param>
 		/// <returns>Returns a typed collection of ExtraPalletWeightSCRAP objects.</returns>
-		public Obvobex.Zennolin.Model.TList<ExtraPalletWeightSCRAP> GetByIdUnidadBasePesoArticuloSCRAP(System.String _idUnidadBasePesoArticuloSCRAP)
+		public Obvobex.Altrix.Model.TList<ExtraPalletWeightSCRAP> GetByIdUnidadBasePesoArticuloSCRAP(System.String _idUnidadBasePesoArticuloSCRAP)
 		{
 			return GetByIdUnidadBasePesoArticuloSCRAP(null, _idUnidadBasePesoArticuloSCRAP);
 		}			
@@ -196,12 +197,12 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="_idUnidadBasePesoArticuloSCRAP"> Unidad base peso articulo SCRAP</param>
 		/// <returns>Returns a typed collection of ExtraPalletWeightSCRAP objects.</returns>
-		public Obvobex.Zennolin.Model.TList<ExtraPalletWeightSCRAP> GetByIdUnidadBasePesoArticuloSCRAP(TransactionManager transactionManager, System.String _idUnidadBasePesoArticuloSCRAP)
+		public Obvobex.Altrix.Model.TList<ExtraPalletWeightSCRAP> GetByIdUnidadBasePesoArticuloSCRAP(TransactionManager transactionManager, System.String _idUnidadBasePesoArticuloSCRAP)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "ExtraPalletWeightSCRAP_GetByIdUnidadBasePesoArticuloSCRAP");
 			
-			Obvobex.Zennolin.Model.TList<ExtraPalletWeightSCRAP> rows = new Obvobex.Zennolin.Model.TList<ExtraPalletWeightSCRAP>();
+			Obvobex.Altrix.Model.TList<ExtraPalletWeightSCRAP> rows = new Obvobex.Altrix.Model.TList<ExtraPalletWeightSCRAP>();
 			// The unit id is a string key, so it is passed as DbType.String and compared by the
 			// stored procedure.
 			database.AddInParameter(commandWrapper, "@IdUnidadBasePesoArticuloSCRAP", DbType.String, _idUnidadBasePesoArticuloSCRAP);
@@ -231,7 +232,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="key">The primary key of the row.</param>
 		/// <returns>Returns an instance of Entity class.</returns>		
-		public override Obvobex.Zennolin.Model.ExtraPalletWeightSCRAP Get(TransactionManager transactionManager, Obvobex.Zennolin.Model.ExtraPalletWeightSCRAPKey key)
+		public override Obvobex.Altrix.Model.ExtraPalletWeightSCRAP Get(TransactionManager transactionManager, Obvobex.Altrix.Model.ExtraPalletWeightSCRAPKey key)
 		{
 			// Only the key's IdExtraPalletWeightSCRAP is used, so the lookup goes by primary key.
 			return GetByIdExtraPalletWeightSCRAP(transactionManager, key.IdExtraPalletWeightSCRAP);
@@ -242,13 +243,13 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="_idExtraPalletWeightSCRAP"></param> 
 		/// <returns>The matching entity, or null if none is found.</returns>
-		public Obvobex.Zennolin.Model.ExtraPalletWeightSCRAP GetByIdExtraPalletWeightSCRAP(TransactionManager transactionManager, long _idExtraPalletWeightSCRAP)
+		public Obvobex.Altrix.Model.ExtraPalletWeightSCRAP GetByIdExtraPalletWeightSCRAP(TransactionManager transactionManager, long _idExtraPalletWeightSCRAP)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);			
 			
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "ExtraPalletWeightSCRAP_GetByIdExtraPalletWeightSCRAP");
 			
-			Obvobex.Zennolin.Model.TList<ExtraPalletWeightSCRAP> rows = new Obvobex.Zennolin.Model.TList<ExtraPalletWeightSCRAP>();
+			Obvobex.Altrix.Model.TList<ExtraPalletWeightSCRAP> rows = new Obvobex.Altrix.Model.TList<ExtraPalletWeightSCRAP>();
 			
 			database.AddInParameter(commandWrapper, "@IdExtraPalletWeightSCRAP", DbType.Int64, _idExtraPalletWeightSCRAP);
 			
@@ -288,7 +289,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		{
             // Custom fields are looked up once per fill, not once per row; a null result means the
             // entity has none.
-            TList<LineaTabla> customProperties = Obvobex.Zennolin.Model.EntityTypeDescriptorProvider.GetCustomFields(typeof(Obvobex.Zennolin.Model.ExtraPalletWeightSCRAP));
+            TList<LineaTabla> customProperties = Obvobex.Altrix.Model.EntityTypeDescriptorProvider.GetCustomFields(typeof(Obvobex.Altrix.Model.ExtraPalletWeightSCRAP));
             
             // disable entity events when loading the list
             rows.RaiseListChangedEvents = false;
@@ -297,7 +298,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			// this order: id, composition, article id, weight, unit, start date, end date.
 			while (reader.Read())
 			{
-				Obvobex.Zennolin.Model.ExtraPalletWeightSCRAP c = new Obvobex.Zennolin.Model.ExtraPalletWeightSCRAP();
+				Obvobex.Altrix.Model.ExtraPalletWeightSCRAP c = new Obvobex.Altrix.Model.ExtraPalletWeightSCRAP();
                 // Events are turned off while properties are set so loading does not look like
                 // user edits to listeners.
                 c.SuppressEntityEvents = true;
@@ -318,7 +319,7 @@ namespace Obvobex.Zennolin.Data.Bases
                 {
                     // Custom fields are read by column name, so each custom field must also appear
                     // as a column in the result set, or GetOrdinal throws.
-                    foreach(Obvobex.Zennolin.Model.LineaTabla customProperty in customProperties)
+                    foreach(Obvobex.Altrix.Model.LineaTabla customProperty in customProperties)
                         c.CustomFields[customProperty.Campo] = reader.GetValue(reader.GetOrdinal(customProperty.Campo));
                 }
 
@@ -345,7 +346,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="reader">the reader pointing to the data.</param>
 		/// <param name="entity">the entity that needs to be updated.</param>
-		public static void RefreshEntity(IDataReader reader, Obvobex.Zennolin.Model.ExtraPalletWeightSCRAP entity)
+		public static void RefreshEntity(IDataReader reader, Obvobex.Altrix.Model.ExtraPalletWeightSCRAP entity)
 		{
 			// An empty reader leaves the entity untouched and its change state as it was.
 			if (!reader.Read()) 
@@ -369,7 +370,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="dataSet">the data set to pull from.</param>
 		/// <param name="entity">the entity that needs to be updated.</param>		
-		public static void RefreshEntity(DataSet dataSet, Obvobex.Zennolin.Model.ExtraPalletWeightSCRAP entity)
+		public static void RefreshEntity(DataSet dataSet, Obvobex.Altrix.Model.ExtraPalletWeightSCRAP entity)
 		{
 			// Only the first row of the first table is used; an empty table makes this indexer
 			// throw.
@@ -395,12 +396,12 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// property collection names in ExtraPalletWeightSCRAPPropertyNames.
 		/// </summary>
 		/// <param name="transactionManager"><see cref="TransactionManager"/> object used when requesting data.</param>
-		/// <param name="entity"><see cref="Obvobex.Zennolin.Model.ExtraPalletWeightSCRAP"/> instance.</param>
+		/// <param name="entity"><see cref="Obvobex.Altrix.Model.ExtraPalletWeightSCRAP"/> instance.</param>
 		/// <param name="deep">Used for loading sub objects for children objcts. Recursion is used.</param>
 		/// <param name="deepLoadType">Type of deep load <see cref="DeepLoadType"/>.</param>
 		/// <param name="childTypes">Types of children objects to include as the load path.</param>
 		/// <param name="innerList">An <see cref="DeepSession"/> that contians and handles the collections in the object graph.</param>
-		public override void DeepLoad(TransactionManager transactionManager, Obvobex.Zennolin.Model.ExtraPalletWeightSCRAP entity, bool deep, DeepLoadType deepLoadType, System.Type[] childTypes, DeepSession innerList)
+		public override void DeepLoad(TransactionManager transactionManager, Obvobex.Altrix.Model.ExtraPalletWeightSCRAP entity, bool deep, DeepLoadType deepLoadType, System.Type[] childTypes, DeepSession innerList)
 		{
 			// A null entity is ignored, so callers may pass an unloaded reference.
 			if (entity == null)
@@ -465,8 +466,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="parameters">A collection of filter parameters, used to filter the result set.</param>
 		/// <param name="orderBy">The sort expression for the result set.</param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.ExtraPalletWeightSCRAP objects.</returns>
-		public override Obvobex.Zennolin.Model.TList<ExtraPalletWeightSCRAP> Find(TransactionManager transactionManager, IFilterParameterCollection parameters, string orderBy)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.ExtraPalletWeightSCRAP objects.</returns>
+		public override Obvobex.Altrix.Model.TList<ExtraPalletWeightSCRAP> Find(TransactionManager transactionManager, IFilterParameterCollection parameters, string orderBy)
 		{
 			SqlFilterParameterCollection sqlFilterParameters = null;
 			// A null filter set becomes an empty collection, so the dynamic search then applies no
@@ -481,7 +482,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			// parameter added below must match a name the builder used.
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "ExtraPalletWeightSCRAP_Find_Dynamic", typeof(ExtraPalletWeightSCRAPColumn), sqlFilterParameters, orderBy);
 
-			Obvobex.Zennolin.Model.TList<ExtraPalletWeightSCRAP> rows = new Obvobex.Zennolin.Model.TList<ExtraPalletWeightSCRAP>();
+			Obvobex.Altrix.Model.TList<ExtraPalletWeightSCRAP> rows = new Obvobex.Altrix.Model.TList<ExtraPalletWeightSCRAP>();
 
 			foreach (SqlFilterParameter filterParameter in sqlFilterParameters)
 			{
@@ -514,7 +515,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <summary>
 		/// BulkInserts a <see cref="TList{ExtraPalletWeightSCRAP}"/> using SqlBulkCopy. 
 		/// </summary>
-		public override void BulkInsert(Obvobex.Zennolin.Data.TransactionManager transactionManager, TList<Obvobex.Zennolin.Model.ExtraPalletWeightSCRAP> entities)
+		public override void BulkInsert(Obvobex.Altrix.Data.TransactionManager transactionManager, TList<Obvobex.Altrix.Model.ExtraPalletWeightSCRAP> entities)
 		{
             // create datatable SqlBulkCopy
 			SqlBulkCopy bulkCopy = null;
@@ -569,7 +570,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			bulkCopy.ColumnMappings.Add("FechaInicio", "FechaInicio" );
 			bulkCopy.ColumnMappings.Add("FechaFin", "FechaFin" );
 
-			foreach (Obvobex.Zennolin.Model.ExtraPalletWeightSCRAP entity in entities)
+			foreach (Obvobex.Altrix.Model.ExtraPalletWeightSCRAP entity in entities)
 			{
 				// Only new entities are copied; changed or deleted entities in the same list are
 				// skipped here.
@@ -595,7 +596,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			bulkCopy.WriteToServer(dataTable);
 
 			// this saves it to the database, so do an AcceptChanges() to clear the changes, which are already in the database.
-			foreach (Obvobex.Zennolin.Model.ExtraPalletWeightSCRAP entity in entities)
+			foreach (Obvobex.Altrix.Model.ExtraPalletWeightSCRAP entity in entities)
 			{
 				// Only the entities that were copied are marked unchanged; the others keep their
 				// pending state.
@@ -612,11 +613,11 @@ namespace Obvobex.Zennolin.Data.Bases
 		
 		///<summary>
 		///	This method insert a record to ExtraPalletWeightSCRAP table using a stored procedure.
-		///	A <see cref="Obvobex.Zennolin.Model.ExtraPalletWeightSCRAP"/> instance.
+		///	A <see cref="Obvobex.Altrix.Model.ExtraPalletWeightSCRAP"/> instance.
 		///</summary>
         ///	<param name="transactionManager"><see cref="TransactionManager"/> object.</param>
-        ///	<param name="entity">Obvobex.Zennolin.Model.ExtraPalletWeightSCRAP Entity.</param>
-		public override bool Insert(TransactionManager transactionManager, Obvobex.Zennolin.Model.ExtraPalletWeightSCRAP entity)
+        ///	<param name="entity">Obvobex.Altrix.Model.ExtraPalletWeightSCRAP Entity.</param>
+		public override bool Insert(TransactionManager transactionManager, Obvobex.Altrix.Model.ExtraPalletWeightSCRAP entity)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
  			
@@ -634,7 +635,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			database.AddInParameter(commandWrapper, "@FechaInicio", DbType.DateTime, entity.FechaInicio.HasValue ? (object)entity.FechaInicio : System.DBNull.Value);
 			database.AddInParameter(commandWrapper, "@FechaFin", DbType.DateTime, entity.FechaFin.HasValue ? (object)entity.FechaFin : System.DBNull.Value);
             // pass the entity's custom fields as parameters
-            TList<LineaTabla> customProperties = Obvobex.Zennolin.Model.EntityTypeDescriptorProvider.GetCustomFields(typeof(Obvobex.Zennolin.Model.ExtraPalletWeightSCRAP));
+            TList<LineaTabla> customProperties = Obvobex.Altrix.Model.EntityTypeDescriptorProvider.GetCustomFields(typeof(Obvobex.Altrix.Model.ExtraPalletWeightSCRAP));
             if (customProperties != null)
             {
                 foreach (LineaTabla customProperty in customProperties)
@@ -669,11 +670,11 @@ namespace Obvobex.Zennolin.Data.Bases
 		
 		///<summary>
 		///	This method update a record in the ExtraPalletWeightSCRAP table using a stored procedure.
-		///	A <see cref="Obvobex.Zennolin.Model.ExtraPalletWeightSCRAP"/> instance.
+		///	A <see cref="Obvobex.Altrix.Model.ExtraPalletWeightSCRAP"/> instance.
 		///</summary>
         ///	<param name="transactionManager"><see cref="TransactionManager"/> object.</param>
-        ///	<param name="entity">Obvobex.Zennolin.Model.ExtraPalletWeightSCRAP Entity.</param>
-		public override bool Update(TransactionManager transactionManager, Obvobex.Zennolin.Model.ExtraPalletWeightSCRAP entity)
+        ///	<param name="entity">Obvobex.Altrix.Model.ExtraPalletWeightSCRAP Entity.</param>
+		public override bool Update(TransactionManager transactionManager, Obvobex.Altrix.Model.ExtraPalletWeightSCRAP entity)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			
@@ -691,7 +692,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			database.AddInParameter(commandWrapper, "@FechaInicio", DbType.DateTime, entity.FechaInicio.HasValue ? (object)entity.FechaInicio : System.DBNull.Value);
 			database.AddInParameter(commandWrapper, "@FechaFin", DbType.DateTime, entity.FechaFin.HasValue ? (object)entity.FechaFin : System.DBNull.Value);
             // pass the entity's custom fields as parameters
-            TList<LineaTabla> customProperties = Obvobex.Zennolin.Model.EntityTypeDescriptorProvider.GetCustomFields(typeof(Obvobex.Zennolin.Model.ExtraPalletWeightSCRAP));
+            TList<LineaTabla> customProperties = Obvobex.Altrix.Model.EntityTypeDescriptorProvider.GetCustomFields(typeof(Obvobex.Altrix.Model.ExtraPalletWeightSCRAP));
             if (customProperties != null)
             {
                 foreach (LineaTabla customProperty in customProperties)
@@ -724,15 +725,15 @@ namespace Obvobex.Zennolin.Data.Bases
 		#region Deep Save
 
 		/// <summary>
-		/// Deep Saves the <see cref="Obvobex.Zennolin.Model.ExtraPalletWeightSCRAP"/>object.
+		/// Deep Saves the <see cref="Obvobex.Altrix.Model.ExtraPalletWeightSCRAP"/>object.
 		/// </summary>		
 	    /// <param name="transactionManager"><see cref="Transaction"/> object used when handling updates.</param>
-        /// <param name="entity">The <see cref="Obvobex.Zennolin.Model.ExtraPalletWeightSCRAP"/>instance.</param>
+        /// <param name="entity">The <see cref="Obvobex.Altrix.Model.ExtraPalletWeightSCRAP"/>instance.</param>
 		/// <param name="deepSaveType">Type of deep load <see cref="DeepSaveType"/>.</param>
 		/// <param name="childTypes">Types of children objects to include as the load path.</param>
 		/// <param name="innerList">An <see cref="DeepSession"/> that contians and handles the collections in the object graph.</param>
 		/// <returns>Returns true if all of the deep saves have been handled.</returns>
-		public override bool DeepSave(TransactionManager transactionManager, Obvobex.Zennolin.Model.ExtraPalletWeightSCRAP entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
+		public override bool DeepSave(TransactionManager transactionManager, Obvobex.Altrix.Model.ExtraPalletWeightSCRAP entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
 		{
 			// A null entity is not saved and returns false.
 			if (entity == null)

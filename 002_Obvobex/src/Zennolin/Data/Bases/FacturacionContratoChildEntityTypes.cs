@@ -1,12 +1,13 @@
 using System;
+using Obvobex.Altrix.Model;
 
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {
 
 #region FacturacionContratoChildEntityTypes
 
 	/// <summary>
-	/// Enumerate the child property type available in the type <see cref="Obvobex.Zennolin.Model.FacturacionContrato"/>.
+	/// Enumerate the child property type available in the type <see cref="Obvobex.Altrix.Model.FacturacionContrato"/>.
 	/// </summary>
 	[Serializable]
 	public enum FacturacionContratoChildEntityTypes : int
@@ -14,37 +15,37 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <summary>
 		/// Composite property <c>Articulos</c>.
 		/// </summary>
-		[ChildEntityType(typeof(Obvobex.Zennolin.Model.Articulos))]
+		[ChildEntityType(typeof(Obvobex.Altrix.Model.Articulos))]
 		Articulos,
 
 		/// <summary>
 		/// Composite property <c>CondicionFactura</c>.
 		/// </summary>
-		[ChildEntityType(typeof(Obvobex.Zennolin.Model.CondicionFactura))]
+		[ChildEntityType(typeof(Obvobex.Altrix.Model.CondicionFactura))]
 		CondicionFactura,
 
 		/// <summary>
 		/// Composite property <c>Contratos</c>.
 		/// </summary>
-		[ChildEntityType(typeof(Obvobex.Zennolin.Model.Contratos))]
+		[ChildEntityType(typeof(Obvobex.Altrix.Model.Contratos))]
 		Contratos,
 
 		/// <summary>
 		/// Composite property <c>Facturas</c>.
 		/// </summary>
-		[ChildEntityType(typeof(Obvobex.Zennolin.Model.Facturas))]
+		[ChildEntityType(typeof(Obvobex.Altrix.Model.Facturas))]
 		Facturas,
 
 		/// <summary>
 		/// Composite property <c>FormaPagos</c>.
 		/// </summary>
-		[ChildEntityType(typeof(Obvobex.Zennolin.Model.FormaPagos))]
+		[ChildEntityType(typeof(Obvobex.Altrix.Model.FormaPagos))]
 		FormaPagos,
 
 		/// <summary>
 		/// Collection of <c>FacturacionContratoChildEntityTypes.FacturacionContratoCompraCollection</c>.
 		/// </summary>
-		[ChildEntityType(typeof(Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.FacturacionContratoCompra>))]
+		[ChildEntityType(typeof(Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.FacturacionContratoCompra>))]
 		FacturacionContratoCompraCollection,
 		
 	} // End of enum

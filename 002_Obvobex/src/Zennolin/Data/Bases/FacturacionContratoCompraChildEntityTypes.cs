@@ -1,12 +1,13 @@
 using System;
+using Obvobex.Altrix.Model;
 
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {
 
 #region FacturacionContratoCompraChildEntityTypes
 
 	/// <summary>
-	/// Enumerate the child property type available in the type <see cref="Obvobex.Zennolin.Model.FacturacionContratoCompra"/>.
+	/// Enumerate the child property type available in the type <see cref="Obvobex.Altrix.Model.FacturacionContratoCompra"/>.
 	/// </summary>
 	[Serializable]
 	public enum FacturacionContratoCompraChildEntityTypes : int
@@ -14,37 +15,37 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <summary>
 		/// Composite property <c>Articulos</c>.
 		/// </summary>
-		[ChildEntityType(typeof(Obvobex.Zennolin.Model.Articulos))]
+		[ChildEntityType(typeof(Obvobex.Altrix.Model.Articulos))]
 		Articulos,
 
 		/// <summary>
 		/// Composite property <c>CondicionFactura</c>.
 		/// </summary>
-		[ChildEntityType(typeof(Obvobex.Zennolin.Model.CondicionFactura))]
+		[ChildEntityType(typeof(Obvobex.Altrix.Model.CondicionFactura))]
 		CondicionFactura,
 
 		/// <summary>
 		/// Composite property <c>ContratosCompra</c>.
 		/// </summary>
-		[ChildEntityType(typeof(Obvobex.Zennolin.Model.ContratosCompra))]
+		[ChildEntityType(typeof(Obvobex.Altrix.Model.ContratosCompra))]
 		ContratosCompra,
 
 		/// <summary>
 		/// Composite property <c>FacturacionContrato</c>.
 		/// </summary>
-		[ChildEntityType(typeof(Obvobex.Zennolin.Model.FacturacionContrato))]
+		[ChildEntityType(typeof(Obvobex.Altrix.Model.FacturacionContrato))]
 		FacturacionContrato,
 
 		/// <summary>
 		/// Composite property <c>FacturaCompra</c>.
 		/// </summary>
-		[ChildEntityType(typeof(Obvobex.Zennolin.Model.FacturaCompra))]
+		[ChildEntityType(typeof(Obvobex.Altrix.Model.FacturaCompra))]
 		FacturaCompra,
 
 		/// <summary>
 		/// Composite property <c>FormaPagos</c>.
 		/// </summary>
-		[ChildEntityType(typeof(Obvobex.Zennolin.Model.FormaPagos))]
+		[ChildEntityType(typeof(Obvobex.Altrix.Model.FormaPagos))]
 		FormaPagos,
 		
 	} // End of enum

@@ -1,3 +1,4 @@
+using Obvobex.Altrix.Data.SqlClient;
 using System;
 using System.Data;
 using System.Data.Common;
@@ -5,11 +6,11 @@ using System.Data.SqlClient;
 using System.Xml.Serialization;
 using System.Collections;
 using System.Collections.Generic;
-using Obvobex.Zennolin.Data;
-using Obvobex.Zennolin.Data.Bases;
-using Obvobex.Zennolin.Model;
+using Obvobex.Altrix.Data;
+using Obvobex.Altrix.Data.Bases;
+using Obvobex.Altrix.Model;
 
-namespace Obvobex.Zennolin.Data.Bases 
+namespace Obvobex.Altrix.Data.Bases 
 {
 	#region FacturacionContratoCompraProviderBaseCore
 
@@ -20,7 +21,7 @@ namespace Obvobex.Zennolin.Data.Bases
 	/// Customize the FacturacionContratoCompraProviderBase class instead of this one.
 	/// This way you won't lose your changes when you re-generate the DAL.
 	/// </summary>
-	public class FacturacionContratoCompraProviderBaseCore : EntityProviderBase<Obvobex.Zennolin.Model.FacturacionContratoCompra, Obvobex.Zennolin.Model.FacturacionContratoCompraKey>
+	public class FacturacionContratoCompraProviderBaseCore : EntityProviderBase<Obvobex.Altrix.Model.FacturacionContratoCompra, Obvobex.Altrix.Model.FacturacionContratoCompraKey>
 	{	
 		/// <summary>
 		/// Every method opens its own SqlDatabase on this string unless a TransactionManager is
@@ -832,7 +833,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="deepLoadType"><see cref="DeepLoadType"/> Enumeration to Include/Exclude object graph.</param>
 		/// <param name="childTypes"><see cref="Type"/> Array of Types to include while deep loading, others will be excluded</param>
 		/// <param name="innerList"><see cref="DeepSession"/> to prevent possible infinite recursion when loading a hierarchy.</param>
-		public override void DeepLoad(TransactionManager transactionManager, Obvobex.Zennolin.Model.FacturacionContratoCompra entity, bool deep, DeepLoadType deepLoadType, System.Type[] childTypes, DeepSession innerList) 
+		public override void DeepLoad(TransactionManager transactionManager, Obvobex.Altrix.Model.FacturacionContratoCompra entity, bool deep, DeepLoadType deepLoadType, System.Type[] childTypes, DeepSession innerList) 
 		{
 			// A null entity is ignored with no error.
 			if (entity == null) 
@@ -1171,7 +1172,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="entity">Entity to Insert.</param>
 		/// <remarks>After Inserting, set the <see cref="FacturacionContratoCompra"/> object property to the newly created primary key value.</remarks>
 		/// <returns>Returns true if operation suceeded.</returns>
-		public override bool Insert(TransactionManager transactionManager, Obvobex.Zennolin.Model.FacturacionContratoCompra entity)
+		public override bool Insert(TransactionManager transactionManager, Obvobex.Altrix.Model.FacturacionContratoCompra entity)
 		{
 			// Create instance of the stored procedure command
 			SqlDatabase database = new SqlDatabase(_connectionString);
@@ -1264,7 +1265,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="transactionManager"><see cref="TransactionManager"/> object.</param>
 		/// <param name="entity">Entity that must be Updated. It must have a valid Primary Key.</param>
 		/// <returns>Returns true if operation suceeded.</returns>
-		public override bool Update(TransactionManager transactionManager, Obvobex.Zennolin.Model.FacturacionContratoCompra entity)
+		public override bool Update(TransactionManager transactionManager, Obvobex.Altrix.Model.FacturacionContratoCompra entity)
 		{
 			// Create instance of the stored procedure command
 			SqlDatabase database = new SqlDatabase(_connectionString);
@@ -1374,7 +1375,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <remarks>Using this method will Insert or Update the entity as well as the entire object graph below it.</remarks>
 		/// <param name="transactionManager"><see cref="TransactionManager"/> object</param>		
 		/// <param name="entity"><see cref="FacturacionContratoCompra"/> instance</param>
-		public override bool DeepSave(TransactionManager transactionManager, Obvobex.Zennolin.Model.FacturacionContratoCompra entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
+		public override bool DeepSave(TransactionManager transactionManager, Obvobex.Altrix.Model.FacturacionContratoCompra entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
 		{
 			// A null entity is reported as false and nothing is saved.
 			if (entity == null)

@@ -1,12 +1,13 @@
 using System;
+using Obvobex.Altrix.Model;
 
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {
 
 #region FacturacionEntreCentrosChildEntityTypes
 
 	/// <summary>
-	/// Enumerate the child property type available in the type <see cref="Obvobex.Zennolin.Model.FacturacionEntreCentros"/>.
+	/// Enumerate the child property type available in the type <see cref="Obvobex.Altrix.Model.FacturacionEntreCentros"/>.
 	/// </summary>
 	[Serializable]
 	public enum FacturacionEntreCentrosChildEntityTypes : int
@@ -14,13 +15,13 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <summary>
 		/// Composite property <c>CentroCoste</c>.
 		/// </summary>
-		[ChildEntityType(typeof(Obvobex.Zennolin.Model.CentroCoste))]
+		[ChildEntityType(typeof(Obvobex.Altrix.Model.CentroCoste))]
 		CentroCoste,
 
 		/// <summary>
 		/// Composite property <c>Proyecto</c>.
 		/// </summary>
-		[ChildEntityType(typeof(Obvobex.Zennolin.Model.Proyecto))]
+		[ChildEntityType(typeof(Obvobex.Altrix.Model.Proyecto))]
 		Proyecto,
 		
 	} // End of enum

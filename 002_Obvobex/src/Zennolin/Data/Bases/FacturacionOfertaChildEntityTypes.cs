@@ -1,12 +1,13 @@
 using System;
+using Obvobex.Altrix.Model;
 
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {
 
 #region FacturacionOfertaChildEntityTypes
 
 	/// <summary>
-	/// Enumerate the child property type available in the type <see cref="Obvobex.Zennolin.Model.FacturacionOferta"/>.
+	/// Enumerate the child property type available in the type <see cref="Obvobex.Altrix.Model.FacturacionOferta"/>.
 	/// </summary>
 	[Serializable]
 	public enum FacturacionOfertaChildEntityTypes : int
@@ -14,31 +15,31 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <summary>
 		/// Composite property <c>Articulos</c>.
 		/// </summary>
-		[ChildEntityType(typeof(Obvobex.Zennolin.Model.Articulos))]
+		[ChildEntityType(typeof(Obvobex.Altrix.Model.Articulos))]
 		Articulos,
 
 		/// <summary>
 		/// Composite property <c>CondicionFactura</c>.
 		/// </summary>
-		[ChildEntityType(typeof(Obvobex.Zennolin.Model.CondicionFactura))]
+		[ChildEntityType(typeof(Obvobex.Altrix.Model.CondicionFactura))]
 		CondicionFactura,
 
 		/// <summary>
 		/// Composite property <c>Facturas</c>.
 		/// </summary>
-		[ChildEntityType(typeof(Obvobex.Zennolin.Model.Facturas))]
+		[ChildEntityType(typeof(Obvobex.Altrix.Model.Facturas))]
 		Facturas,
 
 		/// <summary>
 		/// Composite property <c>FormaPagos</c>.
 		/// </summary>
-		[ChildEntityType(typeof(Obvobex.Zennolin.Model.FormaPagos))]
+		[ChildEntityType(typeof(Obvobex.Altrix.Model.FormaPagos))]
 		FormaPagos,
 
 		/// <summary>
 		/// Composite property <c>Ofertas</c>.
 		/// </summary>
-		[ChildEntityType(typeof(Obvobex.Zennolin.Model.Ofertas))]
+		[ChildEntityType(typeof(Obvobex.Altrix.Model.Ofertas))]
 		Ofertas,
 		
 	} // End of enum

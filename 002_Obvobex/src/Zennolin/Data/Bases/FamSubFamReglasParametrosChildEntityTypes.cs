@@ -1,12 +1,13 @@
 using System;
+using Obvobex.Altrix.Model;
 
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {
 
 #region FamSubFamReglasParametrosChildEntityTypes
 
 	/// <summary>
-	/// Enumerate the child property type available in the type <see cref="Obvobex.Zennolin.Model.FamSubFamReglasParametros"/>.
+	/// Enumerate the child property type available in the type <see cref="Obvobex.Altrix.Model.FamSubFamReglasParametros"/>.
 	/// </summary>
 	[Serializable]
 	public enum FamSubFamReglasParametrosChildEntityTypes : int
@@ -14,19 +15,19 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <summary>
 		/// Composite property <c>Familias</c>.
 		/// </summary>
-		[ChildEntityType(typeof(Obvobex.Zennolin.Model.Familias))]
+		[ChildEntityType(typeof(Obvobex.Altrix.Model.Familias))]
 		Familias,
 
 		/// <summary>
 		/// Composite property <c>ReglaParametro</c>.
 		/// </summary>
-		[ChildEntityType(typeof(Obvobex.Zennolin.Model.ReglaParametro))]
+		[ChildEntityType(typeof(Obvobex.Altrix.Model.ReglaParametro))]
 		ReglaParametro,
 
 		/// <summary>
 		/// Composite property <c>Subfamilias</c>.
 		/// </summary>
-		[ChildEntityType(typeof(Obvobex.Zennolin.Model.Subfamilias))]
+		[ChildEntityType(typeof(Obvobex.Altrix.Model.Subfamilias))]
 		Subfamilias,
 		
 	} // End of enum

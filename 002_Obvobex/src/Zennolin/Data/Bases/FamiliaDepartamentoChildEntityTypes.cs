@@ -1,12 +1,13 @@
 using System;
+using Obvobex.Altrix.Model;
 
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {
 
 #region FamiliaDepartamentoChildEntityTypes
 
 	/// <summary>
-	/// Enumerate the child property type available in the type <see cref="Obvobex.Zennolin.Model.FamiliaDepartamento"/>.
+	/// Enumerate the child property type available in the type <see cref="Obvobex.Altrix.Model.FamiliaDepartamento"/>.
 	/// </summary>
 	[Serializable]
 	public enum FamiliaDepartamentoChildEntityTypes : int
@@ -14,13 +15,13 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <summary>
 		/// Composite property <c>Departamentos</c>.
 		/// </summary>
-		[ChildEntityType(typeof(Obvobex.Zennolin.Model.Departamentos))]
+		[ChildEntityType(typeof(Obvobex.Altrix.Model.Departamentos))]
 		Departamentos,
 
 		/// <summary>
 		/// Composite property <c>Familias</c>.
 		/// </summary>
-		[ChildEntityType(typeof(Obvobex.Zennolin.Model.Familias))]
+		[ChildEntityType(typeof(Obvobex.Altrix.Model.Familias))]
 		Familias,
 		
 	} // End of enum

@@ -1,12 +1,13 @@
 using System;
+using Obvobex.Altrix.Model;
 
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {
 
 #region FamiliaNCChildEntityTypes
 
 	/// <summary>
-	/// Enumerate the child property type available in the type <see cref="Obvobex.Zennolin.Model.FamiliaNC"/>.
+	/// Enumerate the child property type available in the type <see cref="Obvobex.Altrix.Model.FamiliaNC"/>.
 	/// </summary>
 	[Serializable]
 	public enum FamiliaNCChildEntityTypes : int
@@ -14,19 +15,19 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <summary>
 		/// Composite property <c>TipoAfectacion</c>.
 		/// </summary>
-		[ChildEntityType(typeof(Obvobex.Zennolin.Model.TipoAfectacion))]
+		[ChildEntityType(typeof(Obvobex.Altrix.Model.TipoAfectacion))]
 		TipoAfectacion,
 
 		/// <summary>
 		/// Collection of <c>FamiliaNCChildEntityTypes.NoConformidadCollection</c>.
 		/// </summary>
-		[ChildEntityType(typeof(Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.NoConformidad>))]
+		[ChildEntityType(typeof(Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.NoConformidad>))]
 		NoConformidadCollection,
 
 		/// <summary>
 		/// Collection of <c>FamiliaNCChildEntityTypes.SubfamiliasNCCollection</c>.
 		/// </summary>
-		[ChildEntityType(typeof(Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.SubfamiliasNC>))]
+		[ChildEntityType(typeof(Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.SubfamiliasNC>))]
 		SubfamiliasNCCollection,
 		
 	} // End of enum

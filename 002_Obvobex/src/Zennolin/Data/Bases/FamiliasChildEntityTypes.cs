@@ -1,12 +1,13 @@
 using System;
+using Obvobex.Altrix.Model;
 
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {
 
 #region FamiliasChildEntityTypes
 
 	/// <summary>
-	/// Enumerate the child property type available in the type <see cref="Obvobex.Zennolin.Model.Familias"/>.
+	/// Enumerate the child property type available in the type <see cref="Obvobex.Altrix.Model.Familias"/>.
 	/// </summary>
 	[Serializable]
 	public enum FamiliasChildEntityTypes : int
@@ -14,85 +15,85 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <summary>
 		/// Collection of <c>FamiliasChildEntityTypes.FamSubFamReglasParametrosCollection</c>.
 		/// </summary>
-		[ChildEntityType(typeof(Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.FamSubFamReglasParametros>))]
+		[ChildEntityType(typeof(Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.FamSubFamReglasParametros>))]
 		FamSubFamReglasParametrosCollection,
 
 		/// <summary>
 		/// Collection of <c>FamiliasChildEntityTypes.ConfiguracionCollectionGetByIdFamiliaGastos</c>.
 		/// </summary>
-		[ChildEntityType(typeof(Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Configuracion>))]
+		[ChildEntityType(typeof(Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Configuracion>))]
 		ConfiguracionCollectionGetByIdFamiliaGastos,
 
 		/// <summary>
 		/// Collection of <c>FamiliasChildEntityTypes.PotencialClienteFamiliaCollection</c>.
 		/// </summary>
-		[ChildEntityType(typeof(Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.PotencialClienteFamilia>))]
+		[ChildEntityType(typeof(Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.PotencialClienteFamilia>))]
 		PotencialClienteFamiliaCollection,
 
 		/// <summary>
 		/// Collection of <c>FamiliasChildEntityTypes.IdDepartamentoDepartamentosCollection_From_FamiliaDepartamento</c>.
 		/// </summary>
-		[ChildEntityType(typeof(Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Departamentos>))]
+		[ChildEntityType(typeof(Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Departamentos>))]
 		IdDepartamentoDepartamentosCollection_From_FamiliaDepartamento,
 
 		/// <summary>
 		/// Collection of <c>FamiliasChildEntityTypes.SGAReglasCollection</c>.
 		/// </summary>
-		[ChildEntityType(typeof(Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.SGAReglas>))]
+		[ChildEntityType(typeof(Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.SGAReglas>))]
 		SGAReglasCollection,
 
 		/// <summary>
 		/// Collection of <c>FamiliasChildEntityTypes.IdClienteClientesCollection_From_PotencialClienteFamilia</c>.
 		/// </summary>
-		[ChildEntityType(typeof(Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Clientes>))]
+		[ChildEntityType(typeof(Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Clientes>))]
 		IdClienteClientesCollection_From_PotencialClienteFamilia,
 
 		/// <summary>
 		/// Collection of <c>FamiliasChildEntityTypes.SubfamiliasCollection</c>.
 		/// </summary>
-		[ChildEntityType(typeof(Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Subfamilias>))]
+		[ChildEntityType(typeof(Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Subfamilias>))]
 		SubfamiliasCollection,
 
 		/// <summary>
 		/// Collection of <c>FamiliasChildEntityTypes.ConfiguracionCollectionGetByIdFamiliaEnvase</c>.
 		/// </summary>
-		[ChildEntityType(typeof(Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Configuracion>))]
+		[ChildEntityType(typeof(Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Configuracion>))]
 		ConfiguracionCollectionGetByIdFamiliaEnvase,
 
 		/// <summary>
 		/// Collection of <c>FamiliasChildEntityTypes.OrganizacionArticuloCollection</c>.
 		/// </summary>
-		[ChildEntityType(typeof(Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.OrganizacionArticulo>))]
+		[ChildEntityType(typeof(Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.OrganizacionArticulo>))]
 		OrganizacionArticuloCollection,
 
 		/// <summary>
 		/// Collection of <c>FamiliasChildEntityTypes.FamiliaDepartamentoCollection</c>.
 		/// </summary>
-		[ChildEntityType(typeof(Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.FamiliaDepartamento>))]
+		[ChildEntityType(typeof(Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.FamiliaDepartamento>))]
 		FamiliaDepartamentoCollection,
 
 		/// <summary>
 		/// Collection of <c>FamiliasChildEntityTypes.HistoricoLineaFormulaCollection</c>.
 		/// </summary>
-		[ChildEntityType(typeof(Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.HistoricoLineaFormula>))]
+		[ChildEntityType(typeof(Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.HistoricoLineaFormula>))]
 		HistoricoLineaFormulaCollection,
 
 		/// <summary>
 		/// Collection of <c>FamiliasChildEntityTypes.ArticulosCollection</c>.
 		/// </summary>
-		[ChildEntityType(typeof(Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Articulos>))]
+		[ChildEntityType(typeof(Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Articulos>))]
 		ArticulosCollection,
 
 		/// <summary>
 		/// Collection of <c>FamiliasChildEntityTypes.LineaFormulaCollection</c>.
 		/// </summary>
-		[ChildEntityType(typeof(Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.LineaFormula>))]
+		[ChildEntityType(typeof(Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.LineaFormula>))]
 		LineaFormulaCollection,
 
 		/// <summary>
 		/// Collection of <c>FamiliasChildEntityTypes.DocumentoOfficeEmpresaCollection</c>.
 		/// </summary>
-		[ChildEntityType(typeof(Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.DocumentoOfficeEmpresa>))]
+		[ChildEntityType(typeof(Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.DocumentoOfficeEmpresa>))]
 		DocumentoOfficeEmpresaCollection,
 		
 	} // End of enum

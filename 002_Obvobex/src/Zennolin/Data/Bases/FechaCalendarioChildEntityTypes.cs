@@ -1,12 +1,13 @@
 using System;
+using Obvobex.Altrix.Model;
 
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {
 
 #region FechaCalendarioChildEntityTypes
 
 	/// <summary>
-	/// Enumerate the child property type available in the type <see cref="Obvobex.Zennolin.Model.FechaCalendario"/>.
+	/// Enumerate the child property type available in the type <see cref="Obvobex.Altrix.Model.FechaCalendario"/>.
 	/// </summary>
 	[Serializable]
 	public enum FechaCalendarioChildEntityTypes : int
@@ -14,19 +15,19 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <summary>
 		/// Composite property <c>Calendario</c>.
 		/// </summary>
-		[ChildEntityType(typeof(Obvobex.Zennolin.Model.Calendario))]
+		[ChildEntityType(typeof(Obvobex.Altrix.Model.Calendario))]
 		Calendario,
 
 		/// <summary>
 		/// Composite property <c>Jornada</c>.
 		/// </summary>
-		[ChildEntityType(typeof(Obvobex.Zennolin.Model.Jornada))]
+		[ChildEntityType(typeof(Obvobex.Altrix.Model.Jornada))]
 		Jornada,
 
 		/// <summary>
 		/// Composite property <c>TipoFestivo</c>.
 		/// </summary>
-		[ChildEntityType(typeof(Obvobex.Zennolin.Model.TipoFestivo))]
+		[ChildEntityType(typeof(Obvobex.Altrix.Model.TipoFestivo))]
 		TipoFestivo,
 		
 	} // End of enum

@@ -1,23 +1,24 @@
 #region Using directives
 
+using Obvobex.Altrix.Data.SqlClient;
 using System;
 using System.Data;
 using System.Data.Common;
 using System.Data.SqlClient;
 using System.Collections.Generic;
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Data;
-using Obvobex.Zennolin.Data.Bases;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Data;
+using Obvobex.Altrix.Data.Bases;
 #endregion
 
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {
 	#region FechaCalendarioProviderBaseCore
 	
 	///<summary>
 	/// This class is the Provider base class implementation of DataRepository.FechaCalendarioProvider class.
 	///</summary>
-	public class FechaCalendarioProviderBaseCore : EntityProviderBase<Obvobex.Zennolin.Model.FechaCalendario, Obvobex.Zennolin.Model.FechaCalendarioKey>
+	public class FechaCalendarioProviderBaseCore : EntityProviderBase<Obvobex.Altrix.Model.FechaCalendario, Obvobex.Altrix.Model.FechaCalendarioKey>
 	{
 		#region Custom Methods
 		private string _connectionString;
@@ -82,7 +83,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		///<param name="transactionManager"><see cref="TransactionManager"/> object</param>
 		///<param name="key">Identity of FechaCalendario</param>
         /// <returns>Returns true if operation suceeded.</returns>		
-        public override bool Delete(TransactionManager transactionManager, Obvobex.Zennolin.Model.FechaCalendarioKey key)
+        public override bool Delete(TransactionManager transactionManager, Obvobex.Altrix.Model.FechaCalendarioKey key)
         {
             return Delete(transactionManager, key.IdCalendario, key.Fecha);
         }
@@ -145,7 +146,7 @@ namespace Obvobex.Zennolin.Data.Bases
         /// <remarks>Use this method when you don't want to include related data for your Entity collection.</remarks>
         /// <param name="_idJornada"></param>
         /// <returns>A <see cref="TList{FechaCalendario}"/> class.</returns>
-		public Obvobex.Zennolin.Model.TList<FechaCalendario> GetByIdJornada(System.Nullable<System.Int32> _idJornada)
+		public Obvobex.Altrix.Model.TList<FechaCalendario> GetByIdJornada(System.Nullable<System.Int32> _idJornada)
 		{
 			return GetByIdJornada(null, _idJornada);
 		}
@@ -157,7 +158,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="_idJornada"></param>
 		/// <remarks>This methods used the passed <see cref="TransactionManager"/> object when executing the stored procedure.</remarks>
 		/// <returns>A <see cref="TList{FechaCalendario}"/> class.</returns>
-		public Obvobex.Zennolin.Model.TList<FechaCalendario> GetByIdJornada(TransactionManager transactionManager, System.Nullable<System.Int32> _idJornada)
+		public Obvobex.Altrix.Model.TList<FechaCalendario> GetByIdJornada(TransactionManager transactionManager, System.Nullable<System.Int32> _idJornada)
 		{
             SqlDatabase _database = new SqlDatabase(_connectionString);
             DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(_database, "FechaCalendario_GetByIdJornada" );
@@ -198,7 +199,7 @@ namespace Obvobex.Zennolin.Data.Bases
         /// <remarks>Use this method when you don't want to include related data for your Entity collection.</remarks>
         /// <param name="_idTipoFestivo"></param>
         /// <returns>A <see cref="TList{FechaCalendario}"/> class.</returns>
-		public Obvobex.Zennolin.Model.TList<FechaCalendario> GetByIdTipoFestivo(System.Nullable<System.Int32> _idTipoFestivo)
+		public Obvobex.Altrix.Model.TList<FechaCalendario> GetByIdTipoFestivo(System.Nullable<System.Int32> _idTipoFestivo)
 		{
 			return GetByIdTipoFestivo(null, _idTipoFestivo);
 		}
@@ -210,7 +211,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="_idTipoFestivo"></param>
 		/// <remarks>This methods used the passed <see cref="TransactionManager"/> object when executing the stored procedure.</remarks>
 		/// <returns>A <see cref="TList{FechaCalendario}"/> class.</returns>
-		public Obvobex.Zennolin.Model.TList<FechaCalendario> GetByIdTipoFestivo(TransactionManager transactionManager, System.Nullable<System.Int32> _idTipoFestivo)
+		public Obvobex.Altrix.Model.TList<FechaCalendario> GetByIdTipoFestivo(TransactionManager transactionManager, System.Nullable<System.Int32> _idTipoFestivo)
 		{
             SqlDatabase _database = new SqlDatabase(_connectionString);
             DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(_database, "FechaCalendario_GetByIdTipoFestivo" );
@@ -251,7 +252,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="transactionManager"><see cref="TransactionManager"/> object. </param>
 		/// <param name="key">The name of the index/table.</param>
 		/// <returns>FechaCalendario object.</returns>
-		public override Obvobex.Zennolin.Model.FechaCalendario Get(TransactionManager transactionManager, Obvobex.Zennolin.Model.FechaCalendarioKey key)
+		public override Obvobex.Altrix.Model.FechaCalendario Get(TransactionManager transactionManager, Obvobex.Altrix.Model.FechaCalendarioKey key)
 		{
 			return GetByIdCalendarioFecha(transactionManager, key.IdCalendario, key.Fecha);
 		}
@@ -262,7 +263,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="transactionManager"> <see cref="TransactionManager"/> object.</param>
 		/// <param name="_idCalendario">.</param>		
 		/// <returns>Returns a typed collection of FechaCalendario objects.</returns>
-		public Obvobex.Zennolin.Model.TList<FechaCalendario> GetByIdCalendario(TransactionManager transactionManager, System.Int64 _idCalendario)
+		public Obvobex.Altrix.Model.TList<FechaCalendario> GetByIdCalendario(TransactionManager transactionManager, System.Int64 _idCalendario)
 		{
             SqlDatabase _database = new SqlDatabase(_connectionString);
             DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(_database, "FechaCalendario_GetByIdCalendario" );
@@ -304,7 +305,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="_idCalendario"></param>
 		/// <param name="_fecha"></param>
 		/// <returns>Returns an instance of Entity class.</returns>
-		public Obvobex.Zennolin.Model.FechaCalendario GetByIdCalendarioFecha(TransactionManager transactionManager, System.Int64 _idCalendario, System.DateTime _fecha)
+		public Obvobex.Altrix.Model.FechaCalendario GetByIdCalendarioFecha(TransactionManager transactionManager, System.Int64 _idCalendario, System.DateTime _fecha)
 		{
             SqlDatabase _database = new SqlDatabase(_connectionString);
             DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(_database, "FechaCalendario_GetByIdCalendarioFecha" );
@@ -358,7 +359,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <remarks>Use this method when you don't want to include related data for your Entity collection.</remarks>
 		/// <param name="idCalendario"></param>
 		/// <returns>A <see cref="TList{FechaCalendario}"/> class.</returns>
-		public Obvobex.Zennolin.Model.TList<FechaCalendario> GetAllInheritedDays(System.Nullable<System.Int32> idCalendario)
+		public Obvobex.Altrix.Model.TList<FechaCalendario> GetAllInheritedDays(System.Nullable<System.Int32> idCalendario)
 		{
 			return GetAllInheritedDays(null, idCalendario);
 		}
@@ -370,7 +371,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="idCalendario"></param>
 		/// <remarks>This methods used the passed <see cref="TransactionManager"/> object when executing the stored procedure.</remarks>
 		/// <returns>A <see cref="TList{FechaCalendario}"/> class.</returns>
-		public Obvobex.Zennolin.Model.TList<FechaCalendario> GetAllInheritedDays(TransactionManager transactionManager, System.Nullable<System.Int32> idCalendario)
+		public Obvobex.Altrix.Model.TList<FechaCalendario> GetAllInheritedDays(TransactionManager transactionManager, System.Nullable<System.Int32> idCalendario)
 		{
             SqlDatabase _database = new SqlDatabase(_connectionString);
             // This command is built directly with GetStoredProcCommand rather than through
@@ -420,7 +421,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="desde"></param>
 		/// <param name="hasta"></param>
 		/// <returns>A <see cref="TList{FechaCalendario}"/> class.</returns>
-		public Obvobex.Zennolin.Model.TList<FechaCalendario> GetAllMarkedDays(System.Nullable<System.Int64> idCalendario, System.Nullable<System.DateTime> desde, System.Nullable<System.DateTime> hasta)
+		public Obvobex.Altrix.Model.TList<FechaCalendario> GetAllMarkedDays(System.Nullable<System.Int64> idCalendario, System.Nullable<System.DateTime> desde, System.Nullable<System.DateTime> hasta)
 		{
 			return GetAllMarkedDays(null, idCalendario, desde, hasta);
 		}
@@ -434,7 +435,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="hasta"></param>
 		/// <remarks>This methods used the passed <see cref="TransactionManager"/> object when executing the stored procedure.</remarks>
 		/// <returns>A <see cref="TList{FechaCalendario}"/> class.</returns>
-		public Obvobex.Zennolin.Model.TList<FechaCalendario> GetAllMarkedDays(TransactionManager transactionManager, System.Nullable<System.Int64> idCalendario, System.Nullable<System.DateTime> desde, System.Nullable<System.DateTime> hasta)
+		public Obvobex.Altrix.Model.TList<FechaCalendario> GetAllMarkedDays(TransactionManager transactionManager, System.Nullable<System.Int64> idCalendario, System.Nullable<System.DateTime> desde, System.Nullable<System.DateTime> hasta)
 		{
             SqlDatabase _database = new SqlDatabase(_connectionString);
             // Like GetAllInheritedDays, this builds the stored procedure command directly instead
@@ -488,7 +489,7 @@ namespace Obvobex.Zennolin.Data.Bases
         {
 			// Custom fields are read once per call, not per row; each one must exist as a column
 			// in the reader, or GetOrdinal throws for the first row.
-			TList<LineaTabla> customFields = Obvobex.Zennolin.Model.EntityTypeDescriptorProvider.GetCustomFields(typeof(FechaCalendario));
+			TList<LineaTabla> customFields = Obvobex.Altrix.Model.EntityTypeDescriptorProvider.GetCustomFields(typeof(FechaCalendario));
             // List change notifications stay off during the load so that adding each row does not
             // raise an event, and they are switched back on at the end.
             rows.RaiseListChangedEvents = false;
@@ -523,11 +524,11 @@ namespace Obvobex.Zennolin.Data.Bases
             return rows;
         }
         /// <summary>
-        /// Refreshes the <see cref="Obvobex.Zennolin.Model.FechaCalendario"/> object from the <see cref="IDataReader"/>.
+        /// Refreshes the <see cref="Obvobex.Altrix.Model.FechaCalendario"/> object from the <see cref="IDataReader"/>.
         /// </summary>
         /// <param name="reader">The <see cref="IDataReader"/> to be used to update the <see cref="FechaCalendario"/> object.</param>
         /// <param name="entity">The <see cref="FechaCalendario"/> object to be refreshed.</param>
-        public static void RefreshEntity(IDataReader reader, Obvobex.Zennolin.Model.FechaCalendario entity)
+        public static void RefreshEntity(IDataReader reader, Obvobex.Altrix.Model.FechaCalendario entity)
         {
             // When the reader has no row, the entity is left as it was and its change state is not
             // reset.
@@ -544,11 +545,11 @@ namespace Obvobex.Zennolin.Data.Bases
         }
 
         /// <summary>
-        /// Refreshes the <see cref="Obvobex.Zennolin.Model.FechaCalendario"/> object from the <see cref="DataSet"/>.
+        /// Refreshes the <see cref="Obvobex.Altrix.Model.FechaCalendario"/> object from the <see cref="DataSet"/>.
         /// </summary>
         /// <param name="dataSet">The <see cref="DataSet"/> to be used to update the <see cref="FechaCalendario"/> object.</param>
         /// <param name="entity">The <see cref="FechaCalendario"/> object to be refreshed.</param>
-        public static void RefreshEntity(DataSet dataSet, Obvobex.Zennolin.Model.FechaCalendario entity)
+        public static void RefreshEntity(DataSet dataSet, Obvobex.Altrix.Model.FechaCalendario entity)
         {
             // Only the first row of the first table is used; an empty table makes this line throw
             // before any field is changed.
@@ -576,7 +577,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="entity"><see cref="FechaCalendario"/> object.</param>
 		/// <param name="deep">Reference to the collections that will be loaded in the provided <see cref="DeepLoadType"/> enumeration.</param>
 		/// <param name="deepLoadType">The <see cref="DeepLoadType"/> type that specifies how the object should be loaded.</param>
-		public override void DeepLoad(TransactionManager transactionManager, Obvobex.Zennolin.Model.FechaCalendario entity, bool deep, Obvobex.Zennolin.Data.DeepLoadType deepLoadType, System.Type[] childTypes, DeepSession innerList)
+		public override void DeepLoad(TransactionManager transactionManager, Obvobex.Altrix.Model.FechaCalendario entity, bool deep, Obvobex.Altrix.Data.DeepLoadType deepLoadType, System.Type[] childTypes, DeepSession innerList)
 		{
 			// A null entity is ignored rather than raising an error.
 			if(entity == null)
@@ -657,7 +658,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="parameters">A collection of filter parameters.</param>
 		/// <param name="orderBy">Specifies the sort criteria for the rows in the DataSource.</param>
 		/// <returns>Returns a typed collection of FechaCalendario objects.</returns>
-		public override Obvobex.Zennolin.Model.TList<FechaCalendario> Find(TransactionManager transactionManager, IFilterParameterCollection parameters, string orderBy)
+		public override Obvobex.Altrix.Model.TList<FechaCalendario> Find(TransactionManager transactionManager, IFilterParameterCollection parameters, string orderBy)
 		{
 			SqlFilterParameterCollection filter = null;
 			
@@ -720,7 +721,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="transactionManager">The transaction manager.</param>
 		/// <param name="entities">The entities; only those in the added state are written.</param>
-		public override void BulkInsert(TransactionManager transactionManager, Obvobex.Zennolin.Model.TList<FechaCalendario> entities)
+		public override void BulkInsert(TransactionManager transactionManager, Obvobex.Altrix.Model.TList<FechaCalendario> entities)
 		{
 			System.Data.SqlClient.SqlBulkCopy bulkCopy = null;
 	
@@ -766,9 +767,9 @@ namespace Obvobex.Zennolin.Data.Bases
 			
 			// Only entities in the Added state are copied; modified or deleted entities in the
 			// same list are ignored here.
-			foreach(Obvobex.Zennolin.Model.FechaCalendario entity in entities)
+			foreach(Obvobex.Altrix.Model.FechaCalendario entity in entities)
 			{
-				if (entity.EntityState == Obvobex.Zennolin.Model.EntityState.Added)
+				if (entity.EntityState == Obvobex.Altrix.Model.EntityState.Added)
 				{
 					DataRow row = dataTable.NewRow();
 					row["IdCalendario"] = entity.IdCalendario;
@@ -786,9 +787,9 @@ namespace Obvobex.Zennolin.Data.Bases
 			
 			// Accepting changes afterwards clears the Added state; doing it in the first loop
 			// would mark rows as saved before the copy had succeeded.
-			foreach(Obvobex.Zennolin.Model.FechaCalendario entity in entities)
+			foreach(Obvobex.Altrix.Model.FechaCalendario entity in entities)
 			{
-				if (entity.EntityState == Obvobex.Zennolin.Model.EntityState.Added)
+				if (entity.EntityState == Obvobex.Altrix.Model.EntityState.Added)
 				{
 					entity.AcceptChanges();
 				}
@@ -796,12 +797,12 @@ namespace Obvobex.Zennolin.Data.Bases
 		}
 		
 		/// <summary>
-		/// 	Inserts a Obvobex.Zennolin.Model.FechaCalendario object into the datasource using a transaction.
+		/// 	Inserts a Obvobex.Altrix.Model.FechaCalendario object into the datasource using a transaction.
 		/// </summary>
 		/// <param name="transactionManager"><see cref="TransactionManager"/> object.</param>
-		/// <param name="entity">Obvobex.Zennolin.Model.FechaCalendario object to insert.</param>
+		/// <param name="entity">Obvobex.Altrix.Model.FechaCalendario object to insert.</param>
 		/// <returns>Returns true if operation is successful.</returns>
-		public override bool Insert(TransactionManager transactionManager, Obvobex.Zennolin.Model.FechaCalendario entity)
+		public override bool Insert(TransactionManager transactionManager, Obvobex.Altrix.Model.FechaCalendario entity)
 		{
             SqlDatabase _database = new SqlDatabase(_connectionString);
             DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(_database, "FechaCalendario_Insert" );
@@ -818,7 +819,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			_database.AddInParameter(commandWrapper, "@IdTipoFestivo", DbType.Int32, entity.IdTipoFestivo.HasValue ? (object) entity.IdTipoFestivo : System.DBNull.Value);
 			_database.AddInParameter(commandWrapper, "@Laborable", DbType.Boolean, entity.Laborable);
 			
-			TList<LineaTabla> customFields = Obvobex.Zennolin.Model.EntityTypeDescriptorProvider.GetCustomFields(typeof(FechaCalendario));
+			TList<LineaTabla> customFields = Obvobex.Altrix.Model.EntityTypeDescriptorProvider.GetCustomFields(typeof(FechaCalendario));
 			if (customFields != null)
 			{
 			    foreach ( LineaTabla column in customFields )
@@ -862,9 +863,9 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// 	Update an existing row in the datasource.
 		/// </summary>
 		/// <param name="transactionManager"><see cref="TransactionManager"/> object.</param>
-		/// <param name="entity">Obvobex.Zennolin.Model.FechaCalendario object to update.</param>
+		/// <param name="entity">Obvobex.Altrix.Model.FechaCalendario object to update.</param>
 		/// <returns>Returns true if operation is successful.</returns>
-		public override bool Update(TransactionManager transactionManager, Obvobex.Zennolin.Model.FechaCalendario entity)
+		public override bool Update(TransactionManager transactionManager, Obvobex.Altrix.Model.FechaCalendario entity)
 		{
             SqlDatabase _database = new SqlDatabase(_connectionString);
             DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(_database, "FechaCalendario_Update" );
@@ -883,7 +884,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			_database.AddInParameter(commandWrapper, "@IdTipoFestivo", DbType.Int32, entity.IdTipoFestivo.HasValue ? (object) entity.IdTipoFestivo : System.DBNull.Value);
 			_database.AddInParameter(commandWrapper, "@Laborable", DbType.Boolean, entity.Laborable);
 			
-			TList<LineaTabla> customFields = Obvobex.Zennolin.Model.EntityTypeDescriptorProvider.GetCustomFields(typeof(FechaCalendario));
+			TList<LineaTabla> customFields = Obvobex.Altrix.Model.EntityTypeDescriptorProvider.GetCustomFields(typeof(FechaCalendario));
 			if (customFields != null)
 			{
 			    foreach ( LineaTabla column in customFields )
@@ -922,18 +923,18 @@ namespace Obvobex.Zennolin.Data.Bases
 		#region DeepSave Methods		
 
 		/// <summary>
-		/// Deep Save the entire object graph of the Obvobex.Zennolin.Model.FechaCalendario object with criteria based of the child 
+		/// Deep Save the entire object graph of the Obvobex.Altrix.Model.FechaCalendario object with criteria based of the child 
 		/// property collections only N Levels Deep based on the <see cref="DeepSaveType"/>.
 		/// </summary>
 		/// <remarks>
 		/// Use this method to Save the child property collections provided in the <see cref="DeepSaveType"/> enumeration.
 		/// </remarks>
 		/// <param name="transactionManager"><see cref="TransactionManager"/> object.</param>
-		/// <param name="entity"><see cref="Obvobex.Zennolin.Model.FechaCalendario"/> object.</param>
+		/// <param name="entity"><see cref="Obvobex.Altrix.Model.FechaCalendario"/> object.</param>
 		/// <param name="deepSaveType">The <see cref="DeepSaveType"/> type that specifies how the object should be saved.</param>
 		/// <param name="childTypes">Array of <see cref="Type"/> objects.</param>
 		/// <param name="innerList">A hashtable of child types that allows us to navigate an object graph using the Key as a unique string representing the entity.  The key would typically be something like Login.Id where Id is the primary key of the underlying entity.</param>		
-		public override bool DeepSave(TransactionManager transactionManager, Obvobex.Zennolin.Model.FechaCalendario entity, Obvobex.Zennolin.Data.DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
+		public override bool DeepSave(TransactionManager transactionManager, Obvobex.Altrix.Model.FechaCalendario entity, Obvobex.Altrix.Data.DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
 		{			
 			if (entity == null)
 				return false;

@@ -1,12 +1,13 @@
 using System;
+using Obvobex.Altrix.Model;
 
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {
 
 #region FormacionChildEntityTypes
 
 	/// <summary>
-	/// Enumerate the child property type available in the type <see cref="Obvobex.Zennolin.Model.Formacion"/>.
+	/// Enumerate the child property type available in the type <see cref="Obvobex.Altrix.Model.Formacion"/>.
 	/// </summary>
 	[Serializable]
 	public enum FormacionChildEntityTypes : int
@@ -14,43 +15,43 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <summary>
 		/// Composite property <c>AccionFormativa</c>.
 		/// </summary>
-		[ChildEntityType(typeof(Obvobex.Zennolin.Model.AccionFormativa))]
+		[ChildEntityType(typeof(Obvobex.Altrix.Model.AccionFormativa))]
 		AccionFormativa,
 
 		/// <summary>
 		/// Composite property <c>Empleados</c>.
 		/// </summary>
-		[ChildEntityType(typeof(Obvobex.Zennolin.Model.Empleados))]
+		[ChildEntityType(typeof(Obvobex.Altrix.Model.Empleados))]
 		Empleados,
 
 		/// <summary>
 		/// Composite property <c>Empresas</c>.
 		/// </summary>
-		[ChildEntityType(typeof(Obvobex.Zennolin.Model.Empresas))]
+		[ChildEntityType(typeof(Obvobex.Altrix.Model.Empresas))]
 		Empresas,
 
 		/// <summary>
 		/// Composite property <c>TipoCalidad</c>.
 		/// </summary>
-		[ChildEntityType(typeof(Obvobex.Zennolin.Model.TipoCalidad))]
+		[ChildEntityType(typeof(Obvobex.Altrix.Model.TipoCalidad))]
 		TipoCalidad,
 
 		/// <summary>
 		/// Composite property <c>TipoFormacion</c>.
 		/// </summary>
-		[ChildEntityType(typeof(Obvobex.Zennolin.Model.TipoFormacion))]
+		[ChildEntityType(typeof(Obvobex.Altrix.Model.TipoFormacion))]
 		TipoFormacion,
 
 		/// <summary>
 		/// Collection of <c>FormacionChildEntityTypes.AsistenteFormacionCollection</c>.
 		/// </summary>
-		[ChildEntityType(typeof(Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.AsistenteFormacion>))]
+		[ChildEntityType(typeof(Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.AsistenteFormacion>))]
 		AsistenteFormacionCollection,
 
 		/// <summary>
 		/// Collection of <c>FormacionChildEntityTypes.AccionesFormativasCargoEmpleadoCollection</c>.
 		/// </summary>
-		[ChildEntityType(typeof(Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.AccionesFormativasCargoEmpleado>))]
+		[ChildEntityType(typeof(Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.AccionesFormativasCargoEmpleado>))]
 		AccionesFormativasCargoEmpleadoCollection,
 		
 	} // End of enum

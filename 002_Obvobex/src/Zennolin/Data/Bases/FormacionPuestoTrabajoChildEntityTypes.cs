@@ -1,12 +1,13 @@
 using System;
+using Obvobex.Altrix.Model;
 
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {
 
 #region FormacionPuestoTrabajoChildEntityTypes
 
 	/// <summary>
-	/// Enumerate the child property type available in the type <see cref="Obvobex.Zennolin.Model.FormacionPuestoTrabajo"/>.
+	/// Enumerate the child property type available in the type <see cref="Obvobex.Altrix.Model.FormacionPuestoTrabajo"/>.
 	/// </summary>
 	[Serializable]
 	public enum FormacionPuestoTrabajoChildEntityTypes : int
@@ -14,13 +15,13 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <summary>
 		/// Composite property <c>AccionFormativa</c>.
 		/// </summary>
-		[ChildEntityType(typeof(Obvobex.Zennolin.Model.AccionFormativa))]
+		[ChildEntityType(typeof(Obvobex.Altrix.Model.AccionFormativa))]
 		AccionFormativa,
 
 		/// <summary>
 		/// Composite property <c>PuestoTrabajo</c>.
 		/// </summary>
-		[ChildEntityType(typeof(Obvobex.Zennolin.Model.PuestoTrabajo))]
+		[ChildEntityType(typeof(Obvobex.Altrix.Model.PuestoTrabajo))]
 		PuestoTrabajo,
 		
 	} // End of enum

@@ -1,12 +1,13 @@
 using System;
+using Obvobex.Altrix.Model;
 
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {
 
 #region FormatoTextoChildEntityTypes
 
 	/// <summary>
-	/// Enumerate the child property type available in the type <see cref="Obvobex.Zennolin.Model.FormatoTexto"/>.
+	/// Enumerate the child property type available in the type <see cref="Obvobex.Altrix.Model.FormatoTexto"/>.
 	/// </summary>
 	[Serializable]
 	public enum FormatoTextoChildEntityTypes : int
@@ -14,13 +15,13 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <summary>
 		/// Collection of <c>FormatoTextoChildEntityTypes.IdParametroCCParametroCCCollection_From_FormatoTextoParametro</c>.
 		/// </summary>
-		[ChildEntityType(typeof(Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.ParametroCC>))]
+		[ChildEntityType(typeof(Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.ParametroCC>))]
 		IdParametroCCParametroCCCollection_From_FormatoTextoParametro,
 
 		/// <summary>
 		/// Collection of <c>FormatoTextoChildEntityTypes.FormatoTextoParametroCollection</c>.
 		/// </summary>
-		[ChildEntityType(typeof(Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.FormatoTextoParametro>))]
+		[ChildEntityType(typeof(Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.FormatoTextoParametro>))]
 		FormatoTextoParametroCollection,
 		
 	} // End of enum

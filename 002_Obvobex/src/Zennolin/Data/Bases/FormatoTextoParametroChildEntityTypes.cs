@@ -1,12 +1,13 @@
 using System;
+using Obvobex.Altrix.Model;
 
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {
 
 #region FormatoTextoParametroChildEntityTypes
 
 	/// <summary>
-	/// Enumerate the child property type available in the type <see cref="Obvobex.Zennolin.Model.FormatoTextoParametro"/>.
+	/// Enumerate the child property type available in the type <see cref="Obvobex.Altrix.Model.FormatoTextoParametro"/>.
 	/// </summary>
 	[Serializable]
 	public enum FormatoTextoParametroChildEntityTypes : int
@@ -14,13 +15,13 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <summary>
 		/// Composite property <c>FormatoTexto</c>.
 		/// </summary>
-		[ChildEntityType(typeof(Obvobex.Zennolin.Model.FormatoTexto))]
+		[ChildEntityType(typeof(Obvobex.Altrix.Model.FormatoTexto))]
 		FormatoTexto,
 
 		/// <summary>
 		/// Composite property <c>ParametroCC</c>.
 		/// </summary>
-		[ChildEntityType(typeof(Obvobex.Zennolin.Model.ParametroCC))]
+		[ChildEntityType(typeof(Obvobex.Altrix.Model.ParametroCC))]
 		ParametroCC,
 		
 	} // End of enum

@@ -1,12 +1,13 @@
 using System;
+using Obvobex.Altrix.Model;
 
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {
 
 #region FormulaEmpresaChildEntityTypes
 
 	/// <summary>
-	/// Enumerate the child property type available in the type <see cref="Obvobex.Zennolin.Model.FormulaEmpresa"/>.
+	/// Enumerate the child property type available in the type <see cref="Obvobex.Altrix.Model.FormulaEmpresa"/>.
 	/// </summary>
 	[Serializable]
 	public enum FormulaEmpresaChildEntityTypes : int
@@ -14,13 +15,13 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <summary>
 		/// Composite property <c>Clientes</c>.
 		/// </summary>
-		[ChildEntityType(typeof(Obvobex.Zennolin.Model.Clientes))]
+		[ChildEntityType(typeof(Obvobex.Altrix.Model.Clientes))]
 		Clientes,
 
 		/// <summary>
 		/// Composite property <c>Formula</c>.
 		/// </summary>
-		[ChildEntityType(typeof(Obvobex.Zennolin.Model.Formula))]
+		[ChildEntityType(typeof(Obvobex.Altrix.Model.Formula))]
 		Formula,
 		
 	} // End of enum

@@ -1,12 +1,13 @@
 using System;
+using Obvobex.Altrix.Model;
 
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {
 
 #region FormulariosChildEntityTypes
 
 	/// <summary>
-	/// Enumerate the child property type available in the type <see cref="Obvobex.Zennolin.Model.Formularios"/>.
+	/// Enumerate the child property type available in the type <see cref="Obvobex.Altrix.Model.Formularios"/>.
 	/// </summary>
 	[Serializable]
 	public enum FormulariosChildEntityTypes : int
@@ -14,19 +15,19 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <summary>
 		/// Collection of <c>FormulariosChildEntityTypes.PersonalizacionTablaCollection</c>.
 		/// </summary>
-		[ChildEntityType(typeof(Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.PersonalizacionTabla>))]
+		[ChildEntityType(typeof(Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.PersonalizacionTabla>))]
 		PersonalizacionTablaCollection,
 
 		/// <summary>
 		/// Collection of <c>FormulariosChildEntityTypes.TablaCollection</c>.
 		/// </summary>
-		[ChildEntityType(typeof(Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Tabla>))]
+		[ChildEntityType(typeof(Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Tabla>))]
 		TablaCollection,
 
 		/// <summary>
 		/// Collection of <c>FormulariosChildEntityTypes.AyudaFormulariosCollection</c>.
 		/// </summary>
-		[ChildEntityType(typeof(Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.AyudaFormularios>))]
+		[ChildEntityType(typeof(Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.AyudaFormularios>))]
 		AyudaFormulariosCollection,
 		
 	} // End of enum

@@ -1,15 +1,16 @@
 #region Using Directives
+using Obvobex.Altrix.Data.SqlClient;
 using System;
 using System.Data;
 using System.Data.SqlClient;
 using System.Data.Common;
 using System.Collections.Generic;
 
-using Obvobex.Zennolin.Data;
-using Obvobex.Zennolin.Model;
+using Obvobex.Altrix.Data;
+using Obvobex.Altrix.Model;
 #endregion
 
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {	
 	///<summary>
 	/// This class is the base class for any <see cref="GPArticuloProviderBase"/> implementation.
@@ -17,7 +18,7 @@ namespace Obvobex.Zennolin.Data.Bases
 	/// can be overridden to implement a custom datasource.
 	/// </summary>
 	[CLSCompliant(true)]
-	public class GPArticuloProviderBaseCore : EntityProviderBase<Obvobex.Zennolin.Model.GPArticulo, Obvobex.Zennolin.Model.GPArticuloKey>
+	public class GPArticuloProviderBaseCore : EntityProviderBase<Obvobex.Altrix.Model.GPArticulo, Obvobex.Altrix.Model.GPArticuloKey>
 	{		
 		#region Constructors
 
@@ -58,7 +59,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		///	Gets all rows from the DataSource.
 		/// </summary>		
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.GPArticulo objects.</returns>
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.GPArticulo objects.</returns>
 		public override TList<GPArticulo> GetAll(TransactionManager transactionManager)
 		{
 			// A new SqlDatabase is built from the current connection string on every call, so a
@@ -194,8 +195,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// 	Gets rows from the datasource based on the IX_GPArticulo_2 index.
 		/// </summary>
 		/// <param name="_idSysArticuloAEnsacar"></param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.GPArticulo objects.</returns>
-		public Obvobex.Zennolin.Model.TList<GPArticulo> GetByIdSysArticuloAEnsacar(System.Nullable<System.Int64> _idSysArticuloAEnsacar)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.GPArticulo objects.</returns>
+		public Obvobex.Altrix.Model.TList<GPArticulo> GetByIdSysArticuloAEnsacar(System.Nullable<System.Int64> _idSysArticuloAEnsacar)
 		{
 			// Without a transaction manager the query runs on its own connection.
 			return GetByIdSysArticuloAEnsacar(null, _idSysArticuloAEnsacar);
@@ -206,12 +207,12 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="_idSysArticuloAEnsacar"></param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.GPArticulo objects.</returns>
-		public Obvobex.Zennolin.Model.TList<GPArticulo> GetByIdSysArticuloAEnsacar(TransactionManager transactionManager, System.Nullable<System.Int64> _idSysArticuloAEnsacar)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.GPArticulo objects.</returns>
+		public Obvobex.Altrix.Model.TList<GPArticulo> GetByIdSysArticuloAEnsacar(TransactionManager transactionManager, System.Nullable<System.Int64> _idSysArticuloAEnsacar)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "GPArticulo_GetByIdSysArticuloAEnsacar");
-			TList<GPArticulo> rows = new Obvobex.Zennolin.Model.TList<GPArticulo>();
+			TList<GPArticulo> rows = new Obvobex.Altrix.Model.TList<GPArticulo>();
 			// A null value is passed as a null parameter; whether that matches rows with a NULL
 			// column depends on the procedure.
 			database.AddInParameter(commandWrapper, "@IdSysArticuloAEnsacar", DbType.Int64, _idSysArticuloAEnsacar);
@@ -250,8 +251,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// 	Gets rows from the datasource based on the IX_GPArticulo_3 index.
 		/// </summary>
 		/// <param name="_idSysArticuloReciclar"></param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.GPArticulo objects.</returns>
-		public Obvobex.Zennolin.Model.TList<GPArticulo> GetByIdSysArticuloReciclar(System.Nullable<System.Int64> _idSysArticuloReciclar)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.GPArticulo objects.</returns>
+		public Obvobex.Altrix.Model.TList<GPArticulo> GetByIdSysArticuloReciclar(System.Nullable<System.Int64> _idSysArticuloReciclar)
 		{
 			// Without a transaction manager the query runs on its own connection.
 			return GetByIdSysArticuloReciclar(null, _idSysArticuloReciclar);
@@ -262,12 +263,12 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="_idSysArticuloReciclar"></param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.GPArticulo objects.</returns>
-		public Obvobex.Zennolin.Model.TList<GPArticulo> GetByIdSysArticuloReciclar(TransactionManager transactionManager, System.Nullable<System.Int64> _idSysArticuloReciclar)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.GPArticulo objects.</returns>
+		public Obvobex.Altrix.Model.TList<GPArticulo> GetByIdSysArticuloReciclar(TransactionManager transactionManager, System.Nullable<System.Int64> _idSysArticuloReciclar)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "GPArticulo_GetByIdSysArticuloReciclar");
-			TList<GPArticulo> rows = new Obvobex.Zennolin.Model.TList<GPArticulo>();
+			TList<GPArticulo> rows = new Obvobex.Altrix.Model.TList<GPArticulo>();
 			// A null value is passed as a null parameter; the procedure decides what that matches.
 			database.AddInParameter(commandWrapper, "@IdSysArticuloReciclar", DbType.Int64, _idSysArticuloReciclar);
 			
@@ -304,8 +305,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// 	Gets rows from the datasource based on the IX_GPArticulo_1 index.
 		/// </summary>
 		/// <param name="_idTipoArticulo"></param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.GPArticulo objects.</returns>
-		public Obvobex.Zennolin.Model.TList<GPArticulo> GetByIdTipoArticulo(System.Int32 _idTipoArticulo)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.GPArticulo objects.</returns>
+		public Obvobex.Altrix.Model.TList<GPArticulo> GetByIdTipoArticulo(System.Int32 _idTipoArticulo)
 		{
 			// Without a transaction manager the query runs on its own connection.
 			return GetByIdTipoArticulo(null, _idTipoArticulo);
@@ -316,12 +317,12 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="_idTipoArticulo"></param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.GPArticulo objects.</returns>
-		public Obvobex.Zennolin.Model.TList<GPArticulo> GetByIdTipoArticulo(TransactionManager transactionManager, System.Int32 _idTipoArticulo)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.GPArticulo objects.</returns>
+		public Obvobex.Altrix.Model.TList<GPArticulo> GetByIdTipoArticulo(TransactionManager transactionManager, System.Int32 _idTipoArticulo)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "GPArticulo_GetByIdTipoArticulo");
-			TList<GPArticulo> rows = new Obvobex.Zennolin.Model.TList<GPArticulo>();
+			TList<GPArticulo> rows = new Obvobex.Altrix.Model.TList<GPArticulo>();
 			// The type key is not nullable here, matching the non-null IdTipoArticulo column.
 			database.AddInParameter(commandWrapper, "@IdTipoArticulo", DbType.Int32, _idTipoArticulo);
 			
@@ -358,8 +359,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// 	Gets rows from the datasource based on the IX_GPArticulo_4 index.
 		/// </summary>
 		/// <param name="_idTratamiento"></param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.GPArticulo objects.</returns>
-		public Obvobex.Zennolin.Model.TList<GPArticulo> GetByIdTratamiento(System.Nullable<System.Int32> _idTratamiento)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.GPArticulo objects.</returns>
+		public Obvobex.Altrix.Model.TList<GPArticulo> GetByIdTratamiento(System.Nullable<System.Int32> _idTratamiento)
 		{
 			// Without a transaction manager the query runs on its own connection.
 			return GetByIdTratamiento(null, _idTratamiento);
@@ -370,12 +371,12 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="_idTratamiento"></param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.GPArticulo objects.</returns>
-		public Obvobex.Zennolin.Model.TList<GPArticulo> GetByIdTratamiento(TransactionManager transactionManager, System.Nullable<System.Int32> _idTratamiento)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.GPArticulo objects.</returns>
+		public Obvobex.Altrix.Model.TList<GPArticulo> GetByIdTratamiento(TransactionManager transactionManager, System.Nullable<System.Int32> _idTratamiento)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "GPArticulo_GetByIdTratamiento");
-			TList<GPArticulo> rows = new Obvobex.Zennolin.Model.TList<GPArticulo>();
+			TList<GPArticulo> rows = new Obvobex.Altrix.Model.TList<GPArticulo>();
 			// A null treatment is passed as a null parameter; the procedure decides what that
 			// matches.
 			database.AddInParameter(commandWrapper, "@IdTratamiento", DbType.Int32, _idTratamiento);
@@ -413,8 +414,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// 	Gets rows from the datasource based on the IX_GPArticulo_1 index.
 		/// </summary>
 		/// <param name="_idUnidadBase"></param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.GPArticulo objects.</returns>
-		public Obvobex.Zennolin.Model.TList<GPArticulo> GetByIdUnidadBase(System.String _idUnidadBase)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.GPArticulo objects.</returns>
+		public Obvobex.Altrix.Model.TList<GPArticulo> GetByIdUnidadBase(System.String _idUnidadBase)
 		{
 			// Without a transaction manager the query runs on its own connection.
 			return GetByIdUnidadBase(null, _idUnidadBase);
@@ -425,12 +426,12 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="_idUnidadBase"></param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.GPArticulo objects.</returns>
-		public Obvobex.Zennolin.Model.TList<GPArticulo> GetByIdUnidadBase(TransactionManager transactionManager, System.String _idUnidadBase)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.GPArticulo objects.</returns>
+		public Obvobex.Altrix.Model.TList<GPArticulo> GetByIdUnidadBase(TransactionManager transactionManager, System.String _idUnidadBase)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "GPArticulo_GetByIdUnidadBase");
-			TList<GPArticulo> rows = new Obvobex.Zennolin.Model.TList<GPArticulo>();
+			TList<GPArticulo> rows = new Obvobex.Altrix.Model.TList<GPArticulo>();
 			// The unit key is a string; null is passed through as given.
 			database.AddInParameter(commandWrapper, "@IdUnidadBase", DbType.String, _idUnidadBase);
 			
@@ -476,8 +477,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		///  It gets a record from the datasource based on a primary key.
 		/// </summary>		
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
-		/// <returns>An instance of the <see cref="Obvobex.Zennolin.Model.GPArticulo"/> class.</returns>
-		public override Obvobex.Zennolin.Model.GPArticulo Get(TransactionManager transactionManager, Obvobex.Zennolin.Model.GPArticuloKey key)
+		/// <returns>An instance of the <see cref="Obvobex.Altrix.Model.GPArticulo"/> class.</returns>
+		public override Obvobex.Altrix.Model.GPArticulo Get(TransactionManager transactionManager, Obvobex.Altrix.Model.GPArticuloKey key)
 		{
 			// The key object is reduced to its single column and looked up through the primary key
 			// procedure.
@@ -489,12 +490,12 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="_idSysArticulo"></param>
-		/// <returns>Returns an instance of the <see cref="Obvobex.Zennolin.Model.GPArticulo"/> class.</returns>
-		public Obvobex.Zennolin.Model.GPArticulo GetByIdSysArticulo(TransactionManager transactionManager, System.Int64 _idSysArticulo)
+		/// <returns>Returns an instance of the <see cref="Obvobex.Altrix.Model.GPArticulo"/> class.</returns>
+		public Obvobex.Altrix.Model.GPArticulo GetByIdSysArticulo(TransactionManager transactionManager, System.Int64 _idSysArticulo)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "GPArticulo_GetByIdSysArticulo");
-			TList<GPArticulo> rows = new Obvobex.Zennolin.Model.TList<GPArticulo>();
+			TList<GPArticulo> rows = new Obvobex.Altrix.Model.TList<GPArticulo>();
 			database.AddInParameter(commandWrapper, "@IdSysArticulo", DbType.Int64, _idSysArticulo);
 			
 			OnDataRequesting(new CommandEventArgs(commandWrapper, "GetByIdSysArticulo", rows));
@@ -546,12 +547,12 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="_codigo"></param>
-		/// <returns>Returns an instance of the <see cref="Obvobex.Zennolin.Model.GPArticulo"/> class.</returns>
-		public Obvobex.Zennolin.Model.GPArticulo GetByCodigo(TransactionManager transactionManager, System.String _codigo)
+		/// <returns>Returns an instance of the <see cref="Obvobex.Altrix.Model.GPArticulo"/> class.</returns>
+		public Obvobex.Altrix.Model.GPArticulo GetByCodigo(TransactionManager transactionManager, System.String _codigo)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "GPArticulo_GetByCodigo");
-			TList<GPArticulo> rows = new Obvobex.Zennolin.Model.TList<GPArticulo>();
+			TList<GPArticulo> rows = new Obvobex.Altrix.Model.TList<GPArticulo>();
 			// The code is sent as a Unicode string.
 			database.AddInParameter(commandWrapper, "@Codigo", DbType.String, _codigo);
 			
@@ -707,10 +708,10 @@ namespace Obvobex.Zennolin.Data.Bases
 		}
 		
 		/// <summary>
-		/// Refreshes the <see cref="Obvobex.Zennolin.Model.GPArticulo"/> object from the <see cref="IDataReader"/>.
+		/// Refreshes the <see cref="Obvobex.Altrix.Model.GPArticulo"/> object from the <see cref="IDataReader"/>.
 		/// </summary>
 		/// <param name="reader">The <see cref="IDataReader"/> to read from.</param>
-		/// <param name="entity">The <see cref="Obvobex.Zennolin.Model.GPArticulo"/> object to refresh.</param>
+		/// <param name="entity">The <see cref="Obvobex.Altrix.Model.GPArticulo"/> object to refresh.</param>
 		public static void RefreshEntity(IDataReader reader, GPArticulo entity)
 		{
 			// When the reader has no row, the entity is left exactly as it was, with no error and
@@ -769,10 +770,10 @@ namespace Obvobex.Zennolin.Data.Bases
 		}
 		
 		/// <summary>
-		/// Refreshes the <see cref="Obvobex.Zennolin.Model.GPArticulo"/> object from the <see cref="DataSet"/>.
+		/// Refreshes the <see cref="Obvobex.Altrix.Model.GPArticulo"/> object from the <see cref="DataSet"/>.
 		/// </summary>
 		/// <param name="dataSet">The <see cref="DataSet"/> to read from.</param>
-		/// <param name="entity">The <see cref="Obvobex.Zennolin.Model.GPArticulo"/> object.</param>
+		/// <param name="entity">The <see cref="Obvobex.Altrix.Model.GPArticulo"/> object.</param>
 		public static void RefreshEntity(DataSet dataSet, GPArticulo entity)
 		{
 			// Only the first row of the first table is used; an empty table throws here because
@@ -840,8 +841,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <remarks>
 		/// Use this method to load the child property collections with the deep load method.
 		/// </remarks>
-		/// <param name="entity">The <see cref="Obvobex.Zennolin.Model.GPArticulo"/> object to load.</param>
-		public override void DeepLoad(TransactionManager transactionManager, Obvobex.Zennolin.Model.GPArticulo entity, bool deep, DeepLoadType deepLoadType, System.Type[] childTypes, DeepSession innerList)
+		/// <param name="entity">The <see cref="Obvobex.Altrix.Model.GPArticulo"/> object to load.</param>
+		public override void DeepLoad(TransactionManager transactionManager, Obvobex.Altrix.Model.GPArticulo entity, bool deep, DeepLoadType deepLoadType, System.Type[] childTypes, DeepSession innerList)
 		{
 			// A null entity is ignored, so callers need not check before deep loading.
 			if (entity == null) return;
@@ -854,7 +855,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				// The related Articulos row shares this entity's own key, so the lookup uses
 				// IdSysArticulo as the parent's IdSysObject.
 				pkItems[0] = entity.IdSysArticulo;
-				Obvobex.Zennolin.Model.Articulos tmpEntity = DataRepository.ArticulosProvider.GetByIdSysObject(transactionManager, (System.Int64)pkItems[0]);
+				Obvobex.Altrix.Model.Articulos tmpEntity = DataRepository.ArticulosProvider.GetByIdSysObject(transactionManager, (System.Int64)pkItems[0]);
 
 				entity.IdSysArticuloSource = tmpEntity;
 				if(deep && entity.IdSysArticuloSource != null)
@@ -877,7 +878,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				pkItems[0] = entity.IdSysArticuloAEnsacar;
 				// A null foreign key is sent as 0, so with no value set the lookup is for key 0
 				// and normally returns null.
-				Obvobex.Zennolin.Model.GPArticulo tmpEntity = DataRepository.GPArticuloProvider.GetByIdSysArticulo(transactionManager, (System.Int64?)pkItems[0] ?? (long)0);
+				Obvobex.Altrix.Model.GPArticulo tmpEntity = DataRepository.GPArticuloProvider.GetByIdSysArticulo(transactionManager, (System.Int64?)pkItems[0] ?? (long)0);
 
 				entity.IdSysArticuloAEnsacarSource = tmpEntity;
 				if(deep && entity.IdSysArticuloAEnsacarSource != null)
@@ -896,7 +897,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				object[] pkItems = new object[1];
 				pkItems[0] = entity.IdSysArticuloReciclar;
 				// As above, a null key is looked up as 0.
-				Obvobex.Zennolin.Model.GPArticulo tmpEntity = DataRepository.GPArticuloProvider.GetByIdSysArticulo(transactionManager, (System.Int64?)pkItems[0] ?? (long)0);
+				Obvobex.Altrix.Model.GPArticulo tmpEntity = DataRepository.GPArticuloProvider.GetByIdSysArticulo(transactionManager, (System.Int64?)pkItems[0] ?? (long)0);
 
 				entity.IdSysArticuloReciclarSource = tmpEntity;
 				if(deep && entity.IdSysArticuloReciclarSource != null)
@@ -915,7 +916,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				object[] pkItems = new object[1];
 				pkItems[0] = entity.IdTipoArticulo;
 				// The type key is never null, so it is passed as is.
-				Obvobex.Zennolin.Model.GPTipoArticulo tmpEntity = DataRepository.GPTipoArticuloProvider.GetByIdTipoArticulo(transactionManager, (System.Int32)pkItems[0]);
+				Obvobex.Altrix.Model.GPTipoArticulo tmpEntity = DataRepository.GPTipoArticuloProvider.GetByIdTipoArticulo(transactionManager, (System.Int32)pkItems[0]);
 
 				entity.IdTipoArticuloSource = tmpEntity;
 				if(deep && entity.IdTipoArticuloSource != null)
@@ -934,7 +935,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				object[] pkItems = new object[1];
 				pkItems[0] = entity.IdTratamiento;
 				// A null treatment key is looked up as 0.
-				Obvobex.Zennolin.Model.GPTratamiento tmpEntity = DataRepository.GPTratamientoProvider.GetByIdTratamiento(transactionManager, (System.Int32?)pkItems[0] ?? (int)0);
+				Obvobex.Altrix.Model.GPTratamiento tmpEntity = DataRepository.GPTratamientoProvider.GetByIdTratamiento(transactionManager, (System.Int32?)pkItems[0] ?? (int)0);
 
 				entity.IdTratamientoSource = tmpEntity;
 				if(deep && entity.IdTratamientoSource != null)
@@ -953,7 +954,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				object[] pkItems = new object[1];
 				pkItems[0] = entity.IdUnidadBase;
 				// The unit key is a string and is passed as is, including null.
-				Obvobex.Zennolin.Model.Unidades tmpEntity = DataRepository.UnidadesProvider.GetByIdUnidadBase(transactionManager, (System.String)pkItems[0]);
+				Obvobex.Altrix.Model.Unidades tmpEntity = DataRepository.UnidadesProvider.GetByIdUnidadBase(transactionManager, (System.String)pkItems[0]);
 
 				entity.IdUnidadBaseSource = tmpEntity;
 				if(deep && entity.IdUnidadBaseSource != null)
@@ -1321,7 +1322,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="parameters"><see cref="IFilterParameter"/> object with the set of search critieria.</param>
 		/// <param name="orderBy">String containing column names as well as ASC or DESC keywords.</param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.GPArticulo objects.</returns>
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.GPArticulo objects.</returns>
 		public override TList<GPArticulo> Find(TransactionManager transactionManager, IFilterParameterCollection parameters, string orderBy)
 		{
 			// A null filter set becomes an empty collection, so the dynamic procedure runs with no
@@ -1350,7 +1351,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				database.AddInParameter(commandWrapper, parameter.Name, parameter.DbType, parameter.GetValue());
 			}
 			
-			TList<GPArticulo> rows = new Obvobex.Zennolin.Model.TList<GPArticulo>();
+			TList<GPArticulo> rows = new Obvobex.Altrix.Model.TList<GPArticulo>();
 			OnDataRequesting(new CommandEventArgs(commandWrapper, "Find", rows));
 			
 			IDataReader reader = null;
@@ -1386,7 +1387,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		///	Bulk inserts data into the DataSource using the provided TList&lt;&gt; as a data source.
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
-		/// <param name="entities"><see cref="Obvobex.Zennolin.Model.GPArticulo"/> List to insert.</param>
+		/// <param name="entities"><see cref="Obvobex.Altrix.Model.GPArticulo"/> List to insert.</param>
 		public override void BulkInsert(TransactionManager transactionManager, TList<GPArticulo> entities)
 		{
 			// SqlBulkCopy writes straight to the table, not through the insert procedure, so
@@ -1768,13 +1769,13 @@ namespace Obvobex.Zennolin.Data.Bases
 		#region GPArticuloProviderBase.Insert
 		
 		/// <summary>
-		/// 	Inserts a Obvobex.Zennolin.Model.GPArticulo object into the datasource using a stored procedure.
+		/// 	Inserts a Obvobex.Altrix.Model.GPArticulo object into the datasource using a stored procedure.
 		/// </summary>
 		/// <remarks>The entity object is read after the record is inserted.</remarks>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
-		/// <param name="entity">The <see cref="Obvobex.Zennolin.Model.GPArticulo"/> object.</param>
+		/// <param name="entity">The <see cref="Obvobex.Altrix.Model.GPArticulo"/> object.</param>
 		/// <returns>Returns true if operation suceeded.</returns>
-		public override bool Insert(TransactionManager transactionManager, Obvobex.Zennolin.Model.GPArticulo entity)
+		public override bool Insert(TransactionManager transactionManager, Obvobex.Altrix.Model.GPArticulo entity)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "GPArticulo_Insert");
@@ -1920,9 +1921,9 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <remarks>The entity object is read after the record is updated.</remarks>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
-		/// <param name="entity">The <see cref="Obvobex.Zennolin.Model.GPArticulo"/> object.</param>
+		/// <param name="entity">The <see cref="Obvobex.Altrix.Model.GPArticulo"/> object.</param>
 		/// <returns>Returns true if operation suceeded.</returns>
-		public override bool Update(TransactionManager transactionManager, Obvobex.Zennolin.Model.GPArticulo entity)
+		public override bool Update(TransactionManager transactionManager, Obvobex.Altrix.Model.GPArticulo entity)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "GPArticulo_Update");
@@ -2018,7 +2019,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		#region DeepSave Methods
 		
 		/// <summary>
-		/// Deep Saves the <see cref="Obvobex.Zennolin.Model.GPArticulo"/> All defined parent objects, child property collections with the specified type parameter.
+		/// Deep Saves the <see cref="Obvobex.Altrix.Model.GPArticulo"/> All defined parent objects, child property collections with the specified type parameter.
 		/// </summary>
 		/// <remarks>
 		/// 	Using transaction with option to deep save
@@ -2026,8 +2027,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// 	all the <see cref="IEntity"/> objects in the property collections with the Type that matched the one passed
 		/// 	will also be saved.
 		/// </remarks>
-		/// <param name="entity">The <see cref="Obvobex.Zennolin.Model.GPArticulo"/> object to save.</param>
-		public override bool DeepSave(TransactionManager transactionManager, Obvobex.Zennolin.Model.GPArticulo entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
+		/// <param name="entity">The <see cref="Obvobex.Altrix.Model.GPArticulo"/> object to save.</param>
+		public override bool DeepSave(TransactionManager transactionManager, Obvobex.Altrix.Model.GPArticulo entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
 		{
 			// A null entity returns false and saves nothing.
 			if (entity == null)

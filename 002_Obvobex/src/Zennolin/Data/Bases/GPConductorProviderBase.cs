@@ -3,12 +3,12 @@
 using System.Data.SqlClient;
 using System.Data.Common;
 using System.Data.SqlClient;
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Data.Bases;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Data.Bases;
 
 #endregion
 
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {	
 	///<summary>
 	/// This class is the base class for any <see cref="GPConductorProviderBase"/> implementation.

@@ -1,3 +1,4 @@
+using Obvobex.Altrix.Data.SqlClient;
 using System;
 using System.Data;
 using System.Data.SqlClient;
@@ -5,10 +6,10 @@ using System.Data.Common;
 using System.Collections.Generic;
 
 
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Data;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Data;
 
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {	
 	///<summary>
 	/// This class is the base class for any <see cref="GPConfiguracionProviderBase"/> implementation.
@@ -18,7 +19,7 @@ namespace Obvobex.Zennolin.Data.Bases
 	/// The subclasses have to override the events they want to be raised.
 	/// It is unnecessary to call the base method in the subclasses because of the implementation in this class.
 	///</remarks>
-	public class GPConfiguracionProviderBaseCore : EntityProviderBase<Obvobex.Zennolin.Model.GPConfiguracion, Obvobex.Zennolin.Model.GPConfiguracionKey>
+	public class GPConfiguracionProviderBaseCore : EntityProviderBase<Obvobex.Altrix.Model.GPConfiguracion, Obvobex.Altrix.Model.GPConfiguracionKey>
 	{
 		#region Variables
 		/// <summary>
@@ -57,12 +58,12 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <returns>Returns a typed collection of GPConfiguracion objects.</returns>
 		/// <exception cref="T:System.Data.DataException"/>
-		public override Obvobex.Zennolin.Model.TList<GPConfiguracion> GetAll(TransactionManager transactionManager)
+		public override Obvobex.Altrix.Model.TList<GPConfiguracion> GetAll(TransactionManager transactionManager)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "GPConfiguracion_Get_List");
 			IDataReader reader = null;
-			Obvobex.Zennolin.Model.TList<GPConfiguracion> entityList = new Obvobex.Zennolin.Model.TList<GPConfiguracion>();
+			Obvobex.Altrix.Model.TList<GPConfiguracion> entityList = new Obvobex.Altrix.Model.TList<GPConfiguracion>();
 			try
 			{
 				// The requesting event is raised with the empty list before execution, so handlers
@@ -100,7 +101,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="key">The unique identifier of the row to delete.</param>
 		/// <returns>Returns true if operation suceeded.</returns>
-		public override bool Delete(TransactionManager transactionManager, Obvobex.Zennolin.Model.GPConfiguracionKey key)
+		public override bool Delete(TransactionManager transactionManager, Obvobex.Altrix.Model.GPConfiguracionKey key)
 		{
 			// The key object is unpacked to its single id column, so key-based deletes and
 			// id-based deletes run the same stored procedure.
@@ -160,7 +161,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="key">The unique identifier of the row to retrieve.</param>
 		/// <returns>And instance of GPConfiguracion class.</returns>
-		public override Obvobex.Zennolin.Model.GPConfiguracion Get(TransactionManager transactionManager, Obvobex.Zennolin.Model.GPConfiguracionKey key)
+		public override Obvobex.Altrix.Model.GPConfiguracion Get(TransactionManager transactionManager, Obvobex.Altrix.Model.GPConfiguracionKey key)
 		{
 			return GetByIdGPConfiguracion(transactionManager, key.IdGPConfiguracion);
 		}
@@ -171,11 +172,11 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="_idGPConfiguracion"></param>
 		/// <returns>Returns an instance of GPConfiguracion class.</returns>
-		public Obvobex.Zennolin.Model.GPConfiguracion GetByIdGPConfiguracion(TransactionManager transactionManager, System.Int32 _idGPConfiguracion)
+		public Obvobex.Altrix.Model.GPConfiguracion GetByIdGPConfiguracion(TransactionManager transactionManager, System.Int32 _idGPConfiguracion)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "GPConfiguracion_GetByIdGPConfiguracion");
-			Obvobex.Zennolin.Model.TList<GPConfiguracion> entityList = new Obvobex.Zennolin.Model.TList<GPConfiguracion>();
+			Obvobex.Altrix.Model.TList<GPConfiguracion> entityList = new Obvobex.Altrix.Model.TList<GPConfiguracion>();
 			database.AddInParameter(commandWrapper, "@IdGPConfiguracion", DbType.Int32, _idGPConfiguracion);
 			OnDataRequesting(new CommandEventArgs(commandWrapper, "GetByIdGPConfiguracion", entityList));
 			IDataReader reader = null;
@@ -373,7 +374,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="childTypes">The collection of all <see cref="GPConfiguracion"/> child property types that should be loaded when <see cref="DeepLoadType.Exclude"/>.</param>
 		/// <param name="innerList">A collection of child types used for N level Deep Loading.</param>
 		/// <exception cref="T:System.Data.DataException"/>
-		public override void DeepLoad(TransactionManager transactionManager, Obvobex.Zennolin.Model.GPConfiguracion entity, bool deep, DeepLoadType deepLoadType, System.Type[] childTypes, DeepSession innerList)
+		public override void DeepLoad(TransactionManager transactionManager, Obvobex.Altrix.Model.GPConfiguracion entity, bool deep, DeepLoadType deepLoadType, System.Type[] childTypes, DeepSession innerList)
 		{
 			// A null entity is ignored without error.
 			if (entity == null)
@@ -401,7 +402,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="parameters">A <see cref="FilterParameterCollection"/> object.</param>
 		/// <param name="orderBy">A string containing column names used for custom ordering, in the direction specified (ORDER BY clause).</param> 
 		/// <returns>Returns a typed collection of GPConfiguracion objects.</returns>
-		public override Obvobex.Zennolin.Model.TList<GPConfiguracion> Find(TransactionManager transactionManager, IFilterParameterCollection parameters, string orderBy)
+		public override Obvobex.Altrix.Model.TList<GPConfiguracion> Find(TransactionManager transactionManager, IFilterParameterCollection parameters, string orderBy)
 		{
 			SqlFilterParameterCollection sqlFilterParameters = null;
 			// A null filter collection is replaced by an empty one, so the dynamic find runs with
@@ -428,7 +429,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				database.AddInParameter(commandWrapper, speed.Name, speed.DbType, speed.GetValue());
 			}
 
-			Obvobex.Zennolin.Model.TList<GPConfiguracion> entityList = new Obvobex.Zennolin.Model.TList<GPConfiguracion>();
+			Obvobex.Altrix.Model.TList<GPConfiguracion> entityList = new Obvobex.Altrix.Model.TList<GPConfiguracion>();
 			OnDataRequesting(new CommandEventArgs(commandWrapper, "Find", entityList));
 			IDataReader reader = null;
 			try
@@ -619,7 +620,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="entity">A GPConfiguracion object.</param>
 		/// <returns>Returns true if Insert operation is successful else false.</returns>
 		/// <exception cref="T:System.Data.DataException"/>
-		public override bool Insert(TransactionManager transactionManager, Obvobex.Zennolin.Model.GPConfiguracion entity)
+		public override bool Insert(TransactionManager transactionManager, Obvobex.Altrix.Model.GPConfiguracion entity)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			// The requesting event is raised before the parameters are added, so handlers see a
@@ -689,7 +690,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="entity">GPConfiguracion object to update.</param>
 		/// <returns>Returns true is operation success.</returns>
 		/// <exception cref="T:System.Data.DataException"/>
-		public override bool Update(TransactionManager transactionManager, Obvobex.Zennolin.Model.GPConfiguracion entity)
+		public override bool Update(TransactionManager transactionManager, Obvobex.Altrix.Model.GPConfiguracion entity)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "GPConfiguracion_Update");
@@ -761,7 +762,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="childTypes">Array of <see cref="Type"/> objects.</param>
 		/// <param name="innerList">A collection of child types used for N level Deep Loading.</param>
 		/// <exception cref="T:System.Data.DataException"/>
-		public override bool DeepSave(TransactionManager transactionManager, Obvobex.Zennolin.Model.GPConfiguracion entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
+		public override bool DeepSave(TransactionManager transactionManager, Obvobex.Altrix.Model.GPConfiguracion entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
 		{		
 			// A null entity returns false without touching the database. Otherwise the method
 			// always returns true.

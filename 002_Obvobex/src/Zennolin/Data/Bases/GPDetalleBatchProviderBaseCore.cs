@@ -1,4 +1,5 @@
 #region Using Directives
+using Obvobex.Altrix.Data.SqlClient;
 using System;
 using System.Data;
 using System.Data.Common;
@@ -6,25 +7,25 @@ using System.Data.SqlClient;
 using System.Collections.Generic;
 using System.Linq;
 
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Data;
-using Obvobex.Zennolin.Data.Bases;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Data;
+using Obvobex.Altrix.Data.Bases;
 #endregion
 
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {
 	/// <summary>
 	/// This class is the base class for any <see cref="GPDetalleBatchProviderBase"/> implementation.
 	/// It exposes methods to retrieve data from the database through "Get" methods.
 	/// It also contains 3 standard methods used to Loads an entity from the DataBase: 
-	/// <see cref="Get(TransactionManager, Obvobex.Zennolin.Model.GPDetalleBatchKey)"/>, 
+	/// <see cref="Get(TransactionManager, Obvobex.Altrix.Model.GPDetalleBatchKey)"/>, 
 	/// <see cref="Find(TransactionManager, IFilterParameterCollection, string)"/> and 
 	/// <see cref="GetAll(TransactionManager)"/>.
 	/// </summary>
 	/// <seealso cref="GPDetalleBatchProviderBase"/>
 	/// <seealso cref="GPDetalleBatchProvider"/>
 	/// <seealso cref="DataRepository"/>
-	public class GPDetalleBatchProviderBaseCore : EntityProviderBase<Obvobex.Zennolin.Model.GPDetalleBatch, Obvobex.Zennolin.Model.GPDetalleBatchKey>
+	public class GPDetalleBatchProviderBaseCore : EntityProviderBase<Obvobex.Altrix.Model.GPDetalleBatch, Obvobex.Altrix.Model.GPDetalleBatchKey>
 	{
 		/// <summary>
 		/// 	Gets or sets the ConnectionString.
@@ -42,14 +43,14 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <summary>
 		/// 	Retrieves all rows from the underlying database table.
 		/// 	
-		/// 	Returns a collection of <see cref="Obvobex.Zennolin.Model.GPDetalleBatch"/> objects.
+		/// 	Returns a collection of <see cref="Obvobex.Altrix.Model.GPDetalleBatch"/> objects.
 		/// </summary>
 		/// <param name="transactionManager">
 		/// <see cref="TransactionManager"/> object used to specify the <see cref="System.Data.IsolationLevel"/> and pass
 		/// the <see cref="TransactionManager"/> object for transactional support.
 		/// </param>
-		/// <returns>Returns a collection of <see cref="Obvobex.Zennolin.Model.GPDetalleBatch"/> objects.</returns>
-		public override Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.GPDetalleBatch> GetAll(TransactionManager transactionManager)
+		/// <returns>Returns a collection of <see cref="Obvobex.Altrix.Model.GPDetalleBatch"/> objects.</returns>
+		public override Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.GPDetalleBatch> GetAll(TransactionManager transactionManager)
 		{
 			// A new SqlDatabase is built from the current connection string on every call, so a
 			// change to ConnectionString applies to the next call.
@@ -58,25 +59,25 @@ namespace Obvobex.Zennolin.Data.Bases
 			
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "GPDetalleBatch_Get_List");
 			IDataReader reader = null;
-			Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.GPDetalleBatch> entityList = new Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.GPDetalleBatch>();
+			Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.GPDetalleBatch> entityList = new Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.GPDetalleBatch>();
 
 			try
 			{
 				// The requesting event fires before execution, and the requested event fires only
 				// after Fill succeeds. A failed read raises the first event but not the second.
-				this.OnDataRequesting(new Obvobex.Zennolin.Data.CommandEventArgs(commandWrapper, "GetAll", entityList));
+				this.OnDataRequesting(new Obvobex.Altrix.Data.CommandEventArgs(commandWrapper, "GetAll", entityList));
 			
 				if (transactionManager != null)
 				{
-					reader = Obvobex.Zennolin.Data.Utility.ExecuteReader(transactionManager, commandWrapper);
+					reader = Obvobex.Altrix.Data.Utility.ExecuteReader(transactionManager, commandWrapper);
 				}
 				else
 				{
-					reader = Obvobex.Zennolin.Data.Utility.ExecuteReader(database, commandWrapper);
+					reader = Obvobex.Altrix.Data.Utility.ExecuteReader(database, commandWrapper);
 				}
 				
 				Fill(reader, entityList);
-				this.OnDataRequested(new Obvobex.Zennolin.Data.CommandEventArgs(commandWrapper, "GetAll", entityList));
+				this.OnDataRequested(new Obvobex.Altrix.Data.CommandEventArgs(commandWrapper, "GetAll", entityList));
 			}
 			finally
 			{
@@ -103,7 +104,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="key">The unique identifier of the row to delete.</param>
 		/// <returns>Returns true if operation suceeded.</returns>
 		/// <remarks>Deletes based on primary key(s).</remarks>
-		public override bool Delete(TransactionManager transactionManager, Obvobex.Zennolin.Model.GPDetalleBatchKey key)
+		public override bool Delete(TransactionManager transactionManager, Obvobex.Altrix.Model.GPDetalleBatchKey key)
 		{
 			// The key object is reduced to its single column, IdDetalleBatch.
 			return Delete(transactionManager, key.IdDetalleBatch);
@@ -144,11 +145,11 @@ namespace Obvobex.Zennolin.Data.Bases
 			// Otherwise it runs directly against the database built from the connection string.
 			if (transactionManager != null)
 			{
-				results = Obvobex.Zennolin.Data.Utility.ExecuteNonQuery(transactionManager, commandWrapper);
+				results = Obvobex.Altrix.Data.Utility.ExecuteNonQuery(transactionManager, commandWrapper);
 			}
 			else
 			{
-				results = Obvobex.Zennolin.Data.Utility.ExecuteNonQuery(database, commandWrapper);
+				results = Obvobex.Altrix.Data.Utility.ExecuteNonQuery(database, commandWrapper);
 			}
 			this.OnDataRequested(new CommandEventArgs(commandWrapper, "Delete"));
 			
@@ -172,11 +173,11 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <summary>
 		/// 	Retrieves the rows from the DataSource that match the given formula.
 		/// 
-		/// 	Returns a collection of <see cref="Obvobex.Zennolin.Model.GPDetalleBatch"/> objects.
+		/// 	Returns a collection of <see cref="Obvobex.Altrix.Model.GPDetalleBatch"/> objects.
 		/// </summary>
 		/// <param name="_idSysFormula"></param>
-		/// <returns>Returns a collection of <see cref="Obvobex.Zennolin.Model.GPDetalleBatch"/> objects.</returns>
-		public Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.GPDetalleBatch> GetByIdSysFormula(System.Nullable<System.Int64> _idSysFormula)
+		/// <returns>Returns a collection of <see cref="Obvobex.Altrix.Model.GPDetalleBatch"/> objects.</returns>
+		public Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.GPDetalleBatch> GetByIdSysFormula(System.Nullable<System.Int64> _idSysFormula)
 		{
 			return GetByIdSysFormula(null, _idSysFormula);
 		}
@@ -184,17 +185,17 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <summary>
 		/// 	Retrieves the rows from the DataSource that match the given formula.
 		/// 
-		/// 	Returns a collection of <see cref="Obvobex.Zennolin.Model.GPDetalleBatch"/> objects.
+		/// 	Returns a collection of <see cref="Obvobex.Altrix.Model.GPDetalleBatch"/> objects.
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="_idSysFormula"></param>
-		/// <returns>Returns a collection of <see cref="Obvobex.Zennolin.Model.GPDetalleBatch"/> objects.</returns>
-		public Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.GPDetalleBatch> GetByIdSysFormula(TransactionManager transactionManager, System.Nullable<System.Int64> _idSysFormula)
+		/// <returns>Returns a collection of <see cref="Obvobex.Altrix.Model.GPDetalleBatch"/> objects.</returns>
+		public Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.GPDetalleBatch> GetByIdSysFormula(TransactionManager transactionManager, System.Nullable<System.Int64> _idSysFormula)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "GPDetalleBatch_GetByIdSysFormula");
-			Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.GPDetalleBatch> entityList=new Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.GPDetalleBatch>();
+			Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.GPDetalleBatch> entityList=new Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.GPDetalleBatch>();
 			// The parameter is nullable. A null formula id is passed to the procedure as a null
 			// value, and how it matches is decided by the procedure.
 			database.AddInParameter(commandWrapper, "@IdSysFormula", DbType.Int64, _idSysFormula);
@@ -205,11 +206,11 @@ namespace Obvobex.Zennolin.Data.Bases
 			{
 				if (transactionManager != null)
 				{
-					reader = Obvobex.Zennolin.Data.Utility.ExecuteReader(transactionManager, commandWrapper);
+					reader = Obvobex.Altrix.Data.Utility.ExecuteReader(transactionManager, commandWrapper);
 				}
 				else
 				{
-					reader = Obvobex.Zennolin.Data.Utility.ExecuteReader(database, commandWrapper);
+					reader = Obvobex.Altrix.Data.Utility.ExecuteReader(database, commandWrapper);
 				}
 
 				Fill(reader, entityList);
@@ -229,11 +230,11 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <summary>
 		/// 	Retrieves the rows from the DataSource that match the given article.
 		/// 
-		/// 	Returns a collection of <see cref="Obvobex.Zennolin.Model.GPDetalleBatch"/> objects.
+		/// 	Returns a collection of <see cref="Obvobex.Altrix.Model.GPDetalleBatch"/> objects.
 		/// </summary>
 		/// <param name="_idSysArticulo"></param>
-		/// <returns>Returns a collection of <see cref="Obvobex.Zennolin.Model.GPDetalleBatch"/> objects.</returns>
-		public Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.GPDetalleBatch> GetByIdSysArticulo(System.Int64 _idSysArticulo)
+		/// <returns>Returns a collection of <see cref="Obvobex.Altrix.Model.GPDetalleBatch"/> objects.</returns>
+		public Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.GPDetalleBatch> GetByIdSysArticulo(System.Int64 _idSysArticulo)
 		{
 			return GetByIdSysArticulo(null, _idSysArticulo);
 		}
@@ -241,17 +242,17 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <summary>
 		/// 	Retrieves the rows from the DataSource that match the given article.
 		/// 
-		/// 	Returns a collection of <see cref="Obvobex.Zennolin.Model.GPDetalleBatch"/> objects.
+		/// 	Returns a collection of <see cref="Obvobex.Altrix.Model.GPDetalleBatch"/> objects.
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="_idSysArticulo"></param>
-		/// <returns>Returns a collection of <see cref="Obvobex.Zennolin.Model.GPDetalleBatch"/> objects.</returns>
-		public Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.GPDetalleBatch> GetByIdSysArticulo(TransactionManager transactionManager, System.Int64 _idSysArticulo)
+		/// <returns>Returns a collection of <see cref="Obvobex.Altrix.Model.GPDetalleBatch"/> objects.</returns>
+		public Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.GPDetalleBatch> GetByIdSysArticulo(TransactionManager transactionManager, System.Int64 _idSysArticulo)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "GPDetalleBatch_GetByIdSysArticulo");
-			Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.GPDetalleBatch> entityList=new Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.GPDetalleBatch>();
+			Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.GPDetalleBatch> entityList=new Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.GPDetalleBatch>();
 			database.AddInParameter(commandWrapper, "@IdSysArticulo", DbType.Int64, _idSysArticulo);
 			OnDataRequesting(new CommandEventArgs(commandWrapper, "GetByIdSysArticulo", entityList));
 
@@ -260,11 +261,11 @@ namespace Obvobex.Zennolin.Data.Bases
 			{
 				if (transactionManager != null)
 				{
-					reader = Obvobex.Zennolin.Data.Utility.ExecuteReader(transactionManager, commandWrapper);
+					reader = Obvobex.Altrix.Data.Utility.ExecuteReader(transactionManager, commandWrapper);
 				}
 				else
 				{
-					reader = Obvobex.Zennolin.Data.Utility.ExecuteReader(database, commandWrapper);
+					reader = Obvobex.Altrix.Data.Utility.ExecuteReader(database, commandWrapper);
 				}
 
 				Fill(reader, entityList);
@@ -284,11 +285,11 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <summary>
 		/// 	Retrieves the rows from the DataSource that match the given dosing unit.
 		/// 
-		/// 	Returns a collection of <see cref="Obvobex.Zennolin.Model.GPDetalleBatch"/> objects.
+		/// 	Returns a collection of <see cref="Obvobex.Altrix.Model.GPDetalleBatch"/> objects.
 		/// </summary>
 		/// <param name="_idDosificador"></param>
-		/// <returns>Returns a collection of <see cref="Obvobex.Zennolin.Model.GPDetalleBatch"/> objects.</returns>
-		public Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.GPDetalleBatch> GetByIdDosificador(System.Nullable<System.Int32> _idDosificador)
+		/// <returns>Returns a collection of <see cref="Obvobex.Altrix.Model.GPDetalleBatch"/> objects.</returns>
+		public Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.GPDetalleBatch> GetByIdDosificador(System.Nullable<System.Int32> _idDosificador)
 		{
 			return GetByIdDosificador(null, _idDosificador);
 		}
@@ -296,17 +297,17 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <summary>
 		/// 	Retrieves the rows from the DataSource that match the given dosing unit.
 		/// 
-		/// 	Returns a collection of <see cref="Obvobex.Zennolin.Model.GPDetalleBatch"/> objects.
+		/// 	Returns a collection of <see cref="Obvobex.Altrix.Model.GPDetalleBatch"/> objects.
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="_idDosificador"></param>
-		/// <returns>Returns a collection of <see cref="Obvobex.Zennolin.Model.GPDetalleBatch"/> objects.</returns>
-		public Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.GPDetalleBatch> GetByIdDosificador(TransactionManager transactionManager, System.Nullable<System.Int32> _idDosificador)
+		/// <returns>Returns a collection of <see cref="Obvobex.Altrix.Model.GPDetalleBatch"/> objects.</returns>
+		public Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.GPDetalleBatch> GetByIdDosificador(TransactionManager transactionManager, System.Nullable<System.Int32> _idDosificador)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "GPDetalleBatch_GetByIdDosificador");
-			Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.GPDetalleBatch> entityList=new Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.GPDetalleBatch>();
+			Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.GPDetalleBatch> entityList=new Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.GPDetalleBatch>();
 			// A null dosing unit id is sent as a null parameter value.
 			database.AddInParameter(commandWrapper, "@IdDosificador", DbType.Int32, _idDosificador);
 			OnDataRequesting(new CommandEventArgs(commandWrapper, "GetByIdDosificador", entityList));
@@ -316,11 +317,11 @@ namespace Obvobex.Zennolin.Data.Bases
 			{
 				if (transactionManager != null)
 				{
-					reader = Obvobex.Zennolin.Data.Utility.ExecuteReader(transactionManager, commandWrapper);
+					reader = Obvobex.Altrix.Data.Utility.ExecuteReader(transactionManager, commandWrapper);
 				}
 				else
 				{
-					reader = Obvobex.Zennolin.Data.Utility.ExecuteReader(database, commandWrapper);
+					reader = Obvobex.Altrix.Data.Utility.ExecuteReader(database, commandWrapper);
 				}
 
 				Fill(reader, entityList);
@@ -340,11 +341,11 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <summary>
 		/// 	Retrieves the rows from the DataSource that match the given silo.
 		/// 
-		/// 	Returns a collection of <see cref="Obvobex.Zennolin.Model.GPDetalleBatch"/> objects.
+		/// 	Returns a collection of <see cref="Obvobex.Altrix.Model.GPDetalleBatch"/> objects.
 		/// </summary>
 		/// <param name="_idSysSilo"></param>
-		/// <returns>Returns a collection of <see cref="Obvobex.Zennolin.Model.GPDetalleBatch"/> objects.</returns>
-		public Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.GPDetalleBatch> GetByIdSysSilo(System.Nullable<System.Int32> _idSysSilo)
+		/// <returns>Returns a collection of <see cref="Obvobex.Altrix.Model.GPDetalleBatch"/> objects.</returns>
+		public Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.GPDetalleBatch> GetByIdSysSilo(System.Nullable<System.Int32> _idSysSilo)
 		{
 			return GetByIdSysSilo(null, _idSysSilo);
 		}
@@ -352,17 +353,17 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <summary>
 		/// 	Retrieves the rows from the DataSource that match the given silo.
 		/// 
-		/// 	Returns a collection of <see cref="Obvobex.Zennolin.Model.GPDetalleBatch"/> objects.
+		/// 	Returns a collection of <see cref="Obvobex.Altrix.Model.GPDetalleBatch"/> objects.
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="_idSysSilo"></param>
-		/// <returns>Returns a collection of <see cref="Obvobex.Zennolin.Model.GPDetalleBatch"/> objects.</returns>
-		public Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.GPDetalleBatch> GetByIdSysSilo(TransactionManager transactionManager, System.Nullable<System.Int32> _idSysSilo)
+		/// <returns>Returns a collection of <see cref="Obvobex.Altrix.Model.GPDetalleBatch"/> objects.</returns>
+		public Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.GPDetalleBatch> GetByIdSysSilo(TransactionManager transactionManager, System.Nullable<System.Int32> _idSysSilo)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "GPDetalleBatch_GetByIdSysSilo");
-			Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.GPDetalleBatch> entityList=new Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.GPDetalleBatch>();
+			Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.GPDetalleBatch> entityList=new Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.GPDetalleBatch>();
 			// A null silo id is sent as a null parameter value.
 			database.AddInParameter(commandWrapper, "@IdSysSilo", DbType.Int32, _idSysSilo);
 			OnDataRequesting(new CommandEventArgs(commandWrapper, "GetByIdSysSilo", entityList));
@@ -372,11 +373,11 @@ namespace Obvobex.Zennolin.Data.Bases
 			{
 				if (transactionManager != null)
 				{
-					reader = Obvobex.Zennolin.Data.Utility.ExecuteReader(transactionManager, commandWrapper);
+					reader = Obvobex.Altrix.Data.Utility.ExecuteReader(transactionManager, commandWrapper);
 				}
 				else
 				{
-					reader = Obvobex.Zennolin.Data.Utility.ExecuteReader(database, commandWrapper);
+					reader = Obvobex.Altrix.Data.Utility.ExecuteReader(database, commandWrapper);
 				}
 
 				Fill(reader, entityList);
@@ -399,12 +400,12 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="key">The unique identifier of the row to retrieve.</param>
 		/// <returns>
-		/// Returns a <see cref="Obvobex.Zennolin.Model.GPDetalleBatch"/> object.
+		/// Returns a <see cref="Obvobex.Altrix.Model.GPDetalleBatch"/> object.
 		/// </returns>
 		/// <remarks>
 		/// Retrieves a row from the DataSource based on its primary key (PK).
 		/// </remarks>
-		public override Obvobex.Zennolin.Model.GPDetalleBatch Get(TransactionManager transactionManager, Obvobex.Zennolin.Model.GPDetalleBatchKey key)
+		public override Obvobex.Altrix.Model.GPDetalleBatch Get(TransactionManager transactionManager, Obvobex.Altrix.Model.GPDetalleBatchKey key)
 		{
 			// Get by key is the single-row lookup by IdDetalleBatch, so it returns null when no
 			// row exists.
@@ -414,17 +415,17 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <summary>
 		/// 	Retrieves the rows from the DataSource that belong to the given batch.
 		/// 
-		/// 	Returns a collection of <see cref="Obvobex.Zennolin.Model.GPDetalleBatch"/> objects.
+		/// 	Returns a collection of <see cref="Obvobex.Altrix.Model.GPDetalleBatch"/> objects.
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="_idBatch"></param>
-		/// <returns>Returns a collection of <see cref="Obvobex.Zennolin.Model.GPDetalleBatch"/> objects.</returns>
-		public Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.GPDetalleBatch> GetByIdBatch(TransactionManager transactionManager, System.Int32 _idBatch)
+		/// <returns>Returns a collection of <see cref="Obvobex.Altrix.Model.GPDetalleBatch"/> objects.</returns>
+		public Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.GPDetalleBatch> GetByIdBatch(TransactionManager transactionManager, System.Int32 _idBatch)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "GPDetalleBatch_GetByIdBatch");
-			Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.GPDetalleBatch> entityList=new Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.GPDetalleBatch>();
+			Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.GPDetalleBatch> entityList=new Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.GPDetalleBatch>();
 			database.AddInParameter(commandWrapper, "@IdBatch", DbType.Int32, _idBatch);
 			OnDataRequesting(new CommandEventArgs(commandWrapper, "GetByIdBatch", entityList));
 
@@ -433,11 +434,11 @@ namespace Obvobex.Zennolin.Data.Bases
 			{
 				if (transactionManager != null)
 				{
-					reader = Obvobex.Zennolin.Data.Utility.ExecuteReader(transactionManager, commandWrapper);
+					reader = Obvobex.Altrix.Data.Utility.ExecuteReader(transactionManager, commandWrapper);
 				}
 				else
 				{
-					reader = Obvobex.Zennolin.Data.Utility.ExecuteReader(database, commandWrapper);
+					reader = Obvobex.Altrix.Data.Utility.ExecuteReader(database, commandWrapper);
 				}
 
 				Fill(reader, entityList);
@@ -457,18 +458,18 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <summary>
 		/// 	Retrieves a row from the DataSource based on its primary key (PK).
 		/// 
-		/// 	Returns a <see cref="Obvobex.Zennolin.Model.GPDetalleBatch"/> object, or null if none is found.
+		/// 	Returns a <see cref="Obvobex.Altrix.Model.GPDetalleBatch"/> object, or null if none is found.
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="_idDetalleBatch"></param>
 		/// <remarks>Select based on primary key(s).</remarks>
-		/// <returns>Returns a <see cref="Obvobex.Zennolin.Model.GPDetalleBatch"/> object.</returns>
-		public Obvobex.Zennolin.Model.GPDetalleBatch GetByIdDetalleBatch(TransactionManager transactionManager, System.Int64 _idDetalleBatch)
+		/// <returns>Returns a <see cref="Obvobex.Altrix.Model.GPDetalleBatch"/> object.</returns>
+		public Obvobex.Altrix.Model.GPDetalleBatch GetByIdDetalleBatch(TransactionManager transactionManager, System.Int64 _idDetalleBatch)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "GPDetalleBatch_GetByIdDetalleBatch");
-			Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.GPDetalleBatch> entityList=new Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.GPDetalleBatch>();
+			Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.GPDetalleBatch> entityList=new Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.GPDetalleBatch>();
 			database.AddInParameter(commandWrapper, "@IdDetalleBatch", DbType.Int64, _idDetalleBatch);
 			OnDataRequesting(new CommandEventArgs(commandWrapper, "GetByIdDetalleBatch", entityList));
 
@@ -477,11 +478,11 @@ namespace Obvobex.Zennolin.Data.Bases
 			{
 				if (transactionManager != null)
 				{
-					reader = Obvobex.Zennolin.Data.Utility.ExecuteReader(transactionManager, commandWrapper);
+					reader = Obvobex.Altrix.Data.Utility.ExecuteReader(transactionManager, commandWrapper);
 				}
 				else
 				{
-					reader = Obvobex.Zennolin.Data.Utility.ExecuteReader(database, commandWrapper);
+					reader = Obvobex.Altrix.Data.Utility.ExecuteReader(database, commandWrapper);
 				}
 
 				Fill(reader, entityList);
@@ -508,14 +509,14 @@ namespace Obvobex.Zennolin.Data.Bases
 
 		#region Helper Functions
 		/// <summary>
-		/// 	Fills a <see cref="Obvobex.Zennolin.Model.TList&lt;GPDetalleBatch&gt;"/> from a <see cref="IDataReader" />.
+		/// 	Fills a <see cref="Obvobex.Altrix.Model.TList&lt;GPDetalleBatch&gt;"/> from a <see cref="IDataReader" />.
 		/// </summary>
 		/// <param name="reader">An open <see cref="IDataReader"/> returned from a Stored Procedures.</param>
 		/// <param name="rows">The collection to fill with data from <paramref name="reader"/>.</param>
 		/// <returns>
-		/// A collection of <see cref="Obvobex.Zennolin.Model.GPDetalleBatch"/> objects.
+		/// A collection of <see cref="Obvobex.Altrix.Model.GPDetalleBatch"/> objects.
 		/// </returns>
-		public static Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.GPDetalleBatch> Fill(IDataReader reader, Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.GPDetalleBatch> rows)
+		public static Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.GPDetalleBatch> Fill(IDataReader reader, Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.GPDetalleBatch> rows)
 		{
 			// Custom field definitions are looked up once per fill, not once per row. A null
 			// result means only the fixed columns are mapped.
@@ -577,11 +578,11 @@ namespace Obvobex.Zennolin.Data.Bases
 		}
 		
 		/// <summary>
-		/// Refreshes the <see cref="Obvobex.Zennolin.Model.GPDetalleBatch"/> object from the <see cref="IDataReader" />.
+		/// Refreshes the <see cref="Obvobex.Altrix.Model.GPDetalleBatch"/> object from the <see cref="IDataReader" />.
 		/// </summary>
 		/// <param name="reader">The <see cref="IDataReader"/> object to get the values from.</param>
-		/// <param name="entity">The <see cref="Obvobex.Zennolin.Model.GPDetalleBatch"/> object to refresh.</param>
-		public static void RefreshEntity(IDataReader reader, Obvobex.Zennolin.Model.GPDetalleBatch entity)
+		/// <param name="entity">The <see cref="Obvobex.Altrix.Model.GPDetalleBatch"/> object to refresh.</param>
+		public static void RefreshEntity(IDataReader reader, Obvobex.Altrix.Model.GPDetalleBatch entity)
 		{
 			// Only the next row of the reader is used. If there is none the entity is left
 			// untouched, and AcceptChanges is not called.
@@ -616,11 +617,11 @@ namespace Obvobex.Zennolin.Data.Bases
 		}
 		
 		/// <summary>
-		/// Refreshes the <see cref="Obvobex.Zennolin.Model.GPDetalleBatch"/> object from the <see cref="DataSet"/>.
+		/// Refreshes the <see cref="Obvobex.Altrix.Model.GPDetalleBatch"/> object from the <see cref="DataSet"/>.
 		/// </summary>
 		/// <param name="dataSet">The <see cref="DataSet"/> object to get the values from.</param>
-		/// <param name="entity">The <see cref="Obvobex.Zennolin.Model.GPDetalleBatch"/> object to refresh.</param>
-		public static void RefreshEntity(DataSet dataSet, Obvobex.Zennolin.Model.GPDetalleBatch entity)
+		/// <param name="entity">The <see cref="Obvobex.Altrix.Model.GPDetalleBatch"/> object to refresh.</param>
+		public static void RefreshEntity(DataSet dataSet, Obvobex.Altrix.Model.GPDetalleBatch entity)
 		{
 			// Only the first row of the first table is used. An empty DataSet or table throws
 			// instead of returning quietly.
@@ -662,18 +663,18 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// This will load only the object(s) that the current object has reference to.
 		/// </remarks>
 		/// <param name="transactionManager">The <see cref="TransactionManager"/> object.</param>
-		/// <param name="entity">The <see cref="Obvobex.Zennolin.Model.GPDetalleBatch"/> object to load.</param>
+		/// <param name="entity">The <see cref="Obvobex.Altrix.Model.GPDetalleBatch"/> object to load.</param>
 		/// <param name="deep">Boolean value used to determine whether to cascade the properties and collections until last level in the storeHierarchy in the entity.</param>
 		/// <param name="deepLoadType">
-		/// <see cref="Obvobex.Zennolin.Data.DeepLoadType" /> Enumeration to determine whether to <see cref="EntityKeepSelectedFields"/> <c>or</c> <see cref="EntityExcludeSelectedFields"/> the list of Types provided.<br/>
+		/// <see cref="Obvobex.Altrix.Data.DeepLoadType" /> Enumeration to determine whether to <see cref="EntityKeepSelectedFields"/> <c>or</c> <see cref="EntityExcludeSelectedFields"/> the list of Types provided.<br/>
 		/// 	Here you can either choose: <c>EntityKeepSelectedFields</c> which is all types that derive from IEntityParentChildren you want to 
 		///     keep into the DeepLoad or <c>EntityExcludeSelectedFields</c> in which case those Types are discarded and not loaded in the DeepLoad.
 		/// </param>
 		/// <param name="childTypes">
-		/// <see cref="Obvobex.Zennolin.Data.DeepLoadType" /> List of Type Objects that you want to Keep or Exclude in the DeepLoad Operation. Only Types that derive 
+		/// <see cref="Obvobex.Altrix.Data.DeepLoadType" /> List of Type Objects that you want to Keep or Exclude in the DeepLoad Operation. Only Types that derive 
 		/// from IEntityParentChildren are valid.  All Invalid types will be skipped.
 		/// </param>
-		public override void DeepLoad(TransactionManager transactionManager, Obvobex.Zennolin.Model.GPDetalleBatch entity, bool deep, DeepLoadType deepLoadType, System.Type[] childTypes, DeepSession innerList)
+		public override void DeepLoad(TransactionManager transactionManager, Obvobex.Altrix.Model.GPDetalleBatch entity, bool deep, DeepLoadType deepLoadType, System.Type[] childTypes, DeepSession innerList)
 		{
 			if (entity == null)
 				return;
@@ -827,10 +828,10 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="parameters">Criteria to filter the SELECT query.</param>
 		/// <param name="orderBy">column (field) names and directions (ASC | DESC) to be used in the ORDER BY clause. If null, no sorting is performed.</param>
 		/// <returns>
-		/// A <see cref="Obvobex.Zennolin.Model.TList&lt;GPDetalleBatch&gt;"/> class that contains the rows that met the specified criteria,
+		/// A <see cref="Obvobex.Altrix.Model.TList&lt;GPDetalleBatch&gt;"/> class that contains the rows that met the specified criteria,
 		/// or an empty collection if none was found.
 		/// </returns>
-		public override Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.GPDetalleBatch> Find(TransactionManager transactionManager, IFilterParameterCollection parameters, string orderBy)
+		public override Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.GPDetalleBatch> Find(TransactionManager transactionManager, IFilterParameterCollection parameters, string orderBy)
 		{
             SqlFilterParameterCollection sqlParams = null;
             // A null parameter collection becomes an empty one, so Find with no criteria returns
@@ -851,7 +852,7 @@ namespace Obvobex.Zennolin.Data.Bases
                 database.AddInParameter(cmd, param.Name, param.DbType, param.GetValue());
             }
 
-            Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.GPDetalleBatch> entityList=new Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.GPDetalleBatch>();
+            Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.GPDetalleBatch> entityList=new Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.GPDetalleBatch>();
 			this.OnDataRequesting(new CommandEventArgs(cmd, "Find", entityList));
 			
 			IDataReader reader = null;
@@ -859,11 +860,11 @@ namespace Obvobex.Zennolin.Data.Bases
 			{
 				if (transactionManager != null)
 				{
-					reader = Obvobex.Zennolin.Data.Utility.ExecuteReader(transactionManager, cmd);
+					reader = Obvobex.Altrix.Data.Utility.ExecuteReader(transactionManager, cmd);
 				}
 				else
 				{
-					reader = Obvobex.Zennolin.Data.Utility.ExecuteReader(database, cmd);
+					reader = Obvobex.Altrix.Data.Utility.ExecuteReader(database, cmd);
 				}
 
 				Fill(reader, entityList);
@@ -885,11 +886,11 @@ namespace Obvobex.Zennolin.Data.Bases
         #region BulkInsert
 
         /// <summary>
-        /// BulkInserts a list of <see cref="Obvobex.Zennolin.Model.GPDetalleBatch"/>.
+        /// BulkInserts a list of <see cref="Obvobex.Altrix.Model.GPDetalleBatch"/>.
         /// </summary>
         /// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
-        /// <param name="entities">List of <see cref="Obvobex.Zennolin.Model.GPDetalleBatch"/>::.</param>
-        public override void BulkInsert(TransactionManager transactionManager, Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.GPDetalleBatch> entities)
+        /// <param name="entities">List of <see cref="Obvobex.Altrix.Model.GPDetalleBatch"/>::.</param>
+        public override void BulkInsert(TransactionManager transactionManager, Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.GPDetalleBatch> entities)
         {
             System.Data.SqlClient.SqlBulkCopy bulkCopy = null;
             
@@ -1016,12 +1017,12 @@ namespace Obvobex.Zennolin.Data.Bases
 		#region Insert Methods
 		
 		/// <summary>
-		/// Inserts a Obvobex.Zennolin.Model.GPDetalleBatch object using the GPDetalleBatch_Insert stored procedure.
+		/// Inserts a Obvobex.Altrix.Model.GPDetalleBatch object using the GPDetalleBatch_Insert stored procedure.
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
-		/// <param name="entity">A <see cref="Obvobex.Zennolin.Model.GPDetalleBatch"/> object.</param>
+		/// <param name="entity">A <see cref="Obvobex.Altrix.Model.GPDetalleBatch"/> object.</param>
 		/// <returns>A System.Boolean indicating success or failure.</returns>
-		public override bool Insert(TransactionManager transactionManager, Obvobex.Zennolin.Model.GPDetalleBatch entity)
+		public override bool Insert(TransactionManager transactionManager, Obvobex.Altrix.Model.GPDetalleBatch entity)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
             DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "GPDetalleBatch_Insert");
@@ -1071,11 +1072,11 @@ namespace Obvobex.Zennolin.Data.Bases
 			int results = 0;
 			if (transactionManager != null)
 			{
-				results = Obvobex.Zennolin.Data.Utility.ExecuteNonQuery(transactionManager, commandWrapper);
+				results = Obvobex.Altrix.Data.Utility.ExecuteNonQuery(transactionManager, commandWrapper);
 			}
 			else
 			{
-				results = Obvobex.Zennolin.Data.Utility.ExecuteNonQuery(database, commandWrapper);
+				results = Obvobex.Altrix.Data.Utility.ExecuteNonQuery(database, commandWrapper);
 			}
 			
 			// After insert the sent key becomes the original key, so a later Update finds the row
@@ -1096,9 +1097,9 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// Updates an existing row in the GPDetalleBatch table.
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
-		/// <param name="entity">A <see cref="Obvobex.Zennolin.Model.GPDetalleBatch"/> object.</param>
+		/// <param name="entity">A <see cref="Obvobex.Altrix.Model.GPDetalleBatch"/> object.</param>
 		/// <returns>A System.Boolean indicating success or failure.</returns>
-		public override bool Update(TransactionManager transactionManager, Obvobex.Zennolin.Model.GPDetalleBatch entity)
+		public override bool Update(TransactionManager transactionManager, Obvobex.Altrix.Model.GPDetalleBatch entity)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "GPDetalleBatch_Update");
@@ -1141,11 +1142,11 @@ namespace Obvobex.Zennolin.Data.Bases
 			int results = 0;
 			if (transactionManager != null)
 			{
-				results = Obvobex.Zennolin.Data.Utility.ExecuteNonQuery(transactionManager, commandWrapper);
+				results = Obvobex.Altrix.Data.Utility.ExecuteNonQuery(transactionManager, commandWrapper);
 			}
 			else
 			{
-				results = Obvobex.Zennolin.Data.Utility.ExecuteNonQuery(database, commandWrapper);
+				results = Obvobex.Altrix.Data.Utility.ExecuteNonQuery(database, commandWrapper);
 			}
 			
 			// The new key becomes the original, so a second update finds the row under the value
@@ -1165,21 +1166,21 @@ namespace Obvobex.Zennolin.Data.Bases
 		#region DeepSave Methods
 
 		/// <summary>
-		/// Deep Save the entire object graph of the Obvobex.Zennolin.Model.GPDetalleBatch object with criteria based of the child 
+		/// Deep Save the entire object graph of the Obvobex.Altrix.Model.GPDetalleBatch object with criteria based of the child 
 		/// property collections only N Levels Deep based on <see cref="DeepLoadType" />.
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
-		/// <param name="entity">A <see cref="Obvobex.Zennolin.Model.GPDetalleBatch"/> object.</param>
+		/// <param name="entity">A <see cref="Obvobex.Altrix.Model.GPDetalleBatch"/> object.</param>
 		/// <param name="deepSaveType">
-		/// <see cref="Obvobex.Zennolin.Data.DeepSaveType" /> Enumeration to determine whether to <see cref="EntityKeepSelectedFields"/> <c>or</c> <see cref="EntityExcludeSelectedFields"/> the list of Types provided.<br/>
+		/// <see cref="Obvobex.Altrix.Data.DeepSaveType" /> Enumeration to determine whether to <see cref="EntityKeepSelectedFields"/> <c>or</c> <see cref="EntityExcludeSelectedFields"/> the list of Types provided.<br/>
 		/// 	Here you can either choose: <c>EntityKeepSelectedFields</c> which is all types that derive from IEntityParentChildren you want to 
 		///     keep into the DeepSave or <c>EntityExcludeSelectedFields</c> in which case those Types are discarded and not saved in the DeepSave.
 		/// </param>
 		/// <param name="childTypes">
-		/// <see cref="Obvobex.Zennolin.Data.DeepSaveType" /> List of Type Objects that you want to Keep or Exclude in the DeepSave Operation
+		/// <see cref="Obvobex.Altrix.Data.DeepSaveType" /> List of Type Objects that you want to Keep or Exclude in the DeepSave Operation
 		/// </param>
 		/// <returns>false if the entity is null, otherwise true.</returns>
-		public override bool DeepSave(TransactionManager transactionManager, Obvobex.Zennolin.Model.GPDetalleBatch entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
+		public override bool DeepSave(TransactionManager transactionManager, Obvobex.Altrix.Model.GPDetalleBatch entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
 		{
 			// A null entity saves nothing and returns false. Every other path returns true,
 			// whatever the individual saves report.

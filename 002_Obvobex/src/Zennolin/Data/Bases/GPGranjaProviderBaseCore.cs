@@ -1,3 +1,4 @@
+using Obvobex.Altrix.Data.SqlClient;
 using System;
 using System.Data;
 using System.Data.SqlClient;
@@ -5,16 +6,16 @@ using System.Data.Common;
 using System.Xml.Serialization;
 using System.Collections.Generic;
 
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Data;
-using Obvobex.Zennolin.Data.Bases;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Data;
+using Obvobex.Altrix.Data.Bases;
 
-namespace  Obvobex.Zennolin.Data.Bases
+namespace  Obvobex.Altrix.Data.Bases
 {	
 	///<summary>
 	/// This class is the base class for any <see cref="GPGranjaProviderBase"/> implementation.
 	/// </summary>
-	public class GPGranjaProviderBaseCore : EntityProviderBase<Obvobex.Zennolin.Model.GPGranja, Obvobex.Zennolin.Model.GPGranjaKey>
+	public class GPGranjaProviderBaseCore : EntityProviderBase<Obvobex.Altrix.Model.GPGranja, Obvobex.Altrix.Model.GPGranjaKey>
 	{		
 		#region Private Methods
 		
@@ -46,12 +47,12 @@ namespace  Obvobex.Zennolin.Data.Bases
 		///</summary>
 		///<param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		///<returns>Returns a typed collection of GPGranjaEntity objects.</returns>
-		public override Obvobex.Zennolin.Model.TList<GPGranja> GetAll(TransactionManager transactionManager)
+		public override Obvobex.Altrix.Model.TList<GPGranja> GetAll(TransactionManager transactionManager)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			DbCommand cmd = StoredProcedureProvider.GetCommandWrapper(database, "GPGranja_Get_List");
 			IDataReader reader = null;
-			Obvobex.Zennolin.Model.TList<GPGranja> tmp = new Obvobex.Zennolin.Model.TList<GPGranja>();
+			Obvobex.Altrix.Model.TList<GPGranja> tmp = new Obvobex.Altrix.Model.TList<GPGranja>();
 			
 			try
 			{
@@ -90,7 +91,7 @@ namespace  Obvobex.Zennolin.Data.Bases
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="key">The unique identifier of the row to update. </param>
 		/// <returns>Returns true if operation suceeded.</returns>
-		public override bool Delete(TransactionManager transactionManager, Obvobex.Zennolin.Model.GPGranjaKey key)
+		public override bool Delete(TransactionManager transactionManager, Obvobex.Altrix.Model.GPGranjaKey key)
 		{
 			// Delete by key passes only IdSysGranja to the key overload.
 			return Delete(transactionManager, key.IdSysGranja);
@@ -156,8 +157,8 @@ namespace  Obvobex.Zennolin.Data.Bases
 		///		Gets rows from the datasource based on the IDX_GPGranja_IdSysCliente index.
 		/// </summary>
 		/// <param name="_idSysCliente"></param> 
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.GPGranjaEntity objects.</returns>
-		public Obvobex.Zennolin.Model.TList<GPGranja> GetByIdSysCliente(System.Nullable<System.Int64> _idSysCliente)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.GPGranjaEntity objects.</returns>
+		public Obvobex.Altrix.Model.TList<GPGranja> GetByIdSysCliente(System.Nullable<System.Int64> _idSysCliente)
 		{
 			return GetByIdSysCliente(null, _idSysCliente);
 		}
@@ -167,13 +168,13 @@ namespace  Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="_idSysCliente"></param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.GPGranjaEntity objects.</returns>				
-		public Obvobex.Zennolin.Model.TList<GPGranja> GetByIdSysCliente(TransactionManager transactionManager, System.Nullable<System.Int64> _idSysCliente)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.GPGranjaEntity objects.</returns>				
+		public Obvobex.Altrix.Model.TList<GPGranja> GetByIdSysCliente(TransactionManager transactionManager, System.Nullable<System.Int64> _idSysCliente)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			
 			DbCommand cmd = StoredProcedureProvider.GetCommandWrapper(database, "GPGranja_GetByIdSysCliente");
-			Obvobex.Zennolin.Model.TList<GPGranja> tmp = new Obvobex.Zennolin.Model.TList<GPGranja>();
+			Obvobex.Altrix.Model.TList<GPGranja> tmp = new Obvobex.Altrix.Model.TList<GPGranja>();
 			
 		// A null IdSysCliente is passed as is; what the procedure matches for it depends on the
 		// procedure.
@@ -210,8 +211,8 @@ namespace  Obvobex.Zennolin.Data.Bases
 		///		Gets rows from the datasource based on the IDX_GPGranja_IdVeterinario index.
 		/// </summary>
 		/// <param name="_idVeterinario"></param> 
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.GPGranjaEntity objects.</returns>
-		public Obvobex.Zennolin.Model.TList<GPGranja> GetByIdVeterinario(System.Nullable<System.Int32> _idVeterinario)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.GPGranjaEntity objects.</returns>
+		public Obvobex.Altrix.Model.TList<GPGranja> GetByIdVeterinario(System.Nullable<System.Int32> _idVeterinario)
 		{
 			return GetByIdVeterinario(null, _idVeterinario);
 		}
@@ -221,13 +222,13 @@ namespace  Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="_idVeterinario"></param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.GPGranjaEntity objects.</returns>				
-		public Obvobex.Zennolin.Model.TList<GPGranja> GetByIdVeterinario(TransactionManager transactionManager, System.Nullable<System.Int32> _idVeterinario)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.GPGranjaEntity objects.</returns>				
+		public Obvobex.Altrix.Model.TList<GPGranja> GetByIdVeterinario(TransactionManager transactionManager, System.Nullable<System.Int32> _idVeterinario)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			
 			DbCommand cmd = StoredProcedureProvider.GetCommandWrapper(database, "GPGranja_GetByIdVeterinario");
-			Obvobex.Zennolin.Model.TList<GPGranja> tmp = new Obvobex.Zennolin.Model.TList<GPGranja>();
+			Obvobex.Altrix.Model.TList<GPGranja> tmp = new Obvobex.Altrix.Model.TList<GPGranja>();
 			
 		database.AddInParameter(cmd, "@IdVeterinario", DbType.Int32, _idVeterinario);
 
@@ -262,8 +263,8 @@ namespace  Obvobex.Zennolin.Data.Bases
 		///		Gets rows from the datasource based on the FK_GPGranja_Paises key.
 		/// </summary>
 		/// <param name="_idPais"></param> 
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.GPGranjaEntity objects.</returns>
-		public Obvobex.Zennolin.Model.TList<GPGranja> GetByIdPais(System.String _idPais)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.GPGranjaEntity objects.</returns>
+		public Obvobex.Altrix.Model.TList<GPGranja> GetByIdPais(System.String _idPais)
 		{
 			return GetByIdPais(null, _idPais);
 		}
@@ -273,13 +274,13 @@ namespace  Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="_idPais"></param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.GPGranjaEntity objects.</returns>		
-		public Obvobex.Zennolin.Model.TList<GPGranja> GetByIdPais(TransactionManager transactionManager, System.String _idPais)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.GPGranjaEntity objects.</returns>		
+		public Obvobex.Altrix.Model.TList<GPGranja> GetByIdPais(TransactionManager transactionManager, System.String _idPais)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			
 			DbCommand cmd = StoredProcedureProvider.GetCommandWrapper(database, "GPGranja_GetByIdPais");
-			Obvobex.Zennolin.Model.TList<GPGranja> tmp = new Obvobex.Zennolin.Model.TList<GPGranja>();
+			Obvobex.Altrix.Model.TList<GPGranja> tmp = new Obvobex.Altrix.Model.TList<GPGranja>();
 			
 		database.AddInParameter(cmd, "@IdPais", DbType.String, _idPais);
 
@@ -315,9 +316,9 @@ namespace  Obvobex.Zennolin.Data.Bases
 		///</summary>
 		///<param name="transactionManager"><see cref="TransactionManager"/> object</param>
 		///<param name="key">The unique identifier of the row to retrieve.</param>
-		///<returns>Returns an <see cref="Obvobex.Zennolin.Model.GPGranjaEntity"/> object.</returns>
+		///<returns>Returns an <see cref="Obvobex.Altrix.Model.GPGranjaEntity"/> object.</returns>
 		///<remarks>Primary Keys.</remarks>		
-		public override Obvobex.Zennolin.Model.GPGranja Get(TransactionManager transactionManager, Obvobex.Zennolin.Model.GPGranjaKey key)
+		public override Obvobex.Altrix.Model.GPGranja Get(TransactionManager transactionManager, Obvobex.Altrix.Model.GPGranjaKey key)
 		{
 			// Get by key goes through the primary key lookup and so returns null when no row
 			// matches.
@@ -333,13 +334,13 @@ namespace  Obvobex.Zennolin.Data.Bases
 		/// </remarks>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="_idSysGranja"></param>
-		/// <returns>An <see cref="Obvobex.Zennolin.Model.GPGranjaEntity"/> object.</returns>
-		public Obvobex.Zennolin.Model.GPGranja GetByIdSysGranja(TransactionManager transactionManager, System.Int32 _idSysGranja)
+		/// <returns>An <see cref="Obvobex.Altrix.Model.GPGranjaEntity"/> object.</returns>
+		public Obvobex.Altrix.Model.GPGranja GetByIdSysGranja(TransactionManager transactionManager, System.Int32 _idSysGranja)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			
 			DbCommand cmd = StoredProcedureProvider.GetCommandWrapper(database, "GPGranja_GetByIdSysGranja");
-			Obvobex.Zennolin.Model.TList<GPGranja> tmp = new Obvobex.Zennolin.Model.TList<GPGranja>();
+			Obvobex.Altrix.Model.TList<GPGranja> tmp = new Obvobex.Altrix.Model.TList<GPGranja>();
 			
 		database.AddInParameter(cmd, "@IdSysGranja", DbType.Int32, _idSysGranja);
 
@@ -387,13 +388,13 @@ namespace  Obvobex.Zennolin.Data.Bases
 		/// done here; this is generally being taken care of when the business logic layer (BLL) executes the call to access the DAL (data access layer).</remarks>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		///<param name="_idGranja"></param>
-		/// <returns>An <see cref="Obvobex.Zennolin.Model.GPGranjaEntity"/> object.</returns>
-		public Obvobex.Zennolin.Model.GPGranja GetByIdGranja(TransactionManager transactionManager, System.String _idGranja)
+		/// <returns>An <see cref="Obvobex.Altrix.Model.GPGranjaEntity"/> object.</returns>
+		public Obvobex.Altrix.Model.GPGranja GetByIdGranja(TransactionManager transactionManager, System.String _idGranja)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			
 			DbCommand cmd = StoredProcedureProvider.GetCommandWrapper(database, "GPGranja_GetByIdGranja");
-			Obvobex.Zennolin.Model.TList<GPGranja> tmp = new Obvobex.Zennolin.Model.TList<GPGranja>();
+			Obvobex.Altrix.Model.TList<GPGranja> tmp = new Obvobex.Altrix.Model.TList<GPGranja>();
 			
 		database.AddInParameter(cmd, "@IdGranja", DbType.String, _idGranja);
 
@@ -439,12 +440,12 @@ namespace  Obvobex.Zennolin.Data.Bases
 		#region Fill Collection
 
 		/// <summary>
-		/// Fills a Obvobex.Zennolin.Model.TList&lt;GPGranja&gt; From a DataReaded.
+		/// Fills a Obvobex.Altrix.Model.TList&lt;GPGranja&gt; From a DataReaded.
 		/// </summary>
 		/// <param name="reader">Sql Data Reader or null.</param>
 		/// <param name="rows">Entity Collection to fill.</param>
-		/// <returns>Obvobex.Zennolin.Model.TList&lt;GPGranja&gt;.</returns>
-		public static Obvobex.Zennolin.Model.TList<GPGranja> Fill(IDataReader reader, Obvobex.Zennolin.Model.TList<GPGranja> rows)
+		/// <returns>Obvobex.Altrix.Model.TList&lt;GPGranja&gt;.</returns>
+		public static Obvobex.Altrix.Model.TList<GPGranja> Fill(IDataReader reader, Obvobex.Altrix.Model.TList<GPGranja> rows)
 		{
 			TList<LineaTabla> customFields = EntityTypeDescriptorProvider.GetCustomFields(typeof(GPGranja));
 			
@@ -510,11 +511,11 @@ namespace  Obvobex.Zennolin.Data.Bases
 		#region Refresh
 
 		/// <summary>
-		/// Refreshes the <see cref="Obvobex.Zennolin.Model.GPGranja"/> object from the <see cref="IDataReader"/> .
+		/// Refreshes the <see cref="Obvobex.Altrix.Model.GPGranja"/> object from the <see cref="IDataReader"/> .
 		/// </summary>
 		/// <param name="reader">Sql Data Reader or null.</param>
 		/// <param name="entity">GPGranja object.</param>
-		public static void RefreshEntity(IDataReader reader, Obvobex.Zennolin.Model.GPGranja entity)
+		public static void RefreshEntity(IDataReader reader, Obvobex.Altrix.Model.GPGranja entity)
 		{
 			// With no row to read, the entity is left exactly as it was.
 			if (!reader.Read()) return;
@@ -545,11 +546,11 @@ namespace  Obvobex.Zennolin.Data.Bases
 		}
 		
 		/// <summary>
-		/// Refreshes the <see cref="Obvobex.Zennolin.Model.GPGranja"/> object from the <see cref="DataSet"/>.
+		/// Refreshes the <see cref="Obvobex.Altrix.Model.GPGranja"/> object from the <see cref="DataSet"/>.
 		/// </summary>
 		/// <param name="dataSet">GPGranja object.</param>
 		/// <param name="entity">GPGranja object.</param>
-		public static void RefreshEntity(DataSet dataSet, Obvobex.Zennolin.Model.GPGranja entity)
+		public static void RefreshEntity(DataSet dataSet, Obvobex.Altrix.Model.GPGranja entity)
 		{
 			// Only the first row of the first table is used; an empty table throws.
 			DataRow dataRow = dataSet.Tables[0].Rows[0];
@@ -715,8 +716,8 @@ namespace  Obvobex.Zennolin.Data.Bases
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="parameters">Dynamic Linq query object</param>
 		/// <param name="orderBy">GPGranja Properties to Order By, Please use the <see cref="GPGranjaColumn"/> enumeration.</param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.GPGranjaEntity objects.</returns>
-		public override Obvobex.Zennolin.Model.TList<GPGranja> Find(TransactionManager transactionManager, IFilterParameterCollection parameters, string orderBy)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.GPGranjaEntity objects.</returns>
+		public override Obvobex.Altrix.Model.TList<GPGranja> Find(TransactionManager transactionManager, IFilterParameterCollection parameters, string orderBy)
 		{
 			SqlFilterParameterCollection sqlParams = null;
 			
@@ -738,7 +739,7 @@ namespace  Obvobex.Zennolin.Data.Bases
                 database.AddInParameter(cmd, param.Name, param.DbType, param.GetValue());
             }
 
-			Obvobex.Zennolin.Model.TList<GPGranja> tmp = new Obvobex.Zennolin.Model.TList<GPGranja>();
+			Obvobex.Altrix.Model.TList<GPGranja> tmp = new Obvobex.Altrix.Model.TList<GPGranja>();
 			OnDataRequesting(new CommandEventArgs(cmd, "Find", tmp));
 			IDataReader results = null;
 			try {
@@ -772,7 +773,7 @@ namespace  Obvobex.Zennolin.Data.Bases
         /// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="entities">list to GPGranja.</param>	
 		/// <remarks>Copies the contents of a datatable into the datasource.</remarks>
-		public override void BulkInsert(TransactionManager transactionManager, Obvobex.Zennolin.Model.TList<GPGranja> entities)
+		public override void BulkInsert(TransactionManager transactionManager, Obvobex.Altrix.Model.TList<GPGranja> entities)
 		{
 	
 		    SqlBulkCopy bc = null;
@@ -903,11 +904,11 @@ namespace  Obvobex.Zennolin.Data.Bases
 		#region InsertDataRow
 		
 		/// <summary>
-		/// Inserts a Obvobex.Zennolin.Model.GPGranja object into the datasource using a DataRow.
+		/// Inserts a Obvobex.Altrix.Model.GPGranja object into the datasource using a DataRow.
 		/// </summary>
         /// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="entity">GPGranja object.</param>
-		/// <remarks>After inserting into the datasource, the Obvobex.Zennolin.Model.GPGranja object returned will contain the identity (if an identity field is available).</remarks>
+		/// <remarks>After inserting into the datasource, the Obvobex.Altrix.Model.GPGranja object returned will contain the identity (if an identity field is available).</remarks>
 		public override bool Insert(TransactionManager transactionManager, GPGranja entity)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
@@ -974,11 +975,11 @@ namespace  Obvobex.Zennolin.Data.Bases
 		#region UpdateDataRow
 
 		/// <summary>
-		/// Updates a Obvobex.Zennolin.Model.GPGranja object in the datasource.
+		/// Updates a Obvobex.Altrix.Model.GPGranja object in the datasource.
 		/// </summary>
         /// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="entity">GPGranja object.</param>
-		/// <remarks>Updates the Obvobex.Zennolin.Model.GPGranja object using a SqlDataAdapter.</remarks>
+		/// <remarks>Updates the Obvobex.Altrix.Model.GPGranja object using a SqlDataAdapter.</remarks>
 		public override bool Update(TransactionManager transactionManager, GPGranja entity)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
@@ -1024,8 +1025,8 @@ namespace  Obvobex.Zennolin.Data.Bases
 		#region Save
 
 		/// <summary>
-		/// Deep saves the Obvobex.Zennolin.Model.GPGranja<br/>
-		/// Save the Obvobex.Zennolin.Model.GPGranja and all of it's child collections.
+		/// Deep saves the Obvobex.Altrix.Model.GPGranja<br/>
+		/// Save the Obvobex.Altrix.Model.GPGranja and all of it's child collections.
 		/// </summary>
 		/// <remarks>
 		/// Example:

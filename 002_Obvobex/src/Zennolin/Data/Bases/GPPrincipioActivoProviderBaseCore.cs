@@ -1,3 +1,4 @@
+using Obvobex.Altrix.Data.SqlClient;
 using System;
 using System.Data;
 using System.Data.SqlClient;
@@ -5,20 +6,19 @@ using System.Data.Common;
 using System.Collections.ObjectModel;
 using System.Collections.Generic;
 using System.Xml.Serialization;
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Model.Data;
-using Obvobex.Zennolin.Data;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Data;
 using System.Data.SqlTypes;
 using DbType = System.Data.DbType;
-using Obvobex.Zennolin.Data.Bases;
+using Obvobex.Altrix.Data.Bases;
 
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {
 	///<summary>
 	/// This class is the base class for any <see cref="GPPrincipioActivoProviderBase"/> implementation. It implements 
 	///	the common data access methods for this entity.
 	///</summary>
-	public class GPPrincipioActivoProviderBaseCore : EntityProviderBase<Obvobex.Zennolin.Model.GPPrincipioActivo, Obvobex.Zennolin.Model.GPPrincipioActivoKey>
+	public class GPPrincipioActivoProviderBaseCore : EntityProviderBase<Obvobex.Altrix.Model.GPPrincipioActivo, Obvobex.Altrix.Model.GPPrincipioActivoKey>
 	{
 		#region Connection string
 		private string _connectionString = String.Empty;
@@ -39,8 +39,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		///	Returns all rows from the DataSource.
 		///</summary>
 		///<param name="transactionManager">A <see cref="TransactionManager"/> instance</param>
-		///<returns>A <see cref="TList"/> instance of type <see cref="Obvobex.Zennolin.Model.GPPrincipioActivo"/> instance.</returns>		
-		public override Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.GPPrincipioActivo> GetAll(TransactionManager transactionManager)
+		///<returns>A <see cref="TList"/> instance of type <see cref="Obvobex.Altrix.Model.GPPrincipioActivo"/> instance.</returns>		
+		public override Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.GPPrincipioActivo> GetAll(TransactionManager transactionManager)
 		{
 			
 			SqlDatabase database = new SqlDatabase(_connectionString);
@@ -51,26 +51,26 @@ namespace Obvobex.Zennolin.Data.Bases
 			// Load Data into List
 			IDataReader reader = null;
 			
-			Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.GPPrincipioActivo> rows = new Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.GPPrincipioActivo>();
+			Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.GPPrincipioActivo> rows = new Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.GPPrincipioActivo>();
 			try
 			{
 				// Send Notifications
-				OnDataRequesting(new Obvobex.Zennolin.Data.CommandEventArgs(commandWrapper, "GetAll", rows));
+				OnDataRequesting(new Obvobex.Altrix.Data.CommandEventArgs(commandWrapper, "GetAll", rows));
 				
 				// Open reader
 				if (transactionManager != null)
 				{
-					reader = Obvobex.Zennolin.Data.Utility.ExecuteReader(transactionManager, commandWrapper);
+					reader = Obvobex.Altrix.Data.Utility.ExecuteReader(transactionManager, commandWrapper);
 				}
 				else
 				{
-					reader = Obvobex.Zennolin.Data.Utility.ExecuteReader(database, commandWrapper);
+					reader = Obvobex.Altrix.Data.Utility.ExecuteReader(database, commandWrapper);
 				}
 				
 				Fill(reader, rows);
 				
 				// Send Notifications
-				OnDataRequested(new Obvobex.Zennolin.Data.CommandEventArgs(commandWrapper, "GetAll", rows));
+				OnDataRequested(new Obvobex.Altrix.Data.CommandEventArgs(commandWrapper, "GetAll", rows));
 				
 			}
 			finally
@@ -95,7 +95,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		///<returns>Returns true if operation suceeded, otherwise false.</returns>
 		///<param name="transactionManager">A <see cref="TransactionManager"/> instance.</param>
 		///<param name="key">The primary key of the row to delete.</param>
-		public override bool Delete(TransactionManager transactionManager, Obvobex.Zennolin.Model.GPPrincipioActivoKey key)
+		public override bool Delete(TransactionManager transactionManager, Obvobex.Altrix.Model.GPPrincipioActivoKey key)
 		{
 			return Delete(transactionManager, key.IdPrincipioActivo);
 		}
@@ -127,7 +127,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			
 			database.AddInParameter(commandWrapper, "@IdPrincipioActivo", DbType.Int32, _idPrincipioActivo);
 			
-			OnDataRequesting(new Obvobex.Zennolin.Data.CommandEventArgs(commandWrapper, "Delete"));
+			OnDataRequesting(new Obvobex.Altrix.Data.CommandEventArgs(commandWrapper, "Delete"));
 			
 			int results = 0;
 			
@@ -140,7 +140,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				results = Utility.ExecuteNonQuery(database, commandWrapper);
 			}
 			
-			OnDataRequested(new Obvobex.Zennolin.Data.CommandEventArgs(commandWrapper, "Delete"));
+			OnDataRequested(new Obvobex.Altrix.Data.CommandEventArgs(commandWrapper, "Delete"));
 			
 			// A zero row count means no row had this key; the result is false, not an exception.
 			if (results == 0)
@@ -164,8 +164,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> instance</param>
 		/// <param name="key">The primary key of the row.</param>
-		/// <returns>A <see cref="Obvobex.Zennolin.Model.GPPrincipioActivo"/> instance.</returns>
-		public override Obvobex.Zennolin.Model.GPPrincipioActivo Get(TransactionManager transactionManager, Obvobex.Zennolin.Model.GPPrincipioActivoKey key)
+		/// <returns>A <see cref="Obvobex.Altrix.Model.GPPrincipioActivo"/> instance.</returns>
+		public override Obvobex.Altrix.Model.GPPrincipioActivo Get(TransactionManager transactionManager, Obvobex.Altrix.Model.GPPrincipioActivoKey key)
 		{
 			return GetByIdPrincipioActivo(transactionManager, key.IdPrincipioActivo );
 		}
@@ -175,16 +175,16 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> instance</param>
 		/// <param name="_idPrincipioActivo"></param>
-		/// <returns>A <see cref="Obvobex.Zennolin.Model.GPPrincipioActivo"/> instance.</returns>
-		public Obvobex.Zennolin.Model.GPPrincipioActivo GetByIdPrincipioActivo(TransactionManager transactionManager, int _idPrincipioActivo)
+		/// <returns>A <see cref="Obvobex.Altrix.Model.GPPrincipioActivo"/> instance.</returns>
+		public Obvobex.Altrix.Model.GPPrincipioActivo GetByIdPrincipioActivo(TransactionManager transactionManager, int _idPrincipioActivo)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			System.Data.Common.DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "GPPrincipioActivo_GetByIdPrincipioActivo");
 			
-			TList<Obvobex.Zennolin.Model.GPPrincipioActivo> rows = new TList<Obvobex.Zennolin.Model.GPPrincipioActivo>();
+			TList<Obvobex.Altrix.Model.GPPrincipioActivo> rows = new TList<Obvobex.Altrix.Model.GPPrincipioActivo>();
 			database.AddInParameter(commandWrapper, "@IdPrincipioActivo", DbType.Int32, _idPrincipioActivo);
 			
-			OnDataRequesting(new Obvobex.Zennolin.Data.CommandEventArgs(commandWrapper, "GetByIdPrincipioActivo", rows));
+			OnDataRequesting(new Obvobex.Altrix.Data.CommandEventArgs(commandWrapper, "GetByIdPrincipioActivo", rows));
 			IDataReader reader = null;
 
 			try
@@ -201,7 +201,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				Fill(reader, rows);
 				
 				// Send Notifications
-				OnDataRequested(new Obvobex.Zennolin.Data.CommandEventArgs(commandWrapper, "GetByIdPrincipioActivo", rows));
+				OnDataRequested(new Obvobex.Altrix.Data.CommandEventArgs(commandWrapper, "GetByIdPrincipioActivo", rows));
 				
 			}
 			finally
@@ -233,18 +233,18 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <summary>
 		/// Fills a <see cref="TList"/> from a <see cref="IDataReader"/>.
 		/// </summary>
-		public static TList<Obvobex.Zennolin.Model.GPPrincipioActivo> Fill(IDataReader reader, TList<Obvobex.Zennolin.Model.GPPrincipioActivo> rows)
+		public static TList<Obvobex.Altrix.Model.GPPrincipioActivo> Fill(IDataReader reader, TList<Obvobex.Altrix.Model.GPPrincipioActivo> rows)
 		{
 			// Read once per call; every custom field must come back as a column with the same name
 			// in the result set, or GetOrdinal throws.
-			TList<LineaTabla> customColumns = EntityTypeDescriptorProvider.GetCustomFields(typeof(Obvobex.Zennolin.Model.GPPrincipioActivo));
+			TList<LineaTabla> customColumns = EntityTypeDescriptorProvider.GetCustomFields(typeof(Obvobex.Altrix.Model.GPPrincipioActivo));
 			
 			// disable list notifications
 			rows.RaiseListChangedEvents = false;
 
 			while (reader.Read())
 			{
-				Obvobex.Zennolin.Model.GPPrincipioActivo c = new Obvobex.Zennolin.Model.GPPrincipioActivo();
+				Obvobex.Altrix.Model.GPPrincipioActivo c = new Obvobex.Altrix.Model.GPPrincipioActivo();
 				// Events are suppressed while the columns are assigned so loading does not mark
 				// the entity changed or notify listeners; AcceptChanges then leaves it in an
 				// unchanged state.
@@ -276,11 +276,11 @@ namespace Obvobex.Zennolin.Data.Bases
 		#endregion
 		
 		/// <summary>
-		///		Refreshes the <see cref="Obvobex.Zennolin.Model.GPPrincipioActivo"/> object from the <see cref="IDataReader"/>.
+		///		Refreshes the <see cref="Obvobex.Altrix.Model.GPPrincipioActivo"/> object from the <see cref="IDataReader"/>.
 		/// </summary>
 		/// <param name="reader"><see cref="IDataReader"/></param> 
-		/// <param name="entity">Obvobex.Zennolin.Model.GPPrincipioActivo</param> 
-		public static void RefreshEntity(IDataReader reader, Obvobex.Zennolin.Model.GPPrincipioActivo entity)
+		/// <param name="entity">Obvobex.Altrix.Model.GPPrincipioActivo</param> 
+		public static void RefreshEntity(IDataReader reader, Obvobex.Altrix.Model.GPPrincipioActivo entity)
 		{
 			// With an empty reader the entity is left as it was.
 			if (!reader.Read()) return;
@@ -293,11 +293,11 @@ namespace Obvobex.Zennolin.Data.Bases
 		}
 		
 		/// <summary>
-		///		Refreshes the <see cref="Obvobex.Zennolin.Model.GPPrincipioActivo"/> object from the <see cref="DataSet"/>.
+		///		Refreshes the <see cref="Obvobex.Altrix.Model.GPPrincipioActivo"/> object from the <see cref="DataSet"/>.
 		/// </summary>
 		/// <param name="dataSet"><see cref="DataSet"/> instance</param> 
-		/// <param name="entity">Obvobex.Zennolin.Model.GPPrincipioActivo</param> 
-		public static void RefreshEntity(DataSet dataSet, Obvobex.Zennolin.Model.GPPrincipioActivo entity)
+		/// <param name="entity">Obvobex.Altrix.Model.GPPrincipioActivo</param> 
+		public static void RefreshEntity(DataSet dataSet, Obvobex.Altrix.Model.GPPrincipioActivo entity)
 		{
 			// Expects at least one table with at least one row; an empty result throws rather than
 			// returning.
@@ -322,17 +322,17 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// Use different deep load methods to achieve optimal performance.
 		/// </remarks>
 		/// <param name="transactionManager"><see cref="TransactionManager"/> object</param>
-		/// <param name="entity">Obvobex.Zennolin.Model.GPPrincipioActivo object.</param>
+		/// <param name="entity">Obvobex.Altrix.Model.GPPrincipioActivo object.</param>
 		/// <param name="deep">Boolean. True to deep load, false to shallow load (Only the main parent)</param>
-		/// <param name="deepLoadType">Enumeration Obvobex.Zennolin.Model.DeepLoadType. 
+		/// <param name="deepLoadType">Enumeration Obvobex.Altrix.Data.DeepLoadType. 
 		/// Use <see cref="DeepLoadType.IncludeChildren"/> to entirely replace a property collection with the objects retrieved from the database.
 		/// Use <see cref="DeepLoadType.ExcludeChildren"/> to retain any changes to the property collection and not execute subsequent queries if the 
 		/// property is already set.
 		/// </param>
-		/// <param name="childTypes">Obvobex.Zennolin.Model.GPPrincipioActivo Property Collection Type Array To Include or Exclude from deep load 
+		/// <param name="childTypes">Obvobex.Altrix.Model.GPPrincipioActivo Property Collection Type Array To Include or Exclude from deep load 
 		/// specified by the <see cref="DeepLoadType"/> parameter.</param>
 		/// <param name="innerList">A <see cref="DeepSession"/> instance that uniquely tracks all entities being deepsaved</param>
-		public override void DeepLoad(TransactionManager transactionManager, Obvobex.Zennolin.Model.GPPrincipioActivo entity, bool deep, DeepLoadType deepLoadType, System.Type[] childTypes, DeepSession innerList)
+		public override void DeepLoad(TransactionManager transactionManager, Obvobex.Altrix.Model.GPPrincipioActivo entity, bool deep, DeepLoadType deepLoadType, System.Type[] childTypes, DeepSession innerList)
 		{
 			// A null entity is ignored and nothing is loaded.
 			if (entity == null)
@@ -354,7 +354,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (deep && entity.GPComposicionMedicadoCollection.Count > 0)
 				{
 					deepHandles.Add("GPComposicionMedicadoCollection",
-					new KeyValuePair<Delegate, object>((DeepLoadHandle<Obvobex.Zennolin.Model.GPComposicionMedicado>) DataRepository.GPComposicionMedicadoProvider.DeepLoad,
+					new KeyValuePair<Delegate, object>((DeepLoadHandle<Obvobex.Altrix.Model.GPComposicionMedicado>) DataRepository.GPComposicionMedicadoProvider.DeepLoad,
 					new object[] { transactionManager, entity.GPComposicionMedicadoCollection, deep, deepLoadType, childTypes, innerList }
 					));
 				}
@@ -383,7 +383,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="parameters"><see cref="IFilterParameterCollection"/> instance</param>		
 		/// <param name="orderBy">GPPrincipioActivoColumn.XXX ASC|DESC</param>
 		/// <returns>Returns a  TList of GPPrincipioActivo</returns>
-		public override Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.GPPrincipioActivo> Find(TransactionManager transactionManager, IFilterParameterCollection parameters, string orderBy)
+		public override Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.GPPrincipioActivo> Find(TransactionManager transactionManager, IFilterParameterCollection parameters, string orderBy)
 		{
 			//Create a new list of parameters or use the parameters passed through
 			SqlFilterParameterCollection param = parameters==null ? new SqlFilterParameterCollection() : parameters.GetParameters();
@@ -392,7 +392,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			SqlDatabase database = new SqlDatabase(_connectionString);
 
 			// Create Command Object
-			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "GPPrincipioActivo_Find_Dynamic", typeof(Obvobex.Zennolin.Model.GPPrincipioActivoColumn), param, orderBy);
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "GPPrincipioActivo_Find_Dynamic", typeof(Obvobex.Altrix.Model.GPPrincipioActivoColumn), param, orderBy);
 
 			// Every filter becomes a named parameter on the dynamic procedure, so values are
 			// passed as parameters, not inlined into the query text.
@@ -402,9 +402,9 @@ namespace Obvobex.Zennolin.Data.Bases
 			}
 
 			// Execute the query
-			TList<Obvobex.Zennolin.Model.GPPrincipioActivo> rows = new TList<Obvobex.Zennolin.Model.GPPrincipioActivo>();
+			TList<Obvobex.Altrix.Model.GPPrincipioActivo> rows = new TList<Obvobex.Altrix.Model.GPPrincipioActivo>();
 			
-			OnDataRequesting(new Obvobex.Zennolin.Data.CommandEventArgs(commandWrapper, "Find", rows));
+			OnDataRequesting(new Obvobex.Altrix.Data.CommandEventArgs(commandWrapper, "Find", rows));
 			IDataReader reader = null;
 			
 			try
@@ -421,7 +421,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				Fill(reader, rows);
 				
 				// Send Notifications
-				OnDataRequested(new Obvobex.Zennolin.Data.CommandEventArgs(commandWrapper, "Find", rows));
+				OnDataRequested(new Obvobex.Altrix.Data.CommandEventArgs(commandWrapper, "Find", rows));
 				
 			}
 			finally
@@ -445,8 +445,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// Inserts multiple rows into the DataSource with a bulk insert operation.
 		/// </summary>
 		/// <param name="transactionManager"><see cref="TransactionManager"/></param> 
-		/// <param name="entities">Obvobex.Zennolin.Model.GPPrincipioActivo List to insert.</param> 
-		public override void BulkInsert(TransactionManager transactionManager, Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.GPPrincipioActivo> entities)
+		/// <param name="entities">Obvobex.Altrix.Model.GPPrincipioActivo List to insert.</param> 
+		public override void BulkInsert(TransactionManager transactionManager, Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.GPPrincipioActivo> entities)
 		{
 			SqlBulkCopy bulkCopy = null;
 
@@ -488,7 +488,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			bulkCopy.ColumnMappings.Add("Nombre", "Nombre");
 			bulkCopy.ColumnMappings.Add("Desactivado", "Desactivado");
 
-			foreach (Obvobex.Zennolin.Model.GPPrincipioActivo c in entities)
+			foreach (Obvobex.Altrix.Model.GPPrincipioActivo c in entities)
 			{
 				// Only entities in the Added state are copied; modified, unchanged and deleted
 				// ones in the same list are skipped, and are neither written nor accepted
@@ -509,7 +509,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			// Added and can be retried.
 			bulkCopy.WriteToServer(dataTable);
 			
-			foreach (Obvobex.Zennolin.Model.GPPrincipioActivo c in entities)
+			foreach (Obvobex.Altrix.Model.GPPrincipioActivo c in entities)
 			{
 				if (c.EntityState == EntityState.Added)
 				{
@@ -523,29 +523,29 @@ namespace Obvobex.Zennolin.Data.Bases
 		#region Insert Methods
 		
 		/// <summary>
-		///	Inserts a Obvobex.Zennolin.Model.GPPrincipioActivo object.
+		///	Inserts a Obvobex.Altrix.Model.GPPrincipioActivo object.
 		/// </summary>
 		/// <param name="transactionManager"><see cref="TransactionManager"/></param> 
-		/// <param name="entity">Obvobex.Zennolin.Model.GPPrincipioActivo instance.</param> 
-		public override bool Insert(TransactionManager transactionManager, Obvobex.Zennolin.Model.GPPrincipioActivo entity)
+		/// <param name="entity">Obvobex.Altrix.Model.GPPrincipioActivo instance.</param> 
+		public override bool Insert(TransactionManager transactionManager, Obvobex.Altrix.Model.GPPrincipioActivo entity)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			
 			// Create command wrapper
 			System.Data.Common.DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "GPPrincipioActivo_Insert");			
-			OnDataRequesting(new Obvobex.Zennolin.Data.CommandEventArgs(commandWrapper, "Insert", entity));
+			OnDataRequesting(new Obvobex.Altrix.Data.CommandEventArgs(commandWrapper, "Insert", entity));
 			database.AddInParameter(commandWrapper, "@IdPrincipioActivo", DbType.Int32, (int)entity.IdPrincipioActivo);
 			database.AddInParameter(commandWrapper, "@Nombre", DbType.String, (string)entity.Nombre);
 			database.AddInParameter(commandWrapper, "@Desactivado", DbType.Boolean, (bool)entity.Desactivado);
 			
-			TList<LineaTabla> customColumns = EntityTypeDescriptorProvider.GetCustomFields(typeof(Obvobex.Zennolin.Model.GPPrincipioActivo));
+			TList<LineaTabla> customColumns = EntityTypeDescriptorProvider.GetCustomFields(typeof(Obvobex.Altrix.Model.GPPrincipioActivo));
 			if (customColumns != null)
 			{
 				foreach (LineaTabla lc in customColumns)
 				{
 					// Each custom field is sent as a parameter named after its column, so the
 					// procedure must declare a matching parameter for every custom field.
-					database.AddInParameter(commandWrapper, "@" + lc.Campo, Obvobex.Zennolin.Data.Utility.GetDbType(lc.IdCampoSource), entity.CustomFields[lc.Campo]);
+					database.AddInParameter(commandWrapper, "@" + lc.Campo, Obvobex.Altrix.Data.Utility.GetDbType(lc.IdCampoSource), entity.CustomFields[lc.Campo]);
 				}
 			}
 			
@@ -564,7 +564,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			entity.AcceptChanges();
 			
 			// Send Notifications
-			OnDataRequested(new Obvobex.Zennolin.Data.CommandEventArgs(commandWrapper, "Insert", entity));
+			OnDataRequested(new Obvobex.Altrix.Data.CommandEventArgs(commandWrapper, "Insert", entity));
 			
 			return (System.Boolean)Convert.ToBoolean(results);
 		}
@@ -583,16 +583,16 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// Based on the primary key(s) of the parameter entity instance passed in.
 		/// </remarks>
 		/// <param name="transactionManager"><see cref="TransactionManager"/></param> 
-		/// <param name="entity">Obvobex.Zennolin.Model.GPPrincipioActivo instance</param>
+		/// <param name="entity">Obvobex.Altrix.Model.GPPrincipioActivo instance</param>
 		/// <returns>Returns true if operation suceeded, otherwise false.</returns>
-		public override bool Update(TransactionManager transactionManager, Obvobex.Zennolin.Model.GPPrincipioActivo entity)
+		public override bool Update(TransactionManager transactionManager, Obvobex.Altrix.Model.GPPrincipioActivo entity)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			
 			// Create command wrapper
 			System.Data.Common.DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "GPPrincipioActivo_Update");			
 			
-			OnDataRequesting(new Obvobex.Zennolin.Data.CommandEventArgs(commandWrapper, "Update", entity));
+			OnDataRequesting(new Obvobex.Altrix.Data.CommandEventArgs(commandWrapper, "Update", entity));
 			
 			database.AddInParameter(commandWrapper, "@IdPrincipioActivo", DbType.Int32, (int)entity.IdPrincipioActivo);
 			// Carries the key the row was loaded with, so the primary key itself can be changed:
@@ -601,13 +601,13 @@ namespace Obvobex.Zennolin.Data.Bases
 			database.AddInParameter(commandWrapper, "@Nombre", DbType.String, (string)entity.Nombre);
 			database.AddInParameter(commandWrapper, "@Desactivado", DbType.Boolean, (bool)entity.Desactivado);
 			
-			TList<LineaTabla> customColumns = EntityTypeDescriptorProvider.GetCustomFields(typeof(Obvobex.Zennolin.Model.GPPrincipioActivo));
+			TList<LineaTabla> customColumns = EntityTypeDescriptorProvider.GetCustomFields(typeof(Obvobex.Altrix.Model.GPPrincipioActivo));
 			if (customColumns != null)
 			{
 				foreach (LineaTabla lc in customColumns)
 				{
 					// Same as in Insert: each custom field needs a matching procedure parameter.
-					database.AddInParameter(commandWrapper, "@" + lc.Campo, Obvobex.Zennolin.Data.Utility.GetDbType(lc.IdCampoSource), entity.CustomFields[lc.Campo]);
+					database.AddInParameter(commandWrapper, "@" + lc.Campo, Obvobex.Altrix.Data.Utility.GetDbType(lc.IdCampoSource), entity.CustomFields[lc.Campo]);
 				}
 			}
 			
@@ -628,7 +628,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			entity.OriginalIdPrincipioActivo = entity.IdPrincipioActivo;
 			
 			// Send Notifications
-			OnDataRequested(new Obvobex.Zennolin.Data.CommandEventArgs(commandWrapper, "Update", entity));
+			OnDataRequested(new Obvobex.Altrix.Data.CommandEventArgs(commandWrapper, "Update", entity));
 			
 			entity.AcceptChanges();
 			
@@ -642,7 +642,7 @@ namespace Obvobex.Zennolin.Data.Bases
 
 		#region DeepSave
 		/// <summary>
-		/// Deep Save the entire object graph of the Obvobex.Zennolin.Model.GPPrincipioActivo object with criteria based of the child 
+		/// Deep Save the entire object graph of the Obvobex.Altrix.Model.GPPrincipioActivo object with criteria based of the child 
 		/// property collections only N Levels Deep based on the <see cref="DeepSaveType"/>.
 		/// </summary>
 		/// <remarks>	
@@ -652,16 +652,16 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </remarks>
 		/// 
 		/// <param name="transactionManager"><see cref="TransactionManager"/> object</param>
-		/// <param name="entity">Obvobex.Zennolin.Model.GPPrincipioActivo instance</param>		
-		/// <param name="deepSaveType">Enumeration Obvobex.Zennolin.Model.DeepSaveType. 
+		/// <param name="entity">Obvobex.Altrix.Model.GPPrincipioActivo instance</param>		
+		/// <param name="deepSaveType">Enumeration Obvobex.Altrix.Data.DeepSaveType. 
 		/// Use <see cref="DeepSaveType.IncludeChildren"/> to entirely replace a property collection with the objects passed to the method.
 		/// Use <see cref="DeepSaveType.ExcludeChildren"/> to retainany changes to the property collection and not execute subsequent queries if the 
 		/// property is already set.
 		/// </param>
-		/// <param name="childTypes">Obvobex.Zennolin.Model.GPPrincipioActivo Property Collection Type Array To Include or Exclude from deep load 
+		/// <param name="childTypes">Obvobex.Altrix.Model.GPPrincipioActivo Property Collection Type Array To Include or Exclude from deep load 
 		/// specified by the <see cref="DeepSaveType"/> parameter.</param>
 		/// <param name="innerList">Internal tracking list to trach deep saved objects.</param>		
-		public override bool DeepSave(TransactionManager transactionManager, Obvobex.Zennolin.Model.GPPrincipioActivo entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
+		public override bool DeepSave(TransactionManager transactionManager, Obvobex.Altrix.Model.GPPrincipioActivo entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
 		{
 			// A null entity is not saved and reports false.
 			if (entity == null)
@@ -686,7 +686,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			#region GPComposicionMedicadoCollection
 			if (CanDeepSave(entity.GPComposicionMedicadoCollection, "List<GPComposicionMedicado>|GPComposicionMedicadoCollection", deepSaveType, innerList))
 			{
-				foreach(Obvobex.Zennolin.Model.GPComposicionMedicado tmpEntity in entity.GPComposicionMedicadoCollection)
+				foreach(Obvobex.Altrix.Model.GPComposicionMedicado tmpEntity in entity.GPComposicionMedicadoCollection)
 				{
 					// A child linked to a parent object takes that object's id, otherwise it takes
 					// this entity's id; this runs after the parent save so a key set there is
@@ -706,7 +706,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (entity.GPComposicionMedicadoCollection.Count > 0 || entity.GPComposicionMedicadoCollection.DeletedItems.Count > 0)
 				{
 					deepHandles.Add("GPComposicionMedicadoCollection",
-						new KeyValuePair<Delegate, object>((DeepSaveHandle< Obvobex.Zennolin.Model.GPComposicionMedicado >) DataRepository.GPComposicionMedicadoProvider.DeepSave,
+						new KeyValuePair<Delegate, object>((DeepSaveHandle< Obvobex.Altrix.Model.GPComposicionMedicado >) DataRepository.GPComposicionMedicadoProvider.DeepSave,
 						new object[] { transactionManager, entity.GPComposicionMedicadoCollection, deepSaveType, childTypes, innerList }
 					));
 				}
@@ -739,7 +739,7 @@ namespace Obvobex.Zennolin.Data.Bases
 	#region GPPrincipioActivoFilterBuilder
 	
 	/// <summary>
-	/// Class that provides a Sql FilterBuilder for Obvobex.Zennolin.Model.GPPrincipioActivo objects.
+	/// Class that provides a Sql FilterBuilder for Obvobex.Altrix.Model.GPPrincipioActivo objects.
 	/// </summary>
 	[CLSCompliant(true)]
 	public class GPPrincipioActivoFilterBuilder : SqlFilterBuilder<GPPrincipioActivoColumn> 
@@ -760,7 +760,7 @@ namespace Obvobex.Zennolin.Data.Bases
 	
 	#region GPPrincipioActivoParameterBuilder
 	/// <summary>
-	/// Class that provides a parameterizable SQL FilterBuilder for Obvobex.Zennolin.Model.GPPrincipioActivo objects.
+	/// Class that provides a parameterizable SQL FilterBuilder for Obvobex.Altrix.Model.GPPrincipioActivo objects.
 	/// </summary>
 	[CLSCompliant(true)]
 	public class GPPrincipioActivoParameterBuilder : ParameterizedSqlFilterBuilder<GPPrincipioActivoColumn>

@@ -1,12 +1,12 @@
 using System;
 using System.Data.SqlClient;
 using System.Data.Common;
-using Obvobex.Zennolin.Data;
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Data.Bases;
+using Obvobex.Altrix.Data;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Data.Bases;
 
-#region Obvobex.Zennolin.Data.Bases - GPTipoParrillaFilterBuilder
-namespace Obvobex.Zennolin.Data.Bases
+#region Obvobex.Altrix.Data.Bases - GPTipoParrillaFilterBuilder
+namespace Obvobex.Altrix.Data.Bases
 {
 	///<summary>
 	/// This class is the base class for any <see cref="GPTipoParrillaFilterBuilder"/> implementation.
@@ -43,7 +43,7 @@ namespace Obvobex.Zennolin.Data.Bases
 
 #region "GPTipoParrillaParameterBuilder"
 
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {
 	///<summary>
 	/// This class is the base class for any <see cref="GPTipoParrillaParameterBuilder"/> implementation.

@@ -1,13 +1,14 @@
+using Obvobex.Altrix.Data.SqlClient;
 using System;
 using System.Data;
 using System.Data.SqlClient;
 using System.Data.Common;
 using System.Collections.Generic;
-using Obvobex.Zennolin.Data;
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Data.Bases;
+using Obvobex.Altrix.Data;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Data.Bases;
 
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {	
 	///<summary>
 	/// This class is the base class for any <see cref="GPTipoParrillaProviderBase"/> implementation.
@@ -34,7 +35,7 @@ namespace Obvobex.Zennolin.Data.Bases
 	/// It uses the enterprise library to execute stored procedures defined in your database.
 	/// The database connection uses information stored in the [YourApp].config file
 	///</summary>
-	public class GPTipoParrillaProviderBaseCore : EntityProviderBase<Obvobex.Zennolin.Model.GPTipoParrilla, Obvobex.Zennolin.Model.GPTipoParrillaKey>
+	public class GPTipoParrillaProviderBaseCore : EntityProviderBase<Obvobex.Altrix.Model.GPTipoParrilla, Obvobex.Altrix.Model.GPTipoParrillaKey>
 	{		
 		#region Contructors
 		
@@ -133,7 +134,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <summary>
 		/// 	Deletes a row from the DataSource.
 		/// </summary>
-		/// <param name="transactionManager">A <see cref="Obvobex.Zennolin.Data.TransactionManager"/> object that contains the connection and transaction for this query.</param>
+		/// <param name="transactionManager">A <see cref="Obvobex.Altrix.Data.TransactionManager"/> object that contains the connection and transaction for this query.</param>
 		/// <param name="_idTipoParrilla">. Primary Key.</param>
 		/// <remarks>Deletes based on the primary key(s) of the <c>GPTipoParrilla</c> object passed in.</remarks>	
 		public bool Delete(TransactionManager transactionManager, Int32 _idTipoParrilla)
@@ -167,7 +168,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <summary>
 		/// 	Gets rows from the datasource based on the primary key PK_GPTipoParrilla index.
 		/// </summary>
-		/// <param name="transactionManager">A <see cref="Obvobex.Zennolin.Data.TransactionManager"/> object that contains the connection and transaction for this query.</param>
+		/// <param name="transactionManager">A <see cref="Obvobex.Altrix.Data.TransactionManager"/> object that contains the connection and transaction for this query.</param>
 		/// <param name="key">CompositeKey: Key</param>
 		/// <returns>Returns an instance of the <see cref="GPTipoParrilla"/> class.</returns>
 		public override GPTipoParrilla Get(TransactionManager transactionManager, GPTipoParrillaKey key)
@@ -179,7 +180,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <summary>
 		/// 	Gets rows from the datasource based on the primary key PK_GPTipoParrilla index.
 		/// </summary>
-		/// <param name="transactionManager">A <see cref="Obvobex.Zennolin.Data.TransactionManager"/> object that contains the connection and transaction for this query.</param>
+		/// <param name="transactionManager">A <see cref="Obvobex.Altrix.Data.TransactionManager"/> object that contains the connection and transaction for this query.</param>
 		/// <param name="_idTipoParrilla">. Primary Key.</param>
 		/// <returns>Returns an instance of the <see cref="GPTipoParrilla"/> class.</returns>
 		public GPTipoParrilla GetByIdTipoParrilla(TransactionManager transactionManager, Int32 _idTipoParrilla)
@@ -350,7 +351,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		///<summary>
 		///	Find rows at the datasource based on the specified parameters.
 		///</summary>
-		///<param name="transactionManager">A <see cref="Obvobex.Zennolin.Data.TransactionManager"/> object that contains the connection and transaction for this query.</param>
+		///<param name="transactionManager">A <see cref="Obvobex.Altrix.Data.TransactionManager"/> object that contains the connection and transaction for this query.</param>
 		/// <param name="parameters">IFilterParameterCollection Parameters used to gets rows from the DataSource</param> 
 		///<returns>Returns a typed collection of <c>GPTipoParrilla</c> objects.</returns>
 		/// <remarks>Operators must be capitalized (OR, AND)</remarks>
@@ -409,7 +410,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <summary>
 		/// Inserts multiple rows into the DataSource.
 		/// </summary>
-		/// <param name="transactionManager">A <see cref="Obvobex.Zennolin.Data.TransactionManager"/> object that contains the connection and transaction for this query.</param> 
+		/// <param name="transactionManager">A <see cref="Obvobex.Altrix.Data.TransactionManager"/> object that contains the connection and transaction for this query.</param> 
 		/// <param name="entities">GPTipoParrilla Details.</param>		
 		public override void BulkInsert(TransactionManager transactionManager, TList<GPTipoParrilla> entities)
         {
@@ -499,7 +500,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <summary>
 		/// Inserts a GPTipoParrilla record.
 		/// </summary>
-		/// <param name="transactionManager">A <see cref="Obvobex.Zennolin.Data.TransactionManager"/> object that contains the connection and transaction for this query.</param>
+		/// <param name="transactionManager">A <see cref="Obvobex.Altrix.Data.TransactionManager"/> object that contains the connection and transaction for this query.</param>
 		/// <param name="entity">GPTipoParrilla Details.</param>
 		/// <remarks>After inserting the row, the GPTipoParrilla object is updated with any Identity values.</remarks>
 		/// <returns>Returns true if operation suceeded.</returns>
@@ -562,7 +563,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <summary>
 		/// Updates a record in the GPTipoParrilla table.
 		/// </summary> 
-		/// <param name="transactionManager">A <see cref="Obvobex.Zennolin.Data.TransactionManager"/> object that contains the connection and transaction for this query.</param>
+		/// <param name="transactionManager">A <see cref="Obvobex.Altrix.Data.TransactionManager"/> object that contains the connection and transaction for this query.</param>
 		/// <param name="entity">GPTipoParrilla Details.</param> 
 		/// <returns>Returns true if operation suceeded.</returns>		
 		public override bool Update(TransactionManager transactionManager, GPTipoParrilla entity)
@@ -619,7 +620,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		///<summary>
 		///	Save rows at the datasource with the option to perform multiple operations (insert and/or update) simultenously ensuring database integrity.
 		///</summary>
-		///<param name="transactionManager">A <see cref="Obvobex.Zennolin.Data.TransactionManager"/> object that contains the connection and transaction for this query.</param>
+		///<param name="transactionManager">A <see cref="Obvobex.Altrix.Data.TransactionManager"/> object that contains the connection and transaction for this query.</param>
 		///<param name="entity"><see cref="GPTipoParrilla"/> instance.</param>
 		///<param name="deepSaveType"><see cref="DeepSaveType"/> enumeration value that indicates if the child objects are Inserted, Updated or Deleted</param>
 		///<param name="childTypes">An <see cref="Array">Array</see> of child types that must be persisted when the <see cref="Save(TransactionManager, IEntity, DeepSaveType, Type[], DeepSession)">Save</see> method is called. <seealso cref="Save(TransactionManager, IEntity, DeepSaveType, Type[], DeepSession)"/></param>

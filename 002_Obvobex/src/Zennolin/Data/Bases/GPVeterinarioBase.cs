@@ -1,12 +1,12 @@
 using System;
 using System.Data.SqlClient;
 using System.Data.Common;
-using Obvobex.Zennolin.Data;
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Data.Bases;
+using Obvobex.Altrix.Data;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Data.Bases;
 
-#region Obvobex.Zennolin.Data.Bases - GPVeterinarioFilterBuilder
-namespace Obvobex.Zennolin.Data.Bases
+#region Obvobex.Altrix.Data.Bases - GPVeterinarioFilterBuilder
+namespace Obvobex.Altrix.Data.Bases
 {
 	///<summary>
 	/// This class is the base class for any <see cref="GPVeterinarioFilterBuilder"/> implementation.
@@ -43,7 +43,7 @@ namespace Obvobex.Zennolin.Data.Bases
 
 #region "GPVeterinarioParameterBuilder"
 
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {
 	///<summary>
 	/// This class is the base class for any <see cref="GPVeterinarioParameterBuilder"/> implementation.

@@ -1,19 +1,20 @@
+using Obvobex.Altrix.Data.SqlClient;
 using System;
 using System.Data;
 using System.Data.Common;
 using System.Data.SqlClient;
 using System.Collections.Generic;
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Data;
-using Obvobex.Zennolin.Data.Bases;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Data;
+using Obvobex.Altrix.Data.Bases;
 	
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {	
 	///<summary>
 	/// This class is the base class for any <see cref="GrupoPaisProviderBase"/> implementation.
 	/// It exposes methods to retrieve and persist data from/to the underlying datasource.
 	///</summary>
-	public class GrupoPaisProviderBaseCore : EntityProviderBase<Obvobex.Zennolin.Model.GrupoPais, Obvobex.Zennolin.Model.GrupoPaisKey>
+	public class GrupoPaisProviderBaseCore : EntityProviderBase<Obvobex.Altrix.Model.GrupoPais, Obvobex.Altrix.Model.GrupoPaisKey>
 	{
 		#region Constructurs
 
@@ -45,7 +46,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		#region GetAll
 
 		/// <summary>
-		///  Get List <see cref="Obvobex.Zennolin.Model.GrupoPais"/> records.
+		///  Get List <see cref="Obvobex.Altrix.Model.GrupoPais"/> records.
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <returns>A <see cref="TList&lt;GrupoPais&gt;"/> instance.</returns>
@@ -102,8 +103,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <summary>
 		///     Gets a list of GrupoPais objects matching the search criteria.
 		/// </summary>
-		/// <returns>A <see cref="Obvobex.Zennolin.Model.GrupoPais"/> instance.</returns>
-		public Obvobex.Zennolin.Model.TList<GrupoPais> GetByIdPaisFromLineaGrupoPais(System.String _idPais)
+		/// <returns>A <see cref="Obvobex.Altrix.Model.GrupoPais"/> instance.</returns>
+		public Obvobex.Altrix.Model.TList<GrupoPais> GetByIdPaisFromLineaGrupoPais(System.String _idPais)
 		{
 			return GetByIdPaisFromLineaGrupoPais(null, _idPais);
 		}
@@ -112,9 +113,9 @@ namespace Obvobex.Zennolin.Data.Bases
 		///     Gets a list of GrupoPais objects matching the search criteria.
 		/// </summary>
 		/// <param name="_idPais"></param> 
-		/// <param name="transactionManager">A <see cref="Obvobex.Zennolin.Data.TransactionManager"/> instance.</param>
-		/// <returns>A <see cref="Obvobex.Zennolin.Model.GrupoPais"/> instance.</returns>
-		public Obvobex.Zennolin.Model.TList<GrupoPais> GetByIdPaisFromLineaGrupoPais(TransactionManager transactionManager, System.String _idPais)
+		/// <param name="transactionManager">A <see cref="Obvobex.Altrix.Data.TransactionManager"/> instance.</param>
+		/// <returns>A <see cref="Obvobex.Altrix.Model.GrupoPais"/> instance.</returns>
+		public Obvobex.Altrix.Model.TList<GrupoPais> GetByIdPaisFromLineaGrupoPais(TransactionManager transactionManager, System.String _idPais)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "GrupoPais_GetByIdPaisFromLineaGrupoPais");
@@ -239,7 +240,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="_idGrupoPais">. Primary Key.</param>
-		public Obvobex.Zennolin.Model.GrupoPais GetByIdGrupoPais(TransactionManager transactionManager, System.Int32 _idGrupoPais)
+		public Obvobex.Altrix.Model.GrupoPais GetByIdGrupoPais(TransactionManager transactionManager, System.Int32 _idGrupoPais)
 		{
 				SqlDatabase database = new SqlDatabase(_connectionString);
 				DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "GrupoPais_GetByIdGrupoPais");
@@ -305,7 +306,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		{
 			// The custom field list is read once per Fill call, not once per row. Every row then
 			// uses the same field set.
-			TList<LineaTabla> lineaTablaList = EntityTypeDescriptorProvider.GetCustomFields(typeof(Obvobex.Zennolin.Model.GrupoPais));
+			TList<LineaTabla> lineaTablaList = EntityTypeDescriptorProvider.GetCustomFields(typeof(Obvobex.Altrix.Model.GrupoPais));
 			
 			// List change events are turned off while rows are added, so bound listeners get no
 			// notice per row. They are turned back on at the end.
@@ -352,11 +353,11 @@ namespace Obvobex.Zennolin.Data.Bases
 		#region RefreshEntity
 
 		/// <summary>
-		/// Refreshes the <see cref="Obvobex.Zennolin.Model.GrupoPais"/> object.
+		/// Refreshes the <see cref="Obvobex.Altrix.Model.GrupoPais"/> object.
 		/// </summary>
 		/// <param name="reader">The reader to read the data from.</param>
 		/// <param name="entity">The <see cref="GrupoPais"/> object to refresh.</param>
-		public static void RefreshEntity(IDataReader reader, Obvobex.Zennolin.Model.GrupoPais entity)
+		public static void RefreshEntity(IDataReader reader, Obvobex.Altrix.Model.GrupoPais entity)
 		{
 			// If the reader has no row, the entity is left untouched.
 			if (!reader.Read()) 
@@ -374,11 +375,11 @@ namespace Obvobex.Zennolin.Data.Bases
 		#region RefreshEntity
 
 		/// <summary>
-		/// Refreshes the <see cref="Obvobex.Zennolin.Model.GrupoPais"/> object.
+		/// Refreshes the <see cref="Obvobex.Altrix.Model.GrupoPais"/> object.
 		/// </summary>
 		/// <param name="dataSet">The dataSet to read the data from.</param>
 		/// <param name="entity">The <see cref="GrupoPais"/> object to refresh.</param>
- 		public static void RefreshEntity(DataSet dataSet, Obvobex.Zennolin.Model.GrupoPais entity)
+ 		public static void RefreshEntity(DataSet dataSet, Obvobex.Altrix.Model.GrupoPais entity)
 		{
 			// Only the first row of the first table is used. An empty table makes Rows[0] throw.
 			DataRow dataRow = dataSet.Tables[0].Rows[0];
@@ -404,7 +405,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="deepLoadType">Type of deepload method to use.</param>
 		/// <param name="childTypes">CHild <see cref="Type"/> objects to exclude from the deeploading process.</param>
 		/// <param name="innerList">A collection of child types for easy access.</param>	
-		public override void DeepLoad(TransactionManager transactionManager, Obvobex.Zennolin.Model.GrupoPais entity, bool deep, DeepLoadType deepLoadType, System.Type[] childTypes, DeepSession innerList)
+		public override void DeepLoad(TransactionManager transactionManager, Obvobex.Altrix.Model.GrupoPais entity, bool deep, DeepLoadType deepLoadType, System.Type[] childTypes, DeepSession innerList)
 		{
 			// A null entity is a no-op, which lets callers pass in an optional result directly.
 			if (entity == null)
@@ -534,7 +535,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		#region BulkInsert
 
 		/// <summary>
-		/// Inserts a collection of <see cref="Obvobex.Zennolin.Model.GrupoPais"/> objects into the database in a single database operation.
+		/// Inserts a collection of <see cref="Obvobex.Altrix.Model.GrupoPais"/> objects into the database in a single database operation.
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="entities">The collection of entities to insert.</param>		
@@ -613,7 +614,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		///  Analog to 'Insert' method, with the additional feature to insert custom fields (entity.CustomFields).
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
-		/// <param name="entity">The <see cref="Obvobex.Zennolin.Model.GrupoPais"/> instance.</param>
+		/// <param name="entity">The <see cref="Obvobex.Altrix.Model.GrupoPais"/> instance.</param>
 		public override bool Insert (TransactionManager transactionManager, GrupoPais entity)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
@@ -626,7 +627,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			database.AddInParameter(commandWrapper, "@NombreGrupoPais", System.Data.DbType.String, entity.NombreGrupoPais);
 			
 			
-			TList<LineaTabla> customFields = EntityTypeDescriptorProvider.GetCustomFields(typeof(Obvobex.Zennolin.Model.GrupoPais));
+			TList<LineaTabla> customFields = EntityTypeDescriptorProvider.GetCustomFields(typeof(Obvobex.Altrix.Model.GrupoPais));
 			if (customFields != null)
 			{
 				foreach (LineaTabla lineaTabla in customFields)
@@ -662,7 +663,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		///  Analog to 'Update' method, with the additional feature to update custom fields (entity.CustomFields).
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
-		/// <param name="entity">The <see cref="Obvobex.Zennolin.Model.GrupoPais"/> instance.</param>
+		/// <param name="entity">The <see cref="Obvobex.Altrix.Model.GrupoPais"/> instance.</param>
 		public override bool Update(TransactionManager transactionManager, GrupoPais entity)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
@@ -677,7 +678,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			database.AddInParameter(commandWrapper, "@NombreGrupoPais", System.Data.DbType.String, entity.NombreGrupoPais);
 			
 			
-			TList<LineaTabla> customFields = EntityTypeDescriptorProvider.GetCustomFields(typeof(Obvobex.Zennolin.Model.GrupoPais));
+			TList<LineaTabla> customFields = EntityTypeDescriptorProvider.GetCustomFields(typeof(Obvobex.Altrix.Model.GrupoPais));
 			if (customFields != null)
 			{
 				foreach (LineaTabla lineaTabla in customFields)

@@ -1,9 +1,9 @@
 using System;
 using System.Data.SqlClient;
-using Obvobex.Zennolin.Data;
-using Obvobex.Zennolin.Model;
+using Obvobex.Altrix.Data;
+using Obvobex.Altrix.Model;
 
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {	
 	/// <summary>
 	///	The DataAccessLayer BaseClass object for IdiomasProvider

@@ -1,10 +1,10 @@
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {
 	/// <summary>
 	/// Filter Builder for Incidencia table.
 	/// </summary>
 	[System.CLSCompliant(true)]
-	public class IncidenciaFilterBuilder : SqlFilterBuilder<Obvobex.Zennolin.Model.IncidenciaColumn>
+	public class IncidenciaFilterBuilder : SqlFilterBuilder<Obvobex.Altrix.Model.IncidenciaColumn>
 	{
 		#region Constructors
 	

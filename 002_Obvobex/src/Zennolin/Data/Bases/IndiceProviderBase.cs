@@ -1,14 +1,14 @@
 #region Using Directives
 
-using Obvobex.Zennolin.Model;
+using Obvobex.Altrix.Model;
 #endregion
 
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {
 	/// <summary>
 	/// The Data Access Logic Component Provider Base.
 	/// </summary>
-	public class IndiceProviderBase	:IndiceProviderBaseCore
+	public partial class IndiceProviderBase	:IndiceProviderBaseCore
 	{		
 		#region Constructors
 		

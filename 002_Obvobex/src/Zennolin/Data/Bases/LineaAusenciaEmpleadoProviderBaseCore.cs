@@ -7,19 +7,19 @@ using System.Data.SqlClient;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Model.Validation;
-using Obvobex.Zennolin.Data;
-using Obvobex.Zennolin.Data.SqlClient;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Model.Validation;
+using Obvobex.Altrix.Data;
+using Obvobex.Altrix.Data.SqlClient;
 
 #endregion
 
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {
 	///<summary>
 	///This class is the base class for any <see cref="LineaAusenciaEmpleadoProviderBase"/> implementation.
 	///</summary>
-	public class LineaAusenciaEmpleadoProviderBaseCore : EntityProviderBase<Obvobex.Zennolin.Model.LineaAusenciaEmpleado, Obvobex.Zennolin.Model.LineaAusenciaEmpleadoKey>
+	public class LineaAusenciaEmpleadoProviderBaseCore : EntityProviderBase<Obvobex.Altrix.Model.LineaAusenciaEmpleado, Obvobex.Altrix.Model.LineaAusenciaEmpleadoKey>
 	{
 		#region Constructors
 
@@ -55,8 +55,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// 	Gets all rows from the DataSource.
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.LineaAusenciaEmpleado objects.</returns>
-		public override Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.LineaAusenciaEmpleado> GetAll(TransactionManager transactionManager)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.LineaAusenciaEmpleado objects.</returns>
+		public override Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.LineaAusenciaEmpleado> GetAll(TransactionManager transactionManager)
 		{
 			SqlDatabase database = new SqlDatabase(this.ConnectionString);
 			
@@ -64,7 +64,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			// The reader is declared outside the try so the finally block can close it even when
 			// execution or Fill throws.
 			IDataReader reader = null;
-			Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.LineaAusenciaEmpleado> rows = new Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.LineaAusenciaEmpleado>();
+			Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.LineaAusenciaEmpleado> rows = new Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.LineaAusenciaEmpleado>();
 			try
 			{
 				// The requesting event runs before execution, so handlers can still inspect or
@@ -112,7 +112,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="key">The unique identifier of the row to delete.</param>
 		/// <returns>Returns true if operation suceeded.</returns>
-		public override bool Delete(TransactionManager transactionManager, Obvobex.Zennolin.Model.LineaAusenciaEmpleadoKey key)
+		public override bool Delete(TransactionManager transactionManager, Obvobex.Altrix.Model.LineaAusenciaEmpleadoKey key)
 		{
 			// The composite key is split into its two parts: employee id and absence start date.
 			return Delete(transactionManager, key.IdEmpleado, key.FechaInicioAusencia);
@@ -173,7 +173,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// Gets rows from the datasource based on an index.
 		///</summary>
 		/// <param name="_idEmpleado"></param>
-		public Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.LineaAusenciaEmpleado> GetByIdEmpleado(string _idEmpleado)
+		public Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.LineaAusenciaEmpleado> GetByIdEmpleado(string _idEmpleado)
 		{
 			return GetByIdEmpleado(null, _idEmpleado);
 		}
@@ -182,12 +182,12 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// Gets rows from the datasource based on an index.
 		///</summary>
 		/// <param name="_idEmpleado"></param>
-		public Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.LineaAusenciaEmpleado> GetByIdEmpleado(TransactionManager transactionManager, string _idEmpleado)
+		public Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.LineaAusenciaEmpleado> GetByIdEmpleado(TransactionManager transactionManager, string _idEmpleado)
 		{
 			SqlDatabase database = new SqlDatabase(this.ConnectionString);
 			
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "LineaAusenciaEmpleado_GetByIdEmpleado");
-			Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.LineaAusenciaEmpleado> returnValue = new Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.LineaAusenciaEmpleado>();
+			Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.LineaAusenciaEmpleado> returnValue = new Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.LineaAusenciaEmpleado>();
 			// The employee id is the only filter, so every absence line for that employee is
 			// returned. No match gives an empty list, not null.
 			database.AddInParameter(commandWrapper, "@IdEmpleado", System.Data.DbType.String, _idEmpleado);
@@ -226,7 +226,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// Gets rows from the datasource based on an index.
 		///</summary>
 		/// <param name="_idTipoAusencia"></param>
-		public Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.LineaAusenciaEmpleado> GetByIdTipoAusencia(string _idTipoAusencia)
+		public Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.LineaAusenciaEmpleado> GetByIdTipoAusencia(string _idTipoAusencia)
 		{
 			return GetByIdTipoAusencia(null, _idTipoAusencia);
 		}
@@ -235,12 +235,12 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// Gets rows from the datasource based on an index.
 		///</summary>
 		/// <param name="_idTipoAusencia"></param>
-		public Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.LineaAusenciaEmpleado> GetByIdTipoAusencia(TransactionManager transactionManager, string _idTipoAusencia)
+		public Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.LineaAusenciaEmpleado> GetByIdTipoAusencia(TransactionManager transactionManager, string _idTipoAusencia)
 		{
 			SqlDatabase database = new SqlDatabase(this.ConnectionString);
 			
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "LineaAusenciaEmpleado_GetByIdTipoAusencia");
-			Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.LineaAusenciaEmpleado> returnValue = new Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.LineaAusenciaEmpleado>();
+			Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.LineaAusenciaEmpleado> returnValue = new Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.LineaAusenciaEmpleado>();
 			// Every line with this absence type is returned. No match gives an empty list.
 			database.AddInParameter(commandWrapper, "@IdTipoAusencia", System.Data.DbType.String, _idTipoAusencia);
 			OnDataRequesting(new CommandEventArgs(commandWrapper, "GetByIdTipoAusencia", returnValue));
@@ -284,7 +284,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="key">The unique identifier of the row to retrieve.</param>
 		/// <returns>Returns an instance of the Entity class.</returns>
-		public override Obvobex.Zennolin.Model.LineaAusenciaEmpleado Get(TransactionManager transactionManager, Obvobex.Zennolin.Model.LineaAusenciaEmpleadoKey key)
+		public override Obvobex.Altrix.Model.LineaAusenciaEmpleado Get(TransactionManager transactionManager, Obvobex.Altrix.Model.LineaAusenciaEmpleadoKey key)
 		{
 			// Lookup by key goes through the composite key procedure. A missing row gives null,
 			// not an exception.
@@ -303,13 +303,13 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="_idEmpleado"></param>
 		/// <param name="_fechaInicioAusencia"></param>
-		/// <returns>A <see cref="Obvobex.Zennolin.Model.LineaAusenciaEmpleado"/> instance.</returns>
-		public Obvobex.Zennolin.Model.LineaAusenciaEmpleado GetByIdEmpleadoFechaInicioAusencia(TransactionManager transactionManager, string _idEmpleado, System.DateTime _fechaInicioAusencia)
+		/// <returns>A <see cref="Obvobex.Altrix.Model.LineaAusenciaEmpleado"/> instance.</returns>
+		public Obvobex.Altrix.Model.LineaAusenciaEmpleado GetByIdEmpleadoFechaInicioAusencia(TransactionManager transactionManager, string _idEmpleado, System.DateTime _fechaInicioAusencia)
 		{
 			SqlDatabase database = new SqlDatabase(this.ConnectionString);
 			
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "LineaAusenciaEmpleado_GetByIdEmpleadoFechaInicioAusencia");
-			Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.LineaAusenciaEmpleado> rows = new Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.LineaAusenciaEmpleado>();
+			Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.LineaAusenciaEmpleado> rows = new Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.LineaAusenciaEmpleado>();
 			
 			database.AddInParameter(commandWrapper, "@IdEmpleado", System.Data.DbType.String, _idEmpleado);
 			database.AddInParameter(commandWrapper, "@FechaInicioAusencia", System.Data.DbType.DateTime, _fechaInicioAusencia);
@@ -357,11 +357,11 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="reader"><see cref="IDataReader"/> object to read from</param>
 		/// <param name="rows">List of records to fill</param>
-		/// <returns>A <see cref="Obvobex.Zennolin.Model.TList<LineaAusenciaEmpleado>"/>.</returns>
-		public static Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.LineaAusenciaEmpleado> Fill(IDataReader reader, Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.LineaAusenciaEmpleado> rows)
+		/// <returns>A <see cref="Obvobex.Altrix.Model.TList<LineaAusenciaEmpleado>"/>.</returns>
+		public static Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.LineaAusenciaEmpleado> Fill(IDataReader reader, Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.LineaAusenciaEmpleado> rows)
 		{       
 			// Create a list of custom field values to be imported as well.
-			TList<Obvobex.Zennolin.Model.LineaTabla> customFields = EntityTypeDescriptorProvider.GetCustomFields(typeof(Obvobex.Zennolin.Model.LineaAusenciaEmpleado));	
+			TList<Obvobex.Altrix.Model.LineaTabla> customFields = EntityTypeDescriptorProvider.GetCustomFields(typeof(Obvobex.Altrix.Model.LineaAusenciaEmpleado));	
 
 			// List change notifications are switched off while the rows are added, so bound
 			// listeners get no event per row; they are switched back on only after the reader is
@@ -414,11 +414,11 @@ namespace Obvobex.Zennolin.Data.Bases
 		}
 
 		/// <summary>
-		/// Refreshes the <see cref="Obvobex.Zennolin.Model.LineaAusenciaEmpleado"/> object from the <see cref="IDataReader"/>.
+		/// Refreshes the <see cref="Obvobex.Altrix.Model.LineaAusenciaEmpleado"/> object from the <see cref="IDataReader"/>.
 		/// </summary>
 		/// <param name="reader">The <see cref="IDataReader"/> to read from.</param>
-		/// <param name="entity">The <see cref="Obvobex.Zennolin.Model.LineaAusenciaEmpleado"/> object to refresh.</param>
-		public static void RefreshEntity(IDataReader reader, Obvobex.Zennolin.Model.LineaAusenciaEmpleado entity)
+		/// <param name="entity">The <see cref="Obvobex.Altrix.Model.LineaAusenciaEmpleado"/> object to refresh.</param>
+		public static void RefreshEntity(IDataReader reader, Obvobex.Altrix.Model.LineaAusenciaEmpleado entity)
 		{
 			// Returns with the entity untouched when the reader has no row.
 			if (!reader.Read()) return;
@@ -436,11 +436,11 @@ namespace Obvobex.Zennolin.Data.Bases
 		}
 
 		/// <summary>
-		/// Refreshes the <see cref="Obvobex.Zennolin.Model.LineaAusenciaEmpleado"/> object from the first row of a <see cref="DataSet"/>.
+		/// Refreshes the <see cref="Obvobex.Altrix.Model.LineaAusenciaEmpleado"/> object from the first row of a <see cref="DataSet"/>.
 		/// </summary>
 		/// <param name="dataSet">The <see cref="DataSet"/> to read from.</param>
-		/// <param name="entity">The <see cref="Obvobex.Zennolin.Model.LineaAusenciaEmpleado"/> object.</param>
-		public static void RefreshEntity(DataSet dataSet, Obvobex.Zennolin.Model.LineaAusenciaEmpleado entity)
+		/// <param name="entity">The <see cref="Obvobex.Altrix.Model.LineaAusenciaEmpleado"/> object.</param>
+		public static void RefreshEntity(DataSet dataSet, Obvobex.Altrix.Model.LineaAusenciaEmpleado entity)
 		{
 			// Only the first row of the first table is used. An empty table throws instead of
 			// returning.
@@ -468,13 +468,13 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// The DeepLoadType gives you the option to exclude properties that were already loaded.
 		/// </remarks>
 		/// <param name="transactionManager"><see cref="TransactionManager"/> object.</param>
-		/// <param name="entity">The <see cref="Obvobex.Zennolin.Model.LineaAusenciaEmpleado"/> instance to load.</param>
+		/// <param name="entity">The <see cref="Obvobex.Altrix.Model.LineaAusenciaEmpleado"/> instance to load.</param>
 		/// <param name="deep">Boolean. If true, loads the last level, otherwise skips over it. <c>True = Load last level</c>,
 		/// <c>False = Skip last level</c></param>
 		/// <param name="deepLoadType">Type of the deep load.</param>
 		/// <param name="childTypes">Array of <c>Type</c> objects.</param>
 		/// <param name="innerList">A <see cref="DeepSession"/> instance.</param>
-		public override void DeepLoad(TransactionManager transactionManager, Obvobex.Zennolin.Model.LineaAusenciaEmpleado entity, bool deep, DeepLoadType deepLoadType, Type[] childTypes, DeepSession innerList)
+		public override void DeepLoad(TransactionManager transactionManager, Obvobex.Altrix.Model.LineaAusenciaEmpleado entity, bool deep, DeepLoadType deepLoadType, Type[] childTypes, DeepSession innerList)
 		{
 			// A null entity is ignored rather than treated as an error.
 			if (entity == null)
@@ -539,7 +539,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="orderBy">A string containing the Transact-SQL columns/aliases to include in an ORDER BY clause. 
 		/// Specify an empty string to use the default ordering in the stored procedure.</param>
 		/// <returns>A strongly typed instance of <see cref="TList&lt;LineaAusenciaEmpleado&gt;"/>.</returns>
-		public override Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.LineaAusenciaEmpleado> Find(TransactionManager transactionManager, IFilterParameterCollection parameters, string orderBy)
+		public override Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.LineaAusenciaEmpleado> Find(TransactionManager transactionManager, IFilterParameterCollection parameters, string orderBy)
 		{
 			SqlFilterParameterCollection sqlParams = null;
 			// A null filter set is replaced by an empty one, so the command is built with no
@@ -553,7 +553,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			
 			// An empty orderBy keeps the ordering defined in the stored procedure.
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "LineaAusenciaEmpleado_Find_Dynamic", typeof(LineaAusenciaEmpleadoColumn), sqlParams, orderBy);
-			Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.LineaAusenciaEmpleado> returnValue = new Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.LineaAusenciaEmpleado>();
+			Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.LineaAusenciaEmpleado> returnValue = new Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.LineaAusenciaEmpleado>();
 			for (int i = 0; i < sqlParams.Count; i++)
 			{
 				SqlFilterParameter param = sqlParams[i];
@@ -601,8 +601,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// Inserts the added entities into the database in a single bulk copy.
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
-		/// <param name="entities">A list of <see cref="Obvobex.Zennolin.Model.LineaAusenciaEmpleado"/> objects.</param>
-		public override void BulkInsert(TransactionManager transactionManager, Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.LineaAusenciaEmpleado> entities)
+		/// <param name="entities">A list of <see cref="Obvobex.Altrix.Model.LineaAusenciaEmpleado"/> objects.</param>
+		public override void BulkInsert(TransactionManager transactionManager, Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.LineaAusenciaEmpleado> entities)
 		{
 		    SqlBulkCopy bulkCopy = null;
 		    
@@ -672,7 +672,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			SqlBulkCopyColumnMapping mapIdTipoAusencia = new SqlBulkCopyColumnMapping("IdTipoAusencia", "IdTipoAusencia");
 			bulkCopy.ColumnMappings.Add(mapIdTipoAusencia);
 			
-			foreach (Obvobex.Zennolin.Model.LineaAusenciaEmpleado entity in entities)
+			foreach (Obvobex.Altrix.Model.LineaAusenciaEmpleado entity in entities)
 			{
 			    // Only entities in the Added state are copied. Unchanged, modified and deleted
 			    // entities in the list are ignored.
@@ -696,7 +696,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			bulkCopy.WriteToServer(table);
 			
 			// now reset the state of the entities added to their original values
-			foreach (Obvobex.Zennolin.Model.LineaAusenciaEmpleado entity in entities)
+			foreach (Obvobex.Altrix.Model.LineaAusenciaEmpleado entity in entities)
 			{
 			    // States are reset only after WriteToServer returns. If the copy throws, every
 			    // entity stays Added and can be sent again.
@@ -713,12 +713,12 @@ namespace Obvobex.Zennolin.Data.Bases
 
 			
 		/// <summary>
-		/// 	Inserts a Obvobex.Zennolin.Model.LineaAusenciaEmpleado object into the datasource.
+		/// 	Inserts a Obvobex.Altrix.Model.LineaAusenciaEmpleado object into the datasource.
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object</param>
-		/// <param name="entity"> The <see cref="Obvobex.Zennolin.Model.LineaAusenciaEmpleado"/> instance.</param>
+		/// <param name="entity"> The <see cref="Obvobex.Altrix.Model.LineaAusenciaEmpleado"/> instance.</param>
 		/// <returns>Returns true if operation succeeded.</returns>
-		public override bool Insert(TransactionManager transactionManager, Obvobex.Zennolin.Model.LineaAusenciaEmpleado entity)
+		public override bool Insert(TransactionManager transactionManager, Obvobex.Altrix.Model.LineaAusenciaEmpleado entity)
 		{
 			SqlDatabase database = new SqlDatabase(this.ConnectionString);
 			
@@ -734,7 +734,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			database.AddInParameter(commandWrapper, "@IdTipoAusencia", System.Data.DbType.String, entity.IdTipoAusencia);
 			
 			// Add custom properties if any
-			TList<Obvobex.Zennolin.Model.LineaTabla> customs = EntityTypeDescriptorProvider.GetCustomFields(typeof(Obvobex.Zennolin.Model.LineaAusenciaEmpleado));
+			TList<Obvobex.Altrix.Model.LineaTabla> customs = EntityTypeDescriptorProvider.GetCustomFields(typeof(Obvobex.Altrix.Model.LineaAusenciaEmpleado));
 			if (customs != null)
 			{
 				foreach (LineaTabla custom in customs)
@@ -786,9 +786,9 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </para>
 		/// </remarks>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object</param>
-		/// <param name="entity"> The <see cref="Obvobex.Zennolin.Model.LineaAusenciaEmpleado"/> instance.</param>
+		/// <param name="entity"> The <see cref="Obvobex.Altrix.Model.LineaAusenciaEmpleado"/> instance.</param>
 		/// <returns>Returns true if operation succeeded.</returns>
-		public override bool Update(TransactionManager transactionManager, Obvobex.Zennolin.Model.LineaAusenciaEmpleado entity)
+		public override bool Update(TransactionManager transactionManager, Obvobex.Altrix.Model.LineaAusenciaEmpleado entity)
 		{
 			SqlDatabase database = new SqlDatabase(this.ConnectionString);
 			
@@ -807,7 +807,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			database.AddInParameter(commandWrapper, "@IdTipoAusencia", System.Data.DbType.String, entity.IdTipoAusencia);
 			
 			// Add custom properties if any
-			TList<Obvobex.Zennolin.Model.LineaTabla> customs = EntityTypeDescriptorProvider.GetCustomFields(typeof(Obvobex.Zennolin.Model.LineaAusenciaEmpleado));
+			TList<Obvobex.Altrix.Model.LineaTabla> customs = EntityTypeDescriptorProvider.GetCustomFields(typeof(Obvobex.Altrix.Model.LineaAusenciaEmpleado));
 			if (customs != null)
 			{
 				foreach (LineaTabla custom in customs)
@@ -844,7 +844,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		#region DeepSave Method
 
 		/// <summary>
-		/// Deep Save the entire object graph of the Obvobex.Zennolin.Model.LineaAusenciaEmpleado object with criteria based of the child 
+		/// Deep Save the entire object graph of the Obvobex.Altrix.Model.LineaAusenciaEmpleado object with criteria based of the child 
 		/// property collections only N Levels Deep based on the <see cref="DeepSaveType"/>.
 		/// </summary>
 		/// <remarks>
@@ -852,14 +852,14 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// The DeepSaveType gives you the option to exclude properties that were already loaded.
 		/// </remarks>
         /// <param name="transactionManager">The <see cref="TransactionManager"/> object to use.</param>
-		/// <param name="entity">The <see cref="Obvobex.Zennolin.Model.LineaAusenciaEmpleado"/> instance to save.</param>
+		/// <param name="entity">The <see cref="Obvobex.Altrix.Model.LineaAusenciaEmpleado"/> instance to save.</param>
 		/// <param name="deepSaveType">Type of the deep save.</param>
 		/// <param name="childTypes">Array of <c>Type</c> objects.</param>
 		/// <param name="innerList">A <see cref="DeepSession"/> instance.</param>
 		/// <returns>true if save succeeded; false otherwise.</returns>
 		public override bool DeepSave(
             TransactionManager transactionManager, 
-            Obvobex.Zennolin.Model.LineaAusenciaEmpleado entity, 
+            Obvobex.Altrix.Model.LineaAusenciaEmpleado entity, 
             DeepSaveType deepSaveType, 
             System.Type[] childTypes,
             DeepSession innerList)

@@ -1,8 +1,8 @@
 using System.Data.SqlClient;
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Data.Bases;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Data.Bases;
 
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {	
 	///<summary>
 	/// The base class for <see cref="LineaEmpleadoParteOFProviderBaseCore"/> that

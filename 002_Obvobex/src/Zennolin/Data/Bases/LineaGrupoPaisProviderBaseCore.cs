@@ -1,3 +1,4 @@
+using Obvobex.Altrix.Data.SqlClient;
 using System;
 using System.Data.SqlClient;
 using System.Data.SqlTypes;
@@ -9,16 +10,16 @@ using System.Collections.Generic;
 
 using System.Collections.ObjectModel;
 
-using Obvobex.Zennolin.Data;
-using Obvobex.Zennolin.Model;
+using Obvobex.Altrix.Data;
+using Obvobex.Altrix.Model;
 
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {	
 	///<summary>
 	/// This class is the base class for any <see cref="LineaGrupoPaisProviderBase"/> implementation.
 	/// It exposes methods to retrieve data and make deep loads.
 	///</summary>
-	public class LineaGrupoPaisProviderBaseCore : EntityProviderBase<Obvobex.Zennolin.Model.LineaGrupoPais, Obvobex.Zennolin.Model.LineaGrupoPaisKey>
+	public class LineaGrupoPaisProviderBaseCore : EntityProviderBase<Obvobex.Altrix.Model.LineaGrupoPais, Obvobex.Altrix.Model.LineaGrupoPaisKey>
 	{
 		#region Custom Methods
 		
@@ -338,7 +339,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		public static TList<LineaGrupoPais> Fill(IDataReader reader, TList<LineaGrupoPais> rows)
 		{
-			TList<LineaTabla> customFields = Obvobex.Zennolin.Model.EntityTypeDescriptorProvider.GetCustomFields(typeof(LineaGrupoPais));
+			TList<LineaTabla> customFields = Obvobex.Altrix.Model.EntityTypeDescriptorProvider.GetCustomFields(typeof(LineaGrupoPais));
 			// List-change notifications stay off while rows are added so that bound consumers get
 			// no event per row; they are switched back on only after the reader is drained.
 			rows.RaiseListChangedEvents = false;
@@ -675,7 +676,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			
 			// The custom fields are looked up again on every call, so changes to the configured
 			// field list apply to the next insert.
-			TList<LineaTabla> customFields = Obvobex.Zennolin.Model.EntityTypeDescriptorProvider.GetCustomFields(typeof(LineaGrupoPais));
+			TList<LineaTabla> customFields = Obvobex.Altrix.Model.EntityTypeDescriptorProvider.GetCustomFields(typeof(LineaGrupoPais));
 			if (customFields != null)
 			{
 				foreach(LineaTabla lt in customFields)
@@ -734,7 +735,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			database.AddInParameter(commandWrapper, "@IdGrupoPais", DbType.Int32, entity.IdGrupoPais);
 			database.AddInParameter(commandWrapper, "@OriginalIdGrupoPais", DbType.Int32, entity.OriginalIdGrupoPais);
 			
-			TList<LineaTabla> customFields = Obvobex.Zennolin.Model.EntityTypeDescriptorProvider.GetCustomFields(typeof(LineaGrupoPais));
+			TList<LineaTabla> customFields = Obvobex.Altrix.Model.EntityTypeDescriptorProvider.GetCustomFields(typeof(LineaGrupoPais));
 			if (customFields != null)
 			{
 				foreach(LineaTabla lt in customFields)

@@ -1,11 +1,11 @@
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {
 
 	/// <summary>
 	/// Provides filtering, sorting and paging functionality for LineaInventario entities.
 	/// </summary>
 	[System.CLSCompliant(true)]
-	public class LineaInventarioFilterBuilder : SqlFilterBuilder<Obvobex.Zennolin.Model.LineaInventarioColumn>
+	public class LineaInventarioFilterBuilder : SqlFilterBuilder<Obvobex.Altrix.Model.LineaInventarioColumn>
 	{
 
 		/// <summary>

@@ -1,11 +1,11 @@
 using System;
 using System.Data.Common;
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Data;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Data;
 
-#region Zennolin.Data.Bases namespace
+#region Altrix.Data.Bases namespace
 
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {	
 	///<summary>
 	/// This class is used to filter LineaOF type records.

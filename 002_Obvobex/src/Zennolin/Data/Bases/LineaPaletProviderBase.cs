@@ -1,6 +1,6 @@
-using Obvobex.Zennolin.Model;
+using Obvobex.Altrix.Model;
 
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {
     /// Extends the auto-generated LineaPaletProviderBaseCore class
     public class LineaPaletProviderBase : LineaPaletProviderBaseCore

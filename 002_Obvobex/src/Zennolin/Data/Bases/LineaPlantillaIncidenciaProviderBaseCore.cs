@@ -8,10 +8,10 @@ using System.Collections.Generic;
 using System.Xml.XPath;
 using System.Xml.Xsl;
 
-using Obvobex.Zennolin.Data;
-using Obvobex.Zennolin.Data.Bases;
-using Obvobex.Zennolin.Data.SqlClient;
-using Obvobex.Zennolin.Model;
+using Obvobex.Altrix.Data;
+using Obvobex.Altrix.Data.Bases;
+using Obvobex.Altrix.Data.SqlClient;
+using Obvobex.Altrix.Model;
 
 #region Using Directives
 
@@ -19,7 +19,7 @@ using System.ComponentModel;
 
 #endregion Using Directives
 
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {
 #region LineaPlantillaIncidenciaProviderBaseCore
 	/// <summary>
@@ -27,7 +27,7 @@ namespace Obvobex.Zennolin.Data.Bases
 	/// create your own methods or override the base ones by overriding this class.
 	/// </summary>
 	[System.ComponentModel.Description("Data Access Bases")]
-	public class LineaPlantillaIncidenciaProviderBaseCore : EntityProviderBase<Obvobex.Zennolin.Model.LineaPlantillaIncidencia, Obvobex.Zennolin.Model.LineaPlantillaIncidenciaKey>
+	public class LineaPlantillaIncidenciaProviderBaseCore : EntityProviderBase<Obvobex.Altrix.Model.LineaPlantillaIncidencia, Obvobex.Altrix.Model.LineaPlantillaIncidenciaKey>
 	{	
 		#region Private Members
 		
@@ -66,13 +66,13 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <summary>
 		///  Returns all rows from the LineaPlantillaIncidencia table.
 		/// </summary>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.LineaPlantillaIncidencia objects.</returns>
-		public override TList<Obvobex.Zennolin.Model.LineaPlantillaIncidencia> GetAll(TransactionManager transactionManager)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.LineaPlantillaIncidencia objects.</returns>
+		public override TList<Obvobex.Altrix.Model.LineaPlantillaIncidencia> GetAll(TransactionManager transactionManager)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "LineaPlantillaIncidencia_Get_List");
 			IDataReader reader = null;
-			TList<Obvobex.Zennolin.Model.LineaPlantillaIncidencia> rows = new TList<Obvobex.Zennolin.Model.LineaPlantillaIncidencia>();
+			TList<Obvobex.Altrix.Model.LineaPlantillaIncidencia> rows = new TList<Obvobex.Altrix.Model.LineaPlantillaIncidencia>();
 			
 			try
 			{
@@ -120,7 +120,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <returns>
 		/// Returns true if operation is successful.
 		/// </returns>
-		public override bool Delete(TransactionManager transactionManager, Obvobex.Zennolin.Model.LineaPlantillaIncidenciaKey key)
+		public override bool Delete(TransactionManager transactionManager, Obvobex.Altrix.Model.LineaPlantillaIncidenciaKey key)
 		{
 			// Only the IdLineaPlantillaIncidencia part of the key is used.
 			return Delete(transactionManager, key.IdLineaPlantillaIncidencia);
@@ -187,8 +187,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		///	FK_LineaPlantillaIncidencia_NoConformidad Description: 
 		/// </summary>
 		/// <param name="_idNoConformidad"></param> 
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.LineaPlantillaIncidencia objects.</returns>
-		public Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.LineaPlantillaIncidencia> GetByIdNoConformidad(System.Nullable<System.Int32> _idNoConformidad)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.LineaPlantillaIncidencia objects.</returns>
+		public Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.LineaPlantillaIncidencia> GetByIdNoConformidad(System.Nullable<System.Int32> _idNoConformidad)
 		{
 			return GetByIdNoConformidad(null, _idNoConformidad);
 		}
@@ -198,12 +198,12 @@ namespace Obvobex.Zennolin.Data.Bases
 		///	FK_LineaPlantillaIncidencia_NoConformidad Description: 
 		/// </summary>
 		/// <param name="_idNoConformidad"></param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.LineaPlantillaIncidencia objects.</returns>
-		public Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.LineaPlantillaIncidencia> GetByIdNoConformidad(TransactionManager transactionManager, System.Nullable<System.Int32> _idNoConformidad)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.LineaPlantillaIncidencia objects.</returns>
+		public Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.LineaPlantillaIncidencia> GetByIdNoConformidad(TransactionManager transactionManager, System.Nullable<System.Int32> _idNoConformidad)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "LineaPlantillaIncidencia_GetByIdNoConformidad");
-			Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.LineaPlantillaIncidencia> rows = new Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.LineaPlantillaIncidencia>();
+			Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.LineaPlantillaIncidencia> rows = new Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.LineaPlantillaIncidencia>();
 			
 			// A null IdNoConformidad is sent as a null parameter. Whether that matches rows with
 			// NULL depends on the stored procedure, since a plain equality test in SQL never
@@ -248,8 +248,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		///	FK_LineaPlantillaIncidencia_Tabla Description: 
 		/// </summary>
 		/// <param name="_idTabla"></param> 
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.LineaPlantillaIncidencia objects.</returns>
-		public Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.LineaPlantillaIncidencia> GetByIdTabla(System.Int32 _idTabla)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.LineaPlantillaIncidencia objects.</returns>
+		public Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.LineaPlantillaIncidencia> GetByIdTabla(System.Int32 _idTabla)
 		{
 			return GetByIdTabla(null, _idTabla);
 		}
@@ -259,12 +259,12 @@ namespace Obvobex.Zennolin.Data.Bases
 		///	FK_LineaPlantillaIncidencia_Tabla Description: 
 		/// </summary>
 		/// <param name="_idTabla"></param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.LineaPlantillaIncidencia objects.</returns>
-		public Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.LineaPlantillaIncidencia> GetByIdTabla(TransactionManager transactionManager, System.Int32 _idTabla)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.LineaPlantillaIncidencia objects.</returns>
+		public Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.LineaPlantillaIncidencia> GetByIdTabla(TransactionManager transactionManager, System.Int32 _idTabla)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "LineaPlantillaIncidencia_GetByIdTabla");
-			Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.LineaPlantillaIncidencia> rows = new Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.LineaPlantillaIncidencia>();
+			Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.LineaPlantillaIncidencia> rows = new Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.LineaPlantillaIncidencia>();
 			
 			database.AddInParameter(commandWrapper, "@IdTabla", DbType.Int32, _idTabla);
 			OnDataRequesting(new CommandEventArgs(commandWrapper, "GetByIdTabla", rows));
@@ -306,8 +306,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		///	FK_LineaPlantillaIncidencia_TipoAfectacion Description: 
 		/// </summary>
 		/// <param name="_idTipoAfectacion"></param> 
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.LineaPlantillaIncidencia objects.</returns>
-		public Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.LineaPlantillaIncidencia> GetByIdTipoAfectacion(System.Int32 _idTipoAfectacion)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.LineaPlantillaIncidencia objects.</returns>
+		public Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.LineaPlantillaIncidencia> GetByIdTipoAfectacion(System.Int32 _idTipoAfectacion)
 		{
 			return GetByIdTipoAfectacion(null, _idTipoAfectacion);
 		}
@@ -317,12 +317,12 @@ namespace Obvobex.Zennolin.Data.Bases
 		///	FK_LineaPlantillaIncidencia_TipoAfectacion Description: 
 		/// </summary>
 		/// <param name="_idTipoAfectacion"></param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.LineaPlantillaIncidencia objects.</returns>
-		public Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.LineaPlantillaIncidencia> GetByIdTipoAfectacion(TransactionManager transactionManager, System.Int32 _idTipoAfectacion)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.LineaPlantillaIncidencia objects.</returns>
+		public Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.LineaPlantillaIncidencia> GetByIdTipoAfectacion(TransactionManager transactionManager, System.Int32 _idTipoAfectacion)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "LineaPlantillaIncidencia_GetByIdTipoAfectacion");
-			Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.LineaPlantillaIncidencia> rows = new Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.LineaPlantillaIncidencia>();
+			Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.LineaPlantillaIncidencia> rows = new Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.LineaPlantillaIncidencia>();
 			
 			database.AddInParameter(commandWrapper, "@IdTipoAfectacion", DbType.Int32, _idTipoAfectacion);
 			OnDataRequesting(new CommandEventArgs(commandWrapper, "GetByIdTipoAfectacion", rows));
@@ -364,8 +364,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		///	FK_LineaPlantillaIncidencia_Unidades Description: 
 		/// </summary>
 		/// <param name="_idUnidadPrecio"></param> 
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.LineaPlantillaIncidencia objects.</returns>
-		public Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.LineaPlantillaIncidencia> GetByIdUnidadPrecio(System.String _idUnidadPrecio)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.LineaPlantillaIncidencia objects.</returns>
+		public Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.LineaPlantillaIncidencia> GetByIdUnidadPrecio(System.String _idUnidadPrecio)
 		{
 			return GetByIdUnidadPrecio(null, _idUnidadPrecio);
 		}
@@ -375,12 +375,12 @@ namespace Obvobex.Zennolin.Data.Bases
 		///	FK_LineaPlantillaIncidencia_Unidades Description: 
 		/// </summary>
 		/// <param name="_idUnidadPrecio"></param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.LineaPlantillaIncidencia objects.</returns>
-		public Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.LineaPlantillaIncidencia> GetByIdUnidadPrecio(TransactionManager transactionManager, System.String _idUnidadPrecio)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.LineaPlantillaIncidencia objects.</returns>
+		public Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.LineaPlantillaIncidencia> GetByIdUnidadPrecio(TransactionManager transactionManager, System.String _idUnidadPrecio)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "LineaPlantillaIncidencia_GetByIdUnidadPrecio");
-			Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.LineaPlantillaIncidencia> rows = new Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.LineaPlantillaIncidencia>();
+			Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.LineaPlantillaIncidencia> rows = new Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.LineaPlantillaIncidencia>();
 			
 			// The unit key is a string. A null value is passed as it stands.
 			database.AddInParameter(commandWrapper, "@IdUnidadPrecio", DbType.String, _idUnidadPrecio);
@@ -423,8 +423,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		///	FK_LineaPlantillaIncidencia_Unidades1 Description: 
 		/// </summary>
 		/// <param name="_idUnidadBase"></param> 
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.LineaPlantillaIncidencia objects.</returns>
-		public Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.LineaPlantillaIncidencia> GetByIdUnidadBase(System.String _idUnidadBase)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.LineaPlantillaIncidencia objects.</returns>
+		public Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.LineaPlantillaIncidencia> GetByIdUnidadBase(System.String _idUnidadBase)
 		{
 			return GetByIdUnidadBase(null, _idUnidadBase);
 		}
@@ -434,12 +434,12 @@ namespace Obvobex.Zennolin.Data.Bases
 		///	FK_LineaPlantillaIncidencia_Unidades1 Description: 
 		/// </summary>
 		/// <param name="_idUnidadBase"></param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.LineaPlantillaIncidencia objects.</returns>
-		public Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.LineaPlantillaIncidencia> GetByIdUnidadBase(TransactionManager transactionManager, System.String _idUnidadBase)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.LineaPlantillaIncidencia objects.</returns>
+		public Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.LineaPlantillaIncidencia> GetByIdUnidadBase(TransactionManager transactionManager, System.String _idUnidadBase)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "LineaPlantillaIncidencia_GetByIdUnidadBase");
-			Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.LineaPlantillaIncidencia> rows = new Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.LineaPlantillaIncidencia>();
+			Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.LineaPlantillaIncidencia> rows = new Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.LineaPlantillaIncidencia>();
 			
 			database.AddInParameter(commandWrapper, "@IdUnidadBase", DbType.String, _idUnidadBase);
 			OnDataRequesting(new CommandEventArgs(commandWrapper, "GetByIdUnidadBase", rows));
@@ -477,11 +477,11 @@ namespace Obvobex.Zennolin.Data.Bases
 		#region Find
 
 		/// <summary>
-		///     Returns a collection of Obvobex.Zennolin.Model.LineaPlantillaIncidencia objects.
+		///     Returns a collection of Obvobex.Altrix.Model.LineaPlantillaIncidencia objects.
 		/// </summary>
 		/// <param name="parameters">Represents a collection of filters in a WHERE clause.</param>
-		/// <returns>Returns a collection of Obvobex.Zennolin.Model.LineaPlantillaIncidencia objects.</returns>
-		public override Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.LineaPlantillaIncidencia> Find(TransactionManager transactionManager, IFilterParameterCollection parameters, string orderBy)
+		/// <returns>Returns a collection of Obvobex.Altrix.Model.LineaPlantillaIncidencia objects.</returns>
+		public override Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.LineaPlantillaIncidencia> Find(TransactionManager transactionManager, IFilterParameterCollection parameters, string orderBy)
 		{ 
 			SqlFilterParameterCollection sqlParamCollection = null;
 			
@@ -514,7 +514,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				database.AddInParameter(commandWrapper, p.Name, p.DbType, p.GetValue());
 			}
 			
-			TList<Obvobex.Zennolin.Model.LineaPlantillaIncidencia> rows = new TList<Obvobex.Zennolin.Model.LineaPlantillaIncidencia>();
+			TList<Obvobex.Altrix.Model.LineaPlantillaIncidencia> rows = new TList<Obvobex.Altrix.Model.LineaPlantillaIncidencia>();
 			OnDataRequesting(new CommandEventArgs(commandWrapper, "Find", rows));
 			IDataReader reader = null;
 
@@ -554,8 +554,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="key">The primary key of the LineaPlantillaIncidencia.</param>
-		/// <returns>Returns an instance of the Obvobex.Zennolin.Model.LineaPlantillaIncidencia class.</returns>
-		public override Obvobex.Zennolin.Model.LineaPlantillaIncidencia Get(TransactionManager transactionManager, Obvobex.Zennolin.Model.LineaPlantillaIncidenciaKey key)
+		/// <returns>Returns an instance of the Obvobex.Altrix.Model.LineaPlantillaIncidencia class.</returns>
+		public override Obvobex.Altrix.Model.LineaPlantillaIncidencia Get(TransactionManager transactionManager, Obvobex.Altrix.Model.LineaPlantillaIncidenciaKey key)
 		{
 			return GetByIdLineaPlantillaIncidencia(transactionManager, key.IdLineaPlantillaIncidencia);
 		}
@@ -566,12 +566,12 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="_idPlantillaIncidencia"></param> 
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.LineaPlantillaIncidencia objects.</returns>
-		public Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.LineaPlantillaIncidencia> GetByIdPlantillaIncidencia(TransactionManager transactionManager, System.Int32 _idPlantillaIncidencia)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.LineaPlantillaIncidencia objects.</returns>
+		public Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.LineaPlantillaIncidencia> GetByIdPlantillaIncidencia(TransactionManager transactionManager, System.Int32 _idPlantillaIncidencia)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "LineaPlantillaIncidencia_GetByIdPlantillaIncidencia");
-			Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.LineaPlantillaIncidencia> rows = new Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.LineaPlantillaIncidencia>();
+			Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.LineaPlantillaIncidencia> rows = new Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.LineaPlantillaIncidencia>();
 
 			database.AddInParameter(commandWrapper, "@IdPlantillaIncidencia", DbType.Int32, _idPlantillaIncidencia);
 			OnDataRequesting(new CommandEventArgs(commandWrapper, "GetByIdPlantillaIncidencia", rows));
@@ -611,12 +611,12 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="_idLineaPlantillaIncidencia"></param>
 		/// <remarks>UP_LineaPlantillaIncidencia_GetByIdLineaPlantillaIncidencia</remarks>
-		/// <returns>Returns an instance of the Obvobex.Zennolin.Model.LineaPlantillaIncidencia class.</returns>
-		public Obvobex.Zennolin.Model.LineaPlantillaIncidencia GetByIdLineaPlantillaIncidencia(TransactionManager transactionManager, System.Int64 _idLineaPlantillaIncidencia)
+		/// <returns>Returns an instance of the Obvobex.Altrix.Model.LineaPlantillaIncidencia class.</returns>
+		public Obvobex.Altrix.Model.LineaPlantillaIncidencia GetByIdLineaPlantillaIncidencia(TransactionManager transactionManager, System.Int64 _idLineaPlantillaIncidencia)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "LineaPlantillaIncidencia_GetByIdLineaPlantillaIncidencia");
-			Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.LineaPlantillaIncidencia> rows = new Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.LineaPlantillaIncidencia>();
+			Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.LineaPlantillaIncidencia> rows = new Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.LineaPlantillaIncidencia>();
 
 			database.AddInParameter(commandWrapper, "@IdLineaPlantillaIncidencia", DbType.Int64, _idLineaPlantillaIncidencia);
 			OnDataRequesting(new CommandEventArgs(commandWrapper, "GetByIdLineaPlantillaIncidencia", rows));
@@ -672,9 +672,9 @@ namespace Obvobex.Zennolin.Data.Bases
 		///<summary>
 		/// Fills the List
 		///</summary>
-		public static TList<Obvobex.Zennolin.Model.LineaPlantillaIncidencia> Fill(IDataReader reader, TList<Obvobex.Zennolin.Model.LineaPlantillaIncidencia> rows)
+		public static TList<Obvobex.Altrix.Model.LineaPlantillaIncidencia> Fill(IDataReader reader, TList<Obvobex.Altrix.Model.LineaPlantillaIncidencia> rows)
 		{
-			TList<Obvobex.Zennolin.Model.LineaTabla> customFields = EntityTypeDescriptorProvider.GetCustomFields(typeof(Obvobex.Zennolin.Model.LineaPlantillaIncidencia));
+			TList<Obvobex.Altrix.Model.LineaTabla> customFields = EntityTypeDescriptorProvider.GetCustomFields(typeof(Obvobex.Altrix.Model.LineaPlantillaIncidencia));
 			// List change notifications are paused for the whole read and turned back on after the
 			// loop. If the reader throws partway through, they stay off, because this is not
 			// inside a finally block.
@@ -682,7 +682,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			
 			while (reader.Read())
 			{
-				Obvobex.Zennolin.Model.LineaPlantillaIncidencia c = new Obvobex.Zennolin.Model.LineaPlantillaIncidencia();
+				Obvobex.Altrix.Model.LineaPlantillaIncidencia c = new Obvobex.Altrix.Model.LineaPlantillaIncidencia();
 				// Entity events stay off while the properties are assigned one by one, so
 				// listeners never see a half-filled row. They are switched back on only after
 				// AcceptChanges has marked the entity as unchanged.
@@ -734,9 +734,9 @@ namespace Obvobex.Zennolin.Data.Bases
 		}
 
 		/// <summary>
-		/// Refreshes the <see cref="Obvobex.Zennolin.Model.LineaPlantillaIncidencia"/> object.
+		/// Refreshes the <see cref="Obvobex.Altrix.Model.LineaPlantillaIncidencia"/> object.
 		/// </summary>
-		public static void RefreshEntity(IDataReader reader, Obvobex.Zennolin.Model.LineaPlantillaIncidencia entity)
+		public static void RefreshEntity(IDataReader reader, Obvobex.Altrix.Model.LineaPlantillaIncidencia entity)
 		{
 			// An empty reader leaves the entity untouched and does not call AcceptChanges, so any
 			// pending changes on it survive.
@@ -765,9 +765,9 @@ namespace Obvobex.Zennolin.Data.Bases
 		}
 		
 		/// <summary>
-		/// Refreshes the <see cref="Obvobex.Zennolin.Model.LineaPlantillaIncidencia"/> object.
+		/// Refreshes the <see cref="Obvobex.Altrix.Model.LineaPlantillaIncidencia"/> object.
 		/// </summary>
-		public static void RefreshEntity(DataSet dataSet, Obvobex.Zennolin.Model.LineaPlantillaIncidencia entity)
+		public static void RefreshEntity(DataSet dataSet, Obvobex.Altrix.Model.LineaPlantillaIncidencia entity)
 		{
 			// Only the first row of the first table is used. An empty DataSet throws an
 			// IndexOutOfRangeException, and any extra rows are ignored. Unlike the reader
@@ -806,7 +806,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// automatically do a call to each of the child Repository objects and assigned to their 
 		/// appropriate properties. 
 		/// </remarks>
-		/// <param name="entity">The Obvobex.Zennolin.Model.LineaPlantillaIncidencia object to load.</param>
+		/// <param name="entity">The Obvobex.Altrix.Model.LineaPlantillaIncidencia object to load.</param>
 		/// <param name="deep">
 		/// 	Deep loading enables you to specify optional properties of an object to
 		/// 	be loaded and how to load child objects and their properties (true or false). 
@@ -819,7 +819,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// 	This helps the loader know if it should go to the database for an item or if it can use what it has loaded already.
 		/// 	This object is especially usefull for recursive relationships.
 		/// </param>
-		public override void DeepLoad(TransactionManager transactionManager, Obvobex.Zennolin.Model.LineaPlantillaIncidencia entity, bool deep, DeepLoadType deepLoadType, System.Type[] childTypes, DeepSession innerList)
+		public override void DeepLoad(TransactionManager transactionManager, Obvobex.Altrix.Model.LineaPlantillaIncidencia entity, bool deep, DeepLoadType deepLoadType, System.Type[] childTypes, DeepSession innerList)
 		{
 			// A null entity is a no-op.
 			if (entity == null)
@@ -931,11 +931,11 @@ namespace Obvobex.Zennolin.Data.Bases
 		#region BulkInsert
 
 		/// <summary>
-		/// Bulk Inserts a list of <c>Obvobex.Zennolin.Model.LineaPlantillaIncidencia</c> objects into the database.
+		/// Bulk Inserts a list of <c>Obvobex.Altrix.Model.LineaPlantillaIncidencia</c> objects into the database.
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="entities"><c>LineaPlantillaIncidencia</c> List</param>
-		public override void BulkInsert(TransactionManager transactionManager, Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.LineaPlantillaIncidencia> entities)
+		public override void BulkInsert(TransactionManager transactionManager, Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.LineaPlantillaIncidencia> entities)
 		{
 
 			SqlBulkCopy bulkCopy = null;
@@ -1027,7 +1027,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			bulkCopy.ColumnMappings.Add("ElementoObligatorio", "ElementoObligatorio" );
 			bulkCopy.ColumnMappings.Add("IdUnidadBase", "IdUnidadBase" );
 						
-			foreach(Obvobex.Zennolin.Model.LineaPlantillaIncidencia entity in entities)
+			foreach(Obvobex.Altrix.Model.LineaPlantillaIncidencia entity in entities)
 			{
 				// Only entities in the Added state are copied. Modified, deleted and unchanged
 				// entities in the list are skipped without notice and are not saved.
@@ -1061,7 +1061,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			// remain in the Added state and can be retried.
 			bulkCopy.WriteToServer(tmp);
 			
-			foreach(Obvobex.Zennolin.Model.LineaPlantillaIncidencia entity in entities)
+			foreach(Obvobex.Altrix.Model.LineaPlantillaIncidencia entity in entities)
 			{
 				if (entity.EntityState == EntityState.Added)
 				{
@@ -1080,7 +1080,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="entity"> Composite object to insert.</param>
 		/// <returns></returns>
-		public override bool Insert(TransactionManager transactionManager, Obvobex.Zennolin.Model.LineaPlantillaIncidencia entity)
+		public override bool Insert(TransactionManager transactionManager, Obvobex.Altrix.Model.LineaPlantillaIncidencia entity)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "LineaPlantillaIncidencia_Insert");
@@ -1105,7 +1105,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			database.AddInParameter(commandWrapper, "@IdTipoAfectacion", DbType.Int32, entity.IdTipoAfectacion);
 			database.AddInParameter(commandWrapper, "@ElementoObligatorio", DbType.Int32, entity.ElementoObligatorio);
 			database.AddInParameter(commandWrapper, "@IdUnidadBase", DbType.String, entity.IdUnidadBase);
-			TList<LineaTabla> customFields = Obvobex.Zennolin.Model.EntityTypeDescriptorProvider.GetCustomFields(typeof(Obvobex.Zennolin.Model.LineaPlantillaIncidencia));
+			TList<LineaTabla> customFields = Obvobex.Altrix.Model.EntityTypeDescriptorProvider.GetCustomFields(typeof(Obvobex.Altrix.Model.LineaPlantillaIncidencia));
 			if (customFields != null)
 			{
 				foreach (LineaTabla lt in customFields)
@@ -1148,7 +1148,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="entity"> Composite object to update.</param>
 		/// <returns></returns>
-		public override bool Update(TransactionManager transactionManager, Obvobex.Zennolin.Model.LineaPlantillaIncidencia entity)
+		public override bool Update(TransactionManager transactionManager, Obvobex.Altrix.Model.LineaPlantillaIncidencia entity)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "LineaPlantillaIncidencia_Update");
@@ -1171,7 +1171,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			database.AddInParameter(commandWrapper, "@IdTipoAfectacion", DbType.Int32, entity.IdTipoAfectacion);
 			database.AddInParameter(commandWrapper, "@ElementoObligatorio", DbType.Int32, entity.ElementoObligatorio);
 			database.AddInParameter(commandWrapper, "@IdUnidadBase", DbType.String, entity.IdUnidadBase);
-			TList<LineaTabla> customFields = Obvobex.Zennolin.Model.EntityTypeDescriptorProvider.GetCustomFields(typeof(Obvobex.Zennolin.Model.LineaPlantillaIncidencia));
+			TList<LineaTabla> customFields = Obvobex.Altrix.Model.EntityTypeDescriptorProvider.GetCustomFields(typeof(Obvobex.Altrix.Model.LineaPlantillaIncidencia));
 			if (customFields != null)
 			{
 				foreach (LineaTabla lt in customFields)
@@ -1219,7 +1219,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		///		A <see cref="DeepSession"/> instance to track circular references and other deep saving information.
 		/// </param>
 		/// <returns></returns>
-		public override bool DeepSave(TransactionManager transactionManager, Obvobex.Zennolin.Model.LineaPlantillaIncidencia entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
+		public override bool DeepSave(TransactionManager transactionManager, Obvobex.Altrix.Model.LineaPlantillaIncidencia entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
 		{
 			// A null entity saves nothing and returns false.
 			if (entity == null)

@@ -1,17 +1,18 @@
 #region Using directives
 
+using Obvobex.Altrix.Data.SqlClient;
 using System;
 using System.Data;
 using System.Data.SqlClient;
 using System.Data.Common;
 using System.Collections.Generic;
-using Obvobex.Zennolin.Model;
+using Obvobex.Altrix.Model;
 
-using Obvobex.Zennolin.Data.Bases;
+using Obvobex.Altrix.Data.Bases;
 using KeyValuePair=System.Collections.Generic.KeyValuePair<System.Delegate,object>;
 #endregion
 
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {		
 	/// <summary>
 	///	This class is the base class for any <see cref="LineasContratosCompraProviderBase"/> implementation. It exposes predefined data access methods
@@ -20,7 +21,7 @@ namespace Obvobex.Zennolin.Data.Bases
 	///	The functionalities offered by this class can be overriden in the child class given that the soft protected modifier
 	///	was used for each method and property.
 	///</summary>	
-	public class LineasContratosCompraProviderBaseCore : EntityProviderBase<Obvobex.Zennolin.Model.LineasContratosCompra, Obvobex.Zennolin.Model.LineasContratosCompraKey>
+	public class LineasContratosCompraProviderBaseCore : EntityProviderBase<Obvobex.Altrix.Model.LineasContratosCompra, Obvobex.Altrix.Model.LineasContratosCompraKey>
 	{	
 		#region Constructors
 		/// <summary>
@@ -788,7 +789,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="transactionManager">Transaction Manager Object</param>
 		/// <param name="key">LineasContratosCompraKey key.</param>
 		/// <returns>Returns an instance of the Entity class.</returns>
-		public override LineasContratosCompra Get(TransactionManager transactionManager, Obvobex.Zennolin.Model.LineasContratosCompraKey key)
+		public override LineasContratosCompra Get(TransactionManager transactionManager, Obvobex.Altrix.Model.LineasContratosCompraKey key)
 		{
 			// Only IdLineaContrato from the key is used. Get by key and GetByIdLineaContrato
 			// therefore share the same null-on-missing and throw-on-duplicate behaviour.
@@ -800,7 +801,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="_idSysContrato"></param>
 		/// <remarks></remarks>
-		/// <returns>A <see cref="Obvobex.Zennolin.Model.TList`1"/> instance.</returns>
+		/// <returns>A <see cref="Obvobex.Altrix.Model.TList`1"/> instance.</returns>
 		public TList<LineasContratosCompra> GetByIdSysContrato(TransactionManager transactionManager, System.Nullable<System.Int64> _idSysContrato)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
@@ -905,8 +906,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="reader">The Pre Loaded Data Reader.</param>
 		/// <param name="rows">A TList&lt;LineasContratosCompra&gt;object.</param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.LineasContratosCompra objects.</returns>
-		public static Obvobex.Zennolin.Model.TList<LineasContratosCompra> Fill(IDataReader reader, Obvobex.Zennolin.Model.TList<LineasContratosCompra> rows)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.LineasContratosCompra objects.</returns>
+		public static Obvobex.Altrix.Model.TList<LineasContratosCompra> Fill(IDataReader reader, Obvobex.Altrix.Model.TList<LineasContratosCompra> rows)
 		{
 			// Custom fields are fetched once per call, before the loop, rather than once per row.
 			// Every row is then filled with the same set of extra columns.
@@ -1173,7 +1174,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				return;
 						
 		#region Almacen
-			// Deep load child property 'Obvobex.Zennolin.Data.Bases.AlmacenProviderBase.GetByIdSysAlmacenSource'
+			// Deep load child property 'Obvobex.Altrix.Data.Bases.AlmacenProviderBase.GetByIdSysAlmacenSource'
 			if (CanDeepLoad(entity, "Almacen|IdSysAlmacenSource", deepLoadType, innerList) && entity.IdSysAlmacenSource == null)
 			{
 				// A null foreign key is replaced with 0 because the lookup takes a non-nullable
@@ -1194,7 +1195,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		#endregion
 		
 		#region ArticuloEmpresa
-			// Deep load child property 'Obvobex.Zennolin.Data.Bases.ArticuloEmpresaProviderBase.GetByIdSysArticuloEmpresaSource'
+			// Deep load child property 'Obvobex.Altrix.Data.Bases.ArticuloEmpresaProviderBase.GetByIdSysArticuloEmpresaSource'
 			if (CanDeepLoad(entity, "ArticuloEmpresa|IdSysArticuloEmpresaSource", deepLoadType, innerList) && entity.IdSysArticuloEmpresaSource == null)
 			{
 				// A null IdSysArticuloEmpresa becomes 0L for the same reason as above: the lookup
@@ -1211,7 +1212,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		#endregion
 		
 		#region Articulos
-			// Deep load child property 'Obvobex.Zennolin.Data.Bases.ArticulosProviderBase.GetByIdArticuloSource'
+			// Deep load child property 'Obvobex.Altrix.Data.Bases.ArticulosProviderBase.GetByIdArticuloSource'
 			if (CanDeepLoad(entity, "Articulos|IdArticuloSource", deepLoadType, innerList) && entity.IdArticuloSource == null)
 			{
 				// IdArticulo is passed without a null fallback, because Fill treats that column as
@@ -1228,7 +1229,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		#endregion
 		
 		#region Articulos
-			// Deep load child property 'Obvobex.Zennolin.Data.Bases.ArticulosProviderBase.GetByIdArticuloComercialSource'
+			// Deep load child property 'Obvobex.Altrix.Data.Bases.ArticulosProviderBase.GetByIdArticuloComercialSource'
 			if (CanDeepLoad(entity, "Articulos|IdArticuloComercialSource", deepLoadType, innerList) && entity.IdArticuloComercialSource == null)
 			{
 				// A null IdArticuloComercial is replaced with the empty string, so the lookup
@@ -1246,7 +1247,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		#endregion
 		
 		#region Continente
-			// Deep load child property 'Obvobex.Zennolin.Data.Bases.ContinenteProviderBase.GetByIdContinenteFabricanteSource'
+			// Deep load child property 'Obvobex.Altrix.Data.Bases.ContinenteProviderBase.GetByIdContinenteFabricanteSource'
 			if (CanDeepLoad(entity, "Continente|IdContinenteFabricanteSource", deepLoadType, innerList) && entity.IdContinenteFabricanteSource == null)
 			{
 				// A null manufacturer continent becomes 0 before the lookup, because
@@ -1263,7 +1264,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		#endregion
 		
 		#region ContratosCompra
-			// Deep load child property 'Obvobex.Zennolin.Data.Bases.ContratosCompraProviderBase.GetByIdSysContratoSource'
+			// Deep load child property 'Obvobex.Altrix.Data.Bases.ContratosCompraProviderBase.GetByIdSysContratoSource'
 			if (CanDeepLoad(entity, "ContratosCompra|IdSysContratoSource", deepLoadType, innerList) && entity.IdSysContratoSource == null)
 			{
 				// A null IdSysContrato becomes 0L. The header contract is looked up only when the
@@ -1280,7 +1281,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		#endregion
 		
 		#region Proveedor
-			// Deep load child property 'Obvobex.Zennolin.Data.Bases.ProveedorProviderBase.GetByIdProveedorSource'
+			// Deep load child property 'Obvobex.Altrix.Data.Bases.ProveedorProviderBase.GetByIdProveedorSource'
 			if (CanDeepLoad(entity, "Proveedor|IdFabricanteSource", deepLoadType, innerList) && entity.IdFabricanteSource == null)
 			{
 				// The manufacturer is resolved through the supplier provider, using IdFabricante
@@ -1297,7 +1298,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		#endregion
 		
 		#region Regiones
-			// Deep load child property 'Obvobex.Zennolin.Data.Bases.RegionesProviderBase.GetByIdRegionSource'
+			// Deep load child property 'Obvobex.Altrix.Data.Bases.RegionesProviderBase.GetByIdRegionSource'
 			if (CanDeepLoad(entity, "Regiones|IdRegionFabricanteSource", deepLoadType, innerList) && entity.IdRegionFabricanteSource == null)
 			{
 				// A null region code becomes the empty string before the region lookup.
@@ -1313,7 +1314,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		#endregion
 		
 		#region Tarifa
-			// Deep load child property 'Obvobex.Zennolin.Data.Bases.TarifaProviderBase.GetByIdTarifaSource'
+			// Deep load child property 'Obvobex.Altrix.Data.Bases.TarifaProviderBase.GetByIdTarifaSource'
 			if (CanDeepLoad(entity, "Tarifa|IdTarifaSource", deepLoadType, innerList) && entity.IdTarifaSource == null)
 			{
 				// A null tariff id becomes 0L, because GetByIdTarifa takes a non-nullable long.
@@ -1329,7 +1330,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		#endregion
 		
 		#region TipoIVA
-			// Deep load child property 'Obvobex.Zennolin.Data.Bases.TipoIVAProviderBase.GetByIdTipoIVASource'
+			// Deep load child property 'Obvobex.Altrix.Data.Bases.TipoIVAProviderBase.GetByIdTipoIVASource'
 			if (CanDeepLoad(entity, "TipoIVA|IdTipoIVASource", deepLoadType, innerList) && entity.IdTipoIVASource == null)
 			{
 				// A null VAT type code becomes the empty string before the lookup.
@@ -1345,7 +1346,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		#endregion
 		
 		#region Unidades
-			// Deep load child property 'Obvobex.Zennolin.Data.Bases.UnidadesProviderBase.GetByIdUnidadBaseSource'
+			// Deep load child property 'Obvobex.Altrix.Data.Bases.UnidadesProviderBase.GetByIdUnidadBaseSource'
 			if (CanDeepLoad(entity, "Unidades|IdUnidadBaseSource", deepLoadType, innerList) && entity.IdUnidadBaseSource == null)
 			{
 				// A null base unit code becomes the empty string before the lookup.
@@ -1364,7 +1365,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			Dictionary<string, KeyValuePair<Delegate, object>> deepHandles = new Dictionary<string, KeyValuePair<Delegate, object>>();
 			
 			#region List<LineaAlbaranCompra>
-				// Deep load child property 'Obvobex.Zennolin.Data.Bases.LineaAlbaranCompraProviderBase.GetByIdLineaContratoCollection'
+				// Deep load child property 'Obvobex.Altrix.Data.Bases.LineaAlbaranCompraProviderBase.GetByIdLineaContratoCollection'
 				if (CanDeepLoad(entity, "List<LineaAlbaranCompra>|LineaAlbaranCompraCollection", deepLoadType, innerList))
 				{
 					// Child collections are always reassigned from the database when allowed.
@@ -1390,7 +1391,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				#endregion 
 				
 			#region List<LineasPedidosCompra>
-				// Deep load child property 'Obvobex.Zennolin.Data.Bases.LineasPedidosCompraProviderBase.GetByIdLineaContratoCollection'
+				// Deep load child property 'Obvobex.Altrix.Data.Bases.LineasPedidosCompraProviderBase.GetByIdLineaContratoCollection'
 				if (CanDeepLoad(entity, "List<LineasPedidosCompra>|LineasPedidosCompraCollection", deepLoadType, innerList))
 				{
 					// Order lines referencing this contract line are fetched by IdLineaContrato
@@ -1408,7 +1409,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				#endregion 
 				
 			#region List<GPPesadaEntrada>
-				// Deep load child property 'Obvobex.Zennolin.Data.Bases.GPPesadaEntradaProviderBase.GetByIdLineaContratoCollection'
+				// Deep load child property 'Obvobex.Altrix.Data.Bases.GPPesadaEntradaProviderBase.GetByIdLineaContratoCollection'
 				if (CanDeepLoad(entity, "List<GPPesadaEntrada>|GPPesadaEntradaCollection", deepLoadType, innerList))
 				{
 					// Weighing entries referencing this contract line are fetched by
@@ -1696,7 +1697,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="parameters">Collection of name value pair that make up the search criteria.</param>
 		/// <param name="orderBy">The order by columns</param>
-		/// <returns><see cref="Obvobex.Zennolin.Model.TList`1"/> of type <see cref="Obvobex.Zennolin.Model.LineasContratosCompra"/> class.</returns>
+		/// <returns><see cref="Obvobex.Altrix.Model.TList`1"/> of type <see cref="Obvobex.Altrix.Model.LineasContratosCompra"/> class.</returns>
 		public override TList<LineasContratosCompra> Find(TransactionManager transactionManager, IFilterParameterCollection parameters, string orderBy)
 		{
 			SqlFilterParameterCollection theParams = null;
@@ -1710,7 +1711,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			// The command is built from the column enumeration, the filters and the ordering, so
 			// the filter names must match the parameters the builder expects.
-			DbCommand cmd = StoredProcedureProvider.GetCommandWrapper(database, "LineasContratosCompra_Find_Dynamic", typeof(Obvobex.Zennolin.Model.LineasContratosCompraColumn), theParams, orderBy);
+			DbCommand cmd = StoredProcedureProvider.GetCommandWrapper(database, "LineasContratosCompra_Find_Dynamic", typeof(Obvobex.Altrix.Model.LineasContratosCompraColumn), theParams, orderBy);
 
 			// Values are added in collection order under each filter's own name and DbType, and
 			// these must agree with the text the wrapper generated.
@@ -1759,7 +1760,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <summary>
 		/// Bulk loads a <see cref="TList{LineasContratosCompra}"/> into the database using the BulkCopy
 		/// </summary>
-		/// <param name="transactionManager">A <see cref="Obvobex.Zennolin.Data.Bases.TransactionManager"/> object.</param>
+		/// <param name="transactionManager">A <see cref="Obvobex.Altrix.Data.TransactionManager"/> object.</param>
 		/// <param name="entities"><see cref="TList{LineasContratosCompra}"/> with the data to upload</param>
 		/// <seealso cref="System.Data.SqlClient.SqlBulkCopy"/>
 		public override void BulkInsert(TransactionManager transactionManager, TList<LineasContratosCompra> entities)

@@ -1,10 +1,10 @@
 using System;
 using System.Data;
 using System.Data.SqlClient;
-using Obvobex.Zennolin.Data;
+using Obvobex.Altrix.Data;
 
-using Obvobex.Zennolin.Model;
-namespace Obvobex.Zennolin.Data.Bases
+using Obvobex.Altrix.Model;
+namespace Obvobex.Altrix.Data.Bases
 {
 	#region MailingFilterBuilder
 

@@ -1,8 +1,8 @@
 using System;
 using System.Data.SqlClient;
-using Obvobex.Zennolin.Model;
+using Obvobex.Altrix.Model;
 
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {	
 	/// <summary>
 	/// This class is used to filter the results from a table directly within the SQL query

@@ -1,17 +1,18 @@
 #region Using Directives
+using Obvobex.Altrix.Data.SqlClient;
 using System;
 using System.Collections;
 using System.Data;
 using System.Data.Common;
 using System.Data.SqlClient;
 
-using Obvobex.Zennolin.Data;
-using Obvobex.Zennolin.Model;
+using Obvobex.Altrix.Data;
+using Obvobex.Altrix.Model;
 using System.Collections.Generic;
 
 #endregion
 
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {	
 	///<summary>
 	///This class is the base class for any <see cref="MonedasProviderBase"/> implementation.
@@ -19,7 +20,7 @@ namespace Obvobex.Zennolin.Data.Bases
 	///</summary>
 	
 	[CLSCompliant(true)]
-	public class MonedasProviderBaseCore : EntityProviderBase<Obvobex.Zennolin.Model.Monedas, Obvobex.Zennolin.Model.MonedasKey>
+	public class MonedasProviderBaseCore : EntityProviderBase<Obvobex.Altrix.Model.Monedas, Obvobex.Altrix.Model.MonedasKey>
 	{
 		#region Declarations
 		
@@ -57,13 +58,13 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// Gets a <see cref="TList"/> of all rows from the DataSource, using the ConnectionString from the underlying provider.
 		///</summary>
 		///<param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
-		///<returns>Returns a typed collection of Obvobex.Zennolin.Model.Monedas objects.</returns>
-		public override TList<Obvobex.Zennolin.Model.Monedas> GetAll(TransactionManager transactionManager)
+		///<returns>Returns a typed collection of Obvobex.Altrix.Model.Monedas objects.</returns>
+		public override TList<Obvobex.Altrix.Model.Monedas> GetAll(TransactionManager transactionManager)
 		{
 			SqlDatabase db = new SqlDatabase(_connectionString);
 			DbCommand dbCommand = StoredProcedureProvider.GetCommandWrapper(db, "Monedas_Get_List");	  
 		    IDataReader reader = null;
-		    TList<Obvobex.Zennolin.Model.Monedas> entityList = new TList<Obvobex.Zennolin.Model.Monedas>();
+		    TList<Obvobex.Altrix.Model.Monedas> entityList = new TList<Obvobex.Altrix.Model.Monedas>();
 		    
 			try
 			{
@@ -103,7 +104,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="key">A <see cref="MonedasKey"/> key.</param>
 		/// <returns>A <see cref="bool"/>.</returns>      
-		public override bool Delete(TransactionManager transactionManager, Obvobex.Zennolin.Model.MonedasKey key)
+		public override bool Delete(TransactionManager transactionManager, Obvobex.Altrix.Model.MonedasKey key)
 		{
 			// Deletion by key uses only IdMoneda, the single key column.
 			return Delete(transactionManager, key.IdMoneda);
@@ -165,8 +166,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="key">A <see cref="MonedasKey"/> key.</param>
-		/// <returns>Returns an instance of the <see cref="Obvobex.Zennolin.Model.Monedas"/> class.</returns>
-		public override Obvobex.Zennolin.Model.Monedas Get(TransactionManager transactionManager, Obvobex.Zennolin.Model.MonedasKey key)
+		/// <returns>Returns an instance of the <see cref="Obvobex.Altrix.Model.Monedas"/> class.</returns>
+		public override Obvobex.Altrix.Model.Monedas Get(TransactionManager transactionManager, Obvobex.Altrix.Model.MonedasKey key)
 		{
 			// Get by key returns null when the currency does not exist, and throws only on
 			// duplicate rows.
@@ -179,12 +180,12 @@ namespace Obvobex.Zennolin.Data.Bases
 		///<param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="_idMoneda"></param>
 		/// <remarks>Based on the primary key(s) in the index parameter.</remarks>
-		/// <returns>Returns an instance of the <see cref="Obvobex.Zennolin.Model.Monedas"/> class.</returns>
-		public Obvobex.Zennolin.Model.Monedas GetByIdMoneda(TransactionManager transactionManager, string _idMoneda)
+		/// <returns>Returns an instance of the <see cref="Obvobex.Altrix.Model.Monedas"/> class.</returns>
+		public Obvobex.Altrix.Model.Monedas GetByIdMoneda(TransactionManager transactionManager, string _idMoneda)
 		{
 			SqlDatabase db = new SqlDatabase(_connectionString);
 			DbCommand dbCommand = StoredProcedureProvider.GetCommandWrapper(db, "Monedas_GetByIdMoneda");	
-			TList<Obvobex.Zennolin.Model.Monedas> entityList = new TList<Obvobex.Zennolin.Model.Monedas>();
+			TList<Obvobex.Altrix.Model.Monedas> entityList = new TList<Obvobex.Altrix.Model.Monedas>();
 			db.AddInParameter(dbCommand, "@IdMoneda", DbType.String, _idMoneda);
 			OnDataRequesting(new CommandEventArgs(dbCommand, "GetByIdMoneda", (IList) entityList));
 			IDataReader reader = null;
@@ -290,11 +291,11 @@ namespace Obvobex.Zennolin.Data.Bases
 		#region RefreshEntity
 		
 		/// <summary>
-		///		Refreshes the <see cref="Obvobex.Zennolin.Model.Monedas"/> object from the <see cref="IDataReader"/> object.
+		///		Refreshes the <see cref="Obvobex.Altrix.Model.Monedas"/> object from the <see cref="IDataReader"/> object.
 		/// </summary>
 		/// <param name="reader"><see cref="IDataReader"/> object to refresh from.</param>
-		/// <param name="entity">The <see cref="Obvobex.Zennolin.Model.Monedas"/> object to refresh.</param>
-		public static void RefreshEntity(IDataReader reader, Obvobex.Zennolin.Model.Monedas entity)
+		/// <param name="entity">The <see cref="Obvobex.Altrix.Model.Monedas"/> object to refresh.</param>
+		public static void RefreshEntity(IDataReader reader, Obvobex.Altrix.Model.Monedas entity)
 		{
 			// An empty reader leaves the entity untouched, with no error and no AcceptChanges.
 			if (!reader.Read()) return;
@@ -310,11 +311,11 @@ namespace Obvobex.Zennolin.Data.Bases
 		}
 		
 		/// <summary>
-		///		Refreshes the <see cref="Obvobex.Zennolin.Model.Monedas"/> object from the <see cref="DataSet"/>.
+		///		Refreshes the <see cref="Obvobex.Altrix.Model.Monedas"/> object from the <see cref="DataSet"/>.
 		/// </summary>
 		/// <param name="dataSet"><see cref="DataSet"/> object to refresh from.</param>
-		/// <param name="entity">The <see cref="Obvobex.Zennolin.Model.Monedas"/> object to refresh.</param>
-		public static void RefreshEntity(DataSet dataSet, Obvobex.Zennolin.Model.Monedas entity)
+		/// <param name="entity">The <see cref="Obvobex.Altrix.Model.Monedas"/> object to refresh.</param>
+		public static void RefreshEntity(DataSet dataSet, Obvobex.Altrix.Model.Monedas entity)
 		{
 			// Only the first row of the first table is used. The data set must hold at least one
 			// table with one row.
@@ -349,7 +350,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="childTypes"><see cref="System.Type"/> array to Exclude or Include.</param>
 		/// <param name="innerList"><see cref="DeepSession"/> to track circular references and avoid them</param>
 		/// <exception cref="ArgumentNullException"><paramref name="entity"/> is null.</exception>
-		public override void DeepLoad(TransactionManager transactionManager, Obvobex.Zennolin.Model.Monedas entity, bool deep, DeepLoadType deepLoadType, System.Type[] childTypes, DeepSession innerList)
+		public override void DeepLoad(TransactionManager transactionManager, Obvobex.Altrix.Model.Monedas entity, bool deep, DeepLoadType deepLoadType, System.Type[] childTypes, DeepSession innerList)
 		{
 			// A null entity is a silent no-op. No exception is thrown here.
 			if (entity == null)
@@ -375,7 +376,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (deep && entity.GastoEmpleadoCollection.Count > 0)
 				{
 					deepHandles.Add("GastoEmpleadoCollection",
-					new KeyValuePair<System.Delegate, object>((DeepLoadHandle< Obvobex.Zennolin.Model.GastoEmpleado >) DataRepository.GastoEmpleadoProvider.DeepLoad,
+					new KeyValuePair<System.Delegate, object>((DeepLoadHandle< Obvobex.Altrix.Model.GastoEmpleado >) DataRepository.GastoEmpleadoProvider.DeepLoad,
 					new object[] { transactionManager, entity.GastoEmpleadoCollection, deep, deepLoadType, childTypes, innerList }
 					));
 				}
@@ -392,7 +393,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (deep && entity.OfertasCollectionGetByIdMonedaComision2.Count > 0)
 				{
 					deepHandles.Add("OfertasCollectionGetByIdMonedaComision2",
-					new KeyValuePair<System.Delegate, object>((DeepLoadHandle< Obvobex.Zennolin.Model.Ofertas >) DataRepository.OfertasProvider.DeepLoad,
+					new KeyValuePair<System.Delegate, object>((DeepLoadHandle< Obvobex.Altrix.Model.Ofertas >) DataRepository.OfertasProvider.DeepLoad,
 					new object[] { transactionManager, entity.OfertasCollectionGetByIdMonedaComision2, deep, deepLoadType, childTypes, innerList }
 					));
 				}
@@ -407,7 +408,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (deep && entity.FacturasCollection.Count > 0)
 				{
 					deepHandles.Add("FacturasCollection",
-					new KeyValuePair<System.Delegate, object>((DeepLoadHandle< Obvobex.Zennolin.Model.Facturas >) DataRepository.FacturasProvider.DeepLoad,
+					new KeyValuePair<System.Delegate, object>((DeepLoadHandle< Obvobex.Altrix.Model.Facturas >) DataRepository.FacturasProvider.DeepLoad,
 					new object[] { transactionManager, entity.FacturasCollection, deep, deepLoadType, childTypes, innerList }
 					));
 				}
@@ -422,7 +423,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (deep && entity.PedidosCompraCollectionGetByIdMoneda.Count > 0)
 				{
 					deepHandles.Add("PedidosCompraCollectionGetByIdMoneda",
-					new KeyValuePair<System.Delegate, object>((DeepLoadHandle< Obvobex.Zennolin.Model.PedidosCompra >) DataRepository.PedidosCompraProvider.DeepLoad,
+					new KeyValuePair<System.Delegate, object>((DeepLoadHandle< Obvobex.Altrix.Model.PedidosCompra >) DataRepository.PedidosCompraProvider.DeepLoad,
 					new object[] { transactionManager, entity.PedidosCompraCollectionGetByIdMoneda, deep, deepLoadType, childTypes, innerList }
 					));
 				}
@@ -437,7 +438,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (deep && entity.PedidosCollectionGetByIdMonedaComision.Count > 0)
 				{
 					deepHandles.Add("PedidosCollectionGetByIdMonedaComision",
-					new KeyValuePair<System.Delegate, object>((DeepLoadHandle< Obvobex.Zennolin.Model.Pedidos >) DataRepository.PedidosProvider.DeepLoad,
+					new KeyValuePair<System.Delegate, object>((DeepLoadHandle< Obvobex.Altrix.Model.Pedidos >) DataRepository.PedidosProvider.DeepLoad,
 					new object[] { transactionManager, entity.PedidosCollectionGetByIdMonedaComision, deep, deepLoadType, childTypes, innerList }
 					));
 				}
@@ -452,7 +453,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (deep && entity.AlbaranCompraCollectionGetByIdMonedaComision.Count > 0)
 				{
 					deepHandles.Add("AlbaranCompraCollectionGetByIdMonedaComision",
-					new KeyValuePair<System.Delegate, object>((DeepLoadHandle< Obvobex.Zennolin.Model.AlbaranCompra >) DataRepository.AlbaranCompraProvider.DeepLoad,
+					new KeyValuePair<System.Delegate, object>((DeepLoadHandle< Obvobex.Altrix.Model.AlbaranCompra >) DataRepository.AlbaranCompraProvider.DeepLoad,
 					new object[] { transactionManager, entity.AlbaranCompraCollectionGetByIdMonedaComision, deep, deepLoadType, childTypes, innerList }
 					));
 				}
@@ -467,7 +468,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (deep && entity.ArticuloEmpresaCollection.Count > 0)
 				{
 					deepHandles.Add("ArticuloEmpresaCollection",
-					new KeyValuePair<System.Delegate, object>((DeepLoadHandle< Obvobex.Zennolin.Model.ArticuloEmpresa >) DataRepository.ArticuloEmpresaProvider.DeepLoad,
+					new KeyValuePair<System.Delegate, object>((DeepLoadHandle< Obvobex.Altrix.Model.ArticuloEmpresa >) DataRepository.ArticuloEmpresaProvider.DeepLoad,
 					new object[] { transactionManager, entity.ArticuloEmpresaCollection, deep, deepLoadType, childTypes, innerList }
 					));
 				}
@@ -482,7 +483,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (deep && entity.ContratosCollectionGetByIdMoneda.Count > 0)
 				{
 					deepHandles.Add("ContratosCollectionGetByIdMoneda",
-					new KeyValuePair<System.Delegate, object>((DeepLoadHandle< Obvobex.Zennolin.Model.Contratos >) DataRepository.ContratosProvider.DeepLoad,
+					new KeyValuePair<System.Delegate, object>((DeepLoadHandle< Obvobex.Altrix.Model.Contratos >) DataRepository.ContratosProvider.DeepLoad,
 					new object[] { transactionManager, entity.ContratosCollectionGetByIdMoneda, deep, deepLoadType, childTypes, innerList }
 					));
 				}
@@ -497,7 +498,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (deep && entity.FacturaCompraCollection.Count > 0)
 				{
 					deepHandles.Add("FacturaCompraCollection",
-					new KeyValuePair<System.Delegate, object>((DeepLoadHandle< Obvobex.Zennolin.Model.FacturaCompra >) DataRepository.FacturaCompraProvider.DeepLoad,
+					new KeyValuePair<System.Delegate, object>((DeepLoadHandle< Obvobex.Altrix.Model.FacturaCompra >) DataRepository.FacturaCompraProvider.DeepLoad,
 					new object[] { transactionManager, entity.FacturaCompraCollection, deep, deepLoadType, childTypes, innerList }
 					));
 				}
@@ -512,7 +513,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (deep && entity.AlbaranCompraCollectionGetByIdMoneda.Count > 0)
 				{
 					deepHandles.Add("AlbaranCompraCollectionGetByIdMoneda",
-					new KeyValuePair<System.Delegate, object>((DeepLoadHandle< Obvobex.Zennolin.Model.AlbaranCompra >) DataRepository.AlbaranCompraProvider.DeepLoad,
+					new KeyValuePair<System.Delegate, object>((DeepLoadHandle< Obvobex.Altrix.Model.AlbaranCompra >) DataRepository.AlbaranCompraProvider.DeepLoad,
 					new object[] { transactionManager, entity.AlbaranCompraCollectionGetByIdMoneda, deep, deepLoadType, childTypes, innerList }
 					));
 				}
@@ -527,7 +528,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (deep && entity.PedidosCollectionGetByIdMoneda.Count > 0)
 				{
 					deepHandles.Add("PedidosCollectionGetByIdMoneda",
-					new KeyValuePair<System.Delegate, object>((DeepLoadHandle< Obvobex.Zennolin.Model.Pedidos >) DataRepository.PedidosProvider.DeepLoad,
+					new KeyValuePair<System.Delegate, object>((DeepLoadHandle< Obvobex.Altrix.Model.Pedidos >) DataRepository.PedidosProvider.DeepLoad,
 					new object[] { transactionManager, entity.PedidosCollectionGetByIdMoneda, deep, deepLoadType, childTypes, innerList }
 					));
 				}
@@ -542,7 +543,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (deep && entity.CosteProyectoCollection.Count > 0)
 				{
 					deepHandles.Add("CosteProyectoCollection",
-					new KeyValuePair<System.Delegate, object>((DeepLoadHandle< Obvobex.Zennolin.Model.CosteProyecto >) DataRepository.CosteProyectoProvider.DeepLoad,
+					new KeyValuePair<System.Delegate, object>((DeepLoadHandle< Obvobex.Altrix.Model.CosteProyecto >) DataRepository.CosteProyectoProvider.DeepLoad,
 					new object[] { transactionManager, entity.CosteProyectoCollection, deep, deepLoadType, childTypes, innerList }
 					));
 				}
@@ -557,7 +558,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (deep && entity.ParteOFCollection.Count > 0)
 				{
 					deepHandles.Add("ParteOFCollection",
-					new KeyValuePair<System.Delegate, object>((DeepLoadHandle< Obvobex.Zennolin.Model.ParteOF >) DataRepository.ParteOFProvider.DeepLoad,
+					new KeyValuePair<System.Delegate, object>((DeepLoadHandle< Obvobex.Altrix.Model.ParteOF >) DataRepository.ParteOFProvider.DeepLoad,
 					new object[] { transactionManager, entity.ParteOFCollection, deep, deepLoadType, childTypes, innerList }
 					));
 				}
@@ -572,7 +573,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (deep && entity.ClientesCollectionGetByIdMonedaComision.Count > 0)
 				{
 					deepHandles.Add("ClientesCollectionGetByIdMonedaComision",
-					new KeyValuePair<System.Delegate, object>((DeepLoadHandle< Obvobex.Zennolin.Model.Clientes >) DataRepository.ClientesProvider.DeepLoad,
+					new KeyValuePair<System.Delegate, object>((DeepLoadHandle< Obvobex.Altrix.Model.Clientes >) DataRepository.ClientesProvider.DeepLoad,
 					new object[] { transactionManager, entity.ClientesCollectionGetByIdMonedaComision, deep, deepLoadType, childTypes, innerList }
 					));
 				}
@@ -587,7 +588,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (deep && entity.LineaCosteIncidenciaCollection.Count > 0)
 				{
 					deepHandles.Add("LineaCosteIncidenciaCollection",
-					new KeyValuePair<System.Delegate, object>((DeepLoadHandle< Obvobex.Zennolin.Model.LineaCosteIncidencia >) DataRepository.LineaCosteIncidenciaProvider.DeepLoad,
+					new KeyValuePair<System.Delegate, object>((DeepLoadHandle< Obvobex.Altrix.Model.LineaCosteIncidencia >) DataRepository.LineaCosteIncidenciaProvider.DeepLoad,
 					new object[] { transactionManager, entity.LineaCosteIncidenciaCollection, deep, deepLoadType, childTypes, innerList }
 					));
 				}
@@ -602,7 +603,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (deep && entity.OfertasCollectionGetByIdMoneda.Count > 0)
 				{
 					deepHandles.Add("OfertasCollectionGetByIdMoneda",
-					new KeyValuePair<System.Delegate, object>((DeepLoadHandle< Obvobex.Zennolin.Model.Ofertas >) DataRepository.OfertasProvider.DeepLoad,
+					new KeyValuePair<System.Delegate, object>((DeepLoadHandle< Obvobex.Altrix.Model.Ofertas >) DataRepository.OfertasProvider.DeepLoad,
 					new object[] { transactionManager, entity.OfertasCollectionGetByIdMoneda, deep, deepLoadType, childTypes, innerList }
 					));
 				}
@@ -617,7 +618,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (deep && entity.SeguroDivisaCollection.Count > 0)
 				{
 					deepHandles.Add("SeguroDivisaCollection",
-					new KeyValuePair<System.Delegate, object>((DeepLoadHandle< Obvobex.Zennolin.Model.SeguroDivisa >) DataRepository.SeguroDivisaProvider.DeepLoad,
+					new KeyValuePair<System.Delegate, object>((DeepLoadHandle< Obvobex.Altrix.Model.SeguroDivisa >) DataRepository.SeguroDivisaProvider.DeepLoad,
 					new object[] { transactionManager, entity.SeguroDivisaCollection, deep, deepLoadType, childTypes, innerList }
 					));
 				}
@@ -632,7 +633,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (deep && entity.ContratosCollectionGetByIdMonedaComision.Count > 0)
 				{
 					deepHandles.Add("ContratosCollectionGetByIdMonedaComision",
-					new KeyValuePair<System.Delegate, object>((DeepLoadHandle< Obvobex.Zennolin.Model.Contratos >) DataRepository.ContratosProvider.DeepLoad,
+					new KeyValuePair<System.Delegate, object>((DeepLoadHandle< Obvobex.Altrix.Model.Contratos >) DataRepository.ContratosProvider.DeepLoad,
 					new object[] { transactionManager, entity.ContratosCollectionGetByIdMonedaComision, deep, deepLoadType, childTypes, innerList }
 					));
 				}
@@ -647,7 +648,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (deep && entity.ParteOTMCollection.Count > 0)
 				{
 					deepHandles.Add("ParteOTMCollection",
-					new KeyValuePair<System.Delegate, object>((DeepLoadHandle< Obvobex.Zennolin.Model.ParteOTM >) DataRepository.ParteOTMProvider.DeepLoad,
+					new KeyValuePair<System.Delegate, object>((DeepLoadHandle< Obvobex.Altrix.Model.ParteOTM >) DataRepository.ParteOTMProvider.DeepLoad,
 					new object[] { transactionManager, entity.ParteOTMCollection, deep, deepLoadType, childTypes, innerList }
 					));
 				}
@@ -664,7 +665,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (deep && entity.ComisionistaCollection.Count > 0)
 				{
 					deepHandles.Add("ComisionistaCollection",
-					new KeyValuePair<System.Delegate, object>((DeepLoadHandle< Obvobex.Zennolin.Model.Comisionista >) DataRepository.ComisionistaProvider.DeepLoad,
+					new KeyValuePair<System.Delegate, object>((DeepLoadHandle< Obvobex.Altrix.Model.Comisionista >) DataRepository.ComisionistaProvider.DeepLoad,
 					new object[] { transactionManager, entity.ComisionistaCollection, deep, deepLoadType, childTypes, innerList }
 					));
 				}
@@ -679,7 +680,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (deep && entity.PedidosCompraCollectionGetByIdMonedaComision.Count > 0)
 				{
 					deepHandles.Add("PedidosCompraCollectionGetByIdMonedaComision",
-					new KeyValuePair<System.Delegate, object>((DeepLoadHandle< Obvobex.Zennolin.Model.PedidosCompra >) DataRepository.PedidosCompraProvider.DeepLoad,
+					new KeyValuePair<System.Delegate, object>((DeepLoadHandle< Obvobex.Altrix.Model.PedidosCompra >) DataRepository.PedidosCompraProvider.DeepLoad,
 					new object[] { transactionManager, entity.PedidosCompraCollectionGetByIdMonedaComision, deep, deepLoadType, childTypes, innerList }
 					));
 				}
@@ -694,7 +695,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (deep && entity.LineaOTMCollection.Count > 0)
 				{
 					deepHandles.Add("LineaOTMCollection",
-					new KeyValuePair<System.Delegate, object>((DeepLoadHandle< Obvobex.Zennolin.Model.LineaOTM >) DataRepository.LineaOTMProvider.DeepLoad,
+					new KeyValuePair<System.Delegate, object>((DeepLoadHandle< Obvobex.Altrix.Model.LineaOTM >) DataRepository.LineaOTMProvider.DeepLoad,
 					new object[] { transactionManager, entity.LineaOTMCollection, deep, deepLoadType, childTypes, innerList }
 					));
 				}
@@ -709,7 +710,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (deep && entity.EmpresasCollection.Count > 0)
 				{
 					deepHandles.Add("EmpresasCollection",
-					new KeyValuePair<System.Delegate, object>((DeepLoadHandle< Obvobex.Zennolin.Model.Empresas >) DataRepository.EmpresasProvider.DeepLoad,
+					new KeyValuePair<System.Delegate, object>((DeepLoadHandle< Obvobex.Altrix.Model.Empresas >) DataRepository.EmpresasProvider.DeepLoad,
 					new object[] { transactionManager, entity.EmpresasCollection, deep, deepLoadType, childTypes, innerList }
 					));
 				}
@@ -724,7 +725,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (deep && entity.TarifaCollection.Count > 0)
 				{
 					deepHandles.Add("TarifaCollection",
-					new KeyValuePair<System.Delegate, object>((DeepLoadHandle< Obvobex.Zennolin.Model.Tarifa >) DataRepository.TarifaProvider.DeepLoad,
+					new KeyValuePair<System.Delegate, object>((DeepLoadHandle< Obvobex.Altrix.Model.Tarifa >) DataRepository.TarifaProvider.DeepLoad,
 					new object[] { transactionManager, entity.TarifaCollection, deep, deepLoadType, childTypes, innerList }
 					));
 				}
@@ -739,7 +740,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (deep && entity.ContratosCollectionGetByIdMonedaComision2.Count > 0)
 				{
 					deepHandles.Add("ContratosCollectionGetByIdMonedaComision2",
-					new KeyValuePair<System.Delegate, object>((DeepLoadHandle< Obvobex.Zennolin.Model.Contratos >) DataRepository.ContratosProvider.DeepLoad,
+					new KeyValuePair<System.Delegate, object>((DeepLoadHandle< Obvobex.Altrix.Model.Contratos >) DataRepository.ContratosProvider.DeepLoad,
 					new object[] { transactionManager, entity.ContratosCollectionGetByIdMonedaComision2, deep, deepLoadType, childTypes, innerList }
 					));
 				}
@@ -754,7 +755,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (deep && entity.TarifaArticuloCollection.Count > 0)
 				{
 					deepHandles.Add("TarifaArticuloCollection",
-					new KeyValuePair<System.Delegate, object>((DeepLoadHandle< Obvobex.Zennolin.Model.TarifaArticulo >) DataRepository.TarifaArticuloProvider.DeepLoad,
+					new KeyValuePair<System.Delegate, object>((DeepLoadHandle< Obvobex.Altrix.Model.TarifaArticulo >) DataRepository.TarifaArticuloProvider.DeepLoad,
 					new object[] { transactionManager, entity.TarifaArticuloCollection, deep, deepLoadType, childTypes, innerList }
 					));
 				}
@@ -769,7 +770,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (deep && entity.ArticulosCollection.Count > 0)
 				{
 					deepHandles.Add("ArticulosCollection",
-					new KeyValuePair<System.Delegate, object>((DeepLoadHandle< Obvobex.Zennolin.Model.Articulos >) DataRepository.ArticulosProvider.DeepLoad,
+					new KeyValuePair<System.Delegate, object>((DeepLoadHandle< Obvobex.Altrix.Model.Articulos >) DataRepository.ArticulosProvider.DeepLoad,
 					new object[] { transactionManager, entity.ArticulosCollection, deep, deepLoadType, childTypes, innerList }
 					));
 				}
@@ -784,7 +785,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (deep && entity.ContratosCompraCollectionGetByIdMonedaComision.Count > 0)
 				{
 					deepHandles.Add("ContratosCompraCollectionGetByIdMonedaComision",
-					new KeyValuePair<System.Delegate, object>((DeepLoadHandle< Obvobex.Zennolin.Model.ContratosCompra >) DataRepository.ContratosCompraProvider.DeepLoad,
+					new KeyValuePair<System.Delegate, object>((DeepLoadHandle< Obvobex.Altrix.Model.ContratosCompra >) DataRepository.ContratosCompraProvider.DeepLoad,
 					new object[] { transactionManager, entity.ContratosCompraCollectionGetByIdMonedaComision, deep, deepLoadType, childTypes, innerList }
 					));
 				}
@@ -799,7 +800,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (deep && entity.EmpleadosCollection.Count > 0)
 				{
 					deepHandles.Add("EmpleadosCollection",
-					new KeyValuePair<System.Delegate, object>((DeepLoadHandle< Obvobex.Zennolin.Model.Empleados >) DataRepository.EmpleadosProvider.DeepLoad,
+					new KeyValuePair<System.Delegate, object>((DeepLoadHandle< Obvobex.Altrix.Model.Empleados >) DataRepository.EmpleadosProvider.DeepLoad,
 					new object[] { transactionManager, entity.EmpleadosCollection, deep, deepLoadType, childTypes, innerList }
 					));
 				}
@@ -814,7 +815,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (deep && entity.LineaCompuestoCollection.Count > 0)
 				{
 					deepHandles.Add("LineaCompuestoCollection",
-					new KeyValuePair<System.Delegate, object>((DeepLoadHandle< Obvobex.Zennolin.Model.LineaCompuesto >) DataRepository.LineaCompuestoProvider.DeepLoad,
+					new KeyValuePair<System.Delegate, object>((DeepLoadHandle< Obvobex.Altrix.Model.LineaCompuesto >) DataRepository.LineaCompuestoProvider.DeepLoad,
 					new object[] { transactionManager, entity.LineaCompuestoCollection, deep, deepLoadType, childTypes, innerList }
 					));
 				}
@@ -829,7 +830,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (deep && entity.ConfiguracionCollection.Count > 0)
 				{
 					deepHandles.Add("ConfiguracionCollection",
-					new KeyValuePair<System.Delegate, object>((DeepLoadHandle< Obvobex.Zennolin.Model.Configuracion >) DataRepository.ConfiguracionProvider.DeepLoad,
+					new KeyValuePair<System.Delegate, object>((DeepLoadHandle< Obvobex.Altrix.Model.Configuracion >) DataRepository.ConfiguracionProvider.DeepLoad,
 					new object[] { transactionManager, entity.ConfiguracionCollection, deep, deepLoadType, childTypes, innerList }
 					));
 				}
@@ -844,7 +845,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (deep && entity.OfertasCollectionGetByIdMonedaComision.Count > 0)
 				{
 					deepHandles.Add("OfertasCollectionGetByIdMonedaComision",
-					new KeyValuePair<System.Delegate, object>((DeepLoadHandle< Obvobex.Zennolin.Model.Ofertas >) DataRepository.OfertasProvider.DeepLoad,
+					new KeyValuePair<System.Delegate, object>((DeepLoadHandle< Obvobex.Altrix.Model.Ofertas >) DataRepository.OfertasProvider.DeepLoad,
 					new object[] { transactionManager, entity.OfertasCollectionGetByIdMonedaComision, deep, deepLoadType, childTypes, innerList }
 					));
 				}
@@ -859,7 +860,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (deep && entity.ProveedorCollectionGetByIdMoneda.Count > 0)
 				{
 					deepHandles.Add("ProveedorCollectionGetByIdMoneda",
-					new KeyValuePair<System.Delegate, object>((DeepLoadHandle< Obvobex.Zennolin.Model.Proveedor >) DataRepository.ProveedorProvider.DeepLoad,
+					new KeyValuePair<System.Delegate, object>((DeepLoadHandle< Obvobex.Altrix.Model.Proveedor >) DataRepository.ProveedorProvider.DeepLoad,
 					new object[] { transactionManager, entity.ProveedorCollectionGetByIdMoneda, deep, deepLoadType, childTypes, innerList }
 					));
 				}
@@ -874,7 +875,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (deep && entity.ContratosCompraCollectionGetByIdMoneda.Count > 0)
 				{
 					deepHandles.Add("ContratosCompraCollectionGetByIdMoneda",
-					new KeyValuePair<System.Delegate, object>((DeepLoadHandle< Obvobex.Zennolin.Model.ContratosCompra >) DataRepository.ContratosCompraProvider.DeepLoad,
+					new KeyValuePair<System.Delegate, object>((DeepLoadHandle< Obvobex.Altrix.Model.ContratosCompra >) DataRepository.ContratosCompraProvider.DeepLoad,
 					new object[] { transactionManager, entity.ContratosCompraCollectionGetByIdMoneda, deep, deepLoadType, childTypes, innerList }
 					));
 				}
@@ -889,7 +890,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (deep && entity.PrecioArticuloEmpresaCollection.Count > 0)
 				{
 					deepHandles.Add("PrecioArticuloEmpresaCollection",
-					new KeyValuePair<System.Delegate, object>((DeepLoadHandle< Obvobex.Zennolin.Model.PrecioArticuloEmpresa >) DataRepository.PrecioArticuloEmpresaProvider.DeepLoad,
+					new KeyValuePair<System.Delegate, object>((DeepLoadHandle< Obvobex.Altrix.Model.PrecioArticuloEmpresa >) DataRepository.PrecioArticuloEmpresaProvider.DeepLoad,
 					new object[] { transactionManager, entity.PrecioArticuloEmpresaCollection, deep, deepLoadType, childTypes, innerList }
 					));
 				}
@@ -904,7 +905,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (deep && entity.SeguimientoComercialCollection.Count > 0)
 				{
 					deepHandles.Add("SeguimientoComercialCollection",
-					new KeyValuePair<System.Delegate, object>((DeepLoadHandle< Obvobex.Zennolin.Model.SeguimientoComercial >) DataRepository.SeguimientoComercialProvider.DeepLoad,
+					new KeyValuePair<System.Delegate, object>((DeepLoadHandle< Obvobex.Altrix.Model.SeguimientoComercial >) DataRepository.SeguimientoComercialProvider.DeepLoad,
 					new object[] { transactionManager, entity.SeguimientoComercialCollection, deep, deepLoadType, childTypes, innerList }
 					));
 				}
@@ -919,7 +920,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (deep && entity.LineaParteOTMCollection.Count > 0)
 				{
 					deepHandles.Add("LineaParteOTMCollection",
-					new KeyValuePair<System.Delegate, object>((DeepLoadHandle< Obvobex.Zennolin.Model.LineaParteOTM >) DataRepository.LineaParteOTMProvider.DeepLoad,
+					new KeyValuePair<System.Delegate, object>((DeepLoadHandle< Obvobex.Altrix.Model.LineaParteOTM >) DataRepository.LineaParteOTMProvider.DeepLoad,
 					new object[] { transactionManager, entity.LineaParteOTMCollection, deep, deepLoadType, childTypes, innerList }
 					));
 				}
@@ -934,7 +935,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (deep && entity.ClientesCollectionGetByIdMoneda.Count > 0)
 				{
 					deepHandles.Add("ClientesCollectionGetByIdMoneda",
-					new KeyValuePair<System.Delegate, object>((DeepLoadHandle< Obvobex.Zennolin.Model.Clientes >) DataRepository.ClientesProvider.DeepLoad,
+					new KeyValuePair<System.Delegate, object>((DeepLoadHandle< Obvobex.Altrix.Model.Clientes >) DataRepository.ClientesProvider.DeepLoad,
 					new object[] { transactionManager, entity.ClientesCollectionGetByIdMoneda, deep, deepLoadType, childTypes, innerList }
 					));
 				}
@@ -949,7 +950,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (deep && entity.ProveedorCollectionGetByIdMonedaComision.Count > 0)
 				{
 					deepHandles.Add("ProveedorCollectionGetByIdMonedaComision",
-					new KeyValuePair<System.Delegate, object>((DeepLoadHandle< Obvobex.Zennolin.Model.Proveedor >) DataRepository.ProveedorProvider.DeepLoad,
+					new KeyValuePair<System.Delegate, object>((DeepLoadHandle< Obvobex.Altrix.Model.Proveedor >) DataRepository.ProveedorProvider.DeepLoad,
 					new object[] { transactionManager, entity.ProveedorCollectionGetByIdMonedaComision, deep, deepLoadType, childTypes, innerList }
 					));
 				}
@@ -964,7 +965,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (deep && entity.AlbaranesCollectionGetByIdMonedaComision.Count > 0)
 				{
 					deepHandles.Add("AlbaranesCollectionGetByIdMonedaComision",
-					new KeyValuePair<System.Delegate, object>((DeepLoadHandle< Obvobex.Zennolin.Model.Albaranes >) DataRepository.AlbaranesProvider.DeepLoad,
+					new KeyValuePair<System.Delegate, object>((DeepLoadHandle< Obvobex.Altrix.Model.Albaranes >) DataRepository.AlbaranesProvider.DeepLoad,
 					new object[] { transactionManager, entity.AlbaranesCollectionGetByIdMonedaComision, deep, deepLoadType, childTypes, innerList }
 					));
 				}
@@ -980,7 +981,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (deep && entity.RepresentantesCollection.Count > 0)
 				{
 					deepHandles.Add("RepresentantesCollection",
-					new KeyValuePair<System.Delegate, object>((DeepLoadHandle< Obvobex.Zennolin.Model.Representantes >) DataRepository.RepresentantesProvider.DeepLoad,
+					new KeyValuePair<System.Delegate, object>((DeepLoadHandle< Obvobex.Altrix.Model.Representantes >) DataRepository.RepresentantesProvider.DeepLoad,
 					new object[] { transactionManager, entity.RepresentantesCollection, deep, deepLoadType, childTypes, innerList }
 					));
 				}
@@ -995,7 +996,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (deep && entity.AlbaranesCollectionGetByIdMoneda.Count > 0)
 				{
 					deepHandles.Add("AlbaranesCollectionGetByIdMoneda",
-					new KeyValuePair<System.Delegate, object>((DeepLoadHandle< Obvobex.Zennolin.Model.Albaranes >) DataRepository.AlbaranesProvider.DeepLoad,
+					new KeyValuePair<System.Delegate, object>((DeepLoadHandle< Obvobex.Altrix.Model.Albaranes >) DataRepository.AlbaranesProvider.DeepLoad,
 					new object[] { transactionManager, entity.AlbaranesCollectionGetByIdMoneda, deep, deepLoadType, childTypes, innerList }
 					));
 				}
@@ -1028,7 +1029,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		///<param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		///<param name="parameters">The <see cref="IFilterParameterCollection"/> object for the parameters of the WHERE clause.</param>
 		///<param name="orderBy">The expression (in Body Of to construct the ORDER BY clause.</param>
-		///<returns>Returns a typed collection of Obvobex.Zennolin.Model.Monedas objects.</returns>
+		///<returns>Returns a typed collection of Obvobex.Altrix.Model.Monedas objects.</returns>
 		public override TList<Monedas> Find(TransactionManager transactionManager, IFilterParameterCollection parameters, string orderBy)
 		{
 			// A null filter becomes an empty collection, so the search runs with no conditions.
@@ -1048,8 +1049,8 @@ namespace Obvobex.Zennolin.Data.Bases
 			// connect to the DB
 			SqlDatabase db = new SqlDatabase(_connectionString);
 			// The command is built from the column enum, the filter and orderBy.
-			DbCommand dbCommand = StoredProcedureProvider.GetCommandWrapper(db, "Monedas_Find_Dynamic", typeof(Obvobex.Zennolin.Model.MonedasColumn), myFilter, orderBy);
-		    TList<Obvobex.Zennolin.Model.Monedas> entityList = new TList<Obvobex.Zennolin.Model.Monedas>();
+			DbCommand dbCommand = StoredProcedureProvider.GetCommandWrapper(db, "Monedas_Find_Dynamic", typeof(Obvobex.Altrix.Model.MonedasColumn), myFilter, orderBy);
+		    TList<Obvobex.Altrix.Model.Monedas> entityList = new TList<Obvobex.Altrix.Model.Monedas>();
 			SqlFilterParameter currParameter;
 			// Every filter parameter is bound by its own name and DbType, in filter order. Values
 			// go in as parameters, not as SQL text.
@@ -1090,7 +1091,7 @@ namespace Obvobex.Zennolin.Data.Bases
         /// </summary>
         ///<param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
         ///<param name="entities">A TList&lt;Monedas&gt; instance.</param>		
-        public override void BulkInsert(TransactionManager transactionManager,TList<Obvobex.Zennolin.Model.Monedas> entities)   
+        public override void BulkInsert(TransactionManager transactionManager,TList<Obvobex.Altrix.Model.Monedas> entities)   
         {   
             SqlBulkCopy copy = null;
  
@@ -1131,7 +1132,7 @@ namespace Obvobex.Zennolin.Data.Bases
             copy.ColumnMappings.Add("Moneda", "Moneda");
             copy.ColumnMappings.Add("CambioEuroMoneda", "CambioEuroMoneda");
             copy.ColumnMappings.Add("CambioMonedaEuro", "CambioMonedaEuro");
-            foreach (Obvobex.Zennolin.Model.Monedas entity in entities)    
+            foreach (Obvobex.Altrix.Model.Monedas entity in entities)    
             {   
 				// Only entities in the Added state are copied. Unchanged, modified and deleted
 				// entities in the same list are ignored, and an empty list sends an empty table.
@@ -1152,7 +1153,7 @@ namespace Obvobex.Zennolin.Data.Bases
             copy.WriteToServer(dt);
 
 			//Call AcceptChanges
-			foreach (Obvobex.Zennolin.Model.Monedas entity in entities)
+			foreach (Obvobex.Altrix.Model.Monedas entity in entities)
 			{
 				// Only the rows that were copied are marked unchanged. They are no longer treated
 				// as new by a later save.
@@ -1170,11 +1171,11 @@ namespace Obvobex.Zennolin.Data.Bases
 		#region Insert Methods
 
 		///<summary>
-		/// Inserts a Obvobex.Zennolin.Model.Monedas object using a stored procedure.
+		/// Inserts a Obvobex.Altrix.Model.Monedas object using a stored procedure.
 		///</summary>
 		///<param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
-		///<param name="entity"><see cref="Obvobex.Zennolin.Model.Monedas"/> object.</param>
-		public override bool Insert(TransactionManager transactionManager, Obvobex.Zennolin.Model.Monedas entity)
+		///<param name="entity"><see cref="Obvobex.Altrix.Model.Monedas"/> object.</param>
+		public override bool Insert(TransactionManager transactionManager, Obvobex.Altrix.Model.Monedas entity)
 		{
 			SqlDatabase db = new SqlDatabase(_connectionString);
 			DbCommand dbCommand = StoredProcedureProvider.GetCommandWrapper(db, "Monedas_Insert");
@@ -1222,11 +1223,11 @@ namespace Obvobex.Zennolin.Data.Bases
 		#region Update Methods
 
 		///<summary>
-		/// Updates a Obvobex.Zennolin.Model.Monedas object using a stored procedure.
+		/// Updates a Obvobex.Altrix.Model.Monedas object using a stored procedure.
 		///</summary>
 		///<param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
-		///<param name="entity"><see cref="Obvobex.Zennolin.Model.Monedas"/> object.</param>
-		public override bool Update(TransactionManager transactionManager, Obvobex.Zennolin.Model.Monedas entity)
+		///<param name="entity"><see cref="Obvobex.Altrix.Model.Monedas"/> object.</param>
+		public override bool Update(TransactionManager transactionManager, Obvobex.Altrix.Model.Monedas entity)
 		{
 			SqlDatabase db = new SqlDatabase(_connectionString);
 			DbCommand dbCommand = StoredProcedureProvider.GetCommandWrapper(db, "Monedas_Update");
@@ -1272,7 +1273,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		#region DeepSave Methods
 			
 		/// <summary>
-		///	Deep Save the entire object graph of the Obvobex.Zennolin.Model.Monedas object with criteria based of the child 
+		///	Deep Save the entire object graph of the Obvobex.Altrix.Model.Monedas object with criteria based of the child 
 		///	property collection names in BusinessEntityType.
 		/// </summary>
 		/// <remarks>
@@ -1286,7 +1287,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="childTypes"><see cref="System.Type"/> array to Exclude or Include in DeepLoad.</param>
         /// <param name="innerList"><see cref="DeepSession"/> to track circular references and avoid them</param>
 		/// <returns>Success or failure</returns>
-		public override bool DeepSave(TransactionManager transactionManager, Obvobex.Zennolin.Model.Monedas entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
+		public override bool DeepSave(TransactionManager transactionManager, Obvobex.Altrix.Model.Monedas entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
 		{	
 			// A null entity saves nothing and reports false.
 			if (entity == null)
@@ -1309,7 +1310,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			if (CanDeepSave(entity.GastoEmpleadoCollection, "List<GastoEmpleado>|GastoEmpleadoCollection", deepSaveType, innerList))
 				
 			{
-				foreach(Obvobex.Zennolin.Model.GastoEmpleado tmpItem in entity.GastoEmpleadoCollection)
+				foreach(Obvobex.Altrix.Model.GastoEmpleado tmpItem in entity.GastoEmpleadoCollection)
 				{
 					// A child that carries its own currency object keeps that object's IdMoneda.
 					// Only children without one take the parent's key. A child linked to another
@@ -1331,7 +1332,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (entity.GastoEmpleadoCollection.Count > 0 || entity.GastoEmpleadoCollection.DeletedItems.Count > 0)
 				{
 					deepHandles.Add("GastoEmpleadoCollection",
-						new KeyValuePair<System.Delegate, object>((DeepSaveHandle< Obvobex.Zennolin.Model.GastoEmpleado >) DataRepository.GastoEmpleadoProvider.DeepSave,
+						new KeyValuePair<System.Delegate, object>((DeepSaveHandle< Obvobex.Altrix.Model.GastoEmpleado >) DataRepository.GastoEmpleadoProvider.DeepSave,
 						new object[] { transactionManager, entity.GastoEmpleadoCollection, deepSaveType, childTypes, innerList }
 						));
 				}
@@ -1342,7 +1343,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			if (CanDeepSave(entity.OfertasCollectionGetByIdMonedaComision2, "List<Ofertas>|OfertasCollectionGetByIdMonedaComision2", deepSaveType, innerList))
 				
 			{
-				foreach(Obvobex.Zennolin.Model.Ofertas tmpItem in entity.OfertasCollectionGetByIdMonedaComision2)
+				foreach(Obvobex.Altrix.Model.Ofertas tmpItem in entity.OfertasCollectionGetByIdMonedaComision2)
 				{
 					// This relation uses the IdMonedaComision2 column, so only that column is set
 					// here. IdMoneda on the same offer is left as it is.
@@ -1359,7 +1360,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (entity.OfertasCollectionGetByIdMonedaComision2.Count > 0 || entity.OfertasCollectionGetByIdMonedaComision2.DeletedItems.Count > 0)
 				{
 					deepHandles.Add("OfertasCollectionGetByIdMonedaComision2",
-						new KeyValuePair<System.Delegate, object>((DeepSaveHandle< Obvobex.Zennolin.Model.Ofertas >) DataRepository.OfertasProvider.DeepSave,
+						new KeyValuePair<System.Delegate, object>((DeepSaveHandle< Obvobex.Altrix.Model.Ofertas >) DataRepository.OfertasProvider.DeepSave,
 						new object[] { transactionManager, entity.OfertasCollectionGetByIdMonedaComision2, deepSaveType, childTypes, innerList }
 						));
 				}
@@ -1370,7 +1371,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			if (CanDeepSave(entity.FacturasCollection, "List<Facturas>|FacturasCollection", deepSaveType, innerList))
 				
 			{
-				foreach(Obvobex.Zennolin.Model.Facturas tmpItem in entity.FacturasCollection)
+				foreach(Obvobex.Altrix.Model.Facturas tmpItem in entity.FacturasCollection)
 				{
 					if (tmpItem.IdMonedaSource != null)
 					{
@@ -1385,7 +1386,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (entity.FacturasCollection.Count > 0 || entity.FacturasCollection.DeletedItems.Count > 0)
 				{
 					deepHandles.Add("FacturasCollection",
-						new KeyValuePair<System.Delegate, object>((DeepSaveHandle< Obvobex.Zennolin.Model.Facturas >) DataRepository.FacturasProvider.DeepSave,
+						new KeyValuePair<System.Delegate, object>((DeepSaveHandle< Obvobex.Altrix.Model.Facturas >) DataRepository.FacturasProvider.DeepSave,
 						new object[] { transactionManager, entity.FacturasCollection, deepSaveType, childTypes, innerList }
 						));
 				}
@@ -1396,7 +1397,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			if (CanDeepSave(entity.PedidosCompraCollectionGetByIdMoneda, "List<PedidosCompra>|PedidosCompraCollectionGetByIdMoneda", deepSaveType, innerList))
 				
 			{
-				foreach(Obvobex.Zennolin.Model.PedidosCompra tmpItem in entity.PedidosCompraCollectionGetByIdMoneda)
+				foreach(Obvobex.Altrix.Model.PedidosCompra tmpItem in entity.PedidosCompraCollectionGetByIdMoneda)
 				{
 					if (tmpItem.IdMonedaSource != null)
 					{
@@ -1411,7 +1412,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (entity.PedidosCompraCollectionGetByIdMoneda.Count > 0 || entity.PedidosCompraCollectionGetByIdMoneda.DeletedItems.Count > 0)
 				{
 					deepHandles.Add("PedidosCompraCollectionGetByIdMoneda",
-						new KeyValuePair<System.Delegate, object>((DeepSaveHandle< Obvobex.Zennolin.Model.PedidosCompra >) DataRepository.PedidosCompraProvider.DeepSave,
+						new KeyValuePair<System.Delegate, object>((DeepSaveHandle< Obvobex.Altrix.Model.PedidosCompra >) DataRepository.PedidosCompraProvider.DeepSave,
 						new object[] { transactionManager, entity.PedidosCompraCollectionGetByIdMoneda, deepSaveType, childTypes, innerList }
 						));
 				}
@@ -1422,7 +1423,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			if (CanDeepSave(entity.PedidosCollectionGetByIdMonedaComision, "List<Pedidos>|PedidosCollectionGetByIdMonedaComision", deepSaveType, innerList))
 				
 			{
-				foreach(Obvobex.Zennolin.Model.Pedidos tmpItem in entity.PedidosCollectionGetByIdMonedaComision)
+				foreach(Obvobex.Altrix.Model.Pedidos tmpItem in entity.PedidosCollectionGetByIdMonedaComision)
 				{
 					// Commission relations write IdMonedaComision rather than IdMoneda. One child
 					// type can hang under several collections of this currency, each through its
@@ -1440,7 +1441,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (entity.PedidosCollectionGetByIdMonedaComision.Count > 0 || entity.PedidosCollectionGetByIdMonedaComision.DeletedItems.Count > 0)
 				{
 					deepHandles.Add("PedidosCollectionGetByIdMonedaComision",
-						new KeyValuePair<System.Delegate, object>((DeepSaveHandle< Obvobex.Zennolin.Model.Pedidos >) DataRepository.PedidosProvider.DeepSave,
+						new KeyValuePair<System.Delegate, object>((DeepSaveHandle< Obvobex.Altrix.Model.Pedidos >) DataRepository.PedidosProvider.DeepSave,
 						new object[] { transactionManager, entity.PedidosCollectionGetByIdMonedaComision, deepSaveType, childTypes, innerList }
 						));
 				}
@@ -1451,7 +1452,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			if (CanDeepSave(entity.AlbaranCompraCollectionGetByIdMonedaComision, "List<AlbaranCompra>|AlbaranCompraCollectionGetByIdMonedaComision", deepSaveType, innerList))
 				
 			{
-				foreach(Obvobex.Zennolin.Model.AlbaranCompra tmpItem in entity.AlbaranCompraCollectionGetByIdMonedaComision)
+				foreach(Obvobex.Altrix.Model.AlbaranCompra tmpItem in entity.AlbaranCompraCollectionGetByIdMonedaComision)
 				{
 					if (tmpItem.IdMonedaComisionSource != null)
 					{
@@ -1466,7 +1467,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (entity.AlbaranCompraCollectionGetByIdMonedaComision.Count > 0 || entity.AlbaranCompraCollectionGetByIdMonedaComision.DeletedItems.Count > 0)
 				{
 					deepHandles.Add("AlbaranCompraCollectionGetByIdMonedaComision",
-						new KeyValuePair<System.Delegate, object>((DeepSaveHandle< Obvobex.Zennolin.Model.AlbaranCompra >) DataRepository.AlbaranCompraProvider.DeepSave,
+						new KeyValuePair<System.Delegate, object>((DeepSaveHandle< Obvobex.Altrix.Model.AlbaranCompra >) DataRepository.AlbaranCompraProvider.DeepSave,
 						new object[] { transactionManager, entity.AlbaranCompraCollectionGetByIdMonedaComision, deepSaveType, childTypes, innerList }
 						));
 				}
@@ -1477,7 +1478,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			if (CanDeepSave(entity.ArticuloEmpresaCollection, "List<ArticuloEmpresa>|ArticuloEmpresaCollection", deepSaveType, innerList))
 				
 			{
-				foreach(Obvobex.Zennolin.Model.ArticuloEmpresa tmpItem in entity.ArticuloEmpresaCollection)
+				foreach(Obvobex.Altrix.Model.ArticuloEmpresa tmpItem in entity.ArticuloEmpresaCollection)
 				{
 					if (tmpItem.IdMonedaSource != null)
 					{
@@ -1492,7 +1493,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (entity.ArticuloEmpresaCollection.Count > 0 || entity.ArticuloEmpresaCollection.DeletedItems.Count > 0)
 				{
 					deepHandles.Add("ArticuloEmpresaCollection",
-						new KeyValuePair<System.Delegate, object>((DeepSaveHandle< Obvobex.Zennolin.Model.ArticuloEmpresa >) DataRepository.ArticuloEmpresaProvider.DeepSave,
+						new KeyValuePair<System.Delegate, object>((DeepSaveHandle< Obvobex.Altrix.Model.ArticuloEmpresa >) DataRepository.ArticuloEmpresaProvider.DeepSave,
 						new object[] { transactionManager, entity.ArticuloEmpresaCollection, deepSaveType, childTypes, innerList }
 						));
 				}
@@ -1503,7 +1504,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			if (CanDeepSave(entity.ContratosCollectionGetByIdMoneda, "List<Contratos>|ContratosCollectionGetByIdMoneda", deepSaveType, innerList))
 				
 			{
-				foreach(Obvobex.Zennolin.Model.Contratos tmpItem in entity.ContratosCollectionGetByIdMoneda)
+				foreach(Obvobex.Altrix.Model.Contratos tmpItem in entity.ContratosCollectionGetByIdMoneda)
 				{
 					if (tmpItem.IdMonedaSource != null)
 					{
@@ -1518,7 +1519,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (entity.ContratosCollectionGetByIdMoneda.Count > 0 || entity.ContratosCollectionGetByIdMoneda.DeletedItems.Count > 0)
 				{
 					deepHandles.Add("ContratosCollectionGetByIdMoneda",
-						new KeyValuePair<System.Delegate, object>((DeepSaveHandle< Obvobex.Zennolin.Model.Contratos >) DataRepository.ContratosProvider.DeepSave,
+						new KeyValuePair<System.Delegate, object>((DeepSaveHandle< Obvobex.Altrix.Model.Contratos >) DataRepository.ContratosProvider.DeepSave,
 						new object[] { transactionManager, entity.ContratosCollectionGetByIdMoneda, deepSaveType, childTypes, innerList }
 						));
 				}
@@ -1529,7 +1530,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			if (CanDeepSave(entity.FacturaCompraCollection, "List<FacturaCompra>|FacturaCompraCollection", deepSaveType, innerList))
 				
 			{
-				foreach(Obvobex.Zennolin.Model.FacturaCompra tmpItem in entity.FacturaCompraCollection)
+				foreach(Obvobex.Altrix.Model.FacturaCompra tmpItem in entity.FacturaCompraCollection)
 				{
 					if (tmpItem.IdMonedaSource != null)
 					{
@@ -1544,7 +1545,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (entity.FacturaCompraCollection.Count > 0 || entity.FacturaCompraCollection.DeletedItems.Count > 0)
 				{
 					deepHandles.Add("FacturaCompraCollection",
-						new KeyValuePair<System.Delegate, object>((DeepSaveHandle< Obvobex.Zennolin.Model.FacturaCompra >) DataRepository.FacturaCompraProvider.DeepSave,
+						new KeyValuePair<System.Delegate, object>((DeepSaveHandle< Obvobex.Altrix.Model.FacturaCompra >) DataRepository.FacturaCompraProvider.DeepSave,
 						new object[] { transactionManager, entity.FacturaCompraCollection, deepSaveType, childTypes, innerList }
 						));
 				}
@@ -1555,7 +1556,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			if (CanDeepSave(entity.AlbaranCompraCollectionGetByIdMoneda, "List<AlbaranCompra>|AlbaranCompraCollectionGetByIdMoneda", deepSaveType, innerList))
 				
 			{
-				foreach(Obvobex.Zennolin.Model.AlbaranCompra tmpItem in entity.AlbaranCompraCollectionGetByIdMoneda)
+				foreach(Obvobex.Altrix.Model.AlbaranCompra tmpItem in entity.AlbaranCompraCollectionGetByIdMoneda)
 				{
 					if (tmpItem.IdMonedaSource != null)
 					{
@@ -1570,7 +1571,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (entity.AlbaranCompraCollectionGetByIdMoneda.Count > 0 || entity.AlbaranCompraCollectionGetByIdMoneda.DeletedItems.Count > 0)
 				{
 					deepHandles.Add("AlbaranCompraCollectionGetByIdMoneda",
-						new KeyValuePair<System.Delegate, object>((DeepSaveHandle< Obvobex.Zennolin.Model.AlbaranCompra >) DataRepository.AlbaranCompraProvider.DeepSave,
+						new KeyValuePair<System.Delegate, object>((DeepSaveHandle< Obvobex.Altrix.Model.AlbaranCompra >) DataRepository.AlbaranCompraProvider.DeepSave,
 						new object[] { transactionManager, entity.AlbaranCompraCollectionGetByIdMoneda, deepSaveType, childTypes, innerList }
 						));
 				}
@@ -1581,7 +1582,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			if (CanDeepSave(entity.PedidosCollectionGetByIdMoneda, "List<Pedidos>|PedidosCollectionGetByIdMoneda", deepSaveType, innerList))
 				
 			{
-				foreach(Obvobex.Zennolin.Model.Pedidos tmpItem in entity.PedidosCollectionGetByIdMoneda)
+				foreach(Obvobex.Altrix.Model.Pedidos tmpItem in entity.PedidosCollectionGetByIdMoneda)
 				{
 					if (tmpItem.IdMonedaSource != null)
 					{
@@ -1596,7 +1597,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (entity.PedidosCollectionGetByIdMoneda.Count > 0 || entity.PedidosCollectionGetByIdMoneda.DeletedItems.Count > 0)
 				{
 					deepHandles.Add("PedidosCollectionGetByIdMoneda",
-						new KeyValuePair<System.Delegate, object>((DeepSaveHandle< Obvobex.Zennolin.Model.Pedidos >) DataRepository.PedidosProvider.DeepSave,
+						new KeyValuePair<System.Delegate, object>((DeepSaveHandle< Obvobex.Altrix.Model.Pedidos >) DataRepository.PedidosProvider.DeepSave,
 						new object[] { transactionManager, entity.PedidosCollectionGetByIdMoneda, deepSaveType, childTypes, innerList }
 						));
 				}
@@ -1607,7 +1608,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			if (CanDeepSave(entity.CosteProyectoCollection, "List<CosteProyecto>|CosteProyectoCollection", deepSaveType, innerList))
 				
 			{
-				foreach(Obvobex.Zennolin.Model.CosteProyecto tmpItem in entity.CosteProyectoCollection)
+				foreach(Obvobex.Altrix.Model.CosteProyecto tmpItem in entity.CosteProyectoCollection)
 				{
 					if (tmpItem.IdMonedaSource != null)
 					{
@@ -1622,7 +1623,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (entity.CosteProyectoCollection.Count > 0 || entity.CosteProyectoCollection.DeletedItems.Count > 0)
 				{
 					deepHandles.Add("CosteProyectoCollection",
-						new KeyValuePair<System.Delegate, object>((DeepSaveHandle< Obvobex.Zennolin.Model.CosteProyecto >) DataRepository.CosteProyectoProvider.DeepSave,
+						new KeyValuePair<System.Delegate, object>((DeepSaveHandle< Obvobex.Altrix.Model.CosteProyecto >) DataRepository.CosteProyectoProvider.DeepSave,
 						new object[] { transactionManager, entity.CosteProyectoCollection, deepSaveType, childTypes, innerList }
 						));
 				}
@@ -1633,7 +1634,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			if (CanDeepSave(entity.ParteOFCollection, "List<ParteOF>|ParteOFCollection", deepSaveType, innerList))
 				
 			{
-				foreach(Obvobex.Zennolin.Model.ParteOF tmpItem in entity.ParteOFCollection)
+				foreach(Obvobex.Altrix.Model.ParteOF tmpItem in entity.ParteOFCollection)
 				{
 					if (tmpItem.IdMonedaSource != null)
 					{
@@ -1648,7 +1649,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (entity.ParteOFCollection.Count > 0 || entity.ParteOFCollection.DeletedItems.Count > 0)
 				{
 					deepHandles.Add("ParteOFCollection",
-						new KeyValuePair<System.Delegate, object>((DeepSaveHandle< Obvobex.Zennolin.Model.ParteOF >) DataRepository.ParteOFProvider.DeepSave,
+						new KeyValuePair<System.Delegate, object>((DeepSaveHandle< Obvobex.Altrix.Model.ParteOF >) DataRepository.ParteOFProvider.DeepSave,
 						new object[] { transactionManager, entity.ParteOFCollection, deepSaveType, childTypes, innerList }
 						));
 				}
@@ -1659,7 +1660,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			if (CanDeepSave(entity.ClientesCollectionGetByIdMonedaComision, "List<Clientes>|ClientesCollectionGetByIdMonedaComision", deepSaveType, innerList))
 				
 			{
-				foreach(Obvobex.Zennolin.Model.Clientes tmpItem in entity.ClientesCollectionGetByIdMonedaComision)
+				foreach(Obvobex.Altrix.Model.Clientes tmpItem in entity.ClientesCollectionGetByIdMonedaComision)
 				{
 					if (tmpItem.IdMonedaComisionSource != null)
 					{
@@ -1674,7 +1675,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (entity.ClientesCollectionGetByIdMonedaComision.Count > 0 || entity.ClientesCollectionGetByIdMonedaComision.DeletedItems.Count > 0)
 				{
 					deepHandles.Add("ClientesCollectionGetByIdMonedaComision",
-						new KeyValuePair<System.Delegate, object>((DeepSaveHandle< Obvobex.Zennolin.Model.Clientes >) DataRepository.ClientesProvider.DeepSave,
+						new KeyValuePair<System.Delegate, object>((DeepSaveHandle< Obvobex.Altrix.Model.Clientes >) DataRepository.ClientesProvider.DeepSave,
 						new object[] { transactionManager, entity.ClientesCollectionGetByIdMonedaComision, deepSaveType, childTypes, innerList }
 						));
 				}
@@ -1685,7 +1686,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			if (CanDeepSave(entity.LineaCosteIncidenciaCollection, "List<LineaCosteIncidencia>|LineaCosteIncidenciaCollection", deepSaveType, innerList))
 				
 			{
-				foreach(Obvobex.Zennolin.Model.LineaCosteIncidencia tmpItem in entity.LineaCosteIncidenciaCollection)
+				foreach(Obvobex.Altrix.Model.LineaCosteIncidencia tmpItem in entity.LineaCosteIncidenciaCollection)
 				{
 					if (tmpItem.IdMonedaSource != null)
 					{
@@ -1700,7 +1701,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (entity.LineaCosteIncidenciaCollection.Count > 0 || entity.LineaCosteIncidenciaCollection.DeletedItems.Count > 0)
 				{
 					deepHandles.Add("LineaCosteIncidenciaCollection",
-						new KeyValuePair<System.Delegate, object>((DeepSaveHandle< Obvobex.Zennolin.Model.LineaCosteIncidencia >) DataRepository.LineaCosteIncidenciaProvider.DeepSave,
+						new KeyValuePair<System.Delegate, object>((DeepSaveHandle< Obvobex.Altrix.Model.LineaCosteIncidencia >) DataRepository.LineaCosteIncidenciaProvider.DeepSave,
 						new object[] { transactionManager, entity.LineaCosteIncidenciaCollection, deepSaveType, childTypes, innerList }
 						));
 				}
@@ -1711,7 +1712,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			if (CanDeepSave(entity.OfertasCollectionGetByIdMoneda, "List<Ofertas>|OfertasCollectionGetByIdMoneda", deepSaveType, innerList))
 				
 			{
-				foreach(Obvobex.Zennolin.Model.Ofertas tmpItem in entity.OfertasCollectionGetByIdMoneda)
+				foreach(Obvobex.Altrix.Model.Ofertas tmpItem in entity.OfertasCollectionGetByIdMoneda)
 				{
 					if (tmpItem.IdMonedaSource != null)
 					{
@@ -1726,7 +1727,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (entity.OfertasCollectionGetByIdMoneda.Count > 0 || entity.OfertasCollectionGetByIdMoneda.DeletedItems.Count > 0)
 				{
 					deepHandles.Add("OfertasCollectionGetByIdMoneda",
-						new KeyValuePair<System.Delegate, object>((DeepSaveHandle< Obvobex.Zennolin.Model.Ofertas >) DataRepository.OfertasProvider.DeepSave,
+						new KeyValuePair<System.Delegate, object>((DeepSaveHandle< Obvobex.Altrix.Model.Ofertas >) DataRepository.OfertasProvider.DeepSave,
 						new object[] { transactionManager, entity.OfertasCollectionGetByIdMoneda, deepSaveType, childTypes, innerList }
 						));
 				}
@@ -1737,7 +1738,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			if (CanDeepSave(entity.SeguroDivisaCollection, "List<SeguroDivisa>|SeguroDivisaCollection", deepSaveType, innerList))
 				
 			{
-				foreach(Obvobex.Zennolin.Model.SeguroDivisa tmpItem in entity.SeguroDivisaCollection)
+				foreach(Obvobex.Altrix.Model.SeguroDivisa tmpItem in entity.SeguroDivisaCollection)
 				{
 					if (tmpItem.IdMonedaSource != null)
 					{
@@ -1752,7 +1753,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (entity.SeguroDivisaCollection.Count > 0 || entity.SeguroDivisaCollection.DeletedItems.Count > 0)
 				{
 					deepHandles.Add("SeguroDivisaCollection",
-						new KeyValuePair<System.Delegate, object>((DeepSaveHandle< Obvobex.Zennolin.Model.SeguroDivisa >) DataRepository.SeguroDivisaProvider.DeepSave,
+						new KeyValuePair<System.Delegate, object>((DeepSaveHandle< Obvobex.Altrix.Model.SeguroDivisa >) DataRepository.SeguroDivisaProvider.DeepSave,
 						new object[] { transactionManager, entity.SeguroDivisaCollection, deepSaveType, childTypes, innerList }
 						));
 				}
@@ -1763,7 +1764,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			if (CanDeepSave(entity.ContratosCollectionGetByIdMonedaComision, "List<Contratos>|ContratosCollectionGetByIdMonedaComision", deepSaveType, innerList))
 				
 			{
-				foreach(Obvobex.Zennolin.Model.Contratos tmpItem in entity.ContratosCollectionGetByIdMonedaComision)
+				foreach(Obvobex.Altrix.Model.Contratos tmpItem in entity.ContratosCollectionGetByIdMonedaComision)
 				{
 					if (tmpItem.IdMonedaComisionSource != null)
 					{
@@ -1778,7 +1779,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (entity.ContratosCollectionGetByIdMonedaComision.Count > 0 || entity.ContratosCollectionGetByIdMonedaComision.DeletedItems.Count > 0)
 				{
 					deepHandles.Add("ContratosCollectionGetByIdMonedaComision",
-						new KeyValuePair<System.Delegate, object>((DeepSaveHandle< Obvobex.Zennolin.Model.Contratos >) DataRepository.ContratosProvider.DeepSave,
+						new KeyValuePair<System.Delegate, object>((DeepSaveHandle< Obvobex.Altrix.Model.Contratos >) DataRepository.ContratosProvider.DeepSave,
 						new object[] { transactionManager, entity.ContratosCollectionGetByIdMonedaComision, deepSaveType, childTypes, innerList }
 						));
 				}
@@ -1789,7 +1790,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			if (CanDeepSave(entity.ParteOTMCollection, "List<ParteOTM>|ParteOTMCollection", deepSaveType, innerList))
 				
 			{
-				foreach(Obvobex.Zennolin.Model.ParteOTM tmpItem in entity.ParteOTMCollection)
+				foreach(Obvobex.Altrix.Model.ParteOTM tmpItem in entity.ParteOTMCollection)
 				{
 					if (tmpItem.IdMonedaSource != null)
 					{
@@ -1804,7 +1805,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (entity.ParteOTMCollection.Count > 0 || entity.ParteOTMCollection.DeletedItems.Count > 0)
 				{
 					deepHandles.Add("ParteOTMCollection",
-						new KeyValuePair<System.Delegate, object>((DeepSaveHandle< Obvobex.Zennolin.Model.ParteOTM >) DataRepository.ParteOTMProvider.DeepSave,
+						new KeyValuePair<System.Delegate, object>((DeepSaveHandle< Obvobex.Altrix.Model.ParteOTM >) DataRepository.ParteOTMProvider.DeepSave,
 						new object[] { transactionManager, entity.ParteOTMCollection, deepSaveType, childTypes, innerList }
 						));
 				}
@@ -1815,7 +1816,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			if (CanDeepSave(entity.ComisionistaCollection, "List<Comisionista>|ComisionistaCollection", deepSaveType, innerList))
 				
 			{
-				foreach(Obvobex.Zennolin.Model.Comisionista tmpItem in entity.ComisionistaCollection)
+				foreach(Obvobex.Altrix.Model.Comisionista tmpItem in entity.ComisionistaCollection)
 				{
 					if (tmpItem.IdMonedaComisionSource != null)
 					{
@@ -1830,7 +1831,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (entity.ComisionistaCollection.Count > 0 || entity.ComisionistaCollection.DeletedItems.Count > 0)
 				{
 					deepHandles.Add("ComisionistaCollection",
-						new KeyValuePair<System.Delegate, object>((DeepSaveHandle< Obvobex.Zennolin.Model.Comisionista >) DataRepository.ComisionistaProvider.DeepSave,
+						new KeyValuePair<System.Delegate, object>((DeepSaveHandle< Obvobex.Altrix.Model.Comisionista >) DataRepository.ComisionistaProvider.DeepSave,
 						new object[] { transactionManager, entity.ComisionistaCollection, deepSaveType, childTypes, innerList }
 						));
 				}
@@ -1841,7 +1842,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			if (CanDeepSave(entity.PedidosCompraCollectionGetByIdMonedaComision, "List<PedidosCompra>|PedidosCompraCollectionGetByIdMonedaComision", deepSaveType, innerList))
 				
 			{
-				foreach(Obvobex.Zennolin.Model.PedidosCompra tmpItem in entity.PedidosCompraCollectionGetByIdMonedaComision)
+				foreach(Obvobex.Altrix.Model.PedidosCompra tmpItem in entity.PedidosCompraCollectionGetByIdMonedaComision)
 				{
 					if (tmpItem.IdMonedaComisionSource != null)
 					{
@@ -1856,7 +1857,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (entity.PedidosCompraCollectionGetByIdMonedaComision.Count > 0 || entity.PedidosCompraCollectionGetByIdMonedaComision.DeletedItems.Count > 0)
 				{
 					deepHandles.Add("PedidosCompraCollectionGetByIdMonedaComision",
-						new KeyValuePair<System.Delegate, object>((DeepSaveHandle< Obvobex.Zennolin.Model.PedidosCompra >) DataRepository.PedidosCompraProvider.DeepSave,
+						new KeyValuePair<System.Delegate, object>((DeepSaveHandle< Obvobex.Altrix.Model.PedidosCompra >) DataRepository.PedidosCompraProvider.DeepSave,
 						new object[] { transactionManager, entity.PedidosCompraCollectionGetByIdMonedaComision, deepSaveType, childTypes, innerList }
 						));
 				}
@@ -1867,7 +1868,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			if (CanDeepSave(entity.LineaOTMCollection, "List<LineaOTM>|LineaOTMCollection", deepSaveType, innerList))
 				
 			{
-				foreach(Obvobex.Zennolin.Model.LineaOTM tmpItem in entity.LineaOTMCollection)
+				foreach(Obvobex.Altrix.Model.LineaOTM tmpItem in entity.LineaOTMCollection)
 				{
 					if (tmpItem.IdMonedaSource != null)
 					{
@@ -1882,7 +1883,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (entity.LineaOTMCollection.Count > 0 || entity.LineaOTMCollection.DeletedItems.Count > 0)
 				{
 					deepHandles.Add("LineaOTMCollection",
-						new KeyValuePair<System.Delegate, object>((DeepSaveHandle< Obvobex.Zennolin.Model.LineaOTM >) DataRepository.LineaOTMProvider.DeepSave,
+						new KeyValuePair<System.Delegate, object>((DeepSaveHandle< Obvobex.Altrix.Model.LineaOTM >) DataRepository.LineaOTMProvider.DeepSave,
 						new object[] { transactionManager, entity.LineaOTMCollection, deepSaveType, childTypes, innerList }
 						));
 				}
@@ -1893,7 +1894,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			if (CanDeepSave(entity.EmpresasCollection, "List<Empresas>|EmpresasCollection", deepSaveType, innerList))
 				
 			{
-				foreach(Obvobex.Zennolin.Model.Empresas tmpItem in entity.EmpresasCollection)
+				foreach(Obvobex.Altrix.Model.Empresas tmpItem in entity.EmpresasCollection)
 				{
 					if (tmpItem.IdMonedaSource != null)
 					{
@@ -1908,7 +1909,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (entity.EmpresasCollection.Count > 0 || entity.EmpresasCollection.DeletedItems.Count > 0)
 				{
 					deepHandles.Add("EmpresasCollection",
-						new KeyValuePair<System.Delegate, object>((DeepSaveHandle< Obvobex.Zennolin.Model.Empresas >) DataRepository.EmpresasProvider.DeepSave,
+						new KeyValuePair<System.Delegate, object>((DeepSaveHandle< Obvobex.Altrix.Model.Empresas >) DataRepository.EmpresasProvider.DeepSave,
 						new object[] { transactionManager, entity.EmpresasCollection, deepSaveType, childTypes, innerList }
 						));
 				}
@@ -1919,7 +1920,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			if (CanDeepSave(entity.TarifaCollection, "List<Tarifa>|TarifaCollection", deepSaveType, innerList))
 				
 			{
-				foreach(Obvobex.Zennolin.Model.Tarifa tmpItem in entity.TarifaCollection)
+				foreach(Obvobex.Altrix.Model.Tarifa tmpItem in entity.TarifaCollection)
 				{
 					if (tmpItem.IdMonedaSource != null)
 					{
@@ -1934,7 +1935,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (entity.TarifaCollection.Count > 0 || entity.TarifaCollection.DeletedItems.Count > 0)
 				{
 					deepHandles.Add("TarifaCollection",
-						new KeyValuePair<System.Delegate, object>((DeepSaveHandle< Obvobex.Zennolin.Model.Tarifa >) DataRepository.TarifaProvider.DeepSave,
+						new KeyValuePair<System.Delegate, object>((DeepSaveHandle< Obvobex.Altrix.Model.Tarifa >) DataRepository.TarifaProvider.DeepSave,
 						new object[] { transactionManager, entity.TarifaCollection, deepSaveType, childTypes, innerList }
 						));
 				}
@@ -1945,7 +1946,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			if (CanDeepSave(entity.ContratosCollectionGetByIdMonedaComision2, "List<Contratos>|ContratosCollectionGetByIdMonedaComision2", deepSaveType, innerList))
 				
 			{
-				foreach(Obvobex.Zennolin.Model.Contratos tmpItem in entity.ContratosCollectionGetByIdMonedaComision2)
+				foreach(Obvobex.Altrix.Model.Contratos tmpItem in entity.ContratosCollectionGetByIdMonedaComision2)
 				{
 					if (tmpItem.IdMonedaComision2Source != null)
 					{
@@ -1960,7 +1961,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (entity.ContratosCollectionGetByIdMonedaComision2.Count > 0 || entity.ContratosCollectionGetByIdMonedaComision2.DeletedItems.Count > 0)
 				{
 					deepHandles.Add("ContratosCollectionGetByIdMonedaComision2",
-						new KeyValuePair<System.Delegate, object>((DeepSaveHandle< Obvobex.Zennolin.Model.Contratos >) DataRepository.ContratosProvider.DeepSave,
+						new KeyValuePair<System.Delegate, object>((DeepSaveHandle< Obvobex.Altrix.Model.Contratos >) DataRepository.ContratosProvider.DeepSave,
 						new object[] { transactionManager, entity.ContratosCollectionGetByIdMonedaComision2, deepSaveType, childTypes, innerList }
 						));
 				}
@@ -1973,14 +1974,14 @@ namespace Obvobex.Zennolin.Data.Bases
 			{
 				// Children here get no key assignment before their save. They keep whatever key
 				// values they already hold.
-				foreach(Obvobex.Zennolin.Model.TarifaArticulo tmpItem in entity.TarifaArticuloCollection)
+				foreach(Obvobex.Altrix.Model.TarifaArticulo tmpItem in entity.TarifaArticuloCollection)
 				{
 				}
 
 				if (entity.TarifaArticuloCollection.Count > 0 || entity.TarifaArticuloCollection.DeletedItems.Count > 0)
 				{
 					deepHandles.Add("TarifaArticuloCollection",
-						new KeyValuePair<System.Delegate, object>((DeepSaveHandle< Obvobex.Zennolin.Model.TarifaArticulo >) DataRepository.TarifaArticuloProvider.DeepSave,
+						new KeyValuePair<System.Delegate, object>((DeepSaveHandle< Obvobex.Altrix.Model.TarifaArticulo >) DataRepository.TarifaArticuloProvider.DeepSave,
 						new object[] { transactionManager, entity.TarifaArticuloCollection, deepSaveType, childTypes, innerList }
 						));
 				}
@@ -1991,7 +1992,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			if (CanDeepSave(entity.ArticulosCollection, "List<Articulos>|ArticulosCollection", deepSaveType, innerList))
 				
 			{
-				foreach(Obvobex.Zennolin.Model.Articulos tmpItem in entity.ArticulosCollection)
+				foreach(Obvobex.Altrix.Model.Articulos tmpItem in entity.ArticulosCollection)
 				{
 					if (tmpItem.IdMonedaSource != null)
 					{
@@ -2006,7 +2007,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (entity.ArticulosCollection.Count > 0 || entity.ArticulosCollection.DeletedItems.Count > 0)
 				{
 					deepHandles.Add("ArticulosCollection",
-						new KeyValuePair<System.Delegate, object>((DeepSaveHandle< Obvobex.Zennolin.Model.Articulos >) DataRepository.ArticulosProvider.DeepSave,
+						new KeyValuePair<System.Delegate, object>((DeepSaveHandle< Obvobex.Altrix.Model.Articulos >) DataRepository.ArticulosProvider.DeepSave,
 						new object[] { transactionManager, entity.ArticulosCollection, deepSaveType, childTypes, innerList }
 						));
 				}
@@ -2017,7 +2018,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			if (CanDeepSave(entity.ContratosCompraCollectionGetByIdMonedaComision, "List<ContratosCompra>|ContratosCompraCollectionGetByIdMonedaComision", deepSaveType, innerList))
 				
 			{
-				foreach(Obvobex.Zennolin.Model.ContratosCompra tmpItem in entity.ContratosCompraCollectionGetByIdMonedaComision)
+				foreach(Obvobex.Altrix.Model.ContratosCompra tmpItem in entity.ContratosCompraCollectionGetByIdMonedaComision)
 				{
 					if (tmpItem.IdMonedaComisionSource != null)
 					{
@@ -2032,7 +2033,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (entity.ContratosCompraCollectionGetByIdMonedaComision.Count > 0 || entity.ContratosCompraCollectionGetByIdMonedaComision.DeletedItems.Count > 0)
 				{
 					deepHandles.Add("ContratosCompraCollectionGetByIdMonedaComision",
-						new KeyValuePair<System.Delegate, object>((DeepSaveHandle< Obvobex.Zennolin.Model.ContratosCompra >) DataRepository.ContratosCompraProvider.DeepSave,
+						new KeyValuePair<System.Delegate, object>((DeepSaveHandle< Obvobex.Altrix.Model.ContratosCompra >) DataRepository.ContratosCompraProvider.DeepSave,
 						new object[] { transactionManager, entity.ContratosCompraCollectionGetByIdMonedaComision, deepSaveType, childTypes, innerList }
 						));
 				}
@@ -2043,7 +2044,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			if (CanDeepSave(entity.EmpleadosCollection, "List<Empleados>|EmpleadosCollection", deepSaveType, innerList))
 				
 			{
-				foreach(Obvobex.Zennolin.Model.Empleados tmpItem in entity.EmpleadosCollection)
+				foreach(Obvobex.Altrix.Model.Empleados tmpItem in entity.EmpleadosCollection)
 				{
 					if (tmpItem.IdMonedaSource != null)
 					{
@@ -2058,7 +2059,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (entity.EmpleadosCollection.Count > 0 || entity.EmpleadosCollection.DeletedItems.Count > 0)
 				{
 					deepHandles.Add("EmpleadosCollection",
-						new KeyValuePair<System.Delegate, object>((DeepSaveHandle< Obvobex.Zennolin.Model.Empleados >) DataRepository.EmpleadosProvider.DeepSave,
+						new KeyValuePair<System.Delegate, object>((DeepSaveHandle< Obvobex.Altrix.Model.Empleados >) DataRepository.EmpleadosProvider.DeepSave,
 						new object[] { transactionManager, entity.EmpleadosCollection, deepSaveType, childTypes, innerList }
 						));
 				}
@@ -2069,7 +2070,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			if (CanDeepSave(entity.LineaCompuestoCollection, "List<LineaCompuesto>|LineaCompuestoCollection", deepSaveType, innerList))
 				
 			{
-				foreach(Obvobex.Zennolin.Model.LineaCompuesto tmpItem in entity.LineaCompuestoCollection)
+				foreach(Obvobex.Altrix.Model.LineaCompuesto tmpItem in entity.LineaCompuestoCollection)
 				{
 					if (tmpItem.IdMonedaSource != null)
 					{
@@ -2084,7 +2085,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (entity.LineaCompuestoCollection.Count > 0 || entity.LineaCompuestoCollection.DeletedItems.Count > 0)
 				{
 					deepHandles.Add("LineaCompuestoCollection",
-						new KeyValuePair<System.Delegate, object>((DeepSaveHandle< Obvobex.Zennolin.Model.LineaCompuesto >) DataRepository.LineaCompuestoProvider.DeepSave,
+						new KeyValuePair<System.Delegate, object>((DeepSaveHandle< Obvobex.Altrix.Model.LineaCompuesto >) DataRepository.LineaCompuestoProvider.DeepSave,
 						new object[] { transactionManager, entity.LineaCompuestoCollection, deepSaveType, childTypes, innerList }
 						));
 				}
@@ -2095,7 +2096,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			if (CanDeepSave(entity.ConfiguracionCollection, "List<Configuracion>|ConfiguracionCollection", deepSaveType, innerList))
 				
 			{
-				foreach(Obvobex.Zennolin.Model.Configuracion tmpItem in entity.ConfiguracionCollection)
+				foreach(Obvobex.Altrix.Model.Configuracion tmpItem in entity.ConfiguracionCollection)
 				{
 					if (tmpItem.IdMonedaSource != null)
 					{
@@ -2110,7 +2111,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (entity.ConfiguracionCollection.Count > 0 || entity.ConfiguracionCollection.DeletedItems.Count > 0)
 				{
 					deepHandles.Add("ConfiguracionCollection",
-						new KeyValuePair<System.Delegate, object>((DeepSaveHandle< Obvobex.Zennolin.Model.Configuracion >) DataRepository.ConfiguracionProvider.DeepSave,
+						new KeyValuePair<System.Delegate, object>((DeepSaveHandle< Obvobex.Altrix.Model.Configuracion >) DataRepository.ConfiguracionProvider.DeepSave,
 						new object[] { transactionManager, entity.ConfiguracionCollection, deepSaveType, childTypes, innerList }
 						));
 				}
@@ -2121,7 +2122,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			if (CanDeepSave(entity.OfertasCollectionGetByIdMonedaComision, "List<Ofertas>|OfertasCollectionGetByIdMonedaComision", deepSaveType, innerList))
 				
 			{
-				foreach(Obvobex.Zennolin.Model.Ofertas tmpItem in entity.OfertasCollectionGetByIdMonedaComision)
+				foreach(Obvobex.Altrix.Model.Ofertas tmpItem in entity.OfertasCollectionGetByIdMonedaComision)
 				{
 					if (tmpItem.IdMonedaComisionSource != null)
 					{
@@ -2136,7 +2137,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (entity.OfertasCollectionGetByIdMonedaComision.Count > 0 || entity.OfertasCollectionGetByIdMonedaComision.DeletedItems.Count > 0)
 				{
 					deepHandles.Add("OfertasCollectionGetByIdMonedaComision",
-						new KeyValuePair<System.Delegate, object>((DeepSaveHandle< Obvobex.Zennolin.Model.Ofertas >) DataRepository.OfertasProvider.DeepSave,
+						new KeyValuePair<System.Delegate, object>((DeepSaveHandle< Obvobex.Altrix.Model.Ofertas >) DataRepository.OfertasProvider.DeepSave,
 						new object[] { transactionManager, entity.OfertasCollectionGetByIdMonedaComision, deepSaveType, childTypes, innerList }
 						));
 				}
@@ -2147,7 +2148,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			if (CanDeepSave(entity.ProveedorCollectionGetByIdMoneda, "List<Proveedor>|ProveedorCollectionGetByIdMoneda", deepSaveType, innerList))
 				
 			{
-				foreach(Obvobex.Zennolin.Model.Proveedor tmpItem in entity.ProveedorCollectionGetByIdMoneda)
+				foreach(Obvobex.Altrix.Model.Proveedor tmpItem in entity.ProveedorCollectionGetByIdMoneda)
 				{
 					if (tmpItem.IdMonedaSource != null)
 					{
@@ -2162,7 +2163,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (entity.ProveedorCollectionGetByIdMoneda.Count > 0 || entity.ProveedorCollectionGetByIdMoneda.DeletedItems.Count > 0)
 				{
 					deepHandles.Add("ProveedorCollectionGetByIdMoneda",
-						new KeyValuePair<System.Delegate, object>((DeepSaveHandle< Obvobex.Zennolin.Model.Proveedor >) DataRepository.ProveedorProvider.DeepSave,
+						new KeyValuePair<System.Delegate, object>((DeepSaveHandle< Obvobex.Altrix.Model.Proveedor >) DataRepository.ProveedorProvider.DeepSave,
 						new object[] { transactionManager, entity.ProveedorCollectionGetByIdMoneda, deepSaveType, childTypes, innerList }
 						));
 				}
@@ -2173,7 +2174,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			if (CanDeepSave(entity.ContratosCompraCollectionGetByIdMoneda, "List<ContratosCompra>|ContratosCompraCollectionGetByIdMoneda", deepSaveType, innerList))
 				
 			{
-				foreach(Obvobex.Zennolin.Model.ContratosCompra tmpItem in entity.ContratosCompraCollectionGetByIdMoneda)
+				foreach(Obvobex.Altrix.Model.ContratosCompra tmpItem in entity.ContratosCompraCollectionGetByIdMoneda)
 				{
 					if (tmpItem.IdMonedaSource != null)
 					{
@@ -2188,7 +2189,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (entity.ContratosCompraCollectionGetByIdMoneda.Count > 0 || entity.ContratosCompraCollectionGetByIdMoneda.DeletedItems.Count > 0)
 				{
 					deepHandles.Add("ContratosCompraCollectionGetByIdMoneda",
-						new KeyValuePair<System.Delegate, object>((DeepSaveHandle< Obvobex.Zennolin.Model.ContratosCompra >) DataRepository.ContratosCompraProvider.DeepSave,
+						new KeyValuePair<System.Delegate, object>((DeepSaveHandle< Obvobex.Altrix.Model.ContratosCompra >) DataRepository.ContratosCompraProvider.DeepSave,
 						new object[] { transactionManager, entity.ContratosCompraCollectionGetByIdMoneda, deepSaveType, childTypes, innerList }
 						));
 				}
@@ -2199,7 +2200,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			if (CanDeepSave(entity.PrecioArticuloEmpresaCollection, "List<PrecioArticuloEmpresa>|PrecioArticuloEmpresaCollection", deepSaveType, innerList))
 				
 			{
-				foreach(Obvobex.Zennolin.Model.PrecioArticuloEmpresa tmpItem in entity.PrecioArticuloEmpresaCollection)
+				foreach(Obvobex.Altrix.Model.PrecioArticuloEmpresa tmpItem in entity.PrecioArticuloEmpresaCollection)
 				{
 					if (tmpItem.IdMonedaSource != null)
 					{
@@ -2214,7 +2215,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (entity.PrecioArticuloEmpresaCollection.Count > 0 || entity.PrecioArticuloEmpresaCollection.DeletedItems.Count > 0)
 				{
 					deepHandles.Add("PrecioArticuloEmpresaCollection",
-						new KeyValuePair<System.Delegate, object>((DeepSaveHandle< Obvobex.Zennolin.Model.PrecioArticuloEmpresa >) DataRepository.PrecioArticuloEmpresaProvider.DeepSave,
+						new KeyValuePair<System.Delegate, object>((DeepSaveHandle< Obvobex.Altrix.Model.PrecioArticuloEmpresa >) DataRepository.PrecioArticuloEmpresaProvider.DeepSave,
 						new object[] { transactionManager, entity.PrecioArticuloEmpresaCollection, deepSaveType, childTypes, innerList }
 						));
 				}
@@ -2225,7 +2226,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			if (CanDeepSave(entity.SeguimientoComercialCollection, "List<SeguimientoComercial>|SeguimientoComercialCollection", deepSaveType, innerList))
 				
 			{
-				foreach(Obvobex.Zennolin.Model.SeguimientoComercial tmpItem in entity.SeguimientoComercialCollection)
+				foreach(Obvobex.Altrix.Model.SeguimientoComercial tmpItem in entity.SeguimientoComercialCollection)
 				{
 					if (tmpItem.IdMonedaSource != null)
 					{
@@ -2240,7 +2241,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (entity.SeguimientoComercialCollection.Count > 0 || entity.SeguimientoComercialCollection.DeletedItems.Count > 0)
 				{
 					deepHandles.Add("SeguimientoComercialCollection",
-						new KeyValuePair<System.Delegate, object>((DeepSaveHandle< Obvobex.Zennolin.Model.SeguimientoComercial >) DataRepository.SeguimientoComercialProvider.DeepSave,
+						new KeyValuePair<System.Delegate, object>((DeepSaveHandle< Obvobex.Altrix.Model.SeguimientoComercial >) DataRepository.SeguimientoComercialProvider.DeepSave,
 						new object[] { transactionManager, entity.SeguimientoComercialCollection, deepSaveType, childTypes, innerList }
 						));
 				}
@@ -2251,7 +2252,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			if (CanDeepSave(entity.LineaParteOTMCollection, "List<LineaParteOTM>|LineaParteOTMCollection", deepSaveType, innerList))
 				
 			{
-				foreach(Obvobex.Zennolin.Model.LineaParteOTM tmpItem in entity.LineaParteOTMCollection)
+				foreach(Obvobex.Altrix.Model.LineaParteOTM tmpItem in entity.LineaParteOTMCollection)
 				{
 					if (tmpItem.IdMonedaSource != null)
 					{
@@ -2266,7 +2267,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (entity.LineaParteOTMCollection.Count > 0 || entity.LineaParteOTMCollection.DeletedItems.Count > 0)
 				{
 					deepHandles.Add("LineaParteOTMCollection",
-						new KeyValuePair<System.Delegate, object>((DeepSaveHandle< Obvobex.Zennolin.Model.LineaParteOTM >) DataRepository.LineaParteOTMProvider.DeepSave,
+						new KeyValuePair<System.Delegate, object>((DeepSaveHandle< Obvobex.Altrix.Model.LineaParteOTM >) DataRepository.LineaParteOTMProvider.DeepSave,
 						new object[] { transactionManager, entity.LineaParteOTMCollection, deepSaveType, childTypes, innerList }
 						));
 				}
@@ -2277,7 +2278,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			if (CanDeepSave(entity.ClientesCollectionGetByIdMoneda, "List<Clientes>|ClientesCollectionGetByIdMoneda", deepSaveType, innerList))
 				
 			{
-				foreach(Obvobex.Zennolin.Model.Clientes tmpItem in entity.ClientesCollectionGetByIdMoneda)
+				foreach(Obvobex.Altrix.Model.Clientes tmpItem in entity.ClientesCollectionGetByIdMoneda)
 				{
 					if (tmpItem.IdMonedaSource != null)
 					{
@@ -2292,7 +2293,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (entity.ClientesCollectionGetByIdMoneda.Count > 0 || entity.ClientesCollectionGetByIdMoneda.DeletedItems.Count > 0)
 				{
 					deepHandles.Add("ClientesCollectionGetByIdMoneda",
-						new KeyValuePair<System.Delegate, object>((DeepSaveHandle< Obvobex.Zennolin.Model.Clientes >) DataRepository.ClientesProvider.DeepSave,
+						new KeyValuePair<System.Delegate, object>((DeepSaveHandle< Obvobex.Altrix.Model.Clientes >) DataRepository.ClientesProvider.DeepSave,
 						new object[] { transactionManager, entity.ClientesCollectionGetByIdMoneda, deepSaveType, childTypes, innerList }
 						));
 				}
@@ -2303,7 +2304,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			if (CanDeepSave(entity.ProveedorCollectionGetByIdMonedaComision, "List<Proveedor>|ProveedorCollectionGetByIdMonedaComision", deepSaveType, innerList))
 				
 			{
-				foreach(Obvobex.Zennolin.Model.Proveedor tmpItem in entity.ProveedorCollectionGetByIdMonedaComision)
+				foreach(Obvobex.Altrix.Model.Proveedor tmpItem in entity.ProveedorCollectionGetByIdMonedaComision)
 				{
 					if (tmpItem.IdMonedaComisionSource != null)
 					{
@@ -2318,7 +2319,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (entity.ProveedorCollectionGetByIdMonedaComision.Count > 0 || entity.ProveedorCollectionGetByIdMonedaComision.DeletedItems.Count > 0)
 				{
 					deepHandles.Add("ProveedorCollectionGetByIdMonedaComision",
-						new KeyValuePair<System.Delegate, object>((DeepSaveHandle< Obvobex.Zennolin.Model.Proveedor >) DataRepository.ProveedorProvider.DeepSave,
+						new KeyValuePair<System.Delegate, object>((DeepSaveHandle< Obvobex.Altrix.Model.Proveedor >) DataRepository.ProveedorProvider.DeepSave,
 						new object[] { transactionManager, entity.ProveedorCollectionGetByIdMonedaComision, deepSaveType, childTypes, innerList }
 						));
 				}
@@ -2329,7 +2330,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			if (CanDeepSave(entity.AlbaranesCollectionGetByIdMonedaComision, "List<Albaranes>|AlbaranesCollectionGetByIdMonedaComision", deepSaveType, innerList))
 				
 			{
-				foreach(Obvobex.Zennolin.Model.Albaranes tmpItem in entity.AlbaranesCollectionGetByIdMonedaComision)
+				foreach(Obvobex.Altrix.Model.Albaranes tmpItem in entity.AlbaranesCollectionGetByIdMonedaComision)
 				{
 					if (tmpItem.IdMonedaComisionSource != null)
 					{
@@ -2344,7 +2345,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (entity.AlbaranesCollectionGetByIdMonedaComision.Count > 0 || entity.AlbaranesCollectionGetByIdMonedaComision.DeletedItems.Count > 0)
 				{
 					deepHandles.Add("AlbaranesCollectionGetByIdMonedaComision",
-						new KeyValuePair<System.Delegate, object>((DeepSaveHandle< Obvobex.Zennolin.Model.Albaranes >) DataRepository.AlbaranesProvider.DeepSave,
+						new KeyValuePair<System.Delegate, object>((DeepSaveHandle< Obvobex.Altrix.Model.Albaranes >) DataRepository.AlbaranesProvider.DeepSave,
 						new object[] { transactionManager, entity.AlbaranesCollectionGetByIdMonedaComision, deepSaveType, childTypes, innerList }
 						));
 				}
@@ -2355,7 +2356,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			if (CanDeepSave(entity.RepresentantesCollection, "List<Representantes>|RepresentantesCollection", deepSaveType, innerList))
 				
 			{
-				foreach(Obvobex.Zennolin.Model.Representantes tmpItem in entity.RepresentantesCollection)
+				foreach(Obvobex.Altrix.Model.Representantes tmpItem in entity.RepresentantesCollection)
 				{
 					if (tmpItem.IdMonedaComisionSource != null)
 					{
@@ -2370,7 +2371,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (entity.RepresentantesCollection.Count > 0 || entity.RepresentantesCollection.DeletedItems.Count > 0)
 				{
 					deepHandles.Add("RepresentantesCollection",
-						new KeyValuePair<System.Delegate, object>((DeepSaveHandle< Obvobex.Zennolin.Model.Representantes >) DataRepository.RepresentantesProvider.DeepSave,
+						new KeyValuePair<System.Delegate, object>((DeepSaveHandle< Obvobex.Altrix.Model.Representantes >) DataRepository.RepresentantesProvider.DeepSave,
 						new object[] { transactionManager, entity.RepresentantesCollection, deepSaveType, childTypes, innerList }
 						));
 				}
@@ -2381,7 +2382,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			if (CanDeepSave(entity.AlbaranesCollectionGetByIdMoneda, "List<Albaranes>|AlbaranesCollectionGetByIdMoneda", deepSaveType, innerList))
 				
 			{
-				foreach(Obvobex.Zennolin.Model.Albaranes tmpItem in entity.AlbaranesCollectionGetByIdMoneda)
+				foreach(Obvobex.Altrix.Model.Albaranes tmpItem in entity.AlbaranesCollectionGetByIdMoneda)
 				{
 					if (tmpItem.IdMonedaSource != null)
 					{
@@ -2396,7 +2397,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (entity.AlbaranesCollectionGetByIdMoneda.Count > 0 || entity.AlbaranesCollectionGetByIdMoneda.DeletedItems.Count > 0)
 				{
 					deepHandles.Add("AlbaranesCollectionGetByIdMoneda",
-						new KeyValuePair<System.Delegate, object>((DeepSaveHandle< Obvobex.Zennolin.Model.Albaranes >) DataRepository.AlbaranesProvider.DeepSave,
+						new KeyValuePair<System.Delegate, object>((DeepSaveHandle< Obvobex.Altrix.Model.Albaranes >) DataRepository.AlbaranesProvider.DeepSave,
 						new object[] { transactionManager, entity.AlbaranesCollectionGetByIdMoneda, deepSaveType, childTypes, innerList }
 						));
 				}

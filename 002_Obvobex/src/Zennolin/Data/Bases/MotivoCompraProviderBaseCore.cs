@@ -1,19 +1,20 @@
+using Obvobex.Altrix.Data.SqlClient;
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.Common;
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Data;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Data;
 
 
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {	
 	///<summary>
 	/// This class is the base class for any <see cref="MotivoCompraProviderBase"/> implementation.
 	/// It exposes methods to retrieve items.
 	///</summary>
-	public class MotivoCompraProviderBaseCore : EntityProviderBase<Obvobex.Zennolin.Model.MotivoCompra, Obvobex.Zennolin.Model.MotivoCompraKey>
+	public class MotivoCompraProviderBaseCore : EntityProviderBase<Obvobex.Altrix.Model.MotivoCompra, Obvobex.Altrix.Model.MotivoCompraKey>
 	{		
 		#region Constructors
 
@@ -51,12 +52,12 @@ namespace Obvobex.Zennolin.Data.Bases
         ///		<see cref="TransactionManager"/> object.
         /// </param>
         /// <returns>Returns an <see cref="TList&lt;MotivoCompra&gt;"/> class.</returns>
-        public override Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.MotivoCompra> GetAll(TransactionManager transactionManager)
+        public override Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.MotivoCompra> GetAll(TransactionManager transactionManager)
         {
             SqlDatabase database = new SqlDatabase(_connectionString);
             DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "MotivoCompra_Get_List");
             IDataReader reader = null;
-            Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.MotivoCompra> rows = new Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.MotivoCompra>();
+            Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.MotivoCompra> rows = new Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.MotivoCompra>();
             try
             {
 
@@ -99,7 +100,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="transactionManager"><see cref="TransactionManager"/> object.</param>
 		/// <param name="key">The unique identifier of the row to delete.</param>
 		/// <returns>Returns true if operation suceeded.</returns>
-        public override bool Delete(TransactionManager transactionManager, Obvobex.Zennolin.Model.MotivoCompraKey key)
+        public override bool Delete(TransactionManager transactionManager, Obvobex.Altrix.Model.MotivoCompraKey key)
 		{
 			// The key object only wraps the integer primary key, so this forwards to the integer
 			// overload.
@@ -178,7 +179,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="transactionManager"><see cref="TransactionManager"/> object.</param>
 		/// <param name="key">The unique identifier of the row to retrieve.</param>
 		/// <returns>Returns an instance of the Entity class.</returns>
-		public override Obvobex.Zennolin.Model.MotivoCompra Get(TransactionManager transactionManager, Obvobex.Zennolin.Model.MotivoCompraKey key)
+		public override Obvobex.Altrix.Model.MotivoCompra Get(TransactionManager transactionManager, Obvobex.Altrix.Model.MotivoCompraKey key)
 		{
 			return GetByIdMotivoCompra(transactionManager, key.IdMotivoCompra);
 		}
@@ -192,12 +193,12 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="transactionManager"><see cref="TransactionManager"/> object.</param>
 		/// <param name="_idMotivoCompra"> Primary Key.</param>
 		/// <returns>Returns an instance of the Entity class.</returns>
-		public Obvobex.Zennolin.Model.MotivoCompra GetByIdMotivoCompra(TransactionManager transactionManager, System.Int32 _idMotivoCompra)
+		public Obvobex.Altrix.Model.MotivoCompra GetByIdMotivoCompra(TransactionManager transactionManager, System.Int32 _idMotivoCompra)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "MotivoCompra_GetByIdMotivoCompra");
 			
-			Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.MotivoCompra> rows = new Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.MotivoCompra>();
+			Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.MotivoCompra> rows = new Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.MotivoCompra>();
 			
 			database.AddInParameter(commandWrapper, "@IdMotivoCompra", DbType.Int32, _idMotivoCompra);
 			
@@ -254,7 +255,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="parameters">Find Dynamic Where Parameters.</param>
 		/// <param name="orderBy">Represents the ORDER BY expression of a DML statement. 'column_name ASC|DESC [, column_name ASC|DESC]' </param>
 		/// <returns>IList of Entity object.</returns>
-		public override Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.MotivoCompra> Find(TransactionManager transactionManager, IFilterParameterCollection parameters, string orderBy)
+		public override Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.MotivoCompra> Find(TransactionManager transactionManager, IFilterParameterCollection parameters, string orderBy)
 		{
 			SqlFilterParameterCollection filter = null;
             if (parameters == null)
@@ -280,7 +281,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				database.AddInParameter(commandWrapper, p.Name, p.DbType, p.GetValue());
 			}
 			
-			Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.MotivoCompra> rows = new Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.MotivoCompra>();
+			Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.MotivoCompra> rows = new Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.MotivoCompra>();
 			
 			OnDataRequesting(new CommandEventArgs(commandWrapper, "Find", rows));
 			IDataReader reader = null;
@@ -322,7 +323,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </remarks>
 		/// <param name="transactionManager"><see cref="TransactionManager"/> object.</param>
 		/// <param name="entities">Lista de objetos que se quieren insertar.</param>
-		public override void BulkInsert(TransactionManager transactionManager, Obvobex.Zennolin.Model.TList<MotivoCompra> entities)
+		public override void BulkInsert(TransactionManager transactionManager, Obvobex.Altrix.Model.TList<MotivoCompra> entities)
 		{
 		    System.Data.SqlClient.SqlBulkCopy bulkCopy = null;
 		    if( transactionManager != null && transactionManager.IsOpen)
@@ -398,7 +399,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="transactionManager"><see cref="TransactionManager"/> object.</param>
 		/// <param name="entity">The <see cref="MotivoCompra"/> object to insert.</param>
 		/// <returns>Returns a boolean indicating the success of the operation.</returns>
-        public override bool Insert(TransactionManager transactionManager, Obvobex.Zennolin.Model.MotivoCompra entity)
+        public override bool Insert(TransactionManager transactionManager, Obvobex.Altrix.Model.MotivoCompra entity)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "MotivoCompra_Insert");
@@ -408,10 +409,10 @@ namespace Obvobex.Zennolin.Data.Bases
 			database.AddInParameter(commandWrapper, "@IdMotivoCompra", DbType.Int32, entity.IdMotivoCompra);
 			database.AddInParameter(commandWrapper, "@MotivoCompra", DbType.String, entity.MotivoCompra);
 
-			Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.LineaTabla> addFields = Obvobex.Zennolin.Model.EntityTypeDescriptorProvider.GetCustomFields(typeof(MotivoCompra));
+			Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.LineaTabla> addFields = Obvobex.Altrix.Model.EntityTypeDescriptorProvider.GetCustomFields(typeof(MotivoCompra));
 			if (addFields != null)
 			{
-				foreach (Obvobex.Zennolin.Model.LineaTabla lt in addFields){
+				foreach (Obvobex.Altrix.Model.LineaTabla lt in addFields){
 					// Every custom field defined for this type becomes an extra parameter named
 					// "@" plus the field name. The stored procedure must declare a parameter for
 					// each of them, and the indexer throws if the entity has no value under that
@@ -456,7 +457,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </remarks>
 		/// <param name="transactionManager"><see cref="TransactionManager"/> object.</param>
 		/// <param name="entity">The <see cref="MotivoCompra"/> object to update.</param>
-        public override bool Update(TransactionManager transactionManager, Obvobex.Zennolin.Model.MotivoCompra entity)
+        public override bool Update(TransactionManager transactionManager, Obvobex.Altrix.Model.MotivoCompra entity)
 		{		    
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "MotivoCompra_Update");
@@ -469,10 +470,10 @@ namespace Obvobex.Zennolin.Data.Bases
 			database.AddInParameter(commandWrapper, "@OriginalIdMotivoCompra", DbType.Int32, entity.OriginalIdMotivoCompra);
 			database.AddInParameter(commandWrapper, "@MotivoCompra", DbType.String, entity.MotivoCompra);
 
-			Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.LineaTabla> addFields = Obvobex.Zennolin.Model.EntityTypeDescriptorProvider.GetCustomFields(typeof(MotivoCompra));
+			Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.LineaTabla> addFields = Obvobex.Altrix.Model.EntityTypeDescriptorProvider.GetCustomFields(typeof(MotivoCompra));
 			if (addFields != null)
 			{
-				foreach (Obvobex.Zennolin.Model.LineaTabla lt in addFields){
+				foreach (Obvobex.Altrix.Model.LineaTabla lt in addFields){
 					database.AddInParameter(commandWrapper, "@" + lt.Campo, Utility.GetDbType(lt.IdCampoSource), entity.CustomFields[lt.Campo]);
 				}
 			}
@@ -509,16 +510,16 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="reader"><see cref="IDataReader"/> object to read values from.</param>
 		/// <param name="rows">The collection to fill.</param>
 		/// <returns>Returns the filled collection.</returns>
-		public static Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.MotivoCompra> Fill(IDataReader reader, Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.MotivoCompra> rows)
+		public static Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.MotivoCompra> Fill(IDataReader reader, Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.MotivoCompra> rows)
 		{
-			Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.LineaTabla> addFields = Obvobex.Zennolin.Model.EntityTypeDescriptorProvider.GetCustomFields(typeof(MotivoCompra));
+			Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.LineaTabla> addFields = Obvobex.Altrix.Model.EntityTypeDescriptorProvider.GetCustomFields(typeof(MotivoCompra));
 			// List-changed notifications are turned off while the list is filled, so that bound
 			// consumers see one refresh instead of one per row. They are turned back on only if
 			// the loop finishes; an exception from the reader leaves them off.
 			rows.RaiseListChangedEvents = false;
 			while (reader.Read())
 			{
-				Obvobex.Zennolin.Model.MotivoCompra c = new Obvobex.Zennolin.Model.MotivoCompra();
+				Obvobex.Altrix.Model.MotivoCompra c = new Obvobex.Altrix.Model.MotivoCompra();
 				c.SuppressEntityEvents = true;
 				// Columns are read by position: ordinal 0 must be the integer key and ordinal 1
 				// the text column. The cast throws InvalidCastException if either column is DBNull
@@ -528,7 +529,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				c.MotivoCompra = (System.String)reader[1];
 				if (addFields != null)
 				{
-					foreach (Obvobex.Zennolin.Model.LineaTabla lt in addFields){
+					foreach (Obvobex.Altrix.Model.LineaTabla lt in addFields){
 						// Each custom field is looked up by its name in the result set. GetOrdinal
 						// throws IndexOutOfRangeException if the procedure does not return a
 						// column with that name.
@@ -550,7 +551,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		///</summary>
 		/// <param name="reader"><see cref="IDataReader"/> object to read values from.</param>
 		/// <param name="entity">The <see cref="MotivoCompra"/> object to refresh.</param>
-		public static void RefreshEntity(IDataReader reader, Obvobex.Zennolin.Model.MotivoCompra entity)
+		public static void RefreshEntity(IDataReader reader, Obvobex.Altrix.Model.MotivoCompra entity)
 		{
 			// If the reader has no row, the entity is left exactly as it was.
 			if (reader.Read())
@@ -571,7 +572,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		///</summary>
 		/// <param name="dataSet"><see cref="DataSet"/> instance to read values from.</param>
 		/// <param name="entity">The <see cref="MotivoCompra"/> object.</param>
-		public static void RefreshEntity(DataSet dataSet, Obvobex.Zennolin.Model.MotivoCompra entity)
+		public static void RefreshEntity(DataSet dataSet, Obvobex.Altrix.Model.MotivoCompra entity)
 		{
 			// Only the first row of the first table is used. An empty table throws instead of
 			// leaving the entity unchanged.
@@ -599,7 +600,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="deepLoadType">The <see cref="DeepLoadType"/> method options, whether toInclude or Exclude the type.</param>
 		/// <param name="childTypes">System.Type Array to Include or Exclude from load</param>
 		/// <param name="innerList">A Hashtable of child types and instances that we do not want to reload in a deep load operation.</param>
-		public override void DeepLoad(TransactionManager transactionManager, Obvobex.Zennolin.Model.MotivoCompra entity, bool deep, DeepLoadType deepLoadType, System.Type[] childTypes, DeepSession innerList)
+		public override void DeepLoad(TransactionManager transactionManager, Obvobex.Altrix.Model.MotivoCompra entity, bool deep, DeepLoadType deepLoadType, System.Type[] childTypes, DeepSession innerList)
 		{
 			if (entity == null)
 				return;
@@ -649,7 +650,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="deepSaveType">The <see cref="DeepSaveType"/> method options, whether toInclude or Exclude the type.</param>
 		/// <param name="childTypes">System.Type Array to Include or Exclude from save</param>
 		/// <param name="innerList">A Hashtable of child types and instances that we do not want to reload in a deep save operation.</param>
-		public override bool DeepSave(TransactionManager transactionManager, Obvobex.Zennolin.Model.MotivoCompra entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
+		public override bool DeepSave(TransactionManager transactionManager, Obvobex.Altrix.Model.MotivoCompra entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
 		{
 			if (entity == null)
 				return false;
@@ -694,7 +695,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			// the database enforces that reference.
 			if (entity.IsDeleted) Save(transactionManager, entity);	
 			
-			// Recursive Save hierarchy for Entity::MotivoCompra,Obvobex.Zennolin.Data.Bases.MotivoCompraProviderBase.LineasPedidosCompraCollection
+			// Recursive Save hierarchy for Entity::MotivoCompra,Obvobex.Altrix.Data.Bases.MotivoCompraProviderBase.LineasPedidosCompraCollection
 			foreach (KeyValuePair<Delegate, object> pair in deepHandles.Values)
 			{
 				pair.Key.DynamicInvoke(pair.Value as object[]);

@@ -1,12 +1,12 @@
 using System.Data.SqlTypes;
 
 using SD = System.Data;
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Data;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Data;
 
 
 
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {	
 	///<summary>
 	/// This class is the Base class for any <see cref="MovimientoStockProviderBase"/> class.

@@ -1,6 +1,6 @@
-using Obvobex.Zennolin.Model;
+using Obvobex.Altrix.Model;
 
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {	
 	///<summary>
 	/// Provides the ability to create a 'Where' clause in a Sql statement.

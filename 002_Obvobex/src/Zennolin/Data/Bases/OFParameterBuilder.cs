@@ -1,6 +1,6 @@
-using Obvobex.Zennolin.Model;
+using Obvobex.Altrix.Model;
 
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {		
 	///<summary> 
 	/// Represents a collection of dynamic where clauses that are separated by 'AND'.

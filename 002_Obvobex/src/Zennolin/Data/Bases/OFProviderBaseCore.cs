@@ -1,3 +1,4 @@
+using Obvobex.Altrix.Data.SqlClient;
 using System;
 
 using System.Data;
@@ -6,20 +7,20 @@ using System.Data.SqlClient;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 
-using Obvobex.Zennolin.Data;
-using Obvobex.Zennolin.Model;
+using Obvobex.Altrix.Data;
+using Obvobex.Altrix.Model;
 
 
 
-using Obvobex.Zennolin.Data.Bases;
+using Obvobex.Altrix.Data.Bases;
 
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {
 	///<summary>
 	/// This class is the base class for any <see cref="OFProviderBase"/> implementation.
 	/// It exposes predefined SQL methods, that can be used to access data stored in a Sql database.
 	///</summary>
-	public class OFProviderBaseCore : EntityProviderBase<Obvobex.Zennolin.Model.OF, Obvobex.Zennolin.Model.OFKey>
+	public class OFProviderBaseCore : EntityProviderBase<Obvobex.Altrix.Model.OF, Obvobex.Altrix.Model.OFKey>
 	{ 
 		string _connectionString = null;
 		
@@ -157,7 +158,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <summary>
 		/// 	Deletes a row from the OF table by its primary key.
 		/// </summary>
-		public override bool Delete(TransactionManager transactionManager, Obvobex.Zennolin.Model.OFKey key)
+		public override bool Delete(TransactionManager transactionManager, Obvobex.Altrix.Model.OFKey key)
 		{
 			// Key-based overloads delegate to the id-based versions so that all deletes go through
 			// one stored procedure call.
@@ -513,7 +514,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <summary>
 		///		Retrieves a row from the OF table that corresponds to the PrimaryKey  'By idOF.
 		/// </summary>
-		public override Obvobex.Zennolin.Model.OF Get(TransactionManager transactionManager, Obvobex.Zennolin.Model.OFKey key)
+		public override Obvobex.Altrix.Model.OF Get(TransactionManager transactionManager, Obvobex.Altrix.Model.OFKey key)
 		{
 			return GetByIdOF(transactionManager, key.IdOF);
 		}
@@ -562,7 +563,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <summary>
 		///		Retrieves a row from the OF table that corresponds to the PrimaryKey  'By idOF.
 		/// </summary>
-		public Obvobex.Zennolin.Model.OF GetByIdOF(TransactionManager transactionManager, System.Int64 _idOF)
+		public Obvobex.Altrix.Model.OF GetByIdOF(TransactionManager transactionManager, System.Int64 _idOF)
 		{
 			// Create instance of the database encapsulation object
 			SqlDatabase database = new SqlDatabase(_connectionString);
@@ -776,7 +777,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="deepLoadType">Composite Property Loading Type</param>
 		/// <param name="childTypes">Type Array of Child Types to Load</param>
 		/// <param name="innerList">A collection of child types for easy access.</param>
-		public override void DeepLoad(TransactionManager transactionManager, Obvobex.Zennolin.Model.OF entity, bool deep, DeepLoadType deepLoadType, System.Type[] childTypes, DeepSession innerList)
+		public override void DeepLoad(TransactionManager transactionManager, Obvobex.Altrix.Model.OF entity, bool deep, DeepLoadType deepLoadType, System.Type[] childTypes, DeepSession innerList)
 		{
 			// A null entity is ignored so callers can deep-load the result of a lookup that found
 			// nothing.
@@ -1156,11 +1157,11 @@ namespace Obvobex.Zennolin.Data.Bases
 		#region BulkInsert
 		
 		/// <summary>
-		/// Inserts all new <see cref="Obvobex.Zennolin.Model.OF"/> objects of the collection into the OF table in a single bulk copy.
+		/// Inserts all new <see cref="Obvobex.Altrix.Model.OF"/> objects of the collection into the OF table in a single bulk copy.
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object which contains information about the database transaction.</param>
 		/// <param name="entities">The collection of objects to insert.</param>
-		public override void BulkInsert(TransactionManager transactionManager, TList<Obvobex.Zennolin.Model.OF> entities)
+		public override void BulkInsert(TransactionManager transactionManager, TList<Obvobex.Altrix.Model.OF> entities)
 		{
 			SqlBulkCopy bulkCopy = null;
 			
@@ -1244,7 +1245,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			bulkCopy.ColumnMappings.Add("FechaAlta", "FechaAlta");
 			bulkCopy.ColumnMappings.Add("FechaPlanificacion", "FechaPlanificacion");
 			
-			foreach (Obvobex.Zennolin.Model.OF entity in entities)
+			foreach (Obvobex.Altrix.Model.OF entity in entities)
 			{
 				// Only entities in the Added state are copied; modified, deleted or unchanged
 				// entities in the same list are silently ignored by the bulk copy.
@@ -1287,7 +1288,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			bulkCopy.WriteToServer(dataTable);
 			
 			// mark the inserted entities as unchanged
-			foreach (Obvobex.Zennolin.Model.OF entity in entities)
+			foreach (Obvobex.Altrix.Model.OF entity in entities)
 			{
 				if (entity.EntityState != EntityState.Added)
 					continue;
@@ -1300,17 +1301,17 @@ namespace Obvobex.Zennolin.Data.Bases
 		#region Insert
 
 		///<summary>
-		///	Inserts a <see cref="Obvobex.Zennolin.Model.OF"/> object into the database.  Stored Procedure for OF_Insert: Inserta en OF
+		///	Inserts a <see cref="Obvobex.Altrix.Model.OF"/> object into the database.  Stored Procedure for OF_Insert: Inserta en OF
 		///</summary>
 		///<param name="transactionManager">A <see cref="TransactionManager"/> object which contains information about the database transaction.</param>
-		///<param name="entity"><see cref="Obvobex.Zennolin.Model.OF"/> object to insert.</param>
+		///<param name="entity"><see cref="Obvobex.Altrix.Model.OF"/> object to insert.</param>
 
 		/// <remarks> 
 		///	After the insert operation the object will contain an Identity property if the table
 		///	containing the data contains an identity column
 		///</remarks>
 		///<returns>Returns true if operation is successful.</returns>
-		public override bool Insert(TransactionManager transactionManager, Obvobex.Zennolin.Model.OF entity)
+		public override bool Insert(TransactionManager transactionManager, Obvobex.Altrix.Model.OF entity)
 		{
 			#region init
 			SqlDatabase database = new SqlDatabase(_connectionString);
@@ -1390,17 +1391,17 @@ namespace Obvobex.Zennolin.Data.Bases
 		#region Update
 		
 		///<summary>
-		///	Updates a <see cref="Obvobex.Zennolin.Model.OF"/> object in the database.  Stored Procedure for OF_Update: Actualiza una OF
+		///	Updates a <see cref="Obvobex.Altrix.Model.OF"/> object in the database.  Stored Procedure for OF_Update: Actualiza una OF
 		///</summary>
 		///<param name="transactionManager">A <see cref="TransactionManager"/> object which contains information about the database transaction.</param>
-		///<param name="entity"><see cref="Obvobex.Zennolin.Model.OF"/> object to update.</param>
+		///<param name="entity"><see cref="Obvobex.Altrix.Model.OF"/> object to update.</param>
 
 		/// <remarks> 
 		///	After the update operation the object will contain an Identity property if the table
 		///	containing the data contains an identity column
 		///</remarks>
 		///<returns>Returns true if operation is successful.</returns>
-		public override bool Update(TransactionManager transactionManager, Obvobex.Zennolin.Model.OF entity)
+		public override bool Update(TransactionManager transactionManager, Obvobex.Altrix.Model.OF entity)
 		{
 			#region init
 			SqlDatabase database = new SqlDatabase(_connectionString);
@@ -1482,7 +1483,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		///</summary>
 		///<param name="reader">An <see cref="IDataReader"/> instance which contains raw database records.</param>
 		///<param name="rows">The collection to fill.</param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.OF objects.</returns>
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.OF objects.</returns>
 		public static TList<OF> Fill(IDataReader reader, TList<OF> rows)
 		{
 			// fill custom properties from custom table
@@ -1496,7 +1497,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			// iterate until the last row
 			while (reader.Read())
 			{
-				Obvobex.Zennolin.Model.OF c = new Obvobex.Zennolin.Model.OF();
+				Obvobex.Altrix.Model.OF c = new Obvobex.Altrix.Model.OF();
 				// Entity events are suppressed during population, and AcceptChanges runs before
 				// they are re-enabled, so a freshly read row starts as unchanged rather than as
 				// modified.
@@ -1558,11 +1559,11 @@ namespace Obvobex.Zennolin.Data.Bases
 		#region RefreshEntity
 		
 		/// <summary>
-		/// Refreshes the <see cref="Obvobex.Zennolin.Model.OF"/> object from the <see cref="IDataReader"/>.
+		/// Refreshes the <see cref="Obvobex.Altrix.Model.OF"/> object from the <see cref="IDataReader"/>.
 		/// </summary>
 		/// <param name="reader">An <see cref="IDataReader"/> instance which contains raw database records</param>
-		/// <param name="entity">Obvobex.Zennolin.Model.OF object.</param>
-		public static void RefreshEntity(IDataReader reader, Obvobex.Zennolin.Model.OF entity)
+		/// <param name="entity">Obvobex.Altrix.Model.OF object.</param>
+		public static void RefreshEntity(IDataReader reader, Obvobex.Altrix.Model.OF entity)
 		{
 			if (!reader.Read())
 				return;			
@@ -1601,11 +1602,11 @@ namespace Obvobex.Zennolin.Data.Bases
 		#region RefreshEntity
 		
 		/// <summary>
-		/// Refreshes the <see cref="Obvobex.Zennolin.Model.OF"/> object from the <see cref="DataSet"/>.
+		/// Refreshes the <see cref="Obvobex.Altrix.Model.OF"/> object from the <see cref="DataSet"/>.
 		/// </summary>
-		/// <param name="dataSet">Obvobex.Zennolin.Model.OF object.</param>
+		/// <param name="dataSet">Obvobex.Altrix.Model.OF object.</param>
 		/// <param name="entity">A <see cref="DataSet"/> instance which contains the data from the database to save.</param>
-		public static void RefreshEntity(DataSet dataSet, Obvobex.Zennolin.Model.OF entity)
+		public static void RefreshEntity(DataSet dataSet, Obvobex.Altrix.Model.OF entity)
 		{
 			DataRow dataRow = dataSet.Tables[0].Rows[0];
 			
@@ -1644,7 +1645,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		#region DeepSave Methods
 
 		/// <summary>
-		/// Deep Save the entire object graph of the Obvobex.Zennolin.Model.OF object with criteria based of the child 
+		/// Deep Save the entire object graph of the Obvobex.Altrix.Model.OF object with criteria based of the child 
 		/// property collections only N Level Deep
 		/// </summary>
 		/// <remarks>
@@ -1653,11 +1654,11 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <para>This method should be overriden in the domain class to handle custom Deep Save functionality.</para>
 		/// </remarks>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
-		/// /// <param name="entity"><see cref="Obvobex.Zennolin.Model.OF"/> instance.</param>
+		/// /// <param name="entity"><see cref="Obvobex.Altrix.Model.OF"/> instance.</param>
 		/// <param name="deepSaveType">One of the <see cref="DeepSaveType"/> enumeration values.</param>
 		/// <param name="childTypes">A list of <see cref="Type"/> Objects for selective deep saving.</param>
 		/// <param name="innerList">A collection of child types for easy access.</param>
-		public override bool DeepSave(TransactionManager transactionManager, Obvobex.Zennolin.Model.OF entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
+		public override bool DeepSave(TransactionManager transactionManager, Obvobex.Altrix.Model.OF entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
 		{
 			// A null entity is not saved and returns false.
 			if (entity == null)

@@ -1,11 +1,11 @@
 #region
 
 using System;
-using Obvobex.Zennolin.Model;
+using Obvobex.Altrix.Model;
 
 #endregion
 
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {
     /// <summary>
     /// Binds the generic SQL filter builder to OTMColumn, so only that column set can be used in

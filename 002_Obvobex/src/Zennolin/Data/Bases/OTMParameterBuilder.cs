@@ -2,11 +2,11 @@
 
 using System;
 using System.Data.SqlClient;
-using Obvobex.Zennolin.Model;
+using Obvobex.Altrix.Model;
 
 #endregion
 
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {
     /// <summary>
     /// Parameterized counterpart of OTMFilterBuilder over the same OTMColumn set; the

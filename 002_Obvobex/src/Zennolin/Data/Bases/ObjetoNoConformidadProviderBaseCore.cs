@@ -1,3 +1,4 @@
+using Obvobex.Altrix.Data.SqlClient;
 using System;
 using System.Data;
 using System.Data.Common;
@@ -5,11 +6,11 @@ using System.Data.SqlClient;
 using System.Data.SqlTypes;
 using System.Collections.Generic;
 
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Data;
-using Obvobex.Zennolin.Data.Bases;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Data;
+using Obvobex.Altrix.Data.Bases;
 
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {	
 	///<summary>
 	/// This class is the base class for any <see cref="ObjetoNoConformidadProviderBase"/> implementation.
@@ -17,7 +18,7 @@ namespace Obvobex.Zennolin.Data.Bases
 	///<remarks>
 	/// This is a database agnostics implementation of the <see cref="ObjetoNoConformidadProviderBase"/>.
 	///</remarks>
-	public class ObjetoNoConformidadProviderBaseCore : EntityProviderBase<Obvobex.Zennolin.Model.ObjetoNoConformidad, Obvobex.Zennolin.Model.ObjetoNoConformidadKey>
+	public class ObjetoNoConformidadProviderBaseCore : EntityProviderBase<Obvobex.Altrix.Model.ObjetoNoConformidad, Obvobex.Altrix.Model.ObjetoNoConformidadKey>
 	{
 		///<summary>
 		/// The ADO.NET connection string to the database for this provider.
@@ -51,8 +52,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// 	Gets all rows from the DataSource.
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object with an open<see cref="System.Transactions.Transaction"/>.</param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.ObjetoNoConformidad objects.</returns>
-		public override Obvobex.Zennolin.Model.TList<ObjetoNoConformidad> GetAll(TransactionManager transactionManager)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.ObjetoNoConformidad objects.</returns>
+		public override Obvobex.Altrix.Model.TList<ObjetoNoConformidad> GetAll(TransactionManager transactionManager)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			// A new SqlDatabase is built on every call from the current connection string, so a
@@ -108,7 +109,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object with an open <see cref="System.Transactions.Transaction"/>.</param>
 		/// <param name="key">The unique identifier of the row to delete.</param>
 		/// <returns>Returns true if operation suceeded.</returns>
-		public override bool Delete(TransactionManager transactionManager, Obvobex.Zennolin.Model.ObjetoNoConformidadKey key)
+		public override bool Delete(TransactionManager transactionManager, Obvobex.Altrix.Model.ObjetoNoConformidadKey key)
 		{
 			// Only IdObjetoNoConformidad from the key is used to find the row to delete.
 			return Delete(transactionManager, key.IdObjetoNoConformidad);
@@ -182,8 +183,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// 	Gets rows from the datasource based on the INDEX_ObjetoNoConformidad_IdNoConformidad index.
 		/// </summary>
 		/// <param name="_idNoConformidad"></param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.ObjetoNoConformidad objects.</returns>
-		public Obvobex.Zennolin.Model.TList<ObjetoNoConformidad> GetByIdNoConformidad(System.Int32 _idNoConformidad)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.ObjetoNoConformidad objects.</returns>
+		public Obvobex.Altrix.Model.TList<ObjetoNoConformidad> GetByIdNoConformidad(System.Int32 _idNoConformidad)
 		{
 			return GetByIdNoConformidad(null, _idNoConformidad);
 		}
@@ -193,8 +194,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object with an open<see cref="System.Transactions.Transaction"/>.</param>
 		/// <param name="_idNoConformidad"></param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.ObjetoNoConformidad objects.</returns>
-		public Obvobex.Zennolin.Model.TList<ObjetoNoConformidad> GetByIdNoConformidad(TransactionManager transactionManager, System.Int32 _idNoConformidad)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.ObjetoNoConformidad objects.</returns>
+		public Obvobex.Altrix.Model.TList<ObjetoNoConformidad> GetByIdNoConformidad(TransactionManager transactionManager, System.Int32 _idNoConformidad)
 		{
 		
 			SqlDatabase database = new SqlDatabase(_connectionString);
@@ -234,8 +235,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// 	Gets rows from the datasource based on the INDEX_ObjetoNoConformidad_IdTabla index.
 		/// </summary>
 		/// <param name="_idTabla"></param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.ObjetoNoConformidad objects.</returns>
-		public Obvobex.Zennolin.Model.TList<ObjetoNoConformidad> GetByIdTabla(System.Int32 _idTabla)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.ObjetoNoConformidad objects.</returns>
+		public Obvobex.Altrix.Model.TList<ObjetoNoConformidad> GetByIdTabla(System.Int32 _idTabla)
 		{
 			return GetByIdTabla(null, _idTabla);
 		}
@@ -245,8 +246,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object with an open<see cref="System.Transactions.Transaction"/>.</param>
 		/// <param name="_idTabla"></param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.ObjetoNoConformidad objects.</returns>
-		public Obvobex.Zennolin.Model.TList<ObjetoNoConformidad> GetByIdTabla(TransactionManager transactionManager, System.Int32 _idTabla)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.ObjetoNoConformidad objects.</returns>
+		public Obvobex.Altrix.Model.TList<ObjetoNoConformidad> GetByIdTabla(TransactionManager transactionManager, System.Int32 _idTabla)
 		{
 		
 			SqlDatabase database = new SqlDatabase(_connectionString);
@@ -286,8 +287,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// 	Gets rows from the datasource based on the INDEX_ObjetoNoConformidad_IdUnidadPrecio index.
 		/// </summary>
 		/// <param name="_idUnidadPrecio"></param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.ObjetoNoConformidad objects.</returns>
-		public Obvobex.Zennolin.Model.TList<ObjetoNoConformidad> GetByIdUnidadPrecio(System.String _idUnidadPrecio)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.ObjetoNoConformidad objects.</returns>
+		public Obvobex.Altrix.Model.TList<ObjetoNoConformidad> GetByIdUnidadPrecio(System.String _idUnidadPrecio)
 		{
 			return GetByIdUnidadPrecio(null, _idUnidadPrecio);
 		}
@@ -297,8 +298,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object with an open<see cref="System.Transactions.Transaction"/>.</param>
 		/// <param name="_idUnidadPrecio"></param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.ObjetoNoConformidad objects.</returns>
-		public Obvobex.Zennolin.Model.TList<ObjetoNoConformidad> GetByIdUnidadPrecio(TransactionManager transactionManager, System.String _idUnidadPrecio)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.ObjetoNoConformidad objects.</returns>
+		public Obvobex.Altrix.Model.TList<ObjetoNoConformidad> GetByIdUnidadPrecio(TransactionManager transactionManager, System.String _idUnidadPrecio)
 		{
 		
 			SqlDatabase database = new SqlDatabase(_connectionString);
@@ -345,7 +346,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="transactionManager">The Transaction Manager.</param>
 		/// <param name="key">An instance of ObjetoNoConformidadKey that represents the row to get.</param>
 		/// <returns>An instance of ObjetoNoConformidad that represents the row.</returns>
-		public override Obvobex.Zennolin.Model.ObjetoNoConformidad Get(TransactionManager transactionManager, Obvobex.Zennolin.Model.ObjetoNoConformidadKey key)
+		public override Obvobex.Altrix.Model.ObjetoNoConformidad Get(TransactionManager transactionManager, Obvobex.Altrix.Model.ObjetoNoConformidadKey key)
 		{
 			// The lookup uses IdObjetoNoConformidad only, and returns null when the row does not
 			// exist.
@@ -357,8 +358,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object with an open<see cref="System.Transactions.Transaction"/></param>
 		/// <param name="_idObjetoNoConformidad"></param>
-		/// <returns>Returns an instance of Obvobex.Zennolin.Model.ObjetoNoConformidad class.</returns>
-		public Obvobex.Zennolin.Model.ObjetoNoConformidad GetByIdObjetoNoConformidad(TransactionManager transactionManager, System.Int32 _idObjetoNoConformidad)
+		/// <returns>Returns an instance of Obvobex.Altrix.Model.ObjetoNoConformidad class.</returns>
+		public Obvobex.Altrix.Model.ObjetoNoConformidad GetByIdObjetoNoConformidad(TransactionManager transactionManager, System.Int32 _idObjetoNoConformidad)
 		{
 		
 			SqlDatabase database = new SqlDatabase(_connectionString);
@@ -410,9 +411,9 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="reader">A <see cref="IDataReader"/> instance which Represents the current row from Data Store.</param>
 		/// <param name="rows">A TList&lt;ObjetoNoConformidad&gt;.</param>
-		public static Obvobex.Zennolin.Model.TList<ObjetoNoConformidad> Fill(IDataReader reader, Obvobex.Zennolin.Model.TList<ObjetoNoConformidad> rows)
+		public static Obvobex.Altrix.Model.TList<ObjetoNoConformidad> Fill(IDataReader reader, Obvobex.Altrix.Model.TList<ObjetoNoConformidad> rows)
 		{
-			TList<Obvobex.Zennolin.Model.LineaTabla> customFields = Obvobex.Zennolin.Model.EntityTypeDescriptorProvider.GetCustomFields(typeof(ObjetoNoConformidad));
+			TList<Obvobex.Altrix.Model.LineaTabla> customFields = Obvobex.Altrix.Model.EntityTypeDescriptorProvider.GetCustomFields(typeof(ObjetoNoConformidad));
 			
 			// List change events are turned off for the whole loop, so binding consumers see one
 			// refresh instead of one per row. If reader.Read or a cast throws, the list is left
@@ -420,7 +421,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			rows.RaiseListChangedEvents = false;
 			while (reader.Read())
 			{
-				Obvobex.Zennolin.Model.ObjetoNoConformidad c = new Obvobex.Zennolin.Model.ObjetoNoConformidad();
+				Obvobex.Altrix.Model.ObjetoNoConformidad c = new Obvobex.Altrix.Model.ObjetoNoConformidad();
 				// Entity events are turned off while the properties are set, so the per-property
 				// assignments below raise no change notifications. They are turned back on only
 				// after AcceptChanges.
@@ -460,8 +461,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// Refreshes the <see cref="ObjetoNoConformidad"/> object from the <see cref="IDataReader"/>.
 		/// </summary>
 		/// <param name="reader">A <see cref="IDataReader"/> instance which Represents the current row from Data Store.</param>
-		/// <param name="entity">A <see cref="Obvobex.Zennolin.Model.ObjetoNoConformidad"/> object.</param>
-		public static void RefreshEntity(IDataReader reader, Obvobex.Zennolin.Model.ObjetoNoConformidad entity)
+		/// <param name="entity">A <see cref="Obvobex.Altrix.Model.ObjetoNoConformidad"/> object.</param>
+		public static void RefreshEntity(IDataReader reader, Obvobex.Altrix.Model.ObjetoNoConformidad entity)
 		{
 			// When the reader has no row, the entity is left exactly as it was, and AcceptChanges
 			// is not called.
@@ -483,8 +484,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// Refreshes the <see cref="ObjetoNoConformidad"/> object from the <see cref="DataSet"/>.
 		/// </summary>
 		/// <param name="dataSet">A <see cref="DataSet"/> instance which Represents the current row from Data Store.</param>
-		/// <param name="entity">A <see cref="Obvobex.Zennolin.Model.ObjetoNoConformidad"/> object.</param>
-		public static void RefreshEntity(DataSet dataSet, Obvobex.Zennolin.Model.ObjetoNoConformidad entity)
+		/// <param name="entity">A <see cref="Obvobex.Altrix.Model.ObjetoNoConformidad"/> object.</param>
+		public static void RefreshEntity(DataSet dataSet, Obvobex.Altrix.Model.ObjetoNoConformidad entity)
 		{
 			// Only the first row of the first table is used. An empty DataSet or an empty table
 			// throws IndexOutOfRangeException.
@@ -515,13 +516,13 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// E.g. Deep load objectName type collections with DeepLoadType.IncludeChildren
 		/// </remarks>
 		/// <param name="transactionManager">The transaction manager.</param>
-		/// <param name="entity">Obvobex.Zennolin.Model.ObjetoNoConformidad object.</param>		
+		/// <param name="entity">Obvobex.Altrix.Model.ObjetoNoConformidad object.</param>		
 		/// <param name="deep">A boolean indicating whether to deep load child property collections N Levels Deep.</param>
 		/// <param name="deepLoadType">Enumeration to indicate the <see cref="DeepLoadType">type of deepload method</see> to use</param>
 		/// <param name="childTypes"><see cref="Type"/> array of property types to Include or Exclude from deep loading.
 		/// This will be Excluded if deepLoadType == DeepLoadType.IncludeChildren </param>
 		/// <param name="innerList">A collection of child types for easy access.</param>
-		public override void DeepLoad(TransactionManager transactionManager, Obvobex.Zennolin.Model.ObjetoNoConformidad entity, bool deep, DeepLoadType deepLoadType, System.Type[] childTypes, DeepSession innerList)
+		public override void DeepLoad(TransactionManager transactionManager, Obvobex.Altrix.Model.ObjetoNoConformidad entity, bool deep, DeepLoadType deepLoadType, System.Type[] childTypes, DeepSession innerList)
 		{
 			if (entity == null)
 				return;
@@ -601,8 +602,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object with an open <see cref="System.Transactions.Transaction"/>.</param>
 		/// <param name="parameters">Contains the filter parameters for the SELECT.</param>
 		/// <param name="orderBy">Contains the ORDER BY SQL clause.</param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.ObjetoNoConformidad objects.</returns>
-		public override Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.ObjetoNoConformidad> Find(TransactionManager transactionManager, IFilterParameterCollection parameters, string orderBy)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.ObjetoNoConformidad objects.</returns>
+		public override Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.ObjetoNoConformidad> Find(TransactionManager transactionManager, IFilterParameterCollection parameters, string orderBy)
 		{
 			SqlFilterParameterCollection myCollection = null;
 			// A null filter becomes an empty collection, so Find with no parameters runs the
@@ -615,7 +616,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			SqlDatabase database = new SqlDatabase(ConnectionString);
 			// The filter collection and the ORDER BY text are handed to GetCommandWrapper to build
 			// the command. Each filter's value is then bound as a named parameter below.
-			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "ObjetoNoConformidad_Find_Dynamic", typeof(Obvobex.Zennolin.Model.ObjetoNoConformidadColumn), myCollection, orderBy);
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "ObjetoNoConformidad_Find_Dynamic", typeof(Obvobex.Altrix.Model.ObjetoNoConformidadColumn), myCollection, orderBy);
 			
 			for (int i = 0; i < myCollection.Count; i++)
 			{
@@ -657,10 +658,10 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// Insert multiple added rows based on the passed 'TransactionManager' instance. After inserting 
 		/// the 'TransactionManager' can be Comitted or RolledBack.
 		/// <seealso cref="TransactionManager"/>
-		/// <seealso cref="Obvobex.Zennolin.Model.ObjetoNoConformidad"/>
+		/// <seealso cref="Obvobex.Altrix.Model.ObjetoNoConformidad"/>
 		/// </remarks>		
 		
-		public override void BulkInsert(TransactionManager transactionManager, Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.ObjetoNoConformidad> entities)
+		public override void BulkInsert(TransactionManager transactionManager, Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.ObjetoNoConformidad> entities)
 		{
 			SqlBulkCopy bulkCopy = null;
 			
@@ -741,7 +742,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			
 			// Create Rows for Bulk Insert in data table.
 			
-			foreach (Obvobex.Zennolin.Model.ObjetoNoConformidad entity in entities)
+			foreach (Obvobex.Altrix.Model.ObjetoNoConformidad entity in entities)
 			{
 				// Only entities in the Added state are copied. Modified or deleted entities in the
 				// list are ignored by BulkInsert.
@@ -773,7 +774,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			#region Accept Changes for all confirmed entities
 			// AcceptChanges runs only after WriteToServer has returned. If the copy throws, every
 			// entity keeps its Added state and can be sent again.
-			foreach (Obvobex.Zennolin.Model.ObjetoNoConformidad entity in entities)
+			foreach (Obvobex.Altrix.Model.ObjetoNoConformidad entity in entities)
 				if (entity.EntityState == EntityState.Added)
 					// Accept the changes of the inserted entity.
 					entity.AcceptChanges();
@@ -782,17 +783,17 @@ namespace Obvobex.Zennolin.Data.Bases
 		#endregion 
 			
 		/// <summary>
-		/// Inserts a Obvobex.Zennolin.Model.ObjetoNoConformidad object.
+		/// Inserts a Obvobex.Altrix.Model.ObjetoNoConformidad object.
 		/// </summary>
 		/// <remarks>
 		/// This execute an Insert storedprocedure.
 		/// </remarks>
 		/// <param name="transactionManager">The transaction manager.</param>
-		/// <param name="entity">Obvobex.Zennolin.Model.ObjetoNoConformidad object.</param>
+		/// <param name="entity">Obvobex.Altrix.Model.ObjetoNoConformidad object.</param>
 		/// <returns>
 		/// Returns true if operation suceeded.
 		/// </returns>
-		public override bool Insert(TransactionManager transactionManager, Obvobex.Zennolin.Model.ObjetoNoConformidad entity)
+		public override bool Insert(TransactionManager transactionManager, Obvobex.Altrix.Model.ObjetoNoConformidad entity)
 		{
 			SqlDatabase database = new SqlDatabase(ConnectionString);
 			
@@ -814,7 +815,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			// Each custom field becomes an extra parameter named "@" plus the field name. For
 			// example, a field called Lote is sent as @Lote. The stored procedure must declare a
 			// parameter for every registered custom field.
-			TList<Obvobex.Zennolin.Model.LineaTabla> customFields = Obvobex.Zennolin.Model.EntityTypeDescriptorProvider.GetCustomFields(typeof(ObjetoNoConformidad));
+			TList<Obvobex.Altrix.Model.LineaTabla> customFields = Obvobex.Altrix.Model.EntityTypeDescriptorProvider.GetCustomFields(typeof(ObjetoNoConformidad));
 			if (customFields != null)
 				foreach (var custom in customFields)
 					database.AddInParameter(commandWrapper, "@" + custom.Campo, Utility.GetDbType(custom.IdCampoSource), entity.CustomFields[custom.Campo]);
@@ -843,17 +844,17 @@ namespace Obvobex.Zennolin.Data.Bases
 		}
 
 		/// <summary>
-		/// Updates a Obvobex.Zennolin.Model.ObjetoNoConformidad object.
+		/// Updates a Obvobex.Altrix.Model.ObjetoNoConformidad object.
 		/// </summary>
 		/// <remarks>
 		/// This execute an Update storedprocedure.
 		/// </remarks>
 		/// <param name="transactionManager">The transaction manager.</param>
-		/// <param name="entity">Obvobex.Zennolin.Model.ObjetoNoConformidad object.</param>
+		/// <param name="entity">Obvobex.Altrix.Model.ObjetoNoConformidad object.</param>
 		/// <returns>
 		/// Returns true if operation suceeded.
 		/// </returns>
-		public override bool Update(TransactionManager transactionManager, Obvobex.Zennolin.Model.ObjetoNoConformidad entity)
+		public override bool Update(TransactionManager transactionManager, Obvobex.Altrix.Model.ObjetoNoConformidad entity)
 		{
 			SqlDatabase database = new SqlDatabase(ConnectionString);
 			
@@ -871,7 +872,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			database.AddInParameter(commandWrapper, "@IdTabla", System.Data.DbType.Int32, entity.IdTabla);
 			database.AddInParameter(commandWrapper, "@PrecioCoste", System.Data.DbType.Currency, entity.PrecioCoste == null ? System.DBNull.Value : (object)entity.PrecioCoste);
 			database.AddInParameter(commandWrapper, "@IdUnidadPrecio", System.Data.DbType.String, entity.IdUnidadPrecio);
-			TList<Obvobex.Zennolin.Model.LineaTabla> customFields = Obvobex.Zennolin.Model.EntityTypeDescriptorProvider.GetCustomFields(typeof(ObjetoNoConformidad));
+			TList<Obvobex.Altrix.Model.LineaTabla> customFields = Obvobex.Altrix.Model.EntityTypeDescriptorProvider.GetCustomFields(typeof(ObjetoNoConformidad));
 			if (customFields != null)
 				foreach (var custom in customFields)
 					database.AddInParameter(commandWrapper, "@" + custom.Campo, Utility.GetDbType(custom.IdCampoSource), entity.CustomFields[custom.Campo]);
@@ -907,13 +908,13 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// E.g. Deep save objectName type collections with DeepSaveType.IncludeChildren
 		/// </remarks>
 		/// <param name="transactionManager">The transaction manager.</param>
-		/// <param name="entity"><see cref="Obvobex.Zennolin.Model.ObjetoNoConformidad"/> instance</param>
+		/// <param name="entity"><see cref="Obvobex.Altrix.Model.ObjetoNoConformidad"/> instance</param>
 		/// <param name="deepSaveType">Enumeration to indicate the <see cref="DeepSaveType">type of deepsave method</see> to use</param>
 		/// <param name="childTypes"><see cref="Type"/> Array of property types to Include or Exclude from deep save</param>
 		/// <param name="innerList">A collection of child types for easy access.</param>
 		/// <returns>Returns true if save succeeds</returns>
 		/// <seealso cref="DeepSaveType"/>        
-		public override bool DeepSave(TransactionManager transactionManager, Obvobex.Zennolin.Model.ObjetoNoConformidad entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
+		public override bool DeepSave(TransactionManager transactionManager, Obvobex.Altrix.Model.ObjetoNoConformidad entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
 		{
 			if(entity == null)
 				return false;

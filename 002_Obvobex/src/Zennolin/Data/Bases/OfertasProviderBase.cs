@@ -1,6 +1,6 @@
 using System;
 
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {
 	/// <summary>
 	/// This class is the base class for any <see cref="OfertasProviderBase"/> implementation.

@@ -1,17 +1,18 @@
 #region Using Directives
 
+using Obvobex.Altrix.Data.SqlClient;
 using System;
 using System.Data;
 using System.Data.Common;
 using System.Data.SqlClient;
 using System.Collections.Generic;
 using System.ComponentModel;
-using Obvobex.Zennolin.Data;
-using Obvobex.Zennolin.Model;
+using Obvobex.Altrix.Data;
+using Obvobex.Altrix.Model;
 
 #endregion
 
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {	
 	///<summary>
 	/// This class is the base class for any <see cref="OfertasProviderBase"/> implementation.
@@ -19,7 +20,7 @@ namespace Obvobex.Zennolin.Data.Bases
 	///</summary>
 	///<remarks>
 	///</remarks>
-	public class OfertasProviderBaseCore : EntityProviderBase<Obvobex.Zennolin.Model.Ofertas, Obvobex.Zennolin.Model.OfertasKey>
+	public class OfertasProviderBaseCore : EntityProviderBase<Obvobex.Altrix.Model.Ofertas, Obvobex.Altrix.Model.OfertasKey>
 	{
 		#region Connection String
 		/// <summary>
@@ -55,8 +56,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// 	Gets all rows from the DataSource.
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.Ofertas objects.</returns>
-		public override Obvobex.Zennolin.Model.TList<Ofertas> GetAll(TransactionManager transactionManager)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.Ofertas objects.</returns>
+		public override Obvobex.Altrix.Model.TList<Ofertas> GetAll(TransactionManager transactionManager)
 		{
 			// Each call builds its own SqlDatabase from the current connection string; no
 			// connection is kept between calls.
@@ -99,7 +100,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="key">The key to delete.</param>
-		public override bool Delete (TransactionManager transactionManager, Obvobex.Zennolin.Model.OfertasKey key)
+		public override bool Delete (TransactionManager transactionManager, Obvobex.Altrix.Model.OfertasKey key)
 		{
 			// Only IdSysOferta identifies the row; other key members are not used.
 			return Delete(transactionManager, key.IdSysOferta);
@@ -159,8 +160,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// 	FK_Ofertas_CentrosProductivos_CtoProductivo Description: 
 		/// </summary>
 		/// <param name="_idSysCentroProductivo"></param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.Ofertas objects.</returns>
-		public Obvobex.Zennolin.Model.TList<Ofertas> GetByIdSysCentroProductivo(System.Nullable<System.Int32> _idSysCentroProductivo)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.Ofertas objects.</returns>
+		public Obvobex.Altrix.Model.TList<Ofertas> GetByIdSysCentroProductivo(System.Nullable<System.Int32> _idSysCentroProductivo)
 		{
 			return GetByIdSysCentroProductivo(null, _idSysCentroProductivo);
 		}
@@ -171,8 +172,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="_idSysCentroProductivo"></param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.Ofertas objects.</returns>
-		public Obvobex.Zennolin.Model.TList<Ofertas> GetByIdSysCentroProductivo(TransactionManager transactionManager, System.Nullable<System.Int32> _idSysCentroProductivo)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.Ofertas objects.</returns>
+		public Obvobex.Altrix.Model.TList<Ofertas> GetByIdSysCentroProductivo(TransactionManager transactionManager, System.Nullable<System.Int32> _idSysCentroProductivo)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "Ofertas_GetByIdSysCentroProductivo");
@@ -208,8 +209,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// 	FK_Ofertas_Clientes_Cliente Description: 
 		/// </summary>
 		/// <param name="_idCliente"></param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.Ofertas objects.</returns>
-		public Obvobex.Zennolin.Model.TList<Ofertas> GetByIdCliente(System.String _idCliente)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.Ofertas objects.</returns>
+		public Obvobex.Altrix.Model.TList<Ofertas> GetByIdCliente(System.String _idCliente)
 		{
 			return GetByIdCliente(null, _idCliente);
 		}
@@ -220,8 +221,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="_idCliente"></param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.Ofertas objects.</returns>
-		public Obvobex.Zennolin.Model.TList<Ofertas> GetByIdCliente(TransactionManager transactionManager, System.String _idCliente)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.Ofertas objects.</returns>
+		public Obvobex.Altrix.Model.TList<Ofertas> GetByIdCliente(TransactionManager transactionManager, System.String _idCliente)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "Ofertas_GetByIdCliente");
@@ -257,8 +258,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// 	FK_Ofertas_Clientes_ClienteDestino Description: 
 		/// </summary>
 		/// <param name="_idClienteDestino"></param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.Ofertas objects.</returns>
-		public Obvobex.Zennolin.Model.TList<Ofertas> GetByIdClienteDestino(System.String _idClienteDestino)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.Ofertas objects.</returns>
+		public Obvobex.Altrix.Model.TList<Ofertas> GetByIdClienteDestino(System.String _idClienteDestino)
 		{
 			return GetByIdClienteDestino(null, _idClienteDestino);
 		}
@@ -269,8 +270,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="_idClienteDestino"></param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.Ofertas objects.</returns>
-		public Obvobex.Zennolin.Model.TList<Ofertas> GetByIdClienteDestino(TransactionManager transactionManager, System.String _idClienteDestino)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.Ofertas objects.</returns>
+		public Obvobex.Altrix.Model.TList<Ofertas> GetByIdClienteDestino(TransactionManager transactionManager, System.String _idClienteDestino)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "Ofertas_GetByIdClienteDestino");
@@ -306,8 +307,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// 	FK_Ofertas_Contactos_Contacto Description: 
 		/// </summary>
 		/// <param name="_idContacto"></param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.Ofertas objects.</returns>
-		public Obvobex.Zennolin.Model.TList<Ofertas> GetByIdContacto(System.Nullable<System.Int64> _idContacto)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.Ofertas objects.</returns>
+		public Obvobex.Altrix.Model.TList<Ofertas> GetByIdContacto(System.Nullable<System.Int64> _idContacto)
 		{
 			return GetByIdContacto(null, _idContacto);
 		}
@@ -318,8 +319,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="_idContacto"></param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.Ofertas objects.</returns>
-		public Obvobex.Zennolin.Model.TList<Ofertas> GetByIdContacto(TransactionManager transactionManager, System.Nullable<System.Int64> _idContacto)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.Ofertas objects.</returns>
+		public Obvobex.Altrix.Model.TList<Ofertas> GetByIdContacto(TransactionManager transactionManager, System.Nullable<System.Int64> _idContacto)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "Ofertas_GetByIdContacto");
@@ -355,8 +356,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// 	FK_Ofertas_FormaPagos_FormaPago Description: 
 		/// </summary>
 		/// <param name="_idFormaPago"></param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.Ofertas objects.</returns>
-		public Obvobex.Zennolin.Model.TList<Ofertas> GetByIdFormaPago(System.String _idFormaPago)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.Ofertas objects.</returns>
+		public Obvobex.Altrix.Model.TList<Ofertas> GetByIdFormaPago(System.String _idFormaPago)
 		{
 			return GetByIdFormaPago(null, _idFormaPago);
 		}
@@ -367,8 +368,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="_idFormaPago"></param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.Ofertas objects.</returns>
-		public Obvobex.Zennolin.Model.TList<Ofertas> GetByIdFormaPago(TransactionManager transactionManager, System.String _idFormaPago)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.Ofertas objects.</returns>
+		public Obvobex.Altrix.Model.TList<Ofertas> GetByIdFormaPago(TransactionManager transactionManager, System.String _idFormaPago)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "Ofertas_GetByIdFormaPago");
@@ -404,8 +405,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// 	FK_Ofertas_Incoterm_Incoterm Description: 
 		/// </summary>
 		/// <param name="_idIncoterm"></param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.Ofertas objects.</returns>
-		public Obvobex.Zennolin.Model.TList<Ofertas> GetByIdIncoterm(System.String _idIncoterm)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.Ofertas objects.</returns>
+		public Obvobex.Altrix.Model.TList<Ofertas> GetByIdIncoterm(System.String _idIncoterm)
 		{
 			return GetByIdIncoterm(null, _idIncoterm);
 		}
@@ -416,8 +417,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="_idIncoterm"></param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.Ofertas objects.</returns>
-		public Obvobex.Zennolin.Model.TList<Ofertas> GetByIdIncoterm(TransactionManager transactionManager, System.String _idIncoterm)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.Ofertas objects.</returns>
+		public Obvobex.Altrix.Model.TList<Ofertas> GetByIdIncoterm(TransactionManager transactionManager, System.String _idIncoterm)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "Ofertas_GetByIdIncoterm");
@@ -453,8 +454,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// 	FK_Ofertas_Monedas_Moneda Description: 
 		/// </summary>
 		/// <param name="_idMoneda"></param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.Ofertas objects.</returns>
-		public Obvobex.Zennolin.Model.TList<Ofertas> GetByIdMoneda(System.String _idMoneda)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.Ofertas objects.</returns>
+		public Obvobex.Altrix.Model.TList<Ofertas> GetByIdMoneda(System.String _idMoneda)
 		{
 			return GetByIdMoneda(null, _idMoneda);
 		}
@@ -465,8 +466,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="_idMoneda"></param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.Ofertas objects.</returns>
-		public Obvobex.Zennolin.Model.TList<Ofertas> GetByIdMoneda(TransactionManager transactionManager, System.String _idMoneda)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.Ofertas objects.</returns>
+		public Obvobex.Altrix.Model.TList<Ofertas> GetByIdMoneda(TransactionManager transactionManager, System.String _idMoneda)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "Ofertas_GetByIdMoneda");
@@ -502,8 +503,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// 	FK_Ofertas_Monedas_MonedaComision Description: 
 		/// </summary>
 		/// <param name="_idMonedaComision"></param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.Ofertas objects.</returns>
-		public Obvobex.Zennolin.Model.TList<Ofertas> GetByIdMonedaComision(System.String _idMonedaComision)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.Ofertas objects.</returns>
+		public Obvobex.Altrix.Model.TList<Ofertas> GetByIdMonedaComision(System.String _idMonedaComision)
 		{
 			return GetByIdMonedaComision(null, _idMonedaComision);
 		}
@@ -514,8 +515,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="_idMonedaComision"></param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.Ofertas objects.</returns>
-		public Obvobex.Zennolin.Model.TList<Ofertas> GetByIdMonedaComision(TransactionManager transactionManager, System.String _idMonedaComision)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.Ofertas objects.</returns>
+		public Obvobex.Altrix.Model.TList<Ofertas> GetByIdMonedaComision(TransactionManager transactionManager, System.String _idMonedaComision)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "Ofertas_GetByIdMonedaComision");
@@ -551,8 +552,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// 	FK_Ofertas_Monedas_MonedaComision2 Description: 
 		/// </summary>
 		/// <param name="_idMonedaComision2"></param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.Ofertas objects.</returns>
-		public Obvobex.Zennolin.Model.TList<Ofertas> GetByIdMonedaComision2(System.String _idMonedaComision2)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.Ofertas objects.</returns>
+		public Obvobex.Altrix.Model.TList<Ofertas> GetByIdMonedaComision2(System.String _idMonedaComision2)
 		{
 			return GetByIdMonedaComision2(null, _idMonedaComision2);
 		}
@@ -563,8 +564,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="_idMonedaComision2"></param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.Ofertas objects.</returns>
-		public Obvobex.Zennolin.Model.TList<Ofertas> GetByIdMonedaComision2(TransactionManager transactionManager, System.String _idMonedaComision2)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.Ofertas objects.</returns>
+		public Obvobex.Altrix.Model.TList<Ofertas> GetByIdMonedaComision2(TransactionManager transactionManager, System.String _idMonedaComision2)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "Ofertas_GetByIdMonedaComision2");
@@ -600,8 +601,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// 	FK_Ofertas_Paises_Pais Description: 
 		/// </summary>
 		/// <param name="_idPais"></param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.Ofertas objects.</returns>
-		public Obvobex.Zennolin.Model.TList<Ofertas> GetByIdPais(System.String _idPais)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.Ofertas objects.</returns>
+		public Obvobex.Altrix.Model.TList<Ofertas> GetByIdPais(System.String _idPais)
 		{
 			return GetByIdPais(null, _idPais);
 		}
@@ -612,8 +613,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="_idPais"></param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.Ofertas objects.</returns>
-		public Obvobex.Zennolin.Model.TList<Ofertas> GetByIdPais(TransactionManager transactionManager, System.String _idPais)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.Ofertas objects.</returns>
+		public Obvobex.Altrix.Model.TList<Ofertas> GetByIdPais(TransactionManager transactionManager, System.String _idPais)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "Ofertas_GetByIdPais");
@@ -649,8 +650,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// 	FK_Ofertas_Proyecto_Proyecto Description: 
 		/// </summary>
 		/// <param name="_idProyecto"></param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.Ofertas objects.</returns>
-		public Obvobex.Zennolin.Model.TList<Ofertas> GetByIdProyecto(System.String _idProyecto)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.Ofertas objects.</returns>
+		public Obvobex.Altrix.Model.TList<Ofertas> GetByIdProyecto(System.String _idProyecto)
 		{
 			return GetByIdProyecto(null, _idProyecto);
 		}
@@ -661,8 +662,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="_idProyecto"></param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.Ofertas objects.</returns>
-		public Obvobex.Zennolin.Model.TList<Ofertas> GetByIdProyecto(TransactionManager transactionManager, System.String _idProyecto)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.Ofertas objects.</returns>
+		public Obvobex.Altrix.Model.TList<Ofertas> GetByIdProyecto(TransactionManager transactionManager, System.String _idProyecto)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "Ofertas_GetByIdProyecto");
@@ -698,8 +699,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// 	FK_Ofertas_Representantes_Representante Description: 
 		/// </summary>
 		/// <param name="_idRepresentante"></param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.Ofertas objects.</returns>
-		public Obvobex.Zennolin.Model.TList<Ofertas> GetByIdRepresentante(System.String _idRepresentante)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.Ofertas objects.</returns>
+		public Obvobex.Altrix.Model.TList<Ofertas> GetByIdRepresentante(System.String _idRepresentante)
 		{
 			return GetByIdRepresentante(null, _idRepresentante);
 		}
@@ -710,8 +711,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="_idRepresentante"></param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.Ofertas objects.</returns>
-		public Obvobex.Zennolin.Model.TList<Ofertas> GetByIdRepresentante(TransactionManager transactionManager, System.String _idRepresentante)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.Ofertas objects.</returns>
+		public Obvobex.Altrix.Model.TList<Ofertas> GetByIdRepresentante(TransactionManager transactionManager, System.String _idRepresentante)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "Ofertas_GetByIdRepresentante");
@@ -747,8 +748,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// 	FK_Ofertas_Representantes_Representante2 Description: 
 		/// </summary>
 		/// <param name="_idRepresentante2"></param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.Ofertas objects.</returns>
-		public Obvobex.Zennolin.Model.TList<Ofertas> GetByIdRepresentante2(System.String _idRepresentante2)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.Ofertas objects.</returns>
+		public Obvobex.Altrix.Model.TList<Ofertas> GetByIdRepresentante2(System.String _idRepresentante2)
 		{
 			return GetByIdRepresentante2(null, _idRepresentante2);
 		}
@@ -759,8 +760,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="_idRepresentante2"></param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.Ofertas objects.</returns>
-		public Obvobex.Zennolin.Model.TList<Ofertas> GetByIdRepresentante2(TransactionManager transactionManager, System.String _idRepresentante2)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.Ofertas objects.</returns>
+		public Obvobex.Altrix.Model.TList<Ofertas> GetByIdRepresentante2(TransactionManager transactionManager, System.String _idRepresentante2)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "Ofertas_GetByIdRepresentante2");
@@ -796,8 +797,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// 	FK_Ofertas_Tarifa_Tarifa Description: 
 		/// </summary>
 		/// <param name="_idTarifa"></param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.Ofertas objects.</returns>
-		public Obvobex.Zennolin.Model.TList<Ofertas> GetByIdTarifa(System.Nullable<System.Int64> _idTarifa)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.Ofertas objects.</returns>
+		public Obvobex.Altrix.Model.TList<Ofertas> GetByIdTarifa(System.Nullable<System.Int64> _idTarifa)
 		{
 			return GetByIdTarifa(null, _idTarifa);
 		}
@@ -808,8 +809,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="_idTarifa"></param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.Ofertas objects.</returns>
-		public Obvobex.Zennolin.Model.TList<Ofertas> GetByIdTarifa(TransactionManager transactionManager, System.Nullable<System.Int64> _idTarifa)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.Ofertas objects.</returns>
+		public Obvobex.Altrix.Model.TList<Ofertas> GetByIdTarifa(TransactionManager transactionManager, System.Nullable<System.Int64> _idTarifa)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "Ofertas_GetByIdTarifa");
@@ -845,8 +846,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// 	FK_Ofertas_TipoComision_TipoComision Description: 
 		/// </summary>
 		/// <param name="_tipoComision"></param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.Ofertas objects.</returns>
-		public Obvobex.Zennolin.Model.TList<Ofertas> GetByTipoComision(System.Int32 _tipoComision)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.Ofertas objects.</returns>
+		public Obvobex.Altrix.Model.TList<Ofertas> GetByTipoComision(System.Int32 _tipoComision)
 		{
 			return GetByTipoComision(null, _tipoComision);
 		}
@@ -857,8 +858,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="_tipoComision"></param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.Ofertas objects.</returns>
-		public Obvobex.Zennolin.Model.TList<Ofertas> GetByTipoComision(TransactionManager transactionManager, System.Int32 _tipoComision)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.Ofertas objects.</returns>
+		public Obvobex.Altrix.Model.TList<Ofertas> GetByTipoComision(TransactionManager transactionManager, System.Int32 _tipoComision)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "Ofertas_GetByTipoComision");
@@ -894,8 +895,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// 	FK_Ofertas_TipoComision_TipoComision2 Description: 
 		/// </summary>
 		/// <param name="_tipoComision2"></param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.Ofertas objects.</returns>
-		public Obvobex.Zennolin.Model.TList<Ofertas> GetByTipoComision2(System.Nullable<System.Int32> _tipoComision2)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.Ofertas objects.</returns>
+		public Obvobex.Altrix.Model.TList<Ofertas> GetByTipoComision2(System.Nullable<System.Int32> _tipoComision2)
 		{
 			return GetByTipoComision2(null, _tipoComision2);
 		}
@@ -906,8 +907,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="_tipoComision2"></param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.Ofertas objects.</returns>
-		public Obvobex.Zennolin.Model.TList<Ofertas> GetByTipoComision2(TransactionManager transactionManager, System.Nullable<System.Int32> _tipoComision2)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.Ofertas objects.</returns>
+		public Obvobex.Altrix.Model.TList<Ofertas> GetByTipoComision2(TransactionManager transactionManager, System.Nullable<System.Int32> _tipoComision2)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "Ofertas_GetByTipoComision2");
@@ -950,7 +951,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <returns> 
 		/// 	Returns an instance of the Entity class.
 		/// </returns>
-		public override Obvobex.Zennolin.Model.Ofertas Get(TransactionManager transactionManager, Obvobex.Zennolin.Model.OfertasKey key)
+		public override Obvobex.Altrix.Model.Ofertas Get(TransactionManager transactionManager, Obvobex.Altrix.Model.OfertasKey key)
 		{
 			// Get by key delegates to the system-key lookup, so it returns null, not an exception,
 			// when the row is missing.
@@ -963,8 +964,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="_ejercicioOferta"></param>
 		/// <param name="_idOferta"></param>
-		/// <returns>Returns an instance of the Obvobex.Zennolin.Model.Ofertas class.</returns>
-		public Obvobex.Zennolin.Model.Ofertas GetByEjercicioOfertaIdOferta(TransactionManager transactionManager, Int32 _ejercicioOferta, String _idOferta)
+		/// <returns>Returns an instance of the Obvobex.Altrix.Model.Ofertas class.</returns>
+		public Obvobex.Altrix.Model.Ofertas GetByEjercicioOfertaIdOferta(TransactionManager transactionManager, Int32 _ejercicioOferta, String _idOferta)
 		{
 			SqlDatabase database = new SqlDatabase(this._connectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "Ofertas_GetByEjercicioOfertaIdOferta");
@@ -1015,8 +1016,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="_idSysOferta"></param>
-		/// <returns>Returns an instance of the Obvobex.Zennolin.Model.Ofertas class.</returns>
-		public Obvobex.Zennolin.Model.Ofertas GetByIdSysOferta(TransactionManager transactionManager, System.Int64 _idSysOferta)
+		/// <returns>Returns an instance of the Obvobex.Altrix.Model.Ofertas class.</returns>
+		public Obvobex.Altrix.Model.Ofertas GetByIdSysOferta(TransactionManager transactionManager, System.Int64 _idSysOferta)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "Ofertas_GetByIdSysOferta");
@@ -1114,12 +1115,12 @@ namespace Obvobex.Zennolin.Data.Bases
 		#region Find
 		
 		/// <summary>
-		/// 	Returns Obvobex.Zennolin.Model.Ofertas Details based upon generated dynamic Where Clause, and Filters for SqlFilterParameter objects
+		/// 	Returns Obvobex.Altrix.Model.Ofertas Details based upon generated dynamic Where Clause, and Filters for SqlFilterParameter objects
 		/// </summary>
 		/// <param name="transactionManager">The <see cref="TransactionManager"/> object.</param>
 		/// <param name="parameters"> Join/Where/Page Parameter Collection Contains parameters for join, where, order by and page clause.</param>
 		/// <param name="orderBy">Specifies the sort criteria for the rows in the result set. "NULL" Is recommended if none</param>
-		/// <returns>Typed collection of Obvobex.Zennolin.Model.Ofertas objects.</returns>
+		/// <returns>Typed collection of Obvobex.Altrix.Model.Ofertas objects.</returns>
 		/// <exception cref="T:System.Data.SqlClient.SqlException"/>
 		public override TList<Ofertas> Find(TransactionManager transactionManager, IFilterParameterCollection parameters, string orderBy)
 		{
@@ -1132,7 +1133,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				whereParameters= parameters.GetParameters();
 			
 			SqlDatabase database = new SqlDatabase(_connectionString);
-			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "Ofertas_Find_Dynamic", typeof(Obvobex.Zennolin.Model.OfertasColumn), whereParameters, orderBy);
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "Ofertas_Find_Dynamic", typeof(Obvobex.Altrix.Model.OfertasColumn), whereParameters, orderBy);
 			SqlFilterParameter parameter;
 			TList<Ofertas> tmp = new TList<Ofertas>();
 			
@@ -1421,7 +1422,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			bulkCopy.ColumnMappings.Add("ValidarCentroProductivo", "ValidarCentroProductivo");
 			bulkCopy.ColumnMappings.Add("IdSysCentroProductivo", "IdSysCentroProductivo");
 			
-			foreach(Obvobex.Zennolin.Model.Ofertas entity in entities)
+			foreach(Obvobex.Altrix.Model.Ofertas entity in entities)
 			{
 				// Only entities in the Added state are copied; modified, unchanged or deleted ones
 				// in the same list are skipped and keep their state.
@@ -1513,7 +1514,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			bulkCopy.WriteToServer(dataTable);
 			
 			// accept the added entities
-			foreach(Obvobex.Zennolin.Model.Ofertas entity in entities)
+			foreach(Obvobex.Altrix.Model.Ofertas entity in entities)
 			{
 				// Entities are accepted only after WriteToServer returns; if it throws, all added
 				// entities keep the Added state and a retry writes them again.
@@ -1525,12 +1526,12 @@ namespace Obvobex.Zennolin.Data.Bases
 		}
 		
 		/// <summary>
-		/// 	Inserts a Obvobex.Zennolin.Model.Ofertas object into the datasource using a transaction.
+		/// 	Inserts a Obvobex.Altrix.Model.Ofertas object into the datasource using a transaction.
 		/// </summary>
 		/// <param name="transactionManager"><see cref="TransactionManager"/> object</param>
-		/// <param name="entity">Obvobex.Zennolin.Model.Ofertas object to insert.</param>
+		/// <param name="entity">Obvobex.Altrix.Model.Ofertas object to insert.</param>
 		/// <returns>Returns true if operation is successful.</returns>
-		public override bool Insert(TransactionManager transactionManager, Obvobex.Zennolin.Model.Ofertas entity)
+		public override bool Insert(TransactionManager transactionManager, Obvobex.Altrix.Model.Ofertas entity)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "Ofertas_Insert");
@@ -1656,9 +1657,9 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// 	Update an existing row in the datasource.
 		/// </summary>
 		/// <param name="transactionManager"><see cref="TransactionManager"/> object</param>
-		/// <param name="entity">Obvobex.Zennolin.Model.Ofertas object to update.</param>
+		/// <param name="entity">Obvobex.Altrix.Model.Ofertas object to update.</param>
 		/// <returns>Returns true if operation is successful.</returns>
-		public override bool Update(TransactionManager transactionManager, Obvobex.Zennolin.Model.Ofertas entity)
+		public override bool Update(TransactionManager transactionManager, Obvobex.Altrix.Model.Ofertas entity)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "Ofertas_Update");
@@ -1902,11 +1903,11 @@ namespace Obvobex.Zennolin.Data.Bases
 		#region Refresh
 
 		/// <summary>
-		/// Refreshes the <see cref="Obvobex.Zennolin.Model.Ofertas"/> object from the SqlDataReader;.
+		/// Refreshes the <see cref="Obvobex.Altrix.Model.Ofertas"/> object from the SqlDataReader;.
 		/// </summary>
 		/// <param name="reader">The SqlDataReader is expeting to be opened and was at BOF position</param>
 		/// <param name="entity">If true returns false</param>
-		public static void RefreshEntity(IDataReader reader, Obvobex.Zennolin.Model.Ofertas entity)
+		public static void RefreshEntity(IDataReader reader, Obvobex.Altrix.Model.Ofertas entity)
 		{
 			// With an empty reader the entity is left untouched and no exception is raised.
 			if(!reader.Read())
@@ -1993,11 +1994,11 @@ namespace Obvobex.Zennolin.Data.Bases
 		}
 		
 		/// <summary>
-		/// Refreshes the <see cref="Obvobex.Zennolin.Model.Ofertas"/> object from the DataSet.
+		/// Refreshes the <see cref="Obvobex.Altrix.Model.Ofertas"/> object from the DataSet.
 		/// </summary>
 		/// <param name="dataSet">The DataSet object should have been filled prior to calling and with at least should have a table.</param>
 		/// <param name="entity">If true returns false</param>
-		public static void RefreshEntity(DataSet dataSet, Obvobex.Zennolin.Model.Ofertas entity)
+		public static void RefreshEntity(DataSet dataSet, Obvobex.Altrix.Model.Ofertas entity)
 		{
 			// Only the first row of the first table is used; an empty DataSet or table throws
 			// IndexOutOfRangeException.
@@ -2090,15 +2091,15 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// property collections only N Levels Deep based on the <see cref="DeepLoadType"/>.
 		/// </summary>
 		/// <remarks>
-		/// Use this method to load the <see cref="Obvobex.Zennolin.Model.Ofertas"/> object and it's child collections.
+		/// Use this method to load the <see cref="Obvobex.Altrix.Model.Ofertas"/> object and it's child collections.
 		/// </remarks>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> instance.</param>
-		/// <param name="entity">The <see cref="Obvobex.Zennolin.Model.Ofertas"/> object to load.</param>
+		/// <param name="entity">The <see cref="Obvobex.Altrix.Model.Ofertas"/> object to load.</param>
 		/// <param name="deep">Boolean. True to recurse into the child types, false to recurse only base type properties.</param>
 		/// <param name="deepLoadType">The <see cref="DeepLoadType"/> method to use.</param>
 		/// <param name="childTypes">A list of child types matching the Model.Ofertas type</param>
 		/// <param name="innerList">A collection of objects already visited so as to prevent redundant loading and stack overflows.</param>
-		public override void DeepLoad(TransactionManager transactionManager, Obvobex.Zennolin.Model.Ofertas entity, bool deep, DeepLoadType deepLoadType, System.Type[] childTypes, DeepSession innerList)
+		public override void DeepLoad(TransactionManager transactionManager, Obvobex.Altrix.Model.Ofertas entity, bool deep, DeepLoadType deepLoadType, System.Type[] childTypes, DeepSession innerList)
 		{			
 		
 			// A null entity is ignored, so callers can pass the result of a lookup that found
@@ -2330,7 +2331,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				// children.
 				if (deep && entity.LineasOfertasCollection.Count > 0)
 				{
-					tmpHash.Add("LineasOfertasCollection", new KeyValuePair<System.Delegate, object>(new DeepLoadHandle<Obvobex.Zennolin.Model.LineasOfertas>(DataRepository.LineasOfertasProvider.DeepLoad), new object[] { transactionManager, entity.LineasOfertasCollection, deep, deepLoadType, childTypes, innerList }));
+					tmpHash.Add("LineasOfertasCollection", new KeyValuePair<System.Delegate, object>(new DeepLoadHandle<Obvobex.Altrix.Model.LineasOfertas>(DataRepository.LineasOfertasProvider.DeepLoad), new object[] { transactionManager, entity.LineasOfertasCollection, deep, deepLoadType, childTypes, innerList }));
 				}
 			}
 
@@ -2342,7 +2343,7 @@ namespace Obvobex.Zennolin.Data.Bases
 
 				if (deep && entity.FacturacionOfertaCollection.Count > 0)
 				{
-					tmpHash.Add("FacturacionOfertaCollection", new KeyValuePair<System.Delegate, object>(new DeepLoadHandle<Obvobex.Zennolin.Model.FacturacionOferta>(DataRepository.FacturacionOfertaProvider.DeepLoad), new object[] { transactionManager, entity.FacturacionOfertaCollection, deep, deepLoadType, childTypes, innerList }));
+					tmpHash.Add("FacturacionOfertaCollection", new KeyValuePair<System.Delegate, object>(new DeepLoadHandle<Obvobex.Altrix.Model.FacturacionOferta>(DataRepository.FacturacionOfertaProvider.DeepLoad), new object[] { transactionManager, entity.FacturacionOfertaCollection, deep, deepLoadType, childTypes, innerList }));
 				}
 			}
 
@@ -2354,7 +2355,7 @@ namespace Obvobex.Zennolin.Data.Bases
 
 				if (deep && entity.ContratosCollection.Count > 0)
 				{
-					tmpHash.Add("ContratosCollection", new KeyValuePair<System.Delegate, object>(new DeepLoadHandle<Obvobex.Zennolin.Model.Contratos>(DataRepository.ContratosProvider.DeepLoad), new object[] { transactionManager, entity.ContratosCollection, deep, deepLoadType, childTypes, innerList }));
+					tmpHash.Add("ContratosCollection", new KeyValuePair<System.Delegate, object>(new DeepLoadHandle<Obvobex.Altrix.Model.Contratos>(DataRepository.ContratosProvider.DeepLoad), new object[] { transactionManager, entity.ContratosCollection, deep, deepLoadType, childTypes, innerList }));
 				}
 			}
 
@@ -2383,12 +2384,12 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// as specified by the <c>deepSaveType</c> parameter. Call DataRepository.Save.
 		/// </remarks>
 		/// <param name="transactionManager">The <see cref="TransactionManager"/> object to associate this action with.</param>
-		/// <param name="entity">The Obvobex.Zennolin.Model.Ofertas instance to save into the database.</param>
+		/// <param name="entity">The Obvobex.Altrix.Model.Ofertas instance to save into the database.</param>
 		/// <param name="deepSaveType">An enumeration that determines how much of the object graph to traverse.</param>
 		/// <param name="childTypes">An array of <see cref="System.Type"/> objects that specifies what child types to traverse into.</param>
 		/// <param name="innerList">A collection containing all the saved <see cref="IEntity"/> objects within this object tree.</param>
 		/// <returns>Returns true if save succeeded.</returns>
-		public override bool DeepSave(TransactionManager transactionManager, Obvobex.Zennolin.Model.Ofertas entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
+		public override bool DeepSave(TransactionManager transactionManager, Obvobex.Altrix.Model.Ofertas entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
 		{
 			if (entity == null) 
 			{
@@ -2510,7 +2511,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (CanDeepSave(entity.LineasOfertasCollection, "List<LineasOfertas>|LineasOfertasCollection", deepSaveType, innerList)) 
 				{
 					// update each child parent id with the real parent id (mostly used on insert)
-					foreach(Obvobex.Zennolin.Model.LineasOfertas child in entity.LineasOfertasCollection)
+					foreach(Obvobex.Altrix.Model.LineasOfertas child in entity.LineasOfertasCollection)
 					{
 						// A child bound to its own parent object takes that object's key;
 						// otherwise it takes this offer's key.
@@ -2529,7 +2530,7 @@ namespace Obvobex.Zennolin.Data.Bases
 					// deleted in the database.
 					if (entity.LineasOfertasCollection.Count > 0 || entity.LineasOfertasCollection.DeletedItems.Count > 0)
 					{
-						tmpHash.Add("LineasOfertasCollection", new KeyValuePair<System.Delegate, object>(new DeepSaveHandle<Obvobex.Zennolin.Model.LineasOfertas>(DataRepository.LineasOfertasProvider.DeepSave), new object[] { transactionManager, entity.LineasOfertasCollection, deepSaveType, childTypes, innerList }));
+						tmpHash.Add("LineasOfertasCollection", new KeyValuePair<System.Delegate, object>(new DeepSaveHandle<Obvobex.Altrix.Model.LineasOfertas>(DataRepository.LineasOfertasProvider.DeepSave), new object[] { transactionManager, entity.LineasOfertasCollection, deepSaveType, childTypes, innerList }));
 					}
 				}
 				#endregion 
@@ -2539,7 +2540,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (CanDeepSave(entity.FacturacionOfertaCollection, "List<FacturacionOferta>|FacturacionOfertaCollection", deepSaveType, innerList)) 
 				{
 					// update each child parent id with the real parent id (mostly used on insert)
-					foreach(Obvobex.Zennolin.Model.FacturacionOferta child in entity.FacturacionOfertaCollection)
+					foreach(Obvobex.Altrix.Model.FacturacionOferta child in entity.FacturacionOfertaCollection)
 					{
 						if(child.IdSysOfertaSource != null)
 						{
@@ -2554,7 +2555,7 @@ namespace Obvobex.Zennolin.Data.Bases
 
 					if (entity.FacturacionOfertaCollection.Count > 0 || entity.FacturacionOfertaCollection.DeletedItems.Count > 0)
 					{
-						tmpHash.Add("FacturacionOfertaCollection", new KeyValuePair<System.Delegate, object>(new DeepSaveHandle<Obvobex.Zennolin.Model.FacturacionOferta>(DataRepository.FacturacionOfertaProvider.DeepSave), new object[] { transactionManager, entity.FacturacionOfertaCollection, deepSaveType, childTypes, innerList }));
+						tmpHash.Add("FacturacionOfertaCollection", new KeyValuePair<System.Delegate, object>(new DeepSaveHandle<Obvobex.Altrix.Model.FacturacionOferta>(DataRepository.FacturacionOfertaProvider.DeepSave), new object[] { transactionManager, entity.FacturacionOfertaCollection, deepSaveType, childTypes, innerList }));
 					}
 				}
 				#endregion 
@@ -2564,7 +2565,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (CanDeepSave(entity.ContratosCollection, "List<Contratos>|ContratosCollection", deepSaveType, innerList)) 
 				{
 					// update each child parent id with the real parent id (mostly used on insert)
-					foreach(Obvobex.Zennolin.Model.Contratos child in entity.ContratosCollection)
+					foreach(Obvobex.Altrix.Model.Contratos child in entity.ContratosCollection)
 					{
 						if(child.IdSysOfertaSource != null)
 						{
@@ -2579,7 +2580,7 @@ namespace Obvobex.Zennolin.Data.Bases
 
 					if (entity.ContratosCollection.Count > 0 || entity.ContratosCollection.DeletedItems.Count > 0)
 					{
-						tmpHash.Add("ContratosCollection", new KeyValuePair<System.Delegate, object>(new DeepSaveHandle<Obvobex.Zennolin.Model.Contratos>(DataRepository.ContratosProvider.DeepSave), new object[] { transactionManager, entity.ContratosCollection, deepSaveType, childTypes, innerList }));
+						tmpHash.Add("ContratosCollection", new KeyValuePair<System.Delegate, object>(new DeepSaveHandle<Obvobex.Altrix.Model.Contratos>(DataRepository.ContratosProvider.DeepSave), new object[] { transactionManager, entity.ContratosCollection, deepSaveType, childTypes, innerList }));
 					}
 				}
 				#endregion 

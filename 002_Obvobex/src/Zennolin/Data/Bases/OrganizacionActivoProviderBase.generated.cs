@@ -1,11 +1,10 @@
 #region Using directives
-using Obvobex.Zennolin.Data;
-using Obvobex.Zennolin.Data.Bases;
-using Obvobex.Zennolin.Data.Common;
-using Obvobex.Zennolin.Model;
+using Obvobex.Altrix.Data;
+using Obvobex.Altrix.Data.Bases;
+using Obvobex.Altrix.Model;
 #endregion
 
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {	
 	///<summary>
 	/// This class is the base class for any <see cref="OrganizacionActivoProviderBase"/> implementation.

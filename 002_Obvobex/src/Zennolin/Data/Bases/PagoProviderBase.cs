@@ -1,4 +1,4 @@
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {
     /// <summary>
     /// Adds nothing beyond PagoProviderBaseCore and exists as the layer for payment-specific

@@ -6,20 +6,19 @@ using System.Data.Common;
 using System.Collections.Generic;
 using System.ComponentModel;
 
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Data.Bases;
-using Obvobex.Zennolin.Data;
-using Obvobex.Zennolin.Data.SqlClient;
-using Obvobex.Zennolin.Data.SqlClient.Bases;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Data.Bases;
+using Obvobex.Altrix.Data;
+using Obvobex.Altrix.Data.SqlClient;
 #endregion
 
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {	
 	///<summary>
 	/// This class is the base class for any <see cref="PaisesProviderBase"/> implementation.
 	/// It exposes methods for retrieving and updating data from the Paises table
 	///</summary>
-	public class PaisesProviderBaseCore : EntityProviderBase<Obvobex.Zennolin.Model.Paises, Obvobex.Zennolin.Model.PaisesKey>
+	public class PaisesProviderBaseCore : EntityProviderBase<Obvobex.Altrix.Model.Paises, Obvobex.Altrix.Model.PaisesKey>
 	{
 		#region Declarations
 		/// <summary>
@@ -60,14 +59,14 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// 	Gets all rows from the datasource.
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.Paises objects.</returns>
-		public override Obvobex.Zennolin.Model.TList<Paises> GetAll(TransactionManager transactionManager)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.Paises objects.</returns>
+		public override Obvobex.Altrix.Model.TList<Paises> GetAll(TransactionManager transactionManager)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "Paises_Get_List");
 			
 			IDataReader reader = null;
-			Obvobex.Zennolin.Model.TList<Paises> rows = new Obvobex.Zennolin.Model.TList<Paises>();
+			Obvobex.Altrix.Model.TList<Paises> rows = new Obvobex.Altrix.Model.TList<Paises>();
 			
 			try
 			{
@@ -101,33 +100,33 @@ namespace Obvobex.Zennolin.Data.Bases
 		#region GetByIdGrupoPaisFromLineaGrupoPais
 		
 		/// <summary>
-		///		Gets Obvobex.Zennolin.Model.Paises objects by the LineaGrupoPais's foreign IdGrupoPais.
+		///		Gets Obvobex.Altrix.Model.Paises objects by the LineaGrupoPais's foreign IdGrupoPais.
 		///		FK_LineaGrupoPais_GrupoPais Description: 
 		/// </summary>
 		/// <param name="_idGrupoPais"></param>
-		/// <remarks>Return Type: <see cref="TList&lt;Obvobex.Zennolin.Model.Paises&gt;"/></remarks>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.Paises objects.</returns>
-		public Obvobex.Zennolin.Model.TList<Paises> GetByIdGrupoPaisFromLineaGrupoPais(int _idGrupoPais)
+		/// <remarks>Return Type: <see cref="TList&lt;Obvobex.Altrix.Model.Paises&gt;"/></remarks>
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.Paises objects.</returns>
+		public Obvobex.Altrix.Model.TList<Paises> GetByIdGrupoPaisFromLineaGrupoPais(int _idGrupoPais)
 		{
 			// A null transaction manager makes the query run on its own connection.
 			return GetByIdGrupoPaisFromLineaGrupoPais(null, _idGrupoPais);
 		}
 		
 		/// <summary>
-		///		Gets Obvobex.Zennolin.Model.Paises objects by the LineaGrupoPais's foreign IdGrupoPais.
+		///		Gets Obvobex.Altrix.Model.Paises objects by the LineaGrupoPais's foreign IdGrupoPais.
 		///		FK_LineaGrupoPais_GrupoPais Description: 
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="_idGrupoPais"></param>
-		/// <remarks>Return Type: <see cref="TList&lt;Obvobex.Zennolin.Model.Paises&gt;"/></remarks>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.Paises objects.</returns>
-		public Obvobex.Zennolin.Model.TList<Paises> GetByIdGrupoPaisFromLineaGrupoPais(TransactionManager transactionManager, int _idGrupoPais)
+		/// <remarks>Return Type: <see cref="TList&lt;Obvobex.Altrix.Model.Paises&gt;"/></remarks>
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.Paises objects.</returns>
+		public Obvobex.Altrix.Model.TList<Paises> GetByIdGrupoPaisFromLineaGrupoPais(TransactionManager transactionManager, int _idGrupoPais)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "Paises_GetByIdGrupoPaisFromLineaGrupoPais");
 			
-			Obvobex.Zennolin.Model.TList<Paises> entityList = new Obvobex.Zennolin.Model.TList<Paises>();
+			Obvobex.Altrix.Model.TList<Paises> entityList = new Obvobex.Altrix.Model.TList<Paises>();
 			
 			// This returns the countries linked to the given group through LineaGrupoPais rows.
 			database.AddInParameter(commandWrapper, "@IdGrupoPais", DbType.Int32, _idGrupoPais);
@@ -220,32 +219,32 @@ namespace Obvobex.Zennolin.Data.Bases
 		#region GetByIdContinente
 		
 		/// <summary>
-		///		Gets Obvobex.Zennolin.Model.Paises objects by the Paises's foreign IdContinente.
+		///		Gets Obvobex.Altrix.Model.Paises objects by the Paises's foreign IdContinente.
 		///		FK_Paises_Continente Description: 
 		/// </summary>
 		/// <param name="_idContinente"></param>
-		/// <remarks>Return Type: <see cref="TList&lt;Obvobex.Zennolin.Model.Paises&gt;"/></remarks>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.Paises objects.</returns>
-		public Obvobex.Zennolin.Model.TList<Paises> GetByIdContinente(System.Nullable<int> _idContinente)
+		/// <remarks>Return Type: <see cref="TList&lt;Obvobex.Altrix.Model.Paises&gt;"/></remarks>
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.Paises objects.</returns>
+		public Obvobex.Altrix.Model.TList<Paises> GetByIdContinente(System.Nullable<int> _idContinente)
 		{
 			return GetByIdContinente(null, _idContinente);
 		}
 		
 		/// <summary>
-		///		Gets Obvobex.Zennolin.Model.Paises objects by the Paises's foreign IdContinente.
+		///		Gets Obvobex.Altrix.Model.Paises objects by the Paises's foreign IdContinente.
 		///		FK_Paises_Continente Description: 
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="_idContinente"></param>
-		/// <remarks>Return Type: <see cref="TList&lt;Obvobex.Zennolin.Model.Paises&gt;"/></remarks>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.Paises objects.</returns>
-		public Obvobex.Zennolin.Model.TList<Paises> GetByIdContinente(TransactionManager transactionManager, System.Nullable<int> _idContinente)
+		/// <remarks>Return Type: <see cref="TList&lt;Obvobex.Altrix.Model.Paises&gt;"/></remarks>
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.Paises objects.</returns>
+		public Obvobex.Altrix.Model.TList<Paises> GetByIdContinente(TransactionManager transactionManager, System.Nullable<int> _idContinente)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "Paises_GetByIdContinente");
 			
-			Obvobex.Zennolin.Model.TList<Paises> entityList = new Obvobex.Zennolin.Model.TList<Paises>();
+			Obvobex.Altrix.Model.TList<Paises> entityList = new Obvobex.Altrix.Model.TList<Paises>();
 			
 			// A null continent id is passed to the procedure as-is. Which rows match it depends on
 			// the procedure.
@@ -286,7 +285,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 			/// <param name="key">The primary key of the row.</param>
 			/// <returns>An Instance of Paises class.</returns>
-			public override Obvobex.Zennolin.Model.Paises Get(TransactionManager transactionManager, Obvobex.Zennolin.Model.PaisesKey key)
+			public override Obvobex.Altrix.Model.Paises Get(TransactionManager transactionManager, Obvobex.Altrix.Model.PaisesKey key)
 			{
 				return GetByIdPais(transactionManager, key.IdPais);
 			}
@@ -296,12 +295,12 @@ namespace Obvobex.Zennolin.Data.Bases
 			/// <param name="_idPais">. Primary Key.</param>
 			/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 			/// <returns>An Instance of Paises class.</returns>
-			public Obvobex.Zennolin.Model.Paises GetByIdPais(TransactionManager transactionManager, string _idPais)
+			public Obvobex.Altrix.Model.Paises GetByIdPais(TransactionManager transactionManager, string _idPais)
 			{
 				SqlDatabase database = new SqlDatabase(_connectionString);
 				System.Data.Common.DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "Paises_GetByIdPais");
 					
-				Obvobex.Zennolin.Model.TList<Paises> entityList = new Obvobex.Zennolin.Model.TList<Paises>();
+				Obvobex.Altrix.Model.TList<Paises> entityList = new Obvobex.Altrix.Model.TList<Paises>();
 				
 				database.AddInParameter(commandWrapper, "@IdPais", DbType.String, _idPais);
 				OnDataRequesting(new CommandEventArgs(commandWrapper, "GetByIdPais", entityList));
@@ -354,7 +353,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <returns>A Collection of Paises objects.</returns>
 		public static TList<Paises> Fill(IDataReader reader, TList<Paises> rows)
 		{
-			TList<Obvobex.Zennolin.Model.LineaTabla> customFields = Obvobex.Zennolin.Model.EntityTypeDescriptorProvider.GetCustomFields(typeof(Obvobex.Zennolin.Model.Paises));
+			TList<Obvobex.Altrix.Model.LineaTabla> customFields = Obvobex.Altrix.Model.EntityTypeDescriptorProvider.GetCustomFields(typeof(Obvobex.Altrix.Model.Paises));
 			
 			// List-changed notifications are paused for the whole load and raised again only at
 			// the end. If a read throws, they stay off for this list.
@@ -389,7 +388,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				// the result set, or GetOrdinal throws.
 				if (customFields != null)
 				{
-					foreach( Obvobex.Zennolin.Model.LineaTabla entry in customFields )
+					foreach( Obvobex.Altrix.Model.LineaTabla entry in customFields )
 						c.CustomFields[entry.Campo] = reader.GetValue(reader.GetOrdinal(entry.Campo));
 				}
 				// This marks the freshly read entity as unchanged, so a later Save does not treat
@@ -406,11 +405,11 @@ namespace Obvobex.Zennolin.Data.Bases
 		}
 		
 		/// <summary>
-		/// Refreshes the <see cref="Obvobex.Zennolin.Model.Paises"/> object from the <see cref="IDataReader"/>.
+		/// Refreshes the <see cref="Obvobex.Altrix.Model.Paises"/> object from the <see cref="IDataReader"/>.
 		/// </summary>
 		/// <param name="reader">The <see cref="IDataReader"/> to load the data from.</param>
-		/// <param name="entity">The <see cref="Obvobex.Zennolin.Model.Paises"/> object to refresh.</param>
-		public static void RefreshEntity(IDataReader reader, Obvobex.Zennolin.Model.Paises entity)
+		/// <param name="entity">The <see cref="Obvobex.Altrix.Model.Paises"/> object to refresh.</param>
+		public static void RefreshEntity(IDataReader reader, Obvobex.Altrix.Model.Paises entity)
 		{			
 			// With no row to read, the entity is left untouched.
 			if (!reader.Read()) return;
@@ -432,11 +431,11 @@ namespace Obvobex.Zennolin.Data.Bases
 		}
 		
 		/// <summary>
-		/// Refreshes the <see cref="Obvobex.Zennolin.Model.Paises"/> object from the <see cref="DataSet"/>.
+		/// Refreshes the <see cref="Obvobex.Altrix.Model.Paises"/> object from the <see cref="DataSet"/>.
 		/// </summary>
 		/// <param name="dataSet">The <see cref="DataSet"/> to load the data from.</param>
-		/// <param name="entity">The <see cref="Obvobex.Zennolin.Model.Paises"/> object to refresh.</param>
-		public static void RefreshEntity(DataSet dataSet, Obvobex.Zennolin.Model.Paises entity)
+		/// <param name="entity">The <see cref="Obvobex.Altrix.Model.Paises"/> object to refresh.</param>
+		public static void RefreshEntity(DataSet dataSet, Obvobex.Altrix.Model.Paises entity)
 		{
 			// Only the first row of the first table is used. An empty result throws instead of
 			// leaving the entity as it was.
@@ -472,7 +471,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// use <see cref="DeepLoad(TransactionManager, IEntity, int, DeepLoadType, Type[])"/> method instead.
 		/// </remarks>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
-		/// <param name="entity">The <see cref="Obvobex.Zennolin.Model.Paises"/> object to load.</param>
+		/// <param name="entity">The <see cref="Obvobex.Altrix.Model.Paises"/> object to load.</param>
 		/// <param name="deep">
 		/// Boolean. If true, all property collection objects shall be deep loaded.<br/>
 		/// If false, only the property collection objects specified will be deep loaded.
@@ -484,11 +483,11 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <remarks>If deep is false, all property collections specified in this array will be loaded.</remarks>
 		/// </param>
 		/// <seealso cref="IDeepLoadable"/>
-		/// <seealso cref="Obvobex.Zennolin.Model.Paises"/>
-		/// <seealso cref="Obvobex.Zennolin.Model.Paises"/>
-		/// <seealso cref="Obvobex.Zennolin.Model.PaisesKey"/>
+		/// <seealso cref="Obvobex.Altrix.Model.Paises"/>
+		/// <seealso cref="Obvobex.Altrix.Model.Paises"/>
+		/// <seealso cref="Obvobex.Altrix.Model.PaisesKey"/>
 		/// <seealso cref="DeepLoadType"/>
-		public override void DeepLoad(TransactionManager transactionManager, Obvobex.Zennolin.Model.Paises entity, bool deep, DeepLoadType deepLoadType, System.Type[] childTypes, DeepSession innerList)
+		public override void DeepLoad(TransactionManager transactionManager, Obvobex.Altrix.Model.Paises entity, bool deep, DeepLoadType deepLoadType, System.Type[] childTypes, DeepSession innerList)
 		{				
 			// A null entity is ignored rather than rejected.
 			if (entity == null)
@@ -504,8 +503,8 @@ namespace Obvobex.Zennolin.Data.Bases
 				pkItems[0] = entity.IdContinente;
 				// LocateOrCreate returns the tracked instance for this key if one exists. Two
 				// countries in the same continent can then share a single Continente object.
-				Obvobex.Zennolin.Model.Continente tmpEntity = EntityManager.LocateOrCreate<Obvobex.Zennolin.Model.Continente>(
-				EntityLocator.ConstructKeyFromPkItems(typeof(Obvobex.Zennolin.Model.Continente), pkItems), 
+				Obvobex.Altrix.Model.Continente tmpEntity = EntityManager.LocateOrCreate<Obvobex.Altrix.Model.Continente>(
+				EntityLocator.ConstructKeyFromPkItems(typeof(Obvobex.Altrix.Model.Continente), pkItems), 
 				DataRepository.Provider.DeepLoadFilter, 
 				DataRepository.ContinenteProvider.GetByIdContinente(transactionManager,  entity.IdContinente.HasValue ? entity.IdContinente.GetValueOrDefault() : (int)0));
 				entity.IdContinenteSource = tmpEntity;
@@ -535,7 +534,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (deep && entity.MuestraCollection.Count > 0)
 				{
 					deepHandles.Add("MuestraCollection",
-					new KeyValuePair<Delegate, object>((DeepLoadHandle<Obvobex.Zennolin.Model.Muestra>) DataRepository.MuestraProvider.DeepLoad,
+					new KeyValuePair<Delegate, object>((DeepLoadHandle<Obvobex.Altrix.Model.Muestra>) DataRepository.MuestraProvider.DeepLoad,
 					new object[] { transactionManager, entity.MuestraCollection, deep, deepLoadType, childTypes, innerList }
 					));
 				}
@@ -551,7 +550,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (deep && entity.AlbaranCompraCollectionGetByIdPaisProcedencia2.Count > 0)
 				{
 					deepHandles.Add("AlbaranCompraCollectionGetByIdPaisProcedencia2",
-					new KeyValuePair<Delegate, object>((DeepLoadHandle<Obvobex.Zennolin.Model.AlbaranCompra>) DataRepository.AlbaranCompraProvider.DeepLoad,
+					new KeyValuePair<Delegate, object>((DeepLoadHandle<Obvobex.Altrix.Model.AlbaranCompra>) DataRepository.AlbaranCompraProvider.DeepLoad,
 					new object[] { transactionManager, entity.AlbaranCompraCollectionGetByIdPaisProcedencia2, deep, deepLoadType, childTypes, innerList }
 					));
 				}
@@ -567,7 +566,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (deep && entity.ContratosCompraCollectionGetByIdPaisEnvio.Count > 0)
 				{
 					deepHandles.Add("ContratosCompraCollectionGetByIdPaisEnvio",
-					new KeyValuePair<Delegate, object>((DeepLoadHandle<Obvobex.Zennolin.Model.ContratosCompra>) DataRepository.ContratosCompraProvider.DeepLoad,
+					new KeyValuePair<Delegate, object>((DeepLoadHandle<Obvobex.Altrix.Model.ContratosCompra>) DataRepository.ContratosCompraProvider.DeepLoad,
 					new object[] { transactionManager, entity.ContratosCompraCollectionGetByIdPaisEnvio, deep, deepLoadType, childTypes, innerList }
 					));
 				}
@@ -583,7 +582,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (deep && entity.FacturasCollectionGetByIdPaisFactura.Count > 0)
 				{
 					deepHandles.Add("FacturasCollectionGetByIdPaisFactura",
-					new KeyValuePair<Delegate, object>((DeepLoadHandle<Obvobex.Zennolin.Model.Facturas>) DataRepository.FacturasProvider.DeepLoad,
+					new KeyValuePair<Delegate, object>((DeepLoadHandle<Obvobex.Altrix.Model.Facturas>) DataRepository.FacturasProvider.DeepLoad,
 					new object[] { transactionManager, entity.FacturasCollectionGetByIdPaisFactura, deep, deepLoadType, childTypes, innerList }
 					));
 				}
@@ -599,7 +598,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (deep && entity.GPGranjaCollection.Count > 0)
 				{
 					deepHandles.Add("GPGranjaCollection",
-					new KeyValuePair<Delegate, object>((DeepLoadHandle<Obvobex.Zennolin.Model.GPGranja>) DataRepository.GPGranjaProvider.DeepLoad,
+					new KeyValuePair<Delegate, object>((DeepLoadHandle<Obvobex.Altrix.Model.GPGranja>) DataRepository.GPGranjaProvider.DeepLoad,
 					new object[] { transactionManager, entity.GPGranjaCollection, deep, deepLoadType, childTypes, innerList }
 					));
 				}
@@ -615,7 +614,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (deep && entity.ContratosCompraCollectionGetByIdPaisProcedencia.Count > 0)
 				{
 					deepHandles.Add("ContratosCompraCollectionGetByIdPaisProcedencia",
-					new KeyValuePair<Delegate, object>((DeepLoadHandle<Obvobex.Zennolin.Model.ContratosCompra>) DataRepository.ContratosCompraProvider.DeepLoad,
+					new KeyValuePair<Delegate, object>((DeepLoadHandle<Obvobex.Altrix.Model.ContratosCompra>) DataRepository.ContratosCompraProvider.DeepLoad,
 					new object[] { transactionManager, entity.ContratosCompraCollectionGetByIdPaisProcedencia, deep, deepLoadType, childTypes, innerList }
 					));
 				}
@@ -631,7 +630,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (deep && entity.ContratosCompraCollectionGetByIdPaisProcedencia2.Count > 0)
 				{
 					deepHandles.Add("ContratosCompraCollectionGetByIdPaisProcedencia2",
-					new KeyValuePair<Delegate, object>((DeepLoadHandle<Obvobex.Zennolin.Model.ContratosCompra>) DataRepository.ContratosCompraProvider.DeepLoad,
+					new KeyValuePair<Delegate, object>((DeepLoadHandle<Obvobex.Altrix.Model.ContratosCompra>) DataRepository.ContratosCompraProvider.DeepLoad,
 					new object[] { transactionManager, entity.ContratosCompraCollectionGetByIdPaisProcedencia2, deep, deepLoadType, childTypes, innerList }
 					));
 				}
@@ -647,7 +646,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (deep && entity.DomiciliosCollection.Count > 0)
 				{
 					deepHandles.Add("DomiciliosCollection",
-					new KeyValuePair<Delegate, object>((DeepLoadHandle<Obvobex.Zennolin.Model.Domicilios>) DataRepository.DomiciliosProvider.DeepLoad,
+					new KeyValuePair<Delegate, object>((DeepLoadHandle<Obvobex.Altrix.Model.Domicilios>) DataRepository.DomiciliosProvider.DeepLoad,
 					new object[] { transactionManager, entity.DomiciliosCollection, deep, deepLoadType, childTypes, innerList }
 					));
 				}
@@ -663,7 +662,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (deep && entity.ContratosCollectionGetByIdPaisEnvio.Count > 0)
 				{
 					deepHandles.Add("ContratosCollectionGetByIdPaisEnvio",
-					new KeyValuePair<Delegate, object>((DeepLoadHandle<Obvobex.Zennolin.Model.Contratos>) DataRepository.ContratosProvider.DeepLoad,
+					new KeyValuePair<Delegate, object>((DeepLoadHandle<Obvobex.Altrix.Model.Contratos>) DataRepository.ContratosProvider.DeepLoad,
 					new object[] { transactionManager, entity.ContratosCollectionGetByIdPaisEnvio, deep, deepLoadType, childTypes, innerList }
 					));
 				}
@@ -679,7 +678,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (deep && entity.PedidosCompraCollectionGetByIdPaisProcedencia.Count > 0)
 				{
 					deepHandles.Add("PedidosCompraCollectionGetByIdPaisProcedencia",
-					new KeyValuePair<Delegate, object>((DeepLoadHandle<Obvobex.Zennolin.Model.PedidosCompra>) DataRepository.PedidosCompraProvider.DeepLoad,
+					new KeyValuePair<Delegate, object>((DeepLoadHandle<Obvobex.Altrix.Model.PedidosCompra>) DataRepository.PedidosCompraProvider.DeepLoad,
 					new object[] { transactionManager, entity.PedidosCompraCollectionGetByIdPaisProcedencia, deep, deepLoadType, childTypes, innerList }
 					));
 				}
@@ -695,7 +694,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (deep && entity.MunicipiosCollection.Count > 0)
 				{
 					deepHandles.Add("MunicipiosCollection",
-					new KeyValuePair<Delegate, object>((DeepLoadHandle<Obvobex.Zennolin.Model.Municipios>) DataRepository.MunicipiosProvider.DeepLoad,
+					new KeyValuePair<Delegate, object>((DeepLoadHandle<Obvobex.Altrix.Model.Municipios>) DataRepository.MunicipiosProvider.DeepLoad,
 					new object[] { transactionManager, entity.MunicipiosCollection, deep, deepLoadType, childTypes, innerList }
 					));
 				}
@@ -711,7 +710,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (deep && entity.ContratosCollectionGetByIdPais.Count > 0)
 				{
 					deepHandles.Add("ContratosCollectionGetByIdPais",
-					new KeyValuePair<Delegate, object>((DeepLoadHandle<Obvobex.Zennolin.Model.Contratos>) DataRepository.ContratosProvider.DeepLoad,
+					new KeyValuePair<Delegate, object>((DeepLoadHandle<Obvobex.Altrix.Model.Contratos>) DataRepository.ContratosProvider.DeepLoad,
 					new object[] { transactionManager, entity.ContratosCollectionGetByIdPais, deep, deepLoadType, childTypes, innerList }
 					));
 				}
@@ -727,7 +726,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (deep && entity.FacturaCompraCollection.Count > 0)
 				{
 					deepHandles.Add("FacturaCompraCollection",
-					new KeyValuePair<Delegate, object>((DeepLoadHandle<Obvobex.Zennolin.Model.FacturaCompra>) DataRepository.FacturaCompraProvider.DeepLoad,
+					new KeyValuePair<Delegate, object>((DeepLoadHandle<Obvobex.Altrix.Model.FacturaCompra>) DataRepository.FacturaCompraProvider.DeepLoad,
 					new object[] { transactionManager, entity.FacturaCompraCollection, deep, deepLoadType, childTypes, innerList }
 					));
 				}
@@ -743,7 +742,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (deep && entity.AlbaranCompraCollectionGetByIdPais.Count > 0)
 				{
 					deepHandles.Add("AlbaranCompraCollectionGetByIdPais",
-					new KeyValuePair<Delegate, object>((DeepLoadHandle<Obvobex.Zennolin.Model.AlbaranCompra>) DataRepository.AlbaranCompraProvider.DeepLoad,
+					new KeyValuePair<Delegate, object>((DeepLoadHandle<Obvobex.Altrix.Model.AlbaranCompra>) DataRepository.AlbaranCompraProvider.DeepLoad,
 					new object[] { transactionManager, entity.AlbaranCompraCollectionGetByIdPais, deep, deepLoadType, childTypes, innerList }
 					));
 				}
@@ -759,7 +758,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (deep && entity.TransporteCollectionGetByIdPais.Count > 0)
 				{
 					deepHandles.Add("TransporteCollectionGetByIdPais",
-					new KeyValuePair<Delegate, object>((DeepLoadHandle<Obvobex.Zennolin.Model.Transporte>) DataRepository.TransporteProvider.DeepLoad,
+					new KeyValuePair<Delegate, object>((DeepLoadHandle<Obvobex.Altrix.Model.Transporte>) DataRepository.TransporteProvider.DeepLoad,
 					new object[] { transactionManager, entity.TransporteCollectionGetByIdPais, deep, deepLoadType, childTypes, innerList }
 					));
 				}
@@ -775,7 +774,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (deep && entity.TransporteCollectionGetByIdPaisEnvio.Count > 0)
 				{
 					deepHandles.Add("TransporteCollectionGetByIdPaisEnvio",
-					new KeyValuePair<Delegate, object>((DeepLoadHandle<Obvobex.Zennolin.Model.Transporte>) DataRepository.TransporteProvider.DeepLoad,
+					new KeyValuePair<Delegate, object>((DeepLoadHandle<Obvobex.Altrix.Model.Transporte>) DataRepository.TransporteProvider.DeepLoad,
 					new object[] { transactionManager, entity.TransporteCollectionGetByIdPaisEnvio, deep, deepLoadType, childTypes, innerList }
 					));
 				}
@@ -791,7 +790,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (deep && entity.AlbaranesCollectionGetByIdPaisEnvio.Count > 0)
 				{
 					deepHandles.Add("AlbaranesCollectionGetByIdPaisEnvio",
-					new KeyValuePair<Delegate, object>((DeepLoadHandle<Obvobex.Zennolin.Model.Albaranes>) DataRepository.AlbaranesProvider.DeepLoad,
+					new KeyValuePair<Delegate, object>((DeepLoadHandle<Obvobex.Altrix.Model.Albaranes>) DataRepository.AlbaranesProvider.DeepLoad,
 					new object[] { transactionManager, entity.AlbaranesCollectionGetByIdPaisEnvio, deep, deepLoadType, childTypes, innerList }
 					));
 				}
@@ -807,7 +806,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (deep && entity.OfertasCollection.Count > 0)
 				{
 					deepHandles.Add("OfertasCollection",
-					new KeyValuePair<Delegate, object>((DeepLoadHandle<Obvobex.Zennolin.Model.Ofertas>) DataRepository.OfertasProvider.DeepLoad,
+					new KeyValuePair<Delegate, object>((DeepLoadHandle<Obvobex.Altrix.Model.Ofertas>) DataRepository.OfertasProvider.DeepLoad,
 					new object[] { transactionManager, entity.OfertasCollection, deep, deepLoadType, childTypes, innerList }
 					));
 				}
@@ -823,7 +822,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (deep && entity.ProvinciasCollection.Count > 0)
 				{
 					deepHandles.Add("ProvinciasCollection",
-					new KeyValuePair<Delegate, object>((DeepLoadHandle<Obvobex.Zennolin.Model.Provincias>) DataRepository.ProvinciasProvider.DeepLoad,
+					new KeyValuePair<Delegate, object>((DeepLoadHandle<Obvobex.Altrix.Model.Provincias>) DataRepository.ProvinciasProvider.DeepLoad,
 					new object[] { transactionManager, entity.ProvinciasCollection, deep, deepLoadType, childTypes, innerList }
 					));
 				}
@@ -839,7 +838,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (deep && entity.PedidosCompraCollectionGetByIdPais.Count > 0)
 				{
 					deepHandles.Add("PedidosCompraCollectionGetByIdPais",
-					new KeyValuePair<Delegate, object>((DeepLoadHandle<Obvobex.Zennolin.Model.PedidosCompra>) DataRepository.PedidosCompraProvider.DeepLoad,
+					new KeyValuePair<Delegate, object>((DeepLoadHandle<Obvobex.Altrix.Model.PedidosCompra>) DataRepository.PedidosCompraProvider.DeepLoad,
 					new object[] { transactionManager, entity.PedidosCompraCollectionGetByIdPais, deep, deepLoadType, childTypes, innerList }
 					));
 				}
@@ -855,7 +854,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (deep && entity.AlmacenCollection.Count > 0)
 				{
 					deepHandles.Add("AlmacenCollection",
-					new KeyValuePair<Delegate, object>((DeepLoadHandle<Obvobex.Zennolin.Model.Almacen>) DataRepository.AlmacenProvider.DeepLoad,
+					new KeyValuePair<Delegate, object>((DeepLoadHandle<Obvobex.Altrix.Model.Almacen>) DataRepository.AlmacenProvider.DeepLoad,
 					new object[] { transactionManager, entity.AlmacenCollection, deep, deepLoadType, childTypes, innerList }
 					));
 				}
@@ -871,7 +870,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (deep && entity.CuentasBancariasCollection.Count > 0)
 				{
 					deepHandles.Add("CuentasBancariasCollection",
-					new KeyValuePair<Delegate, object>((DeepLoadHandle<Obvobex.Zennolin.Model.CuentasBancarias>) DataRepository.CuentasBancariasProvider.DeepLoad,
+					new KeyValuePair<Delegate, object>((DeepLoadHandle<Obvobex.Altrix.Model.CuentasBancarias>) DataRepository.CuentasBancariasProvider.DeepLoad,
 					new object[] { transactionManager, entity.CuentasBancariasCollection, deep, deepLoadType, childTypes, innerList }
 					));
 				}
@@ -887,7 +886,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (deep && entity.AlbaranCompraCollectionGetByIdPaisEnvio.Count > 0)
 				{
 					deepHandles.Add("AlbaranCompraCollectionGetByIdPaisEnvio",
-					new KeyValuePair<Delegate, object>((DeepLoadHandle<Obvobex.Zennolin.Model.AlbaranCompra>) DataRepository.AlbaranCompraProvider.DeepLoad,
+					new KeyValuePair<Delegate, object>((DeepLoadHandle<Obvobex.Altrix.Model.AlbaranCompra>) DataRepository.AlbaranCompraProvider.DeepLoad,
 					new object[] { transactionManager, entity.AlbaranCompraCollectionGetByIdPaisEnvio, deep, deepLoadType, childTypes, innerList }
 					));
 				}
@@ -903,7 +902,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (deep && entity.AlbaranCompraCollectionGetByIdPaisProcedencia.Count > 0)
 				{
 					deepHandles.Add("AlbaranCompraCollectionGetByIdPaisProcedencia",
-					new KeyValuePair<Delegate, object>((DeepLoadHandle<Obvobex.Zennolin.Model.AlbaranCompra>) DataRepository.AlbaranCompraProvider.DeepLoad,
+					new KeyValuePair<Delegate, object>((DeepLoadHandle<Obvobex.Altrix.Model.AlbaranCompra>) DataRepository.AlbaranCompraProvider.DeepLoad,
 					new object[] { transactionManager, entity.AlbaranCompraCollectionGetByIdPaisProcedencia, deep, deepLoadType, childTypes, innerList }
 					));
 				}
@@ -919,7 +918,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (deep && entity.PedidosCollectionGetByIdPais.Count > 0)
 				{
 					deepHandles.Add("PedidosCollectionGetByIdPais",
-					new KeyValuePair<Delegate, object>((DeepLoadHandle<Obvobex.Zennolin.Model.Pedidos>) DataRepository.PedidosProvider.DeepLoad,
+					new KeyValuePair<Delegate, object>((DeepLoadHandle<Obvobex.Altrix.Model.Pedidos>) DataRepository.PedidosProvider.DeepLoad,
 					new object[] { transactionManager, entity.PedidosCollectionGetByIdPais, deep, deepLoadType, childTypes, innerList }
 					));
 				}
@@ -935,7 +934,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (deep && entity.EmpresasCollection.Count > 0)
 				{
 					deepHandles.Add("EmpresasCollection",
-					new KeyValuePair<Delegate, object>((DeepLoadHandle<Obvobex.Zennolin.Model.Empresas>) DataRepository.EmpresasProvider.DeepLoad,
+					new KeyValuePair<Delegate, object>((DeepLoadHandle<Obvobex.Altrix.Model.Empresas>) DataRepository.EmpresasProvider.DeepLoad,
 					new object[] { transactionManager, entity.EmpresasCollection, deep, deepLoadType, childTypes, innerList }
 					));
 				}
@@ -951,7 +950,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (deep && entity.PedidosCollectionGetByIdPaisEnvio.Count > 0)
 				{
 					deepHandles.Add("PedidosCollectionGetByIdPaisEnvio",
-					new KeyValuePair<Delegate, object>((DeepLoadHandle<Obvobex.Zennolin.Model.Pedidos>) DataRepository.PedidosProvider.DeepLoad,
+					new KeyValuePair<Delegate, object>((DeepLoadHandle<Obvobex.Altrix.Model.Pedidos>) DataRepository.PedidosProvider.DeepLoad,
 					new object[] { transactionManager, entity.PedidosCollectionGetByIdPaisEnvio, deep, deepLoadType, childTypes, innerList }
 					));
 				}
@@ -970,7 +969,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (deep && entity.IdGrupoPaisGrupoPaisCollection_From_LineaGrupoPais != null)
 				{
 					deepHandles.Add("IdGrupoPaisGrupoPaisCollection_From_LineaGrupoPais",
-					new KeyValuePair<Delegate, object>((DeepLoadHandle<Obvobex.Zennolin.Model.GrupoPais>) DataRepository.GrupoPaisProvider.DeepLoad,
+					new KeyValuePair<Delegate, object>((DeepLoadHandle<Obvobex.Altrix.Model.GrupoPais>) DataRepository.GrupoPaisProvider.DeepLoad,
 					new object[] { transactionManager, entity.IdGrupoPaisGrupoPaisCollection_From_LineaGrupoPais, deep, deepLoadType, childTypes, innerList }
 					));
 				}
@@ -986,7 +985,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (deep && entity.RepresentantesCollection.Count > 0)
 				{
 					deepHandles.Add("RepresentantesCollection",
-					new KeyValuePair<Delegate, object>((DeepLoadHandle<Obvobex.Zennolin.Model.Representantes>) DataRepository.RepresentantesProvider.DeepLoad,
+					new KeyValuePair<Delegate, object>((DeepLoadHandle<Obvobex.Altrix.Model.Representantes>) DataRepository.RepresentantesProvider.DeepLoad,
 					new object[] { transactionManager, entity.RepresentantesCollection, deep, deepLoadType, childTypes, innerList }
 					));
 				}
@@ -1002,7 +1001,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (deep && entity.CalendarioCollection.Count > 0)
 				{
 					deepHandles.Add("CalendarioCollection",
-					new KeyValuePair<Delegate, object>((DeepLoadHandle<Obvobex.Zennolin.Model.Calendario>) DataRepository.CalendarioProvider.DeepLoad,
+					new KeyValuePair<Delegate, object>((DeepLoadHandle<Obvobex.Altrix.Model.Calendario>) DataRepository.CalendarioProvider.DeepLoad,
 					new object[] { transactionManager, entity.CalendarioCollection, deep, deepLoadType, childTypes, innerList }
 					));
 				}
@@ -1018,7 +1017,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (deep && entity.TransportistasCollection.Count > 0)
 				{
 					deepHandles.Add("TransportistasCollection",
-					new KeyValuePair<Delegate, object>((DeepLoadHandle<Obvobex.Zennolin.Model.Transportistas>) DataRepository.TransportistasProvider.DeepLoad,
+					new KeyValuePair<Delegate, object>((DeepLoadHandle<Obvobex.Altrix.Model.Transportistas>) DataRepository.TransportistasProvider.DeepLoad,
 					new object[] { transactionManager, entity.TransportistasCollection, deep, deepLoadType, childTypes, innerList }
 					));
 				}
@@ -1034,7 +1033,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (deep && entity.EmpleadosCollection.Count > 0)
 				{
 					deepHandles.Add("EmpleadosCollection",
-					new KeyValuePair<Delegate, object>((DeepLoadHandle<Obvobex.Zennolin.Model.Empleados>) DataRepository.EmpleadosProvider.DeepLoad,
+					new KeyValuePair<Delegate, object>((DeepLoadHandle<Obvobex.Altrix.Model.Empleados>) DataRepository.EmpleadosProvider.DeepLoad,
 					new object[] { transactionManager, entity.EmpleadosCollection, deep, deepLoadType, childTypes, innerList }
 					));
 				}
@@ -1050,7 +1049,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (deep && entity.ImportacionAEATCollection.Count > 0)
 				{
 					deepHandles.Add("ImportacionAEATCollection",
-					new KeyValuePair<Delegate, object>((DeepLoadHandle<Obvobex.Zennolin.Model.ImportacionAEAT>) DataRepository.ImportacionAEATProvider.DeepLoad,
+					new KeyValuePair<Delegate, object>((DeepLoadHandle<Obvobex.Altrix.Model.ImportacionAEAT>) DataRepository.ImportacionAEATProvider.DeepLoad,
 					new object[] { transactionManager, entity.ImportacionAEATCollection, deep, deepLoadType, childTypes, innerList }
 					));
 				}
@@ -1066,7 +1065,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (deep && entity.ClientesCollectionGetByIdPaisFactura.Count > 0)
 				{
 					deepHandles.Add("ClientesCollectionGetByIdPaisFactura",
-					new KeyValuePair<Delegate, object>((DeepLoadHandle<Obvobex.Zennolin.Model.Clientes>) DataRepository.ClientesProvider.DeepLoad,
+					new KeyValuePair<Delegate, object>((DeepLoadHandle<Obvobex.Altrix.Model.Clientes>) DataRepository.ClientesProvider.DeepLoad,
 					new object[] { transactionManager, entity.ClientesCollectionGetByIdPaisFactura, deep, deepLoadType, childTypes, innerList }
 					));
 				}
@@ -1082,7 +1081,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (deep && entity.FacturasCollectionGetByIdPais.Count > 0)
 				{
 					deepHandles.Add("FacturasCollectionGetByIdPais",
-					new KeyValuePair<Delegate, object>((DeepLoadHandle<Obvobex.Zennolin.Model.Facturas>) DataRepository.FacturasProvider.DeepLoad,
+					new KeyValuePair<Delegate, object>((DeepLoadHandle<Obvobex.Altrix.Model.Facturas>) DataRepository.FacturasProvider.DeepLoad,
 					new object[] { transactionManager, entity.FacturasCollectionGetByIdPais, deep, deepLoadType, childTypes, innerList }
 					));
 				}
@@ -1098,7 +1097,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (deep && entity.PedidosCompraCollectionGetByIdPaisEnvio.Count > 0)
 				{
 					deepHandles.Add("PedidosCompraCollectionGetByIdPaisEnvio",
-					new KeyValuePair<Delegate, object>((DeepLoadHandle<Obvobex.Zennolin.Model.PedidosCompra>) DataRepository.PedidosCompraProvider.DeepLoad,
+					new KeyValuePair<Delegate, object>((DeepLoadHandle<Obvobex.Altrix.Model.PedidosCompra>) DataRepository.PedidosCompraProvider.DeepLoad,
 					new object[] { transactionManager, entity.PedidosCompraCollectionGetByIdPaisEnvio, deep, deepLoadType, childTypes, innerList }
 					));
 				}
@@ -1114,7 +1113,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (deep && entity.LineaGrupoPaisCollection.Count > 0)
 				{
 					deepHandles.Add("LineaGrupoPaisCollection",
-					new KeyValuePair<Delegate, object>((DeepLoadHandle<Obvobex.Zennolin.Model.LineaGrupoPais>) DataRepository.LineaGrupoPaisProvider.DeepLoad,
+					new KeyValuePair<Delegate, object>((DeepLoadHandle<Obvobex.Altrix.Model.LineaGrupoPais>) DataRepository.LineaGrupoPaisProvider.DeepLoad,
 					new object[] { transactionManager, entity.LineaGrupoPaisCollection, deep, deepLoadType, childTypes, innerList }
 					));
 				}
@@ -1130,7 +1129,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (deep && entity.ProveedorCollection.Count > 0)
 				{
 					deepHandles.Add("ProveedorCollection",
-					new KeyValuePair<Delegate, object>((DeepLoadHandle<Obvobex.Zennolin.Model.Proveedor>) DataRepository.ProveedorProvider.DeepLoad,
+					new KeyValuePair<Delegate, object>((DeepLoadHandle<Obvobex.Altrix.Model.Proveedor>) DataRepository.ProveedorProvider.DeepLoad,
 					new object[] { transactionManager, entity.ProveedorCollection, deep, deepLoadType, childTypes, innerList }
 					));
 				}
@@ -1146,7 +1145,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (deep && entity.ContratosCompraCollectionGetByIdPais.Count > 0)
 				{
 					deepHandles.Add("ContratosCompraCollectionGetByIdPais",
-					new KeyValuePair<Delegate, object>((DeepLoadHandle<Obvobex.Zennolin.Model.ContratosCompra>) DataRepository.ContratosCompraProvider.DeepLoad,
+					new KeyValuePair<Delegate, object>((DeepLoadHandle<Obvobex.Altrix.Model.ContratosCompra>) DataRepository.ContratosCompraProvider.DeepLoad,
 					new object[] { transactionManager, entity.ContratosCompraCollectionGetByIdPais, deep, deepLoadType, childTypes, innerList }
 					));
 				}
@@ -1162,7 +1161,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (deep && entity.ContactosCollection.Count > 0)
 				{
 					deepHandles.Add("ContactosCollection",
-					new KeyValuePair<Delegate, object>((DeepLoadHandle<Obvobex.Zennolin.Model.Contactos>) DataRepository.ContactosProvider.DeepLoad,
+					new KeyValuePair<Delegate, object>((DeepLoadHandle<Obvobex.Altrix.Model.Contactos>) DataRepository.ContactosProvider.DeepLoad,
 					new object[] { transactionManager, entity.ContactosCollection, deep, deepLoadType, childTypes, innerList }
 					));
 				}
@@ -1178,7 +1177,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (deep && entity.ClientesCollectionGetByIdPais.Count > 0)
 				{
 					deepHandles.Add("ClientesCollectionGetByIdPais",
-					new KeyValuePair<Delegate, object>((DeepLoadHandle<Obvobex.Zennolin.Model.Clientes>) DataRepository.ClientesProvider.DeepLoad,
+					new KeyValuePair<Delegate, object>((DeepLoadHandle<Obvobex.Altrix.Model.Clientes>) DataRepository.ClientesProvider.DeepLoad,
 					new object[] { transactionManager, entity.ClientesCollectionGetByIdPais, deep, deepLoadType, childTypes, innerList }
 					));
 				}
@@ -1194,7 +1193,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (deep && entity.PedidosCompraCollectionGetByIdPaisProcedencia2.Count > 0)
 				{
 					deepHandles.Add("PedidosCompraCollectionGetByIdPaisProcedencia2",
-					new KeyValuePair<Delegate, object>((DeepLoadHandle<Obvobex.Zennolin.Model.PedidosCompra>) DataRepository.PedidosCompraProvider.DeepLoad,
+					new KeyValuePair<Delegate, object>((DeepLoadHandle<Obvobex.Altrix.Model.PedidosCompra>) DataRepository.PedidosCompraProvider.DeepLoad,
 					new object[] { transactionManager, entity.PedidosCompraCollectionGetByIdPaisProcedencia2, deep, deepLoadType, childTypes, innerList }
 					));
 				}
@@ -1210,7 +1209,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (deep && entity.AlbaranesCollectionGetByIdPais.Count > 0)
 				{
 					deepHandles.Add("AlbaranesCollectionGetByIdPais",
-					new KeyValuePair<Delegate, object>((DeepLoadHandle<Obvobex.Zennolin.Model.Albaranes>) DataRepository.AlbaranesProvider.DeepLoad,
+					new KeyValuePair<Delegate, object>((DeepLoadHandle<Obvobex.Altrix.Model.Albaranes>) DataRepository.AlbaranesProvider.DeepLoad,
 					new object[] { transactionManager, entity.AlbaranesCollectionGetByIdPais, deep, deepLoadType, childTypes, innerList }
 					));
 				}
@@ -1237,8 +1236,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="parameters">SqlFilterParameters based on column schema for strong filtering. If null then get all.</param>
 		/// <param name="orderBy">Sql Order By clause.</param>
-		/// <returns>A <see cref="TList&lt;Obvobex.Zennolin.Model.Paises&gt;"/> instance.</returns>
-		public override Obvobex.Zennolin.Model.TList<Paises> Find(TransactionManager transactionManager, IFilterParameterCollection parameters, string orderBy)
+		/// <returns>A <see cref="TList&lt;Obvobex.Altrix.Model.Paises&gt;"/> instance.</returns>
+		public override Obvobex.Altrix.Model.TList<Paises> Find(TransactionManager transactionManager, IFilterParameterCollection parameters, string orderBy)
 		{
 			SqlFilterParameterCollection sqlFilterParameterCollection = null;
 			// A null filter becomes an empty collection, so the dynamic procedure runs unfiltered
@@ -1254,10 +1253,10 @@ namespace Obvobex.Zennolin.Data.Bases
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			// The filter and orderBy are handed to the command builder along with the column enum,
 			// which builds the dynamic query.
-			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "Paises_Find_Dynamic", typeof(Obvobex.Zennolin.Model.PaisesColumn), sqlFilterParameterCollection, orderBy);
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "Paises_Find_Dynamic", typeof(Obvobex.Altrix.Model.PaisesColumn), sqlFilterParameterCollection, orderBy);
 			
 			SqlFilterParameter parameter;
-			Obvobex.Zennolin.Model.TList<Paises> entityList = new Obvobex.Zennolin.Model.TList<Paises>();
+			Obvobex.Altrix.Model.TList<Paises> entityList = new Obvobex.Altrix.Model.TList<Paises>();
 			
 			// Parameter values are added in the same order as the filter collection, matching the
 			// names the command builder used.
@@ -1299,7 +1298,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="entities">The <see cref="TList"/> to insert on save.</param>
-		public override void BulkInsert(TransactionManager transactionManager, Obvobex.Zennolin.Model.TList<Paises> entities)
+		public override void BulkInsert(TransactionManager transactionManager, Obvobex.Altrix.Model.TList<Paises> entities)
 		{
 			SqlBulkCopy bulkCopy = null;
 
@@ -1358,7 +1357,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			bulkCopy.ColumnMappings.Add("PorcentajeGastosAranceles", "PorcentajeGastosAranceles" );
 			bulkCopy.ColumnMappings.Add("IVA_VIES", "IVA_VIES" );
 			
-			foreach (Obvobex.Zennolin.Model.Paises c in entities)
+			foreach (Obvobex.Altrix.Model.Paises c in entities)
 			{
 				// Only entities in the Added state are copied. Unchanged, modified or deleted
 				// entities in the list are skipped, not updated.
@@ -1391,7 +1390,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			
 			// This second pass accepts changes only after the copy succeeded. Accepting them in
 			// the first loop would mark entities saved even when the write fails.
-			foreach (Obvobex.Zennolin.Model.Paises c in entities)
+			foreach (Obvobex.Altrix.Model.Paises c in entities)
 			{
 				if (c.EntityState != EntityState.Added)
 				{
@@ -1406,13 +1405,13 @@ namespace Obvobex.Zennolin.Data.Bases
 		
 		#region Insert
 		///<summary>
-		/// 	Inserts a Obvobex.Zennolin.Model.Paises object into the datasource using a transaction.
+		/// 	Inserts a Obvobex.Altrix.Model.Paises object into the datasource using a transaction.
 		///</summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
-		/// <param name="entity">Obvobex.Zennolin.Model.Paises object.</param>
-		/// <remarks>After inserting into the datasource, the original key of the Obvobex.Zennolin.Model.Paises object is set to its current key.</remarks>
+		/// <param name="entity">Obvobex.Altrix.Model.Paises object.</param>
+		/// <remarks>After inserting into the datasource, the original key of the Obvobex.Altrix.Model.Paises object is set to its current key.</remarks>
 		/// <returns>Returns true if operation is successful.</returns>
-		public override bool Insert(TransactionManager transactionManager, Obvobex.Zennolin.Model.Paises entity)
+		public override bool Insert(TransactionManager transactionManager, Obvobex.Altrix.Model.Paises entity)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "Paises_Insert");
@@ -1432,10 +1431,10 @@ namespace Obvobex.Zennolin.Data.Bases
 				database.AddInParameter(commandWrapper, "@SujetoRPAExport", DbType.Int32, entity.SujetoRPAExport);
 				database.AddInParameter(commandWrapper, "@PorcentajeGastosAranceles", DbType.Decimal, (entity.PorcentajeGastosAranceles.HasValue ? (object) entity.PorcentajeGastosAranceles : System.DBNull.Value));
 				database.AddInParameter(commandWrapper, "@IVAVIES", DbType.String, entity.IVAVIES);
-				TList<Obvobex.Zennolin.Model.LineaTabla> customFields = Obvobex.Zennolin.Model.EntityTypeDescriptorProvider.GetCustomFields(typeof(Obvobex.Zennolin.Model.Paises));
+				TList<Obvobex.Altrix.Model.LineaTabla> customFields = Obvobex.Altrix.Model.EntityTypeDescriptorProvider.GetCustomFields(typeof(Obvobex.Altrix.Model.Paises));
 				if (customFields != null)
 				{
-					foreach( Obvobex.Zennolin.Model.LineaTabla entry in customFields )
+					foreach( Obvobex.Altrix.Model.LineaTabla entry in customFields )
 					{
 						// Custom fields are passed as extra procedure parameters named "@" plus
 						// the field name. The procedure must declare every configured field.
@@ -1468,12 +1467,12 @@ namespace Obvobex.Zennolin.Data.Bases
 		
 		#region Update
 		///<summary>
-		/// 	Updates a Obvobex.Zennolin.Model.Paises object in the datasource using a transaction.
+		/// 	Updates a Obvobex.Altrix.Model.Paises object in the datasource using a transaction.
 		///</summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
-		/// <param name="entity">Obvobex.Zennolin.Model.Paises object.</param>
+		/// <param name="entity">Obvobex.Altrix.Model.Paises object.</param>
 		/// <returns>Returns true if operation is successful.</returns>
-		public override bool Update(TransactionManager transactionManager, Obvobex.Zennolin.Model.Paises entity)
+		public override bool Update(TransactionManager transactionManager, Obvobex.Altrix.Model.Paises entity)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "Paises_Update");
@@ -1495,10 +1494,10 @@ namespace Obvobex.Zennolin.Data.Bases
 				database.AddInParameter(commandWrapper, "@SujetoRPAExport", DbType.Int32, entity.SujetoRPAExport);
 				database.AddInParameter(commandWrapper, "@PorcentajeGastosAranceles", DbType.Decimal, (entity.PorcentajeGastosAranceles.HasValue ? (object) entity.PorcentajeGastosAranceles : System.DBNull.Value));
 				database.AddInParameter(commandWrapper, "@IVAVIES", DbType.String, entity.IVAVIES);
-				TList<Obvobex.Zennolin.Model.LineaTabla> customFields = Obvobex.Zennolin.Model.EntityTypeDescriptorProvider.GetCustomFields(typeof(Obvobex.Zennolin.Model.Paises));
+				TList<Obvobex.Altrix.Model.LineaTabla> customFields = Obvobex.Altrix.Model.EntityTypeDescriptorProvider.GetCustomFields(typeof(Obvobex.Altrix.Model.Paises));
 				if (customFields != null)
 				{
-					foreach( Obvobex.Zennolin.Model.LineaTabla entry in customFields )
+					foreach( Obvobex.Altrix.Model.LineaTabla entry in customFields )
 					{
 						database.AddInParameter(commandWrapper, "@" + entry.Campo, Utility.GetDbType(entry.IdCampoSource), entity.CustomFields[entry.Campo]);
 					}
@@ -1531,14 +1530,14 @@ namespace Obvobex.Zennolin.Data.Bases
 				
 		#region DeepSave
 		/// <summary>
-		/// Deep Save the entire object graph of the Obvobex.Zennolin.Model.Paises object.
+		/// Deep Save the entire object graph of the Obvobex.Altrix.Model.Paises object.
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
-		/// <param name="entity">Obvobex.Zennolin.Model.Paises instance.</param>
+		/// <param name="entity">Obvobex.Altrix.Model.Paises instance.</param>
 		/// <param name="deepSaveType">Specifies whether to Insert, Update or Save.</param>
 		/// <param name="childTypes">A Type Array of child types</param>
 		/// <returns>Returns true if successful.</returns>
-		public override bool DeepSave(TransactionManager transactionManager, Obvobex.Zennolin.Model.Paises entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
+		public override bool DeepSave(TransactionManager transactionManager, Obvobex.Altrix.Model.Paises entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
 		{							
 			// A null entity returns false without saving anything.
 			if (entity == null)
@@ -1577,7 +1576,7 @@ namespace Obvobex.Zennolin.Data.Bases
 					DataRepository.GrupoPaisProvider.Save(transactionManager, entity.IdGrupoPaisGrupoPaisCollection_From_LineaGrupoPais);
 					
 					deepHandles.Add("IdGrupoPaisGrupoPaisCollection_From_LineaGrupoPais",
-					new KeyValuePair<Delegate, object>((DeepSaveHandle< Obvobex.Zennolin.Model.GrupoPais>)
+					new KeyValuePair<Delegate, object>((DeepSaveHandle< Obvobex.Altrix.Model.GrupoPais>)
 					DataRepository.GrupoPaisProvider.DeepSave,
 					new object[] { transactionManager, entity.IdGrupoPaisGrupoPaisCollection_From_LineaGrupoPais, deepSaveType, childTypes, innerList }
 					));
@@ -1612,7 +1611,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (entity.MuestraCollection.Count > 0 || entity.MuestraCollection.DeletedItems.Count > 0)
 				{
 					deepHandles.Add("MuestraCollection",
-					new KeyValuePair<Delegate, object>((DeepSaveHandle< Obvobex.Zennolin.Model.Muestra>) DataRepository.MuestraProvider.DeepSave,
+					new KeyValuePair<Delegate, object>((DeepSaveHandle< Obvobex.Altrix.Model.Muestra>) DataRepository.MuestraProvider.DeepSave,
 					new object[] { transactionManager, entity.MuestraCollection, deepSaveType, childTypes, innerList }
 					));
 				} 
@@ -1640,7 +1639,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (entity.AlbaranCompraCollectionGetByIdPaisProcedencia2.Count > 0 || entity.AlbaranCompraCollectionGetByIdPaisProcedencia2.DeletedItems.Count > 0)
 				{
 					deepHandles.Add("AlbaranCompraCollectionGetByIdPaisProcedencia2",
-					new KeyValuePair<Delegate, object>((DeepSaveHandle< Obvobex.Zennolin.Model.AlbaranCompra>) DataRepository.AlbaranCompraProvider.DeepSave,
+					new KeyValuePair<Delegate, object>((DeepSaveHandle< Obvobex.Altrix.Model.AlbaranCompra>) DataRepository.AlbaranCompraProvider.DeepSave,
 					new object[] { transactionManager, entity.AlbaranCompraCollectionGetByIdPaisProcedencia2, deepSaveType, childTypes, innerList }
 					));
 				} 
@@ -1668,7 +1667,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (entity.ContratosCompraCollectionGetByIdPaisEnvio.Count > 0 || entity.ContratosCompraCollectionGetByIdPaisEnvio.DeletedItems.Count > 0)
 				{
 					deepHandles.Add("ContratosCompraCollectionGetByIdPaisEnvio",
-					new KeyValuePair<Delegate, object>((DeepSaveHandle< Obvobex.Zennolin.Model.ContratosCompra>) DataRepository.ContratosCompraProvider.DeepSave,
+					new KeyValuePair<Delegate, object>((DeepSaveHandle< Obvobex.Altrix.Model.ContratosCompra>) DataRepository.ContratosCompraProvider.DeepSave,
 					new object[] { transactionManager, entity.ContratosCompraCollectionGetByIdPaisEnvio, deepSaveType, childTypes, innerList }
 					));
 				} 
@@ -1696,7 +1695,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (entity.FacturasCollectionGetByIdPaisFactura.Count > 0 || entity.FacturasCollectionGetByIdPaisFactura.DeletedItems.Count > 0)
 				{
 					deepHandles.Add("FacturasCollectionGetByIdPaisFactura",
-					new KeyValuePair<Delegate, object>((DeepSaveHandle< Obvobex.Zennolin.Model.Facturas>) DataRepository.FacturasProvider.DeepSave,
+					new KeyValuePair<Delegate, object>((DeepSaveHandle< Obvobex.Altrix.Model.Facturas>) DataRepository.FacturasProvider.DeepSave,
 					new object[] { transactionManager, entity.FacturasCollectionGetByIdPaisFactura, deepSaveType, childTypes, innerList }
 					));
 				} 
@@ -1724,7 +1723,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (entity.GPGranjaCollection.Count > 0 || entity.GPGranjaCollection.DeletedItems.Count > 0)
 				{
 					deepHandles.Add("GPGranjaCollection",
-					new KeyValuePair<Delegate, object>((DeepSaveHandle< Obvobex.Zennolin.Model.GPGranja>) DataRepository.GPGranjaProvider.DeepSave,
+					new KeyValuePair<Delegate, object>((DeepSaveHandle< Obvobex.Altrix.Model.GPGranja>) DataRepository.GPGranjaProvider.DeepSave,
 					new object[] { transactionManager, entity.GPGranjaCollection, deepSaveType, childTypes, innerList }
 					));
 				} 
@@ -1752,7 +1751,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (entity.ContratosCompraCollectionGetByIdPaisProcedencia.Count > 0 || entity.ContratosCompraCollectionGetByIdPaisProcedencia.DeletedItems.Count > 0)
 				{
 					deepHandles.Add("ContratosCompraCollectionGetByIdPaisProcedencia",
-					new KeyValuePair<Delegate, object>((DeepSaveHandle< Obvobex.Zennolin.Model.ContratosCompra>) DataRepository.ContratosCompraProvider.DeepSave,
+					new KeyValuePair<Delegate, object>((DeepSaveHandle< Obvobex.Altrix.Model.ContratosCompra>) DataRepository.ContratosCompraProvider.DeepSave,
 					new object[] { transactionManager, entity.ContratosCompraCollectionGetByIdPaisProcedencia, deepSaveType, childTypes, innerList }
 					));
 				} 
@@ -1780,7 +1779,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (entity.ContratosCompraCollectionGetByIdPaisProcedencia2.Count > 0 || entity.ContratosCompraCollectionGetByIdPaisProcedencia2.DeletedItems.Count > 0)
 				{
 					deepHandles.Add("ContratosCompraCollectionGetByIdPaisProcedencia2",
-					new KeyValuePair<Delegate, object>((DeepSaveHandle< Obvobex.Zennolin.Model.ContratosCompra>) DataRepository.ContratosCompraProvider.DeepSave,
+					new KeyValuePair<Delegate, object>((DeepSaveHandle< Obvobex.Altrix.Model.ContratosCompra>) DataRepository.ContratosCompraProvider.DeepSave,
 					new object[] { transactionManager, entity.ContratosCompraCollectionGetByIdPaisProcedencia2, deepSaveType, childTypes, innerList }
 					));
 				} 
@@ -1808,7 +1807,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (entity.DomiciliosCollection.Count > 0 || entity.DomiciliosCollection.DeletedItems.Count > 0)
 				{
 					deepHandles.Add("DomiciliosCollection",
-					new KeyValuePair<Delegate, object>((DeepSaveHandle< Obvobex.Zennolin.Model.Domicilios>) DataRepository.DomiciliosProvider.DeepSave,
+					new KeyValuePair<Delegate, object>((DeepSaveHandle< Obvobex.Altrix.Model.Domicilios>) DataRepository.DomiciliosProvider.DeepSave,
 					new object[] { transactionManager, entity.DomiciliosCollection, deepSaveType, childTypes, innerList }
 					));
 				} 
@@ -1836,7 +1835,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (entity.ContratosCollectionGetByIdPaisEnvio.Count > 0 || entity.ContratosCollectionGetByIdPaisEnvio.DeletedItems.Count > 0)
 				{
 					deepHandles.Add("ContratosCollectionGetByIdPaisEnvio",
-					new KeyValuePair<Delegate, object>((DeepSaveHandle< Obvobex.Zennolin.Model.Contratos>) DataRepository.ContratosProvider.DeepSave,
+					new KeyValuePair<Delegate, object>((DeepSaveHandle< Obvobex.Altrix.Model.Contratos>) DataRepository.ContratosProvider.DeepSave,
 					new object[] { transactionManager, entity.ContratosCollectionGetByIdPaisEnvio, deepSaveType, childTypes, innerList }
 					));
 				} 
@@ -1864,7 +1863,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (entity.PedidosCompraCollectionGetByIdPaisProcedencia.Count > 0 || entity.PedidosCompraCollectionGetByIdPaisProcedencia.DeletedItems.Count > 0)
 				{
 					deepHandles.Add("PedidosCompraCollectionGetByIdPaisProcedencia",
-					new KeyValuePair<Delegate, object>((DeepSaveHandle< Obvobex.Zennolin.Model.PedidosCompra>) DataRepository.PedidosCompraProvider.DeepSave,
+					new KeyValuePair<Delegate, object>((DeepSaveHandle< Obvobex.Altrix.Model.PedidosCompra>) DataRepository.PedidosCompraProvider.DeepSave,
 					new object[] { transactionManager, entity.PedidosCompraCollectionGetByIdPaisProcedencia, deepSaveType, childTypes, innerList }
 					));
 				} 
@@ -1892,7 +1891,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (entity.MunicipiosCollection.Count > 0 || entity.MunicipiosCollection.DeletedItems.Count > 0)
 				{
 					deepHandles.Add("MunicipiosCollection",
-					new KeyValuePair<Delegate, object>((DeepSaveHandle< Obvobex.Zennolin.Model.Municipios>) DataRepository.MunicipiosProvider.DeepSave,
+					new KeyValuePair<Delegate, object>((DeepSaveHandle< Obvobex.Altrix.Model.Municipios>) DataRepository.MunicipiosProvider.DeepSave,
 					new object[] { transactionManager, entity.MunicipiosCollection, deepSaveType, childTypes, innerList }
 					));
 				} 
@@ -1920,7 +1919,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (entity.ContratosCollectionGetByIdPais.Count > 0 || entity.ContratosCollectionGetByIdPais.DeletedItems.Count > 0)
 				{
 					deepHandles.Add("ContratosCollectionGetByIdPais",
-					new KeyValuePair<Delegate, object>((DeepSaveHandle< Obvobex.Zennolin.Model.Contratos>) DataRepository.ContratosProvider.DeepSave,
+					new KeyValuePair<Delegate, object>((DeepSaveHandle< Obvobex.Altrix.Model.Contratos>) DataRepository.ContratosProvider.DeepSave,
 					new object[] { transactionManager, entity.ContratosCollectionGetByIdPais, deepSaveType, childTypes, innerList }
 					));
 				} 
@@ -1948,7 +1947,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (entity.FacturaCompraCollection.Count > 0 || entity.FacturaCompraCollection.DeletedItems.Count > 0)
 				{
 					deepHandles.Add("FacturaCompraCollection",
-					new KeyValuePair<Delegate, object>((DeepSaveHandle< Obvobex.Zennolin.Model.FacturaCompra>) DataRepository.FacturaCompraProvider.DeepSave,
+					new KeyValuePair<Delegate, object>((DeepSaveHandle< Obvobex.Altrix.Model.FacturaCompra>) DataRepository.FacturaCompraProvider.DeepSave,
 					new object[] { transactionManager, entity.FacturaCompraCollection, deepSaveType, childTypes, innerList }
 					));
 				} 
@@ -1976,7 +1975,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (entity.AlbaranCompraCollectionGetByIdPais.Count > 0 || entity.AlbaranCompraCollectionGetByIdPais.DeletedItems.Count > 0)
 				{
 					deepHandles.Add("AlbaranCompraCollectionGetByIdPais",
-					new KeyValuePair<Delegate, object>((DeepSaveHandle< Obvobex.Zennolin.Model.AlbaranCompra>) DataRepository.AlbaranCompraProvider.DeepSave,
+					new KeyValuePair<Delegate, object>((DeepSaveHandle< Obvobex.Altrix.Model.AlbaranCompra>) DataRepository.AlbaranCompraProvider.DeepSave,
 					new object[] { transactionManager, entity.AlbaranCompraCollectionGetByIdPais, deepSaveType, childTypes, innerList }
 					));
 				} 
@@ -2004,7 +2003,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (entity.TransporteCollectionGetByIdPais.Count > 0 || entity.TransporteCollectionGetByIdPais.DeletedItems.Count > 0)
 				{
 					deepHandles.Add("TransporteCollectionGetByIdPais",
-					new KeyValuePair<Delegate, object>((DeepSaveHandle< Obvobex.Zennolin.Model.Transporte>) DataRepository.TransporteProvider.DeepSave,
+					new KeyValuePair<Delegate, object>((DeepSaveHandle< Obvobex.Altrix.Model.Transporte>) DataRepository.TransporteProvider.DeepSave,
 					new object[] { transactionManager, entity.TransporteCollectionGetByIdPais, deepSaveType, childTypes, innerList }
 					));
 				} 
@@ -2032,7 +2031,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (entity.TransporteCollectionGetByIdPaisEnvio.Count > 0 || entity.TransporteCollectionGetByIdPaisEnvio.DeletedItems.Count > 0)
 				{
 					deepHandles.Add("TransporteCollectionGetByIdPaisEnvio",
-					new KeyValuePair<Delegate, object>((DeepSaveHandle< Obvobex.Zennolin.Model.Transporte>) DataRepository.TransporteProvider.DeepSave,
+					new KeyValuePair<Delegate, object>((DeepSaveHandle< Obvobex.Altrix.Model.Transporte>) DataRepository.TransporteProvider.DeepSave,
 					new object[] { transactionManager, entity.TransporteCollectionGetByIdPaisEnvio, deepSaveType, childTypes, innerList }
 					));
 				} 
@@ -2060,7 +2059,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (entity.AlbaranesCollectionGetByIdPaisEnvio.Count > 0 || entity.AlbaranesCollectionGetByIdPaisEnvio.DeletedItems.Count > 0)
 				{
 					deepHandles.Add("AlbaranesCollectionGetByIdPaisEnvio",
-					new KeyValuePair<Delegate, object>((DeepSaveHandle< Obvobex.Zennolin.Model.Albaranes>) DataRepository.AlbaranesProvider.DeepSave,
+					new KeyValuePair<Delegate, object>((DeepSaveHandle< Obvobex.Altrix.Model.Albaranes>) DataRepository.AlbaranesProvider.DeepSave,
 					new object[] { transactionManager, entity.AlbaranesCollectionGetByIdPaisEnvio, deepSaveType, childTypes, innerList }
 					));
 				} 
@@ -2088,7 +2087,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (entity.OfertasCollection.Count > 0 || entity.OfertasCollection.DeletedItems.Count > 0)
 				{
 					deepHandles.Add("OfertasCollection",
-					new KeyValuePair<Delegate, object>((DeepSaveHandle< Obvobex.Zennolin.Model.Ofertas>) DataRepository.OfertasProvider.DeepSave,
+					new KeyValuePair<Delegate, object>((DeepSaveHandle< Obvobex.Altrix.Model.Ofertas>) DataRepository.OfertasProvider.DeepSave,
 					new object[] { transactionManager, entity.OfertasCollection, deepSaveType, childTypes, innerList }
 					));
 				} 
@@ -2116,7 +2115,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (entity.ProvinciasCollection.Count > 0 || entity.ProvinciasCollection.DeletedItems.Count > 0)
 				{
 					deepHandles.Add("ProvinciasCollection",
-					new KeyValuePair<Delegate, object>((DeepSaveHandle< Obvobex.Zennolin.Model.Provincias>) DataRepository.ProvinciasProvider.DeepSave,
+					new KeyValuePair<Delegate, object>((DeepSaveHandle< Obvobex.Altrix.Model.Provincias>) DataRepository.ProvinciasProvider.DeepSave,
 					new object[] { transactionManager, entity.ProvinciasCollection, deepSaveType, childTypes, innerList }
 					));
 				} 
@@ -2144,7 +2143,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (entity.PedidosCompraCollectionGetByIdPais.Count > 0 || entity.PedidosCompraCollectionGetByIdPais.DeletedItems.Count > 0)
 				{
 					deepHandles.Add("PedidosCompraCollectionGetByIdPais",
-					new KeyValuePair<Delegate, object>((DeepSaveHandle< Obvobex.Zennolin.Model.PedidosCompra>) DataRepository.PedidosCompraProvider.DeepSave,
+					new KeyValuePair<Delegate, object>((DeepSaveHandle< Obvobex.Altrix.Model.PedidosCompra>) DataRepository.PedidosCompraProvider.DeepSave,
 					new object[] { transactionManager, entity.PedidosCompraCollectionGetByIdPais, deepSaveType, childTypes, innerList }
 					));
 				} 
@@ -2172,7 +2171,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (entity.AlmacenCollection.Count > 0 || entity.AlmacenCollection.DeletedItems.Count > 0)
 				{
 					deepHandles.Add("AlmacenCollection",
-					new KeyValuePair<Delegate, object>((DeepSaveHandle< Obvobex.Zennolin.Model.Almacen>) DataRepository.AlmacenProvider.DeepSave,
+					new KeyValuePair<Delegate, object>((DeepSaveHandle< Obvobex.Altrix.Model.Almacen>) DataRepository.AlmacenProvider.DeepSave,
 					new object[] { transactionManager, entity.AlmacenCollection, deepSaveType, childTypes, innerList }
 					));
 				} 
@@ -2200,7 +2199,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (entity.CuentasBancariasCollection.Count > 0 || entity.CuentasBancariasCollection.DeletedItems.Count > 0)
 				{
 					deepHandles.Add("CuentasBancariasCollection",
-					new KeyValuePair<Delegate, object>((DeepSaveHandle< Obvobex.Zennolin.Model.CuentasBancarias>) DataRepository.CuentasBancariasProvider.DeepSave,
+					new KeyValuePair<Delegate, object>((DeepSaveHandle< Obvobex.Altrix.Model.CuentasBancarias>) DataRepository.CuentasBancariasProvider.DeepSave,
 					new object[] { transactionManager, entity.CuentasBancariasCollection, deepSaveType, childTypes, innerList }
 					));
 				} 
@@ -2228,7 +2227,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (entity.AlbaranCompraCollectionGetByIdPaisEnvio.Count > 0 || entity.AlbaranCompraCollectionGetByIdPaisEnvio.DeletedItems.Count > 0)
 				{
 					deepHandles.Add("AlbaranCompraCollectionGetByIdPaisEnvio",
-					new KeyValuePair<Delegate, object>((DeepSaveHandle< Obvobex.Zennolin.Model.AlbaranCompra>) DataRepository.AlbaranCompraProvider.DeepSave,
+					new KeyValuePair<Delegate, object>((DeepSaveHandle< Obvobex.Altrix.Model.AlbaranCompra>) DataRepository.AlbaranCompraProvider.DeepSave,
 					new object[] { transactionManager, entity.AlbaranCompraCollectionGetByIdPaisEnvio, deepSaveType, childTypes, innerList }
 					));
 				} 
@@ -2256,7 +2255,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (entity.AlbaranCompraCollectionGetByIdPaisProcedencia.Count > 0 || entity.AlbaranCompraCollectionGetByIdPaisProcedencia.DeletedItems.Count > 0)
 				{
 					deepHandles.Add("AlbaranCompraCollectionGetByIdPaisProcedencia",
-					new KeyValuePair<Delegate, object>((DeepSaveHandle< Obvobex.Zennolin.Model.AlbaranCompra>) DataRepository.AlbaranCompraProvider.DeepSave,
+					new KeyValuePair<Delegate, object>((DeepSaveHandle< Obvobex.Altrix.Model.AlbaranCompra>) DataRepository.AlbaranCompraProvider.DeepSave,
 					new object[] { transactionManager, entity.AlbaranCompraCollectionGetByIdPaisProcedencia, deepSaveType, childTypes, innerList }
 					));
 				} 
@@ -2284,7 +2283,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (entity.PedidosCollectionGetByIdPais.Count > 0 || entity.PedidosCollectionGetByIdPais.DeletedItems.Count > 0)
 				{
 					deepHandles.Add("PedidosCollectionGetByIdPais",
-					new KeyValuePair<Delegate, object>((DeepSaveHandle< Obvobex.Zennolin.Model.Pedidos>) DataRepository.PedidosProvider.DeepSave,
+					new KeyValuePair<Delegate, object>((DeepSaveHandle< Obvobex.Altrix.Model.Pedidos>) DataRepository.PedidosProvider.DeepSave,
 					new object[] { transactionManager, entity.PedidosCollectionGetByIdPais, deepSaveType, childTypes, innerList }
 					));
 				} 
@@ -2312,7 +2311,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (entity.EmpresasCollection.Count > 0 || entity.EmpresasCollection.DeletedItems.Count > 0)
 				{
 					deepHandles.Add("EmpresasCollection",
-					new KeyValuePair<Delegate, object>((DeepSaveHandle< Obvobex.Zennolin.Model.Empresas>) DataRepository.EmpresasProvider.DeepSave,
+					new KeyValuePair<Delegate, object>((DeepSaveHandle< Obvobex.Altrix.Model.Empresas>) DataRepository.EmpresasProvider.DeepSave,
 					new object[] { transactionManager, entity.EmpresasCollection, deepSaveType, childTypes, innerList }
 					));
 				} 
@@ -2340,7 +2339,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (entity.PedidosCollectionGetByIdPaisEnvio.Count > 0 || entity.PedidosCollectionGetByIdPaisEnvio.DeletedItems.Count > 0)
 				{
 					deepHandles.Add("PedidosCollectionGetByIdPaisEnvio",
-					new KeyValuePair<Delegate, object>((DeepSaveHandle< Obvobex.Zennolin.Model.Pedidos>) DataRepository.PedidosProvider.DeepSave,
+					new KeyValuePair<Delegate, object>((DeepSaveHandle< Obvobex.Altrix.Model.Pedidos>) DataRepository.PedidosProvider.DeepSave,
 					new object[] { transactionManager, entity.PedidosCollectionGetByIdPaisEnvio, deepSaveType, childTypes, innerList }
 					));
 				} 
@@ -2368,7 +2367,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (entity.RepresentantesCollection.Count > 0 || entity.RepresentantesCollection.DeletedItems.Count > 0)
 				{
 					deepHandles.Add("RepresentantesCollection",
-					new KeyValuePair<Delegate, object>((DeepSaveHandle< Obvobex.Zennolin.Model.Representantes>) DataRepository.RepresentantesProvider.DeepSave,
+					new KeyValuePair<Delegate, object>((DeepSaveHandle< Obvobex.Altrix.Model.Representantes>) DataRepository.RepresentantesProvider.DeepSave,
 					new object[] { transactionManager, entity.RepresentantesCollection, deepSaveType, childTypes, innerList }
 					));
 				} 
@@ -2396,7 +2395,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (entity.CalendarioCollection.Count > 0 || entity.CalendarioCollection.DeletedItems.Count > 0)
 				{
 					deepHandles.Add("CalendarioCollection",
-					new KeyValuePair<Delegate, object>((DeepSaveHandle< Obvobex.Zennolin.Model.Calendario>) DataRepository.CalendarioProvider.DeepSave,
+					new KeyValuePair<Delegate, object>((DeepSaveHandle< Obvobex.Altrix.Model.Calendario>) DataRepository.CalendarioProvider.DeepSave,
 					new object[] { transactionManager, entity.CalendarioCollection, deepSaveType, childTypes, innerList }
 					));
 				} 
@@ -2424,7 +2423,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (entity.TransportistasCollection.Count > 0 || entity.TransportistasCollection.DeletedItems.Count > 0)
 				{
 					deepHandles.Add("TransportistasCollection",
-					new KeyValuePair<Delegate, object>((DeepSaveHandle< Obvobex.Zennolin.Model.Transportistas>) DataRepository.TransportistasProvider.DeepSave,
+					new KeyValuePair<Delegate, object>((DeepSaveHandle< Obvobex.Altrix.Model.Transportistas>) DataRepository.TransportistasProvider.DeepSave,
 					new object[] { transactionManager, entity.TransportistasCollection, deepSaveType, childTypes, innerList }
 					));
 				} 
@@ -2452,7 +2451,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (entity.EmpleadosCollection.Count > 0 || entity.EmpleadosCollection.DeletedItems.Count > 0)
 				{
 					deepHandles.Add("EmpleadosCollection",
-					new KeyValuePair<Delegate, object>((DeepSaveHandle< Obvobex.Zennolin.Model.Empleados>) DataRepository.EmpleadosProvider.DeepSave,
+					new KeyValuePair<Delegate, object>((DeepSaveHandle< Obvobex.Altrix.Model.Empleados>) DataRepository.EmpleadosProvider.DeepSave,
 					new object[] { transactionManager, entity.EmpleadosCollection, deepSaveType, childTypes, innerList }
 					));
 				} 
@@ -2480,7 +2479,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (entity.ImportacionAEATCollection.Count > 0 || entity.ImportacionAEATCollection.DeletedItems.Count > 0)
 				{
 					deepHandles.Add("ImportacionAEATCollection",
-					new KeyValuePair<Delegate, object>((DeepSaveHandle< Obvobex.Zennolin.Model.ImportacionAEAT>) DataRepository.ImportacionAEATProvider.DeepSave,
+					new KeyValuePair<Delegate, object>((DeepSaveHandle< Obvobex.Altrix.Model.ImportacionAEAT>) DataRepository.ImportacionAEATProvider.DeepSave,
 					new object[] { transactionManager, entity.ImportacionAEATCollection, deepSaveType, childTypes, innerList }
 					));
 				} 
@@ -2508,7 +2507,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (entity.ClientesCollectionGetByIdPaisFactura.Count > 0 || entity.ClientesCollectionGetByIdPaisFactura.DeletedItems.Count > 0)
 				{
 					deepHandles.Add("ClientesCollectionGetByIdPaisFactura",
-					new KeyValuePair<Delegate, object>((DeepSaveHandle< Obvobex.Zennolin.Model.Clientes>) DataRepository.ClientesProvider.DeepSave,
+					new KeyValuePair<Delegate, object>((DeepSaveHandle< Obvobex.Altrix.Model.Clientes>) DataRepository.ClientesProvider.DeepSave,
 					new object[] { transactionManager, entity.ClientesCollectionGetByIdPaisFactura, deepSaveType, childTypes, innerList }
 					));
 				} 
@@ -2536,7 +2535,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (entity.FacturasCollectionGetByIdPais.Count > 0 || entity.FacturasCollectionGetByIdPais.DeletedItems.Count > 0)
 				{
 					deepHandles.Add("FacturasCollectionGetByIdPais",
-					new KeyValuePair<Delegate, object>((DeepSaveHandle< Obvobex.Zennolin.Model.Facturas>) DataRepository.FacturasProvider.DeepSave,
+					new KeyValuePair<Delegate, object>((DeepSaveHandle< Obvobex.Altrix.Model.Facturas>) DataRepository.FacturasProvider.DeepSave,
 					new object[] { transactionManager, entity.FacturasCollectionGetByIdPais, deepSaveType, childTypes, innerList }
 					));
 				} 
@@ -2564,7 +2563,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (entity.PedidosCompraCollectionGetByIdPaisEnvio.Count > 0 || entity.PedidosCompraCollectionGetByIdPaisEnvio.DeletedItems.Count > 0)
 				{
 					deepHandles.Add("PedidosCompraCollectionGetByIdPaisEnvio",
-					new KeyValuePair<Delegate, object>((DeepSaveHandle< Obvobex.Zennolin.Model.PedidosCompra>) DataRepository.PedidosCompraProvider.DeepSave,
+					new KeyValuePair<Delegate, object>((DeepSaveHandle< Obvobex.Altrix.Model.PedidosCompra>) DataRepository.PedidosCompraProvider.DeepSave,
 					new object[] { transactionManager, entity.PedidosCompraCollectionGetByIdPaisEnvio, deepSaveType, childTypes, innerList }
 					));
 				} 
@@ -2600,7 +2599,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (entity.LineaGrupoPaisCollection.Count > 0 || entity.LineaGrupoPaisCollection.DeletedItems.Count > 0)
 				{
 					deepHandles.Add("LineaGrupoPaisCollection",
-					new KeyValuePair<Delegate, object>((DeepSaveHandle< Obvobex.Zennolin.Model.LineaGrupoPais>) DataRepository.LineaGrupoPaisProvider.DeepSave,
+					new KeyValuePair<Delegate, object>((DeepSaveHandle< Obvobex.Altrix.Model.LineaGrupoPais>) DataRepository.LineaGrupoPaisProvider.DeepSave,
 					new object[] { transactionManager, entity.LineaGrupoPaisCollection, deepSaveType, childTypes, innerList }
 					));
 				} 
@@ -2628,7 +2627,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (entity.ProveedorCollection.Count > 0 || entity.ProveedorCollection.DeletedItems.Count > 0)
 				{
 					deepHandles.Add("ProveedorCollection",
-					new KeyValuePair<Delegate, object>((DeepSaveHandle< Obvobex.Zennolin.Model.Proveedor>) DataRepository.ProveedorProvider.DeepSave,
+					new KeyValuePair<Delegate, object>((DeepSaveHandle< Obvobex.Altrix.Model.Proveedor>) DataRepository.ProveedorProvider.DeepSave,
 					new object[] { transactionManager, entity.ProveedorCollection, deepSaveType, childTypes, innerList }
 					));
 				} 
@@ -2656,7 +2655,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (entity.ContratosCompraCollectionGetByIdPais.Count > 0 || entity.ContratosCompraCollectionGetByIdPais.DeletedItems.Count > 0)
 				{
 					deepHandles.Add("ContratosCompraCollectionGetByIdPais",
-					new KeyValuePair<Delegate, object>((DeepSaveHandle< Obvobex.Zennolin.Model.ContratosCompra>) DataRepository.ContratosCompraProvider.DeepSave,
+					new KeyValuePair<Delegate, object>((DeepSaveHandle< Obvobex.Altrix.Model.ContratosCompra>) DataRepository.ContratosCompraProvider.DeepSave,
 					new object[] { transactionManager, entity.ContratosCompraCollectionGetByIdPais, deepSaveType, childTypes, innerList }
 					));
 				} 
@@ -2684,7 +2683,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (entity.ContactosCollection.Count > 0 || entity.ContactosCollection.DeletedItems.Count > 0)
 				{
 					deepHandles.Add("ContactosCollection",
-					new KeyValuePair<Delegate, object>((DeepSaveHandle< Obvobex.Zennolin.Model.Contactos>) DataRepository.ContactosProvider.DeepSave,
+					new KeyValuePair<Delegate, object>((DeepSaveHandle< Obvobex.Altrix.Model.Contactos>) DataRepository.ContactosProvider.DeepSave,
 					new object[] { transactionManager, entity.ContactosCollection, deepSaveType, childTypes, innerList }
 					));
 				} 
@@ -2712,7 +2711,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (entity.ClientesCollectionGetByIdPais.Count > 0 || entity.ClientesCollectionGetByIdPais.DeletedItems.Count > 0)
 				{
 					deepHandles.Add("ClientesCollectionGetByIdPais",
-					new KeyValuePair<Delegate, object>((DeepSaveHandle< Obvobex.Zennolin.Model.Clientes>) DataRepository.ClientesProvider.DeepSave,
+					new KeyValuePair<Delegate, object>((DeepSaveHandle< Obvobex.Altrix.Model.Clientes>) DataRepository.ClientesProvider.DeepSave,
 					new object[] { transactionManager, entity.ClientesCollectionGetByIdPais, deepSaveType, childTypes, innerList }
 					));
 				} 
@@ -2740,7 +2739,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (entity.PedidosCompraCollectionGetByIdPaisProcedencia2.Count > 0 || entity.PedidosCompraCollectionGetByIdPaisProcedencia2.DeletedItems.Count > 0)
 				{
 					deepHandles.Add("PedidosCompraCollectionGetByIdPaisProcedencia2",
-					new KeyValuePair<Delegate, object>((DeepSaveHandle< Obvobex.Zennolin.Model.PedidosCompra>) DataRepository.PedidosCompraProvider.DeepSave,
+					new KeyValuePair<Delegate, object>((DeepSaveHandle< Obvobex.Altrix.Model.PedidosCompra>) DataRepository.PedidosCompraProvider.DeepSave,
 					new object[] { transactionManager, entity.PedidosCompraCollectionGetByIdPaisProcedencia2, deepSaveType, childTypes, innerList }
 					));
 				} 
@@ -2768,7 +2767,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (entity.AlbaranesCollectionGetByIdPais.Count > 0 || entity.AlbaranesCollectionGetByIdPais.DeletedItems.Count > 0)
 				{
 					deepHandles.Add("AlbaranesCollectionGetByIdPais",
-					new KeyValuePair<Delegate, object>((DeepSaveHandle< Obvobex.Zennolin.Model.Albaranes>) DataRepository.AlbaranesProvider.DeepSave,
+					new KeyValuePair<Delegate, object>((DeepSaveHandle< Obvobex.Altrix.Model.Albaranes>) DataRepository.AlbaranesProvider.DeepSave,
 					new object[] { transactionManager, entity.AlbaranesCollectionGetByIdPais, deepSaveType, childTypes, innerList }
 					));
 				} 

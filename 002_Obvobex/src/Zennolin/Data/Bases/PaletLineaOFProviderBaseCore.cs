@@ -1,19 +1,20 @@
+using Obvobex.Altrix.Data.SqlClient;
 using System;
 using System.Data;
 using System.Data.SqlClient;
 using System.Collections.Generic;
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Data;
-using Obvobex.Zennolin.Data.Bases;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Data;
+using Obvobex.Altrix.Data.Bases;
 
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {	
 	///<summary>
-	/// This class is responsible for managing the data of type Obvobex.Zennolin.Model.PaletLineaOF
+	/// This class is responsible for managing the data of type Obvobex.Altrix.Model.PaletLineaOF
 	///</summary>
-	/// <seealso cref="Obvobex.Zennolin.Model.PaletLineaOF"/>
-	/// <seealso cref="Obvobex.Zennolin.Model.PaletLineaOFKey"/>
-	/// <seealso cref="Obvobex.Zennolin.Data.DataRepository"/>
+	/// <seealso cref="Obvobex.Altrix.Model.PaletLineaOF"/>
+	/// <seealso cref="Obvobex.Altrix.Model.PaletLineaOFKey"/>
+	/// <seealso cref="Obvobex.Altrix.Data.DataRepository"/>
 	#region PaletLineaOFProviderBaseCore Class
 	public class PaletLineaOFProviderBaseCore : EntityProviderBase<PaletLineaOF, PaletLineaOFKey>
 	{

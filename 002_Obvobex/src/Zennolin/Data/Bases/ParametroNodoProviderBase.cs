@@ -1,3 +1,4 @@
+using Obvobex.Altrix.Data.SqlClient;
 using System;
 using System.Data;
 using System.Data.SqlClient;
@@ -5,11 +6,11 @@ using System.Data.Common;
 using System.Collections.ObjectModel;
 using System.Collections.Generic;
 
-using Obvobex.Zennolin.Data;
-using Obvobex.Zennolin.Data.Bases;
-using Obvobex.Zennolin.Model;
+using Obvobex.Altrix.Data;
+using Obvobex.Altrix.Data.Bases;
+using Obvobex.Altrix.Model;
 
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {
 /*Auto*Generated*/
 public class ParametroNodoProviderBase : ParametroNodoProviderBaseCore
@@ -24,7 +25,7 @@ public class ParametroNodoProviderBase : ParametroNodoProviderBaseCore
 /// Supports transaction through the use of the <see cref="TransactionManager"/> class
 /// </summary>
 #region ParametroNodoProviderBaseCore
-public class ParametroNodoProviderBaseCore : EntityProviderBase<Obvobex.Zennolin.Model.ParametroNodo, Obvobex.Zennolin.Model.ParametroNodoKey>
+public class ParametroNodoProviderBaseCore : EntityProviderBase<Obvobex.Altrix.Model.ParametroNodo, Obvobex.Altrix.Model.ParametroNodoKey>
 	{
 
 		private string _connectionString = null;
@@ -48,8 +49,8 @@ public class ParametroNodoProviderBaseCore : EntityProviderBase<Obvobex.Zennolin
 		/// 	Gets all rows from the DataSource.
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.ParametroNodo objects.</returns>
-		public override Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.ParametroNodo> GetAll(TransactionManager transactionManager) {
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.ParametroNodo objects.</returns>
+		public override Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.ParametroNodo> GetAll(TransactionManager transactionManager) {
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			// Every call opens its own SqlDatabase from the connection string held by the
 			// provider, so a change to ConnectionString applies to the next call and not to
@@ -86,7 +87,7 @@ public class ParametroNodoProviderBaseCore : EntityProviderBase<Obvobex.Zennolin
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="key">The unique identifier of the row to delete.</param>
 		/// <returns>Returns true if operation suceeded.</returns>
-		public override bool Delete(TransactionManager transactionManager, Obvobex.Zennolin.Model.ParametroNodoKey key)
+		public override bool Delete(TransactionManager transactionManager, Obvobex.Altrix.Model.ParametroNodoKey key)
 		{
 			// The key object carries only IdParametroNodo, so deleting by key is the same as
 			// deleting by primary key.
@@ -145,8 +146,8 @@ public class ParametroNodoProviderBaseCore : EntityProviderBase<Obvobex.Zennolin
 		/// 	Gets rows from the datasource based on the IX_ParametroNodo_Prod_Node index.
 		/// </summary>
 		/// <param name="_idParametroProduccion"></param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.ParametroNodo objects.</returns>
-		public Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.ParametroNodo> GetByIdParametroProduccion(System.Int32 _idParametroProduccion)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.ParametroNodo objects.</returns>
+		public Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.ParametroNodo> GetByIdParametroProduccion(System.Int32 _idParametroProduccion)
 		{
 			// A null transaction manager makes the read run outside any transaction.
 			return GetByIdParametroProduccion(null, _idParametroProduccion);
@@ -157,12 +158,12 @@ public class ParametroNodoProviderBaseCore : EntityProviderBase<Obvobex.Zennolin
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="_idParametroProduccion"></param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.ParametroNodo objects.</returns>
-		public Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.ParametroNodo> GetByIdParametroProduccion(TransactionManager transactionManager, System.Int32 _idParametroProduccion)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.ParametroNodo objects.</returns>
+		public Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.ParametroNodo> GetByIdParametroProduccion(TransactionManager transactionManager, System.Int32 _idParametroProduccion)
 		{			
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "ParametroNodo_GetByIdParametroProduccion");
-			TList<Obvobex.Zennolin.Model.ParametroNodo> rows = new TList<Obvobex.Zennolin.Model.ParametroNodo>();
+			TList<Obvobex.Altrix.Model.ParametroNodo> rows = new TList<Obvobex.Altrix.Model.ParametroNodo>();
 			
 			database.AddInParameter(commandWrapper, "@IdParametroProduccion", System.Data.DbType.Int32, _idParametroProduccion);
 			OnDataRequesting(new CommandEventArgs(commandWrapper, "GetByIdParametroProduccion", rows));
@@ -191,7 +192,7 @@ public class ParametroNodoProviderBaseCore : EntityProviderBase<Obvobex.Zennolin
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="key">The unique identifier of the row to retrieve.</param>
 		/// <returns>Returns an instance of the Entity class.</returns>
-		public override Obvobex.Zennolin.Model.ParametroNodo Get(TransactionManager transactionManager, Obvobex.Zennolin.Model.ParametroNodoKey key)
+		public override Obvobex.Altrix.Model.ParametroNodo Get(TransactionManager transactionManager, Obvobex.Altrix.Model.ParametroNodoKey key)
 		{
 			// Lookup by key goes through the primary-key read, so it returns null when no row
 			// matches.
@@ -203,12 +204,12 @@ public class ParametroNodoProviderBaseCore : EntityProviderBase<Obvobex.Zennolin
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="_idNode"></param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.ParametroNodo objects.</returns>
-		public Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.ParametroNodo> GetByIdNode(TransactionManager transactionManager, System.Int32 _idNode)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.ParametroNodo objects.</returns>
+		public Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.ParametroNodo> GetByIdNode(TransactionManager transactionManager, System.Int32 _idNode)
 		{			
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "ParametroNodo_GetByIdNode");
-			TList<Obvobex.Zennolin.Model.ParametroNodo> rows = new TList<Obvobex.Zennolin.Model.ParametroNodo>();
+			TList<Obvobex.Altrix.Model.ParametroNodo> rows = new TList<Obvobex.Altrix.Model.ParametroNodo>();
 			
 			database.AddInParameter(commandWrapper, "@IdNode", System.Data.DbType.Int32, _idNode);
 			OnDataRequesting(new CommandEventArgs(commandWrapper, "GetByIdNode", rows));
@@ -237,11 +238,11 @@ public class ParametroNodoProviderBaseCore : EntityProviderBase<Obvobex.Zennolin
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="_idParametroNodo">. Primary Key.</param>
 		/// <returns>Returns an instance of the Entity class.</returns>
-		public Obvobex.Zennolin.Model.ParametroNodo GetByIdParametroNodo(TransactionManager transactionManager, System.Int64 _idParametroNodo)
+		public Obvobex.Altrix.Model.ParametroNodo GetByIdParametroNodo(TransactionManager transactionManager, System.Int64 _idParametroNodo)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "ParametroNodo_GetByIdParametroNodo");
-			TList<Obvobex.Zennolin.Model.ParametroNodo> rows = new TList<Obvobex.Zennolin.Model.ParametroNodo>();
+			TList<Obvobex.Altrix.Model.ParametroNodo> rows = new TList<Obvobex.Altrix.Model.ParametroNodo>();
 			
 			database.AddInParameter(commandWrapper, "@IdParametroNodo", System.Data.DbType.Int64, _idParametroNodo);
 			OnDataRequesting(new CommandEventArgs(commandWrapper, "GetByIdParametroNodo", rows));
@@ -281,12 +282,12 @@ public class ParametroNodoProviderBaseCore : EntityProviderBase<Obvobex.Zennolin
 		/// <param name="_idParametroProduccion"></param>
 		/// <param name="_idNode"></param>
 		/// <param name="_nombreParametro"></param>
-		/// <returns>Returns an instance of the <see cref="Obvobex.Zennolin.Model.ParametroNodo"/> class.</returns>
-		public Obvobex.Zennolin.Model.ParametroNodo GetByIdParametroProduccionIdNodeNombreParametro(TransactionManager transactionManager, System.Int32 _idParametroProduccion, System.Int32 _idNode, System.String _nombreParametro)
+		/// <returns>Returns an instance of the <see cref="Obvobex.Altrix.Model.ParametroNodo"/> class.</returns>
+		public Obvobex.Altrix.Model.ParametroNodo GetByIdParametroProduccionIdNodeNombreParametro(TransactionManager transactionManager, System.Int32 _idParametroProduccion, System.Int32 _idNode, System.String _nombreParametro)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "ParametroNodo_GetByIdParametroProduccionIdNodeNombreParametro");
-			TList<Obvobex.Zennolin.Model.ParametroNodo> rows = new TList<Obvobex.Zennolin.Model.ParametroNodo>();
+			TList<Obvobex.Altrix.Model.ParametroNodo> rows = new TList<Obvobex.Altrix.Model.ParametroNodo>();
 			
 			database.AddInParameter(commandWrapper, "@IdParametroProduccion", System.Data.DbType.Int32, _idParametroProduccion);
 			database.AddInParameter(commandWrapper, "@IdNode", System.Data.DbType.Int32, _idNode);
@@ -326,11 +327,11 @@ public class ParametroNodoProviderBaseCore : EntityProviderBase<Obvobex.Zennolin
 		/// <param name="reader">DbDataReader</param>
 		/// <param name="rows">list to fill data into</param>
 		/// <returns>list with loaded data</returns>
-		public static TList<Obvobex.Zennolin.Model.ParametroNodo> Fill(IDataReader reader, TList<Obvobex.Zennolin.Model.ParametroNodo> rows)
+		public static TList<Obvobex.Altrix.Model.ParametroNodo> Fill(IDataReader reader, TList<Obvobex.Altrix.Model.ParametroNodo> rows)
 		{
 			// Custom fields are looked up once per fill, not once per row. Null means the type has
 			// none.
-			TList<Obvobex.Zennolin.Model.LineaTabla> tmpCampos = EntityTypeDescriptorProvider.GetCustomFields(typeof(Obvobex.Zennolin.Model.ParametroNodo));
+			TList<Obvobex.Altrix.Model.LineaTabla> tmpCampos = EntityTypeDescriptorProvider.GetCustomFields(typeof(Obvobex.Altrix.Model.ParametroNodo));
 			
 			// List-changed events stay off while rows are added, so bound listeners see one change
 			// at the end instead of one per row. They are turned back on only when the loop ends
@@ -338,7 +339,7 @@ public class ParametroNodoProviderBaseCore : EntityProviderBase<Obvobex.Zennolin
 			rows.RaiseListChangedEvents = false;
 			while (reader.Read())
 			{
-				Obvobex.Zennolin.Model.ParametroNodo c = new Obvobex.Zennolin.Model.ParametroNodo();
+				Obvobex.Altrix.Model.ParametroNodo c = new Obvobex.Altrix.Model.ParametroNodo();
 				// Entity events are suppressed while the fields are set, so loading a row does not
 				// look like a user edit.
 				c.SuppressEntityEvents = true;
@@ -376,11 +377,11 @@ public class ParametroNodoProviderBaseCore : EntityProviderBase<Obvobex.Zennolin
 		}
 		
 		/// <summary>
-		/// Refreshes the <see cref="Obvobex.Zennolin.Model.ParametroNodo"/> object from the <see cref="IDataReader" />.
+		/// Refreshes the <see cref="Obvobex.Altrix.Model.ParametroNodo"/> object from the <see cref="IDataReader" />.
 		/// </summary>
 		/// <param name="reader"><see cref="IDataReader" />. to refresh from.</param>
-		/// <param name="entity">The <see cref="Obvobex.Zennolin.Model.ParametroNodo"/> object to refresh.</param>
-		public static void RefreshEntity(IDataReader reader, Obvobex.Zennolin.Model.ParametroNodo entity)
+		/// <param name="entity">The <see cref="Obvobex.Altrix.Model.ParametroNodo"/> object to refresh.</param>
+		public static void RefreshEntity(IDataReader reader, Obvobex.Altrix.Model.ParametroNodo entity)
 		{
 			// With no row to read, the entity is left exactly as it was and no error is raised.
 			if (!reader.Read())
@@ -399,11 +400,11 @@ public class ParametroNodoProviderBaseCore : EntityProviderBase<Obvobex.Zennolin
 		}
 		
 		/// <summary>
-		/// Refreshes the <see cref="Obvobex.Zennolin.Model.ParametroNodo"/> object from the <see cref="DataSet"/>.
+		/// Refreshes the <see cref="Obvobex.Altrix.Model.ParametroNodo"/> object from the <see cref="DataSet"/>.
 		/// </summary>
 		/// <param name="dataSet"><see cref="DataSet" /> instance. to refresh from.</param>
-		/// <param name="entity">The Obvobex.Zennolin.Model.ParametroNodo object to refresh.</param>
-		public static void RefreshEntity(DataSet dataSet, Obvobex.Zennolin.Model.ParametroNodo entity)
+		/// <param name="entity">The Obvobex.Altrix.Model.ParametroNodo object to refresh.</param>
+		public static void RefreshEntity(DataSet dataSet, Obvobex.Altrix.Model.ParametroNodo entity)
 		{
 			// Only the first row of the first table is used. An empty table makes this indexer
 			// throw.
@@ -429,7 +430,7 @@ public class ParametroNodoProviderBaseCore : EntityProviderBase<Obvobex.Zennolin
 		/// <param name="deep">
 		/// Get all Child-Class that relate to this Business Object.
 		/// if TRUE,  deep load the child property Collections Type. if False, it lazy loads when accessed. Default = false.</param>
-		public override void DeepLoad(TransactionManager transactionManager, Obvobex.Zennolin.Model.ParametroNodo entity, bool deep, DeepLoadType deepLoadType, System.Type[] childTypes, DeepSession innerList)
+		public override void DeepLoad(TransactionManager transactionManager, Obvobex.Altrix.Model.ParametroNodo entity, bool deep, DeepLoadType deepLoadType, System.Type[] childTypes, DeepSession innerList)
 		{			
 			// A null entity is ignored, so callers may pass an unloaded reference.
 			if (entity == null)
@@ -484,7 +485,7 @@ public class ParametroNodoProviderBaseCore : EntityProviderBase<Obvobex.Zennolin
 		/// Deep Save the entire object graph of the ParametroNodo object with criteria based of the child 
 		/// property collections only N Level Deep
 		/// </summary>
-		public override bool DeepSave(TransactionManager transactionManager, Obvobex.Zennolin.Model.ParametroNodo entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
+		public override bool DeepSave(TransactionManager transactionManager, Obvobex.Altrix.Model.ParametroNodo entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
 		{
 			if (entity == null)
 				return false;
@@ -542,8 +543,8 @@ public class ParametroNodoProviderBaseCore : EntityProviderBase<Obvobex.Zennolin
 		/// <param name="transactionManager">TransactionManager object</param>
 		/// <param name="parameters">A formatted <see cref="IFilterParameterCollection">SQL-like Where Clause</see>.  </param>
 		/// <param name="orderBy">Specifies the sort criteria for the rows in the DataSource.</param>
-		/// <returns>A <see cref="TList"/> of <see cref="Obvobex.Zennolin.Model.ParametroNodo"/> objects.</returns>
-		public override Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.ParametroNodo> Find(TransactionManager transactionManager, IFilterParameterCollection parameters, string orderBy)
+		/// <returns>A <see cref="TList"/> of <see cref="Obvobex.Altrix.Model.ParametroNodo"/> objects.</returns>
+		public override Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.ParametroNodo> Find(TransactionManager transactionManager, IFilterParameterCollection parameters, string orderBy)
 		{	
 			SqlFilterParameterCollection coll = null;
 			// A null filter becomes an empty parameter collection, so Find with no parameters
@@ -559,10 +560,10 @@ public class ParametroNodoProviderBaseCore : EntityProviderBase<Obvobex.Zennolin
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(
 				database, 
 				"ParametroNodo_Find_Dynamic", 
-				typeof(Obvobex.Zennolin.Model.ParametroNodoColumn), 
+				typeof(Obvobex.Altrix.Model.ParametroNodoColumn), 
 				coll, 
 				orderBy);
-			TList<Obvobex.Zennolin.Model.ParametroNodo> rows = new TList<Obvobex.Zennolin.Model.ParametroNodo>();
+			TList<Obvobex.Altrix.Model.ParametroNodo> rows = new TList<Obvobex.Altrix.Model.ParametroNodo>();
 			
 			#region PROCEDURE PARAMETERS
 			for (int i = 0; i<coll.Count; i++)
@@ -598,13 +599,13 @@ public class ParametroNodoProviderBaseCore : EntityProviderBase<Obvobex.Zennolin
 		#region BulkInsert
 
 		/// <summary>
-		/// Bulk insert Collection of `Obvobex.Zennolin.Model.ParametroNodo` entities in a Transaction.
+		/// Bulk insert Collection of `Obvobex.Altrix.Model.ParametroNodo` entities in a Transaction.
 		/// Only entities in the Added state are inserted.
 		/// Uses SqlBulkCopy which is similar to BCP. SqlBulkCopy needs
 		/// permissions at database level (INSERT needed) and 
 		/// (SELECT needed if FireTriggers or CheckConstraints in SqlBulkCopyOptions (C# enum))
 		/// </summary>
-		public override void BulkInsert(TransactionManager transactionManager, Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.ParametroNodo> entities)
+		public override void BulkInsert(TransactionManager transactionManager, Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.ParametroNodo> entities)
 		{
 			#region schemaTable
 			// The table name also serves as the bulk-copy destination, so it must equal the
@@ -678,7 +679,7 @@ public class ParametroNodoProviderBaseCore : EntityProviderBase<Obvobex.Zennolin
 			DataTable table = schemaTable.Clone();
 			
 			
-			foreach (Obvobex.Zennolin.Model.ParametroNodo entity in entities)
+			foreach (Obvobex.Altrix.Model.ParametroNodo entity in entities)
 			{
 				// Only entities still marked Added are copied. Unchanged, modified and deleted
 				// entities in the list are skipped.
@@ -704,10 +705,10 @@ public class ParametroNodoProviderBaseCore : EntityProviderBase<Obvobex.Zennolin
 			sqlBulkCopy.WriteToServer(table);
 			
 			#region AcceptChanges
-			//Obvobex.Zennolin.Model.TList is a business object
+			//Obvobex.Altrix.Model.TList is a business object
 			//we need to call AcceptChanges to update our objects
 			
-			foreach (Obvobex.Zennolin.Model.ParametroNodo entity in entities)
+			foreach (Obvobex.Altrix.Model.ParametroNodo entity in entities)
 			{
 				// Only the entities that were copied are marked unchanged, so a later Save will
 				// not insert them a second time.
@@ -723,9 +724,9 @@ public class ParametroNodoProviderBaseCore : EntityProviderBase<Obvobex.Zennolin
 		#region Insert Methods
 	
 		///<summary>
-		/// Inserts a Obvobex.Zennolin.Model.ParametroNodo object into the datasource using a SqlCommand.
+		/// Inserts a Obvobex.Altrix.Model.ParametroNodo object into the datasource using a SqlCommand.
 		///</summary>
-		public override bool Insert(TransactionManager transactionManager, Obvobex.Zennolin.Model.ParametroNodo entity)
+		public override bool Insert(TransactionManager transactionManager, Obvobex.Altrix.Model.ParametroNodo entity)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "ParametroNodo_Insert");
@@ -740,7 +741,7 @@ public class ParametroNodoProviderBaseCore : EntityProviderBase<Obvobex.Zennolin
 			database.AddInParameter(commandWrapper, "@ValorParametro", System.Data.DbType.String, entity.ValorParametro);
 			database.AddInParameter(commandWrapper, "@ObservacionesProduccion", System.Data.DbType.String, entity.ObservacionesProduccion);
 			
-			TList<Obvobex.Zennolin.Model.LineaTabla> tmpCampos = EntityTypeDescriptorProvider.GetCustomFields(typeof(Obvobex.Zennolin.Model.ParametroNodo));
+			TList<Obvobex.Altrix.Model.LineaTabla> tmpCampos = EntityTypeDescriptorProvider.GetCustomFields(typeof(Obvobex.Altrix.Model.ParametroNodo));
 			
 			if (tmpCampos != null)
 			{
@@ -778,9 +779,9 @@ public class ParametroNodoProviderBaseCore : EntityProviderBase<Obvobex.Zennolin
 		
 		#region Update Methods
 		/// <summary>
-		/// Updates an existing Obvobex.Zennolin.Model.ParametroNodo object into the datasource.
+		/// Updates an existing Obvobex.Altrix.Model.ParametroNodo object into the datasource.
 		/// </summary>
-		public override bool Update(TransactionManager transactionManager, Obvobex.Zennolin.Model.ParametroNodo entity)
+		public override bool Update(TransactionManager transactionManager, Obvobex.Altrix.Model.ParametroNodo entity)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "ParametroNodo_Update");
@@ -795,7 +796,7 @@ public class ParametroNodoProviderBaseCore : EntityProviderBase<Obvobex.Zennolin
 			database.AddInParameter(commandWrapper, "@ValorParametro", System.Data.DbType.String, entity.ValorParametro);
 			database.AddInParameter(commandWrapper, "@ObservacionesProduccion", System.Data.DbType.String, entity.ObservacionesProduccion);
 			
-			TList<Obvobex.Zennolin.Model.LineaTabla> tmpCampos = EntityTypeDescriptorProvider.GetCustomFields(typeof(Obvobex.Zennolin.Model.ParametroNodo));
+			TList<Obvobex.Altrix.Model.LineaTabla> tmpCampos = EntityTypeDescriptorProvider.GetCustomFields(typeof(Obvobex.Altrix.Model.ParametroNodo));
 			
 			if (tmpCampos != null)
 			{

@@ -1,5 +1,6 @@
 #region Using Directives
 
+using Obvobex.Altrix.Data.SqlClient;
 using System;
 using System.Data;
 using System.Data.Common;
@@ -10,21 +11,21 @@ using System.Xml.Serialization;
 
 using System.Data.SqlTypes;
 
-using Obvobex.Zennolin.Data;
-using Obvobex.Zennolin.Model;
+using Obvobex.Altrix.Data;
+using Obvobex.Altrix.Model;
 
-using Obvobex.Zennolin.Data.Bases;
+using Obvobex.Altrix.Data.Bases;
 
 #endregion
 
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {	
 	///<summary>
 	/// This class is the base class for any <see cref="ParametroProduccionClienteProviderBase"/> implementation.
 	/// It exposes methods to retrieve and persist data objects, and provides a result set as a strongly typed <see cref="TList{Entity}"/> collection object.
 	/// For custom methods, please use the ParametroProduccionClienteProviderCore base class.
 	///</summary>
-	public class ParametroProduccionClienteProviderBaseCore : EntityProviderBase<Obvobex.Zennolin.Model.ParametroProduccionCliente, Obvobex.Zennolin.Model.ParametroProduccionClienteKey>
+	public class ParametroProduccionClienteProviderBaseCore : EntityProviderBase<Obvobex.Altrix.Model.ParametroProduccionCliente, Obvobex.Altrix.Model.ParametroProduccionClienteKey>
 	{		
 		#region Private members
 		
@@ -161,7 +162,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		///		Gets List&lt;ParametroProduccionCliente&gt; objects from the datasource by IdArticulo.
 		/// </summary>
 		/// <param name="_idArticulo"> A <see cref="System.String"/> instance.</param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.ParametroProduccionCliente objects.</returns>
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.ParametroProduccionCliente objects.</returns>
 		public TList<ParametroProduccionCliente> GetByIdArticulo(string _idArticulo)
 		{
 			return GetByIdArticulo(null, _idArticulo);
@@ -172,7 +173,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="_idArticulo"> A <see cref="System.String"/> instance.</param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.ParametroProduccionCliente objects.</returns>
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.ParametroProduccionCliente objects.</returns>
 		public TList<ParametroProduccionCliente> GetByIdArticulo(TransactionManager transactionManager, string _idArticulo)
 		{
 			SqlDatabase database = new SqlDatabase(this.ConnectionString);
@@ -217,7 +218,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		///		Gets List&lt;ParametroProduccionCliente&gt; objects from the datasource by IdOperacion.
 		/// </summary>
 		/// <param name="_idOperacion"> A <see cref="System.Int32"/> instance.</param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.ParametroProduccionCliente objects.</returns>
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.ParametroProduccionCliente objects.</returns>
 		public TList<ParametroProduccionCliente> GetByIdOperacion(System.Int32? _idOperacion)
 		{
 			return GetByIdOperacion(null, _idOperacion);
@@ -228,7 +229,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="_idOperacion"> A <see cref="System.Int32"/> instance.</param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.ParametroProduccionCliente objects.</returns>
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.ParametroProduccionCliente objects.</returns>
 		public TList<ParametroProduccionCliente> GetByIdOperacion(TransactionManager transactionManager, System.Int32? _idOperacion)
 		{
 			SqlDatabase database = new SqlDatabase(this.ConnectionString);
@@ -273,7 +274,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		///		Gets List&lt;ParametroProduccionCliente&gt; objects from the datasource by IdNode.
 		/// </summary>
 		/// <param name="_idNode"> A <see cref="System.Int32"/> instance.</param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.ParametroProduccionCliente objects.</returns>
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.ParametroProduccionCliente objects.</returns>
 		public TList<ParametroProduccionCliente> GetByIdNode(System.Int32? _idNode)
 		{
 			return GetByIdNode(null, _idNode);
@@ -284,7 +285,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="_idNode"> A <see cref="System.Int32"/> instance.</param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.ParametroProduccionCliente objects.</returns>
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.ParametroProduccionCliente objects.</returns>
 		public TList<ParametroProduccionCliente> GetByIdNode(TransactionManager transactionManager, System.Int32? _idNode)
 		{
 			SqlDatabase database = new SqlDatabase(this.ConnectionString);
@@ -329,7 +330,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		///		Gets List&lt;ParametroProduccionCliente&gt; objects from the datasource by IdParametroProduccion.
 		/// </summary>
 		/// <param name="_idParametroProduccion"> A <see cref="System.Int32"/> instance.</param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.ParametroProduccionCliente objects.</returns>
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.ParametroProduccionCliente objects.</returns>
 		public TList<ParametroProduccionCliente> GetByIdParametroProduccion(System.Int32 _idParametroProduccion)
 		{
 			return GetByIdParametroProduccion(null, _idParametroProduccion);
@@ -340,7 +341,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="_idParametroProduccion"> A <see cref="System.Int32"/> instance.</param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.ParametroProduccionCliente objects.</returns>
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.ParametroProduccionCliente objects.</returns>
 		public TList<ParametroProduccionCliente> GetByIdParametroProduccion(TransactionManager transactionManager, System.Int32 _idParametroProduccion)
 		{
 			SqlDatabase database = new SqlDatabase(this.ConnectionString);
@@ -387,7 +388,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="key">The unique identifier of the row to retrieve</param>
 		/// <returns><see cref="ParametroProduccionCliente"/> Object</returns>		
-		public override ParametroProduccionCliente Get(TransactionManager transactionManager, Obvobex.Zennolin.Model.ParametroProduccionClienteKey key)
+		public override ParametroProduccionCliente Get(TransactionManager transactionManager, Obvobex.Altrix.Model.ParametroProduccionClienteKey key)
 		{
 			return GetByIdParametroProduccionCliente(transactionManager, key.IdParametroProduccionCliente);
 		}
@@ -397,7 +398,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="_idSysCliente"> A <see cref="System.Int64"/> instance.</param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.ParametroProduccionCliente objects.</returns>
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.ParametroProduccionCliente objects.</returns>
 		public TList<ParametroProduccionCliente> GetByIdSysCliente(TransactionManager transactionManager, System.Int64 _idSysCliente)
 		{
 			SqlDatabase database = new SqlDatabase(this.ConnectionString);
@@ -435,14 +436,14 @@ namespace Obvobex.Zennolin.Data.Bases
 		}
 		
 		/// <summary>
-		///		Gets an <see cref="Obvobex.Zennolin.Model.ParametroProduccionCliente"/> object from the datasource by IdParametroProduccionCliente.
+		///		Gets an <see cref="Obvobex.Altrix.Model.ParametroProduccionCliente"/> object from the datasource by IdParametroProduccionCliente.
 		///		This method is based on the [dbo].[ParametroProduccionCliente_GetByIdParametroProduccionCliente] stored procedure.
 		///		Primary Key.
 		/// </summary>
 		/// <param name="transactionManager">The transaction manager.</param>
 		/// <param name="_idParametroProduccionCliente"> A <see cref="System.Int64"/> instance.</param>
-		/// <returns>Returns a single <see cref="Obvobex.Zennolin.Model.ParametroProduccionCliente"/> instance.</returns>
-		public Obvobex.Zennolin.Model.ParametroProduccionCliente GetByIdParametroProduccionCliente(TransactionManager transactionManager, System.Int64 _idParametroProduccionCliente)
+		/// <returns>Returns a single <see cref="Obvobex.Altrix.Model.ParametroProduccionCliente"/> instance.</returns>
+		public Obvobex.Altrix.Model.ParametroProduccionCliente GetByIdParametroProduccionCliente(TransactionManager transactionManager, System.Int64 _idParametroProduccionCliente)
 		{
 			SqlDatabase database = new SqlDatabase(this.ConnectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "ParametroProduccionCliente_GetByIdParametroProduccionCliente");
@@ -489,7 +490,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		}
 
 		///<summary>
-		/// Gets a Obvobex.Zennolin.Model.ParametroProduccionCliente object from the datasource by a collection of key parameter members.
+		/// Gets a Obvobex.Altrix.Model.ParametroProduccionCliente object from the datasource by a collection of key parameter members.
 		/// This method is based on the [dbo].[ParametroProduccionCliente_GetByIdParametroProduccionIdSysClienteIdOperacionIdArticuloIdNodeNombreParametro] 
 		/// stored procedure.
 		///</summary>
@@ -500,8 +501,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="_idArticulo">A <see cref="System.String"/>  instance.</param>
 		/// <param name="_idNode">A <see cref="System.Int32"/>  instance.</param>
 		/// <param name="_nombreParametro">A <see cref="System.String"/>  instance.</param>
-		/// <returns>A single Obvobex.Zennolin.Model.ParametroProduccionCliente object.</returns>
-		public Obvobex.Zennolin.Model.ParametroProduccionCliente GetByIdParametroProduccionIdSysClienteIdOperacionIdArticuloIdNodeNombreParametro(TransactionManager transactionManager, System.Int32 _idParametroProduccion, System.Int64 _idSysCliente, System.Int32? _idOperacion, System.String _idArticulo, System.Int32? _idNode, System.String _nombreParametro)
+		/// <returns>A single Obvobex.Altrix.Model.ParametroProduccionCliente object.</returns>
+		public Obvobex.Altrix.Model.ParametroProduccionCliente GetByIdParametroProduccionIdSysClienteIdOperacionIdArticuloIdNodeNombreParametro(TransactionManager transactionManager, System.Int32 _idParametroProduccion, System.Int64 _idSysCliente, System.Int32? _idOperacion, System.String _idArticulo, System.Int32? _idNode, System.String _nombreParametro)
 		{
 			SqlDatabase database = new SqlDatabase(this.ConnectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "ParametroProduccionCliente_GetByIdParametroProduccionIdSysClienteIdOperacionIdArticuloIdNodeNombreParametro");
@@ -603,7 +604,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="reader">The <see cref="IDataReader"/> to read the data from.</param>
 		/// <param name="entity">The <see cref="ParametroProduccionCliente"/> object to refresh.</param>
-		public static void RefreshEntity(IDataReader reader, Obvobex.Zennolin.Model.ParametroProduccionCliente entity)
+		public static void RefreshEntity(IDataReader reader, Obvobex.Altrix.Model.ParametroProduccionCliente entity)
 		{
 			if (!reader.Read()) return;
 			
@@ -624,7 +625,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="dataSet">The <see cref="DataSet"/> to read the data from.</param>
 		/// <param name="entity">The <see cref="ParametroProduccionCliente"/> object.</param>
-		public static void RefreshEntity(DataSet dataSet, Obvobex.Zennolin.Model.ParametroProduccionCliente entity)
+		public static void RefreshEntity(DataSet dataSet, Obvobex.Altrix.Model.ParametroProduccionCliente entity)
 		{
 			DataRow dataRow = dataSet.Tables[0].Rows[0];
 			
@@ -651,12 +652,12 @@ namespace Obvobex.Zennolin.Data.Bases
 		///  Use this method with caution as it is possible to DeepLoad with Recursion and traverse an entire object graph.
 		///</remarks>
 		/// <param name="transactionManager">The transaction manager.</param>
-		/// <param name="entity">The <see cref="Obvobex.Zennolin.Model.ParametroProduccionCliente"/> object to load.</param>
+		/// <param name="entity">The <see cref="Obvobex.Altrix.Model.ParametroProduccionCliente"/> object to load.</param>
 		/// <param name="deep">Iterative Deep Load</param>
 		/// <param name="deepLoadType">Deep Load Type</param>
 		/// <param name="childTypes">Type Array to Exclude or Include</param>
 		/// <param name="innerList">A collection of child types for easy access.</param>
-		public override void DeepLoad(TransactionManager transactionManager, Obvobex.Zennolin.Model.ParametroProduccionCliente entity, bool deep, DeepLoadType deepLoadType, Type[] childTypes, DeepSession innerList)
+		public override void DeepLoad(TransactionManager transactionManager, Obvobex.Altrix.Model.ParametroProduccionCliente entity, bool deep, DeepLoadType deepLoadType, Type[] childTypes, DeepSession innerList)
 		{
 			if (entity == null)
 				return;
@@ -767,8 +768,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="parameters">The filter parameters used to build the <c>WHERE</c> clause.</param>
 		/// <param name="orderBy">Contains the <c>ORDER BY</c> clause excluding the <c>ORDER BY</c> syntax, because it is added internally.</param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.ParametroProduccionCliente objects.</returns>
-		public override TList<Obvobex.Zennolin.Model.ParametroProduccionCliente> Find(TransactionManager transactionManager, IFilterParameterCollection parameters, string orderBy)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.ParametroProduccionCliente objects.</returns>
+		public override TList<Obvobex.Altrix.Model.ParametroProduccionCliente> Find(TransactionManager transactionManager, IFilterParameterCollection parameters, string orderBy)
 		{
 			SqlFilterParameterCollection myParams = null;
 			if (parameters == null)
@@ -825,7 +826,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <remarks>It is up to the caller to wrap calls to this method in their own TransactionScope - no internal transaction will be created.</remarks>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="entities">A <see cref="TList{ParametroProduccionCliente}"/> object.</param>
-		public override void BulkInsert(TransactionManager transactionManager, TList<Obvobex.Zennolin.Model.ParametroProduccionCliente> entities)
+		public override void BulkInsert(TransactionManager transactionManager, TList<Obvobex.Altrix.Model.ParametroProduccionCliente> entities)
 		{
 			SqlBulkCopy bulkCopy = null;
 			if (transactionManager != null && transactionManager.IsOpen)
@@ -916,7 +917,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="entity">The <see cref="ParametroProduccionCliente"/> object to insert.</param>
 		/// <remarks>After inserting into the datasource, the <see cref="ParametroProduccionCliente"/> object will be updated with the generated identifier.</remarks>
-		public override bool Insert(TransactionManager transactionManager, Obvobex.Zennolin.Model.ParametroProduccionCliente entity)
+		public override bool Insert(TransactionManager transactionManager, Obvobex.Altrix.Model.ParametroProduccionCliente entity)
 		{
 			SqlDatabase database = new SqlDatabase(this.ConnectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "ParametroProduccionCliente_Insert");
@@ -971,7 +972,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="entity">The <see cref="ParametroProduccionCliente"/> object to update.</param>
-		public override bool Update(TransactionManager transactionManager, Obvobex.Zennolin.Model.ParametroProduccionCliente entity)
+		public override bool Update(TransactionManager transactionManager, Obvobex.Altrix.Model.ParametroProduccionCliente entity)
 		{
 			SqlDatabase database = new SqlDatabase(this.ConnectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "ParametroProduccionCliente_Update");
@@ -1020,12 +1021,12 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// Saves all changes to this object and child collections recursively.
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
-		/// <param name="entity"><see cref="Obvobex.Zennolin.Model.ParametroProduccionCliente"/> instance</param>
+		/// <param name="entity"><see cref="Obvobex.Altrix.Model.ParametroProduccionCliente"/> instance</param>
 		/// <param name="deepSaveType">Type of the deep save.</param>
 		/// <param name="childTypes">Type Array to Include or Exclude</param>
 		/// <param name="innerList">A collection of child types for easy access.</param>
 		/// <returns>Returns true if save succeeded.</returns>
-		public override bool DeepSave(TransactionManager transactionManager, Obvobex.Zennolin.Model.ParametroProduccionCliente entity, DeepSaveType deepSaveType, Type[] childTypes, DeepSession innerList)
+		public override bool DeepSave(TransactionManager transactionManager, Obvobex.Altrix.Model.ParametroProduccionCliente entity, DeepSaveType deepSaveType, Type[] childTypes, DeepSession innerList)
 		{
 			if (entity == null)
 				return false;

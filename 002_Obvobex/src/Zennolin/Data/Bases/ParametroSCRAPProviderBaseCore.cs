@@ -1,26 +1,27 @@
+using Obvobex.Altrix.Data.SqlClient;
 using System;
 using System.Data;
 using System.Data.Common;
 using System.Data.SqlClient;
 using System.Collections.Generic;
 
-using Obvobex.Zennolin.Data;
-using Obvobex.Zennolin.Data.Bases;
+using Obvobex.Altrix.Data;
+using Obvobex.Altrix.Data.Bases;
 using System.Xml.XPath;
 using System.Xml.Xsl;
 using System.Xml.Serialization;
 using System.Collections.ObjectModel;
-using Obvobex.Zennolin.Model;
+using Obvobex.Altrix.Model;
 
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {
 	/// <summary>
 	/// This class is the base class for any <see cref="ParametroSCRAPProviderBase"/> implementation.
 	/// It exposes CRUD methods as well as all API's for getting and deleting 
-	/// <see cref="Obvobex.Zennolin.Model.ParametroSCRAP"/> objects given a list of parameter(s) and for
+	/// <see cref="Obvobex.Altrix.Model.ParametroSCRAP"/> objects given a list of parameter(s) and for
 	/// paging through the table.
 	/// </summary>
-	public class ParametroSCRAPProviderBaseCore : EntityProviderBase<Obvobex.Zennolin.Model.ParametroSCRAP, Obvobex.Zennolin.Model.ParametroSCRAPKey>
+	public class ParametroSCRAPProviderBaseCore : EntityProviderBase<Obvobex.Altrix.Model.ParametroSCRAP, Obvobex.Altrix.Model.ParametroSCRAPKey>
 	{
 		private string _connectionString;
 		
@@ -88,7 +89,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="key">The unique identifier of the row to delete.</param>
 		/// <returns>Returns true if operation suceeded.</returns>
-		public override bool Delete(TransactionManager transactionManager, Obvobex.Zennolin.Model.ParametroSCRAPKey key)
+		public override bool Delete(TransactionManager transactionManager, Obvobex.Altrix.Model.ParametroSCRAPKey key)
 		{
 			return Delete(transactionManager, key.IdParametroSCRAP);
 		}
@@ -196,7 +197,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="key">The unique identifier of the row to retrieve.</param>
 		/// <returns>An instance of ParametroSCRAP class.</returns>
-		public override Obvobex.Zennolin.Model.ParametroSCRAP Get(TransactionManager transactionManager, Obvobex.Zennolin.Model.ParametroSCRAPKey key)
+		public override Obvobex.Altrix.Model.ParametroSCRAP Get(TransactionManager transactionManager, Obvobex.Altrix.Model.ParametroSCRAPKey key)
 		{
 			return GetByIdParametroSCRAP(transactionManager, key.IdParametroSCRAP);
 		}
@@ -205,8 +206,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		///	This method wraps the 'ParametroSCRAP_GetByIdParametroSCRAP' stored procedure. 
 		/// </summary>
 		/// <param name="_idParametroSCRAP"> A <c>Int64</c> instance.</param>
-		/// <returns>A <see cref="Obvobex.Zennolin.Model.ParametroSCRAP"/> instance.</returns>
-		public Obvobex.Zennolin.Model.ParametroSCRAP GetByIdParametroSCRAP(TransactionManager transactionManager, System.Int64 _idParametroSCRAP)
+		/// <returns>A <see cref="Obvobex.Altrix.Model.ParametroSCRAP"/> instance.</returns>
+		public Obvobex.Altrix.Model.ParametroSCRAP GetByIdParametroSCRAP(TransactionManager transactionManager, System.Int64 _idParametroSCRAP)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, @"ParametroSCRAP_GetByIdParametroSCRAP");
@@ -261,7 +262,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </remarks>
 		/// <param name="reader">An open <see cref="IDataReader"/></param>
 		/// <param name="rows">A collection of ParametroSCRAP objects.</param>
-		/// <returns>A <see cref="TList&lt;ParametroSCRAP&gt;"/> that was filled using the <see cref="Obvobex.Zennolin.Data.Bases.ParametroSCRAPProviderBaseCore"/></returns>
+		/// <returns>A <see cref="TList&lt;ParametroSCRAP&gt;"/> that was filled using the <see cref="Obvobex.Altrix.Data.Bases.ParametroSCRAPProviderBaseCore"/></returns>
 		public static TList<ParametroSCRAP> Fill(IDataReader reader, TList<ParametroSCRAP> rows)
 		{
 			TList<LineaTabla> customFields = EntityTypeDescriptorProvider.GetCustomFields(typeof(ParametroSCRAP));
@@ -314,7 +315,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		#region RefreshEntity
 		
 		/// <summary>
-		/// Refreshes the <see cref="Obvobex.Zennolin.Model.ParametroSCRAP"/> object from the <see cref="IDataReader"/>.
+		/// Refreshes the <see cref="Obvobex.Altrix.Model.ParametroSCRAP"/> object from the <see cref="IDataReader"/>.
 		/// </summary>
 		/// <remarks>
 		/// After you are done with this function, you should call CloseReaderConnection(reader) method,
@@ -327,8 +328,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// valid state to be read for the update to be successful. 
 		/// An invalid <see cref="IDataReader"/> or invalid state will cause the update to fail.
 		/// </param>
-		/// <param name="entity">The <see cref="Obvobex.Zennolin.Model.ParametroSCRAP"/> object to refresh.</param>
-		public static void RefreshEntity(IDataReader reader, Obvobex.Zennolin.Model.ParametroSCRAP entity)
+		/// <param name="entity">The <see cref="Obvobex.Altrix.Model.ParametroSCRAP"/> object to refresh.</param>
+		public static void RefreshEntity(IDataReader reader, Obvobex.Altrix.Model.ParametroSCRAP entity)
 		{
 			// If the reader has no row, the entity is left untouched and no error is raised.
 			if (!reader.Read()) 
@@ -345,7 +346,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		}
 		
 		/// <summary>
-		/// Refreshes the <see cref="Obvobex.Zennolin.Model.ParametroSCRAP"/> object from the <see cref="DataSet"/>.
+		/// Refreshes the <see cref="Obvobex.Altrix.Model.ParametroSCRAP"/> object from the <see cref="DataSet"/>.
 		/// </summary>
 		/// <param name="dataSet">
 		/// The <see cref="DataSet"/> to read the row from. 
@@ -353,8 +354,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// valid state to be read for the update to be successful. 
 		/// An invalid <see cref="DataSet"/> or invalid state will cause the update to fail.
 		/// </param>
-		/// <param name="entity">The <see cref="Obvobex.Zennolin.Model.ParametroSCRAP"/> object to refresh.</param>
-		public static void RefreshEntity(DataSet dataSet, Obvobex.Zennolin.Model.ParametroSCRAP entity)
+		/// <param name="entity">The <see cref="Obvobex.Altrix.Model.ParametroSCRAP"/> object to refresh.</param>
+		public static void RefreshEntity(DataSet dataSet, Obvobex.Altrix.Model.ParametroSCRAP entity)
 		{
 			// This reads only the first row of the first table, and throws if the DataSet has no
 			// table or no row.
@@ -391,7 +392,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="innerList">
 		/// <see cref="DeepSession"/> object which is used as a state bag for the loading process.
 		/// </param>
-		public override void DeepLoad(TransactionManager transactionManager, Obvobex.Zennolin.Model.ParametroSCRAP entity, bool deep, DeepLoadType deepLoadType, System.Type[] childTypes, DeepSession innerList)
+		public override void DeepLoad(TransactionManager transactionManager, Obvobex.Altrix.Model.ParametroSCRAP entity, bool deep, DeepLoadType deepLoadType, System.Type[] childTypes, DeepSession innerList)
 		{
 			if (entity == null)
 				return;
@@ -455,7 +456,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="transactionManager"><see cref="TransactionManager"/> object.</param>
 		/// <param name="parameters">Filter parameters.</param>
 		/// <param name="orderBy">Order by expression.</param>
-		/// <returns>Type safe collection of <see cref="Obvobex.Zennolin.Model.ParametroSCRAP"/> instances.</returns>
+		/// <returns>Type safe collection of <see cref="Obvobex.Altrix.Model.ParametroSCRAP"/> instances.</returns>
 		public override TList<ParametroSCRAP> Find(TransactionManager transactionManager, IFilterParameterCollection parameters, string orderBy)
 		{
 			SqlFilterParameterCollection whereParameters = null;
@@ -511,7 +512,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="entities">A Collection object.</param>
-		public override void BulkInsert(TransactionManager transactionManager, Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.ParametroSCRAP> entities)
+		public override void BulkInsert(TransactionManager transactionManager, Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.ParametroSCRAP> entities)
 		{
 			SqlBulkCopy bulkCopy = null;
 
@@ -608,12 +609,12 @@ namespace Obvobex.Zennolin.Data.Bases
 		#region Insert
 		
 		/// <summary>
-		/// Inserts a <see cref="Obvobex.Zennolin.Model.ParametroSCRAP"/> object using a stored procedure.
+		/// Inserts a <see cref="Obvobex.Altrix.Model.ParametroSCRAP"/> object using a stored procedure.
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="entity"><c>ParametroSCRAP</c> object to insert.</param>
 		/// <returns>Indicating whether the operation was successful.</returns>
-		public override bool Insert(TransactionManager transactionManager, Obvobex.Zennolin.Model.ParametroSCRAP entity)
+		public override bool Insert(TransactionManager transactionManager, Obvobex.Altrix.Model.ParametroSCRAP entity)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, @"ParametroSCRAP_Insert");
@@ -677,7 +678,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <c>ParametroSCRAP</c> object to update.
 		/// </param>
 		/// <returns>Indicating whether the operation was successful.</returns>
-		public override bool Update(TransactionManager transactionManager, Obvobex.Zennolin.Model.ParametroSCRAP entity)
+		public override bool Update(TransactionManager transactionManager, Obvobex.Altrix.Model.ParametroSCRAP entity)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, @"ParametroSCRAP_Update");
@@ -753,7 +754,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <see cref="DeepSession"/> object which is used as a state bag for the loading process.
 		/// </param>
 		/// <returns>Boolean. True for success, false for failure.</returns>
-		public override bool DeepSave(TransactionManager transactionManager, Obvobex.Zennolin.Model.ParametroSCRAP entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
+		public override bool DeepSave(TransactionManager transactionManager, Obvobex.Altrix.Model.ParametroSCRAP entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
 		{
 			if (entity == null)
 				return false;

@@ -1,8 +1,8 @@
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {							
 	#region Using Directives
 	using System;
-	using Obvobex.Zennolin.Model;
+	using Obvobex.Altrix.Model;
 	#endregion
 
 	/// <summary>

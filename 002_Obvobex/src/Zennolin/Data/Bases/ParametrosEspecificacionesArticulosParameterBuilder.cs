@@ -1,7 +1,7 @@
-namespace Obvobex.Zennolin.Data.Bases {
+namespace Obvobex.Altrix.Data.Bases {
 	#region Using Directives
 	using System;
-	using Obvobex.Zennolin.Model;
+	using Obvobex.Altrix.Model;
 	#endregion
 
 	/// <summary>

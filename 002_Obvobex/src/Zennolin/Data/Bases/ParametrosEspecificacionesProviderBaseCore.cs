@@ -1,4 +1,5 @@
 #region Using Directives
+using Obvobex.Altrix.Data.SqlClient;
 using System;
 using System.Data;
 using System.Data.Common;
@@ -6,18 +7,18 @@ using System.Data.SqlClient;
 
 using System.Collections.Generic;
 
-using Obvobex.Zennolin.Data;
-using Obvobex.Zennolin.Model;
+using Obvobex.Altrix.Data;
+using Obvobex.Altrix.Model;
 #endregion
 
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {	
 	///<summary>
 	///This class is the base class for any <see cref="ParametrosEspecificacionesProviderBase"/> implementation.
 	///It exposes predefined Get, Save and Delete methods that makes use of procs to interact with the database.
 	///</summary>
 	[CLSCompliant(true)]
-	public class ParametrosEspecificacionesProviderBaseCore : EntityProviderBase<Obvobex.Zennolin.Model.ParametrosEspecificaciones, Obvobex.Zennolin.Model.ParametrosEspecificacionesKey>
+	public class ParametrosEspecificacionesProviderBaseCore : EntityProviderBase<Obvobex.Altrix.Model.ParametrosEspecificaciones, Obvobex.Altrix.Model.ParametrosEspecificacionesKey>
 	{		
 		#region Private Members
 		
@@ -51,13 +52,13 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// 	Gets all rows from the datasource.
 		/// </summary>
 		/// <param name="transactionManager">A TransactionManager object.</param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.ParametrosEspecificaciones objects.</returns>
-		public override Obvobex.Zennolin.Model.TList<ParametrosEspecificaciones> GetAll(TransactionManager transactionManager)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.ParametrosEspecificaciones objects.</returns>
+		public override Obvobex.Altrix.Model.TList<ParametrosEspecificaciones> GetAll(TransactionManager transactionManager)
 		{
             SqlDatabase database = new SqlDatabase(_connectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "ParametrosEspecificaciones_Get_List");
 			IDataReader reader = null;
-				Obvobex.Zennolin.Model.TList<ParametrosEspecificaciones> entityList = new TList<Obvobex.Zennolin.Model.ParametrosEspecificaciones>();
+				Obvobex.Altrix.Model.TList<ParametrosEspecificaciones> entityList = new TList<Obvobex.Altrix.Model.ParametrosEspecificaciones>();
 				
 			try
 			{
@@ -103,7 +104,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="key">The unique identifier of the row to delete.</param>
 		/// <returns>Returns true if operation suceeded.</returns>
-		public override bool Delete(TransactionManager transactionManager, Obvobex.Zennolin.Model.ParametrosEspecificacionesKey key)
+		public override bool Delete(TransactionManager transactionManager, Obvobex.Altrix.Model.ParametrosEspecificacionesKey key)
 		{
 			// A delete by key forwards only the single key column.
 			return Delete(transactionManager, key.IdParametroEspecificacion);
@@ -165,8 +166,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// 	Gets rows from the datasource based on the FK_ParametrosEspecificaciones_CategoriasParametrosEspecificaciones key.
 		/// </summary>
 		/// <param name="_idCategoriaParametroEspecificacion"></param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.ParametrosEspecificaciones objects.</returns>
-		public Obvobex.Zennolin.Model.TList<ParametrosEspecificaciones> GetByIdCategoriaParametroEspecificacion(System.Nullable<System.Int32> _idCategoriaParametroEspecificacion)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.ParametrosEspecificaciones objects.</returns>
+		public Obvobex.Altrix.Model.TList<ParametrosEspecificaciones> GetByIdCategoriaParametroEspecificacion(System.Nullable<System.Int32> _idCategoriaParametroEspecificacion)
 		{
 			return GetByIdCategoriaParametroEspecificacion(null, _idCategoriaParametroEspecificacion);
 		}
@@ -176,12 +177,12 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="_idCategoriaParametroEspecificacion"></param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.ParametrosEspecificaciones objects.</returns>
-		public Obvobex.Zennolin.Model.TList<ParametrosEspecificaciones> GetByIdCategoriaParametroEspecificacion(TransactionManager transactionManager, System.Nullable<System.Int32> _idCategoriaParametroEspecificacion)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.ParametrosEspecificaciones objects.</returns>
+		public Obvobex.Altrix.Model.TList<ParametrosEspecificaciones> GetByIdCategoriaParametroEspecificacion(TransactionManager transactionManager, System.Nullable<System.Int32> _idCategoriaParametroEspecificacion)
 		{
             SqlDatabase database = new SqlDatabase(_connectionString);
             DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "ParametrosEspecificaciones_GetByIdCategoriaParametroEspecificacion");
-			Obvobex.Zennolin.Model.TList<ParametrosEspecificaciones> entityList = new TList<Obvobex.Zennolin.Model.ParametrosEspecificaciones>();
+			Obvobex.Altrix.Model.TList<ParametrosEspecificaciones> entityList = new TList<Obvobex.Altrix.Model.ParametrosEspecificaciones>();
 					
 
 			// A null category id is passed as a null parameter value. How null matches is decided
@@ -221,8 +222,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// 	Gets rows from the datasource based on the FK_ParametrosEspecificaciones_ParametroCC key.
 		/// </summary>
 		/// <param name="_idParametroCC"></param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.ParametrosEspecificaciones objects.</returns>
-		public Obvobex.Zennolin.Model.TList<ParametrosEspecificaciones> GetByIdParametroCC(System.String _idParametroCC)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.ParametrosEspecificaciones objects.</returns>
+		public Obvobex.Altrix.Model.TList<ParametrosEspecificaciones> GetByIdParametroCC(System.String _idParametroCC)
 		{
 			return GetByIdParametroCC(null, _idParametroCC);
 		}
@@ -232,12 +233,12 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="_idParametroCC"></param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.ParametrosEspecificaciones objects.</returns>
-		public Obvobex.Zennolin.Model.TList<ParametrosEspecificaciones> GetByIdParametroCC(TransactionManager transactionManager, System.String _idParametroCC)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.ParametrosEspecificaciones objects.</returns>
+		public Obvobex.Altrix.Model.TList<ParametrosEspecificaciones> GetByIdParametroCC(TransactionManager transactionManager, System.String _idParametroCC)
 		{
             SqlDatabase database = new SqlDatabase(_connectionString);
             DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "ParametrosEspecificaciones_GetByIdParametroCC");
-			Obvobex.Zennolin.Model.TList<ParametrosEspecificaciones> entityList = new TList<Obvobex.Zennolin.Model.ParametrosEspecificaciones>();
+			Obvobex.Altrix.Model.TList<ParametrosEspecificaciones> entityList = new TList<Obvobex.Altrix.Model.ParametrosEspecificaciones>();
 					
 
 			database.AddInParameter(commandWrapper, "@IdParametroCC", DbType.String, _idParametroCC);
@@ -275,7 +276,7 @@ namespace Obvobex.Zennolin.Data.Bases
 	
 		#region Fill Methods	
 
-		public override Obvobex.Zennolin.Model.ParametrosEspecificaciones Get(TransactionManager transactionManager, Obvobex.Zennolin.Model.ParametrosEspecificacionesKey key)
+		public override Obvobex.Altrix.Model.ParametrosEspecificaciones Get(TransactionManager transactionManager, Obvobex.Altrix.Model.ParametrosEspecificacionesKey key)
 		{
 			return GetByIdParametroEspecificacion(transactionManager, key.IdParametroEspecificacion);
 		}		
@@ -285,11 +286,11 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="_idParametroEspecificacion"></param>
 		/// <returns>Returns an instance of the Entity class.</returns>
-		public Obvobex.Zennolin.Model.ParametrosEspecificaciones GetByIdParametroEspecificacion(TransactionManager transactionManager, System.Int32 _idParametroEspecificacion)
+		public Obvobex.Altrix.Model.ParametrosEspecificaciones GetByIdParametroEspecificacion(TransactionManager transactionManager, System.Int32 _idParametroEspecificacion)
 		{
             SqlDatabase database = new SqlDatabase(_connectionString);
             DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "ParametrosEspecificaciones_GetByIdParametroEspecificacion");
-			Obvobex.Zennolin.Model.TList<ParametrosEspecificaciones> entityList = new TList<Obvobex.Zennolin.Model.ParametrosEspecificaciones>();
+			Obvobex.Altrix.Model.TList<ParametrosEspecificaciones> entityList = new TList<Obvobex.Altrix.Model.ParametrosEspecificaciones>();
 					
 
 			database.AddInParameter(commandWrapper, "@IdParametroEspecificacion", DbType.Int32, _idParametroEspecificacion);
@@ -341,10 +342,10 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="reader">DataReader to fill from</param>
 		/// <param name="rows">TList&lt;ParametrosEspecificaciones&gt; to fill</param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.ParametrosEspecificaciones objects.</returns>
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.ParametrosEspecificaciones objects.</returns>
 		public static TList<ParametrosEspecificaciones> Fill(IDataReader reader, TList<ParametrosEspecificaciones> rows)
 		{
-			TList<Obvobex.Zennolin.Model.LineaTabla> customFields = Obvobex.Zennolin.Model.EntityTypeDescriptorProvider.GetCustomFields(typeof(ParametrosEspecificaciones));
+			TList<Obvobex.Altrix.Model.LineaTabla> customFields = Obvobex.Altrix.Model.EntityTypeDescriptorProvider.GetCustomFields(typeof(ParametrosEspecificaciones));
 			// List change events stay off for the whole load, so bound consumers get no notice per
 			// row. They are turned back on only after the last row, so an exception while reading
 			// leaves them off.
@@ -367,7 +368,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				entity.IdCategoriaParametroEspecificacion = (reader.IsDBNull(((int)ParametrosEspecificacionesColumn.IdCategoriaParametroEspecificacion - 1)))?null:(System.Int32?)reader[((int)ParametrosEspecificacionesColumn.IdCategoriaParametroEspecificacion - 1)];
 				if (customFields != null)
 				{
-					foreach (Obvobex.Zennolin.Model.LineaTabla col in customFields)
+					foreach (Obvobex.Altrix.Model.LineaTabla col in customFields)
 					{
 						// Custom fields are read by column name, not position, so the procedure
 						// must return a column named exactly as each Campo. GetOrdinal throws if
@@ -448,7 +449,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="deepLoadType">Type of Deep Load</param>
 		/// <param name="childTypes"><see cref="Type"/> array of object types for deep loading (used with DeepLoadType.IncludeChildren).</param>
 		/// <param name="innerList">Internal property of type <see cref="DeepSession"/> used to control cyclic dependencies.</param>
-		public override void DeepLoad(TransactionManager transactionManager, Obvobex.Zennolin.Model.ParametrosEspecificaciones entity, bool deep, DeepLoadType deepLoadType, System.Type[] childTypes, DeepSession innerList)
+		public override void DeepLoad(TransactionManager transactionManager, Obvobex.Altrix.Model.ParametrosEspecificaciones entity, bool deep, DeepLoadType deepLoadType, System.Type[] childTypes, DeepSession innerList)
 		{
 			if (entity == null)
 			{
@@ -511,7 +512,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (deep && entity.ParametrosEspecificacionesArticulosCollection.Count > 0)
 				{
 					deepHandles.Add("ParametrosEspecificacionesArticulosCollection",
-						new KeyValuePair<Delegate, object>((DeepLoadHandle<Obvobex.Zennolin.Model.ParametrosEspecificacionesArticulos>) DataRepository.ParametrosEspecificacionesArticulosProvider.DeepLoad,
+						new KeyValuePair<Delegate, object>((DeepLoadHandle<Obvobex.Altrix.Model.ParametrosEspecificacionesArticulos>) DataRepository.ParametrosEspecificacionesArticulosProvider.DeepLoad,
 						new object[] { transactionManager, entity.ParametrosEspecificacionesArticulosCollection, deep, deepLoadType, childTypes, innerList }
 					));
 				}
@@ -527,7 +528,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (deep && entity.TextosParametrosEspecificacionesCollection.Count > 0)
 				{
 					deepHandles.Add("TextosParametrosEspecificacionesCollection",
-						new KeyValuePair<Delegate, object>((DeepLoadHandle<Obvobex.Zennolin.Model.TextosParametrosEspecificaciones>) DataRepository.TextosParametrosEspecificacionesProvider.DeepLoad,
+						new KeyValuePair<Delegate, object>((DeepLoadHandle<Obvobex.Altrix.Model.TextosParametrosEspecificaciones>) DataRepository.TextosParametrosEspecificacionesProvider.DeepLoad,
 						new object[] { transactionManager, entity.TextosParametrosEspecificacionesCollection, deep, deepLoadType, childTypes, innerList }
 					));
 				}
@@ -561,8 +562,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="transactionManager">A TransactionManager instance.</param>
 		/// <param name="parameters">A IFilterParameterCollection instance with parameters that contains Column and Value information.</param>
 		/// <param name="orderBy">A <see cref="System.String"/> instance that contains columns to sort by.</param>
-		/// <returns>A typed collection of Obvobex.Zennolin.Model.ParametrosEspecificaciones objects.</returns>
-		public override Obvobex.Zennolin.Model.TList<ParametrosEspecificaciones> Find(TransactionManager transactionManager, IFilterParameterCollection parameters, string orderBy)
+		/// <returns>A typed collection of Obvobex.Altrix.Model.ParametrosEspecificaciones objects.</returns>
+		public override Obvobex.Altrix.Model.TList<ParametrosEspecificaciones> Find(TransactionManager transactionManager, IFilterParameterCollection parameters, string orderBy)
 		{	
 			SqlFilterParameterCollection paramsCollection = null;
 			
@@ -576,8 +577,8 @@ namespace Obvobex.Zennolin.Data.Bases
             SqlDatabase database = new SqlDatabase(_connectionString);
 			// The column enum type, the filters and orderBy are all passed when the command is
 			// built. The parameter names added below must match the ones that command expects.
-			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "ParametrosEspecificaciones_Find_Dynamic", typeof(Obvobex.Zennolin.Model.ParametrosEspecificacionesColumn), paramsCollection, orderBy);	
-			TList<ParametrosEspecificaciones> entityList = new TList<Obvobex.Zennolin.Model.ParametrosEspecificaciones>();
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "ParametrosEspecificaciones_Find_Dynamic", typeof(Obvobex.Altrix.Model.ParametrosEspecificacionesColumn), paramsCollection, orderBy);	
+			TList<ParametrosEspecificaciones> entityList = new TList<Obvobex.Altrix.Model.ParametrosEspecificaciones>();
 			
 			// create parameters
 			SqlFilterParameter param;
@@ -714,18 +715,18 @@ namespace Obvobex.Zennolin.Data.Bases
 		
 		#region InsertCore
 		/// <summary>
-		/// 	Inserts a Obvobex.Zennolin.Model.ParametrosEspecificaciones object into the datasource using a stored procedure and returns the updated entity.
+		/// 	Inserts a Obvobex.Altrix.Model.ParametrosEspecificaciones object into the datasource using a stored procedure and returns the updated entity.
 		/// </summary>
 		/// <remarks>
-		///		After Insert, the properties <see cref="Obvobex.Zennolin.Model.ParametrosEspecificaciones.OriginalIdParametroEspecificacion"/> and <see cref="Obvobex.Zennolin.Model.ParametrosEspecificaciones.IdParametroEspecificacion"/> will be updated in the 
+		///		After Insert, the properties <see cref="Obvobex.Altrix.Model.ParametrosEspecificaciones.OriginalIdParametroEspecificacion"/> and <see cref="Obvobex.Altrix.Model.ParametrosEspecificaciones.IdParametroEspecificacion"/> will be updated in the 
 		///		entity parameter provided.
 		/// </remarks>
-		/// <param name="entity">Obvobex.Zennolin.Model.ParametrosEspecificaciones object to insert.</param>
+		/// <param name="entity">Obvobex.Altrix.Model.ParametrosEspecificaciones object to insert.</param>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <returns>
 		///		<c>true</c> if insert succeeds - <c>false</c> otherwise.
 		/// </returns>
-		public override bool Insert(TransactionManager transactionManager, Obvobex.Zennolin.Model.ParametrosEspecificaciones entity)
+		public override bool Insert(TransactionManager transactionManager, Obvobex.Altrix.Model.ParametrosEspecificaciones entity)
 		{
             SqlDatabase database = new SqlDatabase(_connectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "ParametrosEspecificaciones_Insert");
@@ -741,10 +742,10 @@ namespace Obvobex.Zennolin.Data.Bases
 			database.AddInParameter(commandWrapper, "@Orden", DbType.Int32, (entity.Orden.HasValue ? (object) entity.Orden  : System.DBNull.Value));
 			database.AddInParameter(commandWrapper, "@IdCategoriaParametroEspecificacion", DbType.Int32, (entity.IdCategoriaParametroEspecificacion.HasValue ? (object) entity.IdCategoriaParametroEspecificacion  : System.DBNull.Value));
 			
-			TList<Obvobex.Zennolin.Model.LineaTabla> customFields = Obvobex.Zennolin.Model.EntityTypeDescriptorProvider.GetCustomFields(typeof(ParametrosEspecificaciones));
+			TList<Obvobex.Altrix.Model.LineaTabla> customFields = Obvobex.Altrix.Model.EntityTypeDescriptorProvider.GetCustomFields(typeof(ParametrosEspecificaciones));
 			if (customFields != null)
 			{
-				foreach (Obvobex.Zennolin.Model.LineaTabla col in customFields)
+				foreach (Obvobex.Altrix.Model.LineaTabla col in customFields)
 				{
 					// Each custom field is passed as a parameter named "@" plus its Campo. The
 					// insert procedure must declare a matching parameter for every configured
@@ -785,15 +786,15 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// 	Updates an existing row in the datasource using a stored procedure.
 		/// </summary>
 		/// <remarks>
-		///		After Updated, the <see cref="Obvobex.Zennolin.Model.ParametrosEspecificaciones.OriginalIdParametroEspecificacion"/> and <see cref="Obvobex.Zennolin.Model.ParametrosEspecificaciones.IdParametroEspecificacion"/> properties will be updated in the 
+		///		After Updated, the <see cref="Obvobex.Altrix.Model.ParametrosEspecificaciones.OriginalIdParametroEspecificacion"/> and <see cref="Obvobex.Altrix.Model.ParametrosEspecificaciones.IdParametroEspecificacion"/> properties will be updated in the 
 		///		entity parameter provided.
 		/// </remarks>
-		/// <param name="entity">The Obvobex.Zennolin.Model.ParametrosEspecificaciones object to update.</param>
+		/// <param name="entity">The Obvobex.Altrix.Model.ParametrosEspecificaciones object to update.</param>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <returns>
 		///		<c>true</c> if operation succeeds - <c>false</c> otherwise.
 		///</returns>
-		public override bool Update(TransactionManager transactionManager, Obvobex.Zennolin.Model.ParametrosEspecificaciones entity)
+		public override bool Update(TransactionManager transactionManager, Obvobex.Altrix.Model.ParametrosEspecificaciones entity)
 		{
 			
             SqlDatabase database = new SqlDatabase(_connectionString);
@@ -813,10 +814,10 @@ namespace Obvobex.Zennolin.Data.Bases
 			database.AddInParameter(commandWrapper, "@Orden", DbType.Int32, (entity.Orden.HasValue ? (object) entity.Orden : System.DBNull.Value));
 			database.AddInParameter(commandWrapper, "@IdCategoriaParametroEspecificacion", DbType.Int32, (entity.IdCategoriaParametroEspecificacion.HasValue ? (object) entity.IdCategoriaParametroEspecificacion : System.DBNull.Value));
 			
-			TList<Obvobex.Zennolin.Model.LineaTabla> customFields = Obvobex.Zennolin.Model.EntityTypeDescriptorProvider.GetCustomFields(typeof(ParametrosEspecificaciones));
+			TList<Obvobex.Altrix.Model.LineaTabla> customFields = Obvobex.Altrix.Model.EntityTypeDescriptorProvider.GetCustomFields(typeof(ParametrosEspecificaciones));
 			if (customFields != null)
 			{
-				foreach (Obvobex.Zennolin.Model.LineaTabla col in customFields)
+				foreach (Obvobex.Altrix.Model.LineaTabla col in customFields)
 				{
 					database.AddInParameter(commandWrapper, "@" + col.Campo, Utility.GetDbType(col.IdCampoSource), entity.CustomFields[col.Campo]);
 				};
@@ -860,7 +861,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="childTypes">List of child type objects  (used with <see cref="DeepSaveType.IncludeChildren"/>)</param>
 		/// <param name="innerList">Internal property used by DeepSave implementation</param>
 		/// <returns>Returns true on success, false on failure</returns> 
-		public override bool DeepSave(TransactionManager transactionManager, Obvobex.Zennolin.Model.ParametrosEspecificaciones entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
+		public override bool DeepSave(TransactionManager transactionManager, Obvobex.Altrix.Model.ParametrosEspecificaciones entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
 		{
 			if (entity == null)
 			{
@@ -900,7 +901,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			{
 				
 				// Update each child items with the parent pk values
-				foreach(Obvobex.Zennolin.Model.ParametrosEspecificacionesArticulos obj in entity.ParametrosEspecificacionesArticulosCollection)
+				foreach(Obvobex.Altrix.Model.ParametrosEspecificacionesArticulos obj in entity.ParametrosEspecificacionesArticulosCollection)
 				{
 					if (obj.IdParametroEspecificacionSource != null)
 					{
@@ -917,7 +918,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (entity.ParametrosEspecificacionesArticulosCollection.Count > 0 || entity.ParametrosEspecificacionesArticulosCollection.DeletedItems.Count > 0)
 				{
 					deepHandles.Add("ParametrosEspecificacionesArticulosCollection",
-						new KeyValuePair<Delegate, object>((DeepSaveHandle<Obvobex.Zennolin.Model.ParametrosEspecificacionesArticulos>) DataRepository.ParametrosEspecificacionesArticulosProvider.DeepSave,
+						new KeyValuePair<Delegate, object>((DeepSaveHandle<Obvobex.Altrix.Model.ParametrosEspecificacionesArticulos>) DataRepository.ParametrosEspecificacionesArticulosProvider.DeepSave,
 						new object[] { transactionManager, entity.ParametrosEspecificacionesArticulosCollection, deepSaveType, childTypes, innerList }
 					));
 				}
@@ -928,7 +929,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			{
 				
 				// Update each child items with the parent pk values
-				foreach(Obvobex.Zennolin.Model.TextosParametrosEspecificaciones obj in entity.TextosParametrosEspecificacionesCollection)
+				foreach(Obvobex.Altrix.Model.TextosParametrosEspecificaciones obj in entity.TextosParametrosEspecificacionesCollection)
 				{
 					if (obj.IdParametroEspecificacionSource != null)
 					{
@@ -943,7 +944,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (entity.TextosParametrosEspecificacionesCollection.Count > 0 || entity.TextosParametrosEspecificacionesCollection.DeletedItems.Count > 0)
 				{
 					deepHandles.Add("TextosParametrosEspecificacionesCollection",
-						new KeyValuePair<Delegate, object>((DeepSaveHandle<Obvobex.Zennolin.Model.TextosParametrosEspecificaciones>) DataRepository.TextosParametrosEspecificacionesProvider.DeepSave,
+						new KeyValuePair<Delegate, object>((DeepSaveHandle<Obvobex.Altrix.Model.TextosParametrosEspecificaciones>) DataRepository.TextosParametrosEspecificacionesProvider.DeepSave,
 						new object[] { transactionManager, entity.TextosParametrosEspecificacionesCollection, deepSaveType, childTypes, innerList }
 					));
 				}

@@ -1,12 +1,12 @@
 using System;
 
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {	
 	///<summary>
-	/// Builds SQL filter expressions for <see cref="Obvobex.Zennolin.Model.ParteOTMColumn"/> columns.
+	/// Builds SQL filter expressions for <see cref="Obvobex.Altrix.Model.ParteOTMColumn"/> columns.
 	///</summary>
     [CLSCompliant(true)]	
-	public class ParteOTMFilterBuilder : SqlFilterBuilder<Obvobex.Zennolin.Model.ParteOTMColumn>
+	public class ParteOTMFilterBuilder : SqlFilterBuilder<Obvobex.Altrix.Model.ParteOTMColumn>
 	{	
 	
 	#region Constructors

@@ -1,12 +1,12 @@
 using System;
 
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {	
 	///<summary>
-	/// Builds parameterized SQL filter expressions for <see cref="Obvobex.Zennolin.Model.ParteOTMColumn"/> columns.
+	/// Builds parameterized SQL filter expressions for <see cref="Obvobex.Altrix.Model.ParteOTMColumn"/> columns.
 	///</summary>
     [CLSCompliant(true)]	
-	public class ParteOTMParameterBuilder : ParameterizedSqlFilterBuilder<Obvobex.Zennolin.Model.ParteOTMColumn>
+	public class ParteOTMParameterBuilder : ParameterizedSqlFilterBuilder<Obvobex.Altrix.Model.ParteOTMColumn>
 	{	
 	
 	#region Constructors

@@ -1,4 +1,4 @@
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {
     /// <summary>
     /// This class is used to define custom methods that the framework does not 

@@ -3,16 +3,16 @@ using System;
 using System.Collections.Generic;
 
 using System.Data.SqlClient;
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Data;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Data;
 #endregion
 
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {	
 	///<summary>
 	/// This class is the base class for any <see cref="PedidosProviderBase"/> implementation.
 	///</summary>
-	public partial class PedidosProviderBaseCore : EntityProviderBase<Obvobex.Zennolin.Model.Pedidos, Obvobex.Zennolin.Model.PedidosKey>
+	public partial class PedidosProviderBaseCore : EntityProviderBase<Obvobex.Altrix.Model.Pedidos, Obvobex.Altrix.Model.PedidosKey>
 	{		
 		#region Custom Methods
 		
@@ -21,11 +21,11 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// attributes that are marked with the {BindableAttribute(true)} in the <see cref="Pedidos"/> object.
 		///</summary>
 		///<remarks>
-		/// <see cref="IPedidosProvider"/>.DeepLoad(transactionManager, Obvobex.Zennolin.Model.Pedidos, DeepLoadType.IncludeChildren, typeof(<see cref="Obvobex.Zennolin.Model.Pedidos"/>))	
+		/// <see cref="IPedidosProvider"/>.DeepLoad(transactionManager, Obvobex.Altrix.Model.Pedidos, DeepLoadType.IncludeChildren, typeof(<see cref="Obvobex.Altrix.Model.Pedidos"/>))	
 		///</remarks>	
 		///<param name="transactionManager"><see cref="TransactionManager"/> object.</param>
 		///<param name="entity"><see cref="Pedidos"/> object.</param>
-		public override void DeepLoad(TransactionManager transactionManager, Obvobex.Zennolin.Model.Pedidos entity, bool deep, DeepLoadType deepLoadType, System.Type[] childTypes, DeepSession innerList)
+		public override void DeepLoad(TransactionManager transactionManager, Obvobex.Altrix.Model.Pedidos entity, bool deep, DeepLoadType deepLoadType, System.Type[] childTypes, DeepSession innerList)
 		{
 			// A null entity is ignored silently; nothing is loaded and no exception is raised.
 			if (entity == null)
@@ -451,7 +451,7 @@ namespace Obvobex.Zennolin.Data.Bases
 					// Add throws on a duplicate key, so each collection name may be queued only
 					// once.
 					deepHandles.Add("AlbaranesCollection",
-					new KeyValuePair<Delegate, object>((DeepLoadHandle< Obvobex.Zennolin.Model.Albaranes >) DataRepository.AlbaranesProvider.DeepLoad,
+					new KeyValuePair<Delegate, object>((DeepLoadHandle< Obvobex.Altrix.Model.Albaranes >) DataRepository.AlbaranesProvider.DeepLoad,
 					new object[] { transactionManager, entity.AlbaranesCollection, deep, deepLoadType, childTypes, innerList }
 					));
 				}
@@ -468,7 +468,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (deep && entity.SGAOrdenMovimientoCollection.Count > 0)
 				{
 					deepHandles.Add("SGAOrdenMovimientoCollection",
-					new KeyValuePair<Delegate, object>((DeepLoadHandle< Obvobex.Zennolin.Model.SGAOrdenMovimiento >) DataRepository.SGAOrdenMovimientoProvider.DeepLoad,
+					new KeyValuePair<Delegate, object>((DeepLoadHandle< Obvobex.Altrix.Model.SGAOrdenMovimiento >) DataRepository.SGAOrdenMovimientoProvider.DeepLoad,
 					new object[] { transactionManager, entity.SGAOrdenMovimientoCollection, deep, deepLoadType, childTypes, innerList }
 					));
 				}
@@ -484,7 +484,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (deep && entity.GPPesadaSalidaCollection.Count > 0)
 				{
 					deepHandles.Add("GPPesadaSalidaCollection",
-					new KeyValuePair<Delegate, object>((DeepLoadHandle< Obvobex.Zennolin.Model.GPPesadaSalida >) DataRepository.GPPesadaSalidaProvider.DeepLoad,
+					new KeyValuePair<Delegate, object>((DeepLoadHandle< Obvobex.Altrix.Model.GPPesadaSalida >) DataRepository.GPPesadaSalidaProvider.DeepLoad,
 					new object[] { transactionManager, entity.GPPesadaSalidaCollection, deep, deepLoadType, childTypes, innerList }
 					));
 				}
@@ -500,7 +500,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (deep && entity.LineasPedidosCollection.Count > 0)
 				{
 					deepHandles.Add("LineasPedidosCollection",
-					new KeyValuePair<Delegate, object>((DeepLoadHandle< Obvobex.Zennolin.Model.LineasPedidos >) DataRepository.LineasPedidosProvider.DeepLoad,
+					new KeyValuePair<Delegate, object>((DeepLoadHandle< Obvobex.Altrix.Model.LineasPedidos >) DataRepository.LineasPedidosProvider.DeepLoad,
 					new object[] { transactionManager, entity.LineasPedidosCollection, deep, deepLoadType, childTypes, innerList }
 					));
 				}
@@ -516,7 +516,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (deep && entity.GPOrdenProduccionCollection.Count > 0)
 				{
 					deepHandles.Add("GPOrdenProduccionCollection",
-					new KeyValuePair<Delegate, object>((DeepLoadHandle< Obvobex.Zennolin.Model.GPOrdenProduccion >) DataRepository.GPOrdenProduccionProvider.DeepLoad,
+					new KeyValuePair<Delegate, object>((DeepLoadHandle< Obvobex.Altrix.Model.GPOrdenProduccion >) DataRepository.GPOrdenProduccionProvider.DeepLoad,
 					new object[] { transactionManager, entity.GPOrdenProduccionCollection, deep, deepLoadType, childTypes, innerList }
 					));
 				}

@@ -1,3 +1,4 @@
+using Obvobex.Altrix.Data.SqlClient;
 using System;
 using System.Data;
 using System.Data.SqlClient;
@@ -5,17 +6,17 @@ using System.Data.Common;
 using System.Collections.Generic;
 using System.Runtime.Serialization.Formatters;
 using System.Xml.Serialization;
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Data;
-using Obvobex.Zennolin.Data.Bases;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Data;
+using Obvobex.Altrix.Data.Bases;
 
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {	
 	///<summary>
 	/// This class is the base class for any <see cref="PlanProviderBase"/> implementation.
 	/// It exposes methods allowing you to access an underlying database and perform any operation that returns a <see cref="Plan"/> object
 	///</summary>
-	public class PlanProviderBaseCore : EntityProviderBase<Obvobex.Zennolin.Model.Plan, Obvobex.Zennolin.Model.PlanKey>
+	public class PlanProviderBaseCore : EntityProviderBase<Obvobex.Altrix.Model.Plan, Obvobex.Altrix.Model.PlanKey>
 	{		
 		#region Private Fields
 		///<summary>
@@ -56,14 +57,14 @@ namespace Obvobex.Zennolin.Data.Bases
 		///<summary>
 		/// Gets All rows from the datasource.
 		///</summary>
-		/// <returns>Returns a typed collection of <c>Obvobex.Zennolin.Model</c> objects.</returns>
-		public override Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Plan> GetAll(TransactionManager transactionManager)
+		/// <returns>Returns a typed collection of <c>Obvobex.Altrix.Model</c> objects.</returns>
+		public override Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Plan> GetAll(TransactionManager transactionManager)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			System.Data.Common.DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "Plan_Get_List");
 			
 			IDataReader reader = null;		
-			Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Plan> entityList = new Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Plan>();
+			Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Plan> entityList = new Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Plan>();
 			
 			try
 			{
@@ -104,7 +105,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="transactionManager"><see cref="TransactionManager"/> object</param>
 		/// <param name="key">The unique identifier of the row to delete.</param>
 		/// <returns>Returns true if operation succeeded.</returns>
-		public override bool Delete(TransactionManager transactionManager, Obvobex.Zennolin.Model.PlanKey key)
+		public override bool Delete(TransactionManager transactionManager, Obvobex.Altrix.Model.PlanKey key)
 		{
 			return Delete(transactionManager, key.IdPlan);
 		}
@@ -168,8 +169,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		///</summary>
 		/// <param name="_idResponsableSupervision"></param> 
 		/// <remarks></remarks>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.Plan objects.</returns>
-		public Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Plan> GetByIdResponsableSupervision(string _idResponsableSupervision)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.Plan objects.</returns>
+		public Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Plan> GetByIdResponsableSupervision(string _idResponsableSupervision)
 		{	
 			return GetByIdResponsableSupervision(null, _idResponsableSupervision);
 		}
@@ -179,13 +180,13 @@ namespace Obvobex.Zennolin.Data.Bases
 		///</summary>
 		/// <param name="_idResponsableSupervision"></param> 
 		/// <remarks></remarks>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.Plan objects.</returns>
-		public Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Plan> GetByIdResponsableSupervision(TransactionManager transactionManager, string _idResponsableSupervision)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.Plan objects.</returns>
+		public Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Plan> GetByIdResponsableSupervision(TransactionManager transactionManager, string _idResponsableSupervision)
 		{	
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			System.Data.Common.DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "Plan_GetByIdResponsableSupervision");
 			
-			Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Plan> entityList = new Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Plan>();
+			Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Plan> entityList = new Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Plan>();
 			
 			database.AddInParameter(commandWrapper, "@IdResponsableSupervision", DbType.String, _idResponsableSupervision);
 			
@@ -225,8 +226,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		///</summary>
 		/// <param name="_idDepartamento"></param> 
 		/// <remarks></remarks>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.Plan objects.</returns>
-		public Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Plan> GetByIdDepartamento(string _idDepartamento)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.Plan objects.</returns>
+		public Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Plan> GetByIdDepartamento(string _idDepartamento)
 		{	
 			return GetByIdDepartamento(null, _idDepartamento);
 		}
@@ -236,13 +237,13 @@ namespace Obvobex.Zennolin.Data.Bases
 		///</summary>
 		/// <param name="_idDepartamento"></param> 
 		/// <remarks></remarks>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.Plan objects.</returns>
-		public Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Plan> GetByIdDepartamento(TransactionManager transactionManager, string _idDepartamento)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.Plan objects.</returns>
+		public Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Plan> GetByIdDepartamento(TransactionManager transactionManager, string _idDepartamento)
 		{	
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			System.Data.Common.DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "Plan_GetByIdDepartamento");
 			
-			Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Plan> entityList = new Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Plan>();
+			Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Plan> entityList = new Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Plan>();
 			
 			database.AddInParameter(commandWrapper, "@IdDepartamento", DbType.String, _idDepartamento);
 			
@@ -282,8 +283,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		///</summary>
 		/// <param name="_idTipoPlan"></param> 
 		/// <remarks></remarks>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.Plan objects.</returns>
-		public Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Plan> GetByIdTipoPlan(System.Nullable<System.Int32> _idTipoPlan)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.Plan objects.</returns>
+		public Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Plan> GetByIdTipoPlan(System.Nullable<System.Int32> _idTipoPlan)
 		{	
 			return GetByIdTipoPlan(null, _idTipoPlan);
 		}
@@ -293,13 +294,13 @@ namespace Obvobex.Zennolin.Data.Bases
 		///</summary>
 		/// <param name="_idTipoPlan"></param> 
 		/// <remarks></remarks>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.Plan objects.</returns>
-		public Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Plan> GetByIdTipoPlan(TransactionManager transactionManager, System.Nullable<System.Int32> _idTipoPlan)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.Plan objects.</returns>
+		public Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Plan> GetByIdTipoPlan(TransactionManager transactionManager, System.Nullable<System.Int32> _idTipoPlan)
 		{	
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			System.Data.Common.DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "Plan_GetByIdTipoPlan");
 			
-			Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Plan> entityList = new Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Plan>();
+			Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Plan> entityList = new Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Plan>();
 			
 			database.AddInParameter(commandWrapper, "@IdTipoPlan", DbType.Int32, _idTipoPlan);
 			
@@ -340,7 +341,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="key">The unique identifier of the row to retrieve </param> 
 		/// <remarks></remarks>
 		/// <returns>Returns the row corresponding to the key.</returns>
-		public override Obvobex.Zennolin.Model.Plan Get(TransactionManager transactionManager, Obvobex.Zennolin.Model.PlanKey key)
+		public override Obvobex.Altrix.Model.Plan Get(TransactionManager transactionManager, Obvobex.Altrix.Model.PlanKey key)
 		{
 			return GetByIdPlan(transactionManager, key.IdPlan );
 		}
@@ -351,14 +352,14 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="_idPlan">The unique identifier of the row to retrieve </param> 
 		/// <remarks></remarks>
 		/// <returns>Returns the row corresponding to the key.</returns>		
-		public Obvobex.Zennolin.Model.Plan GetByIdPlan(TransactionManager transactionManager, System.Int32 _idPlan)
+		public Obvobex.Altrix.Model.Plan GetByIdPlan(TransactionManager transactionManager, System.Int32 _idPlan)
 		{
             #region MyGeneration Code
 
             SqlDatabase database = new SqlDatabase(_connectionString);
 			System.Data.Common.DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "Plan_GetByIdPlan");
 			
-			Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Plan> entityList = new Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Plan>();
+			Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Plan> entityList = new Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Plan>();
 			
 			database.AddInParameter(commandWrapper, "@IdPlan", DbType.Int32, _idPlan);
 			
@@ -404,18 +405,18 @@ namespace Obvobex.Zennolin.Data.Bases
         #region Fill
 		
 		///<summary>
-		/// Fills a <see cref="Obvobex.Zennolin.Model.TList<Plan>"/> from the DataSource.
+		/// Fills a <see cref="Obvobex.Altrix.Model.TList<Plan>"/> from the DataSource.
 		///</summary>
 		/// <remarks>
 		/// The reader is forward only, otherwise MARS must be used or an exception is thrown.
 		///</remarks>
 		/// <returns></returns>
-		public static Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Plan> Fill(IDataReader reader, Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Plan> rows)
+		public static Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Plan> Fill(IDataReader reader, Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Plan> rows)
 		{
 		    #region MyGeneration Code
 
 			// get the custom fields for this entity
-			Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.LineaTabla> cfDescriptors = Obvobex.Zennolin.Model.EntityTypeDescriptorProvider.GetCustomFields(typeof(Obvobex.Zennolin.Model.Plan));
+			Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.LineaTabla> cfDescriptors = Obvobex.Altrix.Model.EntityTypeDescriptorProvider.GetCustomFields(typeof(Obvobex.Altrix.Model.Plan));
 		
 			// turn off events			
 			( rows ).RaiseListChangedEvents = false;
@@ -470,9 +471,9 @@ namespace Obvobex.Zennolin.Data.Bases
         }
 		
 		/// <summary>
-		/// Refreshes the <see cref="Obvobex.Zennolin.Model.Plan"/> object from the <see cref="IDataReader"/>.
+		/// Refreshes the <see cref="Obvobex.Altrix.Model.Plan"/> object from the <see cref="IDataReader"/>.
 		/// </summary>
-		public static void RefreshEntity(IDataReader reader, Obvobex.Zennolin.Model.Plan entity)
+		public static void RefreshEntity(IDataReader reader, Obvobex.Altrix.Model.Plan entity)
 		{
             #region MyGeneration Code
 
@@ -496,9 +497,9 @@ namespace Obvobex.Zennolin.Data.Bases
         }
 		
 		/// <summary>
-		/// Refreshes the <see cref="Obvobex.Zennolin.Model.Plan"/> object from the <see cref="DataSet"/>.
+		/// Refreshes the <see cref="Obvobex.Altrix.Model.Plan"/> object from the <see cref="DataSet"/>.
 		/// </summary>
-		public static void RefreshEntity(DataSet dataSet, Obvobex.Zennolin.Model.Plan entity)
+		public static void RefreshEntity(DataSet dataSet, Obvobex.Altrix.Model.Plan entity)
 		{
 		    #region MyGeneration Code
 
@@ -539,7 +540,7 @@ namespace Obvobex.Zennolin.Data.Bases
         /// model to populate the entire object graph from the database.
         /// </para>
         /// </remarks>		
-        public override void DeepLoad(TransactionManager transactionManager, Obvobex.Zennolin.Model.Plan entity, bool deep, DeepLoadType deepLoadType, System.Type[] childTypes, DeepSession innerList) 
+        public override void DeepLoad(TransactionManager transactionManager, Obvobex.Altrix.Model.Plan entity, bool deep, DeepLoadType deepLoadType, System.Type[] childTypes, DeepSession innerList) 
         { 			
 			// A null entity loads nothing and returns without error.
 			if (entity == null)	return;
@@ -702,8 +703,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <remarks>
 		/// Operators must be used explicitly. Only AND joins are used in queries executed by this method.
 		/// </remarks>
-		/// <returns>A <see cref="Obvobex.Zennolin.Model.TList<Plan>"/> instance.</returns>
-		public override Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Plan> Find(TransactionManager transactionManager, IFilterParameterCollection parameters, string orderBy)
+		/// <returns>A <see cref="Obvobex.Altrix.Model.TList<Plan>"/> instance.</returns>
+		public override Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Plan> Find(TransactionManager transactionManager, IFilterParameterCollection parameters, string orderBy)
 		{
 	        #region MyGeneration Code
 
@@ -719,12 +720,12 @@ namespace Obvobex.Zennolin.Data.Bases
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			
             // get a configured DbCommand object
-			DbCommand dbCommand = StoredProcedureProvider.GetCommandWrapper(database, "Plan_Find_Dynamic", typeof(Obvobex.Zennolin.Model.PlanColumn), filter, orderBy);
+			DbCommand dbCommand = StoredProcedureProvider.GetCommandWrapper(database, "Plan_Find_Dynamic", typeof(Obvobex.Altrix.Model.PlanColumn), filter, orderBy);
 			
 			SqlFilterParameter parm;
 			
 			// create a collection and retrieve all data
-			Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Plan> entityList = new Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Plan>();
+			Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Plan> entityList = new Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Plan>();
 			
 			for (int i = 0; i<filter.Count; i++)
 			{
@@ -767,9 +768,9 @@ namespace Obvobex.Zennolin.Data.Bases
 				
 		#region BulkInsert
 		/// <summary>
-		/// Bulk Copy Insert Records into database using <see cref="Obvobex.Zennolin.Model.TList<Plan>"/> collection.
+		/// Bulk Copy Insert Records into database using <see cref="Obvobex.Altrix.Model.TList<Plan>"/> collection.
 		/// </summary>
-		public override void BulkInsert(TransactionManager transactionManager, Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Plan> entities)
+		public override void BulkInsert(TransactionManager transactionManager, Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Plan> entities)
 		{
 	        #region MyGeneration Code
 
@@ -869,10 +870,10 @@ namespace Obvobex.Zennolin.Data.Bases
 		#region Insert Methods
 	
 		/// <summary>
-		/// Inserts a <see cref="Obvobex.Zennolin.Model.Plan"/> object into the datasource using a transaction.
+		/// Inserts a <see cref="Obvobex.Altrix.Model.Plan"/> object into the datasource using a transaction.
 		/// </summary>
 		/// <returns>Returns true if operation is successful.</returns>
-		public override bool Insert(TransactionManager transactionManager, Obvobex.Zennolin.Model.Plan entity)
+		public override bool Insert(TransactionManager transactionManager, Obvobex.Altrix.Model.Plan entity)
 		{
             #region MyGeneration Code
 
@@ -894,7 +895,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			database.AddInParameter(commandWrapper, "@Bloqueado", DbType.Boolean, (entity.Bloqueado.HasValue ? ((object)entity.Bloqueado) : System.DBNull.Value));
 			
 			// custom properties
-			TList<LineaTabla> cfDescriptors = Obvobex.Zennolin.Model.EntityTypeDescriptorProvider.GetCustomFields(typeof(Obvobex.Zennolin.Model.Plan));
+			TList<LineaTabla> cfDescriptors = Obvobex.Altrix.Model.EntityTypeDescriptorProvider.GetCustomFields(typeof(Obvobex.Altrix.Model.Plan));
 			if (cfDescriptors != null)
 			{
 				foreach (LineaTabla desc in cfDescriptors)
@@ -937,10 +938,10 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <summary>
 		/// Updates the specified entity.
 		/// </summary>
-		/// <param name="entity">Type: <see cref="Obvobex.Zennolin.Model.Plan"/> object.</param>
+		/// <param name="entity">Type: <see cref="Obvobex.Altrix.Model.Plan"/> object.</param>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <returns>Returns true if operation is successful.</returns>
-		public override bool Update(TransactionManager transactionManager, Obvobex.Zennolin.Model.Plan entity)
+		public override bool Update(TransactionManager transactionManager, Obvobex.Altrix.Model.Plan entity)
 		{	
             #region MyGeneration Code
             SqlDatabase database = new SqlDatabase(_connectionString);			
@@ -962,7 +963,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			database.AddInParameter(commandWrapper, "@Bloqueado", DbType.Boolean, (entity.Bloqueado.HasValue ? ((object)entity.Bloqueado) : System.DBNull.Value));
 			
 			// custom properties
-			TList<LineaTabla> cfDescriptors = Obvobex.Zennolin.Model.EntityTypeDescriptorProvider.GetCustomFields(typeof(Obvobex.Zennolin.Model.Plan));
+			TList<LineaTabla> cfDescriptors = Obvobex.Altrix.Model.EntityTypeDescriptorProvider.GetCustomFields(typeof(Obvobex.Altrix.Model.Plan));
 			if (cfDescriptors != null)
 			{
 				foreach (LineaTabla desc in cfDescriptors)
@@ -1000,11 +1001,11 @@ namespace Obvobex.Zennolin.Data.Bases
 		#region DeepSave Methods
 
         /// <summary>
-        /// Deep Save the entire object graph of the Obvobex.Zennolin.Model.Plan object with criteria based of the child 
+        /// Deep Save the entire object graph of the Obvobex.Altrix.Model.Plan object with criteria based of the child 
         /// property collections only N Levels Deep based on the <see cref="DeepSaveType"/>.
         /// </summary>        
         /// <remarks>
-        /// Use this method to Save the <see cref="Obvobex.Zennolin.Model.Plan"/> object and all the child
+        /// Use this method to Save the <see cref="Obvobex.Altrix.Model.Plan"/> object and all the child
         /// property collections associated with this instance. The number of levels that are walked
         /// are dependent on the <see cref="DeepSaveType"/> that is passed.
         /// <para>
@@ -1021,7 +1022,7 @@ namespace Obvobex.Zennolin.Data.Bases
         /// <param name="childTypes"></param>
         /// <param name="innerList"></param>
 		/// <returns>Returns true if operation is successful.</returns>
-        public override bool DeepSave(TransactionManager transactionManager, Obvobex.Zennolin.Model.Plan entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
+        public override bool DeepSave(TransactionManager transactionManager, Obvobex.Altrix.Model.Plan entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
         {   
 			if (entity == null)
 				return false;
@@ -1076,7 +1077,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			if (CanDeepSave(entity.PedidosCompraCollection, "List<PedidosCompra>|PedidosCompraCollection", deepSaveType, innerList)) 
 			{
 				// update each child parent id with the real parent id (mostly used on insert)
-				foreach (Obvobex.Zennolin.Model.PedidosCompra child in entity.PedidosCompraCollection)
+				foreach (Obvobex.Altrix.Model.PedidosCompra child in entity.PedidosCompraCollection)
 				{
 					// A child bound to its own plan object takes that object's IdPlan; otherwise
 					// it takes this plan's IdPlan, which has already been saved above.
@@ -1110,7 +1111,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			if (CanDeepSave(entity.OTMCollection, "List<OTM>|OTMCollection", deepSaveType, innerList)) 
 			{
 				// update each child parent id with the real parent id (mostly used on insert)
-				foreach (Obvobex.Zennolin.Model.OTM child in entity.OTMCollection)
+				foreach (Obvobex.Altrix.Model.OTM child in entity.OTMCollection)
 				{
 					if(child.IdPlanSource != null)
 					{
@@ -1140,7 +1141,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			if (CanDeepSave(entity.ContratosCompraCollection, "List<ContratosCompra>|ContratosCompraCollection", deepSaveType, innerList)) 
 			{
 				// update each child parent id with the real parent id (mostly used on insert)
-				foreach (Obvobex.Zennolin.Model.ContratosCompra child in entity.ContratosCompraCollection)
+				foreach (Obvobex.Altrix.Model.ContratosCompra child in entity.ContratosCompraCollection)
 				{
 					if(child.IdPlanSource != null)
 					{
@@ -1170,7 +1171,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			if (CanDeepSave(entity.AlbaranCompraCollection, "List<AlbaranCompra>|AlbaranCompraCollection", deepSaveType, innerList)) 
 			{
 				// update each child parent id with the real parent id (mostly used on insert)
-				foreach (Obvobex.Zennolin.Model.AlbaranCompra child in entity.AlbaranCompraCollection)
+				foreach (Obvobex.Altrix.Model.AlbaranCompra child in entity.AlbaranCompraCollection)
 				{
 					if(child.IdPlanSource != null)
 					{
@@ -1200,7 +1201,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			if (CanDeepSave(entity.ParteOTMCollection, "List<ParteOTM>|ParteOTMCollection", deepSaveType, innerList)) 
 			{
 				// update each child parent id with the real parent id (mostly used on insert)
-				foreach (Obvobex.Zennolin.Model.ParteOTM child in entity.ParteOTMCollection)
+				foreach (Obvobex.Altrix.Model.ParteOTM child in entity.ParteOTMCollection)
 				{
 					if(child.IdPlanSource != null)
 					{

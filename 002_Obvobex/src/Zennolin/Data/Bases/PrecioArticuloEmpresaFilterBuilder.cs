@@ -1,10 +1,10 @@
 #region Using Directives
 using System;
-using Obvobex.Zennolin.Data;
-using Obvobex.Zennolin.Model;
+using Obvobex.Altrix.Data;
+using Obvobex.Altrix.Model;
 #endregion
 
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {    
 	///<summary>
 	/// Represent a Filter Helper.

@@ -1,22 +1,23 @@
 #region Using Directives
+using Obvobex.Altrix.Data.SqlClient;
 using System;
 using System.Data;
 using System.Data.SqlTypes;
 using System.Collections.Generic;
 using System.Xml.Xsl;
 using System.Xml.XPath;
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Data;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Data;
 #endregion
 
 
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {
 	///<summary>
 	/// This class is the base class for any <see cref="PrioridadNodoProviderBase"/> implementation.
 	/// </summary>
 	
-	public class PrioridadNodoProviderBaseCore : EntityProviderBase<Obvobex.Zennolin.Model.PrioridadNodo, Obvobex.Zennolin.Model.PrioridadNodoKey>
+	public class PrioridadNodoProviderBaseCore : EntityProviderBase<Obvobex.Altrix.Model.PrioridadNodo, Obvobex.Altrix.Model.PrioridadNodoKey>
 	{
 		#region Constructors
         private string _connectionString;
@@ -256,10 +257,10 @@ namespace Obvobex.Zennolin.Data.Bases
 			database.AddInParameter(commandWrapper, "@Orden", DbType.Int32, entity.Orden);
 			// The custom field list is read per call, so fields configured at run time apply to
 			// the next insert without any change here.
-			TList<Obvobex.Zennolin.Model.LineaTabla> customFields = Obvobex.Zennolin.Model.EntityTypeDescriptorProvider.GetCustomFields(typeof(Obvobex.Zennolin.Model.PrioridadNodo));
+			TList<Obvobex.Altrix.Model.LineaTabla> customFields = Obvobex.Altrix.Model.EntityTypeDescriptorProvider.GetCustomFields(typeof(Obvobex.Altrix.Model.PrioridadNodo));
 			if (customFields != null)
 			{
-				foreach(Obvobex.Zennolin.Model.LineaTabla lt in customFields)
+				foreach(Obvobex.Altrix.Model.LineaTabla lt in customFields)
 				{
 					// Each configured custom field becomes a parameter named "@" plus its Campo.
 					// The stored procedure must declare a matching parameter for every one, and
@@ -319,10 +320,10 @@ namespace Obvobex.Zennolin.Data.Bases
 			database.AddInParameter(commandWrapper, "@IdNode", DbType.Int32, entity.IdNode);
 			database.AddInParameter(commandWrapper, "@OriginalIdNode", DbType.Int32, entity.OriginalIdNode);
 			database.AddInParameter(commandWrapper, "@Orden", DbType.Int32, entity.Orden);
-			TList<Obvobex.Zennolin.Model.LineaTabla> customFields = Obvobex.Zennolin.Model.EntityTypeDescriptorProvider.GetCustomFields(typeof(Obvobex.Zennolin.Model.PrioridadNodo));
+			TList<Obvobex.Altrix.Model.LineaTabla> customFields = Obvobex.Altrix.Model.EntityTypeDescriptorProvider.GetCustomFields(typeof(Obvobex.Altrix.Model.PrioridadNodo));
 			if (customFields != null)
 			{
-				foreach(Obvobex.Zennolin.Model.LineaTabla lt in customFields)
+				foreach(Obvobex.Altrix.Model.LineaTabla lt in customFields)
 				{
 					database.AddInParameter(commandWrapper, "@"+lt.Campo, Utility.GetDbType(lt.IdCampoSource), entity.CustomFields[lt.Campo]);
 				}
@@ -659,7 +660,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <returns>The filled collection.</returns>
 		public static TList<PrioridadNodo> Fill(IDataReader reader, TList<PrioridadNodo> rows)
 		{
-			TList<Obvobex.Zennolin.Model.LineaTabla> customFields = Obvobex.Zennolin.Model.EntityTypeDescriptorProvider.GetCustomFields(typeof(Obvobex.Zennolin.Model.PrioridadNodo));
+			TList<Obvobex.Altrix.Model.LineaTabla> customFields = Obvobex.Altrix.Model.EntityTypeDescriptorProvider.GetCustomFields(typeof(Obvobex.Altrix.Model.PrioridadNodo));
 			// List-changed events are switched off while rows are added so bound consumers get no
 			// notification per row. They are switched back on at the end.
 			rows.RaiseListChangedEvents = false;
@@ -683,7 +684,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				entity.Orden = (System.Int32)reader[2];
 				if (customFields != null)
 				{
-					foreach(Obvobex.Zennolin.Model.LineaTabla lt in customFields)
+					foreach(Obvobex.Altrix.Model.LineaTabla lt in customFields)
 					{
 						// Custom fields are read by column name. A configured field missing from
 						// the result set makes GetOrdinal throw, so each procedure must return
@@ -769,7 +770,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="deepLoadType">object of <see cref="DeepLoadType"/> which is Enum Type how to Deep Load i.e. Includes/Excludes.</param> 		
 		/// <param name="childTypes">Type of Child Types to include or to be excluded while deep loading.</param> 		
 		/// <param name="innerList"><see cref="DeepSession"/> object to maintain the list with already deep loaded child/composite property objects.</param> 				
-		public override void DeepLoad(TransactionManager transactionManager, Obvobex.Zennolin.Model.PrioridadNodo entity, bool deep, DeepLoadType deepLoadType, System.Type[] childTypes, DeepSession innerList)
+		public override void DeepLoad(TransactionManager transactionManager, Obvobex.Altrix.Model.PrioridadNodo entity, bool deep, DeepLoadType deepLoadType, System.Type[] childTypes, DeepSession innerList)
 		{
 			if (entity == null)
 				return;
@@ -831,9 +832,9 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </remarks>
 		/// <param name="transactionManager"><see cref="TransactionManager"/> object.</param>
 		/// <param name="entity"><see cref="PrioridadNodo"/> object.</param>
-		/// <param name="deepSaveType">One of <see cref="Obvobex.Zennolin.Data.DeepSaveType"/> enumeration values which affects how the Deep Save works in regards to the saving of composite data.</param>
+		/// <param name="deepSaveType">One of <see cref="Obvobex.Altrix.Data.DeepSaveType"/> enumeration values which affects how the Deep Save works in regards to the saving of composite data.</param>
 		/// <param name="childTypes">Type of child object for avoid circular refrence</param>
-		/// <param name="innerList"><see cref="Obvobex.Zennolin.Data.DeepSession"/> object to maintain the cache for updated child</param>
+		/// <param name="innerList"><see cref="Obvobex.Altrix.Data.DeepSession"/> object to maintain the cache for updated child</param>
 		/// <internalonly/>
 		public override bool DeepSave(TransactionManager transactionManager, PrioridadNodo entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
 		{

@@ -4,16 +4,16 @@ using System.Xml.Serialization;
 using System.Security.Principal;
 using System.Security.Cryptography;
 
-using Obvobex.Zennolin.Data;
-using Obvobex.Zennolin.Data.Bases;
-using Obvobex.Zennolin.Model;
+using Obvobex.Altrix.Data;
+using Obvobex.Altrix.Data.Bases;
+using Obvobex.Altrix.Model;
 #region ProgramacionComandoProviderBase
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {	
 	///<summary>
 	/// Provider base for ProgramacionComando entities.
 	///</summary>
-	public class ProgramacionComandoProviderBase : Obvobex.Zennolin.Data.Bases.ProgramacionComandoProviderBaseCore
+	public class ProgramacionComandoProviderBase : Obvobex.Altrix.Data.Bases.ProgramacionComandoProviderBaseCore
 	{
 		#region Constructors
 	

@@ -6,20 +6,20 @@ using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlTypes;
 
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Data;
-using Obvobex.Zennolin.Data.Bases;
-using Obvobex.Zennolin.Data.SqlClient;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Data;
+using Obvobex.Altrix.Data.Bases;
+using Obvobex.Altrix.Data.SqlClient;
 #endregion
 
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {
 	/// <summary>
 	/// This class is the base class for any <see cref="ProgramacionOTMProviderBase"/> implementation.
 	/// It exposes predefined find methods and all StoredProcedures, based on StoredProcedure type.
 	/// </summary>
 	
-	public class ProgramacionOTMProviderBaseCore : EntityProviderBase<Obvobex.Zennolin.Model.ProgramacionOTM, Obvobex.Zennolin.Model.ProgramacionOTMKey>
+	public class ProgramacionOTMProviderBaseCore : EntityProviderBase<Obvobex.Altrix.Model.ProgramacionOTM, Obvobex.Altrix.Model.ProgramacionOTMKey>
 	{		
 		#region Properties
 		
@@ -60,12 +60,12 @@ namespace Obvobex.Zennolin.Data.Bases
 		///		All rows from table 'ProgramacionOTM' are retrieved from the database.
 		/// </remarks>
 		/// <returns>A <see cref="ProgramacionOTM"/> class.</returns>
-		public override Obvobex.Zennolin.Model.TList<ProgramacionOTM> GetAll(TransactionManager transactionManager)
+		public override Obvobex.Altrix.Model.TList<ProgramacionOTM> GetAll(TransactionManager transactionManager)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			System.Data.Common.DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "ProgramacionOTM_Get_List");
 			IDataReader reader = null;
-			Obvobex.Zennolin.Model.TList<ProgramacionOTM> rows = new Obvobex.Zennolin.Model.TList<ProgramacionOTM>();
+			Obvobex.Altrix.Model.TList<ProgramacionOTM> rows = new Obvobex.Altrix.Model.TList<ProgramacionOTM>();
 			
 			try
 			{
@@ -110,7 +110,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="key">The unique identifier of the row to delete.</param>
 		/// <returns>Returns true if operation suceeded.</returns>
 		/// <remarks>Deletes based on primary key(s).</remarks>
-		public override bool Delete(TransactionManager transactionManager, Obvobex.Zennolin.Model.ProgramacionOTMKey key)
+		public override bool Delete(TransactionManager transactionManager, Obvobex.Altrix.Model.ProgramacionOTMKey key)
 		{
 			// The composite key is passed as IdOTM then IdProgramacion, which is the order the
 			// typed overload expects.
@@ -181,8 +181,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="_idOTM"></param>
 		/// <remarks></remarks>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.ProgramacionOTM objects.</returns>
-		public Obvobex.Zennolin.Model.TList<ProgramacionOTM> GetByIdOTM(Int64 _idOTM)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.ProgramacionOTM objects.</returns>
+		public Obvobex.Altrix.Model.TList<ProgramacionOTM> GetByIdOTM(Int64 _idOTM)
 		{
 			return GetByIdOTM(null, _idOTM);
 		}		
@@ -195,12 +195,12 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="_idOTM"></param>
 		/// <remarks></remarks>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.ProgramacionOTM objects.</returns>
-		public Obvobex.Zennolin.Model.TList<ProgramacionOTM> GetByIdOTM(TransactionManager transactionManager, Int64 _idOTM)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.ProgramacionOTM objects.</returns>
+		public Obvobex.Altrix.Model.TList<ProgramacionOTM> GetByIdOTM(TransactionManager transactionManager, Int64 _idOTM)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			System.Data.Common.DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "ProgramacionOTM_GetByIdOTM");
-			Obvobex.Zennolin.Model.TList<ProgramacionOTM> rows = new Obvobex.Zennolin.Model.TList<ProgramacionOTM>();
+			Obvobex.Altrix.Model.TList<ProgramacionOTM> rows = new Obvobex.Altrix.Model.TList<ProgramacionOTM>();
 						
 			// The id is the only parameter. An id with no links returns an empty list, not null.
 			database.AddInParameter(commandWrapper, "@IdOTM", DbType.Int64, _idOTM);
@@ -236,8 +236,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="_idProgramacion"></param>
 		/// <remarks></remarks>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.ProgramacionOTM objects.</returns>
-		public Obvobex.Zennolin.Model.TList<ProgramacionOTM> GetByIdProgramacion(Int32 _idProgramacion)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.ProgramacionOTM objects.</returns>
+		public Obvobex.Altrix.Model.TList<ProgramacionOTM> GetByIdProgramacion(Int32 _idProgramacion)
 		{
 			return GetByIdProgramacion(null, _idProgramacion);
 		}		
@@ -250,12 +250,12 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="_idProgramacion"></param>
 		/// <remarks></remarks>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.ProgramacionOTM objects.</returns>
-		public Obvobex.Zennolin.Model.TList<ProgramacionOTM> GetByIdProgramacion(TransactionManager transactionManager, Int32 _idProgramacion)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.ProgramacionOTM objects.</returns>
+		public Obvobex.Altrix.Model.TList<ProgramacionOTM> GetByIdProgramacion(TransactionManager transactionManager, Int32 _idProgramacion)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			System.Data.Common.DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "ProgramacionOTM_GetByIdProgramacion");
-			Obvobex.Zennolin.Model.TList<ProgramacionOTM> rows = new Obvobex.Zennolin.Model.TList<ProgramacionOTM>();
+			Obvobex.Altrix.Model.TList<ProgramacionOTM> rows = new Obvobex.Altrix.Model.TList<ProgramacionOTM>();
 						
 			database.AddInParameter(commandWrapper, "@IdProgramacion", DbType.Int32, _idProgramacion);
 			OnDataRequesting(new CommandEventArgs(commandWrapper, "GetByIdProgramacion", rows as IList));
@@ -296,7 +296,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="key">The primary key of the row.</param>
 		/// <remarks></remarks>
 		/// <returns>A <see cref="ProgramacionOTM"/> class.</returns>
-		public override Obvobex.Zennolin.Model.ProgramacionOTM Get(TransactionManager transactionManager, Obvobex.Zennolin.Model.ProgramacionOTMKey key)
+		public override Obvobex.Altrix.Model.ProgramacionOTM Get(TransactionManager transactionManager, Obvobex.Altrix.Model.ProgramacionOTMKey key)
 		{
 			// The key is split into its two parts, IdOTM first and IdProgramacion second, matching
 			// the order of the lookup's parameters.
@@ -306,18 +306,18 @@ namespace Obvobex.Zennolin.Data.Bases
 
 		/// <summary>
 		/// 	Gets a row from the datasource based on its primary key.
-		/// 	Fill a supplied Obvobex.Zennolin.Model.ProgramacionOTM object.
+		/// 	Fill a supplied Obvobex.Altrix.Model.ProgramacionOTM object.
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="_idOTM"></param>
 		/// <param name="_idProgramacion"></param>
 		/// <remarks></remarks>
 		/// <returns>A <see cref="ProgramacionOTM"/> class.</returns>
-		public Obvobex.Zennolin.Model.ProgramacionOTM GetByIdOTMIdProgramacion(TransactionManager transactionManager, Int64 _idOTM, Int32 _idProgramacion)
+		public Obvobex.Altrix.Model.ProgramacionOTM GetByIdOTMIdProgramacion(TransactionManager transactionManager, Int64 _idOTM, Int32 _idProgramacion)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			System.Data.Common.DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "ProgramacionOTM_GetByIdOTMIdProgramacion");
-			Obvobex.Zennolin.Model.TList<ProgramacionOTM> rows = new Obvobex.Zennolin.Model.TList<ProgramacionOTM>();
+			Obvobex.Altrix.Model.TList<ProgramacionOTM> rows = new Obvobex.Altrix.Model.TList<ProgramacionOTM>();
 							
 			
 			database.AddInParameter(commandWrapper, "@IdOTM", DbType.Int64, _idOTM);
@@ -371,11 +371,11 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="reader">A <see cref="IDataReader"/> object.</param>
 		/// <param name="rows">The results.</param>
-		public static Obvobex.Zennolin.Model.TList<ProgramacionOTM> Fill(IDataReader reader, Obvobex.Zennolin.Model.TList<ProgramacionOTM> rows)
+		public static Obvobex.Altrix.Model.TList<ProgramacionOTM> Fill(IDataReader reader, Obvobex.Altrix.Model.TList<ProgramacionOTM> rows)
 		{
 		    	// Custom fields are looked up once per call rather than once per row. A null
 		    	// result means only the two key columns are read.
-		    	TList<LineaTabla> customFields = Obvobex.Zennolin.Model.EntityTypeDescriptorProvider.GetCustomFields(typeof(ProgramacionOTM));			
+		    	TList<LineaTabla> customFields = Obvobex.Altrix.Model.EntityTypeDescriptorProvider.GetCustomFields(typeof(ProgramacionOTM));			
 
 			// List change notifications are turned off for the whole read and turned back on only
 			// after the last row has been added. Bound views therefore refresh once instead of
@@ -430,7 +430,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="reader">The <see cref="IDataReader"/> object to refresh from.</param>
 		/// <param name="entity">The <see cref="ProgramacionOTM"/> object to refresh.</param>
-		public static void RefreshEntity(IDataReader reader, Obvobex.Zennolin.Model.ProgramacionOTM entity)
+		public static void RefreshEntity(IDataReader reader, Obvobex.Altrix.Model.ProgramacionOTM entity)
 		{
 			// When the reader has no row, the entity is left exactly as it was.
 			if (!reader.Read()) return;
@@ -451,7 +451,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="dataSet">The <see cref="DataSet"/> object to refresh from.</param>
 		/// <param name="entity">The <see cref="ProgramacionOTM"/> object to refresh.</param>
-		public static void RefreshEntity(DataSet dataSet, Obvobex.Zennolin.Model.ProgramacionOTM entity)
+		public static void RefreshEntity(DataSet dataSet, Obvobex.Altrix.Model.ProgramacionOTM entity)
 		{
 			// Only the first row of the first table is used. An empty data set throws instead of
 			// leaving the entity unchanged.
@@ -484,7 +484,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="childTypes">The <see cref="Type"/> of child property objects that need to be loaded when DeepLoadType.IncludeChildren is specified.</param>
 		/// <param name="innerList">A collection of child types for easy access.</param>
 		
-		public override void DeepLoad(TransactionManager transactionManager, Obvobex.Zennolin.Model.ProgramacionOTM entity, bool deep, DeepLoadType deepLoadType, Type[] childTypes, DeepSession innerList)
+		public override void DeepLoad(TransactionManager transactionManager, Obvobex.Altrix.Model.ProgramacionOTM entity, bool deep, DeepLoadType deepLoadType, Type[] childTypes, DeepSession innerList)
 		{
 			// A null entity is ignored without error.
 			if (entity == null)
@@ -548,7 +548,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="orderBy">The SQL order By clause.</param>
 		/// <returns>A collection of <see cref="ProgramacionOTM"/> objects.</returns>
 		/// <remarks>Operators must be specified in the <see cref="SqlFilterParameter"/> OR clause.</remarks>
-		public override Obvobex.Zennolin.Model.TList<ProgramacionOTM> Find(TransactionManager transactionManager, IFilterParameterCollection parameters, string orderBy)
+		public override Obvobex.Altrix.Model.TList<ProgramacionOTM> Find(TransactionManager transactionManager, IFilterParameterCollection parameters, string orderBy)
 		{
 						SqlFilterParameterCollection Parameters = null;
 			// A null filter is treated as an empty collection, which produces a search with no
@@ -562,7 +562,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			// The column enum and the filter collection together shape the dynamic command, and
 			// orderBy is passed through as the sort clause.
-			System.Data.Common.DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "ProgramacionOTM_Find_Dynamic", typeof(Obvobex.Zennolin.Model.ProgramacionOTMColumn), Parameters, orderBy);
+			System.Data.Common.DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "ProgramacionOTM_Find_Dynamic", typeof(Obvobex.Altrix.Model.ProgramacionOTMColumn), Parameters, orderBy);
 			
 			// Each filter value is bound as a typed input parameter under the filter's own name.
 			foreach (SqlFilterParameter p in Parameters)
@@ -570,7 +570,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				database.AddInParameter(commandWrapper, p.Name, p.DbType, p.GetValue());
 			}
 
-			Obvobex.Zennolin.Model.TList<ProgramacionOTM> rows = new Obvobex.Zennolin.Model.TList<ProgramacionOTM>();
+			Obvobex.Altrix.Model.TList<ProgramacionOTM> rows = new Obvobex.Altrix.Model.TList<ProgramacionOTM>();
 			OnDataRequesting(new CommandEventArgs(commandWrapper, "Find", rows as IList));
 			IDataReader reader = null;
 			
@@ -684,7 +684,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="entity">ProgramacionOTM instance.</param>	
 		/// <returns>Returns true if operation succeeded.</returns>
-		public override bool Insert(TransactionManager transactionManager, Obvobex.Zennolin.Model.ProgramacionOTM entity)
+		public override bool Insert(TransactionManager transactionManager, Obvobex.Altrix.Model.ProgramacionOTM entity)
 		{
 
 			SqlDatabase database = new SqlDatabase(_connectionString);
@@ -695,7 +695,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			database.AddInParameter(commandWrapper, "@IdOTM", DbType.Int64, entity.IdOTM);
 			database.AddInParameter(commandWrapper, "@IdProgramacion", DbType.Int32, entity.IdProgramacion);
 	
-			TList<LineaTabla> customFields = Obvobex.Zennolin.Model.EntityTypeDescriptorProvider.GetCustomFields(typeof(ProgramacionOTM));
+			TList<LineaTabla> customFields = Obvobex.Altrix.Model.EntityTypeDescriptorProvider.GetCustomFields(typeof(ProgramacionOTM));
 			if (customFields != null)
 			{
 				foreach (LineaTabla field in customFields)
@@ -739,7 +739,7 @@ namespace Obvobex.Zennolin.Data.Bases
         /// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
         /// <param name="entity">The <see cref="ProgramacionOTM"/> object to be updated.</param>
 		/// <returns>Returns true if operation succeeded.</returns>
-        public override bool Update(TransactionManager transactionManager, Obvobex.Zennolin.Model.ProgramacionOTM entity)
+        public override bool Update(TransactionManager transactionManager, Obvobex.Altrix.Model.ProgramacionOTM entity)
         {
 			// save data using the updated columns
 			SqlDatabase database = new SqlDatabase(_connectionString);
@@ -754,7 +754,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			database.AddInParameter(commandWrapper, "@IdProgramacion", DbType.Int32, entity.IdProgramacion);
 			database.AddInParameter(commandWrapper, "@OriginalIdProgramacion", DbType.Int32, entity.OriginalIdProgramacion);
 
-			TList<LineaTabla> customFields = Obvobex.Zennolin.Model.EntityTypeDescriptorProvider.GetCustomFields(typeof(ProgramacionOTM));
+			TList<LineaTabla> customFields = Obvobex.Altrix.Model.EntityTypeDescriptorProvider.GetCustomFields(typeof(ProgramacionOTM));
 			if (customFields != null)
 			{
 				foreach (LineaTabla field in customFields)
@@ -787,11 +787,11 @@ namespace Obvobex.Zennolin.Data.Bases
 		#region DeepSave Methods
 		
 		/// <summary>
-		/// Deep Save the entire object graph of the Obvobex.Zennolin.Model.ProgramacionOTM object with criteria based of the child 
+		/// Deep Save the entire object graph of the Obvobex.Altrix.Model.ProgramacionOTM object with criteria based of the child 
 		/// property collections only N Levels Deep based on the <see cref="DeepSaveType"/>.
 		/// </summary>
 		/// <remarks>
-		/// Use this method to Save the parent source objects of the Obvobex.Zennolin.Model.ProgramacionOTM object and then the object itself.
+		/// Use this method to Save the parent source objects of the Obvobex.Altrix.Model.ProgramacionOTM object and then the object itself.
 		/// </remarks>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> instance.</param>
 		/// <param name="entity">A <see cref="ProgramacionOTM"/> instance.</param>
@@ -801,7 +801,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <returns>
 		/// False if the entity is null; otherwise true.
 		/// </returns>
-		public override bool DeepSave(TransactionManager transactionManager, Obvobex.Zennolin.Model.ProgramacionOTM entity, DeepSaveType deepSaveType, Type[] childTypes, DeepSession innerList)
+		public override bool DeepSave(TransactionManager transactionManager, Obvobex.Altrix.Model.ProgramacionOTM entity, DeepSaveType deepSaveType, Type[] childTypes, DeepSession innerList)
 		{
 			// A null entity saves nothing and reports false. Every other path returns true,
 			// whatever the individual saves did.

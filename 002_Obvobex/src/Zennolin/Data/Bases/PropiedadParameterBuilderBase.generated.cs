@@ -1,10 +1,10 @@
 using System;
 using System.Data.SqlClient;
 using System.Data.Common;
-using Obvobex.Zennolin.Model;
+using Obvobex.Altrix.Model;
 
 #region PropiedadParameterBuilder
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {
 	#region PropiedadParameterBuilder
 	

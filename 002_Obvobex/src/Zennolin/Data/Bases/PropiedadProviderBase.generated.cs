@@ -1,3 +1,4 @@
+using Obvobex.Altrix.Data.SqlClient;
 using System;
 using System.Data;
 using System.Data.SqlClient;
@@ -7,17 +8,17 @@ using System.Xml.Serialization;
 using System.Security.Principal;
 using System.Security.Cryptography;
 
-using Obvobex.Zennolin.Data;
-using Obvobex.Zennolin.Data.Bases;
-using Obvobex.Zennolin.Model;
+using Obvobex.Altrix.Data;
+using Obvobex.Altrix.Data.Bases;
+using Obvobex.Altrix.Model;
 #region PropiedadProviderBaseCore
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {		
 	///<summary>
 	/// This class is the base class for any <see cref="PropiedadProviderBase"/> implementation.
-	/// It exposes methods to retrieve items of type <see cref="Obvobex.Zennolin.Model.Propiedad"/> objects.
+	/// It exposes methods to retrieve items of type <see cref="Obvobex.Altrix.Model.Propiedad"/> objects.
 	///</summary>	
-	public class PropiedadProviderBaseCore : EntityProviderBase<Obvobex.Zennolin.Model.Propiedad, Obvobex.Zennolin.Model.PropiedadKey>
+	public class PropiedadProviderBaseCore : EntityProviderBase<Obvobex.Altrix.Model.Propiedad, Obvobex.Altrix.Model.PropiedadKey>
 	{
 		#region Connection property
 		private string _connectionString;
@@ -42,9 +43,9 @@ namespace Obvobex.Zennolin.Data.Bases
 		#region Get By Index Functions
 		
 		///<summary>
-		/// Gets a <see cref="Obvobex.Zennolin.Model.TList`1"/> instance.
+		/// Gets a <see cref="Obvobex.Altrix.Model.TList`1"/> instance.
 		///</summary>
-		///<returns>a <see cref="Obvobex.Zennolin.Model.TList`1"/> instance.</returns>
+		///<returns>a <see cref="Obvobex.Altrix.Model.TList`1"/> instance.</returns>
 		public override TList<Propiedad> GetAll(TransactionManager transactionManager)
 		{
 			// Create an instance of the stored procedure 
@@ -177,8 +178,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		///		Propiedad_GetByIdSysAxType
 		///</summary>
 		///<param name="_idSysAxType"> A <c>System.Int32</c> instance.</param>
-		///<returns>A <see cref="Obvobex.Zennolin.Model.TList`1"/> instance.</returns>
-		public Obvobex.Zennolin.Model.TList<Propiedad> GetByIdSysAxType(System.Int32 _idSysAxType)
+		///<returns>A <see cref="Obvobex.Altrix.Model.TList`1"/> instance.</returns>
+		public Obvobex.Altrix.Model.TList<Propiedad> GetByIdSysAxType(System.Int32 _idSysAxType)
 		{
 			return GetByIdSysAxType(null, _idSysAxType);
 		}
@@ -190,8 +191,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		///</summary>
 		///<param name="_idSysAxType"> A <c>System.Int32</c> instance.</param>
 		///<param name="transactionManager"> A <c>TransactionManager</c> instance.</param>
-		///<returns>A <see cref="Obvobex.Zennolin.Model.TList`1"/> instance.</returns>
-		public Obvobex.Zennolin.Model.TList<Propiedad> GetByIdSysAxType(TransactionManager transactionManager, System.Int32 _idSysAxType)
+		///<returns>A <see cref="Obvobex.Altrix.Model.TList`1"/> instance.</returns>
+		public Obvobex.Altrix.Model.TList<Propiedad> GetByIdSysAxType(TransactionManager transactionManager, System.Int32 _idSysAxType)
 		{
 			// Create an instance of the stored procedure 
 			SqlDatabase database = new SqlDatabase(_connectionString);
@@ -245,9 +246,9 @@ namespace Obvobex.Zennolin.Data.Bases
 		///		Propiedad_GetByIdPropiedad
 		///</summary>
 		///<param name="transactionManager"> A <c>TransactionManager</c> instance.</param>
-		///<param name="key"> A <see cref="Obvobex.Zennolin.Model.PropiedadKey"/> instance.</param>
-		///<returns>A <see cref="Obvobex.Zennolin.Model.Propiedad"/> instance.</returns>
-		public override Obvobex.Zennolin.Model.Propiedad Get(TransactionManager transactionManager, Obvobex.Zennolin.Model.PropiedadKey key)
+		///<param name="key"> A <see cref="Obvobex.Altrix.Model.PropiedadKey"/> instance.</param>
+		///<returns>A <see cref="Obvobex.Altrix.Model.Propiedad"/> instance.</returns>
+		public override Obvobex.Altrix.Model.Propiedad Get(TransactionManager transactionManager, Obvobex.Altrix.Model.PropiedadKey key)
 		{
 			return GetByIdPropiedad(transactionManager, key.IdPropiedad);
 		}
@@ -259,8 +260,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		///</summary>
 		///<param name="_idPropiedad"> A <c>System.Int64</c> instance.</param>
 		///<param name="transactionManager"> A <c>TransactionManager</c> instance.</param>
-		///<returns>A <see cref="Obvobex.Zennolin.Model.Propiedad"/> instance.</returns>
-		public Obvobex.Zennolin.Model.Propiedad GetByIdPropiedad(TransactionManager transactionManager, System.Int64 _idPropiedad)
+		///<returns>A <see cref="Obvobex.Altrix.Model.Propiedad"/> instance.</returns>
+		public Obvobex.Altrix.Model.Propiedad GetByIdPropiedad(TransactionManager transactionManager, System.Int64 _idPropiedad)
 		{	
 			// Create an instance of the stored procedure 
 			SqlDatabase database = new SqlDatabase(_connectionString);
@@ -372,11 +373,11 @@ namespace Obvobex.Zennolin.Data.Bases
 		}
 		
 		/// <summary>
-		/// Refreshes the <see cref="Obvobex.Zennolin.Model.Propiedad"/> object from the <see cref="IDataReader"/>.
+		/// Refreshes the <see cref="Obvobex.Altrix.Model.Propiedad"/> object from the <see cref="IDataReader"/>.
 		/// </summary>
 		/// <param name="reader"><see cref="IDataReader"/> to read from.</param>
-		/// <param name="entity">The <see cref="Obvobex.Zennolin.Model.Propiedad"/> object to refresh.</param> 
-		public static void RefreshEntity(IDataReader reader, Obvobex.Zennolin.Model.Propiedad entity)
+		/// <param name="entity">The <see cref="Obvobex.Altrix.Model.Propiedad"/> object to refresh.</param> 
+		public static void RefreshEntity(IDataReader reader, Obvobex.Altrix.Model.Propiedad entity)
 		{
 			// With no row to read, the entity is left as it was and no error is raised.
 			if (!reader.Read())
@@ -395,11 +396,11 @@ namespace Obvobex.Zennolin.Data.Bases
 		}
 		
 		/// <summary>
-		/// Refreshes the <see cref="Obvobex.Zennolin.Model.Propiedad"/> object from the <see cref="DataSet"/>.
+		/// Refreshes the <see cref="Obvobex.Altrix.Model.Propiedad"/> object from the <see cref="DataSet"/>.
 		/// </summary>
 		/// <param name="dataSet"><see cref="DataSet"/> to read from.</param>
-		/// <param name="entity">The <see cref="Obvobex.Zennolin.Model.Propiedad"/> object.</param>
-		public static void RefreshEntity(DataSet dataSet, Obvobex.Zennolin.Model.Propiedad entity)
+		/// <param name="entity">The <see cref="Obvobex.Altrix.Model.Propiedad"/> object.</param>
+		public static void RefreshEntity(DataSet dataSet, Obvobex.Altrix.Model.Propiedad entity)
 		{
 			// Only the first row of the first table is used. An empty table throws
 			// IndexOutOfRangeException.
@@ -423,12 +424,12 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// property collections only N Levels Deep based on the <see cref="DeepLoadType"/>.
 		///</summary>
 		/// <param name="transactionManager"><see cref="TransactionManager"/> object.</param>
-		/// <param name="entity">The <see cref="Obvobex.Zennolin.Model.Propiedad"/> object to load.</param>
+		/// <param name="entity">The <see cref="Obvobex.Altrix.Model.Propiedad"/> object to load.</param>
 		/// <param name="deep">Boolean. Indicates whether load the parent property or not.</param>
 		/// <param name="deepLoadType">DeepLoad Type, see <see cref="DeepLoadType"/></param>
 		/// <param name="childTypes">Type array. Specifies what child property will not be loaded</param>
 		/// <param name="innerList">A <see cref="DeepSession"/> instance.</param>
-		public override void DeepLoad(TransactionManager transactionManager, Obvobex.Zennolin.Model.Propiedad entity, bool deep, DeepLoadType deepLoadType, System.Type[] childTypes, DeepSession innerList)
+		public override void DeepLoad(TransactionManager transactionManager, Obvobex.Altrix.Model.Propiedad entity, bool deep, DeepLoadType deepLoadType, System.Type[] childTypes, DeepSession innerList)
 		{
 			if (entity == null)
 			{
@@ -482,7 +483,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <returns>
 		///		Returns a typed collection of Page objects.
 		/// </returns>
-		public override Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Propiedad> Find(TransactionManager transactionManager, IFilterParameterCollection parameters, string orderBy)
+		public override Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Propiedad> Find(TransactionManager transactionManager, IFilterParameterCollection parameters, string orderBy)
 		{
 			SqlFilterParameterCollection whereParams = null;
 			// A null filter becomes an empty collection, so no filter parameters are added.
@@ -569,7 +570,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		///		transactionManager.Commit();
 		///		</code>
 		///		
-		public override void BulkInsert(TransactionManager transactionManager, Obvobex.Zennolin.Model.TList<Propiedad> entities)
+		public override void BulkInsert(TransactionManager transactionManager, Obvobex.Altrix.Model.TList<Propiedad> entities)
 		{
 			SqlBulkCopy bulkCopy = null;
 			// The copy joins the caller's connection and transaction only when one is open.
@@ -662,12 +663,12 @@ namespace Obvobex.Zennolin.Data.Bases
 		#region Insert Methods
 		
 		///<summary>
-		/// Inserts a <see cref="Obvobex.Zennolin.Model.Propiedad"/> object into the database by calling 'Insert' stored procedure
-		/// <see cref="Obvobex.Zennolin.Model.Propiedad"/> for more information.
+		/// Inserts a <see cref="Obvobex.Altrix.Model.Propiedad"/> object into the database by calling 'Insert' stored procedure
+		/// <see cref="Obvobex.Altrix.Model.Propiedad"/> for more information.
 		///</summary>
-		///<param name="entity">A <c>Obvobex.Zennolin.Model.Propiedad</c> object.</param> 
+		///<param name="entity">A <c>Obvobex.Altrix.Model.Propiedad</c> object.</param> 
 		///<param name="transactionManager"><see cref="TransactionManager"/> object.</param> 
-		public override bool Insert(TransactionManager transactionManager, Obvobex.Zennolin.Model.Propiedad entity)
+		public override bool Insert(TransactionManager transactionManager, Obvobex.Altrix.Model.Propiedad entity)
 		{	
 			// Create an instance of the stored procedure 
 			SqlDatabase database = new SqlDatabase(_connectionString);
@@ -721,13 +722,13 @@ namespace Obvobex.Zennolin.Data.Bases
 		#region Update Methods
 
 		/// <summary>
-		///	Updates a <see cref="Obvobex.Zennolin.Model.Propiedad"/> object using the 'Update' stored procedure.
-		/// <see cref="Obvobex.Zennolin.Model.Propiedad"/> for more information.
+		///	Updates a <see cref="Obvobex.Altrix.Model.Propiedad"/> object using the 'Update' stored procedure.
+		/// <see cref="Obvobex.Altrix.Model.Propiedad"/> for more information.
 		/// </summary>
-		/// <param name="entity">A <see cref="Obvobex.Zennolin.Model.Propiedad"/> object.</param>
+		/// <param name="entity">A <see cref="Obvobex.Altrix.Model.Propiedad"/> object.</param>
 		/// <param name="transactionManager"><see cref="TransactionManager"/> object.</param> 
 		/// <returns>Returns true if operation is successful.</returns>
-		public override bool Update(TransactionManager transactionManager, Obvobex.Zennolin.Model.Propiedad entity)
+		public override bool Update(TransactionManager transactionManager, Obvobex.Altrix.Model.Propiedad entity)
 		{
 			// Create an instance of the stored procedure 
 			SqlDatabase database = new SqlDatabase(_connectionString);
@@ -778,15 +779,15 @@ namespace Obvobex.Zennolin.Data.Bases
 		#region DeepSave Methods
 		
 		/// <summary>
-		/// Deep Save the entire object graph of the <see cref="Obvobex.Zennolin.Model.Propiedad"/> object with criteria based of the child 
+		/// Deep Save the entire object graph of the <see cref="Obvobex.Altrix.Model.Propiedad"/> object with criteria based of the child 
 		/// property collections only N Levels Deep based on the <see cref="DeepLoadType"/>.
 		/// </summary>		
 		/// <param name="transactionManager"><see cref="TransactionManager"/> object.</param>
-		/// <param name="entity">The <see cref="Obvobex.Zennolin.Model.Propiedad"/> instance.</param>
+		/// <param name="entity">The <see cref="Obvobex.Altrix.Model.Propiedad"/> instance.</param>
 		/// <param name="deepSaveType">Type of deep save operation. See <see cref="DeepSaveType"/>.</param>
 		/// <param name="childTypes">Type array. Specifies what child type object should be saved.  For <b>null</b> all child will be saved</param> 
 		/// <param name="innerList">A <see cref="DeepSession"/> Instance</param> 
-		public override bool DeepSave(TransactionManager transactionManager, Obvobex.Zennolin.Model.Propiedad entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
+		public override bool DeepSave(TransactionManager transactionManager, Obvobex.Altrix.Model.Propiedad entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
 		{
 			if (entity == null)
 			{

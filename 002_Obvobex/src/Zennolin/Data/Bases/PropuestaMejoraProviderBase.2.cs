@@ -1,10 +1,10 @@
 using System;
 using System.Data.SqlTypes;
 
-using Obvobex.Zennolin.Data;
-using Obvobex.Zennolin.Model;
+using Obvobex.Altrix.Data;
+using Obvobex.Altrix.Model;
 
-namespace Obvobex.Zennolin.Data.Bases {
+namespace Obvobex.Altrix.Data.Bases {
 	#region PropuestaMejoraFilterBuilder
 	/// <summary>
 	/// Used to encapsulate key/operator/value groupings into a single unit.

@@ -1,4 +1,5 @@
 #region Using directives
+using Obvobex.Altrix.Data.SqlClient;
 using System;
 using System.Data;
 using System.Data.Common;
@@ -6,18 +7,18 @@ using System.Data.SqlClient;
 using System.Collections;
 using System.Collections.Generic;
 using System.Xml.Serialization;
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Data;
-using Obvobex.Zennolin.Data.Bases;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Data;
+using Obvobex.Altrix.Data.Bases;
 #endregion
 
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {	
 	///<summary>
 	/// This class is the base class for any <see cref="ProyectoProviderBase"/> implementation.
 	/// It exposes CRUD methods, many of which are generated from stored procedures.
 	///</summary>
-	public class ProyectoProviderBaseCore : EntityProviderBase<Obvobex.Zennolin.Model.Proyecto, Obvobex.Zennolin.Model.ProyectoKey>
+	public class ProyectoProviderBaseCore : EntityProviderBase<Obvobex.Altrix.Model.Proyecto, Obvobex.Altrix.Model.ProyectoKey>
 	{		
 		#region Consructors
 		
@@ -58,7 +59,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// 	Gets All Proyecto objects.
 		/// </summary>
 		/// <returns>Returns a typed collection of Proyecto objects.</returns>
-		public override Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Proyecto> GetAll(TransactionManager transactionManager)
+		public override Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Proyecto> GetAll(TransactionManager transactionManager)
 		{
 			// Each call creates its own SqlDatabase, so nothing is shared between calls except an
 			// optional TransactionManager.
@@ -66,7 +67,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "Proyecto_Get_List");
 
 			IDataReader reader = null;
-			TList<Obvobex.Zennolin.Model.Proyecto> rows = new TList<Obvobex.Zennolin.Model.Proyecto>();
+			TList<Obvobex.Altrix.Model.Proyecto> rows = new TList<Obvobex.Altrix.Model.Proyecto>();
 			
 			try
 			{
@@ -100,8 +101,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// 	Gets rows from the datasource based on the IX_ContactoProyecto_CLAVE unique index.
 		/// </summary>
 		/// <param name="_idContacto"></param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.Proyecto objects.</returns>
-		public Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Proyecto> GetByIdContactoFromContactoProyecto(long _idContacto)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.Proyecto objects.</returns>
+		public Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Proyecto> GetByIdContactoFromContactoProyecto(long _idContacto)
 		{
 			return GetByIdContactoFromContactoProyecto(null, _idContacto);
 		}
@@ -111,13 +112,13 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="_idContacto"></param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.Proyecto objects.</returns>
-		public Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Proyecto> GetByIdContactoFromContactoProyecto(TransactionManager transactionManager, long _idContacto)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.Proyecto objects.</returns>
+		public Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Proyecto> GetByIdContactoFromContactoProyecto(TransactionManager transactionManager, long _idContacto)
 		{
 		
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "Proyecto_GetByIdContactoFromContactoProyecto");
-			TList<Obvobex.Zennolin.Model.Proyecto> rows = new TList<Obvobex.Zennolin.Model.Proyecto>();
+			TList<Obvobex.Altrix.Model.Proyecto> rows = new TList<Obvobex.Altrix.Model.Proyecto>();
 			
 			// The contact id is bound as Int64. The procedure returns every project linked to that
 			// contact through ContactoProyecto.
@@ -160,7 +161,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="key">The unique identifier of the row to delete.</param>
 		/// <returns>Returns true if operation suceeded.</returns>
-		public override bool Delete(TransactionManager transactionManager, Obvobex.Zennolin.Model.ProyectoKey key)
+		public override bool Delete(TransactionManager transactionManager, Obvobex.Altrix.Model.ProyectoKey key)
 		{
 			// The composite key object carries only IdProyecto, so this delegates to the string
 			// overload.
@@ -226,8 +227,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// 	Gets rows from the datasource based on the FK_Proyecto_Calendario foreign key.
 		/// </summary>
 		/// <param name="_idCalendario"></param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.Proyecto objects.</returns>
-		public Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Proyecto> GetByIdCalendario(System.Nullable<long> _idCalendario)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.Proyecto objects.</returns>
+		public Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Proyecto> GetByIdCalendario(System.Nullable<long> _idCalendario)
 		{
 			return GetByIdCalendario(null, _idCalendario);
 		}
@@ -237,12 +238,12 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="_idCalendario"></param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.Proyecto objects.</returns>
-		public Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Proyecto> GetByIdCalendario(TransactionManager transactionManager, System.Nullable<long> _idCalendario)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.Proyecto objects.</returns>
+		public Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Proyecto> GetByIdCalendario(TransactionManager transactionManager, System.Nullable<long> _idCalendario)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "Proyecto_GetByIdCalendario");
-			TList<Obvobex.Zennolin.Model.Proyecto> rows = new TList<Obvobex.Zennolin.Model.Proyecto>();
+			TList<Obvobex.Altrix.Model.Proyecto> rows = new TList<Obvobex.Altrix.Model.Proyecto>();
 			
 			// A null IdCalendario is bound as a null parameter value. Whether that matches rows
 			// with a NULL column depends on the procedure, since NULL = NULL is not true in SQL.
@@ -276,8 +277,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// 	Gets rows from the datasource based on the FK_Proyecto_CentroCoste foreign key.
 		/// </summary>
 		/// <param name="_idCentroCoste"></param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.Proyecto objects.</returns>
-		public Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Proyecto> GetByIdCentroCoste(System.Nullable<int> _idCentroCoste)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.Proyecto objects.</returns>
+		public Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Proyecto> GetByIdCentroCoste(System.Nullable<int> _idCentroCoste)
 		{
 			return GetByIdCentroCoste(null, _idCentroCoste);
 		}
@@ -287,12 +288,12 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="_idCentroCoste"></param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.Proyecto objects.</returns>
-		public Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Proyecto> GetByIdCentroCoste(TransactionManager transactionManager, System.Nullable<int> _idCentroCoste)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.Proyecto objects.</returns>
+		public Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Proyecto> GetByIdCentroCoste(TransactionManager transactionManager, System.Nullable<int> _idCentroCoste)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "Proyecto_GetByIdCentroCoste");
-			TList<Obvobex.Zennolin.Model.Proyecto> rows = new TList<Obvobex.Zennolin.Model.Proyecto>();
+			TList<Obvobex.Altrix.Model.Proyecto> rows = new TList<Obvobex.Altrix.Model.Proyecto>();
 			
 			database.AddInParameter(commandWrapper, "@IdCentroCoste", DbType.Int32, _idCentroCoste);
 			
@@ -324,8 +325,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// 	Gets rows from the datasource based on the Fk_Proyecto_CentroTrabajo foreign key.
 		/// </summary>
 		/// <param name="_idCentroTrabajo"></param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.Proyecto objects.</returns>
-		public Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Proyecto> GetByIdCentroTrabajo(System.Nullable<int> _idCentroTrabajo)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.Proyecto objects.</returns>
+		public Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Proyecto> GetByIdCentroTrabajo(System.Nullable<int> _idCentroTrabajo)
 		{
 			return GetByIdCentroTrabajo(null, _idCentroTrabajo);
 		}
@@ -335,12 +336,12 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="_idCentroTrabajo"></param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.Proyecto objects.</returns>
-		public Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Proyecto> GetByIdCentroTrabajo(TransactionManager transactionManager, System.Nullable<int> _idCentroTrabajo)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.Proyecto objects.</returns>
+		public Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Proyecto> GetByIdCentroTrabajo(TransactionManager transactionManager, System.Nullable<int> _idCentroTrabajo)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "Proyecto_GetByIdCentroTrabajo");
-			TList<Obvobex.Zennolin.Model.Proyecto> rows = new TList<Obvobex.Zennolin.Model.Proyecto>();
+			TList<Obvobex.Altrix.Model.Proyecto> rows = new TList<Obvobex.Altrix.Model.Proyecto>();
 			
 			database.AddInParameter(commandWrapper, "@IdCentroTrabajo", DbType.Int32, _idCentroTrabajo);
 			
@@ -372,8 +373,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// 	Gets rows from the datasource based on the Fk_Proyecto_Clientes_IdCliente foreign key.
 		/// </summary>
 		/// <param name="_idCliente"></param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.Proyecto objects.</returns>
-		public Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Proyecto> GetByIdCliente(string _idCliente)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.Proyecto objects.</returns>
+		public Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Proyecto> GetByIdCliente(string _idCliente)
 		{
 			return GetByIdCliente(null, _idCliente);
 		}
@@ -383,12 +384,12 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="_idCliente"></param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.Proyecto objects.</returns>
-		public Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Proyecto> GetByIdCliente(TransactionManager transactionManager, string _idCliente)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.Proyecto objects.</returns>
+		public Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Proyecto> GetByIdCliente(TransactionManager transactionManager, string _idCliente)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "Proyecto_GetByIdCliente");
-			TList<Obvobex.Zennolin.Model.Proyecto> rows = new TList<Obvobex.Zennolin.Model.Proyecto>();
+			TList<Obvobex.Altrix.Model.Proyecto> rows = new TList<Obvobex.Altrix.Model.Proyecto>();
 			
 			database.AddInParameter(commandWrapper, "@IdCliente", DbType.String, _idCliente);
 			
@@ -420,8 +421,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// 	Gets rows from the datasource based on the Fk_Proyecto_Departamentos_IdDepartamento foreign key.
 		/// </summary>
 		/// <param name="_idDepartamento"></param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.Proyecto objects.</returns>
-		public Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Proyecto> GetByIdDepartamento(string _idDepartamento)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.Proyecto objects.</returns>
+		public Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Proyecto> GetByIdDepartamento(string _idDepartamento)
 		{
 			return GetByIdDepartamento(null, _idDepartamento);
 		}
@@ -431,12 +432,12 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="_idDepartamento"></param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.Proyecto objects.</returns>
-		public Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Proyecto> GetByIdDepartamento(TransactionManager transactionManager, string _idDepartamento)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.Proyecto objects.</returns>
+		public Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Proyecto> GetByIdDepartamento(TransactionManager transactionManager, string _idDepartamento)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "Proyecto_GetByIdDepartamento");
-			TList<Obvobex.Zennolin.Model.Proyecto> rows = new TList<Obvobex.Zennolin.Model.Proyecto>();
+			TList<Obvobex.Altrix.Model.Proyecto> rows = new TList<Obvobex.Altrix.Model.Proyecto>();
 			
 			database.AddInParameter(commandWrapper, "@IdDepartamento", DbType.String, _idDepartamento);
 			
@@ -468,8 +469,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// 	Gets rows from the datasource based on the Fk_Proyecto_Empleados foreign key.
 		/// </summary>
 		/// <param name="_idResponsableProyecto"></param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.Proyecto objects.</returns>
-		public Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Proyecto> GetByIdResponsableProyecto(string _idResponsableProyecto)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.Proyecto objects.</returns>
+		public Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Proyecto> GetByIdResponsableProyecto(string _idResponsableProyecto)
 		{
 			return GetByIdResponsableProyecto(null, _idResponsableProyecto);
 		}
@@ -479,12 +480,12 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="_idResponsableProyecto"></param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.Proyecto objects.</returns>
-		public Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Proyecto> GetByIdResponsableProyecto(TransactionManager transactionManager, string _idResponsableProyecto)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.Proyecto objects.</returns>
+		public Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Proyecto> GetByIdResponsableProyecto(TransactionManager transactionManager, string _idResponsableProyecto)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "Proyecto_GetByIdResponsableProyecto");
-			TList<Obvobex.Zennolin.Model.Proyecto> rows = new TList<Obvobex.Zennolin.Model.Proyecto>();
+			TList<Obvobex.Altrix.Model.Proyecto> rows = new TList<Obvobex.Altrix.Model.Proyecto>();
 			
 			database.AddInParameter(commandWrapper, "@IdResponsableProyecto", DbType.String, _idResponsableProyecto);
 			
@@ -516,8 +517,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// 	Gets rows from the datasource based on the Fk_Proyecto_Prioridad foreign key.
 		/// </summary>
 		/// <param name="_idPrioridad"></param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.Proyecto objects.</returns>
-		public Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Proyecto> GetByIdPrioridad(System.Nullable<int> _idPrioridad)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.Proyecto objects.</returns>
+		public Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Proyecto> GetByIdPrioridad(System.Nullable<int> _idPrioridad)
 		{
 			return GetByIdPrioridad(null, _idPrioridad);
 		}
@@ -527,12 +528,12 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="_idPrioridad"></param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.Proyecto objects.</returns>
-		public Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Proyecto> GetByIdPrioridad(TransactionManager transactionManager, System.Nullable<int> _idPrioridad)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.Proyecto objects.</returns>
+		public Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Proyecto> GetByIdPrioridad(TransactionManager transactionManager, System.Nullable<int> _idPrioridad)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "Proyecto_GetByIdPrioridad");
-			TList<Obvobex.Zennolin.Model.Proyecto> rows = new TList<Obvobex.Zennolin.Model.Proyecto>();
+			TList<Obvobex.Altrix.Model.Proyecto> rows = new TList<Obvobex.Altrix.Model.Proyecto>();
 			
 			database.AddInParameter(commandWrapper, "@IdPrioridad", DbType.Int32, _idPrioridad);
 			
@@ -564,8 +565,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// 	Gets rows from the datasource based on the Fk_Proyecto_Proveedor_IdProveedor foreign key.
 		/// </summary>
 		/// <param name="_idProveedor"></param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.Proyecto objects.</returns>
-		public Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Proyecto> GetByIdProveedor(string _idProveedor)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.Proyecto objects.</returns>
+		public Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Proyecto> GetByIdProveedor(string _idProveedor)
 		{
 			return GetByIdProveedor(null, _idProveedor);
 		}
@@ -575,12 +576,12 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="_idProveedor"></param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.Proyecto objects.</returns>
-		public Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Proyecto> GetByIdProveedor(TransactionManager transactionManager, string _idProveedor)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.Proyecto objects.</returns>
+		public Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Proyecto> GetByIdProveedor(TransactionManager transactionManager, string _idProveedor)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "Proyecto_GetByIdProveedor");
-			TList<Obvobex.Zennolin.Model.Proyecto> rows = new TList<Obvobex.Zennolin.Model.Proyecto>();
+			TList<Obvobex.Altrix.Model.Proyecto> rows = new TList<Obvobex.Altrix.Model.Proyecto>();
 			
 			database.AddInParameter(commandWrapper, "@IdProveedor", DbType.String, _idProveedor);
 			
@@ -612,8 +613,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// 	Gets rows from the datasource based on the FK_Proyecto_Comision foreign key.
 		/// </summary>
 		/// <param name="_tipoComision"></param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.Proyecto objects.</returns>
-		public Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Proyecto> GetByTipoComision(int _tipoComision)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.Proyecto objects.</returns>
+		public Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Proyecto> GetByTipoComision(int _tipoComision)
 		{
 			return GetByTipoComision(null, _tipoComision);
 		}
@@ -623,12 +624,12 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="_tipoComision"></param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.Proyecto objects.</returns>
-		public Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Proyecto> GetByTipoComision(TransactionManager transactionManager, int _tipoComision)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.Proyecto objects.</returns>
+		public Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Proyecto> GetByTipoComision(TransactionManager transactionManager, int _tipoComision)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "Proyecto_GetByTipoComision");
-			TList<Obvobex.Zennolin.Model.Proyecto> rows = new TList<Obvobex.Zennolin.Model.Proyecto>();
+			TList<Obvobex.Altrix.Model.Proyecto> rows = new TList<Obvobex.Altrix.Model.Proyecto>();
 			
 			database.AddInParameter(commandWrapper, "@TipoComision", DbType.Int32, _tipoComision);
 			
@@ -660,8 +661,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// 	Gets rows from the datasource based on the FK_Proyecto_TipoProyecto foreign key.
 		/// </summary>
 		/// <param name="_idTipoProyecto"></param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.Proyecto objects.</returns>
-		public Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Proyecto> GetByIdTipoProyecto(string _idTipoProyecto)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.Proyecto objects.</returns>
+		public Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Proyecto> GetByIdTipoProyecto(string _idTipoProyecto)
 		{
 			return GetByIdTipoProyecto(null, _idTipoProyecto);
 		}
@@ -671,12 +672,12 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="_idTipoProyecto"></param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.Proyecto objects.</returns>
-		public Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Proyecto> GetByIdTipoProyecto(TransactionManager transactionManager, string _idTipoProyecto)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.Proyecto objects.</returns>
+		public Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Proyecto> GetByIdTipoProyecto(TransactionManager transactionManager, string _idTipoProyecto)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "Proyecto_GetByIdTipoProyecto");
-			TList<Obvobex.Zennolin.Model.Proyecto> rows = new TList<Obvobex.Zennolin.Model.Proyecto>();
+			TList<Obvobex.Altrix.Model.Proyecto> rows = new TList<Obvobex.Altrix.Model.Proyecto>();
 			
 			database.AddInParameter(commandWrapper, "@IdTipoProyecto", DbType.String, _idTipoProyecto);
 			
@@ -712,8 +713,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// 	Gets rows from the datasource from the PK_Proyecto index.
 		/// </summary>
 		/// <param name="key">A primary key composed of 1 value(s).</param>
-		/// <returns>Returns an instance of the Obvobex.Zennolin.Model.Proyecto class.</returns>
-		public override Obvobex.Zennolin.Model.Proyecto Get(TransactionManager transactionManager, Obvobex.Zennolin.Model.ProyectoKey key)
+		/// <returns>Returns an instance of the Obvobex.Altrix.Model.Proyecto class.</returns>
+		public override Obvobex.Altrix.Model.Proyecto Get(TransactionManager transactionManager, Obvobex.Altrix.Model.ProyectoKey key)
 		{
 			return GetByIdProyecto(transactionManager, key.IdProyecto);
 		}		
@@ -723,12 +724,12 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="_idProyecto"></param>
-		/// <returns>Returns an instance of the Obvobex.Zennolin.Model.Proyecto class.</returns>
-		public Obvobex.Zennolin.Model.Proyecto GetByIdProyecto(TransactionManager transactionManager, string _idProyecto)
+		/// <returns>Returns an instance of the Obvobex.Altrix.Model.Proyecto class.</returns>
+		public Obvobex.Altrix.Model.Proyecto GetByIdProyecto(TransactionManager transactionManager, string _idProyecto)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "Proyecto_GetByIdProyecto");
-			TList<Obvobex.Zennolin.Model.Proyecto> rows = new TList<Obvobex.Zennolin.Model.Proyecto>();
+			TList<Obvobex.Altrix.Model.Proyecto> rows = new TList<Obvobex.Altrix.Model.Proyecto>();
 			
 			database.AddInParameter(commandWrapper, "@IdProyecto", DbType.String, _idProyecto);
 			
@@ -780,7 +781,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="reader">Values to fill the DataTable with.</param>
 		/// <param name="rows">The collection to fill.</param>
-		public static TList<Obvobex.Zennolin.Model.Proyecto> Fill(IDataReader reader, TList<Obvobex.Zennolin.Model.Proyecto> rows)
+		public static TList<Obvobex.Altrix.Model.Proyecto> Fill(IDataReader reader, TList<Obvobex.Altrix.Model.Proyecto> rows)
 		{
 			// get the custom fields
 			TList<LineaTabla> customFields = EntityTypeDescriptorProvider.GetCustomFields(typeof(Proyecto));
@@ -860,8 +861,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// Refreshes the <see cref="Proyecto"/> object from the <see cref="IDataReader"/>.
 		/// </summary>
 		/// <param name="reader">The <see cref="IDataReader"/> to load the values from.</param>
-		/// <param name="entity">The <see cref="Obvobex.Zennolin.Model.Proyecto"/> object to refresh.</param>
-		public static void RefreshEntity(IDataReader reader, Obvobex.Zennolin.Model.Proyecto entity)
+		/// <param name="entity">The <see cref="Obvobex.Altrix.Model.Proyecto"/> object to refresh.</param>
+		public static void RefreshEntity(IDataReader reader, Obvobex.Altrix.Model.Proyecto entity)
 		{
 			// RefreshEntity reads a single row. If the reader has no row, the entity is left
 			// untouched and no exception is raised.
@@ -905,8 +906,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// Refreshes the <see cref="Proyecto"/> object from the <see cref="DataSet"/>.
 		/// </summary>
 		/// <param name="dataSet">The <see cref="DataSet"/> to load the values from.</param>
-		/// <param name="entity">The <see cref="Obvobex.Zennolin.Model.Proyecto"/> object.</param>
-		public static void RefreshEntity(DataSet dataSet, Obvobex.Zennolin.Model.Proyecto entity)
+		/// <param name="entity">The <see cref="Obvobex.Altrix.Model.Proyecto"/> object.</param>
+		public static void RefreshEntity(DataSet dataSet, Obvobex.Altrix.Model.Proyecto entity)
 		{
 			// Only the first row of the first table is used. An empty DataSet or an empty table
 			// throws IndexOutOfRangeException before any property is set.
@@ -997,7 +998,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="childTypes"><see cref="Type"/>Property collection type array to exclude from Deep Loading</param>
 		/// <param name="innerList">A collection of child types for easy access.</param>
 		/// <exception cref="System.ArgumentNullException">Thrown if the <see cref="IEntity"/> object is null.</exception>
-		public override void DeepLoad(TransactionManager transactionManager, Obvobex.Zennolin.Model.Proyecto entity, bool deep, DeepLoadType deepLoadType, System.Type[] childTypes, DeepSession innerList)
+		public override void DeepLoad(TransactionManager transactionManager, Obvobex.Altrix.Model.Proyecto entity, bool deep, DeepLoadType deepLoadType, System.Type[] childTypes, DeepSession innerList)
 		{
 
 			// A null entity is ignored silently rather than throwing, despite the documented
@@ -1565,8 +1566,8 @@ namespace Obvobex.Zennolin.Data.Bases
 	    /// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="parameters">A <see cref="ProyectoFilterBuilder"/> instance that contains the query parameters.</param>
 		/// <param name="orderBy">A string that contains the orderby clause you wish to use when getting a list.</param>
-	    /// <returns>Returns a typed collection of Obvobex.Zennolin.Model.Proyecto objects.</returns>
-		public override Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Proyecto> Find(TransactionManager transactionManager, IFilterParameterCollection parameters, string orderBy)
+	    /// <returns>Returns a typed collection of Obvobex.Altrix.Model.Proyecto objects.</returns>
+		public override Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Proyecto> Find(TransactionManager transactionManager, IFilterParameterCollection parameters, string orderBy)
 		{
 			SqlFilterParameterCollection collection = null;
 			// A null filter runs the dynamic procedure with an empty parameter collection.
@@ -1582,7 +1583,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			// The command wrapper builds the dynamic query from the filter collection and orderBy,
 			// using ProyectoColumn for the column names. The parameters below must therefore carry
 			// the same names the wrapper generated.
-			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "Proyecto_Find_Dynamic", typeof(Obvobex.Zennolin.Model.ProyectoColumn), collection, orderBy);
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "Proyecto_Find_Dynamic", typeof(Obvobex.Altrix.Model.ProyectoColumn), collection, orderBy);
 
 			for (int i = 0; i < collection.Count; i++)
 			{
@@ -1591,7 +1592,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				database.AddInParameter(commandWrapper, param.Name, param.DbType, param.GetValue());
 			}
 			
-			TList<Obvobex.Zennolin.Model.Proyecto> rows = new TList<Obvobex.Zennolin.Model.Proyecto>();
+			TList<Obvobex.Altrix.Model.Proyecto> rows = new TList<Obvobex.Altrix.Model.Proyecto>();
 			OnDataRequesting(new CommandEventArgs(commandWrapper, "Find", rows));
 			IDataReader reader = null;
 			try
@@ -1623,8 +1624,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// Bulk inserts a collection of Proyecto objects into the DataSource in one transaction.
 		/// </summary> 
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
-		/// <param name="entities">A collection of <see cref="Obvobex.Zennolin.Model.Proyecto"/> objects to insert in one transaction.</param>
-		public override void BulkInsert(TransactionManager transactionManager, Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Proyecto> entities)
+		/// <param name="entities">A collection of <see cref="Obvobex.Altrix.Model.Proyecto"/> objects to insert in one transaction.</param>
+		public override void BulkInsert(TransactionManager transactionManager, Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Proyecto> entities)
 		{
 			
 			SqlBulkCopy bulkCopy = null;
@@ -1769,7 +1770,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			bulkCopy.ColumnMappings.Add("IdCentroCoste", "IdCentroCoste");
 			bulkCopy.ColumnMappings.Add("MostrarServiceDesk", "MostrarServiceDesk");
 
-			foreach (Obvobex.Zennolin.Model.Proyecto entity in entities)
+			foreach (Obvobex.Altrix.Model.Proyecto entity in entities)
 			{
 				// Only entities in the Added state are copied. Modified, deleted and unchanged
 				// entities in the list are skipped, not updated.
@@ -1818,7 +1819,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			#region AcceptChanges
 			
 			// Accept changes
-			foreach (Obvobex.Zennolin.Model.Proyecto entity in entities)
+			foreach (Obvobex.Altrix.Model.Proyecto entity in entities)
 			{
 				// Changes are accepted only after WriteToServer returns. If the copy throws, every
 				// entity stays Added and can be retried.
@@ -1833,12 +1834,12 @@ namespace Obvobex.Zennolin.Data.Bases
 		
 		#region Insert Methods
 		/// <summary>
-		/// 	Inserts a Obvobex.Zennolin.Model.Proyecto object into the datasource using a stored procedure <c>Proyecto_Insert</c>
+		/// 	Inserts a Obvobex.Altrix.Model.Proyecto object into the datasource using a stored procedure <c>Proyecto_Insert</c>
 		/// <c>Insert Stored Procedure</c> does not return a modified primary key so no need to re-read the object from the database after insert.
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
-		/// <param name="entity">Obvobex.Zennolin.Model.Proyecto object.</param>
-		public override bool Insert(TransactionManager transactionManager, Obvobex.Zennolin.Model.Proyecto entity)
+		/// <param name="entity">Obvobex.Altrix.Model.Proyecto object.</param>
+		public override bool Insert(TransactionManager transactionManager, Obvobex.Altrix.Model.Proyecto entity)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			
@@ -1920,13 +1921,13 @@ namespace Obvobex.Zennolin.Data.Bases
 		#region Update Methods
 
 		/// <summary>
-		/// 	Updates a Obvobex.Zennolin.Model.Proyecto object using a stored procedure <c>Proyecto_Update</c>
+		/// 	Updates a Obvobex.Altrix.Model.Proyecto object using a stored procedure <c>Proyecto_Update</c>
 		/// <c>Update Stored Procedure</c> does not return any data so no need to re-read the object from the database after Update.
 		/// <remarks>Update Methods based on the Primary Key(s) in the <paramref name="entity"/> parameter.</remarks>
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="entity">Proyecto object.</param>
-		public override bool Update(TransactionManager transactionManager, Obvobex.Zennolin.Model.Proyecto entity)
+		public override bool Update(TransactionManager transactionManager, Obvobex.Altrix.Model.Proyecto entity)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			
@@ -2010,7 +2011,7 @@ namespace Obvobex.Zennolin.Data.Bases
 	#region DeepSave Methods
 
 		/// <summary>
-		/// Deep Save the entire object graph of the Obvobex.Zennolin.Model.Proyecto object with criteria based of the child 
+		/// Deep Save the entire object graph of the Obvobex.Altrix.Model.Proyecto object with criteria based of the child 
 		/// property collections and potentially all its children hierarchy, 
 		/// only N Levels Deep based on the <see cref="DeepSaveType"/>.
 		/// </summary>
@@ -2020,7 +2021,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="childTypes"><see cref="T:Type"/>Y Property collection type array to include or exclude from Deep Loading</param>
 		/// <param name="innerList">A collection of already visited objects that were deep loaded during the same loading process.</param> 
 		/// <remarks>This method will recursively deep save all the children along with the parent.</remarks>
-		public override bool DeepSave(TransactionManager transactionManager, Obvobex.Zennolin.Model.Proyecto entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
+		public override bool DeepSave(TransactionManager transactionManager, Obvobex.Altrix.Model.Proyecto entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
 		{	
 			// A null entity returns false without saving anything.
 			if (entity == null)

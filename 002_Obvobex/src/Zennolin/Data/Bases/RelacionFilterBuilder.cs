@@ -3,11 +3,11 @@
 using System;
 using System.Data.SqlClient;
 
-using Obvobex.Zennolin.Model;
+using Obvobex.Altrix.Model;
 
 #endregion
 
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {
 	/// <summary>
 	/// This class is used to easily create a 'Where' Filter

@@ -1,8 +1,8 @@
 using System.Data.Common;
 
-using Obvobex.Zennolin.Data.Bases;
+using Obvobex.Altrix.Data.Bases;
 
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {	
 	#region SATProvider
 	

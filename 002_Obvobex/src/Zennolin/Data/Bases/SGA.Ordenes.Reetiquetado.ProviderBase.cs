@@ -1,8 +1,8 @@
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Data.Bases;
-using Obvobex.Zennolin.Data;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Data.Bases;
+using Obvobex.Altrix.Data;
 
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {	
 	///<summary>
 	/// This class is the base class for any <see cref="SGAOrdenReetiquetadoProviderBase"/> implementation.

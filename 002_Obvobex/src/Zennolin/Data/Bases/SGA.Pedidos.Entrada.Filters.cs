@@ -1,8 +1,8 @@
 using System;
-using Obvobex.Zennolin.Model;
+using Obvobex.Altrix.Model;
 using System.Data.SqlTypes;
 
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {
 	#region SGAPedidoEntradaFilterBuilder
 

@@ -1,13 +1,13 @@
 using System.Data.SqlClient;
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Data.Bases;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Data.Bases;
 
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {
 	/// <summary>
 	/// Implementa la clase base abstracta <see cref="SGAExpedicionPedidoProviderBaseCore"/>.
 	/// </summary>
-	public class SGAExpedicionPedidoProviderBase : SGAExpedicionPedidoProviderBaseCore
+	public partial class SGAExpedicionPedidoProviderBase : SGAExpedicionPedidoProviderBaseCore
 	{
 		#region Constructors
 

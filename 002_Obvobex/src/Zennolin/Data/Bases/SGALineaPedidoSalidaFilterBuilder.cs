@@ -2,11 +2,11 @@
 using System;
 using System.Data.Common;
 
-using Obvobex.Zennolin.Data;
-using Obvobex.Zennolin.Model;
+using Obvobex.Altrix.Data;
+using Obvobex.Altrix.Model;
 #endregion
 
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {		
 	///<summary>
 	/// Used to build a where clause SQL string for the SGALineaPedidoSalidaProvider.GetBySql(Filters.SGALineaPedidoSalidaColumn column, System.String search) function.

@@ -1,3 +1,4 @@
+using Obvobex.Altrix.Data.SqlClient;
 using System;
 using System.Data;
 using System.Data.Common;
@@ -6,16 +7,16 @@ using System.Collections.Generic;
 
 using System.Data.SqlClient;
 using System.Xml.Serialization;
-using Obvobex.Zennolin.Data;
-using Obvobex.Zennolin.Data.Bases;
-using Obvobex.Zennolin.Model;
+using Obvobex.Altrix.Data;
+using Obvobex.Altrix.Data.Bases;
+using Obvobex.Altrix.Model;
 
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {
 	///<summary>
 	/// This class is the base class for any <see cref="SGALineaPedidoSalidaProviderBase"/> implementation. It exposes predefined Find methods.
 	///</summary>
-	public class SGALineaPedidoSalidaProviderBaseCore : EntityProviderBase<Obvobex.Zennolin.Model.SGALineaPedidoSalida, Obvobex.Zennolin.Model.SGALineaPedidoSalidaKey>
+	public class SGALineaPedidoSalidaProviderBaseCore : EntityProviderBase<Obvobex.Altrix.Model.SGALineaPedidoSalida, Obvobex.Altrix.Model.SGALineaPedidoSalidaKey>
 	{
 		/// <summary>
 		/// The connection string is read each time a command is built, so setting ConnectionString
@@ -52,8 +53,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <summary>
 		///	Get All items
 		/// </summary>
-		/// <returns>A <see cref="Obvobex.Zennolin.Model.TList<SGALineaPedidoSalida>"/> class.</returns>
-		public override Zennolin.Model.TList<SGALineaPedidoSalida> GetAll(TransactionManager transactionManager)
+		/// <returns>A <see cref="Obvobex.Altrix.Model.TList<SGALineaPedidoSalida>"/> class.</returns>
+		public override Altrix.Model.TList<SGALineaPedidoSalida> GetAll(TransactionManager transactionManager)
 		{			
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper( database, "SGALineaPedidoSalida_Get_List");
@@ -96,7 +97,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <summary>
 		///   Deletes a row from the DataSource.
 		/// </summary>
-		/// <param name="transactionManager">A <see cref="Obvobex.Zennolin.Data.TransactionManager"/> object.</param>
+		/// <param name="transactionManager">A <see cref="Obvobex.Altrix.Data.TransactionManager"/> object.</param>
 		/// <param name="key">The unique identifier of the row to delete.</param>
 		/// <returns>Returns true if operation suceeded.</returns>
 		public override bool Delete(TransactionManager transactionManager, SGALineaPedidoSalidaKey key)
@@ -117,7 +118,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <summary>
 		///   Deletes a row from the DataSource.
 		/// </summary>
-		/// <param name="transactionManager">A <see cref="Obvobex.Zennolin.Data.TransactionManager"/> object.</param>
+		/// <param name="transactionManager">A <see cref="Obvobex.Altrix.Data.TransactionManager"/> object.</param>
 		/// <param name="_idLineaPedidoSalida">The unique identifier of the row to delete.</param>
 		/// <returns>Returns true if operation suceeded.</returns>
 		public bool Delete(TransactionManager transactionManager, long _idLineaPedidoSalida)
@@ -161,7 +162,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="_idSysAlmacen">A <see cref="System.Nullable`1"/>.</param>
 		/// <returns>A <see cref="TList&lt;SGALineaPedidoSalida&gt;"/> class.</returns>
-		public Zennolin.Model.TList<SGALineaPedidoSalida> GetByIdSysAlmacen(Nullable<System.Int32> _idSysAlmacen)
+		public Altrix.Model.TList<SGALineaPedidoSalida> GetByIdSysAlmacen(Nullable<System.Int32> _idSysAlmacen)
 		{
 			return GetByIdSysAlmacen(null, _idSysAlmacen);
 		}
@@ -171,7 +172,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="_idSysAlmacen">A <see cref="System.Nullable`1"/>.</param>
 		/// <returns>A <see cref="TList&lt;SGALineaPedidoSalida&gt;"/> class.</returns>
-		public Zennolin.Model.TList<SGALineaPedidoSalida> GetByIdSysAlmacen(TransactionManager transactionManager, Nullable<System.Int32> _idSysAlmacen)
+		public Altrix.Model.TList<SGALineaPedidoSalida> GetByIdSysAlmacen(TransactionManager transactionManager, Nullable<System.Int32> _idSysAlmacen)
 		{			
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper( database, "SGALineaPedidoSalida_GetByIdSysAlmacen");
@@ -213,7 +214,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="_idSysAlmacenDestino">A <see cref="System.Nullable`1"/>.</param>
 		/// <returns>A <see cref="TList&lt;SGALineaPedidoSalida&gt;"/> class.</returns>
-		public Zennolin.Model.TList<SGALineaPedidoSalida> GetByIdSysAlmacenDestino(Nullable<System.Int32> _idSysAlmacenDestino)
+		public Altrix.Model.TList<SGALineaPedidoSalida> GetByIdSysAlmacenDestino(Nullable<System.Int32> _idSysAlmacenDestino)
 		{
 			return GetByIdSysAlmacenDestino(null, _idSysAlmacenDestino);
 		}
@@ -223,7 +224,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="_idSysAlmacenDestino">A <see cref="System.Nullable`1"/>.</param>
 		/// <returns>A <see cref="TList&lt;SGALineaPedidoSalida&gt;"/> class.</returns>
-		public Zennolin.Model.TList<SGALineaPedidoSalida> GetByIdSysAlmacenDestino(TransactionManager transactionManager, Nullable<System.Int32> _idSysAlmacenDestino)
+		public Altrix.Model.TList<SGALineaPedidoSalida> GetByIdSysAlmacenDestino(TransactionManager transactionManager, Nullable<System.Int32> _idSysAlmacenDestino)
 		{			
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper( database, "SGALineaPedidoSalida_GetByIdSysAlmacenDestino");
@@ -263,7 +264,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="_idArticulo">A <see cref="System.String"/>.</param>
 		/// <returns>A <see cref="TList&lt;SGALineaPedidoSalida&gt;"/> class.</returns>
-		public Zennolin.Model.TList<SGALineaPedidoSalida> GetByIdArticulo(System.String _idArticulo)
+		public Altrix.Model.TList<SGALineaPedidoSalida> GetByIdArticulo(System.String _idArticulo)
 		{
 			return GetByIdArticulo(null, _idArticulo);
 		}
@@ -273,7 +274,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="_idArticulo">A <see cref="System.String"/>.</param>
 		/// <returns>A <see cref="TList&lt;SGALineaPedidoSalida&gt;"/> class.</returns>
-		public Zennolin.Model.TList<SGALineaPedidoSalida> GetByIdArticulo(TransactionManager transactionManager, System.String _idArticulo)
+		public Altrix.Model.TList<SGALineaPedidoSalida> GetByIdArticulo(TransactionManager transactionManager, System.String _idArticulo)
 		{			
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper( database, "SGALineaPedidoSalida_GetByIdArticulo");
@@ -313,7 +314,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="_idPedidoSalida">A <see cref="System.Int64"/>.</param>
 		/// <returns>A <see cref="TList&lt;SGALineaPedidoSalida&gt;"/> class.</returns>
-		public Zennolin.Model.TList<SGALineaPedidoSalida> GetByIdPedidoSalida(System.Int64 _idPedidoSalida)
+		public Altrix.Model.TList<SGALineaPedidoSalida> GetByIdPedidoSalida(System.Int64 _idPedidoSalida)
 		{
 			return GetByIdPedidoSalida(null, _idPedidoSalida);
 		}
@@ -323,7 +324,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="_idPedidoSalida">A <see cref="System.Int64"/>.</param>
 		/// <returns>A <see cref="TList&lt;SGALineaPedidoSalida&gt;"/> class.</returns>
-		public Zennolin.Model.TList<SGALineaPedidoSalida> GetByIdPedidoSalida(TransactionManager transactionManager, System.Int64 _idPedidoSalida)
+		public Altrix.Model.TList<SGALineaPedidoSalida> GetByIdPedidoSalida(TransactionManager transactionManager, System.Int64 _idPedidoSalida)
 		{			
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper( database, "SGALineaPedidoSalida_GetByIdPedidoSalida");
@@ -363,7 +364,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="_idTipoControlCalidad">A <see cref="System.Nullable`1"/>.</param>
 		/// <returns>A <see cref="TList&lt;SGALineaPedidoSalida&gt;"/> class.</returns>
-		public Zennolin.Model.TList<SGALineaPedidoSalida> GetByIdTipoControlCalidad(Nullable<System.Int32> _idTipoControlCalidad)
+		public Altrix.Model.TList<SGALineaPedidoSalida> GetByIdTipoControlCalidad(Nullable<System.Int32> _idTipoControlCalidad)
 		{
 			return GetByIdTipoControlCalidad(null, _idTipoControlCalidad);
 		}
@@ -373,7 +374,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="_idTipoControlCalidad">A <see cref="System.Nullable`1"/>.</param>
 		/// <returns>A <see cref="TList&lt;SGALineaPedidoSalida&gt;"/> class.</returns>
-		public Zennolin.Model.TList<SGALineaPedidoSalida> GetByIdTipoControlCalidad(TransactionManager transactionManager, Nullable<System.Int32> _idTipoControlCalidad)
+		public Altrix.Model.TList<SGALineaPedidoSalida> GetByIdTipoControlCalidad(TransactionManager transactionManager, Nullable<System.Int32> _idTipoControlCalidad)
 		{			
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper( database, "SGALineaPedidoSalida_GetByIdTipoControlCalidad");
@@ -413,7 +414,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="_idUnidadBase">A <see cref="System.String"/>.</param>
 		/// <returns>A <see cref="TList&lt;SGALineaPedidoSalida&gt;"/> class.</returns>
-		public Zennolin.Model.TList<SGALineaPedidoSalida> GetByIdUnidadBase(System.String _idUnidadBase)
+		public Altrix.Model.TList<SGALineaPedidoSalida> GetByIdUnidadBase(System.String _idUnidadBase)
 		{
 			return GetByIdUnidadBase(null, _idUnidadBase);
 		}
@@ -423,7 +424,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="_idUnidadBase">A <see cref="System.String"/>.</param>
 		/// <returns>A <see cref="TList&lt;SGALineaPedidoSalida&gt;"/> class.</returns>
-		public Zennolin.Model.TList<SGALineaPedidoSalida> GetByIdUnidadBase(TransactionManager transactionManager, System.String _idUnidadBase)
+		public Altrix.Model.TList<SGALineaPedidoSalida> GetByIdUnidadBase(TransactionManager transactionManager, System.String _idUnidadBase)
 		{			
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper( database, "SGALineaPedidoSalida_GetByIdUnidadBase");
@@ -466,10 +467,10 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <summary>
 		///	Gets a row from the DataSource based on its primary key.
 		/// </summary>
-		/// <param name="transactionManager">A <see cref="Obvobex.Zennolin.Data.TransactionManager"/> object.</param>
+		/// <param name="transactionManager">A <see cref="Obvobex.Altrix.Data.TransactionManager"/> object.</param>
 		/// <param name="key">The unique identifier of the row to retrieve.</param>
 		/// <returns>An instance of the <see cref="SGALineaPedidoSalida"/> class.</returns>
-		public override Obvobex.Zennolin.Model.SGALineaPedidoSalida Get(TransactionManager transactionManager, SGALineaPedidoSalidaKey key)
+		public override Obvobex.Altrix.Model.SGALineaPedidoSalida Get(TransactionManager transactionManager, SGALineaPedidoSalidaKey key)
 		{
 			return GetByIdLineaPedidoSalida(transactionManager, key.IdLineaPedidoSalida);
 		}
@@ -477,10 +478,10 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <summary>
 		///	This method wrap the 'SGALineaPedidoSalida_GetByIdLineaPedidoSalida' stored procedure. 
 		/// </summary>
-		/// <param name="transactionManager">A <see cref="Obvobex.Zennolin.Data.TransactionManager"/> object.</param> 
+		/// <param name="transactionManager">A <see cref="Obvobex.Altrix.Data.TransactionManager"/> object.</param> 
 		/// <param name="_idLineaPedidoSalida"> A <c>System.Int64</c> instance.</param>
 		/// <returns>An instance of the <see cref="SGALineaPedidoSalida"/> class.</returns>
-		public Obvobex.Zennolin.Model.SGALineaPedidoSalida GetByIdLineaPedidoSalida(TransactionManager transactionManager, System.Int64 _idLineaPedidoSalida)
+		public Obvobex.Altrix.Model.SGALineaPedidoSalida GetByIdLineaPedidoSalida(TransactionManager transactionManager, System.Int64 _idLineaPedidoSalida)
 		{
 		    // Create an instance of the stored procedure command wrapper
 			SqlDatabase database = new SqlDatabase(_connectionString);
@@ -542,7 +543,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		{
 			// Custom fields are extra columns configured for this entity type. They are read by
 			// column name, after the twenty fixed columns, which are read by position.
-			TList<Obvobex.Zennolin.Model.LineaTabla> customProperties = EntityTypeDescriptorProvider.GetCustomFields( typeof(SGALineaPedidoSalida));
+			TList<Obvobex.Altrix.Model.LineaTabla> customProperties = EntityTypeDescriptorProvider.GetCustomFields( typeof(SGALineaPedidoSalida));
 			
 			// List change notifications are turned off while rows are added, so bound consumers
 			// get one refresh instead of one per row. They are turned back on after the loop.
@@ -553,7 +554,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			// InvalidCastException.
 			while (reader.Read())
 			{
-				Zennolin.Model.SGALineaPedidoSalida c = new Zennolin.Model.SGALineaPedidoSalida();
+				Altrix.Model.SGALineaPedidoSalida c = new Altrix.Model.SGALineaPedidoSalida();
 				// Entity events are suppressed while the properties are set, so loading a row does
 				// not look like user edits.
 				c.SuppressEntityEvents = true;
@@ -586,7 +587,7 @@ namespace Obvobex.Zennolin.Data.Bases
 
 				if (customProperties != null)
 				{
-					foreach (Obvobex.Zennolin.Model.LineaTabla lg in customProperties)
+					foreach (Obvobex.Altrix.Model.LineaTabla lg in customProperties)
 					{							
 						// GetOrdinal throws if the procedure's result set lacks a configured
 						// custom field column. The value is stored as returned, including
@@ -704,8 +705,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// Use this method to load the immediate association of child values.
 		/// </remarks>
 
-		/// <param name="transactionManager">A <see cref="Obvobex.Zennolin.Data.TransactionManager"/> object.</param>
-		/// <param name="entity">The <see cref="Obvobex.Zennolin.Model.SGALineaPedidoSalida"/> object to load.</param>
+		/// <param name="transactionManager">A <see cref="Obvobex.Altrix.Data.TransactionManager"/> object.</param>
+		/// <param name="entity">The <see cref="Obvobex.Altrix.Model.SGALineaPedidoSalida"/> object to load.</param>
 		/// <param name="deep">
 		///		Utility flag indicated if we need to load your child properties
 		/// </param>
@@ -718,7 +719,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="innerList">
 		/// Collection of all laoded child properties 
 		/// </param>				
-		public override void DeepLoad(TransactionManager transactionManager, Obvobex.Zennolin.Model.SGALineaPedidoSalida entity, bool deep, DeepLoadType deepLoadType, Type[] childTypes, DeepSession innerList)
+		public override void DeepLoad(TransactionManager transactionManager, Obvobex.Altrix.Model.SGALineaPedidoSalida entity, bool deep, DeepLoadType deepLoadType, Type[] childTypes, DeepSession innerList)
 		{
 			// Each one-to-one reference is loaded only if CanDeepLoad allows it and the reference
 			// is not already set. An already assigned source object is kept and is not reloaded.
@@ -844,7 +845,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				// empty collection is still assigned but not descended into.
 				if (deep && entity.SGAExpedicionPedidoCollection.Count > 0)
 				{
-					deepHandles.Add("SGAExpedicionPedidoCollection", new KeyValuePair<Delegate, object>((DeepLoadHandle<Obvobex.Zennolin.Model.SGAExpedicionPedido>) DataRepository.SGAExpedicionPedidoProvider.DeepLoad,
+					deepHandles.Add("SGAExpedicionPedidoCollection", new KeyValuePair<Delegate, object>((DeepLoadHandle<Obvobex.Altrix.Model.SGAExpedicionPedido>) DataRepository.SGAExpedicionPedidoProvider.DeepLoad,
 						new object[] { transactionManager, entity.SGAExpedicionPedidoCollection, deep, deepLoadType, childTypes, innerList }
 					));
 				}
@@ -859,7 +860,7 @@ namespace Obvobex.Zennolin.Data.Bases
 
 				if (deep && entity.SGALineaPedidoEntradaCollection.Count > 0)
 				{
-					deepHandles.Add("SGALineaPedidoEntradaCollection", new KeyValuePair<Delegate, object>((DeepLoadHandle<Obvobex.Zennolin.Model.SGALineaPedidoEntrada>) DataRepository.SGALineaPedidoEntradaProvider.DeepLoad,
+					deepHandles.Add("SGALineaPedidoEntradaCollection", new KeyValuePair<Delegate, object>((DeepLoadHandle<Obvobex.Altrix.Model.SGALineaPedidoEntrada>) DataRepository.SGALineaPedidoEntradaProvider.DeepLoad,
 						new object[] { transactionManager, entity.SGALineaPedidoEntradaCollection, deep, deepLoadType, childTypes, innerList }
 					));
 				}
@@ -874,7 +875,7 @@ namespace Obvobex.Zennolin.Data.Bases
 
 				if (deep && entity.SGAOrdenMovimientoCollection.Count > 0)
 				{
-					deepHandles.Add("SGAOrdenMovimientoCollection", new KeyValuePair<Delegate, object>((DeepLoadHandle<Obvobex.Zennolin.Model.SGAOrdenMovimiento>) DataRepository.SGAOrdenMovimientoProvider.DeepLoad,
+					deepHandles.Add("SGAOrdenMovimientoCollection", new KeyValuePair<Delegate, object>((DeepLoadHandle<Obvobex.Altrix.Model.SGAOrdenMovimiento>) DataRepository.SGAOrdenMovimientoProvider.DeepLoad,
 						new object[] { transactionManager, entity.SGAOrdenMovimientoCollection, deep, deepLoadType, childTypes, innerList }
 					));
 				}
@@ -899,11 +900,11 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <summary>
 		/// 	Returns rows from the DataSource that meet the parameter conditions.
 		/// </summary>
-		/// <param name="transactionManager">A <see cref="Obvobex.Zennolin.Data.TransactionManager"/> object.</param>
+		/// <param name="transactionManager">A <see cref="Obvobex.Altrix.Data.TransactionManager"/> object.</param>
 		/// <param name="parameters">A collection of filter parameters.</param>
 		/// <param name="orderBy">Specifies the sort criteria for the rows in the DataSource.</param>
 		/// <returns>A <see cref="TList&lt;SGALineaPedidoSalida&gt;"/> class.</returns>
-		public override Zennolin.Model.TList<SGALineaPedidoSalida> Find(TransactionManager transactionManager, IFilterParameterCollection parameters, string orderBy)
+		public override Altrix.Model.TList<SGALineaPedidoSalida> Find(TransactionManager transactionManager, IFilterParameterCollection parameters, string orderBy)
 		{
 			SqlFilterParameterCollection filter = null;
 			// A null filter collection becomes an empty filter, and the dynamic procedure then
@@ -1069,7 +1070,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			bulkCopy.ColumnMappings.Add("IdSysAlmacenDestino", "IdSysAlmacenDestino");
 			bulkCopy.ColumnMappings.Add("IdSysAlmacen", "IdSysAlmacen");
 			
-			foreach(Obvobex.Zennolin.Model.SGALineaPedidoSalida entity in entities)
+			foreach(Obvobex.Altrix.Model.SGALineaPedidoSalida entity in entities)
 			{
 				// Entities that are Unchanged, Modified or Deleted are skipped. Use Save or Update
 				// for those.
@@ -1113,7 +1114,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			bulkCopy.WriteToServer(dataTable);
 			
 			// update back the state
-			foreach(Obvobex.Zennolin.Model.SGALineaPedidoSalida entity in entities)
+			foreach(Obvobex.Altrix.Model.SGALineaPedidoSalida entity in entities)
 			{
 				// The same Added filter as the first loop, so exactly the rows that were sent are
 				// marked as unchanged.
@@ -1125,12 +1126,12 @@ namespace Obvobex.Zennolin.Data.Bases
 		}//fin BulkInsert
 
 		/// <summary>
-		/// 	Inserts a Obvobex.Zennolin.Model.SGALineaPedidoSalida object into the datasource using a transaction.
+		/// 	Inserts a Obvobex.Altrix.Model.SGALineaPedidoSalida object into the datasource using a transaction.
 		/// </summary>
-		/// <param name="transactionManager">A <see cref="Obvobex.Zennolin.Data.TransactionManager"/> object.</param>
-		/// <param name="entity">Obvobex.Zennolin.Model.SGALineaPedidoSalida object to insert.</param>
+		/// <param name="transactionManager">A <see cref="Obvobex.Altrix.Data.TransactionManager"/> object.</param>
+		/// <param name="entity">Obvobex.Altrix.Model.SGALineaPedidoSalida object to insert.</param>
 		/// <returns>Returns true if operation is successful.</returns>
-		public override bool Insert(TransactionManager transactionManager, Obvobex.Zennolin.Model.SGALineaPedidoSalida entity)
+		public override bool Insert(TransactionManager transactionManager, Obvobex.Altrix.Model.SGALineaPedidoSalida entity)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper( database, "SGALineaPedidoSalida_Insert");
@@ -1160,10 +1161,10 @@ namespace Obvobex.Zennolin.Data.Bases
 			database.AddInParameter(commandWrapper, "@IdSysAlmacenDestino", DbType.Int32, (entity.IdSysAlmacenDestino.HasValue ? (object) entity.IdSysAlmacenDestino : System.DBNull.Value));
 			database.AddInParameter(commandWrapper, "@IdSysAlmacen", DbType.Int32, (entity.IdSysAlmacen.HasValue ? (object) entity.IdSysAlmacen : System.DBNull.Value));
 
-			TList<Obvobex.Zennolin.Model.LineaTabla> customProperties = EntityTypeDescriptorProvider.GetCustomFields( typeof(SGALineaPedidoSalida));
+			TList<Obvobex.Altrix.Model.LineaTabla> customProperties = EntityTypeDescriptorProvider.GetCustomFields( typeof(SGALineaPedidoSalida));
 			if (customProperties != null)
 			{
-				foreach (Obvobex.Zennolin.Model.LineaTabla lg in customProperties)
+				foreach (Obvobex.Altrix.Model.LineaTabla lg in customProperties)
 				{
 					// Each custom field becomes a parameter named after its column, with its type
 					// taken from the field definition. The insert procedure must accept a
@@ -1201,10 +1202,10 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <summary>
 		/// 	Update an existing row in the datasource.
 		/// </summary>
-		/// <param name="transactionManager">A <see cref="Obvobex.Zennolin.Data.TransactionManager"/> object.</param>
-		/// <param name="entity">Obvobex.Zennolin.Model.SGALineaPedidoSalida object to update.</param>
+		/// <param name="transactionManager">A <see cref="Obvobex.Altrix.Data.TransactionManager"/> object.</param>
+		/// <param name="entity">Obvobex.Altrix.Model.SGALineaPedidoSalida object to update.</param>
 		/// <returns>Returns true if operation is successful.</returns>
-		public override bool Update(TransactionManager transactionManager, Obvobex.Zennolin.Model.SGALineaPedidoSalida entity)
+		public override bool Update(TransactionManager transactionManager, Obvobex.Altrix.Model.SGALineaPedidoSalida entity)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper( database, "SGALineaPedidoSalida_Update");
@@ -1235,10 +1236,10 @@ namespace Obvobex.Zennolin.Data.Bases
 			database.AddInParameter(commandWrapper, "@IdSysAlmacenDestino", DbType.Int32, (entity.IdSysAlmacenDestino.HasValue ? (object) entity.IdSysAlmacenDestino : System.DBNull.Value));
 			database.AddInParameter(commandWrapper, "@IdSysAlmacen", DbType.Int32, (entity.IdSysAlmacen.HasValue ? (object) entity.IdSysAlmacen : System.DBNull.Value));
 
-			TList<Obvobex.Zennolin.Model.LineaTabla> customProperties = EntityTypeDescriptorProvider.GetCustomFields( typeof(SGALineaPedidoSalida));
+			TList<Obvobex.Altrix.Model.LineaTabla> customProperties = EntityTypeDescriptorProvider.GetCustomFields( typeof(SGALineaPedidoSalida));
 			if (customProperties != null)
 			{
-				foreach (Obvobex.Zennolin.Model.LineaTabla lg in customProperties)
+				foreach (Obvobex.Altrix.Model.LineaTabla lg in customProperties)
 				{
 					// Custom field parameters must match the update procedure's parameter names,
 					// as in Insert.
@@ -1278,11 +1279,11 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// with the option of Transaction support.
 		/// </summary>
 		/// <remarks>
-		/// Using this method, you can update the <see cref="Obvobex.Zennolin.Model.SGALineaPedidoSalida"/> object, all of its modified child objects as well as insert new child objects in a single transaction.
+		/// Using this method, you can update the <see cref="Obvobex.Altrix.Model.SGALineaPedidoSalida"/> object, all of its modified child objects as well as insert new child objects in a single transaction.
 		/// </remarks>
 
-		/// <param name="transactionManager">A <see cref="Obvobex.Zennolin.Data.TransactionManager"/> object.</param>
-		/// <param name="entity">The <see cref="Obvobex.Zennolin.Model.SGALineaPedidoSalida"/> object to save.</param>
+		/// <param name="transactionManager">A <see cref="Obvobex.Altrix.Data.TransactionManager"/> object.</param>
+		/// <param name="entity">The <see cref="Obvobex.Altrix.Model.SGALineaPedidoSalida"/> object to save.</param>
 		/// <param name="deepSaveType">
 		/// Type of Deep Save (Insert / Update)
 		/// </param>		
@@ -1292,7 +1293,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="innerList">
 		/// Collection of all loaded child properties 
 		/// </param>				
-		public override bool DeepSave(TransactionManager transactionManager, Obvobex.Zennolin.Model.SGALineaPedidoSalida entity, DeepSaveType deepSaveType, Type[] childTypes, DeepSession innerList)
+		public override bool DeepSave(TransactionManager transactionManager, Obvobex.Altrix.Model.SGALineaPedidoSalida entity, DeepSaveType deepSaveType, Type[] childTypes, DeepSession innerList)
 		{
 			// A null entity saves nothing and returns false. Every other path returns true,
 			// whatever the individual saves return.
@@ -1411,7 +1412,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (entity.SGAExpedicionPedidoCollection.Count > 0 || entity.SGAExpedicionPedidoCollection.DeletedItems.Count > 0)
 				{
 					deepHandles.Add("SGAExpedicionPedidoCollection",  
-						new KeyValuePair<Delegate, object>((DeepSaveHandle<Obvobex.Zennolin.Model.SGAExpedicionPedido>) DataRepository.SGAExpedicionPedidoProvider.DeepSave,
+						new KeyValuePair<Delegate, object>((DeepSaveHandle<Obvobex.Altrix.Model.SGAExpedicionPedido>) DataRepository.SGAExpedicionPedidoProvider.DeepSave,
 						new object[] { transactionManager, entity.SGAExpedicionPedidoCollection, deepSaveType, childTypes, innerList }
 					));
 				}
@@ -1438,7 +1439,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (entity.SGALineaPedidoEntradaCollection.Count > 0 || entity.SGALineaPedidoEntradaCollection.DeletedItems.Count > 0)
 				{
 					deepHandles.Add("SGALineaPedidoEntradaCollection",  
-						new KeyValuePair<Delegate, object>((DeepSaveHandle<Obvobex.Zennolin.Model.SGALineaPedidoEntrada>) DataRepository.SGALineaPedidoEntradaProvider.DeepSave,
+						new KeyValuePair<Delegate, object>((DeepSaveHandle<Obvobex.Altrix.Model.SGALineaPedidoEntrada>) DataRepository.SGALineaPedidoEntradaProvider.DeepSave,
 						new object[] { transactionManager, entity.SGALineaPedidoEntradaCollection, deepSaveType, childTypes, innerList }
 					));
 				}
@@ -1465,7 +1466,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (entity.SGAOrdenMovimientoCollection.Count > 0 || entity.SGAOrdenMovimientoCollection.DeletedItems.Count > 0)
 				{
 					deepHandles.Add("SGAOrdenMovimientoCollection",  
-						new KeyValuePair<Delegate, object>((DeepSaveHandle<Obvobex.Zennolin.Model.SGAOrdenMovimiento>) DataRepository.SGAOrdenMovimientoProvider.DeepSave,
+						new KeyValuePair<Delegate, object>((DeepSaveHandle<Obvobex.Altrix.Model.SGAOrdenMovimiento>) DataRepository.SGAOrdenMovimientoProvider.DeepSave,
 						new object[] { transactionManager, entity.SGAOrdenMovimientoCollection, deepSaveType, childTypes, innerList }
 					));
 				}

@@ -1,9 +1,9 @@
 using System;
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Data.Bases;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Data.Bases;
 using System.Data.SqlClient;
 
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {
 	/// <summary>
 	/// Espec๋fico de la tabla 'SGA_OrdenReetiquetado'.

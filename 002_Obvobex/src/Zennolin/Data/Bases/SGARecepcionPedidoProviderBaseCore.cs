@@ -1,25 +1,26 @@
 #region Using Directives
 
+using Obvobex.Altrix.Data.SqlClient;
 using System;
 using System.Data;
 using System.Data.Common;
 using System.Data.SqlClient;
 using System.Collections.Generic;
 
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Data;
-using Obvobex.Zennolin.Data.Bases;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Data;
+using Obvobex.Altrix.Data.Bases;
 
 #endregion
 
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {	
 	///<summary>
 	/// This class is the base class for any <see cref="SGARecepcionPedido"/> provider implementation.
 	/// It exposes predefined Get Methods for retrieving entities from the datasource
 	/// in a variety of different ways.
 	///</summary>
-	public class SGARecepcionPedidoProviderBaseCore : EntityProviderBase<Obvobex.Zennolin.Model.SGARecepcionPedido, Obvobex.Zennolin.Model.SGARecepcionPedidoKey>
+	public class SGARecepcionPedidoProviderBaseCore : EntityProviderBase<Obvobex.Altrix.Model.SGARecepcionPedido, Obvobex.Altrix.Model.SGARecepcionPedidoKey>
 	{
         #region Private Variables
 		/// <summary>
@@ -750,7 +751,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="deepLoadType">Type <see cref="DeepLoadType"/> used for deep loading collection object.</param>
 		/// <param name="childTypes">Array of <see cref="Type"/> objects.</param>
 		/// <param name="innerList">A collection of already loaded <see cref="IEntity"/> objects, used to prevent circular references.</param>
-		public override void DeepLoad(TransactionManager transactionManager, Obvobex.Zennolin.Model.SGARecepcionPedido entity, bool deep, DeepLoadType deepLoadType, Type[] childTypes, DeepSession innerList)
+		public override void DeepLoad(TransactionManager transactionManager, Obvobex.Altrix.Model.SGARecepcionPedido entity, bool deep, DeepLoadType deepLoadType, Type[] childTypes, DeepSession innerList)
 		{
 			if (entity == null)
 			{
@@ -934,7 +935,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="transactionManager"><see cref="TransactionManager"/> object.</param>
 		/// <param name="entity"><see cref="SGARecepcionPedido"/> object.</param> 
 		/// <returns>Returns true if operation is successful.</returns>
-		public override bool Insert(TransactionManager transactionManager, Obvobex.Zennolin.Model.SGARecepcionPedido entity)
+		public override bool Insert(TransactionManager transactionManager, Obvobex.Altrix.Model.SGARecepcionPedido entity)
 		{
 			SqlDatabase db = new SqlDatabase(_connectionString);
 			// Create instance of the stored procedure command
@@ -1005,7 +1006,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="transactionManager"><see cref="TransactionManager"/> object.</param>
 		/// <param name="entity"><see cref="SGARecepcionPedido"/> object.</param> 
 		/// <returns>Returns true if operation is successful.</returns>
-		public override bool Update(TransactionManager transactionManager, Obvobex.Zennolin.Model.SGARecepcionPedido entity)
+		public override bool Update(TransactionManager transactionManager, Obvobex.Altrix.Model.SGARecepcionPedido entity)
 		{
 			SqlDatabase db = new SqlDatabase(_connectionString);
 			// Create instance of the stored procedure command
@@ -1079,7 +1080,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="childTypes"><see cref="SGARecepcionPedido"/> Type array</param>
 		/// <param name="innerList">Internal list for circular references</param>
 		/// <returns>Returns true if the entity is not null, otherwise false.</returns>
-		public override bool DeepSave(TransactionManager transactionManager, Obvobex.Zennolin.Model.SGARecepcionPedido entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
+		public override bool DeepSave(TransactionManager transactionManager, Obvobex.Altrix.Model.SGARecepcionPedido entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
 		{
 			if (entity == null)
 			{

@@ -1,4 +1,5 @@
 #region Using Directives
+using Obvobex.Altrix.Data.SqlClient;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -6,18 +7,18 @@ using System.Configuration;
 using System.Data.Common;
 using System.Data.SqlClient;
 
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Data;
-using Obvobex.Zennolin.Data.Bases;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Data;
+using Obvobex.Altrix.Data.Bases;
 #endregion
 
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {	
 	///<summary>
 	/// This class is the Data Access Logic Component for the SGAReglas table that 
 	/// inherits base functionality from EntityProviderBase.
 	///</summary>
-	public class SGAReglasProviderBaseCore : EntityProviderBase<Obvobex.Zennolin.Model.SGAReglas, Obvobex.Zennolin.Model.SGAReglasKey>
+	public class SGAReglasProviderBaseCore : EntityProviderBase<Obvobex.Altrix.Model.SGAReglas, Obvobex.Altrix.Model.SGAReglasKey>
 	{
 		#region Declarations
 		string _connectionString;
@@ -46,7 +47,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <returns>A <see cref="TList"/> instance. No paging.</returns>
 		/// <exception cref="System.Configuration.ConfigurationErrorsException">Invalid value.</exception>
-		public override Obvobex.Zennolin.Model.TList<SGAReglas> GetAll(TransactionManager transactionManager)
+		public override Obvobex.Altrix.Model.TList<SGAReglas> GetAll(TransactionManager transactionManager)
 		{
 			// A new SqlDatabase is built on every call from the current ConnectionString, so
 			// changing the property affects later calls only.
@@ -55,7 +56,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "SGAReglas_Get_List");
 	
 			IDataReader reader = null;
-			Obvobex.Zennolin.Model.TList<SGAReglas> rows = new Obvobex.Zennolin.Model.TList<SGAReglas>();
+			Obvobex.Altrix.Model.TList<SGAReglas> rows = new Obvobex.Altrix.Model.TList<SGAReglas>();
 			
 			try
 			{
@@ -90,8 +91,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		///	This method wrap the '<c>SGAReglas_GetByIdSysAlmacenFromSGAReglasAlmacen</c>' stored procedure.
 		/// </summary>
 		/// <param name="_idSysAlmacen"> A <c>System.Int32 </c> instance.</param>
-		/// <returns>A <c>System.Collections.Generic.List&lt;Obvobex.Zennolin.Model.SGAReglas"/></c> instance.</returns>
-		public Obvobex.Zennolin.Model.TList<SGAReglas> GetByIdSysAlmacenFromSGAReglasAlmacen(System.Int32 _idSysAlmacen)
+		/// <returns>A <c>System.Collections.Generic.List&lt;Obvobex.Altrix.Model.SGAReglas"/></c> instance.</returns>
+		public Obvobex.Altrix.Model.TList<SGAReglas> GetByIdSysAlmacenFromSGAReglasAlmacen(System.Int32 _idSysAlmacen)
 		{
 			return GetByIdSysAlmacenFromSGAReglasAlmacen(null, _idSysAlmacen);
 		}
@@ -101,14 +102,14 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="_idSysAlmacen"> A <c>System.Int32 </c> instance.</param>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> instance.</param>
-		/// <returns>A <c>System.Collections.Generic.List&lt;Obvobex.Zennolin.Model.SGAReglas"/></c> instance.</returns>
-		public Obvobex.Zennolin.Model.TList<SGAReglas> GetByIdSysAlmacenFromSGAReglasAlmacen(TransactionManager transactionManager, System.Int32 _idSysAlmacen)
+		/// <returns>A <c>System.Collections.Generic.List&lt;Obvobex.Altrix.Model.SGAReglas"/></c> instance.</returns>
+		public Obvobex.Altrix.Model.TList<SGAReglas> GetByIdSysAlmacenFromSGAReglasAlmacen(TransactionManager transactionManager, System.Int32 _idSysAlmacen)
 		{
 			SqlDatabase database = new SqlDatabase(this.ConnectionString);
 			
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "SGAReglas_GetByIdSysAlmacenFromSGAReglasAlmacen");
 				
-			Obvobex.Zennolin.Model.TList<SGAReglas> rows = new Obvobex.Zennolin.Model.TList<SGAReglas>();
+			Obvobex.Altrix.Model.TList<SGAReglas> rows = new Obvobex.Altrix.Model.TList<SGAReglas>();
 			database.AddInParameter(commandWrapper, "@IdSysAlmacen", DbType.Int32, _idSysAlmacen);
 
 		
@@ -151,7 +152,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="key">The unique identifier of the row to delete.</param>
 		/// <returns>Returns true if operation suceeded.</returns>
 		/// <exception cref="System.Configuration.ConfigurationErrorsException">Invalid value.</exception>
-		public override bool Delete(TransactionManager transactionManager, Obvobex.Zennolin.Model.SGAReglasKey key)
+		public override bool Delete(TransactionManager transactionManager, Obvobex.Altrix.Model.SGAReglasKey key)
 		{
 			// The key object is reduced to its IdRegla, the only primary key column.
 			return Delete(transactionManager, key.IdRegla);
@@ -220,7 +221,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="_idArticulo">Description: </param>
 		/// <returns>Returns a typed collection of SGAReglas objects.</returns>
-		public Obvobex.Zennolin.Model.TList<SGAReglas> GetByIdArticulo(System.String _idArticulo)
+		public Obvobex.Altrix.Model.TList<SGAReglas> GetByIdArticulo(System.String _idArticulo)
 		{
 			return GetByIdArticulo(null, _idArticulo);
 		}
@@ -231,13 +232,13 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="_idArticulo">Description: </param>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <returns>Returns a typed collection of SGAReglas objects.</returns>
-		public Obvobex.Zennolin.Model.TList<SGAReglas> GetByIdArticulo(TransactionManager transactionManager, System.String _idArticulo)
+		public Obvobex.Altrix.Model.TList<SGAReglas> GetByIdArticulo(TransactionManager transactionManager, System.String _idArticulo)
 		{
 			SqlDatabase database = new SqlDatabase(this.ConnectionString);
 			
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "SGAReglas_GetByIdArticulo");
 				
-			Obvobex.Zennolin.Model.TList<SGAReglas> rows = new Obvobex.Zennolin.Model.TList<SGAReglas>();
+			Obvobex.Altrix.Model.TList<SGAReglas> rows = new Obvobex.Altrix.Model.TList<SGAReglas>();
 			database.AddInParameter(commandWrapper, "@IdArticulo", DbType.String, _idArticulo);
 
 		
@@ -276,7 +277,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="_idFamilia">Description: </param>
 		/// <returns>Returns a typed collection of SGAReglas objects.</returns>
-		public Obvobex.Zennolin.Model.TList<SGAReglas> GetByIdFamilia(System.String _idFamilia)
+		public Obvobex.Altrix.Model.TList<SGAReglas> GetByIdFamilia(System.String _idFamilia)
 		{
 			return GetByIdFamilia(null, _idFamilia);
 		}
@@ -287,13 +288,13 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="_idFamilia">Description: </param>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <returns>Returns a typed collection of SGAReglas objects.</returns>
-		public Obvobex.Zennolin.Model.TList<SGAReglas> GetByIdFamilia(TransactionManager transactionManager, System.String _idFamilia)
+		public Obvobex.Altrix.Model.TList<SGAReglas> GetByIdFamilia(TransactionManager transactionManager, System.String _idFamilia)
 		{
 			SqlDatabase database = new SqlDatabase(this.ConnectionString);
 			
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "SGAReglas_GetByIdFamilia");
 				
-			Obvobex.Zennolin.Model.TList<SGAReglas> rows = new Obvobex.Zennolin.Model.TList<SGAReglas>();
+			Obvobex.Altrix.Model.TList<SGAReglas> rows = new Obvobex.Altrix.Model.TList<SGAReglas>();
 			database.AddInParameter(commandWrapper, "@IdFamilia", DbType.String, _idFamilia);
 
 		
@@ -332,7 +333,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="_idSubFamilia">Description: </param>
 		/// <returns>Returns a typed collection of SGAReglas objects.</returns>
-		public Obvobex.Zennolin.Model.TList<SGAReglas> GetByIdSubFamilia(System.String _idSubFamilia)
+		public Obvobex.Altrix.Model.TList<SGAReglas> GetByIdSubFamilia(System.String _idSubFamilia)
 		{
 			return GetByIdSubFamilia(null, _idSubFamilia);
 		}
@@ -343,13 +344,13 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="_idSubFamilia">Description: </param>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <returns>Returns a typed collection of SGAReglas objects.</returns>
-		public Obvobex.Zennolin.Model.TList<SGAReglas> GetByIdSubFamilia(TransactionManager transactionManager, System.String _idSubFamilia)
+		public Obvobex.Altrix.Model.TList<SGAReglas> GetByIdSubFamilia(TransactionManager transactionManager, System.String _idSubFamilia)
 		{
 			SqlDatabase database = new SqlDatabase(this.ConnectionString);
 			
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "SGAReglas_GetByIdSubFamilia");
 				
-			Obvobex.Zennolin.Model.TList<SGAReglas> rows = new Obvobex.Zennolin.Model.TList<SGAReglas>();
+			Obvobex.Altrix.Model.TList<SGAReglas> rows = new Obvobex.Altrix.Model.TList<SGAReglas>();
 			database.AddInParameter(commandWrapper, "@IdSubFamilia", DbType.String, _idSubFamilia);
 
 		
@@ -390,7 +391,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="key">The unique identifier of the row to retrieve.</param>
 		/// <returns>Returns an instance of the Entity class.</returns>
 		/// <exception cref="System.Configuration.ConfigurationErrorsException">Invalid value.</exception>
-		public override Obvobex.Zennolin.Model.SGAReglas Get(TransactionManager transactionManager, Obvobex.Zennolin.Model.SGAReglasKey key)
+		public override Obvobex.Altrix.Model.SGAReglas Get(TransactionManager transactionManager, Obvobex.Altrix.Model.SGAReglasKey key)
 		{
 			return GetByIdRegla(transactionManager, key.IdRegla);
 		}			
@@ -400,14 +401,14 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="_idRegla"></param>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
-		/// <returns>Returns an instance of the <see cref="Obvobex.Zennolin.Model.SGAReglas"/> class.</returns>
-		public Obvobex.Zennolin.Model.SGAReglas GetByIdRegla(TransactionManager transactionManager, System.Int64 _idRegla)
+		/// <returns>Returns an instance of the <see cref="Obvobex.Altrix.Model.SGAReglas"/> class.</returns>
+		public Obvobex.Altrix.Model.SGAReglas GetByIdRegla(TransactionManager transactionManager, System.Int64 _idRegla)
 		{
 			SqlDatabase database = new SqlDatabase(this.ConnectionString);
 			
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "SGAReglas_GetByIdRegla");
 				
-			Obvobex.Zennolin.Model.TList<SGAReglas> rows = new Obvobex.Zennolin.Model.TList<SGAReglas>();
+			Obvobex.Altrix.Model.TList<SGAReglas> rows = new Obvobex.Altrix.Model.TList<SGAReglas>();
 			database.AddInParameter(commandWrapper, "@IdRegla", DbType.Int64, _idRegla);
 		
 			OnDataRequesting(new CommandEventArgs(commandWrapper, "GetByIdRegla", rows));
@@ -458,7 +459,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="reader">A IDataReader object</param>
 		/// <param name="rows">The results as an instance of TList&lt;SGAReglas&gt;.</param>
 		/// <returns>The EntityCollection of type TList&lt;&gt; containing with the Fill.</returns>
-		public static Obvobex.Zennolin.Model.TList<SGAReglas> Fill(IDataReader reader, Obvobex.Zennolin.Model.TList<SGAReglas> rows)
+		public static Obvobex.Altrix.Model.TList<SGAReglas> Fill(IDataReader reader, Obvobex.Altrix.Model.TList<SGAReglas> rows)
 		{
 			#region Custom Fields
 			TList<LineaTabla> customFields = EntityTypeDescriptorProvider.GetCustomFields(typeof(SGAReglas));
@@ -507,11 +508,11 @@ namespace Obvobex.Zennolin.Data.Bases
 		}
 		
 		/// <summary>
-		/// Refreshes the <see cref="Obvobex.Zennolin.Model.SGAReglas"/> object from the <see cref="IDataReader"/>.
+		/// Refreshes the <see cref="Obvobex.Altrix.Model.SGAReglas"/> object from the <see cref="IDataReader"/>.
 		/// </summary>
 		/// <param name="reader">The <see cref="IDataReader"/> to read from.</param>
-		/// <param name="entity">The <see cref="Obvobex.Zennolin.Model.SGAReglas"/> object to refresh.</param>
-		public static void RefreshEntity(IDataReader reader, Obvobex.Zennolin.Model.SGAReglas entity)
+		/// <param name="entity">The <see cref="Obvobex.Altrix.Model.SGAReglas"/> object to refresh.</param>
+		public static void RefreshEntity(IDataReader reader, Obvobex.Altrix.Model.SGAReglas entity)
 		{	
 			if (!reader.Read()) return;
 			
@@ -530,11 +531,11 @@ namespace Obvobex.Zennolin.Data.Bases
 		}	
 		
 		/// <summary>
-		/// Refreshes the <see cref="Obvobex.Zennolin.Model.SGAReglas"/> object from the <see cref="DataSet"/>.
+		/// Refreshes the <see cref="Obvobex.Altrix.Model.SGAReglas"/> object from the <see cref="DataSet"/>.
 		/// </summary>
 		/// <param name="dataSet">The <see cref="DataSet"/> to read from.</param>
-		/// <param name="entity">The <see cref="Obvobex.Zennolin.Model.SGAReglas"/> object.</param>
-		public static void RefreshEntity(DataSet dataSet, Obvobex.Zennolin.Model.SGAReglas entity)
+		/// <param name="entity">The <see cref="Obvobex.Altrix.Model.SGAReglas"/> object.</param>
+		public static void RefreshEntity(DataSet dataSet, Obvobex.Altrix.Model.SGAReglas entity)
 		{
 			DataRow dataRow = dataSet.Tables[0].Rows[0];
 			
@@ -576,7 +577,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="childTypes"><see cref="Type"/> array of Property Types to Include or Exclude from load, based on DeepLoadType</param>
 		/// <param name="innerList">A Hashtable of child <see cref="IEntity"/> instances to skip in order to prevent infinite recursion</param>
 		/// <exception cref="System.Configuration.ConfigurationErrorsException">Invalid value.</exception>
-		public override void DeepLoad(TransactionManager transactionManager, Obvobex.Zennolin.Model.SGAReglas entity, bool deep, DeepLoadType deepLoadType, System.Type[] childTypes, DeepSession innerList)
+		public override void DeepLoad(TransactionManager transactionManager, Obvobex.Altrix.Model.SGAReglas entity, bool deep, DeepLoadType deepLoadType, System.Type[] childTypes, DeepSession innerList)
 		{
 			if (entity == null)
 				return;
@@ -645,7 +646,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (deep && entity.IdSysAlmacenAlmacenCollection_From_SGAReglasAlmacen != null)
 				{	
 					deepHandles.Add("IdSysAlmacenAlmacenCollection_From_SGAReglasAlmacen",
-						new KeyValuePair<Delegate, object>(new DeepLoadHandle<Obvobex.Zennolin.Model.Almacen>(DataRepository.AlmacenProvider.DeepLoad),
+						new KeyValuePair<Delegate, object>(new DeepLoadHandle<Obvobex.Altrix.Model.Almacen>(DataRepository.AlmacenProvider.DeepLoad),
 							new object[] { transactionManager, entity.IdSysAlmacenAlmacenCollection_From_SGAReglasAlmacen, deep, deepLoadType, childTypes, innerList })
 					);
 				}
@@ -663,7 +664,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (deep && entity.SGAReglasAlmacenCollection.Count > 0)
 				{	
 					deepHandles.Add("SGAReglasAlmacenCollection",
-						new KeyValuePair<Delegate, object>(new DeepLoadHandle<Obvobex.Zennolin.Model.SGAReglasAlmacen>(DataRepository.SGAReglasAlmacenProvider.DeepLoad),
+						new KeyValuePair<Delegate, object>(new DeepLoadHandle<Obvobex.Altrix.Model.SGAReglasAlmacen>(DataRepository.SGAReglasAlmacenProvider.DeepLoad),
 							new object[] { transactionManager, entity.SGAReglasAlmacenCollection, deep, deepLoadType, childTypes, innerList })
 					);
 				}
@@ -693,7 +694,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="orderBy">Specify the ORDER BY clause.</param>
 		/// <returns>Returns a typed collection of SGAReglas objects.</returns>
 		/// <remarks>Finds all rows using a dynamic procedure using passed arguments</remarks>
-		public override Obvobex.Zennolin.Model.TList<SGAReglas> Find(TransactionManager transactionManager, IFilterParameterCollection parameters, string orderBy)
+		public override Obvobex.Altrix.Model.TList<SGAReglas> Find(TransactionManager transactionManager, IFilterParameterCollection parameters, string orderBy)
 		{
 			SqlFilterParameterCollection whereParams = null;
 			
@@ -715,7 +716,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				database.AddInParameter(commandWrapper, param.Name, param.DbType, param.GetValue());
 			}
 			
-			Obvobex.Zennolin.Model.TList<SGAReglas> rows = new Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.SGAReglas>();
+			Obvobex.Altrix.Model.TList<SGAReglas> rows = new Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.SGAReglas>();
 			OnDataRequesting(new CommandEventArgs(commandWrapper, "Find", rows));
 			IDataReader reader = null;
 			
@@ -748,11 +749,11 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// Bulk insert entities to a SQL data source.
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> instance.</param>
-		/// <param name="entities">A collection of <see cref="Obvobex.Zennolin.Model.SGAReglas"/> entities to be inserted.</param>
+		/// <param name="entities">A collection of <see cref="Obvobex.Altrix.Model.SGAReglas"/> entities to be inserted.</param>
 		/// <exception cref="System.Configuration.ConfigurationErrorsException">
 		///		<para> A valid connection could not be created using the specified <paramref name="transactionManager"/>.</para>
 		///</exception>
-		public override void BulkInsert(TransactionManager transactionManager, Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.SGAReglas> entities)
+		public override void BulkInsert(TransactionManager transactionManager, Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.SGAReglas> entities)
 		{
 			SqlBulkCopy bulkCopy = null;
 
@@ -839,12 +840,12 @@ namespace Obvobex.Zennolin.Data.Bases
 		#region Insert Methods
 
 		/// <summary>
-		/// Inserts a Obvobex.Zennolin.Model.SGAReglas object into the database.
+		/// Inserts a Obvobex.Altrix.Model.SGAReglas object into the database.
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> instance.</param>
-		/// <param name="entity">A <see cref="Obvobex.Zennolin.Model.SGAReglas"/> instance.</param>
+		/// <param name="entity">A <see cref="Obvobex.Altrix.Model.SGAReglas"/> instance.</param>
 		/// <returns>Returns true if insert succeeds.</returns>
-		public override bool Insert(TransactionManager transactionManager, Obvobex.Zennolin.Model.SGAReglas entity)
+		public override bool Insert(TransactionManager transactionManager, Obvobex.Altrix.Model.SGAReglas entity)
 		{
 			SqlDatabase database = new SqlDatabase(this.ConnectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "SGAReglas_Insert");	
@@ -901,12 +902,12 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// Updates the specified entity.
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
-		/// <param name="entity">The <see cref="Obvobex.Zennolin.Model.SGAReglas"/> object.</param>
+		/// <param name="entity">The <see cref="Obvobex.Altrix.Model.SGAReglas"/> object.</param>
 		/// <returns>Returns true if the update succeeds</returns>
 		/// <exception cref="System.Configuration.ConfigurationErrorsException">
 		///		<para> A valid connection could not be created using the specified <paramref name="transactionManager"/>.</para>
 		///</exception>
-		public override bool Update(TransactionManager transactionManager, Obvobex.Zennolin.Model.SGAReglas entity)
+		public override bool Update(TransactionManager transactionManager, Obvobex.Altrix.Model.SGAReglas entity)
 		{
 			SqlDatabase database = new SqlDatabase(this.ConnectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "SGAReglas_Update");
@@ -970,12 +971,12 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// For instance, only save the Any and Every child property collections of the <see cref="IEntity"/> object.
 		/// </remarks>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> instance.</param>
-		/// <param name="entity">A <see cref="Obvobex.Zennolin.Model.SGAReglas"/> instance.</param>
+		/// <param name="entity">A <see cref="Obvobex.Altrix.Model.SGAReglas"/> instance.</param>
 		/// <param name="deepSaveType"><see cref="DeepSaveType"/> Enumeration to deepsave with or without children.</param>
 		/// <param name="childTypes">Property names to <c>Include</c>  or <c>Exclude</c> based on <see cref="DeepSaveType"/>.</param>
 		/// <param name="innerList">A Hashtable of child <see cref="IEntity"/> instances to skip in order to prevent infinite recursion</param>
 		/// <exception cref="System.Configuration.ConfigurationErrorsException">Invalid value.</exception>
-		public override bool DeepSave(TransactionManager transactionManager, Obvobex.Zennolin.Model.SGAReglas entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
+		public override bool DeepSave(TransactionManager transactionManager, Obvobex.Altrix.Model.SGAReglas entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
 		{
 			if (entity == null)
 				return false;
@@ -1024,7 +1025,7 @@ namespace Obvobex.Zennolin.Data.Bases
 					DataRepository.AlmacenProvider.Save(transactionManager, entity.IdSysAlmacenAlmacenCollection_From_SGAReglasAlmacen);
 					
 					deepHandles.Add("IdSysAlmacenAlmacenCollection_From_SGAReglasAlmacen",
-						new KeyValuePair<Delegate, object>(new DeepSaveHandle<Obvobex.Zennolin.Model.Almacen>(DataRepository.AlmacenProvider.DeepSave),
+						new KeyValuePair<Delegate, object>(new DeepSaveHandle<Obvobex.Altrix.Model.Almacen>(DataRepository.AlmacenProvider.DeepSave),
 							new object[] { transactionManager, entity.IdSysAlmacenAlmacenCollection_From_SGAReglasAlmacen, deepSaveType, childTypes, innerList })
 					);
 				}
@@ -1036,7 +1037,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			{
 				// Each link row takes its keys from attached parent objects, so keys generated by
 				// saving those parents are carried over.
-				foreach (Obvobex.Zennolin.Model.SGAReglasAlmacen child in entity.SGAReglasAlmacenCollection)
+				foreach (Obvobex.Altrix.Model.SGAReglasAlmacen child in entity.SGAReglasAlmacenCollection)
 				{
 					if (child.IdReglaSource != null)
 					{
@@ -1051,7 +1052,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				if (entity.SGAReglasAlmacenCollection.Count > 0 || entity.SGAReglasAlmacenCollection.DeletedItems.Count > 0)
 				{
 					deepHandles.Add("SGAReglasAlmacenCollection",
-						new KeyValuePair<Delegate, object>(new DeepSaveHandle<Obvobex.Zennolin.Model.SGAReglasAlmacen>(DataRepository.SGAReglasAlmacenProvider.DeepSave),
+						new KeyValuePair<Delegate, object>(new DeepSaveHandle<Obvobex.Altrix.Model.SGAReglasAlmacen>(DataRepository.SGAReglasAlmacenProvider.DeepSave),
 							new object[] { transactionManager, entity.SGAReglasAlmacenCollection, deepSaveType, childTypes, innerList })
 					);
 				}

@@ -2,11 +2,11 @@ using System;
 using System.Data.Common;
 using System.Data.SqlClient;
 
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Data;
-using Obvobex.Zennolin.Data.Bases;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Data;
+using Obvobex.Altrix.Data.Bases;
 
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {	
 	///<summary>
 	/// This class is akin to a typed collection of <see cref="SeguroDivisaParameterBuilder"/> instances.

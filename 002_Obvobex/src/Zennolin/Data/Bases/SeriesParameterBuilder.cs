@@ -1,11 +1,11 @@
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {	
 	#region Using Directives
 	using System;
 	using System.Data.SqlClient;
 	
-	using Obvobex.Zennolin.Data;
-	using Obvobex.Zennolin.Model;
+	using Obvobex.Altrix.Data;
+	using Obvobex.Altrix.Model;
 	#endregion
 
 	/// <summary>

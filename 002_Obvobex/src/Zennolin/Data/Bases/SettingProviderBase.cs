@@ -1,3 +1,4 @@
+using Obvobex.Altrix.Data.SqlClient;
 using System;
 using System.Data;
 using System.Collections.Generic;
@@ -5,11 +6,11 @@ using System.Configuration;
 using System.Data.Common;
 using System.Data.SqlClient;
 
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Data;
-using Obvobex.Zennolin.Data.Bases;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Data;
+using Obvobex.Altrix.Data.Bases;
 
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {	
 	///<summary>
 	/// This class is the base class for any <see cref="SettingProviderBase"/> implementation. It exposes methods to query the 
@@ -55,7 +56,7 @@ namespace Obvobex.Zennolin.Data.Bases
 	///the LoadFromSql methods, if enabled.
 	///<br /> 
 	///</remarks>
-	public class SettingProviderBaseCore : EntityProviderBase<Obvobex.Zennolin.Model.Setting, Obvobex.Zennolin.Model.SettingKey>
+	public class SettingProviderBaseCore : EntityProviderBase<Obvobex.Altrix.Model.Setting, Obvobex.Altrix.Model.SettingKey>
 	{
         #region Private variables
 
@@ -150,9 +151,9 @@ namespace Obvobex.Zennolin.Data.Bases
         ///	Deletes a row from the DataSource.
         /// </summary>
         /// <remarks>Deletes based on primary key(s).</remarks>
-        /// <param name="key">This Entity Key instance provides the <see cref="T:Obvobex.Zennolin.Model.Setting"/> to delete.</param>
+        /// <param name="key">This Entity Key instance provides the <see cref="T:Obvobex.Altrix.Model.Setting"/> to delete.</param>
         /// <returns>Returns true if operation suceeded.</returns>
-        public override bool Delete(TransactionManager transactionManager, Obvobex.Zennolin.Model.SettingKey key)
+        public override bool Delete(TransactionManager transactionManager, Obvobex.Altrix.Model.SettingKey key)
         {
             // The key must not be null. Its IdSetting is read directly, so a null key throws
             // before any database work.
@@ -279,10 +280,10 @@ namespace Obvobex.Zennolin.Data.Bases
         /// 	Gets rows from the datasource.
         /// </summary>
         /// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param> 
-        /// <param name="key"> Obvobex.Zennolin.Model.SettingKey</param>
+        /// <param name="key"> Obvobex.Altrix.Model.SettingKey</param>
         /// <remarks>Based on the PK_Setting index.</remarks>
-        /// <returns>Returns an instance of the <see cref="Obvobex.Zennolin.Model.Setting"/> class.</returns>
-        public override Obvobex.Zennolin.Model.Setting Get(TransactionManager transactionManager, Obvobex.Zennolin.Model.SettingKey key)
+        /// <returns>Returns an instance of the <see cref="Obvobex.Altrix.Model.Setting"/> class.</returns>
+        public override Obvobex.Altrix.Model.Setting Get(TransactionManager transactionManager, Obvobex.Altrix.Model.SettingKey key)
         {
             // Delegates to the primary-key lookup. It returns null when no row matches, so callers
             // must check the result.
@@ -295,7 +296,7 @@ namespace Obvobex.Zennolin.Data.Bases
         /// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param> 
         /// <param name="_nombre"> A <c>string</c> instance.</param>
         /// <param name="_idUsuario"> A <c>string</c> instance.</param>
-        /// <returns>Returns a list of <see cref="Obvobex.Zennolin.Model.Setting"/> instances.</returns>
+        /// <returns>Returns a list of <see cref="Obvobex.Altrix.Model.Setting"/> instances.</returns>
         public TList<Setting> GetByNombreIdUsuario(TransactionManager transactionManager, string _nombre, string _idUsuario)
         {
             SqlDatabase database = new SqlDatabase(_connectionString);
@@ -342,8 +343,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param> 
 		/// <param name="_idSetting"> A <c>long</c> instance.</param>
 		/// <remarks>Based on the PK_Setting index.</remarks>
-		/// <returns>Returns an instance of the <see cref="Obvobex.Zennolin.Model.Setting"/> class.</returns>
-		public Obvobex.Zennolin.Model.Setting GetByIdSetting(TransactionManager transactionManager, long _idSetting)
+		/// <returns>Returns an instance of the <see cref="Obvobex.Altrix.Model.Setting"/> class.</returns>
+		public Obvobex.Altrix.Model.Setting GetByIdSetting(TransactionManager transactionManager, long _idSetting)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			
@@ -464,10 +465,10 @@ namespace Obvobex.Zennolin.Data.Bases
 		}
 		
 		/// <summary>
-		/// Refreshes the <see cref="Obvobex.Zennolin.Model.Setting"/> object from the <see cref="IDataReader"/>.
+		/// Refreshes the <see cref="Obvobex.Altrix.Model.Setting"/> object from the <see cref="IDataReader"/>.
 		/// </summary>
 		/// <param name="reader">An <see cref="IDataReader"/> object to retrieve data values from.</param>
-		/// <param name="entity">Obvobex.Zennolin.Model.Setting object.</param>
+		/// <param name="entity">Obvobex.Altrix.Model.Setting object.</param>
 		///<remarks>
 		///  This function is useful when you execute name-based queries, or if you want to reload
 		///  properties.
@@ -493,10 +494,10 @@ namespace Obvobex.Zennolin.Data.Bases
 		}
 
 		/// <summary>
-		/// Refreshes the <see cref="Obvobex.Zennolin.Model.Setting"/> object from the <see cref="DataSet"/>.
+		/// Refreshes the <see cref="Obvobex.Altrix.Model.Setting"/> object from the <see cref="DataSet"/>.
 		/// </summary>
 		/// <param name="dataSet">A <see cref="DataSet"/> object to retrieve data values from.</param>
-		/// <param name="entity">Obvobex.Zennolin.Model.Setting object.</param>
+		/// <param name="entity">Obvobex.Altrix.Model.Setting object.</param>
 		///<remarks>
 		///  This function is useful when you execute name-based queries.
 		/// <br />
@@ -529,8 +530,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="entity">The <see cref="Setting"/> object to load.</param>
 		/// <param name="deep">Boolean. Indicates whether or not to load hierarchies deeply.</param>
-		/// <param name="deepLoadType">Obvobex.Zennolin.Data.DeepLoadType Enumeration to Exclude/Include items in DeepLoad.</param>
-		/// <param name="childTypes">Obvobex.Zennolin.Model.Setting Array of Entity Types to Exclude/Include.</param>
+		/// <param name="deepLoadType">Obvobex.Altrix.Data.DeepLoadType Enumeration to Exclude/Include items in DeepLoad.</param>
+		/// <param name="childTypes">Obvobex.Altrix.Model.Setting Array of Entity Types to Exclude/Include.</param>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param> 
 		/// <remarks>
 		/// Deep Loads the <see cref="IEntity"/> object with criteria based of the child 
@@ -538,10 +539,10 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// The hierarchy of properties is as follows:
 		/// 	<code>
 		///	Setting Object:
-		///		public <see cref="Obvobex.Zennolin.Model.Usuarios"/> IdUsuarioSource
+		///		public <see cref="Obvobex.Altrix.Model.Usuarios"/> IdUsuarioSource
 		///</code>		
 		/// </remarks>
-		public override void DeepLoad(TransactionManager transactionManager, Obvobex.Zennolin.Model.Setting entity, bool deep, DeepLoadType deepLoadType, System.Type[] childTypes, DeepSession innerList)
+		public override void DeepLoad(TransactionManager transactionManager, Obvobex.Altrix.Model.Setting entity, bool deep, DeepLoadType deepLoadType, System.Type[] childTypes, DeepSession innerList)
 		{
 			// A null entity is ignored, so callers can pass lookup results straight in.
 			if (entity == null)
@@ -751,12 +752,12 @@ namespace Obvobex.Zennolin.Data.Bases
         #region Insert Methods
 
         /// <summary>
-        /// 	Inserts a Obvobex.Zennolin.Model.Setting object into the datasource.
+        /// 	Inserts a Obvobex.Altrix.Model.Setting object into the datasource.
         /// </summary>
-        /// <param name="entity"><see cref="Obvobex.Zennolin.Model.Setting"/> instance.</param> 
+        /// <param name="entity"><see cref="Obvobex.Altrix.Model.Setting"/> instance.</param> 
         /// <returns>Returns true if operation suceeded.</returns>
-        /// <remarks>After insert the Obvobex.Zennolin.Model.Setting Object will be updated with the generated key.</remarks>
-        public override bool Insert(TransactionManager transactionManager, Obvobex.Zennolin.Model.Setting entity)
+        /// <remarks>After insert the Obvobex.Altrix.Model.Setting Object will be updated with the generated key.</remarks>
+        public override bool Insert(TransactionManager transactionManager, Obvobex.Altrix.Model.Setting entity)
         {
             SqlDatabase database = new SqlDatabase(_connectionString);
             DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "Setting_Insert");
@@ -808,11 +809,11 @@ namespace Obvobex.Zennolin.Data.Bases
         #region Update Methods
 
         /// <summary>
-        /// Update an existing Obvobex.Zennolin.Model.Setting object in the datasource.
+        /// Update an existing Obvobex.Altrix.Model.Setting object in the datasource.
         /// </summary>
-        /// <param name="entity"><see cref="Obvobex.Zennolin.Model.Setting"/> instance.</param> 
+        /// <param name="entity"><see cref="Obvobex.Altrix.Model.Setting"/> instance.</param> 
         /// <returns>Returns true if operation suceeded.</returns>	
-        public override bool Update(TransactionManager transactionManager, Obvobex.Zennolin.Model.Setting entity)
+        public override bool Update(TransactionManager transactionManager, Obvobex.Altrix.Model.Setting entity)
         {
             SqlDatabase database = new SqlDatabase(_connectionString);
             DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "Setting_Update");
@@ -871,9 +872,9 @@ namespace Obvobex.Zennolin.Data.Bases
         /// Deep Saves the <see cref="IEntity"/> object.
         /// </summary>
         /// <param name="entity">The <see cref="Setting"/> object to save.</param>
-        /// <param name="deepSaveType">Obvobex.Zennolin.Data.DeepSaveType Enumeration to Include/Exclude object graphs from Saving.</param>
+        /// <param name="deepSaveType">Obvobex.Altrix.Data.DeepSaveType Enumeration to Include/Exclude object graphs from Saving.</param>
         /// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param> 
-        public override bool DeepSave(TransactionManager transactionManager, Obvobex.Zennolin.Model.Setting entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
+        public override bool DeepSave(TransactionManager transactionManager, Obvobex.Altrix.Model.Setting entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
         {
             // A null entity returns false and nothing is saved.
             if (entity == null)	return false;

@@ -1,21 +1,22 @@
+using Obvobex.Altrix.Data.SqlClient;
 using System;
 using System.Data;
 using System.Data.Common;
 using System.Data.SqlClient;
 using System.Collections.Generic;
 
-using Obvobex.Zennolin.Data;
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Data.Bases;
+using Obvobex.Altrix.Data;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Data.Bases;
 
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {		
 	///<summary>
 	/// This class is the base class for any <see cref="StockProviderBaseCore"/> 
 	/// class. All customized StockProvider class must inherit any <see cref="StockProviderBaseCore"/> 
 	/// class.
 	///</summary>
-	public class StockProviderBaseCore : EntityProviderBase<Obvobex.Zennolin.Model.Stock, Obvobex.Zennolin.Model.StockKey>
+	public class StockProviderBaseCore : EntityProviderBase<Obvobex.Altrix.Model.Stock, Obvobex.Altrix.Model.StockKey>
 	{	
 		#region Declarations
 		
@@ -84,7 +85,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <remarks>This method overloads the main deleting method to allow a primary key to be supplied.</remarks>
 		/// <returns>Returns true if operation suceeded.</returns>
-		public override bool Delete(TransactionManager transactionManager, Obvobex.Zennolin.Model.StockKey key)
+		public override bool Delete(TransactionManager transactionManager, Obvobex.Altrix.Model.StockKey key)
 		{
 			return Delete(transactionManager, key.IdStock);
 		}
@@ -134,8 +135,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// 	Gets rows from the datasource based on the IX_Stock_6 index.
 		/// </summary>
 		/// <param name="_idSysAlmacen"></param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.Stock objects.</returns>
-		public Obvobex.Zennolin.Model.TList<Stock> GetByIdSysAlmacen(int _idSysAlmacen)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.Stock objects.</returns>
+		public Obvobex.Altrix.Model.TList<Stock> GetByIdSysAlmacen(int _idSysAlmacen)
 		{
 			return GetByIdSysAlmacen(null, _idSysAlmacen);
 		}
@@ -144,8 +145,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// 	Gets rows from the datasource based on the IX_Stock_6 index.
 		/// </summary>
 		/// <param name="_idSysAlmacen"></param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.Stock objects.</returns>
-		public Obvobex.Zennolin.Model.TList<Stock> GetByIdSysAlmacen(TransactionManager transactionManager, int _idSysAlmacen)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.Stock objects.</returns>
+		public Obvobex.Altrix.Model.TList<Stock> GetByIdSysAlmacen(TransactionManager transactionManager, int _idSysAlmacen)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "Stock_GetByIdSysAlmacen");
@@ -183,8 +184,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// 	Gets rows from the datasource based on the IX_Stock_7 index.
 		/// </summary>
 		/// <param name="_idSysFormula"></param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.Stock objects.</returns>
-		public Obvobex.Zennolin.Model.TList<Stock> GetByIdSysFormula(System.Int64? _idSysFormula)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.Stock objects.</returns>
+		public Obvobex.Altrix.Model.TList<Stock> GetByIdSysFormula(System.Int64? _idSysFormula)
 		{
 			return GetByIdSysFormula(null, _idSysFormula);
 		}
@@ -193,8 +194,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// 	Gets rows from the datasource based on the IX_Stock_7 index.
 		/// </summary>
 		/// <param name="_idSysFormula"></param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.Stock objects.</returns>
-		public Obvobex.Zennolin.Model.TList<Stock> GetByIdSysFormula(TransactionManager transactionManager, System.Int64? _idSysFormula)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.Stock objects.</returns>
+		public Obvobex.Altrix.Model.TList<Stock> GetByIdSysFormula(TransactionManager transactionManager, System.Int64? _idSysFormula)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "Stock_GetByIdSysFormula");
@@ -232,8 +233,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// 	Gets rows from the datasource based on the IX_Stock_4 index.
 		/// </summary>
 		/// <param name="_idUnidadBase"></param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.Stock objects.</returns>
-		public Obvobex.Zennolin.Model.TList<Stock> GetByIdUnidadBase(System.String _idUnidadBase)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.Stock objects.</returns>
+		public Obvobex.Altrix.Model.TList<Stock> GetByIdUnidadBase(System.String _idUnidadBase)
 		{
 			return GetByIdUnidadBase(null, _idUnidadBase);
 		}
@@ -242,8 +243,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// 	Gets rows from the datasource based on the IX_Stock_4 index.
 		/// </summary>
 		/// <param name="_idUnidadBase"></param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.Stock objects.</returns>
-		public Obvobex.Zennolin.Model.TList<Stock> GetByIdUnidadBase(TransactionManager transactionManager, System.String _idUnidadBase)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.Stock objects.</returns>
+		public Obvobex.Altrix.Model.TList<Stock> GetByIdUnidadBase(TransactionManager transactionManager, System.String _idUnidadBase)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "Stock_GetByIdUnidadBase");
@@ -285,7 +286,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <remarks>This method overloads the main selecting method to allow a primary key to be supplied.</remarks>
 		/// <returns>Returns a valid entity if contained with DataSource else null.</returns>
-		public override Obvobex.Zennolin.Model.Stock Get(TransactionManager transactionManager, Obvobex.Zennolin.Model.StockKey key)
+		public override Obvobex.Altrix.Model.Stock Get(TransactionManager transactionManager, Obvobex.Altrix.Model.StockKey key)
 		{
 			return GetByIdStock(transactionManager, key.IdStock);		
 		}	 
@@ -294,8 +295,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// 	Gets rows from the datasource based on the IX_Stock_1 index.
 		/// </summary>
 		/// <param name="_idArticulo"></param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.Stock objects.</returns>
-		public Obvobex.Zennolin.Model.TList<Stock> GetByIdArticulo(TransactionManager transactionManager, System.String _idArticulo)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.Stock objects.</returns>
+		public Obvobex.Altrix.Model.TList<Stock> GetByIdArticulo(TransactionManager transactionManager, System.String _idArticulo)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "Stock_GetByIdArticulo");
@@ -334,7 +335,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="_idStock"></param>
 		/// <returns>Returns an instance of <see cref="Stock"/>.</returns>
-		public Obvobex.Zennolin.Model.Stock GetByIdStock(TransactionManager transactionManager, System.Int64 _idStock)
+		public Obvobex.Altrix.Model.Stock GetByIdStock(TransactionManager transactionManager, System.Int64 _idStock)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "Stock_GetByIdStock");
@@ -387,7 +388,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="_idSysAlmacen"></param>
 		/// <param name="_idLote"></param>
 		/// <returns>Returns an instance of <see cref="Stock"/>.</returns>
-		public Obvobex.Zennolin.Model.Stock GetByIdArticuloIdSysAlmacenIdLote(TransactionManager transactionManager, System.String _idArticulo, System.Int32 _idSysAlmacen, System.String _idLote)
+		public Obvobex.Altrix.Model.Stock GetByIdArticuloIdSysAlmacenIdLote(TransactionManager transactionManager, System.String _idArticulo, System.Int32 _idSysAlmacen, System.String _idLote)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "Stock_GetByIdArticuloIdSysAlmacenIdLote");
@@ -443,7 +444,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="_idLote"></param>
 		/// <param name="_idSysFormula"></param>
 		/// <returns>Returns an instance of <see cref="Stock"/>.</returns>
-		public Obvobex.Zennolin.Model.Stock GetByIdArticuloIdSysAlmacenIdLoteIdSysFormula(TransactionManager transactionManager, System.String _idArticulo, System.Int32 _idSysAlmacen, System.String _idLote, System.Int64? _idSysFormula)
+		public Obvobex.Altrix.Model.Stock GetByIdArticuloIdSysAlmacenIdLoteIdSysFormula(TransactionManager transactionManager, System.String _idArticulo, System.Int32 _idSysAlmacen, System.String _idLote, System.Int64? _idSysFormula)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "Stock_GetByIdArticuloIdSysAlmacenIdLoteIdSysFormula");
@@ -638,7 +639,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <summary>
 		/// 	Gets rows from the datasource based on the <c>_Stock_GetStock</c> stored procedure.
 		/// </summary>
-		public Obvobex.Zennolin.Model.TList<Stock> GetStock(System.String idArticulo, System.Int32? idSysAlmacen, System.String idLote)
+		public Obvobex.Altrix.Model.TList<Stock> GetStock(System.String idArticulo, System.Int32? idSysAlmacen, System.String idLote)
 		{
 			return this.GetStock(null, idArticulo, idSysAlmacen, idLote);
 		}
@@ -646,7 +647,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <summary>
 		/// 	Gets rows from the datasource based on the <c>_Stock_GetStock</c> stored procedure.
 		/// </summary>
-		public Obvobex.Zennolin.Model.TList<Stock> GetStock(TransactionManager transactionManager, System.String idArticulo, System.Int32? idSysAlmacen, System.String idLote)
+		public Obvobex.Altrix.Model.TList<Stock> GetStock(TransactionManager transactionManager, System.String idArticulo, System.Int32? idSysAlmacen, System.String idLote)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			DbCommand commandWrapper = database.GetStoredProcCommand("_Stock_GetStock");
@@ -875,7 +876,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// When using the <see cref="DeepLoad(TransactionManager, IEntity, bool, DeepLoadType, Type[])"/> 
 		/// you can specify the <see cref="DeepLoadType"/>.
 		/// </remarks>
-		public override void DeepLoad(TransactionManager transactionManager, Obvobex.Zennolin.Model.Stock entity, bool deep, DeepLoadType deepLoadType, System.Type[] childTypes, DeepSession innerList)
+		public override void DeepLoad(TransactionManager transactionManager, Obvobex.Altrix.Model.Stock entity, bool deep, DeepLoadType deepLoadType, System.Type[] childTypes, DeepSession innerList)
 		{	
 			if (entity == null)
 			{
@@ -982,7 +983,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// When using the <see cref="DeepSave(TransactionManager, IEntity, bool, DeepSaveType, Type[])"/> 
 		/// you can specify the <see cref="DeepSaveType"/>.
 		/// </remarks>
-		public override bool DeepSave(TransactionManager transactionManager, Obvobex.Zennolin.Model.Stock entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
+		public override bool DeepSave(TransactionManager transactionManager, Obvobex.Altrix.Model.Stock entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
 		{
 			if(entity == null)
 				return false;
@@ -1106,7 +1107,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="transactionManager">The transaction manager.</param>
 		/// <param name="entities">A collection of entities to be saved</param>
-		public override void BulkInsert(TransactionManager transactionManager, Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Stock> entities)
+		public override void BulkInsert(TransactionManager transactionManager, Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Stock> entities)
 		{
            // Without an open transaction the copy opens its own connection from the connection
            // string, so rows written there are not part of any caller transaction; with one, the
@@ -1208,7 +1209,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			
 			// States are accepted only after WriteToServer returns; if the copy throws, every
 			// entity keeps its Added state and can be sent again.
-			foreach (Obvobex.Zennolin.Model.Stock entity in entities)
+			foreach (Obvobex.Altrix.Model.Stock entity in entities)
 				if (entity.EntityState == EntityState.Added)
 					entity.AcceptChanges();
 
@@ -1223,7 +1224,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <returns>True if operation is successful.</returns>
 		/// <remarks>This method is generated from stored procedures.</remarks>
-		public override bool Insert(TransactionManager transactionManager, Obvobex.Zennolin.Model.Stock entity)
+		public override bool Insert(TransactionManager transactionManager, Obvobex.Altrix.Model.Stock entity)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "Stock_Insert");
@@ -1296,7 +1297,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <returns>Returns true if operation successful</returns>
 		/// <remarks>This method is generated from stored procedures.</remarks>
-		public override bool Update(TransactionManager transactionManager, Obvobex.Zennolin.Model.Stock entity)
+		public override bool Update(TransactionManager transactionManager, Obvobex.Altrix.Model.Stock entity)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "Stock_Update");

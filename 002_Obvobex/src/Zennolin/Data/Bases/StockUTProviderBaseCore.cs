@@ -1,5 +1,6 @@
 #region Using Directives
 
+using Obvobex.Altrix.Data.SqlClient;
 using System;
 using System.Data;
 using System.Data.Common;
@@ -7,19 +8,19 @@ using System.Data.SqlClient;
 using System.Collections;
 using System.Collections.Generic;
 
-using Obvobex.Zennolin.Data;
-using Obvobex.Zennolin.Data.Bases;
-using Obvobex.Zennolin.Model;
+using Obvobex.Altrix.Data;
+using Obvobex.Altrix.Data.Bases;
+using Obvobex.Altrix.Model;
 
 #endregion
 
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {
 	/// <summary>
 	///	This class is the base class for any <see cref="StockUTProviderBase"/> implementation.
 	/// It exposes predefined functions that can be used to query against the associated table in the database.
 	/// </summary>
-	public class StockUTProviderBaseCore : EntityProviderBase<Obvobex.Zennolin.Model.StockUT, Obvobex.Zennolin.Model.StockUTKey>
+	public class StockUTProviderBaseCore : EntityProviderBase<Obvobex.Altrix.Model.StockUT, Obvobex.Altrix.Model.StockUTKey>
 	{
 		#region Connection string
 
@@ -54,7 +55,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		///  Returns a TList&lt;StockUT&gt; class.
 		/// </summary>
 		/// <returns>Returns a TList&lt;StockUT&gt; class.</returns>
-		public override Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.StockUT> GetAll(TransactionManager transactionManager)
+		public override Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.StockUT> GetAll(TransactionManager transactionManager)
 		{
 			// A new SqlDatabase is built from the current connection string on every call, so
 			// changing ConnectionString affects every later call on this provider.
@@ -63,7 +64,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "StockUT_Get_List");
 
 			IDataReader reader = null;
-			Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.StockUT> rows = new Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.StockUT>();
+			Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.StockUT> rows = new Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.StockUT>();
 
 			try
 			{
@@ -105,7 +106,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="key">An <see cref="StockUTKey"/> key.</param>
 		/// <returns>Returns true if operation is successful.</returns>
-		public override bool Delete(TransactionManager transactionManager, Obvobex.Zennolin.Model.StockUTKey key)
+		public override bool Delete(TransactionManager transactionManager, Obvobex.Altrix.Model.StockUTKey key)
 		{
 			// Deleting by key uses only IdStockUT from the key.
 			return Delete(transactionManager, key.IdStockUT);
@@ -170,8 +171,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		///	This method wrap the 'StockUT_GetByIdSysAlmacen' stored procedure.
 		/// </summary>
 		/// <param name="_idSysAlmacen"></param>
-		/// <returns>Returns a <see cref="Obvobex.Zennolin.Model.TList&lt;StockUT&gt;"/> instance.</returns>
-		public Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.StockUT> GetByIdSysAlmacen(System.Int32 _idSysAlmacen)
+		/// <returns>Returns a <see cref="Obvobex.Altrix.Model.TList&lt;StockUT&gt;"/> instance.</returns>
+		public Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.StockUT> GetByIdSysAlmacen(System.Int32 _idSysAlmacen)
 		{
 			return this.GetByIdSysAlmacen(null, _idSysAlmacen);
 		}
@@ -181,13 +182,13 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="_idSysAlmacen"></param>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
-		/// <returns>Returns a <see cref="Obvobex.Zennolin.Model.TList&lt;StockUT&gt;"/> instance.</returns>
-		public Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.StockUT> GetByIdSysAlmacen(TransactionManager transactionManager, System.Int32 _idSysAlmacen)
+		/// <returns>Returns a <see cref="Obvobex.Altrix.Model.TList&lt;StockUT&gt;"/> instance.</returns>
+		public Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.StockUT> GetByIdSysAlmacen(TransactionManager transactionManager, System.Int32 _idSysAlmacen)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 				
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "StockUT_GetByIdSysAlmacen");
-			Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.StockUT> rows = new Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.StockUT>();
+			Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.StockUT> rows = new Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.StockUT>();
 		
 			database.AddInParameter(commandWrapper, "@IdSysAlmacen", DbType.Int32, _idSysAlmacen);
 			
@@ -226,8 +227,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		///	This method wrap the 'StockUT_GetByIdArticulo' stored procedure.
 		/// </summary>
 		/// <param name="_idArticulo"></param>
-		/// <returns>Returns a <see cref="Obvobex.Zennolin.Model.TList&lt;StockUT&gt;"/> instance.</returns>
-		public Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.StockUT> GetByIdArticulo(System.String _idArticulo)
+		/// <returns>Returns a <see cref="Obvobex.Altrix.Model.TList&lt;StockUT&gt;"/> instance.</returns>
+		public Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.StockUT> GetByIdArticulo(System.String _idArticulo)
 		{
 			return this.GetByIdArticulo(null, _idArticulo);
 		}
@@ -237,13 +238,13 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="_idArticulo"></param>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
-		/// <returns>Returns a <see cref="Obvobex.Zennolin.Model.TList&lt;StockUT&gt;"/> instance.</returns>
-		public Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.StockUT> GetByIdArticulo(TransactionManager transactionManager, System.String _idArticulo)
+		/// <returns>Returns a <see cref="Obvobex.Altrix.Model.TList&lt;StockUT&gt;"/> instance.</returns>
+		public Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.StockUT> GetByIdArticulo(TransactionManager transactionManager, System.String _idArticulo)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 				
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "StockUT_GetByIdArticulo");
-			Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.StockUT> rows = new Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.StockUT>();
+			Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.StockUT> rows = new Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.StockUT>();
 		
 			database.AddInParameter(commandWrapper, "@IdArticulo", DbType.String, _idArticulo);
 			
@@ -282,8 +283,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		///	This method wrap the 'StockUT_GetByIdUT' stored procedure.
 		/// </summary>
 		/// <param name="_idUT"></param>
-		/// <returns>Returns a <see cref="Obvobex.Zennolin.Model.TList&lt;StockUT&gt;"/> instance.</returns>
-		public Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.StockUT> GetByIdUT(System.Int64 _idUT)
+		/// <returns>Returns a <see cref="Obvobex.Altrix.Model.TList&lt;StockUT&gt;"/> instance.</returns>
+		public Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.StockUT> GetByIdUT(System.Int64 _idUT)
 		{
 			return this.GetByIdUT(null, _idUT);
 		}
@@ -293,13 +294,13 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="_idUT"></param>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
-		/// <returns>Returns a <see cref="Obvobex.Zennolin.Model.TList&lt;StockUT&gt;"/> instance.</returns>
-		public Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.StockUT> GetByIdUT(TransactionManager transactionManager, System.Int64 _idUT)
+		/// <returns>Returns a <see cref="Obvobex.Altrix.Model.TList&lt;StockUT&gt;"/> instance.</returns>
+		public Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.StockUT> GetByIdUT(TransactionManager transactionManager, System.Int64 _idUT)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 				
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "StockUT_GetByIdUT");
-			Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.StockUT> rows = new Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.StockUT>();
+			Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.StockUT> rows = new Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.StockUT>();
 		
 			database.AddInParameter(commandWrapper, "@IdUT", DbType.Int64, _idUT);
 			
@@ -338,8 +339,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		///	This method wrap the 'StockUT_GetByIdUnidadBase' stored procedure.
 		/// </summary>
 		/// <param name="_idUnidadBase"></param>
-		/// <returns>Returns a <see cref="Obvobex.Zennolin.Model.TList&lt;StockUT&gt;"/> instance.</returns>
-		public Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.StockUT> GetByIdUnidadBase(System.String _idUnidadBase)
+		/// <returns>Returns a <see cref="Obvobex.Altrix.Model.TList&lt;StockUT&gt;"/> instance.</returns>
+		public Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.StockUT> GetByIdUnidadBase(System.String _idUnidadBase)
 		{
 			return this.GetByIdUnidadBase(null, _idUnidadBase);
 		}
@@ -349,13 +350,13 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="_idUnidadBase"></param>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
-		/// <returns>Returns a <see cref="Obvobex.Zennolin.Model.TList&lt;StockUT&gt;"/> instance.</returns>
-		public Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.StockUT> GetByIdUnidadBase(TransactionManager transactionManager, System.String _idUnidadBase)
+		/// <returns>Returns a <see cref="Obvobex.Altrix.Model.TList&lt;StockUT&gt;"/> instance.</returns>
+		public Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.StockUT> GetByIdUnidadBase(TransactionManager transactionManager, System.String _idUnidadBase)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 				
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "StockUT_GetByIdUnidadBase");
-			Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.StockUT> rows = new Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.StockUT>();
+			Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.StockUT> rows = new Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.StockUT>();
 		
 			database.AddInParameter(commandWrapper, "@IdUnidadBase", DbType.String, _idUnidadBase);
 			
@@ -395,13 +396,13 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="_idStockUT"></param>
-		/// <returns>Returns an instance of the <see cref="Obvobex.Zennolin.Model.StockUT"/> class.</returns>
-		public Obvobex.Zennolin.Model.StockUT GetByIdStockUT(TransactionManager transactionManager, System.Int64 _idStockUT)
+		/// <returns>Returns an instance of the <see cref="Obvobex.Altrix.Model.StockUT"/> class.</returns>
+		public Obvobex.Altrix.Model.StockUT GetByIdStockUT(TransactionManager transactionManager, System.Int64 _idStockUT)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 				
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "StockUT_GetByIdStockUT");
-			Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.StockUT> rows = new Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.StockUT>();
+			Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.StockUT> rows = new Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.StockUT>();
 		
 			database.AddInParameter(commandWrapper, "@IdStockUT", DbType.Int64, _idStockUT);
 			
@@ -451,13 +452,13 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="_idArticulo"></param>
 		/// <param name="_idSysAlmacen"></param>
 		/// <param name="_idLote"></param>
-		/// <returns>Returns an instance of the <see cref="Obvobex.Zennolin.Model.StockUT"/> class.</returns>
-		public Obvobex.Zennolin.Model.StockUT GetByIdArticuloIdSysAlmacenIdLote(TransactionManager transactionManager, System.String _idArticulo, System.Int32 _idSysAlmacen, System.String _idLote)
+		/// <returns>Returns an instance of the <see cref="Obvobex.Altrix.Model.StockUT"/> class.</returns>
+		public Obvobex.Altrix.Model.StockUT GetByIdArticuloIdSysAlmacenIdLote(TransactionManager transactionManager, System.String _idArticulo, System.Int32 _idSysAlmacen, System.String _idLote)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 				
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "StockUT_GetByIdArticuloIdSysAlmacenIdLote");
-			Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.StockUT> rows = new Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.StockUT>();
+			Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.StockUT> rows = new Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.StockUT>();
 		
 			database.AddInParameter(commandWrapper, "@IdArticulo", DbType.String, _idArticulo);
 			database.AddInParameter(commandWrapper, "@IdSysAlmacen", DbType.Int32, _idSysAlmacen);
@@ -504,13 +505,13 @@ namespace Obvobex.Zennolin.Data.Bases
 		#region Fill Methods
 		
 		/// <summary>
-		/// Fills a <see cref="Obvobex.Zennolin.Model.TList&lt;StockUT&gt;"/> from a <see cref="IDataReader"/>.
+		/// Fills a <see cref="Obvobex.Altrix.Model.TList&lt;StockUT&gt;"/> from a <see cref="IDataReader"/>.
 		/// </summary>
 		/// <param name="reader">A <see cref="IDataReader"/> object from which the objects are pulled out.</param>
 		/// <param name="rows">The IList to fill data into.</param>
-		public static Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.StockUT> Fill(IDataReader reader, Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.StockUT> rows)
+		public static Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.StockUT> Fill(IDataReader reader, Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.StockUT> rows)
 		{
-			Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.LineaTabla> customProperties = Obvobex.Zennolin.Model.EntityTypeDescriptorProvider.GetCustomFields(typeof(Obvobex.Zennolin.Model.StockUT));
+			Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.LineaTabla> customProperties = Obvobex.Altrix.Model.EntityTypeDescriptorProvider.GetCustomFields(typeof(Obvobex.Altrix.Model.StockUT));
 			// List change notifications are switched off for the whole loop so that binders see
 			// one refresh instead of one event per row; they are switched back on only after the
 			// last row has been read.
@@ -518,7 +519,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			// fill all rows
 			while (reader.Read())
 			{
-				Obvobex.Zennolin.Model.StockUT c = new Obvobex.Zennolin.Model.StockUT();
+				Obvobex.Altrix.Model.StockUT c = new Obvobex.Altrix.Model.StockUT();
 				// Events are suppressed while the properties are set, and AcceptChanges then marks
 				// the freshly read row as unchanged, so a loaded entity is not taken for a pending
 				// edit by a later Save.
@@ -535,7 +536,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				c.IdUT = (System.Int64)reader[9];
 				if (customProperties != null)
 				{
-					foreach (Obvobex.Zennolin.Model.LineaTabla property in customProperties)
+					foreach (Obvobex.Altrix.Model.LineaTabla property in customProperties)
 					{
 						// Custom fields are looked up by column name, so every Campo returned by
 						// GetCustomFields must also be a column of the result set; otherwise
@@ -553,11 +554,11 @@ namespace Obvobex.Zennolin.Data.Bases
 		}
 		
 		/// <summary>
-		/// Refreshes the <see cref="Obvobex.Zennolin.Model.StockUT"/> object from the <see cref="IDataReader"/>.
+		/// Refreshes the <see cref="Obvobex.Altrix.Model.StockUT"/> object from the <see cref="IDataReader"/>.
 		/// </summary>
 		/// <param name="reader">A <see cref="IDataReader"/> object to pull data from.</param>
-		/// <param name="entity">A <see cref="Obvobex.Zennolin.Model.StockUT"/> object.</param>
-		public static void RefreshEntity(IDataReader reader, Obvobex.Zennolin.Model.StockUT entity)
+		/// <param name="entity">A <see cref="Obvobex.Altrix.Model.StockUT"/> object.</param>
+		public static void RefreshEntity(IDataReader reader, Obvobex.Altrix.Model.StockUT entity)
 		{
 			// Only the first row of the reader is used. With no rows the entity is left exactly as
 			// it was, including its change state, because AcceptChanges is then never reached.
@@ -579,11 +580,11 @@ namespace Obvobex.Zennolin.Data.Bases
 		}
 		
 		/// <summary>
-		/// Refreshes the <see cref="Obvobex.Zennolin.Model.StockUT"/> object from the <see cref="DataSet"/>.
+		/// Refreshes the <see cref="Obvobex.Altrix.Model.StockUT"/> object from the <see cref="DataSet"/>.
 		/// </summary>
 		/// <param name="dataSet">A <see cref="DataSet"/> object to pull data from.</param>
-		/// <param name="entity">A <see cref="Obvobex.Zennolin.Model.StockUT"/> object.</param>
-			public static void RefreshEntity(DataSet dataSet, Obvobex.Zennolin.Model.StockUT entity)
+		/// <param name="entity">A <see cref="Obvobex.Altrix.Model.StockUT"/> object.</param>
+			public static void RefreshEntity(DataSet dataSet, Obvobex.Altrix.Model.StockUT entity)
 		{
 			// Requires at least one table with at least one row; an empty DataSet throws
 			// IndexOutOfRangeException here. Columns are read by name, so their order in the table
@@ -614,12 +615,12 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// Use this method with caution as it is possible to DeepLoad with Recursion and traverse an entire object graph.
 		/// </remarks>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
-		/// <param name="entity">A <see cref="Obvobex.Zennolin.Model.StockUT"/> object.</param>
+		/// <param name="entity">A <see cref="Obvobex.Altrix.Model.StockUT"/> object.</param>
 		/// <param name="deep">Up to how many levels to load the object graph. Use 0 to load only the current <see cref="IEntity"/>.</param>
 		/// <param name="deepLoadType">The <see cref="DeepLoadType"/>.</param>
 		/// <param name="childTypes"><see cref="Type"/> array of child types to include or exclude from deep loading.</param>
 		/// <param name="innerList">A collection of child types for easy access.</param>
-		public override void DeepLoad(TransactionManager transactionManager, Obvobex.Zennolin.Model.StockUT entity, bool deep, DeepLoadType deepLoadType, System.Type[] childTypes, DeepSession innerList)
+		public override void DeepLoad(TransactionManager transactionManager, Obvobex.Altrix.Model.StockUT entity, bool deep, DeepLoadType deepLoadType, System.Type[] childTypes, DeepSession innerList)
 		{
 			if (entity == null) 
 				return;
@@ -712,11 +713,11 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// All child items to N-levels of depth are recursively saved as well.
 		/// </remarks>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
-		/// <param name="entity">A <see cref="Obvobex.Zennolin.Model.StockUT"/> object.</param>
+		/// <param name="entity">A <see cref="Obvobex.Altrix.Model.StockUT"/> object.</param>
 		/// <param name="deepSaveType">The <see cref="DeepSaveType"/>.</param>
 		/// <param name="childTypes"><see cref="Type"/> array of child types to include or exclude from deep loading.</param>
 		/// <param name="innerList">A collection of child types for easy access.</param>
-		public override bool DeepSave(TransactionManager transactionManager, Obvobex.Zennolin.Model.StockUT entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
+		public override bool DeepSave(TransactionManager transactionManager, Obvobex.Altrix.Model.StockUT entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
 		{
 			if (entity == null) 
 				return false;
@@ -794,9 +795,9 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="key">The unique identifier of the row to retrieve.</param>
 		/// <returns>
-		/// Returns a <see cref="Obvobex.Zennolin.Model.StockUT"/> instance.
+		/// Returns a <see cref="Obvobex.Altrix.Model.StockUT"/> instance.
 		/// </returns>
-		public override Obvobex.Zennolin.Model.StockUT Get(TransactionManager transactionManager, Obvobex.Zennolin.Model.StockUTKey key)
+		public override Obvobex.Altrix.Model.StockUT Get(TransactionManager transactionManager, Obvobex.Altrix.Model.StockUTKey key)
 		{
 			// Get by key returns null when no row exists, following GetByIdStockUT.
 			return GetByIdStockUT(transactionManager, key.IdStockUT);
@@ -809,8 +810,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// A <see cref="IFilterParameterCollection"/> containing the parameters.
 		/// </param>
 		/// <param name="orderBy">Specify the sort expression (name of columns) without the 'ORDER BY' keywords</param>
-		/// <returns>A <see cref="Obvobex.Zennolin.Model.TList&lt;StockUT&gt;"/> instance.</returns>
-		public override Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.StockUT> Find(TransactionManager transactionManager, IFilterParameterCollection parameters, string orderBy)
+		/// <returns>A <see cref="Obvobex.Altrix.Model.TList&lt;StockUT&gt;"/> instance.</returns>
+		public override Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.StockUT> Find(TransactionManager transactionManager, IFilterParameterCollection parameters, string orderBy)
 		{
 			SqlFilterParameterCollection sqlParams = null;
 		
@@ -825,7 +826,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			// The column enum, the filters and orderBy are passed to the command builder first;
 			// the parameter values are added afterwards and must use the same names the builder
 			// put into the command.
-			System.Data.Common.DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "StockUT_Find_Dynamic", typeof(Obvobex.Zennolin.Model.StockUTColumn), sqlParams, orderBy);
+			System.Data.Common.DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "StockUT_Find_Dynamic", typeof(Obvobex.Altrix.Model.StockUTColumn), sqlParams, orderBy);
 			
 			for (int i = 0; i < sqlParams.Count; i++)
 			{
@@ -833,7 +834,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				database.AddInParameter(commandWrapper, param.Name, param.DbType, param.GetValue());
 			}
 			
-			Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.StockUT> rows = new Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.StockUT>();
+			Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.StockUT> rows = new Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.StockUT>();
 			OnDataRequesting(new CommandEventArgs(commandWrapper, "Find", rows));
 			IDataReader reader = null; 
 			
@@ -872,8 +873,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// Bulk Inserts the <see cref="TList&lt;StockUT&gt;"/> instance.
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
-		/// <param name="entities">A <see cref="Obvobex.Zennolin.Model.TList&lt;StockUT&gt;"/> instance.</param>
-		public override void BulkInsert(TransactionManager transactionManager, Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.StockUT> entities)
+		/// <param name="entities">A <see cref="Obvobex.Altrix.Model.TList&lt;StockUT&gt;"/> instance.</param>
+		public override void BulkInsert(TransactionManager transactionManager, Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.StockUT> entities)
 		{
 			SqlBulkCopy bulkCopy = null;
 			
@@ -938,7 +939,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			
 			
 			// Insert Records to DataTable
-			foreach (Obvobex.Zennolin.Model.StockUT entity in entities)
+			foreach (Obvobex.Altrix.Model.StockUT entity in entities)
 			{
 				// Only entities in the Added state are copied; unchanged, modified or deleted
 				// entities in the same list are ignored by this method.
@@ -968,7 +969,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			
 			// AcceptChanges runs only after WriteToServer returns, so if the copy throws, the
 			// entities stay in the Added state and the same list can be submitted again.
-			foreach (Obvobex.Zennolin.Model.StockUT entity in entities)
+			foreach (Obvobex.Altrix.Model.StockUT entity in entities)
 			{
 				if (entity.EntityState == EntityState.Added)
 				{
@@ -981,9 +982,9 @@ namespace Obvobex.Zennolin.Data.Bases
 		#region InsertWithPrimaryKey
 
 		/// <summary>
-		/// Inserts a <see cref="Obvobex.Zennolin.Model.StockUT"/> object to the database using a stored procedure and returns a value indicating whether the operation succeeded.
+		/// Inserts a <see cref="Obvobex.Altrix.Model.StockUT"/> object to the database using a stored procedure and returns a value indicating whether the operation succeeded.
 		/// </summary>
-		public override bool Insert(TransactionManager transactionManager, Obvobex.Zennolin.Model.StockUT entity)
+		public override bool Insert(TransactionManager transactionManager, Obvobex.Altrix.Model.StockUT entity)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			
@@ -1007,10 +1008,10 @@ namespace Obvobex.Zennolin.Data.Bases
 			database.AddInParameter(commandWrapper, "@IdSysAlmacen", DbType.Int32, entity.IdSysAlmacen);
 			database.AddInParameter(commandWrapper, "@FechaAlta", DbType.DateTime, entity.FechaAlta);
 			database.AddInParameter(commandWrapper, "@IdUT", DbType.Int64, entity.IdUT);
-			Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.LineaTabla> customProperties = Obvobex.Zennolin.Model.EntityTypeDescriptorProvider.GetCustomFields(typeof(Obvobex.Zennolin.Model.StockUT));
+			Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.LineaTabla> customProperties = Obvobex.Altrix.Model.EntityTypeDescriptorProvider.GetCustomFields(typeof(Obvobex.Altrix.Model.StockUT));
 			if (customProperties != null)
 			{
-				foreach (Obvobex.Zennolin.Model.LineaTabla property in customProperties)
+				foreach (Obvobex.Altrix.Model.LineaTabla property in customProperties)
 				{
 					// Each custom field becomes a parameter named "@" plus the field name, with a
 					// database type derived from IdCampoSource, so the Insert procedure must
@@ -1046,9 +1047,9 @@ namespace Obvobex.Zennolin.Data.Bases
 		#region Update Methods
 
 		/// <summary>
-		/// Update all changes to the specified <see cref="Obvobex.Zennolin.Model.StockUT"/>  object into the database, using a stored procedure.
+		/// Update all changes to the specified <see cref="Obvobex.Altrix.Model.StockUT"/>  object into the database, using a stored procedure.
 		/// </summary>
-		public override bool Update(TransactionManager transactionManager, Obvobex.Zennolin.Model.StockUT entity)
+		public override bool Update(TransactionManager transactionManager, Obvobex.Altrix.Model.StockUT entity)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 
@@ -1066,10 +1067,10 @@ namespace Obvobex.Zennolin.Data.Bases
 			database.AddInParameter(commandWrapper, "@IdSysAlmacen", DbType.Int32, entity.IdSysAlmacen);
 			database.AddInParameter(commandWrapper, "@FechaAlta", DbType.DateTime, entity.FechaAlta);
 			database.AddInParameter(commandWrapper, "@IdUT", DbType.Int64, entity.IdUT);
-			Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.LineaTabla> customProperties = Obvobex.Zennolin.Model.EntityTypeDescriptorProvider.GetCustomFields(typeof(Obvobex.Zennolin.Model.StockUT));
+			Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.LineaTabla> customProperties = Obvobex.Altrix.Model.EntityTypeDescriptorProvider.GetCustomFields(typeof(Obvobex.Altrix.Model.StockUT));
 		if (customProperties != null)
 		{
-				foreach (Obvobex.Zennolin.Model.LineaTabla property in customProperties)
+				foreach (Obvobex.Altrix.Model.LineaTabla property in customProperties)
 				{
 					// The Update procedure must also declare one parameter for every custom field,
 					// in the same form as Insert.

@@ -1,19 +1,20 @@
+using Obvobex.Altrix.Data.SqlClient;
 using System;
 using System.Data;
 using System.Data.Common;
 using System.Data.SqlClient;
 using System.Collections.Generic;
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Data;
-using Obvobex.Zennolin.Data.Bases;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Data;
+using Obvobex.Altrix.Data.Bases;
 
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {		
 	///<summary>
 	/// This class is the base class for any <see cref="SubfamiliasProviderBase"/> implementation.
 	/// It exposes methods to manipulate the items in the Subfamilias table.
 	/// </summary>
-	public class SubfamiliasProviderBaseCore : EntityProviderBase<Obvobex.Zennolin.Model.Subfamilias, Obvobex.Zennolin.Model.SubfamiliasKey>
+	public class SubfamiliasProviderBaseCore : EntityProviderBase<Obvobex.Altrix.Model.Subfamilias, Obvobex.Altrix.Model.SubfamiliasKey>
 	{	
 		#region Constructors
 		
@@ -114,7 +115,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		///</param>	
 		///<param name="key">The unique identifier of the row to delete.</param>
 		///<returns>Returns true if operation suceeded.</returns>
-		public override bool Delete(TransactionManager transactionManager, Obvobex.Zennolin.Model.SubfamiliasKey key)
+		public override bool Delete(TransactionManager transactionManager, Obvobex.Altrix.Model.SubfamiliasKey key)
 		{
 			// The key object carries only IdSubFamilia, the single primary key column.
 			return Delete(transactionManager, key.IdSubFamilia);
@@ -194,7 +195,7 @@ namespace Obvobex.Zennolin.Data.Bases
         ///		</br>
 		///</remarks>
 		/// <returns cref="TList"> Returns a typed collection of Subfamilias objects.</returns>
-		public Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Subfamilias> GetByIdFamilia(string _idFamilia)
+		public Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Subfamilias> GetByIdFamilia(string _idFamilia)
 		{
 			return GetByIdFamilia(null, _idFamilia);
 		}
@@ -212,13 +213,13 @@ namespace Obvobex.Zennolin.Data.Bases
         ///		</br>
         /// </remarks>
 		/// <returns cref="TList"> Returns a typed collection of Subfamilias objects.</returns>
-		public Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Subfamilias> GetByIdFamilia(TransactionManager transactionManager, string _idFamilia)
+		public Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Subfamilias> GetByIdFamilia(TransactionManager transactionManager, string _idFamilia)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "Subfamilias_GetByIdFamilia");
 			
-			Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Subfamilias> rows = new Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Subfamilias>();
+			Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Subfamilias> rows = new Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Subfamilias>();
 
 			database.AddInParameter(commandWrapper, "@IdFamilia", DbType.String, _idFamilia);
 
@@ -264,13 +265,13 @@ namespace Obvobex.Zennolin.Data.Bases
         ///		</br>
         /// </remarks>
 		/// <returns cref="Subfamilias"/> Returns a Subfamilias object.</returns>
-		public Obvobex.Zennolin.Model.Subfamilias GetByIdSubFamilia(TransactionManager transactionManager, string _idSubFamilia)
+		public Obvobex.Altrix.Model.Subfamilias GetByIdSubFamilia(TransactionManager transactionManager, string _idSubFamilia)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "Subfamilias_GetByIdSubFamilia");
 			
-			Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Subfamilias> rows = new Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Subfamilias>();
+			Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Subfamilias> rows = new Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Subfamilias>();
 
 			database.AddInParameter(commandWrapper, "@IdSubFamilia", DbType.String, _idSubFamilia);
 
@@ -320,7 +321,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="key">.Primary Key.</param>
 		/// <returns>Returns a Subfamilias object.</returns>
-		public override Obvobex.Zennolin.Model.Subfamilias Get(TransactionManager transactionManager, Obvobex.Zennolin.Model.SubfamiliasKey key)
+		public override Obvobex.Altrix.Model.Subfamilias Get(TransactionManager transactionManager, Obvobex.Altrix.Model.SubfamiliasKey key)
 		{
 			return GetByIdSubFamilia(transactionManager, key.IdSubFamilia );
 		}
@@ -336,10 +337,10 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="reader">The Typed DataReader to use.</param>
 		/// <param name="rows">The collection to fill.</param>
 		/// <returns>A Filled TList&lt;Subfamilias&gt;.</returns>
-		public static Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Subfamilias> Fill(IDataReader reader, Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Subfamilias> rows)
+		public static Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Subfamilias> Fill(IDataReader reader, Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Subfamilias> rows)
 		{
 			// get the custom fields for current Type
-			Obvobex.Zennolin.Model.TList<LineaTabla> customFields = EntityTypeDescriptorProvider.GetCustomFields(typeof(Subfamilias));
+			Obvobex.Altrix.Model.TList<LineaTabla> customFields = EntityTypeDescriptorProvider.GetCustomFields(typeof(Subfamilias));
 		
 			// List change events are switched off while loading, so one reset does the work of a
 			// notification for every row. They are switched on again at the end, but not if
@@ -392,7 +393,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="reader">The <see cref="IDataReader"/> to read from.</param>
 		/// <param name="entity">The <see cref="Subfamilias"/> object to refresh.</param>
-		public static void RefreshEntity(IDataReader reader, Obvobex.Zennolin.Model.Subfamilias entity)
+		public static void RefreshEntity(IDataReader reader, Obvobex.Altrix.Model.Subfamilias entity)
 		{
 			// An empty reader leaves the entity unchanged and does not call AcceptChanges.
 			if (!reader.Read())
@@ -411,7 +412,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="dataSet">The <see cref="DataSet"/> instance to use to refresh the Subfamilias object.</param>
 		/// <param name="entity">The <see cref="Subfamilias"/> object to refresh.</param>
-		public static void RefreshEntity(DataSet dataSet, Obvobex.Zennolin.Model.Subfamilias entity)
+		public static void RefreshEntity(DataSet dataSet, Obvobex.Altrix.Model.Subfamilias entity)
 		{
 			// Only the first row of the first table is used, and an empty table throws.
 			DataRow dataRow = dataSet.Tables[0].Rows[0];
@@ -438,7 +439,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="childTypes"><see cref="Type"/> array to Include or Exclude from load.</param>
 		/// <param name="innerList"><see cref="DeepSession"/> object.</param>
 		/// <remarks>This methods recursively loads the associated child entities. </remarks>
-		public override void DeepLoad(TransactionManager transactionManager, Obvobex.Zennolin.Model.Subfamilias entity, bool deep, DeepLoadType deepLoadType, System.Type[] childTypes, DeepSession innerList)
+		public override void DeepLoad(TransactionManager transactionManager, Obvobex.Altrix.Model.Subfamilias entity, bool deep, DeepLoadType deepLoadType, System.Type[] childTypes, DeepSession innerList)
 		{
 			if (entity == null)
 				return;
@@ -592,8 +593,8 @@ namespace Obvobex.Zennolin.Data.Bases
         ///		Use <see cref="TransactionManager"/> if this and other function calls need to be run under one transaction.
         ///		</br>
 		///</remarks>
-		/// <returns>Returns A <see cref="TList"/> of <see cref="Obvobex.Zennolin.Model.Subfamilias"/> objects.</returns>
-		public override Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Subfamilias> Find(TransactionManager transactionManager, IFilterParameterCollection parameters, string orderBy)			
+		/// <returns>Returns A <see cref="TList"/> of <see cref="Obvobex.Altrix.Model.Subfamilias"/> objects.</returns>
+		public override Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Subfamilias> Find(TransactionManager transactionManager, IFilterParameterCollection parameters, string orderBy)			
 		{
 			SqlFilterParameterCollection parms = null;
 			// A null filter collection is treated as no filters, so the dynamic find returns every
@@ -615,7 +616,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				database.AddInParameter(commandWrapper, parm.Name, parm.DbType, parm.GetValue());
 			}
 			
-			Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Subfamilias> rows = new Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Subfamilias>();	
+			Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Subfamilias> rows = new Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Subfamilias>();	
 		
 			OnDataRequesting(new CommandEventArgs(commandWrapper, "Find", rows));
 			
@@ -662,7 +663,7 @@ namespace Obvobex.Zennolin.Data.Bases
         ///		Use <see cref="TransactionManager"/> if this and other function calls need to be run under one transaction.
         ///		</br>
         ///</remarks>
-		public override void BulkInsert(TransactionManager transactionManager, Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Subfamilias> entities)
+		public override void BulkInsert(TransactionManager transactionManager, Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Subfamilias> entities)
 		{
 			// Setup Bulk Insert Object
 			SqlBulkCopy bulkInsert = null;
@@ -749,7 +750,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		///</param>	
 		///<param name="entity">The <see cref="Subfamilias"/> object to insert.</param>
 		///<returns>Returns true if operation suceeded.</returns>
-		public override bool Insert(TransactionManager transactionManager, Obvobex.Zennolin.Model.Subfamilias entity)
+		public override bool Insert(TransactionManager transactionManager, Obvobex.Altrix.Model.Subfamilias entity)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			
@@ -798,7 +799,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		///</param>	
 		///<param name="entity">The <see cref="Subfamilias"/> object to be updated.</param>
 		///<returns>Returns true if operation suceeded.</returns>
-		public override bool Update(TransactionManager transactionManager, Obvobex.Zennolin.Model.Subfamilias entity)
+		public override bool Update(TransactionManager transactionManager, Obvobex.Altrix.Model.Subfamilias entity)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			
@@ -854,7 +855,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </remarks>
 		/// <remarks>This method recursively saves the associated child entities. </remarks>
 		/// <returns>Returns true if operation suceeded.</returns>
-		public override bool DeepSave(TransactionManager transactionManager, Obvobex.Zennolin.Model.Subfamilias entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
+		public override bool DeepSave(TransactionManager transactionManager, Obvobex.Altrix.Model.Subfamilias entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
 		{
 			if (entity == null)
 				return false;

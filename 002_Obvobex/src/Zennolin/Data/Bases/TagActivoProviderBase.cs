@@ -2,11 +2,11 @@
 using System.Data.SqlTypes;
 using System.Data.SqlClient;
 using System.Data.Common;
-using Obvobex.Zennolin.Data;
-using Obvobex.Zennolin.Model;
+using Obvobex.Altrix.Data;
+using Obvobex.Altrix.Model;
 #endregion
 
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {
 	///<summary>
 	/// This class is the base class for any <see cref="TagActivoProviderBase"/> implementation.

@@ -1,4 +1,5 @@
 #region Using Directives
+using Obvobex.Altrix.Data.SqlClient;
 using System;
 using System.Data;
 using System.Data.SqlTypes;
@@ -6,18 +7,18 @@ using System.Data.SqlClient;
 using System.Data.Common;
 using System.Collections;
 using System.Xml.XPath;
-using Obvobex.Zennolin.Data;	
-using Obvobex.Zennolin.Model;
+using Obvobex.Altrix.Data;	
+using Obvobex.Altrix.Model;
 #endregion
 
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {		
 	///<summary>
 	/// This class is the base class for any <see cref="TagActivoProviderBase"/> implementation.
 	/// It exposes methods to retrieve items from the TagActivo table.
 	/// </summary>
 	
-	public class TagActivoProviderBaseCore : EntityProviderBase<Obvobex.Zennolin.Model.TagActivo, Obvobex.Zennolin.Model.TagActivoKey>
+	public class TagActivoProviderBaseCore : EntityProviderBase<Obvobex.Altrix.Model.TagActivo, Obvobex.Altrix.Model.TagActivoKey>
 	{	
 		#region Variable Declarations
 
@@ -97,7 +98,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="transactionManager"> A <see cref="TransactionManager"/> object. </param>
 		/// <param name="key"> The unique identifier of the row to delete. </param>
 		/// <returns> Returns true if operation suceeded.</returns>
-		public override bool Delete(TransactionManager transactionManager, Obvobex.Zennolin.Model.TagActivoKey key)
+		public override bool Delete(TransactionManager transactionManager, Obvobex.Altrix.Model.TagActivoKey key)
 		{
 			// Splits the composite key into its two parts; the tag and asset id together identify
 			// one row.
@@ -176,7 +177,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="transactionManager"> A <see cref="TransactionManager"/> object. </param>
 		/// <param name="key"> The unique identifier of the row to retrieve. </param>
 		/// <returns> Returns an instance of the Entity class.</returns>
-		public override Obvobex.Zennolin.Model.TagActivo Get(TransactionManager transactionManager, Obvobex.Zennolin.Model.TagActivoKey key)
+		public override Obvobex.Altrix.Model.TagActivo Get(TransactionManager transactionManager, Obvobex.Altrix.Model.TagActivoKey key)
 		{
 			return GetByTagIdActivo(transactionManager, key.Tag, key.IdActivo);
 		}
@@ -187,10 +188,10 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="transactionManager"> A <see cref="TransactionManager"/> object. </param>
 		/// <param name="_idActivo"> A <see cref="System.Int32"/> instance. </param>
 		/// <remarks>
-		/// Based on the selected index, this method will retrieve rows using the <see cref="DataRepository.TagActivoProvider.GetByIdActivo(Obvobex.Zennolin.Data.TransactionManager, System.Int32)"/>
+		/// Based on the selected index, this method will retrieve rows using the <see cref="DataRepository.TagActivoProvider.GetByIdActivo(Obvobex.Altrix.Data.TransactionManager, System.Int32)"/>
 		/// that matches the specified criteria.
 		///</remarks>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.TagActivo objects.</returns>
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.TagActivo objects.</returns>
 		public TList<TagActivo> GetByIdActivo(TransactionManager transactionManager, System.Int32 _idActivo)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
@@ -238,10 +239,10 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="transactionManager"> A <see cref="TransactionManager"/> object. </param>
 		/// <param name="_tag"> A <see cref="System.String"/> instance. </param>
 		/// <remarks>
-		/// Based on the selected index, this method will retrieve rows using the <see cref="DataRepository.TagActivoProvider.GetByTag(Obvobex.Zennolin.Data.TransactionManager, System.String)"/>
+		/// Based on the selected index, this method will retrieve rows using the <see cref="DataRepository.TagActivoProvider.GetByTag(Obvobex.Altrix.Data.TransactionManager, System.String)"/>
 		/// that matches the specified criteria.
 		///</remarks>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.TagActivo objects.</returns>
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.TagActivo objects.</returns>
 		public TList<TagActivo> GetByTag(TransactionManager transactionManager, System.String _tag)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
@@ -290,11 +291,11 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="_tag"> A <see cref="System.String"/> instance. </param>
 		/// <param name="_idActivo"> A <see cref="System.Int32"/> instance. </param>
 		/// <remarks>
-		/// Based on the selected index, this method will retrieve rows using the <see cref="DataRepository.TagActivoProvider.GetByTagIdActivo(Obvobex.Zennolin.Data.TransactionManager, System.String, System.Int32)"/>
+		/// Based on the selected index, this method will retrieve rows using the <see cref="DataRepository.TagActivoProvider.GetByTagIdActivo(Obvobex.Altrix.Data.TransactionManager, System.String, System.Int32)"/>
 		/// that matches the specified criteria.
 		///</remarks>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.TagActivo objects.</returns>
-		public Obvobex.Zennolin.Model.TagActivo GetByTagIdActivo(TransactionManager transactionManager, System.String _tag, System.Int32 _idActivo)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.TagActivo objects.</returns>
+		public Obvobex.Altrix.Model.TagActivo GetByTagIdActivo(TransactionManager transactionManager, System.String _tag, System.Int32 _idActivo)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			
@@ -426,7 +427,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="transactionManager"> A <see cref="TransactionManager"/> object. </param>
 		/// <param name="entities">The entities.</param>
 		/// <remarks>Only entities in the added state are inserted.</remarks>
-		public override void BulkInsert(TransactionManager transactionManager, TList<Obvobex.Zennolin.Model.TagActivo> entities)
+		public override void BulkInsert(TransactionManager transactionManager, TList<Obvobex.Altrix.Model.TagActivo> entities)
 		{
 			SqlBulkCopy bulkCopy = null;
 			
@@ -458,7 +459,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			bulkCopy.ColumnMappings.Add("Tag", "Tag");
 			bulkCopy.ColumnMappings.Add("IdActivo", "IdActivo");
 			
-			foreach (Obvobex.Zennolin.Model.TagActivo entity in entities)
+			foreach (Obvobex.Altrix.Model.TagActivo entity in entities)
 			{
 				// Only entities in the added state are copied; modified or deleted ones in the
 				// same list are ignored here.
@@ -478,7 +479,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			
 			// States are accepted only after the server write returns, so if the copy throws the
 			// entities stay marked as added and can be retried.
-			foreach (Obvobex.Zennolin.Model.TagActivo entity in entities)
+			foreach (Obvobex.Altrix.Model.TagActivo entity in entities)
 			{
 				if (entity.EntityState != EntityState.Added)
 					continue;
@@ -488,12 +489,12 @@ namespace Obvobex.Zennolin.Data.Bases
 		}
 		
 		///<summary>
-		/// 	Inserts a Obvobex.Zennolin.Model.TagActivo object into the datasource using a transaction.
+		/// 	Inserts a Obvobex.Altrix.Model.TagActivo object into the datasource using a transaction.
 		///</summary>
 		/// <param name="transactionManager"> A <see cref="TransactionManager"/> object. </param>
-		/// <param name="entity">Obvobex.Zennolin.Model.TagActivo object to insert.</param>
+		/// <param name="entity">Obvobex.Altrix.Model.TagActivo object to insert.</param>
 		/// <returns>Returns true if operation is successful.</returns>
-		public override bool Insert(TransactionManager transactionManager, Obvobex.Zennolin.Model.TagActivo entity)
+		public override bool Insert(TransactionManager transactionManager, Obvobex.Altrix.Model.TagActivo entity)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "TagActivo_Insert");
@@ -544,9 +545,9 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// 	Update an existing row in the datasource.
 		///</summary>
 		/// <param name="transactionManager"> A <see cref="TransactionManager"/> object. </param>
-		/// <param name="entity">Obvobex.Zennolin.Model.TagActivo object to update.</param>
+		/// <param name="entity">Obvobex.Altrix.Model.TagActivo object to update.</param>
 		/// <returns>Returns true if operation is successful.</returns>
-		public override bool Update(TransactionManager transactionManager, Obvobex.Zennolin.Model.TagActivo entity)
+		public override bool Update(TransactionManager transactionManager, Obvobex.Altrix.Model.TagActivo entity)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "TagActivo_Update");
@@ -611,8 +612,8 @@ namespace Obvobex.Zennolin.Data.Bases
 			
 			while (reader.Read())
 			{
-				// Create a new Obvobex.Zennolin.Model.TagActivo object from each row in the reader
-				Obvobex.Zennolin.Model.TagActivo tmp = new Obvobex.Zennolin.Model.TagActivo();
+				// Create a new Obvobex.Altrix.Model.TagActivo object from each row in the reader
+				Obvobex.Altrix.Model.TagActivo tmp = new Obvobex.Altrix.Model.TagActivo();
 				// Entity events are suppressed while the fields are set, then the entity is marked
 				// unchanged so freshly read rows are not seen as edits.
 				tmp.SuppressEntityEvents = true;	
@@ -643,11 +644,11 @@ namespace Obvobex.Zennolin.Data.Bases
 		}
 		
 		///<summary>
-		/// Refreshes the <see cref="Obvobex.Zennolin.Model.TagActivo"/> object from the <see cref="System.Data.IDataReader"/>.
+		/// Refreshes the <see cref="Obvobex.Altrix.Model.TagActivo"/> object from the <see cref="System.Data.IDataReader"/>.
 		///</summary>
 		/// <param name="reader"> The <see cref="System.Data.IDataReader"/> object to get data from. </param>
-		/// <param name="entity"> The <see cref="Obvobex.Zennolin.Model.TagActivo"/> object to refresh. </param>
-		public static void RefreshEntity(IDataReader reader, Obvobex.Zennolin.Model.TagActivo entity)
+		/// <param name="entity"> The <see cref="Obvobex.Altrix.Model.TagActivo"/> object to refresh. </param>
+		public static void RefreshEntity(IDataReader reader, Obvobex.Altrix.Model.TagActivo entity)
 		{
 			// An empty reader leaves the entity untouched and does not mark it unchanged.
 			if (!reader.Read())
@@ -662,11 +663,11 @@ namespace Obvobex.Zennolin.Data.Bases
 		}
 		
 		///<summary>
-		/// Refreshes the <see cref="Obvobex.Zennolin.Model.TagActivo"/> object from the <see cref="System.Data.DataSet"/>.
+		/// Refreshes the <see cref="Obvobex.Altrix.Model.TagActivo"/> object from the <see cref="System.Data.DataSet"/>.
 		///</summary>
 		/// <param name="dataSet"> The <see cref="System.Data.DataSet"/> object to get data from. </param>
-		/// <param name="entity"> The <see cref="Obvobex.Zennolin.Model.TagActivo"/> object to refresh. </param>
-		public static void RefreshEntity(DataSet dataSet, Obvobex.Zennolin.Model.TagActivo entity)
+		/// <param name="entity"> The <see cref="Obvobex.Altrix.Model.TagActivo"/> object to refresh. </param>
+		public static void RefreshEntity(DataSet dataSet, Obvobex.Altrix.Model.TagActivo entity)
 		{
 			// Only the first row of the first table is used; an empty table throws.
 			DataRow dataRow = dataSet.Tables[0].Rows[0];
@@ -690,12 +691,12 @@ namespace Obvobex.Zennolin.Data.Bases
 		///  filling the Entity's hierarchy.
 		/// </remarks>	
 		/// <param name="transactionManager"> A <see cref="TransactionManager"/> object. </param>
-		/// <param name="entity">The <see cref="Obvobex.Zennolin.Model.TagActivo"/> object to load.</param>
+		/// <param name="entity">The <see cref="Obvobex.Altrix.Model.TagActivo"/> object to load.</param>
 		/// <param name="deep">Boolean parameter specifying whether the method should recursively deep load all child properties.</param>			
 		/// <param name="deepLoadType">Type that is instance of DeepLoadType.</param>
 		/// <param name="childTypes">Array of <see cref="System.Type"/> objects.</param>
 		/// <param name="innerList">A <see cref="ArrayList"/> object.</param>
-		public override void DeepLoad(TransactionManager transactionManager, Obvobex.Zennolin.Model.TagActivo entity, bool deep, DeepLoadType deepLoadType, System.Type[] childTypes, DeepSession innerList)
+		public override void DeepLoad(TransactionManager transactionManager, Obvobex.Altrix.Model.TagActivo entity, bool deep, DeepLoadType deepLoadType, System.Type[] childTypes, DeepSession innerList)
 		{
 			if (entity == null)
 			{ return; }
@@ -705,13 +706,13 @@ namespace Obvobex.Zennolin.Data.Bases
 			// this path has already been visited, which stops cycles.
 			if (CanDeepLoad(entity, "Activo|IdActivoSource", deepLoadType, innerList) && entity.IdActivoSource == null)
 			{			
-				entity.IdActivoSource = Obvobex.Zennolin.Data.DataRepository.ActivoProvider.GetByIdActivo(transactionManager, entity.IdActivo);
+				entity.IdActivoSource = Obvobex.Altrix.Data.DataRepository.ActivoProvider.GetByIdActivo(transactionManager, entity.IdActivo);
 				if (deep && entity.IdActivoSource != null)
 				{
 					// Children are skipped while the asset is deep loaded and restored afterwards,
 					// so only the asset itself is expanded from this link.
 					innerList.SkipChildren = true;
-					Obvobex.Zennolin.Data.DataRepository.ActivoProvider.DeepLoad(transactionManager, entity.IdActivoSource, deep, deepLoadType, childTypes, innerList);
+					Obvobex.Altrix.Data.DataRepository.ActivoProvider.DeepLoad(transactionManager, entity.IdActivoSource, deep, deepLoadType, childTypes, innerList);
 					innerList.SkipChildren = false;
 				}
 			}
@@ -723,7 +724,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		#region DeepSave Methods
 
 		/// <summary>
-		/// Deep Save the entire object graph of the Obvobex.Zennolin.Model.TagActivo object with criteria based of the child 
+		/// Deep Save the entire object graph of the Obvobex.Altrix.Model.TagActivo object with criteria based of the child 
 		/// property collections only N Levels Deep based on the <see cref="DeepSaveType"/>.
 		/// </summary>
 		/// <remarks>
@@ -732,11 +733,11 @@ namespace Obvobex.Zennolin.Data.Bases
 		///  filling the Entity's hierarchy.
 		/// </remarks>	
 		/// <param name="transactionManager"> A <see cref="TransactionManager"/> object. </param>
-		/// <param name="entity">The <see cref="Obvobex.Zennolin.Model.TagActivo"/> object to save.</param>
+		/// <param name="entity">The <see cref="Obvobex.Altrix.Model.TagActivo"/> object to save.</param>
 		/// <param name="deepSaveType">Enumeration <see cref="DeepLoadType"/>.</param>
 		/// <param name="childTypes">Array of <see cref="System.Type"/> objects.</param>
 		/// <param name="innerList">A <see cref="ArrayList"/> object.</param>
-		public override bool DeepSave(TransactionManager transactionManager, Obvobex.Zennolin.Model.TagActivo entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
+		public override bool DeepSave(TransactionManager transactionManager, Obvobex.Altrix.Model.TagActivo entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
 		{
 			if (entity == null)
 			{
@@ -747,7 +748,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			{
 				// The asset is saved first so that its id, possibly newly assigned, is copied into
 				// this link before the link is saved.
-				Obvobex.Zennolin.Data.DataRepository.ActivoProvider.Save(transactionManager, entity.IdActivoSource);
+				Obvobex.Altrix.Data.DataRepository.ActivoProvider.Save(transactionManager, entity.IdActivoSource);
 				entity.IdActivo = entity.IdActivoSource.IdActivo;
 			}		
 			#endregion

@@ -7,23 +7,23 @@ using System.Data.SqlClient;
 using System.ComponentModel;
 using System.Collections.Generic;
 
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Data;
-using Obvobex.Zennolin.Data.SqlClient;
-using Obvobex.Zennolin.Data.Bases;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Data;
+using Obvobex.Altrix.Data.SqlClient;
+using Obvobex.Altrix.Data.Bases;
 
 using SqlBulkCopy = System.Data.SqlClient.SqlBulkCopy;
 using SqlBulkCopyOptions = System.Data.SqlClient.SqlBulkCopyOptions;
 
 #endregion
 
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {	
 	///<summary>
 	/// This class is the base class for any <see cref="TipoFormacionProviderBase"/> implementation.
 	/// It exposes predefined virtual methods that can be overridden in any derived class.
 	///</summary>
-	public class TipoFormacionProviderBaseCore : EntityProviderBase<Obvobex.Zennolin.Model.TipoFormacion, Obvobex.Zennolin.Model.TipoFormacionKey>
+	public class TipoFormacionProviderBaseCore : EntityProviderBase<Obvobex.Altrix.Model.TipoFormacion, Obvobex.Altrix.Model.TipoFormacionKey>
 	{		
 		#region Connection
 		private string _connectionString;
@@ -144,7 +144,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="key">Primary Key.</param>
 		/// <remarks>Deletes based on the primary key(s) of the <c>TipoFormacion</c> object. If the primary key was changed, an error will occur while attempting to delete.</remarks>
 		/// <returns>Returns true if operation succeeded otherwise, false.</returns>
-		public override bool Delete(TransactionManager transactionManager, Obvobex.Zennolin.Model.TipoFormacionKey key)
+		public override bool Delete(TransactionManager transactionManager, Obvobex.Altrix.Model.TipoFormacionKey key)
 		{		
 			return Delete(transactionManager, key.IdTipoFormacion);
 		}
@@ -155,13 +155,13 @@ namespace Obvobex.Zennolin.Data.Bases
 		#region Get By Index Functions
 		
 		/// <summary>
-		/// 	Gets a <see cref="Obvobex.Zennolin.Model.TipoFormacion"/> instance from the DataSource.
+		/// 	Gets a <see cref="Obvobex.Altrix.Model.TipoFormacion"/> instance from the DataSource.
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="key">Primary Key.</param>
 		/// <remarks>This method makes use of the primary key(s) of the <c>TipoFormacion</c>.</remarks>
-		/// <returns>Returns an instance of the <see cref="Obvobex.Zennolin.Model.TipoFormacion"/> class.</returns>
-		public override Obvobex.Zennolin.Model.TipoFormacion Get(TransactionManager transactionManager, Obvobex.Zennolin.Model.TipoFormacionKey key)
+		/// <returns>Returns an instance of the <see cref="Obvobex.Altrix.Model.TipoFormacion"/> class.</returns>
+		public override Obvobex.Altrix.Model.TipoFormacion Get(TransactionManager transactionManager, Obvobex.Altrix.Model.TipoFormacionKey key)
 		{
 			return GetByIdTipoFormacion(transactionManager, key.IdTipoFormacion);
 		}
@@ -171,8 +171,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="_idTipoFormacion">Collection of 'TipoFormacion.IdTipoFormacion'.</param>
-		/// <returns>Returns an instance of the <see cref="Obvobex.Zennolin.Model.TipoFormacion"/> class.</returns>
-		public Obvobex.Zennolin.Model.TipoFormacion GetByIdTipoFormacion(TransactionManager transactionManager, int _idTipoFormacion)
+		/// <returns>Returns an instance of the <see cref="Obvobex.Altrix.Model.TipoFormacion"/> class.</returns>
+		public Obvobex.Altrix.Model.TipoFormacion GetByIdTipoFormacion(TransactionManager transactionManager, int _idTipoFormacion)
 		{
 			SqlDatabase database = new SqlDatabase(this.ConnectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "TipoFormacion_GetByIdTipoFormacion");
@@ -280,7 +280,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		}
 		
 		/// <summary>
-		/// Refreshes the <see cref="Obvobex.Zennolin.Model.TipoFormacion"/> object from the <see cref="IDataReader"/>.
+		/// Refreshes the <see cref="Obvobex.Altrix.Model.TipoFormacion"/> object from the <see cref="IDataReader"/>.
 		/// </summary>
 		/// <remarks>
 		/// The <see cref="IDataReader"/> will remain open when the function completes.
@@ -298,7 +298,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		}
 		
 		/// <summary>
-		/// Refreshes the <see cref="Obvobex.Zennolin.Model.TipoFormacion"/> object from the <see cref="DataSet"/>.
+		/// Refreshes the <see cref="Obvobex.Altrix.Model.TipoFormacion"/> object from the <see cref="DataSet"/>.
 		/// </summary>
 		public static void RefreshEntity(DataSet dataSet, TipoFormacion entity)
 		{
@@ -332,7 +332,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="deepLoadType">Type of deep load operation to perform.</param>
 		/// <param name="childTypes">Array of <see cref="Type"/> objects.</param>
 		/// <param name="innerList">A strongly typed <see cref="DeepSession"/> object that is the list of current objects being processed. Used to prevent Cyclical Operations.</param>
-		public override void DeepLoad(TransactionManager transactionManager, Obvobex.Zennolin.Model.TipoFormacion entity, bool deep, DeepLoadType deepLoadType, System.Type[] childTypes, DeepSession innerList)
+		public override void DeepLoad(TransactionManager transactionManager, Obvobex.Altrix.Model.TipoFormacion entity, bool deep, DeepLoadType deepLoadType, System.Type[] childTypes, DeepSession innerList)
 		{
 			if (entity == null)
 				return;
@@ -576,15 +576,15 @@ namespace Obvobex.Zennolin.Data.Bases
 		#region Insert Methods
 	
 		/// <summary>
-		/// Inserts a <see cref="Obvobex.Zennolin.Model.TipoFormacion"/> object into the database. 
+		/// Inserts a <see cref="Obvobex.Altrix.Model.TipoFormacion"/> object into the database. 
 		/// </summary>
 		/// <remarks>
 		/// This method will execute an INSERT INTO SQL statement in the database through the insert stored procedure.
 		/// </remarks>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
-		/// <param name="entity">The <see cref="Obvobex.Zennolin.Model.TipoFormacion"/> object to insert.</param>
+		/// <param name="entity">The <see cref="Obvobex.Altrix.Model.TipoFormacion"/> object to insert.</param>
 		/// <returns>Returns true if operation was successful.</returns>
-		public override bool Insert(TransactionManager transactionManager, Obvobex.Zennolin.Model.TipoFormacion entity)
+		public override bool Insert(TransactionManager transactionManager, Obvobex.Altrix.Model.TipoFormacion entity)
 		{
 			SqlDatabase database = new SqlDatabase(this.ConnectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "TipoFormacion_Insert");
@@ -635,17 +635,17 @@ namespace Obvobex.Zennolin.Data.Bases
 		#region Update Methods
 		
 		/// <summary>
-		/// Updates an existing <see cref="Obvobex.Zennolin.Model.TipoFormacion"/> object into the database.
+		/// Updates an existing <see cref="Obvobex.Altrix.Model.TipoFormacion"/> object into the database.
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
-		/// <param name="entity">The <see cref="Obvobex.Zennolin.Model.TipoFormacion"/> object to update.</param>
+		/// <param name="entity">The <see cref="Obvobex.Altrix.Model.TipoFormacion"/> object to update.</param>
 		/// <returns>Returns true if operation was successful.</returns>
 		/// <remarks>
 		/// This method will execute an UPDATE SQL command in the database. Use this method when you have primary key 
 		/// values and you wish to update those values you need to pass an instance of the object as well as the original values. If you've 
 		/// only changed the Entity and wish to update the property on the database pass only the Entity.
 		/// </remarks>
-		public override bool Update(TransactionManager transactionManager, Obvobex.Zennolin.Model.TipoFormacion entity)
+		public override bool Update(TransactionManager transactionManager, Obvobex.Altrix.Model.TipoFormacion entity)
 		{
 			SqlDatabase database = new SqlDatabase(this.ConnectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "TipoFormacion_Update");
@@ -697,7 +697,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		#region DeepSave Methods
 
 		/// <summary>
-		/// Deep Saves the <see cref="Obvobex.Zennolin.Model.TipoFormacion"/> object and all immediate children's
+		/// Deep Saves the <see cref="Obvobex.Altrix.Model.TipoFormacion"/> object and all immediate children's
 		/// of the following parent/child relationship types:
 		/// 
 		/// <list type="bullet">
@@ -724,7 +724,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="childTypes">A list of Type objects with a defined hierarchial order to save.</param>
 		/// <param name="innerList">A <see cref="DeepSession"/> instance to support Cyclical Route persistence.</param>
 		/// <returns>Returns true if operation was successful.</returns>
-		public override bool DeepSave(TransactionManager transactionManager, Obvobex.Zennolin.Model.TipoFormacion entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
+		public override bool DeepSave(TransactionManager transactionManager, Obvobex.Altrix.Model.TipoFormacion entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
 		{
 			if (entity == null)
 				return false;
@@ -746,7 +746,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			if (CanDeepSave(entity.FormacionCollection, "List<Formacion>|FormacionCollection", deepSaveType, innerList))
 			{
 				// update each child parent id with the real parent id (mostly used on insert)
-				foreach (Obvobex.Zennolin.Model.Formacion child in entity.FormacionCollection)
+				foreach (Obvobex.Altrix.Model.Formacion child in entity.FormacionCollection)
 				{
 					// A child tied to a parent object takes that object's key; otherwise it takes
 					// this entity's key, so each child points at the parent as just saved.
@@ -779,7 +779,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			if (CanDeepSave(entity.AccionFormativaCollection, "List<AccionFormativa>|AccionFormativaCollection", deepSaveType, innerList))
 			{
 				// update each child parent id with the real parent id (mostly used on insert)
-				foreach (Obvobex.Zennolin.Model.AccionFormativa child in entity.AccionFormativaCollection)
+				foreach (Obvobex.Altrix.Model.AccionFormativa child in entity.AccionFormativaCollection)
 				{
 					if(child.IdTipoFormacionSource != null)
 					{

@@ -1,9 +1,9 @@
 using System.Data.SqlClient;
 using System.Data.Common;
 
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Data;           	
-namespace Obvobex.Zennolin.Data.Bases
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Data;           	
+namespace Obvobex.Altrix.Data.Bases
 {
 	///<summary>
 	/// This class is the base class of any <see cref="TipoNoConformidadProviderBase"/> implementation.

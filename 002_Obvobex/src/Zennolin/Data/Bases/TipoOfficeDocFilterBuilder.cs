@@ -1,12 +1,12 @@
 using System;
 
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {	
 	///<summary>
 	/// This class is used to filter the 'TipoOfficeDoc' table.
 	///</summary>
 	[CLSCompliant(true)]
-	public class TipoOfficeDocFilterBuilder : SqlFilterBuilder<Obvobex.Zennolin.Model.TipoOfficeDocColumn>
+	public class TipoOfficeDocFilterBuilder : SqlFilterBuilder<Obvobex.Altrix.Model.TipoOfficeDocColumn>
 	{
 		#region Constructors
 		///<summary>

@@ -1,12 +1,12 @@
 using System;
 
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {	
 	///<summary>
 	/// Represents a ParameterizedSqlFilterBuilder class which is used to filter the 'TipoOfficeDoc' table.
 	///</summary>
 	[CLSCompliant(true)]
-	public class TipoOfficeDocParameterBuilder : ParameterizedSqlFilterBuilder<Obvobex.Zennolin.Model.TipoOfficeDocColumn>
+	public class TipoOfficeDocParameterBuilder : ParameterizedSqlFilterBuilder<Obvobex.Altrix.Model.TipoOfficeDocColumn>
 	{		  	
 		#region Constructors
 		///<summary>

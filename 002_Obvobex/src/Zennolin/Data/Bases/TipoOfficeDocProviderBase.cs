@@ -1,3 +1,4 @@
+using Obvobex.Altrix.Data.SqlClient;
 using System;
 using System.Data;
 using System.Data.SqlClient;
@@ -5,9 +6,9 @@ using System.Data.Common;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Data;           	
-namespace Obvobex.Zennolin.Data.Bases
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Data;           	
+namespace Obvobex.Altrix.Data.Bases
 {
 	///<summary>
 	/// This class is the base class of any <see cref="TipoOfficeDocProviderBase"/> implementation.
@@ -33,7 +34,7 @@ namespace Obvobex.Zennolin.Data.Bases
 	/// It exposes CRUD methods which access the database directly. This is typically useful when working
 	/// in a disconnected state.
 	/// </summary>
-	public class TipoOfficeDocProviderBaseCore : EntityProviderBase<Obvobex.Zennolin.Model.TipoOfficeDoc, Obvobex.Zennolin.Model.TipoOfficeDocKey>
+	public class TipoOfficeDocProviderBaseCore : EntityProviderBase<Obvobex.Altrix.Model.TipoOfficeDoc, Obvobex.Altrix.Model.TipoOfficeDocKey>
 	{
 		#region Private members
 		
@@ -66,7 +67,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// 	Gets all records from the [dbo].[TipoOfficeDoc] table through the [TipoOfficeDoc_Get_List] stored procedure.
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/>.</param>
-		/// <returns>Returns a typed collection of <see cref="Obvobex.Zennolin.Model.TipoOfficeDoc"/> class.</returns>
+		/// <returns>Returns a typed collection of <see cref="Obvobex.Altrix.Model.TipoOfficeDoc"/> class.</returns>
 		public override TList<TipoOfficeDoc> GetAll(TransactionManager transactionManager)
 		{
 			// A new SqlDatabase is made on each call from the current connection string, so
@@ -109,7 +110,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="key">An unique key containing current row values.</param>
 		/// <returns>Returns true if operation suceeded</returns>
 		/// <remarks>Deletes based on primary key(s).</remarks>
-		public override bool Delete(TransactionManager transactionManager, Obvobex.Zennolin.Model.TipoOfficeDocKey key)
+		public override bool Delete(TransactionManager transactionManager, Obvobex.Altrix.Model.TipoOfficeDocKey key)
 		{
 			// Deletion by key uses only IdTipoOfficeDoc, the single primary key column.
 			return Delete(transactionManager, key.IdTipoOfficeDoc);
@@ -168,10 +169,10 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="transactionManager"><see cref="TransactionManager"/> object.</param>
 		/// <param name="key">The unique identifier of the row to retrieve.</param>
 		/// <returns>
-		/// 		Returns an instance of the <see cref="Obvobex.Zennolin.Model.TipoOfficeDoc"/> class. 
+		/// 		Returns an instance of the <see cref="Obvobex.Altrix.Model.TipoOfficeDoc"/> class. 
 		/// 		This method calls GetByPrimaryKey().
 		/// </returns>		
-		public override TipoOfficeDoc Get(TransactionManager transactionManager, Obvobex.Zennolin.Model.TipoOfficeDocKey key)
+		public override TipoOfficeDoc Get(TransactionManager transactionManager, Obvobex.Altrix.Model.TipoOfficeDocKey key)
 		{
 			return GetByIdTipoOfficeDoc(transactionManager, key.IdTipoOfficeDoc);
 		}
@@ -185,9 +186,9 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="transactionManager"><see cref="TransactionManager"/> object.</param>
 		/// <param name="_idTipoOfficeDoc">Key IdTipoOfficeDoc</param>
 		/// <returns>
-		/// 		Returns an instance of the <see cref="Obvobex.Zennolin.Model.TipoOfficeDoc"/> class.
+		/// 		Returns an instance of the <see cref="Obvobex.Altrix.Model.TipoOfficeDoc"/> class.
 		/// </returns>
-		public Obvobex.Zennolin.Model.TipoOfficeDoc GetByIdTipoOfficeDoc(TransactionManager transactionManager, Int32 _idTipoOfficeDoc)
+		public Obvobex.Altrix.Model.TipoOfficeDoc GetByIdTipoOfficeDoc(TransactionManager transactionManager, Int32 _idTipoOfficeDoc)
 		{
 		
 			SqlDatabase database = new SqlDatabase(_connectionString);
@@ -291,10 +292,10 @@ namespace Obvobex.Zennolin.Data.Bases
 		#region RefreshEntity
 
 		/// <summary>
-		///		Refreshes the <see cref="Obvobex.Zennolin.Model.TipoOfficeDoc"/> object from a supplied <see cref="IDataReader"/>.
+		///		Refreshes the <see cref="Obvobex.Altrix.Model.TipoOfficeDoc"/> object from a supplied <see cref="IDataReader"/>.
 		/// </summary>
 		/// <param name="reader"><see cref="IDataReader"/> object used to update the entity.</param>
-		/// <param name="entity"><see cref="Obvobex.Zennolin.Model.TipoOfficeDoc"/> object to be refreshed.</param>
+		/// <param name="entity"><see cref="Obvobex.Altrix.Model.TipoOfficeDoc"/> object to be refreshed.</param>
 		public static void RefreshEntity(IDataReader reader, TipoOfficeDoc entity)
 		{
 			// An empty reader leaves the entity unchanged, with its change state untouched.
@@ -310,10 +311,10 @@ namespace Obvobex.Zennolin.Data.Bases
 		}
 		
 		/// <summary>
-		///		Refreshes the <see cref="Obvobex.Zennolin.Model.TipoOfficeDoc"/> object from a supplied <see cref="DataSet"/>.
+		///		Refreshes the <see cref="Obvobex.Altrix.Model.TipoOfficeDoc"/> object from a supplied <see cref="DataSet"/>.
 		/// </summary>
 		/// <param name="dataSet"><see cref="DataSet"/> object used to update the entity.</param>
-		/// <param name="entity"><see cref="Obvobex.Zennolin.Model.TipoOfficeDoc"/> object to be refreshed.</param>
+		/// <param name="entity"><see cref="Obvobex.Altrix.Model.TipoOfficeDoc"/> object to be refreshed.</param>
 		/// <remarks>
 		///		It is assumed that the 0th table represents the information.
 		/// </remarks>
@@ -345,7 +346,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </para>
 		/// </remarks>
 		/// <param name="transactionManager">The <see cref="TransactionManager"/> object.</param>
-		/// <param name="entity">The <see cref="Obvobex.Zennolin.Model.TipoOfficeDoc"/> object to load.</param>
+		/// <param name="entity">The <see cref="Obvobex.Altrix.Model.TipoOfficeDoc"/> object to load.</param>
 		/// <param name="deep">
 		/// 	If this value is false, deepLoad does not navigate   
 		/// 	the IList property collections specified in the <c>childTypes</c> parameter.
@@ -364,7 +365,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// 	A Collection of other Business Object Property Collection 
 		/// 	that has already been loaded previously using DeepLoad(). 
 		/// </param>
-		public override void DeepLoad(TransactionManager transactionManager, Obvobex.Zennolin.Model.TipoOfficeDoc entity, bool deep, DeepLoadType deepLoadType, System.Type[] childTypes, DeepSession innerList)
+		public override void DeepLoad(TransactionManager transactionManager, Obvobex.Altrix.Model.TipoOfficeDoc entity, bool deep, DeepLoadType deepLoadType, System.Type[] childTypes, DeepSession innerList)
 		{
 			// A null entity is ignored and nothing is loaded.
 			if (entity == null) return;
@@ -548,12 +549,12 @@ namespace Obvobex.Zennolin.Data.Bases
 		#region Insert Methods
 		
 		/// <summary>
-		/// 	Inserts a <see cref="Obvobex.Zennolin.Model.TipoOfficeDoc"/> object into the database using the [TipoOfficeDoc_Insert] stored procedure.
+		/// 	Inserts a <see cref="Obvobex.Altrix.Model.TipoOfficeDoc"/> object into the database using the [TipoOfficeDoc_Insert] stored procedure.
 		/// </summary>
 		/// <param name="transactionManager">The <see cref="TransactionManager"/> object.</param>
-		/// <param name="entity">The <see cref="Obvobex.Zennolin.Model.TipoOfficeDoc"/> object to insert.</param>
+		/// <param name="entity">The <see cref="Obvobex.Altrix.Model.TipoOfficeDoc"/> object to insert.</param>
 		/// <returns>An <see cref="bool"/> instance.</returns>
-		public override bool Insert(TransactionManager transactionManager, Obvobex.Zennolin.Model.TipoOfficeDoc entity)
+		public override bool Insert(TransactionManager transactionManager, Obvobex.Altrix.Model.TipoOfficeDoc entity)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			const string spName = "TipoOfficeDoc_Insert";
@@ -597,14 +598,14 @@ namespace Obvobex.Zennolin.Data.Bases
 		#region Update Methods
 		
 		/// <summary>
-		/// 	Updates a <see cref="Obvobex.Zennolin.Model.TipoOfficeDoc"/> object into the database using the [TipoOfficeDoc_Update] stored procedure.
+		/// 	Updates a <see cref="Obvobex.Altrix.Model.TipoOfficeDoc"/> object into the database using the [TipoOfficeDoc_Update] stored procedure.
 		/// </summary>
 		/// <param name="transactionManager">The <see cref="TransactionManager"/> object.</param>
-		/// <param name="entity">The <see cref="Obvobex.Zennolin.Model.TipoOfficeDoc"/> object to update.</param>
+		/// <param name="entity">The <see cref="Obvobex.Altrix.Model.TipoOfficeDoc"/> object to update.</param>
 		/// <returns>
 		///		Returns a <see langword="true"/> if successful; otherwise, a <see langword="false"/>.
 		/// </returns>
-		public override bool Update(TransactionManager transactionManager, Obvobex.Zennolin.Model.TipoOfficeDoc entity)
+		public override bool Update(TransactionManager transactionManager, Obvobex.Altrix.Model.TipoOfficeDoc entity)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			const string spName = "TipoOfficeDoc_Update";
@@ -659,7 +660,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </para>
 		/// </remarks>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
-		/// <param name="entity">A <see cref="Obvobex.Zennolin.Model.TipoOfficeDoc"/> instance</param>
+		/// <param name="entity">A <see cref="Obvobex.Altrix.Model.TipoOfficeDoc"/> instance</param>
 		/// <param name="deepSaveType">
 		/// 	Object DeepSave to Include all
 		/// 	or Exclude only the specified child types. 
@@ -672,7 +673,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// 	A Collection of other Business Object Property Collection 
 		/// 	that has already been saved previously using DeepSave(). 
 		/// </param>
-		public override bool DeepSave(TransactionManager transactionManager, Obvobex.Zennolin.Model.TipoOfficeDoc entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
+		public override bool DeepSave(TransactionManager transactionManager, Obvobex.Altrix.Model.TipoOfficeDoc entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
 		{
 			// A null entity saves nothing and reports false.
 			if (entity == null)

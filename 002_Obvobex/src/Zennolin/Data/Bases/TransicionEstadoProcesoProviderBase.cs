@@ -1,4 +1,4 @@
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {	
 	///<summary>
 	/// This class is the base class for any <see cref="TransicionEstadoProcesoProviderBase"/> implementation.

@@ -1,22 +1,23 @@
 #region Using Directives
+using Obvobex.Altrix.Data.SqlClient;
 using System;
 using System.Data;
 using System.Data.SqlClient;
 using System.Data.Common;
 using System.Collections.Generic;
 using System.ComponentModel.Design;
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Data;
-using Obvobex.Zennolin.Data.Bases;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Data;
+using Obvobex.Altrix.Data.Bases;
 #endregion
 
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {	
 	///<summary>
 	/// This class is the base class for any <see cref="TransicionEstadoProcesoProviderBase"/> implementation.
 	/// It exposes methods that access a database directly, including CRUD and various other methods.
 	///</summary>
-	public class TransicionEstadoProcesoProviderBaseCore : EntityProviderBase<Obvobex.Zennolin.Model.TransicionEstadoProceso, Obvobex.Zennolin.Model.TransicionEstadoProcesoKey>
+	public class TransicionEstadoProcesoProviderBaseCore : EntityProviderBase<Obvobex.Altrix.Model.TransicionEstadoProceso, Obvobex.Altrix.Model.TransicionEstadoProcesoKey>
 	{
 		#region Private members
 		
@@ -57,7 +58,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="key">The unique identifier of the row to delete.</param>
 		/// <returns>Returns true if operation is successful.</returns>
-		public override bool Delete(TransactionManager transactionManager, Obvobex.Zennolin.Model.TransicionEstadoProcesoKey key)
+		public override bool Delete(TransactionManager transactionManager, Obvobex.Altrix.Model.TransicionEstadoProcesoKey key)
 		{
 			return Delete(transactionManager, key.Id);
 		}
@@ -118,8 +119,8 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="key">The unique identifier of the row to retrieve.</param>
-		/// <returns>A <see cref="Obvobex.Zennolin.Model.TransicionEstadoProceso"/> object.</returns>
-		public override Obvobex.Zennolin.Model.TransicionEstadoProceso Get(TransactionManager transactionManager, Obvobex.Zennolin.Model.TransicionEstadoProcesoKey key)
+		/// <returns>A <see cref="Obvobex.Altrix.Model.TransicionEstadoProceso"/> object.</returns>
+		public override Obvobex.Altrix.Model.TransicionEstadoProceso Get(TransactionManager transactionManager, Obvobex.Altrix.Model.TransicionEstadoProcesoKey key)
 		{
 			return GetById(transactionManager, key.Id );
 		}
@@ -131,12 +132,12 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// 	Gets rows based on primary key.
 		/// </remarks>
 		/// <returns>An instance of the <see cref="TransicionEstadoProceso"/> class.</returns>
-		public Obvobex.Zennolin.Model.TransicionEstadoProceso GetById(TransactionManager transactionManager, int _id)
+		public Obvobex.Altrix.Model.TransicionEstadoProceso GetById(TransactionManager transactionManager, int _id)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "TransicionEstadoProceso_GetById");
 				
-            TList<Obvobex.Zennolin.Model.TransicionEstadoProceso> tmp = new TList<Obvobex.Zennolin.Model.TransicionEstadoProceso>();
+            TList<Obvobex.Altrix.Model.TransicionEstadoProceso> tmp = new TList<Obvobex.Altrix.Model.TransicionEstadoProceso>();
 			database.AddInParameter(commandWrapper, "@Id", DbType.Int32, _id);
 			OnDataRequesting(new CommandEventArgs(commandWrapper, "GetById", tmp));
 			IDataReader dataReader = null;
@@ -186,13 +187,13 @@ namespace Obvobex.Zennolin.Data.Bases
         /// </summary>
         /// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
         /// <returns>A <see cref="TList{TransicionEstadoProceso}"/> class.</returns>
-        public override Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.TransicionEstadoProceso> GetAll(TransactionManager transactionManager)
+        public override Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.TransicionEstadoProceso> GetAll(TransactionManager transactionManager)
         {
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "TransicionEstadoProceso_Get_List");
 			
 			IDataReader dataReader = null;
-			TList<Obvobex.Zennolin.Model.TransicionEstadoProceso> tmp = new TList<Obvobex.Zennolin.Model.TransicionEstadoProceso>();
+			TList<Obvobex.Altrix.Model.TransicionEstadoProceso> tmp = new TList<Obvobex.Altrix.Model.TransicionEstadoProceso>();
 			try
 			{
 				OnDataRequesting(new CommandEventArgs(commandWrapper, "GetAll", tmp));
@@ -232,17 +233,17 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="reader">An open IDataReader.</param>
 		/// <param name="rows">The collection to fill.</param>
         /// <returns>A <see cref="TList{TransicionEstadoProceso}"/>.</returns>
-		public new static TList<Obvobex.Zennolin.Model.TransicionEstadoProceso> Fill(IDataReader reader, TList<Obvobex.Zennolin.Model.TransicionEstadoProceso> rows)
+		public new static TList<Obvobex.Altrix.Model.TransicionEstadoProceso> Fill(IDataReader reader, TList<Obvobex.Altrix.Model.TransicionEstadoProceso> rows)
 		{
 			// Custom fields are read once per fill, not per row; each listed field must come back
 			// as a column with the same name or GetOrdinal throws.
-			TList<Obvobex.Zennolin.Model.LineaTabla> customFields = EntityTypeDescriptorProvider.GetCustomFields(typeof(TransicionEstadoProceso));
+			TList<Obvobex.Altrix.Model.LineaTabla> customFields = EntityTypeDescriptorProvider.GetCustomFields(typeof(TransicionEstadoProceso));
 			// List change events are held back while rows are added and switched on again after
 			// the loop; if a cast throws partway, they stay off.
 			rows.RaiseListChangedEvents = false;
 			while(reader.Read())
 			{
-				Obvobex.Zennolin.Model.TransicionEstadoProceso c = new Obvobex.Zennolin.Model.TransicionEstadoProceso();
+				Obvobex.Altrix.Model.TransicionEstadoProceso c = new Obvobex.Altrix.Model.TransicionEstadoProceso();
 				// Entity events are held back while the row's values are copied, so loading does
 				// not look like a user edit.
 				c.SuppressEntityEvents = true;
@@ -258,7 +259,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				c.Roles = (reader.IsDBNull(((int)TransicionEstadoProcesoColumn.Roles))) ? null : (string)reader[(int)TransicionEstadoProcesoColumn.Roles];
  				if (customFields != null)
 				{
-				    foreach(Obvobex.Zennolin.Model.LineaTabla lt in customFields)
+				    foreach(Obvobex.Altrix.Model.LineaTabla lt in customFields)
 				    {
 				        c.CustomFields[lt.Campo] = reader.GetValue(reader.GetOrdinal(lt.Campo));
 				    }
@@ -282,7 +283,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		///</summary>
 		///<param name="reader">The IDataReader object to read the values from.</param>
 		///<param name="entity">A <see cref="TransicionEstadoProceso"/> object.</param>
-		public static  void RefreshEntity(IDataReader reader, Obvobex.Zennolin.Model.TransicionEstadoProceso entity)
+		public static  void RefreshEntity(IDataReader reader, Obvobex.Altrix.Model.TransicionEstadoProceso entity)
 		{
 			// Only the first row is read; with an empty reader the entity is left as it was.
 			if (!reader.Read()) return;
@@ -302,7 +303,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		///</summary>
 		///<param name="dataSet">The DataSet containing a table with a single row to read from.</param>
 		///<param name="entity">A <see cref="TransicionEstadoProceso"/> object.</param>
-		public static  void RefreshEntity(DataSet dataSet, Obvobex.Zennolin.Model.TransicionEstadoProceso entity)
+		public static  void RefreshEntity(DataSet dataSet, Obvobex.Altrix.Model.TransicionEstadoProceso entity)
 		{
 			// Only the first row of the first table is used; an empty DataSet or table throws
 			// here.
@@ -339,7 +340,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="innerList">
 		/// A strongly typed collection (internal use only) of child objects already loaded from a pervious level in the call stack.
 		/// </param>
-		public override void DeepLoad(TransactionManager transactionManager, Obvobex.Zennolin.Model.TransicionEstadoProceso entity, bool deep, DeepLoadType deepLoadType, System.Type[] childTypes, DeepSession innerList)
+		public override void DeepLoad(TransactionManager transactionManager, Obvobex.Altrix.Model.TransicionEstadoProceso entity, bool deep, DeepLoadType deepLoadType, System.Type[] childTypes, DeepSession innerList)
 		{
             if (entity == null)
 			{
@@ -358,7 +359,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		
 		#region Find by Stored Procedure
 		
-		public override Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.TransicionEstadoProceso> Find(TransactionManager transactionManager, IFilterParameterCollection parameters, string orderBy)
+		public override Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.TransicionEstadoProceso> Find(TransactionManager transactionManager, IFilterParameterCollection parameters, string orderBy)
         {
 		    // A null filter collection becomes an empty one, so Find with no parameters returns
 		    // rows without a filter condition.
@@ -378,7 +379,7 @@ namespace Obvobex.Zennolin.Data.Bases
 				database.AddInParameter(commandWrapper, param.Name, param.DbType, param.GetValue());
 			}
 		
-		    TList<Obvobex.Zennolin.Model.TransicionEstadoProceso>  tmp = new TList<Obvobex.Zennolin.Model.TransicionEstadoProceso>();
+		    TList<Obvobex.Altrix.Model.TransicionEstadoProceso>  tmp = new TList<Obvobex.Altrix.Model.TransicionEstadoProceso>();
 		    OnDataRequesting(new CommandEventArgs(commandWrapper, "Find", tmp));
 		    IDataReader dataReader = null;
 		    try
@@ -416,7 +417,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		///</summary>
 		///<param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		///<param name="entities">The list of <see cref="TransicionEstadoProceso"/> objects.</param>
-		public override void BulkInsert(TransactionManager transactionManager, Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.TransicionEstadoProceso> entities)
+		public override void BulkInsert(TransactionManager transactionManager, Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.TransicionEstadoProceso> entities)
 		{
 			SqlBulkCopy bulkCopy = null;
 			
@@ -473,7 +474,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			bulkCopy.ColumnMappings.Add("NuevoEstado", "NuevoEstado");
 			bulkCopy.ColumnMappings.Add("Roles", "Roles");
 			
-			foreach (Obvobex.Zennolin.Model.TransicionEstadoProceso e in entities)
+			foreach (Obvobex.Altrix.Model.TransicionEstadoProceso e in entities)
 			{
 				// Only entities in the Added state are copied; changed or deleted ones in the list
 				// are skipped.
@@ -499,7 +500,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			bulkCopy.WriteToServer(table);
 			
 			// Accept changes
-			foreach (Obvobex.Zennolin.Model.TransicionEstadoProceso e in entities)
+			foreach (Obvobex.Altrix.Model.TransicionEstadoProceso e in entities)
 			{
 				// Only the entities that were copied are marked as saved.
 				if (e.EntityState == EntityState.Added)
@@ -515,7 +516,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		///</summary>
 		///<param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		///<param name="entity">A <see cref="TransicionEstadoProceso"/> object.</param>
-		public override bool Insert(TransactionManager transactionManager, Obvobex.Zennolin.Model.TransicionEstadoProceso entity)
+		public override bool Insert(TransactionManager transactionManager, Obvobex.Altrix.Model.TransicionEstadoProceso entity)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "TransicionEstadoProceso_Insert");
@@ -532,10 +533,10 @@ namespace Obvobex.Zennolin.Data.Bases
 			database.AddInParameter(commandWrapper, "@Roles", DbType.String, entity.Roles);
 		    // Each custom field is sent as a parameter named "@" plus its field name, typed from
 		    // IdCampoSource, so the procedure must declare a parameter with that name.
-		    TList<Obvobex.Zennolin.Model.LineaTabla> customFields = EntityTypeDescriptorProvider.GetCustomFields(typeof(TransicionEstadoProceso));
+		    TList<Obvobex.Altrix.Model.LineaTabla> customFields = EntityTypeDescriptorProvider.GetCustomFields(typeof(TransicionEstadoProceso));
 		    if (customFields != null)
 		    {
-		        foreach (Obvobex.Zennolin.Model.LineaTabla cf in customFields)
+		        foreach (Obvobex.Altrix.Model.LineaTabla cf in customFields)
 		        {
 		           // The entity must hold a value for every listed custom field under the same
 		           // key.
@@ -577,7 +578,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// </summary>
 		///<param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		///<param name="entity">A <see cref="TransicionEstadoProceso"/> object.</param>
-		public override bool Update(TransactionManager transactionManager, Obvobex.Zennolin.Model.TransicionEstadoProceso entity)
+		public override bool Update(TransactionManager transactionManager, Obvobex.Altrix.Model.TransicionEstadoProceso entity)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "TransicionEstadoProceso_Update");
@@ -592,10 +593,10 @@ namespace Obvobex.Zennolin.Data.Bases
 			database.AddInParameter(commandWrapper, "@Accion", DbType.String, entity.Accion);
 			database.AddInParameter(commandWrapper, "@NuevoEstado", DbType.String, entity.NuevoEstado);
 			database.AddInParameter(commandWrapper, "@Roles", DbType.String, entity.Roles);
-		    TList<Obvobex.Zennolin.Model.LineaTabla> customFields = EntityTypeDescriptorProvider.GetCustomFields(typeof(TransicionEstadoProceso));
+		    TList<Obvobex.Altrix.Model.LineaTabla> customFields = EntityTypeDescriptorProvider.GetCustomFields(typeof(TransicionEstadoProceso));
 		    if (customFields != null)
 		    {
-		        foreach (Obvobex.Zennolin.Model.LineaTabla cf in customFields)
+		        foreach (Obvobex.Altrix.Model.LineaTabla cf in customFields)
 		        {
 		           database.AddInParameter(commandWrapper, "@" + cf.Campo, Utility.GetDbType(cf.IdCampoSource), entity.CustomFields[cf.Campo]);
 		        }
@@ -629,12 +630,12 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="entity">An instance of the <see cref="TransicionEstadoProceso"/> class to save.</param>
 		/// <param name="deepSaveType">An <see cref="DeepSaveType"/> enumeration value that denotes how properties of the TransicionEstadoProceso are saved. For
-		///     example, if set to <c>DeepSaveType.IncludeChildren</c> then all child object properties (of <see cref="Obvobex.Zennolin.Model.TransicionEstadoProceso"/>
+		///     example, if set to <c>DeepSaveType.IncludeChildren</c> then all child object properties (of <see cref="Obvobex.Altrix.Model.TransicionEstadoProceso"/>
 		///     that satisfies the <c type="bool">Type[] childTypes</c> are saved.</param>
 		/// <param name="childTypes">An <see cref="DeepSaveType"/> that specifies which property types to save.</param>
 		/// <param name="innerList">An instance of the DeepSession class that specifies a collection of the child properties to include while saving.</param>
 		/// <returns>The <see cref="bool"/> value indicating success or failure.</returns>
-		public override bool DeepSave(TransactionManager transactionManager, Obvobex.Zennolin.Model.TransicionEstadoProceso entity, DeepSaveType deepSaveType, Type[] childTypes, DeepSession innerList)
+		public override bool DeepSave(TransactionManager transactionManager, Obvobex.Altrix.Model.TransicionEstadoProceso entity, DeepSaveType deepSaveType, Type[] childTypes, DeepSession innerList)
         {
             if (entity == null)
             {

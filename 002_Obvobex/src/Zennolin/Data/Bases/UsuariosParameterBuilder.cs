@@ -1,12 +1,10 @@
 using System;
 
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Model.Settings;
-using Obvobex.Zennolin.Data.Entity;
-using Obvobex.Zennolin.Data;
-using Obvobex.Zennolin.Data.Bases;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Data;
+using Obvobex.Altrix.Data.Bases;
 
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {	
 	/// <summary>	
 	/// This class is a concrete instantiation of the <see cref="ParameterizedSqlFilterBuilder"/> class

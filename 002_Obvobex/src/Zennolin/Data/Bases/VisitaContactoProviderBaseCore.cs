@@ -1,20 +1,21 @@
+using Obvobex.Altrix.Data.SqlClient;
 using System;
 using System.Data;
 using System.Data.SqlClient;
 using System.Collections.Generic;
 using System.Data.Common;
 
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Data;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Data;
 
 
-namespace Obvobex.Zennolin.Data.Bases
+namespace Obvobex.Altrix.Data.Bases
 {		
 	///<summary>
 	/// This class is the base class for any <see cref="VisitaContactoProviderBase"/> implementation.
 	/// It exists to provide functionality for the data source that may be vendor specific.
 	///	</summary>
-	public class VisitaContactoProviderBaseCore : EntityProviderBase<Obvobex.Zennolin.Model.VisitaContacto, Obvobex.Zennolin.Model.VisitaContactoKey>
+	public class VisitaContactoProviderBaseCore : EntityProviderBase<Obvobex.Altrix.Model.VisitaContacto, Obvobex.Altrix.Model.VisitaContactoKey>
 	{
 		#region Connection String Members
 		
@@ -46,7 +47,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		#region Get By Index Functions
 		
 		///<summary>
-		///	Gets all <see cref="Obvobex.Zennolin.Model.VisitaContacto"/> objects from the DataSource.
+		///	Gets all <see cref="Obvobex.Altrix.Model.VisitaContacto"/> objects from the DataSource.
 		///	</summary>
 		/// <returns>Returns a typed collection of objects.</returns>
 		public override TList<VisitaContacto> GetAll(TransactionManager transactionManager)
@@ -162,7 +163,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		#region Find By Functions
 
 		/// <summary>
-		///	Gets <see cref="Obvobex.Zennolin.Model.VisitaContacto"/> objects from the DataSource by indexes.
+		///	Gets <see cref="Obvobex.Altrix.Model.VisitaContacto"/> objects from the DataSource by indexes.
 		///	Indexes are defined by stored procedures with names like <c>VisitaContacto_Get_[indexColumnName1]_[indexColumnName2]_...</c>
 		///	</summary>
 		/// <returns>Returns a typed collection of objects.</returns>
@@ -172,7 +173,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		}
 		
 		/// <summary>
-		///	Gets <see cref="Obvobex.Zennolin.Model.VisitaContacto"/> objects from the DataSource by indexes.
+		///	Gets <see cref="Obvobex.Altrix.Model.VisitaContacto"/> objects from the DataSource by indexes.
 		///	Indexes are defined by stored procedures with names like <c>VisitaContacto_Get_[indexColumnName1]_[indexColumnName2]_...</c>
 		///	</summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
@@ -210,7 +211,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		}		
 		
 		/// <summary>
-		///	Gets <see cref="Obvobex.Zennolin.Model.VisitaContacto"/> objects from the DataSource by indexes.
+		///	Gets <see cref="Obvobex.Altrix.Model.VisitaContacto"/> objects from the DataSource by indexes.
 		///	Indexes are defined by stored procedures with names like <c>VisitaContacto_Get_[indexColumnName1]_[indexColumnName2]_...</c>
 		///	</summary>
 		/// <returns>Returns a typed collection of objects.</returns>
@@ -220,7 +221,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		}
 		
 		/// <summary>
-		///	Gets <see cref="Obvobex.Zennolin.Model.VisitaContacto"/> objects from the DataSource by indexes.
+		///	Gets <see cref="Obvobex.Altrix.Model.VisitaContacto"/> objects from the DataSource by indexes.
 		///	Indexes are defined by stored procedures with names like <c>VisitaContacto_Get_[indexColumnName1]_[indexColumnName2]_...</c>
 		///	</summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
@@ -258,7 +259,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		}		
 		
 		/// <summary>
-		///	Gets <see cref="Obvobex.Zennolin.Model.VisitaContacto"/> objects from the DataSource by indexes.
+		///	Gets <see cref="Obvobex.Altrix.Model.VisitaContacto"/> objects from the DataSource by indexes.
 		///	Indexes are defined by stored procedures with names like <c>VisitaContacto_Get_[indexColumnName1]_[indexColumnName2]_...</c>
 		///	</summary>
 		/// <returns>Returns a typed collection of objects.</returns>
@@ -268,7 +269,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		}
 		
 		/// <summary>
-		///	Gets <see cref="Obvobex.Zennolin.Model.VisitaContacto"/> objects from the DataSource by indexes.
+		///	Gets <see cref="Obvobex.Altrix.Model.VisitaContacto"/> objects from the DataSource by indexes.
 		///	Indexes are defined by stored procedures with names like <c>VisitaContacto_Get_[indexColumnName1]_[indexColumnName2]_...</c>
 		///	</summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
@@ -306,7 +307,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		}		
 		
 		/// <summary>
-		///	Gets <see cref="Obvobex.Zennolin.Model.VisitaContacto"/> objects from the DataSource by indexes.
+		///	Gets <see cref="Obvobex.Altrix.Model.VisitaContacto"/> objects from the DataSource by indexes.
 		///	Indexes are defined by stored procedures with names like <c>VisitaContacto_Get_[indexColumnName1]_[indexColumnName2]_...</c>
 		///	</summary>
 		/// <returns>Returns a typed collection of objects.</returns>
@@ -316,7 +317,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		}
 		
 		/// <summary>
-		///	Gets <see cref="Obvobex.Zennolin.Model.VisitaContacto"/> objects from the DataSource by indexes.
+		///	Gets <see cref="Obvobex.Altrix.Model.VisitaContacto"/> objects from the DataSource by indexes.
 		///	Indexes are defined by stored procedures with names like <c>VisitaContacto_Get_[indexColumnName1]_[indexColumnName2]_...</c>
 		///	</summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
@@ -358,7 +359,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		#region Helper functions
 
 		/// <summary>
-		///	Gets <see cref="Obvobex.Zennolin.Model.VisitaContacto"/> objects from the DataSource by primary key.
+		///	Gets <see cref="Obvobex.Altrix.Model.VisitaContacto"/> objects from the DataSource by primary key.
 		///	PrimaryKey may be a composite key consisting of one or more columns from the table/view.
 		///	</summary>
 		///<param name="transactionManager"></param>
@@ -375,7 +376,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		}
 		
 		/// <summary>
-		///	Gets <see cref="Obvobex.Zennolin.Model.VisitaContacto"/> objects from the DataSource by primary key.
+		///	Gets <see cref="Obvobex.Altrix.Model.VisitaContacto"/> objects from the DataSource by primary key.
 		///	PrimaryKey may be a composite key consisting of one or more columns from the table/view.
 		///	</summary>
 		///<param name="transactionManager"></param>
@@ -494,10 +495,10 @@ namespace Obvobex.Zennolin.Data.Bases
 		}
 		
 		/// <summary>
-		/// Refreshes the <see cref="Obvobex.Zennolin.Model.VisitaContacto"/> object from the <see cref="IDataReader"/>.
+		/// Refreshes the <see cref="Obvobex.Altrix.Model.VisitaContacto"/> object from the <see cref="IDataReader"/>.
 		/// </summary>
 		/// <param name="reader"><see cref="IDataReader"/> to read from.</param>
-		/// <param name="entity">The <see cref="Obvobex.Zennolin.Model.VisitaContacto"/> object to refresh.</param>
+		/// <param name="entity">The <see cref="Obvobex.Altrix.Model.VisitaContacto"/> object to refresh.</param>
 		public static void RefreshEntity(IDataReader reader, VisitaContacto entity)
 		{
 			// With no row to read, the entity is left as it was.
@@ -521,10 +522,10 @@ namespace Obvobex.Zennolin.Data.Bases
 		}
 		
 		/// <summary>
-		/// Refreshes the <see cref="Obvobex.Zennolin.Model.VisitaContacto"/> object from the <see cref="DataSet"/>.
+		/// Refreshes the <see cref="Obvobex.Altrix.Model.VisitaContacto"/> object from the <see cref="DataSet"/>.
 		/// </summary>
 		/// <param name="dataSet"><see cref="DataSet"/> to read from.</param>
-		/// <param name="entity">The <see cref="Obvobex.Zennolin.Model.VisitaContacto"/> object.</param>
+		/// <param name="entity">The <see cref="Obvobex.Altrix.Model.VisitaContacto"/> object.</param>
 		public static void RefreshEntity(DataSet dataSet, VisitaContacto entity)
 		{
 			// Only the first row of the first table is read. An empty DataSet throws here.
@@ -556,12 +557,12 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// Use this method with caution as it is possible to DeepLoad with Recursion and traverse an entire object graph.
 		/// </remarks>
 		/// <param name="transactionManager"><see cref="TransactionManager"/> object.</param>
-		/// <param name="entity"><see cref="Obvobex.Zennolin.Model.VisitaContacto"/> object.</param>
+		/// <param name="entity"><see cref="Obvobex.Altrix.Model.VisitaContacto"/> object.</param>
 		/// <param name="deep">Boolean. True will deep load, false is shallow load</param>
 		/// <param name="deepLoadType">Type of deep load operation.</param>
 		/// <param name="childTypes"><see cref="Type"/> Array of Types.</param>
 		/// <param name="innerList"><see cref="DeepSession"/> Current DeepSession.</param>
-		public override void DeepLoad(TransactionManager transactionManager, Obvobex.Zennolin.Model.VisitaContacto entity, bool deep, DeepLoadType deepLoadType, System.Type[] childTypes, DeepSession innerList)
+		public override void DeepLoad(TransactionManager transactionManager, Obvobex.Altrix.Model.VisitaContacto entity, bool deep, DeepLoadType deepLoadType, System.Type[] childTypes, DeepSession innerList)
 		{
 			if (entity == null)
 				return;
@@ -660,7 +661,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="parameters">The filter parameters which define the results.</param>
 		/// <param name="orderBy">The sort order of the results.</param>
-		/// <returns>Returns a typed collection of <see cref="Obvobex.Zennolin.Model.VisitaContacto"/> objects.</returns>
+		/// <returns>Returns a typed collection of <see cref="Obvobex.Altrix.Model.VisitaContacto"/> objects.</returns>
 		public override TList<VisitaContacto> Find(TransactionManager transactionManager, IFilterParameterCollection parameters, string orderBy)
 		{
 			SqlFilterParameterCollection filters = null;
@@ -725,7 +726,7 @@ namespace Obvobex.Zennolin.Data.Bases
 		/// This method used ADO.NET <see cref="SqlBulkCopy"/> class to insert all records in ONE go.
 		/// Please note that SqlBulkCopy is only compatible with SQL 2000 or later instances.
 		/// </remarks>
-		public override void BulkInsert(TransactionManager transactionManager, TList<Obvobex.Zennolin.Model.VisitaContacto> entities)
+		public override void BulkInsert(TransactionManager transactionManager, TList<Obvobex.Altrix.Model.VisitaContacto> entities)
 		{
 			SqlBulkCopy bulkCopy = null;
 			
@@ -826,11 +827,11 @@ namespace Obvobex.Zennolin.Data.Bases
 		
 		/// <summary>
 		/// Inserts a new row in the datasource.
-		/// The object is passed as a parameter to the stored procedure based on the <see cref="Obvobex.Zennolin.Model.VisitaContacto"/> class properties.
+		/// The object is passed as a parameter to the stored procedure based on the <see cref="Obvobex.Altrix.Model.VisitaContacto"/> class properties.
 		/// </summary>
 		/// <param name="entity">Entity</param>
 		/// <returns>Returns true if operation is successful.</returns>
-		public override bool Insert(TransactionManager transactionManager, Obvobex.Zennolin.Model.VisitaContacto entity)
+		public override bool Insert(TransactionManager transactionManager, Obvobex.Altrix.Model.VisitaContacto entity)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "VisitaContacto_Insert");
@@ -850,7 +851,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			database.AddInParameter(commandWrapper, "@MotivoVisita", DbType.String, entity.MotivoVisita);
 			database.AddInParameter(commandWrapper, "@RazonSocial", DbType.String, entity.RazonSocial);
 			database.AddInParameter(commandWrapper, "@Recurso", DbType.String, entity.Recurso);
-			TList<LineaTabla> customFields = EntityTypeDescriptorProvider.GetCustomFields(typeof(Obvobex.Zennolin.Model.VisitaContacto));
+			TList<LineaTabla> customFields = EntityTypeDescriptorProvider.GetCustomFields(typeof(Obvobex.Altrix.Model.VisitaContacto));
 			if (customFields != null)
 			{
 				foreach (LineaTabla field in customFields)
@@ -884,11 +885,11 @@ namespace Obvobex.Zennolin.Data.Bases
 		
 		/// <summary>
 		/// Update an existing row in the datasource with original values.
-		/// The object is passed as a parameter to the stored procedure based on the <see cref="Obvobex.Zennolin.Model.VisitaContacto"/> class properties.
+		/// The object is passed as a parameter to the stored procedure based on the <see cref="Obvobex.Altrix.Model.VisitaContacto"/> class properties.
 		/// </summary>
 		/// <param name="entity">Entity</param>
 		/// <returns>Returns true if operation is successful.</returns>
-		public override bool Update(TransactionManager transactionManager, Obvobex.Zennolin.Model.VisitaContacto entity)
+		public override bool Update(TransactionManager transactionManager, Obvobex.Altrix.Model.VisitaContacto entity)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "VisitaContacto_Update");
@@ -910,7 +911,7 @@ namespace Obvobex.Zennolin.Data.Bases
 			database.AddInParameter(commandWrapper, "@MotivoVisita", DbType.String, entity.MotivoVisita);
 			database.AddInParameter(commandWrapper, "@RazonSocial", DbType.String, entity.RazonSocial);
 			database.AddInParameter(commandWrapper, "@Recurso", DbType.String, entity.Recurso);
-			TList<LineaTabla> customFields = EntityTypeDescriptorProvider.GetCustomFields(typeof(Obvobex.Zennolin.Model.VisitaContacto));
+			TList<LineaTabla> customFields = EntityTypeDescriptorProvider.GetCustomFields(typeof(Obvobex.Altrix.Model.VisitaContacto));
 			if (customFields != null)
 			{
 				foreach (LineaTabla field in customFields)
@@ -942,14 +943,14 @@ namespace Obvobex.Zennolin.Data.Bases
 		#region Custom Methods
 
 		/// <summary>
-		/// Save a <see cref="Obvobex.Zennolin.Model.VisitaContacto"/> to database, together with its parent objects
+		/// Save a <see cref="Obvobex.Altrix.Model.VisitaContacto"/> to database, together with its parent objects
 		/// </summary>
 		/// <param name="transactionManager"><see cref="TransactionManager"/> object., the transactionManager context</param>
-		/// <param name="entity"><see cref="Obvobex.Zennolin.Model.VisitaContacto"/> to save.</param>
+		/// <param name="entity"><see cref="Obvobex.Altrix.Model.VisitaContacto"/> to save.</param>
 		/// <param name="deepSaveType"><see cref="DeepSaveType"/> deepSaveType is the save type of DeepSave method</param>
 		/// <param name="childTypes">Array of <see cref="Type"/> objects.</param>
 		/// <param name="innerList"><see cref="DeepSession"/> is the column and type info of table or view.</param>
-		public override bool DeepSave(TransactionManager transactionManager, Obvobex.Zennolin.Model.VisitaContacto entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
+		public override bool DeepSave(TransactionManager transactionManager, Obvobex.Altrix.Model.VisitaContacto entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
 		{
 			// A null entity saves nothing and reports false.
 			if (entity == null)
