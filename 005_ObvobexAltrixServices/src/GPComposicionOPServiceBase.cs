@@ -321,7 +321,7 @@ namespace Obvobex.Altrix.Services
 		/// </summary>
 		public virtual void Cancel(object entity)
 		{
-			this.AppService.CancelInstance(entity);
+			AppService.CancelInstance(entity);
 		}
 
 

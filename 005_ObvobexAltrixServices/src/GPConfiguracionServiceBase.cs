@@ -144,7 +144,7 @@ namespace Obvobex.Altrix.Services
 		{
 			// This only creates an in-memory instance through the application service. Nothing is
 			// written until Save or Insert is called.
-			return this.AppService.Create<Obvobex.Altrix.Model.GPConfiguracion>();
+			return AppService.Create<Obvobex.Altrix.Model.GPConfiguracion>();
 		}
 
 		/// <summary>
@@ -172,7 +172,7 @@ namespace Obvobex.Altrix.Services
 		{
 			// Pending changes are discarded by the application service; nothing reaches the data
 			// source.
-			this.AppService.CancelInstance(entity);
+			AppService.CancelInstance(entity);
 		}
 		
 		

@@ -204,7 +204,6 @@ namespace Obvobex.Altrix.Services
         }
 
         #region static fields
-        private static GPOperacionGranulacionService instance;
 
         # endregion
 

@@ -97,7 +97,7 @@ namespace Obvobex.Altrix.Services
 			
 				// A bare throw rethrows the original exception and keeps its stack trace; the
 				// policy result decides only whether to rethrow.
-				if (DomainUtil.HandleException(ex, base.layerExceptionPolicy))
+				if (DomainUtil.HandleException(ex, layerExceptionPolicy))
 					throw;
 			}
 			return entity;
@@ -253,7 +253,7 @@ namespace Obvobex.Altrix.Services
 			{
 				HandleTransactionRollback(transactionManager);
 				
-				if (DomainUtil.HandleException(ex, base.layerExceptionPolicy))
+				if (DomainUtil.HandleException(ex, layerExceptionPolicy))
 					throw;
 			}
 				
@@ -315,7 +315,7 @@ namespace Obvobex.Altrix.Services
 			catch(Exception ex)
 			{
 				HandleTransactionRollback(transactionManager);
-				if (DomainUtil.HandleException(ex, base.layerExceptionPolicy))
+				if (DomainUtil.HandleException(ex, layerExceptionPolicy))
 					throw;
 			}
 			
@@ -364,7 +364,7 @@ namespace Obvobex.Altrix.Services
 			{
 				HandleTransactionRollback(transactionManager);
 				
-				if (DomainUtil.HandleException(ex, base.layerExceptionPolicy))
+				if (DomainUtil.HandleException(ex, layerExceptionPolicy))
 					throw;
 			}
 			// Stays false when the policy swallows an exception, so false covers both a refused
@@ -413,7 +413,7 @@ namespace Obvobex.Altrix.Services
 			{
 				HandleTransactionRollback(transactionManager);
 				
-				if (DomainUtil.HandleException(exceptionToHandle, base.layerExceptionPolicy))
+				if (DomainUtil.HandleException(exceptionToHandle, layerExceptionPolicy))
 					throw;
 			}
 			// The same collection instance comes back even after a rolled-back failure, so its
@@ -456,7 +456,7 @@ namespace Obvobex.Altrix.Services
 			{
 				HandleTransactionRollback(transactionManager);
 
-				if (DomainUtil.HandleException(ex, base.layerExceptionPolicy))
+				if (DomainUtil.HandleException(ex, layerExceptionPolicy))
 					throw;
 			}
 			return result;
@@ -499,7 +499,7 @@ namespace Obvobex.Altrix.Services
 			{
 				HandleTransactionRollback(transactionManager);
 				
-				if (DomainUtil.HandleException(exceptionToHandle, base.layerExceptionPolicy))
+				if (DomainUtil.HandleException(exceptionToHandle, layerExceptionPolicy))
 					throw;
 			}
 			return entityCollection;
@@ -539,7 +539,7 @@ namespace Obvobex.Altrix.Services
 			{
 				HandleTransactionRollback(transactionManager);
 			
-				if (DomainUtil.HandleException(ex, base.layerExceptionPolicy))
+				if (DomainUtil.HandleException(ex, layerExceptionPolicy))
 					throw;
 			}
 			return entity;
@@ -579,7 +579,7 @@ namespace Obvobex.Altrix.Services
 			{
 				HandleTransactionRollback(transactionManager);
 				
-				if (DomainUtil.HandleException(exceptionToHandle, base.layerExceptionPolicy))
+				if (DomainUtil.HandleException(exceptionToHandle, layerExceptionPolicy))
 					throw;
 			}
 			return entityCollection;		
@@ -619,7 +619,7 @@ namespace Obvobex.Altrix.Services
 			{
 				HandleTransactionRollback(transactionManager);
 
-                if (DomainUtil.HandleException(ex, base.layerExceptionPolicy))
+                if (DomainUtil.HandleException(ex, layerExceptionPolicy))
 					throw;
 			}
 			return result;
@@ -659,7 +659,7 @@ namespace Obvobex.Altrix.Services
 			{
 				HandleTransactionRollback(transactionManager);
 				
-				if (DomainUtil.HandleException(exceptionToHandle, base.layerExceptionPolicy))
+				if (DomainUtil.HandleException(exceptionToHandle, layerExceptionPolicy))
 					throw;
 			}
 			return entityCollection;		
@@ -707,7 +707,7 @@ namespace Obvobex.Altrix.Services
 			{
 				HandleTransactionRollback(transactionManager);
 
-                if (DomainUtil.HandleException(ex, base.layerExceptionPolicy))
+                if (DomainUtil.HandleException(ex, layerExceptionPolicy))
 					throw;
 			}
 			return result;
@@ -796,7 +796,7 @@ namespace Obvobex.Altrix.Services
 			{
 				HandleTransactionRollback(transactionManager);
 				
-				if (DomainUtil.HandleException(ex, base.layerExceptionPolicy))
+				if (DomainUtil.HandleException(ex, layerExceptionPolicy))
 					throw;
 			}
 		}	
@@ -851,7 +851,7 @@ namespace Obvobex.Altrix.Services
 			{
 				HandleTransactionRollback(transactionManager);
 				
-				if (DomainUtil.HandleException(ex, base.layerExceptionPolicy))
+				if (DomainUtil.HandleException(ex, layerExceptionPolicy))
 					throw;
 			}
 		}	
@@ -897,7 +897,7 @@ namespace Obvobex.Altrix.Services
 			{
 				HandleTransactionRollback(transactionManager);
 
-                if (DomainUtil.HandleException(ex, base.layerExceptionPolicy))
+                if (DomainUtil.HandleException(ex, layerExceptionPolicy))
 					throw;
 			}
 			// False is returned both when the provider reports failure and when the exception
@@ -945,7 +945,7 @@ namespace Obvobex.Altrix.Services
 			{
 				HandleTransactionRollback(transactionManager);
 
-                if (DomainUtil.HandleException(ex, base.layerExceptionPolicy))
+                if (DomainUtil.HandleException(ex, layerExceptionPolicy))
 					throw;
 			}
 			return result;

@@ -100,7 +100,7 @@ namespace Obvobex.Altrix.Services
 			catch(Exception exc)
 			{
 				this.HandleTransactionRollback(tm);
-				if (DomainUtil.HandleException(exc, this.layerExceptionPolicy))
+				if (DomainUtil.HandleException(exc, layerExceptionPolicy))
 				{
 					// No specific behavior defined, default to the BaseServiceBase class' behavior.
 					throw;
@@ -220,7 +220,7 @@ namespace Obvobex.Altrix.Services
 			catch(Exception exc)
 			{
 				this.HandleTransactionRollback(tm);
-				if (DomainUtil.HandleException(exc, this.layerExceptionPolicy))
+				if (DomainUtil.HandleException(exc, layerExceptionPolicy))
 				{
 				// No specific behavior defined, default to the BaseServiceBase class' behavior.
 					throw;
@@ -264,7 +264,7 @@ namespace Obvobex.Altrix.Services
 			catch(Exception exc)
 			{
 				this.HandleTransactionRollback(tm);
-				if (DomainUtil.HandleException(exc, this.layerExceptionPolicy))
+				if (DomainUtil.HandleException(exc, layerExceptionPolicy))
 				{
 					// No specific behavior defined, default to the BaseServiceBase class' behavior.
 					throw;
@@ -308,7 +308,7 @@ namespace Obvobex.Altrix.Services
 			catch(Exception exc)
 			{
 				this.HandleTransactionRollback(tm);
-				if (DomainUtil.HandleException(exc, this.layerExceptionPolicy))
+				if (DomainUtil.HandleException(exc, layerExceptionPolicy))
 				{
 					// No specific behavior defined, default to the BaseServiceBase class' behavior.
 					throw;
@@ -351,7 +351,7 @@ namespace Obvobex.Altrix.Services
 			catch(Exception exc)
 			{
 				this.HandleTransactionRollback(tm);
-				if (DomainUtil.HandleException(exc, this.layerExceptionPolicy))
+				if (DomainUtil.HandleException(exc, layerExceptionPolicy))
 				{
 					// No specific behavior defined, default to the BaseServiceBase class' behavior.
 					throw;
@@ -395,7 +395,7 @@ namespace Obvobex.Altrix.Services
 			catch(Exception exc)
 			{
 				this.HandleTransactionRollback(tm);
-				if (DomainUtil.HandleException(exc, this.layerExceptionPolicy))
+				if (DomainUtil.HandleException(exc, layerExceptionPolicy))
 				{
 				// No specific behavior defined, default to the BaseServiceBase class' behavior.
 					throw;
@@ -438,7 +438,7 @@ namespace Obvobex.Altrix.Services
 			catch(Exception exc)
 			{
 				this.HandleTransactionRollback(tm);
-				if (DomainUtil.HandleException(exc, this.layerExceptionPolicy))
+				if (DomainUtil.HandleException(exc, layerExceptionPolicy))
 				{
 					// No specific behavior defined, default to the BaseServiceBase class' behavior.
 					throw;
@@ -475,7 +475,7 @@ namespace Obvobex.Altrix.Services
 			catch (Exception exc)
 			{
 				this.HandleTransactionRollback(tm);
-				if (DomainUtil.HandleException(exc, this.layerExceptionPolicy))
+				if (DomainUtil.HandleException(exc, layerExceptionPolicy))
 				{
 					// No specific behavior defined, default to the BaseServiceBase class' behavior.
 					throw;
@@ -517,7 +517,7 @@ namespace Obvobex.Altrix.Services
 			catch(Exception exc)
 			{
 				this.HandleTransactionRollback(tm);
-				if (DomainUtil.HandleException(exc, this.layerExceptionPolicy))
+				if (DomainUtil.HandleException(exc, layerExceptionPolicy))
 				{
 					// No specific behavior defined, default to the BaseServiceBase class' behavior.
 					throw;
@@ -560,7 +560,7 @@ namespace Obvobex.Altrix.Services
             catch (Exception exc)
             {
                 this.HandleTransactionRollback(tm);
-                if (DomainUtil.HandleException(exc, this.layerExceptionPolicy))
+                if (DomainUtil.HandleException(exc, layerExceptionPolicy))
                 {
                     // No specific behavior defined, default to the BaseServiceBase class' behavior.
                     throw;
@@ -601,7 +601,7 @@ namespace Obvobex.Altrix.Services
             catch(Exception exc)
             {
                 this.HandleTransactionRollback(tm);
-                if (DomainUtil.HandleException(exc, this.layerExceptionPolicy))
+                if (DomainUtil.HandleException(exc, layerExceptionPolicy))
                 {
                     // No specific behavior defined, default to the BaseServiceBase class' behavior.
                     throw;
@@ -651,7 +651,7 @@ namespace Obvobex.Altrix.Services
             catch(Exception exc)
             {
                 this.HandleTransactionRollback(tm);
-                if (DomainUtil.HandleException(exc, this.layerExceptionPolicy))
+                if (DomainUtil.HandleException(exc, layerExceptionPolicy))
                 {
                     // No specific behavior defined, default to the BaseServiceBase class' behavior.
                     throw;
@@ -732,7 +732,7 @@ namespace Obvobex.Altrix.Services
 			{
 				this.HandleTransactionRollback(tm);
 				
-				if (DomainUtil.HandleException(exc, this.layerExceptionPolicy))
+				if (DomainUtil.HandleException(exc, layerExceptionPolicy))
 				{
 					// No specific behavior defined, default to the BaseServiceBase class' behavior.
 					throw;
@@ -786,7 +786,7 @@ namespace Obvobex.Altrix.Services
 			{
 				this.HandleTransactionRollback(tm);
 				
-				if (DomainUtil.HandleException(exc, this.layerExceptionPolicy))
+				if (DomainUtil.HandleException(exc, layerExceptionPolicy))
 				{
 					// No specific behavior defined, default to the BaseServiceBase class' behavior.
 					throw;
@@ -832,7 +832,7 @@ namespace Obvobex.Altrix.Services
             catch (Exception exc)
             {
                 this.HandleTransactionRollback(tm);
-                if (DomainUtil.HandleException(exc, this.layerExceptionPolicy))
+                if (DomainUtil.HandleException(exc, layerExceptionPolicy))
                 {
                     // No specific behavior defined, default to the BaseServiceBase class' behavior.
                     throw;
@@ -877,7 +877,7 @@ namespace Obvobex.Altrix.Services
             {
                 this.HandleTransactionRollback(tm);
 
-                if (DomainUtil.HandleException(exc, this.layerExceptionPolicy))
+                if (DomainUtil.HandleException(exc, layerExceptionPolicy))
                 {
                     // No specific behavior defined, default to the BaseServiceBase class' behavior.
                     throw;

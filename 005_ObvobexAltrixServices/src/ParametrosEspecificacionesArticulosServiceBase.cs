@@ -376,7 +376,7 @@ namespace Obvobex.Altrix.Services
             {
                 // After rollback, b stays false if the policy swallows the exception.
                 this.HandleTransactionRollback(transactionManager);
-                if (DomainUtil.HandleException(ex, this.layerExceptionPolicy))
+                if (DomainUtil.HandleException(ex, layerExceptionPolicy))
                     throw;
             }
 		
@@ -418,7 +418,7 @@ namespace Obvobex.Altrix.Services
             catch (Exception ex)
             {
                 this.HandleTransactionRollback(transactionManager);
-                if (DomainUtil.HandleException(ex, this.layerExceptionPolicy))
+                if (DomainUtil.HandleException(ex, layerExceptionPolicy))
                     throw;
             }
 		
@@ -454,7 +454,7 @@ namespace Obvobex.Altrix.Services
 		    catch (Exception ex)
 		    {
 		        this.HandleTransactionRollback(transactionManager);
-                if (DomainUtil.HandleException(ex, this.layerExceptionPolicy))
+                if (DomainUtil.HandleException(ex, layerExceptionPolicy))
                     throw;
 
 		    }
@@ -494,7 +494,7 @@ namespace Obvobex.Altrix.Services
             catch (Exception ex)
             {
                 this.HandleTransactionRollback(transactionManager);
-                if (DomainUtil.HandleException(ex, this.layerExceptionPolicy))
+                if (DomainUtil.HandleException(ex, layerExceptionPolicy))
                     throw;
             }
 
@@ -533,7 +533,7 @@ namespace Obvobex.Altrix.Services
 		    catch (Exception ex)
 		    {
 		        this.HandleTransactionRollback(transactionManager);
-                if (DomainUtil.HandleException(ex, this.layerExceptionPolicy))
+                if (DomainUtil.HandleException(ex, layerExceptionPolicy))
                     throw;
 
 		    }
@@ -572,7 +572,7 @@ namespace Obvobex.Altrix.Services
             catch (Exception ex)
             {
                 this.HandleTransactionRollback(transactionManager);
-                if (DomainUtil.HandleException(ex, this.layerExceptionPolicy))
+                if (DomainUtil.HandleException(ex, layerExceptionPolicy))
                     throw;
             }
 
@@ -609,7 +609,7 @@ namespace Obvobex.Altrix.Services
             catch (Exception ex)
             {
                 this.HandleTransactionRollback(transactionManager);
-                if (DomainUtil.HandleException(ex, this.layerExceptionPolicy))
+                if (DomainUtil.HandleException(ex, layerExceptionPolicy))
                     throw;
             }
 		
@@ -647,7 +647,7 @@ namespace Obvobex.Altrix.Services
             catch (Exception ex)
             {
                 this.HandleTransactionRollback(transactionManager);
-                if (DomainUtil.HandleException(ex, this.layerExceptionPolicy))
+                if (DomainUtil.HandleException(ex, layerExceptionPolicy))
                     throw;
             }
 		
@@ -687,7 +687,7 @@ namespace Obvobex.Altrix.Services
             catch (Exception ex)
             {
                 this.HandleTransactionRollback(transactionManager);
-                if (DomainUtil.HandleException(ex, this.layerExceptionPolicy))
+                if (DomainUtil.HandleException(ex, layerExceptionPolicy))
                     throw;
             }
 		
@@ -854,7 +854,7 @@ namespace Obvobex.Altrix.Services
             catch (Exception ex)
             {
                 this.HandleTransactionRollback(transactionManager);
-                if (DomainUtil.HandleException(ex, this.layerExceptionPolicy))
+                if (DomainUtil.HandleException(ex, layerExceptionPolicy))
                     throw;
             }
 		
@@ -901,7 +901,7 @@ namespace Obvobex.Altrix.Services
             catch (Exception ex)
             {
                 this.HandleTransactionRollback(transactionManager);
-                if (DomainUtil.HandleException(ex, this.layerExceptionPolicy))
+                if (DomainUtil.HandleException(ex, layerExceptionPolicy))
                     throw;
             }
 

@@ -47,7 +47,7 @@ namespace Obvobex.Altrix.Services
                 {
                     // Created through AppService so the entity is set up the way the application
                     // expects.
-                    Recursos newRecursos = this.AppService.Create<Recursos>();
+                    Recursos newRecursos = AppService.Create<Recursos>();
                     newRecursos.IdResource = key;
                     newRecursos.IdCulture = culture;
                     newRecursos.Descripcion = value;

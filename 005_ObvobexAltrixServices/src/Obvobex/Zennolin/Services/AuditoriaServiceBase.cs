@@ -1,16 +1,16 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Data;
-using Obvobex.Zennolin.Data.Bases;
-using Obvobex.Zennolin.Core;
-using Obvobex.Zennolin.Core.Services;
-namespace Obvobex.Zennolin.Services
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Data;
+using Obvobex.Altrix.Data.Bases;
+using Obvobex.Altrix.Core;
+using Obvobex.Altrix.Core.Services;
+namespace Obvobex.Altrix.Services
 {
 	/// <summary>
-	/// This class is the base class for any service that works on a <see cref="Obvobex.Zennolin.Model.TList<Auditoria>"/> object.
-	/// It exposes all the Public Non static methods of the <see cref="Obvobex.Zennolin.Model.Auditoria"/> class
+	/// This class is the base class for any service that works on a <see cref="Obvobex.Altrix.Model.TList<Auditoria>"/> object.
+	/// It exposes all the Public Non static methods of the <see cref="Obvobex.Altrix.Model.Auditoria"/> class
 	/// Any custom business rules for this object should be done in the child class.
 	/// </summary>	
 	[DataObject]
@@ -492,7 +492,7 @@ namespace Obvobex.Zennolin.Services
 				transactionManager = HandleTransactionAndProviderSetup(transactionManager, out isTransaction, out Provider);
 				retval = Provider.AuditoriaProvider.Insert(transactionManager,entity);				
 				// get the service instance
-                var syncService = ZennolinApp.Services.Get<ISyncService>();
+                var syncService = AltrixApp.Services.Get<ISyncService>();
 				// The service lookup returns null when no ISyncService is registered; the
 				// null-conditional call then skips notification and the insert still commits.
 				syncService?.Sync(entity, "Insert");
@@ -542,7 +542,7 @@ namespace Obvobex.Zennolin.Services
 				
 				Provider.AuditoriaProvider.Insert(transactionManager,entityCollection);				
                 // get the service instance
-                var syncService = ZennolinApp.Services.Get<ISyncService>();
+                var syncService = AltrixApp.Services.Get<ISyncService>();
                 // A single Sync call covers the whole batch, so the sync service sees one "Insert"
                 // notification for all rows.
                 syncService?.Sync(tempList, "Insert");
@@ -587,7 +587,7 @@ namespace Obvobex.Zennolin.Services
 
 				retval = Provider.AuditoriaProvider.Update(transactionManager,entity);				
                 // get the service instance
-                var syncService = ZennolinApp.Services.Get<ISyncService>();
+                var syncService = AltrixApp.Services.Get<ISyncService>();
 				syncService?.Sync(entity, "Update");
 				
 				// Commit transaction
@@ -631,7 +631,7 @@ namespace Obvobex.Zennolin.Services
 				
 				Provider.AuditoriaProvider.Update(transactionManager,entityCollection);				
 				// get the service instance
-                var syncService = ZennolinApp.Services.Get<ISyncService>();
+                var syncService = AltrixApp.Services.Get<ISyncService>();
                 syncService?.Sync(tempList, "Update");
 
 				// Commit transaction
@@ -673,7 +673,7 @@ namespace Obvobex.Zennolin.Services
 				// the same transaction.
 				Provider.AuditoriaProvider.Save(transactionManager, entity);					
                 // get the service instance
-                var syncService = ZennolinApp.Services.Get<ISyncService>();
+                var syncService = AltrixApp.Services.Get<ISyncService>();
 				syncService?.Sync(entity, "Update");
 
 				// Commit transaction
@@ -716,7 +716,7 @@ namespace Obvobex.Zennolin.Services
 				
 				Provider.AuditoriaProvider.Save(transactionManager, entityCollection);					                
 				// get the service instance
-                var syncService = ZennolinApp.Services.Get<ISyncService>();
+                var syncService = AltrixApp.Services.Get<ISyncService>();
 				// The whole saved batch is reported with the single label "Update", whether the
 				// rows were inserted or updated.
 				syncService?.Sync(tempList, "Update");
@@ -759,7 +759,7 @@ namespace Obvobex.Zennolin.Services
 				transactionManager = HandleTransactionAndProviderSetup(transactionManager, out isTransaction, out Provider);
 
 				retval = Provider.AuditoriaProvider.Delete(transactionManager,entity);
-                var syncService = ZennolinApp.Services.Get<ISyncService>();
+                var syncService = AltrixApp.Services.Get<ISyncService>();
                 // The notification runs before the commit, so an exception from it undoes the
                 // delete.
                 syncService?.Sync(entity,"Delete");
@@ -801,7 +801,7 @@ namespace Obvobex.Zennolin.Services
 				}
 				
 				Provider.AuditoriaProvider.Delete(transactionManager,entityCollection);
-                var syncService = ZennolinApp.Services.Get<ISyncService>();
+                var syncService = AltrixApp.Services.Get<ISyncService>();
                 syncService?.Sync(tempList, "Delete");
 				
 				// Commit transaction

@@ -1,8 +1,8 @@
 using System;
-using Obvobex.Zennolin.Data;
-using Obvobex.Zennolin.Model;
+using Obvobex.Altrix.Data;
+using Obvobex.Altrix.Model;
 
-namespace Obvobex.Zennolin.Services
+namespace Obvobex.Altrix.Services
 {
 	/// <summary>
 	/// This is the concrete service over AxTypeMemberServiceBase, exposed through a shared

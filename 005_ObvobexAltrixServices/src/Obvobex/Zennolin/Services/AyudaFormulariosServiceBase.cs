@@ -4,13 +4,13 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
 
-using Obvobex.Zennolin.Data;
-using Obvobex.Zennolin.Data.Bases;
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Core;
-using Obvobex.Zennolin.Core.Services;
+using Obvobex.Altrix.Data;
+using Obvobex.Altrix.Data.Bases;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Core;
+using Obvobex.Altrix.Core.Services;
 
-namespace Obvobex.Zennolin.Services
+namespace Obvobex.Altrix.Services
 {
 	/// <summary>
 	///		The base service <see cref="AyudaFormulariosService" /> class
@@ -19,7 +19,7 @@ namespace Obvobex.Zennolin.Services
 	/// </summary>
 	[DataObject]
 	[CLSCompliant(true)]
-	public class AyudaFormulariosServiceBase : ServiceBase<AyudaFormularios, AyudaFormulariosKey>, Obvobex.Zennolin.Model.IEntityServiceModel
+	public class AyudaFormulariosServiceBase : ServiceBase<AyudaFormularios, AyudaFormulariosKey>, Obvobex.Altrix.Model.IEntityServiceModel
 	{
 	
 		#region Static Create Methods
@@ -60,8 +60,8 @@ namespace Obvobex.Zennolin.Services
 			// Stays null when the provider call fails and the exception policy decides not to
 			// rethrow, so callers can get null instead of an empty list.
 			TList<AyudaFormularios> tmp = null;
-			Obvobex.Zennolin.Data.TransactionManager transactionManager = null;
-			Obvobex.Zennolin.Data.SqlNetTiersProvider Provider;
+			Obvobex.Altrix.Data.TransactionManager transactionManager = null;
+			Obvobex.Altrix.Data.SqlNetTiersProvider Provider;
 
 			try
 			{
@@ -95,7 +95,7 @@ namespace Obvobex.Zennolin.Services
 		/// </summary>
 		/// <param name="key">The unique identifier of the row to retrieve.</param>
 		/// <returns>An <see cref="AyudaFormularios"/> instance or a <c>null</c> reference.</returns>
-		///	<exception cref="Obvobex.Zennolin.Data.EntityKeyIsNullException">Thrown when the <paramref name="key"/> argument is null.</exception>
+		///	<exception cref="Obvobex.Altrix.Data.EntityKeyIsNullException">Thrown when the <paramref name="key"/> argument is null.</exception>
 		public override AyudaFormularios Get(AyudaFormulariosKey key)
 		{
 			// Return result from method
@@ -117,8 +117,8 @@ namespace Obvobex.Zennolin.Services
 			// Null is returned both when no row has this id and when a swallowed exception
 			// occurred; callers cannot tell the two apart.
 			AyudaFormularios tmp = null;
-			Obvobex.Zennolin.Data.TransactionManager transactionManager = null;
-			Obvobex.Zennolin.Data.SqlNetTiersProvider Provider;
+			Obvobex.Altrix.Data.TransactionManager transactionManager = null;
+			Obvobex.Altrix.Data.SqlNetTiersProvider Provider;
 
 			try
 			{
@@ -169,7 +169,7 @@ namespace Obvobex.Zennolin.Services
 		{
 			// The cast throws InvalidCastException for any object that is not an AyudaFormularios,
 			// including subclasses of other entity types.
-			Save((Obvobex.Zennolin.Model.AyudaFormularios)entity);
+			Save((Obvobex.Altrix.Model.AyudaFormularios)entity);
 		}	   
 
 		/// <summary>
@@ -178,7 +178,7 @@ namespace Obvobex.Zennolin.Services
 		/// <param name="entity"></param>
 		public bool DeleteEntity(System.Object entity)
 		{
-			return Delete((Obvobex.Zennolin.Model.AyudaFormularios)entity);
+			return Delete((Obvobex.Altrix.Model.AyudaFormularios)entity);
 		}	   
 
 		/// <summary>
@@ -254,8 +254,8 @@ namespace Obvobex.Zennolin.Services
 		public override TList<AyudaFormularios> GetAll()
 		{
 			TList<AyudaFormularios> tmp = null;
-			Obvobex.Zennolin.Data.TransactionManager transactionManager = null;
-			Obvobex.Zennolin.Data.SqlNetTiersProvider Provider;
+			Obvobex.Altrix.Data.TransactionManager transactionManager = null;
+			Obvobex.Altrix.Data.SqlNetTiersProvider Provider;
 
 			try
 			{
@@ -313,9 +313,9 @@ namespace Obvobex.Zennolin.Services
 		///	<exception cref="ArgumentNullException">if <c>parameters</c> is <c>null</c> </exception>
 		public virtual TList<AyudaFormularios> Find(IFilterParameterCollection parameters, string orderBy) 
 		{
-			Obvobex.Zennolin.Data.TransactionManager transactionManager = null;
+			Obvobex.Altrix.Data.TransactionManager transactionManager = null;
 			TList<AyudaFormularios> tmp = null;
-			Obvobex.Zennolin.Data.SqlNetTiersProvider Provider;
+			Obvobex.Altrix.Data.SqlNetTiersProvider Provider;
 
 			try
 			{
@@ -347,18 +347,18 @@ namespace Obvobex.Zennolin.Services
 			// documented "failed or cancelled" result.
 			bool retval = false;
 			bool isToCommit = false;
-			Obvobex.Zennolin.Data.TransactionManager transactionManager =null; 
+			Obvobex.Altrix.Data.TransactionManager transactionManager =null; 
 			
 			try
 			{
-				Obvobex.Zennolin.Data.SqlNetTiersProvider provider;
+				Obvobex.Altrix.Data.SqlNetTiersProvider provider;
 				// The setup reports whether this call should commit; the flag is passed unchanged
 				// to HandleTransactionCommit so commit happens only as setup decided.
 				transactionManager = HandleTransactionAndProviderSetup(transactionManager, out isToCommit, out provider);
 				retval = provider.AyudaFormulariosProvider.Insert(transactionManager, entity);
 				// The sync service is looked up on every call and may be absent; the
 				// null-conditional call then skips notification without error.
-				var syncService = ZennolinApp.Services.Get<ISyncService>();
+				var syncService = AltrixApp.Services.Get<ISyncService>();
 				// Sync runs inside the try and before commit, so an exception thrown by Sync rolls
 				// back the insert as well.
 				syncService?.Sync(entity, "Insert");
@@ -383,14 +383,14 @@ namespace Obvobex.Zennolin.Services
 		///	<exception cref="ArgumentNullException">If <c>entityCollection</c> is null</exception>
 		public virtual TList<AyudaFormularios> Insert(TList<AyudaFormularios> entityCollection) 
 		{
-			Obvobex.Zennolin.Data.TransactionManager transactionManager = null;
+			Obvobex.Altrix.Data.TransactionManager transactionManager = null;
 
 			// Save data in the datasource
 			bool isTransCompleted = false;
 			
 			try
 			{
-				Obvobex.Zennolin.Data.SqlNetTiersProvider provider;
+				Obvobex.Altrix.Data.SqlNetTiersProvider provider;
 				// Here the commit flag is named isTransCompleted, but it plays the same role as
 				// isToCommit in the single-entity methods.
 				transactionManager = HandleTransactionAndProviderSetup(transactionManager, out isTransCompleted, out provider);
@@ -406,7 +406,7 @@ namespace Obvobex.Zennolin.Services
 				// The provider's return value is ignored; the same collection instance is returned
 				// to the caller.
 				provider.AyudaFormulariosProvider.Insert(transactionManager, entityCollection);
-				var syncService = ZennolinApp.Services.Get<ISyncService>();
+				var syncService = AltrixApp.Services.Get<ISyncService>();
 				// One notification covers the whole batch, using the same action label as a single
 				// insert.
 				syncService?.Sync(entityBaseList, "Insert");
@@ -437,16 +437,16 @@ namespace Obvobex.Zennolin.Services
 		public override bool Update(AyudaFormularios entity)
 		{
 			bool retval = false;
-			Obvobex.Zennolin.Data.TransactionManager transactionManager = null;
+			Obvobex.Altrix.Data.TransactionManager transactionManager = null;
 			bool isToCommit = false;
 			try
 			{
-				Obvobex.Zennolin.Data.SqlNetTiersProvider provider;
+				Obvobex.Altrix.Data.SqlNetTiersProvider provider;
 				transactionManager = HandleTransactionAndProviderSetup(transactionManager, out isToCommit, out provider);
 				// The result is whatever the provider reports for the update, and it is false if
 				// the exception is swallowed.
 				retval = provider.AyudaFormulariosProvider.Update(transactionManager, entity);
-				var syncService = ZennolinApp.Services.Get<ISyncService>();
+				var syncService = AltrixApp.Services.Get<ISyncService>();
 				// The action label must match the one used by the other update paths, because the
 				// sync service receives only this string to tell the operations apart.
 				syncService?.Sync(entity, "Update");
@@ -468,24 +468,24 @@ namespace Obvobex.Zennolin.Services
 		/// <param name="entityCollection">The list of <see cref="AyudaFormularios"/> instances.</param>	
 		public virtual TList<AyudaFormularios> Update(TList<AyudaFormularios> entityCollection)
 		{
-			Obvobex.Zennolin.Data.TransactionManager transactionManager = null;
+			Obvobex.Altrix.Data.TransactionManager transactionManager = null;
 
 			// Save data in the datasource
 			bool isTransCompleted = false;
 			
 			try
 			{
-				Obvobex.Zennolin.Data.SqlNetTiersProvider provider;
+				Obvobex.Altrix.Data.SqlNetTiersProvider provider;
 				transactionManager = HandleTransactionAndProviderSetup(transactionManager, out isTransCompleted, out provider);
 				// This is the same invariance-driven copy as in Insert; the entities themselves
 				// are shared, not duplicated.
-				var entityBaseList = new List<Obvobex.Zennolin.Model.EntityBase>();
+				var entityBaseList = new List<Obvobex.Altrix.Model.EntityBase>();
 				foreach (var e in entityCollection)
 				{
 					entityBaseList.Add(e);
 				}
 				provider.AyudaFormulariosProvider.Update(transactionManager, entityCollection);
-				var syncService = ZennolinApp.Services.Get<ISyncService>();
+				var syncService = AltrixApp.Services.Get<ISyncService>();
 				syncService?.Sync(entityBaseList, "Update");
 				HandleTransactionCommit(transactionManager, isTransCompleted);
 			}
@@ -514,17 +514,17 @@ namespace Obvobex.Zennolin.Services
 		{
 			// Save data in the datasource
 			bool isTransCompleted = false;
-			Obvobex.Zennolin.Data.TransactionManager transactionManager = null;
+			Obvobex.Altrix.Data.TransactionManager transactionManager = null;
 			
 			try
 			{
-				Obvobex.Zennolin.Data.SqlNetTiersProvider provider;
+				Obvobex.Altrix.Data.SqlNetTiersProvider provider;
 				// Save leaves the choice between insert and update to the provider.
 				transactionManager = HandleTransactionAndProviderSetup(transactionManager, out isTransCompleted, out provider);
 				// save
 				provider.AyudaFormulariosProvider.Save(transactionManager, entity);
 				
-				var syncService = ZennolinApp.Services.Get<ISyncService>();
+				var syncService = AltrixApp.Services.Get<ISyncService>();
 				// Save always reports "Update", even when the provider inserts a new row, so sync
 				// consumers see no "Insert" from this path.
 				syncService?.Sync(entity, "Update");
@@ -553,14 +553,14 @@ namespace Obvobex.Zennolin.Services
 		///	<exception cref="DataException">If <c>entityCollection</c> is null</exception>
 		public virtual TList<AyudaFormularios> Save(TList<AyudaFormularios> entityCollection)
 		{
-			Obvobex.Zennolin.Data.TransactionManager transactionManager = null;
+			Obvobex.Altrix.Data.TransactionManager transactionManager = null;
 
 			// Save data in the datasource
 			bool isTransCompleted = false;
 			
 			try
 			{
-				Obvobex.Zennolin.Data.SqlNetTiersProvider provider;
+				Obvobex.Altrix.Data.SqlNetTiersProvider provider;
 				transactionManager = HandleTransactionAndProviderSetup(transactionManager, out isTransCompleted, out provider);
 				// This is the same copy to List<EntityBase> as in the other batch methods, made
 				// before the provider runs.
@@ -570,7 +570,7 @@ namespace Obvobex.Zennolin.Services
 					entityBaseList.Add(e);
 				}
 				provider.AyudaFormulariosProvider.Save(transactionManager, entityCollection);
-				var syncService = ZennolinApp.Services.Get<ISyncService>();
+				var syncService = AltrixApp.Services.Get<ISyncService>();
 				// As with the single-entity Save, the whole batch is reported as "Update".
 				syncService?.Sync(entityBaseList, "Update");
 				
@@ -600,16 +600,16 @@ namespace Obvobex.Zennolin.Services
 		{
 			bool retval = false;
 			bool isToCommit = false;
-			Obvobex.Zennolin.Data.TransactionManager transactionManager = null;
+			Obvobex.Altrix.Data.TransactionManager transactionManager = null;
 			
 			try
 			{
-				Obvobex.Zennolin.Data.SqlNetTiersProvider provider;
+				Obvobex.Altrix.Data.SqlNetTiersProvider provider;
 				transactionManager = HandleTransactionAndProviderSetup(transactionManager, out isToCommit, out provider);
 				// The delete result is what the provider returns; it stays false if the exception
 				// is swallowed.
 				retval = provider.AyudaFormulariosProvider.Delete(transactionManager, entity);
-				var syncService = ZennolinApp.Services.Get<ISyncService>();
+				var syncService = AltrixApp.Services.Get<ISyncService>();
 				// The deleted entity is still passed to sync after the provider call, so its field
 				// values must stay readable after deletion.
 				syncService?.Sync(entity, "Delete");
@@ -633,24 +633,24 @@ namespace Obvobex.Zennolin.Services
 		///	<exception cref="ArgumentNullException">If <c>entityCollection</c> is null</exception>
 		public virtual TList<AyudaFormularios> Delete(TList<AyudaFormularios> entityCollection) 
 		{
-			Obvobex.Zennolin.Data.TransactionManager transactionManager = null;
+			Obvobex.Altrix.Data.TransactionManager transactionManager = null;
 
 			// Save data in the datasource
 			bool isTransCompleted = false;
 			
 			try
 			{
-				Obvobex.Zennolin.Data.SqlNetTiersProvider provider;
+				Obvobex.Altrix.Data.SqlNetTiersProvider provider;
 				transactionManager = HandleTransactionAndProviderSetup(transactionManager, out isTransCompleted, out provider);
 				// The list is built before the provider deletes, so it holds every entity that was
 				// passed in.
-				var entityBaseList = new List<Obvobex.Zennolin.Model.EntityBase>();
+				var entityBaseList = new List<Obvobex.Altrix.Model.EntityBase>();
 				foreach (var e in entityCollection)
 				{
 					entityBaseList.Add(e);
 				}
 				provider.AyudaFormulariosProvider.Delete(transactionManager, entityCollection);
-				var syncService = ZennolinApp.Services.Get<ISyncService>();
+				var syncService = AltrixApp.Services.Get<ISyncService>();
 				syncService?.Sync(entityBaseList, "Delete");
 				
 				HandleTransactionCommit(transactionManager, isTransCompleted);
@@ -692,11 +692,11 @@ namespace Obvobex.Zennolin.Services
 		{
 			bool retval = false;
 			bool isToCommit = false;
-			Obvobex.Zennolin.Data.TransactionManager transactionManager = null;
+			Obvobex.Altrix.Data.TransactionManager transactionManager = null;
 			
 			try
 			{
-				Obvobex.Zennolin.Data.SqlNetTiersProvider provider;
+				Obvobex.Altrix.Data.SqlNetTiersProvider provider;
 				transactionManager = HandleTransactionAndProviderSetup(transactionManager, out isToCommit, out provider);
 				// The row is removed by key alone, without loading the entity first.
 				retval = provider.AyudaFormulariosProvider.Delete(transactionManager, _idAyuda);
@@ -783,11 +783,11 @@ namespace Obvobex.Zennolin.Services
 		/// <param name="childTypes"><see cref="Type"/> array to Include/Exclude from deep loading.</param>
 		public virtual void DeepLoad(AyudaFormularios entity, bool deep, DeepLoadType deepLoadType, params Type[] childTypes)
 		{
-			Obvobex.Zennolin.Data.TransactionManager transactionManager = null;
+			Obvobex.Altrix.Data.TransactionManager transactionManager = null;
 
 			try
 			{
-				Obvobex.Zennolin.Data.SqlNetTiersProvider provider;
+				Obvobex.Altrix.Data.SqlNetTiersProvider provider;
 				// Like the reads, this path never commits; only failures trigger a rollback.
 				transactionManager = HandleTransactionAndProviderSetup(transactionManager, out provider);
 				provider.AyudaFormulariosProvider.DeepLoad(transactionManager, entity, deep, deepLoadType, childTypes);
@@ -843,11 +843,11 @@ namespace Obvobex.Zennolin.Services
 		/// <param name="childTypes"><see cref="Type"/> array to Include/Exclude from deep loading.</param>
 		public override void DeepLoad(TList<AyudaFormularios> entityCollection, bool deep, DeepLoadType deepLoadType, params Type[] childTypes)
 		{
-			Obvobex.Zennolin.Data.TransactionManager transactionManager = null;
+			Obvobex.Altrix.Data.TransactionManager transactionManager = null;
 
 			try
 			{
-				Obvobex.Zennolin.Data.SqlNetTiersProvider provider;
+				Obvobex.Altrix.Data.SqlNetTiersProvider provider;
 				transactionManager = HandleTransactionAndProviderSetup(transactionManager, out provider);
 				provider.AyudaFormulariosProvider.DeepLoad(transactionManager, entityCollection, deep, deepLoadType, childTypes);
 			}
@@ -875,7 +875,7 @@ namespace Obvobex.Zennolin.Services
 		public override bool DeepSave(AyudaFormularios entity)
 		{
 			// IncludeChildren with EmptyTypes is the default deep-save graph for a single entity.
-			return DeepSave(entity, Obvobex.Zennolin.Data.DeepSaveType.IncludeChildren, Type.EmptyTypes);
+			return DeepSave(entity, Obvobex.Altrix.Data.DeepSaveType.IncludeChildren, Type.EmptyTypes);
 		}
 		#region DeepSave Collection By TList<AyudaFormularios>
 
@@ -888,7 +888,7 @@ namespace Obvobex.Zennolin.Services
 		public virtual bool DeepSave(TList<AyudaFormularios> entityCollection)
 		{
 			// The same defaults are applied to every entity in the collection.
-			return DeepSave(entityCollection, Obvobex.Zennolin.Data.DeepSaveType.IncludeChildren, Type.EmptyTypes);
+			return DeepSave(entityCollection, Obvobex.Altrix.Data.DeepSaveType.IncludeChildren, Type.EmptyTypes);
 		}
 		
 		#endregion
@@ -902,12 +902,12 @@ namespace Obvobex.Zennolin.Services
 		/// <param name="deepSaveType"><see cref="DeepSaveType"/> Enumeration to Include/Exclude object graph loading.</param>
 		/// <param name="childTypes"><see cref="Type"/> array to Include/Exclude from Deep Saved.</param>
 		/// <returns>Returns <c>true</c> if operation suceeded; otherwise, <c>false</c>.</returns>
-		public override bool DeepSave(AyudaFormularios entity, Obvobex.Zennolin.Data.DeepSaveType deepSaveType, params Type[] childTypes)
+		public override bool DeepSave(AyudaFormularios entity, Obvobex.Altrix.Data.DeepSaveType deepSaveType, params Type[] childTypes)
 		{
 			bool retval = false;
 			bool isToCommit = false;
-			Obvobex.Zennolin.Data.TransactionManager transactionManager = null;
-			Obvobex.Zennolin.Data.SqlNetTiersProvider provider = null;
+			Obvobex.Altrix.Data.TransactionManager transactionManager = null;
+			Obvobex.Altrix.Data.SqlNetTiersProvider provider = null;
 			
 			try
 			{
@@ -941,12 +941,12 @@ namespace Obvobex.Zennolin.Services
 		/// <param name="deepSaveType"><see cref="DeepSaveType"/> Enumeration to Include/Exclude object graph loading.</param>
 		/// <param name="childTypes"><see cref="Type"/> array to Include/Exclude from Deep Saved.</param>
 		/// <returns>Returns <c>true</c> if operation suceeded; otherwise, <c>false</c>.</returns>
-		public override bool DeepSave(TList<AyudaFormularios> entityCollection, Obvobex.Zennolin.Data.DeepSaveType deepSaveType, params Type[] childTypes)
+		public override bool DeepSave(TList<AyudaFormularios> entityCollection, Obvobex.Altrix.Data.DeepSaveType deepSaveType, params Type[] childTypes)
 		{
 			bool retval = false;
 			bool isToCommit = false;
-			Obvobex.Zennolin.Data.TransactionManager transactionManager = null;
-			Obvobex.Zennolin.Data.SqlNetTiersProvider provider = null;
+			Obvobex.Altrix.Data.TransactionManager transactionManager = null;
+			Obvobex.Altrix.Data.SqlNetTiersProvider provider = null;
 			
 			try
 			{

@@ -2,13 +2,13 @@ using System;
 using System.Collections;
 using System.ComponentModel;
 using System.Collections.Generic;
-using Obvobex.Zennolin.Core;
-using Obvobex.Zennolin.Data;
-using Obvobex.Zennolin.Data.Bases;
-using Obvobex.Zennolin.Model;
+using Obvobex.Altrix.Core;
+using Obvobex.Altrix.Data;
+using Obvobex.Altrix.Data.Bases;
+using Obvobex.Altrix.Model;
 
 
-namespace Obvobex.Zennolin.Services
+namespace Obvobex.Altrix.Services
 {
 	/// <summary>
 	///	The base data service class for CategoriasAuditorias.
@@ -29,11 +29,11 @@ namespace Obvobex.Zennolin.Services
     #region CreateEntity
     
 		/// <summary>
-		/// Creates a new <see cref="Obvobex.Zennolin.Model.CategoriasAuditorias"/> instance.
+		/// Creates a new <see cref="Obvobex.Altrix.Model.CategoriasAuditorias"/> instance.
 		/// </summary>
         /// <param name="_idCategoriaAuditoria"></param>
         /// <param name="_descripcion"></param>
-        /// <returns>Obvobex.Zennolin.Model.CategoriasAuditorias</returns>
+        /// <returns>Obvobex.Altrix.Model.CategoriasAuditorias</returns>
 		public static CategoriasAuditorias CreateCategoriasAuditorias(System.Int32 _idCategoriaAuditoria, System.String _descripcion)
 		{
 			// Builds the object in memory only. Nothing is written to the database until Insert or
@@ -48,11 +48,11 @@ namespace Obvobex.Zennolin.Services
 		#region GetByPrimaryKey
 
 		/// <summary>
-		/// 	<para>Gets an instance of type <see cref="Obvobex.Zennolin.Model.CategoriasAuditorias"/> from the DataSource by PK.
+		/// 	<para>Gets an instance of type <see cref="Obvobex.Altrix.Model.CategoriasAuditorias"/> from the DataSource by PK.
 		///		If an instance is found in the database, it is returned; otherwise a null reference is returned.</para>
 		/// </summary>
         /// <param name="key">The unique identifier of the record.</param>
-		/// <returns>An instance of <see cref="Obvobex.Zennolin.Model.CategoriasAuditorias"/> if found; otherwise, <c>null</c>.</returns>
+		/// <returns>An instance of <see cref="Obvobex.Altrix.Model.CategoriasAuditorias"/> if found; otherwise, <c>null</c>.</returns>
         public override CategoriasAuditorias Get(CategoriasAuditoriasKey key)
         {
 			// Only the IdCategoriaAuditoria part of the key is used for the lookup.
@@ -60,10 +60,10 @@ namespace Obvobex.Zennolin.Services
         }
 
 		/// <summary>
-		/// 	<para>Gets an instance of type <see cref="Obvobex.Zennolin.Model.CategoriasAuditorias"/> from the DataSource by Category_CategoriasAuditorias_PK.
+		/// 	<para>Gets an instance of type <see cref="Obvobex.Altrix.Model.CategoriasAuditorias"/> from the DataSource by Category_CategoriasAuditorias_PK.
 		///		If an instance is found in the database, it is returned; otherwise a null reference is returned.</para>
 		/// </summary>
-		/// <returns>An instance of <see cref="Obvobex.Zennolin.Model.CategoriasAuditorias"/> if found; otherwise, <c>null</c>.</returns>
+		/// <returns>An instance of <see cref="Obvobex.Altrix.Model.CategoriasAuditorias"/> if found; otherwise, <c>null</c>.</returns>
 		public virtual CategoriasAuditorias GetByIdCategoriaAuditoria(System.Int32 _idCategoriaAuditoria)
 		{
 			CategoriasAuditorias entity = null;
@@ -91,9 +91,9 @@ namespace Obvobex.Zennolin.Services
 		#region Get methods
 
         ///<summary>
-		///	Gets a list of <see cref="Obvobex.Zennolin.Model.CategoriasAuditorias"/> objects.
+		///	Gets a list of <see cref="Obvobex.Altrix.Model.CategoriasAuditorias"/> objects.
 		///</summary>
-        ///<returns>Returns a typed collection of <see cref="Obvobex.Zennolin.Model.CategoriasAuditorias"/> objects.</returns>
+        ///<returns>Returns a typed collection of <see cref="Obvobex.Altrix.Model.CategoriasAuditorias"/> objects.</returns>
 		public IList Get()
 		{
 			// Returns the same typed list as GetAll, exposed as a non-generic IList.
@@ -106,7 +106,7 @@ namespace Obvobex.Zennolin.Services
 		#region IEntityServiceModel Implementation
 
 		/// <summary>
-		///   Creates a new <see cref="Obvobex.Zennolin.Model.CategoriasAuditorias"/> object.		
+		///   Creates a new <see cref="Obvobex.Altrix.Model.CategoriasAuditorias"/> object.		
 		/// </summary>		
 		public virtual object Add()
 		{
@@ -213,7 +213,7 @@ namespace Obvobex.Zennolin.Services
 		/// <summary>
 		///   Gets <see cref="TList<CategoriasAuditorias>"/> All records as a collection.
 		/// </summary>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.CategoriasAuditorias objects.</returns>
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.CategoriasAuditorias objects.</returns>
 		public override TList<CategoriasAuditorias> GetAll()
 		{
 			TList<CategoriasAuditorias> list = null;
@@ -239,7 +239,7 @@ namespace Obvobex.Zennolin.Services
         /// 	<para>Gets records from the datasource based on the WHERE criteria and returns it as a collection.</para>
         /// </summary>
 		/// <param name="whereClause">The WHERE criteria to act as a filter and get subset of data.</param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.CategoriasAuditorias objects.</returns>
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.CategoriasAuditorias objects.</returns>
         public virtual TList<CategoriasAuditorias> Find(string whereClause)
         {
 			// A null ORDER BY is passed, so result order is not defined by this method.
@@ -250,7 +250,7 @@ namespace Obvobex.Zennolin.Services
         /// 	<para>Gets records from the datasource based on the parameters and returns it as a collection.</para>
         /// </summary>
 		/// <param name="parameters">The filtering parameters used to filter the data. If the parameter is null, then a where clause is not used.</param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.CategoriasAuditorias objects.</returns>
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.CategoriasAuditorias objects.</returns>
         public virtual TList<CategoriasAuditorias> Find(IFilterParameterCollection parameters)
         {
 			// The string cast chooses the (parameters, orderBy) overload and avoids an ambiguous
@@ -264,7 +264,7 @@ namespace Obvobex.Zennolin.Services
         /// </summary>
 		/// <param name="parameters">The filtering parameters used to filter the data. If the parameter is null, then a where clause is not used.</param>
 		/// <param name="orderBy">The ORDER BY statement that applied to filter results.</param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.CategoriasAuditorias objects.</returns>
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.CategoriasAuditorias objects.</returns>
         public virtual TList<CategoriasAuditorias> Find(IFilterParameterCollection parameters, string orderBy)
         {
 			TransactionManager transactionManager = null;
@@ -292,9 +292,9 @@ namespace Obvobex.Zennolin.Services
 		
 		#region Insert methods
         /// <summary>
-		///  	Inserts a Obvobex.Zennolin.Model.CategoriasAuditorias object using a transaction.
+		///  	Inserts a Obvobex.Altrix.Model.CategoriasAuditorias object using a transaction.
 		/// </summary>
-		/// <param name="entity">Obvobex.Zennolin.Model.CategoriasAuditorias object.</param>
+		/// <param name="entity">Obvobex.Altrix.Model.CategoriasAuditorias object.</param>
 		/// <returns>Returns <c>true</c> on success; otherwise, <c>false</c>.</returns>
 		public override bool Insert(CategoriasAuditorias entity)
 		{
@@ -313,7 +313,7 @@ namespace Obvobex.Zennolin.Services
                 // sync service throws, the catch block rolls back the insert, so the row and the
                 // notice succeed or fail together. When no ISyncService is registered, the
                 // null-conditional call skips the notice and the insert still commits.
-                ZennolinApp.Services.Get<Obvobex.Zennolin.Core.Services.ISyncService>()?.Sync(entity, "Insert");
+                AltrixApp.Services.Get<Obvobex.Altrix.Core.Services.ISyncService>()?.Sync(entity, "Insert");
                 HandleTransactionCommit(transactionManager, isConnectionScopeCreated);
 			}
 			catch(Exception ex)
@@ -348,7 +348,7 @@ namespace Obvobex.Zennolin.Services
                 // The whole batch is reported with a single notice, and that happens inside the
                 // transaction. A sync failure rolls back every row in the batch, not only the last
                 // one.
-                ZennolinApp.Services.Get<Obvobex.Zennolin.Core.Services.ISyncService>()?.Sync(entities, "Insert");
+                AltrixApp.Services.Get<Obvobex.Altrix.Core.Services.ISyncService>()?.Sync(entities, "Insert");
                 
 				HandleTransactionCommit(transactionManager, isConnectionScopeCreated);
 			}
@@ -369,9 +369,9 @@ namespace Obvobex.Zennolin.Services
 		#region Update methods
 		
         /// <summary>
-		///  	Updates an existing Obvobex.Zennolin.Model.CategoriasAuditorias object using a transaction.
+		///  	Updates an existing Obvobex.Altrix.Model.CategoriasAuditorias object using a transaction.
 		/// </summary>
-		/// <param name="entity">Obvobex.Zennolin.Model.CategoriasAuditorias object.</param>
+		/// <param name="entity">Obvobex.Altrix.Model.CategoriasAuditorias object.</param>
 		/// <returns>Returns <c>true</c> on success; otherwise, <c>false</c>.</returns>
 		public override bool Update(CategoriasAuditorias entity)
 		{
@@ -386,7 +386,7 @@ namespace Obvobex.Zennolin.Services
                 transactionManager = HandleTransactionAndProviderSetup(transactionManager, out isConnectionScopeCreated, out _provider);
                 result = _provider.CategoriasAuditoriasProvider.Update(transactionManager, entity);
                 // The notice is sent before the commit, so a thrown sync error undoes the update.
-                ZennolinApp.Services.Get<Obvobex.Zennolin.Core.Services.ISyncService>()?.Sync(entity, "Update");
+                AltrixApp.Services.Get<Obvobex.Altrix.Core.Services.ISyncService>()?.Sync(entity, "Update");
                 HandleTransactionCommit(transactionManager, isConnectionScopeCreated);
 			}
 			catch(Exception ex)
@@ -417,7 +417,7 @@ namespace Obvobex.Zennolin.Services
                     entities.Add(entity);
                 
                 _provider.CategoriasAuditoriasProvider.Update(transactionManager, entityCollection);
-                ZennolinApp.Services.Get<Obvobex.Zennolin.Core.Services.ISyncService>()?.Sync(entities, "Update");
+                AltrixApp.Services.Get<Obvobex.Altrix.Core.Services.ISyncService>()?.Sync(entities, "Update");
                 
 				HandleTransactionCommit(transactionManager, isConnectionScopeCreated);
 			}
@@ -437,10 +437,10 @@ namespace Obvobex.Zennolin.Services
 		#region Save methods
 		
         /// <summary>
-		///  	Method to wrap all the insert and update operations for Obvobex.Zennolin.Model.CategoriasAuditorias object.
+		///  	Method to wrap all the insert and update operations for Obvobex.Altrix.Model.CategoriasAuditorias object.
 		/// </summary>
-		/// <param name="entity">Obvobex.Zennolin.Model.CategoriasAuditorias object.</param>
-		/// <returns>Returns the saved Obvobex.Zennolin.Model.CategoriasAuditorias object.</returns>
+		/// <param name="entity">Obvobex.Altrix.Model.CategoriasAuditorias object.</param>
+		/// <returns>Returns the saved Obvobex.Altrix.Model.CategoriasAuditorias object.</returns>
 		public override CategoriasAuditorias Save(CategoriasAuditorias entity)
 		{
 			bool isConnectionScopeCreated = false;
@@ -454,7 +454,7 @@ namespace Obvobex.Zennolin.Services
                 _provider.CategoriasAuditoriasProvider.Save(transactionManager, entity);
                 // The sync notice is labelled "Update" for every Save, whether the provider
                 // inserted or updated the row.
-                ZennolinApp.Services.Get<Obvobex.Zennolin.Core.Services.ISyncService>()?.Sync(entity, "Update");
+                AltrixApp.Services.Get<Obvobex.Altrix.Core.Services.ISyncService>()?.Sync(entity, "Update");
                 HandleTransactionCommit(transactionManager, isConnectionScopeCreated);
 			}
 			catch(Exception ex)
@@ -501,7 +501,7 @@ namespace Obvobex.Zennolin.Services
                 
                 _provider.CategoriasAuditoriasProvider.Save(transactionManager, entityCollection);
                 // The notice for the whole batch carries the "Update" label.
-                ZennolinApp.Services.Get<Obvobex.Zennolin.Core.Services.ISyncService>()?.Sync(entities, "Update");
+                AltrixApp.Services.Get<Obvobex.Altrix.Core.Services.ISyncService>()?.Sync(entities, "Update");
                 
 				HandleTransactionCommit(transactionManager, isConnectionScopeCreated);
 			}
@@ -520,9 +520,9 @@ namespace Obvobex.Zennolin.Services
 		#region Delete Methods
 		
         /// <summary>
-		///  	Deletes a Obvobex.Zennolin.Model.CategoriasAuditorias object from the database using a transaction.
+		///  	Deletes a Obvobex.Altrix.Model.CategoriasAuditorias object from the database using a transaction.
 		/// </summary>
-		/// <param name="entity">Obvobex.Zennolin.Model.CategoriasAuditorias object.</param>
+		/// <param name="entity">Obvobex.Altrix.Model.CategoriasAuditorias object.</param>
 		/// <returns>Returns <c>true</c> on success; otherwise, <c>false</c>.</returns>
 		public override bool Delete(CategoriasAuditorias entity)
 		{
@@ -536,7 +536,7 @@ namespace Obvobex.Zennolin.Services
                 // notice restores the deleted row through rollback.
                 transactionManager = HandleTransactionAndProviderSetup(transactionManager, out isConnectionScopeCreated, out _provider);
                 result = _provider.CategoriasAuditoriasProvider.Delete(transactionManager, entity);
-                ZennolinApp.Services.Get<Obvobex.Zennolin.Core.Services.ISyncService>()?.Sync(entity, "Delete");
+                AltrixApp.Services.Get<Obvobex.Altrix.Core.Services.ISyncService>()?.Sync(entity, "Delete");
                 HandleTransactionCommit(transactionManager, isConnectionScopeCreated);
 			}
 			catch(Exception ex)
@@ -568,7 +568,7 @@ namespace Obvobex.Zennolin.Services
 
                 _provider.CategoriasAuditoriasProvider.Delete(transactionManager, entityCollection);
                 // One "Delete" notice covers every entity in the batch.
-                ZennolinApp.Services.Get<Obvobex.Zennolin.Core.Services.ISyncService>()?.Sync(entities, "Delete");
+                AltrixApp.Services.Get<Obvobex.Altrix.Core.Services.ISyncService>()?.Sync(entities, "Delete");
                 
 				HandleTransactionCommit(transactionManager, isConnectionScopeCreated);
 			}
@@ -584,7 +584,7 @@ namespace Obvobex.Zennolin.Services
 		}
 		
         /// <summary>
-		/// 	Deletes a Obvobex.Zennolin.Model.CategoriasAuditorias object from the database using a transaction.
+		/// 	Deletes a Obvobex.Altrix.Model.CategoriasAuditorias object from the database using a transaction.
 		/// </summary>
 		/// <param name="key">The unique identifier of the row to delete.</param>
 		/// <returns>Returns <c>true</c> on success; otherwise, <c>false</c>.</returns>
@@ -596,7 +596,7 @@ namespace Obvobex.Zennolin.Services
 		}
 		
         /// <summary>
-		/// 	Deletes a Obvobex.Zennolin.Model.CategoriasAuditorias object from the database using a transaction.
+		/// 	Deletes a Obvobex.Altrix.Model.CategoriasAuditorias object from the database using a transaction.
 		/// </summary>
 		/// <returns>Returns <c>true</c> on success; otherwise, <c>false</c>.</returns>
 		public virtual bool Delete(System.Int32 _idCategoriaAuditoria)
@@ -630,7 +630,7 @@ namespace Obvobex.Zennolin.Services
 		#region DeepLoadByIdCategoriaAuditoria methods
 
 		/// <summary>
-		///		Deep Loads a <see cref="Obvobex.Zennolin.Model.CategoriasAuditorias"/> object that is related to the specified <see cref="Obvobex.Zennolin.Model.CategoriasAuditorias"/> object.
+		///		Deep Loads a <see cref="Obvobex.Altrix.Model.CategoriasAuditorias"/> object that is related to the specified <see cref="Obvobex.Altrix.Model.CategoriasAuditorias"/> object.
 		/// </summary>
 		/// <param name="_idCategoriaAuditoria"></param>
 		/// <param name="deep"><c>True</c> to deep load; otherwise <c>false</c>.</param>
@@ -677,7 +677,7 @@ namespace Obvobex.Zennolin.Services
 		///			</item>
 		///		</list>
 		/// </param>
-		/// <returns>An instance of the <see cref="Obvobex.Zennolin.Model.CategoriasAuditorias"/> class.</returns>
+		/// <returns>An instance of the <see cref="Obvobex.Altrix.Model.CategoriasAuditorias"/> class.</returns>
 		public virtual CategoriasAuditorias DeepLoadByIdCategoriaAuditoria(System.Int32 _idCategoriaAuditoria, bool deep, DeepLoadType deepLoadType, params Type[] childTypes)
 		{
 			bool isConnectionScopeCreated = ConnectionScope.Current.HasTransaction;
@@ -701,7 +701,7 @@ namespace Obvobex.Zennolin.Services
 		/// 	<para>Deep Loads the <see cref="IEntity"/> object with criteria based of the child 
 		///		Property collection only N-Level down.</para>
 		/// </summary>
-		/// <param name="entity"><see cref="Obvobex.Zennolin.Model.CategoriasAuditorias"/> instance.</param>
+		/// <param name="entity"><see cref="Obvobex.Altrix.Model.CategoriasAuditorias"/> instance.</param>
 		public virtual void DeepLoad(CategoriasAuditorias entity)
 		{
 			// These defaults apply: a shallow load (deep false), IncludeChildren, and an empty
@@ -713,7 +713,7 @@ namespace Obvobex.Zennolin.Services
 		/// 	<para>Deep Loads the <see cref="IEntity"/> object with criteria based of the child 
 		///		Property collection only N-Level down.</para>
 		/// </summary>
-		/// <param name="entity"><see cref="Obvobex.Zennolin.Model.CategoriasAuditorias"/> instance.</param>
+		/// <param name="entity"><see cref="Obvobex.Altrix.Model.CategoriasAuditorias"/> instance.</param>
 		/// <param name="deep">
 		/// Boolean. Default is false. Set to <see langword="true" /> to do a 
 		/// deep recursive save of the entire object graph, involving this object, and all
@@ -730,14 +730,14 @@ namespace Obvobex.Zennolin.Services
 		/// 	<para>Deep Loads the <see cref="IEntity"/> object with criteria based of the child 
 		///		Property collection only N-Level down.</para>
 		/// </summary>
-		/// <param name="entity"><see cref="Obvobex.Zennolin.Model.CategoriasAuditorias"/> instance.</param>
+		/// <param name="entity"><see cref="Obvobex.Altrix.Model.CategoriasAuditorias"/> instance.</param>
 		/// <param name="deep">
 		/// Boolean. Default is false. Set to <see langword="true" /> to do a 
 		/// deep recursive save of the entire object graph, involving this object, and all
 		/// composites and children n-levels down.
 		/// </param>
 		/// <param name="deepLoadType">
-		///		<see cref="Obvobex.Zennolin.Data.DeepLoadType"/> Inluded or Excluded items
+		///		<see cref="Obvobex.Altrix.Data.DeepLoadType"/> Inluded or Excluded items
 		/// </param>
 		/// <param name="childTypes">
 		///		<see cref="System.Type"/> Array of Types to include or exclude in load based on DeepLoadType
@@ -781,7 +781,7 @@ namespace Obvobex.Zennolin.Services
 		/// 	<para>Deep Loads the <see cref="IEntity"/> object with criteria based of the child 
 		///		Property collection only N-Level down.</para>
 		/// </summary>
-		/// <param name="entityCollection"><see cref="Obvobex.Zennolin.Model.CategoriasAuditorias"/> instance.</param>
+		/// <param name="entityCollection"><see cref="Obvobex.Altrix.Model.CategoriasAuditorias"/> instance.</param>
 		public virtual void DeepLoad(TList<CategoriasAuditorias> entityCollection)
 		{
 			// Uses the same defaults as the single-entity overload: shallow, IncludeChildren, no
@@ -793,7 +793,7 @@ namespace Obvobex.Zennolin.Services
 		/// 	<para>Deep Loads the <see cref="IEntity"/> object with criteria based of the child 
 		///		Property collection only N-Level down.</para>
 		/// </summary>
-		/// <param name="entityCollection"><see cref="Obvobex.Zennolin.Model.CategoriasAuditorias"/> instance.</param>
+		/// <param name="entityCollection"><see cref="Obvobex.Altrix.Model.CategoriasAuditorias"/> instance.</param>
 		/// <param name="deep">
 		/// Boolean. Default is false. Set to <see langword="true" /> to do a 
 		/// deep recursive save of the entire object graph, involving this object, and all
@@ -808,14 +808,14 @@ namespace Obvobex.Zennolin.Services
 		/// 	<para>Deep Loads the <see cref="IEntity"/> object with criteria based of the child 
 		///		Property collection only N-Level down.</para>
 		/// </summary>
-		/// <param name="entityCollection"><see cref="Obvobex.Zennolin.Model.CategoriasAuditorias"/> instance.</param>
+		/// <param name="entityCollection"><see cref="Obvobex.Altrix.Model.CategoriasAuditorias"/> instance.</param>
 		/// <param name="deep">
 		/// Boolean. Default is false. Set to <see langword="true" /> to do a 
 		/// deep recursive save of the entire object graph, involving this object, and all
 		/// composites and children n-levels down.
 		/// </param>
 		/// <param name="deepLoadType">
-		///		<see cref="Obvobex.Zennolin.Data.DeepLoadType"/> Inluded or Excluded items
+		///		<see cref="Obvobex.Altrix.Data.DeepLoadType"/> Inluded or Excluded items
 		/// </param>
 		/// <param name="childTypes">
 		///		<see cref="System.Type"/> Array of Types to include or exclude in load based on DeepLoadType
@@ -858,12 +858,12 @@ namespace Obvobex.Zennolin.Services
 		
         /// <summary>
 		/// 	<para>
-		/// 		Deep Save the entire object graph of the Obvobex.Zennolin.Model.CategoriasAuditorias object with criteria based of a child 
+		/// 		Deep Save the entire object graph of the Obvobex.Altrix.Model.CategoriasAuditorias object with criteria based of a child 
 		///		Property collection only N-Level down. It also saves the data into the
 		///		database using a transaction.
 		///	</para>
 		/// </summary>
-		/// <param name="entity">The Obvobex.Zennolin.Model.CategoriasAuditorias instance.</param>
+		/// <param name="entity">The Obvobex.Altrix.Model.CategoriasAuditorias instance.</param>
 		/// <returns>
 		/// 	<para>
 		/// 		Returns <c>true</c> if all changes are committed in the database successfully; 
@@ -878,14 +878,14 @@ namespace Obvobex.Zennolin.Services
 		
         /// <summary>
 		/// 	<para>
-		/// 		Deep Saves the entire object graph of the Obvobex.Zennolin.Model.CategoriasAuditorias object with criteria based of a child 
+		/// 		Deep Saves the entire object graph of the Obvobex.Altrix.Model.CategoriasAuditorias object with criteria based of a child 
 		///		Property collection only N-Level down. It also saves the data into the
 		///		database using a transaction.
 		///	</para>
 		/// </summary>
-		/// <param name="entity">The Obvobex.Zennolin.Model.CategoriasAuditorias object to save.</param>
+		/// <param name="entity">The Obvobex.Altrix.Model.CategoriasAuditorias object to save.</param>
 		/// <param name="deepSaveType">
-		///		<see cref="Obvobex.Zennolin.Data.DeepSaveType"/> Inluded or Excluded items
+		///		<see cref="Obvobex.Altrix.Data.DeepSaveType"/> Inluded or Excluded items
 		/// </param>
 		/// <param name="childTypes">
 		///		<see cref="System.Type"/> Array of Types to include or exclude in load based on DeepLoadType
@@ -938,12 +938,12 @@ namespace Obvobex.Zennolin.Services
 
         /// <summary>
 		/// 	<para>
-		/// 		Deep Save the entire object graph of the <see cref="Obvobex.Zennolin.Model.CategoriasAuditorias"/> object with criteria based of a child 
+		/// 		Deep Save the entire object graph of the <see cref="Obvobex.Altrix.Model.CategoriasAuditorias"/> object with criteria based of a child 
 		///		Property collection only N-Level down. It also saves the data into the
 		///		database using a transaction.
 		///	</para>
 		/// </summary>
-		/// <param name="entityCollection">The collection of Obvobex.Zennolin.Model.CategoriasAuditorias objects to save.</param>
+		/// <param name="entityCollection">The collection of Obvobex.Altrix.Model.CategoriasAuditorias objects to save.</param>
 		/// <returns>
 		/// 	<para>
 		/// 		Returns <c>true</c> if all changes are committed in the database successfully; 
@@ -958,14 +958,14 @@ namespace Obvobex.Zennolin.Services
 		
         /// <summary>
 		/// 	<para>
-		/// 		Deep Saves the entire object graph of the <see cref="Obvobex.Zennolin.Model.CategoriasAuditorias"/> object with criteria based of a child 
+		/// 		Deep Saves the entire object graph of the <see cref="Obvobex.Altrix.Model.CategoriasAuditorias"/> object with criteria based of a child 
 		///		Property collection only N-Level down. It also saves the data into the
 		///		database using a transaction.
 		///	</para>
 		/// </summary>
-		/// <param name="entityCollection">The collection of Obvobex.Zennolin.Model.CategoriasAuditorias objects to save.</param>
+		/// <param name="entityCollection">The collection of Obvobex.Altrix.Model.CategoriasAuditorias objects to save.</param>
 		/// <param name="deepSaveType">
-		///		<see cref="Obvobex.Zennolin.Data.DeepSaveType"/> Inluded or Excluded items
+		///		<see cref="Obvobex.Altrix.Data.DeepSaveType"/> Inluded or Excluded items
 		/// </param>
 		/// <param name="childTypes">
 		///		<see cref="System.Type"/> Array of Types to include or exclude in load based on DeepLoadType

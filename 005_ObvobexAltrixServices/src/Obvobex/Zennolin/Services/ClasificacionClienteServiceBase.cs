@@ -1,7 +1,7 @@
 using System;
 using System.Data;
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Core.Security;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Core.Security;
 using System.Data.SqlTypes;
 using System.CodeDom.Compiler;
 
@@ -11,10 +11,10 @@ using System.CodeDom.Compiler;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using Obvobex.Zennolin.Data;
-using Obvobex.Zennolin.Data.Bases;
+using Obvobex.Altrix.Data;
+using Obvobex.Altrix.Data.Bases;
 
-namespace Obvobex.Zennolin.Services 
+namespace Obvobex.Altrix.Services 
 {
 	/// <summary>
 	///		A service base class which provides data access operations
@@ -326,7 +326,7 @@ namespace Obvobex.Zennolin.Services
 				// Sync runs after the write but before the commit. If no ISyncService is
 				// registered, the null-conditional call skips it. If Sync throws, the catch rolls
 				// back the insert that was just made.
-				Obvobex.Zennolin.Core.ZennolinApp.Services.Get<Obvobex.Zennolin.Core.Services.ISyncService>()?.Sync(entity, "Insert");
+				Obvobex.Altrix.Core.AltrixApp.Services.Get<Obvobex.Altrix.Core.Services.ISyncService>()?.Sync(entity, "Insert");
 
 				// The commit is deliberately the last step inside the try block. Any earlier
 				// failure prevents it and leads to rollback instead.
@@ -376,7 +376,7 @@ namespace Obvobex.Zennolin.Services
 
 				// One Sync call covers the whole batch, labelled "Insert". It runs before the
 				// commit, so a failure in Sync rolls back the entire batch.
-				Obvobex.Zennolin.Core.ZennolinApp.Services.Get<Obvobex.Zennolin.Core.Services.ISyncService>()?.Sync(trackedEntities, "Insert");
+				Obvobex.Altrix.Core.AltrixApp.Services.Get<Obvobex.Altrix.Core.Services.ISyncService>()?.Sync(trackedEntities, "Insert");
 
 				HandleTransactionCommit(transactionManager, itemChanged);
 			}
@@ -418,7 +418,7 @@ namespace Obvobex.Zennolin.Services
 
 				// The change is announced as "Update" inside the transaction. A throwing Sync
 				// undoes the update.
-				Obvobex.Zennolin.Core.ZennolinApp.Services.Get<Obvobex.Zennolin.Core.Services.ISyncService>()?.Sync(entity, "Update");
+				Obvobex.Altrix.Core.AltrixApp.Services.Get<Obvobex.Altrix.Core.Services.ISyncService>()?.Sync(entity, "Update");
 				
 				HandleTransactionCommit(transactionManager, itemChanged);
 			}
@@ -460,7 +460,7 @@ namespace Obvobex.Zennolin.Services
 
 				// A single batch notification is sent before the commit. Any exception from Sync
 				// causes a rollback of the whole batch.
-				Obvobex.Zennolin.Core.ZennolinApp.Services.Get<Obvobex.Zennolin.Core.Services.ISyncService>()?.Sync(trackedEntities, "Update");
+				Obvobex.Altrix.Core.AltrixApp.Services.Get<Obvobex.Altrix.Core.Services.ISyncService>()?.Sync(trackedEntities, "Update");
 				
 				HandleTransactionCommit(transactionManager, itemChanged);
     		}
@@ -496,7 +496,7 @@ namespace Obvobex.Zennolin.Services
 
 				// Sync is always told "Update" here, whatever write the provider actually
 				// performed.
-				Obvobex.Zennolin.Core.ZennolinApp.Services.Get<Obvobex.Zennolin.Core.Services.ISyncService>()?.Sync(entity, "Update");
+				Obvobex.Altrix.Core.AltrixApp.Services.Get<Obvobex.Altrix.Core.Services.ISyncService>()?.Sync(entity, "Update");
 
 				HandleTransactionCommit(transactionManager, itemChanged);
 			}
@@ -541,7 +541,7 @@ namespace Obvobex.Zennolin.Services
 
 				// One batch notification is sent, labelled "Update" regardless of the individual
 				// writes, before the commit.
-				Obvobex.Zennolin.Core.ZennolinApp.Services.Get<Obvobex.Zennolin.Core.Services.ISyncService>()?.Sync(trackedEntities, "Update");
+				Obvobex.Altrix.Core.AltrixApp.Services.Get<Obvobex.Altrix.Core.Services.ISyncService>()?.Sync(trackedEntities, "Update");
 
 				HandleTransactionCommit(transactionManager, itemChanged);
 			}
@@ -579,7 +579,7 @@ namespace Obvobex.Zennolin.Services
 
 				// The entity object itself is passed to Sync with "Delete". It runs before the
 				// commit, so a throwing Sync restores the row through rollback.
-				Obvobex.Zennolin.Core.ZennolinApp.Services.Get<Obvobex.Zennolin.Core.Services.ISyncService>()?.Sync(entity, "Delete");
+				Obvobex.Altrix.Core.AltrixApp.Services.Get<Obvobex.Altrix.Core.Services.ISyncService>()?.Sync(entity, "Delete");
 				
 				HandleTransactionCommit(transactionManager, itemChanged);
 			}
@@ -618,7 +618,7 @@ namespace Obvobex.Zennolin.Services
                 _selectedProvider.ClasificacionClienteProvider.Delete(transactionManager, entityCollection);
 
 				// One batch notification is sent, labelled "Delete", inside the transaction.
-				Obvobex.Zennolin.Core.ZennolinApp.Services.Get<Obvobex.Zennolin.Core.Services.ISyncService>()?.Sync(trackedEntities, "Delete");
+				Obvobex.Altrix.Core.AltrixApp.Services.Get<Obvobex.Altrix.Core.Services.ISyncService>()?.Sync(trackedEntities, "Delete");
 
 				HandleTransactionCommit(transactionManager, itemChanged);
 			}

@@ -1,14 +1,14 @@
 #region Using Directives
 using System;
 using System.Collections.Generic;
-using Obvobex.Zennolin.Core;
-using Obvobex.Zennolin.Core.Services;
-using Obvobex.Zennolin.Data;
-using Obvobex.Zennolin.Data.Bases;
-using Obvobex.Zennolin.Model;
+using Obvobex.Altrix.Core;
+using Obvobex.Altrix.Core.Services;
+using Obvobex.Altrix.Data;
+using Obvobex.Altrix.Data.Bases;
+using Obvobex.Altrix.Model;
 #endregion
 
-namespace Obvobex.Zennolin.Services
+namespace Obvobex.Altrix.Services
 {
 	///<summary>
 	/// An component type used to access and manipulate data for Comisionista business entity.
@@ -471,7 +471,7 @@ namespace Obvobex.Zennolin.Services
 				// The sync call runs inside the transaction and before the commit. If it throws,
 				// the catch rolls the insert back, so the stored row and the sync notice stay
 				// consistent. A null service skips the notice, and the insert still commits.
-				ISyncService syncService = ZennolinApp.Services.Get<ISyncService>();
+				ISyncService syncService = AltrixApp.Services.Get<ISyncService>();
 				syncService?.Sync(entity, "Insert");
 			
 				// The commit only takes effect when this method opened the transaction itself
@@ -520,7 +520,7 @@ namespace Obvobex.Zennolin.Services
 					onCascadeSyncEntities.Add(entity);
 				}
 				provider.ComisionistaProvider.Insert(transactionManager, entityCollection);
-				ISyncService syncService = ZennolinApp.Services.Get<ISyncService>();
+				ISyncService syncService = AltrixApp.Services.Get<ISyncService>();
 				syncService?.Sync(onCascadeSyncEntities, "Insert");
 			
                 this.HandleTransactionCommit(transactionManager, isLocalTransaction);
@@ -558,7 +558,7 @@ namespace Obvobex.Zennolin.Services
 				transactionManager = this.HandleTransactionAndProviderSetup(transactionManager, out isLocalTransaction, out provider);
 				
 				results = provider.ComisionistaProvider.Update(transactionManager, entity);
-				ISyncService syncService = ZennolinApp.Services.Get<ISyncService>();
+				ISyncService syncService = AltrixApp.Services.Get<ISyncService>();
 				syncService?.Sync(entity, "Update");
 				 
 				this.HandleTransactionCommit(transactionManager, isLocalTransaction);
@@ -596,7 +596,7 @@ namespace Obvobex.Zennolin.Services
 					onCascadeSyncEntities.Add(entity);
 				}
 				provider.ComisionistaProvider.Update(transactionManager, entityCollection);
-				ISyncService syncService = ZennolinApp.Services.Get<ISyncService>();
+				ISyncService syncService = AltrixApp.Services.Get<ISyncService>();
 				syncService?.Sync(onCascadeSyncEntities, "Update");
 				 
 				this.HandleTransactionCommit(transactionManager, isLocalTransaction);
@@ -632,7 +632,7 @@ namespace Obvobex.Zennolin.Services
 				
 				// The provider decides between insert and update.
 				provider.ComisionistaProvider.Save(transactionManager, entity);
-				ISyncService syncService1 = ZennolinApp.Services.Get<ISyncService>();
+				ISyncService syncService1 = AltrixApp.Services.Get<ISyncService>();
 				// Sync is always told "Update" here, whether the provider inserted or updated the
 				// row, so a sync handler cannot tell the two apart from this call.
 				syncService1?.Sync(entity, "Update");
@@ -673,7 +673,7 @@ namespace Obvobex.Zennolin.Services
 					onCascadeSyncEntities.Add(entity);
 				}
 				provider.ComisionistaProvider.Save(transactionManager, entityCollection);
-				ISyncService syncService = ZennolinApp.Services.Get<ISyncService>();
+				ISyncService syncService = AltrixApp.Services.Get<ISyncService>();
 				// The whole collection is reported as "Update", including entities the provider
 				// inserted.
 				syncService?.Sync(onCascadeSyncEntities, "Update");
@@ -713,7 +713,7 @@ namespace Obvobex.Zennolin.Services
 				transactionManager = this.HandleTransactionAndProviderSetup(transactionManager, out isLocalTransaction, out provider);
 				
 				results = provider.ComisionistaProvider.Delete(transactionManager, entity);
-				ISyncService syncService = ZennolinApp.Services.Get<ISyncService>();
+				ISyncService syncService = AltrixApp.Services.Get<ISyncService>();
 				syncService?.Sync(entity, "Delete");
 				 
 				this.HandleTransactionCommit(transactionManager, isLocalTransaction);
@@ -750,7 +750,7 @@ namespace Obvobex.Zennolin.Services
 					onCascadeSyncEntities.Add(entity);
 				}
 				provider.ComisionistaProvider.Delete(transactionManager, entityCollection);
-				ISyncService syncService = ZennolinApp.Services.Get<ISyncService>();
+				ISyncService syncService = AltrixApp.Services.Get<ISyncService>();
 				syncService?.Sync(onCascadeSyncEntities, "Delete");
 				 
 				this.HandleTransactionCommit(transactionManager, isLocalTransaction);
@@ -820,7 +820,7 @@ namespace Obvobex.Zennolin.Services
 		/// 	Load all Complex Child and Reference Hierachy.
 		/// </remarks>
         /// <returns>Returns a Typed <see cref="TList{Comisionista}"/> instance.</returns>
-		public virtual TList<Comisionista> DeepLoadByIdTablaIdDocumento(System.Int32 _idTabla, System.String _idDocumento, bool deep, Obvobex.Zennolin.Data.DeepLoadType deepLoadType, params System.Type[] childTypes)
+		public virtual TList<Comisionista> DeepLoadByIdTablaIdDocumento(System.Int32 _idTabla, System.String _idDocumento, bool deep, Obvobex.Altrix.Data.DeepLoadType deepLoadType, params System.Type[] childTypes)
 		{
 		    // DeepLoad runs only when the lookup returned a list. A swallowed lookup error
 		    // therefore returns null without trying to load children.
@@ -838,7 +838,7 @@ namespace Obvobex.Zennolin.Services
 		/// <remarks>
 		/// 	Load all Complex Child and Reference Hierachy.
 		/// </remarks>
-		public virtual Comisionista DeepLoadByIdComisionista(System.Int64 _idComisionista, bool deep, Obvobex.Zennolin.Data.DeepLoadType deepLoadType, params System.Type[] childTypes)
+		public virtual Comisionista DeepLoadByIdComisionista(System.Int64 _idComisionista, bool deep, Obvobex.Altrix.Data.DeepLoadType deepLoadType, params System.Type[] childTypes)
 		{
 		    bool hasTransaction = ConnectionScope.Current.HasTransaction;
 			// A missing id returns null and skips the deep load.
@@ -855,7 +855,7 @@ namespace Obvobex.Zennolin.Services
 		/// <remarks>
 		/// 	Load all Complex Child and Reference Hierachy.
 		/// </remarks>
-		public virtual Comisionista DeepLoadByIdTablaIdDocumentoIdTabla2IdDocumento2(System.Int32 _idTabla, System.String _idDocumento, System.Int32? _idTabla2, System.String _idDocumento2, bool deep, Obvobex.Zennolin.Data.DeepLoadType deepLoadType, params System.Type[] childTypes)
+		public virtual Comisionista DeepLoadByIdTablaIdDocumentoIdTabla2IdDocumento2(System.Int32 _idTabla, System.String _idDocumento, System.Int32? _idTabla2, System.String _idDocumento2, bool deep, Obvobex.Altrix.Data.DeepLoadType deepLoadType, params System.Type[] childTypes)
 		{
 		    bool hasTransaction = ConnectionScope.Current.HasTransaction;
 			Comisionista results = this.GetByIdTablaIdDocumentoIdTabla2IdDocumento2(_idTabla, _idDocumento, _idTabla2, _idDocumento2);
@@ -889,9 +889,9 @@ namespace Obvobex.Zennolin.Services
 		/// </summary>
 		/// <param name="entity">Comisionista instance</param>
 		/// <param name="deep">Whether we want to walk the graph while deep loading or not.</param>
-		/// <param name="deepLoadType">The <see cref="Obvobex.Zennolin.Data.DeepLoadType"/> enumeration to use.</param>
+		/// <param name="deepLoadType">The <see cref="Obvobex.Altrix.Data.DeepLoadType"/> enumeration to use.</param>
 		/// <param name="childTypes">List of Generic Type Argument to include or exclude from Deep Loading.</param>
-		public virtual void DeepLoad(Comisionista entity, bool deep, Obvobex.Zennolin.Data.DeepLoadType deepLoadType, params System.Type[] childTypes)
+		public virtual void DeepLoad(Comisionista entity, bool deep, Obvobex.Altrix.Data.DeepLoadType deepLoadType, params System.Type[] childTypes)
 		{
 			TransactionManager transactionManager = null;
 			SqlNetTiersProvider provider = null;
@@ -935,9 +935,9 @@ namespace Obvobex.Zennolin.Services
 		/// </summary>
 		/// <param name="entityCollection">Comisionista collection</param>
 		/// <param name="deep">Whether we want to walk the graph while deep loading or not.</param>
-		/// <param name="deepLoadType">The <see cref="Obvobex.Zennolin.Data.DeepLoadType"/> enumeration to use.</param>
+		/// <param name="deepLoadType">The <see cref="Obvobex.Altrix.Data.DeepLoadType"/> enumeration to use.</param>
 		/// <param name="childTypes">List of Generic Type Argument to include or exclude from Deep Loading.</param>
-		public override void DeepLoad(TList<Comisionista> entityCollection, bool deep, Obvobex.Zennolin.Data.DeepLoadType deepLoadType, params System.Type[] childTypes)
+		public override void DeepLoad(TList<Comisionista> entityCollection, bool deep, Obvobex.Altrix.Data.DeepLoadType deepLoadType, params System.Type[] childTypes)
 		{
 			TransactionManager transactionManager = null;
 			SqlNetTiersProvider provider = null;
@@ -985,7 +985,7 @@ namespace Obvobex.Zennolin.Services
 		/// <param name="childTypes">List of Generic Type Argument to include or exclude from Deep Save.</param>
         /// <returns>true if success false if failure</returns>
 		/// <remarks>It also manages transactions for the correct execution.</remarks>
-		public override bool DeepSave(Comisionista entity, Obvobex.Zennolin.Data.DeepSaveType deepSaveType, params System.Type[] childTypes)
+		public override bool DeepSave(Comisionista entity, Obvobex.Altrix.Data.DeepSaveType deepSaveType, params System.Type[] childTypes)
 		{
 			bool results = false;
             
@@ -1032,7 +1032,7 @@ namespace Obvobex.Zennolin.Services
 		/// <param name="deepSaveType">Type of the deep save.</param>
 		/// <param name="childTypes">List of Generic Type Argument to include or exclude from Deep Save.</param>
         /// <returns>true if success false if failure</returns>
-        public override bool DeepSave(TList<Comisionista> entityCollection, Obvobex.Zennolin.Data.DeepSaveType deepSaveType, params System.Type[] childTypes)
+        public override bool DeepSave(TList<Comisionista> entityCollection, Obvobex.Altrix.Data.DeepSaveType deepSaveType, params System.Type[] childTypes)
 		{
 			bool results = false;
             

@@ -1,13 +1,13 @@
 using System;
 using System.Data;
-using Obvobex.Zennolin.Core;
-using Obvobex.Zennolin.Services.Utilities;
-using Obvobex.Zennolin.Data;
-using Obvobex.Zennolin.Data.Bases;
+using Obvobex.Altrix.Core;
+using Obvobex.Altrix.Services.Utilities;
+using Obvobex.Altrix.Data;
+using Obvobex.Altrix.Data.Bases;
 using System.Data.SqlClient;
-using Obvobex.Zennolin.Model;
+using Obvobex.Altrix.Model;
 
-namespace Obvobex.Zennolin.Services
+namespace Obvobex.Altrix.Services
 {
 	/// <summary>
 	///		Implements methods to manage Contactos service.

@@ -1,14 +1,14 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using Obvobex.Zennolin.Core;
-using Obvobex.Zennolin.Core.Services;
-using Obvobex.Zennolin.Data;
-using Obvobex.Zennolin.Data.Bases;
+using Obvobex.Altrix.Core;
+using Obvobex.Altrix.Core.Services;
+using Obvobex.Altrix.Data;
+using Obvobex.Altrix.Data.Bases;
 using System.Data.SqlClient;
-using Obvobex.Zennolin.Model;
+using Obvobex.Altrix.Model;
 
-namespace Obvobex.Zennolin.Services
+namespace Obvobex.Altrix.Services
 {
 	/// <summary>
 	///		Service Basic Business Component  for table Contenedor.
@@ -81,7 +81,7 @@ namespace Obvobex.Zennolin.Services
 			{
 				this.HandleTransactionRollback(transactionManager);
 		
-		        if( Obvobex.Zennolin.Services.DomainUtil.HandleException(ex, layerExceptionPolicy ) )
+		        if( Obvobex.Altrix.Services.DomainUtil.HandleException(ex, layerExceptionPolicy ) )
 				{
 					throw;
 				}
@@ -113,7 +113,7 @@ namespace Obvobex.Zennolin.Services
 			{
 				this.HandleTransactionRollback(transactionManager);
 		
-		        if( Obvobex.Zennolin.Services.DomainUtil.HandleException(ex, layerExceptionPolicy ) )
+		        if( Obvobex.Altrix.Services.DomainUtil.HandleException(ex, layerExceptionPolicy ) )
 				{
 					throw;
 				}
@@ -156,7 +156,7 @@ namespace Obvobex.Zennolin.Services
 			{
 				this.HandleTransactionRollback(transactionManager);
 		
-		        if( Obvobex.Zennolin.Services.DomainUtil.HandleException(ex, layerExceptionPolicy ) )
+		        if( Obvobex.Altrix.Services.DomainUtil.HandleException(ex, layerExceptionPolicy ) )
 				{
 					throw;
 				}
@@ -188,7 +188,7 @@ namespace Obvobex.Zennolin.Services
 			{
 				this.HandleTransactionRollback(transactionManager);
 		
-		        if( Obvobex.Zennolin.Services.DomainUtil.HandleException(ex, layerExceptionPolicy ) )
+		        if( Obvobex.Altrix.Services.DomainUtil.HandleException(ex, layerExceptionPolicy ) )
 				{
 					throw;
 				}
@@ -222,7 +222,7 @@ namespace Obvobex.Zennolin.Services
 			{
 				this.HandleTransactionRollback(transactionManager);
 		
-		        if( Obvobex.Zennolin.Services.DomainUtil.HandleException(ex, layerExceptionPolicy ) )
+		        if( Obvobex.Altrix.Services.DomainUtil.HandleException(ex, layerExceptionPolicy ) )
 				{
 					throw;
 				}
@@ -353,7 +353,7 @@ namespace Obvobex.Zennolin.Services
 			{
 				this.HandleTransactionRollback(transactionManager);
 		
-		        if( Obvobex.Zennolin.Services.DomainUtil.HandleException(ex, layerExceptionPolicy ) )
+		        if( Obvobex.Altrix.Services.DomainUtil.HandleException(ex, layerExceptionPolicy ) )
 				{
 					throw;
 				}
@@ -411,7 +411,7 @@ namespace Obvobex.Zennolin.Services
 			{
 				this.HandleTransactionRollback(transactionManager);
 		
-		        if( Obvobex.Zennolin.Services.DomainUtil.HandleException(ex, layerExceptionPolicy ) )
+		        if( Obvobex.Altrix.Services.DomainUtil.HandleException(ex, layerExceptionPolicy ) )
 				{
 					throw;
 				}
@@ -442,14 +442,14 @@ namespace Obvobex.Zennolin.Services
                 SqlNetTiersProvider currentProvider;
                 transactionManager = this.HandleTransactionAndProviderSetup(null, out isConsistent, out currentProvider); 
 				returnValue = currentProvider.ContenedorProvider.Insert(transactionManager, entity);
-                ZennolinApp.Services.Get<ISyncService>()?.Sync(entity, "Insert");
+                AltrixApp.Services.Get<ISyncService>()?.Sync(entity, "Insert");
                 HandleTransactionCommit(transactionManager, isConsistent);
 			}
 			catch(Exception ex)
 			{
 				this.HandleTransactionRollback(transactionManager);
 		
-		        if( Obvobex.Zennolin.Services.DomainUtil.HandleException(ex, layerExceptionPolicy ) )
+		        if( Obvobex.Altrix.Services.DomainUtil.HandleException(ex, layerExceptionPolicy ) )
 				{
 					throw;
 				}			
@@ -477,14 +477,14 @@ namespace Obvobex.Zennolin.Services
                     l.Add(e);
 
                 currentProvider.ContenedorProvider.Insert(transactionManager, entityCollection);
-                ZennolinApp.Services.Get<ISyncService>()?.Sync(l,"Insert");
+                AltrixApp.Services.Get<ISyncService>()?.Sync(l,"Insert");
                 this.HandleTransactionCommit(transactionManager, isConsistent);
 			}
 			catch(Exception ex)
 			{
 				this.HandleTransactionRollback(transactionManager);
 
-		        if( Obvobex.Zennolin.Services.DomainUtil.HandleException(ex, layerExceptionPolicy ) )
+		        if( Obvobex.Altrix.Services.DomainUtil.HandleException(ex, layerExceptionPolicy ) )
 				{
 					throw;
 				}			
@@ -508,14 +508,14 @@ namespace Obvobex.Zennolin.Services
                 SqlNetTiersProvider currentProvider;
                 transactionManager = this.HandleTransactionAndProviderSetup(null, out isConsistent, out currentProvider); 
 				returnValue = currentProvider.ContenedorProvider.Update(transactionManager, entity);
-                ZennolinApp.Services.Get<ISyncService>()?.Sync(entity,"Update");
+                AltrixApp.Services.Get<ISyncService>()?.Sync(entity,"Update");
                 HandleTransactionCommit(transactionManager, isConsistent);
 			}
 			catch(Exception ex)
 			{
 				this.HandleTransactionRollback(transactionManager);
 					
-		        if( Obvobex.Zennolin.Services.DomainUtil.HandleException(ex, layerExceptionPolicy ) )
+		        if( Obvobex.Altrix.Services.DomainUtil.HandleException(ex, layerExceptionPolicy ) )
 				{
 					throw;
 				}			
@@ -543,14 +543,14 @@ namespace Obvobex.Zennolin.Services
                     l.Add(e);
 
                 currentProvider.ContenedorProvider.Update(transactionManager, entityCollection);
-                ZennolinApp.Services.Get<ISyncService>()?.Sync(l,"Update");
+                AltrixApp.Services.Get<ISyncService>()?.Sync(l,"Update");
                 this.HandleTransactionCommit(transactionManager, isConsistent);
 			}
 			catch(Exception ex)
 			{
 				this.HandleTransactionRollback(transactionManager);
 
-		        if( Obvobex.Zennolin.Services.DomainUtil.HandleException(ex, layerExceptionPolicy ) )
+		        if( Obvobex.Altrix.Services.DomainUtil.HandleException(ex, layerExceptionPolicy ) )
 				{
 					throw;
 				}			
@@ -576,14 +576,14 @@ namespace Obvobex.Zennolin.Services
                 SqlNetTiersProvider currentProvider;
                 transactionManager = this.HandleTransactionAndProviderSetup(null, out isConsistent, out currentProvider); 
 				currentProvider.ContenedorProvider.Save(transactionManager, entity);
-                ZennolinApp.Services.Get<ISyncService>()?.Sync(entity,"Update");
+                AltrixApp.Services.Get<ISyncService>()?.Sync(entity,"Update");
                 this.HandleTransactionCommit(transactionManager, isConsistent);
 			}
 			catch(Exception ex)
 			{
 				this.HandleTransactionRollback(transactionManager);
 
-		        if( Obvobex.Zennolin.Services.DomainUtil.HandleException(ex, layerExceptionPolicy ) )
+		        if( Obvobex.Altrix.Services.DomainUtil.HandleException(ex, layerExceptionPolicy ) )
 				{
 					throw;
 				}			
@@ -613,14 +613,14 @@ namespace Obvobex.Zennolin.Services
                     l.Add(e);
 
                 currentProvider.ContenedorProvider.Save(transactionManager, entityCollection);
-                ZennolinApp.Services.Get<ISyncService>()?.Sync(l,"Update");
+                AltrixApp.Services.Get<ISyncService>()?.Sync(l,"Update");
                 this.HandleTransactionCommit(transactionManager, isConsistent);
 			}
 			catch(Exception ex)
 			{
 				this.HandleTransactionRollback(transactionManager);
 
-		        if( Obvobex.Zennolin.Services.DomainUtil.HandleException(ex, layerExceptionPolicy ) )
+		        if( Obvobex.Altrix.Services.DomainUtil.HandleException(ex, layerExceptionPolicy ) )
 				{
 					throw;
 				}			
@@ -647,14 +647,14 @@ namespace Obvobex.Zennolin.Services
                 SqlNetTiersProvider currentProvider;
                 transactionManager = this.HandleTransactionAndProviderSetup(null, out isConsistent, out currentProvider); 
 				returnValue = currentProvider.ContenedorProvider.Delete(transactionManager, entity);
-                ZennolinApp.Services.Get<ISyncService>()?.Sync(entity,"Delete");
+                AltrixApp.Services.Get<ISyncService>()?.Sync(entity,"Delete");
                 HandleTransactionCommit(transactionManager, isConsistent);
 			}
 			catch(Exception ex)
 			{
 				this.HandleTransactionRollback(transactionManager);
 		
-		        if( Obvobex.Zennolin.Services.DomainUtil.HandleException(ex, layerExceptionPolicy ) )
+		        if( Obvobex.Altrix.Services.DomainUtil.HandleException(ex, layerExceptionPolicy ) )
 				{
 					throw;
 				}			
@@ -681,14 +681,14 @@ namespace Obvobex.Zennolin.Services
                     l.Add(e);
 
                 currentProvider.ContenedorProvider.Delete(transactionManager, entityCollection);
-                ZennolinApp.Services.Get<ISyncService>()?.Sync(l,"Delete");
+                AltrixApp.Services.Get<ISyncService>()?.Sync(l,"Delete");
                 this.HandleTransactionCommit(transactionManager, isConsistent);
 			}
 			catch(Exception ex)
 			{
 				this.HandleTransactionRollback(transactionManager);
 		
-		        if( Obvobex.Zennolin.Services.DomainUtil.HandleException(ex, layerExceptionPolicy ) )
+		        if( Obvobex.Altrix.Services.DomainUtil.HandleException(ex, layerExceptionPolicy ) )
 				{
 					throw;
 				}			
@@ -728,7 +728,7 @@ namespace Obvobex.Zennolin.Services
 			{
 				this.HandleTransactionRollback(transactionManager);
 		
-		        if( Obvobex.Zennolin.Services.DomainUtil.HandleException(ex, layerExceptionPolicy ) )
+		        if( Obvobex.Altrix.Services.DomainUtil.HandleException(ex, layerExceptionPolicy ) )
 				{
 					throw;
 				}			
@@ -748,7 +748,7 @@ namespace Obvobex.Zennolin.Services
 				/// <param name="deepLoadType">Type of the deep load.</param>
 				/// <param name="childTypes">Type of the child properties to load</param>
 			    /// <returns>TList&lt;Contenedor&gt;</returns>
-	    		public virtual TList<Contenedor> DeepLoadByCodigoContainer(System.String _codigoContainer, bool deep, Obvobex.Zennolin.Data.DeepLoadType deepLoadType, params System.Type[] childTypes)
+	    		public virtual TList<Contenedor> DeepLoadByCodigoContainer(System.String _codigoContainer, bool deep, Obvobex.Altrix.Data.DeepLoadType deepLoadType, params System.Type[] childTypes)
 		    	{	
 					bool hasTransaction = ConnectionScope.Current.HasTransaction;
 					
@@ -768,7 +768,7 @@ namespace Obvobex.Zennolin.Services
 				/// <param name="deepLoadType">Type of the deep load.</param>
 				/// <param name="childTypes">Type of the child properties to load</param>
 			    /// <returns>Contenedor</returns>
-	    		public virtual Contenedor DeepLoadByIdSysContenedor(System.Int64 _idSysContenedor, bool deep, Obvobex.Zennolin.Data.DeepLoadType deepLoadType, params System.Type[] childTypes)
+	    		public virtual Contenedor DeepLoadByIdSysContenedor(System.Int64 _idSysContenedor, bool deep, Obvobex.Altrix.Data.DeepLoadType deepLoadType, params System.Type[] childTypes)
 		    	{	
 					bool hasTransaction = ConnectionScope.Current.HasTransaction;
 					
@@ -789,7 +789,7 @@ namespace Obvobex.Zennolin.Services
 				/// <param name="deepLoadType">Type of the deep load.</param>
 				/// <param name="childTypes">Type of the child properties to load</param>
 			    /// <returns>Contenedor</returns>
-	    		public virtual Contenedor DeepLoadByCodigoContainerCodigoPrecintoContainer(System.String _codigoContainer, System.String _codigoPrecintoContainer, bool deep, Obvobex.Zennolin.Data.DeepLoadType deepLoadType, params System.Type[] childTypes)
+	    		public virtual Contenedor DeepLoadByCodigoContainerCodigoPrecintoContainer(System.String _codigoContainer, System.String _codigoPrecintoContainer, bool deep, Obvobex.Altrix.Data.DeepLoadType deepLoadType, params System.Type[] childTypes)
 		    	{	
 					bool hasTransaction = ConnectionScope.Current.HasTransaction;
 					
@@ -809,7 +809,7 @@ namespace Obvobex.Zennolin.Services
 		/// Deep Loads the <see cref="Contenedor"/> instance.
 		/// </summary>
 		/// <param name="entity"><see cref="Contenedor"/> instance</param>
-		public virtual void DeepLoad(Obvobex.Zennolin.Model.Contenedor entity)
+		public virtual void DeepLoad(Obvobex.Altrix.Model.Contenedor entity)
 		{
 			this.DeepLoad(entity, false, DeepLoadType.IncludeChildren, System.Type.EmptyTypes);
 		}
@@ -819,7 +819,7 @@ namespace Obvobex.Zennolin.Services
 		/// </summary>
 		/// <param name="entity"><see cref="Contenedor"/> instance</param>
 		/// <param name="deep">Boolean. True if a deep load is desired.</param>
-		public virtual void DeepLoad(Obvobex.Zennolin.Model.Contenedor entity, bool deep)
+		public virtual void DeepLoad(Obvobex.Altrix.Model.Contenedor entity, bool deep)
 		{
 			this.DeepLoad(entity, deep, DeepLoadType.IncludeChildren, System.Type.EmptyTypes);
 		}
@@ -831,7 +831,7 @@ namespace Obvobex.Zennolin.Services
 		/// <param name="deep">Boolean. True if a deep load is desired.</param>
 		/// <param name="deepLoadType">Specifies how child property properties need to be handled.</param>
 		/// <param name="childTypes">Type[] items indicating which child properties to load.</param>
-		public virtual void DeepLoad(Obvobex.Zennolin.Model.Contenedor entity, bool deep, DeepLoadType deepLoadType, params System.Type[] childTypes)
+		public virtual void DeepLoad(Obvobex.Altrix.Model.Contenedor entity, bool deep, DeepLoadType deepLoadType, params System.Type[] childTypes)
 		{			
 			TransactionManager transactionManager = null;
 			SqlNetTiersProvider currentProvider = null;
@@ -845,7 +845,7 @@ namespace Obvobex.Zennolin.Services
 			{
 				this.HandleTransactionRollback(transactionManager);
 					
-		        if(Obvobex.Zennolin.Services.DomainUtil.HandleException(ex, layerExceptionPolicy))
+		        if(Obvobex.Altrix.Services.DomainUtil.HandleException(ex, layerExceptionPolicy))
 				{
 					throw;
 				}			
@@ -858,7 +858,7 @@ namespace Obvobex.Zennolin.Services
 		/// <param name="entityCollection"><see cref="TList&lt;Contenedor&gt;"/> instance</param>
 		public virtual void DeepLoad(TList<Contenedor> entityCollection)
 		{
-			this.DeepLoad(entityCollection, false, Obvobex.Zennolin.Data.DeepLoadType.IncludeChildren, System.Type.EmptyTypes);
+			this.DeepLoad(entityCollection, false, Obvobex.Altrix.Data.DeepLoadType.IncludeChildren, System.Type.EmptyTypes);
 		}
 		
 		/// <summary>
@@ -868,7 +868,7 @@ namespace Obvobex.Zennolin.Services
 		/// <param name="deep">Boolean. True if we wish to perform a deep load.</param>
 		public virtual void DeepLoad(TList<Contenedor> entityCollection, bool deep)
 		{
-			this.DeepLoad(entityCollection, deep, Obvobex.Zennolin.Data.DeepLoadType.IncludeChildren, System.Type.EmptyTypes);
+			this.DeepLoad(entityCollection, deep, Obvobex.Altrix.Data.DeepLoadType.IncludeChildren, System.Type.EmptyTypes);
 		}
 		
 		/// <summary>
@@ -878,7 +878,7 @@ namespace Obvobex.Zennolin.Services
 		/// <param name="deep">Boolean. True if we wish to perform a deep load.</param>
 		/// <param name="deepLoadType">Specifies how child property properties need to be handled.</param>
 		/// <param name="childTypes">Type[] items indicating which child properties to load.</param>	
-		public override void DeepLoad(TList<Contenedor> entityCollection, bool deep, Obvobex.Zennolin.Data.DeepLoadType deepLoadType, params System.Type[] childTypes)
+		public override void DeepLoad(TList<Contenedor> entityCollection, bool deep, Obvobex.Altrix.Data.DeepLoadType deepLoadType, params System.Type[] childTypes)
 		{
 			TransactionManager transactionManager = null;
 			SqlNetTiersProvider currentProvider = null;
@@ -892,7 +892,7 @@ namespace Obvobex.Zennolin.Services
 			{
 				this.HandleTransactionRollback(transactionManager);
 
-		        if( Obvobex.Zennolin.Services.DomainUtil.HandleException(ex, layerExceptionPolicy ) )
+		        if( Obvobex.Altrix.Services.DomainUtil.HandleException(ex, layerExceptionPolicy ) )
 				{
 					throw;
 				}			
@@ -909,9 +909,9 @@ namespace Obvobex.Zennolin.Services
 		/// The appropriate Save method of all immediate children nodes is called as well.
 		/// </remarks>
 		/// <param name="entity"><see cref="Contenedor"/> instance</param>
-		public override bool DeepSave(Obvobex.Zennolin.Model.Contenedor entity)
+		public override bool DeepSave(Obvobex.Altrix.Model.Contenedor entity)
 		{
-			return this.DeepSave(entity, Obvobex.Zennolin.Data.DeepSaveType.IncludeChildren, System.Type.EmptyTypes);
+			return this.DeepSave(entity, Obvobex.Altrix.Data.DeepSaveType.IncludeChildren, System.Type.EmptyTypes);
 		}
 		
 		/// <summary>
@@ -923,7 +923,7 @@ namespace Obvobex.Zennolin.Services
 		/// <param name="entity"><see cref="Contenedor"/> instance</param>
 		/// <param name="deepSaveType">Specifies how child properties are handled.</param>
 		/// <param name="childTypes">Type[] items indicating which child properties to save.</param>
-		public override bool DeepSave(Obvobex.Zennolin.Model.Contenedor entity, Obvobex.Zennolin.Data.DeepSaveType deepSaveType, params System.Type[] childTypes)
+		public override bool DeepSave(Obvobex.Altrix.Model.Contenedor entity, Obvobex.Altrix.Data.DeepSaveType deepSaveType, params System.Type[] childTypes)
 		{									 
 			bool isConsistent = false;
 			TransactionManager transactionManager = null;				
@@ -939,7 +939,7 @@ namespace Obvobex.Zennolin.Services
 			{
 				this.HandleTransactionRollback(transactionManager);
 
-		        if( Obvobex.Zennolin.Services.DomainUtil.HandleException(ex, layerExceptionPolicy ) )
+		        if( Obvobex.Altrix.Services.DomainUtil.HandleException(ex, layerExceptionPolicy ) )
 				{
 					throw;
 				}
@@ -958,7 +958,7 @@ namespace Obvobex.Zennolin.Services
 		/// <param name="entityCollection"><see cref="Contenedor"/> instance</param>
 		public virtual bool DeepSave(TList<Contenedor> entityCollection)
 		{
-			return this.DeepSave(entityCollection, Obvobex.Zennolin.Data.DeepSaveType.IncludeChildren, System.Type.EmptyTypes);
+			return this.DeepSave(entityCollection, Obvobex.Altrix.Data.DeepSaveType.IncludeChildren, System.Type.EmptyTypes);
 		}
 
 		/// <summary>
@@ -970,7 +970,7 @@ namespace Obvobex.Zennolin.Services
 		/// <param name="entityCollection"><see cref="Contenedor"/> instance</param>
 		/// <param name="deepSaveType">Specifies how child properties are handled.</param>
 		/// <param name="childTypes">Type[] items indicating which child properties to save.</param>
-		public override bool DeepSave(TList<Contenedor> entityCollection, Obvobex.Zennolin.Data.DeepSaveType deepSaveType, params System.Type[] childTypes)
+		public override bool DeepSave(TList<Contenedor> entityCollection, Obvobex.Altrix.Data.DeepSaveType deepSaveType, params System.Type[] childTypes)
 		{
 			bool isConsistent = false;
 			TransactionManager transactionManager = null;				
@@ -987,7 +987,7 @@ namespace Obvobex.Zennolin.Services
 			{
 				this.HandleTransactionRollback(transactionManager);
 
-		        if( Obvobex.Zennolin.Services.DomainUtil.HandleException(ex, layerExceptionPolicy ) )
+		        if( Obvobex.Altrix.Services.DomainUtil.HandleException(ex, layerExceptionPolicy ) )
 				{
 					throw;
 				}

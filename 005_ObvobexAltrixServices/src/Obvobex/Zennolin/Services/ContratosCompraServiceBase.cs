@@ -3,17 +3,17 @@ using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Data;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Data;
 
-namespace Obvobex.Zennolin.Services
+namespace Obvobex.Altrix.Services
 {
 	/// <summary>
 	/// This class is the service layer class for <see cref="ContratosCompra"/> entity.
 	/// </summary>
 	[DataObject]
 	[CLSCompliant(true)]
-	public class ContratosCompraServiceBase : ServiceBase<ContratosCompra, ContratosCompraKey>, Obvobex.Zennolin.Model.IEntityServiceModel
+	public class ContratosCompraServiceBase : ServiceBase<ContratosCompra, ContratosCompraKey>, Obvobex.Altrix.Model.IEntityServiceModel
 	{	
 	
 		#region Convenience factory/accessor methods
@@ -160,12 +160,12 @@ namespace Obvobex.Zennolin.Services
 		///	Gets rows from the datasource based on the FK_ContratosCompra_Bancos1 index.
 		///	</summary>
 		/// <param name="_idBanco"></param> <remarks></remarks>
-		/// <returns>Returns a typed collection of <see cref="Obvobex.Zennolin.Model.ContratosCompra"/> class that contains the results.</returns>
+		/// <returns>Returns a typed collection of <see cref="Obvobex.Altrix.Model.ContratosCompra"/> class that contains the results.</returns>
 		public virtual TList<ContratosCompra> GetByIdBanco(string _idBanco)
 		{
 			TList<ContratosCompra> returnValue = null;
-			Obvobex.Zennolin.Data.TransactionManager transactionManager = null;
-			Obvobex.Zennolin.Data.SqlNetTiersProvider provider;
+			Obvobex.Altrix.Data.TransactionManager transactionManager = null;
+			Obvobex.Altrix.Data.SqlNetTiersProvider provider;
 			try
 			{
 				transactionManager = HandleTransactionAndProviderSetup(transactionManager, out provider);
@@ -190,12 +190,12 @@ namespace Obvobex.Zennolin.Services
 		///	Gets rows from the datasource based on the FK_ContratosCompra_CentrosProductivos index.
 		///	</summary>
 		/// <param name="_idSysCentroProductivo"></param> <remarks></remarks>
-		/// <returns>Returns a typed collection of <see cref="Obvobex.Zennolin.Model.ContratosCompra"/> class that contains the results.</returns>
+		/// <returns>Returns a typed collection of <see cref="Obvobex.Altrix.Model.ContratosCompra"/> class that contains the results.</returns>
 		public virtual TList<ContratosCompra> GetByIdSysCentroProductivo(int? _idSysCentroProductivo)
 		{
 			TList<ContratosCompra> returnValue = null;
-			Obvobex.Zennolin.Data.TransactionManager transactionManager = null;
-			Obvobex.Zennolin.Data.SqlNetTiersProvider provider;
+			Obvobex.Altrix.Data.TransactionManager transactionManager = null;
+			Obvobex.Altrix.Data.SqlNetTiersProvider provider;
 			try
 			{
 				transactionManager = HandleTransactionAndProviderSetup(transactionManager, out provider);
@@ -216,12 +216,12 @@ namespace Obvobex.Zennolin.Services
 		///	Gets rows from the datasource based on the FK_ContratosCompra_Contactos2 index.
 		///	</summary>
 		/// <param name="_idContacto"></param> <remarks></remarks>
-		/// <returns>Returns a typed collection of <see cref="Obvobex.Zennolin.Model.ContratosCompra"/> class that contains the results.</returns>
+		/// <returns>Returns a typed collection of <see cref="Obvobex.Altrix.Model.ContratosCompra"/> class that contains the results.</returns>
 		public virtual TList<ContratosCompra> GetByIdContacto(long? _idContacto)
 		{
 			TList<ContratosCompra> returnValue = null;
-			Obvobex.Zennolin.Data.TransactionManager transactionManager = null;
-			Obvobex.Zennolin.Data.SqlNetTiersProvider provider;
+			Obvobex.Altrix.Data.TransactionManager transactionManager = null;
+			Obvobex.Altrix.Data.SqlNetTiersProvider provider;
 			try
 			{
 				transactionManager = HandleTransactionAndProviderSetup(transactionManager, out provider);
@@ -242,12 +242,12 @@ namespace Obvobex.Zennolin.Services
 		///	Gets rows from the datasource based on the FK_ContratosCompra_Departamentos index.
 		///	</summary>
 		/// <param name="_idDepartamento"></param> <remarks></remarks>
-		/// <returns>Returns a typed collection of <see cref="Obvobex.Zennolin.Model.ContratosCompra"/> class that contains the results.</returns>
+		/// <returns>Returns a typed collection of <see cref="Obvobex.Altrix.Model.ContratosCompra"/> class that contains the results.</returns>
 		public virtual TList<ContratosCompra> GetByIdDepartamento(string _idDepartamento)
 		{
 			TList<ContratosCompra> returnValue = null;
-			Obvobex.Zennolin.Data.TransactionManager transactionManager = null;
-			Obvobex.Zennolin.Data.SqlNetTiersProvider provider;
+			Obvobex.Altrix.Data.TransactionManager transactionManager = null;
+			Obvobex.Altrix.Data.SqlNetTiersProvider provider;
 			try
 			{
 				transactionManager = HandleTransactionAndProviderSetup(transactionManager, out provider);
@@ -268,12 +268,12 @@ namespace Obvobex.Zennolin.Services
 		///	Gets rows from the datasource based on the FK_ContratosCompra_Domicilios7 index.
 		///	</summary>
 		/// <param name="_idDomicilioEnvio"></param> <remarks></remarks>
-		/// <returns>Returns a typed collection of <see cref="Obvobex.Zennolin.Model.ContratosCompra"/> class that contains the results.</returns>
+		/// <returns>Returns a typed collection of <see cref="Obvobex.Altrix.Model.ContratosCompra"/> class that contains the results.</returns>
 		public virtual TList<ContratosCompra> GetByIdDomicilioEnvio(int? _idDomicilioEnvio)
 		{
 			TList<ContratosCompra> returnValue = null;
-			Obvobex.Zennolin.Data.TransactionManager transactionManager = null;
-			Obvobex.Zennolin.Data.SqlNetTiersProvider provider;
+			Obvobex.Altrix.Data.TransactionManager transactionManager = null;
+			Obvobex.Altrix.Data.SqlNetTiersProvider provider;
 			try
 			{
 				transactionManager = HandleTransactionAndProviderSetup(transactionManager, out provider);
@@ -294,12 +294,12 @@ namespace Obvobex.Zennolin.Services
 		///	Gets rows from the datasource based on the FK_ContratosCompra_Domicilios2 index.
 		///	</summary>
 		/// <param name="_idDomicilioProcedencia"></param> <remarks></remarks>
-		/// <returns>Returns a typed collection of <see cref="Obvobex.Zennolin.Model.ContratosCompra"/> class that contains the results.</returns>
+		/// <returns>Returns a typed collection of <see cref="Obvobex.Altrix.Model.ContratosCompra"/> class that contains the results.</returns>
 		public virtual TList<ContratosCompra> GetByIdDomicilioProcedencia(int? _idDomicilioProcedencia)
 		{
 			TList<ContratosCompra> returnValue = null;
-			Obvobex.Zennolin.Data.TransactionManager transactionManager = null;
-			Obvobex.Zennolin.Data.SqlNetTiersProvider provider;
+			Obvobex.Altrix.Data.TransactionManager transactionManager = null;
+			Obvobex.Altrix.Data.SqlNetTiersProvider provider;
 			try
 			{
 				transactionManager = HandleTransactionAndProviderSetup(transactionManager, out provider);
@@ -320,12 +320,12 @@ namespace Obvobex.Zennolin.Services
 		///	Gets rows from the datasource based on the FK_ContratosCompra_FormasPago index.
 		///	</summary>
 		/// <param name="_idFormaPago"></param> <remarks></remarks>
-		/// <returns>Returns a typed collection of <see cref="Obvobex.Zennolin.Model.ContratosCompra"/> class that contains the results.</returns>
+		/// <returns>Returns a typed collection of <see cref="Obvobex.Altrix.Model.ContratosCompra"/> class that contains the results.</returns>
 		public virtual TList<ContratosCompra> GetByIdFormaPago(string _idFormaPago)
 		{
 			TList<ContratosCompra> returnValue = null;
-			Obvobex.Zennolin.Data.TransactionManager transactionManager = null;
-			Obvobex.Zennolin.Data.SqlNetTiersProvider provider;
+			Obvobex.Altrix.Data.TransactionManager transactionManager = null;
+			Obvobex.Altrix.Data.SqlNetTiersProvider provider;
 			try
 			{
 				transactionManager = HandleTransactionAndProviderSetup(transactionManager, out provider);
@@ -346,12 +346,12 @@ namespace Obvobex.Zennolin.Services
 		///	Gets rows from the datasource based on the FK_ContratosCompra_Incoterms index.
 		///	</summary>
 		/// <param name="_idIncoterm"></param> <remarks></remarks>
-		/// <returns>Returns a typed collection of <see cref="Obvobex.Zennolin.Model.ContratosCompra"/> class that contains the results.</returns>
+		/// <returns>Returns a typed collection of <see cref="Obvobex.Altrix.Model.ContratosCompra"/> class that contains the results.</returns>
 		public virtual TList<ContratosCompra> GetByIdIncoterm(string _idIncoterm)
 		{
 			TList<ContratosCompra> returnValue = null;
-			Obvobex.Zennolin.Data.TransactionManager transactionManager = null;
-			Obvobex.Zennolin.Data.SqlNetTiersProvider provider;
+			Obvobex.Altrix.Data.TransactionManager transactionManager = null;
+			Obvobex.Altrix.Data.SqlNetTiersProvider provider;
 			try
 			{
 				transactionManager = HandleTransactionAndProviderSetup(transactionManager, out provider);
@@ -372,12 +372,12 @@ namespace Obvobex.Zennolin.Services
 		///	Gets rows from the datasource based on the FK_ContratosCompra_Monedas index.
 		///	</summary>
 		/// <param name="_idMoneda"></param> <remarks></remarks>
-		/// <returns>Returns a typed collection of <see cref="Obvobex.Zennolin.Model.ContratosCompra"/> class that contains the results.</returns>
+		/// <returns>Returns a typed collection of <see cref="Obvobex.Altrix.Model.ContratosCompra"/> class that contains the results.</returns>
 		public virtual TList<ContratosCompra> GetByIdMoneda(string _idMoneda)
 		{
 			TList<ContratosCompra> returnValue = null;
-			Obvobex.Zennolin.Data.TransactionManager transactionManager = null;
-			Obvobex.Zennolin.Data.SqlNetTiersProvider provider;
+			Obvobex.Altrix.Data.TransactionManager transactionManager = null;
+			Obvobex.Altrix.Data.SqlNetTiersProvider provider;
 			try
 			{
 				transactionManager = HandleTransactionAndProviderSetup(transactionManager, out provider);
@@ -398,12 +398,12 @@ namespace Obvobex.Zennolin.Services
 		///	Gets rows from the datasource based on the FK_ContratosCompra_Monedas2 index.
 		///	</summary>
 		/// <param name="_idMonedaComision"></param> <remarks></remarks>
-		/// <returns>Returns a typed collection of <see cref="Obvobex.Zennolin.Model.ContratosCompra"/> class that contains the results.</returns>
+		/// <returns>Returns a typed collection of <see cref="Obvobex.Altrix.Model.ContratosCompra"/> class that contains the results.</returns>
 		public virtual TList<ContratosCompra> GetByIdMonedaComision(string _idMonedaComision)
 		{
 			TList<ContratosCompra> returnValue = null;
-			Obvobex.Zennolin.Data.TransactionManager transactionManager = null;
-			Obvobex.Zennolin.Data.SqlNetTiersProvider provider;
+			Obvobex.Altrix.Data.TransactionManager transactionManager = null;
+			Obvobex.Altrix.Data.SqlNetTiersProvider provider;
 			try
 			{
 				transactionManager = HandleTransactionAndProviderSetup(transactionManager, out provider);
@@ -424,12 +424,12 @@ namespace Obvobex.Zennolin.Services
 		///	Gets rows from the datasource based on the FK_ContratosCompra_Paises index.
 		///	</summary>
 		/// <param name="_idPais"></param> <remarks></remarks>
-		/// <returns>Returns a typed collection of <see cref="Obvobex.Zennolin.Model.ContratosCompra"/> class that contains the results.</returns>
+		/// <returns>Returns a typed collection of <see cref="Obvobex.Altrix.Model.ContratosCompra"/> class that contains the results.</returns>
 		public virtual TList<ContratosCompra> GetByIdPais(string _idPais)
 		{
 			TList<ContratosCompra> returnValue = null;
-			Obvobex.Zennolin.Data.TransactionManager transactionManager = null;
-			Obvobex.Zennolin.Data.SqlNetTiersProvider provider;
+			Obvobex.Altrix.Data.TransactionManager transactionManager = null;
+			Obvobex.Altrix.Data.SqlNetTiersProvider provider;
 			try
 			{
 				transactionManager = HandleTransactionAndProviderSetup(transactionManager, out provider);
@@ -450,12 +450,12 @@ namespace Obvobex.Zennolin.Services
 		///	Gets rows from the datasource based on the FK_ContratosCompra_Paises3 index.
 		///	</summary>
 		/// <param name="_idPaisProcedencia"></param> <remarks></remarks>
-		/// <returns>Returns a typed collection of <see cref="Obvobex.Zennolin.Model.ContratosCompra"/> class that contains the results.</returns>
+		/// <returns>Returns a typed collection of <see cref="Obvobex.Altrix.Model.ContratosCompra"/> class that contains the results.</returns>
 		public virtual TList<ContratosCompra> GetByIdPaisProcedencia(string _idPaisProcedencia)
 		{
 			TList<ContratosCompra> returnValue = null;
-			Obvobex.Zennolin.Data.TransactionManager transactionManager = null;
-			Obvobex.Zennolin.Data.SqlNetTiersProvider provider;
+			Obvobex.Altrix.Data.TransactionManager transactionManager = null;
+			Obvobex.Altrix.Data.SqlNetTiersProvider provider;
 			try
 			{
 				transactionManager = HandleTransactionAndProviderSetup(transactionManager, out provider);
@@ -476,12 +476,12 @@ namespace Obvobex.Zennolin.Services
 		///	Gets rows from the datasource based on the FK_ContratosCompra_Paises2 index.
 		///	</summary>
 		/// <param name="_idPaisEnvio"></param> <remarks></remarks>
-		/// <returns>Returns a typed collection of <see cref="Obvobex.Zennolin.Model.ContratosCompra"/> class that contains the results.</returns>
+		/// <returns>Returns a typed collection of <see cref="Obvobex.Altrix.Model.ContratosCompra"/> class that contains the results.</returns>
 		public virtual TList<ContratosCompra> GetByIdPaisEnvio(string _idPaisEnvio)
 		{
 			TList<ContratosCompra> returnValue = null;
-			Obvobex.Zennolin.Data.TransactionManager transactionManager = null;
-			Obvobex.Zennolin.Data.SqlNetTiersProvider provider;
+			Obvobex.Altrix.Data.TransactionManager transactionManager = null;
+			Obvobex.Altrix.Data.SqlNetTiersProvider provider;
 			try
 			{
 				transactionManager = HandleTransactionAndProviderSetup(transactionManager, out provider);
@@ -502,12 +502,12 @@ namespace Obvobex.Zennolin.Services
 		///	Gets rows from the datasource based on the FK_ContratosCompra_Paises index.
 		///	</summary>
 		/// <param name="_idPaisProcedencia2"></param> <remarks></remarks>
-		/// <returns>Returns a typed collection of <see cref="Obvobex.Zennolin.Model.ContratosCompra"/> class that contains the results.</returns>
+		/// <returns>Returns a typed collection of <see cref="Obvobex.Altrix.Model.ContratosCompra"/> class that contains the results.</returns>
 		public virtual TList<ContratosCompra> GetByIdPaisProcedencia2(string _idPaisProcedencia2)
 		{
 			TList<ContratosCompra> returnValue = null;
-			Obvobex.Zennolin.Data.TransactionManager transactionManager = null;
-			Obvobex.Zennolin.Data.SqlNetTiersProvider provider;
+			Obvobex.Altrix.Data.TransactionManager transactionManager = null;
+			Obvobex.Altrix.Data.SqlNetTiersProvider provider;
 			try
 			{
 				transactionManager = HandleTransactionAndProviderSetup(transactionManager, out provider);
@@ -528,12 +528,12 @@ namespace Obvobex.Zennolin.Services
 		///	Gets rows from the datasource based on the FK_ContratosCompra_Planes index.
 		///	</summary>
 		/// <param name="_idPlan"></param> <remarks></remarks>
-		/// <returns>Returns a typed collection of <see cref="Obvobex.Zennolin.Model.ContratosCompra"/> class that contains the results.</returns>
+		/// <returns>Returns a typed collection of <see cref="Obvobex.Altrix.Model.ContratosCompra"/> class that contains the results.</returns>
 		public virtual TList<ContratosCompra> GetByIdPlan(int? _idPlan)
 		{
 			TList<ContratosCompra> returnValue = null;
-			Obvobex.Zennolin.Data.TransactionManager transactionManager = null;
-			Obvobex.Zennolin.Data.SqlNetTiersProvider provider;
+			Obvobex.Altrix.Data.TransactionManager transactionManager = null;
+			Obvobex.Altrix.Data.SqlNetTiersProvider provider;
 			try
 			{
 				transactionManager = HandleTransactionAndProviderSetup(transactionManager, out provider);
@@ -554,12 +554,12 @@ namespace Obvobex.Zennolin.Services
 		///	Gets rows from the datasource based on the FK_ContratosCompra_Proyectos index.
 		///	</summary>
 		/// <param name="_idProyecto"></param> <remarks></remarks>
-		/// <returns>Returns a typed collection of <see cref="Obvobex.Zennolin.Model.ContratosCompra"/> class that contains the results.</returns>
+		/// <returns>Returns a typed collection of <see cref="Obvobex.Altrix.Model.ContratosCompra"/> class that contains the results.</returns>
 		public virtual TList<ContratosCompra> GetByIdProyecto(string _idProyecto)
 		{
 			TList<ContratosCompra> returnValue = null;
-			Obvobex.Zennolin.Data.TransactionManager transactionManager = null;
-			Obvobex.Zennolin.Data.SqlNetTiersProvider provider;
+			Obvobex.Altrix.Data.TransactionManager transactionManager = null;
+			Obvobex.Altrix.Data.SqlNetTiersProvider provider;
 			try
 			{
 				transactionManager = HandleTransactionAndProviderSetup(transactionManager, out provider);
@@ -580,12 +580,12 @@ namespace Obvobex.Zennolin.Services
 		///	Gets rows from the datasource based on the FK_ContratosCompra_Representantes index.
 		///	</summary>
 		/// <param name="_idRepresentante"></param> <remarks></remarks>
-		/// <returns>Returns a typed collection of <see cref="Obvobex.Zennolin.Model.ContratosCompra"/> class that contains the results.</returns>
+		/// <returns>Returns a typed collection of <see cref="Obvobex.Altrix.Model.ContratosCompra"/> class that contains the results.</returns>
 		public virtual TList<ContratosCompra> GetByIdRepresentante(string _idRepresentante)
 		{
 			TList<ContratosCompra> returnValue = null;
-			Obvobex.Zennolin.Data.TransactionManager transactionManager = null;
-			Obvobex.Zennolin.Data.SqlNetTiersProvider provider;
+			Obvobex.Altrix.Data.TransactionManager transactionManager = null;
+			Obvobex.Altrix.Data.SqlNetTiersProvider provider;
 			try
 			{
 				transactionManager = HandleTransactionAndProviderSetup(transactionManager, out provider);
@@ -606,12 +606,12 @@ namespace Obvobex.Zennolin.Services
 		///	Gets rows from the datasource based on the FK_ContratosCompra_Tarifas index.
 		///	</summary>
 		/// <param name="_idTarifa"></param> <remarks></remarks>
-		/// <returns>Returns a typed collection of <see cref="Obvobex.Zennolin.Model.ContratosCompra"/> class that contains the results.</returns>
+		/// <returns>Returns a typed collection of <see cref="Obvobex.Altrix.Model.ContratosCompra"/> class that contains the results.</returns>
 		public virtual TList<ContratosCompra> GetByIdTarifa(long? _idTarifa)
 		{
 			TList<ContratosCompra> returnValue = null;
-			Obvobex.Zennolin.Data.TransactionManager transactionManager = null;
-			Obvobex.Zennolin.Data.SqlNetTiersProvider provider;
+			Obvobex.Altrix.Data.TransactionManager transactionManager = null;
+			Obvobex.Altrix.Data.SqlNetTiersProvider provider;
 			try
 			{
 				transactionManager = HandleTransactionAndProviderSetup(transactionManager, out provider);
@@ -632,12 +632,12 @@ namespace Obvobex.Zennolin.Services
 		///	Gets rows from the datasource based on the FK_ContratosCompra_TiposComision index.
 		///	</summary>
 		/// <param name="_tipoComision"></param> <remarks></remarks>
-		/// <returns>Returns a typed collection of <see cref="Obvobex.Zennolin.Model.ContratosCompra"/> class that contains the results.</returns>
+		/// <returns>Returns a typed collection of <see cref="Obvobex.Altrix.Model.ContratosCompra"/> class that contains the results.</returns>
 		public virtual TList<ContratosCompra> GetByTipoComision(int _tipoComision)
 		{
 			TList<ContratosCompra> returnValue = null;
-			Obvobex.Zennolin.Data.TransactionManager transactionManager = null;
-			Obvobex.Zennolin.Data.SqlNetTiersProvider provider;
+			Obvobex.Altrix.Data.TransactionManager transactionManager = null;
+			Obvobex.Altrix.Data.SqlNetTiersProvider provider;
 			try
 			{
 				transactionManager = HandleTransactionAndProviderSetup(transactionManager, out provider);
@@ -658,12 +658,12 @@ namespace Obvobex.Zennolin.Services
 		///	Gets rows from the datasource based on the FK_ContratosCompra_TiposTransaccion index.
 		///	</summary>
 		/// <param name="_idTipoTransaccion"></param> <remarks></remarks>
-		/// <returns>Returns a typed collection of <see cref="Obvobex.Zennolin.Model.ContratosCompra"/> class that contains the results.</returns>
+		/// <returns>Returns a typed collection of <see cref="Obvobex.Altrix.Model.ContratosCompra"/> class that contains the results.</returns>
 		public virtual TList<ContratosCompra> GetByIdTipoTransaccion(int? _idTipoTransaccion)
 		{
 			TList<ContratosCompra> returnValue = null;
-			Obvobex.Zennolin.Data.TransactionManager transactionManager = null;
-			Obvobex.Zennolin.Data.SqlNetTiersProvider provider;
+			Obvobex.Altrix.Data.TransactionManager transactionManager = null;
+			Obvobex.Altrix.Data.SqlNetTiersProvider provider;
 			try
 			{
 				transactionManager = HandleTransactionAndProviderSetup(transactionManager, out provider);
@@ -684,12 +684,12 @@ namespace Obvobex.Zennolin.Services
 		///	Gets rows from the datasource based on the FK_ContratosCompra_Transportistas index.
 		///	</summary>
 		/// <param name="_idTransportista"></param> <remarks></remarks>
-		/// <returns>Returns a typed collection of <see cref="Obvobex.Zennolin.Model.ContratosCompra"/> class that contains the results.</returns>
+		/// <returns>Returns a typed collection of <see cref="Obvobex.Altrix.Model.ContratosCompra"/> class that contains the results.</returns>
 		public virtual TList<ContratosCompra> GetByIdTransportista(string _idTransportista)
 		{
 			TList<ContratosCompra> returnValue = null;
-			Obvobex.Zennolin.Data.TransactionManager transactionManager = null;
-			Obvobex.Zennolin.Data.SqlNetTiersProvider provider;
+			Obvobex.Altrix.Data.TransactionManager transactionManager = null;
+			Obvobex.Altrix.Data.SqlNetTiersProvider provider;
 			try
 			{
 				transactionManager = HandleTransactionAndProviderSetup(transactionManager, out provider);
@@ -710,12 +710,12 @@ namespace Obvobex.Zennolin.Services
 		///	Gets rows from the datasource based on the FK_ContratosCompra_Usuarios index.
 		///	</summary>
 		/// <param name="_idUsuarioSolicita"></param> <remarks></remarks>
-		/// <returns>Returns a typed collection of <see cref="Obvobex.Zennolin.Model.ContratosCompra"/> class that contains the results.</returns>
+		/// <returns>Returns a typed collection of <see cref="Obvobex.Altrix.Model.ContratosCompra"/> class that contains the results.</returns>
 		public virtual TList<ContratosCompra> GetByIdUsuarioSolicita(string _idUsuarioSolicita)
 		{
 			TList<ContratosCompra> returnValue = null;
-			Obvobex.Zennolin.Data.TransactionManager transactionManager = null;
-			Obvobex.Zennolin.Data.SqlNetTiersProvider provider;
+			Obvobex.Altrix.Data.TransactionManager transactionManager = null;
+			Obvobex.Altrix.Data.SqlNetTiersProvider provider;
 			try
 			{
 				transactionManager = HandleTransactionAndProviderSetup(transactionManager, out provider);
@@ -735,15 +735,15 @@ namespace Obvobex.Zennolin.Services
 		/// Gets the rows of the given supplier.
 		/// </summary>
 		/// <param name="_idProveedor"></param> <remarks></remarks>
-		/// <returns>Returns a typed collection of <see cref="Obvobex.Zennolin.Model.ContratosCompra"/> class that contains the results.</returns>
+		/// <returns>Returns a typed collection of <see cref="Obvobex.Altrix.Model.ContratosCompra"/> class that contains the results.</returns>
 		public virtual TList<ContratosCompra> GetByIdProveedor(string _idProveedor)
 		{
 			
 			
 			TList<ContratosCompra> rows = null;
 
-			Obvobex.Zennolin.Data.TransactionManager transactionManager = null;
-			Obvobex.Zennolin.Data.SqlNetTiersProvider provider;
+			Obvobex.Altrix.Data.TransactionManager transactionManager = null;
+			Obvobex.Altrix.Data.SqlNetTiersProvider provider;
 			try
 			{
 				transactionManager = HandleTransactionAndProviderSetup(transactionManager, out provider);
@@ -765,15 +765,15 @@ namespace Obvobex.Zennolin.Services
 		/// </summary>
 		/// <param name="_ejercicioContrato"></param>
 		/// <param name="_idContrato"></param> <remarks></remarks>
-		/// <returns>Returns an instance of <see cref="Obvobex.Zennolin.Model.ContratosCompra"/> class.</returns>
+		/// <returns>Returns an instance of <see cref="Obvobex.Altrix.Model.ContratosCompra"/> class.</returns>
 		public virtual ContratosCompra GetByEjercicioContratoIdContrato(int _ejercicioContrato, string _idContrato)
 		{
 			
 			
 			ContratosCompra rows = null;
 
-			Obvobex.Zennolin.Data.TransactionManager transactionManager = null;
-			Obvobex.Zennolin.Data.SqlNetTiersProvider provider;
+			Obvobex.Altrix.Data.TransactionManager transactionManager = null;
+			Obvobex.Altrix.Data.SqlNetTiersProvider provider;
 			try
 			{
 				transactionManager = HandleTransactionAndProviderSetup(transactionManager, out provider);
@@ -794,15 +794,15 @@ namespace Obvobex.Zennolin.Services
 		/// Gets the row with the given system identifier.
 		/// </summary>
 		/// <param name="_idSysContrato"></param> <remarks></remarks>
-		/// <returns>Returns an instance of <see cref="Obvobex.Zennolin.Model.ContratosCompra"/> class.</returns>
+		/// <returns>Returns an instance of <see cref="Obvobex.Altrix.Model.ContratosCompra"/> class.</returns>
 		public virtual ContratosCompra GetByIdSysContrato(long _idSysContrato)
 		{
 			
 			
 			ContratosCompra rows = null;
 
-			Obvobex.Zennolin.Data.TransactionManager transactionManager = null;
-			Obvobex.Zennolin.Data.SqlNetTiersProvider provider;
+			Obvobex.Altrix.Data.TransactionManager transactionManager = null;
+			Obvobex.Altrix.Data.SqlNetTiersProvider provider;
 			try
 			{
 				transactionManager = HandleTransactionAndProviderSetup(transactionManager, out provider);
@@ -912,7 +912,7 @@ namespace Obvobex.Zennolin.Services
         /// <summary>
         ///	Gets the entity type.
         ///	</summary>
-		/// <returns>Returns the <see cref="Obvobex.Zennolin.Model.ContratosCompra"/> type.</returns>
+		/// <returns>Returns the <see cref="Obvobex.Altrix.Model.ContratosCompra"/> type.</returns>
         public System.Type GetEntityType()
         {
             return typeof(ContratosCompra);
@@ -921,12 +921,12 @@ namespace Obvobex.Zennolin.Services
         /// <summary>
         ///	Gets All rows from the datasource.
         ///	</summary>
-		/// <returns>Returns a typed collection of <see cref="Obvobex.Zennolin.Model.ContratosCompra"/> class that contains the results.</returns>
+		/// <returns>Returns a typed collection of <see cref="Obvobex.Altrix.Model.ContratosCompra"/> class that contains the results.</returns>
         public override TList<ContratosCompra> GetAll()
         {
             TList<ContratosCompra> returnValue = null;
-            Obvobex.Zennolin.Data.TransactionManager transactionManager = null;
-            Obvobex.Zennolin.Data.SqlNetTiersProvider provider;
+            Obvobex.Altrix.Data.TransactionManager transactionManager = null;
+            Obvobex.Altrix.Data.SqlNetTiersProvider provider;
             try
             {
                 transactionManager = HandleTransactionAndProviderSetup(transactionManager, out provider);
@@ -946,7 +946,7 @@ namespace Obvobex.Zennolin.Services
         ///	Gets rows from the datasource based on the whereClause delimited filter.
         /// </summary>
         /// <param name="whereClause">The whereClause delimited criteria. The search techniques include: equal, starts, ends with, like, string comparisons, ranges, nulls, and logical conditions</param>
-		/// <returns>Returns a typed collection of <see cref="Obvobex.Zennolin.Model.ContratosCompra"/> class that contains the results.</returns>
+		/// <returns>Returns a typed collection of <see cref="Obvobex.Altrix.Model.ContratosCompra"/> class that contains the results.</returns>
 		public virtual TList<ContratosCompra> Find(string whereClause)
         {
             // Search returns IList, so the result is cast back to TList. A null result from a
@@ -966,12 +966,12 @@ namespace Obvobex.Zennolin.Services
         /// </summary>
         /// <param name="parameters">Parameters to filter the result set.</param>
         /// <param name="orderBy">The parameters to sort the result set by. This parameter is used to sort the TList/AbstractList specified in the list property</param>
-		/// <returns>Returns a typed collection of <see cref="Obvobex.Zennolin.Model.ContratosCompra"/> class that contains the results.</returns>
+		/// <returns>Returns a typed collection of <see cref="Obvobex.Altrix.Model.ContratosCompra"/> class that contains the results.</returns>
 		public virtual TList<ContratosCompra> Find(IFilterParameterCollection parameters, string orderBy)
         {
-            Obvobex.Zennolin.Data.TransactionManager transactionManager = null;
+            Obvobex.Altrix.Data.TransactionManager transactionManager = null;
             TList<ContratosCompra> returnValue = null;
-            Obvobex.Zennolin.Data.SqlNetTiersProvider provider;
+            Obvobex.Altrix.Data.SqlNetTiersProvider provider;
             try
             {
                 transactionManager = HandleTransactionAndProviderSetup(transactionManager, out provider);
@@ -991,26 +991,26 @@ namespace Obvobex.Zennolin.Services
 		#region Insert Methods
 
 		/// <summary>
-		///	Inserts a <see cref="Obvobex.Zennolin.Model.ContratosCompra"/> object into the datasource.
+		///	Inserts a <see cref="Obvobex.Altrix.Model.ContratosCompra"/> object into the datasource.
 		/// </summary>
-		/// <param name="entity">The <see cref="Obvobex.Zennolin.Model.ContratosCompra"/> object to insert into the datasource.</param>
+		/// <param name="entity">The <see cref="Obvobex.Altrix.Model.ContratosCompra"/> object to insert into the datasource.</param>
 		/// <returns>True if operation is successful False otherwise.</returns>
 		public override bool Insert(ContratosCompra entity)
 		{
 			bool returnValue = false;
 			bool isConsistent = false;  
-			Obvobex.Zennolin.Data.TransactionManager transactionManager = null;
+			Obvobex.Altrix.Data.TransactionManager transactionManager = null;
 			
 			try
 			{  
-				Obvobex.Zennolin.Data.SqlNetTiersProvider provider;
+				Obvobex.Altrix.Data.SqlNetTiersProvider provider;
 				transactionManager = HandleTransactionAndProviderSetup(transactionManager, out isConsistent, out provider);
 				returnValue = provider.ContratosCompraProvider.Insert(transactionManager, entity);
 				// Sync runs inside the same try block and before the commit. If the sync service
 				// throws, the transaction is rolled back along with the insert. With no
 				// ISyncService registered, the null-conditional call is skipped and the insert
 				// still commits.
-				Core.ZennolinApp.Services.Get<Core.Services.ISyncService>()?.Sync(entity, "Insert");
+				Core.AltrixApp.Services.Get<Core.Services.ISyncService>()?.Sync(entity, "Insert");
 				
 				// isConsistent must be the value produced by the same setup call above. It is
 				// passed straight through so the commit helper can decide what to do with a
@@ -1031,18 +1031,18 @@ namespace Obvobex.Zennolin.Services
 		}
 		
         /// <summary>
-        ///	Insert a collection of <see cref="Obvobex.Zennolin.Model.ContratosCompra"/> objects into the datasource.
+        ///	Insert a collection of <see cref="Obvobex.Altrix.Model.ContratosCompra"/> objects into the datasource.
         /// </summary>
-        /// <param name="entityCollection">The collection of <see cref="Obvobex.Zennolin.Model.ContratosCompra"/> objects to insert.</param>
+        /// <param name="entityCollection">The collection of <see cref="Obvobex.Altrix.Model.ContratosCompra"/> objects to insert.</param>
         /// <returns>Returns the given collection.</returns> <remarks></remarks>
 		public virtual TList<ContratosCompra> Insert(TList<ContratosCompra> entityCollection)
 		{
             bool isConsistent = false;
-            Obvobex.Zennolin.Data.TransactionManager transactionManager = null;
+            Obvobex.Altrix.Data.TransactionManager transactionManager = null;
 
             try
             {
-                Obvobex.Zennolin.Data.SqlNetTiersProvider provider;
+                Obvobex.Altrix.Data.SqlNetTiersProvider provider;
                 transactionManager = HandleTransactionAndProviderSetup(transactionManager, out isConsistent, out provider);
                 // The items are copied into a List of EntityBase because Sync takes that list type
                 // rather than TList. The copy holds the same entity references, so after the
@@ -1054,7 +1054,7 @@ namespace Obvobex.Zennolin.Services
 				// The provider call comes before Sync, so the sync service is only told about rows
 				// the provider has already written in this transaction.
 				provider.ContratosCompraProvider.Insert(transactionManager, entityCollection);
-                Core.ZennolinApp.Services.Get<Core.Services.ISyncService>()?.Sync(entities, "Insert");
+                Core.AltrixApp.Services.Get<Core.Services.ISyncService>()?.Sync(entities, "Insert");
 				HandleTransactionCommit(transactionManager, isConsistent);
             }
             catch (Exception exc)
@@ -1072,9 +1072,9 @@ namespace Obvobex.Zennolin.Services
 		#region Update Methods
 
 	    /// <summary>
-	    ///	Updates the <see cref="Obvobex.Zennolin.Model.ContratosCompra"/> object in the datasource.
+	    ///	Updates the <see cref="Obvobex.Altrix.Model.ContratosCompra"/> object in the datasource.
 	    /// </summary>
-	    /// <param name="entity">The <see cref="Obvobex.Zennolin.Model.ContratosCompra"/> object to update.</param>
+	    /// <param name="entity">The <see cref="Obvobex.Altrix.Model.ContratosCompra"/> object to update.</param>
 	    /// <returns>True if operation is successful False otherwise.</returns>
 	    public override bool Update(ContratosCompra entity)
 		{
@@ -1082,16 +1082,16 @@ namespace Obvobex.Zennolin.Services
 			// or an error the policy chose not to rethrow.
 			bool returnValue = false;
 			bool isConsistent = false; 
-			Obvobex.Zennolin.Data.TransactionManager transactionManager = null;
+			Obvobex.Altrix.Data.TransactionManager transactionManager = null;
 			
 			try
 			{  
-				Obvobex.Zennolin.Data.SqlNetTiersProvider provider;
+				Obvobex.Altrix.Data.SqlNetTiersProvider provider;
 				transactionManager = HandleTransactionAndProviderSetup(transactionManager, out isConsistent, out provider);
 				returnValue = provider.ContratosCompraProvider.Update(transactionManager, entity);
 				// Update is reported to sync inside the transaction, before the commit. A sync
 				// failure rolls the update back.
-				Core.ZennolinApp.Services.Get<Core.Services.ISyncService>()?.Sync(entity, "Update");
+				Core.AltrixApp.Services.Get<Core.Services.ISyncService>()?.Sync(entity, "Update");
 
 				HandleTransactionCommit(transactionManager, isConsistent);
 			}
@@ -1105,18 +1105,18 @@ namespace Obvobex.Zennolin.Services
 		}
 
         /// <summary>
-        ///	Updates a collection of <see cref="Obvobex.Zennolin.Model.ContratosCompra"/> objects in the datasource.
+        ///	Updates a collection of <see cref="Obvobex.Altrix.Model.ContratosCompra"/> objects in the datasource.
         /// </summary>
-        /// <param name="entityCollection">The collection of <see cref="Obvobex.Zennolin.Model.ContratosCompra"/> objects to update.</param>
+        /// <param name="entityCollection">The collection of <see cref="Obvobex.Altrix.Model.ContratosCompra"/> objects to update.</param>
         /// <returns>Returns the given collection.</returns> <remarks></remarks>
 		public virtual TList<ContratosCompra> Update(TList<ContratosCompra> entityCollection)
 		{
             bool isConsistent = false;
-            Obvobex.Zennolin.Data.TransactionManager transactionManager = null;
+            Obvobex.Altrix.Data.TransactionManager transactionManager = null;
 
             try
             {
-                Obvobex.Zennolin.Data.SqlNetTiersProvider provider;
+                Obvobex.Altrix.Data.SqlNetTiersProvider provider;
                 transactionManager = HandleTransactionAndProviderSetup(transactionManager, out isConsistent, out provider);
 
                 // The same EntityBase copy as in Insert. It must be built from the collection that
@@ -1128,7 +1128,7 @@ namespace Obvobex.Zennolin.Services
                 provider.ContratosCompraProvider.Update(transactionManager, entityCollection);
                 // The collection sync runs after the provider update and before the commit, inside
                 // the same try block.
-                Core.ZennolinApp.Services.Get<Core.Services.ISyncService>()?.Sync(entities, "Update");
+                Core.AltrixApp.Services.Get<Core.Services.ISyncService>()?.Sync(entities, "Update");
                 HandleTransactionCommit(transactionManager, isConsistent);
             }
             catch (Exception exc)
@@ -1154,16 +1154,16 @@ namespace Obvobex.Zennolin.Services
 		public override ContratosCompra Save(ContratosCompra entity)
 		{
 			bool isConsistent = false;
-			Obvobex.Zennolin.Data.TransactionManager transactionManager = null;
+			Obvobex.Altrix.Data.TransactionManager transactionManager = null;
 			try
 			{
-				Obvobex.Zennolin.Data.SqlNetTiersProvider provider;
+				Obvobex.Altrix.Data.SqlNetTiersProvider provider;
 				transactionManager = HandleTransactionAndProviderSetup(transactionManager, out isConsistent, out provider);
 
 				provider.ContratosCompraProvider.Save(transactionManager, entity);
 				// Sync is always told "Update" here, whether the provider's Save inserted or
 				// updated the row.
-				Core.ZennolinApp.Services.Get<Core.Services.ISyncService>()?.Sync(entity, "Update");
+				Core.AltrixApp.Services.Get<Core.Services.ISyncService>()?.Sync(entity, "Update");
                 
 				HandleTransactionCommit(transactionManager, isConsistent);
 			}
@@ -1179,19 +1179,19 @@ namespace Obvobex.Zennolin.Services
 
 
 		/// <summary>
-		/// Saves a collection of <see cref="Obvobex.Zennolin.Model.ContratosCompra"/> objects in the datasource.
+		/// Saves a collection of <see cref="Obvobex.Altrix.Model.ContratosCompra"/> objects in the datasource.
 		/// </summary>
-		/// <param name="entityCollection">The collection of <see cref="Obvobex.Zennolin.Model.ContratosCompra"/> objects to save.</param>
+		/// <param name="entityCollection">The collection of <see cref="Obvobex.Altrix.Model.ContratosCompra"/> objects to save.</param>
 		/// <remarks> if the specified entity is already persistent
 		/// in the data source then invokes UPDATE against the db
 		/// else invokes an INSERT against the db.</remarks>        
 		public virtual TList<ContratosCompra> Save(TList<ContratosCompra> entityCollection)
 		{
 			bool isConsistent = false;
-			Obvobex.Zennolin.Data.TransactionManager transactionManager = null;
+			Obvobex.Altrix.Data.TransactionManager transactionManager = null;
 			try
 			{
-				Obvobex.Zennolin.Data.SqlNetTiersProvider provider;
+				Obvobex.Altrix.Data.SqlNetTiersProvider provider;
 				transactionManager = HandleTransactionAndProviderSetup(transactionManager, out isConsistent, out provider);
 
                 var entities =
@@ -1201,7 +1201,7 @@ namespace Obvobex.Zennolin.Services
                 provider.ContratosCompraProvider.Save(transactionManager, entityCollection);
                 // The whole collection is reported to sync as "Update", whatever each item's state
                 // was before the save.
-                Core.ZennolinApp.Services.Get<Core.Services.ISyncService>()?.Sync(entities, "Update");
+                Core.AltrixApp.Services.Get<Core.Services.ISyncService>()?.Sync(entities, "Update");
 				HandleTransactionCommit(transactionManager, isConsistent); 
 			}
 			catch (Exception exc)
@@ -1227,17 +1227,17 @@ namespace Obvobex.Zennolin.Services
 			// nothing.
 			bool returnValue = false;
 			bool isConsistent = false; 
-			Obvobex.Zennolin.Data.TransactionManager transactionManager = null;
+			Obvobex.Altrix.Data.TransactionManager transactionManager = null;
 
 			try
 			{  
-				Obvobex.Zennolin.Data.SqlNetTiersProvider provider;
+				Obvobex.Altrix.Data.SqlNetTiersProvider provider;
 				transactionManager = HandleTransactionAndProviderSetup(transactionManager, out isConsistent, out provider);
 				
 				returnValue = provider.ContratosCompraProvider.Delete(transactionManager, entity);
 				// The entity is passed to sync after the provider delete, so the sync service
 				// receives an object whose row no longer exists in this transaction.
-				Core.ZennolinApp.Services.Get<Core.Services.ISyncService>()?.Sync(entity, "Delete");
+				Core.AltrixApp.Services.Get<Core.Services.ISyncService>()?.Sync(entity, "Delete");
 				
 				HandleTransactionCommit(transactionManager, isConsistent);
 			}
@@ -1258,11 +1258,11 @@ namespace Obvobex.Zennolin.Services
         public virtual TList<ContratosCompra> Delete(TList<ContratosCompra> entityCollection)
 		{
             bool isConsistent = false;
-            Obvobex.Zennolin.Data.TransactionManager transactionManager = null;
+            Obvobex.Altrix.Data.TransactionManager transactionManager = null;
 
             try
             {
-                Obvobex.Zennolin.Data.SqlNetTiersProvider provider;
+                Obvobex.Altrix.Data.SqlNetTiersProvider provider;
                 transactionManager = HandleTransactionAndProviderSetup(transactionManager, out isConsistent, out provider);
                 var entities =
 	                new List<EntityBase>();
@@ -1273,7 +1273,7 @@ namespace Obvobex.Zennolin.Services
                 provider.ContratosCompraProvider.Delete(transactionManager, entityCollection);
                 // The list copied before the delete is what sync receives, so it still holds
                 // references to every removed entity.
-                Core.ZennolinApp.Services.Get<Core.Services.ISyncService>()?.Sync(entities, "Delete");
+                Core.AltrixApp.Services.Get<Core.Services.ISyncService>()?.Sync(entities, "Delete");
 				HandleTransactionCommit(transactionManager, isConsistent);
             }
             catch (Exception exc)
@@ -1310,10 +1310,10 @@ namespace Obvobex.Zennolin.Services
 			// Delete(key) sends when no entity is loaded.
 			bool returnValue = false;
 			bool isConsistent = false;
-			Obvobex.Zennolin.Data.TransactionManager transactionManager = null;
+			Obvobex.Altrix.Data.TransactionManager transactionManager = null;
 			try
 			{
-				Obvobex.Zennolin.Data.SqlNetTiersProvider provider;
+				Obvobex.Altrix.Data.SqlNetTiersProvider provider;
 				transactionManager = HandleTransactionAndProviderSetup(transactionManager, out isConsistent, out provider);
 				
 				// This overload works from the id and stamp only. It calls the provider and
@@ -1340,12 +1340,12 @@ namespace Obvobex.Zennolin.Services
         /// 	Gets the contracts linked to the given purchase order.
         /// </summary>
         /// <param name="idSysPedido"></param>
-        /// <returns>Returns a typed collection of <see cref="Obvobex.Zennolin.Model.ContratosCompra"/> class that contains the results.</returns>
+        /// <returns>Returns a typed collection of <see cref="Obvobex.Altrix.Model.ContratosCompra"/> class that contains the results.</returns>
         public virtual TList<ContratosCompra> GetByIdSysPedido(System.Nullable<long> idSysPedido)
         {
 	        bool isConsistent = false;
-            Obvobex.Zennolin.Data.TransactionManager transactionManager = null;
-            Obvobex.Zennolin.Data.SqlNetTiersProvider provider;
+            Obvobex.Altrix.Data.TransactionManager transactionManager = null;
+            Obvobex.Altrix.Data.SqlNetTiersProvider provider;
             TList<ContratosCompra> returnValue = null;
             try
             {
@@ -1373,8 +1373,8 @@ namespace Obvobex.Zennolin.Services
         public virtual void UpdateOrderContractData(System.Nullable<long> idSysContrato)
         {
             bool isConsistent = false;
-            Obvobex.Zennolin.Data.TransactionManager transactionManager = null;
-            Obvobex.Zennolin.Data.SqlNetTiersProvider provider;
+            Obvobex.Altrix.Data.TransactionManager transactionManager = null;
+            Obvobex.Altrix.Data.SqlNetTiersProvider provider;
             try
             {
                 isConsistent = ConnectionScope.Current.HasTransaction;
@@ -1400,12 +1400,12 @@ namespace Obvobex.Zennolin.Services
         /// 	Gets the contracts linked to the given delivery note.
         /// </summary>
         /// <param name="idSysAlbaran"></param>
-        /// <returns>Returns a typed collection of <see cref="Obvobex.Zennolin.Model.ContratosCompra"/> class that contains the results.</returns>
+        /// <returns>Returns a typed collection of <see cref="Obvobex.Altrix.Model.ContratosCompra"/> class that contains the results.</returns>
         public virtual TList<ContratosCompra> GetByIdSysAlbaran(System.Nullable<long> idSysAlbaran)
         {
 	        bool isConsistent = false;
-	        Obvobex.Zennolin.Data.TransactionManager transactionManager = null;
-	        Obvobex.Zennolin.Data.SqlNetTiersProvider provider;
+	        Obvobex.Altrix.Data.TransactionManager transactionManager = null;
+	        Obvobex.Altrix.Data.SqlNetTiersProvider provider;
 	        TList<ContratosCompra> returnValue = null;
 	        try
 	        {
@@ -1428,12 +1428,12 @@ namespace Obvobex.Zennolin.Services
         /// 	Gets the contracts linked to the given invoice.
         /// </summary>
         /// <param name="idSysFactura"></param>
-        /// <returns>Returns a typed collection of <see cref="Obvobex.Zennolin.Model.ContratosCompra"/> class that contains the results.</returns>
+        /// <returns>Returns a typed collection of <see cref="Obvobex.Altrix.Model.ContratosCompra"/> class that contains the results.</returns>
         public virtual TList<ContratosCompra> GetByIdSysFactura(System.Nullable<long> idSysFactura)
         {
 	        bool isConsistent = false;
-	        Obvobex.Zennolin.Data.TransactionManager transactionManager = null;
-	        Obvobex.Zennolin.Data.SqlNetTiersProvider provider;
+	        Obvobex.Altrix.Data.TransactionManager transactionManager = null;
+	        Obvobex.Altrix.Data.SqlNetTiersProvider provider;
 	        TList<ContratosCompra> returnValue = null;
 	        try
 	        {
@@ -1455,8 +1455,8 @@ namespace Obvobex.Zennolin.Services
         /// 	Gets the rows of the given supplier and deep loads them.
         /// </summary>
         /// <param name="_idProveedor"></param>
-        /// <returns>Returns a typed collection of <see cref="Obvobex.Zennolin.Model.ContratosCompra"/> class that contains the results.</returns>
-        public virtual TList<ContratosCompra> DeepLoadByIdProveedor(string _idProveedor, bool deep, Obvobex.Zennolin.Data.DeepLoadType deepLoadType, params System.Type[] childTypes)
+        /// <returns>Returns a typed collection of <see cref="Obvobex.Altrix.Model.ContratosCompra"/> class that contains the results.</returns>
+        public virtual TList<ContratosCompra> DeepLoadByIdProveedor(string _idProveedor, bool deep, Obvobex.Altrix.Data.DeepLoadType deepLoadType, params System.Type[] childTypes)
         {
 	        bool isConsistent =
 		        ConnectionScope.Current.HasTransaction;
@@ -1475,8 +1475,8 @@ namespace Obvobex.Zennolin.Services
         /// </summary>
         /// <param name="_ejercicioContrato"></param>
         /// <param name="_idContrato"></param>
-        /// <returns>Returns an instance of <see cref="Obvobex.Zennolin.Model.ContratosCompra"/> class.</returns>
-        public virtual ContratosCompra DeepLoadByEjercicioContratoIdContrato(int _ejercicioContrato, string _idContrato, bool deep, Obvobex.Zennolin.Data.DeepLoadType deepLoadType, params System.Type[] childTypes)
+        /// <returns>Returns an instance of <see cref="Obvobex.Altrix.Model.ContratosCompra"/> class.</returns>
+        public virtual ContratosCompra DeepLoadByEjercicioContratoIdContrato(int _ejercicioContrato, string _idContrato, bool deep, Obvobex.Altrix.Data.DeepLoadType deepLoadType, params System.Type[] childTypes)
         {
 	        bool isConsistent =
 		        ConnectionScope.Current.HasTransaction;
@@ -1492,8 +1492,8 @@ namespace Obvobex.Zennolin.Services
         /// 	Gets a row from the datasource based on it's primary key and deep loads it.
         /// </summary>
         /// <param name="_idSysContrato"></param>
-        /// <returns>Returns an instance of <see cref="Obvobex.Zennolin.Model.ContratosCompra"/> class.</returns>
-        public virtual ContratosCompra DeepLoadByIdSysContrato(long _idSysContrato, bool deep, Obvobex.Zennolin.Data.DeepLoadType deepLoadType, params System.Type[] childTypes)
+        /// <returns>Returns an instance of <see cref="Obvobex.Altrix.Model.ContratosCompra"/> class.</returns>
+        public virtual ContratosCompra DeepLoadByIdSysContrato(long _idSysContrato, bool deep, Obvobex.Altrix.Data.DeepLoadType deepLoadType, params System.Type[] childTypes)
         {
 	        bool isConsistent =
 		        ConnectionScope.Current.HasTransaction;
@@ -1530,10 +1530,10 @@ namespace Obvobex.Zennolin.Services
         /// 	Deep Loads the <see cref="IDeepLoadable"/> object.
         /// </summary>
         /// <param name="entity"></param>
-        public virtual void DeepLoad(ContratosCompra entity, bool deep, Obvobex.Zennolin.Data.DeepLoadType deepLoadType, params System.Type[] childTypes)
+        public virtual void DeepLoad(ContratosCompra entity, bool deep, Obvobex.Altrix.Data.DeepLoadType deepLoadType, params System.Type[] childTypes)
         {
-	        Obvobex.Zennolin.Data.TransactionManager transactionManager = null;
-	        Obvobex.Zennolin.Data.SqlNetTiersProvider provider;
+	        Obvobex.Altrix.Data.TransactionManager transactionManager = null;
+	        Obvobex.Altrix.Data.SqlNetTiersProvider provider;
 	        try
 	        {
 		        transactionManager = HandleTransactionAndProviderSetup(transactionManager, out provider);
@@ -1572,10 +1572,10 @@ namespace Obvobex.Zennolin.Services
         /// </summary>
         /// <param name="entityCollection"></param>
         /// <param name="childTypes"></param>
-        public override void DeepLoad(TList<ContratosCompra> entityCollection, bool deep, Obvobex.Zennolin.Data.DeepLoadType deepLoadType, params System.Type[] childTypes)
+        public override void DeepLoad(TList<ContratosCompra> entityCollection, bool deep, Obvobex.Altrix.Data.DeepLoadType deepLoadType, params System.Type[] childTypes)
         {
-	        Obvobex.Zennolin.Data.TransactionManager transactionManager = null;
-	        Obvobex.Zennolin.Data.SqlNetTiersProvider provider;
+	        Obvobex.Altrix.Data.TransactionManager transactionManager = null;
+	        Obvobex.Altrix.Data.SqlNetTiersProvider provider;
 	        try
 	        {
 		        transactionManager = HandleTransactionAndProviderSetup(transactionManager, out provider);
@@ -1605,12 +1605,12 @@ namespace Obvobex.Zennolin.Services
         /// </summary>
         /// <param name="entity"></param>
         /// <returns></returns>
-        public override bool DeepSave(ContratosCompra entity, Obvobex.Zennolin.Data.DeepSaveType deepSaveType, params System.Type[] childTypes)
+        public override bool DeepSave(ContratosCompra entity, Obvobex.Altrix.Data.DeepSaveType deepSaveType, params System.Type[] childTypes)
         {
 	        bool returnValue = false;
 	        bool isConsistent = false; 
-	        Obvobex.Zennolin.Data.TransactionManager transactionManager = null;
-	        Obvobex.Zennolin.Data.SqlNetTiersProvider provider;
+	        Obvobex.Altrix.Data.TransactionManager transactionManager = null;
+	        Obvobex.Altrix.Data.SqlNetTiersProvider provider;
 	        try
 	        {
 		        transactionManager = HandleTransactionAndProviderSetup(transactionManager, out isConsistent, out provider);
@@ -1645,13 +1645,13 @@ namespace Obvobex.Zennolin.Services
         /// <param name="entityCollection"></param>		
         /// <param name="childTypes"></param>
         /// <returns></returns>
-        public override bool DeepSave(TList<ContratosCompra> entityCollection, Obvobex.Zennolin.Data.DeepSaveType deepSaveType, params System.Type[] childTypes)
+        public override bool DeepSave(TList<ContratosCompra> entityCollection, Obvobex.Altrix.Data.DeepSaveType deepSaveType, params System.Type[] childTypes)
         {
 	       
 	        bool returnValue = false;
 	        bool isConsistent = false; 
-	        Obvobex.Zennolin.Data.TransactionManager transactionManager = null;
-	        Obvobex.Zennolin.Data.SqlNetTiersProvider provider;
+	        Obvobex.Altrix.Data.TransactionManager transactionManager = null;
+	        Obvobex.Altrix.Data.SqlNetTiersProvider provider;
 	        try
 	        {
 		        transactionManager = HandleTransactionAndProviderSetup(transactionManager, out isConsistent, out provider);
@@ -1676,8 +1676,8 @@ namespace Obvobex.Zennolin.Services
         public virtual void FullDelete(System.Nullable<long> idSysContrato)
         {
             bool isConsistent = false;
-            Obvobex.Zennolin.Data.TransactionManager transactionManager = null;
-            Obvobex.Zennolin.Data.SqlNetTiersProvider provider;
+            Obvobex.Altrix.Data.TransactionManager transactionManager = null;
+            Obvobex.Altrix.Data.SqlNetTiersProvider provider;
             try
             {
                 isConsistent = ConnectionScope.Current.HasTransaction;
@@ -1700,8 +1700,8 @@ namespace Obvobex.Zennolin.Services
 		public virtual void UpdateDeliveryContractData(System.Nullable<long> idSysContrato)
 		{
 			bool isConsistent = false;
-			Obvobex.Zennolin.Data.TransactionManager transactionManager = null;
-			Obvobex.Zennolin.Data.SqlNetTiersProvider provider;
+			Obvobex.Altrix.Data.TransactionManager transactionManager = null;
+			Obvobex.Altrix.Data.SqlNetTiersProvider provider;
 			try
 			{
 				isConsistent = ConnectionScope.Current.HasTransaction;

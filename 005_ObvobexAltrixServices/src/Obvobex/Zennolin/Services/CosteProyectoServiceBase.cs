@@ -6,16 +6,16 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Data.SqlClient;
 
-using Obvobex.Zennolin.Core;
-using Obvobex.Zennolin.Core.Services;
-using Obvobex.Zennolin.Data;
-using Obvobex.Zennolin.Data.Bases;
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Services;
+using Obvobex.Altrix.Core;
+using Obvobex.Altrix.Core.Services;
+using Obvobex.Altrix.Data;
+using Obvobex.Altrix.Data.Bases;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Services;
 
 #endregion
 
-namespace Obvobex.Zennolin.Services
+namespace Obvobex.Altrix.Services
 {
 	/// <summary>
 	///		This class service's the CosteProyecto object.
@@ -451,7 +451,7 @@ namespace Obvobex.Zennolin.Services
 				// rolls back the insert that was just written.
 				returnResult = dataProvider.CosteProyectoProvider.Insert(transactionManager, entity);
 				// Get sync service
-				var syncService = ZennolinApp.Services.Get<ISyncService>();
+				var syncService = AltrixApp.Services.Get<ISyncService>();
 				// Sync item (only if sync service exist)
 				syncService?.Sync(entity, "Insert");
 				// Commit transaction
@@ -514,7 +514,7 @@ namespace Obvobex.Zennolin.Services
 				// was given, even when an exception was handled and swallowed.
 				dataProvider.CosteProyectoProvider.Insert(transactionManager, entityCollection);
 				// Get sync service
-				var syncService = ZennolinApp.Services.Get<ISyncService>();
+				var syncService = AltrixApp.Services.Get<ISyncService>();
 				// Sync items (only if sync service exist)
 				syncService?.Sync(syncCollection, "Insert");
 				// Commit transaction
@@ -553,7 +553,7 @@ namespace Obvobex.Zennolin.Services
 				transactionManager = HandleTransactionAndProviderSetup(transactionManager, out isTxCmd, out dataProvider);
 				returnResult = dataProvider.CosteProyectoProvider.Update(transactionManager, entity);
 				// Get sync service
-				var syncService = ZennolinApp.Services.Get<ISyncService>();
+				var syncService = AltrixApp.Services.Get<ISyncService>();
 				// Sync item (only if sync service exist)
 				syncService?.Sync(entity, "Update");
 				// Commit transaction
@@ -591,7 +591,7 @@ namespace Obvobex.Zennolin.Services
 					syncCollection.Add(entity);
 				dataProvider.CosteProyectoProvider.Update(transactionManager, entityCollection);
 				// Get sync service
-				var syncService = ZennolinApp.Services.Get<ISyncService>();
+				var syncService = AltrixApp.Services.Get<ISyncService>();
 				// Sync items (only if sync service exist)
 				syncService?.Sync(syncCollection, "Update");
 				// A sync failure still lands in the catch below and rolls back the whole batch, so
@@ -639,7 +639,7 @@ namespace Obvobex.Zennolin.Services
 				// reports "Update", even when the record was new and got inserted.
 				dataProvider.CosteProyectoProvider.Save(transactionManager, entity);
 				// Get sync service
-				var syncService = ZennolinApp.Services.Get<ISyncService>();
+				var syncService = AltrixApp.Services.Get<ISyncService>();
 				// Sync item (only if sync service exist)
 				syncService?.Sync(entity, "Update");
 				HandleTransactionCommit(transactionManager, isTxCmd);
@@ -677,7 +677,7 @@ namespace Obvobex.Zennolin.Services
 				// or update the provider ran for it.
 				dataProvider.CosteProyectoProvider.Save(transactionManager, entityCollection);
 				// Get sync service
-				var syncService = ZennolinApp.Services.Get<ISyncService>();
+				var syncService = AltrixApp.Services.Get<ISyncService>();
 				// Sync items (only if sync service exist)
 				syncService?.Sync(syncCollection, "Update");
 				HandleTransactionCommit(transactionManager, isTxCmd);
@@ -714,7 +714,7 @@ namespace Obvobex.Zennolin.Services
 				transactionManager = HandleTransactionAndProviderSetup(transactionManager, out isTxCmd, out dataProvider);
 				returnResult = dataProvider.CosteProyectoProvider.Delete(transactionManager, entity);
 				// Get sync service
-				var syncService = ZennolinApp.Services.Get<ISyncService>();
+				var syncService = AltrixApp.Services.Get<ISyncService>();
 				// Sync item (only if sync service exist)
 				syncService?.Sync(entity, "Delete");
 				// The sync call comes before this commit, so a sync service that throws cancels
@@ -754,7 +754,7 @@ namespace Obvobex.Zennolin.Services
 					syncCollection.Add(entity);
 				dataProvider.CosteProyectoProvider.Delete(transactionManager, entityCollection);
 				// Get sync service
-				var syncService = ZennolinApp.Services.Get<ISyncService>();
+				var syncService = AltrixApp.Services.Get<ISyncService>();
 				// Sync items (only if sync service exist)
 				syncService?.Sync(syncCollection, "Delete");
 				HandleTransactionCommit(transactionManager, isTxCmd);
@@ -964,7 +964,7 @@ namespace Obvobex.Zennolin.Services
 		///	  Call this method to load a <see cref="CosteProyecto"/> object with specific relations defined by the developer.
 		/// </remarks>
 		/// <returns>An instance of the <see cref="CosteProyecto"/> class.</returns>
-		public virtual CosteProyecto DeepLoadByIdCosteProyecto(System.Int64 _idCosteProyecto, bool deep, Obvobex.Zennolin.Data.DeepLoadType deepLoadType, params Type[] childTypes)
+		public virtual CosteProyecto DeepLoadByIdCosteProyecto(System.Int64 _idCosteProyecto, bool deep, Obvobex.Altrix.Data.DeepLoadType deepLoadType, params Type[] childTypes)
 		{
 			bool innerTx = ConnectionScope.Current.HasTransaction;
 			// The row is fetched in its own call and the deep load runs in a second call, so each
@@ -993,7 +993,7 @@ namespace Obvobex.Zennolin.Services
 		{
 			// This and the shorter overloads below load only the first level (deep false) with
 			// children included and an empty type filter.
-			DeepLoad(entity, false, Obvobex.Zennolin.Data.DeepLoadType.IncludeChildren, new Type[]{});
+			DeepLoad(entity, false, Obvobex.Altrix.Data.DeepLoadType.IncludeChildren, new Type[]{});
 		}
 		
 		/// <summary>
@@ -1004,7 +1004,7 @@ namespace Obvobex.Zennolin.Services
 		/// <remarks>Builds object graph (composite dependent properities) for a <see cref="CosteProyecto" /> instance.</remarks>
 		public virtual void DeepLoad(CosteProyecto entity, bool deep)
 		{
-			DeepLoad(entity, deep, Obvobex.Zennolin.Data.DeepLoadType.IncludeChildren, new Type[]{});
+			DeepLoad(entity, deep, Obvobex.Altrix.Data.DeepLoadType.IncludeChildren, new Type[]{});
 		}
 
 		/// <summary>
@@ -1017,7 +1017,7 @@ namespace Obvobex.Zennolin.Services
 		/// <remarks>
 		///		Deep loads the <see cref="CosteProyecto"/> object.
 		///	</remarks>
-		public virtual void DeepLoad(CosteProyecto entity, bool deep, Obvobex.Zennolin.Data.DeepLoadType deepLoadType, params Type[] childTypes)
+		public virtual void DeepLoad(CosteProyecto entity, bool deep, Obvobex.Altrix.Data.DeepLoadType deepLoadType, params Type[] childTypes)
 		{		
 			TransactionManager transactionManager = null;
 			SqlNetTiersProvider dataProvider = null;
@@ -1047,7 +1047,7 @@ namespace Obvobex.Zennolin.Services
 		/// <param name="entityCollection"><see cref="CosteProyecto"/> instance</param>
 		public virtual void DeepLoad(TList<CosteProyecto> entityCollection)
 		{
-			DeepLoad(entityCollection, false, Obvobex.Zennolin.Data.DeepLoadType.IncludeChildren, new Type[]{});
+			DeepLoad(entityCollection, false, Obvobex.Altrix.Data.DeepLoadType.IncludeChildren, new Type[]{});
 		}
 		
 		/// <summary>
@@ -1058,7 +1058,7 @@ namespace Obvobex.Zennolin.Services
 		/// <remarks>Performs deep load on <see cref="CosteProyecto" /> graph starting from the <see cref="TList&lt;CosteProyecto&gt;" /> entity instance.</remarks>
 		public virtual void DeepLoad(TList<CosteProyecto> entityCollection, bool deep)
 		{
-			DeepLoad(entityCollection, deep, Obvobex.Zennolin.Data.DeepLoadType.IncludeChildren, new Type[]{});
+			DeepLoad(entityCollection, deep, Obvobex.Altrix.Data.DeepLoadType.IncludeChildren, new Type[]{});
 		}
 
 		/// <summary>
@@ -1071,7 +1071,7 @@ namespace Obvobex.Zennolin.Services
 		/// <param name="deep">True to Load against the entire Object Graph (every sub-level).</param>
 		/// <param name="deepLoadType"><see cref="CosteProyecto"/> DeepLoadType for Collection (Exclude or Include)</param>
 		/// <param name="childTypes">Type Array of child Types to Include or Exclude in Deep Load Operation</param>
-		public override void DeepLoad(TList<CosteProyecto> entityCollection, bool deep, Obvobex.Zennolin.Data.DeepLoadType deepLoadType, params Type[] childTypes)
+		public override void DeepLoad(TList<CosteProyecto> entityCollection, bool deep, Obvobex.Altrix.Data.DeepLoadType deepLoadType, params Type[] childTypes)
 		{			
 			TransactionManager transactionManager = null;
 			SqlNetTiersProvider dataProvider = null;
@@ -1098,13 +1098,13 @@ namespace Obvobex.Zennolin.Services
 		public override bool DeepSave(CosteProyecto entity)
 		{
 			// Sends the entity to the full overload with children included and no type filter.
-			return DeepSave(entity, Obvobex.Zennolin.Data.DeepSaveType.IncludeChildren, new Type[]{});
+			return DeepSave(entity, Obvobex.Altrix.Data.DeepSaveType.IncludeChildren, new Type[]{});
 		}
 	
 		/// <summary>
 		/// DeepSave with savestrategy specifying the type of deepsave operation to perform
 		/// </summary>
-		public override bool DeepSave(CosteProyecto entity, Obvobex.Zennolin.Data.DeepSaveType deepSaveType, params Type[] childTypes)
+		public override bool DeepSave(CosteProyecto entity, Obvobex.Altrix.Data.DeepSaveType deepSaveType, params Type[] childTypes)
 		{
 			bool returnResult = false;
 
@@ -1138,14 +1138,14 @@ namespace Obvobex.Zennolin.Services
 		public virtual bool DeepSave(TList<CosteProyecto> entityCollection)
 		{
 			// Sends the collection to the full overload with children included and no type filter.
-			return DeepSave(entityCollection, Obvobex.Zennolin.Data.DeepSaveType.IncludeChildren, new Type[]{});
+			return DeepSave(entityCollection, Obvobex.Altrix.Data.DeepSaveType.IncludeChildren, new Type[]{});
 		}
 	
 		/// <summary>
 		/// DeepSave with savestrategy specifying the type of deepsave operation to perform 
 		/// for an entire TList of <see cref="CosteProyecto"/>
 		/// </summary>
-		public override bool DeepSave(TList<CosteProyecto> entityCollection, Obvobex.Zennolin.Data.DeepSaveType deepSaveType, params Type[] childTypes)
+		public override bool DeepSave(TList<CosteProyecto> entityCollection, Obvobex.Altrix.Data.DeepSaveType deepSaveType, params Type[] childTypes)
 		{
 			bool returnResult = false;
 

@@ -1,12 +1,12 @@
 using System;
 using System.Collections.Generic;
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Model.Data;
-using Obvobex.Zennolin.Data;
-using Obvobex.Zennolin.Data.Bases;
-using Obvobex.Zennolin.Services.Utilities;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Model.Data;
+using Obvobex.Altrix.Data;
+using Obvobex.Altrix.Data.Bases;
+using Obvobex.Altrix.Services.Utilities;
 
-namespace Obvobex.Zennolin.Services
+namespace Obvobex.Altrix.Services
 {
 	///<summary>
 	/// Provides an instance of the <see cref="DominioUnidadService"/> class.

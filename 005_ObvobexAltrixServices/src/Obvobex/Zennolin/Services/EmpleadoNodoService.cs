@@ -1,18 +1,18 @@
 using System;
 
-namespace Obvobex.Zennolin.Services
+namespace Obvobex.Altrix.Services
 {	
 	/// <summary>
 	/// This class extends EmpleadoNodoServiceBase providing extra User defined Business Logic extensibility for the EmpleadoNodo entity.
 	/// </summary>
 	[CLSCompliant(true)]
-	public class EmpleadoNodoService : Obvobex.Zennolin.Services.EmpleadoNodoServiceBase
+	public class EmpleadoNodoService : Obvobex.Altrix.Services.EmpleadoNodoServiceBase
 	{
 		/// <summary>
 		/// Single shared instance handed out by Instance; it is created lazily on first access
 		/// rather than here.
 		/// </summary>
-		private static Obvobex.Zennolin.Services.EmpleadoNodoService instance = null;
+		private static Obvobex.Altrix.Services.EmpleadoNodoService instance = null;
 		
 		/// <summary>
 		/// 	static class constructor
@@ -33,7 +33,7 @@ namespace Obvobex.Zennolin.Services
 		/// <summary>
 		/// 	Gets the current instance of EmpleadoNodoService.
 		/// </summary>
-		public static Obvobex.Zennolin.Services.EmpleadoNodoService Instance
+		public static Obvobex.Altrix.Services.EmpleadoNodoService Instance
 		{
 			get 
 			{

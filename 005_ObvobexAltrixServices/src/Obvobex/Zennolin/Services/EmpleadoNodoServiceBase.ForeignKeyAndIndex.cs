@@ -1,25 +1,25 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using Obvobex.Zennolin.Data;		
-using Obvobex.Zennolin.Model;
+using Obvobex.Altrix.Data;		
+using Obvobex.Altrix.Model;
 
-namespace  Obvobex.Zennolin.Services
+namespace  Obvobex.Altrix.Services
 {
 	public partial class EmpleadoNodoServiceBase
 	{
 		#region GetAll methods
 
 		/// <summary>
-		/// 	Gets All Obvobex.Zennolin.Model.EmpleadoNodo objects.
+		/// 	Gets All Obvobex.Altrix.Model.EmpleadoNodo objects.
 		/// </summary>
-		public override TList<Obvobex.Zennolin.Model.EmpleadoNodo> GetAll()
+		public override TList<Obvobex.Altrix.Model.EmpleadoNodo> GetAll()
 		{
 			// _collection stays null when the provider call throws and the exception policy
 			// swallows it, so callers must handle a null result.
-			Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.EmpleadoNodo> _collection = null;
+			Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.EmpleadoNodo> _collection = null;
 			TransactionManager transactionManager = null;
-			Obvobex.Zennolin.Data.SqlNetTiersProvider _outProvider = null;
+			Obvobex.Altrix.Data.SqlNetTiersProvider _outProvider = null;
 
 			try
 			{
@@ -42,7 +42,7 @@ namespace  Obvobex.Zennolin.Services
 		/// 	Finds records that match the specified WHERE clause.
 		/// </summary>
 		/// <param name="whereClause">Specifies the WHERE clause to filter the resulting set of records. Specifying an empty string will return all records.</param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.EmpleadoNodo objects.</returns>
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.EmpleadoNodo objects.</returns>
 		/// <remarks>
 		/// 	<para>Operators must be capitalized (such as "AND" and "OR"), table and column names must be enclosed in brackets as necessary,
 		///		and text strings must be enclosed in single quotation marks. For example: </para>
@@ -50,11 +50,11 @@ namespace  Obvobex.Zennolin.Services
 		/// 		Find("([CategoryName] = 'Brie Cheese' OR [CategoryName] = 'Milk') AND [Picture] = NULL");
 		/// 	</code>
 		/// </remarks>
-		public virtual TList<Obvobex.Zennolin.Model.EmpleadoNodo> Find(string whereClause)
+		public virtual TList<Obvobex.Altrix.Model.EmpleadoNodo> Find(string whereClause)
 		{
 			// Goes through Search, whose "as IList" can return null; the explicit cast then passes
 			// that null on rather than throwing.
-			return (TList<Obvobex.Zennolin.Model.EmpleadoNodo>)Search(whereClause, null);
+			return (TList<Obvobex.Altrix.Model.EmpleadoNodo>)Search(whereClause, null);
 		}
 		
 
@@ -93,7 +93,7 @@ namespace  Obvobex.Zennolin.Services
 		///			</item>
 		///		</list>
 		/// </param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.EmpleadoNodo objects.</returns>
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.EmpleadoNodo objects.</returns>
 		/// <remarks>
 		/// 	<para>Operators must be capitalized (such as "AND" and "OR"), table and column names must be enclosed in brackets as necessary,
 		///		and text strings must be enclosed in single quotation marks. For example: </para>
@@ -104,7 +104,7 @@ namespace  Obvobex.Zennolin.Services
 		///			TList&lt;EmpleadoNodo> entities = Find(parameters);
 		/// 	</code>
 		/// </remarks>
-		public virtual TList<Obvobex.Zennolin.Model.EmpleadoNodo> Find(Obvobex.Zennolin.Data.IFilterParameterCollection parameters)
+		public virtual TList<Obvobex.Altrix.Model.EmpleadoNodo> Find(Obvobex.Altrix.Data.IFilterParameterCollection parameters)
 		{
 			// A null order-by leaves the result order to the provider.
 			return Find(parameters, null);
@@ -115,12 +115,12 @@ namespace  Obvobex.Zennolin.Services
 		/// </summary>
 		/// <param name="parameters">The parameters for the select query.</param>
 		/// <param name="orderBy">Specifies the sort criteria for the rows in the query results and determines whether the results are returned in ascending or descending order. Specifying an empty string will return the data unsorted.</param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.EmpleadoNodo objects.</returns>
-		public virtual TList<Obvobex.Zennolin.Model.EmpleadoNodo> Find(Obvobex.Zennolin.Data.IFilterParameterCollection parameters, string orderBy)
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.EmpleadoNodo objects.</returns>
+		public virtual TList<Obvobex.Altrix.Model.EmpleadoNodo> Find(Obvobex.Altrix.Data.IFilterParameterCollection parameters, string orderBy)
 		{
 			TransactionManager transactionManager = null;
-			Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.EmpleadoNodo> _collection = null;
-			Obvobex.Zennolin.Data.SqlNetTiersProvider _outProvider = null;
+			Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.EmpleadoNodo> _collection = null;
+			Obvobex.Altrix.Data.SqlNetTiersProvider _outProvider = null;
 
 			try
 			{
@@ -139,16 +139,16 @@ namespace  Obvobex.Zennolin.Services
 		#region Insert methods
 
 		/// <summary>
-		///	Inserts a Obvobex.Zennolin.Model.EmpleadoNodo object.
+		///	Inserts a Obvobex.Altrix.Model.EmpleadoNodo object.
 		/// </summary>
-		public override bool Insert(Obvobex.Zennolin.Model.EmpleadoNodo entity)
+		public override bool Insert(Obvobex.Altrix.Model.EmpleadoNodo entity)
 		{			
 			bool returnResult = false;
 			bool enabledTransaction = false;
 			TransactionManager transactionManager = null;
 			try
 			{
-				Obvobex.Zennolin.Data.SqlNetTiersProvider _outsqlProvider;
+				Obvobex.Altrix.Data.SqlNetTiersProvider _outsqlProvider;
 				// This overload reports through enabledTransaction whether the setup started the
 				// transaction, so the commit below only finishes what this method opened.
 				transactionManager = HandleTransactionAndProviderSetup(transactionManager, out enabledTransaction, out _outsqlProvider);
@@ -156,7 +156,7 @@ namespace  Obvobex.Zennolin.Services
 				// Sync is reported after the provider write but before commit; if commit then
 				// fails the rollback undoes the write while the sync call has already run. The
 				// null-conditional call skips reporting when no ISyncService is registered.
-				Obvobex.Zennolin.Core.ZennolinApp.Services.Get<Obvobex.Zennolin.Core.Services.ISyncService>()?.Sync(entity, "Insert");
+				Obvobex.Altrix.Core.AltrixApp.Services.Get<Obvobex.Altrix.Core.Services.ISyncService>()?.Sync(entity, "Insert");
 				// Commit comes last so that a failing insert or sync call rolls the whole
 				// operation back.
 				HandleTransactionCommit(transactionManager, enabledTransaction);
@@ -170,15 +170,15 @@ namespace  Obvobex.Zennolin.Services
 		}
 		
 		/// <summary>
-		///	Insert a collection of Obvobex.Zennolin.Model.EmpleadoNodo objects.
+		///	Insert a collection of Obvobex.Altrix.Model.EmpleadoNodo objects.
 		/// </summary>
-		public virtual TList<Obvobex.Zennolin.Model.EmpleadoNodo> Insert(TList<Obvobex.Zennolin.Model.EmpleadoNodo> entityCollection)
+		public virtual TList<Obvobex.Altrix.Model.EmpleadoNodo> Insert(TList<Obvobex.Altrix.Model.EmpleadoNodo> entityCollection)
 		{			
 			bool enabledTransaction = false;
 			TransactionManager transactionManager = null;
 			try
 			{
-				Obvobex.Zennolin.Data.SqlNetTiersProvider _outsqlProvider;
+				Obvobex.Altrix.Data.SqlNetTiersProvider _outsqlProvider;
 				transactionManager = HandleTransactionAndProviderSetup(transactionManager, out enabledTransaction, out _outsqlProvider);
 				// The entities are copied into a List of EntityBase because the sync service is
 				// given that list rather than the typed collection.
@@ -188,7 +188,7 @@ namespace  Obvobex.Zennolin.Services
 				// Copying happens before the insert, so the sync list holds the same entity
 				// objects the provider then fills in.
 				_outsqlProvider.EmpleadoNodoProvider.Insert(transactionManager, entityCollection);
-				Obvobex.Zennolin.Core.ZennolinApp.Services.Get<Obvobex.Zennolin.Core.Services.ISyncService>()?.Sync(entities, "Insert");
+				Obvobex.Altrix.Core.AltrixApp.Services.Get<Obvobex.Altrix.Core.Services.ISyncService>()?.Sync(entities, "Insert");
 				HandleTransactionCommit(transactionManager, enabledTransaction);
 			}
 			catch (Exception exp)
@@ -205,21 +205,21 @@ namespace  Obvobex.Zennolin.Services
 		#region Update methods
 	
 		/// <summary>
-		///	Updates an existing Obvobex.Zennolin.Model.EmpleadoNodo object.
+		///	Updates an existing Obvobex.Altrix.Model.EmpleadoNodo object.
 		/// </summary>
-		public override bool Update(Obvobex.Zennolin.Model.EmpleadoNodo entity)
+		public override bool Update(Obvobex.Altrix.Model.EmpleadoNodo entity)
 		{
 			bool returnResult = false;
 			bool enabledTransaction = false;
 			TransactionManager transactionManager = null;
 			try
 			{
-				Obvobex.Zennolin.Data.SqlNetTiersProvider _outsqlProvider;
+				Obvobex.Altrix.Data.SqlNetTiersProvider _outsqlProvider;
 				transactionManager = HandleTransactionAndProviderSetup(transactionManager, out enabledTransaction, out _outsqlProvider);
 				// Update returns the provider result; false is also returned when an exception was
 				// swallowed.
 				returnResult = _outsqlProvider.EmpleadoNodoProvider.Update(transactionManager, entity);
-				Obvobex.Zennolin.Core.ZennolinApp.Services.Get<Obvobex.Zennolin.Core.Services.ISyncService>()?.Sync(entity, "Update");
+				Obvobex.Altrix.Core.AltrixApp.Services.Get<Obvobex.Altrix.Core.Services.ISyncService>()?.Sync(entity, "Update");
 				HandleTransactionCommit(transactionManager, enabledTransaction);
 							}
 			catch (Exception exp)
@@ -231,15 +231,15 @@ namespace  Obvobex.Zennolin.Services
 		}
 		
 		/// <summary>
-		///	This method will update a collection of Obvobex.Zennolin.Model.EmpleadoNodo objects.
+		///	This method will update a collection of Obvobex.Altrix.Model.EmpleadoNodo objects.
 		/// </summary>
-		public virtual TList<Obvobex.Zennolin.Model.EmpleadoNodo> Update(TList<Obvobex.Zennolin.Model.EmpleadoNodo> entityCollection)
+		public virtual TList<Obvobex.Altrix.Model.EmpleadoNodo> Update(TList<Obvobex.Altrix.Model.EmpleadoNodo> entityCollection)
 		{
 			bool enabledTransaction = false;
 			TransactionManager transactionManager = null;
 			try
 			{
-				Obvobex.Zennolin.Data.SqlNetTiersProvider _outsqlProvider;
+				Obvobex.Altrix.Data.SqlNetTiersProvider _outsqlProvider;
 				transactionManager = HandleTransactionAndProviderSetup(transactionManager, out enabledTransaction, out _outsqlProvider);
 				// Same copying as in the collection insert, so the sync service receives
 				// EntityBase items.
@@ -247,7 +247,7 @@ namespace  Obvobex.Zennolin.Services
 				foreach(var entity in entityCollection)
 					entities.Add(entity);
 				_outsqlProvider.EmpleadoNodoProvider.Update(transactionManager, entityCollection);
-				Obvobex.Zennolin.Core.ZennolinApp.Services.Get<Obvobex.Zennolin.Core.Services.ISyncService>()?.Sync(entities, "Update");
+				Obvobex.Altrix.Core.AltrixApp.Services.Get<Obvobex.Altrix.Core.Services.ISyncService>()?.Sync(entities, "Update");
 				HandleTransactionCommit(transactionManager, enabledTransaction);
 							}
 			catch (Exception exp)
@@ -258,21 +258,21 @@ namespace  Obvobex.Zennolin.Services
 			return entityCollection;
 		}
 		/// <summary>
-		///	Saves a Obvobex.Zennolin.Model.EmpleadoNodo object using the underlying provider's Save method.
+		///	Saves a Obvobex.Altrix.Model.EmpleadoNodo object using the underlying provider's Save method.
 		/// </summary>
-		public override Obvobex.Zennolin.Model.EmpleadoNodo Save(Obvobex.Zennolin.Model.EmpleadoNodo entity)
+		public override Obvobex.Altrix.Model.EmpleadoNodo Save(Obvobex.Altrix.Model.EmpleadoNodo entity)
 		{
 
 			bool enabledTransaction = false;
 			TransactionManager transactionManager = null;
 			try
 			{
-				Obvobex.Zennolin.Data.SqlNetTiersProvider _outsqlProvider;
+				Obvobex.Altrix.Data.SqlNetTiersProvider _outsqlProvider;
 				transactionManager = HandleTransactionAndProviderSetup(transactionManager, out enabledTransaction, out _outsqlProvider);
 				// Save may insert or update depending on entity state, but the change is always
 				// reported to sync as "Update".
 				_outsqlProvider.EmpleadoNodoProvider.Save(transactionManager, entity);
-				Obvobex.Zennolin.Core.ZennolinApp.Services.Get<Obvobex.Zennolin.Core.Services.ISyncService>()?.Sync(entity, "Update");
+				Obvobex.Altrix.Core.AltrixApp.Services.Get<Obvobex.Altrix.Core.Services.ISyncService>()?.Sync(entity, "Update");
 				HandleTransactionCommit(transactionManager, enabledTransaction);
 			}
 			catch (Exception exp)
@@ -285,15 +285,15 @@ namespace  Obvobex.Zennolin.Services
 		}		
     
 		/// <summary>
-		///	Save all changes to Obvobex.Zennolin.Model.EmpleadoNodo collection using the underlying provider's Save methods.
+		///	Save all changes to Obvobex.Altrix.Model.EmpleadoNodo collection using the underlying provider's Save methods.
 		/// </summary>
-		public virtual TList<Obvobex.Zennolin.Model.EmpleadoNodo> Save(Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.EmpleadoNodo> entityCollection)
+		public virtual TList<Obvobex.Altrix.Model.EmpleadoNodo> Save(Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.EmpleadoNodo> entityCollection)
 		{
 			bool enabledTransaction = false;
 			TransactionManager transactionManager = null;
 			try
 			{
-				Obvobex.Zennolin.Data.SqlNetTiersProvider _outsqlProvider;
+				Obvobex.Altrix.Data.SqlNetTiersProvider _outsqlProvider;
 				transactionManager = HandleTransactionAndProviderSetup(transactionManager, out enabledTransaction, out _outsqlProvider);
 				var entities = new List<EntityBase>();
 				foreach(var entity in entityCollection)
@@ -301,7 +301,7 @@ namespace  Obvobex.Zennolin.Services
 				_outsqlProvider.EmpleadoNodoProvider.Save(transactionManager, entityCollection);
 				// As with the single Save, every saved item is reported as "Update", including new
 				// ones.
-				Obvobex.Zennolin.Core.ZennolinApp.Services.Get<Obvobex.Zennolin.Core.Services.ISyncService>()?.Sync(entities, "Update");
+				Obvobex.Altrix.Core.AltrixApp.Services.Get<Obvobex.Altrix.Core.Services.ISyncService>()?.Sync(entities, "Update");
 				HandleTransactionCommit(transactionManager, enabledTransaction);
 			}
 			catch (Exception exp)
@@ -317,20 +317,20 @@ namespace  Obvobex.Zennolin.Services
 		#region Delete methods
 	
 		/// <summary>
-		///	Deletes a Obvobex.Zennolin.Model.EmpleadoNodo object.
+		///	Deletes a Obvobex.Altrix.Model.EmpleadoNodo object.
 		/// </summary>
-		public override bool Delete(Obvobex.Zennolin.Model.EmpleadoNodo entity)
+		public override bool Delete(Obvobex.Altrix.Model.EmpleadoNodo entity)
 		{
 			bool returnResult = false;
 			bool enabledTransaction = false;
 			TransactionManager transactionManager = null;
 			try
 			{
-				Obvobex.Zennolin.Data.SqlNetTiersProvider _outsqlProvider;
+				Obvobex.Altrix.Data.SqlNetTiersProvider _outsqlProvider;
 				transactionManager = HandleTransactionAndProviderSetup(transactionManager, out enabledTransaction, out _outsqlProvider);
 				// The entity passed in is both deleted and handed to the sync call afterwards.
 				returnResult = _outsqlProvider.EmpleadoNodoProvider.Delete(transactionManager, entity);
-				Obvobex.Zennolin.Core.ZennolinApp.Services.Get<Obvobex.Zennolin.Core.Services.ISyncService>()?.Sync(entity, "Delete");
+				Obvobex.Altrix.Core.AltrixApp.Services.Get<Obvobex.Altrix.Core.Services.ISyncService>()?.Sync(entity, "Delete");
 				HandleTransactionCommit(transactionManager, enabledTransaction);
 			}
 			catch (Exception exp)
@@ -342,22 +342,22 @@ namespace  Obvobex.Zennolin.Services
 		}
 		
 		/// <summary>
-		///	Deletes a Obvobex.Zennolin.Model.EmpleadoNodo collection.
+		///	Deletes a Obvobex.Altrix.Model.EmpleadoNodo collection.
 		/// </summary>
-		public virtual TList<Obvobex.Zennolin.Model.EmpleadoNodo> Delete(TList<Obvobex.Zennolin.Model.EmpleadoNodo> entityCollection)
+		public virtual TList<Obvobex.Altrix.Model.EmpleadoNodo> Delete(TList<Obvobex.Altrix.Model.EmpleadoNodo> entityCollection)
 		{
 			bool enabledTransaction = false;
 			TransactionManager transactionManager = null;
 			try
 			{
-				Obvobex.Zennolin.Data.SqlNetTiersProvider _outsqlProvider;
+				Obvobex.Altrix.Data.SqlNetTiersProvider _outsqlProvider;
 				transactionManager = HandleTransactionAndProviderSetup(transactionManager, out enabledTransaction, out _outsqlProvider);
 				var entities = new List<EntityBase>();
 				foreach(var entity in entityCollection)
 					entities.Add(entity);
 				_outsqlProvider.EmpleadoNodoProvider.Delete(transactionManager, entityCollection);
 				// All entities are reported as deleted in one sync call after the provider delete.
-				Obvobex.Zennolin.Core.ZennolinApp.Services.Get<Obvobex.Zennolin.Core.Services.ISyncService>()?.Sync(entities, "Delete");
+				Obvobex.Altrix.Core.AltrixApp.Services.Get<Obvobex.Altrix.Core.Services.ISyncService>()?.Sync(entities, "Delete");
 				HandleTransactionCommit(transactionManager, enabledTransaction);
 			}
 			catch (Exception exp)
@@ -369,19 +369,19 @@ namespace  Obvobex.Zennolin.Services
 		}
 
 		/// <summary>
-		///	Deletes a Obvobex.Zennolin.Model.EmpleadoNodo object.
+		///	Deletes a Obvobex.Altrix.Model.EmpleadoNodo object.
 		/// </summary>
-		public bool Delete(Obvobex.Zennolin.Model.EmpleadoNodoKey key)
+		public bool Delete(Obvobex.Altrix.Model.EmpleadoNodoKey key)
 		{
 			// Only IdEmpleadoNodo of the key is used.
 			return Delete(key.IdEmpleadoNodo);
 		}
 
 		/// <summary>
-		///	Deletes a Obvobex.Zennolin.Model.EmpleadoNodo object.
+		///	Deletes a Obvobex.Altrix.Model.EmpleadoNodo object.
 		/// </summary>
 		/// <param name="_idEmpleadoNodo"></param>
-		/// <remarks>This method is DataReference of Obvobex.Zennolin.Data.Bases.EmpleadoNodoServiceBase class </remarks>
+		/// <remarks>This method is DataReference of Obvobex.Altrix.Data.Bases.EmpleadoNodoServiceBase class </remarks>
 		public virtual bool Delete(System.Int32 _idEmpleadoNodo)
 		{
 			bool returnResult = false;
@@ -389,11 +389,11 @@ namespace  Obvobex.Zennolin.Services
 			TransactionManager transactionManager = null;
 			try
 			{
-				Obvobex.Zennolin.Data.SqlNetTiersProvider _outsqlProvider;
+				Obvobex.Altrix.Data.SqlNetTiersProvider _outsqlProvider;
 				transactionManager = HandleTransactionAndProviderSetup(transactionManager, out enabledTransaction, out _outsqlProvider);
 				// Deleting by id sends no sync notification, unlike the entity-based Delete
 				// overloads, so the sync service never hears of deletions made this way.
-				returnResult = ((Obvobex.Zennolin.Data.Bases.EmpleadoNodoProviderBaseCore)_outsqlProvider.EmpleadoNodoProvider).Delete(transactionManager, _idEmpleadoNodo);
+				returnResult = ((Obvobex.Altrix.Data.Bases.EmpleadoNodoProviderBaseCore)_outsqlProvider.EmpleadoNodoProvider).Delete(transactionManager, _idEmpleadoNodo);
 				HandleTransactionCommit(transactionManager, enabledTransaction);
 			}
 			catch (Exception exp)

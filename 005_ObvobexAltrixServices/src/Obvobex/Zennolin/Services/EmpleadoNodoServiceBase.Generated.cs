@@ -1,9 +1,9 @@
 using System;
 using System.Xml.Schema;
-using Obvobex.Zennolin.Data;
-using Obvobex.Zennolin.Core;
+using Obvobex.Altrix.Data;
+using Obvobex.Altrix.Core;
 	
-namespace Obvobex.Zennolin.Services
+namespace Obvobex.Altrix.Services
 {
 	public partial class EmpleadoNodoServiceBase
 	{
@@ -14,21 +14,21 @@ namespace Obvobex.Zennolin.Services
 		#region DeepLoad methods
 
 		/// <summary>
-		/// Deep Loads the specified <see cref="Obvobex.Zennolin.Model.EmpleadoNodo"/> object.
+		/// Deep Loads the specified <see cref="Obvobex.Altrix.Model.EmpleadoNodo"/> object.
 		/// </summary>
 		/// <param name="_idEmpleadoNodo">Primary Key.</param>
 		/// <param name="deep">Whether to recursively deep load our object graph.</param>
-		/// <param name="deepLoadType">Composite Property Loading Rule <see cref="Obvobex.Zennolin.Data.DeepLoadType"/>.</param>
+		/// <param name="deepLoadType">Composite Property Loading Rule <see cref="Obvobex.Altrix.Data.DeepLoadType"/>.</param>
 		/// <param name="childTypes">EmpleadoNodo Property Types to include in the Load operation.</param>
-		/// <returns>Obvobex.Zennolin.Model.EmpleadoNodo</returns>
-		public virtual  Obvobex.Zennolin.Model.EmpleadoNodo DeepLoadByIdEmpleadoNodo(System.Int32 _idEmpleadoNodo, bool deep, DeepLoadType deepLoadType, params System.Type[] childTypes)
+		/// <returns>Obvobex.Altrix.Model.EmpleadoNodo</returns>
+		public virtual  Obvobex.Altrix.Model.EmpleadoNodo DeepLoadByIdEmpleadoNodo(System.Int32 _idEmpleadoNodo, bool deep, DeepLoadType deepLoadType, params System.Type[] childTypes)
 		{
 			bool isTransaction = true;
 			// isTransaction is assigned but never read in this method.
 			isTransaction = ConnectionScope.Current.HasTransaction;
 			// The record is fetched in a separate call from the deep load, so the two calls run
 			// under their own transaction setup.
-			Obvobex.Zennolin.Model.EmpleadoNodo entity = GetByIdEmpleadoNodo(_idEmpleadoNodo);
+			Obvobex.Altrix.Model.EmpleadoNodo entity = GetByIdEmpleadoNodo(_idEmpleadoNodo);
 			if (entity != null)
 			{
 				// A missing record skips deep loading and returns null.
@@ -38,11 +38,11 @@ namespace Obvobex.Zennolin.Services
 		}
 
 		/// <summary>
-		/// Deep Loads a <see cref="Obvobex.Zennolin.Model.EmpleadoNodo"/> object.
-		/// The Shallow Load method is <see cref="DeepLoad(Obvobex.Zennolin.Model.EmpleadoNodo, bool, DeepLoadType, System.Type[])"/>.
+		/// Deep Loads a <see cref="Obvobex.Altrix.Model.EmpleadoNodo"/> object.
+		/// The Shallow Load method is <see cref="DeepLoad(Obvobex.Altrix.Model.EmpleadoNodo, bool, DeepLoadType, System.Type[])"/>.
 		/// </summary>
-		/// <param name="entity"><see cref="Obvobex.Zennolin.Model.EmpleadoNodo"/> instance.</param>
-		public virtual void DeepLoad(Obvobex.Zennolin.Model.EmpleadoNodo entity)
+		/// <param name="entity"><see cref="Obvobex.Altrix.Model.EmpleadoNodo"/> instance.</param>
+		public virtual void DeepLoad(Obvobex.Altrix.Model.EmpleadoNodo entity)
 		{
 			// An empty child type list with IncludeChildren and deep false asks the provider for
 			// the default one-level load.
@@ -50,22 +50,22 @@ namespace Obvobex.Zennolin.Services
 		}
 		
 		/// <summary>
-		/// Deep Loads a <see cref="Obvobex.Zennolin.Model.EmpleadoNodo"/> object.
+		/// Deep Loads a <see cref="Obvobex.Altrix.Model.EmpleadoNodo"/> object.
 		/// </summary>
-		/// <param name="entity"><see cref="Obvobex.Zennolin.Model.EmpleadoNodo"/> instance.</param>
+		/// <param name="entity"><see cref="Obvobex.Altrix.Model.EmpleadoNodo"/> instance.</param>
 		/// <param name="deep">Whether to recursively deep load our object graph.</param>
-		public virtual void DeepLoad(Obvobex.Zennolin.Model.EmpleadoNodo entity, bool deep)
+		public virtual void DeepLoad(Obvobex.Altrix.Model.EmpleadoNodo entity, bool deep)
 		{
 			DeepLoad(entity, deep, DeepLoadType.IncludeChildren, new System.Type[]{});
 		}
 
 		/// <summary>
-		/// Deep Loads the <see cref="Obvobex.Zennolin.Model.EmpleadoNodo"/> object with criteria based on the child Types.
+		/// Deep Loads the <see cref="Obvobex.Altrix.Model.EmpleadoNodo"/> object with criteria based on the child Types.
 		/// </summary>
-		/// <param name="entity"><see cref="Obvobex.Zennolin.Model.EmpleadoNodo"/> instance.</param>
+		/// <param name="entity"><see cref="Obvobex.Altrix.Model.EmpleadoNodo"/> instance.</param>
 		/// <param name="deep">Whether to recursively deep load our object graph.</param>
-		/// <param name="deepLoadType">Composite Property Loading Rule <see cref="Obvobex.Zennolin.Data.DeepLoadType"/>.</param>
-		/// <param name="childTypes"><see cref="Obvobex.Zennolin.Model.EmpleadoNodo"/> Property Types to include in the Load operation.</param>
+		/// <param name="deepLoadType">Composite Property Loading Rule <see cref="Obvobex.Altrix.Data.DeepLoadType"/>.</param>
+		/// <param name="childTypes"><see cref="Obvobex.Altrix.Model.EmpleadoNodo"/> Property Types to include in the Load operation.</param>
 		/// <remarks>
 		/// Child Property Types are defined by the actual and optional Generic Type that is passed to the <see cref="NetTiersEntityCollection{T}"/>.
 		/// <para><example>
@@ -76,7 +76,7 @@ namespace Obvobex.Zennolin.Services
 		/// </code>
 		/// </example></para>
 		/// </remarks>
-		public virtual void DeepLoad(Obvobex.Zennolin.Model.EmpleadoNodo entity, bool deep, DeepLoadType deepLoadType, params System.Type[] childTypes)
+		public virtual void DeepLoad(Obvobex.Altrix.Model.EmpleadoNodo entity, bool deep, DeepLoadType deepLoadType, params System.Type[] childTypes)
 		{
 			TransactionManager transactionManager = null;
 			SqlNetTiersProvider _outProvider = null;
@@ -85,7 +85,7 @@ namespace Obvobex.Zennolin.Services
 				// Deep loading reads only, so it never commits; on error it rolls back like the
 				// other read methods.
 				transactionManager = HandleTransactionAndProviderSetup(transactionManager, out _outProvider);
-				((Obvobex.Zennolin.Data.Bases.EmpleadoNodoProviderBaseCore) _outProvider.EmpleadoNodoProvider).DeepLoad(transactionManager, entity, deep, deepLoadType, childTypes);
+				((Obvobex.Altrix.Data.Bases.EmpleadoNodoProviderBaseCore) _outProvider.EmpleadoNodoProvider).DeepLoad(transactionManager, entity, deep, deepLoadType, childTypes);
 			}
 			catch (Exception exp)
 			{
@@ -95,43 +95,43 @@ namespace Obvobex.Zennolin.Services
 		}
 
 		/// <summary>
-		/// Deep Loads a collection of <see cref="Obvobex.Zennolin.Model.EmpleadoNodo"/> objects.
-		/// The Shallow Load method is <see cref="DeepLoad(Obvobex.Zennolin.Model.EmpleadoNodo, bool, DeepLoadType, System.Type[])"/>.
+		/// Deep Loads a collection of <see cref="Obvobex.Altrix.Model.EmpleadoNodo"/> objects.
+		/// The Shallow Load method is <see cref="DeepLoad(Obvobex.Altrix.Model.EmpleadoNodo, bool, DeepLoadType, System.Type[])"/>.
 		/// </summary>
-		/// <param name="entityCollection"><see cref="Obvobex.Zennolin.Model.EmpleadoNodo"/> collection.</param>
-		public virtual void DeepLoad(Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.EmpleadoNodo> entityCollection)
+		/// <param name="entityCollection"><see cref="Obvobex.Altrix.Model.EmpleadoNodo"/> collection.</param>
+		public virtual void DeepLoad(Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.EmpleadoNodo> entityCollection)
 		{
 			DeepLoad(entityCollection, false, DeepLoadType.IncludeChildren, new System.Type[]{});
 		}
 		
 		/// <summary>
-		/// Deep Loads a <see cref="Obvobex.Zennolin.Model.EmpleadoNodo"/> collection.
+		/// Deep Loads a <see cref="Obvobex.Altrix.Model.EmpleadoNodo"/> collection.
 		/// </summary>
-		/// <param name="entityCollection"><see cref="Obvobex.Zennolin.Model.EmpleadoNodo"/> collection.</param>
+		/// <param name="entityCollection"><see cref="Obvobex.Altrix.Model.EmpleadoNodo"/> collection.</param>
 		/// <param name="deep">Whether to recursively deep load our object graph.</param>
-		public virtual void DeepLoad(Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.EmpleadoNodo> entityCollection, bool deep)
+		public virtual void DeepLoad(Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.EmpleadoNodo> entityCollection, bool deep)
 		{
 			DeepLoad(entityCollection, deep, DeepLoadType.IncludeChildren, new System.Type[]{});
 		}
 		
 		/// <summary>
-		/// Deep Loads the <see cref="Obvobex.Zennolin.Model.EmpleadoNodo"/> objects within the collection with criteria based on the child Types.
+		/// Deep Loads the <see cref="Obvobex.Altrix.Model.EmpleadoNodo"/> objects within the collection with criteria based on the child Types.
 		/// </summary>
-		/// <param name="entityCollection"><see cref="Obvobex.Zennolin.Model.EmpleadoNodo"/> collection.</param>
+		/// <param name="entityCollection"><see cref="Obvobex.Altrix.Model.EmpleadoNodo"/> collection.</param>
 		/// <param name="deep">Whether to recursively deep load our object graph.</param>
-		/// <param name="deepLoadType">Composite Property Loading Rule <see cref="Obvobex.Zennolin.Data.DeepLoadType"/>.</param>
-		/// <param name="childTypes"><see cref="Obvobex.Zennolin.Model.EmpleadoNodo"/> Property Types to include in the Load operation.</param>
+		/// <param name="deepLoadType">Composite Property Loading Rule <see cref="Obvobex.Altrix.Data.DeepLoadType"/>.</param>
+		/// <param name="childTypes"><see cref="Obvobex.Altrix.Model.EmpleadoNodo"/> Property Types to include in the Load operation.</param>
 		/// <remarks>
 		/// Child Property Types are defined by the actual and optional Generic Type that is passed to the <see cref="NetTiersEntityCollection{T}"/>.
 		/// <para><example>
-		/// NetTiersCollection&lt;Order&nbsp;<b>Generic-Args:</b><see cref="Obvobex.Zennolin.Model.EmpleadoNodo"/>&gt;
+		/// NetTiersCollection&lt;Order&nbsp;<b>Generic-Args:</b><see cref="Obvobex.Altrix.Model.EmpleadoNodo"/>&gt;
 		/// <code>
 		/// &#160;	OrderSqlProvider sqlProvider = new OrderSqlProvider();
 		///		sqlProvider.DeepLoad(customers, true, DeepLoadType.IncludeChildren, typeof(Collection&lt;OrderDetail>), typeof(CustomerCollection));
 		/// </code>
 		/// </example></para>
 		/// </remarks>
-		public override void DeepLoad(Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.EmpleadoNodo> entityCollection, bool deep, DeepLoadType deepLoadType, params System.Type[] childTypes)
+		public override void DeepLoad(Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.EmpleadoNodo> entityCollection, bool deep, DeepLoadType deepLoadType, params System.Type[] childTypes)
 		{
 			TransactionManager transactionManager = null;
 			SqlNetTiersProvider _outProvider = null;
@@ -141,7 +141,7 @@ namespace Obvobex.Zennolin.Services
 				// The whole collection is deep loaded in one provider call under one transaction
 				// setup.
 				transactionManager = HandleTransactionAndProviderSetup(transactionManager, out _outProvider);
-				((Obvobex.Zennolin.Data.Bases.EmpleadoNodoProviderBaseCore) _outProvider.EmpleadoNodoProvider).DeepLoad(transactionManager, entityCollection, deep, deepLoadType, childTypes);
+				((Obvobex.Altrix.Data.Bases.EmpleadoNodoProviderBaseCore) _outProvider.EmpleadoNodoProvider).DeepLoad(transactionManager, entityCollection, deep, deepLoadType, childTypes);
 			}
 			catch (Exception exp)
 			{
@@ -154,25 +154,25 @@ namespace Obvobex.Zennolin.Services
 		#region DeepSave methods
 
 		/// <summary>
-		/// Deep Save the entire object graph of the <see cref="Obvobex.Zennolin.Model.EmpleadoNodo"/> object with criteria based on the child Types.
+		/// Deep Save the entire object graph of the <see cref="Obvobex.Altrix.Model.EmpleadoNodo"/> object with criteria based on the child Types.
 		/// Includes all <b>Parent</b> Object having a relation to the current Type.
 		/// </summary>
-		/// <param name="entity"><see cref="Obvobex.Zennolin.Model.EmpleadoNodo"/> instance</param>
+		/// <param name="entity"><see cref="Obvobex.Altrix.Model.EmpleadoNodo"/> instance</param>
 		/// <returns>Returns true if operation suceeded.</returns>
-		public override bool DeepSave(Obvobex.Zennolin.Model.EmpleadoNodo entity)
+		public override bool DeepSave(Obvobex.Altrix.Model.EmpleadoNodo entity)
 		{
 			return DeepSave(entity, DeepSaveType.IncludeChildren, new System.Type[]{});
 		}
 
 
 		/// <summary>
-		/// Deep Save the <see cref="Obvobex.Zennolin.Model.EmpleadoNodo"/> object with criteria based on the child Types.
+		/// Deep Save the <see cref="Obvobex.Altrix.Model.EmpleadoNodo"/> object with criteria based on the child Types.
 		/// </summary>
-		/// <param name="entity"><see cref="Obvobex.Zennolin.Model.EmpleadoNodo"/> instance</param>
+		/// <param name="entity"><see cref="Obvobex.Altrix.Model.EmpleadoNodo"/> instance</param>
 		/// <param name="deepSaveType">Composite Property Loading Rule <see cref="DeepSaveType"/></param>
-		/// <param name="childTypes"><see cref="Obvobex.Zennolin.Model.EmpleadoNodo"/> Property Types to include in the Save operation.</param>
+		/// <param name="childTypes"><see cref="Obvobex.Altrix.Model.EmpleadoNodo"/> Property Types to include in the Save operation.</param>
 		/// <returns>Returns true if operation suceeded.</returns>
-		public override bool DeepSave(Obvobex.Zennolin.Model.EmpleadoNodo entity, DeepSaveType deepSaveType, params System.Type[] childTypes)
+		public override bool DeepSave(Obvobex.Altrix.Model.EmpleadoNodo entity, DeepSaveType deepSaveType, params System.Type[] childTypes)
 		{
 			bool enabledTransaction = false;
 			TransactionManager transactionManager = null;
@@ -186,7 +186,7 @@ namespace Obvobex.Zennolin.Services
 				transactionManager = HandleTransactionAndProviderSetup(transactionManager, out enabledTransaction, out _outProvider);
 				// DeepSave sends no sync notification, unlike Save, Insert, Update and Delete,
 				// even though it writes records.
-				retval = ((Obvobex.Zennolin.Data.Bases.EmpleadoNodoProviderBaseCore) _outProvider.EmpleadoNodoProvider).DeepSave(transactionManager, entity, deepSaveType, childTypes);
+				retval = ((Obvobex.Altrix.Data.Bases.EmpleadoNodoProviderBaseCore) _outProvider.EmpleadoNodoProvider).DeepSave(transactionManager, entity, deepSaveType, childTypes);
 				HandleTransactionCommit(transactionManager, enabledTransaction);
 			}
 			catch (Exception exp)
@@ -198,26 +198,26 @@ namespace Obvobex.Zennolin.Services
 		}
 
 		/// <summary>
-		/// Deep Loads the <see cref="Obvobex.Zennolin.Model.EmpleadoNodo"/> collection.
+		/// Deep Loads the <see cref="Obvobex.Altrix.Model.EmpleadoNodo"/> collection.
 		/// </summary>
-		/// <param name="entityCollection"><see cref="Obvobex.Zennolin.Model.EmpleadoNodo"/> collection.</param>
+		/// <param name="entityCollection"><see cref="Obvobex.Altrix.Model.EmpleadoNodo"/> collection.</param>
 		/// <returns>Returns true if operation suceeded.</returns>
-		public virtual bool DeepSave(Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.EmpleadoNodo> entityCollection)
+		public virtual bool DeepSave(Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.EmpleadoNodo> entityCollection)
 		{
 			return DeepSave(entityCollection, DeepSaveType.IncludeChildren, new System.Type[]{});
 		}
 
 		/// <summary>
-		/// Deep Loads the <see cref="Obvobex.Zennolin.Model.EmpleadoNodo"/> objects within the collection with criteria based on the child Types.
+		/// Deep Loads the <see cref="Obvobex.Altrix.Model.EmpleadoNodo"/> objects within the collection with criteria based on the child Types.
 		/// </summary>
-		/// <param name="entityCollection"><see cref="Obvobex.Zennolin.Model.EmpleadoNodo"/> collection.</param>
-		/// <param name="deepSaveType">Composite Property Loading Rule <see cref="Obvobex.Zennolin.Data.DeepSaveType"/>.</param>
-		/// <param name="childTypes"><see cref="Obvobex.Zennolin.Model.EmpleadoNodo"/> Property Types to include in the Save operation.</param>
+		/// <param name="entityCollection"><see cref="Obvobex.Altrix.Model.EmpleadoNodo"/> collection.</param>
+		/// <param name="deepSaveType">Composite Property Loading Rule <see cref="Obvobex.Altrix.Data.DeepSaveType"/>.</param>
+		/// <param name="childTypes"><see cref="Obvobex.Altrix.Model.EmpleadoNodo"/> Property Types to include in the Save operation.</param>
 		/// <remarks>
 		/// Child Property Types are defined by the actual and optional Generic Type that is passed to the <see cref="NetTiersEntityCollection{T}"/>.
 		/// </remarks>
 		/// <returns>Returns true if operation suceeded.</returns>
-		public override bool DeepSave(Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.EmpleadoNodo> entityCollection, DeepSaveType deepSaveType, params System.Type[] childTypes)
+		public override bool DeepSave(Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.EmpleadoNodo> entityCollection, DeepSaveType deepSaveType, params System.Type[] childTypes)
 		{
 			bool enabledTransaction = false;
 			TransactionManager transactionManager = null;
@@ -230,7 +230,7 @@ namespace Obvobex.Zennolin.Services
 				transactionManager = HandleTransactionAndProviderSetup(transactionManager, out enabledTransaction, out _outProvider);
 				// The returned flag is the provider's; it stays false when an exception was
 				// swallowed.
-				retval = ((Obvobex.Zennolin.Data.Bases.EmpleadoNodoProviderBaseCore) _outProvider.EmpleadoNodoProvider).DeepSave(transactionManager, entityCollection, deepSaveType, childTypes);
+				retval = ((Obvobex.Altrix.Data.Bases.EmpleadoNodoProviderBaseCore) _outProvider.EmpleadoNodoProvider).DeepSave(transactionManager, entityCollection, deepSaveType, childTypes);
 				HandleTransactionCommit(transactionManager, enabledTransaction);
 			}
 			catch (Exception exp)

@@ -1,17 +1,17 @@
 using System;
 using System.Collections;
 using System.ComponentModel;
-using Obvobex.Zennolin.Data;     
-using Obvobex.Zennolin.Model;
+using Obvobex.Altrix.Data;     
+using Obvobex.Altrix.Model;
 
-namespace Obvobex.Zennolin.Services
+namespace Obvobex.Altrix.Services
 {	
 	/// <summary>
 	/// This class is the base class for any service that wants to support typed service and be part of a Foundation Service Domain
 	/// </summary>
 	[DataObject]
 	[CLSCompliant(true)]
-	public partial class EmpleadoNodoServiceBase : ServiceBase<Obvobex.Zennolin.Model.EmpleadoNodo, Obvobex.Zennolin.Model.EmpleadoNodoKey>, Obvobex.Zennolin.Model.IEntityServiceModel
+	public partial class EmpleadoNodoServiceBase : ServiceBase<Obvobex.Altrix.Model.EmpleadoNodo, Obvobex.Altrix.Model.EmpleadoNodoKey>, Obvobex.Altrix.Model.IEntityServiceModel
 	{		
 		#region TypedDataSource methods
 
@@ -21,11 +21,11 @@ namespace Obvobex.Zennolin.Services
 		///		DataReference of EmpleadoNodoServiceBase.
 		/// </summary>
 		/// <returns>An instance of EmpleadoNodo.</returns>
-		public static Obvobex.Zennolin.Model.EmpleadoNodo CreateEmpleadoNodo(System.String _idEmpleado, System.Int32 _idNode)
+		public static Obvobex.Altrix.Model.EmpleadoNodo CreateEmpleadoNodo(System.String _idEmpleado, System.Int32 _idNode)
 		{
 			// Only the two link fields are set; IdEmpleadoNodo stays at its default until the
 			// provider assigns it on insert.
-			Obvobex.Zennolin.Model.EmpleadoNodo entity = new Obvobex.Zennolin.Model.EmpleadoNodo();
+			Obvobex.Altrix.Model.EmpleadoNodo entity = new Obvobex.Altrix.Model.EmpleadoNodo();
 			entity.IdEmpleado = _idEmpleado;
 			entity.IdNode = _idNode;
 			return entity;
@@ -35,27 +35,27 @@ namespace Obvobex.Zennolin.Services
 		#region GetByIdEmpleado
 
 		/// <summary>
-		///		Returns a typed collection of Obvobex.Zennolin.Model.EmpleadoNodo instances based on the _idEmpleado value  
+		///		Returns a typed collection of Obvobex.Altrix.Model.EmpleadoNodo instances based on the _idEmpleado value  
 		///    provided as a parameter. 
 		///		Retrieves records in a DataReader.
 		///		Used by the Typed DataSource Wizard
 		/// </summary>
 		/// <param name="_idEmpleado"></param>
 		/// <returns></returns>
-		/// <remarks>This method is DataReference of Obvobex.Zennolin.Data.Bases.EmpleadoNodoServiceBase class </remarks>
-		public  virtual TList<Obvobex.Zennolin.Model.EmpleadoNodo> GetByIdEmpleado(System.String _idEmpleado)
+		/// <remarks>This method is DataReference of Obvobex.Altrix.Data.Bases.EmpleadoNodoServiceBase class </remarks>
+		public  virtual TList<Obvobex.Altrix.Model.EmpleadoNodo> GetByIdEmpleado(System.String _idEmpleado)
 		{
-			Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.EmpleadoNodo> _collection = null;
+			Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.EmpleadoNodo> _collection = null;
 			
 			TransactionManager transactionManager = null;
-			Obvobex.Zennolin.Data.SqlNetTiersProvider _outProvider = null;
+			Obvobex.Altrix.Data.SqlNetTiersProvider _outProvider = null;
 			
 			try
 			{
 				// Read methods receive no enabledTransaction flag and never commit, so they join
 				// whatever transaction or connection the setup returns.
 				transactionManager = HandleTransactionAndProviderSetup(transactionManager, out _outProvider);
-				_collection = new TList<Obvobex.Zennolin.Model.EmpleadoNodo>(((Obvobex.Zennolin.Data.Bases.EmpleadoNodoProviderBaseCore)_outProvider.EmpleadoNodoProvider).GetByIdEmpleado(transactionManager, _idEmpleado));
+				_collection = new TList<Obvobex.Altrix.Model.EmpleadoNodo>(((Obvobex.Altrix.Data.Bases.EmpleadoNodoProviderBaseCore)_outProvider.EmpleadoNodoProvider).GetByIdEmpleado(transactionManager, _idEmpleado));
 			}
 			catch (Exception exp)
 			{
@@ -73,25 +73,25 @@ namespace Obvobex.Zennolin.Services
 		#region GetByIdNode
 
 		/// <summary>
-		///		Returns a typed collection of Obvobex.Zennolin.Model.EmpleadoNodo instances based on the _idNode value  
+		///		Returns a typed collection of Obvobex.Altrix.Model.EmpleadoNodo instances based on the _idNode value  
 		///    provided as a parameter. 
 		///		Retrieves records in a DataReader.
 		///		Used by the Typed DataSource Wizard
 		/// </summary>
 		/// <param name="_idNode"></param>
 		/// <returns></returns>
-		/// <remarks>This method is DataReference of Obvobex.Zennolin.Data.Bases.EmpleadoNodoServiceBase class </remarks>
-		public  virtual TList<Obvobex.Zennolin.Model.EmpleadoNodo> GetByIdNode(System.Int32 _idNode)
+		/// <remarks>This method is DataReference of Obvobex.Altrix.Data.Bases.EmpleadoNodoServiceBase class </remarks>
+		public  virtual TList<Obvobex.Altrix.Model.EmpleadoNodo> GetByIdNode(System.Int32 _idNode)
 		{
-			Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.EmpleadoNodo> _collection = null;
+			Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.EmpleadoNodo> _collection = null;
 			
 			TransactionManager transactionManager = null;
-			Obvobex.Zennolin.Data.SqlNetTiersProvider _outProvider = null;
+			Obvobex.Altrix.Data.SqlNetTiersProvider _outProvider = null;
 			
 			try
 			{
 				transactionManager = HandleTransactionAndProviderSetup(transactionManager, out _outProvider);
-				_collection = new TList<Obvobex.Zennolin.Model.EmpleadoNodo>(((Obvobex.Zennolin.Data.Bases.EmpleadoNodoProviderBaseCore)_outProvider.EmpleadoNodoProvider).GetByIdNode(transactionManager, _idNode));
+				_collection = new TList<Obvobex.Altrix.Model.EmpleadoNodo>(((Obvobex.Altrix.Data.Bases.EmpleadoNodoProviderBaseCore)_outProvider.EmpleadoNodoProvider).GetByIdNode(transactionManager, _idNode));
 			}
 			catch (Exception exp)
 			{
@@ -107,10 +107,10 @@ namespace Obvobex.Zennolin.Services
 		#region Get By Common Index Methods
 
 		/// <summary>
-		///		fille by Obvobex.Zennolin.Model.EmpleadoNodo class object.
+		///		fille by Obvobex.Altrix.Model.EmpleadoNodo class object.
 		/// </summary>
-		/// <returns>Returns a Obvobex.Zennolin.Model.EmpleadoNodo class object.</returns>
-		public override Obvobex.Zennolin.Model.EmpleadoNodo Get(Obvobex.Zennolin.Model.EmpleadoNodoKey key)
+		/// <returns>Returns a Obvobex.Altrix.Model.EmpleadoNodo class object.</returns>
+		public override Obvobex.Altrix.Model.EmpleadoNodo Get(Obvobex.Altrix.Model.EmpleadoNodoKey key)
 		{
 			// Only IdEmpleadoNodo of the key is used for the lookup.
 			return GetByIdEmpleadoNodo(key.IdEmpleadoNodo);
@@ -119,22 +119,22 @@ namespace Obvobex.Zennolin.Services
 		#region GetByIdEmpleadoNodo
 		
 		/// <summary>
-		///		Returns a Obvobex.Zennolin.Model.EmpleadoNodo class object.
+		///		Returns a Obvobex.Altrix.Model.EmpleadoNodo class object.
 		/// </summary>
 		/// <param name="_idEmpleadoNodo"></param>
 		/// <returns></returns>
-		/// <remarks>This method is DataReference of Obvobex.Zennolin.Data.Bases.EmpleadoNodoServiceBase class </remarks>
-		public  virtual Obvobex.Zennolin.Model.EmpleadoNodo GetByIdEmpleadoNodo(System.Int32 _idEmpleadoNodo)
+		/// <remarks>This method is DataReference of Obvobex.Altrix.Data.Bases.EmpleadoNodoServiceBase class </remarks>
+		public  virtual Obvobex.Altrix.Model.EmpleadoNodo GetByIdEmpleadoNodo(System.Int32 _idEmpleadoNodo)
 		{
-			Obvobex.Zennolin.Model.EmpleadoNodo _entity = null;
+			Obvobex.Altrix.Model.EmpleadoNodo _entity = null;
 			
 			TransactionManager transactionManager = null;
-			Obvobex.Zennolin.Data.SqlNetTiersProvider _outProvider = null;
+			Obvobex.Altrix.Data.SqlNetTiersProvider _outProvider = null;
 			
 			try
 			{
 				transactionManager = HandleTransactionAndProviderSetup(transactionManager, out _outProvider);
-				_entity = ((Obvobex.Zennolin.Data.Bases.EmpleadoNodoProviderBaseCore)_outProvider.EmpleadoNodoProvider).GetByIdEmpleadoNodo(transactionManager, _idEmpleadoNodo);
+				_entity = ((Obvobex.Altrix.Data.Bases.EmpleadoNodoProviderBaseCore)_outProvider.EmpleadoNodoProvider).GetByIdEmpleadoNodo(transactionManager, _idEmpleadoNodo);
 			}
 			catch (Exception exp)
 			{
@@ -161,12 +161,12 @@ namespace Obvobex.Zennolin.Services
 		}
 		
 		/// <summary>
-		/// Creates a new instance of the <see cref="Obvobex.Zennolin.Model.EmpleadoNodo"/> class.
+		/// Creates a new instance of the <see cref="Obvobex.Altrix.Model.EmpleadoNodo"/> class.
 		/// </summary>
 		/// <returns></returns>
 		public virtual object Add()
 		{
-			return AppService.Create<Obvobex.Zennolin.Model.EmpleadoNodo>();
+			return AppService.Create<Obvobex.Altrix.Model.EmpleadoNodo>();
 		}
 		
 		/// <summary>
@@ -226,7 +226,7 @@ namespace Obvobex.Zennolin.Services
 		{
 			// The where clause is passed through as a filter expression text; empty text matches
 			// all records, as documented on Find.
-			Obvobex.Zennolin.Data.SqlFilterParameterCollection parameters = new Obvobex.Zennolin.Data.SqlFilterParameterCollection();
+			Obvobex.Altrix.Data.SqlFilterParameterCollection parameters = new Obvobex.Altrix.Data.SqlFilterParameterCollection();
 			parameters.FilterExpression = whereClause;
 			return (this.Find(parameters, orderBy) as System.Collections.IList);
 		}
@@ -237,7 +237,7 @@ namespace Obvobex.Zennolin.Services
 		/// <returns></returns>
 		public System.Type GetEntityType()
 		{
-			return typeof(Obvobex.Zennolin.Model.EmpleadoNodo);
+			return typeof(Obvobex.Altrix.Model.EmpleadoNodo);
 		}
 		#endregion IEntityServiceModel members
     } // end class

@@ -1,15 +1,15 @@
-namespace Obvobex.Zennolin.Services
+namespace Obvobex.Altrix.Services
 {
 	#region Using Directives
 using System;
-using Obvobex.Zennolin.Data;
-using Obvobex.Zennolin.Model;
+using Obvobex.Altrix.Data;
+using Obvobex.Altrix.Model;
 	#endregion
 	
 	
 	/// <summary>
 	/// This class is 'Service' class for the <see cref="Especies"/> entity. 
-	/// This class exposes the BLL that can be used with the business logic layer controllers/found in Obvobex.Zennolin.Svc.
+	/// This class exposes the BLL that can be used with the business logic layer controllers/found in Obvobex.Altrix.Svc.
 	/// </summary>
 	[CLSCompliant(true)]
 	public class EspeciesService : EspeciesServiceBase

@@ -9,15 +9,15 @@ using System.Data.SqlTypes;
 using System.Diagnostics.CodeAnalysis;
 using System.Xml.Serialization;
 
-using Obvobex.Zennolin.Core;
-using Obvobex.Zennolin.Core.Services;
-using Obvobex.Zennolin.Data;
-using Obvobex.Zennolin.Data.Bases;
-using Obvobex.Zennolin.Model;
+using Obvobex.Altrix.Core;
+using Obvobex.Altrix.Core.Services;
+using Obvobex.Altrix.Data;
+using Obvobex.Altrix.Data.Bases;
+using Obvobex.Altrix.Model;
 
 #endregion Using directives
 
-namespace Obvobex.Zennolin.Services
+namespace Obvobex.Altrix.Services
 {	
 	/// <summary>
 	/// This class is the 'Service' class for the Estimacion business entity.
@@ -282,19 +282,19 @@ namespace Obvobex.Zennolin.Services
 		{
 			// The new instance comes from AppService.Create and is not saved until SaveEntity or
 			// Save is called.
-			return AppService.Create<Obvobex.Zennolin.Model.Estimacion>();
+			return AppService.Create<Obvobex.Altrix.Model.Estimacion>();
 		}
 		
 		public void SaveEntity(object entity)
 		{
 			// The explicit cast throws InvalidCastException for anything that is not an
 			// Estimacion, before any transaction is opened.
-			this.Save((Obvobex.Zennolin.Model.Estimacion)entity);
+			this.Save((Obvobex.Altrix.Model.Estimacion)entity);
 		}
 		
 		public bool DeleteEntity(object entity)
 		{
-			return this.Delete((Obvobex.Zennolin.Model.Estimacion)entity);
+			return this.Delete((Obvobex.Altrix.Model.Estimacion)entity);
 		}
 
 		// ---------------------------------------------------------------------------------
@@ -347,7 +347,7 @@ namespace Obvobex.Zennolin.Services
 		
 		public Type GetEntityType()
 		{
-			return typeof(Obvobex.Zennolin.Model.Estimacion);
+			return typeof(Obvobex.Altrix.Model.Estimacion);
 		}
 
 		#endregion IEntityService Members
@@ -462,7 +462,7 @@ namespace Obvobex.Zennolin.Services
 				// row and the sync notice succeed or fail together. The null-conditional call
 				// means that when no ISyncService is registered, the insert is still committed,
 				// just with no notification.
-				ZennolinApp.Services.Get<ISyncService>()?.Sync(entity, "Insert");
+				AltrixApp.Services.Get<ISyncService>()?.Sync(entity, "Insert");
 				
 				// Commits only when isTransacted says this call opened the transaction. When a
 				// caller's transaction is already open, the commit is left to that caller, and the
@@ -511,7 +511,7 @@ namespace Obvobex.Zennolin.Services
 				
 				// One Sync call carries the whole batch with the "Insert" tag. It runs before the
 				// commit, so a failing sync rolls back every row of the batch, not just one.
-				ZennolinApp.Services.Get<ISyncService>()?.Sync(entities, "Insert");
+				AltrixApp.Services.Get<ISyncService>()?.Sync(entities, "Insert");
 				
 				HandleTransactionCommit(tm, isTransacted);
 			}
@@ -552,7 +552,7 @@ namespace Obvobex.Zennolin.Services
 				// undoes the update through the rollback in the catch block.
 				res = sqlNetTiersProvider.EstimacionProvider.Update(tm,entity);
 				
-				ZennolinApp.Services.Get<ISyncService>()?.Sync(entity, "Update");
+				AltrixApp.Services.Get<ISyncService>()?.Sync(entity, "Update");
 				
 				HandleTransactionCommit(tm, isTransacted);
 			}
@@ -592,7 +592,7 @@ namespace Obvobex.Zennolin.Services
 				// it.
 				sqlNetTiersProvider.EstimacionProvider.Update(tm, entityCollection);
 				
-				ZennolinApp.Services.Get<ISyncService>()?.Sync(entities, "Update");
+				AltrixApp.Services.Get<ISyncService>()?.Sync(entities, "Update");
 				
 				HandleTransactionCommit(tm, isTransacted);
 			}
@@ -635,7 +635,7 @@ namespace Obvobex.Zennolin.Services
 				// save.
 				sqlNetTiersProvider.EstimacionProvider.Save(tm,entity);
 				
-				ZennolinApp.Services.Get<ISyncService>()?.Sync(entity, "Update");
+				AltrixApp.Services.Get<ISyncService>()?.Sync(entity, "Update");
 				
 				HandleTransactionCommit(tm, isTransacted);
 			}
@@ -681,7 +681,7 @@ namespace Obvobex.Zennolin.Services
 				// batched sync call that follows.
 				sqlNetTiersProvider.EstimacionProvider.Save(tm, entityCollection);
 				
-				ZennolinApp.Services.Get<ISyncService>()?.Sync(entities, "Update");
+				AltrixApp.Services.Get<ISyncService>()?.Sync(entities, "Update");
 				
 				HandleTransactionCommit(tm, isTransacted);
 			}
@@ -727,7 +727,7 @@ namespace Obvobex.Zennolin.Services
 				
 				// The "Delete" sync notice is sent before the commit. If it fails, the delete is
 				// rolled back.
-				ZennolinApp.Services.Get<ISyncService>()?.Sync(entity, "Delete");
+				AltrixApp.Services.Get<ISyncService>()?.Sync(entity, "Delete");
 				
 				HandleTransactionCommit(tm, isTransacted);
 			}
@@ -765,7 +765,7 @@ namespace Obvobex.Zennolin.Services
 				// keeps every row.
 				sqlNetTiersProvider.EstimacionProvider.Delete(tm, entityCollection);
 				
-				ZennolinApp.Services.Get<ISyncService>()?.Sync(entities, "Delete");
+				AltrixApp.Services.Get<ISyncService>()?.Sync(entities, "Delete");
 				
 				HandleTransactionCommit(tm, isTransacted);
 			}

@@ -4,17 +4,17 @@ using System.Collections.Generic;
 using System.ComponentModel;
 #region Using Directives
 
-using Obvobex.Zennolin.Core.Services;
-using Obvobex.Zennolin.Data;
-using Obvobex.Zennolin.Data.Bases;
-using Obvobex.Zennolin.Core;
-using Obvobex.Zennolin.Model;
+using Obvobex.Altrix.Core.Services;
+using Obvobex.Altrix.Data;
+using Obvobex.Altrix.Data.Bases;
+using Obvobex.Altrix.Core;
+using Obvobex.Altrix.Model;
 #endregion
 
-namespace Obvobex.Zennolin.Services
+namespace Obvobex.Altrix.Services
 {
 ///<summary>
-/// The base service implementation of the <see cref="Obvobex.Zennolin.Services.FacturacionOfertaService"/> class that is used to provide business service functionality.
+/// The base service implementation of the <see cref="Obvobex.Altrix.Services.FacturacionOfertaService"/> class that is used to provide business service functionality.
 ///</summary>
 [CLSCompliant(true)]
 [DataObject]
@@ -433,7 +433,7 @@ public class FacturacionOfertaServiceBase : ServiceBase<FacturacionOferta, Factu
 			SqlNetTiersProvider provider;
 			transactionManager = this.HandleTransactionAndProviderSetup(transactionManager, out ownTransaction, out provider);
 			retval = provider.FacturacionOfertaProvider.Insert(transactionManager, entity);
-			ISyncService syncService = ZennolinApp.Services.Get<ISyncService>();
+			ISyncService syncService = AltrixApp.Services.Get<ISyncService>();
 			syncService?.Sync((EntityBase)entity, "Insert");
 			// The sync call comes before the commit and inside the try block. If Sync throws, the
 			// insert is rolled back rather than committed without being replicated. Moving Sync
@@ -475,7 +475,7 @@ public class FacturacionOfertaServiceBase : ServiceBase<FacturacionOferta, Factu
 			// already holds every item passed in, so Sync is told about the same set the caller
 			// supplied.
 			provider.FacturacionOfertaProvider.Insert(transactionManager, entityCollection);
-			ISyncService syncService = ZennolinApp.Services.Get<ISyncService>();
+			ISyncService syncService = AltrixApp.Services.Get<ISyncService>();
 			// Sync runs once for the whole batch, before the commit. A throw here rolls back every
 			// inserted row.
 			syncService?.Sync(entities, "Insert");
@@ -510,7 +510,7 @@ public class FacturacionOfertaServiceBase : ServiceBase<FacturacionOferta, Factu
 			SqlNetTiersProvider provider;
 			transactionManager = this.HandleTransactionAndProviderSetup(transactionManager, out ownTransaction, out provider);
 			retval = provider.FacturacionOfertaProvider.Update(transactionManager, entity);
-			ISyncService syncService = ZennolinApp.Services.Get<ISyncService>();
+			ISyncService syncService = AltrixApp.Services.Get<ISyncService>();
 			// As with Insert, replication is requested before the commit, so a sync failure undoes
 			// the update.
 			syncService?.Sync((EntityBase)entity, "Update");
@@ -544,7 +544,7 @@ public class FacturacionOfertaServiceBase : ServiceBase<FacturacionOferta, Factu
 			// The batch is updated within one transaction. The EntityBase snapshot built above is
 			// what gets reported to sync.
 			provider.FacturacionOfertaProvider.Update(transactionManager, entityCollection);
-			ISyncService syncService = ZennolinApp.Services.Get<ISyncService>();
+			ISyncService syncService = AltrixApp.Services.Get<ISyncService>();
 			syncService?.Sync(entities, "Update");
 			this.HandleTransactionCommit(transactionManager, ownTransaction);
 		}
@@ -574,7 +574,7 @@ public class FacturacionOfertaServiceBase : ServiceBase<FacturacionOferta, Factu
 			// Save leaves it to the provider to decide whether the row is inserted or updated. The
 			// sync notification after it always uses the "Update" label.
 			provider.FacturacionOfertaProvider.Save(transactionManager, entity);
-			ISyncService syncService = ZennolinApp.Services.Get<ISyncService>();
+			ISyncService syncService = AltrixApp.Services.Get<ISyncService>();
 			syncService?.Sync((EntityBase)entity, "Update");
 			this.HandleTransactionCommit(transactionManager, ownTransaction);
 		}
@@ -606,7 +606,7 @@ public class FacturacionOfertaServiceBase : ServiceBase<FacturacionOferta, Factu
 			// The same rule as the single-row Save applies here, for the whole collection under
 			// one transaction.
 			provider.FacturacionOfertaProvider.Save(transactionManager, entityCollection);
-			ISyncService syncService = ZennolinApp.Services.Get<ISyncService>();
+			ISyncService syncService = AltrixApp.Services.Get<ISyncService>();
 			syncService?.Sync(entities, "Update");
 			this.HandleTransactionCommit(transactionManager, ownTransaction);
 		}
@@ -638,7 +638,7 @@ public class FacturacionOfertaServiceBase : ServiceBase<FacturacionOferta, Factu
 			// The entity is removed first, then reported with the label "Delete". Both must
 			// succeed before the commit.
 			retval = provider.FacturacionOfertaProvider.Delete(transactionManager, entity);
-			ISyncService syncService = ZennolinApp.Services.Get<ISyncService>();
+			ISyncService syncService = AltrixApp.Services.Get<ISyncService>();
 			syncService?.Sync((EntityBase)entity, "Delete");
 			this.HandleTransactionCommit(transactionManager, ownTransaction);
 		}
@@ -670,7 +670,7 @@ public class FacturacionOfertaServiceBase : ServiceBase<FacturacionOferta, Factu
 			// The deleted entities are still reported from the in-memory snapshot, because the
 			// rows no longer exist in the database by the time Sync runs.
 			provider.FacturacionOfertaProvider.Delete(transactionManager, entityCollection);
-			ISyncService syncService = ZennolinApp.Services.Get<ISyncService>();
+			ISyncService syncService = AltrixApp.Services.Get<ISyncService>();
 			syncService?.Sync(entities, "Delete");
 			this.HandleTransactionCommit(transactionManager, ownTransaction);
 		}

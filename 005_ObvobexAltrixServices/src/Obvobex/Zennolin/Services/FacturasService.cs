@@ -2,21 +2,21 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
-using Obvobex.Zennolin.Data;
-using Obvobex.Zennolin.Data.Bases;
-using Obvobex.Zennolin.Model;
+using Obvobex.Altrix.Data;
+using Obvobex.Altrix.Data.Bases;
+using Obvobex.Altrix.Model;
 using System.Data;
-using Obvobex.Zennolin.Services.Properties;
-using Obvobex.Zennolin.Services.Utilities;
+using Obvobex.Altrix.Services.Properties;
+using Obvobex.Altrix.Services.Utilities;
 using System.IO;
-using Obvobex.Zennolin.Model.FormMappers.Common;
-using Obvobex.Zennolin.Model.Reports;
-using Obvobex.Zennolin.Model.FormMappers;
+using Obvobex.Altrix.Model.FormMappers.Common;
+using Obvobex.Altrix.Model.Reports;
+using Obvobex.Altrix.Model.FormMappers;
 using System.Linq.Expressions;
 using System.Data.SqlClient;
 using System.Data.Common;
 
-namespace Obvobex.Zennolin.Services
+namespace Obvobex.Altrix.Services
 {
 	/// <summary>
 	/// Representa el servicio para la entidad Facturas.
@@ -60,7 +60,7 @@ namespace Obvobex.Zennolin.Services
 		/// <summary>
 		/// Deletes a row in the Facturas table.
 		/// </summary>
-		/// <param name="entity">An <see cref="Obvobex.Zennolin.Model.Facturas"/> item to delete on the Facturas table.</param>
+		/// <param name="entity">An <see cref="Obvobex.Altrix.Model.Facturas"/> item to delete on the Facturas table.</param>
 		/// <returns><c>true</c> if entity was deleted successfully; otherwise, <c>false</c>.</returns>
         public override bool Delete(Facturas entity)
         {
@@ -94,7 +94,7 @@ namespace Obvobex.Zennolin.Services
         /// <summary>
         /// Saves all changes made in this table and all child tables.
         /// </summary>
-        /// <param name="entity">An <see cref="Obvobex.Zennolin.Model.Facturas"/> item to save on the Facturas table.</param>
+        /// <param name="entity">An <see cref="Obvobex.Altrix.Model.Facturas"/> item to save on the Facturas table.</param>
         public override Facturas Save(Facturas entity)
         {
             try
@@ -331,7 +331,7 @@ WHERE IdTabla=52 AND IdEmpleado = '{0}'", EscapeSql(idEmpleado)));
 			// series actually used back to the caller, so the invoice records the series its
 			// number came from.
 			if (String.IsNullOrEmpty(idSerieFacturacion))
-				idSerieFacturacion = ZennolinContext.Current.Config.IdSerieFacturacion;
+				idSerieFacturacion = AltrixContext.Current.Config.IdSerieFacturacion;
 
 			// Each call consumes the next number of the series. Calling it and then failing leaves
 			// the consumed number to the enclosing transaction.
@@ -366,7 +366,7 @@ WHERE IdTabla=52 AND IdEmpleado = '{0}'", EscapeSql(idEmpleado)));
             // below throw.
             Clientes cliente = ClientesService.Instance.GetByIdCliente(albaranes[0].IdCliente);
             if (string.IsNullOrEmpty(idSerieFacturacion))
-                idSerieFacturacion = ZennolinContext.Current.Config.IdSerieFacturacion;
+                idSerieFacturacion = AltrixContext.Current.Config.IdSerieFacturacion;
 
             Facturas factura = AppService.Create<Facturas>(new Dictionary<string, string>()
 				{{FacturasColumn.IdFactura.ToString(), GetNextIdFacturaValue(ref idSerieFacturacion)}});
@@ -377,7 +377,7 @@ WHERE IdTabla=52 AND IdEmpleado = '{0}'", EscapeSql(idEmpleado)));
 
             factura.IdSerieFacturacion = idSerieFacturacion;
 
-			factura.PorcentajeRetencion = ZennolinContext.Current.Config.PorcentajeRetencion ?? 0;
+			factura.PorcentajeRetencion = AltrixContext.Current.Config.PorcentajeRetencion ?? 0;
 
             AsignaFechaFactura(albaranes, tipoFecha, fechaFactura, factura);
 
@@ -550,7 +550,7 @@ WHERE IdTabla=52 AND IdEmpleado = '{0}'", EscapeSql(idEmpleado)));
             // The configuration decides the mode: in PorContrato mode each contract line is
             // invoiced at a percentage, otherwise a single line is invoiced for the instalment
             // total.
-            if (ZennolinContext.Current.Config.ModoFacturacionEstimada == (byte)Configuracion.ModoFacturacionEstimadaEnum.PorContrato)
+            if (AltrixContext.Current.Config.ModoFacturacionEstimada == (byte)Configuracion.ModoFacturacionEstimadaEnum.PorContrato)
                 return GeneraFacturaPorContrato(idSerieFacturacion, estimatedInvoice);
             else
                 return GeneraFacturaPorArticulo(idSerieFacturacion, estimatedInvoice);
@@ -745,7 +745,7 @@ WHERE IdTabla=52 AND IdEmpleado = '{0}'", EscapeSql(idEmpleado)));
             // An instalment with no billing item takes the configured one. If both are empty, the
             // request is rejected.
             if (String.IsNullOrEmpty(estimatedInvoice.IdArticuloFacturaEstimada))
-                estimatedInvoice.IdArticuloFacturaEstimada = ZennolinContext.Current.Config.IdArticuloFacturaEstimada;
+                estimatedInvoice.IdArticuloFacturaEstimada = AltrixContext.Current.Config.IdArticuloFacturaEstimada;
 
             if (String.IsNullOrEmpty(estimatedInvoice.IdArticuloFacturaEstimada))
                 throw new Exception("No se ha informado el concepto de la facturación");
@@ -820,7 +820,7 @@ WHERE IdTabla=52 AND IdEmpleado = '{0}'", EscapeSql(idEmpleado)));
                 throw new Exception("Este plazo ya está facturado");
 
             if (String.IsNullOrEmpty(estimatedInvoice.IdArticuloFacturaEstimada))
-                estimatedInvoice.IdArticuloFacturaEstimada = ZennolinContext.Current.Config.IdArticuloFacturaEstimada;
+                estimatedInvoice.IdArticuloFacturaEstimada = AltrixContext.Current.Config.IdArticuloFacturaEstimada;
 
             if (String.IsNullOrEmpty(estimatedInvoice.IdArticuloFacturaEstimada))
                 throw new Exception("No se ha informado el concepto de la facturación");

@@ -1,16 +1,16 @@
 using System;
 using System.Diagnostics.CodeAnalysis;
-using Obvobex.Zennolin.Core;
-using Obvobex.Zennolin.Core.Services;
-using Obvobex.Zennolin.Data;
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Services;
-using Obvobex.Zennolin.Data.Bases;
+using Obvobex.Altrix.Core;
+using Obvobex.Altrix.Core.Services;
+using Obvobex.Altrix.Data;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Services;
+using Obvobex.Altrix.Data.Bases;
 using System.ComponentModel;
 using System.Collections;
 using System.Collections.Generic;
 
-namespace Obvobex.Zennolin.Services
+namespace Obvobex.Altrix.Services
 {	
 	///<summary>
 	/// The <c>FichajeServiceBase</c> class provides base custom service methods for the data model .
@@ -129,9 +129,9 @@ namespace Obvobex.Zennolin.Services
 		}
 
 		/// <summary>
-		/// Gets the <see cref="Obvobex.Zennolin.Model.Fichaje"/> object that matches the given key.
+		/// Gets the <see cref="Obvobex.Altrix.Model.Fichaje"/> object that matches the given key.
 		/// </summary>
-		/// <returns>The <see cref="Obvobex.Zennolin.Model.Fichaje"/> object, or null if not found.</returns>
+		/// <returns>The <see cref="Obvobex.Altrix.Model.Fichaje"/> object, or null if not found.</returns>
 		public override Fichaje Get(FichajeKey key)
 		{
 			// Uses the automated conversion rules provided by the base layer to convert Entity (primary) Key to FKs
@@ -168,7 +168,7 @@ namespace Obvobex.Zennolin.Services
 		/// 	Gets a Fichaje object using the specified management key [IDSYSFICHAJE].
 		/// </summary>
 		/// <param name="_idSysFichaje"></param>
-		/// <returns>Returns a <see cref="Obvobex.Zennolin.Model.Fichaje"/> object.</returns>
+		/// <returns>Returns a <see cref="Obvobex.Altrix.Model.Fichaje"/> object.</returns>
 		/// <remarks>Returns the entity if found, otherwise returns a null reference.</remarks>
 		public virtual Fichaje GetByIdSysFichaje(long _idSysFichaje)
 		{
@@ -191,7 +191,7 @@ namespace Obvobex.Zennolin.Services
 			return entity;
 		}
 		/// <summary>
-		/// Returns a reference to the IList associated to the <see cref="Obvobex.Zennolin.Model.Fichaje"/> entity.
+		/// Returns a reference to the IList associated to the <see cref="Obvobex.Altrix.Model.Fichaje"/> entity.
 		/// </summary>
 		/// <returns>Returns a IList data type that represents the Fichaje.</returns>
 		public IList Get()
@@ -370,9 +370,9 @@ namespace Obvobex.Zennolin.Services
 		}
 
 		/// <summary>
-		/// 	Inserts a <see cref="Obvobex.Zennolin.Model.Fichaje"/> object into the data source.
+		/// 	Inserts a <see cref="Obvobex.Altrix.Model.Fichaje"/> object into the data source.
 		/// </summary>
-		/// <param name="entity">Reference to the <see cref="Obvobex.Zennolin.Model.Fichaje"/> object to insert. On return the <c>IdSysFichaje</c> property will be populated with the value of the auto-generated column if connected to the SQL Server provider.</param>
+		/// <param name="entity">Reference to the <see cref="Obvobex.Altrix.Model.Fichaje"/> object to insert. On return the <c>IdSysFichaje</c> property will be populated with the value of the auto-generated column if connected to the SQL Server provider.</param>
 		public override bool Insert(Fichaje entity)
 		{
 			bool success = false;
@@ -389,7 +389,7 @@ namespace Obvobex.Zennolin.Services
 				success = provider.FichajeProvider.Insert(transactionManager, entity);
 				
 				// sync
-				ZennolinApp.Services.Get<ISyncService>()?.Sync(entity, "Insert");
+				AltrixApp.Services.Get<ISyncService>()?.Sync(entity, "Insert");
 				
 				// Commit comes last, so that both the provider write and the sync call must
 				// succeed for the row to persist.
@@ -408,9 +408,9 @@ namespace Obvobex.Zennolin.Services
 		}
 
 		/// <summary>
-		/// 	Inserts a <see cref="Obvobex.Zennolin.Model.Fichaje"/> object into the data source.
+		/// 	Inserts a <see cref="Obvobex.Altrix.Model.Fichaje"/> object into the data source.
 		/// </summary>
-		/// <param name="entityCollection">Reference to the <see cref="Obvobex.Zennolin.Model.Fichaje"/> object to insert.</param>
+		/// <param name="entityCollection">Reference to the <see cref="Obvobex.Altrix.Model.Fichaje"/> object to insert.</param>
 		public virtual TList<Fichaje> Insert(TList<Fichaje> entityCollection)
 		{
 			bool hasTransaction = false;
@@ -430,7 +430,7 @@ namespace Obvobex.Zennolin.Services
 				provider.FichajeProvider.Insert(transactionManager, entityCollection);
 				
 				// sync
-				ZennolinApp.Services.Get<ISyncService>()?.Sync(list, "Insert");
+				AltrixApp.Services.Get<ISyncService>()?.Sync(list, "Insert");
 				
 				HandleTransactionCommit(transactionManager, hasTransaction);
 			}
@@ -448,9 +448,9 @@ namespace Obvobex.Zennolin.Services
 	
 
 		/// <summary>
-		/// 	Updates an existing <see cref="Obvobex.Zennolin.Model.Fichaje"/> object.
+		/// 	Updates an existing <see cref="Obvobex.Altrix.Model.Fichaje"/> object.
 		/// </summary>
-		/// <param name="entity">The <see cref="Obvobex.Zennolin.Model.Fichaje"/> object to update. For SQL Server users, specify the primary key value in the <c>IdSysFichaje</c> property to identify the record</param>
+		/// <param name="entity">The <see cref="Obvobex.Altrix.Model.Fichaje"/> object to update. For SQL Server users, specify the primary key value in the <c>IdSysFichaje</c> property to identify the record</param>
 		public override bool Update(Fichaje entity)
 		{			
             var success = false;
@@ -465,7 +465,7 @@ namespace Obvobex.Zennolin.Services
 				success = provider.FichajeProvider.Update(transactionManager, entity);
 				
 				// sync
-				ZennolinApp.Services.Get<ISyncService>()?.Sync(entity, "Update");
+				AltrixApp.Services.Get<ISyncService>()?.Sync(entity, "Update");
 				
 				HandleTransactionCommit(transactionManager, hasTransaction);
 			}
@@ -482,9 +482,9 @@ namespace Obvobex.Zennolin.Services
 		}
 		
 		/// <summary>
-		/// 	Updates an existing <see cref="Obvobex.Zennolin.Model.Fichaje"/> object.
+		/// 	Updates an existing <see cref="Obvobex.Altrix.Model.Fichaje"/> object.
 		/// </summary>
-		/// <param name="entityCollection">The <see cref="Obvobex.Zennolin.Model.Fichaje"/> object to update.</param>
+		/// <param name="entityCollection">The <see cref="Obvobex.Altrix.Model.Fichaje"/> object to update.</param>
 		public virtual TList<Fichaje> Update(TList<Fichaje> entityCollection)
 		{
 			bool hasTransaction = false;
@@ -501,7 +501,7 @@ namespace Obvobex.Zennolin.Services
 				provider.FichajeProvider.Update(transactionManager, entityCollection);
 				
 				// sync
-				ZennolinApp.Services.Get<ISyncService>()?.Sync(list, "Update");
+				AltrixApp.Services.Get<ISyncService>()?.Sync(list, "Update");
 				
 				HandleTransactionCommit(transactionManager, hasTransaction);
 			}
@@ -516,9 +516,9 @@ namespace Obvobex.Zennolin.Services
 		}
 
 		/// <summary>
-		/// 	Saves an existing <see cref="Obvobex.Zennolin.Model.Fichaje"/> object.
+		/// 	Saves an existing <see cref="Obvobex.Altrix.Model.Fichaje"/> object.
 		/// </summary>
-		/// <param name="entity">The <see cref="Obvobex.Zennolin.Model.Fichaje"/> object to save. For SQL Server users, specify the primary key value in the <c>IdSysFichaje</c> property to identify the record</param>
+		/// <param name="entity">The <see cref="Obvobex.Altrix.Model.Fichaje"/> object to save. For SQL Server users, specify the primary key value in the <c>IdSysFichaje</c> property to identify the record</param>
 		public override Fichaje Save(Fichaje entity)
 		{
 			bool hasTransaction = false;
@@ -532,7 +532,7 @@ namespace Obvobex.Zennolin.Services
 				provider.FichajeProvider.Save(transactionManager, entity);
 				
 				// sync
-				ZennolinApp.Services.Get<ISyncService>()?.Sync(entity, "Update");
+				AltrixApp.Services.Get<ISyncService>()?.Sync(entity, "Update");
 				
 				HandleTransactionCommit(transactionManager, hasTransaction);
 			}
@@ -549,9 +549,9 @@ namespace Obvobex.Zennolin.Services
 		}
 		
 		/// <summary>
-		/// 	Saves an existing <see cref="Obvobex.Zennolin.Model.Fichaje"/> object.
+		/// 	Saves an existing <see cref="Obvobex.Altrix.Model.Fichaje"/> object.
 		/// </summary>
-		/// <param name="entityCollection">The <see cref="Obvobex.Zennolin.Model.Fichaje"/> object to update.</param>
+		/// <param name="entityCollection">The <see cref="Obvobex.Altrix.Model.Fichaje"/> object to update.</param>
 		public virtual TList<Fichaje> Save(TList<Fichaje> entityCollection)
 		{
 			bool hasTransaction = false;
@@ -568,7 +568,7 @@ namespace Obvobex.Zennolin.Services
 				provider.FichajeProvider.Save(transactionManager, entityCollection);
 				
 				// sync
-				ZennolinApp.Services.Get<ISyncService>()?.Sync(list, "Update");
+				AltrixApp.Services.Get<ISyncService>()?.Sync(list, "Update");
 				
 				HandleTransactionCommit(transactionManager, hasTransaction);
 			}
@@ -583,9 +583,9 @@ namespace Obvobex.Zennolin.Services
 		}
 		
 		/// <summary>
-		/// 	Deletes an existing <see cref="Obvobex.Zennolin.Model.Fichaje"/> object.
+		/// 	Deletes an existing <see cref="Obvobex.Altrix.Model.Fichaje"/> object.
 		/// </summary>
-		/// <param name="entity">The <see cref="Obvobex.Zennolin.Model.Fichaje"/> object to delete.</param>
+		/// <param name="entity">The <see cref="Obvobex.Altrix.Model.Fichaje"/> object to delete.</param>
 		public override bool Delete(Fichaje entity)
 		{
 			bool success = false;
@@ -601,7 +601,7 @@ namespace Obvobex.Zennolin.Services
 				success = provider.FichajeProvider.Delete(transactionManager, entity);
 				
 				// sync
-				ZennolinApp.Services.Get<ISyncService>()?.Sync(entity, "Delete");
+				AltrixApp.Services.Get<ISyncService>()?.Sync(entity, "Delete");
 				
 				HandleTransactionCommit(transactionManager, hasTransaction);
 			}
@@ -616,9 +616,9 @@ namespace Obvobex.Zennolin.Services
 		}
 		
 		/// <summary>
-		/// 	Deletes an existing <see cref="Obvobex.Zennolin.Model.Fichaje"/> object.
+		/// 	Deletes an existing <see cref="Obvobex.Altrix.Model.Fichaje"/> object.
 		/// </summary>
-		/// <param name="entityCollection">The <see cref="Obvobex.Zennolin.Model.Fichaje"/> object to delete.</param>
+		/// <param name="entityCollection">The <see cref="Obvobex.Altrix.Model.Fichaje"/> object to delete.</param>
 		public virtual TList<Fichaje> Delete(TList<Fichaje> entityCollection)
 		{
 			bool hasTransaction = false;
@@ -636,7 +636,7 @@ namespace Obvobex.Zennolin.Services
 			    provider.FichajeProvider.Delete(transactionManager, entityCollection);
 				
 				// sync
-				ZennolinApp.Services.Get<ISyncService>()?.Sync(list, "Delete");
+				AltrixApp.Services.Get<ISyncService>()?.Sync(list, "Delete");
 				
 				HandleTransactionCommit(transactionManager, hasTransaction);
 			}
@@ -651,7 +651,7 @@ namespace Obvobex.Zennolin.Services
 		}
 		
 		/// <summary>
-		/// 	Deletes an existing <see cref="Obvobex.Zennolin.Model.Fichaje"/> object.
+		/// 	Deletes an existing <see cref="Obvobex.Altrix.Model.Fichaje"/> object.
 		/// </summary>
 		/// <param name="key">The unique identifier of the row to delete.</param>
 		/// <returns>Returns true if operation suceeded.</returns>

@@ -5,15 +5,15 @@ using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data.Common;
-using Obvobex.Zennolin.Core;
-using Obvobex.Zennolin.Core.Services;
-using Obvobex.Zennolin.Data;
-using Obvobex.Zennolin.Data.Bases;
-using Obvobex.Zennolin.Model;
+using Obvobex.Altrix.Core;
+using Obvobex.Altrix.Core.Services;
+using Obvobex.Altrix.Data;
+using Obvobex.Altrix.Data.Bases;
+using Obvobex.Altrix.Model;
 
 #endregion
 
-namespace Obvobex.Zennolin.Services
+namespace Obvobex.Altrix.Services
 {
     /// <summary>
     /// Service for GPDetalleGranulacion records. Each write runs inside the transaction that
@@ -477,7 +477,7 @@ namespace Obvobex.Zennolin.Services
 
                 // The sync service is looked up on every call and may be missing. A null lookup
                 // skips the sync report, and the insert still commits.
-                var syncService = ZennolinApp.Services.Get<ISyncService>();
+                var syncService = AltrixApp.Services.Get<ISyncService>();
                 // Sync runs before the commit, so it sees the insert while the transaction is
                 // still open. If Sync throws, the catch below rolls the insert back.
                 syncService?.Sync(entity, "Insert");
@@ -534,7 +534,7 @@ namespace Obvobex.Zennolin.Services
                 // back all of them.
                 currentDataProvider.GPDetalleGranulacionProvider.Insert(transactionManager, entityCollection);
 
-                var syncService = ZennolinApp.Services.Get<ISyncService>();
+                var syncService = AltrixApp.Services.Get<ISyncService>();
                 // An empty collection still reaches Sync, as an empty list.
                 syncService?.Sync(items, "Insert");
 
@@ -582,7 +582,7 @@ namespace Obvobex.Zennolin.Services
                 // The row is chosen by the entity's primary key, and every column is written.
                 result = currentDataProvider.GPDetalleGranulacionProvider.Update(transactionManager, entity);
 
-                var syncService = ZennolinApp.Services.Get<ISyncService>();
+                var syncService = AltrixApp.Services.Get<ISyncService>();
                 // Reported as "Update" before the commit. A throwing sync service undoes the
                 // update.
                 syncService?.Sync(entity, "Update");
@@ -634,7 +634,7 @@ namespace Obvobex.Zennolin.Services
                 // back all of them.
                 currentDataProvider.GPDetalleGranulacionProvider.Update(transactionManager, entityCollection);
 
-                var syncService = ZennolinApp.Services.Get<ISyncService>();
+                var syncService = AltrixApp.Services.Get<ISyncService>();
                 syncService?.Sync(items, "Update");
 
                 HandleTransactionCommit(transactionManager, useTransaction);
@@ -669,7 +669,7 @@ namespace Obvobex.Zennolin.Services
                 // Save hands the choice of insert, update or delete to the provider.
                 currentDataProvider.GPDetalleGranulacionProvider.Save(transactionManager, entity);
 
-                var syncService = ZennolinApp.Services.Get<ISyncService>();
+                var syncService = AltrixApp.Services.Get<ISyncService>();
                 // Always reported as "Update", whatever action the provider took for this entity.
                 syncService?.Sync(entity, "Update");
 
@@ -710,7 +710,7 @@ namespace Obvobex.Zennolin.Services
 
                 currentDataProvider.GPDetalleGranulacionProvider.Save(transactionManager, entityCollection);
 
-                var syncService = ZennolinApp.Services.Get<ISyncService>();
+                var syncService = AltrixApp.Services.Get<ISyncService>();
                 // The whole collection is reported as "Update", even when some items were inserted
                 // or deleted.
                 syncService?.Sync(items, "Update");
@@ -752,7 +752,7 @@ namespace Obvobex.Zennolin.Services
                 // service brings the row back through the rollback.
                 result = currentDataProvider.GPDetalleGranulacionProvider.Delete(transactionManager, entity);
 
-                var syncService = ZennolinApp.Services.Get<ISyncService>();
+                var syncService = AltrixApp.Services.Get<ISyncService>();
                 syncService?.Sync(entity, "Delete");
 
                 HandleTransactionCommit(transactionManager, useTransaction);
@@ -797,7 +797,7 @@ namespace Obvobex.Zennolin.Services
                 // them.
                 currentDataProvider.GPDetalleGranulacionProvider.Delete(transactionManager, entityCollection);
 
-                var syncService = ZennolinApp.Services.Get<ISyncService>();
+                var syncService = AltrixApp.Services.Get<ISyncService>();
                 syncService?.Sync(items, "Delete");
 
                 HandleTransactionCommit(transactionManager, useTransaction);

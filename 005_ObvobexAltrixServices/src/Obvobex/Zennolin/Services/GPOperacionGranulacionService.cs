@@ -4,14 +4,14 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Resources;
 using System.Linq;
-using Obvobex.Zennolin.Core;
-using Obvobex.Zennolin.Data;
-using Obvobex.Zennolin.Exceptions;
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Services.Exceptions;
-using Obvobex.Zennolin.Services.Sqlstatements;
-using Obvobex.Zennolin.Services.Utilities;
-namespace Obvobex.Zennolin.Services
+using Obvobex.Altrix.Core;
+using Obvobex.Altrix.Data;
+using Obvobex.Altrix.Exceptions;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Services.Exceptions;
+using Obvobex.Altrix.Services.Sqlstatements;
+using Obvobex.Altrix.Services.Utilities;
+namespace Obvobex.Altrix.Services
 {
 	public partial class GPOperacionGranulacionService : GPOperacionGranulacionServiceBase
 	{
@@ -20,7 +20,7 @@ namespace Obvobex.Zennolin.Services
 		/// outside the parent silo, with the requested Medicado flag, oldest FechaAlta first. An
 		/// empty list comes back when nothing passes the first filter.
 		/// </summary>
-		private Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Stock>  OrderLotesBySiloHermanos(Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Stock> lotes, long SiloOrigenGan
+		private Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Stock>  OrderLotesBySiloHermanos(Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Stock> lotes, long SiloOrigenGan
 			, long idSiloPadre , string packmedicado, bool medicado)
 		{
 
@@ -134,7 +134,7 @@ namespace Obvobex.Zennolin.Services
 		/// Same selection as OrderLotesBySiloHermanos, but it keeps only lots held in the parent
 		/// silo. SiloOrigenGan is not used in the filter.
 		/// </summary>
-		private Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Stock> OrderLotesBySiloPadre(Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Stock> lotes, long SiloOrigenGan
+		private Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Stock> OrderLotesBySiloPadre(Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Stock> lotes, long SiloOrigenGan
 			, long idSiloPadre ,string packmedicado, bool medicado)
 		{
 			TList<Stock> lotesordenados = new TList<Stock>();
@@ -221,8 +221,8 @@ namespace Obvobex.Zennolin.Services
 		/// </summary>
 		public void VaciarSiloGranulacion(long idGranulacio)
 		{
-			Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Stock> lownextsilodestino = null;
-			Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Stock> almacenesHermanos = new  TList<Stock>() ;
+			Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Stock> lownextsilodestino = null;
+			Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Stock> almacenesHermanos = new  TList<Stock>() ;
 			bool silo = false;
 			bool padre = false;
 			bool quedaTodo = false;
@@ -248,11 +248,11 @@ namespace Obvobex.Zennolin.Services
 			string idLoteInicio = QueryService.ExecuteScalar<String>(string.Format("SELECT idlote FROM GPDetalleGranulacion WHERE idgranulacion='{0}' and idsysarticulo = '{1}'  order by iddetallegranulacion desc", idGranulacio, operaciongan.IdSysArticulo));
 			if (idLoteInicio != null)
 			{
-				lownextsilodestino = global::Obvobex.Zennolin.Services.StockService.Instance.GetByIdSysArticuloIdLote(operaciongan.IdSysArticulo, idLoteInicio);
+				lownextsilodestino = global::Obvobex.Altrix.Services.StockService.Instance.GetByIdSysArticuloIdLote(operaciongan.IdSysArticulo, idLoteInicio);
 			}
 			else
 			{
-				lownextsilodestino = global::Obvobex.Zennolin.Services.StockService.Instance.GetByIdSysArticuloIdSysAlmacen( operaciongan.IdSysArticulo, idSiloOrigen, true);
+				lownextsilodestino = global::Obvobex.Altrix.Services.StockService.Instance.GetByIdSysArticuloIdSysAlmacen( operaciongan.IdSysArticulo, idSiloOrigen, true);
 			}
 
 			if (lownextsilodestino == null)
@@ -265,7 +265,7 @@ namespace Obvobex.Zennolin.Services
 			// there or when nothing is left.
 			if (lownextsilodestino.Count == 0)
 			{
-				lownextsilodestino = global::Obvobex.Zennolin.Services.StockService.Instance.GetByIdSysArticuloIdSysAlmacen(operaciongan.IdSysArticulo, idSiloOrigen, false);
+				lownextsilodestino = global::Obvobex.Altrix.Services.StockService.Instance.GetByIdSysArticuloIdSysAlmacen(operaciongan.IdSysArticulo, idSiloOrigen, false);
 				if (lownextsilodestino.Count != 0)
 				{
 					foreach (Stock stock2 in lownextsilodestino)
@@ -277,14 +277,14 @@ namespace Obvobex.Zennolin.Services
 					}
 					if (quedaTodo)
 					{
-						global::Obvobex.Zennolin.Services.GPSiloService.Instance.VaciarSilo(idSiloOrigen);
+						global::Obvobex.Altrix.Services.GPSiloService.Instance.VaciarSilo(idSiloOrigen);
 						return;
 					}
 								
 				}
 				else
 				{			
-					global::Obvobex.Zennolin.Services.GPSiloService.Instance.VaciarSilo(idSiloOrigen);
+					global::Obvobex.Altrix.Services.GPSiloService.Instance.VaciarSilo(idSiloOrigen);
 				}
 				
 				return;
@@ -396,7 +396,7 @@ namespace Obvobex.Zennolin.Services
 					}
 
 					//Comprobamos que queda algún lote en el silo padre o en el silo. Y hacemos el ultimo consumo.
-					lownextsilodestino = global::Obvobex.Zennolin.Services.StockService.Instance.GetByIdSysArticuloIdSysAlmacen(operaciongan.IdSysArticulo, idSiloOrigen, false);
+					lownextsilodestino = global::Obvobex.Altrix.Services.StockService.Instance.GetByIdSysArticuloIdSysAlmacen(operaciongan.IdSysArticulo, idSiloOrigen, false);
 					// The article currently assigned to the source silo. An empty stock list
 					// empties the silo only when that article matches the run's article.
 					long Materialsilo = QueryService.ExecuteScalar<long>(string.Format("SELECT idsysarticulo FROM gpsilo WHERE idsyssilo = {0}",idSiloOrigen));
@@ -411,14 +411,14 @@ namespace Obvobex.Zennolin.Services
 						}
 						if (quedaTodo)
 						{
-							global::Obvobex.Zennolin.Services.GPSiloService.Instance.VaciarSilo(idSiloOrigen);
+							global::Obvobex.Altrix.Services.GPSiloService.Instance.VaciarSilo(idSiloOrigen);
 							return;
 						}
 						
 					}
 					else if (lownextsilodestino.Count == 0 && Materialsilo == operaciongan.IdSysArticulo)
 					{
-						global::Obvobex.Zennolin.Services.GPSiloService.Instance.VaciarSilo(idSiloOrigen);
+						global::Obvobex.Altrix.Services.GPSiloService.Instance.VaciarSilo(idSiloOrigen);
 						
 						return;
 					}
@@ -480,7 +480,7 @@ namespace Obvobex.Zennolin.Services
 					// not left filtered.
 					lownextsilodestino.Filter = "";
 					// Comprobamos los silos hemanos.
-					lownextsilodestino = global::Obvobex.Zennolin.Services.StockService.Instance.GetByIdSysArticuloIdSysAlmacen(operaciongan.IdSysArticulo, idSiloOrigen, true);
+					lownextsilodestino = global::Obvobex.Altrix.Services.StockService.Instance.GetByIdSysArticuloIdSysAlmacen(operaciongan.IdSysArticulo, idSiloOrigen, true);
 					if (lownextsilodestino != null || lownextsilodestino.Count >= 1)
 					{
 						lownextsilodestino.Filter = "IdSysAlmacen <> " + idSiloOrigen + " and IdSysAlmacen <> " + idsilopadre ;
@@ -563,7 +563,7 @@ namespace Obvobex.Zennolin.Services
 							}
 						}
 						//Comprobamos que queda algún lote en el silo padre o en el silo. Y hacemos el ultimo consumo.
-						lownextsilodestino = global::Obvobex.Zennolin.Services.StockService.Instance.GetByIdSysArticuloIdSysAlmacen(operaciongan.IdSysArticulo, idSiloOrigen, false);
+						lownextsilodestino = global::Obvobex.Altrix.Services.StockService.Instance.GetByIdSysArticuloIdSysAlmacen(operaciongan.IdSysArticulo, idSiloOrigen, false);
 						long Materialsilo = QueryService.ExecuteScalar<long>(string.Format("SELECT idsysarticulo FROM gpsilo WHERE idsyssilo = {0}",idSiloOrigen));
 						if (lownextsilodestino.Count != 0)
 						{
@@ -577,14 +577,14 @@ namespace Obvobex.Zennolin.Services
 							}
 							if (quedaTodo)
 							{
-								global::Obvobex.Zennolin.Services.GPSiloService.Instance.VaciarSilo(idSiloOrigen);
+								global::Obvobex.Altrix.Services.GPSiloService.Instance.VaciarSilo(idSiloOrigen);
 								return;
 							}
 							
 						}
 						else if (lownextsilodestino.Count == 0 && Materialsilo == operaciongan.IdSysArticulo)
 						{
-							global::Obvobex.Zennolin.Services.GPSiloService.Instance.VaciarSilo(idSiloOrigen);
+							global::Obvobex.Altrix.Services.GPSiloService.Instance.VaciarSilo(idSiloOrigen);
 							
 							return;
 						}
@@ -601,7 +601,7 @@ namespace Obvobex.Zennolin.Services
 		/// </summary>
 		public void VaciarSilosGranulacion(long idGranulacio, bool padre = false , bool hermanos = false)
 		{
-			Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Stock> lownextsilodestino = null;
+			Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Stock> lownextsilodestino = null;
 			bool padretrue = false;
 			bool hermanostrue = false;
 			int idSiloOrigen = 0;
@@ -625,7 +625,7 @@ namespace Obvobex.Zennolin.Services
 
 			long idsilopadre = AlmacenService.Instance.GetByIdSysAlmacen(idSiloOrigen).IdSysParentAlmacen.GetValueOrDefault(0);
 
-			lownextsilodestino = global::Obvobex.Zennolin.Services.StockService.Instance.GetByIdSysArticuloIdSysAlmacen(operaciongan.IdSysArticulo, idSiloOrigen, true);
+			lownextsilodestino = global::Obvobex.Altrix.Services.StockService.Instance.GetByIdSysArticuloIdSysAlmacen(operaciongan.IdSysArticulo, idSiloOrigen, true);
 			if (lownextsilodestino.Count != 0)
 			{
 				foreach (Stock stock2 in lownextsilodestino)

@@ -2,12 +2,12 @@ using System;
 using System.Security.Principal;
 using System.Web;
 
-using Obvobex.Zennolin.Core;
-using Obvobex.Zennolin.Data;
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Model.Properties;
+using Obvobex.Altrix.Core;
+using Obvobex.Altrix.Data;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Model.Properties;
 
-namespace Obvobex.Zennolin.Services 
+namespace Obvobex.Altrix.Services 
 {
 	/// <summary>
 	///		This class is used to expose CRUD operations for the <see cref="GPPrincipioActivo"/> object.

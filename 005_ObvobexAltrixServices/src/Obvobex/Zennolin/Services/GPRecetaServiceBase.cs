@@ -8,20 +8,20 @@ using System.Linq;
 
 using System.Xml.Serialization;
 
-using Obvobex.Zennolin.Data;
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Model.Validation;
-using Obvobex.Zennolin.Data.Bases;
-using Obvobex.Zennolin.Services;
+using Obvobex.Altrix.Data;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Model.Validation;
+using Obvobex.Altrix.Data.Bases;
+using Obvobex.Altrix.Services;
 
 
-using Obvobex.Zennolin.Core;
+using Obvobex.Altrix.Core;
 using KeyNotFoundException=System.Collections.Generic.KeyNotFoundException;
 
-using Obvobex.Zennolin.Core.Services;
-using MessageService=Obvobex.Zennolin.Core.Services.MessageService;
+using Obvobex.Altrix.Core.Services;
+using MessageService=Obvobex.Altrix.Core.Services.MessageService;
 
-namespace Obvobex.Zennolin.Services
+namespace Obvobex.Altrix.Services
 { 
 	///	<summary>
 	/// 	The base class for the GPRecetaService class of services layer.
@@ -30,12 +30,12 @@ namespace Obvobex.Zennolin.Services
 	///	The GPRecetaServiceBase service implementation methods are implemented in this class.
 	///		Do not make changes to this class, as it is an automatically generated class. Make all modifications in GPRecetaService.
 	///	</remarks>
-	///	<seealso cref="T:Obvobex.Zennolin.Services.GPRecetaService"/>
+	///	<seealso cref="T:Obvobex.Altrix.Services.GPRecetaService"/>
 	/// <version>1.1.214.0</version>
 	
 	[DataObject(true)]
 	[CLSCompliant(true)]
-	public class GPRecetaServiceBase : Obvobex.Zennolin.Services.ServiceBase<GPReceta, GPRecetaKey>, IEntityServiceModel
+	public class GPRecetaServiceBase : Obvobex.Altrix.Services.ServiceBase<GPReceta, GPRecetaKey>, IEntityServiceModel
 	{
 		#region Variable Declarations
 		#endregion
@@ -97,9 +97,9 @@ namespace Obvobex.Zennolin.Services
 		/// <param name="_idSysCliente">
 		/// 	Specifies the value for the IdSysCliente.
 		/// </param>
-		public virtual Obvobex.Zennolin.Model.TList<GPReceta> GetByIdSysCliente(System.Int64? _idSysCliente)
+		public virtual Obvobex.Altrix.Model.TList<GPReceta> GetByIdSysCliente(System.Int64? _idSysCliente)
 		{
-			Obvobex.Zennolin.Model.TList<GPReceta> results = null;
+			Obvobex.Altrix.Model.TList<GPReceta> results = null;
 			
 			TransactionManager transactionManager = null;
 			SqlNetTiersProvider sqlProvider = null;
@@ -109,7 +109,7 @@ namespace Obvobex.Zennolin.Services
 				
 				// The provider result is wrapped in a new TList, so the caller gets its own list
 				// instance while the entities inside it are shared.
-				results = new Obvobex.Zennolin.Model.TList<GPReceta>(sqlProvider.GPRecetaProvider.GetByIdSysCliente(transactionManager, _idSysCliente));
+				results = new Obvobex.Altrix.Model.TList<GPReceta>(sqlProvider.GPRecetaProvider.GetByIdSysCliente(transactionManager, _idSysCliente));
 			}
 			catch (Exception ex)
 			{
@@ -135,9 +135,9 @@ namespace Obvobex.Zennolin.Services
 		/// <param name="_idSysArticulo">
 		/// 	Specifies the value for the IdSysArticulo.
 		/// </param>
-		public virtual Obvobex.Zennolin.Model.TList<GPReceta> GetByIdSysArticulo(System.Int64? _idSysArticulo)
+		public virtual Obvobex.Altrix.Model.TList<GPReceta> GetByIdSysArticulo(System.Int64? _idSysArticulo)
 		{
-			Obvobex.Zennolin.Model.TList<GPReceta> results = null;
+			Obvobex.Altrix.Model.TList<GPReceta> results = null;
 			
 			TransactionManager transactionManager = null;
 			SqlNetTiersProvider sqlProvider = null;
@@ -145,7 +145,7 @@ namespace Obvobex.Zennolin.Services
 			{
 				transactionManager = HandleTransactionAndProviderSetup(transactionManager, out sqlProvider);
 				
-				results = new Obvobex.Zennolin.Model.TList<GPReceta>(sqlProvider.GPRecetaProvider.GetByIdSysArticulo(transactionManager, _idSysArticulo));
+				results = new Obvobex.Altrix.Model.TList<GPReceta>(sqlProvider.GPRecetaProvider.GetByIdSysArticulo(transactionManager, _idSysArticulo));
 			}
 			catch (Exception ex)
 			{
@@ -166,9 +166,9 @@ namespace Obvobex.Zennolin.Services
 		/// <param name="_idEspecie">
 		/// 	Specifies the value for the IdEspecie.
 		/// </param>
-		public virtual Obvobex.Zennolin.Model.TList<GPReceta> GetByIdEspecie(System.Int32? _idEspecie)
+		public virtual Obvobex.Altrix.Model.TList<GPReceta> GetByIdEspecie(System.Int32? _idEspecie)
 		{
-			Obvobex.Zennolin.Model.TList<GPReceta> results = null;
+			Obvobex.Altrix.Model.TList<GPReceta> results = null;
 			
 			TransactionManager transactionManager = null;
 			SqlNetTiersProvider sqlProvider = null;
@@ -176,7 +176,7 @@ namespace Obvobex.Zennolin.Services
 			{
 				transactionManager = HandleTransactionAndProviderSetup(transactionManager, out sqlProvider);
 				
-				results = new Obvobex.Zennolin.Model.TList<GPReceta>(sqlProvider.GPRecetaProvider.GetByIdEspecie(transactionManager, _idEspecie));
+				results = new Obvobex.Altrix.Model.TList<GPReceta>(sqlProvider.GPRecetaProvider.GetByIdEspecie(transactionManager, _idEspecie));
 			}
 			catch (Exception ex)
 			{
@@ -197,9 +197,9 @@ namespace Obvobex.Zennolin.Services
 		/// <param name="_idSysGranja">
 		/// 	Specifies the value for the IdSysGranja.
 		/// </param>
-		public virtual Obvobex.Zennolin.Model.TList<GPReceta> GetByIdSysGranja(System.Int32? _idSysGranja)
+		public virtual Obvobex.Altrix.Model.TList<GPReceta> GetByIdSysGranja(System.Int32? _idSysGranja)
 		{
-			Obvobex.Zennolin.Model.TList<GPReceta> results = null;
+			Obvobex.Altrix.Model.TList<GPReceta> results = null;
 			
 			TransactionManager transactionManager = null;
 			SqlNetTiersProvider sqlProvider = null;
@@ -207,7 +207,7 @@ namespace Obvobex.Zennolin.Services
 			{
 				transactionManager = HandleTransactionAndProviderSetup(transactionManager, out sqlProvider);
 				
-				results = new Obvobex.Zennolin.Model.TList<GPReceta>(sqlProvider.GPRecetaProvider.GetByIdSysGranja(transactionManager, _idSysGranja));
+				results = new Obvobex.Altrix.Model.TList<GPReceta>(sqlProvider.GPRecetaProvider.GetByIdSysGranja(transactionManager, _idSysGranja));
 			}
 			catch (Exception ex)
 			{
@@ -228,9 +228,9 @@ namespace Obvobex.Zennolin.Services
 		/// <param name="_idVeterinario">
 		/// 	Specifies the value for the IdVeterinario.
 		/// </param>
-		public virtual Obvobex.Zennolin.Model.TList<GPReceta> GetByIdVeterinario(System.Int32? _idVeterinario)
+		public virtual Obvobex.Altrix.Model.TList<GPReceta> GetByIdVeterinario(System.Int32? _idVeterinario)
 		{
-			Obvobex.Zennolin.Model.TList<GPReceta> results = null;
+			Obvobex.Altrix.Model.TList<GPReceta> results = null;
 			
 			TransactionManager transactionManager = null;
 			SqlNetTiersProvider sqlProvider = null;
@@ -238,7 +238,7 @@ namespace Obvobex.Zennolin.Services
 			{
 				transactionManager = HandleTransactionAndProviderSetup(transactionManager, out sqlProvider);
 				
-				results = new Obvobex.Zennolin.Model.TList<GPReceta>(sqlProvider.GPRecetaProvider.GetByIdVeterinario(transactionManager, _idVeterinario));
+				results = new Obvobex.Altrix.Model.TList<GPReceta>(sqlProvider.GPRecetaProvider.GetByIdVeterinario(transactionManager, _idVeterinario));
 			}
 			catch (Exception ex)
 			{
@@ -259,9 +259,9 @@ namespace Obvobex.Zennolin.Services
 		/// <param name="_idLineaAlbaran">
 		/// 	Specifies the value for the IdLineaAlbaran.
 		/// </param>
-		public virtual Obvobex.Zennolin.Model.TList<GPReceta> GetByIdLineaAlbaran(System.Int64? _idLineaAlbaran)
+		public virtual Obvobex.Altrix.Model.TList<GPReceta> GetByIdLineaAlbaran(System.Int64? _idLineaAlbaran)
 		{
-			Obvobex.Zennolin.Model.TList<GPReceta> results = null;
+			Obvobex.Altrix.Model.TList<GPReceta> results = null;
 			
 			TransactionManager transactionManager = null;
 			SqlNetTiersProvider sqlProvider = null;
@@ -269,7 +269,7 @@ namespace Obvobex.Zennolin.Services
 			{
 				transactionManager = HandleTransactionAndProviderSetup(transactionManager, out sqlProvider);
 				
-				results = new Obvobex.Zennolin.Model.TList<GPReceta>(sqlProvider.GPRecetaProvider.GetByIdLineaAlbaran(transactionManager, _idLineaAlbaran));
+				results = new Obvobex.Altrix.Model.TList<GPReceta>(sqlProvider.GPRecetaProvider.GetByIdLineaAlbaran(transactionManager, _idLineaAlbaran));
 			}
 			catch (Exception ex)
 			{
@@ -290,9 +290,9 @@ namespace Obvobex.Zennolin.Services
 		/// <param name="_idLineaPedido">
 		/// 	Specifies the value for the IdLineaPedido.
 		/// </param>
-		public virtual Obvobex.Zennolin.Model.TList<GPReceta> GetByIdLineaPedido(System.Int64? _idLineaPedido)
+		public virtual Obvobex.Altrix.Model.TList<GPReceta> GetByIdLineaPedido(System.Int64? _idLineaPedido)
 		{
-			Obvobex.Zennolin.Model.TList<GPReceta> results = null;
+			Obvobex.Altrix.Model.TList<GPReceta> results = null;
 			
 			TransactionManager transactionManager = null;
 			SqlNetTiersProvider sqlProvider = null;
@@ -300,7 +300,7 @@ namespace Obvobex.Zennolin.Services
 			{
 				transactionManager = HandleTransactionAndProviderSetup(transactionManager, out sqlProvider);
 				
-				results = new Obvobex.Zennolin.Model.TList<GPReceta>(sqlProvider.GPRecetaProvider.GetByIdLineaPedido(transactionManager, _idLineaPedido));
+				results = new Obvobex.Altrix.Model.TList<GPReceta>(sqlProvider.GPRecetaProvider.GetByIdLineaPedido(transactionManager, _idLineaPedido));
 			}
 			catch (Exception ex)
 			{
@@ -374,7 +374,7 @@ namespace Obvobex.Zennolin.Services
 		{
 			// The new instance comes from AppService and is not inserted; SaveEntity must be
 			// called to store it.
-			return this.AppService.Create<GPReceta>();
+			return AppService.Create<GPReceta>();
 		}
 		
 		/// <summary>
@@ -453,9 +453,9 @@ namespace Obvobex.Zennolin.Services
 		///	<summary>
 		/// 	Gets All GPReceta records
 		///	</summary>
-		public override Obvobex.Zennolin.Model.TList<GPReceta> GetAll()
+		public override Obvobex.Altrix.Model.TList<GPReceta> GetAll()
 		{
-			Obvobex.Zennolin.Model.TList<GPReceta> results = null;
+			Obvobex.Altrix.Model.TList<GPReceta> results = null;
 			
 			TransactionManager transactionManager = null;
 			SqlNetTiersProvider sqlProvider = null;
@@ -479,12 +479,12 @@ namespace Obvobex.Zennolin.Services
 		///<summary>
 		/// 	Gets GPReceta records from the datasource using the supplied SQL where clause
 		///</summary>
-		public virtual Obvobex.Zennolin.Model.TList<GPReceta> Find(string whereClause)
+		public virtual Obvobex.Altrix.Model.TList<GPReceta> Find(string whereClause)
 		{	
 			// The cast works because Search returns what Find produces, which is a
 			// TList<GPReceta>. If Find returns null after a swallowed exception, the cast also
 			// yields null.
-			return (Obvobex.Zennolin.Model.TList<GPReceta>) Search(whereClause, null);
+			return (Obvobex.Altrix.Model.TList<GPReceta>) Search(whereClause, null);
 		}
 		
 		/// <summary>
@@ -492,7 +492,7 @@ namespace Obvobex.Zennolin.Services
 		/// </summary>
 		/// <param name="parameters">A collection of SqlFilterParameter objects</param>
 		/// <returns>A strongly typed collection of GPReceta objects.</returns>
-		public virtual Obvobex.Zennolin.Model.TList<GPReceta> Find(IFilterParameterCollection parameters)
+		public virtual Obvobex.Altrix.Model.TList<GPReceta> Find(IFilterParameterCollection parameters)
 		{
 			// The string cast picks the orderBy overload, because null on its own would be
 			// ambiguous between overloads.
@@ -504,9 +504,9 @@ namespace Obvobex.Zennolin.Services
 		/// </summary>
 		/// <param name="parameters">A collection of SqlFilterParameter objects</param>
 		/// <returns>A strongly typed collection of GPReceta objects.</returns>
-		public virtual Obvobex.Zennolin.Model.TList<GPReceta> Find(IFilterParameterCollection parameters, string orderBy)
+		public virtual Obvobex.Altrix.Model.TList<GPReceta> Find(IFilterParameterCollection parameters, string orderBy)
 		{
-			Obvobex.Zennolin.Model.TList<GPReceta> results = null;
+			Obvobex.Altrix.Model.TList<GPReceta> results = null;
 			
 			TransactionManager transactionManager = null;
 			SqlNetTiersProvider sqlProvider = null;
@@ -546,7 +546,7 @@ namespace Obvobex.Zennolin.Services
 				returnResult = sqlProvider.GPRecetaProvider.Insert(transactionManager, entity);
 				
 				// get the serivce instance
-				var service = ZennolinApp.Services.Get<ISyncService>();
+				var service = AltrixApp.Services.Get<ISyncService>();
 				
 				// sync entity
 				if(service != null)
@@ -571,7 +571,7 @@ namespace Obvobex.Zennolin.Services
 		/// <summary>
 		/// 	Inserts a GPReceta entity.
 		/// </summary>
-		public virtual Obvobex.Zennolin.Model.TList<GPReceta> Insert(TList<GPReceta> entityCollection)
+		public virtual Obvobex.Altrix.Model.TList<GPReceta> Insert(TList<GPReceta> entityCollection)
 		{   
 			bool hasImplicitTransaction = false;
 			
@@ -593,7 +593,7 @@ namespace Obvobex.Zennolin.Services
 				sqlProvider.GPRecetaProvider.Insert(transactionManager, entityCollection);
 				
 				// get the serivce instance
-				var service = ZennolinApp.Services.Get<ISyncService>();
+				var service = AltrixApp.Services.Get<ISyncService>();
 				
 				// sync entity
 				if(service != null)
@@ -637,7 +637,7 @@ namespace Obvobex.Zennolin.Services
 				returnResult = sqlProvider.GPRecetaProvider.Update(transactionManager, entity);
 				
 				// get the serivce instance
-				var service = ZennolinApp.Services.Get<ISyncService>();
+				var service = AltrixApp.Services.Get<ISyncService>();
 				
 				// sync entity
 				if(service != null)
@@ -660,7 +660,7 @@ namespace Obvobex.Zennolin.Services
 		/// <summary>
 		/// 	Updates a list of GPReceta entities.
 		/// </summary>
-		public virtual Obvobex.Zennolin.Model.TList<GPReceta> Update(TList<GPReceta> entityCollection)
+		public virtual Obvobex.Altrix.Model.TList<GPReceta> Update(TList<GPReceta> entityCollection)
 		{   
 		    bool hasImplicitTransaction = false;
 		    
@@ -677,7 +677,7 @@ namespace Obvobex.Zennolin.Services
 			    sqlProvider.GPRecetaProvider.Update(transactionManager, entityCollection);
 				
 				// get the serivce instance
-				var service = ZennolinApp.Services.Get<ISyncService>();
+				var service = AltrixApp.Services.Get<ISyncService>();
 				
 				// sync entity
 				if(service != null)
@@ -717,7 +717,7 @@ namespace Obvobex.Zennolin.Services
 				sqlProvider.GPRecetaProvider.Save(transactionManager, entity);
 				
 				// get the serivce instance
-				var service = ZennolinApp.Services.Get<ISyncService>();
+				var service = AltrixApp.Services.Get<ISyncService>();
 				
 				// sync entity
 				if(service != null)
@@ -744,7 +744,7 @@ namespace Obvobex.Zennolin.Services
 		/// <summary>
 		/// 	Inserts or updates a list of GPReceta entities.
 		/// </summary>
-		public virtual Obvobex.Zennolin.Model.TList<GPReceta> Save(TList<GPReceta> entityCollection)
+		public virtual Obvobex.Altrix.Model.TList<GPReceta> Save(TList<GPReceta> entityCollection)
 		{   
 		    bool hasImplicitTransaction = false;
 		    
@@ -761,7 +761,7 @@ namespace Obvobex.Zennolin.Services
 			    sqlProvider.GPRecetaProvider.Save(transactionManager, entityCollection);
 				
 				// get the serivce instance
-				var service = ZennolinApp.Services.Get<ISyncService>();
+				var service = AltrixApp.Services.Get<ISyncService>();
 				
 				// sync entity
 				if(service != null)
@@ -800,7 +800,7 @@ namespace Obvobex.Zennolin.Services
 				returnResult = sqlProvider.GPRecetaProvider.Delete(transactionManager, entity);
 				
 				// get the serivce instance
-				var service = ZennolinApp.Services.Get<ISyncService>();
+				var service = AltrixApp.Services.Get<ISyncService>();
 				
 				// sync entity
 				if(service != null)
@@ -825,7 +825,7 @@ namespace Obvobex.Zennolin.Services
 		/// <summary>
 		/// 	Deletes a list of GPReceta entities.  
 		/// </summary>
-		public virtual Obvobex.Zennolin.Model.TList<GPReceta> Delete(TList<GPReceta> entityCollection)
+		public virtual Obvobex.Altrix.Model.TList<GPReceta> Delete(TList<GPReceta> entityCollection)
 		{    
 		    bool hasImplicitTransaction = false;
 		    
@@ -842,7 +842,7 @@ namespace Obvobex.Zennolin.Services
 			    sqlProvider.GPRecetaProvider.Delete(transactionManager, entityCollection);
 				
 				// get the serivce instance
-				var service = ZennolinApp.Services.Get<ISyncService>();
+				var service = AltrixApp.Services.Get<ISyncService>();
 				
 				// sync entity
 				if(service != null)
@@ -912,9 +912,9 @@ namespace Obvobex.Zennolin.Services
 		/// <param name="_idLineaOrdenCarga">
 		/// 	Specifies the value for the IdLineaOrdenCarga.
 		/// </param>
-		public virtual Obvobex.Zennolin.Model.TList<GPReceta> GetByIdLineaOrdenCargaFromPackMedicadoLineaOrdenCarga(System.Int64 _idLineaOrdenCarga)
+		public virtual Obvobex.Altrix.Model.TList<GPReceta> GetByIdLineaOrdenCargaFromPackMedicadoLineaOrdenCarga(System.Int64 _idLineaOrdenCarga)
 		{
-			Obvobex.Zennolin.Model.TList<GPReceta> results = null;
+			Obvobex.Altrix.Model.TList<GPReceta> results = null;
 			
 			TransactionManager transactionManager = null;
 			SqlNetTiersProvider sqlProvider = null;
@@ -941,9 +941,9 @@ namespace Obvobex.Zennolin.Services
 		/// <param name="_idLineaPedido">
 		/// 	Specifies the value for the IdLineaPedido.
 		/// </param>
-		public virtual Obvobex.Zennolin.Model.TList<GPReceta> GetByIdLineaPedidoFromPackMedicadoLineasPedidos(System.Int64 _idLineaPedido)
+		public virtual Obvobex.Altrix.Model.TList<GPReceta> GetByIdLineaPedidoFromPackMedicadoLineasPedidos(System.Int64 _idLineaPedido)
 		{
-			Obvobex.Zennolin.Model.TList<GPReceta> results = null;
+			Obvobex.Altrix.Model.TList<GPReceta> results = null;
 			
 			TransactionManager transactionManager = null;
 			SqlNetTiersProvider sqlProvider = null;
@@ -970,9 +970,9 @@ namespace Obvobex.Zennolin.Services
 		/// <param name="_idOF">
 		/// 	Specifies the value for the IdOF.
 		/// </param>
-		public virtual Obvobex.Zennolin.Model.TList<GPReceta> GetByIdOFFromPackMedicadoOF(System.Int64 _idOF)
+		public virtual Obvobex.Altrix.Model.TList<GPReceta> GetByIdOFFromPackMedicadoOF(System.Int64 _idOF)
 		{
-			Obvobex.Zennolin.Model.TList<GPReceta> results = null;
+			Obvobex.Altrix.Model.TList<GPReceta> results = null;
 			
 			TransactionManager transactionManager = null;
 			SqlNetTiersProvider sqlProvider = null;

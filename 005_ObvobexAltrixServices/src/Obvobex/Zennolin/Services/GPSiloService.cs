@@ -2,14 +2,14 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using Obvobex.Zennolin.Core;
-using Obvobex.Zennolin.Data;
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Services.Factory.Utilities;
-using Obvobex.Zennolin.Services.Utilities;
+using Obvobex.Altrix.Core;
+using Obvobex.Altrix.Data;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Services.Factory.Utilities;
+using Obvobex.Altrix.Services.Utilities;
 
 
-namespace Obvobex.Zennolin.Services
+namespace Obvobex.Altrix.Services
 {
 	[CLSCompliant(true)]
 	public class GPSiloService : GPSiloServiceBase
@@ -78,7 +78,7 @@ namespace Obvobex.Zennolin.Services
             }
             catch (Exception ex)
             {
-                ZennolinApp.Logger.Error("Error informando conductor para INTEGRACION ERP:" +
+                AltrixApp.Logger.Error("Error informando conductor para INTEGRACION ERP:" +
                                             ex.Message +
                                             (ex.InnerException != null
                                                  ? Environment.NewLine + ex.InnerException.Message
@@ -313,7 +313,7 @@ and s.idsilo = " + _idSilo + @" ;";
             }
             catch (Exception ex)
             {
-                ZennolinApp.Logger.Error("Error informando entrada manual para INTEGRACION ERP:" +
+                AltrixApp.Logger.Error("Error informando entrada manual para INTEGRACION ERP:" +
                                             ex.Message +
                                             (ex.InnerException != null
                                                  ? Environment.NewLine + ex.InnerException.Message
@@ -956,7 +956,7 @@ and s.idsilo = " + _idSilo + @" ;";
                 }
                 catch (Exception ex)
                 {
-                    ZennolinApp.Logger.Error("Error informando regularización para INTEGRACION ERP:" +
+                    AltrixApp.Logger.Error("Error informando regularización para INTEGRACION ERP:" +
                                                ex.Message +
                                                (ex.InnerException != null
                                                     ? Environment.NewLine + ex.InnerException.Message
@@ -988,7 +988,7 @@ and s.idsilo = " + _idSilo + @" ;";
             }
             catch (Exception ex)
             {
-                ZennolinApp.Logger.Error("Error informando salida manual para INTEGRACION ERP:" +
+                AltrixApp.Logger.Error("Error informando salida manual para INTEGRACION ERP:" +
                                             ex.Message +
                                             (ex.InnerException != null
                                                  ? Environment.NewLine + ex.InnerException.Message
@@ -1024,7 +1024,7 @@ and s.idsilo = " + _idSilo + @" ;";
             }
             catch (Exception ex)
             {
-                ZennolinApp.Logger.Error("Error informando regularización para INTEGRACION ERP:" +
+                AltrixApp.Logger.Error("Error informando regularización para INTEGRACION ERP:" +
                                             ex.Message +
                                             (ex.InnerException != null
                                                  ? Environment.NewLine + ex.InnerException.Message

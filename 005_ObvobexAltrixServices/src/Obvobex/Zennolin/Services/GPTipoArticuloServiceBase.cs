@@ -6,12 +6,12 @@ using System.Collections.Generic;
 using System.Security.Principal;
 using System.Web;
 
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Model.Properties;
-using Obvobex.Zennolin.Data;
-using Obvobex.Zennolin.Core;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Model.Properties;
+using Obvobex.Altrix.Data;
+using Obvobex.Altrix.Core;
 
-namespace Obvobex.Zennolin.Services
+namespace Obvobex.Altrix.Services
 {		
 	/// <summary>
 	///		This class is used to expose CRUD operations for the <see cref="GPTipoArticulo"/> object.
@@ -285,12 +285,12 @@ namespace Obvobex.Zennolin.Services
 				{
 					// Synchronisation is optional; when no ISyncService is registered the change
 					// is only written to the database.
-					if (Core.ZennolinApp.Services.Get<Core.Services.ISyncService>() != null)
+					if (Core.AltrixApp.Services.Get<Core.Services.ISyncService>() != null)
 					{
 						// Sync runs before the commit and inside the try, so a sync failure rolls
 						// the insert back, and the sync service is told of a change that is not
 						// yet committed.
-						Core.ZennolinApp.Services.Get<Core.Services.ISyncService>().Sync(entity, "Insert");
+						Core.AltrixApp.Services.Get<Core.Services.ISyncService>().Sync(entity, "Insert");
 					}
 				}
 				// Commits only when the setup reported a transaction that this call should
@@ -330,11 +330,11 @@ namespace Obvobex.Zennolin.Services
 				}
 				sqlNetTiersProvider.GPTipoArticuloProvider.Insert(transactionManager, entityCollection);
 				{
-					if (Core.ZennolinApp.Services.Get<Core.Services.ISyncService>() != null)
+					if (Core.AltrixApp.Services.Get<Core.Services.ISyncService>() != null)
 					{
 						// The whole batch is reported with a single Sync call, not one call per
 						// entity.
-						Core.ZennolinApp.Services.Get<Core.Services.ISyncService>().Sync(syncList, "Insert");
+						Core.AltrixApp.Services.Get<Core.Services.ISyncService>().Sync(syncList, "Insert");
 					}
 				}
 				HandleTransactionCommit(transactionManager, _isTransactionSupported);
@@ -382,9 +382,9 @@ namespace Obvobex.Zennolin.Services
 				// false result still leads to sync and commit.
 				returnResult = sqlNetTiersProvider.GPTipoArticuloProvider.Update(transactionManager, entity);
 				{
-					if (Core.ZennolinApp.Services.Get<Core.Services.ISyncService>() != null)
+					if (Core.AltrixApp.Services.Get<Core.Services.ISyncService>() != null)
 					{
-						Core.ZennolinApp.Services.Get<Core.Services.ISyncService>().Sync(entity, "Update");
+						Core.AltrixApp.Services.Get<Core.Services.ISyncService>().Sync(entity, "Update");
 					}
 				}
 				HandleTransactionCommit(transactionManager, _isTransactionSupported);
@@ -427,9 +427,9 @@ namespace Obvobex.Zennolin.Services
 				}
 				sqlNetTiersProvider.GPTipoArticuloProvider.Update(transactionManager, entityCollection);
 				{
-					if (Core.ZennolinApp.Services.Get<Core.Services.ISyncService>() != null)
+					if (Core.AltrixApp.Services.Get<Core.Services.ISyncService>() != null)
 					{
-						Core.ZennolinApp.Services.Get<Core.Services.ISyncService>().Sync(syncList, "Update");
+						Core.AltrixApp.Services.Get<Core.Services.ISyncService>().Sync(syncList, "Update");
 					}
 				}
 				HandleTransactionCommit(transactionManager, _isTransactionSupported);
@@ -475,11 +475,11 @@ namespace Obvobex.Zennolin.Services
 				transactionManager = HandleTransactionAndProviderSetup(null, out _isTransactionSupported, out sqlNetTiersProvider);
 				sqlNetTiersProvider.GPTipoArticuloProvider.Save(transactionManager, entity);
 				{
-					if (Core.ZennolinApp.Services.Get<Core.Services.ISyncService>() != null)
+					if (Core.AltrixApp.Services.Get<Core.Services.ISyncService>() != null)
 					{
 						// A save is always reported as "Update", even when the provider ends up
 						// inserting the row.
-						Core.ZennolinApp.Services.Get<Core.Services.ISyncService>().Sync(entity, "Update");
+						Core.AltrixApp.Services.Get<Core.Services.ISyncService>().Sync(entity, "Update");
 					}
 				}
 				HandleTransactionCommit(transactionManager, _isTransactionSupported);
@@ -527,11 +527,11 @@ namespace Obvobex.Zennolin.Services
 				}
 				sqlNetTiersProvider.GPTipoArticuloProvider.Save(transactionManager, entityCollection);
 				{
-					if (Core.ZennolinApp.Services.Get<Core.Services.ISyncService>() != null)
+					if (Core.AltrixApp.Services.Get<Core.Services.ISyncService>() != null)
 					{
 						// As with a single save, batch saves are reported as "Update" whatever mix
 						// of inserts and updates took place.
-						Core.ZennolinApp.Services.Get<Core.Services.ISyncService>().Sync(syncList, "Update");
+						Core.AltrixApp.Services.Get<Core.Services.ISyncService>().Sync(syncList, "Update");
 					}
 				}
 				HandleTransactionCommit(transactionManager, _isTransactionSupported);
@@ -573,10 +573,10 @@ namespace Obvobex.Zennolin.Services
 				transactionManager = HandleTransactionAndProviderSetup(null, out _isTransactionSupported, out sqlNetTiersProvider);
 				returnResult = sqlNetTiersProvider.GPTipoArticuloProvider.Delete(transactionManager, entity);
 				{
-					if (Core.ZennolinApp.Services.Get<Core.Services.ISyncService>() != null)
+					if (Core.AltrixApp.Services.Get<Core.Services.ISyncService>() != null)
 					{
 						// Sync runs before the commit, so a sync failure rolls back the delete.
-						Core.ZennolinApp.Services.Get<Core.Services.ISyncService>().Sync(entity, "Delete");
+						Core.AltrixApp.Services.Get<Core.Services.ISyncService>().Sync(entity, "Delete");
 					}
 				}
 				HandleTransactionCommit(transactionManager, _isTransactionSupported);
@@ -617,9 +617,9 @@ namespace Obvobex.Zennolin.Services
 				}
 				sqlNetTiersProvider.GPTipoArticuloProvider.Delete(transactionManager, entityCollection);
 				{
-					if (Core.ZennolinApp.Services.Get<Core.Services.ISyncService>() != null)
+					if (Core.AltrixApp.Services.Get<Core.Services.ISyncService>() != null)
 					{
-						Core.ZennolinApp.Services.Get<Core.Services.ISyncService>().Sync(syncList, "Delete");
+						Core.AltrixApp.Services.Get<Core.Services.ISyncService>().Sync(syncList, "Delete");
 					}
 				}
 				HandleTransactionCommit(transactionManager, _isTransactionSupported);

@@ -4,13 +4,13 @@ using System;
 using System.ComponentModel;
 using System.Collections;
 using System.Collections.Generic;
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Data;
-using Obvobex.Zennolin.Data.Bases;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Data;
+using Obvobex.Altrix.Data.Bases;
 
 #endregion
 
-namespace Obvobex.Zennolin.Services
+namespace Obvobex.Altrix.Services
 {
 	/// <summary>
 	///	This class is the base class for any service that works on the <see cref="IGastoEmpleadoService"/> interface and its derived classes.
@@ -579,7 +579,7 @@ namespace Obvobex.Zennolin.Services
 				// throws, the catch rolls the transaction back, so the insert is not kept. The
 				// null-conditional call skips notification entirely when no ISyncService is
 				// registered.
-				Core.ZennolinApp.Services.Get<Core.Services.ISyncService>()?.Sync(entity, "Insert");
+				Core.AltrixApp.Services.Get<Core.Services.ISyncService>()?.Sync(entity, "Insert");
 				this.HandleTransactionCommit(transactionManager, uowCommitHandled);
 			}
 			catch(Exception exp)
@@ -616,7 +616,7 @@ namespace Obvobex.Zennolin.Services
 				currentProvider.GastoEmpleadoProvider.Insert(transactionManager, entityCollection);
 				// Sync receives the batch once, with the same "Insert" tag used for single
 				// inserts.
-				Core.ZennolinApp.Services.Get<Core.Services.ISyncService>()?.Sync(entityList, "Insert");
+				Core.AltrixApp.Services.Get<Core.Services.ISyncService>()?.Sync(entityList, "Insert");
 				this.HandleTransactionCommit(transactionManager, uowCommitHandled);
 			}
 			catch(Exception exp)
@@ -650,7 +650,7 @@ namespace Obvobex.Zennolin.Services
 				retval = currentProvider.GastoEmpleadoProvider.Update(transactionManager,entity);
 				// As with Insert, Sync runs before the commit, so a sync failure rolls the update
 				// back.
-				Core.ZennolinApp.Services.Get<Core.Services.ISyncService>()?.Sync(entity, "Update");
+				Core.AltrixApp.Services.Get<Core.Services.ISyncService>()?.Sync(entity, "Update");
 				this.HandleTransactionCommit(transactionManager, uowCommitHandled);
 			}
 			catch(Exception exp)
@@ -682,7 +682,7 @@ namespace Obvobex.Zennolin.Services
 					entityList.Add(entity);
 				}
 				currentProvider.GastoEmpleadoProvider.Update(transactionManager, entityCollection);
-				Core.ZennolinApp.Services.Get<Core.Services.ISyncService>()?.Sync(entityList, "Update");
+				Core.AltrixApp.Services.Get<Core.Services.ISyncService>()?.Sync(entityList, "Update");
 				this.HandleTransactionCommit(transactionManager, uowCommitHandled);
 			}
 			catch(Exception exp)
@@ -715,7 +715,7 @@ namespace Obvobex.Zennolin.Services
 				currentProvider.GastoEmpleadoProvider.Save(transactionManager, entity);
 				// Save always reports "Update" to the sync service, whatever operation the
 				// provider actually performed.
-				Core.ZennolinApp.Services.Get<Core.Services.ISyncService>()?.Sync(entity, "Update");
+				Core.AltrixApp.Services.Get<Core.Services.ISyncService>()?.Sync(entity, "Update");
 				this.HandleTransactionCommit(transactionManager, uowCommitHandled);
 			}
 			catch(Exception exp)
@@ -747,7 +747,7 @@ namespace Obvobex.Zennolin.Services
 				}
 				currentProvider.GastoEmpleadoProvider.Save(transactionManager, entityCollection);
 				// The batch save also reports every entity as "Update".
-				Core.ZennolinApp.Services.Get<Core.Services.ISyncService>()?.Sync(entityList, "Update");
+				Core.AltrixApp.Services.Get<Core.Services.ISyncService>()?.Sync(entityList, "Update");
 				this.HandleTransactionCommit(transactionManager, uowCommitHandled);
 			}
 			catch(Exception exp)
@@ -779,7 +779,7 @@ namespace Obvobex.Zennolin.Services
 				// The delete result is captured before notifying sync. Sync is called even when
 				// retval is false.
 				retval = currentProvider.GastoEmpleadoProvider.Delete(transactionManager,entity);
-				Core.ZennolinApp.Services.Get<Core.Services.ISyncService>()?.Sync(entity, "Delete");
+				Core.AltrixApp.Services.Get<Core.Services.ISyncService>()?.Sync(entity, "Delete");
 				this.HandleTransactionCommit(transactionManager, uowCommitHandled);
 			}
 			catch(Exception exp)
@@ -811,7 +811,7 @@ namespace Obvobex.Zennolin.Services
 				currentProvider.GastoEmpleadoProvider.Delete(transactionManager, entityCollection);
 				// Sync gets the list built before the provider delete, so it still holds every
 				// entity passed in.
-				Core.ZennolinApp.Services.Get<Core.Services.ISyncService>()?.Sync(entityList, "Delete");
+				Core.AltrixApp.Services.Get<Core.Services.ISyncService>()?.Sync(entityList, "Delete");
 				this.HandleTransactionCommit(transactionManager, uowCommitHandled);
 			}
 			catch(Exception exp)

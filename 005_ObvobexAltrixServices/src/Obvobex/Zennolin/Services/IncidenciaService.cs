@@ -1,17 +1,17 @@
 #region using directives
 
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Services.Utilities;
-using Obvobex.Zennolin.Core;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Services.Utilities;
+using Obvobex.Altrix.Core;
 using System;
 using System.Data;
 using System.Collections;
 using System.Collections.Generic;
-using Obvobex.Zennolin.Data;
+using Obvobex.Altrix.Data;
 
 #endregion
 
-namespace Obvobex.Zennolin.Services
+namespace Obvobex.Altrix.Services
 {
     [CLSCompliant(true)]
     public class IncidenciaService : IncidenciaServiceBase
@@ -303,7 +303,7 @@ namespace Obvobex.Zennolin.Services
         /// </summary>
         public IList GetActiveIncidenciesByEntityName(string entityName, string currentFilter)
         {
-            Tabla tabla = ZennolinContext.Current.Repository.Tables[entityName];
+            Tabla tabla = AltrixContext.Current.Repository.Tables[entityName];
             if (tabla == null) return null;
             IEntityServiceModel incidenciesByEntityNameService = AppService.GetService(tabla.Tabla);
             if (incidenciesByEntityNameService == null) return null;
@@ -327,7 +327,7 @@ namespace Obvobex.Zennolin.Services
 
         public TList<Incidencia> GetByAffectedDocument(string table, string idDocument)
         {
-            Tabla tabla = ZennolinContext.Current.Repository.Tables[table];
+            Tabla tabla = AltrixContext.Current.Repository.Tables[table];
             if (tabla == null) return null;
 
             IncidenciaQuery q = new IncidenciaQuery();
@@ -475,7 +475,7 @@ namespace Obvobex.Zennolin.Services
             }
             catch (Exception ex)
             {
-                ZennolinApp.Logger.Error(string.Format("Generate Incidencia. Error: notificado por {0}\n\tgenerando '{1} - {2}'", entity.ReportadoPor, entity.DescripcionIncidencia, entity.CausaIncidencia), ex);
+                AltrixApp.Logger.Error(string.Format("Generate Incidencia. Error: notificado por {0}\n\tgenerando '{1} - {2}'", entity.ReportadoPor, entity.DescripcionIncidencia, entity.CausaIncidencia), ex);
                 throw;
             }
         }
@@ -532,7 +532,7 @@ namespace Obvobex.Zennolin.Services
             bool docCopied = false;
             if (linea == null)
             {
-                tabla = ZennolinContext.Current.Repository.Tables[arg.GetType().Name];
+                tabla = AltrixContext.Current.Repository.Tables[arg.GetType().Name];
                 if (tabla != null)
                 {
                     linea = AppService.Create<LineaIncidencia>();
@@ -541,7 +541,7 @@ namespace Obvobex.Zennolin.Services
             }
             else
             {
-                tabla = ZennolinContext.Current.Repository.Tables.ItemById(linea.IdTabla.Value);
+                tabla = AltrixContext.Current.Repository.Tables.ItemById(linea.IdTabla.Value);
             }
             if (tabla == null)
                 return null;

@@ -7,25 +7,25 @@ using System.ComponentModel;
 using System.Reflection;
 using System.Security.Principal;
 
-using Obvobex.Zennolin.Data;
-using Obvobex.Zennolin.Data.Bases;
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Core;
-using Obvobex.Zennolin.Core.Services;
+using Obvobex.Altrix.Data;
+using Obvobex.Altrix.Data.Bases;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Core;
+using Obvobex.Altrix.Core.Services;
 #endregion
 
-namespace Obvobex.Zennolin.Services
+namespace Obvobex.Altrix.Services
 {
 	/// <summary>
 	///	A business logic component that is intented to be used when managing LineaAusenciaEmpleado objects.
 	/// </summary>
 	[DataObject,CLSCompliant(true)]
-	public class LineaAusenciaEmpleadoServiceBase : ServiceBase<LineaAusenciaEmpleado, LineaAusenciaEmpleadoKey>, Obvobex.Zennolin.Model.IEntityServiceModel
+	public class LineaAusenciaEmpleadoServiceBase : ServiceBase<LineaAusenciaEmpleado, LineaAusenciaEmpleadoKey>, Obvobex.Altrix.Model.IEntityServiceModel
 	{
 		#region Static CreateLineaAusenciaEmpleado uninitialized Methods
 
 		/// <summary>
-		/// Creates a new <see cref="Obvobex.Zennolin.Model.LineaAusenciaEmpleado"/> object
+		/// Creates a new <see cref="Obvobex.Altrix.Model.LineaAusenciaEmpleado"/> object
 		///	that is intended to be used as a parameter in calls to database methods
 		///	requiring a LineaAusenciaEmpleado object that has not been saved before.
 		/// </summary>
@@ -156,7 +156,7 @@ namespace Obvobex.Zennolin.Services
 		/// </summary>
         /// <param name="_idEmpleado">Identificador Empleado. Primary Key.</param>
         /// <param name="_fechaInicioAusencia">Fecha Inicio de la Ausencia. Primary Key.</param>
-        /// <returns>Returns an instance of <see cref="Obvobex.Zennolin.Model.LineaAusenciaEmpleado"/> class.</returns>
+        /// <returns>Returns an instance of <see cref="Obvobex.Altrix.Model.LineaAusenciaEmpleado"/> class.</returns>
         public virtual LineaAusenciaEmpleado GetByIdEmpleadoFechaInicioAusencia(string _idEmpleado, System.DateTime _fechaInicioAusencia)
         {
 			LineaAusenciaEmpleado entity = null;
@@ -207,14 +207,14 @@ namespace Obvobex.Zennolin.Services
 		{
 			// The cast throws InvalidCastException for any object that is not a
 			// LineaAusenciaEmpleado. That happens before any transaction is opened.
-			this.Save((Obvobex.Zennolin.Model.LineaAusenciaEmpleado)entity);
+			this.Save((Obvobex.Altrix.Model.LineaAusenciaEmpleado)entity);
 		}
 
 		public bool DeleteEntity(object entity)
 		{
 			// Same cast rule as SaveEntity. The result is whatever Delete(entity) returns,
 			// including false when an error is swallowed.
-			return this.Delete((Obvobex.Zennolin.Model.LineaAusenciaEmpleado)entity);
+			return this.Delete((Obvobex.Altrix.Model.LineaAusenciaEmpleado)entity);
 		}
 
 		public virtual void Cancel(object entity)
@@ -251,7 +251,7 @@ namespace Obvobex.Zennolin.Services
 
 		public Type GetEntityType()
 		{
-			return typeof( Obvobex.Zennolin.Model.LineaAusenciaEmpleado );
+			return typeof( Obvobex.Altrix.Model.LineaAusenciaEmpleado );
 		}
 
 		#endregion
@@ -355,7 +355,7 @@ namespace Obvobex.Zennolin.Services
 		/// <returns>
 		/// True if operation is successful; false if not.
 		/// </returns>
-		public override bool Insert(Obvobex.Zennolin.Model.LineaAusenciaEmpleado entity)
+		public override bool Insert(Obvobex.Altrix.Model.LineaAusenciaEmpleado entity)
 		{
 			bool result = false;
 			bool startedTransaction = false;
@@ -370,7 +370,7 @@ namespace Obvobex.Zennolin.Services
 				result = provider.LineaAusenciaEmpleadoProvider.Insert(transactionManager, entity);
 				// The sync service is looked up on each call and may be absent. In that case the
 				// change is saved without any sync signal.
-				ISyncService svc = ZennolinApp.Services.Get<ISyncService>();
+				ISyncService svc = AltrixApp.Services.Get<ISyncService>();
 				// Sync runs before the commit and inside the transaction. If it throws, the catch
 				// rolls back and the inserted row is undone.
 				if (svc != null) svc.Sync(entity, "Insert");
@@ -417,7 +417,7 @@ namespace Obvobex.Zennolin.Services
 				// All rows go through a single provider call under one transaction, so a failure
 				// on any row rolls back the whole batch.
 				provider.LineaAusenciaEmpleadoProvider.Insert(transactionManager, entityCollection);
-				ISyncService svc = ZennolinApp.Services.Get<ISyncService>();
+				ISyncService svc = AltrixApp.Services.Get<ISyncService>();
 				// One Sync call covers the whole batch. An empty collection still produces a Sync
 				// call with an empty list when the service is present.
 				if (svc != null) svc.Sync(syncList, "Insert");
@@ -446,7 +446,7 @@ namespace Obvobex.Zennolin.Services
 		/// <returns>
 		/// Returns true if operation is successful.
 		/// </returns>
-		public override bool Update(Obvobex.Zennolin.Model.LineaAusenciaEmpleado entity)
+		public override bool Update(Obvobex.Altrix.Model.LineaAusenciaEmpleado entity)
 		{
 			bool result = false;
 			bool startedTransaction = false;
@@ -459,7 +459,7 @@ namespace Obvobex.Zennolin.Services
 				// The result reflects the provider update. The sync signal below is sent whatever
 				// that result is.
 				result = provider.LineaAusenciaEmpleadoProvider.Update(transactionManager, entity);
-				ISyncService svc = ZennolinApp.Services.Get<ISyncService>();
+				ISyncService svc = AltrixApp.Services.Get<ISyncService>();
 				// As with Insert, a Sync exception rolls the update back because the commit has
 				// not happened yet.
 				if (svc != null) svc.Sync(entity, "Update");
@@ -500,7 +500,7 @@ namespace Obvobex.Zennolin.Services
 				List<EntityBase> syncList = new List<EntityBase>();
                 foreach (LineaAusenciaEmpleado entity in entityCollection) { syncList.Add(entity); }
 				provider.LineaAusenciaEmpleadoProvider.Update(transactionManager, entityCollection);
-				ISyncService svc = ZennolinApp.Services.Get<ISyncService>();	
+				ISyncService svc = AltrixApp.Services.Get<ISyncService>();	
 				if (svc != null) svc.Sync(syncList, "Update");
 				HandleTransactionCommit(transactionManager, startedTransaction);
 			}
@@ -526,7 +526,7 @@ namespace Obvobex.Zennolin.Services
 		/// <returns>
 		/// Returns the saved entity.
 		/// </returns>
-		public override LineaAusenciaEmpleado Save(Obvobex.Zennolin.Model.LineaAusenciaEmpleado entity)
+		public override LineaAusenciaEmpleado Save(Obvobex.Altrix.Model.LineaAusenciaEmpleado entity)
 		{
 			bool startedTransaction = false;
 			TransactionManager transactionManager = null;
@@ -537,7 +537,7 @@ namespace Obvobex.Zennolin.Services
 				transactionManager = HandleTransactionAndProviderSetup(transactionManager, out startedTransaction, out provider);
 				// The provider decides per entity whether to insert or update.
 				provider.LineaAusenciaEmpleadoProvider.Save(transactionManager, entity);
-				ISyncService svc = ZennolinApp.Services.Get<ISyncService>();
+				ISyncService svc = AltrixApp.Services.Get<ISyncService>();
 				// Sync always receives "Update" here, even when the provider inserted a new row.
 				if (svc != null) svc.Sync(entity, "Update");
 				HandleTransactionCommit(transactionManager, startedTransaction);
@@ -581,7 +581,7 @@ namespace Obvobex.Zennolin.Services
 				// A mixed batch of new and changed entities is saved in one provider call and one
 				// transaction.
 				provider.LineaAusenciaEmpleadoProvider.Save(transactionManager, entityCollection);
-				ISyncService svc = ZennolinApp.Services.Get<ISyncService>();
+				ISyncService svc = AltrixApp.Services.Get<ISyncService>();
 				// The whole batch is signalled as "Update", whatever mix of inserts and updates
 				// the provider performed.
 				if (svc != null) svc.Sync(syncList, "Update");
@@ -607,7 +607,7 @@ namespace Obvobex.Zennolin.Services
 		/// <returns>
 		/// Returns true if operation is successful.
 		/// </returns>
-		public override bool Delete(Obvobex.Zennolin.Model.LineaAusenciaEmpleado entity)
+		public override bool Delete(Obvobex.Altrix.Model.LineaAusenciaEmpleado entity)
 		{
 			bool result = false;
 			bool startedTransaction = false;
@@ -620,7 +620,7 @@ namespace Obvobex.Zennolin.Services
 				// The result is taken from the provider. Sync is signalled with "Delete" right
 				// after, before the commit.
 				result = provider.LineaAusenciaEmpleadoProvider.Delete(transactionManager, entity);
-				ISyncService svc = ZennolinApp.Services.Get<ISyncService>();
+				ISyncService svc = AltrixApp.Services.Get<ISyncService>();
 				// A Sync failure here rolls back the delete, so the row stays.
 				if (svc != null) svc.Sync(entity, "Delete");
 				HandleTransactionCommit(transactionManager, startedTransaction);
@@ -660,7 +660,7 @@ namespace Obvobex.Zennolin.Services
 				// All deletes share one transaction, so either the whole batch is removed or, on
 				// an error, the rollback keeps every row.
 				provider.LineaAusenciaEmpleadoProvider.Delete(transactionManager, entityCollection);
-				ISyncService svc = ZennolinApp.Services.Get<ISyncService>();
+				ISyncService svc = AltrixApp.Services.Get<ISyncService>();
 				if (svc != null) svc.Sync(syncList, "Delete");
 				HandleTransactionCommit(transactionManager, startedTransaction);
 			}
@@ -756,15 +756,15 @@ namespace Obvobex.Zennolin.Services
 		/// </param>
 		/// <param name="deepLoadType">Type of load operation to perform.</param>
 		/// <param name="childTypes">Property Types to include in the load.</param>
-		/// <returns>A <see cref="Obvobex.Zennolin.Model.LineaAusenciaEmpleado"/> instance.</returns>
+		/// <returns>A <see cref="Obvobex.Altrix.Model.LineaAusenciaEmpleado"/> instance.</returns>
 		/// <remarks>Hierarchical Data pattern invoked.</remarks>
-		public virtual Obvobex.Zennolin.Model.LineaAusenciaEmpleado DeepLoadByIdEmpleadoFechaInicioAusencia(string _idEmpleado, System.DateTime _fechaInicioAusencia, bool deep, DeepLoadType deepLoadType, params System.Type[] childTypes)
+		public virtual Obvobex.Altrix.Model.LineaAusenciaEmpleado DeepLoadByIdEmpleadoFechaInicioAusencia(string _idEmpleado, System.DateTime _fechaInicioAusencia, bool deep, DeepLoadType deepLoadType, params System.Type[] childTypes)
 		{
 			bool startedTransaction = ConnectionScope.Current.HasTransaction; // only get this before a call to HandleTransactionAndSetup
 							
 			// The plain lookup runs first. When no row matches it returns null and no deep load is
 			// attempted.
-			Obvobex.Zennolin.Model.LineaAusenciaEmpleado entity = this.GetByIdEmpleadoFechaInicioAusencia(_idEmpleado, _fechaInicioAusencia);
+			Obvobex.Altrix.Model.LineaAusenciaEmpleado entity = this.GetByIdEmpleadoFechaInicioAusencia(_idEmpleado, _fechaInicioAusencia);
 			
 			if ( entity != null)
 			{
@@ -784,7 +784,7 @@ namespace Obvobex.Zennolin.Services
 		/// </summary>
 		/// <param name="entity">LineaAusenciaEmpleado object.</param>
 		/// <remarks>Hierarchical Data pattern invoked.</remarks>
-		public virtual void DeepLoad(Obvobex.Zennolin.Model.LineaAusenciaEmpleado entity)
+		public virtual void DeepLoad(Obvobex.Altrix.Model.LineaAusenciaEmpleado entity)
 		{
 			// deep is false and no child types are given, which limits loading to what the
 			// provider does for IncludeChildren with an empty type list.
@@ -800,7 +800,7 @@ namespace Obvobex.Zennolin.Services
 		/// True if we want all related objects/collections to be retrieved in the deep structure - otherwise false.
 		/// </param>
 		/// <remarks>Hierarchical Data pattern invoked.</remarks>
-		public virtual void DeepLoad(Obvobex.Zennolin.Model.LineaAusenciaEmpleado entity, bool deep)
+		public virtual void DeepLoad(Obvobex.Altrix.Model.LineaAusenciaEmpleado entity, bool deep)
 		{
 			DeepLoad(entity, deep,DeepLoadType.IncludeChildren, Type.EmptyTypes);
 		}
@@ -814,7 +814,7 @@ namespace Obvobex.Zennolin.Services
 		/// True if we want all related objects/collections to be retrieved in the deep structure - otherwise false.
 		/// </param>
 		/// <remarks>Hierarchical Data pattern invoked.</remarks>
-		public virtual void DeepLoad(Obvobex.Zennolin.Model.LineaAusenciaEmpleado entity, bool deep, DeepLoadType deepLoadType, params System.Type[] childTypes)
+		public virtual void DeepLoad(Obvobex.Altrix.Model.LineaAusenciaEmpleado entity, bool deep, DeepLoadType deepLoadType, params System.Type[] childTypes)
 		{
 			TransactionManager transactionManager = null;
 			SqlNetTiersProvider provider = null;
@@ -905,7 +905,7 @@ namespace Obvobex.Zennolin.Services
 		/// </summary>
 		/// <param name="entity">LineaAusenciaEmpleado object</param>
 		/// <remarks>Deep Hierarchical Save.</remarks>
-		public override bool DeepSave(Obvobex.Zennolin.Model.LineaAusenciaEmpleado entity)
+		public override bool DeepSave(Obvobex.Altrix.Model.LineaAusenciaEmpleado entity)
 		{
 			// Defaults to IncludeChildren with no child types, so which related objects are saved
 			// is left to the provider's handling of an empty type list.
@@ -919,7 +919,7 @@ namespace Obvobex.Zennolin.Services
 		/// <param name="deepSaveType">Type of save operation to perform.</param>
 		/// <param name="childTypes">LineaAusenciaEmpleado Property Types to include in the Save. Only valid when <see cref="DeepSaveType.IncludeChildren"/> is passed as the <paramref name="deepSaveType"/> parameter.</param>
 		/// <remarks>Deep Hierarchical Save.</remarks>
-		public override bool DeepSave(Obvobex.Zennolin.Model.LineaAusenciaEmpleado entity, DeepSaveType deepSaveType, params System.Type[] childTypes)
+		public override bool DeepSave(Obvobex.Altrix.Model.LineaAusenciaEmpleado entity, DeepSaveType deepSaveType, params System.Type[] childTypes)
 		{
 			bool result = false;
 			bool startedTransaction = false;

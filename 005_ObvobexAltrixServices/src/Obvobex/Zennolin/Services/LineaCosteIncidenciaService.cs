@@ -1,13 +1,13 @@
 using System;
 using System.Security.Principal;
 
-using Obvobex.Zennolin.Data;
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Core;
-using Obvobex.Zennolin.Core.Services;
-using Obvobex.Zennolin.Services;
+using Obvobex.Altrix.Data;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Core;
+using Obvobex.Altrix.Core.Services;
+using Obvobex.Altrix.Services;
 
-namespace Obvobex.Zennolin.Services
+namespace Obvobex.Altrix.Services
 {
 	/// <summary>
 	/// A business logic component that is intented to be used when managing LineaCosteIncidencia objects.

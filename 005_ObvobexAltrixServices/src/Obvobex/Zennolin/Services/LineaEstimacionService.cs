@@ -6,13 +6,13 @@ using System.Text;
 using System.Data.Common;
 using System.Data.SqlTypes;
 using System.Data.SqlClient;
-using Obvobex.Zennolin;
-using Obvobex.Zennolin.Model;
-using Core = Obvobex.Zennolin.Core;
-using Obvobex.Zennolin.Data;
-using Obvobex.Zennolin.Services.Utilities;
+using Obvobex.Altrix;
+using Obvobex.Altrix.Model;
+using Core = Obvobex.Altrix.Core;
+using Obvobex.Altrix.Data;
+using Obvobex.Altrix.Services.Utilities;
 #endregion
-namespace Obvobex.Zennolin.Services
+namespace Obvobex.Altrix.Services
 {
 	#region "LineaEstimacionService"
 	[CLSCompliant(true)]

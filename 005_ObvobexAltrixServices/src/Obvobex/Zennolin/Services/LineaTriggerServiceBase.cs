@@ -1,4 +1,4 @@
-namespace Obvobex.Zennolin.Services
+namespace Obvobex.Altrix.Services
 {
 	#region using directives
 
@@ -8,9 +8,9 @@ namespace Obvobex.Zennolin.Services
 	using System.ComponentModel;
 	
 	
-	using Obvobex.Zennolin.Model;
-	using Obvobex.Zennolin.Data;
-	using Obvobex.Zennolin.Data.Bases;
+	using Obvobex.Altrix.Model;
+	using Obvobex.Altrix.Data;
+	using Obvobex.Altrix.Data.Bases;
 	
 
 	#endregion using directives
@@ -23,7 +23,7 @@ namespace Obvobex.Zennolin.Services
 
 	[System.ComponentModel.DataObject]
 	[CLSCompliant(true)]
-	public class LineaTriggerServiceBase : ServiceBase<LineaTrigger, LineaTriggerKey>, Obvobex.Zennolin.Model.IEntityServiceModel
+	public class LineaTriggerServiceBase : ServiceBase<LineaTrigger, LineaTriggerKey>, Obvobex.Altrix.Model.IEntityServiceModel
 	{
 		#region Custom Methods
 
@@ -397,7 +397,7 @@ namespace Obvobex.Zennolin.Services
 		// The sync notice is sent before the commit, so if the commit then fails the sync service
 		// has already been told of an insert that was rolled back. When no ISyncService is
 		// registered, the null-conditional call skips the notice without failing.
-		Zennolin.Core.ZennolinApp.Services.Get<Zennolin.Core.Services.ISyncService>()?.Sync(entity, "Insert");
+		Altrix.Core.AltrixApp.Services.Get<Altrix.Core.Services.ISyncService>()?.Sync(entity, "Insert");
 		
 				// The commit only happens when this call created the transaction
 				// (isTransactionOwner). When a caller already holds one, the insert stays pending
@@ -454,7 +454,7 @@ namespace Obvobex.Zennolin.Services
 												
 				// One sync notice covers the whole batch and is sent before the commit. An empty
 				// collection still sends a notice, with an empty list.
-				Zennolin.Core.ZennolinApp.Services.Get<Zennolin.Core.Services.ISyncService>()?.Sync(entityList, "Insert");
+				Altrix.Core.AltrixApp.Services.Get<Altrix.Core.Services.ISyncService>()?.Sync(entityList, "Insert");
 				
 				HandleTransactionCommit(transactionManager, isTransactionOwner);
 			}
@@ -496,7 +496,7 @@ namespace Obvobex.Zennolin.Services
 						
 		// As with insert, the update is reported to the sync service before the commit, so a
 		// failed commit leaves the notice already sent.
-		Zennolin.Core.ZennolinApp.Services.Get<Zennolin.Core.Services.ISyncService>()?.Sync(entity, "Update");
+		Altrix.Core.AltrixApp.Services.Get<Altrix.Core.Services.ISyncService>()?.Sync(entity, "Update");
 		
 				HandleTransactionCommit(transactionManager, isTransactionOwner);
 			}
@@ -537,7 +537,7 @@ namespace Obvobex.Zennolin.Services
 				// returned unchanged.
 				innerProvider.LineaTriggerProvider.Update(transactionManager, entityCollection);
 												
-				Zennolin.Core.ZennolinApp.Services.Get<Zennolin.Core.Services.ISyncService>()?.Sync(entityList, "Update");
+				Altrix.Core.AltrixApp.Services.Get<Altrix.Core.Services.ISyncService>()?.Sync(entityList, "Update");
 				
 				HandleTransactionCommit(transactionManager, isTransactionOwner);
 			}
@@ -583,7 +583,7 @@ namespace Obvobex.Zennolin.Services
 		// Save always reports the change as "Update", even when the provider actually inserted the
 		// row. Whatever receives the sync notice has to handle the case where no earlier insert
 		// notice was sent for this entity.
-		Zennolin.Core.ZennolinApp.Services.Get<Zennolin.Core.Services.ISyncService>()?.Sync(entity, "Update");
+		Altrix.Core.AltrixApp.Services.Get<Altrix.Core.Services.ISyncService>()?.Sync(entity, "Update");
 		
 				HandleTransactionCommit(transactionManager, isTransactionOwner);
 			}
@@ -626,7 +626,7 @@ namespace Obvobex.Zennolin.Services
 				innerProvider.LineaTriggerProvider.Save(transactionManager, entityCollection);
 				
 				// The whole batch is reported as "Update", whichever path each entity took.
-				Zennolin.Core.ZennolinApp.Services.Get<Zennolin.Core.Services.ISyncService>()?.Sync(entityList, "Update");
+				Altrix.Core.AltrixApp.Services.Get<Altrix.Core.Services.ISyncService>()?.Sync(entityList, "Update");
 				
 				HandleTransactionCommit(transactionManager, isTransactionOwner);
 			}
@@ -669,7 +669,7 @@ namespace Obvobex.Zennolin.Services
 						
 		// The delete is reported even when the provider returns false and no row was removed,
 		// because the notice does not depend on the result.
-		Zennolin.Core.ZennolinApp.Services.Get<Zennolin.Core.Services.ISyncService>()?.Sync(entity, "Delete");
+		Altrix.Core.AltrixApp.Services.Get<Altrix.Core.Services.ISyncService>()?.Sync(entity, "Delete");
 		
 				HandleTransactionCommit(transactionManager, isTransactionOwner);
 			}
@@ -711,7 +711,7 @@ namespace Obvobex.Zennolin.Services
 				innerProvider.LineaTriggerProvider.Delete(transactionManager, entityCollection); 
                 
 		// A single "Delete" notice covers the whole batch and is sent before the commit.
-		Zennolin.Core.ZennolinApp.Services.Get<Zennolin.Core.Services.ISyncService>()?.Sync(entityList, "Delete");
+		Altrix.Core.AltrixApp.Services.Get<Altrix.Core.Services.ISyncService>()?.Sync(entityList, "Delete");
 		
 				HandleTransactionCommit(transactionManager, isTransactionOwner);
 			}
@@ -730,7 +730,7 @@ namespace Obvobex.Zennolin.Services
         /// <summary> 
         /// Deletes a <see cref="LineaTrigger"/> instance.
         /// </summary> 
-        /// <param name="key">A <see cref="Obvobex.Zennolin.Model.LineaTriggerKey"/> instance.</param> 
+        /// <param name="key">A <see cref="Obvobex.Altrix.Model.LineaTriggerKey"/> instance.</param> 
         /// <returns>Returns true if operation suceeded.</returns> 
         public bool Delete(LineaTriggerKey key) 
         { 

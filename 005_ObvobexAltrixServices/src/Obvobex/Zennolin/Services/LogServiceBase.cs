@@ -1,9 +1,9 @@
 #region Using Directives
 using System;
-using Obvobex.Zennolin.Core;
-using Obvobex.Zennolin.Core.Services;
-using Obvobex.Zennolin.Data;
-using Obvobex.Zennolin.Model;
+using Obvobex.Altrix.Core;
+using Obvobex.Altrix.Core.Services;
+using Obvobex.Altrix.Data;
+using Obvobex.Altrix.Model;
 
 using System.Collections;
 using System.Collections.Generic;
@@ -14,10 +14,10 @@ using System.ComponentModel;
 /// This class is for PROTECTED access to an entity object and a TList collection of entities. Use this class to access data within
 /// your Services Layer.
 ///</summary>
-namespace Obvobex.Zennolin.Services {
+namespace Obvobex.Altrix.Services {
 	/// <summary>
 	/// This class is the 'Service' class for the Log.
-	/// This class exposes the BLL that can be used with the business logic layer controllers/found in Obvobex.Zennolin.Svc.
+	/// This class exposes the BLL that can be used with the business logic layer controllers/found in Obvobex.Altrix.Svc.
 	/// </summary>
 	[DataObject, CLSCompliant(true)]
 	public class LogServiceBase : ServiceBase<Log, LogKey>, IEntityServiceModel {
@@ -311,7 +311,7 @@ namespace Obvobex.Zennolin.Services {
 				// HandleTransactionCommit uses it so only the owner of the transaction commits.
 				_transactionManager = HandleTransactionAndProviderSetup(_transactionManager, out localConn, out _provider);
 				result = _provider.LogProvider.Insert(_transactionManager, entity);
-                    var syncService = ZennolinApp.Services.Get<ISyncService>();
+                    var syncService = AltrixApp.Services.Get<ISyncService>();
                     // Sync runs inside the transaction after the row is written, so the entity
                     // already carries its new Id; if Sync throws, the insert is rolled back.
                     syncService?.Sync((EntityBase)entity, "Insert");
@@ -355,7 +355,7 @@ namespace Obvobex.Zennolin.Services {
 				// The whole collection is written in the same transaction; an exception on any
 				// item rolls back all of them.
 				_provider.LogProvider.Insert(_transactionManager, entityCollection);
-                var syncService = ZennolinApp.Services.Get<ISyncService>();
+                var syncService = AltrixApp.Services.Get<ISyncService>();
                 // One sync call covers the whole batch, made after the write so the items carry
                 // their stored state.
                 syncService?.Sync(syncItemList, "Insert");
@@ -383,7 +383,7 @@ namespace Obvobex.Zennolin.Services {
 				SqlNetTiersProvider _provider;
 				_transactionManager = HandleTransactionAndProviderSetup(_transactionManager, out localConn, out _provider);
 				result = _provider.LogProvider.Update(_transactionManager, entity);
-                var syncService = ZennolinApp.Services.Get<ISyncService>();
+                var syncService = AltrixApp.Services.Get<ISyncService>();
                 // Sync is told "Update" only after the provider call returns; it is called even
                 // when result is false.
                 syncService?.Sync((EntityBase)entity, "Update");
@@ -423,7 +423,7 @@ namespace Obvobex.Zennolin.Services {
 				// In the collection form the provider updates existing keys and inserts the
 				// others.
 				_provider.LogProvider.Update(_transactionManager, entityCollection);
-                var syncService = ZennolinApp.Services.Get<ISyncService>();
+                var syncService = AltrixApp.Services.Get<ISyncService>();
                 // Every item is reported as "Update", including any rows the provider inserted.
                 syncService?.Sync(syncItemList, "Update");
 				HandleTransactionCommit (_transactionManager,localConn);
@@ -452,7 +452,7 @@ namespace Obvobex.Zennolin.Services {
 				// Save decides between insert and update, but the sync call below always says
 				// "Update", even for a new row.
 				_provider.LogProvider.Save(_transactionManager, entity);
-                var syncService = ZennolinApp.Services.Get<ISyncService>();
+                var syncService = AltrixApp.Services.Get<ISyncService>();
                 syncService?.Sync((EntityBase)entity, "Update");
 				HandleTransactionCommit (_transactionManager,localConn);
 				
@@ -489,7 +489,7 @@ namespace Obvobex.Zennolin.Services {
                 }
 				
 				_provider.LogProvider.Save(_transactionManager, entityCollection);
-                var syncService = ZennolinApp.Services.Get<ISyncService>();
+                var syncService = AltrixApp.Services.Get<ISyncService>();
                 // As in single Save, each item is reported as "Update" whatever the provider did
                 // with it.
                 syncService?.Sync(syncItemList, "Update");
@@ -519,7 +519,7 @@ namespace Obvobex.Zennolin.Services {
 				// Sync receives the entity after its row is deleted, and only the in-memory object
 				// still holds its values.
 				result = _provider.LogProvider.Delete(_transactionManager, entity);
-                var syncService = ZennolinApp.Services.Get<ISyncService>();
+                var syncService = AltrixApp.Services.Get<ISyncService>();
                 syncService?.Sync((EntityBase)entity, "Delete");
 				HandleTransactionCommit (_transactionManager,localConn);
 				
@@ -553,7 +553,7 @@ namespace Obvobex.Zennolin.Services {
 				// Every item is deleted in one transaction; a failure on any of them rolls back
 				// the whole batch.
 				_provider.LogProvider.Delete(_transactionManager, entityCollection);
-                var syncService = ZennolinApp.Services.Get<ISyncService>();
+                var syncService = AltrixApp.Services.Get<ISyncService>();
                 syncService?.Sync(syncItemList, "Delete");
 				HandleTransactionCommit (_transactionManager,localConn);
 			} catch(Exception _ex) {

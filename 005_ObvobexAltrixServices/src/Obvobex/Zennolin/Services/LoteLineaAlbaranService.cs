@@ -5,16 +5,16 @@ using System.Data.SqlClient;
 using System.Runtime.ConstrainedExecution;
 using System.Data.SqlTypes;
 using System.Security.Permissions;
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Model.Enums;
-using Obvobex.Zennolin.Services.Data.Entity;
-using Obvobex.Zennolin.Services.Utilities;
-using Obvobex.Zennolin.Core;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Model.Enums;
+using Obvobex.Altrix.Services.Data.Entity;
+using Obvobex.Altrix.Services.Utilities;
+using Obvobex.Altrix.Core;
 
-using Obvobex.Zennolin.Services.Properties;
+using Obvobex.Altrix.Services.Properties;
 
 
-namespace Obvobex.Zennolin.Services
+namespace Obvobex.Altrix.Services
 {
 	/// <summary>
 	/// This class represent the Business Service Layer for the LoteLineaAlbaran table.
@@ -214,10 +214,10 @@ namespace Obvobex.Zennolin.Services
             // same way. For example, lots totalling -6 on a line of -5 units fail.
             if (Math.Abs(ObtieneCantidadAsignada(lotes)) > Math.Abs(lineaAlbaran.Unidades))
             {
-                ZennolinApp.Logger.DebugFormat("ERROR ValidaLotes unidadesLotes ({0}) unidadesLinea ({1})", lotes, lineaAlbaran.Unidades);
+                AltrixApp.Logger.DebugFormat("ERROR ValidaLotes unidadesLotes ({0}) unidadesLinea ({1})", lotes, lineaAlbaran.Unidades);
                 foreach (var lot in lotes)
                 {
-                    ZennolinApp.Logger.DebugFormat("\tlote ({0}) unidadesLinea ({1})", lot.IdLote, lot.Unidades);
+                    AltrixApp.Logger.DebugFormat("\tlote ({0}) unidadesLinea ({1})", lot.IdLote, lot.Unidades);
 
                 }
                 return Resources.exc_QtyGreatherThanDeliveryLine;

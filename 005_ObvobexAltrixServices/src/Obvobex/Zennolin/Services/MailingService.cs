@@ -1,13 +1,13 @@
-using Obvobex.Zennolin.Data;
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Services.Message;
+using Obvobex.Altrix.Data;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Services.Message;
 using System;
 using System.Data.SqlTypes;
 using System.Net.Mail;
 
-namespace Obvobex.Zennolin.Services {
+namespace Obvobex.Altrix.Services {
 	[System.CLSCompliant(true)]
-    public class MailingService: Obvobex.Zennolin.Services.MailingServiceBase {
+    public class MailingService: Obvobex.Altrix.Services.MailingServiceBase {
 		static MailingService instance;
 
         public MailingService() {

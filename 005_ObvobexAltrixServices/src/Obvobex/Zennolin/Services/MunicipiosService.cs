@@ -1,8 +1,8 @@
-using Obvobex.Zennolin.Data;
-using Obvobex.Zennolin.Model;
+using Obvobex.Altrix.Data;
+using Obvobex.Altrix.Model;
 using System;
 
-namespace Obvobex.Zennolin.Services
+namespace Obvobex.Altrix.Services
 {
     [System.CLSCompliant(true)]
     public class MunicipiosService : MunicipiosServiceBase

@@ -1,15 +1,15 @@
-using Obvobex.Zennolin.Core.Services;
+using Obvobex.Altrix.Core.Services;
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Diagnostics.CodeAnalysis;
 
-using Obvobex.Zennolin.Core;
-using Obvobex.Zennolin.Data;
-using Obvobex.Zennolin.Model;
+using Obvobex.Altrix.Core;
+using Obvobex.Altrix.Data;
+using Obvobex.Altrix.Model;
 
-namespace Obvobex.Zennolin.Services
+namespace Obvobex.Altrix.Services
 {
 	/// <summary>
 	///  Represents the service class for the <see cref="NoConformidad"/> domain object.	
@@ -43,7 +43,7 @@ namespace Obvobex.Zennolin.Services
 		///	Retrieves the rows from the DataSource that match the supplied IdFamiliaNC.
 		/// </summary>
 		/// <returns>
-		///	Returns an instance of <see cref="Obvobex.Zennolin.Model.TList&lt;NoConformidad&gt;"/> class.
+		///	Returns an instance of <see cref="Obvobex.Altrix.Model.TList&lt;NoConformidad&gt;"/> class.
 		/// </returns>
 		public virtual TList<NoConformidad> GetByIdFamiliaNC(String _idFamiliaNC)
 		{
@@ -81,7 +81,7 @@ namespace Obvobex.Zennolin.Services
 		///	Retrieves the rows from the DataSource that match the supplied IdIndicadorNC.
 		/// </summary>
 		/// <returns>
-		///	Returns an instance of <see cref="Obvobex.Zennolin.Model.TList&lt;NoConformidad&gt;"/> class.
+		///	Returns an instance of <see cref="Obvobex.Altrix.Model.TList&lt;NoConformidad&gt;"/> class.
 		/// </returns>
 		public virtual TList<NoConformidad> GetByIdIndicadorNC(String _idIndicadorNC)
 		{
@@ -113,7 +113,7 @@ namespace Obvobex.Zennolin.Services
 		///	Retrieves the rows from the DataSource that match the supplied IdIndicadorNCInternas.
 		/// </summary>
 		/// <returns>
-		///	Returns an instance of <see cref="Obvobex.Zennolin.Model.TList&lt;NoConformidad&gt;"/> class.
+		///	Returns an instance of <see cref="Obvobex.Altrix.Model.TList&lt;NoConformidad&gt;"/> class.
 		/// </returns>
 		public virtual TList<NoConformidad> GetByIdIndicadorNCInternas(String _idIndicadorNCInternas)
 		{
@@ -145,7 +145,7 @@ namespace Obvobex.Zennolin.Services
 		///	Retrieves the rows from the DataSource that match the supplied IdIndicadorNCProveedor.
 		/// </summary>
 		/// <returns>
-		///	Returns an instance of <see cref="Obvobex.Zennolin.Model.TList&lt;NoConformidad&gt;"/> class.
+		///	Returns an instance of <see cref="Obvobex.Altrix.Model.TList&lt;NoConformidad&gt;"/> class.
 		/// </returns>
 		public virtual TList<NoConformidad> GetByIdIndicadorNCProveedor(String _idIndicadorNCProveedor)
 		{
@@ -177,7 +177,7 @@ namespace Obvobex.Zennolin.Services
 		///	Retrieves the rows from the DataSource that match the supplied IdSubFamiliaNC.
 		/// </summary>
 		/// <returns>
-		///	Returns an instance of <see cref="Obvobex.Zennolin.Model.TList&lt;NoConformidad&gt;"/> class.
+		///	Returns an instance of <see cref="Obvobex.Altrix.Model.TList&lt;NoConformidad&gt;"/> class.
 		/// </returns>
 		public virtual TList<NoConformidad> GetByIdSubFamiliaNC(String _idSubFamiliaNC)
 		{
@@ -209,11 +209,11 @@ namespace Obvobex.Zennolin.Services
 		#region Get By Index Methods
 
 		/// <summary>
-		///		Gets a <see cref="Obvobex.Zennolin.Model.NoConformidad"/> instance based on the supplied key (<see cref="Obvobex.Zennolin.Model.NoConformidadKey"/>) created from the Index.
+		///		Gets a <see cref="Obvobex.Altrix.Model.NoConformidad"/> instance based on the supplied key (<see cref="Obvobex.Altrix.Model.NoConformidadKey"/>) created from the Index.
 		/// </summary>		
-		/// <param name="key">The <see cref="Obvobex.Zennolin.Model.NoConformidad"/> Key object used to perform the SELECT statement.</param>
+		/// <param name="key">The <see cref="Obvobex.Altrix.Model.NoConformidad"/> Key object used to perform the SELECT statement.</param>
 		/// <returns>
-		///   Returns an instance of the related <see cref="Obvobex.Zennolin.Model.NoConformidad"/> object
+		///   Returns an instance of the related <see cref="Obvobex.Altrix.Model.NoConformidad"/> object
 		///		if the row is found in the database;
 		///		otherwise, a null reference.
 		///	</returns>
@@ -228,7 +228,7 @@ namespace Obvobex.Zennolin.Services
 		#region GetByIdNoConformidad
 		
 		/// <summary>
-		///    Gets a <see cref="Obvobex.Zennolin.Model.NoConformidad"/> instance.
+		///    Gets a <see cref="Obvobex.Altrix.Model.NoConformidad"/> instance.
 		/// </summary>
 		/// <param name="_idNoConformidad"></param> 
 		/// <returns></returns>
@@ -377,7 +377,7 @@ namespace Obvobex.Zennolin.Services
 		/// <summary>
 		///	Retrieves all rows from the DataSource and returns a typesafe collection.
 		/// </summary>
-		public override Obvobex.Zennolin.Model.TList<NoConformidad> GetAll()
+		public override Obvobex.Altrix.Model.TList<NoConformidad> GetAll()
 		{
 			TList<NoConformidad> returnValue = null;
 			TransactionManager transactionManager = null;
@@ -425,7 +425,7 @@ namespace Obvobex.Zennolin.Services
 		///	Returns a collection of <see cref="NoConformidad"/> objects.
 		/// </summary>
 		/// <param name="parameters">
-		/// <see cref="Obvobex.Zennolin.Data.SqlFilterParameterCollection"/> object that holds the WHERE clause of the SELECT statement.
+		/// <see cref="Obvobex.Altrix.Data.SqlFilterParameterCollection"/> object that holds the WHERE clause of the SELECT statement.
 		/// </param>
 		public virtual TList<NoConformidad> Find(IFilterParameterCollection parameters)
 		{
@@ -484,7 +484,7 @@ namespace Obvobex.Zennolin.Services
 			
 			bool isTransactionManaged = true;                             
 			TransactionManager transactionManager = null;
-			Obvobex.Zennolin.Data.SqlNetTiersProvider provider = null;
+			Obvobex.Altrix.Data.SqlNetTiersProvider provider = null;
 
 			try
 			{
@@ -497,7 +497,7 @@ namespace Obvobex.Zennolin.Services
 				
 			// The sync service is optional; when it is not registered the insert still commits
 			// without notification.
-			var svc_Sync = ZennolinApp.Services.Get<ISyncService>();
+			var svc_Sync = AltrixApp.Services.Get<ISyncService>();
 			
 			if ( svc_Sync != null)
 			{
@@ -527,7 +527,7 @@ namespace Obvobex.Zennolin.Services
 		///	Inserts an instance of the <see cref="NoConformidad"/> class into the data source.
 		/// </summary>
 		/// <param name="entityCollection">
-		/// Instance of the <see cref="Obvobex.Zennolin.Model.TList&lt;NoConformidad&gt;"/> class to insert. 
+		/// Instance of the <see cref="Obvobex.Altrix.Model.TList&lt;NoConformidad&gt;"/> class to insert. 
 		/// </param>
 		/// <returns>
 		/// <c>TList</c> containing the inserted <see cref="NoConformidad"/> object.
@@ -536,7 +536,7 @@ namespace Obvobex.Zennolin.Services
 		{			
 			bool isTransactionManaged = true;                             
 			TransactionManager transactionManager = null;
-			Obvobex.Zennolin.Data.SqlNetTiersProvider provider = null;
+			Obvobex.Altrix.Data.SqlNetTiersProvider provider = null;
 			
 			try
 			{
@@ -545,9 +545,9 @@ namespace Obvobex.Zennolin.Services
 				// A snapshot of the entities is taken before the provider call, so the sync
 				// service receives exactly the items that were passed in even if the provider
 				// changes the collection.
-				List<Obvobex.Zennolin.Model.EntityBase> _entities = new List<Obvobex.Zennolin.Model.EntityBase>();
+				List<Obvobex.Altrix.Model.EntityBase> _entities = new List<Obvobex.Altrix.Model.EntityBase>();
 
-				foreach(Obvobex.Zennolin.Model.EntityBase ent in entityCollection)
+				foreach(Obvobex.Altrix.Model.EntityBase ent in entityCollection)
 				{
 					_entities.Add(ent);
 				}
@@ -557,7 +557,7 @@ namespace Obvobex.Zennolin.Services
 				provider.NoConformidadProvider.Insert(transactionManager, entityCollection);
 				
 				
-			var svc_Sync = ZennolinApp.Services.Get<ISyncService>();
+			var svc_Sync = AltrixApp.Services.Get<ISyncService>();
 			
 			if ( svc_Sync != null)
 			{
@@ -585,7 +585,7 @@ namespace Obvobex.Zennolin.Services
 		#region Update
 		
 		/// <summary>
-		///	Updates an existing row in the data source with the values of the (<see cref="Obvobex.Zennolin.Model.NoConformidad"/>) class.
+		///	Updates an existing row in the data source with the values of the (<see cref="Obvobex.Altrix.Model.NoConformidad"/>) class.
 		/// </summary>
 		/// <param name="entity">
 		/// Instance of the <see cref="NoConformidad"/> class to update. 
@@ -597,7 +597,7 @@ namespace Obvobex.Zennolin.Services
 			
 			bool isTransactionManaged = true;
 			TransactionManager transactionManager = null;
-			Obvobex.Zennolin.Data.SqlNetTiersProvider provider = null;
+			Obvobex.Altrix.Data.SqlNetTiersProvider provider = null;
 
 			try
 			{
@@ -607,7 +607,7 @@ namespace Obvobex.Zennolin.Services
 				
 				
 			// Optional notification of the update; a throwing sync service rolls the update back.
-			var svc_Sync = ZennolinApp.Services.Get<ISyncService>();
+			var svc_Sync = AltrixApp.Services.Get<ISyncService>();
 			
 			if ( svc_Sync != null)
 			{
@@ -631,10 +631,10 @@ namespace Obvobex.Zennolin.Services
 		}
 			
 		/// <summary>
-		///	Updates one or more existing rows in the data source with the values of the (<see cref="Obvobex.Zennolin.Model.NoConformidad"/>) class.
+		///	Updates one or more existing rows in the data source with the values of the (<see cref="Obvobex.Altrix.Model.NoConformidad"/>) class.
 		/// </summary>
 		/// <param name="entityCollection">
-		/// Instance of the <see cref="Obvobex.Zennolin.Model.TList&lt;NoConformidad&gt;"/> class to update. 
+		/// Instance of the <see cref="Obvobex.Altrix.Model.TList&lt;NoConformidad&gt;"/> class to update. 
 		/// </param>
 		/// <returns>
 		/// <c>TList</c> containing the updated <see cref="NoConformidad"/> objects.
@@ -644,7 +644,7 @@ namespace Obvobex.Zennolin.Services
 			bool isTransactionManaged = true;
 			
 			TransactionManager transactionManager = null;
-			Obvobex.Zennolin.Data.SqlNetTiersProvider provider = null;
+			Obvobex.Altrix.Data.SqlNetTiersProvider provider = null;
 			
 			try
 			{
@@ -652,9 +652,9 @@ namespace Obvobex.Zennolin.Services
 
 				// Snapshot taken before the update so the sync call sees the original set of
 				// items.
-				List<Obvobex.Zennolin.Model.EntityBase> _entities = new List<Obvobex.Zennolin.Model.EntityBase>();
+				List<Obvobex.Altrix.Model.EntityBase> _entities = new List<Obvobex.Altrix.Model.EntityBase>();
 
-				foreach(Obvobex.Zennolin.Model.EntityBase ent in entityCollection)
+				foreach(Obvobex.Altrix.Model.EntityBase ent in entityCollection)
 				{
 					_entities.Add(ent);
 				}
@@ -662,7 +662,7 @@ namespace Obvobex.Zennolin.Services
 				provider.NoConformidadProvider.Update(transactionManager, entityCollection);
 				
 				
-			var svc_Sync = ZennolinApp.Services.Get<ISyncService>();
+			var svc_Sync = AltrixApp.Services.Get<ISyncService>();
 			
 			if ( svc_Sync != null)
 			{
@@ -688,7 +688,7 @@ namespace Obvobex.Zennolin.Services
 		#region Save
 		
 		///<summary>
-		/// Saves changes of a <see cref="Obvobex.Zennolin.Model.NoConformidad"/> using its primary key to determine whether 
+		/// Saves changes of a <see cref="Obvobex.Altrix.Model.NoConformidad"/> using its primary key to determine whether 
 		/// to perform an update or an insert.</summary>
 		/// <param name="entity">
 		/// Instance of the <see cref="NoConformidad"/> class to Save/update. 
@@ -698,7 +698,7 @@ namespace Obvobex.Zennolin.Services
         {
 			bool isTransactionManaged = true;
 			TransactionManager transactionManager = null;
-			Obvobex.Zennolin.Data.SqlNetTiersProvider provider = null;
+			Obvobex.Altrix.Data.SqlNetTiersProvider provider = null;
 			
 			try
 			{
@@ -709,7 +709,7 @@ namespace Obvobex.Zennolin.Services
 				provider.NoConformidadProvider.Save(transactionManager, entity);
 				
 				
-			var svc_Sync = ZennolinApp.Services.Get<ISyncService>();
+			var svc_Sync = AltrixApp.Services.Get<ISyncService>();
 			
 			if ( svc_Sync != null)
 			{
@@ -736,15 +736,15 @@ namespace Obvobex.Zennolin.Services
 		///<summary>
 		/// Saves all changes to the supplied <see cref="IList&lt;NoConformidad&gt;"/>.</summary>
 		/// <param name="entityCollection">
-		/// Instance of the <see cref="Obvobex.Zennolin.Model.TList&lt;NoConformidad&gt;"/> class to save.
+		/// Instance of the <see cref="Obvobex.Altrix.Model.TList&lt;NoConformidad&gt;"/> class to save.
 		/// </param>
-		/// <returns>A <see cref="Obvobex.Zennolin.Model.TList&lt;NoConformidad&gt;"/> instance containing the saved items.</returns>
+		/// <returns>A <see cref="Obvobex.Altrix.Model.TList&lt;NoConformidad&gt;"/> instance containing the saved items.</returns>
 		public virtual TList<NoConformidad> Save(TList<NoConformidad> entityCollection)
 		{
 			bool isTransactionManaged = true;
 			
 			TransactionManager transactionManager = null;
-			Obvobex.Zennolin.Data.SqlNetTiersProvider provider = null;
+			Obvobex.Altrix.Data.SqlNetTiersProvider provider = null;
 			
 			try
 			{
@@ -752,9 +752,9 @@ namespace Obvobex.Zennolin.Services
 
 				// Snapshot taken before saving; the provider may remove deleted items from the
 				// collection, and this list still holds them for the sync call.
-				List<Obvobex.Zennolin.Model.EntityBase> _entities = new List<Obvobex.Zennolin.Model.EntityBase>();
+				List<Obvobex.Altrix.Model.EntityBase> _entities = new List<Obvobex.Altrix.Model.EntityBase>();
 
-				foreach(Obvobex.Zennolin.Model.EntityBase ent in entityCollection)
+				foreach(Obvobex.Altrix.Model.EntityBase ent in entityCollection)
 				{
 					_entities.Add(ent);
 				}
@@ -762,7 +762,7 @@ namespace Obvobex.Zennolin.Services
 				provider.NoConformidadProvider.Save(transactionManager, entityCollection);
 				
 				
-			var svc_Sync = ZennolinApp.Services.Get<ISyncService>();
+			var svc_Sync = AltrixApp.Services.Get<ISyncService>();
 			
 			if ( svc_Sync != null)
 			{
@@ -799,7 +799,7 @@ namespace Obvobex.Zennolin.Services
 			
 			bool isTransactionManaged = true;                             
 			TransactionManager transactionManager = null;
-			Obvobex.Zennolin.Data.SqlNetTiersProvider provider = null;
+			Obvobex.Altrix.Data.SqlNetTiersProvider provider = null;
 			
 			try
 			{
@@ -810,7 +810,7 @@ namespace Obvobex.Zennolin.Services
 				returnValue = provider.NoConformidadProvider.Delete(transactionManager, entity);
 				
 				
-			var svc_Sync = ZennolinApp.Services.Get<ISyncService>();
+			var svc_Sync = AltrixApp.Services.Get<ISyncService>();
 			
 			if ( svc_Sync != null)
 			{
@@ -839,12 +839,12 @@ namespace Obvobex.Zennolin.Services
 		/// <param name="entityCollection">
 		/// Collection of <see cref="NoConformidad"/> objects to delete.
 		/// </param>
-		/// <returns>A <see cref="Obvobex.Zennolin.Model.TList&lt;NoConformidad&gt;"/> containing the deleted items.</returns>
+		/// <returns>A <see cref="Obvobex.Altrix.Model.TList&lt;NoConformidad&gt;"/> containing the deleted items.</returns>
 		public virtual TList<NoConformidad> Delete(TList<NoConformidad> entityCollection)
 		{
 			bool isTransactionManaged = true;                             
 			TransactionManager transactionManager = null;
-			Obvobex.Zennolin.Data.SqlNetTiersProvider provider = null;
+			Obvobex.Altrix.Data.SqlNetTiersProvider provider = null;
 			
 			try
 			{
@@ -852,9 +852,9 @@ namespace Obvobex.Zennolin.Services
 
 				// Snapshot taken before the delete so the sync service still receives every item
 				// even if the provider empties the collection.
-				List<Obvobex.Zennolin.Model.EntityBase> _entities = new List<Obvobex.Zennolin.Model.EntityBase>();
+				List<Obvobex.Altrix.Model.EntityBase> _entities = new List<Obvobex.Altrix.Model.EntityBase>();
 
-				foreach(Obvobex.Zennolin.Model.EntityBase ent in entityCollection)
+				foreach(Obvobex.Altrix.Model.EntityBase ent in entityCollection)
 				{
 					_entities.Add(ent);
 				}
@@ -862,7 +862,7 @@ namespace Obvobex.Zennolin.Services
 				provider.NoConformidadProvider.Delete(transactionManager, entityCollection);
 				
 				
-			var svc_Sync = ZennolinApp.Services.Get<ISyncService>();
+			var svc_Sync = AltrixApp.Services.Get<ISyncService>();
 			
 			if ( svc_Sync != null)
 			{
@@ -905,7 +905,7 @@ namespace Obvobex.Zennolin.Services
 			
 			bool isTransactionManaged = true;
 			TransactionManager transactionManager = null;
-			Obvobex.Zennolin.Data.SqlNetTiersProvider provider = null;
+			Obvobex.Altrix.Data.SqlNetTiersProvider provider = null;
 			
 			try
 			{
@@ -1028,7 +1028,7 @@ namespace Obvobex.Zennolin.Services
 		#region DeepLoadByIdNoConformidad
 		
 		/// <summary>
-		///		Gets a <see cref="Obvobex.Zennolin.Model.NoConformidad"/> instance and deep loads it.
+		///		Gets a <see cref="Obvobex.Altrix.Model.NoConformidad"/> instance and deep loads it.
 		/// </summary>
 		/// <param name="_idNoConformidad"></param>
 		/// <param name="deep">
@@ -1090,7 +1090,7 @@ namespace Obvobex.Zennolin.Services
 			
 			bool isTransactionManaged = true;
 			TransactionManager transactionManager = null;
-			Obvobex.Zennolin.Data.SqlNetTiersProvider provider = null;
+			Obvobex.Altrix.Data.SqlNetTiersProvider provider = null;
 			
 			try
 			{
@@ -1119,7 +1119,7 @@ namespace Obvobex.Zennolin.Services
 		}
 
 		/// <summary>
-		/// 	Deep Save the <see cref="Obvobex.Zennolin.Model.TList&lt;NoConformidad&gt;"/> collection.
+		/// 	Deep Save the <see cref="Obvobex.Altrix.Model.TList&lt;NoConformidad&gt;"/> collection.
 		/// </summary>
 		/// <param name="entityCollection"></param>
 		/// <returns>Returns true if operation is successful.</returns>
@@ -1129,7 +1129,7 @@ namespace Obvobex.Zennolin.Services
 		}
 
 		/// <summary>
-		/// 	Deep Save the <see cref="Obvobex.Zennolin.Model.TList&lt;NoConformidad&gt;"/> collection.
+		/// 	Deep Save the <see cref="Obvobex.Altrix.Model.TList&lt;NoConformidad&gt;"/> collection.
 		/// </summary>
 		/// <param name="entityCollection"></param>
 		/// <param name="deepSaveType"></param>
@@ -1141,7 +1141,7 @@ namespace Obvobex.Zennolin.Services
 			
 			bool isTransactionManaged = true;
 			TransactionManager transactionManager = null;
-			Obvobex.Zennolin.Data.SqlNetTiersProvider provider = null;
+			Obvobex.Altrix.Data.SqlNetTiersProvider provider = null;
 			
 			try
 			{

@@ -1,13 +1,13 @@
-namespace Obvobex.Zennolin.Services
+namespace Obvobex.Altrix.Services
 {
 	using System;
 	using System.Collections;
 	using System.Collections.Generic;
 	using System.ComponentModel;
-	using Obvobex.Zennolin.Data;
-	using Obvobex.Zennolin.Model;
-	using Obvobex.Zennolin.Core.Services;
-	using Obvobex.Zennolin.Core;
+	using Obvobex.Altrix.Data;
+	using Obvobex.Altrix.Model;
+	using Obvobex.Altrix.Core.Services;
+	using Obvobex.Altrix.Core;
 	/// <summary>
 	/// This class is the 'ServiceBase' class that is used for the Service Layer.
 	/// </summary>
@@ -381,8 +381,8 @@ namespace Obvobex.Zennolin.Services
 				// the sync has already been told about an insert that never persisted. The service
 				// is looked up twice, so it must be registered for the whole call for the null
 				// check to hold.
-				if (ZennolinApp.Services.Get<ISyncService>() != null)
-					ZennolinApp.Services.Get<ISyncService>().Sync(entity, "Insert");
+				if (AltrixApp.Services.Get<ISyncService>() != null)
+					AltrixApp.Services.Get<ISyncService>().Sync(entity, "Insert");
 
 				// The commit only happens when this call set up the connection scope itself.
 				// Inside an outer managed scope, committing is left to that scope's owner.
@@ -421,8 +421,8 @@ namespace Obvobex.Zennolin.Services
 					
 				provider.NotificacionIncidenciaProvider.Insert(transactionManager, entityCollection);
 
-				if (ZennolinApp.Services.Get<ISyncService>() != null)
-					ZennolinApp.Services.Get<ISyncService>().Sync(entities, "Insert");
+				if (AltrixApp.Services.Get<ISyncService>() != null)
+					AltrixApp.Services.Get<ISyncService>().Sync(entities, "Insert");
 
 				HandleTransactionCommit(transactionManager, isConnectionScopeManaged);								
 			}
@@ -460,8 +460,8 @@ namespace Obvobex.Zennolin.Services
 				
 
 				// Sync runs before the commit, so the same ordering rule as in Insert applies.
-				if (ZennolinApp.Services.Get<ISyncService>() != null)
-					ZennolinApp.Services.Get<ISyncService>().Sync(entity, "Update");
+				if (AltrixApp.Services.Get<ISyncService>() != null)
+					AltrixApp.Services.Get<ISyncService>().Sync(entity, "Update");
 
 				HandleTransactionCommit(transactionManager, isConnectionScopeManaged);								
 			}
@@ -497,8 +497,8 @@ namespace Obvobex.Zennolin.Services
 					
 				provider.NotificacionIncidenciaProvider.Update(transactionManager, entityCollection);
 
-				if (ZennolinApp.Services.Get<ISyncService>() != null)
-					ZennolinApp.Services.Get<ISyncService>().Sync(entities, "Update");
+				if (AltrixApp.Services.Get<ISyncService>() != null)
+					AltrixApp.Services.Get<ISyncService>().Sync(entities, "Update");
 					
 				HandleTransactionCommit(transactionManager, isConnectionScopeManaged);								
 			}	
@@ -534,8 +534,8 @@ namespace Obvobex.Zennolin.Services
 				provider.NotificacionIncidenciaProvider.Save(transactionManager, entity);
 
 				// Sync is always reported as "Update" here, even when Save stored a new row.
-				if (ZennolinApp.Services.Get<ISyncService>() != null)
-					ZennolinApp.Services.Get<ISyncService>().Sync(entity, "Update");
+				if (AltrixApp.Services.Get<ISyncService>() != null)
+					AltrixApp.Services.Get<ISyncService>().Sync(entity, "Update");
 					
 				HandleTransactionCommit(transactionManager, isConnectionScopeManaged);								
 			}
@@ -572,8 +572,8 @@ namespace Obvobex.Zennolin.Services
 				provider.NotificacionIncidenciaProvider.Save(transactionManager, entityCollection);
 
 				// Every item is reported as "Update", whatever the provider did with each one.
-				if (ZennolinApp.Services.Get<ISyncService>() != null)
-					ZennolinApp.Services.Get<ISyncService>().Sync(entities, "Update");
+				if (AltrixApp.Services.Get<ISyncService>() != null)
+					AltrixApp.Services.Get<ISyncService>().Sync(entities, "Update");
 				// If we are not participating in managed connection scope we must commit the transaction
 				HandleTransactionCommit(transactionManager, isConnectionScopeManaged);								
 			}	
@@ -664,8 +664,8 @@ namespace Obvobex.Zennolin.Services
 				// the commit, so a failed commit leaves the sync service holding a delete that did
 				// not happen.
 				returnValue = provider.NotificacionIncidenciaProvider.Delete(transactionManager, entity);
-				if (ZennolinApp.Services.Get<ISyncService>() != null)
-					ZennolinApp.Services.Get<ISyncService>().Sync(entity, "Delete");
+				if (AltrixApp.Services.Get<ISyncService>() != null)
+					AltrixApp.Services.Get<ISyncService>().Sync(entity, "Delete");
 						
 				HandleTransactionCommit(transactionManager, isConnectionScopeManaged);				
 			}					
@@ -699,8 +699,8 @@ namespace Obvobex.Zennolin.Services
 					entities.Add(entity);
 				
 				provider.NotificacionIncidenciaProvider.Delete(transactionManager, entityCollection);
-				if (ZennolinApp.Services.Get<ISyncService>() != null)
-					ZennolinApp.Services.Get<ISyncService>().Sync(entities, "Delete");
+				if (AltrixApp.Services.Get<ISyncService>() != null)
+					AltrixApp.Services.Get<ISyncService>().Sync(entities, "Delete");
 				
 				HandleTransactionCommit(transactionManager, isConnectionScopeManaged);				
 			}	

@@ -4,23 +4,23 @@ using System.Collections;
 using System.ComponentModel;
 using System.Collections.Generic;
 
-using Obvobex.Zennolin.Data;
-using Obvobex.Zennolin.Model;
+using Obvobex.Altrix.Data;
+using Obvobex.Altrix.Model;
 
-using Obvobex.Zennolin.Data.Bases;
+using Obvobex.Altrix.Data.Bases;
 
-using Obvobex.Zennolin.Core;
-using Obvobex.Zennolin.Core.Services;
+using Obvobex.Altrix.Core;
+using Obvobex.Altrix.Core.Services;
 #endregion
 
 
-namespace Obvobex.Zennolin.Services
+namespace Obvobex.Altrix.Services
 {	
 	///<summary>
 	/// This class is the base class for any service implementation like OTMServiceBase.
 	///</summary>
 	[DataObject, CLSCompliant(true)]
-	public class OTMServiceBase : ServiceBase<OTM, OTMKey>, Obvobex.Zennolin.Model.IEntityServiceModel
+	public class OTMServiceBase : ServiceBase<OTM, OTMKey>, Obvobex.Altrix.Model.IEntityServiceModel
 	{
 		#region Constructors
 		///<summary>
@@ -37,9 +37,9 @@ namespace Obvobex.Zennolin.Services
 		#region Create Methods
 		
 		///<summary>
-		/// Create an instance of type <see cref="Obvobex.Zennolin.Model.OTM"/>
+		/// Create an instance of type <see cref="Obvobex.Altrix.Model.OTM"/>
 		///</summary>
-		static public Obvobex.Zennolin.Model.OTM CreateOTM(long _idOTM, string _idProyecto, Nullable<DateTime> _fechaInicio, Nullable<DateTime> _fechaFin, Nullable<int> _idActivo, Nullable<int> _idOperacion, string _descripcionTarea, int _estadoOT, bool _bloqueado, Nullable<long> _cuentaMantenimiento, decimal _porcentajeCompletado, Nullable<long> _idIncidencia, Nullable<int> _idNode, decimal _duracion, Nullable<long> _idPropuestaMejora, Nullable<int> _idTipoTarea, Nullable<int> _idTipoTratamiento, Nullable<long> _idOTMPadre, int _orden, string _nodePath, int _nodeDepth, string _tarea, string _idDepartamento, bool _duranteElDia, bool _esSerie, Nullable<int> _idPlan, Nullable<long> _idOTMSerie, Nullable<DateTime> _fechaInicioRecurrencia, int _tipoRecurrencia, string _idResponsableSupervision, string _frecuenciaTarea, bool _esLineal, bool _esHito, Nullable<int> _idPrioridad, string _idCliente, string _idUsuarioCreador, string _idEmpleadoCreador, string _idOTMDependencias, string _conclusionesTarea, string _idProveedor, DateTime _fechaAlta, bool _esNoPlanificada, Nullable<decimal> _costeEstimadoTarea, bool _creadaDesdeParte)
+		static public Obvobex.Altrix.Model.OTM CreateOTM(long _idOTM, string _idProyecto, Nullable<DateTime> _fechaInicio, Nullable<DateTime> _fechaFin, Nullable<int> _idActivo, Nullable<int> _idOperacion, string _descripcionTarea, int _estadoOT, bool _bloqueado, Nullable<long> _cuentaMantenimiento, decimal _porcentajeCompletado, Nullable<long> _idIncidencia, Nullable<int> _idNode, decimal _duracion, Nullable<long> _idPropuestaMejora, Nullable<int> _idTipoTarea, Nullable<int> _idTipoTratamiento, Nullable<long> _idOTMPadre, int _orden, string _nodePath, int _nodeDepth, string _tarea, string _idDepartamento, bool _duranteElDia, bool _esSerie, Nullable<int> _idPlan, Nullable<long> _idOTMSerie, Nullable<DateTime> _fechaInicioRecurrencia, int _tipoRecurrencia, string _idResponsableSupervision, string _frecuenciaTarea, bool _esLineal, bool _esHito, Nullable<int> _idPrioridad, string _idCliente, string _idUsuarioCreador, string _idEmpleadoCreador, string _idOTMDependencias, string _conclusionesTarea, string _idProveedor, DateTime _fechaAlta, bool _esNoPlanificada, Nullable<decimal> _costeEstimadoTarea, bool _creadaDesdeParte)
 		{
 			// Copies each argument into the new entity's matching property; nothing is validated
 			// or given a default here, and the entity is not saved.
@@ -101,7 +101,7 @@ namespace Obvobex.Zennolin.Services
 		///</summary>
 		///<param name="_idActivo"></param>
 		///<returns></returns>
-		public virtual Obvobex.Zennolin.Model.TList<OTM> GetByIdActivo(System.Nullable<System.Int32> _idActivo)
+		public virtual Obvobex.Altrix.Model.TList<OTM> GetByIdActivo(System.Nullable<System.Int32> _idActivo)
 		{
 			TList<OTM> _tmpList;
 			TransactionManager _tm = null;
@@ -114,7 +114,7 @@ namespace Obvobex.Zennolin.Services
 				
 				// The provider result is wrapped in a new TList, so the list returned to the
 				// caller is a separate instance from the provider's.
-				_tmpList = new Obvobex.Zennolin.Model.TList<OTM>(_p.OTMProvider.GetByIdActivo(_tm, _idActivo));
+				_tmpList = new Obvobex.Altrix.Model.TList<OTM>(_p.OTMProvider.GetByIdActivo(_tm, _idActivo));
 			}
 			catch (Exception ex)
 			{
@@ -140,7 +140,7 @@ namespace Obvobex.Zennolin.Services
 		///</summary>
 		///<param name="_idResponsableSupervision"></param>
 		///<returns></returns>
-		public virtual Obvobex.Zennolin.Model.TList<OTM> GetByIdResponsableSupervision(System.String _idResponsableSupervision)
+		public virtual Obvobex.Altrix.Model.TList<OTM> GetByIdResponsableSupervision(System.String _idResponsableSupervision)
 		{
 			TList<OTM> _tmpList;
 			TransactionManager _tm = null;
@@ -149,7 +149,7 @@ namespace Obvobex.Zennolin.Services
 			{
 				_tm = HandleTransactionAndProviderSetup(_tm, out _p);
 				
-				_tmpList = new Obvobex.Zennolin.Model.TList<OTM>(_p.OTMProvider.GetByIdResponsableSupervision(_tm, _idResponsableSupervision));
+				_tmpList = new Obvobex.Altrix.Model.TList<OTM>(_p.OTMProvider.GetByIdResponsableSupervision(_tm, _idResponsableSupervision));
 			}
 			catch (Exception ex)
 			{
@@ -171,7 +171,7 @@ namespace Obvobex.Zennolin.Services
 		///</summary>
 		///<param name="_idCliente"></param>
 		///<returns></returns>
-		public virtual Obvobex.Zennolin.Model.TList<OTM> GetByIdCliente(System.String _idCliente)
+		public virtual Obvobex.Altrix.Model.TList<OTM> GetByIdCliente(System.String _idCliente)
 		{
 			TList<OTM> _tmpList;
 			TransactionManager _tm = null;
@@ -180,7 +180,7 @@ namespace Obvobex.Zennolin.Services
 			{
 				_tm = HandleTransactionAndProviderSetup(_tm, out _p);
 				
-				_tmpList = new Obvobex.Zennolin.Model.TList<OTM>(_p.OTMProvider.GetByIdCliente(_tm, _idCliente));
+				_tmpList = new Obvobex.Altrix.Model.TList<OTM>(_p.OTMProvider.GetByIdCliente(_tm, _idCliente));
 			}
 			catch (Exception ex)
 			{
@@ -202,7 +202,7 @@ namespace Obvobex.Zennolin.Services
 		///</summary>
 		///<param name="_idDepartamento"></param>
 		///<returns></returns>
-		public virtual Obvobex.Zennolin.Model.TList<OTM> GetByIdDepartamento(System.String _idDepartamento)
+		public virtual Obvobex.Altrix.Model.TList<OTM> GetByIdDepartamento(System.String _idDepartamento)
 		{
 			TList<OTM> _tmpList;
 			TransactionManager _tm = null;
@@ -211,7 +211,7 @@ namespace Obvobex.Zennolin.Services
 			{
 				_tm = HandleTransactionAndProviderSetup(_tm, out _p);
 				
-				_tmpList = new Obvobex.Zennolin.Model.TList<OTM>(_p.OTMProvider.GetByIdDepartamento(_tm, _idDepartamento));
+				_tmpList = new Obvobex.Altrix.Model.TList<OTM>(_p.OTMProvider.GetByIdDepartamento(_tm, _idDepartamento));
 			}
 			catch (Exception ex)
 			{
@@ -233,7 +233,7 @@ namespace Obvobex.Zennolin.Services
 		///</summary>
 		///<param name="_idEmpleadoCreador"></param>
 		///<returns></returns>
-		public virtual Obvobex.Zennolin.Model.TList<OTM> GetByIdEmpleadoCreador(System.String _idEmpleadoCreador)
+		public virtual Obvobex.Altrix.Model.TList<OTM> GetByIdEmpleadoCreador(System.String _idEmpleadoCreador)
 		{
 			TList<OTM> _tmpList;
 			TransactionManager _tm = null;
@@ -242,7 +242,7 @@ namespace Obvobex.Zennolin.Services
 			{
 				_tm = HandleTransactionAndProviderSetup(_tm, out _p);
 				
-				_tmpList = new Obvobex.Zennolin.Model.TList<OTM>(_p.OTMProvider.GetByIdEmpleadoCreador(_tm, _idEmpleadoCreador));
+				_tmpList = new Obvobex.Altrix.Model.TList<OTM>(_p.OTMProvider.GetByIdEmpleadoCreador(_tm, _idEmpleadoCreador));
 			}
 			catch (Exception ex)
 			{
@@ -264,7 +264,7 @@ namespace Obvobex.Zennolin.Services
 		///</summary>
 		///<param name="_idIncidencia"></param>
 		///<returns></returns>
-		public virtual Obvobex.Zennolin.Model.TList<OTM> GetByIdIncidencia(System.Nullable<System.Int64> _idIncidencia)
+		public virtual Obvobex.Altrix.Model.TList<OTM> GetByIdIncidencia(System.Nullable<System.Int64> _idIncidencia)
 		{
 			TList<OTM> _tmpList;
 			TransactionManager _tm = null;
@@ -273,7 +273,7 @@ namespace Obvobex.Zennolin.Services
 			{
 				_tm = HandleTransactionAndProviderSetup(_tm, out _p);
 				
-				_tmpList = new Obvobex.Zennolin.Model.TList<OTM>(_p.OTMProvider.GetByIdIncidencia(_tm, _idIncidencia));
+				_tmpList = new Obvobex.Altrix.Model.TList<OTM>(_p.OTMProvider.GetByIdIncidencia(_tm, _idIncidencia));
 			}
 			catch (Exception ex)
 			{
@@ -295,7 +295,7 @@ namespace Obvobex.Zennolin.Services
 		///</summary>
 		///<param name="_idOperacion"></param>
 		///<returns></returns>
-		public virtual Obvobex.Zennolin.Model.TList<OTM> GetByIdOperacion(System.Nullable<System.Int32> _idOperacion)
+		public virtual Obvobex.Altrix.Model.TList<OTM> GetByIdOperacion(System.Nullable<System.Int32> _idOperacion)
 		{
 			TList<OTM> _tmpList;
 			TransactionManager _tm = null;
@@ -304,7 +304,7 @@ namespace Obvobex.Zennolin.Services
 			{
 				_tm = HandleTransactionAndProviderSetup(_tm, out _p);
 				
-				_tmpList = new Obvobex.Zennolin.Model.TList<OTM>(_p.OTMProvider.GetByIdOperacion(_tm, _idOperacion));
+				_tmpList = new Obvobex.Altrix.Model.TList<OTM>(_p.OTMProvider.GetByIdOperacion(_tm, _idOperacion));
 			}
 			catch (Exception ex)
 			{
@@ -326,7 +326,7 @@ namespace Obvobex.Zennolin.Services
 		///</summary>
 		///<param name="_idNode"></param>
 		///<returns></returns>
-		public virtual Obvobex.Zennolin.Model.TList<OTM> GetByIdNode(System.Nullable<System.Int32> _idNode)
+		public virtual Obvobex.Altrix.Model.TList<OTM> GetByIdNode(System.Nullable<System.Int32> _idNode)
 		{
 			TList<OTM> _tmpList;
 			TransactionManager _tm = null;
@@ -335,7 +335,7 @@ namespace Obvobex.Zennolin.Services
 			{
 				_tm = HandleTransactionAndProviderSetup(_tm, out _p);
 				
-				_tmpList = new Obvobex.Zennolin.Model.TList<OTM>(_p.OTMProvider.GetByIdNode(_tm, _idNode));
+				_tmpList = new Obvobex.Altrix.Model.TList<OTM>(_p.OTMProvider.GetByIdNode(_tm, _idNode));
 			}
 			catch (Exception ex)
 			{
@@ -357,7 +357,7 @@ namespace Obvobex.Zennolin.Services
 		///</summary>
 		///<param name="_idOTMPadre"></param>
 		///<returns></returns>
-		public virtual Obvobex.Zennolin.Model.TList<OTM> GetByIdOTMPadre(System.Nullable<System.Int64> _idOTMPadre)
+		public virtual Obvobex.Altrix.Model.TList<OTM> GetByIdOTMPadre(System.Nullable<System.Int64> _idOTMPadre)
 		{
 			TList<OTM> _tmpList;
 			TransactionManager _tm = null;
@@ -366,7 +366,7 @@ namespace Obvobex.Zennolin.Services
 			{
 				_tm = HandleTransactionAndProviderSetup(_tm, out _p);
 				
-				_tmpList = new Obvobex.Zennolin.Model.TList<OTM>(_p.OTMProvider.GetByIdOTMPadre(_tm, _idOTMPadre));
+				_tmpList = new Obvobex.Altrix.Model.TList<OTM>(_p.OTMProvider.GetByIdOTMPadre(_tm, _idOTMPadre));
 			}
 			catch (Exception ex)
 			{
@@ -388,7 +388,7 @@ namespace Obvobex.Zennolin.Services
 		///</summary>
 		///<param name="_idOTMSerie"></param>
 		///<returns></returns>
-		public virtual Obvobex.Zennolin.Model.TList<OTM> GetByIdOTMSerie(System.Nullable<System.Int64> _idOTMSerie)
+		public virtual Obvobex.Altrix.Model.TList<OTM> GetByIdOTMSerie(System.Nullable<System.Int64> _idOTMSerie)
 		{
 			TList<OTM> _tmpList;
 			TransactionManager _tm = null;
@@ -397,7 +397,7 @@ namespace Obvobex.Zennolin.Services
 			{
 				_tm = HandleTransactionAndProviderSetup(_tm, out _p);
 				
-				_tmpList = new Obvobex.Zennolin.Model.TList<OTM>(_p.OTMProvider.GetByIdOTMSerie(_tm, _idOTMSerie));
+				_tmpList = new Obvobex.Altrix.Model.TList<OTM>(_p.OTMProvider.GetByIdOTMSerie(_tm, _idOTMSerie));
 			}
 			catch (Exception ex)
 			{
@@ -419,7 +419,7 @@ namespace Obvobex.Zennolin.Services
 		///</summary>
 		///<param name="_idPlan"></param>
 		///<returns></returns>
-		public virtual Obvobex.Zennolin.Model.TList<OTM> GetByIdPlan(System.Nullable<System.Int32> _idPlan)
+		public virtual Obvobex.Altrix.Model.TList<OTM> GetByIdPlan(System.Nullable<System.Int32> _idPlan)
 		{
 			TList<OTM> _tmpList;
 			TransactionManager _tm = null;
@@ -428,7 +428,7 @@ namespace Obvobex.Zennolin.Services
 			{
 				_tm = HandleTransactionAndProviderSetup(_tm, out _p);
 				
-				_tmpList = new Obvobex.Zennolin.Model.TList<OTM>(_p.OTMProvider.GetByIdPlan(_tm, _idPlan));
+				_tmpList = new Obvobex.Altrix.Model.TList<OTM>(_p.OTMProvider.GetByIdPlan(_tm, _idPlan));
 			}
 			catch (Exception ex)
 			{
@@ -450,7 +450,7 @@ namespace Obvobex.Zennolin.Services
 		///</summary>
 		///<param name="_idPrioridad"></param>
 		///<returns></returns>
-		public virtual Obvobex.Zennolin.Model.TList<OTM> GetByIdPrioridad(System.Nullable<System.Int32> _idPrioridad)
+		public virtual Obvobex.Altrix.Model.TList<OTM> GetByIdPrioridad(System.Nullable<System.Int32> _idPrioridad)
 		{
 			TList<OTM> _tmpList;
 			TransactionManager _tm = null;
@@ -459,7 +459,7 @@ namespace Obvobex.Zennolin.Services
 			{
 				_tm = HandleTransactionAndProviderSetup(_tm, out _p);
 				
-				_tmpList = new Obvobex.Zennolin.Model.TList<OTM>(_p.OTMProvider.GetByIdPrioridad(_tm, _idPrioridad));
+				_tmpList = new Obvobex.Altrix.Model.TList<OTM>(_p.OTMProvider.GetByIdPrioridad(_tm, _idPrioridad));
 			}
 			catch (Exception ex)
 			{
@@ -481,7 +481,7 @@ namespace Obvobex.Zennolin.Services
 		///</summary>
 		///<param name="_idPropuestaMejora"></param>
 		///<returns></returns>
-		public virtual Obvobex.Zennolin.Model.TList<OTM> GetByIdPropuestaMejora(System.Nullable<System.Int64> _idPropuestaMejora)
+		public virtual Obvobex.Altrix.Model.TList<OTM> GetByIdPropuestaMejora(System.Nullable<System.Int64> _idPropuestaMejora)
 		{
 			TList<OTM> _tmpList;
 			TransactionManager _tm = null;
@@ -490,7 +490,7 @@ namespace Obvobex.Zennolin.Services
 			{
 				_tm = HandleTransactionAndProviderSetup(_tm, out _p);
 				
-				_tmpList = new Obvobex.Zennolin.Model.TList<OTM>(_p.OTMProvider.GetByIdPropuestaMejora(_tm, _idPropuestaMejora));
+				_tmpList = new Obvobex.Altrix.Model.TList<OTM>(_p.OTMProvider.GetByIdPropuestaMejora(_tm, _idPropuestaMejora));
 			}
 			catch (Exception ex)
 			{
@@ -512,7 +512,7 @@ namespace Obvobex.Zennolin.Services
 		///</summary>
 		///<param name="_idProveedor"></param>
 		///<returns></returns>
-		public virtual Obvobex.Zennolin.Model.TList<OTM> GetByIdProveedor(System.String _idProveedor)
+		public virtual Obvobex.Altrix.Model.TList<OTM> GetByIdProveedor(System.String _idProveedor)
 		{
 			TList<OTM> _tmpList;
 			TransactionManager _tm = null;
@@ -521,7 +521,7 @@ namespace Obvobex.Zennolin.Services
 			{
 				_tm = HandleTransactionAndProviderSetup(_tm, out _p);
 				
-				_tmpList = new Obvobex.Zennolin.Model.TList<OTM>(_p.OTMProvider.GetByIdProveedor(_tm, _idProveedor));
+				_tmpList = new Obvobex.Altrix.Model.TList<OTM>(_p.OTMProvider.GetByIdProveedor(_tm, _idProveedor));
 			}
 			catch (Exception ex)
 			{
@@ -543,7 +543,7 @@ namespace Obvobex.Zennolin.Services
 		///</summary>
 		///<param name="_idProyecto"></param>
 		///<returns></returns>
-		public virtual Obvobex.Zennolin.Model.TList<OTM> GetByIdProyecto(System.String _idProyecto)
+		public virtual Obvobex.Altrix.Model.TList<OTM> GetByIdProyecto(System.String _idProyecto)
 		{
 			TList<OTM> _tmpList;
 			TransactionManager _tm = null;
@@ -552,7 +552,7 @@ namespace Obvobex.Zennolin.Services
 			{
 				_tm = HandleTransactionAndProviderSetup(_tm, out _p);
 				
-				_tmpList = new Obvobex.Zennolin.Model.TList<OTM>(_p.OTMProvider.GetByIdProyecto(_tm, _idProyecto));
+				_tmpList = new Obvobex.Altrix.Model.TList<OTM>(_p.OTMProvider.GetByIdProyecto(_tm, _idProyecto));
 			}
 			catch (Exception ex)
 			{
@@ -574,7 +574,7 @@ namespace Obvobex.Zennolin.Services
 		///</summary>
 		///<param name="_idTipoTarea"></param>
 		///<returns></returns>
-		public virtual Obvobex.Zennolin.Model.TList<OTM> GetByIdTipoTarea(System.Nullable<System.Int32> _idTipoTarea)
+		public virtual Obvobex.Altrix.Model.TList<OTM> GetByIdTipoTarea(System.Nullable<System.Int32> _idTipoTarea)
 		{
 			TList<OTM> _tmpList;
 			TransactionManager _tm = null;
@@ -583,7 +583,7 @@ namespace Obvobex.Zennolin.Services
 			{
 				_tm = HandleTransactionAndProviderSetup(_tm, out _p);
 				
-				_tmpList = new Obvobex.Zennolin.Model.TList<OTM>(_p.OTMProvider.GetByIdTipoTarea(_tm, _idTipoTarea));
+				_tmpList = new Obvobex.Altrix.Model.TList<OTM>(_p.OTMProvider.GetByIdTipoTarea(_tm, _idTipoTarea));
 			}
 			catch (Exception ex)
 			{
@@ -605,7 +605,7 @@ namespace Obvobex.Zennolin.Services
 		///</summary>
 		///<param name="_idTipoTratamiento"></param>
 		///<returns></returns>
-		public virtual Obvobex.Zennolin.Model.TList<OTM> GetByIdTipoTratamiento(System.Nullable<System.Int32> _idTipoTratamiento)
+		public virtual Obvobex.Altrix.Model.TList<OTM> GetByIdTipoTratamiento(System.Nullable<System.Int32> _idTipoTratamiento)
 		{
 			TList<OTM> _tmpList;
 			TransactionManager _tm = null;
@@ -614,7 +614,7 @@ namespace Obvobex.Zennolin.Services
 			{
 				_tm = HandleTransactionAndProviderSetup(_tm, out _p);
 				
-				_tmpList = new Obvobex.Zennolin.Model.TList<OTM>(_p.OTMProvider.GetByIdTipoTratamiento(_tm, _idTipoTratamiento));
+				_tmpList = new Obvobex.Altrix.Model.TList<OTM>(_p.OTMProvider.GetByIdTipoTratamiento(_tm, _idTipoTratamiento));
 			}
 			catch (Exception ex)
 			{
@@ -636,7 +636,7 @@ namespace Obvobex.Zennolin.Services
 		///</summary>
 		///<param name="_idUsuarioCreador"></param>
 		///<returns></returns>
-		public virtual Obvobex.Zennolin.Model.TList<OTM> GetByIdUsuarioCreador(System.String _idUsuarioCreador)
+		public virtual Obvobex.Altrix.Model.TList<OTM> GetByIdUsuarioCreador(System.String _idUsuarioCreador)
 		{
 			TList<OTM> _tmpList;
 			TransactionManager _tm = null;
@@ -645,7 +645,7 @@ namespace Obvobex.Zennolin.Services
 			{
 				_tm = HandleTransactionAndProviderSetup(_tm, out _p);
 				
-				_tmpList = new Obvobex.Zennolin.Model.TList<OTM>(_p.OTMProvider.GetByIdUsuarioCreador(_tm, _idUsuarioCreador));
+				_tmpList = new Obvobex.Altrix.Model.TList<OTM>(_p.OTMProvider.GetByIdUsuarioCreador(_tm, _idUsuarioCreador));
 			}
 			catch (Exception ex)
 			{
@@ -665,9 +665,9 @@ namespace Obvobex.Zennolin.Services
 		///<summary>
 		/// Method to fetch data from the underlying datasource using the Primary Key(s).
 		///</summary>
-		///<param name="key">The <see cref="Obvobex.Zennolin.Model.OTM"/> instance.</param>
-		///<returns>An instance of <see cref="Obvobex.Zennolin.Model.OTM"/> attached to the <see cref="Obvobex.Zennolin.Model.OTMKey"/>.</returns>
-		public override Obvobex.Zennolin.Model.OTM Get(Obvobex.Zennolin.Model.OTMKey key)
+		///<param name="key">The <see cref="Obvobex.Altrix.Model.OTM"/> instance.</param>
+		///<returns>An instance of <see cref="Obvobex.Altrix.Model.OTM"/> attached to the <see cref="Obvobex.Altrix.Model.OTMKey"/>.</returns>
+		public override Obvobex.Altrix.Model.OTM Get(Obvobex.Altrix.Model.OTMKey key)
 		{	
 			// Lookup by key goes through the id overload, so the same error handling and
 			// null-on-swallowed-error rule applies.
@@ -680,7 +680,7 @@ namespace Obvobex.Zennolin.Services
 		///</summary>
 		///<param name="_idOTM"></param>
 		///<returns></returns>
-		public virtual Obvobex.Zennolin.Model.OTM GetByIdOTM(long _idOTM)
+		public virtual Obvobex.Altrix.Model.OTM GetByIdOTM(long _idOTM)
 		{
 			OTM _tmpItem;
 			TransactionManager _tm = null;
@@ -767,10 +767,10 @@ namespace Obvobex.Zennolin.Services
 		}
 		
 		/// <summary>
-		/// Get an instance of <see cref="Obvobex.Zennolin.Model.OTM"/> from the key.
+		/// Get an instance of <see cref="Obvobex.Altrix.Model.OTM"/> from the key.
 		/// </summary>
 		/// <param name="key">Key.</param>
-		/// <returns>An instance of <see cref="Obvobex.Zennolin.Model.OTM"/> if found; Otherwise, a null reference.</returns>
+		/// <returns>An instance of <see cref="Obvobex.Altrix.Model.OTM"/> if found; Otherwise, a null reference.</returns>
 		public object GetByPrimaryKey(object key)
 		{
 			// A null key returns null rather than throwing.
@@ -813,7 +813,7 @@ namespace Obvobex.Zennolin.Services
 		/// <returns>The <see cref="Type"/> of the underlying entity.</returns>
 		public Type GetEntityType()
 		{
-			return typeof(Obvobex.Zennolin.Model.OTM);
+			return typeof(Obvobex.Altrix.Model.OTM);
 		}
 		#endregion IEntityService Members
 		
@@ -823,7 +823,7 @@ namespace Obvobex.Zennolin.Services
 		/// Gets all rows from the underlying datasource.
 		/// </summary>
 		/// <returns></returns>
-		public override Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.OTM> GetAll()
+		public override Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.OTM> GetAll()
 		{ 
 			TList<OTM> _tmpList = null;
 			TransactionManager _tm = null;
@@ -932,7 +932,7 @@ namespace Obvobex.Zennolin.Services
 				const string _synMethodName = "Insert";
 				// The sync service is looked up on every call and may be absent; when it is, the
 				// insert still commits and nothing is forwarded for synchronization.
-				ISyncService _syncService = ZennolinApp.Services.Get<ISyncService>();
+				ISyncService _syncService = AltrixApp.Services.Get<ISyncService>();
 				// Sync runs before the commit and inside the same try block, so an exception
 				// thrown by the sync service rolls back the insert that has just been written.
 				_syncService?.Sync(entity, _synMethodName);
@@ -991,7 +991,7 @@ namespace Obvobex.Zennolin.Services
 				
 				#region Sync
 				const string _synMethodName = "Insert";
-				ISyncService _syncService = ZennolinApp.Services.Get<ISyncService>();
+				ISyncService _syncService = AltrixApp.Services.Get<ISyncService>();
 				// The whole batch is sent to the sync service in one call, labelled as a single
 				// insert.
 				_syncService?.Sync(syncList, _synMethodName);
@@ -1037,7 +1037,7 @@ namespace Obvobex.Zennolin.Services
 								
 				#region Sync
 				const string _synMethodName = "Update";
-				ISyncService _syncService = ZennolinApp.Services.Get<ISyncService>();
+				ISyncService _syncService = AltrixApp.Services.Get<ISyncService>();
 				_syncService?.Sync(entity, _synMethodName);
 				#endregion
 
@@ -1089,7 +1089,7 @@ namespace Obvobex.Zennolin.Services
 								
 				#region Sync
 				const string _synMethodName = "Update";
-				ISyncService _syncService = ZennolinApp.Services.Get<ISyncService>();
+				ISyncService _syncService = AltrixApp.Services.Get<ISyncService>();
 				_syncService?.Sync(syncList, _synMethodName);
 				#endregion
 
@@ -1133,7 +1133,7 @@ namespace Obvobex.Zennolin.Services
 				// Save is reported to the sync service as an update even when the provider inserts
 				// a new row, so sync receives no separate insert label from this path.
 				const string _synMethodName = "Update";
-				ISyncService _syncService = ZennolinApp.Services.Get<ISyncService>();
+				ISyncService _syncService = AltrixApp.Services.Get<ISyncService>();
 				_syncService?.Sync(entity, _synMethodName);
 				#endregion
 				HandleTransactionCommit(_tm, _isSelfTransaction);
@@ -1180,7 +1180,7 @@ namespace Obvobex.Zennolin.Services
 				// Batch save is also reported as an update, whatever mix of new and changed rows
 				// the collection holds.
 				const string _synMethodName = "Update";
-				ISyncService _syncService = ZennolinApp.Services.Get<ISyncService>();
+				ISyncService _syncService = AltrixApp.Services.Get<ISyncService>();
 				_syncService?.Sync(syncList, _synMethodName);
 				#endregion
 				HandleTransactionCommit(_tm, _isSelfTransaction);
@@ -1220,7 +1220,7 @@ namespace Obvobex.Zennolin.Services
 				// The delete is passed to sync before the commit, so an exception from the sync
 				// service restores the deleted row.
 				const string _synMethodName = "Delete";
-				ISyncService _syncService = ZennolinApp.Services.Get<ISyncService>();
+				ISyncService _syncService = AltrixApp.Services.Get<ISyncService>();
 				_syncService?.Sync(entity, _synMethodName);
 				#endregion
 				HandleTransactionCommit(_tm, _isSelfTransaction);
@@ -1264,7 +1264,7 @@ namespace Obvobex.Zennolin.Services
 				
 				#region Sync
 				const string _synMethodName = "Delete";
-				ISyncService _syncService = ZennolinApp.Services.Get<ISyncService>();
+				ISyncService _syncService = AltrixApp.Services.Get<ISyncService>();
 				_syncService?.Sync(syncList, _synMethodName);
 				#endregion
 				HandleTransactionCommit(_tm, _isSelfTransaction);
@@ -1285,9 +1285,9 @@ namespace Obvobex.Zennolin.Services
 		/// Deletes a row from the DataSource.
 		/// If you have set the Metastructure.GenerateDatabaseArtefact = false or if your datasource is not a database, you will need an alternative method to delete without using the key(s).
 		///</summary>
-		///<param name="key">The <see cref="Obvobex.Zennolin.Model.OTM"/> key.</param>
+		///<param name="key">The <see cref="Obvobex.Altrix.Model.OTM"/> key.</param>
 		///<returns>Returns true if operation suceeded</returns>
-		public bool Delete(Obvobex.Zennolin.Model.OTMKey key)
+		public bool Delete(Obvobex.Altrix.Model.OTMKey key)
 		{
 			// Deleting by key goes through the id overload, which passes nothing to the sync
 			// service.
@@ -1343,7 +1343,7 @@ namespace Obvobex.Zennolin.Services
 		///</summary>
 		///<param name="_idProgramacion"></param>
 		///<returns></returns>
-		public virtual Obvobex.Zennolin.Model.TList<OTM> GetByIdProgramacionFromProgramacionOTM(int _idProgramacion)
+		public virtual Obvobex.Altrix.Model.TList<OTM> GetByIdProgramacionFromProgramacionOTM(int _idProgramacion)
 		{
 			TList<OTM> _tmpList;
 			TransactionManager _tm = null;
@@ -1534,14 +1534,14 @@ namespace Obvobex.Zennolin.Services
 		
 
 		///<summary>
-		/// Method to get the DeepLoad properties based on the predefined <see cref=" Obvobex.Zennolin.Data.DeepLoadType"/> enum value.
+		/// Method to get the DeepLoad properties based on the predefined <see cref=" Obvobex.Altrix.Data.DeepLoadType"/> enum value.
 		///</summary>
 		///<param name="_idOTM"></param>
 		///<param name="deep">Boolean that indicates if the load is deep or shallow.</param>
-		///<param name="deepLoadType"><see cref=" Obvobex.Zennolin.Data.DeepLoadType"/> enum value that indicates wich childTyeps to include or exclude in the loading.</param>
+		///<param name="deepLoadType"><see cref=" Obvobex.Altrix.Data.DeepLoadType"/> enum value that indicates wich childTyeps to include or exclude in the loading.</param>
 		///<param name="childTypes">List of child Types to include or to exclude to load in the Deep Load</param>
 		///<returns>Returns the instance of the object. Null if not found.</returns>
-		public virtual Obvobex.Zennolin.Model.OTM DeepLoadByIdOTM(long _idOTM, bool deep, Obvobex.Zennolin.Data.DeepLoadType deepLoadType, params System.Type[] childTypes)
+		public virtual Obvobex.Altrix.Model.OTM DeepLoadByIdOTM(long _idOTM, bool deep, Obvobex.Altrix.Data.DeepLoadType deepLoadType, params System.Type[] childTypes)
 		{
 			// The flag is captured but not used; both the read and the deep load set up their own
 			// scope.
@@ -1561,10 +1561,10 @@ namespace Obvobex.Zennolin.Services
 
 
 		///<summary>
-		/// Method to deeply load an <see cref="Obvobex.Zennolin.Model.OTM"/> instance.
+		/// Method to deeply load an <see cref="Obvobex.Altrix.Model.OTM"/> instance.
 		///</summary>
-		///<param name="entity">The <see cref="Obvobex.Zennolin.Model.OTM"/> instance.</param>
-		public virtual  void DeepLoad(Obvobex.Zennolin.Model.OTM entity)
+		///<param name="entity">The <see cref="Obvobex.Altrix.Model.OTM"/> instance.</param>
+		public virtual  void DeepLoad(Obvobex.Altrix.Model.OTM entity)
 		{
 			// A shallow load that includes children, with an empty type list, so the provider's
 			// default set of child types applies.
@@ -1572,23 +1572,23 @@ namespace Obvobex.Zennolin.Services
 		}
 		
 		///<summary>
-		/// Method to deeply load an <see cref="Obvobex.Zennolin.Model.OTM"/> instance, indicating wether the load should be deep or shallow.
+		/// Method to deeply load an <see cref="Obvobex.Altrix.Model.OTM"/> instance, indicating wether the load should be deep or shallow.
 		///</summary>
-		///<param name="entity">The <see cref="Obvobex.Zennolin.Model.OTM"/> instance.</param>
+		///<param name="entity">The <see cref="Obvobex.Altrix.Model.OTM"/> instance.</param>
 		///<param name="deep">Boolean that indicates if the load is deep or shallow.</param>
-		public virtual  void DeepLoad(Obvobex.Zennolin.Model.OTM entity, bool deep)
+		public virtual  void DeepLoad(Obvobex.Altrix.Model.OTM entity, bool deep)
 		{
 			DeepLoad(entity, deep, DeepLoadType.IncludeChildren, System.Type.EmptyTypes);
 		}	
 		
 		///<summary>
-		/// Method to deeply load an <see cref="Obvobex.Zennolin.Model.OTM"/> instance based on the <see cref="Obvobex.Zennolin.Data.DeepLoadType"/> enumeration.
+		/// Method to deeply load an <see cref="Obvobex.Altrix.Model.OTM"/> instance based on the <see cref="Obvobex.Altrix.Data.DeepLoadType"/> enumeration.
 		///</summary>
-		///<param name="entity">The <see cref="Obvobex.Zennolin.Model.OTM"/> instance.</param>
+		///<param name="entity">The <see cref="Obvobex.Altrix.Model.OTM"/> instance.</param>
 		///<param name="deep">Boolean that indicates if the load is deep or shallow.</param>
 		///<param name="deepLoadType">Enumeration value that indicates wich childTyeps to include or exclude in the loading.</param>
 		///<param name="childTypes">List of child Types to include or to exclude to load in the Deep Load</param>
-		public virtual  void DeepLoad(Obvobex.Zennolin.Model.OTM entity, bool deep, Obvobex.Zennolin.Data.DeepLoadType deepLoadType, params System.Type[] childTypes)
+		public virtual  void DeepLoad(Obvobex.Altrix.Model.OTM entity, bool deep, Obvobex.Altrix.Data.DeepLoadType deepLoadType, params System.Type[] childTypes)
 		{		
 			TransactionManager _tm = null;
 			SqlNetTiersProvider _p = null;
@@ -1624,7 +1624,7 @@ namespace Obvobex.Zennolin.Services
 		/// Deep Load the entire object graph for all items.
 		///</summary>
 		/// <param name="entityCollection">Contains a list of <c>T</c> instances</param>
-		public virtual  void DeepLoad(Obvobex.Zennolin.Model.TList<OTM> entityCollection)
+		public virtual  void DeepLoad(Obvobex.Altrix.Model.TList<OTM> entityCollection)
 		{
 			// A shallow load of the whole collection, with no child-type filter.
 			DeepLoad(entityCollection, false, DeepLoadType.IncludeChildren, System.Type.EmptyTypes);
@@ -1635,7 +1635,7 @@ namespace Obvobex.Zennolin.Services
 		///</summary>
 		/// <param name="entityCollection">Contains a list of <c>T</c> instances</param>
 		/// <param name="deep">Boolean that indicates if the load is deep or shallow. When false (which is the equivalent of calling the base method Load()), the load will load just the main entity.</param>
-		public virtual  void DeepLoad(Obvobex.Zennolin.Model.TList<OTM> entityCollection, bool deep)
+		public virtual  void DeepLoad(Obvobex.Altrix.Model.TList<OTM> entityCollection, bool deep)
 		{
 			DeepLoad(entityCollection, deep, DeepLoadType.IncludeChildren, System.Type.EmptyTypes);
 		}	
@@ -1683,7 +1683,7 @@ namespace Obvobex.Zennolin.Services
 		///</summary>
 		///<param name="entity"><see cref="OTM"/> instance</param>
 		///<returns>Returns true if operation is succesful</returns>
-		public override bool DeepSave(Obvobex.Zennolin.Model.OTM entity)
+		public override bool DeepSave(Obvobex.Altrix.Model.OTM entity)
 		{
 			// Saves the entity together with its children, with no restriction on child types.
 			return DeepSave(entity, DeepSaveType.IncludeChildren, System.Type.EmptyTypes);
@@ -1692,11 +1692,11 @@ namespace Obvobex.Zennolin.Services
 		///<summary>
 		/// Method that indicates the behaviour of the Save based on the enumeration DeepSaveType.
 		///</summary>
-		/// <param name="entity">A <see cref="Obvobex.Zennolin.Model.OTM"/> instance.</param>
+		/// <param name="entity">A <see cref="Obvobex.Altrix.Model.OTM"/> instance.</param>
 		///<param name="deepSaveType">Enumeration that indicates the behaviour of the Save. This can be: Exclusive (will save just this item), Inclusive (this item and all his children) or ExcludeChildren (will save this item and his regular properties but exclude the navigable properties).</param>
 		///<param name="childTypes">List of child Types to include when Saving the Grap</param>
 		///<returns>Returns true if operation is succesful</returns>
-		public override bool DeepSave(Obvobex.Zennolin.Model.OTM entity, DeepSaveType deepSaveType, params System.Type[] childTypes)
+		public override bool DeepSave(Obvobex.Altrix.Model.OTM entity, DeepSaveType deepSaveType, params System.Type[] childTypes)
 		{
 			bool _isSelfTransaction;
 			SqlNetTiersProvider _p = null;
@@ -1736,7 +1736,7 @@ namespace Obvobex.Zennolin.Services
 		///</summary>
 		///<param name="entityCollection"><see cref="TList&lt;OTM&gt;"/> instance</param>
 		///<returns>Returns true if operation is succesful</returns>
-		public virtual bool DeepSave(Obvobex.Zennolin.Model.TList<OTM> entityCollection)
+		public virtual bool DeepSave(Obvobex.Altrix.Model.TList<OTM> entityCollection)
 		{
 			return DeepSave(entityCollection, DeepSaveType.IncludeChildren, System.Type.EmptyTypes);
 		}

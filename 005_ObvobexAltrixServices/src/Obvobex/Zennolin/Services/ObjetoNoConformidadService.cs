@@ -1,10 +1,10 @@
-namespace Obvobex.Zennolin.Services
+namespace Obvobex.Altrix.Services
 {
 	using System;
 
-	using Obvobex.Zennolin.Model;
-	using Obvobex.Zennolin.Data;
-	using Obvobex.Zennolin.Services.Utilities;
+	using Obvobex.Altrix.Model;
+	using Obvobex.Altrix.Data;
+	using Obvobex.Altrix.Services.Utilities;
 
 	/// <summary>
 	///  This class is used to filter and query data 

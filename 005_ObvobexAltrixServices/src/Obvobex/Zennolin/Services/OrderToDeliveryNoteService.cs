@@ -1,11 +1,11 @@
 using System.Collections.Generic;
-using Obvobex.Zennolin.Data;
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Core;
+using Obvobex.Altrix.Data;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Core;
 
 
 
-namespace Obvobex.Zennolin.Services
+namespace Obvobex.Altrix.Services
 {
     public class OrderToDeliveryNoteLineData
     {

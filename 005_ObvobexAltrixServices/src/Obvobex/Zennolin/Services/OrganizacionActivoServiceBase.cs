@@ -1,11 +1,11 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using Obvobex.Zennolin.Data;
-using Obvobex.Zennolin.Core;
-using Obvobex.Zennolin.Model;
+using Obvobex.Altrix.Data;
+using Obvobex.Altrix.Core;
+using Obvobex.Altrix.Model;
 
-namespace Obvobex.Zennolin.Services
+namespace Obvobex.Altrix.Services
 {
 	/// <summary>
 	/// Service layer for <see cref="OrganizacionActivo"/> entities.
@@ -79,9 +79,9 @@ namespace Obvobex.Zennolin.Services
 		#region GetByIdActivo Methods
 		
 		/// <summary>
-		///    Gets a list of <see cref="Obvobex.Zennolin.Model.OrganizacionActivo"/> objects using the supplied key components to query the database.
+		///    Gets a list of <see cref="Obvobex.Altrix.Model.OrganizacionActivo"/> objects using the supplied key components to query the database.
 		/// </summary>
-		/// <remarks>The returned <see cref="Obvobex.Zennolin.Model.TList{OrganizacionActivo}"/> will contain 0 (zero) items when the query returns nothing from the
+		/// <remarks>The returned <see cref="Obvobex.Altrix.Model.TList{OrganizacionActivo}"/> will contain 0 (zero) items when the query returns nothing from the
 		///	database or if one (or more) parameter contain a null value.</remarks>
 		/// <param name="_idActivo"></param>
 		/// <returns></returns>
@@ -113,9 +113,9 @@ namespace Obvobex.Zennolin.Services
 		#region GetByIdParentNode Methods
 		
 		/// <summary>
-		///    Gets a list of <see cref="Obvobex.Zennolin.Model.OrganizacionActivo"/> objects using the supplied key components to query the database.
+		///    Gets a list of <see cref="Obvobex.Altrix.Model.OrganizacionActivo"/> objects using the supplied key components to query the database.
 		/// </summary>
-		/// <remarks>The returned <see cref="Obvobex.Zennolin.Model.TList{OrganizacionActivo}"/> will contain 0 (zero) items when the query returns nothing from the
+		/// <remarks>The returned <see cref="Obvobex.Altrix.Model.TList{OrganizacionActivo}"/> will contain 0 (zero) items when the query returns nothing from the
 		///	database or if one (or more) parameter contain a null value.</remarks>
 		/// <param name="_idParentNode"></param>
 		/// <returns></returns>
@@ -144,9 +144,9 @@ namespace Obvobex.Zennolin.Services
 		#region GetByIdTipoActivo Methods
 		
 		/// <summary>
-		///    Gets a list of <see cref="Obvobex.Zennolin.Model.OrganizacionActivo"/> objects using the supplied key components to query the database.
+		///    Gets a list of <see cref="Obvobex.Altrix.Model.OrganizacionActivo"/> objects using the supplied key components to query the database.
 		/// </summary>
-		/// <remarks>The returned <see cref="Obvobex.Zennolin.Model.TList{OrganizacionActivo}"/> will contain 0 (zero) items when the query returns nothing from the
+		/// <remarks>The returned <see cref="Obvobex.Altrix.Model.TList{OrganizacionActivo}"/> will contain 0 (zero) items when the query returns nothing from the
 		///	database or if one (or more) parameter contain a null value.</remarks>
 		/// <param name="_idTipoActivo"></param>
 		/// <returns></returns>
@@ -173,9 +173,9 @@ namespace Obvobex.Zennolin.Services
 		#region Get By Index Functions
 		
 		/// <summary>
-		///    Gets a <see cref="Obvobex.Zennolin.Model.OrganizacionActivo"/> object using the supplied key components to query the database.
+		///    Gets a <see cref="Obvobex.Altrix.Model.OrganizacionActivo"/> object using the supplied key components to query the database.
 		/// </summary>
-		/// <remarks>The returned <see cref="Obvobex.Zennolin.Model.OrganizacionActivo"/> will be null when the query returns nothing from the
+		/// <remarks>The returned <see cref="Obvobex.Altrix.Model.OrganizacionActivo"/> will be null when the query returns nothing from the
 		///	database or if one (or more) parameter contain a null value.</remarks>
 		/// <returns></returns>
 		public override OrganizacionActivo Get(OrganizacionActivoKey key) {
@@ -185,9 +185,9 @@ namespace Obvobex.Zennolin.Services
 		
 		
 		/// <summary>
-		///    Gets a <see cref="Obvobex.Zennolin.Model.OrganizacionActivo"/> object using the supplied key components to query the database.
+		///    Gets a <see cref="Obvobex.Altrix.Model.OrganizacionActivo"/> object using the supplied key components to query the database.
 		/// </summary>
-		/// <remarks>The returned <see cref="Obvobex.Zennolin.Model.OrganizacionActivo"/> will be null when the query returns nothing from the
+		/// <remarks>The returned <see cref="Obvobex.Altrix.Model.OrganizacionActivo"/> will be null when the query returns nothing from the
 		///	database or if one (or more) parameter contain a null value.</remarks>
 		/// <param name="_idNode"></param>
 		/// <returns></returns>
@@ -295,7 +295,7 @@ namespace Obvobex.Zennolin.Services
         /// <summary>
         ///    Gets all rows from the data store.
         /// </summary>
-        /// <returns>Returns a typed collection of <see cref="Obvobex.Zennolin.Model.OrganizacionActivo"/> objects.</returns>
+        /// <returns>Returns a typed collection of <see cref="Obvobex.Altrix.Model.OrganizacionActivo"/> objects.</returns>
         public override TList<OrganizacionActivo> GetAll()
         {
             TList<OrganizacionActivo> returnValue = null;
@@ -328,7 +328,7 @@ namespace Obvobex.Zennolin.Services
 		/// <param name="whereClause">Specifies the conditions that columns must meet to be included in the result set.
 		/// To specify a search condition, use a comparison or logical operator in the WHERE clause. To specify a range, use the BETWEEN keyword.
 		/// To specify multiple search conditions, use the AND, OR, and NOT logical operators. To specify a list of values, use IN.</param>
-		/// <returns>Returns a typed collection of <see cref="Obvobex.Zennolin.Model.OrganizacionActivo"/> objects.</returns>
+		/// <returns>Returns a typed collection of <see cref="Obvobex.Altrix.Model.OrganizacionActivo"/> objects.</returns>
 		public virtual TList<OrganizacionActivo> Find(string whereClause)
 		{
 			// Search returns the TList from Find as an IList, so this cast gets the typed list
@@ -351,7 +351,7 @@ namespace Obvobex.Zennolin.Services
 		/// </summary>
 		/// <param name="orderBy">An expression that determines the sort order of the records in the collection.</param>
 		/// <param name="parameters">A <see cref="IFilterParameterCollection"/> containing the <see cref="SqlFilterParameter"/> objects used to filter results using parameterized query syntax.</param>
-		/// <returns>Returns a typed collection of <see cref="Obvobex.Zennolin.Model.OrganizacionActivo"/> objects.</returns>
+		/// <returns>Returns a typed collection of <see cref="Obvobex.Altrix.Model.OrganizacionActivo"/> objects.</returns>
 		public virtual TList<OrganizacionActivo> Find(IFilterParameterCollection parameters, string orderBy)
 		{
 			TransactionManager _transactionManager = null;
@@ -378,7 +378,7 @@ namespace Obvobex.Zennolin.Services
 		/// <summary>
 		///    Inserts a <see cref="OrganizacionActivo"/> instance into the database.
 		/// </summary>
-		/// <param name="entity">A <see cref="Obvobex.Zennolin.Model.OrganizacionActivo"/> instance.</param>
+		/// <param name="entity">A <see cref="Obvobex.Altrix.Model.OrganizacionActivo"/> instance.</param>
 		/// <returns>A boolean indicating success or failure.</returns>
 		public override bool Insert(OrganizacionActivo entity)
 		{
@@ -394,7 +394,7 @@ namespace Obvobex.Zennolin.Services
 				// Sync runs inside the open transaction, before the commit. If it throws, the
 				// catch rolls back the insert as well, so nothing is stored. A listener also sees
 				// the entity before the row is committed.
-				ZennolinApp.Services.Get<Core.Services.ISyncService>()?.Sync(entity,"Insert");
+				AltrixApp.Services.Get<Core.Services.ISyncService>()?.Sync(entity,"Insert");
 				// The commit only runs after both the provider call and the sync call return.
 				// _acquiredLock lets the helper decide whether this call owns the transaction it
 				// commits.
@@ -410,7 +410,7 @@ namespace Obvobex.Zennolin.Services
 			return retval;
 		}
 		/// <summary>
-		///    Inserts a list of <see cref="Obvobex.Zennolin.Model.OrganizacionActivo"/> instances into the database.
+		///    Inserts a list of <see cref="Obvobex.Altrix.Model.OrganizacionActivo"/> instances into the database.
 		/// </summary>
 		/// <param name="entityCollection">A TList&lt; OrganizacionActivo&gt; instance.</param>
 		/// <returns>A TList&lt; OrganizacionActivo&gt; instance.</returns>
@@ -431,7 +431,7 @@ namespace Obvobex.Zennolin.Services
 				_provider.OrganizacionActivoProvider.Insert(_transactionManager, entityCollection);
 				// One sync call covers the whole batch, inside the same transaction. If it fails,
 				// every insert in the batch is rolled back together.
-				ZennolinApp.Services.Get<Core.Services.ISyncService>()?.Sync(entities,"Insert");
+				AltrixApp.Services.Get<Core.Services.ISyncService>()?.Sync(entities,"Insert");
 				HandleTransactionCommit(_transactionManager, _acquiredLock);
 			}
 			catch (Exception exc)
@@ -452,9 +452,9 @@ namespace Obvobex.Zennolin.Services
 		#region Update
 		
 		/// <summary>
-		///    Updates an existing <see cref="Obvobex.Zennolin.Model.OrganizacionActivo"/> instance in the database.
+		///    Updates an existing <see cref="Obvobex.Altrix.Model.OrganizacionActivo"/> instance in the database.
 		/// </summary>
-		/// <param name="entity">The <see cref="Obvobex.Zennolin.Model.OrganizacionActivo"/> instance to update.</param>
+		/// <param name="entity">The <see cref="Obvobex.Altrix.Model.OrganizacionActivo"/> instance to update.</param>
 		/// <returns>A boolean indicating success or failure.</returns>
 		public override bool Update(OrganizacionActivo entity)
 		{
@@ -468,7 +468,7 @@ namespace Obvobex.Zennolin.Services
 				_transactionManager = HandleTransactionAndProviderSetup(_transactionManager, out _acquiredLock, out _provider);
 				retval = _provider.OrganizacionActivoProvider.Update(_transactionManager, entity);
 				// This runs before the commit, as in Insert. A sync failure undoes the update.
-				ZennolinApp.Services.Get<Core.Services.ISyncService>()?.Sync(entity,"Update");
+				AltrixApp.Services.Get<Core.Services.ISyncService>()?.Sync(entity,"Update");
 				HandleTransactionCommit(_transactionManager, _acquiredLock);
 			}
 			catch (Exception exc) {
@@ -479,7 +479,7 @@ namespace Obvobex.Zennolin.Services
 		}
 		
 		/// <summary>
-		///    Updates a list of <see cref="Obvobex.Zennolin.Model.OrganizacionActivo"/> instances in the database.
+		///    Updates a list of <see cref="Obvobex.Altrix.Model.OrganizacionActivo"/> instances in the database.
 		/// </summary>
 		/// <param name="entityCollection">A TList&lt; OrganizacionActivo&gt; instance.</param>
 		/// <returns>A TList&lt; OrganizacionActivo&gt; instance.</returns>
@@ -501,7 +501,7 @@ namespace Obvobex.Zennolin.Services
 				_provider.OrganizacionActivoProvider.Update(_transactionManager, entityCollection);
 				// The whole batch is reported once with the "Update" label, inside the
 				// transaction.
-				ZennolinApp.Services.Get<Core.Services.ISyncService>()?.Sync(entities,"Update");
+				AltrixApp.Services.Get<Core.Services.ISyncService>()?.Sync(entities,"Update");
 				HandleTransactionCommit(_transactionManager, _acquiredLock);
 			}
 			catch (Exception exc)
@@ -519,7 +519,7 @@ namespace Obvobex.Zennolin.Services
 		/// <summary>
 		///    Stores all changes made to an existing <see cref="OrganizacionActivo"/> instance. If the <see cref="OrganizacionActivo"/> does not exist in the database, the data is inserted instead.
 		/// </summary>
-		/// <param name="entity">A <see cref="Obvobex.Zennolin.Model.OrganizacionActivo"/> instance.</param>
+		/// <param name="entity">A <see cref="Obvobex.Altrix.Model.OrganizacionActivo"/> instance.</param>
 		/// <returns>Returns the <see cref="OrganizacionActivo"/> instance that was saved.</returns>
 		public override OrganizacionActivo Save(OrganizacionActivo entity)
 		{
@@ -533,7 +533,7 @@ namespace Obvobex.Zennolin.Services
 				// Save decides for itself whether to insert or update.
 				_provider.OrganizacionActivoProvider.Save(_transactionManager, entity);
 				// The sync label is always "Update" here, whichever path the provider took.
-				ZennolinApp.Services.Get<Core.Services.ISyncService>()?.Sync(entity,"Update");
+				AltrixApp.Services.Get<Core.Services.ISyncService>()?.Sync(entity,"Update");
 				HandleTransactionCommit(_transactionManager, _acquiredLock);
 			}
 			catch (Exception exc)
@@ -563,7 +563,7 @@ namespace Obvobex.Zennolin.Services
 				entities.Add(e);
 				_provider.OrganizacionActivoProvider.Save(_transactionManager, entityCollection);
 				// As with the single Save, the whole batch is reported as "Update".
-				ZennolinApp.Services.Get<Core.Services.ISyncService>()?.Sync(entities,"Update");
+				AltrixApp.Services.Get<Core.Services.ISyncService>()?.Sync(entities,"Update");
 				HandleTransactionCommit(_transactionManager, _acquiredLock);
 			}
 			catch (Exception exc)
@@ -582,7 +582,7 @@ namespace Obvobex.Zennolin.Services
 		/// <summary>
 		/// 	Deletes a <see cref="OrganizacionActivo"/> instance from the data store.
 		/// </summary>
-		/// <param name="entity">A <see cref="Obvobex.Zennolin.Model.OrganizacionActivo"/> instance.</param>
+		/// <param name="entity">A <see cref="Obvobex.Altrix.Model.OrganizacionActivo"/> instance.</param>
 		/// <returns>Returns a boolean indicating the success or failure of the operation.</returns>
 		public override bool Delete(OrganizacionActivo entity)
 		{
@@ -595,7 +595,7 @@ namespace Obvobex.Zennolin.Services
 				retval = _provider.OrganizacionActivoProvider.Delete(_transactionManager, entity);
 				// The entity passed in is reported as deleted, inside the transaction, before the
 				// commit. If sync throws, the delete is rolled back.
-				ZennolinApp.Services.Get<Core.Services.ISyncService>()?.Sync(entity,"Delete");
+				AltrixApp.Services.Get<Core.Services.ISyncService>()?.Sync(entity,"Delete");
 				HandleTransactionCommit(_transactionManager, _acquiredLock);
 			}
 			catch (Exception exc) {
@@ -606,7 +606,7 @@ namespace Obvobex.Zennolin.Services
 		}
 
 		/// <summary>
-		/// 	Deletes a list of <see cref="Obvobex.Zennolin.Model.OrganizacionActivo"/> instances from the data store.
+		/// 	Deletes a list of <see cref="Obvobex.Altrix.Model.OrganizacionActivo"/> instances from the data store.
 		/// </summary>
 		/// <param name="entityCollection">A TList&lt; OrganizacionActivo&gt; instance.</param>
 		/// <returns>A TList&lt; OrganizacionActivo&gt; instance.</returns>
@@ -625,7 +625,7 @@ namespace Obvobex.Zennolin.Services
 				// Every delete in the batch runs in one transaction. If any one fails, the catch
 				// rolls back the whole batch.
 				_provider.OrganizacionActivoProvider.Delete(_transactionManager, entityCollection);
-				ZennolinApp.Services.Get<Core.Services.ISyncService>()?.Sync(entities,"Delete");
+				AltrixApp.Services.Get<Core.Services.ISyncService>()?.Sync(entities,"Delete");
 				HandleTransactionCommit(_transactionManager, _acquiredLock);
 			}
 			catch (Exception exc) {
@@ -677,7 +677,7 @@ namespace Obvobex.Zennolin.Services
 		#region GetByIdActivoFromActivoNodo
 		
 		/// <summary>
-		///    Gets a list of <see cref="Obvobex.Zennolin.Model.OrganizacionActivo"/> objects using the supplied key components to query the database.
+		///    Gets a list of <see cref="Obvobex.Altrix.Model.OrganizacionActivo"/> objects using the supplied key components to query the database.
 		/// </summary>
 		/// <param name="_idActivo"></param>
 		/// <returns></returns>
@@ -704,7 +704,7 @@ namespace Obvobex.Zennolin.Services
 		#region GetByIdSysAlmacenFromAlmacenNodo
 		
 		/// <summary>
-		///    Gets a list of <see cref="Obvobex.Zennolin.Model.OrganizacionActivo"/> objects using the supplied key components to query the database.
+		///    Gets a list of <see cref="Obvobex.Altrix.Model.OrganizacionActivo"/> objects using the supplied key components to query the database.
 		/// </summary>
 		/// <param name="_idSysAlmacen"></param>
 		/// <returns></returns>
@@ -731,7 +731,7 @@ namespace Obvobex.Zennolin.Services
 		#region GetByIdArchivoFromArchivoNodoActivo
 		
 		/// <summary>
-		///    Gets a list of <see cref="Obvobex.Zennolin.Model.OrganizacionActivo"/> objects using the supplied key components to query the database.
+		///    Gets a list of <see cref="Obvobex.Altrix.Model.OrganizacionActivo"/> objects using the supplied key components to query the database.
 		/// </summary>
 		/// <param name="_idArchivo"></param>
 		/// <returns></returns>
@@ -758,7 +758,7 @@ namespace Obvobex.Zennolin.Services
 		#region GetByIdCentroTrabajoFromCentroTrabajoNodo
 		
 		/// <summary>
-		///    Gets a list of <see cref="Obvobex.Zennolin.Model.OrganizacionActivo"/> objects using the supplied key components to query the database.
+		///    Gets a list of <see cref="Obvobex.Altrix.Model.OrganizacionActivo"/> objects using the supplied key components to query the database.
 		/// </summary>
 		/// <param name="_idCentroTrabajo"></param>
 		/// <returns></returns>
@@ -785,7 +785,7 @@ namespace Obvobex.Zennolin.Services
 		#region GetByIdDosificadorFromDosificadorNodo
 		
 		/// <summary>
-		///    Gets a list of <see cref="Obvobex.Zennolin.Model.OrganizacionActivo"/> objects using the supplied key components to query the database.
+		///    Gets a list of <see cref="Obvobex.Altrix.Model.OrganizacionActivo"/> objects using the supplied key components to query the database.
 		/// </summary>
 		/// <param name="_idDosificador"></param>
 		/// <returns></returns>
@@ -812,7 +812,7 @@ namespace Obvobex.Zennolin.Services
 		#region GetByIdLineaOperacionFormulaFromLineaOperacionFormulaNodo
 		
 		/// <summary>
-		///    Gets a list of <see cref="Obvobex.Zennolin.Model.OrganizacionActivo"/> objects using the supplied key components to query the database.
+		///    Gets a list of <see cref="Obvobex.Altrix.Model.OrganizacionActivo"/> objects using the supplied key components to query the database.
 		/// </summary>
 		/// <param name="_idLineaOperacionFormula"></param>
 		/// <returns></returns>
@@ -839,7 +839,7 @@ namespace Obvobex.Zennolin.Services
 		#region GetByIdOperacionFromOperacionNodo
 		
 		/// <summary>
-		///    Gets a list of <see cref="Obvobex.Zennolin.Model.OrganizacionActivo"/> objects using the supplied key components to query the database.
+		///    Gets a list of <see cref="Obvobex.Altrix.Model.OrganizacionActivo"/> objects using the supplied key components to query the database.
 		/// </summary>
 		/// <param name="_idOperacion"></param>
 		/// <returns></returns>
@@ -866,7 +866,7 @@ namespace Obvobex.Zennolin.Services
 		#region GetByIdArticuloFromPrioridadNodo
 		
 		/// <summary>
-		///    Gets a list of <see cref="Obvobex.Zennolin.Model.OrganizacionActivo"/> objects using the supplied key components to query the database.
+		///    Gets a list of <see cref="Obvobex.Altrix.Model.OrganizacionActivo"/> objects using the supplied key components to query the database.
 		/// </summary>
 		/// <param name="_idArticulo"></param>
 		/// <returns></returns>
@@ -893,7 +893,7 @@ namespace Obvobex.Zennolin.Services
 		#region GetByIdSysAlmacenFromSiloNodo
 		
 		/// <summary>
-		///    Gets a list of <see cref="Obvobex.Zennolin.Model.OrganizacionActivo"/> objects using the supplied key components to query the database.
+		///    Gets a list of <see cref="Obvobex.Altrix.Model.OrganizacionActivo"/> objects using the supplied key components to query the database.
 		/// </summary>
 		/// <param name="_idSysAlmacen"></param>
 		/// <returns></returns>
@@ -920,7 +920,7 @@ namespace Obvobex.Zennolin.Services
 		#region GetByIdCentroTrabajoRecursive
 		
 		/// <summary>
-		///    Gets a list of <see cref="Obvobex.Zennolin.Model.OrganizacionActivo"/> objects using the supplied key components to query the database.
+		///    Gets a list of <see cref="Obvobex.Altrix.Model.OrganizacionActivo"/> objects using the supplied key components to query the database.
 		/// </summary>
 		/// <param name="idCentroTrabajo"></param>
 		/// <returns></returns>
@@ -955,7 +955,7 @@ namespace Obvobex.Zennolin.Services
 		#region GetByNoConformidad
 		
 		/// <summary>
-		///    Gets a list of <see cref="Obvobex.Zennolin.Model.OrganizacionActivo"/> objects using the supplied key components to query the database.
+		///    Gets a list of <see cref="Obvobex.Altrix.Model.OrganizacionActivo"/> objects using the supplied key components to query the database.
 		/// </summary>
 		/// <param name="idNoConformidad"></param>
 		/// <returns></returns>

@@ -1,10 +1,10 @@
-namespace Obvobex.Zennolin.Services
+namespace Obvobex.Altrix.Services
 {
 	#region Using Directives
 	using System;
-	using Obvobex.Zennolin.Services;
-	using Obvobex.Zennolin.Data;
-	using Obvobex.Zennolin.Model;
+	using Obvobex.Altrix.Services;
+	using Obvobex.Altrix.Data;
+	using Obvobex.Altrix.Model;
 		
 	#endregion
 	/// <summary>
@@ -12,7 +12,7 @@ namespace Obvobex.Zennolin.Services
 	/// </summary>
 	[System.ComponentModel.DataObject]
 	[System.CLSCompliant(true)]
-	public class OrganizacionArticuloServiceBase : ServiceBase<OrganizacionArticulo, OrganizacionArticuloKey>, Obvobex.Zennolin.Model.IEntityServiceModel
+	public class OrganizacionArticuloServiceBase : ServiceBase<OrganizacionArticulo, OrganizacionArticuloKey>, Obvobex.Altrix.Model.IEntityServiceModel
 	{
 		///<summary>
 		/// Creates a new <see cref="OrganizacionArticuloServiceBase"/> instance.
@@ -24,7 +24,7 @@ namespace Obvobex.Zennolin.Services
 		#region Named Query Functions
 		
 		/// <summary>
-		/// 	Create a new instance of the <see cref="Obvobex.Zennolin.Model.OrganizacionArticulo"/> class
+		/// 	Create a new instance of the <see cref="Obvobex.Altrix.Model.OrganizacionArticulo"/> class
 		/// </summary>
 		public static OrganizacionArticulo CreateOrganizacionArticulo(int _idNode, int? _idParentNode, int _orden, string _nodePath, int _nodeDepth, string _idArticulo, string _descripcion, string _idFamilia, string _idSubFamilia, string _idDepartamento)
 		{
@@ -52,8 +52,8 @@ namespace Obvobex.Zennolin.Services
 		{
 		
 			TList<OrganizacionArticulo> returnValue = null;
-			Obvobex.Zennolin.Data.TransactionManager transactionManager = null;
-			Obvobex.Zennolin.Data.SqlNetTiersProvider provider = null;
+			Obvobex.Altrix.Data.TransactionManager transactionManager = null;
+			Obvobex.Altrix.Data.SqlNetTiersProvider provider = null;
 			
 			try
 			{
@@ -84,8 +84,8 @@ namespace Obvobex.Zennolin.Services
 		{
 		
 			TList<OrganizacionArticulo> returnValue = null;
-			Obvobex.Zennolin.Data.TransactionManager transactionManager = null;
-			Obvobex.Zennolin.Data.SqlNetTiersProvider provider = null;
+			Obvobex.Altrix.Data.TransactionManager transactionManager = null;
+			Obvobex.Altrix.Data.SqlNetTiersProvider provider = null;
 			
 			try
 			{
@@ -110,8 +110,8 @@ namespace Obvobex.Zennolin.Services
 		{
 		
 			TList<OrganizacionArticulo> returnValue = null;
-			Obvobex.Zennolin.Data.TransactionManager transactionManager = null;
-			Obvobex.Zennolin.Data.SqlNetTiersProvider provider = null;
+			Obvobex.Altrix.Data.TransactionManager transactionManager = null;
+			Obvobex.Altrix.Data.SqlNetTiersProvider provider = null;
 			
 			try
 			{
@@ -136,8 +136,8 @@ namespace Obvobex.Zennolin.Services
 		{
 		
 			TList<OrganizacionArticulo> returnValue = null;
-			Obvobex.Zennolin.Data.TransactionManager transactionManager = null;
-			Obvobex.Zennolin.Data.SqlNetTiersProvider provider = null;
+			Obvobex.Altrix.Data.TransactionManager transactionManager = null;
+			Obvobex.Altrix.Data.SqlNetTiersProvider provider = null;
 			
 			try
 			{
@@ -164,8 +164,8 @@ namespace Obvobex.Zennolin.Services
 		{
 		
 			TList<OrganizacionArticulo> returnValue = null;
-			Obvobex.Zennolin.Data.TransactionManager transactionManager = null;
-			Obvobex.Zennolin.Data.SqlNetTiersProvider provider = null;
+			Obvobex.Altrix.Data.TransactionManager transactionManager = null;
+			Obvobex.Altrix.Data.SqlNetTiersProvider provider = null;
 			
 			try
 			{
@@ -201,8 +201,8 @@ namespace Obvobex.Zennolin.Services
 		{
 		
 			TList<OrganizacionArticulo> returnValue = null;
-			Obvobex.Zennolin.Data.TransactionManager transactionManager = null;
-			Obvobex.Zennolin.Data.SqlNetTiersProvider provider = null;
+			Obvobex.Altrix.Data.TransactionManager transactionManager = null;
+			Obvobex.Altrix.Data.SqlNetTiersProvider provider = null;
 			
 			try
 			{
@@ -227,8 +227,8 @@ namespace Obvobex.Zennolin.Services
 		public virtual OrganizacionArticulo GetByIdNode(int _idNode)
 		{
 			OrganizacionArticulo returnValue = null;
-			Obvobex.Zennolin.Data.TransactionManager transactionManager = null;
-			Obvobex.Zennolin.Data.SqlNetTiersProvider provider = null;
+			Obvobex.Altrix.Data.TransactionManager transactionManager = null;
+			Obvobex.Altrix.Data.SqlNetTiersProvider provider = null;
 			
 			try
 			{
@@ -337,8 +337,8 @@ namespace Obvobex.Zennolin.Services
 		public override TList<OrganizacionArticulo> GetAll()
 		{
 			TList<OrganizacionArticulo> returnValue = null;
-			Obvobex.Zennolin.Data.TransactionManager transactionManager = null;
-			Obvobex.Zennolin.Data.SqlNetTiersProvider provider = null;
+			Obvobex.Altrix.Data.TransactionManager transactionManager = null;
+			Obvobex.Altrix.Data.SqlNetTiersProvider provider = null;
 			
 			
 			
@@ -362,7 +362,7 @@ namespace Obvobex.Zennolin.Services
 		#region Strongly Typed Methods
 
 		/// <summary>
-		/// 	Returns an typed collection of Obvobex.Zennolin.Model.OrganizacionArticulo objects.
+		/// 	Returns an typed collection of Obvobex.Altrix.Model.OrganizacionArticulo objects.
 		/// </summary>
 		/// <param name="whereClause"> A <see cref="System.String"/>A SqlFilter (can also be null).</param>
 		/// <returns>Returns a typed collection of OrganizacionArticulo objects.</returns>
@@ -374,7 +374,7 @@ namespace Obvobex.Zennolin.Services
 		} 
 		
 		/// <summary>
-		/// 	Returns an typed collection of Obvobex.Zennolin.Model.OrganizacionArticulo objects.
+		/// 	Returns an typed collection of Obvobex.Altrix.Model.OrganizacionArticulo objects.
 		/// </summary>
 		/// <param name="parameters">The supplied <see cref="IFilterParameterCollection"/> params</param>
 		/// <returns>Returns a typed collection of OrganizacionArticulo objects.</returns>
@@ -383,16 +383,16 @@ namespace Obvobex.Zennolin.Services
 			return Find(parameters, (string)null);
 		} 
 		/// <summary>
-		/// 	Returns an typed collection of Obvobex.Zennolin.Model.OrganizacionArticulo objects.
+		/// 	Returns an typed collection of Obvobex.Altrix.Model.OrganizacionArticulo objects.
 		/// </summary>
 		/// <param name="parameters">The supplied <see cref="IFilterParameterCollection"/> params</param>
 		/// <param name="orderBy"> A <see cref="System.String"/> sort expression (can also be null).</param>
 		/// <returns>Returns a typed collection of OrganizacionArticulo objects.</returns>
 		public virtual TList<OrganizacionArticulo> Find(IFilterParameterCollection parameters, string orderBy)
 		{
-			Obvobex.Zennolin.Data.TransactionManager transactionManager = null;
+			Obvobex.Altrix.Data.TransactionManager transactionManager = null;
 			TList<OrganizacionArticulo> returnValue = null;
-			Obvobex.Zennolin.Data.SqlNetTiersProvider provider = null;
+			Obvobex.Altrix.Data.SqlNetTiersProvider provider = null;
 			
 			try
 			{
@@ -413,7 +413,7 @@ namespace Obvobex.Zennolin.Services
 		#region Insert Methods
 
 		/// <summary>
-		/// 	Inserts a Obvobex.Zennolin.Model.OrganizacionArticulo object using a transaction.
+		/// 	Inserts a Obvobex.Altrix.Model.OrganizacionArticulo object using a transaction.
 		/// </summary>
 		public override bool Insert(OrganizacionArticulo entity)
 		{
@@ -421,12 +421,12 @@ namespace Obvobex.Zennolin.Services
 			
 			bool wasTransactionAndProviderSetUp = false;
 			
-			Obvobex.Zennolin.Data.TransactionManager transactionManager = null;
+			Obvobex.Altrix.Data.TransactionManager transactionManager = null;
 
 			
 			try
 			{
-				Obvobex.Zennolin.Data.SqlNetTiersProvider provider;
+				Obvobex.Altrix.Data.SqlNetTiersProvider provider;
 				
 				transactionManager = HandleTransactionAndProviderSetup(null, out wasTransactionAndProviderSetUp, out provider);
 				
@@ -436,7 +436,7 @@ namespace Obvobex.Zennolin.Services
 				// skips the notification and the insert still commits. The notification is sent
 				// before the commit, so it has already gone out if the commit then throws and the
 				// catch rolls back.
-				Obvobex.Zennolin.Core.ZennolinApp.Services.Get<Obvobex.Zennolin.Core.Services.ISyncService>()?.Sync(entity, "Insert");
+				Obvobex.Altrix.Core.AltrixApp.Services.Get<Obvobex.Altrix.Core.Services.ISyncService>()?.Sync(entity, "Insert");
 
 
 				// Commits only when this call opened the transaction. Inside a caller's
@@ -457,13 +457,13 @@ namespace Obvobex.Zennolin.Services
 		} 
 		
 		/// <summary>
-		/// 	Inserts a <see cref="Obvobex.Zennolin.Model.OrganizacionArticulo"/> object using a <see cref="Obvobex.Zennolin.Model.TList&lt;OrganizacionArticulo&gt;"/>.
+		/// 	Inserts a <see cref="Obvobex.Altrix.Model.OrganizacionArticulo"/> object using a <see cref="Obvobex.Altrix.Model.TList&lt;OrganizacionArticulo&gt;"/>.
 		/// </summary>
 		public virtual TList<OrganizacionArticulo> Insert(TList<OrganizacionArticulo> entityCollection)
 		{
 			bool wasTransactionAndProviderSetUp = false;
-			Obvobex.Zennolin.Data.TransactionManager transactionManager = null;
-			Obvobex.Zennolin.Data.SqlNetTiersProvider provider = null;
+			Obvobex.Altrix.Data.TransactionManager transactionManager = null;
+			Obvobex.Altrix.Data.SqlNetTiersProvider provider = null;
 			
 			
 			try
@@ -478,7 +478,7 @@ namespace Obvobex.Zennolin.Services
 			            // The cast to EntityBase throws on any element that does not derive from
 			            // it. That happens inside the try, so it is handled like a provider
 			            // failure.
-			            foreach (Obvobex.Zennolin.Model.EntityBase _entity in entityCollection)
+			            foreach (Obvobex.Altrix.Model.EntityBase _entity in entityCollection)
 			            {
 			                syncEntityList.Add(_entity);
 			            }
@@ -488,7 +488,7 @@ namespace Obvobex.Zennolin.Services
 
 				// One batch notification covers the whole collection. It is sent before the
 				// commit, like the single-entity overload.
-				Obvobex.Zennolin.Core.ZennolinApp.Services.Get<Obvobex.Zennolin.Core.Services.ISyncService>()?.Sync(syncEntityList, "Insert");
+				Obvobex.Altrix.Core.AltrixApp.Services.Get<Obvobex.Altrix.Core.Services.ISyncService>()?.Sync(syncEntityList, "Insert");
 				HandleTransactionCommit(transactionManager, wasTransactionAndProviderSetUp);
 			}
 			catch (System.Exception exc)
@@ -506,7 +506,7 @@ namespace Obvobex.Zennolin.Services
 		#region Update Methods
 
 		/// <summary>
-		/// 	Updates a Obvobex.Zennolin.Model.OrganizacionArticulo object using a transaction.
+		/// 	Updates a Obvobex.Altrix.Model.OrganizacionArticulo object using a transaction.
 		/// </summary>
 		public override bool Update(OrganizacionArticulo entity)
 		{
@@ -514,19 +514,19 @@ namespace Obvobex.Zennolin.Services
 			
 			bool wasTransactionAndProviderSetUp = false;
 			
-			Obvobex.Zennolin.Data.TransactionManager transactionManager = null;
+			Obvobex.Altrix.Data.TransactionManager transactionManager = null;
 
 			
 			try
 			{
-				Obvobex.Zennolin.Data.SqlNetTiersProvider provider;
+				Obvobex.Altrix.Data.SqlNetTiersProvider provider;
 				
 				transactionManager = HandleTransactionAndProviderSetup(null, out wasTransactionAndProviderSetUp, out provider);
 				
 				returnValue = provider.OrganizacionArticuloProvider.Update(transactionManager, entity);
 				
 				// Sent before the commit. If no sync service is registered, nothing is sent.
-				Obvobex.Zennolin.Core.ZennolinApp.Services.Get<Obvobex.Zennolin.Core.Services.ISyncService>()?.Sync(entity, "Update");
+				Obvobex.Altrix.Core.AltrixApp.Services.Get<Obvobex.Altrix.Core.Services.ISyncService>()?.Sync(entity, "Update");
 
 
 				HandleTransactionCommit(transactionManager, wasTransactionAndProviderSetUp);
@@ -542,13 +542,13 @@ namespace Obvobex.Zennolin.Services
 		} 
 		
 		/// <summary>
-		/// 	Updates a <see cref="Obvobex.Zennolin.Model.OrganizacionArticulo"/> object using a <see cref="Obvobex.Zennolin.Model.TList&lt;OrganizacionArticulo&gt;"/>.
+		/// 	Updates a <see cref="Obvobex.Altrix.Model.OrganizacionArticulo"/> object using a <see cref="Obvobex.Altrix.Model.TList&lt;OrganizacionArticulo&gt;"/>.
 		/// </summary>
 		public virtual TList<OrganizacionArticulo> Update(TList<OrganizacionArticulo> entityCollection)
 		{
 			bool wasTransactionAndProviderSetUp = false;
-			Obvobex.Zennolin.Data.TransactionManager transactionManager = null;
-			Obvobex.Zennolin.Data.SqlNetTiersProvider provider = null;
+			Obvobex.Altrix.Data.TransactionManager transactionManager = null;
+			Obvobex.Altrix.Data.SqlNetTiersProvider provider = null;
 			
 			
 			try
@@ -558,7 +558,7 @@ namespace Obvobex.Zennolin.Services
 
 			    // Snapshot for the batch Update notification, built before the provider call.
 			    var syncEntityList = new System.Collections.Generic.List<EntityBase>();
-			            foreach (Obvobex.Zennolin.Model.EntityBase _entity in entityCollection)
+			            foreach (Obvobex.Altrix.Model.EntityBase _entity in entityCollection)
 			            {
 			                syncEntityList.Add(_entity);
 			            }
@@ -567,7 +567,7 @@ namespace Obvobex.Zennolin.Services
 
 
 				// Also sent before the commit, and skipped if there is no sync service.
-				Obvobex.Zennolin.Core.ZennolinApp.Services.Get<Obvobex.Zennolin.Core.Services.ISyncService>()?.Sync(syncEntityList, "Update");
+				Obvobex.Altrix.Core.AltrixApp.Services.Get<Obvobex.Altrix.Core.Services.ISyncService>()?.Sync(syncEntityList, "Update");
 				HandleTransactionCommit(transactionManager, wasTransactionAndProviderSetUp);
 			}
 			catch (System.Exception exc)
@@ -583,16 +583,16 @@ namespace Obvobex.Zennolin.Services
 		#region Save Methods
 
 		/// <summary>
-		/// 	Saves a Obvobex.Zennolin.Model.OrganizacionArticulo object using a transaction.
+		/// 	Saves a Obvobex.Altrix.Model.OrganizacionArticulo object using a transaction.
 		/// </summary>
 		public override OrganizacionArticulo Save(OrganizacionArticulo entity)
 		{
 			bool wasTransactionAndProviderSetUp = false;
-			Obvobex.Zennolin.Data.TransactionManager transactionManager = null;
+			Obvobex.Altrix.Data.TransactionManager transactionManager = null;
 
 			try
 			{
-				Obvobex.Zennolin.Data.SqlNetTiersProvider provider;
+				Obvobex.Altrix.Data.SqlNetTiersProvider provider;
 				
 				transactionManager = HandleTransactionAndProviderSetup(null, out wasTransactionAndProviderSetUp, out provider);
 				
@@ -601,7 +601,7 @@ namespace Obvobex.Zennolin.Services
 				// Save always reports "Update" to the sync service, even when the provider inserts
 				// a new row. Code that handles sync events must not rely on the label to tell new
 				// rows from changed ones.
-				Obvobex.Zennolin.Core.ZennolinApp.Services.Get<Obvobex.Zennolin.Core.Services.ISyncService>()?.Sync(entity, "Update");
+				Obvobex.Altrix.Core.AltrixApp.Services.Get<Obvobex.Altrix.Core.Services.ISyncService>()?.Sync(entity, "Update");
 
 
 				HandleTransactionCommit(transactionManager, wasTransactionAndProviderSetUp);
@@ -617,13 +617,13 @@ namespace Obvobex.Zennolin.Services
 		}
 		
 		/// <summary>
-		/// 	Saves a <see cref="Obvobex.Zennolin.Model.OrganizacionArticulo"/> object using a <see cref="Obvobex.Zennolin.Model.TList&lt;OrganizacionArticulo&gt;"/>.
+		/// 	Saves a <see cref="Obvobex.Altrix.Model.OrganizacionArticulo"/> object using a <see cref="Obvobex.Altrix.Model.TList&lt;OrganizacionArticulo&gt;"/>.
 		/// </summary>
 		public virtual TList<OrganizacionArticulo> Save(TList<OrganizacionArticulo> entityCollection)
 		{
 			bool wasTransactionAndProviderSetUp = false;
-			Obvobex.Zennolin.Data.TransactionManager transactionManager = null;
-			Obvobex.Zennolin.Data.SqlNetTiersProvider provider = null;
+			Obvobex.Altrix.Data.TransactionManager transactionManager = null;
+			Obvobex.Altrix.Data.SqlNetTiersProvider provider = null;
 			
 			
 			try
@@ -632,7 +632,7 @@ namespace Obvobex.Zennolin.Services
 
 
 			    var syncEntityList = new System.Collections.Generic.List<EntityBase>();
-			            foreach (Obvobex.Zennolin.Model.EntityBase _entity in entityCollection)
+			            foreach (Obvobex.Altrix.Model.EntityBase _entity in entityCollection)
 			            {
 			                syncEntityList.Add(_entity);
 			            }
@@ -642,7 +642,7 @@ namespace Obvobex.Zennolin.Services
 
 				// Batch Save is reported as "Update" for every entity, as in the single-entity
 				// Save.
-				Obvobex.Zennolin.Core.ZennolinApp.Services.Get<Obvobex.Zennolin.Core.Services.ISyncService>()?.Sync(syncEntityList, "Update");
+				Obvobex.Altrix.Core.AltrixApp.Services.Get<Obvobex.Altrix.Core.Services.ISyncService>()?.Sync(syncEntityList, "Update");
 				HandleTransactionCommit(transactionManager, wasTransactionAndProviderSetUp);
 			}
 			catch (System.Exception exc)
@@ -658,7 +658,7 @@ namespace Obvobex.Zennolin.Services
 		#region Delete Methods
 
 		/// <summary>
-		/// 	Deletes a Obvobex.Zennolin.Model.OrganizacionArticulo object using a transaction.
+		/// 	Deletes a Obvobex.Altrix.Model.OrganizacionArticulo object using a transaction.
 		/// </summary>
 		/// <returns>Returns true if operation suceeded.</returns>
 		public override bool Delete(OrganizacionArticulo entity)
@@ -667,12 +667,12 @@ namespace Obvobex.Zennolin.Services
 			
 			bool wasTransactionAndProviderSetUp = false;
 			
-			Obvobex.Zennolin.Data.TransactionManager transactionManager = null;
+			Obvobex.Altrix.Data.TransactionManager transactionManager = null;
 
 			
 			try
 			{
-				Obvobex.Zennolin.Data.SqlNetTiersProvider provider;
+				Obvobex.Altrix.Data.SqlNetTiersProvider provider;
 				
 				transactionManager = HandleTransactionAndProviderSetup(null, out wasTransactionAndProviderSetUp, out provider);
 				
@@ -680,7 +680,7 @@ namespace Obvobex.Zennolin.Services
 				
 				// "Delete" is announced with the full entity, so the sync side gets its field
 				// values and not just the key.
-				Obvobex.Zennolin.Core.ZennolinApp.Services.Get<Obvobex.Zennolin.Core.Services.ISyncService>()?.Sync(entity, "Delete");
+				Obvobex.Altrix.Core.AltrixApp.Services.Get<Obvobex.Altrix.Core.Services.ISyncService>()?.Sync(entity, "Delete");
 
 
 				HandleTransactionCommit(transactionManager, wasTransactionAndProviderSetUp);
@@ -696,13 +696,13 @@ namespace Obvobex.Zennolin.Services
 		} 
 		
 		/// <summary>
-		/// 	Deletes a <see cref="Obvobex.Zennolin.Model.OrganizacionArticulo"/> object using a <see cref="Obvobex.Zennolin.Model.TList&lt;OrganizacionArticulo&gt;"/>.
+		/// 	Deletes a <see cref="Obvobex.Altrix.Model.OrganizacionArticulo"/> object using a <see cref="Obvobex.Altrix.Model.TList&lt;OrganizacionArticulo&gt;"/>.
 		/// </summary>
 		public virtual TList<OrganizacionArticulo> Delete(TList<OrganizacionArticulo> entityCollection)
 		{
 			bool wasTransactionAndProviderSetUp = false;
-			Obvobex.Zennolin.Data.TransactionManager transactionManager = null;
-			Obvobex.Zennolin.Data.SqlNetTiersProvider provider = null;
+			Obvobex.Altrix.Data.TransactionManager transactionManager = null;
+			Obvobex.Altrix.Data.SqlNetTiersProvider provider = null;
 			
 			
 			try
@@ -711,7 +711,7 @@ namespace Obvobex.Zennolin.Services
 
 
 			    var syncEntityList = new System.Collections.Generic.List<EntityBase>();
-			            foreach (Obvobex.Zennolin.Model.EntityBase _entity in entityCollection)
+			            foreach (Obvobex.Altrix.Model.EntityBase _entity in entityCollection)
 			            {
 			                syncEntityList.Add(_entity);
 			            }
@@ -721,7 +721,7 @@ namespace Obvobex.Zennolin.Services
 
 				// One batch "Delete" notification for the whole collection, sent before the
 				// commit.
-				Obvobex.Zennolin.Core.ZennolinApp.Services.Get<Obvobex.Zennolin.Core.Services.ISyncService>()?.Sync(syncEntityList, "Delete");
+				Obvobex.Altrix.Core.AltrixApp.Services.Get<Obvobex.Altrix.Core.Services.ISyncService>()?.Sync(syncEntityList, "Delete");
 				HandleTransactionCommit(transactionManager, wasTransactionAndProviderSetUp);
 			}
 			catch (System.Exception exc)
@@ -734,7 +734,7 @@ namespace Obvobex.Zennolin.Services
 		}
 		
 		/// <summary>
-		/// 	Deletes a Obvobex.Zennolin.Model.OrganizacionArticulo object using a transaction.
+		/// 	Deletes a Obvobex.Altrix.Model.OrganizacionArticulo object using a transaction.
 		/// </summary>
 		/// <returns>Returns true if operation suceeded.</returns>
 		public bool Delete(OrganizacionArticuloKey key)
@@ -744,7 +744,7 @@ namespace Obvobex.Zennolin.Services
 		}
 			
 		/// <summary>
-		/// 	Deletes a Obvobex.Zennolin.Model.OrganizacionArticulo object using a transaction.
+		/// 	Deletes a Obvobex.Altrix.Model.OrganizacionArticulo object using a transaction.
 		/// </summary>
 		/// <returns>Returns true if operation suceeded.</returns>
 		public virtual bool Delete(int _idNode)
@@ -753,12 +753,12 @@ namespace Obvobex.Zennolin.Services
 			
 			bool wasTransactionAndProviderSetUp = false;
 			
-			Obvobex.Zennolin.Data.TransactionManager transactionManager = null;
+			Obvobex.Altrix.Data.TransactionManager transactionManager = null;
 
 			
 			try
 			{
-				Obvobex.Zennolin.Data.SqlNetTiersProvider provider;
+				Obvobex.Altrix.Data.SqlNetTiersProvider provider;
 				
 				transactionManager = HandleTransactionAndProviderSetup(null, out wasTransactionAndProviderSetUp, out provider);
 				
@@ -790,8 +790,8 @@ namespace Obvobex.Zennolin.Services
 		{
 			bool queryWasExecutedInTransaction = false;
 			TList<OrganizacionArticulo> returnValue = null;
-			Obvobex.Zennolin.Data.TransactionManager transactionManager = null;
-			Obvobex.Zennolin.Data.SqlNetTiersProvider provider = null;
+			Obvobex.Altrix.Data.TransactionManager transactionManager = null;
+			Obvobex.Altrix.Data.SqlNetTiersProvider provider = null;
 			try
 			{
 				// This method sets up the scope directly through ConnectionScope instead of
@@ -800,7 +800,7 @@ namespace Obvobex.Zennolin.Services
 				queryWasExecutedInTransaction = ConnectionScope.Current.HasTransaction;
 				// Passes noTranByDefault, so whether a new transaction is opened depends on that
 				// setting when no ambient transaction exists.
-				transactionManager = Obvobex.Zennolin.Data.ConnectionScope.ValidateOrCreateTransaction(noTranByDefault);
+				transactionManager = Obvobex.Altrix.Data.ConnectionScope.ValidateOrCreateTransaction(noTranByDefault);
 				provider = ConnectionScope.Current.DataProvider;
 				// Returns null if the provider throws and the exception policy swallows the error.
 				returnValue = provider.OrganizacionArticuloProvider.GetForGPArticulo(transactionManager);
@@ -822,7 +822,7 @@ namespace Obvobex.Zennolin.Services
 		/// <summary>
 		/// 	Deep Loads the objects found by IdNode and IdParentNode.
 		/// </summary>
-		public virtual TList< OrganizacionArticulo> DeepLoadByIdNodeIdParentNode(int _idNode, int? _idParentNode, bool deep, Obvobex.Zennolin.Data.DeepLoadType deepLoadType, params System.Type[] childTypes)
+		public virtual TList< OrganizacionArticulo> DeepLoadByIdNodeIdParentNode(int _idNode, int? _idParentNode, bool deep, Obvobex.Altrix.Data.DeepLoadType deepLoadType, params System.Type[] childTypes)
 		{
 			bool transactionPresent = ConnectionScope.Current.HasTransaction;
 			// Deep loading runs only when the lookup returned a list. A null result from a
@@ -839,7 +839,7 @@ namespace Obvobex.Zennolin.Services
 		/// <summary>
 		/// 	Deep Loads the object found by its primary key.
 		/// </summary>
-		public virtual OrganizacionArticulo DeepLoadByIdNode(int _idNode, bool deep, Obvobex.Zennolin.Data.DeepLoadType deepLoadType, params Type[] childTypes)
+		public virtual OrganizacionArticulo DeepLoadByIdNode(int _idNode, bool deep, Obvobex.Altrix.Data.DeepLoadType deepLoadType, params Type[] childTypes)
 		{		
 			bool transactionPresent = ConnectionScope.Current.HasTransaction;
 			// If the node does not exist, null is returned and no deep load is tried.
@@ -858,29 +858,29 @@ namespace Obvobex.Zennolin.Services
 		/// <summary>
 		/// Deep Loads the <see cref="OrganizacionArticulo"/> object.
 		/// </summary>
-		public virtual void DeepLoad(Obvobex.Zennolin.Model.OrganizacionArticulo entity)
+		public virtual void DeepLoad(Obvobex.Altrix.Model.OrganizacionArticulo entity)
 		{
 			// Defaults are one level only (deep is false), IncludeChildren, and no child type
 			// filter.
-			this.DeepLoad(entity, false, Obvobex.Zennolin.Data.DeepLoadType.IncludeChildren, System.Type.EmptyTypes);
+			this.DeepLoad(entity, false, Obvobex.Altrix.Data.DeepLoadType.IncludeChildren, System.Type.EmptyTypes);
 		}
 
 		/// <summary>
 		/// Deep Loads the <see cref="OrganizacionArticulo"/> object.
 		/// </summary>
-		public virtual void DeepLoad(Obvobex.Zennolin.Model.OrganizacionArticulo entity, bool deep)
+		public virtual void DeepLoad(Obvobex.Altrix.Model.OrganizacionArticulo entity, bool deep)
 		{
-			this.DeepLoad(entity, deep, Obvobex.Zennolin.Data.DeepLoadType.IncludeChildren, System.Type.EmptyTypes);
+			this.DeepLoad(entity, deep, Obvobex.Altrix.Data.DeepLoadType.IncludeChildren, System.Type.EmptyTypes);
 		}
 
 		/// <summary>
 		/// Deep Loads the <see cref="OrganizacionArticulo"/> object.
 		/// </summary>
 		/// <remarks>Using EntityType Array</remarks>
-		public virtual void DeepLoad(Obvobex.Zennolin.Model.OrganizacionArticulo entity, bool deep, Obvobex.Zennolin.Data.DeepLoadType deepLoadType, params System.Type[] childTypes)
+		public virtual void DeepLoad(Obvobex.Altrix.Model.OrganizacionArticulo entity, bool deep, Obvobex.Altrix.Data.DeepLoadType deepLoadType, params System.Type[] childTypes)
 		{
-			Obvobex.Zennolin.Data.TransactionManager transactionManager = null;
-			Obvobex.Zennolin.Data.SqlNetTiersProvider provider = null;
+			Obvobex.Altrix.Data.TransactionManager transactionManager = null;
+			Obvobex.Altrix.Data.SqlNetTiersProvider provider = null;
 			
 			try
 			{
@@ -900,29 +900,29 @@ namespace Obvobex.Zennolin.Services
 		
 		
 		/// <summary>
-		/// 	Deep Loads the <see cref="Obvobex.Zennolin.Model.OrganizacionArticulo"/> object.
+		/// 	Deep Loads the <see cref="Obvobex.Altrix.Model.OrganizacionArticulo"/> object.
 		/// </summary>
-		public virtual void DeepLoad(TList<Obvobex.Zennolin.Model.OrganizacionArticulo> entityCollection)
+		public virtual void DeepLoad(TList<Obvobex.Altrix.Model.OrganizacionArticulo> entityCollection)
 		{
-			this.DeepLoad(entityCollection, false, Obvobex.Zennolin.Data.DeepLoadType.IncludeChildren, System.Type.EmptyTypes);
+			this.DeepLoad(entityCollection, false, Obvobex.Altrix.Data.DeepLoadType.IncludeChildren, System.Type.EmptyTypes);
 		}
 		
 		/// <summary>
 		/// 	Deep Loads the <see cref="OrganizacionArticulo"/> object.
 		/// </summary>
-		public virtual void DeepLoad(TList<Obvobex.Zennolin.Model.OrganizacionArticulo> entityCollection, bool deep)
+		public virtual void DeepLoad(TList<Obvobex.Altrix.Model.OrganizacionArticulo> entityCollection, bool deep)
 		{
-			this.DeepLoad(entityCollection, deep, Obvobex.Zennolin.Data.DeepLoadType.IncludeChildren, System.Type.EmptyTypes);
+			this.DeepLoad(entityCollection, deep, Obvobex.Altrix.Data.DeepLoadType.IncludeChildren, System.Type.EmptyTypes);
 		}
 		
 		/// <summary>
-		/// 	Deep Loads the <see cref="Obvobex.Zennolin.Model.OrganizacionArticulo"/> object.
+		/// 	Deep Loads the <see cref="Obvobex.Altrix.Model.OrganizacionArticulo"/> object.
 		/// </summary>
 		/// <remarks>Using EntityType Array</remarks>
-		public override void DeepLoad(TList<Obvobex.Zennolin.Model.OrganizacionArticulo> entityCollection, bool deep, Obvobex.Zennolin.Data.DeepLoadType deepLoadType, params System.Type[] childTypes)
+		public override void DeepLoad(TList<Obvobex.Altrix.Model.OrganizacionArticulo> entityCollection, bool deep, Obvobex.Altrix.Data.DeepLoadType deepLoadType, params System.Type[] childTypes)
 		{
-			Obvobex.Zennolin.Data.TransactionManager transactionManager = null;
-			Obvobex.Zennolin.Data.SqlNetTiersProvider provider = null;
+			Obvobex.Altrix.Data.TransactionManager transactionManager = null;
+			Obvobex.Altrix.Data.SqlNetTiersProvider provider = null;
 			
 			try
 			{
@@ -943,26 +943,26 @@ namespace Obvobex.Zennolin.Services
 		#region DeepSave Methods
 
 		/// <summary>
-		/// Deep Save the entire object graph of the Obvobex.Zennolin.Model.OrganizacionArticulo object with criteria based a transaction.
+		/// Deep Save the entire object graph of the Obvobex.Altrix.Model.OrganizacionArticulo object with criteria based a transaction.
 		/// </summary>
-		/// <param name="entity">Obvobex.Zennolin.Model.OrganizacionArticulo instance</param>
-		public override bool DeepSave(Obvobex.Zennolin.Model.OrganizacionArticulo entity)
+		/// <param name="entity">Obvobex.Altrix.Model.OrganizacionArticulo instance</param>
+		public override bool DeepSave(Obvobex.Altrix.Model.OrganizacionArticulo entity)
 		{
-			return DeepSave(entity, Obvobex.Zennolin.Data.DeepSaveType.IncludeChildren, System.Type.EmptyTypes);
+			return DeepSave(entity, Obvobex.Altrix.Data.DeepSaveType.IncludeChildren, System.Type.EmptyTypes);
 		}
 
 		/// <summary>
-		/// Deep Save the entire object graph of the Obvobex.Zennolin.Model.OrganizacionArticulo object with criteria based a transaction.
+		/// Deep Save the entire object graph of the Obvobex.Altrix.Model.OrganizacionArticulo object with criteria based a transaction.
 		/// </summary>
-		/// <param name="entity">Obvobex.Zennolin.Model.OrganizacionArticulo instance</param>
-		/// <param name="deepSaveType">One of the Obvobex.Zennolin.Data.DeepSaveType values</param>
+		/// <param name="entity">Obvobex.Altrix.Model.OrganizacionArticulo instance</param>
+		/// <param name="deepSaveType">One of the Obvobex.Altrix.Data.DeepSaveType values</param>
 		/// <param name="childTypes">Type of child property to Save</param>
-		public override bool DeepSave(Obvobex.Zennolin.Model.OrganizacionArticulo entity, Obvobex.Zennolin.Data.DeepSaveType deepSaveType, params Type[] childTypes)
+		public override bool DeepSave(Obvobex.Altrix.Model.OrganizacionArticulo entity, Obvobex.Altrix.Data.DeepSaveType deepSaveType, params Type[] childTypes)
 		{
 			bool returnResult = false;
 			bool isTransactionStartedLocally = false;
-			Obvobex.Zennolin.Data.TransactionManager transactionManager = null;
-			Obvobex.Zennolin.Data.SqlNetTiersProvider provider = null;
+			Obvobex.Altrix.Data.TransactionManager transactionManager = null;
+			Obvobex.Altrix.Data.SqlNetTiersProvider provider = null;
 
 			try
 			{
@@ -993,20 +993,20 @@ namespace Obvobex.Zennolin.Services
 		/// <summary>
 		/// Deep Saves the <see cref="OrganizacionArticulo"/> objects with criteria based a transaction.
 		/// </summary>
-		public virtual bool DeepSave(TList<Obvobex.Zennolin.Model.OrganizacionArticulo> entityCollection)
+		public virtual bool DeepSave(TList<Obvobex.Altrix.Model.OrganizacionArticulo> entityCollection)
 		{
-			return DeepSave(entityCollection, Obvobex.Zennolin.Data.DeepSaveType.IncludeChildren, System.Type.EmptyTypes);
+			return DeepSave(entityCollection, Obvobex.Altrix.Data.DeepSaveType.IncludeChildren, System.Type.EmptyTypes);
 		}
 		
 		/// <summary>
 		/// Deep Saves the <see cref="OrganizacionArticulo"/> objects with criteria based a transaction.
 		/// </summary>
-		public override bool DeepSave(TList<OrganizacionArticulo> entityCollection, Obvobex.Zennolin.Data.DeepSaveType deepSaveType, params System.Type[] childTypes)
+		public override bool DeepSave(TList<OrganizacionArticulo> entityCollection, Obvobex.Altrix.Data.DeepSaveType deepSaveType, params System.Type[] childTypes)
 		{
 			bool returnResult = false;
 			bool isTransactionStartedLocally = false;
-			Obvobex.Zennolin.Data.TransactionManager transactionManager = null;
-			Obvobex.Zennolin.Data.SqlNetTiersProvider provider = null;
+			Obvobex.Altrix.Data.TransactionManager transactionManager = null;
+			Obvobex.Altrix.Data.SqlNetTiersProvider provider = null;
 	
 			try
 			{

@@ -7,23 +7,23 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Xml.Serialization;
 
-using Obvobex.Zennolin.Core;
-using Obvobex.Zennolin.Data;
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Data.Bases;
+using Obvobex.Altrix.Core;
+using Obvobex.Altrix.Data;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Data.Bases;
 
 #endregion
 
-namespace Obvobex.Zennolin.Services
+namespace Obvobex.Altrix.Services
 {
 	///<summary>
 	/// This  class is the base class for any <see cref="ParametroFormulaService"/> implementation.
 	/// It exposes methods to manage the life cycle of
-	/// <see cref="Obvobex.Zennolin.Model.ParametroFormula"/> entities.
+	/// <see cref="Obvobex.Altrix.Model.ParametroFormula"/> entities.
 	///</summary>
 	[CLSCompliant(true)]
 	[DataObject]
-	public class ParametroFormulaServiceBase : ServiceBase<ParametroFormula, ParametroFormulaKey>, Obvobex.Zennolin.Model.IEntityServiceModel
+	public class ParametroFormulaServiceBase : ServiceBase<ParametroFormula, ParametroFormulaKey>, Obvobex.Altrix.Model.IEntityServiceModel
 	{
 	
 	#region Constructors
@@ -59,10 +59,10 @@ namespace Obvobex.Zennolin.Services
 		
 			
 			/// <summary>
-		/// 	Gets a <see cref="Obvobex.Zennolin.Model.TList"/> of <c>ParametroFormula"/> objects.
+		/// 	Gets a <see cref="Obvobex.Altrix.Model.TList"/> of <c>ParametroFormula"/> objects.
 		/// </summary>
 		/// <param name="_idSysFormula"></param>
-        /// <returns>A <see cref="Obvobex.Zennolin.Model.TList"/> of <c>ParametroFormula"/> objects.</returns>
+        /// <returns>A <see cref="Obvobex.Altrix.Model.TList"/> of <c>ParametroFormula"/> objects.</returns>
 		public virtual TList<ParametroFormula> GetByIdSysFormula(long _idSysFormula)
 		{
 			TList<ParametroFormula> returnTList = null;
@@ -101,10 +101,10 @@ namespace Obvobex.Zennolin.Services
 		}
 		
 		/// <summary>
-		/// 	Gets a <see cref="Obvobex.Zennolin.Model.TList"/> of <c>ParametroFormula"/> objects.
+		/// 	Gets a <see cref="Obvobex.Altrix.Model.TList"/> of <c>ParametroFormula"/> objects.
 		/// </summary>
 		/// <param name="_idNode"></param>
-        /// <returns>A <see cref="Obvobex.Zennolin.Model.TList"/> of <c>ParametroFormula"/> objects.</returns>
+        /// <returns>A <see cref="Obvobex.Altrix.Model.TList"/> of <c>ParametroFormula"/> objects.</returns>
 		public virtual TList<ParametroFormula> GetByIdNode(System.Nullable<int> _idNode)
 		{
 			TList<ParametroFormula> returnTList = null;
@@ -135,10 +135,10 @@ namespace Obvobex.Zennolin.Services
 		}
 		
 		/// <summary>
-		/// 	Gets a <see cref="Obvobex.Zennolin.Model.TList"/> of <c>ParametroFormula"/> objects.
+		/// 	Gets a <see cref="Obvobex.Altrix.Model.TList"/> of <c>ParametroFormula"/> objects.
 		/// </summary>
 		/// <param name="_idParametroProduccion"></param>
-        /// <returns>A <see cref="Obvobex.Zennolin.Model.TList"/> of <c>ParametroFormula"/> objects.</returns>
+        /// <returns>A <see cref="Obvobex.Altrix.Model.TList"/> of <c>ParametroFormula"/> objects.</returns>
 		public virtual TList<ParametroFormula> GetByIdParametroProduccion(int _idParametroProduccion)
 		{
 			TList<ParametroFormula> returnTList = null;
@@ -169,10 +169,10 @@ namespace Obvobex.Zennolin.Services
 		}
 		
 		/// <summary>
-		/// 	Returns an instance of <see cref="Obvobex.Zennolin.Model.ParametroFormula"/> based on the specified key parameters.
+		/// 	Returns an instance of <see cref="Obvobex.Altrix.Model.ParametroFormula"/> based on the specified key parameters.
 		/// </summary>
 		/// <param name="key">An unique <see cref="ParametroFormulaKey"/>identifier.</param>
-		/// <returns>A unique instance of <see cref="Obvobex.Zennolin.Model.ParametroFormula"/> or <c>null</c> if not found.</returns>
+		/// <returns>A unique instance of <see cref="Obvobex.Altrix.Model.ParametroFormula"/> or <c>null</c> if not found.</returns>
 
 		public override ParametroFormula Get(ParametroFormulaKey key)
 		{
@@ -182,10 +182,10 @@ namespace Obvobex.Zennolin.Services
 		
 			
 			/// <summary>
-		/// 	Returns an instance of <see cref="Obvobex.Zennolin.Model.ParametroFormula"/> based on the specified key parameters.
+		/// 	Returns an instance of <see cref="Obvobex.Altrix.Model.ParametroFormula"/> based on the specified key parameters.
 		/// </summary>
 		/// <param name="_idParametroFormula"></param>
-        /// <returns>A unique instance of <see cref="Obvobex.Zennolin.Model.ParametroFormula"/> or <c>null</c> if not found.</returns>
+        /// <returns>A unique instance of <see cref="Obvobex.Altrix.Model.ParametroFormula"/> or <c>null</c> if not found.</returns>
 		public virtual ParametroFormula GetByIdParametroFormula(long _idParametroFormula)
 		{
 			ParametroFormula returnEntity = null;
@@ -214,13 +214,13 @@ namespace Obvobex.Zennolin.Services
 		}
 		
 		/// <summary>
-		/// 	Returns an instance of <see cref="Obvobex.Zennolin.Model.ParametroFormula"/> based on the specified parameters.
+		/// 	Returns an instance of <see cref="Obvobex.Altrix.Model.ParametroFormula"/> based on the specified parameters.
 		/// </summary>
 		/// <param name="_idSysFormula"></param>
 		/// <param name="_idParametroProduccion"></param>
 		/// <param name="_nombreParametro"></param>
 		/// <param name="_idNode"></param>
-		/// <returns>A <see cref="Obvobex.Zennolin.Model.ParametroFormula"/> instance object.</returns>
+		/// <returns>A <see cref="Obvobex.Altrix.Model.ParametroFormula"/> instance object.</returns>
 		public virtual TList<ParametroFormula> GetByIdSysFormulaIdParametroProduccionNombreParametroIdNode(long _idSysFormula, int _idParametroProduccion, string _nombreParametro, System.Nullable<int> _idNode)
 		{
 			TList<ParametroFormula> returnEntity = null;
@@ -370,7 +370,7 @@ namespace Obvobex.Zennolin.Services
         /// <returns>A instance representing the requested type.</returns>
         public System.Type GetEntityType()
         {
-            return typeof(Obvobex.Zennolin.Model.ParametroFormula);
+            return typeof(Obvobex.Altrix.Model.ParametroFormula);
         }
         #endregion
 
@@ -379,7 +379,7 @@ namespace Obvobex.Zennolin.Services
 		///<summary>
 		/// 	Gets All ParametroFormula objects.
 		///</summary>
-		public override Obvobex.Zennolin.Model.TList<ParametroFormula> GetAll()
+		public override Obvobex.Altrix.Model.TList<ParametroFormula> GetAll()
 		{
 			TList<ParametroFormula> returnTList = null;
 			TransactionManager transactionManager = null;
@@ -414,7 +414,7 @@ namespace Obvobex.Zennolin.Services
 		/// </summary>
 		/// <param name="whereClause">A ISqlWhereClause instance of search criterias.</param>
 		/// <remarks>Query example: Find("Addr LIKE 'A%' AND Id BETWEEN 1 AND 99").</remarks>
-		public virtual Obvobex.Zennolin.Model.TList<ParametroFormula> Find(string whereClause)
+		public virtual Obvobex.Altrix.Model.TList<ParametroFormula> Find(string whereClause)
 		{
 			// Search returns IList; the as-cast yields null if Find returns anything other than a
 			// TList<ParametroFormula>, including when an error was swallowed.
@@ -470,10 +470,10 @@ namespace Obvobex.Zennolin.Services
 		#region Insert methods
 		
 		/// <summary>
-		/// Inserts a Obvobex.Zennolin.Model.ParametroFormula instance.
+		/// Inserts a Obvobex.Altrix.Model.ParametroFormula instance.
 		/// </summary>
-		/// <param name="entity">Obvobex.Zennolin.Model.ParametroFormula instance to insert.</param>
-		public override bool Insert(Obvobex.Zennolin.Model.ParametroFormula entity)
+		/// <param name="entity">Obvobex.Altrix.Model.ParametroFormula instance to insert.</param>
+		public override bool Insert(Obvobex.Altrix.Model.ParametroFormula entity)
 		{
 			bool isSuccess = false;
 			bool isOwnTransaction = false;
@@ -491,7 +491,7 @@ namespace Obvobex.Zennolin.Services
         // The sync notice goes out after the provider insert but before the commit, so a failure
         // in the sync service lands in the catch and rolls back the insert. When no ISyncService
         // is registered, the null-conditional call skips syncing and the insert still commits.
-        Obvobex.Zennolin.Core.ZennolinApp.Services.Get<Obvobex.Zennolin.Core.Services.ISyncService>()?.Sync(entity, "Insert");
+        Obvobex.Altrix.Core.AltrixApp.Services.Get<Obvobex.Altrix.Core.Services.ISyncService>()?.Sync(entity, "Insert");
 				// Must stay the last step in the try block: anything that throws after the commit
 				// could no longer be undone by the rollback in the catch.
 				HandleTransactionCommit(transactionManager, isOwnTransaction);
@@ -516,7 +516,7 @@ namespace Obvobex.Zennolin.Services
 		/// <summary>
 		/// Inserts a collection of ParametroFormula objects.
 		/// </summary>
-		/// <param name="entityCollection">TList of type Obvobex.Zennolin.Model.ParametroFormula</param>
+		/// <param name="entityCollection">TList of type Obvobex.Altrix.Model.ParametroFormula</param>
 		public virtual TList<ParametroFormula> Insert(TList<ParametroFormula> entityCollection)
 		{
 			bool isOwnTransaction = false;
@@ -537,7 +537,7 @@ namespace Obvobex.Zennolin.Services
 				dataProvider.ParametroFormulaProvider.Insert(transactionManager, entityCollection);
 				// One sync call covers the whole batch, with the same label as the single insert.
 				// An empty collection still produces a call with an empty list.
-				Core.ZennolinApp.Services.Get<Core.Services.ISyncService>()?.Sync(syncList, "Insert");
+				Core.AltrixApp.Services.Get<Core.Services.ISyncService>()?.Sync(syncList, "Insert");
 				HandleTransactionCommit(transactionManager, isOwnTransaction);
 			}
 			catch(Exception ex)
@@ -559,11 +559,11 @@ namespace Obvobex.Zennolin.Services
 		#region Update methods		
 
 		/// <summary>
-		/// Updates an existing Obvobex.Zennolin.Model.ParametroFormula instance.
+		/// Updates an existing Obvobex.Altrix.Model.ParametroFormula instance.
 		/// </summary>
-		/// <param name="entity">The Obvobex.Zennolin.Model.ParametroFormula instance to update.</param>
+		/// <param name="entity">The Obvobex.Altrix.Model.ParametroFormula instance to update.</param>
 		/// <returns>A value indicating a success or a failure.</returns>
-		public override bool Update(Obvobex.Zennolin.Model.ParametroFormula entity)
+		public override bool Update(Obvobex.Altrix.Model.ParametroFormula entity)
 		{
 			bool returnBool = false;
 			bool isOwnTransaction = false;
@@ -576,7 +576,7 @@ namespace Obvobex.Zennolin.Services
 				// Sync is reported whatever the provider returns: a false result, such as no row
 				// updated, is still sent as "Update" and then committed.
 				returnBool = dataProvider.ParametroFormulaProvider.Update(transactionManager, entity);
-				Core.ZennolinApp.Services.Get<Core.Services.ISyncService>()?.Sync(entity, "Update");
+				Core.AltrixApp.Services.Get<Core.Services.ISyncService>()?.Sync(entity, "Update");
 				HandleTransactionCommit(transactionManager, isOwnTransaction);
 			}
 			catch(Exception ex)
@@ -612,7 +612,7 @@ namespace Obvobex.Zennolin.Services
 				foreach(EntityBase item in entityCollection)
 				    syncList.Add(item);
 				dataProvider.ParametroFormulaProvider.Update(transactionManager, entityCollection);
-				Core.ZennolinApp.Services.Get<Core.Services.ISyncService>()?.Sync(syncList, "Update");
+				Core.AltrixApp.Services.Get<Core.Services.ISyncService>()?.Sync(syncList, "Update");
 				HandleTransactionCommit(transactionManager, isOwnTransaction);
 			}
 			catch(Exception ex)
@@ -633,11 +633,11 @@ namespace Obvobex.Zennolin.Services
 		#region Save methods
 
 		/// <summary>
-		/// Saves the specified Obvobex.Zennolin.Model.ParametroFormula instance.
+		/// Saves the specified Obvobex.Altrix.Model.ParametroFormula instance.
 		/// </summary>
-		/// <param name="entity">The Obvobex.Zennolin.Model.ParametroFormula instance to save.</param>
-		/// <returns>A saved Obvobex.Zennolin.Model.ParametroFormula instance.</returns>
-		public override Obvobex.Zennolin.Model.ParametroFormula Save(Obvobex.Zennolin.Model.ParametroFormula entity)
+		/// <param name="entity">The Obvobex.Altrix.Model.ParametroFormula instance to save.</param>
+		/// <returns>A saved Obvobex.Altrix.Model.ParametroFormula instance.</returns>
+		public override Obvobex.Altrix.Model.ParametroFormula Save(Obvobex.Altrix.Model.ParametroFormula entity)
 		{
 			bool isOwnTransaction = false;
 			TransactionManager transactionManager = null;
@@ -649,7 +649,7 @@ namespace Obvobex.Zennolin.Services
 				dataProvider.ParametroFormulaProvider.Save(transactionManager, entity);
         // Save may insert or update, but the sync label here is always "Update", even for entities
         // that are new. Sync consumers cannot use this label to tell the two apart.
-        Obvobex.Zennolin.Core.ZennolinApp.Services.Get<Obvobex.Zennolin.Core.Services.ISyncService>()?.Sync(entity, "Update");
+        Obvobex.Altrix.Core.AltrixApp.Services.Get<Obvobex.Altrix.Core.Services.ISyncService>()?.Sync(entity, "Update");
 				HandleTransactionCommit(transactionManager, isOwnTransaction);
 			}
 			catch(Exception ex)
@@ -668,9 +668,9 @@ namespace Obvobex.Zennolin.Services
 		}
 
 		/// <summary>
-		/// 	Saves the specified collection of Obvobex.Zennolin.Model.ParametroFormula objects.
+		/// 	Saves the specified collection of Obvobex.Altrix.Model.ParametroFormula objects.
 		/// </summary>
-		/// <param name="entityCollection">The collection of Obvobex.Zennolin.Model.ParametroFormula objects to save.</param>
+		/// <param name="entityCollection">The collection of Obvobex.Altrix.Model.ParametroFormula objects to save.</param>
 		public virtual TList<ParametroFormula> Save(TList<ParametroFormula> entityCollection)
 		{
 			bool isOwnTransaction = false;
@@ -687,7 +687,7 @@ namespace Obvobex.Zennolin.Services
 				dataProvider.ParametroFormulaProvider.Save(transactionManager, entityCollection);
 				// The batch save likewise reports every item as "Update", whatever the provider
 				// did with each one.
-				Core.ZennolinApp.Services.Get<Core.Services.ISyncService>()?.Sync(syncList, "Update");
+				Core.AltrixApp.Services.Get<Core.Services.ISyncService>()?.Sync(syncList, "Update");
 				HandleTransactionCommit(transactionManager, isOwnTransaction);
 			}
 			catch(Exception ex)
@@ -708,10 +708,10 @@ namespace Obvobex.Zennolin.Services
 		#region Delete methods
 	
 		/// <summary>
-		/// Deletes a Obvobex.Zennolin.Model.ParametroFormula instance.
+		/// Deletes a Obvobex.Altrix.Model.ParametroFormula instance.
 		/// </summary>
-		/// <param name="entity">The Obvobex.Zennolin.Model.ParametroFormula instance to delete.</param>
-		public override bool Delete(Obvobex.Zennolin.Model.ParametroFormula entity)
+		/// <param name="entity">The Obvobex.Altrix.Model.ParametroFormula instance to delete.</param>
+		public override bool Delete(Obvobex.Altrix.Model.ParametroFormula entity)
 		{
 			bool returnBool = false;
 			bool isOwnTransaction = false;
@@ -724,7 +724,7 @@ namespace Obvobex.Zennolin.Services
 				returnBool = dataProvider.ParametroFormulaProvider.Delete(transactionManager, entity);
 				// The entity object is passed to sync after its row is deleted, so the sync
 				// service receives the in-memory values, not a reloaded row.
-				Core.ZennolinApp.Services.Get<Core.Services.ISyncService>()?.Sync(entity, "Delete");
+				Core.AltrixApp.Services.Get<Core.Services.ISyncService>()?.Sync(entity, "Delete");
 				HandleTransactionCommit(transactionManager, isOwnTransaction);
 			}
 			catch(Exception ex)
@@ -742,7 +742,7 @@ namespace Obvobex.Zennolin.Services
 		}
 		
 		/// <summary>
-		/// 	Deletes based on a Obvobex.Zennolin.Model.TList{ParametroFormula} entityCollection.
+		/// 	Deletes based on a Obvobex.Altrix.Model.TList{ParametroFormula} entityCollection.
 		/// </summary>
 		/// <param name="entityCollection">The collection of objects to delete.</param>
 		public virtual TList<ParametroFormula> Delete(TList<ParametroFormula> entityCollection)
@@ -758,7 +758,7 @@ namespace Obvobex.Zennolin.Services
 				foreach(EntityBase item in entityCollection)
 				    syncList.Add(item);
 				dataProvider.ParametroFormulaProvider.Delete(transactionManager, entityCollection);
-				Core.ZennolinApp.Services.Get<Core.Services.ISyncService>()?.Sync(syncList, "Delete");
+				Core.AltrixApp.Services.Get<Core.Services.ISyncService>()?.Sync(syncList, "Delete");
 				HandleTransactionCommit(transactionManager, isOwnTransaction);
 			}
 			catch(Exception ex)
@@ -778,7 +778,7 @@ namespace Obvobex.Zennolin.Services
 		/// Deletes a ParametroFormula instance.
 		/// </summary>
 		/// <param name="key">The unique identifier of the row to delete.</param>
-		public  bool Delete(Obvobex.Zennolin.Model.ParametroFormulaKey key)
+		public  bool Delete(Obvobex.Altrix.Model.ParametroFormulaKey key)
 		{
 		    // Passes only IdParametroFormula through, so this path also skips the sync notice.
 		    return Delete(key.IdParametroFormula);
@@ -831,8 +831,8 @@ namespace Obvobex.Zennolin.Services
 		/// <param name="deep">Loads the full object graph.</param>
 		/// <param name="deepLoadType">Specifies the load behaviour measured by the number of types to load.</param>
 		/// <param name="childTypes">Property or Field collection of child types to include in the load operation.</param>
-		/// <returns><see cref="ServiceBase&lt;Obvobex.Zennolin.Model.ParametroFormula&gt;"/> instance </returns>
-		public virtual ParametroFormula DeepLoadByIdParametroFormula(long _idParametroFormula, bool deep, Obvobex.Zennolin.Data.DeepLoadType deepLoadType, params Type[] childTypes)
+		/// <returns><see cref="ServiceBase&lt;Obvobex.Altrix.Model.ParametroFormula&gt;"/> instance </returns>
+		public virtual ParametroFormula DeepLoadByIdParametroFormula(long _idParametroFormula, bool deep, Obvobex.Altrix.Data.DeepLoadType deepLoadType, params Type[] childTypes)
 		{
 			// hasTransaction is read but not used afterwards.
 			bool hasTransaction = ConnectionScope.Current.HasTransaction;
@@ -849,7 +849,7 @@ namespace Obvobex.Zennolin.Services
 		}
 		
 		/// <summary>
-		/// 	Gets a <see cref="Obvobex.Zennolin.Model.TList"/> of <c>ParametroFormula"/> objects using the IDbTransaction object.
+		/// 	Gets a <see cref="Obvobex.Altrix.Model.TList"/> of <c>ParametroFormula"/> objects using the IDbTransaction object.
 		/// </summary>
 		/// <param name="_idSysFormula"></param>
 	/// <param name="_idParametroProduccion"></param>
@@ -858,8 +858,8 @@ namespace Obvobex.Zennolin.Services
 		/// <param name="deep">Loads the full object graph.</param>
 		/// <param name="deepLoadType">Specifies the load behaviour measured by the number of types to load.</param>
 		/// <param name="childTypes">Property or Field collection of child types to include in the load operation.</param>
-		/// <returns>A <see cref="Obvobex.Zennolin.Model.TList"/> of <c>ParametroFormula"/> objects.</returns>
-		public virtual TList<ParametroFormula> DeepLoadByIdSysFormulaIdParametroProduccionNombreParametroIdNode(long _idSysFormula, int _idParametroProduccion, string _nombreParametro, System.Nullable<int> _idNode, bool deep, Obvobex.Zennolin.Data.DeepLoadType deepLoadType, params Type[] childTypes)
+		/// <returns>A <see cref="Obvobex.Altrix.Model.TList"/> of <c>ParametroFormula"/> objects.</returns>
+		public virtual TList<ParametroFormula> DeepLoadByIdSysFormulaIdParametroProduccionNombreParametroIdNode(long _idSysFormula, int _idParametroProduccion, string _nombreParametro, System.Nullable<int> _idNode, bool deep, Obvobex.Altrix.Data.DeepLoadType deepLoadType, params Type[] childTypes)
 		{
 			bool hasTransaction = ConnectionScope.Current.HasTransaction;
 			TList<ParametroFormula> returnTList = GetByIdSysFormulaIdParametroProduccionNombreParametroIdNode(_idSysFormula, _idParametroProduccion, _nombreParametro, _idNode);
@@ -877,34 +877,34 @@ namespace Obvobex.Zennolin.Services
 		/// <summary>
 		/// 	Deep load the properties set to true in a <c>ParametroFormula"/> instance.
 		/// </summary>
-		/// <param name="entity"><see cref="Obvobex.Zennolin.Model.ParametroFormula"/> instance</param>
+		/// <param name="entity"><see cref="Obvobex.Altrix.Model.ParametroFormula"/> instance</param>
 		/// <remarks>DeepLoad will not overwrite deferred loaded properties.</remarks>
-		public virtual void DeepLoad(Obvobex.Zennolin.Model.ParametroFormula entity)
+		public virtual void DeepLoad(Obvobex.Altrix.Model.ParametroFormula entity)
 		{
 			// Defaults: not deep, ExcludeChildren, no child types, so only the entity's own
 			// related properties are loaded.
-			this.DeepLoad(entity, false, Obvobex.Zennolin.Data.DeepLoadType.ExcludeChildren, System.Type.EmptyTypes);
+			this.DeepLoad(entity, false, Obvobex.Altrix.Data.DeepLoadType.ExcludeChildren, System.Type.EmptyTypes);
 		}
 		
 		/// <summary>
 		/// 	Deep load the properties set to true in a <c>ParametroFormula"/> instance.
 		/// </summary>
-		/// <param name="entity"><see cref="Obvobex.Zennolin.Model.ParametroFormula"/> instance</param>
+		/// <param name="entity"><see cref="Obvobex.Altrix.Model.ParametroFormula"/> instance</param>
 		/// <param name="deep">Loads the full object graph.</param>
-		public virtual void DeepLoad(Obvobex.Zennolin.Model.ParametroFormula entity, bool deep)
+		public virtual void DeepLoad(Obvobex.Altrix.Model.ParametroFormula entity, bool deep)
 		{
-			this.DeepLoad(entity, deep, Obvobex.Zennolin.Data.DeepLoadType.ExcludeChildren, System.Type.EmptyTypes);
+			this.DeepLoad(entity, deep, Obvobex.Altrix.Data.DeepLoadType.ExcludeChildren, System.Type.EmptyTypes);
 		}
 		
 		/// <summary>
 		/// 	Deep Load the properties of a <c>ParametroFormula"/> object based on specific Type array to determine level of depth.
 		/// </summary>
-		/// <param name="entity"><see cref="Obvobex.Zennolin.Model.ParametroFormula"/> instance</param>
+		/// <param name="entity"><see cref="Obvobex.Altrix.Model.ParametroFormula"/> instance</param>
 		/// <param name="deep">Loads the full object graph.</param>
 		/// <param name="deepLoadType">A value of <c>DeepLoadType</c> tha determines which properties static or dynamic to load.</param>
 		/// <param name="childTypes">Property or Field collection of child types to include in the load operation.</param>
 		/// <remarks>DeepLoad will not overwrite deferred loaded properties.</remarks>
-		public virtual void DeepLoad(Obvobex.Zennolin.Model.ParametroFormula entity, bool deep, Obvobex.Zennolin.Data.DeepLoadType deepLoadType, params Type[] childTypes)
+		public virtual void DeepLoad(Obvobex.Altrix.Model.ParametroFormula entity, bool deep, Obvobex.Altrix.Data.DeepLoadType deepLoadType, params Type[] childTypes)
 		{
 			TransactionManager transactionManager = null;
 			SqlNetTiersProvider dataProvider;
@@ -932,30 +932,30 @@ namespace Obvobex.Zennolin.Services
 		/// <summary>
 		/// 	Deep load the child property collection found in <c>TList{T}"/>.
 		/// </summary>
-		/// <param name="entityCollection"><see cref="Obvobex.Zennolin.Model.TList"/> instance.</param>
+		/// <param name="entityCollection"><see cref="Obvobex.Altrix.Model.TList"/> instance.</param>
 		public virtual void DeepLoad(TList<ParametroFormula> entityCollection)
 		{
-			this.DeepLoad(entityCollection, false, Obvobex.Zennolin.Data.DeepLoadType.ExcludeChildren, System.Type.EmptyTypes);
+			this.DeepLoad(entityCollection, false, Obvobex.Altrix.Data.DeepLoadType.ExcludeChildren, System.Type.EmptyTypes);
 		}
 		
 		/// <summary>
 		/// 	Deep load the child property collection found in <c>TList{T}"/>.
 		/// </summary>
-		/// <param name="entityCollection"><see cref="Obvobex.Zennolin.Model.TList"/> instance.</param>
+		/// <param name="entityCollection"><see cref="Obvobex.Altrix.Model.TList"/> instance.</param>
 		/// <param name="deep">Loads the full object graph.</param>
 		public virtual void DeepLoad(TList<ParametroFormula> entityCollection, bool deep)
 		{
-			this.DeepLoad(entityCollection, deep, Obvobex.Zennolin.Data.DeepLoadType.ExcludeChildren, System.Type.EmptyTypes);
+			this.DeepLoad(entityCollection, deep, Obvobex.Altrix.Data.DeepLoadType.ExcludeChildren, System.Type.EmptyTypes);
 		}
 		
 		/// <summary>
 		/// 	Deep load the child collection property of items found in <c>TList{T}"/> based on specific types.
 		/// </summary>
-		/// <param name="entityCollection"><see cref="Obvobex.Zennolin.Model.TList"/> instance.</param>
+		/// <param name="entityCollection"><see cref="Obvobex.Altrix.Model.TList"/> instance.</param>
 		/// <param name="deep">Loads the full object graph.</param>
 		/// <param name="deepLoadType">Specifies the way to load the property.</param>
 		/// <param name="childTypes">Property or Field collection of child types to include in the load operation.</param>
-		public override void DeepLoad(TList<ParametroFormula> entityCollection, bool deep, Obvobex.Zennolin.Data.DeepLoadType deepLoadType, params Type[] childTypes)
+		public override void DeepLoad(TList<ParametroFormula> entityCollection, bool deep, Obvobex.Altrix.Data.DeepLoadType deepLoadType, params Type[] childTypes)
 		{
 			TransactionManager transactionManager = null;
 			SqlNetTiersProvider dataProvider;
@@ -984,21 +984,21 @@ namespace Obvobex.Zennolin.Services
 		/// <summary>
 		/// Deep Save <c>ParametroFormula"/> object.
 		/// </summary>
-		/// <param name="entity"><see cref="Obvobex.Zennolin.Model.ParametroFormula"/> instance</param>
+		/// <param name="entity"><see cref="Obvobex.Altrix.Model.ParametroFormula"/> instance</param>
 		/// <remarks>This method will save all relationship based on the property loading behavior of the entity.</remarks>
-		public override bool DeepSave(Obvobex.Zennolin.Model.ParametroFormula entity)
+		public override bool DeepSave(Obvobex.Altrix.Model.ParametroFormula entity)
 		{
-			return DeepSave(entity, Obvobex.Zennolin.Data.DeepSaveType.ExcludeChildren, System.Type.EmptyTypes);
+			return DeepSave(entity, Obvobex.Altrix.Data.DeepSaveType.ExcludeChildren, System.Type.EmptyTypes);
 		}
 
 		/// <summary>
-		/// 	Deep save the <see cref="Obvobex.Zennolin.Model.ParametroFormula"/> instance.
+		/// 	Deep save the <see cref="Obvobex.Altrix.Model.ParametroFormula"/> instance.
 		/// </summary>
-		/// <param name="entity"><see cref="Obvobex.Zennolin.Model.ParametroFormula"/> instance</param>
+		/// <param name="entity"><see cref="Obvobex.Altrix.Model.ParametroFormula"/> instance</param>
 		/// <param name="deepSaveType">A value of <c>DeepSaveType</c> that determines which properties to save.</param>
 		/// <param name="childTypes">Property or Field collection of child types to include in the save operation.</param>
 		/// <remarks>This method will save all relationship properties as specified by in the method argument and the property behavior if <c>Lazy Loaded</c>.</remarks>
-		public override bool DeepSave(Obvobex.Zennolin.Model.ParametroFormula entity, Obvobex.Zennolin.Data.DeepSaveType deepSaveType, params Type[] childTypes)
+		public override bool DeepSave(Obvobex.Altrix.Model.ParametroFormula entity, Obvobex.Altrix.Data.DeepSaveType deepSaveType, params Type[] childTypes)
 		{
 			bool isSuccess = false;
 			bool isOwnTransaction = false;
@@ -1031,20 +1031,20 @@ namespace Obvobex.Zennolin.Services
 		/// <summary>
 		/// Deep Save based on a TList of ParametroFormula.
 		/// </summary>
-		/// <param name="entityCollection"><see cref="Obvobex.Zennolin.Model.TList"/> instance.</param>
+		/// <param name="entityCollection"><see cref="Obvobex.Altrix.Model.TList"/> instance.</param>
 		public virtual bool DeepSave(TList<ParametroFormula> entityCollection)
 		{
-			return DeepSave(entityCollection, Obvobex.Zennolin.Data.DeepSaveType.ExcludeChildren, System.Type.EmptyTypes);
+			return DeepSave(entityCollection, Obvobex.Altrix.Data.DeepSaveType.ExcludeChildren, System.Type.EmptyTypes);
 		}
 
 		/// <summary>
-		/// 	Deep save the collection of <see cref="Obvobex.Zennolin.Model.ParametroFormula"/> instances.
+		/// 	Deep save the collection of <see cref="Obvobex.Altrix.Model.ParametroFormula"/> instances.
 		/// </summary>
-		/// <param name="entityCollection"><see cref="Obvobex.Zennolin.Model.TList"/> instance.</param>
+		/// <param name="entityCollection"><see cref="Obvobex.Altrix.Model.TList"/> instance.</param>
 		/// <param name="deepSaveType">A <c>DeepSaveType</c> that determines which properties to save.</param>
 		/// <param name="childTypes">Property or Field collection of child types to include in the save operation.</param>
 		/// <remarks>This method will save all relationship properties as specified by in the method argument and the property behavior if <c>Lazy Loaded</c>.</remarks>
-		public override bool DeepSave(TList<ParametroFormula> entityCollection, Obvobex.Zennolin.Data.DeepSaveType deepSaveType, params Type[] childTypes)
+		public override bool DeepSave(TList<ParametroFormula> entityCollection, Obvobex.Altrix.Data.DeepSaveType deepSaveType, params Type[] childTypes)
 		{
 			bool isSuccess = false;
 			bool isOwnTransaction = false;

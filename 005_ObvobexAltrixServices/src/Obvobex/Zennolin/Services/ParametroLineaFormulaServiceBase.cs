@@ -3,14 +3,14 @@ using System.ComponentModel;
 using System.Collections;
 using System.Collections.Generic;
 
-using Obvobex.Zennolin.Core.Services;
-using Obvobex.Zennolin.Core;
+using Obvobex.Altrix.Core.Services;
+using Obvobex.Altrix.Core;
 
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Data;
-using Obvobex.Zennolin.Data.Bases;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Data;
+using Obvobex.Altrix.Data.Bases;
 
-namespace Obvobex.Zennolin.Services
+namespace Obvobex.Altrix.Services
 {
 	/// <summary>
 	///		This class is used to exchange ParametroLineaFormula data between
@@ -368,7 +368,7 @@ namespace Obvobex.Zennolin.Services
                 transactionManager = HandleTransactionAndProviderSetup(transactionManager,out previousHasTransactionValue,out SqlProvider);
 				returnValue = SqlProvider.ParametroLineaFormulaProvider.Insert(transactionManager, entity);
 				
-				var sync = ZennolinApp.Services.Get<ISyncService>();
+				var sync = AltrixApp.Services.Get<ISyncService>();
 				// The sync service is resolved on every call and may be absent. The
 				// null-conditional call then skips notification without failing the insert. It
 				// runs before the commit, so an exception thrown from Sync takes the catch path
@@ -415,7 +415,7 @@ namespace Obvobex.Zennolin.Services
 				
 				SqlProvider.ParametroLineaFormulaProvider.Insert(transactionManager, entityCollection);
 				
-				var sync = ZennolinApp.Services.Get<ISyncService>();
+				var sync = AltrixApp.Services.Get<ISyncService>();
 				// This runs after the whole batch is inserted and before the commit. If there is
 				// no sync service, nothing is reported.
 				sync?.Sync(entityList, nameof(Insert));
@@ -454,7 +454,7 @@ namespace Obvobex.Zennolin.Services
                 transactionManager = HandleTransactionAndProviderSetup(transactionManager,out previousHasTransactionValue,out SqlProvider);
 				returnValue = SqlProvider.ParametroLineaFormulaProvider.Update(transactionManager, entity);
 				
-				var sync = ZennolinApp.Services.Get<ISyncService>();
+				var sync = AltrixApp.Services.Get<ISyncService>();
 				// Reports the change after the row is written and before the commit, so a sync
 				// failure rolls the update back.
 				sync?.Sync(entity, nameof(Update));
@@ -494,7 +494,7 @@ namespace Obvobex.Zennolin.Services
 				
 				SqlProvider.ParametroLineaFormulaProvider.Update(transactionManager, entityCollection);
 				
-				var sync = ZennolinApp.Services.Get<ISyncService>();
+				var sync = AltrixApp.Services.Get<ISyncService>();
 				// The sync notification sees every item of the batch, copied before the provider
 				// update.
 				sync?.Sync(entityList, nameof(Update));
@@ -531,7 +531,7 @@ namespace Obvobex.Zennolin.Services
                 transactionManager = HandleTransactionAndProviderSetup(transactionManager,out previousHasTransactionValue,out SqlProvider);
 			    SqlProvider.ParametroLineaFormulaProvider.Save(transactionManager, entity);
 				
-				var sync = ZennolinApp.Services.Get<ISyncService>();
+				var sync = AltrixApp.Services.Get<ISyncService>();
 				// Save reports to the sync service under the name of Update, whether the provider
 				// inserted or updated the row.
 				sync?.Sync(entity, nameof(Update));
@@ -572,7 +572,7 @@ namespace Obvobex.Zennolin.Services
 				
 				SqlProvider.ParametroLineaFormulaProvider.Save(transactionManager, entityCollection);
 				
-				var sync = ZennolinApp.Services.Get<ISyncService>();
+				var sync = AltrixApp.Services.Get<ISyncService>();
 				// The batch save also reports under the name of Update, for new and existing items
 				// alike.
 				sync?.Sync(entityList, nameof(Update));
@@ -610,7 +610,7 @@ namespace Obvobex.Zennolin.Services
 			    // when this result is false.
 			    returnValue = SqlProvider.ParametroLineaFormulaProvider.Delete(transactionManager, entity);
 				
-				var sync = ZennolinApp.Services.Get<ISyncService>();
+				var sync = AltrixApp.Services.Get<ISyncService>();
 				sync?.Sync(entity, nameof(Delete));
 				
 				HandleTransactionCommit(transactionManager, previousHasTransactionValue);
@@ -649,7 +649,7 @@ namespace Obvobex.Zennolin.Services
 				// receives every entity of the batch.
 				SqlProvider.ParametroLineaFormulaProvider.Delete(transactionManager, entityCollection);
 				
-				var sync = ZennolinApp.Services.Get<ISyncService>();
+				var sync = AltrixApp.Services.Get<ISyncService>();
 				sync?.Sync(entityList, nameof(Delete));
 				
 				HandleTransactionCommit(transactionManager, previousHasTransactionValue);

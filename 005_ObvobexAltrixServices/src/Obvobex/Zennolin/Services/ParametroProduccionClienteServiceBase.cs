@@ -3,12 +3,12 @@ using System.Collections;
 using System.Data.SqlClient;
 using System.Collections.Generic;
 
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Core;
-using Obvobex.Zennolin.Data;
-using Obvobex.Zennolin.Data.Bases;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Core;
+using Obvobex.Altrix.Data;
+using Obvobex.Altrix.Data.Bases;
 
-namespace Obvobex.Zennolin.Services
+namespace Obvobex.Altrix.Services
 {
 	/// <summary>
 	///	The base service (MyBase) for the ParametroProduccionCliente service class.
@@ -266,7 +266,7 @@ namespace Obvobex.Zennolin.Services
 		#region IEntityServiceModel Members
 
 		/// <summary>
-		/// Gets all instances of the <see cref="Obvobex.Zennolin.Model.ParametroProduccionCliente"/> class.
+		/// Gets all instances of the <see cref="Obvobex.Altrix.Model.ParametroProduccionCliente"/> class.
 		/// </summary>
 		public System.Collections.IList Get()
 		{
@@ -275,7 +275,7 @@ namespace Obvobex.Zennolin.Services
 		
 		
 		/// <summary>
-		/// Creates a new instance of the <see cref="Obvobex.Zennolin.Model.ParametroProduccionCliente"/> class that is suitable as a data source
+		/// Creates a new instance of the <see cref="Obvobex.Altrix.Model.ParametroProduccionCliente"/> class that is suitable as a data source
 		/// </summary>
 		/// <returns></returns>
 		public virtual object Add()
@@ -284,18 +284,18 @@ namespace Obvobex.Zennolin.Services
 		}
 
 		/// <summary>
-		/// Save an instance of the <see cref="Obvobex.Zennolin.Model.ParametroProduccionCliente"/> class to the underlying data store.
+		/// Save an instance of the <see cref="Obvobex.Altrix.Model.ParametroProduccionCliente"/> class to the underlying data store.
 		/// </summary>
-		/// <param name="entity">An <see cref="Obvobex.Zennolin.Model.ParametroProduccionCliente"/> instance.</param>
+		/// <param name="entity">An <see cref="Obvobex.Altrix.Model.ParametroProduccionCliente"/> instance.</param>
 		public void SaveEntity(System.Object entity)
 		{
 			Save(( ParametroProduccionCliente ) entity);
 		}
 
 		/// <summary>
-		/// Delete an instance of the <see cref="Obvobex.Zennolin.Model.ParametroProduccionCliente"/> class from the underlying date store.
+		/// Delete an instance of the <see cref="Obvobex.Altrix.Model.ParametroProduccionCliente"/> class from the underlying date store.
 		/// </summary>
-		/// <param name="entity">An <see cref="Obvobex.Zennolin.Model.ParametroProduccionCliente"/> instance.</param>
+		/// <param name="entity">An <see cref="Obvobex.Altrix.Model.ParametroProduccionCliente"/> instance.</param>
 		/// <returns>True, if delete is succeessful, false if not.</returns>
 		public bool DeleteEntity(System.Object entity)
 		{
@@ -303,7 +303,7 @@ namespace Obvobex.Zennolin.Services
 		}
 
 		/// <summary>
-		/// Disposes (ends the lifetime of) an  <see cref="Obvobex.Zennolin.Model.ParametroProduccionCliente"/> object.
+		/// Disposes (ends the lifetime of) an  <see cref="Obvobex.Altrix.Model.ParametroProduccionCliente"/> object.
 		/// </summary>
 		/// <param name="entity"></param>
 		public virtual void Cancel(System.Object entity)
@@ -372,7 +372,7 @@ namespace Obvobex.Zennolin.Services
 		/// <summary>
 		/// 	Gets All rows from the DataSource.
 		/// </summary>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.ParametroProduccionCliente objects.</returns>
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.ParametroProduccionCliente objects.</returns>
 		public override TList<ParametroProduccionCliente> GetAll()
 		{
 			TList<ParametroProduccionCliente> retValue = null;
@@ -399,7 +399,7 @@ namespace Obvobex.Zennolin.Services
 		/// Returns an System.Collections.Generic.IList based on a search criteria.
 		/// </summary>
 		/// <param name="whereClause">A string which describes the search conditions.</param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.ParametroProduccionCliente objects.</returns>
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.ParametroProduccionCliente objects.</returns>
 		public virtual TList<ParametroProduccionCliente> Find(string whereClause)
 		{
 			// The cast assumes Find returns a TList; a null result from a swallowed error casts to
@@ -411,7 +411,7 @@ namespace Obvobex.Zennolin.Services
 		/// Gets rows from the datasource based on parameters (using paging).
 		/// </summary>
 		/// <param name="parameters">The parameters used to search records.</param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.ParametroProduccionCliente objects.</returns>
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.ParametroProduccionCliente objects.</returns>
 		public virtual TList<ParametroProduccionCliente> Find(IFilterParameterCollection parameters)
 		{ 
 
@@ -425,7 +425,7 @@ namespace Obvobex.Zennolin.Services
 		/// </summary>
 		/// <param name="parameters">The parameters.</param>
 		/// <param name="orderBy">The order by.</param>
-		/// <returns>Returns a typed collection of Obvobex.Zennolin.Model.ParametroProduccionCliente objects.</returns>
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.ParametroProduccionCliente objects.</returns>
 		public virtual TList<ParametroProduccionCliente> Find(IFilterParameterCollection parameters, string orderBy)
 		{ 
 			TransactionManager tm = null;
@@ -449,14 +449,14 @@ namespace Obvobex.Zennolin.Services
 
 		#region Insert Methods
 		/// <summary>
-		///		Inserts a Obvobex.Zennolin.Model.ParametroProduccionCliente object.
+		///		Inserts a Obvobex.Altrix.Model.ParametroProduccionCliente object.
 		///		Returns a flag indicating if transaction succeeded.
 		/// </summary>
 		/// <returns>
-		/// 	<c>true</c> if the Obvobex.Zennolin.Model.ParametroProduccionCliente instance is inserted
+		/// 	<c>true</c> if the Obvobex.Altrix.Model.ParametroProduccionCliente instance is inserted
 		///		else the value is returns <c>false</c> if an exception occurs.
 		/// </returns>
-		/// <param name="entity">Obvobex.Zennolin.Model.ParametroProduccionCliente instance to insert.</param>
+		/// <param name="entity">Obvobex.Altrix.Model.ParametroProduccionCliente instance to insert.</param>
 		public override bool Insert(ParametroProduccionCliente entity)
 		{
 			bool retval = false;
@@ -474,7 +474,7 @@ namespace Obvobex.Zennolin.Services
 				// The sync call runs before the commit, so a throwing sync service sends control
 				// to the catch and rolls the insert back; when no ISyncService is registered, the
 				// null-conditional call skips sync and the insert still commits.
-				Obvobex.Zennolin.Core.ZennolinApp.Services.Get<Obvobex.Zennolin.Core.Services.ISyncService>()?.Sync(entity, "Insert");
+				Obvobex.Altrix.Core.AltrixApp.Services.Get<Obvobex.Altrix.Core.Services.ISyncService>()?.Sync(entity, "Insert");
 
 				HandleTransactionCommit(tm, mustCommit);
 			}
@@ -490,9 +490,9 @@ namespace Obvobex.Zennolin.Services
 		}
 		
 		/// <summary>
-		///		Inserts a Obvobex.Zennolin.Model.ParametroProduccionCliente object.
+		///		Inserts a Obvobex.Altrix.Model.ParametroProduccionCliente object.
 		/// </summary>
-		/// <param name="entityCollection">Obvobex.Zennolin.Model.ParametroProduccionCliente collection to insert.</param>
+		/// <param name="entityCollection">Obvobex.Altrix.Model.ParametroProduccionCliente collection to insert.</param>
 		public virtual TList<ParametroProduccionCliente> Insert(TList<ParametroProduccionCliente> entityCollection)
 		{
 		
@@ -516,7 +516,7 @@ namespace Obvobex.Zennolin.Services
 				
 				// Sync receives the whole collection in one call, tagged "Insert"; an empty
 				// entityCollection still reaches Sync with an empty list.
-				Obvobex.Zennolin.Core.ZennolinApp.Services.Get<Obvobex.Zennolin.Core.Services.ISyncService>()?.Sync(syncList, "Insert");
+				Obvobex.Altrix.Core.AltrixApp.Services.Get<Obvobex.Altrix.Core.Services.ISyncService>()?.Sync(syncList, "Insert");
 				
 				HandleTransactionCommit(tm, mustCommit);
 			} 
@@ -537,12 +537,12 @@ namespace Obvobex.Zennolin.Services
 
 		#region Update Methods
 		/// <summary>
-		///		Updates an existing Obvobex.Zennolin.Model.ParametroProduccionCliente object.
+		///		Updates an existing Obvobex.Altrix.Model.ParametroProduccionCliente object.
 		///		Returns a flag indicating if transaction succeeded.
 		/// </summary>
-		/// <param name="entity">Obvobex.Zennolin.Model.ParametroProduccionCliente object to update.</param>
+		/// <param name="entity">Obvobex.Altrix.Model.ParametroProduccionCliente object to update.</param>
 		/// <returns>
-		/// 	<c>true</c> if the the Obvobex.Zennolin.Model.ParametroProduccionCliente instance is updated
+		/// 	<c>true</c> if the the Obvobex.Altrix.Model.ParametroProduccionCliente instance is updated
 		///		else the value is returns <c>false</c> if an exception occurs.
 		/// </returns>
 		public override bool Update(ParametroProduccionCliente entity)
@@ -558,7 +558,7 @@ namespace Obvobex.Zennolin.Services
 				// exception occurred.
 				retval = _provider.ParametroProduccionClienteProvider.Update(tm,entity);
 
-				Obvobex.Zennolin.Core.ZennolinApp.Services.Get<Obvobex.Zennolin.Core.Services.ISyncService>()?.Sync(entity, "Update");
+				Obvobex.Altrix.Core.AltrixApp.Services.Get<Obvobex.Altrix.Core.Services.ISyncService>()?.Sync(entity, "Update");
 
 				HandleTransactionCommit(tm, mustCommit);
 			} 
@@ -572,10 +572,10 @@ namespace Obvobex.Zennolin.Services
 		}
 		
 		/// <summary>
-		///		Updates an existing Obvobex.Zennolin.Model.ParametroProduccionCliente object.
+		///		Updates an existing Obvobex.Altrix.Model.ParametroProduccionCliente object.
 		/// </summary>
-		/// <param name="entityCollection">Obvobex.Zennolin.Model.ParametroProduccionCliente collection to update.</param>
-		/// <returns>A <see cref="TList"/>Obvobex.Zennolin.Model.ParametroProduccionCliente collection.</returns>
+		/// <param name="entityCollection">Obvobex.Altrix.Model.ParametroProduccionCliente collection to update.</param>
+		/// <returns>A <see cref="TList"/>Obvobex.Altrix.Model.ParametroProduccionCliente collection.</returns>
 		public virtual TList<ParametroProduccionCliente> Update(TList<ParametroProduccionCliente> entityCollection)
 		
 		{
@@ -592,7 +592,7 @@ namespace Obvobex.Zennolin.Services
 			}
 				_provider.ParametroProduccionClienteProvider.Update(tm,entityCollection);
 				
-				Obvobex.Zennolin.Core.ZennolinApp.Services.Get<Obvobex.Zennolin.Core.Services.ISyncService>()?.Sync(syncList, "Update");
+				Obvobex.Altrix.Core.AltrixApp.Services.Get<Obvobex.Altrix.Core.Services.ISyncService>()?.Sync(syncList, "Update");
 				
 				HandleTransactionCommit(tm, mustCommit);
 			} 
@@ -609,10 +609,10 @@ namespace Obvobex.Zennolin.Services
 
 		#region Save
 		/// <summary>
-		///		Saves an existing Obvobex.Zennolin.Model.ParametroProduccionCliente object doing an Insert or Update accordingly.
+		///		Saves an existing Obvobex.Altrix.Model.ParametroProduccionCliente object doing an Insert or Update accordingly.
 		/// </summary>
-		/// <param name="entity">Obvobex.Zennolin.Model.ParametroProduccionCliente object to Save</param>
-		/// <returns>A <see cref="Obvobex.Zennolin.Model.ParametroProduccionCliente"/> object.</returns>
+		/// <param name="entity">Obvobex.Altrix.Model.ParametroProduccionCliente object to Save</param>
+		/// <returns>A <see cref="Obvobex.Altrix.Model.ParametroProduccionCliente"/> object.</returns>
 		public override ParametroProduccionCliente Save(ParametroProduccionCliente entity)
 		{
 			bool mustCommit = false;
@@ -625,7 +625,7 @@ namespace Obvobex.Zennolin.Services
 
 				// Save may insert or update, yet sync is always tagged "Update", so the sync
 				// service gets "Update" even for rows that are new.
-				Obvobex.Zennolin.Core.ZennolinApp.Services.Get<Obvobex.Zennolin.Core.Services.ISyncService>()?.Sync(entity, "Update");
+				Obvobex.Altrix.Core.AltrixApp.Services.Get<Obvobex.Altrix.Core.Services.ISyncService>()?.Sync(entity, "Update");
 
 				HandleTransactionCommit(tm, mustCommit);
 			} 
@@ -641,10 +641,10 @@ namespace Obvobex.Zennolin.Services
 		}
 		
 		/// <summary>
-		///		Saves an existing Obvobex.Zennolin.Model.ParametroProduccionCliente object doint an Insert or Update accordingly.
+		///		Saves an existing Obvobex.Altrix.Model.ParametroProduccionCliente object doint an Insert or Update accordingly.
 		/// </summary>
-		/// <param name="entityCollection"> Obvobex.Zennolin.Model.ParametroProduccionCliente collection to save.</param>
-		/// <returns>A <see cref="Obvobex.Zennolin.Model.ParametroProduccionCliente"/> object.</returns>
+		/// <param name="entityCollection"> Obvobex.Altrix.Model.ParametroProduccionCliente collection to save.</param>
+		/// <returns>A <see cref="Obvobex.Altrix.Model.ParametroProduccionCliente"/> object.</returns>
 		public virtual TList<ParametroProduccionCliente> Save(TList<ParametroProduccionCliente> entityCollection)
 		{
 			bool mustCommit = false;
@@ -664,7 +664,7 @@ namespace Obvobex.Zennolin.Services
 				
 				// Every item in the collection is tagged "Update" for sync, whether the provider
 				// inserted or updated it.
-				Obvobex.Zennolin.Core.ZennolinApp.Services.Get<Obvobex.Zennolin.Core.Services.ISyncService>()?.Sync(syncList, "Update");
+				Obvobex.Altrix.Core.AltrixApp.Services.Get<Obvobex.Altrix.Core.Services.ISyncService>()?.Sync(syncList, "Update");
 				
 				HandleTransactionCommit(tm, mustCommit);
 			} 
@@ -682,12 +682,12 @@ namespace Obvobex.Zennolin.Services
 		#region Delete Methods
 
 		/// <summary>
-		///	Deletes an existing Obvobex.Zennolin.Model.ParametroProduccionCliente object using its key.
+		///	Deletes an existing Obvobex.Altrix.Model.ParametroProduccionCliente object using its key.
 		///	Returns a flag indicating if transaction succeeded.
 		/// </summary>
-		/// <param name="entity">Obvobex.Zennolin.Model.ParametroProduccionCliente object to delete.</param>
+		/// <param name="entity">Obvobex.Altrix.Model.ParametroProduccionCliente object to delete.</param>
 		/// <returns>
-		/// 	<c>true</c> if the Obvobex.Zennolin.Model.ParametroProduccionCliente instance is deleted
+		/// 	<c>true</c> if the Obvobex.Altrix.Model.ParametroProduccionCliente instance is deleted
 		///		else the value is returns <c>false</c> if an exception occurs.
 		/// </returns>
 		public override bool Delete(ParametroProduccionCliente entity)
@@ -705,7 +705,7 @@ namespace Obvobex.Zennolin.Services
 
 				// Sync is tagged "Delete" and, like the insert and update paths, runs inside the
 				// transaction before commit, so a sync failure undoes the delete.
-				Obvobex.Zennolin.Core.ZennolinApp.Services.Get<Obvobex.Zennolin.Core.Services.ISyncService>()?.Sync(entity, "Delete");
+				Obvobex.Altrix.Core.AltrixApp.Services.Get<Obvobex.Altrix.Core.Services.ISyncService>()?.Sync(entity, "Delete");
 
 				HandleTransactionCommit(tm, mustCommit);
 			} 
@@ -720,12 +720,12 @@ namespace Obvobex.Zennolin.Services
 		
 		
 		/// <summary>
-		///	Deletes an existing Obvobex.Zennolin.Model.ParametroProduccionCliente object specified by a collection.
+		///	Deletes an existing Obvobex.Altrix.Model.ParametroProduccionCliente object specified by a collection.
 		///	Returns a flag indicating if transaction succeeded.
 		/// </summary>
-		/// <param name="entityCollection">Obvobex.Zennolin.Model.ParametroProduccionCliente collection to delete.</param>
+		/// <param name="entityCollection">Obvobex.Altrix.Model.ParametroProduccionCliente collection to delete.</param>
 		/// <returns>
-		/// 	<c>true</c> if all Obvobex.Zennolin.Model.ParametroProduccionCliente instance in the collection are deleted
+		/// 	<c>true</c> if all Obvobex.Altrix.Model.ParametroProduccionCliente instance in the collection are deleted
 		///		else the value is returns <c>false</c> if an exception occurs.
 		/// </returns>
 		public virtual TList<ParametroProduccionCliente> Delete(TList<ParametroProduccionCliente> entityCollection)
@@ -743,7 +743,7 @@ namespace Obvobex.Zennolin.Services
 				}
 				_provider.ParametroProduccionClienteProvider.Delete(tm,entityCollection);
 
-				Obvobex.Zennolin.Core.ZennolinApp.Services.Get<Obvobex.Zennolin.Core.Services.ISyncService>()?.Sync(syncList, "Delete");
+				Obvobex.Altrix.Core.AltrixApp.Services.Get<Obvobex.Altrix.Core.Services.ISyncService>()?.Sync(syncList, "Delete");
 
 				HandleTransactionCommit(tm, mustCommit);
 			} 
@@ -757,11 +757,11 @@ namespace Obvobex.Zennolin.Services
 		}
 		
 		/// <summary>
-		///		Deletes an existing Obvobex.Zennolin.Model.ParametroProduccionCliente object using its key.
+		///		Deletes an existing Obvobex.Altrix.Model.ParametroProduccionCliente object using its key.
 		/// </summary>
-		/// <param name="key">key Obvobex.Zennolin.Model.ParametroProduccionCliente Key.</param>
+		/// <param name="key">key Obvobex.Altrix.Model.ParametroProduccionCliente Key.</param>
 		/// <returns>
-		/// 	<c>true</c> if the Obvobex.Zennolin.Model.ParametroProduccionCliente instance is deleted
+		/// 	<c>true</c> if the Obvobex.Altrix.Model.ParametroProduccionCliente instance is deleted
 		///		else the value is returns <c>false</c> if an exception occurs.
 		/// </returns>
 		[System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Usage", "CA1801:ReviewUnusedParameters", MessageId="Transaction")]
@@ -979,10 +979,10 @@ namespace Obvobex.Zennolin.Services
 		#region DeepSave Methods
 
 		/// <summary>
-		/// Deep Save the <see cref="Obvobex.Zennolin.Model.ParametroProduccionCliente"/> instance.
+		/// Deep Save the <see cref="Obvobex.Altrix.Model.ParametroProduccionCliente"/> instance.
 		/// This method works outside the scope of a database transaction.
 		/// </summary>
-		/// <param name="entity">Obvobex.Zennolin.Model.ParametroProduccionCliente instance to save</param>
+		/// <param name="entity">Obvobex.Altrix.Model.ParametroProduccionCliente instance to save</param>
 		public override bool DeepSave(ParametroProduccionCliente entity)
 		{
 			// The summary says this works outside a transaction, but the overload it calls sets
@@ -991,10 +991,10 @@ namespace Obvobex.Zennolin.Services
 		}
 
 		/// <summary>
-		/// Deep Save the <see cref="Obvobex.Zennolin.Model.ParametroProduccionCliente"/> instance.
+		/// Deep Save the <see cref="Obvobex.Altrix.Model.ParametroProduccionCliente"/> instance.
 		/// This method works outside the scope of a database transaction.
 		/// </summary>
-		/// <param name="entity">Obvobex.Zennolin.Model.ParametroProduccionCliente instance to save</param>
+		/// <param name="entity">Obvobex.Altrix.Model.ParametroProduccionCliente instance to save</param>
 		/// <param name="deepSaveType">Specifies the submit operation to perform. For example Insert, Update or Save.</param>
 		/// <param name="childTypes">An array of types indicating which child items to save.</param>
 		public override bool DeepSave(ParametroProduccionCliente entity, DeepSaveType deepSaveType, params Type[] childTypes)
@@ -1023,19 +1023,19 @@ namespace Obvobex.Zennolin.Services
 		}
 
 		/// <summary>
-		/// Deep Save the <see cref="Obvobex.Zennolin.Model.TList{ParametroProduccionCliente}"/> instance.
+		/// Deep Save the <see cref="Obvobex.Altrix.Model.TList{ParametroProduccionCliente}"/> instance.
 		/// This method works outside the scope of a database transaction.
 		/// </summary>
-		/// <param name="entityCollection">Obvobex.Zennolin.Model.ParametroProduccionCliente collection to save</param>
+		/// <param name="entityCollection">Obvobex.Altrix.Model.ParametroProduccionCliente collection to save</param>
 		public virtual bool DeepSave(TList<ParametroProduccionCliente> entityCollection)
 		{
 			return DeepSave(entityCollection, DeepSaveType.IncludeChildren, System.Type.EmptyTypes);
 		}
 
 		/// <summary>
-		/// Deep Save the <see cref="Obvobex.Zennolin.Model.TList{ParametroProduccionCliente}"/> instance.
+		/// Deep Save the <see cref="Obvobex.Altrix.Model.TList{ParametroProduccionCliente}"/> instance.
 		/// </summary>
-		/// <param name="entityCollection">Obvobex.Zennolin.Model.ParametroProduccionCliente collection to save</param>
+		/// <param name="entityCollection">Obvobex.Altrix.Model.ParametroProduccionCliente collection to save</param>
 		/// <param name="deepSaveType">Specifies the submit operation to perform. For example Insert update, or all.</param>
 		/// <param name="childTypes">An array of types indicating which child items to save.</param>
 		public override bool DeepSave(TList<ParametroProduccionCliente> entityCollection, DeepSaveType deepSaveType, params Type[] childTypes)

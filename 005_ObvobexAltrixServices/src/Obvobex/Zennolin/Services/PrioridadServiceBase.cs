@@ -7,16 +7,16 @@ using System.ComponentModel;
 using System.Collections.Generic;
 
 
-using Obvobex.Zennolin.Core;
-using Obvobex.Zennolin.Core.Services;
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Data;
+using Obvobex.Altrix.Core;
+using Obvobex.Altrix.Core.Services;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Data;
 
 
-using Obvobex.Zennolin.Services;
+using Obvobex.Altrix.Services;
 #endregion
 
-namespace Obvobex.Zennolin.Services
+namespace Obvobex.Altrix.Services
 {
 	///<summary>
 	/// An component type implementation of the 'Prioridad' table.
@@ -275,7 +275,7 @@ namespace Obvobex.Zennolin.Services
                 // skips it. It runs before the commit, inside the open transaction, so an
                 // exception from Sync rolls back the insert. A commit failure after it leaves the
                 // sync service already notified.
-                ZennolinApp.Services.Get<ISyncService>()?.Sync(entity, "Insert");
+                AltrixApp.Services.Get<ISyncService>()?.Sync(entity, "Insert");
 
                 HandleTransactionCommit(transactionManager, hasTransaction);
             }
@@ -318,7 +318,7 @@ namespace Obvobex.Zennolin.Services
 			        // One provider call inserts the whole collection in the same transaction, so a
 			        // failure on any item rolls back all of them.
 			        provider.PrioridadProvider.Insert(transactionManager, entityCollection);
-                ZennolinApp.Services.Get<ISyncService>()?.Sync(entitiesToBackup, "Insert");
+                AltrixApp.Services.Get<ISyncService>()?.Sync(entitiesToBackup, "Insert");
 
                 HandleTransactionCommit(transactionManager, hasTransaction);
             }
@@ -356,7 +356,7 @@ namespace Obvobex.Zennolin.Services
 			    ret = provider.PrioridadProvider.Update(transactionManager, entity);
                 // The notification comes after the provider update and before the commit, so a
                 // throwing sync service undoes the update.
-                ZennolinApp.Services.Get<ISyncService>()?.Sync(entity, "Update");
+                AltrixApp.Services.Get<ISyncService>()?.Sync(entity, "Update");
 
                 HandleTransactionCommit(transactionManager, hasTransaction);
             }
@@ -389,7 +389,7 @@ namespace Obvobex.Zennolin.Services
 			    provider.PrioridadProvider.Update(transactionManager, entityCollection);
 			    // Sync gets the snapshot list rather than entityCollection itself, matching the
 			    // insert and delete collection methods.
-			    ZennolinApp.Services.Get<ISyncService>()?.Sync(entitiesToBackup, "Update");
+			    AltrixApp.Services.Get<ISyncService>()?.Sync(entitiesToBackup, "Update");
 
 			    HandleTransactionCommit(transactionManager, hasTransaction);
             }
@@ -422,7 +422,7 @@ namespace Obvobex.Zennolin.Services
 			    provider.PrioridadProvider.Save(transactionManager, entity);
                 // The sync operation name is "Update" whichever way the provider resolved the
                 // save, including rows that were newly added.
-                ZennolinApp.Services.Get<ISyncService>()?.Sync(entity, "Update");
+                AltrixApp.Services.Get<ISyncService>()?.Sync(entity, "Update");
 
                 HandleTransactionCommit(transactionManager, hasTransaction);
             }
@@ -456,7 +456,7 @@ namespace Obvobex.Zennolin.Services
 			    provider.PrioridadProvider.Save(transactionManager, entityCollection);
                 // As with single-entity Save, every item is reported to the sync service as
                 // "Update".
-                ZennolinApp.Services.Get<ISyncService>()?.Sync(entitiesToBackup, "Update");
+                AltrixApp.Services.Get<ISyncService>()?.Sync(entitiesToBackup, "Update");
 
                 HandleTransactionCommit(transactionManager, hasTransaction);
             }
@@ -492,7 +492,7 @@ namespace Obvobex.Zennolin.Services
 			    // Deletes by the entity's key within the current transaction. The entity object
 			    // itself stays usable and is passed to Sync afterwards.
 			    ret = provider.PrioridadProvider.Delete(transactionManager, entity);
-                ZennolinApp.Services.Get<ISyncService>()?.Sync(entity, "Delete");
+                AltrixApp.Services.Get<ISyncService>()?.Sync(entity, "Delete");
 
                 HandleTransactionCommit(transactionManager, hasTransaction);
             }
@@ -525,7 +525,7 @@ namespace Obvobex.Zennolin.Services
 			    // The whole collection is deleted in one provider call, so all rows are removed or
 			    // none.
 			    provider.PrioridadProvider.Delete(transactionManager, entityCollection);
-			    ZennolinApp.Services.Get<ISyncService>()?.Sync(entitiesToBackup, "Delete");
+			    AltrixApp.Services.Get<ISyncService>()?.Sync(entitiesToBackup, "Delete");
 
 			    HandleTransactionCommit(transactionManager, hasTransaction);
             }

@@ -2,13 +2,13 @@ using System;
 using System.ComponentModel;
 using System.Collections;
 using System.Collections.Generic;
-using Obvobex.Zennolin.Core;
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Model.Data;
-using Obvobex.Zennolin.Data;
-using Obvobex.Zennolin.Data.Bases;
+using Obvobex.Altrix.Core;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Model.Data;
+using Obvobex.Altrix.Data;
+using Obvobex.Altrix.Data.Bases;
 
-namespace Obvobex.Zennolin.Services
+namespace Obvobex.Altrix.Services
 {
 	///<summary>
 	/// Provides a base class implementation of <see cref="PropiedadRecetaService"/>.
@@ -325,7 +325,7 @@ namespace Obvobex.Zennolin.Services
 				
 				// Sync runs before the commit, so a sync failure rolls the insert back; if no
 				// ISyncService is registered, the null-conditional skips reporting.
-				ZennolinApp.Services.Get<Core.Services.ISyncService>()?.Sync(entity, "Insert");
+				AltrixApp.Services.Get<Core.Services.ISyncService>()?.Sync(entity, "Insert");
 				
 				// Commit comes last, after the provider write and the sync report both succeed.
 				HandleTransactionCommit(transactionManager, isConnectionScopeCreated);
@@ -365,7 +365,7 @@ namespace Obvobex.Zennolin.Services
 				
 				// One sync call covers the whole batch, and it happens inside the same transaction
 				// as the writes.
-				ZennolinApp.Services.Get<Core.Services.ISyncService>()?.Sync(entityCollectionList, "Insert");
+				AltrixApp.Services.Get<Core.Services.ISyncService>()?.Sync(entityCollectionList, "Insert");
 				
 				HandleTransactionCommit(transactionManager, isConnectionScopeCreated);
 			}
@@ -405,7 +405,7 @@ namespace Obvobex.Zennolin.Services
 				
 				// Like Insert, the sync report precedes the commit so both succeed or both roll
 				// back.
-				ZennolinApp.Services.Get<Core.Services.ISyncService>()?.Sync(entity, "Update");
+				AltrixApp.Services.Get<Core.Services.ISyncService>()?.Sync(entity, "Update");
 				
 				HandleTransactionCommit(transactionManager, isConnectionScopeCreated);
 			}
@@ -440,7 +440,7 @@ namespace Obvobex.Zennolin.Services
 				}
 				sqlNetTiersProvider.PropiedadRecetaProvider.Update(transactionManager, entityCollection);
 				
-				ZennolinApp.Services.Get<Core.Services.ISyncService>()?.Sync(entityCollectionList, "Update");
+				AltrixApp.Services.Get<Core.Services.ISyncService>()?.Sync(entityCollectionList, "Update");
 				
 				HandleTransactionCommit(transactionManager, isConnectionScopeCreated);
 			}
@@ -474,7 +474,7 @@ namespace Obvobex.Zennolin.Services
 				sqlNetTiersProvider.PropiedadRecetaProvider.Save(transactionManager, entity);
 				
 				// Save reports "Update" to sync whether the provider inserted or updated the row.
-				ZennolinApp.Services.Get<Core.Services.ISyncService>()?.Sync(entity, "Update");
+				AltrixApp.Services.Get<Core.Services.ISyncService>()?.Sync(entity, "Update");
 				
 				HandleTransactionCommit(transactionManager, isConnectionScopeCreated);
 			}
@@ -512,7 +512,7 @@ namespace Obvobex.Zennolin.Services
 				sqlNetTiersProvider.PropiedadRecetaProvider.Save(transactionManager, entityCollection);
 				
 				// Batch saves are also reported as "Update", regardless of the per-row action.
-				ZennolinApp.Services.Get<Core.Services.ISyncService>()?.Sync(entityCollectionList, "Update");
+				AltrixApp.Services.Get<Core.Services.ISyncService>()?.Sync(entityCollectionList, "Update");
 				
 				HandleTransactionCommit(transactionManager, isConnectionScopeCreated);
 			}
@@ -548,7 +548,7 @@ namespace Obvobex.Zennolin.Services
 				
 				// The delete is reported to sync while the transaction is still open, so a failed
 				// report keeps the row.
-				ZennolinApp.Services.Get<Core.Services.ISyncService>()?.Sync(entity, "Delete");
+				AltrixApp.Services.Get<Core.Services.ISyncService>()?.Sync(entity, "Delete");
 				
 				HandleTransactionCommit(transactionManager, isConnectionScopeCreated);
 			}
@@ -583,7 +583,7 @@ namespace Obvobex.Zennolin.Services
 				}
 				sqlNetTiersProvider.PropiedadRecetaProvider.Delete(transactionManager, entityCollection);
 				
-				ZennolinApp.Services.Get<Core.Services.ISyncService>()?.Sync(entityCollectionList, "Delete");
+				AltrixApp.Services.Get<Core.Services.ISyncService>()?.Sync(entityCollectionList, "Delete");
 				
 				HandleTransactionCommit(transactionManager, isConnectionScopeCreated);
 			}

@@ -2,13 +2,13 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using Obvobex.Zennolin.Data;
-using Obvobex.Zennolin.Data.Bases;
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Core;
-using Obvobex.Zennolin.Core.Services;
+using Obvobex.Altrix.Data;
+using Obvobex.Altrix.Data.Bases;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Core;
+using Obvobex.Altrix.Core.Services;
 
-namespace Obvobex.Zennolin.Services
+namespace Obvobex.Altrix.Services
 {	
 	/// <summary>
 	///	The base service implementation for the <see cref="RevisionPresupuesto"/> entity. Provides additional methods to extend the default <see cref="EntityBase"/> implementation.
@@ -270,7 +270,7 @@ namespace Obvobex.Zennolin.Services
 		/// <returns>Returns the type of the inherited service generic parameter type.</returns>
 		public Type GetEntityType()
 		{
-			return typeof(Obvobex.Zennolin.Model.RevisionPresupuesto);
+			return typeof(Obvobex.Altrix.Model.RevisionPresupuesto);
 		}
 		#endregion
 		#endregion
@@ -280,10 +280,10 @@ namespace Obvobex.Zennolin.Services
 		/// Gets all <c>RevisionPresupuesto</c> objects.
 		/// </summary>
 		/// <returns>A collection of <c>RevisionPresupuesto</c> objects.</returns>
-		public override Obvobex.Zennolin.Model.TList<RevisionPresupuesto> GetAll()
+		public override Obvobex.Altrix.Model.TList<RevisionPresupuesto> GetAll()
 		{
 			// Stays null if the query fails and the policy swallows the exception.
-			Obvobex.Zennolin.Model.TList<RevisionPresupuesto> retTList = null;
+			Obvobex.Altrix.Model.TList<RevisionPresupuesto> retTList = null;
 			
 			TransactionManager transactionManager = null;
 			SqlNetTiersProvider dataProvider;
@@ -392,7 +392,7 @@ namespace Obvobex.Zennolin.Services
 				// Sync is reported before the commit and inside the try, so an exception thrown by
 				// the sync service rolls the insert back. When no ISyncService is registered, the
 				// null-conditional call skips reporting and the insert still commits.
-				ZennolinApp.Services.Get<ISyncService>()?.Sync(entity, "Insert");
+				AltrixApp.Services.Get<ISyncService>()?.Sync(entity, "Insert");
 				// The commit comes after both the write and the sync report, so both are done
 				// before anything is committed.
 				HandleTransactionCommit(transactionManager, mustCommitTransaction);
@@ -437,7 +437,7 @@ namespace Obvobex.Zennolin.Services
 				dataProvider.RevisionPresupuestoProvider.Insert(transactionManager,entityCollection);
 				// One sync call covers the whole batch, and it comes before the commit, so a sync
 				// failure undoes every insert.
-				ZennolinApp.Services.Get<ISyncService>()?.Sync(syncEntities, "Insert");
+				AltrixApp.Services.Get<ISyncService>()?.Sync(syncEntities, "Insert");
 				HandleTransactionCommit(transactionManager, isSuccess);
 			}
 			catch(Exception _ex) 
@@ -477,7 +477,7 @@ namespace Obvobex.Zennolin.Services
 				transactionManager = HandleTransactionAndProviderSetup(null, out mustCommitTransaction, out dataProvider);
 				returnResult = dataProvider.RevisionPresupuestoProvider.Update(transactionManager, entity);
 				// Reported before the commit, so a sync failure rolls back the update.
-				ZennolinApp.Services.Get<ISyncService>()?.Sync(entity, "Update");
+				AltrixApp.Services.Get<ISyncService>()?.Sync(entity, "Update");
 				HandleTransactionCommit(transactionManager, mustCommitTransaction);
 			}
 			catch(Exception _ex) 
@@ -515,7 +515,7 @@ namespace Obvobex.Zennolin.Services
 				}
 				dataProvider.RevisionPresupuestoProvider.Update(transactionManager,entityCollection);
 				// One "Update" report covers the whole batch, and it comes before the commit.
-				ZennolinApp.Services.Get<ISyncService>()?.Sync(syncEntities, "Update");
+				AltrixApp.Services.Get<ISyncService>()?.Sync(syncEntities, "Update");
 				HandleTransactionCommit(transactionManager, isSuccess);
 			}
 			catch(Exception _ex) 
@@ -554,7 +554,7 @@ namespace Obvobex.Zennolin.Services
 				dataProvider.RevisionPresupuestoProvider.Save(transactionManager, entity);
 				// Reported as "Update" whichever way the provider saved it, before the commit, so
 				// a sync failure rolls the save back.
-				ZennolinApp.Services.Get<ISyncService>()?.Sync(entity, "Update");
+				AltrixApp.Services.Get<ISyncService>()?.Sync(entity, "Update");
 				HandleTransactionCommit(transactionManager, mustCommitTransaction);
 			}
 			catch(Exception _ex) 
@@ -591,7 +591,7 @@ namespace Obvobex.Zennolin.Services
 				dataProvider.RevisionPresupuestoProvider.Save(transactionManager, entityCollection);
 				// The whole batch is reported as "Update", even for entities the provider
 				// inserted.
-				ZennolinApp.Services.Get<ISyncService>()?.Sync(syncEntities, "Update");
+				AltrixApp.Services.Get<ISyncService>()?.Sync(syncEntities, "Update");
 				HandleTransactionCommit(transactionManager, isSuccess);
 			}
 			catch(Exception _ex) 
@@ -629,7 +629,7 @@ namespace Obvobex.Zennolin.Services
 				// the error is swallowed.
 				returnResult = dataProvider.RevisionPresupuestoProvider.Delete(transactionManager, entity);
 				// Reported as "Delete" before the commit, so a sync failure keeps the row.
-				ZennolinApp.Services.Get<ISyncService>()?.Sync(entity, "Delete");
+				AltrixApp.Services.Get<ISyncService>()?.Sync(entity, "Delete");
 				HandleTransactionCommit(transactionManager, mustCommitTransaction);
 			}
 			catch(Exception _ex) 
@@ -665,7 +665,7 @@ namespace Obvobex.Zennolin.Services
 				}
 				dataProvider.RevisionPresupuestoProvider.Delete(transactionManager, entityCollection);
 				// One "Delete" report for the batch, made before the commit.
-				ZennolinApp.Services.Get<ISyncService>()?.Sync(syncEntities, "Delete");
+				AltrixApp.Services.Get<ISyncService>()?.Sync(syncEntities, "Delete");
 				HandleTransactionCommit(transactionManager, mustCommitTransaction);
 			}
 			catch(Exception _ex) 
@@ -734,7 +734,7 @@ HandleTransactionCommit(transactionManager, mustCommitTransaction);
 		/// <param name="deepLoadType">Type of deep load method that will be used when loading property collections.</param>
 		/// <param name="childTypes">Child Types</param>
 		/// <remarks>This method internally calls the provider implementation.</remarks>
-		public virtual RevisionPresupuesto DeepLoadByIdRevisionPresupuesto(System.Int64 _idRevisionPresupuesto, bool deep, Obvobex.Zennolin.Data.DeepLoadType deepLoadType, params System.Type[] childTypes)
+		public virtual RevisionPresupuesto DeepLoadByIdRevisionPresupuesto(System.Int64 _idRevisionPresupuesto, bool deep, Obvobex.Altrix.Data.DeepLoadType deepLoadType, params System.Type[] childTypes)
 		{
 			// This reads the ambient connection scope. The value is not used in the rest of the
 			// method.
@@ -759,7 +759,7 @@ HandleTransactionCommit(transactionManager, mustCommitTransaction);
 		/// <param name="deepLoadType">Type of deep load method that will be used when loading property collections.</param>
 		/// <param name="childTypes">Child Types</param>
 		/// <remarks>This method internally calls the provider implementation.</remarks>
-		public virtual RevisionPresupuesto DeepLoadByIdPresupuestoRevision(System.Int64 _idPresupuesto, System.String _revision, bool deep, Obvobex.Zennolin.Data.DeepLoadType deepLoadType, params System.Type[] childTypes)
+		public virtual RevisionPresupuesto DeepLoadByIdPresupuestoRevision(System.Int64 _idPresupuesto, System.String _revision, bool deep, Obvobex.Altrix.Data.DeepLoadType deepLoadType, params System.Type[] childTypes)
 		{
 			// The same ambient transaction check applies here, and its value is not used either.
 			bool hasTransaction = ConnectionScope.Current.HasTransaction;
@@ -812,7 +812,7 @@ HandleTransactionCommit(transactionManager, mustCommitTransaction);
 		/// <param name="deepLoadType">Type of deep load method that will be used when loading property collections. </param>
 		/// <param name="childTypes">Type of Property Collection to Load</param>
 		/// <remarks>This method internally calls the provider implementation.</remarks>
-		public virtual void DeepLoad(RevisionPresupuesto entity, bool deep, Obvobex.Zennolin.Data.DeepLoadType deepLoadType, params System.Type[] childTypes)
+		public virtual void DeepLoad(RevisionPresupuesto entity, bool deep, Obvobex.Altrix.Data.DeepLoadType deepLoadType, params System.Type[] childTypes)
 		{
 			TransactionManager transactionManager = null;
 			SqlNetTiersProvider dataProvider;
@@ -865,13 +865,13 @@ HandleTransactionCommit(transactionManager, mustCommitTransaction);
         /// Deep Loads the specified collection based on the specified items to load.
         /// </summary>
         /// <param name="entityCollection">The collection of entities to deep load.</param>
-		/// <param name="deep">Leaving <see cref="DeepLoad(TList{RevisionPresupuesto}, bool, Obvobex.Zennolin.Data.DeepLoadType, Type[])"/> on the default setting deep = false, 
+		/// <param name="deep">Leaving <see cref="DeepLoad(TList{RevisionPresupuesto}, bool, Obvobex.Altrix.Data.DeepLoadType, Type[])"/> on the default setting deep = false, 
 		/// only two levels of serialization are in effect. Setting deep = true will cause deeper levels of the object hierarchy 
 		/// to be serialized. This should be used only when necessary since performance drops significantly when a deeper serialization level occurs.</param>
 		/// <param name="deepLoadType">Type of deep load method that will be used when loading property collections. </param>
 		/// <param name="childTypes">Type of Property Collection to Load</param>
 		/// <remarks>This method internally calls the provider implementation.</remarks>
-		public override void DeepLoad(TList<RevisionPresupuesto> entityCollection, bool deep, Obvobex.Zennolin.Data.DeepLoadType deepLoadType, params System.Type[] childTypes)
+		public override void DeepLoad(TList<RevisionPresupuesto> entityCollection, bool deep, Obvobex.Altrix.Data.DeepLoadType deepLoadType, params System.Type[] childTypes)
 		{
 			TransactionManager transactionManager = null;
 			SqlNetTiersProvider dataProvider;

@@ -1,6 +1,6 @@
 using System;
 
-namespace Obvobex.Zennolin.Services
+namespace Obvobex.Altrix.Services
 {
     /// <summary>
 	/// The <see cref="SGALineaOrdenReetiquetado"/> class is a specialized service implementation.

@@ -1,13 +1,13 @@
 using System;
 
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Model.Comon;
-using Obvobex.Zennolin.Model.Header;
-using Obvobex.Zennolin.DataAccess;
-using Obvobex.Zennolin.Interfaces;
-using Obvobex.Zennolin.Exceptions;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Model.Comon;
+using Obvobex.Altrix.Model.Header;
+using Obvobex.Altrix.DataAccess;
+using Obvobex.Altrix.Interfaces;
+using Obvobex.Altrix.Exceptions;
 
-namespace Obvobex.Zennolin.Services
+namespace Obvobex.Altrix.Services
 {
 	/// <summary>
 	/// Linea del pedido de salida

@@ -5,20 +5,20 @@ using System.ComponentModel;
 using System.Xml.Xsl;
 using System.Xml.XPath;
 
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Model.Data;
-using Obvobex.Zennolin.Data;
-using Obvobex.Zennolin.Core;
-using Obvobex.Zennolin.Core.Services;
-using Obvobex.Zennolin.Exceptions;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Model.Data;
+using Obvobex.Altrix.Data;
+using Obvobex.Altrix.Core;
+using Obvobex.Altrix.Core.Services;
+using Obvobex.Altrix.Exceptions;
 
-namespace Obvobex.Zennolin.Services
+namespace Obvobex.Altrix.Services
 {
 	/// <summary>
 	///		Provides business service methods for SGAOrdenMovimiento domain object.
 	/// </summary>
 	[DataObject, CLSCompliant(true)]
-	public class SGAOrdenMovimientoServiceBase : ServiceBase<SGAOrdenMovimiento, SGAOrdenMovimientoKey>, Obvobex.Zennolin.Model.IEntityServiceModel
+	public class SGAOrdenMovimientoServiceBase : ServiceBase<SGAOrdenMovimiento, SGAOrdenMovimientoKey>, Obvobex.Altrix.Model.IEntityServiceModel
 	{
 	
 		/// <summary>
@@ -70,8 +70,8 @@ namespace Obvobex.Zennolin.Services
 		{
 		
 			TList<SGAOrdenMovimiento> returnValue = null;
-			Obvobex.Zennolin.Data.TransactionManager	transactionManager = null;
-			Obvobex.Zennolin.Data.SqlNetTiersProvider	dataRepository  = null;
+			Obvobex.Altrix.Data.TransactionManager	transactionManager = null;
+			Obvobex.Altrix.Data.SqlNetTiersProvider	dataRepository  = null;
 			
 			try 
 			{
@@ -110,8 +110,8 @@ namespace Obvobex.Zennolin.Services
 		{
 		
 			TList<SGAOrdenMovimiento> returnValue = null;
-			Obvobex.Zennolin.Data.TransactionManager	transactionManager = null;
-			Obvobex.Zennolin.Data.SqlNetTiersProvider	dataRepository  = null;
+			Obvobex.Altrix.Data.TransactionManager	transactionManager = null;
+			Obvobex.Altrix.Data.SqlNetTiersProvider	dataRepository  = null;
 			
 			try 
 			{
@@ -145,8 +145,8 @@ namespace Obvobex.Zennolin.Services
 		{
 		
 			TList<SGAOrdenMovimiento> returnValue = null;
-			Obvobex.Zennolin.Data.TransactionManager	transactionManager = null;
-			Obvobex.Zennolin.Data.SqlNetTiersProvider	dataRepository  = null;
+			Obvobex.Altrix.Data.TransactionManager	transactionManager = null;
+			Obvobex.Altrix.Data.SqlNetTiersProvider	dataRepository  = null;
 			
 			try 
 			{
@@ -180,8 +180,8 @@ namespace Obvobex.Zennolin.Services
 		{
 		
 			TList<SGAOrdenMovimiento> returnValue = null;
-			Obvobex.Zennolin.Data.TransactionManager	transactionManager = null;
-			Obvobex.Zennolin.Data.SqlNetTiersProvider	dataRepository  = null;
+			Obvobex.Altrix.Data.TransactionManager	transactionManager = null;
+			Obvobex.Altrix.Data.SqlNetTiersProvider	dataRepository  = null;
 			
 			try 
 			{
@@ -215,8 +215,8 @@ namespace Obvobex.Zennolin.Services
 		{
 		
 			TList<SGAOrdenMovimiento> returnValue = null;
-			Obvobex.Zennolin.Data.TransactionManager	transactionManager = null;
-			Obvobex.Zennolin.Data.SqlNetTiersProvider	dataRepository  = null;
+			Obvobex.Altrix.Data.TransactionManager	transactionManager = null;
+			Obvobex.Altrix.Data.SqlNetTiersProvider	dataRepository  = null;
 			
 			try 
 			{
@@ -250,8 +250,8 @@ namespace Obvobex.Zennolin.Services
 		{
 		
 			TList<SGAOrdenMovimiento> returnValue = null;
-			Obvobex.Zennolin.Data.TransactionManager	transactionManager = null;
-			Obvobex.Zennolin.Data.SqlNetTiersProvider	dataRepository  = null;
+			Obvobex.Altrix.Data.TransactionManager	transactionManager = null;
+			Obvobex.Altrix.Data.SqlNetTiersProvider	dataRepository  = null;
 			
 			try 
 			{
@@ -285,8 +285,8 @@ namespace Obvobex.Zennolin.Services
 		{
 		
 			TList<SGAOrdenMovimiento> returnValue = null;
-			Obvobex.Zennolin.Data.TransactionManager	transactionManager = null;
-			Obvobex.Zennolin.Data.SqlNetTiersProvider	dataRepository  = null;
+			Obvobex.Altrix.Data.TransactionManager	transactionManager = null;
+			Obvobex.Altrix.Data.SqlNetTiersProvider	dataRepository  = null;
 			
 			try 
 			{
@@ -320,8 +320,8 @@ namespace Obvobex.Zennolin.Services
 		{
 		
 			TList<SGAOrdenMovimiento> returnValue = null;
-			Obvobex.Zennolin.Data.TransactionManager	transactionManager = null;
-			Obvobex.Zennolin.Data.SqlNetTiersProvider	dataRepository  = null;
+			Obvobex.Altrix.Data.TransactionManager	transactionManager = null;
+			Obvobex.Altrix.Data.SqlNetTiersProvider	dataRepository  = null;
 			
 			try 
 			{
@@ -369,8 +369,8 @@ namespace Obvobex.Zennolin.Services
 		{
 		
 			SGAOrdenMovimiento returnValue = null;
-			Obvobex.Zennolin.Data.TransactionManager	transactionManager = null;
-			Obvobex.Zennolin.Data.SqlNetTiersProvider	dataRepository  = null;
+			Obvobex.Altrix.Data.TransactionManager	transactionManager = null;
+			Obvobex.Altrix.Data.SqlNetTiersProvider	dataRepository  = null;
 			
 			try 
 			{
@@ -501,7 +501,7 @@ namespace Obvobex.Zennolin.Services
 		{
 			// The where clause is passed as the raw filter expression. Its column names and syntax
 			// must suit the provider's Find.
-			SqlFilterParameterCollection parameters = new Obvobex.Zennolin.Data.SqlFilterParameterCollection();
+			SqlFilterParameterCollection parameters = new Obvobex.Altrix.Data.SqlFilterParameterCollection();
 			parameters.FilterExpression = whereClause;
 			return Find((IFilterParameterCollection)parameters, orderBy);
 		}
@@ -525,11 +525,11 @@ namespace Obvobex.Zennolin.Services
 		/// <summary>
 		/// 	Gets all rows.
 		/// </summary>
-		public override Obvobex.Zennolin.Model.TList<SGAOrdenMovimiento> GetAll()
+		public override Obvobex.Altrix.Model.TList<SGAOrdenMovimiento> GetAll()
 		{
 			TList<SGAOrdenMovimiento> returnValue = null;
-			Obvobex.Zennolin.Data.TransactionManager	transactionManager = null;
-			Obvobex.Zennolin.Data.SqlNetTiersProvider	dataRepository  = null;
+			Obvobex.Altrix.Data.TransactionManager	transactionManager = null;
+			Obvobex.Altrix.Data.SqlNetTiersProvider	dataRepository  = null;
 			
 			try 
 			{
@@ -584,9 +584,9 @@ namespace Obvobex.Zennolin.Services
 		public virtual TList<SGAOrdenMovimiento> Find(IFilterParameterCollection parameters, string orderBy)
 		{
 		
-			Obvobex.Zennolin.Data.TransactionManager	transactionManager = null;
+			Obvobex.Altrix.Data.TransactionManager	transactionManager = null;
 			TList<SGAOrdenMovimiento> returnValue = null;
-			Obvobex.Zennolin.Data.SqlNetTiersProvider dataRepository = null;
+			Obvobex.Altrix.Data.SqlNetTiersProvider dataRepository = null;
 			
 			try 
 			{
@@ -619,15 +619,15 @@ namespace Obvobex.Zennolin.Services
 		/// <summary>
 		///	Inserts a SGAOrdenMovimiento object.
 		/// </summary>
-		public override bool Insert(Obvobex.Zennolin.Model.SGAOrdenMovimiento entity)
+		public override bool Insert(Obvobex.Altrix.Model.SGAOrdenMovimiento entity)
 		{
 			bool isEntityLocallyManaged;
 			bool returnResult = false;
-			Obvobex.Zennolin.Data.TransactionManager transactionManager = null;
+			Obvobex.Altrix.Data.TransactionManager transactionManager = null;
 			
 			try 
 			{
-				Obvobex.Zennolin.Data.SqlNetTiersProvider dataRepository;
+				Obvobex.Altrix.Data.SqlNetTiersProvider dataRepository;
 				transactionManager = HandleTransactionAndProviderSetup(transactionManager, out isEntityLocallyManaged, out dataRepository);
 				returnResult = dataRepository.SGAOrdenMovimientoProvider.Insert(transactionManager, entity);
 				
@@ -635,7 +635,7 @@ namespace Obvobex.Zennolin.Services
 
 				// The sync service is looked up on every call and may be absent; the
 				// null-conditional call then skips synchronisation and the insert still commits.
-				var syncService = ZennolinApp.Services.Get<Obvobex.Zennolin.Core.Services.ISyncService>();
+				var syncService = AltrixApp.Services.Get<Obvobex.Altrix.Core.Services.ISyncService>();
 				// Sync runs before the commit and inside the try. If it throws, the catch rolls
 				// back the insert, so a failed sync also undoes the database change.
 				syncService?.Sync(entity, "Insert");
@@ -669,14 +669,14 @@ namespace Obvobex.Zennolin.Services
 		public virtual TList<SGAOrdenMovimiento> Insert(TList<SGAOrdenMovimiento> entityCollection)
 		{
 			bool isEntityLocallyManaged;
-			Obvobex.Zennolin.Data.TransactionManager transactionManager = null;
+			Obvobex.Altrix.Data.TransactionManager transactionManager = null;
 			
 			try 
 			{
-				Obvobex.Zennolin.Data.SqlNetTiersProvider dataRepository;
+				Obvobex.Altrix.Data.SqlNetTiersProvider dataRepository;
 				transactionManager = HandleTransactionAndProviderSetup(transactionManager, out isEntityLocallyManaged, out dataRepository);
 				// Get Lists
-				System.Collections.Generic.List<Obvobex.Zennolin.Model.EntityBase> entities = new System.Collections.Generic.List<Obvobex.Zennolin.Model.EntityBase>();
+				System.Collections.Generic.List<Obvobex.Altrix.Model.EntityBase> entities = new System.Collections.Generic.List<Obvobex.Altrix.Model.EntityBase>();
 				// The list is filled before the provider call so the sync service gets the same
 				// entity references that were just inserted, typed as EntityBase.
 				foreach(SGAOrdenMovimiento entity in entityCollection)
@@ -687,7 +687,7 @@ namespace Obvobex.Zennolin.Services
 				dataRepository.SGAOrdenMovimientoProvider.Insert(transactionManager, entityCollection);
 				
 
-				var syncService = ZennolinApp.Services.Get<Obvobex.Zennolin.Core.Services.ISyncService>();
+				var syncService = AltrixApp.Services.Get<Obvobex.Altrix.Core.Services.ISyncService>();
 				// Sync receives the whole batch in one call with operation "Insert", before the
 				// commit. A sync failure rolls back every row in the batch.
 				syncService?.Sync(entities, "Insert");
@@ -716,15 +716,15 @@ namespace Obvobex.Zennolin.Services
 		/// <summary>
 		///	Updates the specified entity.
 		/// </summary>
-		public override bool Update(Obvobex.Zennolin.Model.SGAOrdenMovimiento  entity)
+		public override bool Update(Obvobex.Altrix.Model.SGAOrdenMovimiento  entity)
 		{
 			bool isEntityLocallyManaged;
 			bool returnResult = false;
-			Obvobex.Zennolin.Data.TransactionManager transactionManager = null;
+			Obvobex.Altrix.Data.TransactionManager transactionManager = null;
 			
 			try 
 			{
-				Obvobex.Zennolin.Data.SqlNetTiersProvider dataRepository;
+				Obvobex.Altrix.Data.SqlNetTiersProvider dataRepository;
 				transactionManager = HandleTransactionAndProviderSetup(transactionManager, out isEntityLocallyManaged, out dataRepository);
 				
 				// The provider's result is returned to the caller, and sync runs with "Update"
@@ -732,7 +732,7 @@ namespace Obvobex.Zennolin.Services
 				returnResult = dataRepository.SGAOrdenMovimientoProvider.Update(transactionManager, entity);
 				
 
-				var syncService = ZennolinApp.Services.Get<Obvobex.Zennolin.Core.Services.ISyncService>();
+				var syncService = AltrixApp.Services.Get<Obvobex.Altrix.Core.Services.ISyncService>();
 				// Sync runs before the commit, so a sync failure undoes the update.
 				syncService?.Sync(entity, "Update");
 
@@ -763,14 +763,14 @@ namespace Obvobex.Zennolin.Services
 		public virtual TList<SGAOrdenMovimiento> Update(TList<SGAOrdenMovimiento> entityCollection)
 		{
 			bool isEntityLocallyManaged;
-			Obvobex.Zennolin.Data.TransactionManager transactionManager = null;
+			Obvobex.Altrix.Data.TransactionManager transactionManager = null;
 			
 			try 
 			{
-				Obvobex.Zennolin.Data.SqlNetTiersProvider dataRepository;
+				Obvobex.Altrix.Data.SqlNetTiersProvider dataRepository;
 				transactionManager = HandleTransactionAndProviderSetup(transactionManager, out isEntityLocallyManaged, out dataRepository);
 				// Get Lists
-				System.Collections.Generic.List<Obvobex.Zennolin.Model.EntityBase> entities = new System.Collections.Generic.List<Obvobex.Zennolin.Model.EntityBase>();
+				System.Collections.Generic.List<Obvobex.Altrix.Model.EntityBase> entities = new System.Collections.Generic.List<Obvobex.Altrix.Model.EntityBase>();
 				// The list is built before the update so the whole batch can go to the sync
 				// service in one call.
 				foreach(SGAOrdenMovimiento entity in entityCollection)
@@ -779,7 +779,7 @@ namespace Obvobex.Zennolin.Services
 				dataRepository.SGAOrdenMovimientoProvider.Update(transactionManager, entityCollection);
 				
 
-				var syncService = ZennolinApp.Services.Get<Obvobex.Zennolin.Core.Services.ISyncService>();
+				var syncService = AltrixApp.Services.Get<Obvobex.Altrix.Core.Services.ISyncService>();
 				// The whole batch is reported as one "Update" before the commit. A sync failure
 				// rolls back every update in the batch.
 				syncService?.Sync(entities, "Update");
@@ -808,19 +808,19 @@ namespace Obvobex.Zennolin.Services
 		/// <summary>
 		///	Saves the specified entity.
 		/// </summary>
-		public override SGAOrdenMovimiento Save(Obvobex.Zennolin.Model.SGAOrdenMovimiento entity)
+		public override SGAOrdenMovimiento Save(Obvobex.Altrix.Model.SGAOrdenMovimiento entity)
 		{
 			bool isEntityLocallyManaged;
-			Obvobex.Zennolin.Data.TransactionManager	transactionManager = null;
+			Obvobex.Altrix.Data.TransactionManager	transactionManager = null;
 			
 			try 
 			{
-				Obvobex.Zennolin.Data.SqlNetTiersProvider	dataRepository;
+				Obvobex.Altrix.Data.SqlNetTiersProvider	dataRepository;
 				transactionManager = HandleTransactionAndProviderSetup(transactionManager, out isEntityLocallyManaged, out dataRepository);
 				dataRepository.SGAOrdenMovimientoProvider.Save(transactionManager, entity);
 				
 
-				var syncService = ZennolinApp.Services.Get<Obvobex.Zennolin.Core.Services.ISyncService>();
+				var syncService = AltrixApp.Services.Get<Obvobex.Altrix.Core.Services.ISyncService>();
 				// Save always reports "Update" to the sync service, even when the provider inserts
 				// a new row. Anything reading the sync operation name should not rely on it to
 				// tell inserts from updates here.
@@ -850,14 +850,14 @@ namespace Obvobex.Zennolin.Services
 		public virtual TList<SGAOrdenMovimiento> Save(TList<SGAOrdenMovimiento> entityCollection)
 		{
 			bool isEntityLocallyManaged;
-			Obvobex.Zennolin.Data.TransactionManager transactionManager = null;
+			Obvobex.Altrix.Data.TransactionManager transactionManager = null;
 			
 			try 
 			{
-				Obvobex.Zennolin.Data.SqlNetTiersProvider dataRepository;
+				Obvobex.Altrix.Data.SqlNetTiersProvider dataRepository;
 				transactionManager = HandleTransactionAndProviderSetup(transactionManager, out isEntityLocallyManaged, out dataRepository);
 				// Get Lists
-				System.Collections.Generic.List<Obvobex.Zennolin.Model.EntityBase> entities = new System.Collections.Generic.List<Obvobex.Zennolin.Model.EntityBase>();
+				System.Collections.Generic.List<Obvobex.Altrix.Model.EntityBase> entities = new System.Collections.Generic.List<Obvobex.Altrix.Model.EntityBase>();
 				foreach(SGAOrdenMovimiento entity in entityCollection)
 					entities.Add((EntityBase)entity);
 					
@@ -866,7 +866,7 @@ namespace Obvobex.Zennolin.Services
 				dataRepository.SGAOrdenMovimientoProvider.Save(transactionManager, entityCollection);
 				
 
-				var syncService = ZennolinApp.Services.Get<Obvobex.Zennolin.Core.Services.ISyncService>();
+				var syncService = AltrixApp.Services.Get<Obvobex.Altrix.Core.Services.ISyncService>();
 				// If sync throws here, the catch rolls back the saved batch.
 				syncService?.Sync(entities, "Update");
 
@@ -900,22 +900,22 @@ namespace Obvobex.Zennolin.Services
 		/// <remarks>
 		///		Delete uses the input SGAOrdenMovimiento object's primary key values to perform the delete.
 		/// </remarks>
-		public override bool Delete(Obvobex.Zennolin.Model.SGAOrdenMovimiento entity)		
+		public override bool Delete(Obvobex.Altrix.Model.SGAOrdenMovimiento entity)		
 		{
 			bool isEntityLocallyManaged;
 			Boolean returnResult = false;
-			Obvobex.Zennolin.Data.TransactionManager transactionManager = null;
+			Obvobex.Altrix.Data.TransactionManager transactionManager = null;
 			
 			try 
 			{
-				Obvobex.Zennolin.Data.SqlNetTiersProvider	dataRepository;
+				Obvobex.Altrix.Data.SqlNetTiersProvider	dataRepository;
 				transactionManager = HandleTransactionAndProviderSetup(transactionManager, out isEntityLocallyManaged, out dataRepository);
 				// The provider deletes by the entity's primary key. The result is passed back even
 				// when it is false, and sync still runs with "Delete" in that case.
 				returnResult = dataRepository.SGAOrdenMovimientoProvider.Delete(transactionManager, entity);
 				
 
-				var syncService = ZennolinApp.Services.Get<Obvobex.Zennolin.Core.Services.ISyncService>();
+				var syncService = AltrixApp.Services.Get<Obvobex.Altrix.Core.Services.ISyncService>();
 				// Sync runs before the commit, so a sync failure rolls back the delete.
 				syncService?.Sync(entity, "Delete");
 
@@ -943,14 +943,14 @@ namespace Obvobex.Zennolin.Services
 		public virtual TList<SGAOrdenMovimiento> Delete(TList<SGAOrdenMovimiento> entityCollection)
 		{
 			bool isEntityLocallyManaged;
-			Obvobex.Zennolin.Data.TransactionManager transactionManager = null;
+			Obvobex.Altrix.Data.TransactionManager transactionManager = null;
 			
 			try 
 			{
-				Obvobex.Zennolin.Data.SqlNetTiersProvider dataRepository;
+				Obvobex.Altrix.Data.SqlNetTiersProvider dataRepository;
 				transactionManager = HandleTransactionAndProviderSetup(transactionManager, out isEntityLocallyManaged, out dataRepository);
 				// Get Lists
-				System.Collections.Generic.List<Obvobex.Zennolin.Model.EntityBase> entities = new System.Collections.Generic.List<Obvobex.Zennolin.Model.EntityBase>();
+				System.Collections.Generic.List<Obvobex.Altrix.Model.EntityBase> entities = new System.Collections.Generic.List<Obvobex.Altrix.Model.EntityBase>();
 				foreach(SGAOrdenMovimiento entity in entityCollection)
 					entities.Add((EntityBase)entity);
 					
@@ -959,7 +959,7 @@ namespace Obvobex.Zennolin.Services
 				dataRepository.SGAOrdenMovimientoProvider.Delete(transactionManager, entityCollection);
 				
 
-				var syncService = ZennolinApp.Services.Get<Obvobex.Zennolin.Core.Services.ISyncService>();
+				var syncService = AltrixApp.Services.Get<Obvobex.Altrix.Core.Services.ISyncService>();
 				// The batch is reported to the sync service as "Delete" before the commit. A
 				// failure rolls back every delete.
 				syncService?.Sync(entities, "Delete");
@@ -1004,11 +1004,11 @@ namespace Obvobex.Zennolin.Services
 		{
 			bool isEntityLocallyManaged;
 			Boolean returnResult = false;
-			Obvobex.Zennolin.Data.TransactionManager transactionManager = null;
+			Obvobex.Altrix.Data.TransactionManager transactionManager = null;
 			
 			try 
 			{
-				Obvobex.Zennolin.Data.SqlNetTiersProvider dataRepository;
+				Obvobex.Altrix.Data.SqlNetTiersProvider dataRepository;
 				transactionManager = HandleTransactionAndProviderSetup(transactionManager, out isEntityLocallyManaged, out dataRepository);
 				// This overload calls the provider with only the key and never calls the sync
 				// service. Only Delete(entity) and Delete(collection) report "Delete".
@@ -1039,7 +1039,7 @@ namespace Obvobex.Zennolin.Services
 		/// <summary>
 		/// Deep Loads by Key
 		/// </summary>
-		public virtual SGAOrdenMovimiento DeepLoadByIdOrdenMovimiento(long _idOrdenMovimiento, bool deep, Obvobex.Zennolin.Data.DeepLoadType deepLoadType, params Type[] childTypes)
+		public virtual SGAOrdenMovimiento DeepLoadByIdOrdenMovimiento(long _idOrdenMovimiento, bool deep, Obvobex.Altrix.Data.DeepLoadType deepLoadType, params Type[] childTypes)
 		{
 			bool isLocalTransaction = ConnectionScope.Current.HasTransaction;
 			// If no order has this id, null is returned and no deep load is attempted.
@@ -1057,31 +1057,31 @@ namespace Obvobex.Zennolin.Services
 		/// <summary>
 		/// Deep Loads the specified entity.
 		/// </summary>
-		public virtual void DeepLoad(Obvobex.Zennolin.Model.SGAOrdenMovimiento entity)
+		public virtual void DeepLoad(Obvobex.Altrix.Model.SGAOrdenMovimiento entity)
 		{
 			// Defaults: not deep, include children, no child-type filter.
-			DeepLoad(entity, false, Obvobex.Zennolin.Data.DeepLoadType.IncludeChildren, System.Type.EmptyTypes);
+			DeepLoad(entity, false, Obvobex.Altrix.Data.DeepLoadType.IncludeChildren, System.Type.EmptyTypes);
 		}
 		
 		/// <summary>
 		/// Deep Loads the specified entity.
 		/// </summary>
-		public virtual void DeepLoad(Obvobex.Zennolin.Model.SGAOrdenMovimiento entity, bool deep)
+		public virtual void DeepLoad(Obvobex.Altrix.Model.SGAOrdenMovimiento entity, bool deep)
 		{
 			// Passes the caller's deep flag with the same defaults for load type and child types.
-			DeepLoad(entity, deep, Obvobex.Zennolin.Data.DeepLoadType.IncludeChildren, System.Type.EmptyTypes);
+			DeepLoad(entity, deep, Obvobex.Altrix.Data.DeepLoadType.IncludeChildren, System.Type.EmptyTypes);
 		}
 		
 		/// <summary>
 		/// Deep Loads the specified entity.
 		/// </summary>
-		public virtual void DeepLoad(Obvobex.Zennolin.Model.SGAOrdenMovimiento entity, bool deep, Obvobex.Zennolin.Data.DeepLoadType deepLoadType, params Type[] childTypes)
+		public virtual void DeepLoad(Obvobex.Altrix.Model.SGAOrdenMovimiento entity, bool deep, Obvobex.Altrix.Data.DeepLoadType deepLoadType, params Type[] childTypes)
 		{
-			Obvobex.Zennolin.Data.TransactionManager transactionManager = null;
+			Obvobex.Altrix.Data.TransactionManager transactionManager = null;
 			
 			try 
 			{
-				Obvobex.Zennolin.Data.SqlNetTiersProvider dataRepository;
+				Obvobex.Altrix.Data.SqlNetTiersProvider dataRepository;
 				transactionManager = HandleTransactionAndProviderSetup(transactionManager, out dataRepository);
 				// Children are filled into the given entity in place. The deep flag and childTypes
 				// limit how far the graph is walked.
@@ -1113,7 +1113,7 @@ namespace Obvobex.Zennolin.Services
 		{
 			// Same defaults as the single-entity overload, applied to each entity in the
 			// collection by the provider.
-			DeepLoad(entityCollection,  false,  Obvobex.Zennolin.Data.DeepLoadType.IncludeChildren, System.Type.EmptyTypes);
+			DeepLoad(entityCollection,  false,  Obvobex.Altrix.Data.DeepLoadType.IncludeChildren, System.Type.EmptyTypes);
 		}
 		
 		/// <summary>
@@ -1122,20 +1122,20 @@ namespace Obvobex.Zennolin.Services
 		/// <param name="entityCollection">The collection of business entities.</param>
 		public virtual void DeepLoad(TList<SGAOrdenMovimiento> entityCollection, bool deep)
 		{
-			DeepLoad(entityCollection,  deep,  Obvobex.Zennolin.Data.DeepLoadType.IncludeChildren, System.Type.EmptyTypes);
+			DeepLoad(entityCollection,  deep,  Obvobex.Altrix.Data.DeepLoadType.IncludeChildren, System.Type.EmptyTypes);
 		}
 		
 		/// <summary>
 		/// Deep Loads the specified collection.
 		/// </summary>
 		/// <param name="entityCollection">The collection of business entities.</param>
-		public override void DeepLoad(TList<SGAOrdenMovimiento> entityCollection, bool deep, Obvobex.Zennolin.Data.DeepLoadType deepLoadType, params Type[] childTypes)
+		public override void DeepLoad(TList<SGAOrdenMovimiento> entityCollection, bool deep, Obvobex.Altrix.Data.DeepLoadType deepLoadType, params Type[] childTypes)
 		{
-			Obvobex.Zennolin.Data.TransactionManager transactionManager = null;
+			Obvobex.Altrix.Data.TransactionManager transactionManager = null;
 			
 			try 
 			{
-				Obvobex.Zennolin.Data.SqlNetTiersProvider dataRepository;
+				Obvobex.Altrix.Data.SqlNetTiersProvider dataRepository;
 				transactionManager = HandleTransactionAndProviderSetup(transactionManager, out dataRepository);
 				dataRepository.SGAOrdenMovimientoProvider.DeepLoad(transactionManager, entityCollection, deep, deepLoadType, childTypes);
 			}
@@ -1161,25 +1161,25 @@ namespace Obvobex.Zennolin.Services
 		/// <summary>
 		/// Deep Save the specified entity.
 		/// </summary>
-		public override bool DeepSave(Obvobex.Zennolin.Model.SGAOrdenMovimiento entity)
+		public override bool DeepSave(Obvobex.Altrix.Model.SGAOrdenMovimiento entity)
 		{
 			// Defaults to including children with no child-type filter.
-			return DeepSave(entity, Obvobex.Zennolin.Data.DeepSaveType.IncludeChildren, System.Type.EmptyTypes);
+			return DeepSave(entity, Obvobex.Altrix.Data.DeepSaveType.IncludeChildren, System.Type.EmptyTypes);
 		}
 
 
 		/// <summary>
 		/// Deep Save the specified entity.
 		/// </summary>
-		public override bool DeepSave(Obvobex.Zennolin.Model.SGAOrdenMovimiento entity, Obvobex.Zennolin.Data.DeepSaveType deepSaveType, params Type[] childTypes)
+		public override bool DeepSave(Obvobex.Altrix.Model.SGAOrdenMovimiento entity, Obvobex.Altrix.Data.DeepSaveType deepSaveType, params Type[] childTypes)
 		{
 			bool isEntityLocallyManaged;
 			bool returnResult = false;
-			Obvobex.Zennolin.Data.TransactionManager transactionManager = null;
+			Obvobex.Altrix.Data.TransactionManager transactionManager = null;
 			
 			try 
 			{
-				Obvobex.Zennolin.Data.SqlNetTiersProvider		dataRepository;
+				Obvobex.Altrix.Data.SqlNetTiersProvider		dataRepository;
 				transactionManager = HandleTransactionAndProviderSetup(transactionManager, out isEntityLocallyManaged, out dataRepository);
 				// DeepSave writes the entity and its children in one transaction but never calls
 				// the sync service. Changes saved this way are not reported as "Insert" or
@@ -1214,7 +1214,7 @@ namespace Obvobex.Zennolin.Services
 		public virtual bool DeepSave(TList<SGAOrdenMovimiento> entityCollection)
 		{
 			// Same defaults as the single-entity DeepSave.
-			return DeepSave(entityCollection,  Obvobex.Zennolin.Data.DeepSaveType.IncludeChildren , System.Type.EmptyTypes);
+			return DeepSave(entityCollection,  Obvobex.Altrix.Data.DeepSaveType.IncludeChildren , System.Type.EmptyTypes);
 		}
 		
 		/// <summary>
@@ -1223,15 +1223,15 @@ namespace Obvobex.Zennolin.Services
 		/// <param name="entityCollection">The collection of business entities.</param>
 		/// <param name="deepSaveType">A flag to represent to save the Complete object graph or Only the first level of child items.</param>
 		/// <param name="childTypes">An array of child types to help filter what child objects to save.</param>
-		public override bool DeepSave(TList<SGAOrdenMovimiento> entityCollection, Obvobex.Zennolin.Data.DeepSaveType deepSaveType, params Type[] childTypes)
+		public override bool DeepSave(TList<SGAOrdenMovimiento> entityCollection, Obvobex.Altrix.Data.DeepSaveType deepSaveType, params Type[] childTypes)
 		{
 			bool isEntityLocallyManaged;
 			bool returnResult = false;
-			Obvobex.Zennolin.Data.TransactionManager transactionManager = null;
+			Obvobex.Altrix.Data.TransactionManager transactionManager = null;
 			
 			try 
 			{
-				Obvobex.Zennolin.Data.SqlNetTiersProvider	dataRepository;
+				Obvobex.Altrix.Data.SqlNetTiersProvider	dataRepository;
 				transactionManager = HandleTransactionAndProviderSetup(transactionManager, out isEntityLocallyManaged, out dataRepository);
 
 				// As with the single-entity DeepSave, the collection and its children are saved

@@ -1,13 +1,13 @@
-namespace Obvobex.Zennolin.Services
+namespace Obvobex.Altrix.Services
 {
-    using Obvobex.Zennolin.Model;
-    using Obvobex.Zennolin.Services.Utilities;
+    using Obvobex.Altrix.Model;
+    using Obvobex.Altrix.Services.Utilities;
     using System;
 
     [CLSCompliant(true)]
-    public class SGAPedidoEntradaService : Obvobex.Zennolin.Services.SGAPedidoEntradaServiceBase
+    public class SGAPedidoEntradaService : Obvobex.Altrix.Services.SGAPedidoEntradaServiceBase
     {
-        private static Obvobex.Zennolin.Services.SGAPedidoEntradaService instance;
+        private static Obvobex.Altrix.Services.SGAPedidoEntradaService instance;
 
         public SGAPedidoEntrada GetLast()
         {
@@ -31,7 +31,7 @@ namespace Obvobex.Zennolin.Services
                 // can each create an instance.
                 if (instance == null)
                 {
-                    instance = new Obvobex.Zennolin.Services.SGAPedidoEntradaService();
+                    instance = new Obvobex.Altrix.Services.SGAPedidoEntradaService();
                 }
                 return instance;
             }

@@ -4,13 +4,13 @@ using System.Collections.Generic;
 using System.Data;
 using System.Text;
 
-using Obvobex.Zennolin.Core;
-using Obvobex.Zennolin.Data;
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Services.ProcessDataObjects;
-using Obvobex.Zennolin.Services.Utilities;
+using Obvobex.Altrix.Core;
+using Obvobex.Altrix.Data;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Services.ProcessDataObjects;
+using Obvobex.Altrix.Services.Utilities;
 
-namespace Obvobex.Zennolin.Services
+namespace Obvobex.Altrix.Services
 {
     /// <summary>
     /// This class implements all public operations on the Stock entity.
@@ -662,7 +662,7 @@ ORDER BY FechaMovimiento DESC",
                 foundIndex = indexFound;   // Devolvemos el indice de la linea
                 current.IdLote = previousLoteStock.IdLote;     // Asignamos lote
 
-                ZennolinApp.Logger.DebugFormat("GetMermasNuevo: FOUND[{0}]={1} ({2})", foundIndex, current.IdLote, previousLoteStock.Almacen);
+                AltrixApp.Logger.DebugFormat("GetMermasNuevo: FOUND[{0}]={1} ({2})", foundIndex, current.IdLote, previousLoteStock.Almacen);
                 return current;
             }
 
@@ -683,7 +683,7 @@ where IdArticulo = '{2}' AND IdLote != '{0}' and TipoMovimiento={1:d}",
 
             query += "\nORDER BY FechaMovimiento DESC";
             idLote = QueryService.ExecuteScalar<string>(query.ToString());
-            ZennolinApp.Logger.DebugFormat("GetMermasNuevo: Search for {0}, lote={1}", query, idLote);
+            AltrixApp.Logger.DebugFormat("GetMermasNuevo: Search for {0}, lote={1}", query, idLote);
 
             if (string.IsNullOrEmpty(idLote)) //si todavia no ha encontrado nada, no queda más remedio que poner merma.
                 idLote = LotsHelper.UnknownLote;

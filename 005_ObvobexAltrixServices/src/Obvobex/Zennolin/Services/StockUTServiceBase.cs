@@ -4,11 +4,11 @@ using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Xml.Serialization;
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Data;
-using Obvobex.Zennolin.Data.Bases;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Data;
+using Obvobex.Altrix.Data.Bases;
 
-namespace Obvobex.Zennolin.Services
+namespace Obvobex.Altrix.Services
 {
 	/// <summary>
 	///		Provides basic service layer functionality for the <see cref="StockUT"/> type.
@@ -461,7 +461,7 @@ namespace Obvobex.Zennolin.Services
 
 				// The sync service is looked up on every call and may be absent; the
 				// null-conditional call then skips the notice with no error.
-				var sync = Obvobex.Zennolin.Core.ZennolinApp.Services.Get<Obvobex.Zennolin.Core.Services.ISyncService>();
+				var sync = Obvobex.Altrix.Core.AltrixApp.Services.Get<Obvobex.Altrix.Core.Services.ISyncService>();
 				// The notice is sent before commit and inside the try, so a sync failure rolls
 				// back the insert as well.
 				sync?.Sync(entity, "Insert");
@@ -502,7 +502,7 @@ namespace Obvobex.Zennolin.Services
 				// whether each row succeeded or not.
 				provider.StockUTProvider.Insert(tm, entityCollection);
 
-				var sync = Obvobex.Zennolin.Core.ZennolinApp.Services.Get<Obvobex.Zennolin.Core.Services.ISyncService>();
+				var sync = Obvobex.Altrix.Core.AltrixApp.Services.Get<Obvobex.Altrix.Core.Services.ISyncService>();
 				sync?.Sync(entities, "Insert");
 
 				// commit global transaction
@@ -539,7 +539,7 @@ namespace Obvobex.Zennolin.Services
 				// below is sent anyway.
 				result = provider.StockUTProvider.Update(tm, entity);
 
-				var sync = Obvobex.Zennolin.Core.ZennolinApp.Services.Get<Obvobex.Zennolin.Core.Services.ISyncService>();
+				var sync = Obvobex.Altrix.Core.AltrixApp.Services.Get<Obvobex.Altrix.Core.Services.ISyncService>();
 				sync?.Sync(entity, "Update");
 
 				// commit global transaction
@@ -574,7 +574,7 @@ namespace Obvobex.Zennolin.Services
 
 				provider.StockUTProvider.Update(tm, entityCollection);
 
-				var sync = Obvobex.Zennolin.Core.ZennolinApp.Services.Get<Obvobex.Zennolin.Core.Services.ISyncService>();
+				var sync = Obvobex.Altrix.Core.AltrixApp.Services.Get<Obvobex.Altrix.Core.Services.ISyncService>();
 				sync?.Sync(entities, "Update");
 
 				// commit global transaction
@@ -612,7 +612,7 @@ namespace Obvobex.Zennolin.Services
 				provider.StockUTProvider.Save(tm, entity);
 
 				
-				var sync = Obvobex.Zennolin.Core.ZennolinApp.Services.Get<Obvobex.Zennolin.Core.Services.ISyncService>();
+				var sync = Obvobex.Altrix.Core.AltrixApp.Services.Get<Obvobex.Altrix.Core.Services.ISyncService>();
 				sync?.Sync(entity, "Update");
 			
 
@@ -650,7 +650,7 @@ namespace Obvobex.Zennolin.Services
 				// provider did with it.
 				provider.StockUTProvider.Save(tm, entityCollection);
 
-				var sync = Obvobex.Zennolin.Core.ZennolinApp.Services.Get<Obvobex.Zennolin.Core.Services.ISyncService>();
+				var sync = Obvobex.Altrix.Core.AltrixApp.Services.Get<Obvobex.Altrix.Core.Services.ISyncService>();
 				sync?.Sync(entities, "Update");
 
 				// commit global transaction
@@ -687,7 +687,7 @@ namespace Obvobex.Zennolin.Services
 				// can describe the deleted row.
 				result = provider.StockUTProvider.Delete(tm, entity);
 
-				var sync = Obvobex.Zennolin.Core.ZennolinApp.Services.Get<Obvobex.Zennolin.Core.Services.ISyncService>();
+				var sync = Obvobex.Altrix.Core.AltrixApp.Services.Get<Obvobex.Altrix.Core.Services.ISyncService>();
 				sync?.Sync(entity, "Delete");
 
 				// commit global transaction
@@ -722,7 +722,7 @@ namespace Obvobex.Zennolin.Services
 
 				provider.StockUTProvider.Delete(tm, entityCollection);
 
-				var sync = Obvobex.Zennolin.Core.ZennolinApp.Services.Get<Obvobex.Zennolin.Core.Services.ISyncService>();
+				var sync = Obvobex.Altrix.Core.AltrixApp.Services.Get<Obvobex.Altrix.Core.Services.ISyncService>();
 				sync?.Sync(entities, "Delete");
 
 				// commit global transaction

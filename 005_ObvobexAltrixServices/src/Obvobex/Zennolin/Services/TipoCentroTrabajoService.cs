@@ -1,15 +1,15 @@
 using System;
 
-using Obvobex.Zennolin.Data;
-using Obvobex.Zennolin.Data.Bases;
+using Obvobex.Altrix.Data;
+using Obvobex.Altrix.Data.Bases;
 
-namespace Obvobex.Zennolin.Services
+namespace Obvobex.Altrix.Services
 {
 	/// <summary>
 	/// The Service class for TipoCentroTrabajo.
 	/// </summary>
 	[CLSCompliant(true)]
-	public class TipoCentroTrabajoService : Obvobex.Zennolin.Services.TipoCentroTrabajoServiceBase
+	public class TipoCentroTrabajoService : Obvobex.Altrix.Services.TipoCentroTrabajoServiceBase
 	{	
 	
 		/// <summary>

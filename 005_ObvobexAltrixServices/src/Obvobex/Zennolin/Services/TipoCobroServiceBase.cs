@@ -1,4 +1,4 @@
-namespace Obvobex.Zennolin.Services
+namespace Obvobex.Altrix.Services
 {
 	#region Using Directives
 	using System;
@@ -9,11 +9,11 @@ namespace Obvobex.Zennolin.Services
 	using System.Data.Common;
 	using System.ComponentModel;
 	
-	using Obvobex.Zennolin.Core;
-	using Obvobex.Zennolin.Core.Services;
-	using Obvobex.Zennolin.Data;
-	using Obvobex.Zennolin.Model;
-	using Obvobex.Zennolin.Data.Bases;
+	using Obvobex.Altrix.Core;
+	using Obvobex.Altrix.Core.Services;
+	using Obvobex.Altrix.Data;
+	using Obvobex.Altrix.Model;
+	using Obvobex.Altrix.Data.Bases;
 	#endregion
 
 	#region TipoCobroServiceBase
@@ -21,7 +21,7 @@ namespace Obvobex.Zennolin.Services
 	/// The BaseService for TipoCobro.
 	/// </summary>	
 	[DataObject, CLSCompliant(true)]
-	public class TipoCobroServiceBase : ServiceBase<TipoCobro, TipoCobroKey>, Obvobex.Zennolin.Model.IEntityServiceModel
+	public class TipoCobroServiceBase : ServiceBase<TipoCobro, TipoCobroKey>, Obvobex.Altrix.Model.IEntityServiceModel
 	{
 		#region Constructors
 
@@ -166,7 +166,7 @@ namespace Obvobex.Zennolin.Services
 		/// Gets a record by its primary key
 		/// </summary>
         /// <param name="key">The primary key identifier.</param>
-        /// <returns>An instance of the <see cref="Obvobex.Zennolin.Model.TipoCobro"/> class</returns>
+        /// <returns>An instance of the <see cref="Obvobex.Altrix.Model.TipoCobro"/> class</returns>
 		public object GetByPrimaryKey(object key)
 		{
 			// A null key gives null without touching the database, the same result as a missing
@@ -277,7 +277,7 @@ namespace Obvobex.Zennolin.Services
 		{
 			// This is a hard cast from Search's IList. It holds because Search returns the result
 			// of the typed Find. A null result from a swallowed exception casts to null.
-			return (TList<Obvobex.Zennolin.Model.TipoCobro>)Search(whereClause, null);
+			return (TList<Obvobex.Altrix.Model.TipoCobro>)Search(whereClause, null);
 		}
 
         /// <summary>
@@ -367,7 +367,7 @@ namespace Obvobex.Zennolin.Services
 
                 // The sync service is looked up on every call, so it may be registered or removed
                 // at run time. When none is registered, the write proceeds without sync.
-                ISyncService syncService = ZennolinApp.Services.Get<ISyncService>();
+                ISyncService syncService = AltrixApp.Services.Get<ISyncService>();
                 if (syncService != null)
                     syncService.Sync((EntityBase)entity, "Insert");
                 
@@ -415,7 +415,7 @@ namespace Obvobex.Zennolin.Services
                 // absence of an exception.
                 provider.TipoCobroProvider.Insert(transactionManager, entityCollection);
 
-                ISyncService syncService = ZennolinApp.Services.Get<ISyncService>();
+                ISyncService syncService = AltrixApp.Services.Get<ISyncService>();
                 if (syncService != null)
                     syncService.Sync(entityList, "Insert");
                 
@@ -456,7 +456,7 @@ namespace Obvobex.Zennolin.Services
                 // A false result does not stop the sync and commit that follow.
                 returnResult = provider.TipoCobroProvider.Update(transactionManager, entity);
 
-                ISyncService syncService = ZennolinApp.Services.Get<ISyncService>();
+                ISyncService syncService = AltrixApp.Services.Get<ISyncService>();
                 if (syncService != null)
                     syncService.Sync((EntityBase)entity, "Update");
                 
@@ -500,7 +500,7 @@ namespace Obvobex.Zennolin.Services
                 // Any per-item results from the provider are discarded.
                 provider.TipoCobroProvider.Update(transactionManager, entityCollection);
 
-                ISyncService syncService = ZennolinApp.Services.Get<ISyncService>();
+                ISyncService syncService = AltrixApp.Services.Get<ISyncService>();
                 if (syncService != null)
                     syncService.Sync(entityList, "Update");
                 
@@ -539,7 +539,7 @@ namespace Obvobex.Zennolin.Services
                 // return value is not used.
                 provider.TipoCobroProvider.Save(transactionManager, entity);
 
-                ISyncService syncService = ZennolinApp.Services.Get<ISyncService>();
+                ISyncService syncService = AltrixApp.Services.Get<ISyncService>();
                 // The sync call is tagged "Update" here.
                 if (syncService != null)
                     syncService.Sync((EntityBase)entity, "Update");
@@ -585,7 +585,7 @@ namespace Obvobex.Zennolin.Services
                 // The provider chooses insert or update for each item in the collection.
                 provider.TipoCobroProvider.Save(transactionManager, entityCollection);
 
-                ISyncService syncService = ZennolinApp.Services.Get<ISyncService>();
+                ISyncService syncService = AltrixApp.Services.Get<ISyncService>();
                 // The batch is tagged "Update" for sync, like the single-entity Save.
                 if (syncService != null)
                     syncService.Sync(entityList, "Update");
@@ -627,7 +627,7 @@ namespace Obvobex.Zennolin.Services
                 // value.
                 returnResult = provider.TipoCobroProvider.Delete(transactionManager, entity);
 
-                ISyncService syncService = ZennolinApp.Services.Get<ISyncService>();
+                ISyncService syncService = AltrixApp.Services.Get<ISyncService>();
                 if (syncService != null)
                     syncService.Sync((EntityBase)entity, "Delete");
                 
@@ -671,7 +671,7 @@ namespace Obvobex.Zennolin.Services
                 // the whole batch.
                 provider.TipoCobroProvider.Delete(transactionManager, entityCollection);
 
-                ISyncService syncService = ZennolinApp.Services.Get<ISyncService>();
+                ISyncService syncService = AltrixApp.Services.Get<ISyncService>();
                 if (syncService != null)
                     syncService.Sync(entityList, "Delete");
                 
@@ -740,9 +740,9 @@ namespace Obvobex.Zennolin.Services
 		/// </summary>
 		/// <param name="_idTipoCobro">Primary Key.</param>
 		/// <param name="deep">Load all nested children if <c>true</c>.</param>
-		/// <param name="deepLoadType">A <see cref="Obvobex.Zennolin.Data.DeepLoadType"/> instance.</param>
+		/// <param name="deepLoadType">A <see cref="Obvobex.Altrix.Data.DeepLoadType"/> instance.</param>
 		/// <param name="childTypes">A collection of <see cref="System.Type"/>. Each <see cref="System.Type"/> represents a child property.</param>
-		public virtual Obvobex.Zennolin.Model.TipoCobro DeepLoadByIdTipoCobro(int _idTipoCobro, bool deep, DeepLoadType deepLoadType, params System.Type[] childTypes)
+		public virtual Obvobex.Altrix.Model.TipoCobro DeepLoadByIdTipoCobro(int _idTipoCobro, bool deep, DeepLoadType deepLoadType, params System.Type[] childTypes)
 		{
 			bool useTransaction  = ConnectionScope.Current.HasTransaction;
 			// The by-id read applies its own exception policy. A swallowed failure shows up here
@@ -779,7 +779,7 @@ namespace Obvobex.Zennolin.Services
 		/// </summary>
 		/// <param name="entity">The entity to load.</param>
 		/// <param name="deep">Load all nested children if <c>true</c>.</param>
-		/// <param name="deepLoadType">A <see cref="Obvobex.Zennolin.Data.DeepLoadType"/> instance.</param>
+		/// <param name="deepLoadType">A <see cref="Obvobex.Altrix.Data.DeepLoadType"/> instance.</param>
 	    /// <param name="childTypes"> Child Type Array to load data. e.g. typeof(TList&lt;Order&gt;)</param>
 		public virtual void DeepLoad(TipoCobro entity, bool deep, DeepLoadType deepLoadType, params System.Type[] childTypes)
 		{

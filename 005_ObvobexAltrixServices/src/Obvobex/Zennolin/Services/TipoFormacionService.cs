@@ -3,19 +3,19 @@
 using System;
 using System.Data.SqlClient;
 
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Data;
-using Obvobex.Zennolin.Data.Bases;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Data;
+using Obvobex.Altrix.Data.Bases;
 
 #endregion
 
-namespace Obvobex.Zennolin.Services
+namespace Obvobex.Altrix.Services
 {
 	/// <summary>
 	/// This class is the service of the <see cref="TipoFormacion"/> entity.
 	/// </summary>
 	[CLSCompliant(true)]
-	public class TipoFormacionService : Obvobex.Zennolin.Services.TipoFormacionServiceBase
+	public class TipoFormacionService : Obvobex.Altrix.Services.TipoFormacionServiceBase
 	{
 		#region Constructors
 		/// <summary>
@@ -29,7 +29,7 @@ namespace Obvobex.Zennolin.Services
 		/// <summary>
 		/// The default instance of this class, use it for a cleaner code.
 		/// </summary>
-		public static Obvobex.Zennolin.Services.TipoFormacionService Instance 
+		public static Obvobex.Altrix.Services.TipoFormacionService Instance 
 		{		
 			get 
 			{
@@ -43,7 +43,7 @@ namespace Obvobex.Zennolin.Services
 		/// <summary>
 		/// Holds the shared instance that Instance returns once it has been created.
 		/// </summary>
-		private static Obvobex.Zennolin.Services.TipoFormacionService _instance;
+		private static Obvobex.Altrix.Services.TipoFormacionService _instance;
 		#endregion
 	}
 }

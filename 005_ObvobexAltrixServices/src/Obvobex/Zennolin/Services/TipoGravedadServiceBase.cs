@@ -7,13 +7,13 @@ using System.ComponentModel;
 using System.Data.SqlClient;
 
 
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Data;
-using Obvobex.Zennolin.Data.Bases;
-using Obvobex.Zennolin.Core;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Data;
+using Obvobex.Altrix.Data.Bases;
+using Obvobex.Altrix.Core;
 #endregion
 
-namespace Obvobex.Zennolin.Services
+namespace Obvobex.Altrix.Services
 {
 	/// <summary>
 	/// This class is the service of the <see cref="TipoGravedad"/> entity.
@@ -167,7 +167,7 @@ namespace Obvobex.Zennolin.Services
 		{
 			// Lets generic callers of IEntityServiceModel learn the entity type without holding an
 			// instance.
-			return typeof(Obvobex.Zennolin.Model.TipoGravedad);
+			return typeof(Obvobex.Altrix.Model.TipoGravedad);
 		}
 		#region Query methods
 		//----------------------------- GetCollection By Query ------------------------
@@ -292,7 +292,7 @@ namespace Obvobex.Zennolin.Services
 
                 // The sync service is looked up on every call; when none is registered the call is
                 // skipped.
-                var autoSyncMgr = ZennolinApp.Services.Get<Zennolin.Core.Services.ISyncService>();
+                var autoSyncMgr = AltrixApp.Services.Get<Altrix.Core.Services.ISyncService>();
                 // Sync runs before the commit, so it sees data not yet committed; if Sync throws,
                 // the insert is rolled back.
                 autoSyncMgr?.Sync(entity, "Insert");
@@ -341,7 +341,7 @@ namespace Obvobex.Zennolin.Services
 				}
 				tmpImplementor.TipoGravedadProvider.Insert(transactionManager, entityCollection);
 
-                var autoSyncMgr = ZennolinApp.Services.Get<Zennolin.Core.Services.ISyncService>();
+                var autoSyncMgr = AltrixApp.Services.Get<Altrix.Core.Services.ISyncService>();
                 // One Sync call covers the whole batch; an empty collection still calls Sync with
                 // an empty list.
                 autoSyncMgr?.Sync(syncList, "Insert");
@@ -390,7 +390,7 @@ namespace Obvobex.Zennolin.Services
 				success = tmpImplementor.TipoGravedadProvider.Update(transactionManager, entity);
 				
 
-                var autoSyncMgr = ZennolinApp.Services.Get<Zennolin.Core.Services.ISyncService>();
+                var autoSyncMgr = AltrixApp.Services.Get<Altrix.Core.Services.ISyncService>();
                 // Sync runs inside the transaction and before the commit; an exception from it
                 // rolls the update back.
                 autoSyncMgr?.Sync(entity, "Update");
@@ -438,7 +438,7 @@ namespace Obvobex.Zennolin.Services
 				// batch.
 				tmpImplementor.TipoGravedadProvider.Update(transactionManager, entityCollection);
 
-                var autoSyncMgr = ZennolinApp.Services.Get<Zennolin.Core.Services.ISyncService>();
+                var autoSyncMgr = AltrixApp.Services.Get<Altrix.Core.Services.ISyncService>();
                 autoSyncMgr?.Sync(syncList, "Update");
                 // commit the transaction. If the transaction was initiate internaly the commit will be applied, otherwise 
 				// the transaction will need to be handled later.
@@ -478,7 +478,7 @@ namespace Obvobex.Zennolin.Services
                 tmpImplementor.TipoGravedadProvider.Save(transactionManager, entity);
 				
 
-                var autoSyncMgr = ZennolinApp.Services.Get<Zennolin.Core.Services.ISyncService>();
+                var autoSyncMgr = AltrixApp.Services.Get<Altrix.Core.Services.ISyncService>();
                 // Sync is always told "Update" here, whatever operation the provider chose for the
                 // entity.
                 autoSyncMgr?.Sync(entity, "Update");
@@ -525,7 +525,7 @@ namespace Obvobex.Zennolin.Services
 				// Each entity is saved according to its own state, all within one transaction.
 				tmpImplementor.TipoGravedadProvider.Save(transactionManager, entityCollection);
 
-                var autoSyncMgr = ZennolinApp.Services.Get<Zennolin.Core.Services.ISyncService>();
+                var autoSyncMgr = AltrixApp.Services.Get<Altrix.Core.Services.ISyncService>();
                 // The whole batch is reported as "Update" whatever was done to each member.
                 autoSyncMgr?.Sync(syncList, "Update");
                 // commit the transaction. If the transaction was initiate internaly the commit will be applied, otherwise 
@@ -570,7 +570,7 @@ namespace Obvobex.Zennolin.Services
 				success = tmpImplementor.TipoGravedadProvider.Delete(transactionManager, entity);
 				
 
-                var autoSyncMgr = ZennolinApp.Services.Get<Zennolin.Core.Services.ISyncService>();
+                var autoSyncMgr = AltrixApp.Services.Get<Altrix.Core.Services.ISyncService>();
                 // The entity is passed to Sync before the commit; if Sync throws, the delete is
                 // rolled back.
                 autoSyncMgr?.Sync(entity, "Delete");
@@ -617,7 +617,7 @@ namespace Obvobex.Zennolin.Services
 				// all.
 				tmpImplementor.TipoGravedadProvider.Delete(transactionManager, entityCollection);    
 
-                var autoSyncMgr = ZennolinApp.Services.Get<Zennolin.Core.Services.ISyncService>();
+                var autoSyncMgr = AltrixApp.Services.Get<Altrix.Core.Services.ISyncService>();
                 // One Sync call covers the batch, made before the commit.
                 autoSyncMgr?.Sync(syncList, "Delete");
                 // commit the transaction. If the transaction was initiate internaly the commit will be applied, otherwise 
@@ -744,7 +744,7 @@ namespace Obvobex.Zennolin.Services
 		/// <param name="deep">If true all the composite properties are loaded, otherwise set to false to loads just the current entity.</param>
 		/// <param name="deepLoadType">Specify how the association are loaded (Can be a include or exclude algorithm).</param>
 		/// <param name="childTypes">Array of <see cref="Type"/> objects to include when type is set to include.</param>
-		public virtual void DeepLoad(TipoGravedad entity, bool deep, Obvobex.Zennolin.Data.DeepLoadType deepLoadType, params Type[] childTypes)
+		public virtual void DeepLoad(TipoGravedad entity, bool deep, Obvobex.Altrix.Data.DeepLoadType deepLoadType, params Type[] childTypes)
 		{
 			TransactionManager transactionManager = null;
 			SqlNetTiersProvider tmpImplementor = null;

@@ -5,16 +5,16 @@ using System.Collections.Generic;
 using System.ComponentModel;
 
 
-using Obvobex.Zennolin.Data;
-using Obvobex.Zennolin.Data.Bases;
-using Obvobex.Zennolin.Core.Services;
-using Obvobex.Zennolin.Core;
+using Obvobex.Altrix.Data;
+using Obvobex.Altrix.Data.Bases;
+using Obvobex.Altrix.Core.Services;
+using Obvobex.Altrix.Core;
 
-using Obvobex.Zennolin.Model;
+using Obvobex.Altrix.Model;
 #endregion
 
 
-namespace Obvobex.Zennolin.Services
+namespace Obvobex.Altrix.Services
 {		
 	/// <summary>
 	///	This service wraps the underlying generated service and returns business entities.
@@ -139,7 +139,7 @@ namespace Obvobex.Zennolin.Services
 		/// </summary>
 		public virtual object Add()
 		{
-			return Obvobex.Zennolin.Core.AppService.Create<TipoIncidenciaProduccion>();
+			return Obvobex.Altrix.Core.AppService.Create<TipoIncidenciaProduccion>();
 		}		
 		
 		/// <summary>
@@ -317,7 +317,7 @@ namespace Obvobex.Zennolin.Services
 				
 				// The sync service is optional. When none is registered, Get yields null and the
 				// null-conditional call skips reporting.
-				var syncService = ZennolinApp.Services.Get<Core.Services.ISyncService>();
+				var syncService = AltrixApp.Services.Get<Core.Services.ISyncService>();
 				syncService?.Sync(entity, "Insert");
 				
 				// Commits only when this call opened the transaction (localTransaction). An outer
@@ -353,8 +353,8 @@ namespace Obvobex.Zennolin.Services
 				
 				// Copies the same entity references into a List of EntityBase, because Sync takes
 				// a list of the base type. The copy is taken before the provider call.
-				var list = new List<Obvobex.Zennolin.Model.EntityBase>();
-				foreach (Obvobex.Zennolin.Model.EntityBase entity in entityCollection)
+				var list = new List<Obvobex.Altrix.Model.EntityBase>();
+				foreach (Obvobex.Altrix.Model.EntityBase entity in entityCollection)
 				{
 					list.Add(entity);
 				}
@@ -363,7 +363,7 @@ namespace Obvobex.Zennolin.Services
 				dataProvider.TipoIncidenciaProduccionProvider.Insert(transactionManager, entityCollection);
 				
 				
-				var syncService = ZennolinApp.Services.Get<Core.Services.ISyncService>();
+				var syncService = AltrixApp.Services.Get<Core.Services.ISyncService>();
 				// The whole batch is reported in one Sync call after all rows are written, and
 				// before the commit.
 				syncService?.Sync(list, "Insert");
@@ -402,7 +402,7 @@ namespace Obvobex.Zennolin.Services
 				//invokes the method on the data access provider
 				result = dataProvider.TipoIncidenciaProduccionProvider.Update(transactionManager, entity);
 				
-				var syncService = ZennolinApp.Services.Get<Core.Services.ISyncService>();
+				var syncService = AltrixApp.Services.Get<Core.Services.ISyncService>();
 				// Reported as "Update" only after the provider call returns, inside the still open
 				// transaction.
 				syncService?.Sync(entity, "Update");
@@ -432,15 +432,15 @@ namespace Obvobex.Zennolin.Services
 			{
 				transactionManager = HandleTransactionAndProviderSetup(transactionManager, out localTransaction, out dataProvider);
 				
-				var list = new List<Obvobex.Zennolin.Model.EntityBase>();
-				foreach (Obvobex.Zennolin.Model.EntityBase entity in entityCollection)
+				var list = new List<Obvobex.Altrix.Model.EntityBase>();
+				foreach (Obvobex.Altrix.Model.EntityBase entity in entityCollection)
 				{
 					list.Add(entity);
 				}
 				
 				//invokes the method on the data access provider
 				dataProvider.TipoIncidenciaProduccionProvider.Update(transactionManager, entityCollection);
-				var syncService = ZennolinApp.Services.Get<Core.Services.ISyncService>();
+				var syncService = AltrixApp.Services.Get<Core.Services.ISyncService>();
 				syncService?.Sync(list, "Update");
 				
 				HandleTransactionCommit(transactionManager, localTransaction);
@@ -473,7 +473,7 @@ namespace Obvobex.Zennolin.Services
 				// instance is returned below.
 				dataProvider.TipoIncidenciaProduccionProvider.Save(transactionManager, entity);
 				
-				var syncService = ZennolinApp.Services.Get<Core.Services.ISyncService>();
+				var syncService = AltrixApp.Services.Get<Core.Services.ISyncService>();
 				syncService?.Sync(entity, "Update");
 				
 				HandleTransactionCommit(transactionManager, localTransaction);				
@@ -508,15 +508,15 @@ namespace Obvobex.Zennolin.Services
 
 				// References are collected before the provider Save, so Sync receives the items as
 				// they were passed in.
-				var list = new List<Obvobex.Zennolin.Model.EntityBase>();
-				foreach (Obvobex.Zennolin.Model.EntityBase entity in entityCollection)
+				var list = new List<Obvobex.Altrix.Model.EntityBase>();
+				foreach (Obvobex.Altrix.Model.EntityBase entity in entityCollection)
 				{
 					list.Add(entity);
 				}
 				
 				dataProvider.TipoIncidenciaProduccionProvider.Save(transactionManager, entityCollection);
 				
-				var syncService = ZennolinApp.Services.Get<Core.Services.ISyncService>();
+				var syncService = AltrixApp.Services.Get<Core.Services.ISyncService>();
 				syncService?.Sync(list, "Update");
 				
 				HandleTransactionCommit(transactionManager, localTransaction);				
@@ -557,7 +557,7 @@ namespace Obvobex.Zennolin.Services
 				// reported as "Delete".
 				result = dataProvider.TipoIncidenciaProduccionProvider.Delete(transactionManager, entity);
 				
-				var syncService = ZennolinApp.Services.Get<Core.Services.ISyncService>();
+				var syncService = AltrixApp.Services.Get<Core.Services.ISyncService>();
 				syncService?.Sync(entity, "Delete");
 				
 				HandleTransactionCommit(transactionManager, localTransaction);
@@ -586,8 +586,8 @@ namespace Obvobex.Zennolin.Services
 			{
 				transactionManager = HandleTransactionAndProviderSetup(transactionManager, out localTransaction, out dataProvider);
 
-				var list = new List<Obvobex.Zennolin.Model.EntityBase>();
-				foreach (Obvobex.Zennolin.Model.EntityBase entity in entityCollection)
+				var list = new List<Obvobex.Altrix.Model.EntityBase>();
+				foreach (Obvobex.Altrix.Model.EntityBase entity in entityCollection)
 				{
 					list.Add(entity);
 				}
@@ -595,7 +595,7 @@ namespace Obvobex.Zennolin.Services
 				//invokes the method on the data access provider
 				dataProvider.TipoIncidenciaProduccionProvider.Delete(transactionManager, entityCollection);
 				
-				var syncService = ZennolinApp.Services.Get<Core.Services.ISyncService>();
+				var syncService = AltrixApp.Services.Get<Core.Services.ISyncService>();
 				syncService?.Sync(list, "Delete");
 				
 				HandleTransactionCommit(transactionManager, localTransaction);

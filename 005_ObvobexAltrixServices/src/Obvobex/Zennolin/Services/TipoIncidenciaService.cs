@@ -1,9 +1,9 @@
 using System;
 
-namespace Obvobex.Zennolin.Services
+namespace Obvobex.Altrix.Services
 {
 	/// <summary>
-	/// 	The data service class for the <see cref="Obvobex.Zennolin.Model.TipoIncidencia"/> type.
+	/// 	The data service class for the <see cref="Obvobex.Altrix.Model.TipoIncidencia"/> type.
 	/// </summary>
 	[CLSCompliant(true)]
 	public class TipoIncidenciaService : TipoIncidenciaServiceBase

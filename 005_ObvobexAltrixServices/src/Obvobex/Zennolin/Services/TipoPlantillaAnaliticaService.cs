@@ -1,15 +1,15 @@
 using System;
-using Obvobex.Zennolin.Core;
-using Obvobex.Zennolin.Core.Services;
-using Obvobex.Zennolin.Core.Sync;
-using Obvobex.Zennolin.Data;
-using Obvobex.Zennolin.Model;
+using Obvobex.Altrix.Core;
+using Obvobex.Altrix.Core.Services;
+using Obvobex.Altrix.Core.Sync;
+using Obvobex.Altrix.Data;
+using Obvobex.Altrix.Model;
 
 
-namespace Obvobex.Zennolin.Services
+namespace Obvobex.Altrix.Services
 {	
 	/// <summary>
-	/// 	The custom data service class for Obvobex.Zennolin.Model.TipoPlantillaAnalitica.
+	/// 	The custom data service class for Obvobex.Altrix.Model.TipoPlantillaAnalitica.
 	/// </summary>
 	[CLSCompliant(true)]
 	public class TipoPlantillaAnaliticaService : TipoPlantillaAnaliticaServiceBase

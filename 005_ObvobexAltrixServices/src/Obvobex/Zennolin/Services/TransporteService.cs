@@ -3,12 +3,12 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Data;
 
-using Obvobex.Zennolin.Data;
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Model.FormMappers;
-using Obvobex.Zennolin.Services.Properties;
+using Obvobex.Altrix.Data;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Model.FormMappers;
+using Obvobex.Altrix.Services.Properties;
 
-namespace Obvobex.Zennolin.Services
+namespace Obvobex.Altrix.Services
 {	
 	[CLSCompliant(true)]
 	public class TransporteService : TransporteServiceBase

@@ -1,11 +1,11 @@
 using System;
-using Obvobex.Zennolin;
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Services;
-using Obvobex.Zennolin.Data;
-using Obvobex.Zennolin.Data.Bases;
+using Obvobex.Altrix;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Services;
+using Obvobex.Altrix.Data;
+using Obvobex.Altrix.Data.Bases;
 
-namespace Obvobex.Zennolin.Services
+namespace Obvobex.Altrix.Services
 {	
 	/// <summary>
 	/// This class is the service implementation for the ValoresPosicion entity.	

@@ -1,14 +1,14 @@
-using Obvobex.Zennolin.Model;
+using Obvobex.Altrix.Model;
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using Obvobex.Zennolin.Core.Services;
+using Obvobex.Altrix.Core.Services;
 using System.Data.SqlClient;
-using Obvobex.Zennolin.Core;
-using Obvobex.Zennolin.Data;
+using Obvobex.Altrix.Core;
+using Obvobex.Altrix.Data;
 
-namespace Obvobex.Zennolin.Services
+namespace Obvobex.Altrix.Services
 {
     #region TipoComisionServiceBase
 
@@ -247,7 +247,7 @@ namespace Obvobex.Zennolin.Services
 
 				// Sync runs inside the try and before the commit, so an exception thrown by the
 				// sync service rolls back the insert that was just written.
-				ZennolinApp.Services.Get<ISyncService>()?.Sync(entity, "Insert");
+				AltrixApp.Services.Get<ISyncService>()?.Sync(entity, "Insert");
  
  				this.HandleTransactionCommit(transactionManager, _isCommited);
 			}
@@ -284,7 +284,7 @@ namespace Obvobex.Zennolin.Services
 
 				// A single Sync call reports the whole batch. As with the single insert, it runs
 				// before the commit, so a sync failure rolls back every row in the batch.
-				ZennolinApp.Services.Get<ISyncService>()?.Sync(sync, "Insert");
+				AltrixApp.Services.Get<ISyncService>()?.Sync(sync, "Insert");
  
 				this.HandleTransactionCommit(transactionManager, _isCommited);
 			}
@@ -318,7 +318,7 @@ namespace Obvobex.Zennolin.Services
 				transactionManager = this.HandleTransactionAndProviderSetup( transactionManager, out _isCommited, out provider ); 
 				retVal = provider.TipoComisionProvider.Update(transactionManager,entity);
 
-				ZennolinApp.Services.Get<ISyncService>()?.Sync(entity, "Update");
+				AltrixApp.Services.Get<ISyncService>()?.Sync(entity, "Update");
  
 				this.HandleTransactionCommit(transactionManager, _isCommited);
 			}
@@ -351,7 +351,7 @@ namespace Obvobex.Zennolin.Services
 
                 provider.TipoComisionProvider.Update(transactionManager,entityCollection);
 
-				ZennolinApp.Services.Get<ISyncService>()?.Sync(sync, "Update");
+				AltrixApp.Services.Get<ISyncService>()?.Sync(sync, "Update");
  
 				this.HandleTransactionCommit(transactionManager, _isCommited);
 			}
@@ -388,7 +388,7 @@ namespace Obvobex.Zennolin.Services
 				// "Update" here, whichever one happened.
 				provider.TipoComisionProvider.Save(transactionManager, entity);
 
-				ZennolinApp.Services.Get<ISyncService>()?.Sync(entity, "Update");
+				AltrixApp.Services.Get<ISyncService>()?.Sync(entity, "Update");
 
 				this.HandleTransactionCommit(transactionManager, _isCommited);
 			}
@@ -425,7 +425,7 @@ namespace Obvobex.Zennolin.Services
                 provider.TipoComisionProvider.Save(transactionManager, entityCollection);
 
 				// The batch Save reports every item as "Update", including items that were new.
-				ZennolinApp.Services.Get<ISyncService>()?.Sync(sync, "Update");
+				AltrixApp.Services.Get<ISyncService>()?.Sync(sync, "Update");
 
 				this.HandleTransactionCommit(transactionManager, _isCommited);
 			}
@@ -461,7 +461,7 @@ namespace Obvobex.Zennolin.Services
 				transactionManager = this.HandleTransactionAndProviderSetup( transactionManager, out _isCommited, out provider ); 
 				retVal = provider.TipoComisionProvider.Delete(transactionManager,entity);
 
-				ZennolinApp.Services.Get<ISyncService>()?.Sync(entity, "Delete");
+				AltrixApp.Services.Get<ISyncService>()?.Sync(entity, "Delete");
  
 				this.HandleTransactionCommit(transactionManager, _isCommited);
 			}
@@ -498,7 +498,7 @@ namespace Obvobex.Zennolin.Services
 
 				// This runs after the rows are deleted but before the commit. The sync service
 				// gets the deleted entities as they were in memory.
-				ZennolinApp.Services.Get<ISyncService>()?.Sync(items, "Delete");
+				AltrixApp.Services.Get<ISyncService>()?.Sync(items, "Delete");
  
 				this.HandleTransactionCommit(transactionManager, _isCommited);
 			}

@@ -3,15 +3,15 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
-using Obvobex.Zennolin;
-using Obvobex.Zennolin.Core;
-using Obvobex.Zennolin.Core.Services;
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Services;
-using Obvobex.Zennolin.Data;
-using Obvobex.Zennolin.Data.Bases;
+using Obvobex.Altrix;
+using Obvobex.Altrix.Core;
+using Obvobex.Altrix.Core.Services;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Services;
+using Obvobex.Altrix.Data;
+using Obvobex.Altrix.Data.Bases;
 
-namespace Obvobex.Zennolin.Services
+namespace Obvobex.Altrix.Services
 {	
 	///<summary>
 	/// Implementation of Service Base for entity VencimientoCompra.
@@ -409,7 +409,7 @@ namespace Obvobex.Zennolin.Services
 			{
                 _tm = HandleTransactionAndProviderSetup(_tm, out isNewConnectionOrTransaction, out dataProvider);					
 				_result = dataProvider.VencimientoCompraProvider.Insert(_tm, entity);
-                var syncService = ZennolinApp.Services.Get<ISyncService>();
+                var syncService = AltrixApp.Services.Get<ISyncService>();
                 // Sync runs inside the try and before the commit. An exception thrown by Sync
                 // therefore rolls back the insert. When no ISyncService is registered, the
                 // null-conditional call skips sync, and the insert still commits.
@@ -460,7 +460,7 @@ namespace Obvobex.Zennolin.Services
 				                        list.Add(entity);
 				                    }
 				dataProvider.VencimientoCompraProvider.Insert(_tm, entityCollection);
-                var syncService = ZennolinApp.Services.Get<ISyncService>();
+                var syncService = AltrixApp.Services.Get<ISyncService>();
                 syncService?.Sync(list, "Insert");
 
                 base.HandleTransactionCommit(_tm,isNewConnectionOrTransaction);
@@ -504,7 +504,7 @@ namespace Obvobex.Zennolin.Services
 			{
                 _tm = HandleTransactionAndProviderSetup(_tm, out isNewConnectionOrTransaction, out dataProvider);					
 				_result = dataProvider.VencimientoCompraProvider.Update(_tm, entity);
-                var syncService = ZennolinApp.Services.Get<ISyncService>();
+                var syncService = AltrixApp.Services.Get<ISyncService>();
                 syncService?.Sync(entity, "Update");
                 base.HandleTransactionCommit(_tm,isNewConnectionOrTransaction);
 				#region Exception
@@ -544,7 +544,7 @@ namespace Obvobex.Zennolin.Services
 				                        list.Add(entity);
 				                    }
 				dataProvider.VencimientoCompraProvider.Update(_tm, entityCollection);
-                var syncService = ZennolinApp.Services.Get<ISyncService>();
+                var syncService = AltrixApp.Services.Get<ISyncService>();
                 syncService?.Sync(list, "Update");
 
                 base.HandleTransactionCommit(_tm,isNewConnectionOrTransaction);
@@ -569,7 +569,7 @@ namespace Obvobex.Zennolin.Services
 		/// Saves the changes made to a VencimientoCompra object.
         /// </summary>
 		/// <returns>The updated VencimientoCompra object.</returns>
-        public override Obvobex.Zennolin.Model.VencimientoCompra Save(VencimientoCompra entity)
+        public override Obvobex.Altrix.Model.VencimientoCompra Save(VencimientoCompra entity)
         {
             bool isNewConnectionOrTransaction;
             TransactionManager _tm = null;
@@ -580,7 +580,7 @@ namespace Obvobex.Zennolin.Services
             {
                 _tm = HandleTransactionAndProviderSetup(_tm, out isNewConnectionOrTransaction, out dataProvider);                    
                 dataProvider.VencimientoCompraProvider.Save(_tm, entity);
-                var syncService = ZennolinApp.Services.Get<ISyncService>();
+                var syncService = AltrixApp.Services.Get<ISyncService>();
                 // Save always reports "Update" to sync, whether the provider inserted or updated
                 // the entity.
                 syncService?.Sync(entity, "Update");
@@ -607,7 +607,7 @@ namespace Obvobex.Zennolin.Services
 		/// Saves the changes made to a VencimientoCompra collection.
         /// </summary>
 		/// <returns>The updated VencimientoCompra collection.</returns>
-        public virtual TList<Obvobex.Zennolin.Model.VencimientoCompra> Save(TList<VencimientoCompra> entityCollection)
+        public virtual TList<Obvobex.Altrix.Model.VencimientoCompra> Save(TList<VencimientoCompra> entityCollection)
         {
             bool isNewConnectionOrTransaction;
             TransactionManager _tm = null;
@@ -623,7 +623,7 @@ namespace Obvobex.Zennolin.Services
 				                        list.Add(entity);
 				                    }
 				dataProvider.VencimientoCompraProvider.Save(_tm, entityCollection);
-                var syncService = ZennolinApp.Services.Get<ISyncService>();
+                var syncService = AltrixApp.Services.Get<ISyncService>();
                 // The whole saved collection is sent to sync with the "Update" action. This
                 // happens in one call, inside the same transaction as the save.
                 syncService?.Sync(list, "Update");
@@ -646,7 +646,7 @@ namespace Obvobex.Zennolin.Services
 		#region Delete Methods
 		
 		///<summary>
-		///Deletes an instance of Obvobex.Zennolin.Model.VencimientoCompra class 
+		///Deletes an instance of Obvobex.Altrix.Model.VencimientoCompra class 
 		///</summary>
 		/// <returns>
 		/// <c>true</c>: The row was successfully deleted.
@@ -664,7 +664,7 @@ namespace Obvobex.Zennolin.Services
 			{
                 _tm = HandleTransactionAndProviderSetup(_tm, out isNewConnectionOrTransaction, out dataProvider);					
 				_result = dataProvider.VencimientoCompraProvider.Delete(_tm, entity);
-                var syncService = ZennolinApp.Services.Get<ISyncService>();
+                var syncService = AltrixApp.Services.Get<ISyncService>();
                 syncService?.Sync(entity, "Delete");
 
                 base.HandleTransactionCommit(_tm,isNewConnectionOrTransaction);
@@ -708,7 +708,7 @@ namespace Obvobex.Zennolin.Services
 				                        list.Add(entity);
 				                    }
 				dataProvider.VencimientoCompraProvider.Delete(_tm, entityCollection);
-                var syncService = ZennolinApp.Services.Get<ISyncService>();
+                var syncService = AltrixApp.Services.Get<ISyncService>();
                 // Sync receives the pre-built list rather than entityCollection. The list's
                 // contents do not depend on what the provider does to the collection during
                 // Delete.
@@ -745,7 +745,7 @@ namespace Obvobex.Zennolin.Services
 		}
 
 		///<summary>
-		///Deletes an instance of Obvobex.Zennolin.Model.VencimientoCompra class 
+		///Deletes an instance of Obvobex.Altrix.Model.VencimientoCompra class 
 		///</summary>
 		/// <returns>
 		/// <c>true</c>: The row was successfully deleted.
@@ -964,7 +964,7 @@ namespace Obvobex.Zennolin.Services
 		/// Deep load the entity.
 		/// </summary>
 		/// <remarks>This method is useful to fill current entities Child Items.</remarks>
-		/// <param name="entity">An instance of Type Obvobex.Zennolin.Model.VencimientoCompra class.</param>
+		/// <param name="entity">An instance of Type Obvobex.Altrix.Model.VencimientoCompra class.</param>
 		/// <param name="deep">
 		///   Indicates if must be fill the complete object tree,
 		///   or just the child properties.
@@ -1079,9 +1079,9 @@ namespace Obvobex.Zennolin.Services
 		#region Deep Save
 
 		/// <summary>
-		/// Deep Save <see cref="Obvobex.Zennolin.Model.VencimientoCompra"/> All levels down.
+		/// Deep Save <see cref="Obvobex.Altrix.Model.VencimientoCompra"/> All levels down.
 		/// </summary>
-		/// <param name="entity"><see cref="Obvobex.Zennolin.Model.VencimientoCompra"/> instance</param>
+		/// <param name="entity"><see cref="Obvobex.Altrix.Model.VencimientoCompra"/> instance</param>
 		public override bool DeepSave(VencimientoCompra entity)
 		{
 			// Saves the entity with all its children, since the type list is empty and the mode is
@@ -1090,9 +1090,9 @@ namespace Obvobex.Zennolin.Services
 		}
 
 		/// <summary>
-		/// Deep Save <see cref="Obvobex.Zennolin.Model.VencimientoCompra"/> All levels down.
+		/// Deep Save <see cref="Obvobex.Altrix.Model.VencimientoCompra"/> All levels down.
 		/// </summary>
-		/// <param name="entity"><see cref="Obvobex.Zennolin.Model.VencimientoCompra"/> instance</param>
+		/// <param name="entity"><see cref="Obvobex.Altrix.Model.VencimientoCompra"/> instance</param>
 		/// <param name="deepSaveType">Inclusion o Exclusion of entity Graph Deep Saving.</param>
 		/// <param name="childTypes"><code>System.Type[]</code> array. Must contain one or more <Type> elements..</param>
 		public override bool DeepSave(VencimientoCompra entity, DeepSaveType deepSaveType, params System.Type[] childTypes)
@@ -1126,7 +1126,7 @@ namespace Obvobex.Zennolin.Services
 
 		
 		/// <summary>
-		/// Deep Save <see cref="Obvobex.Zennolin.Model.VencimientoCompra"/> All levels down.
+		/// Deep Save <see cref="Obvobex.Altrix.Model.VencimientoCompra"/> All levels down.
 		/// </summary>
 		/// <param name="entityCollection">Collection instance</param>
 		public virtual bool DeepSave(TList<VencimientoCompra> entityCollection)
@@ -1135,7 +1135,7 @@ namespace Obvobex.Zennolin.Services
 		}
 
 		/// <summary>
-		/// Deep Save <see cref="Obvobex.Zennolin.Model.VencimientoCompra"/> All levels down.
+		/// Deep Save <see cref="Obvobex.Altrix.Model.VencimientoCompra"/> All levels down.
 		/// </summary>
 		/// <param name="entityCollection">Collection instance</param>
 		/// <param name="deepSaveType">Inclusion o Exclusion of entity Graph Deep Saving.</param>

@@ -4,11 +4,11 @@ using System.Data;
 using System.Linq;
 using System.Text;
 
-using Obvobex.Zennolin.Data;
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Services.Utilities;
+using Obvobex.Altrix.Data;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Services.Utilities;
 
-namespace Obvobex.Zennolin.Services.ProcessDataObjects
+namespace Obvobex.Altrix.Services.ProcessDataObjects
 {
     public class FlatPlanningDataTable : DynamicDataTable
     {
