@@ -1094,7 +1094,7 @@ order by v.idsysfactura, orden", idFacturacionContratoVenta);
 
         void FoundRow(DataRow row, DateTime date, decimal value)
         {
-            string key = DateRangeDataTable<decimal>.GetKeyDatePattern(DateRangeViewEnum.DayView, date);
+            string key = DateRangeDataTable<decimal>.GetKeyDatePattern(DateRangeViewEnum.Day, date);
             decimal dec = 0;
 
             // Adds to any amount already on that day instead of replacing it.

@@ -1721,7 +1721,7 @@ WHERE IdTabla=52 AND IdEmpleado = '{0}'", EscapeSql(idEmpleado)));
 		{
 			// The amount is added to the month column of the row, so several dates in one month
 			// add up to a single value.
-			string key = DateRangeDataTable.GetKeyDatePattern(DateRangeViewEnum.MonthView, date);
+			string key = DateRangeDataTable.GetKeyDatePattern(DateRangeViewEnum.Month, date);
 
 			decimal d = 0;
 
