@@ -1,0 +1,1106 @@
+// Stand-in for Infragistics.Win.UltraWinGrid: the grid controls (UltraGridBase, UltraGrid, UltraCombo),
+// rows, cells, selection and the grid's events. See Grid.cs for the layout objects.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Globalization;
+using System.Linq;
+using System.Windows.Forms;
+using Infragistics.Win;
+
+namespace Infragistics.Win.UltraWinGrid
+{
+	/// <summary>A row of a band: one item of the bound list (or of an unbound grid).</summary>
+	public class UltraGridRow
+	{
+		internal UltraGridBase grid;
+		internal object listObject;
+		internal int listIndex;
+		private CellsCollection cells;
+		internal Dictionary<string, object> unbound = new Dictionary<string, object>();
+
+		internal UltraGridRow(UltraGridBase grid, UltraGridBand band, object item, int listIndex) { this.grid = grid; Band = band; listObject = item; this.listIndex = listIndex; }
+
+		public UltraGridBand Band { get; private set; }
+		public object ListObject { get { return listObject; } }
+		public int ListIndex { get { return listIndex; } }
+		public int Index { get { return grid == null ? -1 : grid.Rows.IndexOf(this); } }
+		public int VisibleIndex { get { return Index; } }
+		public UltraGridRow ParentRow { get; internal set; }
+		public bool IsDataRow { get { return !IsAddRow; } }
+		public bool IsAddRow { get; internal set; }
+		public bool IsTemplateAddRow { get { return false; } }
+		public bool IsGroupByRow { get { return false; } }
+		public bool IsFilterRow { get { return false; } }
+		public bool IsActiveRow { get { return grid != null && grid.ActiveRow == this; } }
+		public bool DataChanged { get; internal set; }
+		public UltraGridRow ParentCollectionRow { get { return ParentRow; } }
+		public RowsCollection ParentCollection { get { return grid == null ? null : grid.Rows; } }
+		public Appearance Appearance { get; set; } = new Appearance();
+		public Appearance RowSelectorAppearance { get; set; } = new Appearance();
+		public string Description { get; set; }
+		public object Tag { get; set; }
+		public bool Expanded { get; set; }
+		public int Height { get; set; }
+		public Activation Activation { get; set; }
+		public bool Hidden { get { DataGridViewRow r = ViewRow; return r != null && !r.Visible; } set { DataGridViewRow r = ViewRow; if (r != null) try { r.Visible = !value; } catch (InvalidOperationException) { } } }
+		public bool Selected { get { DataGridViewRow r = ViewRow; return r != null && r.Selected; } set { DataGridViewRow r = ViewRow; if (r != null) r.Selected = value; } }
+		public CellsCollection Cells { get { if (cells == null) cells = new CellsCollection(this); return cells; } }
+		public ChildBandsCollection ChildBands { get { return new ChildBandsCollection(this); } }
+
+		internal DataGridViewRow ViewRow { get { return grid != null && listIndex >= 0 && listIndex < grid.view.Rows.Count ? grid.view.Rows[listIndex] : null; } }
+
+		public object GetCellValue(UltraGridColumn column) { return Cells[column].Value; }
+		public object GetCellValue(string key) { return Cells[key].Value; }
+		public string GetCellText(UltraGridColumn column) { return Cells[column].Text; }
+		public bool HasChild() { return HasChild(null); }
+		public bool HasChild(UltraGridBand band) { return false; }
+		public bool HasNextSibling() { return grid != null && Index < grid.Rows.Count - 1; }
+		public bool HasPrevSibling() { return Index > 0; }
+		public bool Activate() { if (grid == null) return false; grid.ActiveRow = this; return true; }
+		public bool Update() { if (grid != null) grid.EndCurrentEdit(); return true; }
+		public void CancelUpdate() { if (grid != null) grid.CancelCurrentEdit(); }
+		public void Refresh() { if (grid != null) grid.view.InvalidateRow(listIndex); }
+		public void Refresh(RefreshRow action) { Refresh(); }
+		public bool Delete() { return Delete(true); }
+		public bool Delete(bool displayPrompt)
+		{
+			if (grid == null || grid.List == null) return false;
+			if (displayPrompt && MessageBox.Show("¿Borrar la fila seleccionada?", grid.FindForm() != null ? grid.FindForm().Text : "", MessageBoxButtons.YesNo) != DialogResult.Yes) return false;
+			grid.List.RemoveAt(listIndex);
+			return true;
+		}
+		public void ExpandAll() { Expanded = true; }
+		public void CollapseAll() { Expanded = false; }
+		public UIElement GetUIElement() { return grid == null ? null : new UIElement(null, grid.view.GetRowDisplayRectangle(listIndex, false), grid); }
+	}
+
+	public enum RefreshRow { RefreshDisplay, FireInitializeRow, ReloadData }
+
+	public class UltraGridGroupByRow : UltraGridRow
+	{
+		internal UltraGridGroupByRow() : base(null, null, null, -1) { }
+		public object Value { get; set; }
+		public UltraGridColumn Column { get; set; }
+		public RowsCollection Rows { get; } = new RowsCollection(null);
+	}
+
+	public class UltraGridFilterRow : UltraGridRow
+	{
+		internal UltraGridFilterRow(UltraGridBase grid) : base(grid, null, null, -1) { }
+	}
+
+	public class UltraGridChildBand
+	{
+		public UltraGridBand Band { get; internal set; }
+		public RowsCollection Rows { get; internal set; }
+		public string Key { get { return Band == null ? null : Band.Key; } }
+	}
+
+	public class ChildBandsCollection : IEnumerable<UltraGridChildBand>
+	{
+		private readonly UltraGridRow row;
+		internal ChildBandsCollection(UltraGridRow row) { this.row = row; }
+		public int Count { get { return 0; } }
+		public UltraGridChildBand this[int index] { get { throw new ArgumentOutOfRangeException("index"); } }
+		public UltraGridChildBand FirstRow { get { return null; } }
+		public IEnumerator<UltraGridChildBand> GetEnumerator() { yield break; }
+		IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
+	}
+
+	/// <summary>The rows of band 0 in list order.</summary>
+	public class RowsCollection : IEnumerable<UltraGridRow>
+	{
+		private readonly UltraGridBase grid;
+		internal readonly List<UltraGridRow> items = new List<UltraGridRow>();
+		internal RowsCollection(UltraGridBase grid) { this.grid = grid; }
+		public int Count { get { return items.Count; } }
+		public int VisibleRowCount { get { return items.Count(r => !r.Hidden); } }
+		public int FilteredInRowCount { get { return VisibleRowCount; } }
+		public UltraGridRow this[int index] { get { return items[index]; } }
+		public UltraGridBand Band { get { return grid == null || grid.DisplayLayout.Bands.Count == 0 ? null : grid.DisplayLayout.Bands[0]; } }
+		public UltraGridFilterRow FilterRow { get { return grid == null ? null : new UltraGridFilterRow(grid); } }
+		public ColumnFiltersCollection ColumnFilters { get { return Band == null ? new ColumnFiltersCollection() : Band.ColumnFilters; } }
+		public IEnumerable<UltraGridRow> All { get { return items.ToArray(); } }
+		public UltraGridRow[] GetAllNonGroupByRows() { return items.ToArray(); }
+		public IEnumerable<UltraGridRow> GetFilteredInNonGroupByRows() { return items.Where(r => !r.Hidden).ToArray(); }
+		public IEnumerable<UltraGridRow> GetRowEnumerator(GridRowType type, UltraGridBand band, UltraGridBand lowest) { return items.ToArray(); }
+		public int IndexOf(UltraGridRow row) { return items.IndexOf(row); }
+		public UltraGridRow GetRowWithListIndex(int listIndex) { return items.Find(r => r.listIndex == listIndex); }
+		public UltraGridRow GetRowWithListIndex(int listIndex, bool includeHidden) { return GetRowWithListIndex(listIndex); }
+		public UltraGridRow GetRowAtVisibleIndex(int index) { return items.Where(r => !r.Hidden).ElementAtOrDefault(index); }
+		public void Refresh(RefreshRow action) { if (grid != null) grid.RebuildRows(); }
+		public void Refresh(RefreshRow action, bool recursive) { Refresh(action); }
+		public void ExpandAll(bool recursive) { }
+		public void CollapseAll(bool recursive) { }
+		/// <summary>Adds a row: a new item in the bound list, or an unbound row.</summary>
+		public UltraGridRow Add() { return grid == null ? null : grid.AddNewRow(); }
+		public void Clear() { if (grid != null && grid.List != null) grid.List.Clear(); }
+		public void Remove(UltraGridRow row) { if (grid != null && grid.List != null) grid.List.Remove(row.ListObject); }
+		public IEnumerator<UltraGridRow> GetEnumerator() { return items.ToList().GetEnumerator(); }
+		IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
+	}
+
+	public enum GridRowType { DataRow, GroupByRow }
+
+	public class CellsCollection : IEnumerable<UltraGridCell>
+	{
+		private readonly UltraGridRow row;
+		private readonly Dictionary<UltraGridColumn, UltraGridCell> cells = new Dictionary<UltraGridColumn, UltraGridCell>();
+		internal CellsCollection(UltraGridRow row) { this.row = row; }
+		public int Count { get { return row.Band == null ? 0 : row.Band.Columns.Count; } }
+		public UltraGridCell this[UltraGridColumn column] { get { UltraGridCell c; if (!cells.TryGetValue(column, out c)) cells[column] = c = new UltraGridCell(row, column); return c; } }
+		public UltraGridCell this[string key] { get { return this[row.Band.Columns[key]]; } }
+		public UltraGridCell this[int index] { get { return this[row.Band.Columns[index]]; } }
+		public bool Exists(string key) { return row.Band != null && row.Band.Columns.Exists(key); }
+		public IEnumerator<UltraGridCell> GetEnumerator() { foreach (UltraGridColumn c in row.Band.Columns) yield return this[c]; }
+		IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
+	}
+
+	/// <summary>A cell: reads and writes the row's item through the column's property.</summary>
+	public class UltraGridCell
+	{
+		internal UltraGridCell(UltraGridRow row, UltraGridColumn column) { Row = row; Column = column; }
+		public UltraGridRow Row { get; private set; }
+		public UltraGridColumn Column { get; private set; }
+		public UltraGridBand Band { get { return Column.Band; } }
+		public Appearance Appearance { get; set; } = new Appearance();
+		public Appearance ButtonAppearance { get; set; } = new Appearance();
+		public Activation Activation { get { return activation != Activation.AllowEdit ? activation : Column.CellActivation; } set { activation = value; DataGridViewCell vc = ViewCell; if (vc != null) vc.ReadOnly = value != Activation.AllowEdit; } }
+		private Activation activation;
+		public object Tag { get; set; }
+		public string ToolTipText { get; set; }
+		public IValueList ValueList { get; set; }
+		public Control EditorControl { get; set; }
+		public Control EditorControlResolved { get { return EditorControl ?? Column.EditorControlResolved; } }
+		public EmbeddableEditorBase EditorResolved { get { return Column.Editor; } }
+		public ColumnStyle Style { get; set; }
+		public bool IsDataCell { get { return Row.IsDataRow; } }
+		public bool IsFilterRowCell { get { return Row.IsFilterRow; } }
+		public bool IsActiveCell { get { return Row.grid != null && Row.grid.ActiveCell == this; } }
+		public bool IsInEditMode { get { DataGridViewCell vc = ViewCell; return vc != null && vc.IsInEditMode; } }
+		public bool DataChanged { get { return Row.DataChanged; } }
+		public bool Selected { get { DataGridViewCell vc = ViewCell; return vc != null && vc.Selected; } set { DataGridViewCell vc = ViewCell; if (vc != null) vc.Selected = value; } }
+		public int Width { get { return Column.Width; } }
+		public object OriginalValue { get; internal set; }
+
+		internal DataGridViewCell ViewCell
+		{
+			get
+			{
+				DataGridViewRow r = Row.ViewRow;
+				if (r == null || Row.grid == null) return null;
+				DataGridViewColumn vc = Row.grid.ViewColumn(Column);
+				return vc == null ? null : r.Cells[vc.Index];
+			}
+		}
+
+		public object Value
+		{
+			get
+			{
+				DataGridViewCell vc = ViewCell;
+				if (vc != null && vc.IsInEditMode) return vc.EditedFormattedValue;
+				if (Column.property != null) return Column.GetValue(Row.ListObject);
+				if (vc != null) return vc.Value;
+				object v; return Row.unbound.TryGetValue(Column.Key, out v) ? v : Column.GetValue(Row.ListObject);
+			}
+			set
+			{
+				if (Column.property != null && Row.ListObject != null && !Column.property.IsReadOnly)
+				{
+					object v = value;
+					Type t = System.Nullable.GetUnderlyingType(Column.property.PropertyType) ?? Column.property.PropertyType;
+					if (v is DBNull) v = null;
+					if (v != null && !t.IsInstanceOfType(v)) v = t.IsEnum ? Enum.ToObject(t, v) : Convert.ChangeType(v, t, CultureInfo.CurrentCulture);
+					Column.property.SetValue(Row.ListObject, v);
+					Row.DataChanged = true;
+					Refresh();
+				}
+				else
+				{
+					Row.unbound[Column.Key] = value;
+					DataGridViewCell vc = ViewCell;
+					if (vc != null) vc.Value = value;
+				}
+			}
+		}
+
+		public string Text
+		{
+			get
+			{
+				DataGridViewCell vc = ViewCell;
+				if (vc != null) return Convert.ToString(vc.FormattedValue);
+				object v = Value;
+				if (v is IFormattable && !string.IsNullOrEmpty(Column.Format)) return ((IFormattable)v).ToString(Column.Format, CultureInfo.CurrentCulture);
+				return Convert.ToString(v, CultureInfo.CurrentCulture);
+			}
+		}
+
+		public void SetValue(object value, bool storeInUndo) { Value = value; }
+		public bool Activate() { if (Row.grid == null) return false; Row.grid.ActiveCell = this; return true; }
+		public void Refresh() { DataGridViewCell vc = ViewCell; if (vc != null && Row.grid != null) Row.grid.view.InvalidateCell(vc); }
+		public void CancelUpdate() { if (Row.grid != null) Row.grid.view.CancelEdit(); }
+		public UIElement GetUIElement() { return GetUIElement(true); }
+		public UIElement GetUIElement(bool ensureInView)
+		{
+			DataGridViewCell vc = ViewCell;
+			if (vc == null) return null;
+			return new UIElement(null, Row.grid.view.GetCellDisplayRectangle(vc.ColumnIndex, vc.RowIndex, false), Row.grid);
+		}
+	}
+
+	public class SelectedRowsCollection : IEnumerable<UltraGridRow>
+	{
+		private readonly UltraGridBase grid;
+		internal SelectedRowsCollection(UltraGridBase grid) { this.grid = grid; }
+		private List<UltraGridRow> List { get { return grid.Rows.items.Where(r => r.Selected).ToList(); } }
+		public int Count { get { return List.Count; } }
+		public UltraGridRow this[int index] { get { return List[index]; } }
+		public void Clear() { grid.view.ClearSelection(); }
+		public void Add(UltraGridRow row) { row.Selected = true; }
+		public void AddRange(UltraGridRow[] rows) { foreach (UltraGridRow r in rows) r.Selected = true; }
+		public IEnumerator<UltraGridRow> GetEnumerator() { return List.GetEnumerator(); }
+		IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
+	}
+
+	public class SelectedCellsCollection : IEnumerable<UltraGridCell>
+	{
+		private readonly UltraGridBase grid;
+		internal SelectedCellsCollection(UltraGridBase grid) { this.grid = grid; }
+		private List<UltraGridCell> List
+		{
+			get
+			{
+				List<UltraGridCell> l = new List<UltraGridCell>();
+				foreach (DataGridViewCell c in grid.view.SelectedCells)
+				{
+					UltraGridRow r = grid.Rows.GetRowWithListIndex(c.RowIndex);
+					UltraGridColumn col = grid.GridColumn(grid.view.Columns[c.ColumnIndex]);
+					if (r != null && col != null) l.Add(r.Cells[col]);
+				}
+				return l;
+			}
+		}
+		public int Count { get { return List.Count; } }
+		public UltraGridCell this[int index] { get { return List[index]; } }
+		public void Clear() { grid.view.ClearSelection(); }
+		public IEnumerator<UltraGridCell> GetEnumerator() { return List.GetEnumerator(); }
+		IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
+	}
+
+	public class Selected
+	{
+		internal Selected(UltraGridBase grid) { Rows = new SelectedRowsCollection(grid); Cells = new SelectedCellsCollection(grid); }
+		public SelectedRowsCollection Rows { get; private set; }
+		public SelectedCellsCollection Cells { get; private set; }
+		public List<UltraGridColumn> Columns { get; } = new List<UltraGridColumn>();
+	}
+
+	/// <summary>
+	/// The grid control: a DataGridView inside, bound to the same list and position as the form's
+	/// other bindings, showing band 0; a summary line under it when the band has summaries.
+	/// </summary>
+	[DefaultEvent("InitializeLayout")]
+	public class UltraGridBase : Control, ISupportInitialize
+	{
+		internal readonly DataGridView view;
+		private readonly Label summaryLine;
+		private readonly UltraGridLayout layout = new UltraGridLayout();
+		private readonly RowsCollection rows;
+		private object dataSource;
+		private string dataMember = "";
+		private CurrencyManager manager;
+		private int updating;
+		private bool building;
+		private readonly Dictionary<UltraGridColumn, DataGridViewColumn> viewColumns = new Dictionary<UltraGridColumn, DataGridViewColumn>();
+
+		public UltraGridBase()
+		{
+			layout.grid = this;
+			rows = new RowsCollection(this);
+			view = new DataGridView();
+			view.Dock = DockStyle.Fill;
+			view.AutoGenerateColumns = false;
+			view.AllowUserToAddRows = false;
+			view.AllowUserToDeleteRows = false;
+			view.RowHeadersWidth = 24;
+			view.BackgroundColor = SystemColors.Window;
+			view.BorderStyle = System.Windows.Forms.BorderStyle.None;
+			view.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
+			summaryLine = new Label();
+			summaryLine.Dock = DockStyle.Bottom;
+			summaryLine.AutoSize = false;
+			summaryLine.Height = 18;
+			summaryLine.TextAlign = ContentAlignment.MiddleRight;
+			summaryLine.Visible = false;
+			Controls.Add(view);
+			Controls.Add(summaryLine);
+			Size = new Size(300, 150);
+			view.DataBindingComplete += delegate { RebuildRows(); };
+			view.CellBeginEdit += View_CellBeginEdit;
+			view.CellValueChanged += View_CellValueChanged;
+			view.CurrentCellDirtyStateChanged += View_CurrentCellDirtyStateChanged;
+			view.CellEndEdit += View_CellEndEdit;
+			view.CellDoubleClick += View_CellDoubleClick;
+			view.CellContentClick += View_CellContentClick;
+			view.CurrentCellChanged += View_CurrentCellChanged;
+			view.SelectionChanged += delegate { OnAfterSelectChange(new AfterSelectChangeEventArgs(typeof(UltraGridRow))); };
+			view.DataError += View_DataError;
+			view.UserDeletingRow += View_UserDeletingRow;
+			view.KeyDown += delegate (object s, KeyEventArgs e) { OnKeyDown(e); };
+			view.KeyPress += delegate (object s, KeyPressEventArgs e) { OnKeyPress(e); };
+			view.KeyUp += delegate (object s, KeyEventArgs e) { OnKeyUp(e); };
+			view.MouseDown += delegate (object s, MouseEventArgs e) { OnMouseDown(e); };
+			view.MouseUp += delegate (object s, MouseEventArgs e) { OnMouseUp(e); };
+			view.MouseClick += delegate (object s, MouseEventArgs e) { OnMouseClick(e); };
+			view.MouseDoubleClick += delegate (object s, MouseEventArgs e) { OnMouseDoubleClick(e); };
+			view.MouseEnter += delegate { OnMouseEnterElement(new UIElementEventArgs(new UIElement(null, view.ClientRectangle, this))); };
+			view.MouseLeave += delegate { OnMouseLeaveElement(new UIElementEventArgs(new UIElement(null, view.ClientRectangle, this))); };
+			view.Enter += delegate { OnEnter(EventArgs.Empty); };
+			view.Leave += delegate { OnLeave(EventArgs.Empty); };
+			view.Validating += delegate (object s, CancelEventArgs e) { if (layout.Override.AllowUpdate != DefaultableBoolean.False) UpdateData(); };
+		}
+
+		internal IList List { get { return manager == null ? null : manager.List; } }
+
+		public UltraGridLayout DisplayLayout { get { return layout; } }
+		public RowsCollection Rows { get { return rows; } }
+		public Selected Selected { get { return new Selected(this); } }
+		public UpdateMode UpdateMode { get; set; } = UpdateMode.OnRowChangeOrLostFocus;
+		public UIElementBorderStyle BorderStyle { get; set; }
+		public Appearance Appearance { get { return layout.Appearance; } set { } }
+		public bool UseAppStyling { get; set; }
+		public bool UseOsThemes { get; set; }
+		public IUIElementDrawFilter DrawFilter { get; set; }
+		public IUIElementCreationFilter CreationFilter { get; set; }
+		public ImageList ImageList { get; set; }
+		public bool SyncWithCurrencyManager { get; set; } = true;
+		public object DataSource { get { return dataSource; } set { SetDataBinding(value, dataMember); } }
+		public string DataMember { get { return dataMember; } set { SetDataBinding(dataSource, value); } }
+		public bool IsUpdating { get { return updating > 0; } }
+		public bool Initializing { get; private set; }
+
+		public event InitializeLayoutEventHandler InitializeLayout;
+		public event InitializeRowEventHandler InitializeRow;
+		public event AfterSelectChangeEventHandler AfterSelectChange;
+		public event CellDataErrorEventHandler CellDataError;
+		public event EventHandler AfterRowActivate;
+
+		public void BeginInit() { Initializing = true; }
+		public void EndInit() { Initializing = false; }
+		public void BeginUpdate() { updating++; view.SuspendLayout(); }
+		public void EndUpdate() { EndUpdate(true); }
+		public void EndUpdate(bool invalidate) { if (updating > 0) updating--; view.ResumeLayout(); if (invalidate) view.Invalidate(); }
+		public void SuspendRowSynchronization() { }
+		public void ResumeRowSynchronization() { }
+
+		public void SetDataBinding(object dataSource, string dataMember) { SetDataBinding(dataSource, dataMember, false); }
+		public void SetDataBinding(object dataSource, string dataMember, bool hideNewColumns) { SetDataBinding(dataSource, dataMember, hideNewColumns, false); }
+		public void SetDataBinding(object dataSource, string dataMember, bool hideNewColumns, bool hideNewBands)
+		{
+			if (manager != null) manager.ListChanged -= Manager_ListChanged;
+			this.dataSource = dataSource;
+			this.dataMember = dataMember ?? "";
+			manager = null;
+			view.DataSource = null;
+			if (dataSource != null && BindingContext != null)
+			{
+				manager = (CurrencyManager)BindingContext[dataSource, this.dataMember];
+				manager.ListChanged += Manager_ListChanged;
+				PropertyDescriptorCollection props = manager.GetItemProperties();
+				if (layout.Bands.Count == 0) layout.Bands.Add(this.dataMember.Length > 0 ? this.dataMember : "Band 0");
+				int before = layout.Bands[0].Columns.Count;
+				layout.Bands[0].Bind(props);
+				if (hideNewColumns) for (int i = before; i < layout.Bands[0].Columns.Count; i++) layout.Bands[0].Columns[i].Hidden = true;
+			}
+			OnInitializeLayout(new InitializeLayoutEventArgs(layout));
+			RefreshView();
+			if (dataSource != null) { view.DataMember = this.dataMember; view.DataSource = dataSource; }
+			RebuildRows();
+		}
+
+		public void DataBind() { SetDataBinding(dataSource, dataMember); }
+		public void ResetDisplayLayout() { layout.Bands.Clear(); viewColumns.Clear(); }
+
+		protected override void OnBindingContextChanged(EventArgs e)
+		{
+			base.OnBindingContextChanged(e);
+			if (dataSource != null && manager == null) SetDataBinding(dataSource, dataMember);
+		}
+
+		private void Manager_ListChanged(object sender, ListChangedEventArgs e)
+		{
+			if (e.ListChangedType == ListChangedType.PropertyDescriptorAdded || e.ListChangedType == ListChangedType.PropertyDescriptorDeleted || e.ListChangedType == ListChangedType.PropertyDescriptorChanged)
+			{
+				layout.Bands[0].Bind(manager.GetItemProperties());
+				RefreshView();
+			}
+		}
+
+		/// <summary>Builds the DataGridView's columns from band 0's columns.</summary>
+		internal void RefreshView()
+		{
+			if (layout.Bands.Count == 0) return;
+			UltraGridBand band = layout.Bands[0];
+			building = true;
+			try
+			{
+				view.Columns.Clear();
+				viewColumns.Clear();
+				foreach (UltraGridColumn c in band.Columns.OrderBy(x => x.Header.VisiblePosition))
+				{
+					DataGridViewColumn vc = CreateViewColumn(c);
+					vc.Name = c.Key;
+					vc.HeaderText = c.Header.Caption ?? c.Key;
+					vc.Visible = !c.Hidden;
+					vc.Width = Math.Max(c.Width, 5);
+					vc.Frozen = false;
+					vc.ReadOnly = IsReadOnly(c);
+					if (c.property != null) vc.DataPropertyName = c.Key;
+					if (!string.IsNullOrEmpty(c.Format)) vc.DefaultCellStyle.Format = c.Format;
+					if (c.FormatInfo != null) vc.DefaultCellStyle.FormatProvider = c.FormatInfo;
+					if (c.NullText != null) vc.DefaultCellStyle.NullValue = c.NullText;
+					c.CellAppearance.ApplyTo(vc.DefaultCellStyle, Font);
+					vc.SortMode = layout.Override.HeaderClickAction == HeaderClickAction.Select ? DataGridViewColumnSortMode.NotSortable : DataGridViewColumnSortMode.Automatic;
+					view.Columns.Add(vc);
+					viewColumns[c] = vc;
+				}
+				layout.Override.RowAppearance.ApplyTo(view.RowsDefaultCellStyle, Font);
+				layout.Override.CellAppearance.ApplyTo(view.DefaultCellStyle, Font);
+				layout.Override.SelectedRowAppearance.ApplyTo(view.DefaultCellStyle, null);
+				view.RowHeadersVisible = layout.Override.RowSelectors != DefaultableBoolean.False;
+				view.ColumnHeadersVisible = band.ColHeadersVisible;
+				view.ReadOnly = layout.Resolve(o => o.AllowUpdate, band) == DefaultableBoolean.False;
+				AllowAddNew add = band.Override.AllowAddNew != AllowAddNew.Default ? band.Override.AllowAddNew : layout.Override.AllowAddNew;
+				view.AllowUserToAddRows = add != AllowAddNew.Default && add != AllowAddNew.No && !view.ReadOnly;
+				view.AllowUserToDeleteRows = layout.Resolve(o => o.AllowDelete, band) == DefaultableBoolean.True;
+				CellClickAction click = layout.Override.CellClickAction;
+				view.SelectionMode = click == CellClickAction.RowSelect || click == CellClickAction.Default ? DataGridViewSelectionMode.FullRowSelect : DataGridViewSelectionMode.CellSelect;
+				view.EditMode = click == CellClickAction.RowSelect ? DataGridViewEditMode.EditProgrammatically : DataGridViewEditMode.EditOnEnter;
+				view.AutoSizeColumnsMode = layout.AutoFitStyle == AutoFitStyle.ResizeAllColumns ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
+				if (layout.AutoFitStyle == AutoFitStyle.ExtendLastColumn)
+				{
+					DataGridViewColumn last = view.Columns.GetLastColumn(DataGridViewElementStates.Visible, DataGridViewElementStates.None);
+					if (last != null) last.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
+				}
+			}
+			finally { building = false; }
+			RefreshSummaries();
+		}
+
+		private bool IsReadOnly(UltraGridColumn c)
+		{
+			if (c.CellActivation != Activation.AllowEdit) return true;
+			if (c.property != null && c.property.IsReadOnly) return true;
+			return false;
+		}
+
+		private DataGridViewColumn CreateViewColumn(UltraGridColumn c)
+		{
+			Type t = System.Nullable.GetUnderlyingType(c.DataType) ?? c.DataType;
+			if (c.Style == ColumnStyle.Button) { DataGridViewButtonColumn b = new DataGridViewButtonColumn(); b.UseColumnTextForButtonValue = false; return b; }
+			if (c.Style == ColumnStyle.CheckBox || c.Style == ColumnStyle.TriStateCheckBox || (c.Style == ColumnStyle.Default && t == typeof(bool)))
+			{ DataGridViewCheckBoxColumn b = new DataGridViewCheckBoxColumn(); b.ThreeState = c.Style == ColumnStyle.TriStateCheckBox || c.DataType != t; return b; }
+			if (c.ValueList is ValueList)
+			{
+				ValueList vl = (ValueList)c.ValueList;
+				DataGridViewComboBoxColumn cb = new DataGridViewComboBoxColumn();
+				cb.DisplayMember = "DisplayText";
+				cb.ValueMember = "DataValue";
+				cb.DataSource = vl.ValueListItems.Cast<ValueListItem>().ToList();
+				cb.DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing;
+				return cb;
+			}
+			if (c.Style == ColumnStyle.Image || t == typeof(Image) || t == typeof(Bitmap)) return new DataGridViewImageColumn();
+			return new DataGridViewTextBoxColumn();
+		}
+
+		internal DataGridViewColumn ViewColumn(UltraGridColumn c) { DataGridViewColumn vc; return viewColumns.TryGetValue(c, out vc) ? vc : null; }
+		internal UltraGridColumn GridColumn(DataGridViewColumn vc) { foreach (KeyValuePair<UltraGridColumn, DataGridViewColumn> p in viewColumns) if (p.Value == vc) return p.Key; return null; }
+
+		internal void AutoResize(UltraGridColumn c)
+		{
+			DataGridViewColumn vc = ViewColumn(c);
+			if (vc == null) return;
+			view.AutoResizeColumn(vc.Index, DataGridViewAutoSizeColumnMode.AllCells);
+			c.Width = vc.Width;
+		}
+
+		/// <summary>Builds the row objects for the list's items and raises InitializeRow for each.</summary>
+		internal void RebuildRows()
+		{
+			rows.items.Clear();
+			IList list = List;
+			UltraGridBand band = layout.Bands.Count > 0 ? layout.Bands[0] : null;
+			if (list != null)
+				for (int i = 0; i < list.Count; i++) rows.items.Add(new UltraGridRow(this, band, list[i], i));
+			else
+				foreach (DataGridViewRow vr in view.Rows) if (!vr.IsNewRow) rows.items.Add(new UltraGridRow(this, band, null, vr.Index));
+			foreach (UltraGridRow r in rows.items) OnInitializeRow(new InitializeRowEventArgs(r, false));
+			ApplyFilters();
+			RefreshSummaries();
+		}
+
+		internal UltraGridRow AddNewRow()
+		{
+			if (List is IBindingList && ((IBindingList)List).AllowNew)
+			{
+				object item = ((IBindingList)List).AddNew();
+				if (manager != null) manager.EndCurrentEdit();
+				RebuildRows();
+				UltraGridRow r = rows.items.Find(x => x.ListObject == item);
+				if (r != null) r.Activate();
+				return r;
+			}
+			if (manager == null)
+			{
+				int i = view.Rows.Add();
+				UltraGridRow r = new UltraGridRow(this, layout.Bands.Count > 0 ? layout.Bands[0] : null, null, i);
+				rows.items.Add(r);
+				return r;
+			}
+			return null;
+		}
+
+		/// <summary>Hides the rows that the band's column filters leave out.</summary>
+		internal void ApplyFilters()
+		{
+			if (layout.Bands.Count == 0) return;
+			ColumnFiltersCollection filters = layout.Bands[0].ColumnFilters;
+			if (filters.Count == 0) return;
+			if (manager != null) manager.SuspendBinding();
+			try { foreach (UltraGridRow r in rows.items) r.Hidden = !filters.Matches(r.ListObject); }
+			finally { if (manager != null) manager.ResumeBinding(); }
+		}
+
+		internal void ApplySort()
+		{
+			if (layout.Bands.Count == 0 || !(List is IBindingList)) return;
+			IBindingList bl = (IBindingList)List;
+			SortedColumnsCollection sorted = layout.Bands[0].SortedColumns;
+			if (sorted.Count == 0 || !bl.SupportsSorting || sorted[0].property == null) return;
+			bl.ApplySort(sorted[0].property, sorted[0].SortIndicator == SortIndicator.Descending ? ListSortDirection.Descending : ListSortDirection.Ascending);
+		}
+
+		/// <summary>Shows band 0's summaries in the line under the rows.</summary>
+		internal void RefreshSummaries()
+		{
+			if (layout.Bands.Count == 0 || layout.Bands[0].Summaries.Count == 0) { summaryLine.Visible = false; return; }
+			List<string> parts = new List<string>();
+			foreach (SummarySettings s in layout.Bands[0].Summaries)
+			{
+				if (s.Hidden) continue;
+				object v = s.Calculate(rows);
+				string caption = s.SourceColumn != null ? (s.SourceColumn.Header.Caption ?? s.SourceColumn.Key) + ": " : "";
+				string text;
+				try { text = string.Format(CultureInfo.CurrentCulture, string.IsNullOrEmpty(s.DisplayFormat) ? "{0}" : s.DisplayFormat, v); }
+				catch (FormatException) { text = Convert.ToString(v, CultureInfo.CurrentCulture); }
+				parts.Add(caption + text);
+			}
+			summaryLine.Text = string.Join("    ", parts.ToArray());
+			summaryLine.Visible = parts.Count > 0;
+		}
+
+		public UltraGridRow ActiveRow
+		{
+			get { return view.CurrentCell == null ? null : rows.GetRowWithListIndex(view.CurrentCell.RowIndex); }
+			set
+			{
+				if (value == null) { view.CurrentCell = null; return; }
+				DataGridViewRow r = value.ViewRow;
+				if (r == null) return;
+				DataGridViewColumn first = view.Columns.GetFirstColumn(DataGridViewElementStates.Visible);
+				if (first != null) view.CurrentCell = r.Cells[first.Index];
+				OnAfterRowActivate(EventArgs.Empty);
+			}
+		}
+
+		public UltraGridCell ActiveCell
+		{
+			get
+			{
+				DataGridViewCell c = view.CurrentCell;
+				if (c == null) return null;
+				UltraGridRow r = rows.GetRowWithListIndex(c.RowIndex);
+				UltraGridColumn col = GridColumn(view.Columns[c.ColumnIndex]);
+				return r == null || col == null ? null : r.Cells[col];
+			}
+			set
+			{
+				if (value == null) { view.CurrentCell = null; return; }
+				DataGridViewCell c = value.ViewCell;
+				if (c != null && c.Visible) view.CurrentCell = c;
+			}
+		}
+
+		public UltraGridRow GetRow(ChildRow child) { return child == ChildRow.First ? rows.items.FirstOrDefault() : rows.items.LastOrDefault(); }
+
+		/// <summary>Commits the edits of the current row to the data source.</summary>
+		public void UpdateData()
+		{
+			if (view.IsCurrentCellInEditMode) view.EndEdit();
+			EndCurrentEdit();
+		}
+
+		internal void EndCurrentEdit() { if (manager != null) try { manager.EndCurrentEdit(); } catch (Exception ex) { OnError(new ErrorEventArgs(ex)); } }
+		internal void CancelCurrentEdit() { view.CancelEdit(); if (manager != null) manager.CancelCurrentEdit(); }
+
+		public bool PerformAction(UltraGridAction action) { return PerformAction(action, false, false); }
+		public bool PerformAction(UltraGridAction action, bool shift, bool control)
+		{
+			switch (action)
+			{
+				case UltraGridAction.ExitEditMode: return view.EndEdit();
+				case UltraGridAction.EnterEditMode: return view.BeginEdit(true);
+				case UltraGridAction.CommitRow: UpdateData(); return true;
+				case UltraGridAction.ClearSelectedCells: view.ClearSelection(); return true;
+				case UltraGridAction.DeleteRows: foreach (UltraGridRow r in Selected.Rows.ToList()) r.Delete(false); return true;
+				case UltraGridAction.NextCellByTab: case UltraGridAction.PrevCellByTab:
+				{
+					if (view.CurrentCell == null) return false;
+					int step = action == UltraGridAction.NextCellByTab ? 1 : -1;
+					int col = view.CurrentCell.ColumnIndex + step;
+					while (col >= 0 && col < view.ColumnCount && !view.Columns[col].Visible) col += step;
+					if (col < 0 || col >= view.ColumnCount) return false;
+					view.CurrentCell = view.Rows[view.CurrentCell.RowIndex].Cells[col];
+					return true;
+				}
+				case UltraGridAction.NextRow: case UltraGridAction.PrevRow:
+				{
+					if (view.CurrentCell == null) return false;
+					int row = view.CurrentCell.RowIndex + (action == UltraGridAction.NextRow ? 1 : -1);
+					if (row < 0 || row >= view.RowCount) return false;
+					view.CurrentCell = view.Rows[row].Cells[view.CurrentCell.ColumnIndex];
+					return true;
+				}
+				case UltraGridAction.FirstRowInBand: if (rows.Count > 0) rows[0].Activate(); return true;
+				case UltraGridAction.LastRowInBand: if (rows.Count > 0) rows[rows.Count - 1].Activate(); return true;
+			}
+			return false;
+		}
+
+		public void Refresh(RefreshRow action) { RebuildRows(); view.Invalidate(); }
+
+		// --- events raised from the inner view ---
+		private void View_CellBeginEdit(object sender, DataGridViewCellCancelEventArgs e)
+		{
+			UltraGridRow r = rows.GetRowWithListIndex(e.RowIndex);
+			UltraGridColumn col = GridColumn(view.Columns[e.ColumnIndex]);
+			if (r == null || col == null) return;
+			UltraGridCell cell = r.Cells[col];
+			cell.OriginalValue = cell.Value;
+			CancelableCellEventArgs args = new CancelableCellEventArgs(cell);
+			OnBeforeEnterEditMode(args);
+			e.Cancel = args.Cancel;
+			if (!e.Cancel) OnAfterEnterEditMode(EventArgs.Empty);
+		}
+
+		private void View_CurrentCellDirtyStateChanged(object sender, EventArgs e)
+		{
+			UltraGridCell cell = ActiveCell;
+			if (cell != null && view.IsCurrentCellDirty) OnCellChange(new CellEventArgs(cell));
+			if (view.CurrentCell is DataGridViewCheckBoxCell || view.CurrentCell is DataGridViewComboBoxCell) view.CommitEdit(DataGridViewDataErrorContexts.Commit);
+		}
+
+		private void View_CellValueChanged(object sender, DataGridViewCellEventArgs e)
+		{
+			if (building || e.RowIndex < 0) return;
+			UltraGridRow r = rows.GetRowWithListIndex(e.RowIndex);
+			UltraGridColumn col = e.ColumnIndex >= 0 ? GridColumn(view.Columns[e.ColumnIndex]) : null;
+			if (r == null || col == null) return;
+			r.DataChanged = true;
+			if (col.property == null) r.unbound[col.Key] = view.Rows[e.RowIndex].Cells[e.ColumnIndex].Value;
+			OnAfterCellUpdate(new CellEventArgs(r.Cells[col]));
+			RefreshSummaries();
+		}
+
+		private void View_CellEndEdit(object sender, DataGridViewCellEventArgs e)
+		{
+			OnAfterExitEditMode(EventArgs.Empty);
+			if (UpdateMode == UpdateMode.OnCellChange || UpdateMode == UpdateMode.OnCellChangeOrLostFocus) EndCurrentEdit();
+		}
+
+		private void View_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+		{
+			if (e.RowIndex < 0) return;
+			UltraGridRow r = rows.GetRowWithListIndex(e.RowIndex);
+			if (r == null) return;
+			UltraGridColumn col = e.ColumnIndex >= 0 ? GridColumn(view.Columns[e.ColumnIndex]) : null;
+			if (col != null) OnDoubleClickCell(new DoubleClickCellEventArgs(r.Cells[col]));
+			OnDoubleClickRow(new DoubleClickRowEventArgs(r, RowArea.Cell));
+		}
+
+		private void View_CellContentClick(object sender, DataGridViewCellEventArgs e)
+		{
+			if (e.RowIndex < 0 || e.ColumnIndex < 0 || !(view.Columns[e.ColumnIndex] is DataGridViewButtonColumn)) return;
+			UltraGridRow r = rows.GetRowWithListIndex(e.RowIndex);
+			UltraGridColumn col = GridColumn(view.Columns[e.ColumnIndex]);
+			if (r != null && col != null) OnClickCellButton(new CellEventArgs(r.Cells[col]));
+		}
+
+		private UltraGridCell lastCell;
+		private void View_CurrentCellChanged(object sender, EventArgs e)
+		{
+			UltraGridCell cell = ActiveCell;
+			if (lastCell != null && (cell == null || lastCell.Row != cell.Row)) { CancelEventArgs c = new CancelEventArgs(); OnBeforeRowDeactivate(c); }
+			if (lastCell != null) OnBeforeCellDeactivate(new CancelEventArgs());
+			if (cell != null)
+			{
+				OnBeforeCellActivate(new CancelableCellEventArgs(cell));
+				OnAfterCellActivate();
+				if (lastCell == null || lastCell.Row != cell.Row) OnAfterRowActivate(EventArgs.Empty);
+			}
+			lastCell = cell;
+		}
+
+		private void View_DataError(object sender, DataGridViewDataErrorEventArgs e)
+		{
+			UltraGridRow r = rows.GetRowWithListIndex(e.RowIndex);
+			UltraGridColumn col = e.ColumnIndex >= 0 ? GridColumn(view.Columns[e.ColumnIndex]) : null;
+			CellDataErrorEventArgs args = new CellDataErrorEventArgs(r != null && col != null ? r.Cells[col] : null, e.Exception);
+			OnCellDataError(args);
+			e.ThrowException = false;
+			e.Cancel = args.StayInEditMode;
+			if (args.RaiseErrorEvent) MessageBox.Show(e.Exception != null ? e.Exception.Message : "Valor no válido", Text);
+		}
+
+		private void View_UserDeletingRow(object sender, DataGridViewRowCancelEventArgs e)
+		{
+			UltraGridRow r = rows.GetRowWithListIndex(e.Row.Index);
+			BeforeRowsDeletedEventArgs args = new BeforeRowsDeletedEventArgs(r == null ? new UltraGridRow[0] : new[] { r }, true);
+			OnBeforeRowsDeleted(args);
+			e.Cancel = args.Cancel;
+		}
+
+		// --- overridable event raisers, as the subclasses call them ---
+		protected virtual void OnInitializeLayout(InitializeLayoutEventArgs e) { if (InitializeLayout != null) InitializeLayout(this, e); }
+		protected virtual void OnInitializeRow(InitializeRowEventArgs e) { if (InitializeRow != null) InitializeRow(this, e); }
+		protected virtual void OnAfterSelectChange(AfterSelectChangeEventArgs e) { if (AfterSelectChange != null) AfterSelectChange(this, e); }
+		protected virtual void OnCellDataError(CellDataErrorEventArgs e) { if (CellDataError != null) CellDataError(this, e); }
+		protected virtual void OnAfterRowActivate(EventArgs e) { if (AfterRowActivate != null) AfterRowActivate(this, e); }
+		protected virtual void OnMouseEnterElement(UIElementEventArgs e) { }
+		protected virtual void OnMouseLeaveElement(UIElementEventArgs e) { }
+		protected virtual void OnBeforeEnterEditMode(CancelableCellEventArgs e) { }
+		protected virtual void OnAfterEnterEditMode(EventArgs e) { }
+		protected virtual void OnAfterExitEditMode(EventArgs e) { }
+		protected virtual void OnCellChange(CellEventArgs e) { }
+		protected virtual void OnAfterCellUpdate(CellEventArgs e) { }
+		protected virtual void OnDoubleClickCell(DoubleClickCellEventArgs e) { }
+		protected virtual void OnDoubleClickRow(DoubleClickRowEventArgs e) { }
+		protected virtual void OnClickCellButton(CellEventArgs e) { }
+		protected virtual void OnBeforeRowDeactivate(CancelEventArgs e) { }
+		protected virtual void OnBeforeCellDeactivate(CancelEventArgs e) { }
+		protected virtual void OnBeforeCellActivate(CancelableCellEventArgs e) { }
+		protected virtual void OnAfterCellActivate() { }
+		protected virtual void OnBeforeRowsDeleted(BeforeRowsDeletedEventArgs e) { }
+		protected virtual void OnError(ErrorEventArgs e) { throw e.Exception; }
+	}
+
+	public enum ChildRow { First, Last }
+	public enum RowArea { Cell, RowSelector }
+
+	/// <summary>The editable grid.</summary>
+	public class UltraGrid : UltraGridBase
+	{
+		public event CellEventHandler CellChange;
+		public event CellEventHandler AfterCellUpdate;
+		public event CancelableCellEventHandler BeforeCellUpdate;
+		public event CellEventHandler ClickCellButton;
+		public event DoubleClickRowEventHandler DoubleClickRow;
+		public event DoubleClickCellEventHandler DoubleClickCell;
+		public event CancelEventHandler BeforeRowDeactivate;
+		public event CancelEventHandler BeforeCellDeactivate;
+		public event CancelableCellEventHandler BeforeCellActivate;
+		public event EventHandler AfterCellActivate;
+		public event CancelableCellEventHandler BeforeEnterEditMode;
+		public event EventHandler AfterEnterEditMode;
+		public event EventHandler AfterExitEditMode;
+		public event BeforeRowsDeletedEventHandler BeforeRowsDeleted;
+		public event ErrorEventHandler Error;
+		public event CancelEventHandler SelectionDrag;
+		public event BeforeColumnChooserDisplayedEventHandler BeforeColumnChooserDisplayed;
+
+		protected override void OnCellChange(CellEventArgs e) { if (CellChange != null) CellChange(this, e); }
+		protected override void OnAfterCellUpdate(CellEventArgs e) { if (AfterCellUpdate != null) AfterCellUpdate(this, e); }
+		protected override void OnClickCellButton(CellEventArgs e) { if (ClickCellButton != null) ClickCellButton(this, e); }
+		protected override void OnDoubleClickRow(DoubleClickRowEventArgs e) { if (DoubleClickRow != null) DoubleClickRow(this, e); }
+		protected override void OnDoubleClickCell(DoubleClickCellEventArgs e) { if (DoubleClickCell != null) DoubleClickCell(this, e); }
+		protected override void OnBeforeRowDeactivate(CancelEventArgs e) { if (BeforeRowDeactivate != null) BeforeRowDeactivate(this, e); }
+		protected override void OnBeforeCellDeactivate(CancelEventArgs e) { if (BeforeCellDeactivate != null) BeforeCellDeactivate(this, e); }
+		protected override void OnBeforeCellActivate(CancelableCellEventArgs e) { if (BeforeCellActivate != null) BeforeCellActivate(this, e); }
+		protected override void OnAfterCellActivate() { if (AfterCellActivate != null) AfterCellActivate(this, EventArgs.Empty); }
+		protected override void OnBeforeEnterEditMode(CancelableCellEventArgs e) { if (BeforeEnterEditMode != null) BeforeEnterEditMode(this, e); }
+		protected override void OnAfterEnterEditMode(EventArgs e) { if (AfterEnterEditMode != null) AfterEnterEditMode(this, e); }
+		protected override void OnAfterExitEditMode(EventArgs e) { if (AfterExitEditMode != null) AfterExitEditMode(this, e); }
+		protected override void OnBeforeRowsDeleted(BeforeRowsDeletedEventArgs e) { if (BeforeRowsDeleted != null) BeforeRowsDeleted(this, e); }
+		protected override void OnError(ErrorEventArgs e) { if (Error != null) Error(this, e); else MessageBox.Show(e.ErrorText, Text); }
+		protected virtual void OnSelectionDrag(CancelEventArgs e) { if (SelectionDrag != null) SelectionDrag(this, e); }
+		protected virtual void OnBeforeColumnChooserDisplayed(BeforeColumnChooserDisplayedEventArgs e) { if (BeforeColumnChooserDisplayed != null) BeforeColumnChooserDisplayed(this, e); }
+
+		/// <summary>Shows a list of the columns with a check for each; unchecking hides the column.</summary>
+		public void ShowColumnChooser() { ShowColumnChooser(null); }
+		public void ShowColumnChooser(string caption)
+		{
+			BeforeColumnChooserDisplayedEventArgs args = new BeforeColumnChooserDisplayedEventArgs();
+			OnBeforeColumnChooserDisplayed(args);
+			if (args.Cancel || DisplayLayout.Bands.Count == 0) return;
+			using (Form f = new Form())
+			{
+				f.Text = caption ?? "";
+				f.StartPosition = FormStartPosition.CenterParent;
+				f.FormBorderStyle = FormBorderStyle.SizableToolWindow;
+				CheckedListBox list = new CheckedListBox();
+				list.Dock = DockStyle.Fill;
+				list.CheckOnClick = true;
+				List<UltraGridColumn> cols = DisplayLayout.Bands[0].Columns.Where(c => c.ExcludeFromColumnChooser != ExcludeFromColumnChooser.True).ToList();
+				foreach (UltraGridColumn c in cols) list.Items.Add(c.Header.Caption ?? c.Key, !c.Hidden);
+				list.ItemCheck += (s, e) => { cols[e.Index].Hidden = e.NewValue != CheckState.Checked; DataGridViewColumn vc = ViewColumn(cols[e.Index]); if (vc != null) vc.Visible = !cols[e.Index].Hidden; };
+				f.Controls.Add(list);
+				f.ShowDialog(FindForm());
+			}
+		}
+
+		public void Print() { }
+	}
+
+	/// <summary>
+	/// A drop-down whose list is a grid of the rows: a ComboBox showing DisplayMember, with Value
+	/// read and written through ValueMember.
+	/// </summary>
+	public class UltraCombo : UltraGridBase
+	{
+		private readonly ComboBox combo;
+		private object value;
+		private bool setting;
+
+		public UltraCombo()
+		{
+			combo = new ComboBox();
+			combo.Dock = DockStyle.Fill;
+			combo.DropDownStyle = ComboBoxStyle.DropDown;
+			combo.BindingContext = new BindingContext();
+			Controls.Add(combo);
+			combo.BringToFront();
+			view.Visible = false;
+			Height = combo.PreferredHeight;
+			combo.DropDown += Combo_DropDown;
+			combo.SelectedIndexChanged += Combo_SelectedIndexChanged;
+			combo.TextChanged += delegate { if (!setting) OnTextChanged(EventArgs.Empty); };
+			combo.DropDownClosed += delegate { OnAfterCloseUp(EventArgs.Empty); };
+			combo.KeyDown += delegate (object s, KeyEventArgs e) { OnKeyDown(e); };
+			combo.Enter += delegate { OnEnter(EventArgs.Empty); };
+			combo.Leave += delegate { OnLeave(EventArgs.Empty); };
+		}
+
+		public string DisplayMember { get; set; }
+		public string ValueMember { get; set; }
+		public UltraComboStyle DropDownStyle { get { return combo.DropDownStyle == ComboBoxStyle.DropDownList ? UltraComboStyle.DropDownList : UltraComboStyle.DropDown; } set { combo.DropDownStyle = value == UltraComboStyle.DropDownList ? ComboBoxStyle.DropDownList : ComboBoxStyle.DropDown; } }
+		public DropDownSearchMethod DropDownSearchMethod { get; set; }
+		public bool AutoEdit { get; set; }
+		public AutoCompleteMode AutoCompleteMode { get { return combo.AutoCompleteMode; } set { combo.AutoCompleteMode = value; } }
+		public bool ReadOnly { get { return !combo.Enabled; } set { combo.Enabled = !value; } }
+		public DefaultableBoolean LimitToList { get; set; }
+		public string NullText { get; set; }
+		public int MaxDropDownItems { get { return combo.MaxDropDownItems; } set { combo.MaxDropDownItems = value; } }
+		public int DropDownWidth { get { return combo.DropDownWidth; } set { if (value > 0) combo.DropDownWidth = value; } }
+		public bool IsDroppedDown { get { return combo.DroppedDown; } }
+		public Appearance ButtonAppearance { get; set; } = new Appearance();
+		public UIElementButtonStyle ButtonStyle { get; set; }
+		public ImageList ImageList { get; set; }
+		public object Tag2 { get; set; }
+		public Infragistics.Win.UltraWinEditors.EditorButtonsCollection ButtonsLeft { get; } = new Infragistics.Win.UltraWinEditors.EditorButtonsCollection();
+		public Infragistics.Win.UltraWinEditors.EditorButtonsCollection ButtonsRight { get; } = new Infragistics.Win.UltraWinEditors.EditorButtonsCollection();
+		public bool IsItemInList() { return SelectedRow != null; }
+		public bool IsItemInList(string text) { return Rows.Any(r => string.Equals(DisplayOf(r), text, StringComparison.CurrentCultureIgnoreCase)); }
+
+		public event EventHandler ValueChanged;
+		public event RowSelectedEventHandler RowSelected;
+		public event CancelEventHandler BeforeDropDown;
+		public event EventHandler AfterCloseUp;
+		public event Infragistics.Win.UltraWinEditors.EditorButtonEventHandler EditorButtonClick;
+
+		public override string Text { get { return combo == null ? base.Text : combo.Text; } set { if (combo == null) base.Text = value; else { setting = true; combo.Text = value; setting = false; } } }
+
+		public UltraGridRow SelectedRow
+		{
+			get { int i = combo.SelectedIndex; return i >= 0 && i < Rows.Count ? Rows[i] : null; }
+			set { combo.SelectedIndex = value == null ? -1 : Rows.IndexOf(value); }
+		}
+
+		public object Value
+		{
+			get { return value; }
+			set
+			{
+				if (Equals(this.value, value)) return;
+				this.value = value;
+				setting = true;
+				UltraGridRow r = Rows.FirstOrDefault(x => Equals(ValueOf(x), value) || (value != null && ValueOf(x) != null && ValueOf(x).ToString() == value.ToString()));
+				combo.SelectedIndex = r == null ? -1 : Rows.IndexOf(r);
+				if (r == null) combo.Text = value == null || value is DBNull ? (NullText ?? "") : value.ToString();
+				setting = false;
+				OnValueChanged(EventArgs.Empty);
+			}
+		}
+
+		private object ValueOf(UltraGridRow r) { return string.IsNullOrEmpty(ValueMember) || r.Band == null || !r.Band.Columns.Exists(ValueMember) ? r.ListObject : r.Cells[ValueMember].Value; }
+		private string DisplayOf(UltraGridRow r) { return string.IsNullOrEmpty(DisplayMember) || r.Band == null || !r.Band.Columns.Exists(DisplayMember) ? Convert.ToString(r.ListObject) : r.Cells[DisplayMember].Text; }
+
+		private void FillItems()
+		{
+			setting = true;
+			combo.BeginUpdate();
+			combo.Items.Clear();
+			foreach (UltraGridRow r in Rows) combo.Items.Add(DisplayOf(r));
+			UltraGridRow sel = Rows.FirstOrDefault(x => Equals(ValueOf(x), value));
+			combo.SelectedIndex = sel == null ? -1 : Rows.IndexOf(sel);
+			combo.EndUpdate();
+			setting = false;
+		}
+
+		private void Combo_DropDown(object sender, EventArgs e)
+		{
+			CancelEventArgs c = new CancelEventArgs();
+			OnBeforeDropDown(c);
+			if (c.Cancel) { combo.DroppedDown = false; return; }
+			FillItems();
+		}
+
+		private void Combo_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			if (setting) return;
+			UltraGridRow r = SelectedRow;
+			value = r == null ? null : ValueOf(r);
+			OnRowSelected(new RowSelectedEventArgs(r));
+			OnValueChanged(EventArgs.Empty);
+		}
+
+		protected override void OnInitializeRow(InitializeRowEventArgs e) { base.OnInitializeRow(e); }
+		protected virtual void OnValueChanged(EventArgs e) { if (ValueChanged != null) ValueChanged(this, e); }
+		protected virtual void OnRowSelected(RowSelectedEventArgs e) { if (RowSelected != null) RowSelected(this, e); }
+		protected virtual void OnBeforeDropDown(CancelEventArgs e) { if (BeforeDropDown != null) BeforeDropDown(this, e); }
+		protected virtual void OnAfterCloseUp(EventArgs e) { if (AfterCloseUp != null) AfterCloseUp(this, e); }
+		protected virtual void OnEditorButtonClick(Infragistics.Win.UltraWinEditors.EditorButtonEventArgs e) { if (EditorButtonClick != null) EditorButtonClick(this, e); }
+
+		public void PerformAction(UltraComboAction action) { if (action == UltraComboAction.FilteredDropDown) combo.DroppedDown = true; }
+		public void ToggleDropdown() { combo.DroppedDown = !combo.DroppedDown; }
+		public void SelectAll() { combo.SelectAll(); }
+		internal void RowsChanged() { if (combo.DroppedDown) FillItems(); }
+	}
+
+	// --- event args and delegates ---
+	public class InitializeLayoutEventArgs : EventArgs
+	{
+		public InitializeLayoutEventArgs(UltraGridLayout layout) { Layout = layout; }
+		public UltraGridLayout Layout { get; private set; }
+	}
+	public delegate void InitializeLayoutEventHandler(object sender, InitializeLayoutEventArgs e);
+
+	public class InitializeRowEventArgs : EventArgs
+	{
+		public InitializeRowEventArgs(UltraGridRow row, bool reInitialize) { Row = row; ReInitialize = reInitialize; }
+		public UltraGridRow Row { get; private set; }
+		public bool ReInitialize { get; private set; }
+	}
+	public delegate void InitializeRowEventHandler(object sender, InitializeRowEventArgs e);
+
+	public class CellEventArgs : EventArgs
+	{
+		public CellEventArgs(UltraGridCell cell) { Cell = cell; }
+		public UltraGridCell Cell { get; private set; }
+	}
+	public delegate void CellEventHandler(object sender, CellEventArgs e);
+
+	public class CancelableCellEventArgs : CancelEventArgs
+	{
+		public CancelableCellEventArgs(UltraGridCell cell) { Cell = cell; }
+		public UltraGridCell Cell { get; private set; }
+		public object NewValue { get; set; }
+	}
+	public delegate void CancelableCellEventHandler(object sender, CancelableCellEventArgs e);
+
+	public class BeforeCellUpdateEventArgs : CancelableCellEventArgs
+	{
+		public BeforeCellUpdateEventArgs(UltraGridCell cell, object newValue) : base(cell) { NewValue = newValue; }
+	}
+
+	public class DoubleClickRowEventArgs : EventArgs
+	{
+		public DoubleClickRowEventArgs(UltraGridRow row, RowArea area) { Row = row; RowArea = area; }
+		public UltraGridRow Row { get; private set; }
+		public RowArea RowArea { get; private set; }
+	}
+	public delegate void DoubleClickRowEventHandler(object sender, DoubleClickRowEventArgs e);
+
+	public class DoubleClickCellEventArgs : EventArgs
+	{
+		public DoubleClickCellEventArgs(UltraGridCell cell) { Cell = cell; }
+		public UltraGridCell Cell { get; private set; }
+	}
+	public delegate void DoubleClickCellEventHandler(object sender, DoubleClickCellEventArgs e);
+
+	public class RowSelectedEventArgs : EventArgs
+	{
+		public RowSelectedEventArgs(UltraGridRow row) { Row = row; }
+		public UltraGridRow Row { get; private set; }
+	}
+	public delegate void RowSelectedEventHandler(object sender, RowSelectedEventArgs e);
+
+	public class AfterSelectChangeEventArgs : EventArgs
+	{
+		public AfterSelectChangeEventArgs(Type type) { Type = type; }
+		public Type Type { get; private set; }
+	}
+	public delegate void AfterSelectChangeEventHandler(object sender, AfterSelectChangeEventArgs e);
+
+	public class CellDataErrorEventArgs : EventArgs
+	{
+		public CellDataErrorEventArgs(UltraGridCell cell, Exception exception) { Cell = cell; Exception = exception; RaiseErrorEvent = true; RestoreOriginalValue = true; }
+		public UltraGridCell Cell { get; private set; }
+		public Exception Exception { get; private set; }
+		public bool RaiseErrorEvent { get; set; }
+		public bool RestoreOriginalValue { get; set; }
+		public bool StayInEditMode { get; set; }
+		public bool ForceExit { get; private set; }
+	}
+	public delegate void CellDataErrorEventHandler(object sender, CellDataErrorEventArgs e);
+
+	public class BeforeRowsDeletedEventArgs : CancelEventArgs
+	{
+		public BeforeRowsDeletedEventArgs(UltraGridRow[] rows, bool displayPromptMsg) { Rows = rows; DisplayPromptMsg = displayPromptMsg; }
+		public UltraGridRow[] Rows { get; private set; }
+		public bool DisplayPromptMsg { get; set; }
+	}
+	public delegate void BeforeRowsDeletedEventHandler(object sender, BeforeRowsDeletedEventArgs e);
+
+	public class ErrorEventArgs : EventArgs
+	{
+		public ErrorEventArgs(Exception exception) { Exception = exception; ErrorText = exception.Message; }
+		public Exception Exception { get; private set; }
+		public string ErrorText { get; set; }
+		public bool Cancel { get; set; }
+	}
+	public delegate void ErrorEventHandler(object sender, ErrorEventArgs e);
+
+	public class BeforeColumnChooserDisplayedEventArgs : CancelEventArgs
+	{
+		public ColumnChooserDialog Dialog { get; } = new ColumnChooserDialog();
+	}
+	public delegate void BeforeColumnChooserDisplayedEventHandler(object sender, BeforeColumnChooserDisplayedEventArgs e);
+
+	public class ColumnChooserDialog : Form
+	{
+		public UltraGridColumnChooser ColumnChooserControl { get; } = new UltraGridColumnChooser();
+	}
+
+	public class UltraGridColumnChooser : Control
+	{
+		public UltraGridBase SourceGrid { get; set; }
+		public ColumnDisplayOrder ColumnDisplayOrder { get; set; }
+	}
+	public enum ColumnDisplayOrder { Alphabetical, SameAsGrid }
+}

@@ -1,0 +1,317 @@
+// Stand-in for Infragistics.Win.Misc (buttons, labels, group boxes, popup container, desktop
+// alert) and Infragistics.Shared (the string customizer): each control is the nearest Windows
+// Forms control with the properties the program sets.
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using Infragistics.Win;
+
+namespace Infragistics.Shared
+{
+	/// <summary>Replaces a library's built-in texts by name.</summary>
+	public class ResourceCustomizer
+	{
+		private readonly Dictionary<string, string> strings = new Dictionary<string, string>();
+		public void SetCustomizedString(string name, string value) { strings[name] = value; }
+		public string GetCustomizedString(string name) { string s; return strings.TryGetValue(name, out s) ? s : null; }
+		public void ResetCustomizedString(string name) { strings.Remove(name); }
+		public void ResetAllCustomizedStrings() { strings.Clear(); }
+	}
+
+	public abstract class SubObjectBase { public object Tag { get; set; } }
+	public abstract class KeyedSubObjectBase : SubObjectBase { public string Key { get; set; } }
+}
+
+namespace Infragistics.Win.Misc
+{
+	public static class Resources { public static readonly Infragistics.Shared.ResourceCustomizer Customizer = new Infragistics.Shared.ResourceCustomizer(); }
+
+	public enum GroupBoxViewStyle { Default, Standard, Office2003, Office2007, VisualStudio2005, XP }
+	public enum GroupBoxHeaderPosition { Default, TopInsideBorder, TopOnBorder }
+	public enum AnimationScrollDirection { Auto, TopToBottom, BottomToTop, LeftToRight, RightToLeft }
+	public enum AnimationSpeed { Slow, Medium, Normal, Fast }
+	public enum AnimationStyle { None, Fade, Scroll, FadeAndScroll, SlideInOut }
+	public enum DesktopAlertLinkType { Caption, Text, Footer }
+	public enum MultipleWindowDisplayStyle { Tiled, Cascade, RightUp, Fixed }
+	public enum ExpandableGroupBoxExpansionIndicator { Default, Left, Right, None }
+
+	/// <summary>A button with an Infragistics appearance.</summary>
+	public class UltraButton : Button
+	{
+		private Infragistics.Win.Appearance appearance = new Infragistics.Win.Appearance();
+		public new Infragistics.Win.Appearance Appearance { get { return appearance; } set { appearance = value ?? new Infragistics.Win.Appearance(); appearance.ApplyTo(this); if (appearance.Image is Image) Image = (Image)appearance.Image; } }
+		public Infragistics.Win.Appearance HotTrackAppearance { get; set; } = new Infragistics.Win.Appearance();
+		public Infragistics.Win.Appearance PressedAppearance { get; set; } = new Infragistics.Win.Appearance();
+		public UIElementButtonStyle ButtonStyle { get { return buttonStyle; } set { buttonStyle = value; FlatStyle = value == UIElementButtonStyle.FlatBorderless || value == UIElementButtonStyle.Borderless ? FlatStyle.Flat : FlatStyle.Standard; if (FlatStyle == FlatStyle.Flat) FlatAppearance.BorderSize = 0; } }
+		private UIElementButtonStyle buttonStyle;
+		public bool UseAppStyling { get; set; }
+		public bool UseOsThemes { get; set; }
+		public bool ShowFocusRect { get; set; } = true;
+		public bool ShowOutline { get; set; } = true;
+		public Size ImageSize { get; set; }
+		public bool WrapText { get; set; }
+		public bool AcceptsFocus { get; set; } = true;
+		public string ImageName { get; set; }
+	}
+
+	/// <summary>A label with an Infragistics appearance.</summary>
+	public class UltraLabel : Label
+	{
+		private Infragistics.Win.Appearance appearance = new Infragistics.Win.Appearance();
+		public Infragistics.Win.Appearance Appearance
+		{
+			get { return appearance; }
+			set
+			{
+				appearance = value ?? new Infragistics.Win.Appearance();
+				appearance.ApplyTo(this);
+				if (appearance.Image is Image) Image = (Image)appearance.Image;
+				ContentAlignment a = ContentAlignment.MiddleLeft;
+				if (appearance.TextHAlign == HAlign.Center) a = appearance.TextVAlign == VAlign.Top ? ContentAlignment.TopCenter : ContentAlignment.MiddleCenter;
+				else if (appearance.TextHAlign == HAlign.Right) a = ContentAlignment.MiddleRight;
+				else if (appearance.TextVAlign == VAlign.Top) a = ContentAlignment.TopLeft;
+				TextAlign = a;
+			}
+		}
+		public Infragistics.Win.Appearance HotTrackAppearance { get; set; } = new Infragistics.Win.Appearance();
+		public UIElementBorderStyle BorderStyleOuter { get; set; }
+		public UIElementBorderStyle BorderStyleInner { get; set; }
+		public new UIElementBorderStyle BorderStyle { get { return borderStyle; } set { borderStyle = value; base.BorderStyle = value == UIElementBorderStyle.None || value == UIElementBorderStyle.Default ? System.Windows.Forms.BorderStyle.None : System.Windows.Forms.BorderStyle.FixedSingle; } }
+		private UIElementBorderStyle borderStyle;
+		public bool UseAppStyling { get; set; }
+		public bool UseOsThemes { get; set; }
+		public bool WrapText { get; set; } = true;
+		public bool UseMnemonic2 { get; set; }
+		public Size ImageSize { get; set; }
+	}
+
+	/// <summary>A group box with a caption.</summary>
+	public class UltraGroupBox : GroupBox
+	{
+		public Infragistics.Win.Appearance Appearance { get; set; } = new Infragistics.Win.Appearance();
+		public Infragistics.Win.Appearance ContentAreaAppearance { get; set; } = new Infragistics.Win.Appearance();
+		public Infragistics.Win.Appearance HeaderAppearance { get; set; } = new Infragistics.Win.Appearance();
+		public GroupBoxViewStyle ViewStyle { get; set; }
+		public GroupBoxHeaderPosition HeaderPosition { get; set; }
+		public GroupBoxBorderStyle BorderStyle { get; set; }
+		public bool UseAppStyling { get; set; }
+		public bool UseOsThemes { get; set; }
+		public bool SupportThemes { get; set; }
+	}
+	public enum GroupBoxBorderStyle { Default, None, Rectangular3D, RectangularSolid, RectangularInset, HeaderSolid, HeaderDouble, Rounded }
+
+	/// <summary>The panel inside an expandable group box that holds its controls.</summary>
+	public class UltraExpandableGroupBoxPanel : Panel { }
+
+	/// <summary>A group box whose header button collapses and expands its panel.</summary>
+	public class UltraExpandableGroupBox : UltraGroupBox
+	{
+		private bool expanded = true;
+		private Size expandedSize;
+		private readonly CheckBox toggle = new CheckBox();
+
+		public UltraExpandableGroupBox()
+		{
+			toggle.Appearance = System.Windows.Forms.Appearance.Button;
+			toggle.Size = new Size(16, 16);
+			toggle.Text = "-";
+			toggle.TextAlign = ContentAlignment.MiddleCenter;
+			toggle.Padding = Padding.Empty;
+			toggle.Font = new Font(FontFamily.GenericSansSerif, 7f);
+			toggle.Checked = true;
+			toggle.CheckedChanged += delegate { Expanded = toggle.Checked; };
+			Controls.Add(toggle);
+		}
+
+		public event EventHandler ExpandedStateChanged;
+		public event CancelEventHandler ExpandedStateChanging;
+		public Size ExpandedSize { get { return expandedSize.IsEmpty ? Size : expandedSize; } set { expandedSize = value; } }
+		public ExpandableGroupBoxExpansionIndicator ExpansionIndicator { get; set; }
+		public bool Expanded
+		{
+			get { return expanded; }
+			set
+			{
+				if (expanded == value) return;
+				CancelEventArgs c = new CancelEventArgs();
+				if (ExpandedStateChanging != null) ExpandedStateChanging(this, c);
+				if (c.Cancel) { toggle.Checked = expanded; return; }
+				if (expanded) expandedSize = Size;
+				expanded = value;
+				toggle.Checked = value;
+				toggle.Text = value ? "-" : "+";
+				foreach (Control c2 in Controls) if (c2 != toggle) c2.Visible = value;
+				Height = value ? ExpandedSize.Height : Font.Height + 8;
+				if (ExpandedStateChanged != null) ExpandedStateChanged(this, EventArgs.Empty);
+			}
+		}
+		protected override void OnLayout(LayoutEventArgs e) { base.OnLayout(e); toggle.Location = new Point(Width - toggle.Width - 4, 0); toggle.BringToFront(); }
+	}
+
+	/// <summary>Shows a control as a popup under another control.</summary>
+	public class UltraPopupControlContainer : Component
+	{
+		private ToolStripDropDown dropDown;
+		public UltraPopupControlContainer() { }
+		public UltraPopupControlContainer(IContainer container) { if (container != null) container.Add(this); }
+		public Control PopupControl { get; set; }
+		public bool IsDisplayed { get { return dropDown != null && dropDown.Visible; } }
+		public event EventHandler Closed;
+		public event CancelEventHandler Opening;
+		public void PopupAt(Point screenPoint) { Show(screenPoint); }
+		public void Show(Control owner) { Show(owner.PointToScreen(new Point(0, owner.Height))); }
+		public void Show(Point screenPoint)
+		{
+			if (PopupControl == null) return;
+			CancelEventArgs c = new CancelEventArgs();
+			if (Opening != null) Opening(this, c);
+			if (c.Cancel) return;
+			dropDown = new ToolStripDropDown();
+			ToolStripControlHost host = new ToolStripControlHost(PopupControl);
+			host.AutoSize = false;
+			host.Size = PopupControl.Size;
+			dropDown.Items.Add(host);
+			dropDown.Closed += delegate { if (Closed != null) Closed(this, EventArgs.Empty); };
+			dropDown.Show(screenPoint);
+		}
+		public void Show() { Show(Cursor.Position); }
+		public void Close() { if (dropDown != null) dropDown.Close(); }
+	}
+
+	/// <summary>What one desktop alert window shows.</summary>
+	public class UltraDesktopAlertShowWindowInfo
+	{
+		public UltraDesktopAlertShowWindowInfo() { }
+		public UltraDesktopAlertShowWindowInfo(string caption, string text) { Caption = caption; Text = text; }
+		public string Caption { get; set; }
+		public string Text { get; set; }
+		public string FooterText { get; set; }
+		public Image Image { get; set; }
+		public object Data { get; set; }
+		public string Key { get; set; }
+		public Point ScreenPosition { get; set; }
+		public bool PinButtonVisible { get; set; }
+	}
+
+	public class DesktopAlertLinkClickedEventArgs : EventArgs
+	{
+		public DesktopAlertLinkClickedEventArgs(UltraDesktopAlertShowWindowInfo info, DesktopAlertLinkType linkType) { WindowInfo = info; LinkType = linkType; }
+		public UltraDesktopAlertShowWindowInfo WindowInfo { get; private set; }
+		public DesktopAlertLinkType LinkType { get; private set; }
+		public bool CloseWindow { get; set; }
+		public string LinkRef { get; set; }
+	}
+	public delegate void DesktopAlertLinkClickedHandler(object sender, DesktopAlertLinkClickedEventArgs e);
+
+	/// <summary>Shows small notice windows at the bottom right of the screen, closing by themselves.</summary>
+	public class UltraDesktopAlert : Component
+	{
+		public UltraDesktopAlert() { }
+		public UltraDesktopAlert(IContainer container) { if (container != null) container.Add(this); }
+		public AnimationScrollDirection AnimationScrollDirectionAutoClose { get; set; }
+		public AnimationScrollDirection AnimationScrollDirectionShow { get; set; }
+		public AnimationSpeed AnimationSpeed { get; set; }
+		public AnimationStyle AnimationStyleAutoClose { get; set; }
+		public AnimationStyle AnimationStyleShow { get; set; }
+		public bool AutoClose { get; set; } = true;
+		public int AutoCloseDelay { get; set; } = 5000;
+		public bool CloseButtonVisible { get; set; } = true;
+		public double Opacity { get; set; } = 1.0;
+		public MultipleWindowDisplayStyle MultipleWindowDisplayStyle { get; set; }
+		public bool TreatCaptionAsLink { get; set; }
+		public bool TreatTextAsLink { get; set; }
+		public bool TreatFooterTextAsLink { get; set; }
+		public Infragistics.Win.Appearance Appearance { get; set; } = new Infragistics.Win.Appearance();
+		public event DesktopAlertLinkClickedHandler DesktopAlertLinkClicked;
+		private readonly List<Form> open = new List<Form>();
+
+		public Form Show(UltraDesktopAlertShowWindowInfo info)
+		{
+			Form f = new Form();
+			f.FormBorderStyle = FormBorderStyle.FixedToolWindow;
+			f.ShowInTaskbar = false;
+			f.TopMost = true;
+			f.StartPosition = FormStartPosition.Manual;
+			f.Size = new Size(300, 110);
+			f.Text = info.Caption ?? "";
+			f.Opacity = Opacity;
+			LinkLabel text = new LinkLabel();
+			text.Dock = DockStyle.Fill;
+			text.Text = info.Text ?? "";
+			text.LinkArea = TreatTextAsLink ? new LinkArea(0, text.Text.Length) : new LinkArea(0, 0);
+			text.LinkClicked += delegate { Clicked(f, info, DesktopAlertLinkType.Text); };
+			f.Controls.Add(text);
+			if (!string.IsNullOrEmpty(info.FooterText))
+			{
+				LinkLabel footer = new LinkLabel();
+				footer.Dock = DockStyle.Bottom;
+				footer.Text = info.FooterText;
+				footer.LinkArea = TreatFooterTextAsLink ? new LinkArea(0, footer.Text.Length) : new LinkArea(0, 0);
+				footer.LinkClicked += delegate { Clicked(f, info, DesktopAlertLinkType.Footer); };
+				f.Controls.Add(footer);
+			}
+			Rectangle area = Screen.PrimaryScreen.WorkingArea;
+			open.RemoveAll(x => x.IsDisposed);
+			f.Location = new Point(area.Right - f.Width - 4, area.Bottom - (f.Height + 4) * (open.Count + 1));
+			open.Add(f);
+			if (AutoClose)
+			{
+				Timer t = new Timer();
+				t.Interval = Math.Max(AutoCloseDelay, 500);
+				t.Tick += delegate { t.Stop(); t.Dispose(); if (!f.IsDisposed) f.Close(); };
+				t.Start();
+			}
+			f.Show();
+			return f;
+		}
+
+		private void Clicked(Form f, UltraDesktopAlertShowWindowInfo info, DesktopAlertLinkType type)
+		{
+			DesktopAlertLinkClickedEventArgs e = new DesktopAlertLinkClickedEventArgs(info, type);
+			e.CloseWindow = true;
+			if (DesktopAlertLinkClicked != null) DesktopAlertLinkClicked(this, e);
+			if (e.CloseWindow) f.Close();
+		}
+	}
+}
+
+namespace Infragistics.Win.UltraWinGrid { public static class Resources { public static readonly Infragistics.Shared.ResourceCustomizer Customizer = new Infragistics.Shared.ResourceCustomizer(); } }
+namespace Infragistics.Win.UltraWinToolbars { public static class Resources { public static readonly Infragistics.Shared.ResourceCustomizer Customizer = new Infragistics.Shared.ResourceCustomizer(); } }
+namespace Infragistics.Win.UltraWinDock
+{
+	public static class Resources { public static readonly Infragistics.Shared.ResourceCustomizer Customizer = new Infragistics.Shared.ResourceCustomizer(); }
+}
+namespace Infragistics.Win.UltraWinTabbedMdi
+{
+	public static class Resources { public static readonly Infragistics.Shared.ResourceCustomizer Customizer = new Infragistics.Shared.ResourceCustomizer(); }
+}
+namespace Infragistics.Win.Printing
+{
+	public static class Resources { public static readonly Infragistics.Shared.ResourceCustomizer Customizer = new Infragistics.Shared.ResourceCustomizer(); }
+
+	/// <summary>Stand-in for UltraPrintPreviewDialog: the Windows Forms print preview dialog.</summary>
+	public class UltraPrintPreviewDialog : PrintPreviewDialog
+	{
+		public UltraPrintPreviewDialog() { }
+		public UltraPrintPreviewDialog(IContainer container) { if (container != null) container.Add(this); }
+		public string Title { get { return Text; } set { Text = value; } }
+		public bool UseAntiAlias2 { get; set; }
+	}
+}
+namespace Infragistics.Win.UltraWinSpellChecker
+{
+	public static class Resources { public static readonly Infragistics.Shared.ResourceCustomizer Customizer = new Infragistics.Shared.ResourceCustomizer(); }
+}
+namespace Infragistics.Win.AppStyling
+{
+	/// <summary>Stand-in for the application style manager: remembers the style library it was given.</summary>
+	public static class StyleManager
+	{
+		public static string StyleLibraryName { get; private set; }
+		public static void Load(string fileName) { StyleLibraryName = fileName; }
+		public static void Load(System.IO.Stream stream) { }
+		public static void Reset() { StyleLibraryName = null; }
+	}
+}
