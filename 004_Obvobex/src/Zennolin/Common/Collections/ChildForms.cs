@@ -1,12 +1,12 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Obvobex.Zennolin.Core;
-using Obvobex.Zennolin.Core.Commands;
-using Obvobex.Zennolin.Common.Services;
-using Obvobex.Zennolin.Common.Controls;
+using Obvobex.Altrix.Core;
+using Obvobex.Altrix.Core.Commands;
+using Obvobex.Altrix.Common.Services;
+using Obvobex.Altrix.Common.Controls;
 
-namespace Obvobex.Zennolin.Common.Collections
+namespace Obvobex.Altrix.Common.Collections
 {
     /// <summary>
     /// Keeps the sub-forms of one record view, registered by form id, and the subset whose view has
@@ -118,11 +118,11 @@ namespace Obvobex.Zennolin.Common.Collections
                 Control control = null;
                 if (!string.IsNullOrEmpty(form.FormTypeName))
                 {
-                    control = ZennolinApp.Services.Get<IAppService>().GetFormControl(string.Format("type={0}", form.FormTypeName));
+                    control = AltrixApp.Services.Get<IAppService>().GetFormControl(string.Format("type={0}", form.FormTypeName));
                 }
                 else
                 {
-                    control = ZennolinApp.Services.Get<IAppService>().GetFormControl(form.FormID, (CommandParameters)null);
+                    control = AltrixApp.Services.Get<IAppService>().GetFormControl(form.FormID, (CommandParameters)null);
                 }
 
                 // Recorded as loaded before SetView, so the form stays in the list even when
@@ -134,7 +134,7 @@ namespace Obvobex.Zennolin.Common.Collections
             {
                 // Load failures are logged and swallowed; callers still see the form without a
                 // view.
-                ZennolinApp.Logger.Error(exception.Message, exception);
+                AltrixApp.Logger.Error(exception.Message, exception);
             }
         }
 

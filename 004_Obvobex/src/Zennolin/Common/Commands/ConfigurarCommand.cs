@@ -1,10 +1,10 @@
-using Obvobex.Zennolin.Common.Controls;
-using Obvobex.Zennolin.Common.Services;
-using Obvobex.Zennolin.Core;
+using Obvobex.Altrix.Common.Controls;
+using Obvobex.Altrix.Common.Services;
+using Obvobex.Altrix.Core;
 using System.Windows.Forms;
-using Obvobex.Zennolin.Model;
+using Obvobex.Altrix.Model;
 
-namespace Obvobex.Zennolin.Common.Commands
+namespace Obvobex.Altrix.Common.Commands
 {
 	/// <summary>
 	/// Configurar el sistema
@@ -17,12 +17,12 @@ namespace Obvobex.Zennolin.Common.Commands
 		/// </summary>
 		public override void Execute()
 		{
-			var view = ZennolinApp.Services.Get<IAppService>().GetFormControl("103", null) as EntityView;
-			var rslt = ZennolinApp.Services.Get<IModalDialogService>().Show(view, ShowDialogStyle.InWizard);
+			var view = AltrixApp.Services.Get<IAppService>().GetFormControl("103", null) as EntityView;
+			var rslt = AltrixApp.Services.Get<IModalDialogService>().Show(view, ShowDialogStyle.InWizard);
 			if (rslt == DialogResult.OK)
 			{
 				view.Save();
-				ZennolinContext.Current.Config = view.Current as Configuracion;
+				AltrixContext.Current.Config = view.Current as Configuracion;
 			}
 		}
 	}

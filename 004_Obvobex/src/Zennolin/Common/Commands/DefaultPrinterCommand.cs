@@ -1,9 +1,9 @@
-using Obvobex.Zennolin.Core;
-using Obvobex.Zennolin.Core.Services;
+using Obvobex.Altrix.Core;
+using Obvobex.Altrix.Core.Services;
 using System.Drawing.Printing;
 using System.Windows.Forms;
 
-namespace Obvobex.Zennolin.Common.Commands
+namespace Obvobex.Altrix.Common.Commands
 {
 	public class DefaultPrinterCommand : Core.Commands.Command
 	{
@@ -11,7 +11,7 @@ namespace Obvobex.Zennolin.Common.Commands
 		{
 			// The saved name preselects the printer. An empty or missing setting leaves the system
 			// default.
-			var name = ZennolinApp.Services.Get<ISettingsService>().GetLocal<string>("DefaultPrinter");
+			var name = AltrixApp.Services.Get<ISettingsService>().GetLocal<string>("DefaultPrinter");
 			PrintDialog printDialog = new PrintDialog();
 
 			if (!string.IsNullOrEmpty(name))
@@ -23,12 +23,12 @@ namespace Obvobex.Zennolin.Common.Commands
 			{
 				if (printDialog.ShowDialog() == DialogResult.OK)
 				{
-					ZennolinApp.Services.Get<ISettingsService>().SetLocal("DefaultPrinter", printDialog.PrinterSettings.PrinterName);
+					AltrixApp.Services.Get<ISettingsService>().SetLocal("DefaultPrinter", printDialog.PrinterSettings.PrinterName);
 				}
 			}
 			catch (System.Exception ex)
 			{
-				ZennolinUI.Shell.MessageBox.Show(ex);
+				AltrixUI.Shell.MessageBox.Show(ex);
 			}
 
 		}

@@ -1,9 +1,9 @@
 using System;
-using Obvobex.Zennolin.Core.Commands;
-using Obvobex.Zennolin.Core;
-using Obvobex.Zennolin.Common.Utilities;
+using Obvobex.Altrix.Core.Commands;
+using Obvobex.Altrix.Core;
+using Obvobex.Altrix.Common.Utilities;
 
-namespace Obvobex.Zennolin.Common.Commands
+namespace Obvobex.Altrix.Common.Commands
 {
 	/// <summary>
 	/// Generic class to handle edit operations
@@ -42,7 +42,7 @@ namespace Obvobex.Zennolin.Common.Commands
 
 			// The active view handles the clipboard when it can. Otherwise the shared default
 			// handler is used.
-			var activeView = ZennolinUI.Shell.ActiveView as IClipboardHandler ??
+			var activeView = AltrixUI.Shell.ActiveView as IClipboardHandler ??
 				DefaultHandler;
 			// Matching ignores case. Unknown actions do nothing.
 			switch (action.ToLower())

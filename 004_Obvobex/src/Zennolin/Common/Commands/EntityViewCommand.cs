@@ -1,13 +1,13 @@
 using System.Collections.Generic;
-using Obvobex.Zennolin.Common.Controls;
-using Obvobex.Zennolin.Core.Commands;
-using Obvobex.Zennolin.Common.Core.Utilities;
-using Obvobex.Zennolin.Common.Services;
-using Obvobex.Zennolin.Common.Properties;
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Core;
+using Obvobex.Altrix.Common.Controls;
+using Obvobex.Altrix.Core.Commands;
+using Obvobex.Altrix.Common.Core.Utilities;
+using Obvobex.Altrix.Common.Services;
+using Obvobex.Altrix.Common.Properties;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Core;
 
-namespace Obvobex.Zennolin.Common.Commands
+namespace Obvobex.Altrix.Common.Commands
 {
 	/// <summary>
 	/// Parses the property expressions and values on a view and passes the resulting parameters to that view.
@@ -28,7 +28,7 @@ namespace Obvobex.Zennolin.Common.Commands
 			if (parameters == null)
 				return;
 
-			var view = ZennolinUI.Shell.ActiveView as EntityView;
+			var view = AltrixUI.Shell.ActiveView as EntityView;
 			if (view == null)
 				return;
 
@@ -45,7 +45,7 @@ namespace Obvobex.Zennolin.Common.Commands
 				}
 				else
 				{
-					ZennolinApp.Services.Get<IMessageBoxService>().Show(Resources.msg_s_EntityPendingChanges);
+					AltrixApp.Services.Get<IMessageBoxService>().Show(Resources.msg_s_EntityPendingChanges);
 					return;
 				}
 			}

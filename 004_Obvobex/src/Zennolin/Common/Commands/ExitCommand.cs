@@ -1,23 +1,23 @@
-using Obvobex.Zennolin.Common.Core;
-using Obvobex.Zennolin.Common.Properties;
-using Obvobex.Zennolin.Common.Services;
-using Obvobex.Zennolin.Core;
+using Obvobex.Altrix.Common.Core;
+using Obvobex.Altrix.Common.Properties;
+using Obvobex.Altrix.Common.Services;
+using Obvobex.Altrix.Core;
 using System.Windows.Forms;
 
-namespace Obvobex.Zennolin.Common.Commands
+namespace Obvobex.Altrix.Common.Commands
 {
 	public class ExitCommand : Core.Commands.Command
 	{
 		public override void Execute()
 		{
-			if (ZennolinApp.Services.Get<IMessageBoxService>().Show(
+			if (AltrixApp.Services.Get<IMessageBoxService>().Show(
 					Resources.msg_q_WantToClose,
-					ZennolinApp.Services.Get<IAppService>().GetAppTitle(),
+					AltrixApp.Services.Get<IAppService>().GetAppTitle(),
 					MessageBoxButtons.YesNo) == DialogResult.Yes)
 			{
 				// Documents are closed before the app and the WinForms loop shut down.
-				ZennolinUI.Shell.Documents.CloseAll();
-				ZennolinApp.Exit();
+				AltrixUI.Shell.Documents.CloseAll();
+				AltrixApp.Exit();
 				Application.Exit();
 			}
 		}

@@ -1,12 +1,12 @@
 using System;
-using Obvobex.Zennolin.Common.Services;
-using Obvobex.Zennolin.Core;
+using Obvobex.Altrix.Common.Services;
+using Obvobex.Altrix.Core;
 using System.Windows.Forms;
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Core.Commands;
-using Obvobex.Zennolin.Common.Core.Utilities;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Core.Commands;
+using Obvobex.Altrix.Common.Core.Utilities;
 
-namespace Obvobex.Zennolin.Common.Commands
+namespace Obvobex.Altrix.Common.Commands
 {
 	/// <summary>
 	/// Show a form
@@ -52,13 +52,13 @@ namespace Obvobex.Zennolin.Common.Commands
 
 				if (parameters.GetBoolValue("dialog"))
 				{
-					refresh = ZennolinApp.Services.Get<IAppService>().ShowDialogForm(formId, ProcessCommandParameters.Process(parameters), ShowDialogStyle.Standalone) ==
+					refresh = AltrixApp.Services.Get<IAppService>().ShowDialogForm(formId, ProcessCommandParameters.Process(parameters), ShowDialogStyle.Standalone) ==
 						DialogResult.OK && 
 						parameters.GetBoolValue("refresh");
 				}
 				else if (parameters.GetBoolValue("wizard"))
 				{
-					refresh = ZennolinApp.Services.Get<IAppService>().ShowDialogForm(formId, ProcessCommandParameters.Process(parameters), ShowDialogStyle.InWizard) ==
+					refresh = AltrixApp.Services.Get<IAppService>().ShowDialogForm(formId, ProcessCommandParameters.Process(parameters), ShowDialogStyle.InWizard) ==
 						DialogResult.OK && 
 						parameters.GetBoolValue("refresh");
 				}
@@ -70,7 +70,7 @@ namespace Obvobex.Zennolin.Common.Commands
 					GC.WaitForPendingFinalizers();
 					GC.Collect();
 
-					ZennolinApp.Services.Get<IAppService>().ShowForm(formId, ProcessCommandParameters.Process(parameters));
+					AltrixApp.Services.Get<IAppService>().ShowForm(formId, ProcessCommandParameters.Process(parameters));
 				}
 				if (refresh && Controls.EntityView.ActiveView != null)
 				{
@@ -78,7 +78,7 @@ namespace Obvobex.Zennolin.Common.Commands
 				}
 			}
 			else
-				ZennolinApp.Services.Get<IAppService>().ShowForm(formId, ProcessCommandParameters.Process(parameters));
+				AltrixApp.Services.Get<IAppService>().ShowForm(formId, ProcessCommandParameters.Process(parameters));
 
 		}
 	}

@@ -1,7 +1,7 @@
-using Obvobex.Zennolin.Common.Services;
-using Obvobex.Zennolin.Common.UI.Views;
+using Obvobex.Altrix.Common.Services;
+using Obvobex.Altrix.Common.UI.Views;
 
-namespace Obvobex.Zennolin.Common.Commands
+namespace Obvobex.Altrix.Common.Commands
 {
 	public class HelpCommand : Core.Commands.Command
 	{
@@ -25,7 +25,7 @@ namespace Obvobex.Zennolin.Common.Commands
 			// missing. For example, "Ventas" becomes "Ventas.htm".
 			if (string.IsNullOrEmpty(content))
 			{
-				var helpView = ZennolinUI.Shell.ActiveView as IHelpView;
+				var helpView = AltrixUI.Shell.ActiveView as IHelpView;
 				if (helpView != null)
 					content = helpView.HelpTopic;
 
@@ -43,7 +43,7 @@ namespace Obvobex.Zennolin.Common.Commands
 		private void ShowHelp(string topic)
 		{
 			var url = string.Format("http://www.producthelp.example/help/{0}", topic);
-			ZennolinUI.Shell.Documents.Show(new WebBrowserView(url), "Ayuda - " + topic);
+			AltrixUI.Shell.Documents.Show(new WebBrowserView(url), "Ayuda - " + topic);
 		}
 	}
 }

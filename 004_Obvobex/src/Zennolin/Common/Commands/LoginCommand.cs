@@ -1,6 +1,6 @@
-using Obvobex.Zennolin.Common.UI.Views;
+using Obvobex.Altrix.Common.UI.Views;
 
-namespace Obvobex.Zennolin.Common.Commands
+namespace Obvobex.Altrix.Common.Commands
 {
 	public class LoginCommand : Core.Commands.Command
 	{

@@ -1,13 +1,13 @@
-using Obvobex.Zennolin.Common.Core.Security;
+using Obvobex.Altrix.Common.Core.Security;
 
-namespace Obvobex.Zennolin.Common.Commands
+namespace Obvobex.Altrix.Common.Commands
 {
 	public class LogoutCommand : Core.Commands.Command
 	{
 		public override void Execute()
 		{
 			// Only signs out. It does not close views.
-			ZennolinPrincipal.Logout();
+			AltrixPrincipal.Logout();
 		}
 	}
 }

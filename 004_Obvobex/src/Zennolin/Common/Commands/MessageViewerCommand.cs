@@ -1,15 +1,15 @@
-using Obvobex.Zennolin.Common.Core;
-using Obvobex.Zennolin.Common.UI.Views;
-using Obvobex.Zennolin.Core;
-using Obvobex.Zennolin.Core.Commands;
-using Obvobex.Zennolin.Core.Events;
-using Obvobex.Zennolin.Core.Services;
-using Obvobex.Zennolin.Core.Utility;
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Services;
+using Obvobex.Altrix.Common.Core;
+using Obvobex.Altrix.Common.UI.Views;
+using Obvobex.Altrix.Core;
+using Obvobex.Altrix.Core.Commands;
+using Obvobex.Altrix.Core.Events;
+using Obvobex.Altrix.Core.Services;
+using Obvobex.Altrix.Core.Utility;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Services;
 using System.Windows.Forms;
 
-namespace Obvobex.Zennolin.Common.Commands
+namespace Obvobex.Altrix.Common.Commands
 {
 
 	public class MessageViewerCommand : Core.Commands.Command
@@ -26,7 +26,7 @@ namespace Obvobex.Zennolin.Common.Commands
 		{
 			internalMessageReceived = new InternalMessageReceived(MessageReceivedExec);
 			EventManager.Register(this);
-			IMessagingService ms2 = ZennolinApp.Services.Get<IMessagingService>();
+			IMessagingService ms2 = AltrixApp.Services.Get<IMessagingService>();
 			if (ms2 != null) ms2.MessageReceived += MessageView_MessageReceived;
 		}
 
@@ -35,7 +35,7 @@ namespace Obvobex.Zennolin.Common.Commands
 			// Acts as a toggle: hides the view when it is visible, otherwise shows it.
 			if (messageView != null && messageView.Visible)
 			{
-				ZennolinUI.Shell.Views.Hide(messageView);
+				AltrixUI.Shell.Views.Hide(messageView);
 				return;
 			}
 			Show();
@@ -46,7 +46,7 @@ namespace Obvobex.Zennolin.Common.Commands
 			if (messageView == null)
 				messageView = new MessageView();
 
-			ZennolinUI.Shell.Views.Show(messageView, CommandParameters.Create("location=DockedBottom&text=Mensajes"));
+			AltrixUI.Shell.Views.Show(messageView, CommandParameters.Create("location=DockedBottom&text=Mensajes"));
 		}
 
 		/// <summary>
@@ -55,7 +55,7 @@ namespace Obvobex.Zennolin.Common.Commands
 		/// </summary>
 		private void MessageView_MessageReceived(object sender, MessageEventArgs e)
 		{
-			Control ctrl = ZennolinUI.Shell as Control;
+			Control ctrl = AltrixUI.Shell as Control;
 			if (!ctrl.IsDisposed)
 				ctrl.Invoke(internalMessageReceived, e.Notificaciones);
 		}
@@ -72,9 +72,9 @@ namespace Obvobex.Zennolin.Common.Commands
 			// An empty user id means logout. The view is dropped so the next user gets a new one.
 			if (e.Data == string.Empty && messageView != null)
 			{
-				if (ZennolinUI.Shell.Views != null)
+				if (AltrixUI.Shell.Views != null)
 				{
-					ZennolinUI.Shell.Views.Hide(messageView);
+					AltrixUI.Shell.Views.Hide(messageView);
 				}
 				messageView = null;
 			}

@@ -1,14 +1,14 @@
 using System.Windows.Forms;
-using Obvobex.Zennolin.Common.UI.Views;
+using Obvobex.Altrix.Common.UI.Views;
 using Infragistics.Win.UltraWinPrintPreviewDialog;
 
-namespace Obvobex.Zennolin.Common.Commands
+namespace Obvobex.Altrix.Common.Commands
 {
 	public class PrintDocumentCommand : Core.Commands.Command
 	{
 		public override void Execute()
 		{
-			IPrintView printView = ZennolinUI.Shell.ActiveView as IPrintView;
+			IPrintView printView = AltrixUI.Shell.ActiveView as IPrintView;
 			// Does nothing unless the active view can print right now.
 			if (printView != null && printView.CanPrint())
 			{

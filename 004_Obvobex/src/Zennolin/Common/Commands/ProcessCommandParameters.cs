@@ -1,11 +1,11 @@
 using System;
-using Obvobex.Zennolin.Common.Controls;
-using Obvobex.Zennolin.Common.Core.Utilities;
-using Obvobex.Zennolin.Common.Services;
-using Obvobex.Zennolin.Core;
-using Obvobex.Zennolin.Core.Commands;
+using Obvobex.Altrix.Common.Controls;
+using Obvobex.Altrix.Common.Core.Utilities;
+using Obvobex.Altrix.Common.Services;
+using Obvobex.Altrix.Core;
+using Obvobex.Altrix.Core.Commands;
 
-namespace Obvobex.Zennolin.Common.Commands
+namespace Obvobex.Altrix.Common.Commands
 {
 	public class ProcessCommandParameters
 	{
@@ -31,13 +31,13 @@ namespace Obvobex.Zennolin.Common.Commands
 			if (parameters.ContainsKey("srcviewtype"))
 			{
 				Type viewType = Type.GetType(parameters["srcviewtype"]);
-				EntityView view = ZennolinApp.Services.Get<IViewsService>().Get(viewType) as EntityView; 
+				EntityView view = AltrixApp.Services.Get<IViewsService>().Get(viewType) as EntityView; 
 				if(view != null)
 					parentView = view.Value;
 			}
 			else
 			{
-				parentView = ZennolinUI.Shell.ActiveDocument;
+				parentView = AltrixUI.Shell.ActiveDocument;
 				if(parentView == null && EntityView.ActiveView != null)
 					parentView = EntityView.ActiveView.Value;
 			}
@@ -57,10 +57,10 @@ namespace Obvobex.Zennolin.Common.Commands
 					val = val.Replace("ParentView.", "");
 					relativeTo = parentEntityView.ParentView != null ? parentEntityView.ParentView.Value : null;
 				}
-				else if (val.IndexOf("{CurrentView.") >= 0 && ZennolinUI.Shell.ActiveView is EntityView)
+				else if (val.IndexOf("{CurrentView.") >= 0 && AltrixUI.Shell.ActiveView is EntityView)
 				{
 					val = val.Replace("CurrentView.", "");
-					relativeTo = ZennolinUI.Shell.ActiveView as EntityView;
+					relativeTo = AltrixUI.Shell.ActiveView as EntityView;
 				}
 				// Every key is copied, including srcviewtype, whatever it resolves to.
 				newparams.Add(param.Key, EntityDataUtil.GetFilterExpression(relativeTo, val));

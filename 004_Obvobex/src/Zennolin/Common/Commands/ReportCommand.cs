@@ -1,7 +1,7 @@
-using Obvobex.Zennolin.Common.Services;
-using Obvobex.Zennolin.Core;
+using Obvobex.Altrix.Common.Services;
+using Obvobex.Altrix.Core;
 
-namespace Obvobex.Zennolin.Common.Commands
+namespace Obvobex.Altrix.Common.Commands
 {
 	/// <summary>
 	/// Show a report
@@ -38,7 +38,7 @@ namespace Obvobex.Zennolin.Common.Commands
 		}
 		public override void Execute()
 		{
-			ZennolinApp.Services.Get<IAppService>().ShowReport(reportId, ProcessCommandParameters.Process(parameters));
+			AltrixApp.Services.Get<IAppService>().ShowReport(reportId, ProcessCommandParameters.Process(parameters));
 		}
 	}
 
@@ -73,7 +73,7 @@ namespace Obvobex.Zennolin.Common.Commands
 		public override void Execute()
 		{
 			// groupId may be null when built with the default constructor.
-			ZennolinApp.Services.Get<IAppService>().ShowReportGroup(groupId, ProcessCommandParameters.Process(parameters));
+			AltrixApp.Services.Get<IAppService>().ShowReportGroup(groupId, ProcessCommandParameters.Process(parameters));
 		}
 	}
 }

@@ -1,8 +1,8 @@
-using Obvobex.Zennolin.Common.Services;
-using Obvobex.Zennolin.Core;
-using Obvobex.Zennolin.Core.Services;
+using Obvobex.Altrix.Common.Services;
+using Obvobex.Altrix.Core;
+using Obvobex.Altrix.Core.Services;
 
-namespace Obvobex.Zennolin.Common.Commands
+namespace Obvobex.Altrix.Common.Commands
 {
 	/// <summary>
 	/// Execute a script
@@ -34,7 +34,7 @@ namespace Obvobex.Zennolin.Common.Commands
 		public override void Execute()
 		{
 			// The script runs against the active document.
-			ZennolinApp.Services.Get<IScriptsService>().Execute(scriptId, ZennolinUI.Shell.ActiveDocument);
+			AltrixApp.Services.Get<IScriptsService>().Execute(scriptId, AltrixUI.Shell.ActiveDocument);
 		}
 	}
 }

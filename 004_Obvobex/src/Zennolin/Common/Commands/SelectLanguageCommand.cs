@@ -1,18 +1,18 @@
-using Obvobex.Zennolin.Common.Services;
-using Obvobex.Zennolin.Common.UI.Views;
-using Obvobex.Zennolin.Core;
-using Obvobex.Zennolin.Core.Services;
+using Obvobex.Altrix.Common.Services;
+using Obvobex.Altrix.Common.UI.Views;
+using Obvobex.Altrix.Core;
+using Obvobex.Altrix.Core.Services;
 
-namespace Obvobex.Zennolin.Common.Commands
+namespace Obvobex.Altrix.Common.Commands
 {
 	public class SelectLanguageCommand : Core.Commands.Command
 	{
 		public override void Execute()
 		{
-			IResourcesService rs = ZennolinApp.Services.Get<IResourcesService>();
+			IResourcesService rs = AltrixApp.Services.Get<IResourcesService>();
 			SelectLanguageView view = new SelectLanguageView(rs);
 			// The culture changes only on OK with a language selected.
-			if (ZennolinApp.Services.Get<IModalDialogService>().Show("Idioma", view) == System.Windows.Forms.DialogResult.OK)
+			if (AltrixApp.Services.Get<IModalDialogService>().Show("Idioma", view) == System.Windows.Forms.DialogResult.OK)
 			{
 				if (view.SelectedLanguage != null)
 					rs.CurrentCulture = view.SelectedLanguage.Name;

@@ -1,9 +1,9 @@
 using System.Collections.Generic;
-using Obvobex.Zennolin.Common.Services;
-using Obvobex.Zennolin.Core.Commands;
-using Obvobex.Zennolin.Model;
+using Obvobex.Altrix.Common.Services;
+using Obvobex.Altrix.Core.Commands;
+using Obvobex.Altrix.Model;
 
-namespace Obvobex.Zennolin.Common.Commands
+namespace Obvobex.Altrix.Common.Commands
 {
 	public class UICommand : Core.Commands.Command
 	{
@@ -34,7 +34,7 @@ namespace Obvobex.Zennolin.Common.Commands
 
 		public override void Execute()
 		{
-			ZennolinUI.ExecuteCommand(Name, commandName);
+			AltrixUI.ExecuteCommand(Name, commandName);
 		}
 
 		/// <summary>
@@ -135,7 +135,7 @@ namespace Obvobex.Zennolin.Common.Commands
 			// An instance's own command name wins over the command name of its parent.
 			if (!string.IsNullOrEmpty(commandName))
 			{
-				ZennolinUI.ExecuteCommand(command.Name, commandName);
+				AltrixUI.ExecuteCommand(command.Name, commandName);
 				return;
 			}
 			command.Execute();

@@ -1,9 +1,9 @@
-using Obvobex.Zennolin.Common.Services;
-using Obvobex.Zennolin.Common.Controls;
-using Obvobex.Zennolin.Core.Commands;
-using Obvobex.Zennolin.Core;
+using Obvobex.Altrix.Common.Services;
+using Obvobex.Altrix.Common.Controls;
+using Obvobex.Altrix.Core.Commands;
+using Obvobex.Altrix.Core;
 
-namespace Obvobex.Zennolin.Common.Commands
+namespace Obvobex.Altrix.Common.Commands
 {
 	public class ViewCommand : Core.Commands.Command
 	{
@@ -36,7 +36,7 @@ namespace Obvobex.Zennolin.Common.Commands
 
 		public override void Execute()
 		{
-			ZennolinApp.Services.Get<IAppService>().ShowView(typeId, ProcessCommandParameters.Process(parameters));		
+			AltrixApp.Services.Get<IAppService>().ShowView(typeId, ProcessCommandParameters.Process(parameters));		
 		}
 	}
 }

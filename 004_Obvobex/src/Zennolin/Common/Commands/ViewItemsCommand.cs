@@ -1,19 +1,19 @@
 using System;
 using System.Collections.Generic;
-using Obvobex.Zennolin.Common.UI.Views;
-using Obvobex.Zennolin.Core.Commands;
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Common.Controls;
-using Obvobex.Zennolin.Services;
+using Obvobex.Altrix.Common.UI.Views;
+using Obvobex.Altrix.Core.Commands;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Common.Controls;
+using Obvobex.Altrix.Services;
 using System.Collections;
 
-namespace Obvobex.Zennolin.Common.Commands
+namespace Obvobex.Altrix.Common.Commands
 {
 	public class ViewItemsCommand : Core.Commands.Command
 	{
 		public override void Execute()
 		{
-			IDocument document = ZennolinUI.Shell.ActiveDocument as IDocument;
+			IDocument document = AltrixUI.Shell.ActiveDocument as IDocument;
 			if (document == null)
 				return;
 
@@ -38,7 +38,7 @@ namespace Obvobex.Zennolin.Common.Commands
 				// Opens form 25 without autoload, then fills its list. This depends on the new
 				// form becoming the active view.
 				string parameters = "sys://FormCommand?id=25&autoload=false";
-				ZennolinUI.ExecuteCommand(parameters);
+				AltrixUI.ExecuteCommand(parameters);
 				EntityView.ActiveView.List = articulos;
 			}
 			

@@ -1,11 +1,11 @@
-using Obvobex.Zennolin.Common.Services;
-using Obvobex.Zennolin.Common.UI.Views;
-using Obvobex.Zennolin.Core;
+using Obvobex.Altrix.Common.Services;
+using Obvobex.Altrix.Common.UI.Views;
+using Obvobex.Altrix.Core;
 using System.Diagnostics;
-using Obvobex.Zennolin.Core.Commands;
-using Obvobex.Zennolin.Common.Core.Utilities;
+using Obvobex.Altrix.Core.Commands;
+using Obvobex.Altrix.Common.Core.Utilities;
 
-namespace Obvobex.Zennolin.Common.Commands
+namespace Obvobex.Altrix.Common.Commands
 {
 	public class WebBrowserCommand : Core.Commands.Command
 	{
@@ -67,9 +67,9 @@ namespace Obvobex.Zennolin.Common.Commands
 		{
 			// With no url, the configured site opens.
 			if (url == null)
-				url = ZennolinApp.Context.Config.SharePointSite;
+				url = AltrixApp.Context.Config.SharePointSite;
 
-			ZennolinUI.Shell.Documents.Show(new WebBrowserView(url), title);
+			AltrixUI.Shell.Documents.Show(new WebBrowserView(url), title);
 		}
 	}
 }

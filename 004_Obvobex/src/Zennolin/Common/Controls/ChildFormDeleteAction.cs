@@ -1,8 +1,8 @@
-namespace Obvobex.Zennolin.Common.Controls
+namespace Obvobex.Altrix.Common.Controls
 {
     using Obvobex;
-    using Obvobex.Zennolin.Common.Action;
-    using Obvobex.Zennolin.Core.Commands;
+    using Obvobex.Altrix.Common.Action;
+    using Obvobex.Altrix.Core.Commands;
 
     /// <summary>
     /// Whether deleting from a child form removes the record from the model or only from the list.

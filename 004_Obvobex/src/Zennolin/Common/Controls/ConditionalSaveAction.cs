@@ -1,4 +1,4 @@
-namespace Obvobex.Zennolin.Common.Controls
+namespace Obvobex.Altrix.Common.Controls
 {
     /// <summary>
     /// What happens to pending changes: ask, save silently, discard, or ask only when closing.

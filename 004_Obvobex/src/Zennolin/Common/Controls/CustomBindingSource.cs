@@ -1,24 +1,24 @@
 using System;
 using System.Windows.Forms;
-using Obvobex.Zennolin.Common.Controls.Wizard;
-using Obvobex.Zennolin.Core;
-using Obvobex.Zennolin.Data;
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Model.Utilities;
-using Obvobex.Zennolin.Services;
+using Obvobex.Altrix.Common.Controls.Wizard;
+using Obvobex.Altrix.Core;
+using Obvobex.Altrix.Data;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Model.Utilities;
+using Obvobex.Altrix.Services;
 using System.Text;
 using System.Data;
 
 using System.ComponentModel;
 using System.Collections.Generic;
 using System.Threading;
-using Obvobex.Zennolin.Common.Utilities;
+using Obvobex.Altrix.Common.Utilities;
 using Infragistics.Excel;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
 
 
-namespace Obvobex.Zennolin.Common.Controls
+namespace Obvobex.Altrix.Common.Controls
 {
 
 	/// <summary>
@@ -100,12 +100,12 @@ namespace Obvobex.Zennolin.Common.Controls
 
 			if (e.ListChangedType == ListChangedType.ItemAdded)
 			{
-				if (ZennolinApp.Repository != null)
+				if (AltrixApp.Repository != null)
 				{
 					PropertySpec prop = this.Properties[e.NewIndex];
 					if (prop.NetType == null)
 					{
-						prop.NetType = ZennolinApp.Repository.GetFieldType(prop.Name);
+						prop.NetType = AltrixApp.Repository.GetFieldType(prop.Name);
 					}
 				}
 			}
@@ -239,7 +239,7 @@ namespace Obvobex.Zennolin.Common.Controls
 				return;	
 			}
 
-			ZennolinApp.Logger.DebugFormat("*** Copy Entity Values for {0}.", sourceRelation.FieldName);
+			AltrixApp.Logger.DebugFormat("*** Copy Entity Values for {0}.", sourceRelation.FieldName);
 
 			// Saves the previous flag so nested calls restore it rather than re-enabling events
 			// too early.
@@ -430,7 +430,7 @@ namespace Obvobex.Zennolin.Common.Controls
 
 		protected virtual void OnPropertyChanged(object sender, PropertyChangedEventArgs e)
 		{
-			ZennolinApp.Logger.DebugFormat("Property {0} changed.", e.PropertyName);
+			AltrixApp.Logger.DebugFormat("Property {0} changed.", e.PropertyName);
 			if (PropertyChanged != null && RaiseListChangedEvents)
 				PropertyChanged(this,e);
 		}
@@ -459,7 +459,7 @@ namespace Obvobex.Zennolin.Common.Controls
 				idIdioma = value;
 				// The default language is stored as null, and every registered localizable control
 				// receives that same value.
-				if (idIdioma == ZennolinApp.Context.Config.IdIdiomaDefecto)
+				if (idIdioma == AltrixApp.Context.Config.IdIdiomaDefecto)
 					idIdioma = null;
 
 				if (this.localizableControls == null)
@@ -649,7 +649,7 @@ namespace Obvobex.Zennolin.Common.Controls
 			}
 			catch (Exception ex)
 			{
-				ZennolinApp.Logger.Error(ex.Message, ex);
+				AltrixApp.Logger.Error(ex.Message, ex);
 			}
 			return null;
 		}
@@ -969,7 +969,7 @@ namespace Obvobex.Zennolin.Common.Controls
             
             if (b.Length > 0)
             {
-                ZennolinApp.Logger.DebugFormat("Loading Relations:{0}{1}", Environment.NewLine, b);
+                AltrixApp.Logger.DebugFormat("Loading Relations:{0}{1}", Environment.NewLine, b);
                 backWorker = new AbortableBackgroundWorker();
                 backWorker.DoWork += OnBackDoWork;
                 backWorker.RunWorkerCompleted += OnBackCompleted;
@@ -1156,7 +1156,7 @@ namespace Obvobex.Zennolin.Common.Controls
 			}
 			catch (Exception ex)
 			{
-				ZennolinApp.Logger.Error(ex.Message, ex);
+				AltrixApp.Logger.Error(ex.Message, ex);
 			}
 		}
 

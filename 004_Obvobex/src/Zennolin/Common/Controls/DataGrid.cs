@@ -11,13 +11,13 @@ using System.Reflection;
 using System.Runtime.Serialization;
 using System.Security.Permissions;
 using System.Windows.Forms;
-using Obvobex.Zennolin.Common.Properties;
-using Obvobex.Zennolin.Common.Services;
-using Obvobex.Zennolin.Common.UI.Views;
-using Obvobex.Zennolin.Core;
-using Obvobex.Zennolin.Core.Services;
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Services;
+using Obvobex.Altrix.Common.Properties;
+using Obvobex.Altrix.Common.Services;
+using Obvobex.Altrix.Common.UI.Views;
+using Obvobex.Altrix.Core;
+using Obvobex.Altrix.Core.Services;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Services;
 using Infragistics.Win;
 using Infragistics.Win.CalcEngine;
 using Infragistics.Win.Misc;
@@ -28,7 +28,7 @@ using Infragistics.Win.UltraWinGrid.ExcelExport;
 using Infragistics.Win.UltraWinSchedule;
 using Infragistics.Win.UltraWinToolbars;
 
-namespace Obvobex.Zennolin.Common.Controls
+namespace Obvobex.Altrix.Common.Controls
 {
     /// <summary>
     /// DataGrid Ultra configurado de manera genérica para la aplicación.
@@ -734,11 +734,11 @@ namespace Obvobex.Zennolin.Common.Controls
                             {
                                 Campo fieldDef = null;
 
-                                if (ZennolinApp.Repository != null)
+                                if (AltrixApp.Repository != null)
                                 {
                                     // With no repository, fieldDef stays null and the column falls
                                     // through to setup by data type.
-                                    fieldDef = ZennolinApp.Repository.Fields[gridCol.Key];
+                                    fieldDef = AltrixApp.Repository.Fields[gridCol.Key];
                                 }
 
                                 if (fieldDef != null)
@@ -2588,11 +2588,11 @@ namespace Obvobex.Zennolin.Common.Controls
         {
             // The folder name is added to the shared variables when missing, so later readers see
             // the same value.
-            if (!ZennolinApp.Variables.ContainsKey("ZennolinEnterprise"))
-                ZennolinApp.Variables.Add("ZennolinEnterprise", "Zennolin Enterprise");
-            string zennolin = ZennolinApp.Variables["ZennolinEnterprise"];
+            if (!AltrixApp.Variables.ContainsKey("ZennolinEnterprise"))
+                AltrixApp.Variables.Add("ZennolinEnterprise", "Zennolin Enterprise");
+            string zennolin = AltrixApp.Variables["ZennolinEnterprise"];
             // Per-user folder: <CommonApplicationData>\<product folder>\<user id>.
-            return Path.Combine(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), zennolin), ZennolinApp.Context.IdUsuario);
+            return Path.Combine(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), zennolin), AltrixApp.Context.IdUsuario);
         }
 
         /// <summary>
@@ -2651,7 +2651,7 @@ namespace Obvobex.Zennolin.Common.Controls
             catch (Exception ex)
             {
                 // Any load error is only logged, and the grid keeps working without styles.
-                ZennolinApp.Logger.Error(ex);
+                AltrixApp.Logger.Error(ex);
             }
         }
         [Browsable(false)]
@@ -2683,7 +2683,7 @@ namespace Obvobex.Zennolin.Common.Controls
                     if (styles == null)
                     {
                         // A missing setting gives a new, empty index.
-                        styles = ZennolinApp.Services.Get<ISettingsService>().GetObject<DataGridStyles>(StylesFileName);
+                        styles = AltrixApp.Services.Get<ISettingsService>().GetObject<DataGridStyles>(StylesFileName);
 
                         if (styles == null)
                         {
@@ -2706,7 +2706,7 @@ namespace Obvobex.Zennolin.Common.Controls
             }
             catch (Exception ex)
             {
-                ZennolinApp.Logger.Error(ex);
+                AltrixApp.Logger.Error(ex);
             }
         }
 
@@ -2738,7 +2738,7 @@ namespace Obvobex.Zennolin.Common.Controls
             }
             string filename = StylesFileName;
 
-            ZennolinApp.Services.Get<ISettingsService>().SaveObject(filename, styles);
+            AltrixApp.Services.Get<ISettingsService>().SaveObject(filename, styles);
         }
 
         private void SeleccionarEstilo(object sender, ToolEventArgs e)
@@ -2768,7 +2768,7 @@ namespace Obvobex.Zennolin.Common.Controls
             // is selected; otherwise the selected style is overwritten.
             if (nuevo || estilosTool.ValueList.ValueListItems.Count <= 1 || Estilo == null)
             {
-                if (ZennolinApp.Services.Get<IModalDialogService>().InputBox("Grabar estilo", "Nombre del estilo", out estilo))
+                if (AltrixApp.Services.Get<IModalDialogService>().InputBox("Grabar estilo", "Nombre del estilo", out estilo))
                 {
                     string filename = GetStyleFileName(estilo);
 
@@ -2959,8 +2959,8 @@ namespace Obvobex.Zennolin.Common.Controls
         /// </summary>
         public void ExportarEstilo()
         {
-            if (!Directory.Exists(ZennolinApp.Variables["StylesPath"]))
-                Directory.CreateDirectory(ZennolinApp.Variables["StylesPath"]);
+            if (!Directory.Exists(AltrixApp.Variables["StylesPath"]))
+                Directory.CreateDirectory(AltrixApp.Variables["StylesPath"]);
 
             // With no style selected, GrabarEstilo asks for a name first; if the user cancels,
             // Estilo stays null and the export stops.
@@ -2971,10 +2971,10 @@ namespace Obvobex.Zennolin.Common.Controls
             if (Estilo == null)
                 return;
 
-            string path = GrabarEstilo(Estilo, ZennolinApp.Variables["StylesPath"]);
+            string path = GrabarEstilo(Estilo, AltrixApp.Variables["StylesPath"]);
 
             if (path != null)
-                ZennolinUI.Shell.MessageBox.Show(String.Format("Se ha exportado el estilo a {0}", path), "Zennolin Enterprise", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                AltrixUI.Shell.MessageBox.Show(String.Format("Se ha exportado el estilo a {0}", path), "Zennolin Enterprise", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
         /// <summary>
@@ -2982,7 +2982,7 @@ namespace Obvobex.Zennolin.Common.Controls
         /// </summary>
         public void ImportarEstilo()
         {
-            if (!Directory.Exists(ZennolinApp.Variables["StylesPath"]))
+            if (!Directory.Exists(AltrixApp.Variables["StylesPath"]))
                 return;
 
             BindingSource bs = new BindingSource();
@@ -2990,7 +2990,7 @@ namespace Obvobex.Zennolin.Common.Controls
 
             // Only files named for this screen and grid, in the form "<StylesFileName>_<style>",
             // are offered.
-            foreach (string file in Directory.GetFiles(ZennolinApp.Variables["StylesPath"], StylesFileName + "_*"))
+            foreach (string file in Directory.GetFiles(AltrixApp.Variables["StylesPath"], StylesFileName + "_*"))
             {
                 string localFileName = Path.GetFileName(file);
                 string sFile = localFileName.Replace(StylesFileName + "_", "");
@@ -2999,7 +2999,7 @@ namespace Obvobex.Zennolin.Common.Controls
 
             if (listaEstilos.Count == 0)
             {
-                ZennolinUI.Shell.MessageBox.Show(String.Format("No hay estilos de esta pantalla para importar en la carpeta {0}", ZennolinApp.Variables["StylesPath"]), "Zennolin Enterprise", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                AltrixUI.Shell.MessageBox.Show(String.Format("No hay estilos de esta pantalla para importar en la carpeta {0}", AltrixApp.Variables["StylesPath"]), "Zennolin Enterprise", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return;
             }
 
@@ -3016,7 +3016,7 @@ namespace Obvobex.Zennolin.Common.Controls
                     string filename = Path.Combine(GetStylesPath(), item.StyleFileName);
 
                     // An existing style is overwritten unless the user answers No.
-                    if (!File.Exists(filename) || ZennolinUI.Shell.MessageBox.Show(String.Format("Ya existe el estilo '{0}'. ¿Quieres sobreescribirlo?", item.Name), "Zennolin Enterprise", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.No)
+                    if (!File.Exists(filename) || AltrixUI.Shell.MessageBox.Show(String.Format("Ya existe el estilo '{0}'. ¿Quieres sobreescribirlo?", item.Name), "Zennolin Enterprise", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.No)
                     {
                         File.Copy(item.Path, filename, true);
                         if (!styles.Styles.ContainsKey(item.Name))
@@ -3026,7 +3026,7 @@ namespace Obvobex.Zennolin.Common.Controls
                         importCount++;
                     }
                 }
-                ZennolinUI.Shell.MessageBox.Show(String.Format("Se ha importado {0} estilos", importCount), "Zennolin Enterprise", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                AltrixUI.Shell.MessageBox.Show(String.Format("Se ha importado {0} estilos", importCount), "Zennolin Enterprise", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
         }
 

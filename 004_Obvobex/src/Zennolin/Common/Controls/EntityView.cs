@@ -3,19 +3,19 @@ using System.Windows.Forms;
 using System.Security.Permissions;
 using Infragistics.Win;
 using Obvobex;
-using Obvobex.Zennolin;
-using Obvobex.Zennolin.Data;
-using Obvobex.Zennolin.Extensions;
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Core;
-using Obvobex.Zennolin.Core.Commands;
-using Obvobex.Zennolin.Common;
-using Obvobex.Zennolin.Common.Services;
-using Obvobex.Zennolin.Common.UI.Views;
-using Obvobex.Zennolin.Common.Collections;
-using Obvobex.Zennolin.Common.Action;
+using Obvobex.Altrix;
+using Obvobex.Altrix.Data;
+using Obvobex.Altrix.Extensions;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Core;
+using Obvobex.Altrix.Core.Commands;
+using Obvobex.Altrix.Common;
+using Obvobex.Altrix.Common.Services;
+using Obvobex.Altrix.Common.UI.Views;
+using Obvobex.Altrix.Common.Collections;
+using Obvobex.Altrix.Common.Action;
 
-namespace Obvobex.Zennolin.Common.Controls
+namespace Obvobex.Altrix.Common.Controls
 {
     /// <summary>
     /// Layout options for an entity view: grid, card, both, or the grid shown as a tab inside the
@@ -27,15 +27,5 @@ namespace Obvobex.Zennolin.Common.Controls
         OnlyGrid,
         OnlyCard,
         GridAsTabInCard
-    }
-
-    /// <summary>
-    /// When a view adds a new record automatically, if at all.
-    /// </summary>
-    public enum AutoAddNewOptions
-    {
-        None,
-        OnLoad,
-        CloseWizard,
     }
 }

@@ -1,6 +1,6 @@
 using System.Windows.Forms;
 
-namespace Obvobex.Zennolin.Common.Controls
+namespace Obvobex.Altrix.Common.Controls
 {
     /// <summary>
     /// Tears down an entity view: the container's controls, then the child forms, then the field

@@ -1,4 +1,4 @@
-namespace Obvobex.Zennolin.Common.Controls
+namespace Obvobex.Altrix.Common.Controls
 {
     /// <summary>
     /// Editability of a bound field; EnabledOnAdding limits editing to new records.

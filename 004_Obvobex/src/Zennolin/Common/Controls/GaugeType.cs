@@ -1,4 +1,4 @@
-namespace Obvobex.Zennolin.Common.Controls
+namespace Obvobex.Altrix.Common.Controls
 {
     /// <summary>
     /// Visual style of a gauge control.

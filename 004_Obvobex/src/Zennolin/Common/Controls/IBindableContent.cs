@@ -1,6 +1,6 @@
 using System.Windows.Forms;
 
-namespace Obvobex.Zennolin.Common.Controls
+namespace Obvobex.Altrix.Common.Controls
 {
     /// <summary>
     /// Exposes the inner control that data binding should target.

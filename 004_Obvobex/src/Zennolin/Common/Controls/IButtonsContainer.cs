@@ -1,6 +1,6 @@
 using Infragistics.Win.UltraWinEditors;
 
-namespace Obvobex.Zennolin.Common.Controls
+namespace Obvobex.Altrix.Common.Controls
 {
     /// <summary>
     /// Editor buttons placed on each side of the control.

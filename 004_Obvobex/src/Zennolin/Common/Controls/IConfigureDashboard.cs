@@ -1,8 +1,8 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Obvobex.Zennolin.Common.Controls.Wizard;
+using Obvobex.Altrix.Common.Controls.Wizard;
 
-namespace Obvobex.Zennolin.Common.Controls
+namespace Obvobex.Altrix.Common.Controls
 {
     /// <summary>
     /// Dashboard setup page shown with wizard header information.

@@ -1,6 +1,6 @@
 using System.Windows.Forms;
 
-namespace Obvobex.Zennolin.Common.Controls
+namespace Obvobex.Altrix.Common.Controls
 {
     /// <summary>
     /// Contrato que deben cumplir los controles que pueden ser usados por el enlazador

@@ -1,6 +1,6 @@
 using System.Windows.Forms;
 
-namespace Obvobex.Zennolin.Common.Controls
+namespace Obvobex.Altrix.Common.Controls
 {
     /// <summary>
     /// Access levels a field can receive, from full editing to fully hidden.

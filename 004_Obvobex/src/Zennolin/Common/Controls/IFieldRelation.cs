@@ -1,4 +1,4 @@
-namespace Obvobex.Zennolin.Common.Controls
+namespace Obvobex.Altrix.Common.Controls
 {
     /// <summary>
     /// A bound field that resolves a related object from a list.

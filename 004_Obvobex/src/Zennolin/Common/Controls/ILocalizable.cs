@@ -1,6 +1,6 @@
 using System.Windows.Forms;
-using Obvobex.Zennolin.Model;
-namespace Obvobex.Zennolin.Common.Controls
+using Obvobex.Altrix.Model;
+namespace Obvobex.Altrix.Common.Controls
 {
     /// <summary>
     /// Controls that show texts in the language selected by IdIdioma.

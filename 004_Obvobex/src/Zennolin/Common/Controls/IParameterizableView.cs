@@ -1,5 +1,5 @@
-using Obvobex.Zennolin.Core.Commands;
-namespace Obvobex.Zennolin.Common.Controls
+using Obvobex.Altrix.Core.Commands;
+namespace Obvobex.Altrix.Common.Controls
 {
     /// <summary>
     /// Views that configure themselves from command parameters.

@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 
 
-namespace Obvobex.Zennolin.Common.Controls
+namespace Obvobex.Altrix.Common.Controls
 {
     /// <summary>
     /// Interfaz que expone las propiedades necesarias para

@@ -5,7 +5,7 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinSchedule;
 using Infragistics.Win.Misc;
 
-namespace Obvobex.Zennolin.Common.Controls
+namespace Obvobex.Altrix.Common.Controls
 {
     public class LabelEx : UltraLabel {
 		#region Private Fields

@@ -5,16 +5,15 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Drawing;
 
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Common.Helpers;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Common.Helpers;
 
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win;
-using Obvobex.Zennolin.Core;
-using Obvobex.Zennolin.Common.Properties;
-using ZennolinUI.Shell;
+using Obvobex.Altrix.Core;
+using Obvobex.Altrix.Common.Properties;
 
-namespace Obvobex.Zennolin.Common.Controls
+namespace Obvobex.Altrix.Common.Controls
 {
 	public class ListField:UltraComboEditor,IFieldBinding, ISupportInitialize, IFieldBindingSecurity, IButtonsContainer{
 		
@@ -258,15 +257,15 @@ namespace Obvobex.Zennolin.Common.Controls
 
         public void ConfigureRelation() {
             // Decodificación de campos:
-            if (!DesignMode && ZennolinApp.Repository != null && ZennolinApp.Repository.Fields != null) {
+            if (!DesignMode && AltrixApp.Repository != null && AltrixApp.Repository.Fields != null) {
 
-                fieldType = ZennolinApp.Repository.Fields[fieldName];                
+                fieldType = AltrixApp.Repository.Fields[fieldName];                
                 if (fieldType != null) {
                     AutoComplete = true;
                     // The display column is named from the culture with its hyphen removed and the
                     // first letter in upper case, for example "es-ES" becomes "EsES" and "en"
                     // becomes "En".
-                    string culture = string.IsNullOrEmpty(ZennolinApp.Context.Culture) ? ZennolinApp.Context.AppSettings.Language.TwoLetterISOLanguageName : ZennolinApp.Context.Culture.Replace("-","");
+                    string culture = string.IsNullOrEmpty(AltrixApp.Context.Culture) ? AltrixApp.Context.AppSettings.Language.TwoLetterISOLanguageName : AltrixApp.Context.Culture.Replace("-","");
                     DisplayMember = culture.Substring(0, 1).ToUpper() + culture.Substring(1);
                     ValueMember = "Valor";
                     TList<ValorCampo> values = new TList<ValorCampo>();
@@ -328,7 +327,7 @@ namespace Obvobex.Zennolin.Common.Controls
         internal bool AllowTransition(object enterValue, object exitValue) {
             bool allow = stateRules.AllowTransition(enterValue, exitValue);
             if (!allow) {
-                ZennolinUI.Shell.MessageBox.Show(Resources.msg_s_Cannot_ManuallyChangeState);   
+                AltrixUI.Shell.MessageBox.Show(Resources.msg_s_Cannot_ManuallyChangeState);   
             }
             return allow;
         }

@@ -1,8 +1,8 @@
 using System;
 using System.Windows.Forms;
-using Obvobex.Zennolin.Common.UI;
+using Obvobex.Altrix.Common.UI;
 
-namespace Obvobex.Zennolin.Common.Controls
+namespace Obvobex.Altrix.Common.Controls
 {
     /// <summary>
     /// Period shown by a calendar view.

@@ -3,15 +3,15 @@ using System.Windows.Forms;
 using System.Data;
 using System.ComponentModel;
 
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Core;
-using Obvobex.Zennolin.Data;
-using Obvobex.Zennolin.Services;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Core;
+using Obvobex.Altrix.Data;
+using Obvobex.Altrix.Services;
 using System.Collections.Generic;
-using Obvobex.Zennolin.Core.Services;
-using Obvobex.Zennolin.Common.Core.Utilities;
+using Obvobex.Altrix.Core.Services;
+using Obvobex.Altrix.Common.Core.Utilities;
 
-namespace Obvobex.Zennolin.Common.Controls {
+namespace Obvobex.Altrix.Common.Controls {
 
     public class RelationBindingSource : BindingSource {
         private ControlFieldSettings fieldSettings;
@@ -64,7 +64,7 @@ namespace Obvobex.Zennolin.Common.Controls {
         private Tabla Table {
             get {
                 if (table == null && fieldSettings != null) {
-                    table = ZennolinApp.Repository.Tables[fieldSettings.ForeignTableName];
+                    table = AltrixApp.Repository.Tables[fieldSettings.ForeignTableName];
                 }
                 return table;
             }
@@ -102,7 +102,7 @@ namespace Obvobex.Zennolin.Common.Controls {
                     if (Table != null) {
                         if (string.IsNullOrEmpty(Table.ListaCamposPorDefectoLocalizada)) {
                             if (Table.Localizable) {
-                                localizedFields = ZennolinApp.Repository.GetListaCamposLocalizada(Table, Table.GetFieldNames(true));
+                                localizedFields = AltrixApp.Repository.GetListaCamposLocalizada(Table, Table.GetFieldNames(true));
                             } else {
                                 localizedFields = Table.GetFieldNames(true);
                             }
@@ -337,7 +337,7 @@ namespace Obvobex.Zennolin.Common.Controls {
                 if (Table != null && Table.Localizable) {
                     // Appending to a null string with += starts from an empty string, so this
                     // yields only the localized column list.
-                    localizedProjection += ZennolinApp.Repository.GetCamposLocalizados(Table, Table.GetFieldNames(false), ',');
+                    localizedProjection += AltrixApp.Repository.GetCamposLocalizados(Table, Table.GetFieldNames(false), ',');
                 }
             } else {
                 if (localFilterFields != null) {
@@ -355,7 +355,7 @@ namespace Obvobex.Zennolin.Common.Controls {
                 if (Table != null && Table.Localizable) {
                     // With no localized projection the whole projection is localized; otherwise
                     // only the extra columns are added.
-                    localizedProjection += ZennolinApp.Repository.GetCamposLocalizados(Table, localizedProjection == null ? projection : extraProjection, ',');
+                    localizedProjection += AltrixApp.Repository.GetCamposLocalizados(Table, localizedProjection == null ? projection : extraProjection, ',');
                 }
             }
 
@@ -366,7 +366,7 @@ namespace Obvobex.Zennolin.Common.Controls {
             // The authorization filter is ANDed with any where filter and wrapped in brackets so
             // that an OR inside it cannot widen the result.
             if (ApplyAuthorizationFilter) {
-                string authorizationFilter = ZennolinApp.Services.Get<IAuthorizationService>().AuthorizationFilter(fieldSettings.ForeignTableName);
+                string authorizationFilter = AltrixApp.Services.Get<IAuthorizationService>().AuthorizationFilter(fieldSettings.ForeignTableName);
                 if (!string.IsNullOrEmpty(authorizationFilter)) {
                     //remplaza las variables de contexto:
                     string whereexpr = EntityDataUtil.GetFilterExpression(null, authorizationFilter);

@@ -1,16 +1,16 @@
-namespace Obvobex.Zennolin.Common.Controls
+namespace Obvobex.Altrix.Common.Controls
 {
-    using Obvobex.Zennolin.Common.Core.Utilities;
-    using Obvobex.Zennolin.Common.UI.Views;
-    using Obvobex.Zennolin.Core;
-    using Obvobex.Zennolin.Core.Exceptions;
-    using Obvobex.Zennolin.Core.Services;
-    using Obvobex.Zennolin.Core.Utility;
-    using Obvobex.Zennolin.Model;
-    using Obvobex.Zennolin.Common;
-    using Obvobex.Zennolin.Common.Services;
-    using Obvobex.Zennolin.Services;
-    using Obvobex.Zennolin.Common.ResourcesAlt;
+    using Obvobex.Altrix.Common.Core.Utilities;
+    using Obvobex.Altrix.Common.UI.Views;
+    using Obvobex.Altrix.Core;
+    using Obvobex.Altrix.Core.Exceptions;
+    using Obvobex.Altrix.Core.Services;
+    using Obvobex.Altrix.Core.Utility;
+    using Obvobex.Altrix.Model;
+    using Obvobex.Altrix.Common;
+    using Obvobex.Altrix.Common.Services;
+    using Obvobex.Altrix.Services;
+    using Obvobex.Altrix.Common.ResourcesAlt;
     using Infragistics.Win;
     using Infragistics.Win.UltraWinGrid;
     using Infragistics.Win.UltraWinEditors;
@@ -316,7 +316,7 @@ namespace Obvobex.Zennolin.Common.Controls
                 }
                 catch (Exception x)
                 {
-                    ZennolinApp.Logger.Error(string.Format("Error in ConfigureBinding for Field {0} : {1}", this.FieldName, x.Message), x);
+                    AltrixApp.Logger.Error(string.Format("Error in ConfigureBinding for Field {0} : {1}", this.FieldName, x.Message), x);
                 }
                 // The Format handler is attached only when ItemNotInListText was set before
                 // binding. Setting it later has no effect on display.
@@ -399,7 +399,7 @@ namespace Obvobex.Zennolin.Common.Controls
         {
             if (this.FieldSettings.ForeignTableName != null)
             {
-                Tabla tabla = ZennolinApp.Repository.Tables[this.FieldSettings.ForeignTableName];
+                Tabla tabla = AltrixApp.Repository.Tables[this.FieldSettings.ForeignTableName];
                 if (tabla != null)
                 {
                     if (tabla.LineaTablaCollection != null)
@@ -495,7 +495,7 @@ namespace Obvobex.Zennolin.Common.Controls
             }
             catch (Exception x)
             {
-                ZennolinApp.Logger.Error(string.Format("Error assigning data source to Relation Field {0} : {1}", this.FieldName, x.Message), x);
+                AltrixApp.Logger.Error(string.Format("Error assigning data source to Relation Field {0} : {1}", this.FieldName, x.Message), x);
             }
         }
 
@@ -682,12 +682,12 @@ namespace Obvobex.Zennolin.Common.Controls
             {
                 if (ControlsManager.TemaVisual != TemaVisual.Comuns2007)
                 {
-                    if ((this.FieldSettings.ForeignTable != null) && (this.FieldSettings.ForeignTable.IdFormulario != null) && ZennolinApp.Services.Get<IAuthorizationService>().CanAdd(this.FieldSettings.ForeignTableName))
+                    if ((this.FieldSettings.ForeignTable != null) && (this.FieldSettings.ForeignTable.IdFormulario != null) && AltrixApp.Services.Get<IAuthorizationService>().CanAdd(this.FieldSettings.ForeignTableName))
                     {
                         list.AddButton(null, "AddNewItem", delegate (object sender, EventArgs e)
                         {
-                            Control cont = ZennolinApp.Services.Get<IAppService>().GetFormControl("id=" + this.FieldSettings.ForeignTable.IdFormulario + "&card=true&addnew=2");
-                            if (ZennolinApp.Services.Get<IModalDialogService>().Show(cont) == DialogResult.OK)
+                            Control cont = AltrixApp.Services.Get<IAppService>().GetFormControl("id=" + this.FieldSettings.ForeignTable.IdFormulario + "&card=true&addnew=2");
+                            if (AltrixApp.Services.Get<IModalDialogService>().Show(cont) == DialogResult.OK)
                             {
                                 // Both data sources are detached before the synchronous refresh,
                                 // then reattached. This way the grids rebind to the reloaded rows
@@ -800,7 +800,7 @@ namespace Obvobex.Zennolin.Common.Controls
                 // Unchanged filters are skipped, to avoid an unnecessary ResetBindings.
                 if (bindingRelation.Filter != value)
                 {
-                    ZennolinApp.Logger.DebugFormat("Applying filter {0} to relation field {1}", value, fieldName);
+                    AltrixApp.Logger.DebugFormat("Applying filter {0} to relation field {1}", value, fieldName);
                     try
                     {
                         this.bindingRelation.Filter = value;
@@ -810,7 +810,7 @@ namespace Obvobex.Zennolin.Common.Controls
                     {
                         // Filter errors are only logged at debug level, and the previous rows
                         // remain visible.
-                        ZennolinApp.Logger.DebugFormat("relation field {0} filter [{1}] exception:\n{2}", fieldName, value, x);
+                        AltrixApp.Logger.DebugFormat("relation field {0} filter [{1}] exception:\n{2}", fieldName, value, x);
                     }
                 }
             }

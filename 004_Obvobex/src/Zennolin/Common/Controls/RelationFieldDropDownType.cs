@@ -1,4 +1,4 @@
-namespace Obvobex.Zennolin.Common.Controls
+namespace Obvobex.Altrix.Common.Controls
 {
     /// <summary>
     /// How a relation field offers choices: a list form or autocomplete.

@@ -4,11 +4,11 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinSchedule;
-using Obvobex.Zennolin.Model;
+using Obvobex.Altrix.Model;
 using System.ComponentModel;
 using Infragistics.Win;
 
-namespace Obvobex.Zennolin.Common.Controls
+namespace Obvobex.Altrix.Common.Controls
 {
     public partial class ScheduleControl : UserControl
     {

@@ -1,10 +1,10 @@
 using System;
 using System.Windows.Forms;
-using Obvobex.Zennolin.Core.Commands;
+using Obvobex.Altrix.Core.Commands;
 
 #pragma warning disable 1591
 
-namespace Obvobex.Zennolin.Common.Controls
+namespace Obvobex.Altrix.Common.Controls
 {
     public delegate void UIToolClickEventHandler(object sender, UIToolClickEventArgs e);
     

@@ -1,13 +1,13 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Obvobex.Zennolin.Core.Services;
-using Obvobex.Zennolin.Model;
+using Obvobex.Altrix.Core.Services;
+using Obvobex.Altrix.Model;
 using System.Net.Mail;
 
-namespace Obvobex.Zennolin.Common.Services
+namespace Obvobex.Altrix.Common.Services
 {
     using System.Collections.Generic;
-    using Obvobex.Zennolin.Core.Commands;
+    using Obvobex.Altrix.Core.Commands;
 
     /// <summary>
     /// Opens forms, dialogs, reports and views by id or type name, and composes mail.

@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 
-namespace Obvobex.Zennolin.Common.Services
+namespace Obvobex.Altrix.Common.Services
 {
 	/// <summary>
 	/// Main window documents; SingleDocument limits display to one document.

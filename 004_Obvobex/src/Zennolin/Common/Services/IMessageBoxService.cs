@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 
-namespace Obvobex.Zennolin.Common.Services
+namespace Obvobex.Altrix.Common.Services
 {
     /// <summary>
     /// Contrato que debe implementar cualquier servicio encargado de controlar el tratamiento de errores

@@ -1,9 +1,9 @@
 using System.Windows.Forms;
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Model.Utilities;
-using Ar = Obvobex.Zennolin.Model.Utilities;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Model.Utilities;
+using Ar = Obvobex.Altrix.Model.Utilities;
 
-namespace Obvobex.Zennolin.Common.Services
+namespace Obvobex.Altrix.Common.Services
 {
     /// <summary>
     /// Modal dialogs, including input, editor and filter boxes.

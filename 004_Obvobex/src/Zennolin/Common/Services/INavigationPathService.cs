@@ -1,11 +1,11 @@
 using System;
 using System.Collections.Generic;
 
-namespace Obvobex.Zennolin.Common.Services
+namespace Obvobex.Altrix.Common.Services
 {
     using System;
     using System.Collections.Generic;
-    using Obvobex.Zennolin.Core.Services;
+    using Obvobex.Altrix.Core.Services;
 
     /// <summary>
     /// Breadcrumb trail of navigation with backward movement.

@@ -1,6 +1,6 @@
 using System.Windows.Forms;
 
-namespace Obvobex.Zennolin.Common.Services
+namespace Obvobex.Altrix.Common.Services
 {
     /// <summary>
     /// Shows or hides a shared property grid.

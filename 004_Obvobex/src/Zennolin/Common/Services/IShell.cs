@@ -1,8 +1,8 @@
-namespace Obvobex.Zennolin.Common.Services
+namespace Obvobex.Altrix.Common.Services
 {
     using System.Windows.Forms;
-    using Obvobex.Zennolin.Core.Services;
-    using Obvobex.Zennolin.Model;
+    using Obvobex.Altrix.Core.Services;
+    using Obvobex.Altrix.Model;
 
     /// <summary>
     /// Main window: task panels, status bar, documents, views and message boxes.

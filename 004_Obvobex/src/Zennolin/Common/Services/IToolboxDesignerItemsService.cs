@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Reflection;
 
-namespace Obvobex.Zennolin.Common.Services
+namespace Obvobex.Altrix.Common.Services
 {
     /// <summary>
     /// Types offered in the designer toolbox, collected from assemblies.

@@ -1,9 +1,9 @@
 using System;
 using System.Collections.Generic;
-using Obvobex.Zennolin.Core.Services;
-using Obvobex.Zennolin.Model;
+using Obvobex.Altrix.Core.Services;
+using Obvobex.Altrix.Model;
 
-namespace Obvobex.Zennolin.Common.Services
+namespace Obvobex.Altrix.Common.Services
 {   
     /// <summary>
     /// Builds the user interface from stored definitions identified by int ids.

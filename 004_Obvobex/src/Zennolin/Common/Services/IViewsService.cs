@@ -1,8 +1,8 @@
 using System;
 using System.Windows.Forms;
-using Obvobex.Zennolin.Core.Commands;
+using Obvobex.Altrix.Core.Commands;
 
-namespace Obvobex.Zennolin.Common.Services
+namespace Obvobex.Altrix.Common.Services
 {
     /// <summary>
     /// Views shown in the main window, found by type or text.

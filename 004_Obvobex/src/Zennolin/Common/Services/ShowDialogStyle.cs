@@ -1,4 +1,4 @@
-namespace Obvobex.Zennolin.Common.Services
+namespace Obvobex.Altrix.Common.Services
 {
     /// <summary>
     /// Whether a dialog is shown inside a wizard frame or on its own.

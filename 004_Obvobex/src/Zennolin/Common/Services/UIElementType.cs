@@ -1,4 +1,4 @@
-namespace Obvobex.Zennolin.Common.Services
+namespace Obvobex.Altrix.Common.Services
 {
     /// <summary>
     /// Kinds of UI element the builder can create.

@@ -1,4 +1,4 @@
-namespace Obvobex.Zennolin.Common.Services
+namespace Obvobex.Altrix.Common.Services
 {
     /// <summary>
     /// Visual theme styles for the main window.

@@ -1,4 +1,4 @@
-namespace Obvobex.Zennolin.Common.Utilities
+namespace Obvobex.Altrix.Common.Utilities
 {
     /// <summary>
     /// Handles cut, copy and paste for a view.

@@ -5,8 +5,8 @@ using System.Diagnostics;
 using System.ComponentModel;
 using System.Data;
 using System.Reflection;
-using Obvobex.Altrix.Common.Lite.Controls;
-using Obvobex.Altrix.Common.Lite.Services;
+using Obvobex.Altrix.Common.Controls;
+using Obvobex.Altrix.Common.Services;
 using Obvobex.Altrix.Core.Configuracion;
 using Obvobex.Altrix.Core;
 using Obvobex.Altrix.Core.Services;
@@ -15,17 +15,17 @@ using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Core.Commands;
 using Obvobex.Altrix.Services;
 using Obvobex.Altrix.Services.Utilities;
-using Obvobex.Altrix.Common.Lite.Utilities;
-using Obvobex.Altrix.Common.Lite.UI.Views;
-using Obvobex.Altrix.Common.Lite.Commands;
-using Obvobex.Altrix.Common.Lite.Commands.MenuItems;
+using Obvobex.Altrix.Common.Utilities;
+using Obvobex.Altrix.Common.UI.Views;
+using Obvobex.Altrix.Common.Commands;
+using Obvobex.Altrix.Common.Commands.MenuItems;
 using System.Net.Mail;
-using Obvobex.Altrix.Common.Lite.Properties;
+using Obvobex.Altrix.Common.Properties;
 using System.IO;
 using Obvobex.Altrix.Common.Core.Utilities;
-using Obvobex.Altrix.Common.Lite.Controls.Wizard;
+using Obvobex.Altrix.Common.Controls.Wizard;
  
-namespace Obvobex.Altrix.Common.Lite
+namespace Obvobex.Altrix.Common
 {
     /// <summary>
     /// Implementa los métodos de la interfaz <see cref="IAppService"/>.

@@ -1,4 +1,4 @@
-using AltrixUI.Shell;
+using Obvobex.Altrix.Common.UI.Editors;
 using Obvobex.Altrix.Common.Utilities;
 using Obvobex.Altrix.Core.Events;
 using System;
@@ -831,12 +831,12 @@ namespace Obvobex.Altrix.Common.Controls.Wizard
             Infragistics.Win.UltraWinTree.Override nodeOverride1 = new Infragistics.Win.UltraWinTree.Override();
             Infragistics.Win.Appearance nodeAppearance4 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance1 = new Infragistics.Win.Appearance();
-            this.cancelButton = new Obvobex.Altrix.Common.Controls.Wizard.AxButton();
-            this.finishButton = new Obvobex.Altrix.Common.Controls.Wizard.AxButton();
-            this.backButton = new Obvobex.Altrix.Common.Controls.Wizard.AxButton();
+            this.cancelButton = new Obvobex.Altrix.Common.Controls.AxButton();
+            this.finishButton = new Obvobex.Altrix.Common.Controls.AxButton();
+            this.backButton = new Obvobex.Altrix.Common.Controls.AxButton();
             this.buttonPanel = new System.Windows.Forms.Panel();
             this.etchedLine1 = new Obvobex.Altrix.Common.Controls.Wizard.EtchedLine();
-            this.nextButton = new Obvobex.Altrix.Common.Controls.Wizard.AxButton();
+            this.nextButton = new Obvobex.Altrix.Common.Controls.AxButton();
             this.verticalPanel = new System.Windows.Forms.Panel();
             this.treePages = new Infragistics.Win.UltraWinTree.UltraTree();
             this.lblCalendars = new Obvobex.Altrix.Common.Controls.LabelEx();

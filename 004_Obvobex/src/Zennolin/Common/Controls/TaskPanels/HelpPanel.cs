@@ -1,6 +1,6 @@
-using Obvobex.Zennolin.Data;
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Services;
+using Obvobex.Altrix.Data;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Services;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinToolbars;
 using System;
@@ -10,14 +10,14 @@ using System.Drawing;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 
-namespace Obvobex.Zennolin.Common.Controls.TaskPanels
+namespace Obvobex.Altrix.Common.Controls.TaskPanels
 {
 	public class HelpPanel : UserControl
 	{
 		private UltraTaskPaneToolbar taskPanelToolbar;
 		private IContainer components;
 		private Label lblTitulo;
-		private ZennolinRichTextBox rchText;
+		private AltrixRichTextBox rchText;
 
 		/// <summary>
 		/// Keyed by view id. A lookup that finds nothing is stored as null too, so a view without
@@ -55,7 +55,7 @@ namespace Obvobex.Zennolin.Common.Controls.TaskPanels
 			if (!Visible || taskPanelToolbar.SelectedTaskPaneTool.Control != this) return;
 
 
-			EntityView view = ZennolinUI.Shell.ActiveView as EntityView;
+			EntityView view = AltrixUI.Shell.ActiveView as EntityView;
 			AyudaFormularios help = null;
 
 			// TryGetValue leaves help null on a miss, so the query runs only for ids not yet in
@@ -97,7 +97,7 @@ namespace Obvobex.Zennolin.Common.Controls.TaskPanels
 		/// </summary>
 		private void rchText_LinkClicked(object sender, LinkClickedEventArgs e)
 		{
-			ZennolinUI.ExecuteCommand(e.LinkText);
+			AltrixUI.ExecuteCommand(e.LinkText);
 		}
 
 		protected override void Dispose(bool disposing)
@@ -112,7 +112,7 @@ namespace Obvobex.Zennolin.Common.Controls.TaskPanels
 		private void InitializeComponent()
 		{
 			this.lblTitulo = new Label();
-			this.rchText = new ZennolinRichTextBox();
+			this.rchText = new AltrixRichTextBox();
 			this.SuspendLayout();
 			// 
 			// lblTitulo

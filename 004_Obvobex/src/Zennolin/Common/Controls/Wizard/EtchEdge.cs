@@ -1,4 +1,4 @@
-namespace Obvobex.Zennolin.Common.Controls.Wizard
+namespace Obvobex.Altrix.Common.Controls.Wizard
 {
     /// <summary>
     /// Edge on which an etched separator line is drawn.

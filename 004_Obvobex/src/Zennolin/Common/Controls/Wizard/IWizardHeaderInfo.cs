@@ -1,6 +1,6 @@
 using System.Drawing;
 
-namespace Obvobex.Zennolin.Common.Controls.Wizard
+namespace Obvobex.Altrix.Common.Controls.Wizard
 {
     /// <summary>
     /// Title, subtitle and image shown in a wizard header.

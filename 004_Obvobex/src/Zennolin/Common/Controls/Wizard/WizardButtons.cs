@@ -1,4 +1,4 @@
-namespace Obvobex.Zennolin.Common.Controls.Wizard
+namespace Obvobex.Altrix.Common.Controls.Wizard
 {
     using System;
 

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 
 #pragma warning disable 1591
 
-namespace Obvobex.Zennolin.Common.Controls.Wizard
+namespace Obvobex.Altrix.Common.Controls.Wizard
 {
     public delegate void WizardPageEventHandler(object sender, WizardPageEventArgs e);
 
@@ -12,14 +12,20 @@ namespace Obvobex.Zennolin.Common.Controls.Wizard
     /// </summary>
     public class WizardPageEventArgs : CancelEventArgs
     {
+        public WizardPageEventArgs()
+            : base()
+        {
+        }
+
         public WizardPageEventArgs(WizardPage currentPage, WizardPage newPage)
             : base()
         {
             this.CurrentPage = currentPage;
-            this.NewPage = newPage;
+            this.NewPage = newPage.Name;
         }
 
         public WizardPage CurrentPage { get; set; }
-        public WizardPage NewPage { get; set; }
+        // Name of the page to go to: the wizard looks pages up by name.
+        public string NewPage { get; set; }
     }
 }

@@ -1,4 +1,4 @@
-namespace Obvobex.Zennolin.Common.Controls.Wizard
+namespace Obvobex.Altrix.Common.Controls.Wizard
 {
     /// <summary>
     /// Layout of wizard pages.

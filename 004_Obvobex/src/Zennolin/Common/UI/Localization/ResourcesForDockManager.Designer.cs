@@ -1,4 +1,4 @@
-namespace Obvobex.Zennolin.Common.UI.Localization {
+namespace Obvobex.Altrix.Common.UI.Localization {
     /// <summary>
     ///   A strongly-typed resource class, for looking up localized strings, etc.
     /// </summary>
@@ -26,7 +26,7 @@ namespace Obvobex.Zennolin.Common.UI.Localization {
         internal static global::System.Resources.ResourceManager ResourceManager {
             get {
                 if (object.ReferenceEquals(resourceMan, null)) {
-                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("Obvobex.Zennolin.Common.UI.Localization.ResourcesForDockManager", typeof(ResourcesForDockManager).Assembly);
+                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("Obvobex.Altrix.Common.UI.Localization.ResourcesForDockManager", typeof(ResourcesForDockManager).Assembly);
                     resourceMan = temp;
                 }
                 return resourceMan;

@@ -1,9 +1,9 @@
-using Obvobex.Zennolin.Model;
+using Obvobex.Altrix.Model;
 using Infragistics.Win.UltraWinSchedule;
-using Obvobex.Zennolin.Common.Controls;
-using Obvobex.Zennolin.Services.Utilities;
+using Obvobex.Altrix.Common.Controls;
+using Obvobex.Altrix.Services.Utilities;
 
-namespace Obvobex.Zennolin.Common.UI.ScheduleMappers
+namespace Obvobex.Altrix.Common.UI.ScheduleMappers
 {
 	/// <summary>
 	/// Maps SeguimientoCampanyaEmpresa rows to scheduler appointments.
@@ -13,7 +13,7 @@ namespace Obvobex.Zennolin.Common.UI.ScheduleMappers
 		public CampanyaComercialMapper() : 
 			base("Campaña", "FechaInicio", "FechaFin", 
                 "Campaña: {CampanyaComercial}({RazonSocial})\nAccion: {ProximaAccion}\nEstado: {EstadoCampanyaEmpresa}",
-                 ZennolinContext.Current.Repository.Tables["SeguimientoCampanyaEmpresa"].IdTabla,
+                 AltrixContext.Current.Repository.Tables["SeguimientoCampanyaEmpresa"].IdTabla,
                  "528&selecttab=General",
                  "IdSeguimientoCampanyaEmpresa={IdSeguimientoCampanyaEmpresa}",
                  false, 
@@ -39,7 +39,7 @@ UPDATE SeguimientoCampanyaEmpresa
 SET ProximaAccionFecha = '{0}'
 WHERE {1}", 
 				appointment.StartDateTime.ToString("dd/MM/yyyy"),
-				Obvobex.Zennolin.Common.Core.Utilities.EntityDataUtil.GetFilterExpression(item, this.findKey)));
+				Obvobex.Altrix.Common.Core.Utilities.EntityDataUtil.GetFilterExpression(item, this.findKey)));
 			appointment.AllDayEvent = true;
 			return true;
 		}

@@ -1,10 +1,10 @@
 using System;
 using System.Collections.Generic;
 using Infragistics.Win.UltraWinSchedule;
-using Obvobex.Zennolin.Core.Commands;
-using Obvobex.Zennolin.Common.Controls;
+using Obvobex.Altrix.Core.Commands;
+using Obvobex.Altrix.Common.Controls;
 
-namespace Obvobex.Zennolin.Common.UI.ScheduleMappers
+namespace Obvobex.Altrix.Common.UI.ScheduleMappers
 {
     /// <summary>
     /// Maps one source of items to scheduler appointments.

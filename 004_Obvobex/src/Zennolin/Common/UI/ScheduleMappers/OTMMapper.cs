@@ -1,18 +1,18 @@
-using Obvobex.Zennolin.Common.Core.Utilities;
-using Obvobex.Zennolin.Core;
-using Obvobex.Zennolin.Core.Services;
-using Obvobex.Zennolin.Common.Services;
-using Obvobex.Zennolin.Model;
+using Obvobex.Altrix.Common.Core.Utilities;
+using Obvobex.Altrix.Core;
+using Obvobex.Altrix.Core.Services;
+using Obvobex.Altrix.Common.Services;
+using Obvobex.Altrix.Model;
 using System;
 using System.Collections.Generic;
 using System.Data;
 using Infragistics.Win.UltraWinSchedule;
-using Obvobex.Zennolin.Services;
-using Obvobex.Zennolin.Common.Controls;
-using Obvobex.Zennolin.Services.Utilities;
-using Obvobex.Zennolin.Common.Properties;
+using Obvobex.Altrix.Services;
+using Obvobex.Altrix.Common.Controls;
+using Obvobex.Altrix.Services.Utilities;
+using Obvobex.Altrix.Common.Properties;
 
-namespace Obvobex.Zennolin.Common.UI.ScheduleMappers
+namespace Obvobex.Altrix.Common.UI.ScheduleMappers
 {
     /// <summary>
     /// Calendar mapper for work orders: combines occurrences of recurring schedules (entities) with
@@ -28,7 +28,7 @@ namespace Obvobex.Zennolin.Common.UI.ScheduleMappers
         private string sqlLineAuthorizationFilter;
 
         public OTMMapper()
-            : base("Órdenes de Trabajo", "FechaInicio", "Duracion", "OT:{IdOTM}({Tarea})", ZennolinContext.Current.Repository.Tables["OTM"].IdTabla, "158", "IdOTM={IdOTM}", false, 4)
+            : base("Órdenes de Trabajo", "FechaInicio", "Duracion", "OT:{IdOTM}({Tarea})", AltrixContext.Current.Repository.Tables["OTM"].IdTabla, "158", "IdOTM={IdOTM}", false, 4)
         {
             this.contextMenuGUI = "3583";
         }
@@ -44,8 +44,8 @@ namespace Obvobex.Zennolin.Common.UI.ScheduleMappers
             {
                 if (!this.authLineFilterSearched)
                 {
-                    if (ZennolinApp.Services.Get<IAuthorizationService>() != null)
-                        lineAuthorizationFilter = EntityDataUtil.GetFilterExpression(null, ZennolinApp.Services.Get<IAuthorizationService>().AuthorizationFilter(ZennolinContext.Current.Repository.Tables["LineaOTM"].IdTabla));
+                    if (AltrixApp.Services.Get<IAuthorizationService>() != null)
+                        lineAuthorizationFilter = EntityDataUtil.GetFilterExpression(null, AltrixApp.Services.Get<IAuthorizationService>().AuthorizationFilter(AltrixContext.Current.Repository.Tables["LineaOTM"].IdTabla));
                     this.authLineFilterSearched = true;
                 }
                 return lineAuthorizationFilter;
@@ -436,7 +436,7 @@ namespace Obvobex.Zennolin.Common.UI.ScheduleMappers
             if (EntityUtil.GetPropertyValue<long?>(item, "IdOTMSerie") != null && EntityUtil.GetPropertyValue<int>(item, "TipoRecurrencia", true) != 0)
             {
                 int option = 0;
-                if (ZennolinApp.Services.Get<IMessageBoxService>().Show("La orden de trabajo pertenece a una programación", "Abrir Orden de Trabajo", "Abrir esta orden de trabajo;Abrir la programación", ref option
+                if (AltrixApp.Services.Get<IMessageBoxService>().Show("La orden de trabajo pertenece a una programación", "Abrir Orden de Trabajo", "Abrir esta orden de trabajo;Abrir la programación", ref option
                     ) == System.Windows.Forms.DialogResult.OK)
                 {
                     if (option == 0)
@@ -447,14 +447,14 @@ namespace Obvobex.Zennolin.Common.UI.ScheduleMappers
                         if (entity != null && entity.IsNew)
                         {
                             OTM clone = OTMService.Instance.CreateException(entity);
-                            var view = ZennolinApp.Services.Get<IAppService>().GetFormControl("id=158&dialog=true&card=true&autoload=false&Normal=false") as EntityView;
+                            var view = AltrixApp.Services.Get<IAppService>().GetFormControl("id=158&dialog=true&card=true&autoload=false&Normal=false") as EntityView;
                             view.AddNew(clone);
-                            ZennolinApp.Services.Get<IModalDialogService>().Show(view);
+                            AltrixApp.Services.Get<IModalDialogService>().Show(view);
                             if (clone.IsNew)
                                 return false;
                         }
                         else
-                            ZennolinUI.ExecuteCommand(ocurrence);
+                            AltrixUI.ExecuteCommand(ocurrence);
                     }
                     else
                     {
@@ -463,14 +463,14 @@ namespace Obvobex.Zennolin.Common.UI.ScheduleMappers
                         {
                             ocurrence = string.Format("sys://FormCommand?id=158&dialog=true&card=true&filter=IdOTM:{0}&filtervisible=false&enableTabs=Programacion;false", idprg.Value);
                         }
-                        ZennolinUI.ExecuteCommand(ocurrence);
+                        AltrixUI.ExecuteCommand(ocurrence);
                     }
 
                     return true;
                 }
             }
             else
-                ZennolinUI.ExecuteCommand(ocurrence);
+                AltrixUI.ExecuteCommand(ocurrence);
 
             return false;
         }
@@ -492,7 +492,7 @@ namespace Obvobex.Zennolin.Common.UI.ScheduleMappers
             // single order or occurrence, states 2 and -2 skip the question.
             if (entity.IdOTMSerie == null && entity.TipoRecurrencia != 0)
             {
-                if (ZennolinApp.Services.Get<IMessageBoxService>().Show("¿Desea descartar esta programación de la tarea?", "Descartar Orden de Trabajo",
+                if (AltrixApp.Services.Get<IMessageBoxService>().Show("¿Desea descartar esta programación de la tarea?", "Descartar Orden de Trabajo",
                     System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.No)
                 {
                     return false;
@@ -500,7 +500,7 @@ namespace Obvobex.Zennolin.Common.UI.ScheduleMappers
             }
             else
             {
-                if (entity.EstadoOT != 2 && entity.EstadoOT != -2 && ZennolinApp.Services.Get<IMessageBoxService>().Show("¿Desea descartar esta orden de trabajo?", "Descartar Orden de Trabajo",
+                if (entity.EstadoOT != 2 && entity.EstadoOT != -2 && AltrixApp.Services.Get<IMessageBoxService>().Show("¿Desea descartar esta orden de trabajo?", "Descartar Orden de Trabajo",
                     System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.No)
                 {
                     return false;
@@ -513,11 +513,11 @@ namespace Obvobex.Zennolin.Common.UI.ScheduleMappers
                 string comentario;
                 // A reason is required: cancelling the box or leaving it empty leaves the order
                 // unchanged.
-                if (ZennolinApp.Services.Get<IModalDialogService>().InputBox<string>("Descartar una tarea", "Intruduzca el motivo por el que se descarta la tarea", out comentario))
+                if (AltrixApp.Services.Get<IModalDialogService>().InputBox<string>("Descartar una tarea", "Intruduzca el motivo por el que se descarta la tarea", out comentario))
                 {
                     if (string.IsNullOrEmpty(comentario))
                     {
-                        ZennolinUI.Shell.MessageBox.Show("Debe indicar un motivo" + Environment.NewLine + "No se descartará la tarea");
+                        AltrixUI.Shell.MessageBox.Show("Debe indicar un motivo" + Environment.NewLine + "No se descartará la tarea");
                         return false;
                     }
                 }
@@ -526,12 +526,12 @@ namespace Obvobex.Zennolin.Common.UI.ScheduleMappers
 
                 // Success is reported only when the service returns the discarded entity;
                 // exceptions are shown to the user and give false.
-                OTM newEntity = OTMService.Instance.DescartarOT(entity, comentario, ZennolinContext.Current.IdEmpleado);
+                OTM newEntity = OTMService.Instance.DescartarOT(entity, comentario, AltrixContext.Current.IdEmpleado);
                 return newEntity != null;
             }
             catch (Exception ex)
             {
-                ZennolinApp.Services.Get<IMessageBoxService>().Show(ex);
+                AltrixApp.Services.Get<IMessageBoxService>().Show(ex);
             }
 
             return false;
@@ -590,7 +590,7 @@ namespace Obvobex.Zennolin.Common.UI.ScheduleMappers
             {
                 appointment.StartDateTime = task.FechaInicio.Value;
                 appointment.EndDateTime = task.FechaFin.Value;
-                ZennolinUI.Shell.MessageBox.Show(string.Format("No se puede mover la tarea." +
+                AltrixUI.Shell.MessageBox.Show(string.Format("No se puede mover la tarea." +
                     "\nLa repetición programada para el {0:dd/MM/yy} a las {0:HH:mm} se ha ejecutado el {1:dd/MM/yy} a las {1:HH:mm}" +
                     "\nConsidere descartar esta repetición", task.Anterior.FechaInicioRecurrencia, task.Anterior.FechaInicio)
                     , Properties.Resources.msg_t_Warning);
@@ -601,7 +601,7 @@ namespace Obvobex.Zennolin.Common.UI.ScheduleMappers
             {
                 appointment.StartDateTime = task.FechaInicio.Value;
                 appointment.EndDateTime = task.FechaFin.Value;
-                ZennolinUI.Shell.MessageBox.Show(string.Format("No se puede mover la tarea." +
+                AltrixUI.Shell.MessageBox.Show(string.Format("No se puede mover la tarea." +
                     "\nLa repetición programada el {0:dd/MM/yy} a las {0:HH:mm} se ejecutó el {1:dd/MM/yy} a las {1:HH:mm}" +
                     "\nConsidere descartar esta repetición", task.Siguiente.FechaInicioRecurrencia, task.Siguiente.FechaInicio)
                     , Properties.Resources.msg_t_Warning);
@@ -612,7 +612,7 @@ namespace Obvobex.Zennolin.Common.UI.ScheduleMappers
             {
                 // Every type other than 3 goes through an exception: recurring types ask first, a
                 // No puts back only the start, and type 0 is never asked.
-                if (task.TipoRecurrencia != 0 && ZennolinUI.Shell.MessageBox.Show("Esta tarea pertenece a una programación. ¿Desea cambiar la fecha de esta repetición?", "Mover Tarea", System.Windows.Forms.MessageBoxButtons.YesNo
+                if (task.TipoRecurrencia != 0 && AltrixUI.Shell.MessageBox.Show("Esta tarea pertenece a una programación. ¿Desea cambiar la fecha de esta repetición?", "Mover Tarea", System.Windows.Forms.MessageBoxButtons.YesNo
                     ) == System.Windows.Forms.DialogResult.No)
                 {
                     appointment.StartDateTime = task.FechaInicio.Value;

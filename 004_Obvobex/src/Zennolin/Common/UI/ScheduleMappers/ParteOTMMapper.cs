@@ -2,11 +2,11 @@ using System;
 using System.Collections.Generic;
 
 using Infragistics.Win.UltraWinSchedule;
-using Obvobex.Zennolin.Common.Core.Utilities;
+using Obvobex.Altrix.Common.Core.Utilities;
 using System.Data;
-using Obvobex.Zennolin.Model;
+using Obvobex.Altrix.Model;
 
-namespace Obvobex.Zennolin.Common.UI.ScheduleMappers
+namespace Obvobex.Altrix.Common.UI.ScheduleMappers
 {
     /// <summary>
     /// Work-order report mapper: adds a department filter, keeps zero-length rows visible, filters
@@ -15,7 +15,7 @@ namespace Obvobex.Zennolin.Common.UI.ScheduleMappers
     class ParteOTMMapper : SchedulerBaseMapper<ParteOTM>
     {
         public ParteOTMMapper()
-            : base("Parte OT", "FechaInicio", "FechaFin", "POT:{IdParteOT} ({Tarea})", ZennolinContext.Current.Repository.Tables["ParteOTM"].IdTabla, "195", "IdParteOT={IdParteOT}", false, 64) 
+            : base("Parte OT", "FechaInicio", "FechaFin", "POT:{IdParteOT} ({Tarea})", AltrixContext.Current.Repository.Tables["ParteOTM"].IdTabla, "195", "IdParteOT={IdParteOT}", false, 64) 
         {
         }
 

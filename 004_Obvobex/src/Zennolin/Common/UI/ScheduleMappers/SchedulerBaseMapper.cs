@@ -2,14 +2,14 @@ using System;
 using System.Collections.Generic;
 
 using Infragistics.Win.UltraWinSchedule;
-using Obvobex.Zennolin.Common.Core.Utilities;
-using Obvobex.Zennolin.Core;
-using Obvobex.Zennolin.Core.Commands;
+using Obvobex.Altrix.Common.Core.Utilities;
+using Obvobex.Altrix.Core;
+using Obvobex.Altrix.Core.Commands;
 using System.Collections;
 
-using Obvobex.Zennolin.Model;
+using Obvobex.Altrix.Model;
 
-namespace Obvobex.Zennolin.Common.UI.ScheduleMappers
+namespace Obvobex.Altrix.Common.UI.ScheduleMappers
 {
     public class SchedulerBaseMapper<T> : ISchedulerAppointmentMapping where T : IEntity
     {
@@ -105,9 +105,9 @@ namespace Obvobex.Zennolin.Common.UI.ScheduleMappers
             {
                 if (!authFilterSearched)
                 {
-                    if (ZennolinApp.Services.Get<Obvobex.Zennolin.Core.Services.IAuthorizationService>() != null && idTabla.HasValue)
+                    if (AltrixApp.Services.Get<Obvobex.Altrix.Core.Services.IAuthorizationService>() != null && idTabla.HasValue)
                     {
-                        entityAuthorizationFilter = EntityDataUtil.GetFilterExpression(null, ZennolinApp.Services.Get<Obvobex.Zennolin.Core.Services.IAuthorizationService>().AuthorizationFilter(idTabla.Value));
+                        entityAuthorizationFilter = EntityDataUtil.GetFilterExpression(null, AltrixApp.Services.Get<Obvobex.Altrix.Core.Services.IAuthorizationService>().AuthorizationFilter(idTabla.Value));
                     }
                     authFilterSearched = true;
                 }
@@ -172,12 +172,12 @@ namespace Obvobex.Zennolin.Common.UI.ScheduleMappers
             // come from the service registered under T's name.
             if (idConsulta.HasValue)
             {
-                var dataSet=Obvobex.Zennolin.Services.ConsultaService.Instance.Execute(idConsulta.Value, filter);
+                var dataSet=Obvobex.Altrix.Services.ConsultaService.Instance.Execute(idConsulta.Value, filter);
                 items = dataSet.Tables[0].DefaultView;
             }
             else
             {
-                IEntityServiceModel service=Obvobex.Zennolin.Common.Services.BusinessServiceLocator.GetService(typeof(T).Name);
+                IEntityServiceModel service=Obvobex.Altrix.Common.Services.BusinessServiceLocator.GetService(typeof(T).Name);
 
                 items=service.Search(filter, null);
             }
@@ -254,7 +254,7 @@ namespace Obvobex.Zennolin.Common.UI.ScheduleMappers
             string link = string.Format("sys://FormCommand?id={0}" + "&filter={1}" + (newWindow? "": "&dialog=true&card=true"),
                 formId, filterExpression);
 
-            ZennolinUI.ExecuteCommand(link);
+            AltrixUI.ExecuteCommand(link);
             // Always returns false, after the form command has run.
             return false;
         }
@@ -267,7 +267,7 @@ namespace Obvobex.Zennolin.Common.UI.ScheduleMappers
             if (entity == null)
             {
                 string filterExpression = EntityDataUtil.GetFilterExpression(item, findKey);
-                IList list = Obvobex.Zennolin.Common.Services.BusinessServiceLocator.GetService(typeof(T).Name).Search(filterExpression, null);
+                IList list = Obvobex.Altrix.Common.Services.BusinessServiceLocator.GetService(typeof(T).Name).Search(filterExpression, null);
                 if (list == null || list.Count == 0)
                     return false;
                 entity = list[0] as IEntity;
@@ -283,10 +283,10 @@ namespace Obvobex.Zennolin.Common.UI.ScheduleMappers
             }
             catch (Exception ex)
             {
-                ZennolinApp.Logger.Error(ex.Message, ex);
+                AltrixApp.Logger.Error(ex.Message, ex);
             }
 
-            Obvobex.Zennolin.Common.Services.BusinessServiceLocator.GetService(typeof(T).Name).SaveEntity(entity);
+            Obvobex.Altrix.Common.Services.BusinessServiceLocator.GetService(typeof(T).Name).SaveEntity(entity);
             // Returns false even after saving.
             return false;
         }

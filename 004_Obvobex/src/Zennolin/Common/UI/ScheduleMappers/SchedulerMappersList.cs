@@ -1,10 +1,10 @@
 using System;
 using System.Collections.Generic;
 
-using Obvobex.Zennolin.Common.UI.ScheduleMappers;
-using Obvobex.Zennolin.Model;
+using Obvobex.Altrix.Common.UI.ScheduleMappers;
+using Obvobex.Altrix.Model;
 
-namespace Obvobex.Zennolin.Common.UI.ScheduleMappers
+namespace Obvobex.Altrix.Common.UI.ScheduleMappers
 {
     /// <summary>
     /// Builds scheduler mappers by display name; the constant names are the keys that CreateMapper
@@ -50,55 +50,55 @@ namespace Obvobex.Zennolin.Common.UI.ScheduleMappers
                 case OffersName:
                     // Passing null as the end field makes these one-date entries, so only the
                     // begin date is saved on drag.
-                    return new SchedulerBaseMapper<Ofertas>(OffersName, "FechaOferta", null, "Oferta {IdOferta}", ZennolinContext.Current.Repository.Tables[OffersName].IdTabla, "42",
+                    return new SchedulerBaseMapper<Ofertas>(OffersName, "FechaOferta", null, "Oferta {IdOferta}", AltrixContext.Current.Repository.Tables[OffersName].IdTabla, "42",
                         "IdSysOferta={IdSysOferta}");
                 case ContractsName:
-                    return new SchedulerBaseMapper<Contratos>(ContractsName, "FechaInicioContrato", null, "Ctr. {IdContrato}", ZennolinContext.Current.Repository.Tables[ContractsName].IdTabla, "72",
+                    return new SchedulerBaseMapper<Contratos>(ContractsName, "FechaInicioContrato", null, "Ctr. {IdContrato}", AltrixContext.Current.Repository.Tables[ContractsName].IdTabla, "72",
                         "IdSysContrato={IdSysContrato}");
                 case PurContractsName:
-                    return new SchedulerBaseMapper<ContratosCompra>(PurContractsName, "FechaInicioContrato", null, "Ctr. Com. {IdContrato}", ZennolinContext.Current.Repository.Tables["ContratosCompra"].IdTabla, "58",
+                    return new SchedulerBaseMapper<ContratosCompra>(PurContractsName, "FechaInicioContrato", null, "Ctr. Com. {IdContrato}", AltrixContext.Current.Repository.Tables["ContratosCompra"].IdTabla, "58",
                         "IdSysContrato={IdSysContrato}");
                 case CampaignsName:
                     return new CampanyaComercialMapper();
                 case DeliveriesName:
-                    return new SchedulerBaseMapper<Pedidos>(DeliveriesName, "FechaEntrega", null, "Ped. {IdPedido}", ZennolinContext.Current.Repository.Tables[DeliveriesName].IdTabla, "70",
+                    return new SchedulerBaseMapper<Pedidos>(DeliveriesName, "FechaEntrega", null, "Ped. {IdPedido}", AltrixContext.Current.Repository.Tables[DeliveriesName].IdTabla, "70",
                         "IdSysPedido={IdSysPedido}");
                 case DeliveryNotesName:
-                    return new SchedulerBaseMapper<Albaranes>(DeliveryNotesName, "FechaAlbaran", null, "Alb. {IdAlbaran}",ZennolinContext.Current.Repository.Tables[DeliveryNotesName].IdTabla, "74",
+                    return new SchedulerBaseMapper<Albaranes>(DeliveryNotesName, "FechaAlbaran", null, "Alb. {IdAlbaran}",AltrixContext.Current.Repository.Tables[DeliveryNotesName].IdTabla, "74",
                         "IdSysAlbaran={IdSysAlbaran}");
                 case InvoicesName:
-                    return new SchedulerBaseMapper<Facturas>(InvoicesName, "FechaFactura", null, "Fra. {IdFactura}", ZennolinContext.Current.Repository.Tables[InvoicesName].IdTabla, "76",
+                    return new SchedulerBaseMapper<Facturas>(InvoicesName, "FechaFactura", null, "Fra. {IdFactura}", AltrixContext.Current.Repository.Tables[InvoicesName].IdTabla, "76",
                         "IdSysFactura={IdSysFactura}");
                 case VencimientosName:
                     // The trailing number sets idConsulta, so due dates load through that query
                     // and open the invoice form by IdSysFactura.
-                    return new SchedulerBaseMapper<Vencimiento>(VencimientosName, "FechaVencimiento", null, "Vto. {Ejercicio}/{IdFactura}", ZennolinContext.Current.Repository.Tables[VencimientosName].IdTabla, "76",
+                    return new SchedulerBaseMapper<Vencimiento>(VencimientosName, "FechaVencimiento", null, "Vto. {Ejercicio}/{IdFactura}", AltrixContext.Current.Repository.Tables[VencimientosName].IdTabla, "76",
                         "IdSysFactura={IdSysFactura}", 81);
                 case PurDeliveriesName:
-                    return new SchedulerBaseMapper<PedidosCompra>(PurDeliveriesName, "FechaEntrega", null, "Ped. Com. {IdPedido}", ZennolinContext.Current.Repository.Tables["PedidosCompra"].IdTabla, "31",
+                    return new SchedulerBaseMapper<PedidosCompra>(PurDeliveriesName, "FechaEntrega", null, "Ped. Com. {IdPedido}", AltrixContext.Current.Repository.Tables["PedidosCompra"].IdTabla, "31",
                         "IdSysPedido={IdSysPedido}");
                 case PurDeliveryNotesName:
-                    return new SchedulerBaseMapper<AlbaranCompra>(PurDeliveryNotesName, "FechaAlbaran", null, "Alb. Com. {IdAlbaran}", ZennolinContext.Current.Repository.Tables["AlbaranCompra"].IdTabla, "14",
+                    return new SchedulerBaseMapper<AlbaranCompra>(PurDeliveryNotesName, "FechaAlbaran", null, "Alb. Com. {IdAlbaran}", AltrixContext.Current.Repository.Tables["AlbaranCompra"].IdTabla, "14",
                         "IdSysAlbaran={IdSysAlbaran}");
                 case PurInvoicesName:
-                    return new SchedulerBaseMapper<FacturaCompra>(PurInvoicesName, "FechaFactura", null, "Fra. Com. {IdFactura}", ZennolinContext.Current.Repository.Tables["FacturaCompra"].IdTabla, "17",
+                    return new SchedulerBaseMapper<FacturaCompra>(PurInvoicesName, "FechaFactura", null, "Fra. Com. {IdFactura}", AltrixContext.Current.Repository.Tables["FacturaCompra"].IdTabla, "17",
                         "IdSysFactura={IdSysFactura}");
                 case PurVencimientosName:
-                    return new SchedulerBaseMapper<VencimientoCompra>(PurVencimientosName, "FechaVencimiento", null, "Vto. Com. {Ejercicio}/{IdFactura}", ZennolinContext.Current.Repository.Tables["VencimientoCompra"].IdTabla, "17",
+                    return new SchedulerBaseMapper<VencimientoCompra>(PurVencimientosName, "FechaVencimiento", null, "Vto. Com. {Ejercicio}/{IdFactura}", AltrixContext.Current.Repository.Tables["VencimientoCompra"].IdTabla, "17",
                         "IdSysFactura={IdSysFactura}", 95);
                 case TranportOrdersName:
-                    return new SchedulerBaseMapper<Transporte>(TranportOrdersName, "FechaHoraDescarga", null, "Transporte {IdTransporte}", ZennolinContext.Current.Repository.Tables["Transporte"].IdTabla, "123",
+                    return new SchedulerBaseMapper<Transporte>(TranportOrdersName, "FechaHoraDescarga", null, "Transporte {IdTransporte}", AltrixContext.Current.Repository.Tables["Transporte"].IdTabla, "123",
                         "IdTransporte={IdTransporte}");
                 case WorkOrdersName:
                     return new OTMMapper();
                 case WorkOrderReportsName:
                     return new ParteOTMMapper();
                 case ManufacturingOrdersName:
-                    return new SchedulerBaseMapper<OF>(ManufacturingOrdersName, "FechaInicio",  null, "O.F. {IdOF} - {IdArticulo} / {IdLote}", ZennolinContext.Current.Repository.Tables[ManufacturingOrdersName].IdTabla, "352",
+                    return new SchedulerBaseMapper<OF>(ManufacturingOrdersName, "FechaInicio",  null, "O.F. {IdOF} - {IdArticulo} / {IdLote}", AltrixContext.Current.Repository.Tables[ManufacturingOrdersName].IdTabla, "352",
                         "IdOF={IdOF}");
 				case TrainingName:
                     // "Duracion" is not a date, so the end is the start plus that many hours.
-                    return new SchedulerBaseMapper<Formacion>(TrainingName, "FechaInicio", "Duracion", "Formación {IdFormacion} - {Nombre}", ZennolinContext.Current.Repository.Tables["Formacion"].IdTabla, "478",
+                    return new SchedulerBaseMapper<Formacion>(TrainingName, "FechaInicio", "Duracion", "Formación {IdFormacion} - {Nombre}", AltrixContext.Current.Repository.Tables["Formacion"].IdTabla, "478",
                         "IdFormacion={IdFormacion}");
             }
 

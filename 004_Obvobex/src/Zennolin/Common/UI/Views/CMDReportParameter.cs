@@ -1,4 +1,4 @@
-namespace Obvobex.Zennolin.Common.UI.Views
+namespace Obvobex.Altrix.Common.UI.Views
 {
 	/// <summary>
 	/// Names of command parameters for printing copies, printer, preview and export.

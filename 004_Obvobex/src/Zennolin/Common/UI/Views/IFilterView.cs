@@ -1,7 +1,7 @@
-using Obvobex.Zennolin.Data;
-using Obvobex.Zennolin.Model;
+using Obvobex.Altrix.Data;
+using Obvobex.Altrix.Model;
 
-namespace Obvobex.Zennolin.Common.UI.Views
+namespace Obvobex.Altrix.Common.UI.Views
 {
     /// <summary>
     /// Filter view that writes its condition through an SQL string builder.

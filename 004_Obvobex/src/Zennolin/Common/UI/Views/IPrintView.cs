@@ -1,4 +1,4 @@
-namespace Obvobex.Zennolin.Common.UI.Views
+namespace Obvobex.Altrix.Common.UI.Views
 {
     /// <summary>
     /// View that can print itself; check CanPrint first.

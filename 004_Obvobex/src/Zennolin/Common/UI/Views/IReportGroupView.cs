@@ -1,6 +1,6 @@
-using Obvobex.Zennolin.Model;
+using Obvobex.Altrix.Model;
 
-namespace Obvobex.Zennolin.Common.UI.Views
+namespace Obvobex.Altrix.Common.UI.Views
 {
     /// <summary>
     /// View listing the reports of a group, with the selected one.

@@ -1,18 +1,18 @@
 using System; 
-using Obvobex.Zennolin.Core; 
-using Obvobex.Zennolin.Core.Services; 
-using Obvobex.Zennolin.Model; 
+using Obvobex.Altrix.Core; 
+using Obvobex.Altrix.Core.Services; 
+using Obvobex.Altrix.Model; 
 using System.Windows.Forms; 
-using IResourcesService=Obvobex.Zennolin.Core.Services.IResourcesService; 
+using IResourcesService=Obvobex.Altrix.Core.Services.IResourcesService; 
 using Infragistics.Win.UltraWinToolbars; 
 using Infragistics.Win.UltraWinGrid; 
 using System.ComponentModel; 
-using Obvobex.Zennolin.Common.Services; 
-using Obvobex.Zennolin.Common.Controls; 
+using Obvobex.Altrix.Common.Services; 
+using Obvobex.Altrix.Common.Controls; 
 using System.Data; 
 using Infragistics.Win.Misc; 
  
-namespace Obvobex.Zennolin.Common.UI.Views 
+namespace Obvobex.Altrix.Common.UI.Views 
 { 
 	public class MessageView : System.Windows.Forms.UserControl  
 	{ 
@@ -26,8 +26,8 @@ namespace Obvobex.Zennolin.Common.UI.Views
         private Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea _TraceView_Toolbars_Dock_Area_Right; 
         private Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea _TraceView_Toolbars_Dock_Area_Top; 
         private Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea _TraceView_Toolbars_Dock_Area_Bottom; 
-        private Obvobex.Zennolin.Common.Controls.DataGrid dataGrid1; 
-        private Obvobex.Zennolin.Common.Controls.CustomBindingSource bsList; 
+        private Obvobex.Altrix.Common.Controls.DataGrid dataGrid1; 
+        private Obvobex.Altrix.Common.Controls.CustomBindingSource bsList; 
         private UltraDesktopAlert desktopAlert; 
         private DateTime fechaLastShow = DateTime.Now; 
         #endregion 
@@ -57,25 +57,25 @@ namespace Obvobex.Zennolin.Common.UI.Views
  
         private void ConfigureToolBar() 
         { 
-            this.imageService = ZennolinApp.Services.Get<IImageService>(); 
+            this.imageService = AltrixApp.Services.Get<IImageService>(); 
  
             this.toolbarManager.ImageListSmall = this.imageService.ImageList; 
  
             this.toolbarManager.Tools["Clear"].SharedProps.AppearancesSmall.Appearance.Image = imageService.GetIndex( "Recycle" ); 
-            this.toolbarManager.Tools["Clear"].SharedProps.Caption = ZennolinApp.Services.Get<IResourcesService>().GetString( "ClearAlert" ); 
+            this.toolbarManager.Tools["Clear"].SharedProps.Caption = AltrixApp.Services.Get<IResourcesService>().GetString( "ClearAlert" ); 
  
             this.toolbarManager.Tools["Purge"].SharedProps.AppearancesSmall.Appearance.Image = imageService.GetIndex( "DeleteItem" ); 
-            this.toolbarManager.Tools["Purge"].SharedProps.Caption = ZennolinApp.Services.Get<IResourcesService>().GetString( "PurgeAlerts" ); 
+            this.toolbarManager.Tools["Purge"].SharedProps.Caption = AltrixApp.Services.Get<IResourcesService>().GetString( "PurgeAlerts" ); 
  
             this.toolbarManager.Tools["Send"].SharedProps.AppearancesSmall.Appearance.Image = imageService.GetIndex( "SingleMessage" ); 
-            this.toolbarManager.Tools["Send"].SharedProps.Caption = ZennolinApp.Services.Get<IResourcesService>().GetString( "cmd://Enviar Notificacion" ); 
+            this.toolbarManager.Tools["Send"].SharedProps.Caption = AltrixApp.Services.Get<IResourcesService>().GetString( "cmd://Enviar Notificacion" ); 
  
             this.toolbarManager.Tools["Show"].SharedProps.AppearancesSmall.Appearance.Image = imageService.GetIndex( "ZoomHS" ); 
-            this.toolbarManager.Tools["Show"].SharedProps.Caption = ZennolinApp.Services.Get<IResourcesService>().GetString( "ShowAlert" ); 
+            this.toolbarManager.Tools["Show"].SharedProps.Caption = AltrixApp.Services.Get<IResourcesService>().GetString( "ShowAlert" ); 
  
             for( int i = 0; i < ( toolbarManager.Tools["StatusFilter"] as ComboBoxTool ).ValueList.ValueListItems.Count; i++ ) 
             { 
-                ( toolbarManager.Tools["StatusFilter"] as ComboBoxTool ).ValueList.ValueListItems[i].DisplayText = ZennolinApp.Services.Get<IResourcesService>().GetString( ( ( toolbarManager.Tools["StatusFilter"] as ComboBoxTool ).ValueList.ValueListItems[i].DataValue ).ToString() ); 
+                ( toolbarManager.Tools["StatusFilter"] as ComboBoxTool ).ValueList.ValueListItems[i].DisplayText = AltrixApp.Services.Get<IResourcesService>().GetString( ( ( toolbarManager.Tools["StatusFilter"] as ComboBoxTool ).ValueList.ValueListItems[i].DataValue ).ToString() ); 
             } 
  
             ( toolbarManager.Tools[ "StatusFilter" ] as ComboBoxTool ).Value = "NewAlerts"; 
@@ -85,7 +85,7 @@ namespace Obvobex.Zennolin.Common.UI.Views
         private void Refrescar() 
         { 
             TList<Notificacion> notificaciones = 
-                ZennolinApp.Services.Get<IMessagingService>().Get() as TList<Notificacion>; 
+                AltrixApp.Services.Get<IMessagingService>().Get() as TList<Notificacion>; 
  
             mensajes.Clear(); 
  
@@ -139,9 +139,9 @@ namespace Obvobex.Zennolin.Common.UI.Views
                             icon = MessageBoxIcon.Question; 
                             break; 
                     } 
-                    ZennolinUI.Shell.MessageBox.Show(string.Format("De {1}:{0}{2}", Environment.NewLine, notificacion.De, notificacion.Cuerpo), notificacion.Asunto, MessageBoxButtons.OK, icon); 
+                    AltrixUI.Shell.MessageBox.Show(string.Format("De {1}:{0}{2}", Environment.NewLine, notificacion.De, notificacion.Cuerpo), notificacion.Asunto, MessageBoxButtons.OK, icon); 
                     DateTime fechaLectura = DateTime.Now; 
-                    ZennolinApp.Services.Get<IMessagingService>().Read(notificacion); 
+                    AltrixApp.Services.Get<IMessagingService>().Read(notificacion); 
                     notificacion.FechaLectura = fechaLectura; 
                 } 
             } 
@@ -194,7 +194,7 @@ namespace Obvobex.Zennolin.Common.UI.Views
         { 
             if (e.LinkType == DesktopAlertLinkType.FooterText) 
             { 
-                ZennolinUI.ExecuteCommand(((Notificacion)e.WindowInfo.Data).CommandName); 
+                AltrixUI.ExecuteCommand(((Notificacion)e.WindowInfo.Data).CommandName); 
             } 
             e.CloseWindow = true; 
             e.LinkClickedArgs.OpenLink = false; 
@@ -217,7 +217,7 @@ namespace Obvobex.Zennolin.Common.UI.Views
                     MarkAsRead(dataGrid1.Rows.GetRowWithListIndex(bsList.Position)); 
                     break; 
                 case "Send": 
-                    ZennolinUI.ExecuteCommand("Enviar Notificacion"); 
+                    AltrixUI.ExecuteCommand("Enviar Notificacion"); 
                     break; 
  
             } 
@@ -256,7 +256,7 @@ namespace Obvobex.Zennolin.Common.UI.Views
         { 
             if( this.dataGrid1.SelectedList.Count == 0 ) return; 
  
-            if ( ZennolinUI.Shell.MessageBox.Show("Los mensaje se marcarán como borrados\n\r¿Desea continuar?", Properties.Resources.msg_t_Warning, MessageBoxButtons.YesNo) == DialogResult.Yes) 
+            if ( AltrixUI.Shell.MessageBox.Show("Los mensaje se marcarán como borrados\n\r¿Desea continuar?", Properties.Resources.msg_t_Warning, MessageBoxButtons.YesNo) == DialogResult.Yes) 
             { 
                 foreach (MensajeAdapter mensaje in this.dataGrid1.SelectedList) 
                 { 
@@ -271,20 +271,20 @@ namespace Obvobex.Zennolin.Common.UI.Views
         { 
             if (mensaje == null) return; 
              
-            ZennolinApp.Services.Get<IMessagingService>().Delete(mensaje.Mensaje); 
+            AltrixApp.Services.Get<IMessagingService>().Delete(mensaje.Mensaje); 
         } 
  
         private void VaciarPapelera() 
         { 
-            if (ZennolinUI.Shell.MessageBox.Show( "Se eliminarán definitivamente los mensaje borrados\n\r¿Desea continuar?", Properties.Resources.msg_t_Warning, MessageBoxButtons.YesNo) == DialogResult.Yes) 
+            if (AltrixUI.Shell.MessageBox.Show( "Se eliminarán definitivamente los mensaje borrados\n\r¿Desea continuar?", Properties.Resources.msg_t_Warning, MessageBoxButtons.YesNo) == DialogResult.Yes) 
             { 
-                ZennolinApp.Services.Get<IMessagingService>().Purge(); 
+                AltrixApp.Services.Get<IMessagingService>().Purge(); 
  
                 Refrescar(); 
  
                 SetAlertFilter(((this.toolbarManager.Tools["StatusFilter"] as ComboBoxTool).Value).ToString()); 
                  
-                ZennolinUI.Shell.MessageBox.Show( "Puede que algunos mensajes no se hayan eliminado porque se dirigían a varios usuarios", "Atención" ); 
+                AltrixUI.Shell.MessageBox.Show( "Puede que algunos mensajes no se hayan eliminado porque se dirigían a varios usuarios", "Atención" ); 
             }		 
         } 
 		 
@@ -292,9 +292,9 @@ namespace Obvobex.Zennolin.Common.UI.Views
 		{ 
 			if (mensaje != null) 
 			{ 
-                ZennolinUI.ExecuteCommand("sys://FormCommand?id=398&wizard=true&autoload=true&filter=IdNotificacion:" + mensaje.Id.ToString() ); 
+                AltrixUI.ExecuteCommand("sys://FormCommand?id=398&wizard=true&autoload=true&filter=IdNotificacion:" + mensaje.Id.ToString() ); 
  
-				ZennolinApp.Services.Get<IMessagingService>().Read(mensaje.Mensaje); 
+				AltrixApp.Services.Get<IMessagingService>().Read(mensaje.Mensaje); 
                  
                 SetAlertFilter(((this.toolbarManager.Tools["StatusFilter"] as ComboBoxTool).Value).ToString()); 
 			} 
@@ -345,7 +345,7 @@ namespace Obvobex.Zennolin.Common.UI.Views
  
             if( mensaje != null && mensaje.CommandName != null )  
             { 
-                ZennolinUI.ExecuteCommand(mensaje.CommandName); 
+                AltrixUI.ExecuteCommand(mensaje.CommandName); 
             } 
         } 
 #endregion 
@@ -386,18 +386,18 @@ namespace Obvobex.Zennolin.Common.UI.Views
             Infragistics.Win.ValueListItem valueListItem1 = new Infragistics.Win.ValueListItem();
             Infragistics.Win.ValueListItem valueListItem2 = new Infragistics.Win.ValueListItem();
             Infragistics.Win.ValueListItem valueListItem3 = new Infragistics.Win.ValueListItem();
-            Obvobex.Zennolin.Common.Controls.DataGridBand dataGridBand1 = new Obvobex.Zennolin.Common.Controls.DataGridBand();
-            Obvobex.Zennolin.Common.Controls.DataGridFieldColumn dataGridFieldColumn1 = new Obvobex.Zennolin.Common.Controls.DataGridFieldColumn();
-            Obvobex.Zennolin.Common.Controls.DataGridFieldColumn dataGridFieldColumn2 = new Obvobex.Zennolin.Common.Controls.DataGridFieldColumn();
-            Obvobex.Zennolin.Common.Controls.DataGridFieldColumn dataGridFieldColumn3 = new Obvobex.Zennolin.Common.Controls.DataGridFieldColumn();
-            Obvobex.Zennolin.Common.Controls.DataGridFieldColumn dataGridFieldColumn4 = new Obvobex.Zennolin.Common.Controls.DataGridFieldColumn();
-            Obvobex.Zennolin.Common.Controls.DataGridFieldColumn dataGridFieldColumn5 = new Obvobex.Zennolin.Common.Controls.DataGridFieldColumn();
-            Obvobex.Zennolin.Common.Controls.DataGridFieldColumn dataGridFieldColumn6 = new Obvobex.Zennolin.Common.Controls.DataGridFieldColumn();
-            Obvobex.Zennolin.Common.Controls.DataGridFieldColumn dataGridFieldColumn7 = new Obvobex.Zennolin.Common.Controls.DataGridFieldColumn();
-            Obvobex.Zennolin.Common.Controls.DataGridFieldColumn dataGridFieldColumn8 = new Obvobex.Zennolin.Common.Controls.DataGridFieldColumn();
-            Obvobex.Zennolin.Common.Controls.DataGridFieldColumn dataGridFieldColumn9 = new Obvobex.Zennolin.Common.Controls.DataGridFieldColumn();
-            Obvobex.Zennolin.Common.Controls.DataGridFieldColumn dataGridFieldColumn10 = new Obvobex.Zennolin.Common.Controls.DataGridFieldColumn();
-            Obvobex.Zennolin.Common.Controls.DataGridFieldColumn dataGridFieldColumn11 = new Obvobex.Zennolin.Common.Controls.DataGridFieldColumn();
+            Obvobex.Altrix.Common.Controls.DataGridBand dataGridBand1 = new Obvobex.Altrix.Common.Controls.DataGridBand();
+            Obvobex.Altrix.Common.Controls.DataGridFieldColumn dataGridFieldColumn1 = new Obvobex.Altrix.Common.Controls.DataGridFieldColumn();
+            Obvobex.Altrix.Common.Controls.DataGridFieldColumn dataGridFieldColumn2 = new Obvobex.Altrix.Common.Controls.DataGridFieldColumn();
+            Obvobex.Altrix.Common.Controls.DataGridFieldColumn dataGridFieldColumn3 = new Obvobex.Altrix.Common.Controls.DataGridFieldColumn();
+            Obvobex.Altrix.Common.Controls.DataGridFieldColumn dataGridFieldColumn4 = new Obvobex.Altrix.Common.Controls.DataGridFieldColumn();
+            Obvobex.Altrix.Common.Controls.DataGridFieldColumn dataGridFieldColumn5 = new Obvobex.Altrix.Common.Controls.DataGridFieldColumn();
+            Obvobex.Altrix.Common.Controls.DataGridFieldColumn dataGridFieldColumn6 = new Obvobex.Altrix.Common.Controls.DataGridFieldColumn();
+            Obvobex.Altrix.Common.Controls.DataGridFieldColumn dataGridFieldColumn7 = new Obvobex.Altrix.Common.Controls.DataGridFieldColumn();
+            Obvobex.Altrix.Common.Controls.DataGridFieldColumn dataGridFieldColumn8 = new Obvobex.Altrix.Common.Controls.DataGridFieldColumn();
+            Obvobex.Altrix.Common.Controls.DataGridFieldColumn dataGridFieldColumn9 = new Obvobex.Altrix.Common.Controls.DataGridFieldColumn();
+            Obvobex.Altrix.Common.Controls.DataGridFieldColumn dataGridFieldColumn10 = new Obvobex.Altrix.Common.Controls.DataGridFieldColumn();
+            Obvobex.Altrix.Common.Controls.DataGridFieldColumn dataGridFieldColumn11 = new Obvobex.Altrix.Common.Controls.DataGridFieldColumn();
             Infragistics.Win.Appearance appearance1 = new Infragistics.Win.Appearance();
             Infragistics.Win.UltraWinGrid.UltraGridBand ultraGridBand1 = new Infragistics.Win.UltraWinGrid.UltraGridBand("MensajeAdapter", -1);
             Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn1 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("Mensaje");
@@ -437,8 +437,8 @@ namespace Obvobex.Zennolin.Common.UI.Views
             this._TraceView_Toolbars_Dock_Area_Right = new Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea();
             this._TraceView_Toolbars_Dock_Area_Top = new Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea();
             this._TraceView_Toolbars_Dock_Area_Bottom = new Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea();
-            this.dataGrid1 = new Obvobex.Zennolin.Common.Controls.DataGrid();
-            this.bsList = new Obvobex.Zennolin.Common.Controls.CustomBindingSource(this.components);
+            this.dataGrid1 = new Obvobex.Altrix.Common.Controls.DataGrid();
+            this.bsList = new Obvobex.Altrix.Common.Controls.CustomBindingSource(this.components);
             ((System.ComponentModel.ISupportInitialize)(this.desktopAlert)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.toolbarManager)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dataGrid1)).BeginInit();
@@ -578,7 +578,7 @@ namespace Obvobex.Zennolin.Common.UI.Views
             dataGridFieldColumn11.ExcludeFromColumnChooser = true;
             dataGridFieldColumn11.FieldName = "Id";
             dataGridFieldColumn11.Hidden = true;
-            dataGridBand1.FieldColumns = new Obvobex.Zennolin.Common.Controls.DataGridFieldColumn[] {
+            dataGridBand1.FieldColumns = new Obvobex.Altrix.Common.Controls.DataGridFieldColumn[] {
         dataGridFieldColumn1,
         dataGridFieldColumn2,
         dataGridFieldColumn3,
@@ -591,7 +591,7 @@ namespace Obvobex.Zennolin.Common.UI.Views
         dataGridFieldColumn10,
         dataGridFieldColumn11};
             dataGridBand1.FilterRow = Infragistics.Win.DefaultableBoolean.False;
-            this.dataGrid1.Bands = new Obvobex.Zennolin.Common.Controls.DataGridBand[] {
+            this.dataGrid1.Bands = new Obvobex.Altrix.Common.Controls.DataGridBand[] {
         dataGridBand1};
             this.dataGrid1.DataSource = this.bsList;
             appearance1.BackColor = System.Drawing.SystemColors.Window;
@@ -740,7 +740,7 @@ namespace Obvobex.Zennolin.Common.UI.Views
             // 
             // bsList
             // 
-            this.bsList.DataSource = typeof(Obvobex.Zennolin.Common.UI.Views.MensajeAdapter);
+            this.bsList.DataSource = typeof(Obvobex.Altrix.Common.UI.Views.MensajeAdapter);
             this.bsList.IsPropertySet = false;
             this.bsList.LocalizedTexts = null;
             this.bsList.Table = null;

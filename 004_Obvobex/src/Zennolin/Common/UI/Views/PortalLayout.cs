@@ -3,12 +3,12 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.Collections.Generic;
 
-using Obvobex.Zennolin.Common.Controls;
-using Obvobex.Zennolin.Core.Services;
-using Obvobex.Zennolin.Core.Commands;
-using Obvobex.Zennolin.Core;
+using Obvobex.Altrix.Common.Controls;
+using Obvobex.Altrix.Core.Services;
+using Obvobex.Altrix.Core.Commands;
+using Obvobex.Altrix.Core;
 
-namespace Obvobex.Zennolin.Common.UI.Views
+namespace Obvobex.Altrix.Common.UI.Views
 {
 	// clase sencilla que implementa un tablelayout pero maneja son control especializados
 	// utilizador a peor entidad de control de vistas del Common
@@ -83,7 +83,7 @@ namespace Obvobex.Zennolin.Common.UI.Views
                 ctrl.ParseParameters( this.parameters);
 
                 // comprobamos si el usuario tiene derechos sobre este elemento
-                if (!ZennolinApp.Services.Get<IAuthorizationService>().CanRead( ctrl.Entity))
+                if (!AltrixApp.Services.Get<IAuthorizationService>().CanRead( ctrl.Entity))
                     return null;
             }
 
@@ -199,7 +199,7 @@ namespace Obvobex.Zennolin.Common.UI.Views
 				Control control = item.Data as Control;
 				if (control == null)
 				{
-					Type controlType = ZennolinApp.Services.Get<ITypeResolver>().Resolve(item.TypeName);
+					Type controlType = AltrixApp.Services.Get<ITypeResolver>().Resolve(item.TypeName);
 					if (controlType != null)
 					{
 						control = Activator.CreateInstance(controlType) as Control;

@@ -6,19 +6,19 @@ using System.Windows.Forms;
 
 using Infragistics.Win.Printing;
 
-using Obvobex.Zennolin.Common.Controls;
-using Obvobex.Zennolin.Common.Properties;
-using Obvobex.Zennolin.Common.Utilities;
-using Obvobex.Zennolin.Core;
-using Obvobex.Zennolin.Core.CommandServices;
-using Obvobex.Zennolin.Core.Commands;
-using Obvobex.Zennolin.Core.Services;
-using Obvobex.Zennolin.Core.Settings;
-using Obvobex.Zennolin.Model;
+using Obvobex.Altrix.Common.Controls;
+using Obvobex.Altrix.Common.Properties;
+using Obvobex.Altrix.Common.Utilities;
+using Obvobex.Altrix.Core;
+using Obvobex.Altrix.Core.CommandServices;
+using Obvobex.Altrix.Core.Commands;
+using Obvobex.Altrix.Core.Services;
+using Obvobex.Altrix.Core.Settings;
+using Obvobex.Altrix.Model;
 
 using Infragistics.Win.UltraWinToolbars;
 
-namespace Obvobex.Zennolin.Common.UI.Views
+namespace Obvobex.Altrix.Common.UI.Views
 {
 	public class PortalView : EntityView, IClipboardHandler
 	{
@@ -66,7 +66,7 @@ namespace Obvobex.Zennolin.Common.UI.Views
 			{
 				// The provider is created only when the named type resolves and implements
 				// IConfigureDashboard. Otherwise the Configure button is not added.
-				var type = ZennolinApp.Services.Get<ITypeResolver>().Resolve(configDashboardName);
+				var type = AltrixApp.Services.Get<ITypeResolver>().Resolve(configDashboardName);
 				if (type != null)
 				{
 					this.configureDBProvider = Activator.CreateInstance(type) as IConfigureDashboard;
@@ -117,7 +117,7 @@ namespace Obvobex.Zennolin.Common.UI.Views
 			    btnConfigDashboardTool = new ButtonTool("ConfigureDashboard");
 				portalToolbar.NonInheritedTools.AddRange(
                     new ToolBase[] { addItemTool, clearTool, refrescarCashboardTool,btnConfigDashboardTool, estilosTool, settingsTool, sepTool, numColsTool,  borderTool });
-                btnConfigDashboardTool.SharedProps.AppearancesSmall.Appearance.Image = Zennolin.Common.Properties.Resources.PropertiesHS;
+                btnConfigDashboardTool.SharedProps.AppearancesSmall.Appearance.Image = Altrix.Common.Properties.Resources.PropertiesHS;
                 btnConfigDashboardTool.SharedProps.Caption = "Configure";
 			}
 			else
@@ -265,7 +265,7 @@ namespace Obvobex.Zennolin.Common.UI.Views
 				filtro += " AND IdModulo IN (" + moduleFilter + ")";
 			}
 
-			IListForm configEvolutivo = ZennolinApp.Services.Get<IListFormService>().ExecuteByTable("CommandLink", filtro, "CommandLink");
+			IListForm configEvolutivo = AltrixApp.Services.Get<IListFormService>().ExecuteByTable("CommandLink", filtro, "CommandLink");
 			if (configEvolutivo != null)
 			{
 				string name = configEvolutivo.Get("CommandName");
@@ -377,7 +377,7 @@ namespace Obvobex.Zennolin.Common.UI.Views
 		/// </summary>
 		private void InitializeComponent()
 		{
-			this.layout = new Obvobex.Zennolin.Common.UI.Views.PortalLayout();
+			this.layout = new Obvobex.Altrix.Common.UI.Views.PortalLayout();
 			((System.ComponentModel.ISupportInitialize)(this.bsList)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.errorProvider)).BeginInit();
 			this.SuspendLayout();
@@ -397,7 +397,7 @@ namespace Obvobex.Zennolin.Common.UI.Views
 			// 
 			// PortalView
 			// 
-			this.ActionOnDirty = Obvobex.Zennolin.Common.Controls.ConditionalSaveAction.Nothing;
+			this.ActionOnDirty = Obvobex.Altrix.Common.Controls.ConditionalSaveAction.Nothing;
 			this.AutoLoad = false;
 			this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
 			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
@@ -405,7 +405,7 @@ namespace Obvobex.Zennolin.Common.UI.Views
 			this.BackColor = System.Drawing.Color.White;
 			this.Controls.Add(this.layout);
 			this.Name = "PortalView";
-			this.NavigatorButtons = Obvobex.Zennolin.Common.Controls.NavigatorButtons.None;
+			this.NavigatorButtons = Obvobex.Altrix.Common.Controls.NavigatorButtons.None;
 			this.Size = new System.Drawing.Size(477, 399);
 			((System.ComponentModel.ISupportInitialize)(this.bsList)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.errorProvider)).EndInit();

@@ -2,11 +2,11 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Obvobex.Zennolin.Common.Controls;
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Model.Utilities;
+using Obvobex.Altrix.Common.Controls;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Model.Utilities;
 
-namespace Obvobex.Zennolin.Common.UI.Views
+namespace Obvobex.Altrix.Common.UI.Views
 {
 	/// <summary>
 	/// Summary description for PropertySetInputView.
@@ -16,7 +16,7 @@ namespace Obvobex.Zennolin.Common.UI.Views
 		int preferredHeight;
 		bool initialized;
 
-        private global::Obvobex.Zennolin.Model.Utilities.PropertySet propertySet;
+        private global::Obvobex.Altrix.Model.Utilities.PropertySet propertySet;
         private System.ComponentModel.IContainer components;
         private System.Windows.Forms.Panel pnlControls;
 
@@ -63,9 +63,9 @@ namespace Obvobex.Zennolin.Common.UI.Views
             {
                 Type type = typeof(string);
 
-                if (Obvobex.Zennolin.Core.ZennolinApp.Repository.Fields[fieldName] != null)
+                if (Obvobex.Altrix.Core.AltrixApp.Repository.Fields[fieldName] != null)
                 {
-                    type = Obvobex.Zennolin.Core.ZennolinApp.Repository.GetFieldType(fieldName);
+                    type = Obvobex.Altrix.Core.AltrixApp.Repository.GetFieldType(fieldName);
                 }
 
                 PropertySpec prop = new PropertySpec(fieldName, type);
@@ -120,13 +120,13 @@ namespace Obvobex.Zennolin.Common.UI.Views
 			}
 
 			// Creamos la etiqueta
-            Controls.Label label = new Obvobex.Zennolin.Common.Controls.Label();
+            Controls.Label label = new Obvobex.Altrix.Common.Controls.Label();
             label.Size = (ControlsManager.TemaVisual != TemaVisual.Factory) ? new Size(100, 20) : new Size((int)Math.Ceiling(100 / relationFactory), 20);
 			label.Key = prop.Name;
 
 			// Creamos el control
 			Control control = null;
-			if (Obvobex.Zennolin.Core.ZennolinApp.Repository.Fields[prop.Name] != null)
+			if (Obvobex.Altrix.Core.AltrixApp.Repository.Fields[prop.Name] != null)
 			{
 				control = CreateControl(prop.Name, prop.DefaultValue != null ? prop.DefaultValue.ToString() : null);
 			}
@@ -182,7 +182,7 @@ namespace Obvobex.Zennolin.Common.UI.Views
             }
 
             // Tamaño estandar
-            if (!(fieldBinding is Obvobex.Zennolin.Common.Controls.CheckBoxField))
+            if (!(fieldBinding is Obvobex.Altrix.Common.Controls.CheckBoxField))
             {
                 control.Size = new Size(width, 18);
             }
@@ -190,7 +190,7 @@ namespace Obvobex.Zennolin.Common.UI.Views
             {
                 if (ControlsManager.TemaVisual == TemaVisual.Factory)
                 {
-                    (fieldBinding as Obvobex.Zennolin.Common.Controls.CheckBoxField).CheckAlign = ContentAlignment.MiddleLeft;
+                    (fieldBinding as Obvobex.Altrix.Common.Controls.CheckBoxField).CheckAlign = ContentAlignment.MiddleLeft;
                 }
             }
 

@@ -3,14 +3,14 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using Obvobex.Zennolin.Common.Controls;
-using Obvobex.Zennolin.Core.Events;
-using Obvobex.Zennolin.Services;
-using Obvobex.Zennolin.Core.Commands;
-using Obvobex.Zennolin.Core.Utility;
+using Obvobex.Altrix.Common.Controls;
+using Obvobex.Altrix.Core.Events;
+using Obvobex.Altrix.Services;
+using Obvobex.Altrix.Core.Commands;
+using Obvobex.Altrix.Core.Utility;
 using Infragistics.Win.UltraWinTree;
 
-namespace Obvobex.Zennolin.Common.UI.Views
+namespace Obvobex.Altrix.Common.UI.Views
 {
     public class QueryStructureView : EntityView
     {
@@ -68,7 +68,7 @@ namespace Obvobex.Zennolin.Common.UI.Views
 
             if (!String.IsNullOrEmpty(sql))
             {
-                DataTable dt = Obvobex.Zennolin.Services.Utilities.QueryService.ExecuteQuery(sql);
+                DataTable dt = Obvobex.Altrix.Services.Utilities.QueryService.ExecuteQuery(sql);
                 return dt;
             }
 
@@ -167,7 +167,7 @@ namespace Obvobex.Zennolin.Common.UI.Views
             this.components = new System.ComponentModel.Container();
             Infragistics.Win.Appearance appearance1 = new Infragistics.Win.Appearance("FindNodes", 20841188);
             Infragistics.Win.UltraWinTree.Override _override1 = new Infragistics.Win.UltraWinTree.Override();
-            this.dataTree = new Obvobex.Zennolin.Common.Controls.DataTree();
+            this.dataTree = new Obvobex.Altrix.Common.Controls.DataTree();
             ((System.ComponentModel.ISupportInitialize)(this.bsList)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.errorProvider)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dataTree)).BeginInit();
@@ -203,7 +203,7 @@ namespace Obvobex.Zennolin.Common.UI.Views
             // 
             // QueryStructureView
             // 
-            this.ActionOnDirty = Obvobex.Zennolin.Common.Controls.ConditionalSaveAction.Nothing;
+            this.ActionOnDirty = Obvobex.Altrix.Common.Controls.ConditionalSaveAction.Nothing;
             this.AllowAdd = false;
             this.AllowDelete = false;
             this.AllowSave = false;
@@ -211,7 +211,7 @@ namespace Obvobex.Zennolin.Common.UI.Views
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.Controls.Add(this.dataTree);
             this.Name = "QueryStructureView";
-            this.NavigatorButtons = Obvobex.Zennolin.Common.Controls.NavigatorButtons.None;
+            this.NavigatorButtons = Obvobex.Altrix.Common.Controls.NavigatorButtons.None;
             this.ReadOnly = true;
             this.Size = new System.Drawing.Size(300, 360);
 

@@ -1,4 +1,4 @@
-namespace Obvobex.Zennolin.Common.UI.Views
+namespace Obvobex.Altrix.Common.UI.Views
 {
     partial class ReportGroupView
     {
@@ -70,7 +70,7 @@ namespace Obvobex.Zennolin.Common.UI.Views
             Infragistics.Win.Appearance appearance16 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance17 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance18 = new Infragistics.Win.Appearance();
-            this.groupList = new Obvobex.Zennolin.Common.Controls.DataGrid();
+            this.groupList = new Obvobex.Altrix.Common.Controls.DataGrid();
             this.bsList = new System.Windows.Forms.BindingSource(this.components);
             this.body.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.groupList)).BeginInit();
@@ -84,7 +84,7 @@ namespace Obvobex.Zennolin.Common.UI.Views
             // 
             // banner
             // 
-            this.banner.Picture = global::Obvobex.Zennolin.Common.Properties.Resources.Printer;
+            this.banner.Picture = global::Obvobex.Altrix.Common.Properties.Resources.Printer;
             this.banner.Size = new System.Drawing.Size(500, 64);
             this.banner.Subtitle = "msg_s_ReportSelection";
             this.banner.Title = "msg_t_ReportSelection";
@@ -144,12 +144,12 @@ namespace Obvobex.Zennolin.Common.UI.Views
             dataGridBand1.Band = ultraGridBand1;
             dataGridFieldColumn32.FieldName = "Report";
             dataGridFieldColumn33.FieldName = "Descripcion";
-            dataGridBand1.FieldColumns = new Obvobex.Zennolin.Common.Controls.DataGridFieldColumn[] {
+            dataGridBand1.FieldColumns = new Obvobex.Altrix.Common.Controls.DataGridFieldColumn[] {
         dataGridFieldColumn32,
         dataGridFieldColumn33};
             dataGridBand1.FilterRow = Infragistics.Win.DefaultableBoolean.False;
             dataGridBand1.ForeColor = System.Drawing.Color.Empty;
-            this.groupList.Bands = new Obvobex.Zennolin.Common.Controls.DataGridBand[] {
+            this.groupList.Bands = new Obvobex.Altrix.Common.Controls.DataGridBand[] {
         dataGridBand1};
             this.groupList.DataSource = this.bsList;
             appearance2.BackColor = System.Drawing.SystemColors.Window;
@@ -262,7 +262,7 @@ namespace Obvobex.Zennolin.Common.UI.Views
             // 
             // bsList
             // 
-            this.bsList.DataSource = typeof(Obvobex.Zennolin.Model.Informes);
+            this.bsList.DataSource = typeof(Obvobex.Altrix.Model.Informes);
             // 
             // ReportGroupView
             // 

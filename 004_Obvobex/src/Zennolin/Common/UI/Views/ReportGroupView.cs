@@ -1,14 +1,14 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using Obvobex.Zennolin.Common.Controls.Wizard;
-using Obvobex.Zennolin.Core;
-using Obvobex.Zennolin.Core.Services;
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Services;
+using Obvobex.Altrix.Common.Controls.Wizard;
+using Obvobex.Altrix.Core;
+using Obvobex.Altrix.Core.Services;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Services;
 
 
-namespace Obvobex.Zennolin.Common.UI.Views
+namespace Obvobex.Altrix.Common.UI.Views
 {
     public partial class ReportGroupView : Controls.Wizard.BodyWizardPage, IReportGroupView 
     {
@@ -60,7 +60,7 @@ namespace Obvobex.Zennolin.Common.UI.Views
                 this.Reports = new InformesService().GetReportsFromGroup(groupName,this.language);
                 // Hides reports the user cannot read; rows stay in the list but the grid only
                 // shows those passing this filter.
-                Reports.ApplyFilter(match => ZennolinApp.Services.Get<IAuthorizationService>().CanRead((long)EntityId.Report, match.IdReport));
+                Reports.ApplyFilter(match => AltrixApp.Services.Get<IAuthorizationService>().CanRead((long)EntityId.Report, match.IdReport));
             }
         }
 

@@ -1,5 +1,5 @@
 using System;
-namespace Obvobex.Zennolin.Common.UI.Views
+namespace Obvobex.Altrix.Common.UI.Views
 {
   partial class TabControlTabChooser
   {
@@ -14,11 +14,11 @@ namespace Obvobex.Zennolin.Common.UI.Views
       Infragistics.Win.ValueListItem valueListItem26 = new Infragistics.Win.ValueListItem();
       Infragistics.Win.ValueListItem valueListItem27 = new Infragistics.Win.ValueListItem();
       this.listBox = new System.Windows.Forms.CheckedListBox();
-      this.ultraButton1 = new Obvobex.Zennolin.Common.Controls.AxButton();
-      this.ultraButton2 = new Obvobex.Zennolin.Common.Controls.AxButton();
-      this.axButton2 = new Obvobex.Zennolin.Common.Controls.AxButton();
-      this.axButton1 = new Obvobex.Zennolin.Common.Controls.AxButton();
-      this.options = new Obvobex.Zennolin.Common.Controls.OptionSetField();
+      this.ultraButton1 = new Obvobex.Altrix.Common.Controls.AxButton();
+      this.ultraButton2 = new Obvobex.Altrix.Common.Controls.AxButton();
+      this.axButton2 = new Obvobex.Altrix.Common.Controls.AxButton();
+      this.axButton1 = new Obvobex.Altrix.Common.Controls.AxButton();
+      this.options = new Obvobex.Altrix.Common.Controls.OptionSetField();
       this.label1 = new System.Windows.Forms.Label();
       ((System.ComponentModel.ISupportInitialize)(this.options)).BeginInit();
       this.SuspendLayout();

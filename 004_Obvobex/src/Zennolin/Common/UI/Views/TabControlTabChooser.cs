@@ -1,9 +1,9 @@
 using System;
 using System.Windows.Forms;
-using Obvobex.Zennolin.Common.Controls;
+using Obvobex.Altrix.Common.Controls;
 using Infragistics.Win.UltraWinTabControl;
 
-namespace Obvobex.Zennolin.Common.UI.Views
+namespace Obvobex.Altrix.Common.UI.Views
 {
   public partial class TabControlTabChooser : System.Windows.Forms.Form
   {
@@ -165,7 +165,7 @@ namespace Obvobex.Zennolin.Common.UI.Views
       }
       catch (Exception ex)
       {
-        ZennolinUI.Shell.MessageBox.Show(ex);
+        AltrixUI.Shell.MessageBox.Show(ex);
       }
     }
 

@@ -1,11 +1,11 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Services;
-using Obvobex.Zennolin.Common.Controls;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Services;
+using Obvobex.Altrix.Common.Controls;
 
-namespace Obvobex.Zennolin.Common.UI.Views
+namespace Obvobex.Altrix.Common.UI.Views
 {
     public partial class TaskSchedulerView : UserControl
     {

@@ -4,10 +4,10 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using Infragistics.Win.UltraWinToolbars;
-using Obvobex.Zennolin.Core.Utility;
-using Obvobex.Zennolin.Core;
+using Obvobex.Altrix.Core.Utility;
+using Obvobex.Altrix.Core;
 
-namespace Obvobex.Zennolin.Common.UI.Views
+namespace Obvobex.Altrix.Common.UI.Views
 {
 	partial class TraceView
 	{

@@ -5,11 +5,11 @@ using System.Text;
 using System.Windows.Forms;
 
 using Infragistics.Win.UltraWinToolbars;
-using Obvobex.Zennolin.Core.Utility;
-using Obvobex.Zennolin.Core;
-using Obvobex.Zennolin.Services;
+using Obvobex.Altrix.Core.Utility;
+using Obvobex.Altrix.Core;
+using Obvobex.Altrix.Services;
 
-namespace Obvobex.Zennolin.Common.UI.Views
+namespace Obvobex.Altrix.Common.UI.Views
 {
 	public partial class TraceView : UserControl
 	{
@@ -17,7 +17,7 @@ namespace Obvobex.Zennolin.Common.UI.Views
 		{
 			InitializeComponent();
 
-			var service = ZennolinApp.Services.Get<Obvobex.Zennolin.Common.Services.IImageService>();
+			var service = AltrixApp.Services.Get<Obvobex.Altrix.Common.Services.IImageService>();
 
 			this.toolbarManager.ImageListSmall = service.ImageList;
 			this.toolbarManager.Tools["Clear"].SharedProps.AppearancesSmall.Appearance.Image = service.GetIndex("DeleteItem");
@@ -25,7 +25,7 @@ namespace Obvobex.Zennolin.Common.UI.Views
 
 			logText = new StringBuilder();
 			logDelegate = new MethodInvoker(Log);
-			ZennolinTraceViewListener.LogEvent += new EventHandler<DataEventArgs<string>>(OnLogEvent);
+			AltrixTraceViewListener.LogEvent += new EventHandler<DataEventArgs<string>>(OnLogEvent);
 		}
 
 		private System.Windows.Forms.MethodInvoker logDelegate;

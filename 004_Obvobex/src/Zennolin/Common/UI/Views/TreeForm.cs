@@ -4,14 +4,14 @@ using System.Collections;
 using System.Windows.Forms;
 using System.ComponentModel;
 
-using Obvobex.Zennolin.Common.Controls;
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Model.Utilities;
-using Obvobex.Zennolin.Core;
+using Obvobex.Altrix.Common.Controls;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Model.Utilities;
+using Obvobex.Altrix.Core;
 using Infragistics.Win.UltraWinTree;
 using Infragistics.Win.Misc;
 
-namespace Obvobex.Zennolin.Common.UI.Views
+namespace Obvobex.Altrix.Common.UI.Views
 {
 	/// <summary>
 	/// Dialog that shows a DataTree over DataSource. The caller reads the result through the

@@ -1,4 +1,4 @@
-namespace Obvobex.Altrix.Common.Lite.Properties {
+namespace Obvobex.Altrix.Common.Properties {
     
     
     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]

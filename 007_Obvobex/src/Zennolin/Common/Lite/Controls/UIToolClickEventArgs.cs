@@ -1,6 +1,6 @@
-using Obvobex.Zennolin.Core.Wrappers.ViewWrappers;
+using Obvobex.Altrix.Core.Wrappers.ViewWrappers;
 
-namespace Obvobex.Zennolin.Common.Lite.Controls
+namespace Obvobex.Altrix.Common.Controls
 {
     public delegate void UIToolClickEventHandler(object sender, UIToolClickEventArgs e);
 }

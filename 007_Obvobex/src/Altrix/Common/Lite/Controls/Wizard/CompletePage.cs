@@ -2,7 +2,7 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 
-namespace Obvobex.Altrix.Common.Lite.Controls.Wizard
+namespace Obvobex.Altrix.Common.Controls.Wizard
 {
 	/// <summary>
 	/// Closing page of the wizard; on activation it offers only Back and Finish.

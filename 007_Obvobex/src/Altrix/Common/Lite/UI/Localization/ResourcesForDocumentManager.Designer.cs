@@ -1,4 +1,4 @@
-namespace Obvobex.Altrix.Common.Lite.UI.Localization {
+namespace Obvobex.Altrix.Common.UI.Localization {
     /// <summary>
     ///   A strongly-typed resource class, for looking up localized strings, etc.
     /// </summary>
@@ -26,7 +26,7 @@ namespace Obvobex.Altrix.Common.Lite.UI.Localization {
         internal static global::System.Resources.ResourceManager ResourceManager {
             get {
                 if (object.ReferenceEquals(resourceMan, null)) {
-                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("Obvobex.Altrix.Common.Lite.UI.Localization.ResourcesForDocumentManager", typeof(ResourcesForDocumentManager).Assembly);
+                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("Obvobex.Altrix.Common.UI.Localization.ResourcesForDocumentManager", typeof(ResourcesForDocumentManager).Assembly);
                     resourceMan = temp;
                 }
                 return resourceMan;

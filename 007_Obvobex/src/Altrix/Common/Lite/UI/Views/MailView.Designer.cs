@@ -1,9 +1,9 @@
 using System.Drawing;
 using System.Windows.Forms;
-using Obvobex.Altrix.Common.Lite.Controls;
-using Label = Obvobex.Altrix.Common.Lite.Controls.Label;
+using Obvobex.Altrix.Common.Controls;
+using Label = Obvobex.Altrix.Common.Controls.Label;
 
-namespace Obvobex.Altrix.Common.Lite.UI.Views
+namespace Obvobex.Altrix.Common.UI.Views
 {
     partial class MailView
     {

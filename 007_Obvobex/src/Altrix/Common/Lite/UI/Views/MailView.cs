@@ -1,6 +1,6 @@
 using Obvobex.Altrix.Core;
 using Obvobex.Altrix.Core.Services;
-using Obvobex.Altrix.Common.Lite.Controls;
+using Obvobex.Altrix.Common.Controls;
 using AltrixUI.Shell;
 using System;
 using System.Collections.Generic;
@@ -9,7 +9,7 @@ using System.Text;
 using System.Windows.Forms;
 using System.Net.Mail;
 
-namespace Obvobex.Altrix.Common.Lite.UI.Views
+namespace Obvobex.Altrix.Common.UI.Views
 {
     public partial class MailView : UserControl
     {

@@ -5,12 +5,12 @@ using System.Windows.Forms;
 using Infragistics.Win.UltraWinTree;
 using System.ComponentModel;
 using Infragistics.Win.UltraWinGrid;
-using Obvobex.Zennolin.Common.Lite.Controls;
-using Obvobex.Zennolin.Model;
+using Obvobex.Altrix.Common.Controls;
+using Obvobex.Altrix.Model;
 using System.Collections.Generic;
 using Infragistics.Win;
 
-namespace Obvobex.Zennolin.Common.Lite.UI.Views
+namespace Obvobex.Altrix.Common.UI.Views
 {
     /// <summary>
     /// Shows one data source either as a check tree or as a read-only grid. The inner control is
@@ -21,7 +21,7 @@ namespace Obvobex.Zennolin.Common.Lite.UI.Views
         bool isTree;
         string[] fields;
         object datasource;
-        Obvobex.Zennolin.Common.Lite.Controls.DataGrid grid;
+        Obvobex.Altrix.Common.Controls.DataGrid grid;
         DataTree tree;
         bool autoEditorCtrl;
         DefaultableBoolean allowfilter;
@@ -133,7 +133,7 @@ namespace Obvobex.Zennolin.Common.Lite.UI.Views
 
         void InitializeGrid()
         {
-            grid = new Obvobex.Zennolin.Common.Lite.Controls.DataGrid();
+            grid = new Obvobex.Altrix.Common.Controls.DataGrid();
             ((System.ComponentModel.ISupportInitialize)(this.grid)).BeginInit();
             this.SuspendLayout();
             // 

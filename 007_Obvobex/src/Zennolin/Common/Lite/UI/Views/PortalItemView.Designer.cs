@@ -1,4 +1,4 @@
-namespace Obvobex.Zennolin.Common.Lite.UI.Views
+namespace Obvobex.Altrix.Common.UI.Views
 {
     partial class PortalItemView
     {
@@ -69,7 +69,7 @@ namespace Obvobex.Zennolin.Common.Lite.UI.Views
             // rowless
             // 
             this.rowless.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.rowless.Image = global::Obvobex.Zennolin.Common.Lite.Properties.Resources.RowSpanLess;
+            this.rowless.Image = global::Obvobex.Altrix.Common.Properties.Resources.RowSpanLess;
             this.rowless.Location = new System.Drawing.Point(86, 2);
             this.rowless.Name = "rowless";
             this.rowless.Size = new System.Drawing.Size(16, 16);
@@ -84,7 +84,7 @@ namespace Obvobex.Zennolin.Common.Lite.UI.Views
             // rowmore
             // 
             this.rowmore.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.rowmore.Image = global::Obvobex.Zennolin.Common.Lite.Properties.Resources.RowSpanMore;
+            this.rowmore.Image = global::Obvobex.Altrix.Common.Properties.Resources.RowSpanMore;
             this.rowmore.Location = new System.Drawing.Point(64, 2);
             this.rowmore.Name = "rowmore";
             this.rowmore.Size = new System.Drawing.Size(16, 16);
@@ -99,7 +99,7 @@ namespace Obvobex.Zennolin.Common.Lite.UI.Views
             // columnless
             // 
             this.columnless.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.columnless.Image = global::Obvobex.Zennolin.Common.Lite.Properties.Resources.ColumnSpanLess;
+            this.columnless.Image = global::Obvobex.Altrix.Common.Properties.Resources.ColumnSpanLess;
             this.columnless.Location = new System.Drawing.Point(27, 2);
             this.columnless.Name = "columnless";
             this.columnless.Size = new System.Drawing.Size(16, 16);
@@ -114,7 +114,7 @@ namespace Obvobex.Zennolin.Common.Lite.UI.Views
             // columnmore
             // 
             this.columnmore.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.columnmore.Image = global::Obvobex.Zennolin.Common.Lite.Properties.Resources.ColumnSpanMore;
+            this.columnmore.Image = global::Obvobex.Altrix.Common.Properties.Resources.ColumnSpanMore;
             this.columnmore.Location = new System.Drawing.Point(5, 2);
             this.columnmore.Name = "columnmore";
             this.columnmore.Size = new System.Drawing.Size(16, 16);
@@ -131,7 +131,7 @@ namespace Obvobex.Zennolin.Common.Lite.UI.Views
             this.resizeImage.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.resizeImage.BackColor = System.Drawing.Color.Transparent;
             this.resizeImage.Cursor = System.Windows.Forms.Cursors.SizeNWSE;
-            this.resizeImage.Image = global::Obvobex.Zennolin.Common.Lite.Properties.Resources.CornerPicture;
+            this.resizeImage.Image = global::Obvobex.Altrix.Common.Properties.Resources.CornerPicture;
             this.resizeImage.Location = new System.Drawing.Point(326, 0);
             this.resizeImage.Name = "resizeImage";
             this.resizeImage.Size = new System.Drawing.Size(12, 12);
@@ -146,7 +146,7 @@ namespace Obvobex.Zennolin.Common.Lite.UI.Views
             // 
             this.view.Anchor = System.Windows.Forms.AnchorStyles.Right;
             this.view.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.view.Image = global::Obvobex.Zennolin.Common.Lite.Properties.Resources.minimize;
+            this.view.Image = global::Obvobex.Altrix.Common.Properties.Resources.minimize;
             this.view.Location = new System.Drawing.Point(299, 6);
             this.view.Name = "view";
             this.view.Size = new System.Drawing.Size(16, 16);
@@ -170,7 +170,7 @@ namespace Obvobex.Zennolin.Common.Lite.UI.Views
             // 
             this.closeButton.Anchor = System.Windows.Forms.AnchorStyles.Right;
             this.closeButton.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.closeButton.Image = global::Obvobex.Zennolin.Common.Lite.Properties.Resources.close;
+            this.closeButton.Image = global::Obvobex.Altrix.Common.Properties.Resources.close;
             this.closeButton.Location = new System.Drawing.Point(319, 6);
             this.closeButton.Name = "closeButton";
             this.closeButton.Size = new System.Drawing.Size(16, 16);
@@ -212,7 +212,7 @@ namespace Obvobex.Zennolin.Common.Lite.UI.Views
             // 
             this.configure.Anchor = System.Windows.Forms.AnchorStyles.Right;
             this.configure.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.configure.Image = global::Obvobex.Zennolin.Common.Lite.Properties.Resources.Configure;
+            this.configure.Image = global::Obvobex.Altrix.Common.Properties.Resources.Configure;
             this.configure.Location = new System.Drawing.Point(259, 6);
             this.configure.Name = "configure";
             this.configure.Size = new System.Drawing.Size(16, 16);

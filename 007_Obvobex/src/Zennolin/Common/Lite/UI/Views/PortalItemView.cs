@@ -2,10 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using Obvobex.Zennolin.Common.Lite.Controls;
-using Obvobex.Zennolin.Common.Lite.Controls.Wizard;
-using Obvobex.Zennolin.Common.Lite.Properties;
-namespace Obvobex.Zennolin.Common.Lite.UI.Views
+using Obvobex.Altrix.Common.Controls;
+using Obvobex.Altrix.Common.Controls.Wizard;
+using Obvobex.Altrix.Common.Properties;
+namespace Obvobex.Altrix.Common.UI.Views
 {
     /// <summary>
     /// Almacena la vista de un item dentro del portal.
