@@ -4,17 +4,20 @@ using Obvobex.Altrix.Core;
 namespace Obvobex.Altrix.Common
 {
     /// <summary>
-    /// Entrada de la capa de interfaz: la ventana principal (registrada por el arranque como
-    /// <see cref="Obvobex.Altrix.Core.Services.IEnvironment"/>) y la ejecución de comandos.
+    /// Entrada de la capa de interfaz: la ventana principal (la fija el arranque) y la ejecución
+    /// de comandos.
     /// </summary>
     public static class AltrixUI
     {
+        private static IShell shell;
+
         /// <summary>
-        /// Ventana principal, o null mientras no haya ninguna registrada.
+        /// Ventana principal, o null mientras el arranque no haya fijado ninguna.
         /// </summary>
         public static IShell Shell
         {
-            get { return AltrixApp.Environment as IShell; }
+            get { return shell; }
+            set { shell = value; }
         }
 
         public static void ExecuteCommand(string commandName)

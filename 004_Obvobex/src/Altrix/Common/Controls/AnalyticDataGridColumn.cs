@@ -6,25 +6,16 @@ using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using Obvobex.Altrix.Common.Forms;
 using Obvobex.Altrix.Core;
 using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Model;
-using Obvobex.Altrix.Model.Core;
-using Obvobex.Altrix.Model.General;
 using Obvobex.Altrix.Services;
-using Obvobex.Altrix.Services.Mentor;
-using Obvobex.Altrix.Services.Proxies;
-using Obvobex.Core.Messages;
-using Obvobex.Core.Messages.Data;
-using Obvobex.Misc.General;
 using Infragistics.Documents.Excel;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinCalcManager;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
 using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.UltraWinGrid;
-using Obvobex.Altrix.Model.Finanzas;
 
 namespace Obvobex.Altrix.Common.Controls
 {

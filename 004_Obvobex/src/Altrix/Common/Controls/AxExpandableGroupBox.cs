@@ -1,6 +1,5 @@
 using System.Text;
 using System.Windows.Forms;
-using Obvobex.Altrix.Windows.Controls;
 using Infragistics.Win.Misc;
 using System.ComponentModel;
 

@@ -12,7 +12,6 @@ using Obvobex.Altrix.Core;
 using Obvobex.Altrix.Core.Security;
 using Obvobex.Altrix.Services;
 using Obvobex.Altrix.Common.Services;
-using Obvobex.Altrix.Common.Controls.UserSecurity;
 using Infragistics.Win.UltraWinGrid;
 
 namespace Obvobex.Altrix.Common.Controls {

@@ -8,14 +8,12 @@ using Obvobex.Altrix.Core;
 using Obvobex.Altrix.Core.Services;
 using Obvobex.Altrix.Common.Services;
 using Obvobex.Altrix.Common.Core.Services;
-using Obvobex.Altrix.Common.Security;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinTabbedMdi;
-using Obvobex.Altrix.Model.Expresiones;
 
 namespace Obvobex.Altrix.Common.Controls {
     public static class ControlsManager

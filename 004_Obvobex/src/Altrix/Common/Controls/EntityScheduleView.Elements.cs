@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using Obvobex.Altrix.Common.Exceptions;
 using Obvobex.Altrix.Common.UI;
 using Obvobex.Altrix.Core.Commands;
 using Obvobex.Altrix.Common.UI.ScheduleMappers;
@@ -10,7 +9,6 @@ using Infragistics.Win.UltraWinSchedule;
 using Obvobex.Altrix.Services;
 using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Core;
-using Obvobex.Altrix.Common.Localization;
 using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win;
 

@@ -14,9 +14,7 @@ using Obvobex.Altrix.Services;
 using Obvobex.Altrix.Core;
 using Obvobex.Altrix.Core.Commands;
 using Obvobex.Altrix.Common.UI;
-using Obvobex.Altrix.Common.Data;
 using Obvobex.Altrix.Model;
-using Obvobex.Altrix.Common.Localization;
 using Obvobex.Altrix.Common.UI.ScheduleMappers;
 
 namespace Obvobex.Altrix.Common.Controls

@@ -13,10 +13,8 @@ using System.Drawing;
 using Obvobex.Altrix.Core;
 using Obvobex.Altrix.Core.Commands;
 using Obvobex.Altrix.Core.Utility;
-using Obvobex.Altrix.Common.UI.Designers;
 using Obvobex.Altrix.Common.UI.Editors;
 using Obvobex.Altrix.Common.UI.Views;
-using Obvobex.Altrix.Common.UI.Shell;
 using Obvobex.Altrix.Common.Collections;
 using Obvobex.Altrix.Common.Utilities;
 using Obvobex.Altrix.Common.Controls.Wizard;
@@ -32,7 +30,6 @@ using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Services;
 
 
-using Obvobex.Altrix.Common.Controls.OperationsView;
 using Obvobex.Altrix.Model;
 
 

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Drawing;
 
-using ControlsManager = Obvobex.Altrix.Common.ControlsManager;
+using ControlsManager = Obvobex.Altrix.Common.Controls.ControlsManager;
 using AltrixProperties = Obvobex.Altrix.Common.Properties.Resources;
 
 #endregion

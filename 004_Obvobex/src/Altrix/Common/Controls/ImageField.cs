@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using System.Drawing;
 
-using MessageBox = AltrixUI.Shell.MessageBox;
 using AltrixProperties = Obvobex.Altrix.Common.Properties.Resources;
 
 namespace Obvobex.Altrix.Common.Controls
@@ -71,7 +70,7 @@ namespace Obvobex.Altrix.Common.Controls
                 {
                     // Any failure to load or scale is reported to the user, and the previous image
                     // stays in place.
-                    MessageBox.Show(ex);
+                    AltrixUI.Shell.MessageBox.Show(ex);
                 }
             }
         }

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Runtime.InteropServices;
 using System.Threading;
 using Obvobex.Altrix.Model;
-using Obvobex.Altrix.Core.Helpers;
 
 
 namespace Obvobex.Altrix.Common.Controls

@@ -10,7 +10,6 @@ using System.ComponentModel.Design.Serialization;
 using System.Collections;
 using Infragistics.Win.Misc;
 using Obvobex.Altrix.Common.Properties;
-using AltrixUI.Shell;
 using Infragistics.Win;
 
 namespace Obvobex.Altrix.Common.Controls

@@ -8,7 +8,6 @@ using System.Drawing;
 using System.Drawing.Design;
 using Obvobex.Altrix;
 using Obvobex.Altrix.Core;
-using Obvobex.Altrix.Core.Model;
 using Obvobex.Altrix.Core.Commands;
 using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Services;

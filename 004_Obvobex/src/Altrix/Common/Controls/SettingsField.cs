@@ -6,7 +6,6 @@ using System.ComponentModel;
 using Obvobex.Altrix.Common.Properties;
 using Obvobex.Altrix.Services;
 using Obvobex.Altrix.Model;
-using AltrixUI;
 using Obvobex.Altrix.Model.Utilities;
 using Infragistics.Win.UltraWinGrid;
 using Obvobex.Altrix.Common.Services;

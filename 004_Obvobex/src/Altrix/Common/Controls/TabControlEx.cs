@@ -194,7 +194,7 @@ namespace Obvobex.Altrix.Common.Controls
             // need different Names. RestoreStyle and LoadStyle build the same key.
             string settingsKey = string.Format("form_{0}_card_{1}", idView, this.Name);
             List<TabPersistStyle> list = TabPersistStyle.GetList(this);
-            AltrixApp.Services.Get<Core.Services.ISettingsService>().SaveObject(settingsKey, list);
+            AltrixApp.Services.Get<Altrix.Core.Services.ISettingsService>().SaveObject(settingsKey, list);
 
         }
 
@@ -208,7 +208,7 @@ namespace Obvobex.Altrix.Common.Controls
             {
                 idView = ((EntityView)c).Id;
                 string settingsKey = string.Format("form_{0}_card_{1}", idView, this.Name);
-                var list = AltrixApp.Services.Get<Core.Services.ISettingsService>().GetObject<List<TabPersistStyle>>(settingsKey);
+                var list = AltrixApp.Services.Get<Altrix.Core.Services.ISettingsService>().GetObject<List<TabPersistStyle>>(settingsKey);
                 if (list != null)
                 {
                     // Visibility is applied in one pass and VisibleIndex in a second, after all
@@ -246,7 +246,7 @@ namespace Obvobex.Altrix.Common.Controls
             }
 
 
-            AltrixApp.Services.Get<Core.Services.ISettingsService>().RemoveObject(settingsKey);
+            AltrixApp.Services.Get<Altrix.Core.Services.ISettingsService>().RemoveObject(settingsKey);
             this.RestoreTabOrder();
 
         }

@@ -59,7 +59,7 @@ namespace Obvobex.Altrix.Common.Controls
 
       public void UpdateLabels()
       {
-            var resourceService = AltrixApp.Services.Get<Core.Services.IResourcesService>();
+            var resourceService = AltrixApp.Services.Get<Altrix.Core.Services.IResourcesService>();
             InternalUpdateLabels(this.Nodes, resourceService);
       }
 
@@ -67,7 +67,7 @@ namespace Obvobex.Altrix.Common.Controls
       /// Only nodes with a Tag are translated, and the Tag string is the resource key. Children of
       /// a node without a Tag are skipped entirely, even if they have Tags of their own.
       /// </summary>
-      private void InternalUpdateLabels(Infragistics.Win.UltraWinTree.TreeNodesCollection nodes, Core.Services.IResourcesService resourceService)
+      private void InternalUpdateLabels(Infragistics.Win.UltraWinTree.TreeNodesCollection nodes, Altrix.Core.Services.IResourcesService resourceService)
       {
          foreach (Infragistics.Win.UltraWinTree.UltraTreeNode node in nodes)
             if (node.Tag != null)

@@ -6,7 +6,6 @@ using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using Obvobex.Altrix.Core;
 using Obvobex.Altrix.Common.UI;
-using Obvobex.Altrix.Core.Extensions;
 using Obvobex.Altrix.Common.UI.Localization;
 using Infragistics.Win;
 using Infragistics.Win.Printing;

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.Serialization;
 using System.Reflection;
 using Obvobex.Altrix.Core;
-using Obvobex.Altrix.Common.UI.Utils;
 
 namespace Obvobex.Altrix.Common.Utilities
 {

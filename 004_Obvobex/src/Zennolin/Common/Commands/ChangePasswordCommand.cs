@@ -2,7 +2,7 @@ using Obvobex.Altrix.Common.UI.Views;
 
 namespace Obvobex.Altrix.Common.Commands
 {
-	public class ChangePasswordCommand : Core.Commands.Command
+	public class ChangePasswordCommand : Altrix.Core.Commands.Command
 	{
 		public override void Execute()
 		{

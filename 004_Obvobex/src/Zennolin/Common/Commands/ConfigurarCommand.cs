@@ -9,7 +9,7 @@ namespace Obvobex.Altrix.Common.Commands
 	/// <summary>
 	/// Configurar el sistema
 	/// </summary>
-    public sealed class ConfigurarCommand : Core.Commands.Command
+    public sealed class ConfigurarCommand : Altrix.Core.Commands.Command
 	{
 		/// <summary>
 		/// The dialog works on the view's current entity. The result is saved and set as the

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 
 namespace Obvobex.Altrix.Common.Commands
 {
-	public class DefaultPrinterCommand : Core.Commands.Command
+	public class DefaultPrinterCommand : Altrix.Core.Commands.Command
 	{
 		public override void Execute()
 		{

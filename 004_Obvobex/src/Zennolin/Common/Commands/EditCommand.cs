@@ -8,7 +8,7 @@ namespace Obvobex.Altrix.Common.Commands
 	/// <summary>
 	/// Generic class to handle edit operations
 	/// </summary>
-	public class EditCommand : Core.Commands.Command
+	public class EditCommand : Altrix.Core.Commands.Command
 	{
 		static IClipboardHandler defaultHandler;
 		private string commandName;
@@ -30,7 +30,7 @@ namespace Obvobex.Altrix.Common.Commands
 		/// <summary>
 		/// The "action" parameter decides the clipboard operation. A null action does nothing.
 		/// </summary>
-		public override void Execute(Core.Commands.CommandParameters parameters)
+		public override void Execute(Altrix.Core.Commands.CommandParameters parameters)
 		{
 			InternalExecute(parameters.GetParameter("action"));
 		}

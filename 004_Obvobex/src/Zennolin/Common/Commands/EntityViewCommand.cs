@@ -12,7 +12,7 @@ namespace Obvobex.Altrix.Common.Commands
 	/// <summary>
 	/// Parses the property expressions and values on a view and passes the resulting parameters to that view.
 	/// </summary>
-	public class EntityViewCommand : Core.Commands.Command
+	public class EntityViewCommand : Altrix.Core.Commands.Command
 	{
 		public override void Execute()
 		{
@@ -23,7 +23,7 @@ namespace Obvobex.Altrix.Common.Commands
 		/// Stops when the current entity has unsaved changes, unless allowdirty is set. With
 		/// forceSave it saves first and stops if the save fails.
 		/// </summary>
-		public override void Execute(Core.Commands.CommandParameters parameters)
+		public override void Execute(Altrix.Core.Commands.CommandParameters parameters)
 		{
 			if (parameters == null)
 				return;

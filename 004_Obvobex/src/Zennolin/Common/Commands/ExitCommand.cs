@@ -6,7 +6,7 @@ using System.Windows.Forms;
 
 namespace Obvobex.Altrix.Common.Commands
 {
-	public class ExitCommand : Core.Commands.Command
+	public class ExitCommand : Altrix.Core.Commands.Command
 	{
 		public override void Execute()
 		{

@@ -11,7 +11,7 @@ namespace Obvobex.Altrix.Common.Commands
 	/// <summary>
 	/// Show a form
 	/// </summary>
-    public sealed class FormCommand : Core.Commands.Command
+    public sealed class FormCommand : Altrix.Core.Commands.Command
 	{
 		private string formId;
 		private CommandParameters parameters;
@@ -32,7 +32,7 @@ namespace Obvobex.Altrix.Common.Commands
 			this.parameters = parameters;
 		}
 		
-		public override void Execute(Core.Commands.CommandParameters parameters)
+		public override void Execute(Altrix.Core.Commands.CommandParameters parameters)
 		{
 			// TryGetValue overwrites formId, so it becomes null when there is no "id".
 			parameters.TryGetValue("id", out formId);

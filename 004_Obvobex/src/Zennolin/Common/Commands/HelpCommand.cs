@@ -3,13 +3,13 @@ using Obvobex.Altrix.Common.UI.Views;
 
 namespace Obvobex.Altrix.Common.Commands
 {
-	public class HelpCommand : Core.Commands.Command
+	public class HelpCommand : Altrix.Core.Commands.Command
 	{
 		public HelpCommand()
 		{
 		}
 
-		public override void Execute(Core.Commands.CommandParameters parameters)
+		public override void Execute(Altrix.Core.Commands.CommandParameters parameters)
 		{
 			InternalExecute(parameters.GetParameter("content"));
 		}

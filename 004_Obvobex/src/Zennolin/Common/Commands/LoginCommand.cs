@@ -2,7 +2,7 @@ using Obvobex.Altrix.Common.UI.Views;
 
 namespace Obvobex.Altrix.Common.Commands
 {
-	public class LoginCommand : Core.Commands.Command
+	public class LoginCommand : Altrix.Core.Commands.Command
 	{
 		/// <summary>
 		/// Disposed after the modal dialog closes. If ShowDialog throws, it is not disposed.

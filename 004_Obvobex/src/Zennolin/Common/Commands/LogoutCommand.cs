@@ -2,7 +2,7 @@ using Obvobex.Altrix.Common.Core.Security;
 
 namespace Obvobex.Altrix.Common.Commands
 {
-	public class LogoutCommand : Core.Commands.Command
+	public class LogoutCommand : Altrix.Core.Commands.Command
 	{
 		public override void Execute()
 		{

@@ -12,7 +12,7 @@ using System.Windows.Forms;
 namespace Obvobex.Altrix.Common.Commands
 {
 
-	public class MessageViewerCommand : Core.Commands.Command
+	public class MessageViewerCommand : Altrix.Core.Commands.Command
 	{
 		private delegate void InternalMessageReceived(TList<Notificacion> notificaciones);
 		MessageView messageView;

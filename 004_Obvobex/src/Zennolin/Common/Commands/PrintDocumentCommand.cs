@@ -4,7 +4,7 @@ using Infragistics.Win.UltraWinPrintPreviewDialog;
 
 namespace Obvobex.Altrix.Common.Commands
 {
-	public class PrintDocumentCommand : Core.Commands.Command
+	public class PrintDocumentCommand : Altrix.Core.Commands.Command
 	{
 		public override void Execute()
 		{

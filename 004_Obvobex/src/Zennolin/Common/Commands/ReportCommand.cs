@@ -6,10 +6,10 @@ namespace Obvobex.Altrix.Common.Commands
 	/// <summary>
 	/// Show a report
 	/// </summary>
-	public class ReportCommand : Core.Commands.Command
+	public class ReportCommand : Altrix.Core.Commands.Command
 	{
 		private int reportId;
-		private Core.Commands.CommandParameters parameters;
+		private Altrix.Core.Commands.CommandParameters parameters;
 
 		public ReportCommand()
 		{
@@ -20,13 +20,13 @@ namespace Obvobex.Altrix.Common.Commands
 			this.reportId = reportId;
 		}
 
-		public ReportCommand(int reportId, Core.Commands.CommandParameters parameters)
+		public ReportCommand(int reportId, Altrix.Core.Commands.CommandParameters parameters)
 			: this(reportId)
 		{
 			this.parameters = parameters;
 		}
 
-		public override void Execute(Core.Commands.CommandParameters parameters)
+		public override void Execute(Altrix.Core.Commands.CommandParameters parameters)
 		{
 			// A missing "id" keeps the earlier reportId. A non-numeric id throws FormatException.
 			string rid;
@@ -42,10 +42,10 @@ namespace Obvobex.Altrix.Common.Commands
 		}
 	}
 
-	public class ReportGroupCommand : Core.Commands.Command
+	public class ReportGroupCommand : Altrix.Core.Commands.Command
 	{
 		protected string groupId;
-		protected Core.Commands.CommandParameters parameters;
+		protected Altrix.Core.Commands.CommandParameters parameters;
 
 		public ReportGroupCommand()
 		{
@@ -56,13 +56,13 @@ namespace Obvobex.Altrix.Common.Commands
 			this.groupId = groupId;
 		}
 
-		public ReportGroupCommand(string groupId, Core.Commands.CommandParameters parameters)
+		public ReportGroupCommand(string groupId, Altrix.Core.Commands.CommandParameters parameters)
 			: this(groupId)
 		{
 			this.parameters = parameters;
 		}
 
-		public override void Execute(Core.Commands.CommandParameters parameters)
+		public override void Execute(Altrix.Core.Commands.CommandParameters parameters)
 		{
 			// Without an "id" the call stops, and the stored parameters stay unchanged.
 			if (!parameters.TryGetValue("id", out groupId))

@@ -7,7 +7,7 @@ namespace Obvobex.Altrix.Common.Commands
 	/// <summary>
 	/// Execute a script
 	/// </summary>
-	public class ScriptCommand : Core.Commands.Command
+	public class ScriptCommand : Altrix.Core.Commands.Command
 	{
 		private long scriptId;
 		public ScriptCommand()
@@ -22,7 +22,7 @@ namespace Obvobex.Altrix.Common.Commands
 		/// The "id" is resolved as an expression before it is converted. A missing id converts to
 		/// 0, and non-numeric text throws.
 		/// </summary>
-		public override void Execute(Core.Commands.CommandParameters parameters)
+		public override void Execute(Altrix.Core.Commands.CommandParameters parameters)
 		{
 			if (parameters != null)
 			{

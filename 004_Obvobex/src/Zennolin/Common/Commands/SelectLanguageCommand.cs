@@ -5,7 +5,7 @@ using Obvobex.Altrix.Core.Services;
 
 namespace Obvobex.Altrix.Common.Commands
 {
-	public class SelectLanguageCommand : Core.Commands.Command
+	public class SelectLanguageCommand : Altrix.Core.Commands.Command
 	{
 		public override void Execute()
 		{

@@ -5,7 +5,7 @@ using Obvobex.Altrix.Model;
 
 namespace Obvobex.Altrix.Common.Commands
 {
-	public class UICommand : Core.Commands.Command
+	public class UICommand : Altrix.Core.Commands.Command
 	{
 		private List<UICommandInstance> instances;
 
@@ -104,7 +104,7 @@ namespace Obvobex.Altrix.Common.Commands
 	/// <summary>
 	/// Represents the specific instance of a command
 	/// </summary>
-	public class UICommandInstance : Core.Commands.Command
+	public class UICommandInstance : Altrix.Core.Commands.Command
 	{
 		private UICommand command;
 		private string commandName;

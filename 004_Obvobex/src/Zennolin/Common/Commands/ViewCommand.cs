@@ -5,7 +5,7 @@ using Obvobex.Altrix.Core;
 
 namespace Obvobex.Altrix.Common.Commands
 {
-	public class ViewCommand : Core.Commands.Command
+	public class ViewCommand : Altrix.Core.Commands.Command
 	{
 		private string typeId;
 		private CommandParameters parameters;
@@ -26,7 +26,7 @@ namespace Obvobex.Altrix.Common.Commands
 			this.parameters = parameters;
 		}
 
-		public override void Execute(Core.Commands.CommandParameters parameters)
+		public override void Execute(Altrix.Core.Commands.CommandParameters parameters)
 		{
 			// TryGetValue overwrites typeId, so it becomes null when there is no "type".
 			parameters.TryGetValue("type", out typeId);

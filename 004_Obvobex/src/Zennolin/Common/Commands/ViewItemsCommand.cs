@@ -9,7 +9,7 @@ using System.Collections;
 
 namespace Obvobex.Altrix.Common.Commands
 {
-	public class ViewItemsCommand : Core.Commands.Command
+	public class ViewItemsCommand : Altrix.Core.Commands.Command
 	{
 		public override void Execute()
 		{

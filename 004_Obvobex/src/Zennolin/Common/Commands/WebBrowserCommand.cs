@@ -7,7 +7,7 @@ using Obvobex.Altrix.Common.Core.Utilities;
 
 namespace Obvobex.Altrix.Common.Commands
 {
-	public class WebBrowserCommand : Core.Commands.Command
+	public class WebBrowserCommand : Altrix.Core.Commands.Command
 	{
 		public WebBrowserCommand()
 		{
@@ -19,7 +19,7 @@ namespace Obvobex.Altrix.Common.Commands
 			InternalExecute(null, null);
 		}
 
-		public override void Execute(Core.Commands.CommandParameters parameters)
+		public override void Execute(Altrix.Core.Commands.CommandParameters parameters)
 		{
 			string url;
 			if (parameters.TryGetValue("url", out url))

@@ -1,7 +1,6 @@
 namespace Obvobex.Altrix.Common.Controls
 {
     using Obvobex;
-    using Obvobex.Altrix.Common.Action;
     using Obvobex.Altrix.Core.Commands;
 
     /// <summary>

@@ -5,7 +5,6 @@ using Infragistics.Win;
 using Obvobex;
 using Obvobex.Altrix;
 using Obvobex.Altrix.Data;
-using Obvobex.Altrix.Extensions;
 using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Core;
 using Obvobex.Altrix.Core.Commands;
@@ -13,7 +12,6 @@ using Obvobex.Altrix.Common;
 using Obvobex.Altrix.Common.Services;
 using Obvobex.Altrix.Common.UI.Views;
 using Obvobex.Altrix.Common.Collections;
-using Obvobex.Altrix.Common.Action;
 
 namespace Obvobex.Altrix.Common.Controls
 {

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using System.Drawing;
 
 using Obvobex.Altrix.Model;
-using Obvobex.Altrix.Common.Helpers;
 
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win;

@@ -3,14 +3,12 @@ namespace Obvobex.Altrix.Common.Controls
     using Obvobex.Altrix.Common.Core.Utilities;
     using Obvobex.Altrix.Common.UI.Views;
     using Obvobex.Altrix.Core;
-    using Obvobex.Altrix.Core.Exceptions;
     using Obvobex.Altrix.Core.Services;
     using Obvobex.Altrix.Core.Utility;
     using Obvobex.Altrix.Model;
     using Obvobex.Altrix.Common;
     using Obvobex.Altrix.Common.Services;
     using Obvobex.Altrix.Services;
-    using Obvobex.Altrix.Common.ResourcesAlt;
     using Infragistics.Win;
     using Infragistics.Win.UltraWinGrid;
     using Infragistics.Win.UltraWinEditors;

@@ -7,7 +7,6 @@ using System.Data;
 using System.Reflection;
 using Obvobex.Altrix.Common.Controls;
 using Obvobex.Altrix.Common.Services;
-using Obvobex.Altrix.Core.Configuracion;
 using Obvobex.Altrix.Core;
 using Obvobex.Altrix.Core.Services;
 using Obvobex.Altrix.Data;
@@ -18,7 +17,6 @@ using Obvobex.Altrix.Services.Utilities;
 using Obvobex.Altrix.Common.Utilities;
 using Obvobex.Altrix.Common.UI.Views;
 using Obvobex.Altrix.Common.Commands;
-using Obvobex.Altrix.Common.Commands.MenuItems;
 using System.Net.Mail;
 using Obvobex.Altrix.Common.Properties;
 using System.IO;
@@ -788,6 +786,17 @@ namespace Obvobex.Altrix.Common
                 AltrixApp.Services.Get<IModalDialogService>().Show("Nuevo Mensaje", mailView, ShowDialogStyle.Standalone);
             else
                 container.Controls.Add(mailView);
+        }
+
+        /// <summary>
+        /// Título de la aplicación para las ventanas de mensaje: el nombre que también da su carpeta
+        /// de datos (<see cref="SettingsService"/>).
+        /// </summary>
+        public string GetAppTitle()
+        {
+            if (!AltrixApp.Variables.ContainsKey("AltrixEnterprise"))
+                AltrixApp.Variables.Add("AltrixEnterprise", "Altrix Enterprise");
+            return AltrixApp.Variables["AltrixEnterprise"];
         }
 
         #endregion

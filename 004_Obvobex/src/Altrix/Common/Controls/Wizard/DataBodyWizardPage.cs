@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.ComponentModel.Design;
 using System.ComponentModel;
 using Obvobex.Altrix.Core;
-using Obvobex.Altrix.Common.Data;
 using Obvobex.Altrix.Common.Controls;
 
 namespace Obvobex.Altrix.Common.Controls.Wizard

@@ -1,14 +1,11 @@
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
 using Obvobex.Altrix.Common.Controls;
-using Obvobex.Altrix.Controls;
 using Obvobex.Altrix.Common.Services;
-using Obvobex.Altrix.Common.UI.Controls;
 using Obvobex.Altrix.Common.UI.Views;
 using Obvobex.Altrix.Common.Properties;
 using Obvobex.Altrix.Core;
 using Obvobex.Altrix.Data;
-using Obvobex.Altrix.Common.Security;
 using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Model.Utilities;
 using System.Drawing;

@@ -12,7 +12,6 @@ using Obvobex.Altrix.Core;
 using Obvobex.Altrix.Core.Services;
 using System.Data.SqlClient;
 using System.Security.Principal;
-using Obvobex.Altrix.Core.Configuration;
 using Obvobex.Altrix.Common.Services;
 
 namespace Obvobex.Altrix.Common.UI.Views
@@ -39,7 +38,7 @@ namespace Obvobex.Altrix.Common.UI.Views
         private System.Windows.Forms.TextBox txtSQLServer;
         private System.Windows.Forms.Label label6;
         private Panel pnlInfo;
-        private Label label7;
+        private System.Windows.Forms.Label label7;
         private AxButton axTest;
         /// <summary>
         /// Variable del diseñador requerida.

@@ -10,10 +10,8 @@ using Obvobex.Altrix.Common.Controls;
 using Obvobex.Altrix.Common.Properties;
 using Obvobex.Altrix.Common.Utilities;
 using Obvobex.Altrix.Core;
-using Obvobex.Altrix.Core.CommandServices;
 using Obvobex.Altrix.Core.Commands;
 using Obvobex.Altrix.Core.Services;
-using Obvobex.Altrix.Core.Settings;
 using Obvobex.Altrix.Model;
 
 using Infragistics.Win.UltraWinToolbars;

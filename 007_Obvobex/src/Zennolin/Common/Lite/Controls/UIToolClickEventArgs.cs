@@ -1,4 +1,3 @@
-using Obvobex.Altrix.Core.Wrappers.ViewWrappers;
 
 namespace Obvobex.Altrix.Common.Controls
 {

@@ -1,7 +1,6 @@
 using Obvobex.Altrix.Core;
 using Obvobex.Altrix.Core.Services;
 using Obvobex.Altrix.Common.Controls;
-using AltrixUI.Shell;
 using System;
 using System.Collections.Generic;
 using System.Linq;
