@@ -224,15 +224,15 @@ namespace Obvobex.Altrix.Common.UI.Views
                     // The connection string is rewritten in the exe config while the process keeps
                     // running, so ConfigurationManager's cached state is reset by reflection on
                     // private fields; without it later reads keep the old server.
-                    typeof(ConfigurationManager).GetField("s_initState",System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).SetValue(null, 0);
-                    typeof(ConfigurationManager).GetField("s_configSystem", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).SetValue(null, null);
+                    typeof(ConfigurationManager).GetField("s_initState",System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic)?.SetValue(null, 0);
+                    typeof(ConfigurationManager).GetField("s_configSystem", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic)?.SetValue(null, null);
                     System.Type[] types = typeof(ConfigurationManager).Assembly.GetTypes();
                     foreach (System.Type type in types)
                     {
                         // Clearing ClientConfigPaths.s_current makes the config file paths resolve
                         // again on next access instead of reusing the cached instance.
                         if (type.FullName.Equals("System.Configuration.ClientConfigPaths"))
-                            type.GetField("s_current",System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).SetValue(null, null);
+                            type.GetField("s_current",System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic)?.SetValue(null, null);
                     }
                     // Providers built with the old connection string are dropped so the company
                     // list below is read from the new server.
