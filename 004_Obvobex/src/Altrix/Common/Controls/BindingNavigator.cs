@@ -13,6 +13,7 @@ using Obvobex.Altrix.Core.Security;
 using Obvobex.Altrix.Services;
 using Obvobex.Altrix.Common.Services;
 using Infragistics.Win.UltraWinGrid;
+using Appearance = Infragistics.Win.Appearance;
 
 namespace Obvobex.Altrix.Common.Controls {
     /// <summary>

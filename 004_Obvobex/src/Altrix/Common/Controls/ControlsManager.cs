@@ -14,6 +14,7 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinTabbedMdi;
+using Appearance = Infragistics.Win.Appearance;
 
 namespace Obvobex.Altrix.Common.Controls {
     public static class ControlsManager

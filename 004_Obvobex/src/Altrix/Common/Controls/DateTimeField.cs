@@ -6,6 +6,7 @@ using Infragistics.Win;
 using Infragistics.Shared;
 using Infragistics.Win.UltraWinEditors;
 using Obvobex.Altrix.Model;
+using Appearance = Infragistics.Win.Appearance;
 
 namespace Obvobex.Altrix.Common.Controls
 {

@@ -19,6 +19,7 @@ using Infragistics.Win.ValueEditors;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinEditors.UltraWinCalc;
 using Obvobex.Altrix.Common.UI.Views;
+using Appearance = Infragistics.Win.Appearance;
 
 namespace Obvobex.Altrix.Common.Controls
 {

@@ -27,6 +27,7 @@ using Infragistics.Win.UltraWinGrid.DocumentExport;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
 using Infragistics.Win.UltraWinSchedule;
 using Infragistics.Win.UltraWinToolbars;
+using UIElementEventArgs = Infragistics.Win.UIElementEventArgs;
 
 namespace Obvobex.Altrix.Common.Controls
 {

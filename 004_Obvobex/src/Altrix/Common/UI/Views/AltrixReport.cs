@@ -7,6 +7,7 @@ using DataDynamics.ActiveReports.Document;
 using Obvobex.Altrix.Services;
 using System.ComponentModel;
 using System.IO;
+using EF.Controles.Views;
 
 namespace Obvobex.Altrix.Common.UI.Views
 {
