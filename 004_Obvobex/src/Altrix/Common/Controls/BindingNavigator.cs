@@ -12,8 +12,8 @@ using Obvobex.Altrix.Core;
 using Obvobex.Altrix.Core.Security;
 using Obvobex.Altrix.Services;
 using Obvobex.Altrix.Common.Services;
-using Obvobex.Altrix.Common.Controls.UserSecurity;
 using Infragistics.Win.UltraWinGrid;
+using Appearance = Infragistics.Win.Appearance;
 
 namespace Obvobex.Altrix.Common.Controls {
     /// <summary>

@@ -1,8 +1,8 @@
-using Obvobex.Zennolin.Common.UI.Views;
+using Obvobex.Altrix.Common.UI.Views;
 
-namespace Obvobex.Zennolin.Common.Commands
+namespace Obvobex.Altrix.Common.Commands
 {
-	public class ChangePasswordCommand : Core.Commands.Command
+	public class ChangePasswordCommand : Altrix.Core.Commands.Command
 	{
 		public override void Execute()
 		{

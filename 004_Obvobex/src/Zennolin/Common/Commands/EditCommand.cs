@@ -1,14 +1,14 @@
 using System;
-using Obvobex.Zennolin.Core.Commands;
-using Obvobex.Zennolin.Core;
-using Obvobex.Zennolin.Common.Utilities;
+using Obvobex.Altrix.Core.Commands;
+using Obvobex.Altrix.Core;
+using Obvobex.Altrix.Common.Utilities;
 
-namespace Obvobex.Zennolin.Common.Commands
+namespace Obvobex.Altrix.Common.Commands
 {
 	/// <summary>
 	/// Generic class to handle edit operations
 	/// </summary>
-	public class EditCommand : Core.Commands.Command
+	public class EditCommand : Altrix.Core.Commands.Command
 	{
 		static IClipboardHandler defaultHandler;
 		private string commandName;
@@ -30,7 +30,7 @@ namespace Obvobex.Zennolin.Common.Commands
 		/// <summary>
 		/// The "action" parameter decides the clipboard operation. A null action does nothing.
 		/// </summary>
-		public override void Execute(Core.Commands.CommandParameters parameters)
+		public override void Execute(Altrix.Core.Commands.CommandParameters parameters)
 		{
 			InternalExecute(parameters.GetParameter("action"));
 		}
@@ -42,7 +42,7 @@ namespace Obvobex.Zennolin.Common.Commands
 
 			// The active view handles the clipboard when it can. Otherwise the shared default
 			// handler is used.
-			var activeView = ZennolinUI.Shell.ActiveView as IClipboardHandler ??
+			var activeView = AltrixUI.Shell.ActiveView as IClipboardHandler ??
 				DefaultHandler;
 			// Matching ignores case. Unknown actions do nothing.
 			switch (action.ToLower())

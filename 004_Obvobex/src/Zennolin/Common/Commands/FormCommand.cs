@@ -1,17 +1,17 @@
 using System;
-using Obvobex.Zennolin.Common.Services;
-using Obvobex.Zennolin.Core;
+using Obvobex.Altrix.Common.Services;
+using Obvobex.Altrix.Core;
 using System.Windows.Forms;
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Core.Commands;
-using Obvobex.Zennolin.Common.Core.Utilities;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Core.Commands;
+using Obvobex.Altrix.Common.Core.Utilities;
 
-namespace Obvobex.Zennolin.Common.Commands
+namespace Obvobex.Altrix.Common.Commands
 {
 	/// <summary>
 	/// Show a form
 	/// </summary>
-    public sealed class FormCommand : Core.Commands.Command
+    public sealed class FormCommand : Altrix.Core.Commands.Command
 	{
 		private string formId;
 		private CommandParameters parameters;
@@ -32,7 +32,7 @@ namespace Obvobex.Zennolin.Common.Commands
 			this.parameters = parameters;
 		}
 		
-		public override void Execute(Core.Commands.CommandParameters parameters)
+		public override void Execute(Altrix.Core.Commands.CommandParameters parameters)
 		{
 			// TryGetValue overwrites formId, so it becomes null when there is no "id".
 			parameters.TryGetValue("id", out formId);
@@ -52,13 +52,13 @@ namespace Obvobex.Zennolin.Common.Commands
 
 				if (parameters.GetBoolValue("dialog"))
 				{
-					refresh = ZennolinApp.Services.Get<IAppService>().ShowDialogForm(formId, ProcessCommandParameters.Process(parameters), ShowDialogStyle.Standalone) ==
+					refresh = AltrixApp.Services.Get<IAppService>().ShowDialogForm(formId, ProcessCommandParameters.Process(parameters), ShowDialogStyle.Standalone) ==
 						DialogResult.OK && 
 						parameters.GetBoolValue("refresh");
 				}
 				else if (parameters.GetBoolValue("wizard"))
 				{
-					refresh = ZennolinApp.Services.Get<IAppService>().ShowDialogForm(formId, ProcessCommandParameters.Process(parameters), ShowDialogStyle.InWizard) ==
+					refresh = AltrixApp.Services.Get<IAppService>().ShowDialogForm(formId, ProcessCommandParameters.Process(parameters), ShowDialogStyle.InWizard) ==
 						DialogResult.OK && 
 						parameters.GetBoolValue("refresh");
 				}
@@ -70,7 +70,7 @@ namespace Obvobex.Zennolin.Common.Commands
 					GC.WaitForPendingFinalizers();
 					GC.Collect();
 
-					ZennolinApp.Services.Get<IAppService>().ShowForm(formId, ProcessCommandParameters.Process(parameters));
+					AltrixApp.Services.Get<IAppService>().ShowForm(formId, ProcessCommandParameters.Process(parameters));
 				}
 				if (refresh && Controls.EntityView.ActiveView != null)
 				{
@@ -78,7 +78,7 @@ namespace Obvobex.Zennolin.Common.Commands
 				}
 			}
 			else
-				ZennolinApp.Services.Get<IAppService>().ShowForm(formId, ProcessCommandParameters.Process(parameters));
+				AltrixApp.Services.Get<IAppService>().ShowForm(formId, ProcessCommandParameters.Process(parameters));
 
 		}
 	}

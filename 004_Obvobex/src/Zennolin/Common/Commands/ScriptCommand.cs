@@ -1,13 +1,13 @@
-using Obvobex.Zennolin.Common.Services;
-using Obvobex.Zennolin.Core;
-using Obvobex.Zennolin.Core.Services;
+using Obvobex.Altrix.Common.Services;
+using Obvobex.Altrix.Core;
+using Obvobex.Altrix.Core.Services;
 
-namespace Obvobex.Zennolin.Common.Commands
+namespace Obvobex.Altrix.Common.Commands
 {
 	/// <summary>
 	/// Execute a script
 	/// </summary>
-	public class ScriptCommand : Core.Commands.Command
+	public class ScriptCommand : Altrix.Core.Commands.Command
 	{
 		private long scriptId;
 		public ScriptCommand()
@@ -22,7 +22,7 @@ namespace Obvobex.Zennolin.Common.Commands
 		/// The "id" is resolved as an expression before it is converted. A missing id converts to
 		/// 0, and non-numeric text throws.
 		/// </summary>
-		public override void Execute(Core.Commands.CommandParameters parameters)
+		public override void Execute(Altrix.Core.Commands.CommandParameters parameters)
 		{
 			if (parameters != null)
 			{
@@ -34,7 +34,7 @@ namespace Obvobex.Zennolin.Common.Commands
 		public override void Execute()
 		{
 			// The script runs against the active document.
-			ZennolinApp.Services.Get<IScriptsService>().Execute(scriptId, ZennolinUI.Shell.ActiveDocument);
+			AltrixApp.Services.Get<IScriptsService>().Execute(scriptId, AltrixUI.Shell.ActiveDocument);
 		}
 	}
 }

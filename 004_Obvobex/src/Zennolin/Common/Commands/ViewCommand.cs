@@ -1,11 +1,11 @@
-using Obvobex.Zennolin.Common.Services;
-using Obvobex.Zennolin.Common.Controls;
-using Obvobex.Zennolin.Core.Commands;
-using Obvobex.Zennolin.Core;
+using Obvobex.Altrix.Common.Services;
+using Obvobex.Altrix.Common.Controls;
+using Obvobex.Altrix.Core.Commands;
+using Obvobex.Altrix.Core;
 
-namespace Obvobex.Zennolin.Common.Commands
+namespace Obvobex.Altrix.Common.Commands
 {
-	public class ViewCommand : Core.Commands.Command
+	public class ViewCommand : Altrix.Core.Commands.Command
 	{
 		private string typeId;
 		private CommandParameters parameters;
@@ -26,7 +26,7 @@ namespace Obvobex.Zennolin.Common.Commands
 			this.parameters = parameters;
 		}
 
-		public override void Execute(Core.Commands.CommandParameters parameters)
+		public override void Execute(Altrix.Core.Commands.CommandParameters parameters)
 		{
 			// TryGetValue overwrites typeId, so it becomes null when there is no "type".
 			parameters.TryGetValue("type", out typeId);
@@ -36,7 +36,7 @@ namespace Obvobex.Zennolin.Common.Commands
 
 		public override void Execute()
 		{
-			ZennolinApp.Services.Get<IAppService>().ShowView(typeId, ProcessCommandParameters.Process(parameters));		
+			AltrixApp.Services.Get<IAppService>().ShowView(typeId, ProcessCommandParameters.Process(parameters));		
 		}
 	}
 }

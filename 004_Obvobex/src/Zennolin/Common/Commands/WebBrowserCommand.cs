@@ -1,13 +1,13 @@
-using Obvobex.Zennolin.Common.Services;
-using Obvobex.Zennolin.Common.UI.Views;
-using Obvobex.Zennolin.Core;
+using Obvobex.Altrix.Common.Services;
+using Obvobex.Altrix.Common.UI.Views;
+using Obvobex.Altrix.Core;
 using System.Diagnostics;
-using Obvobex.Zennolin.Core.Commands;
-using Obvobex.Zennolin.Common.Core.Utilities;
+using Obvobex.Altrix.Core.Commands;
+using Obvobex.Altrix.Common.Core.Utilities;
 
-namespace Obvobex.Zennolin.Common.Commands
+namespace Obvobex.Altrix.Common.Commands
 {
-	public class WebBrowserCommand : Core.Commands.Command
+	public class WebBrowserCommand : Altrix.Core.Commands.Command
 	{
 		public WebBrowserCommand()
 		{
@@ -19,7 +19,7 @@ namespace Obvobex.Zennolin.Common.Commands
 			InternalExecute(null, null);
 		}
 
-		public override void Execute(Core.Commands.CommandParameters parameters)
+		public override void Execute(Altrix.Core.Commands.CommandParameters parameters)
 		{
 			string url;
 			if (parameters.TryGetValue("url", out url))
@@ -67,9 +67,9 @@ namespace Obvobex.Zennolin.Common.Commands
 		{
 			// With no url, the configured site opens.
 			if (url == null)
-				url = ZennolinApp.Context.Config.SharePointSite;
+				url = AltrixApp.Context.Config.SharePointSite;
 
-			ZennolinUI.Shell.Documents.Show(new WebBrowserView(url), title);
+			AltrixUI.Shell.Documents.Show(new WebBrowserView(url), title);
 		}
 	}
 }
