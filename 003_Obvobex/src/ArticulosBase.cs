@@ -3,7 +3,6 @@ using System.Data;
 		using System.Runtime.CompilerServices;
 using System.Xml.Serialization;
 
-using Altrix.Library.Entities;
 		using Obvobex.Altrix.Model.Validation;namespace Obvobex.Altrix.Model
 {
 	/// <summary>

@@ -3,9 +3,7 @@
 using System;
 using System.Data.SqlClient;
 using System.Xml.Serialization;
-using Obvobex.Db;
 
-using Obvobex.Altrix.Model.Data;
 #endregion
 
 namespace Obvobex.Altrix.Model

@@ -4,7 +4,6 @@ using System.Data.SqlClient;
 
 using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Model.Validation;
-using Obvobex.Altrix.Model.Visitor;
 
 namespace Obvobex.Altrix.Model
 {

@@ -4,8 +4,6 @@ using System.Security.Principal;
 using System.Security.Cryptography;
 using System.Security.AccessControl;
 
-using Obvobex.Faro.Core.Entities;
-using Obvobex.Faro.Core.Utilities;
 
 namespace Obvobex.Altrix.Model
 {

@@ -5,10 +5,7 @@ using System.ComponentModel;
 using System.Globalization;
 using System.Text;
 using System.Xml.Serialization;
-using Altrix.Utilities;
 using Obvobex.Altrix.Model;
-using Obvobex.Altrix.Model.Data;
-using Obvobex.Db;
 
 namespace Obvobex.Altrix.Model
 {

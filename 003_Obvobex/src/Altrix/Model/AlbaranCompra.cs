@@ -2,14 +2,8 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
-using Obvobex.Negocio.Framework;
 using Obvobex.Altrix.Model.Validation;
 using Obvobex.Altrix.Model.Properties;
-using Obvobex.Altrix.Model.Selector;
-using Obvobex.Altrix.Model.EC;
-using Obvobex.Altrix.Model.AgenciaTransporte;
-using Obvobex.Altrix.Model.PurchaseInvoice;
-using Obvobex.Db.Linq.Query;
 
 namespace Obvobex.Altrix.Model
 {

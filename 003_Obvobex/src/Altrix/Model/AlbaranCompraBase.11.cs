@@ -1,5 +1,3 @@
-using Obvobex.Model;
-using Obvobex.Db;
 using System.Data.SqlClient;
 
 namespace Obvobex.Altrix.Model {

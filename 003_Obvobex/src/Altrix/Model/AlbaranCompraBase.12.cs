@@ -5,7 +5,6 @@ using System.ComponentModel;
 using System.Xml;
 using System.Xml.Serialization;
 using System.Text;
-using Obvobex.Common;
 
 namespace Obvobex.Altrix.Model
 {

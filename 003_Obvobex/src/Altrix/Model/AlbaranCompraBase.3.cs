@@ -2,8 +2,6 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 using System.ComponentModel;
-using Obvobex.Altrix.SqlData;
-using Obvobex.Altrix.SqlData.Expressions;
 
 namespace Obvobex.Altrix.Model
 {

@@ -2,12 +2,6 @@ using System;
 using System.Data;
 using System.ComponentModel;
 using System.Xml.Serialization;
-using Obvobex.Db;
-using Obvobex.Db.Extra;
-using Obvobex.Db.Material;
-using Obvobex.Db.Encoders;
-using Obvobex.Db.Exceptions;
-using Obvobex.Db.ApplicationBlocks.Data;
 
 
 namespace Obvobex.Altrix.Model

@@ -8,8 +8,6 @@ namespace Obvobex.Altrix.Model
 {
 	#region AlbaranCompraBase
 
-	[Serializable]
-	[System.CLSCompliant(true)]
 	public abstract partial class AlbaranCompraBase : EntityBase, IAlbaranCompra, IEntityId<AlbaranCompraKey>, IEntity, System.IComparable, System.ICloneable, ICloneableEx, System.ComponentModel.IEditableObject, System.ComponentModel.IComponent, System.IDisposable, System.ComponentModel.INotifyPropertyChanged
 	{
 		

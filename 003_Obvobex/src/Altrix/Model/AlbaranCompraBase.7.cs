@@ -5,8 +5,6 @@ using System.Data;
 using System.Collections;
 using System.ComponentModel;
 
-using Obvobex.Altrix.Utils;
-using Obvobex.Altrix.Collections;
 using Obvobex.Altrix.Data;
 
 #endregion

@@ -2,7 +2,6 @@
 
 using System.Data.Common;
 
-using Obvobex.Data;
 
 using Key				= Obvobex.Altrix.Model.AlbaranCompraKey;
 using EntityData		= Obvobex.Altrix.Model.AlbaranCompraBase.AlbaranCompraEntityData;

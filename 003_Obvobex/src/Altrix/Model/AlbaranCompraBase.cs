@@ -8,8 +8,6 @@ namespace Obvobex.Altrix.Model {
     /// It exists to provide a clean separation between user modifiable changes 
     /// and automated changes to the <see cref="AlbaranCompra"/> class.
     /// </summary>
-    [Serializable()]
-    [CLSCompliant(true)]
     public abstract partial class AlbaranCompraBase : EntityBase, Obvobex.Altrix.Model.IAlbaranCompra, IEntityId<AlbaranCompraKey>
     {
         #region Private Members

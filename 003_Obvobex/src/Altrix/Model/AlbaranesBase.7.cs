@@ -1,4 +1,3 @@
-using Obvobex.Data;
 
 namespace Obvobex.Altrix.Model
 {

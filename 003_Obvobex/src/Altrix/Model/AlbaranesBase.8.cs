@@ -2,9 +2,6 @@
 
 using System;
 using System.Xml.Serialization;
-using Obvobex.Data;
-using Obvobex.Data.DataAccess;
-using Obvobex.Data.DataProvider;
 
 using Obvobex.Altrix.Model;
 #endregion

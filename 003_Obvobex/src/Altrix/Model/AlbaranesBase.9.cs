@@ -416,8 +416,6 @@ namespace Obvobex.Altrix.Model
 		/// <summary>
 		/// Class to hold the inner data of the entity <see cref="AlbaranesBase"/> class.	
 		/// </summary>
-	    [EditorBrowsable ( EditorBrowsableState.Never )]
-        [Serializable()]
 		public partial class AlbaranesEntityData : ICloneable, ICloneableEx
 		{ 
 		    #region Public Variables

@@ -16,8 +16,6 @@ namespace Obvobex.Altrix.Model
 	/// It is decorated with the SerializableAttribute so that it can be serialized.
 	///	This class is CLSCompliant.
 	/// </summary>
-	[Serializable]
-	[CLSCompliant(true)]
 	public abstract partial class AlbaranesBase : Obvobex.Altrix.Model.EntityBase, IAlbaranes, IEntityId<AlbaranesKey>
 	{	
 		#region Variables and Properties

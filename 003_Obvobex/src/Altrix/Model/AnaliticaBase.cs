@@ -10,7 +10,6 @@ using System.ComponentModel;
 
 using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Model.Validation;
-using Obvobex.Altrix.Model.EntityPropertyAttributes;
 
 namespace Obvobex.Altrix.Model
 {

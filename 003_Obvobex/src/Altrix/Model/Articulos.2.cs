@@ -1,5 +1,4 @@
 using System;
-using Rave.BusinessObjects;
 
 namespace Obvobex.Altrix.Model {
 

@@ -6,7 +6,6 @@ using System.Security.Cryptography;
 using System.ComponentModel.Design;
 using System.Drawing.Design;
 
-using Obvobex.Altrix.Provider.Data;
 
 #region Developer Base Namespace Import
 #endregion

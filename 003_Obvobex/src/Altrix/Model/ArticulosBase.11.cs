@@ -6,16 +6,9 @@ using System.Data.SqlTypes;
 using System.ComponentModel;
 using System.Diagnostics.CodeAnalysis;
 using System.Xml.Serialization;
-using Obvobex.Data;
-using Obvobex.Data.Entity;
-using Obvobex.Data.Filter;
-using Obvobex.Data.Sort;
-using Obvobex.Data.Extensions;
-using Obvobex.Job;
 using TiposDatos = Obvobex.Data.DatabaseHelper.TiposDatos;
 
 #region TProcedure Usings
-using Obvobex.Altrix.Labels;
 #endregion
 
 namespace Obvobex.Altrix.Model

@@ -1,9 +1,5 @@
 using System;
 using System.ComponentModel;
-using Obvobex.Db;
-using Obvobex.Db.Metadata;
-using Obvobex.Altrix.Model.Exceptions;
-using Obvobex.Altrix.Model.Services;
 
 namespace Obvobex.Altrix.Model
 {

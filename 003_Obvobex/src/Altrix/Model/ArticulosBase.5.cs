@@ -5,16 +5,6 @@ using System.Xml.Serialization;
 using System.Data;
 using System.Drawing.Design;
 using System.Data.Common;
-using Obvobex.Core;
-using Obvobex.Core.ComponentModel;
-using Obvobex.Core.Configuration;
-using Obvobex.Core.Data;
-using Obvobex.Core.Exceptions;
-using Obvobex.Core.IO;
-using Obvobex.Core.Xml;
-using Obvobex.Core.Serialization;
-using Obvobex.Core.Validation;
-using Obvobex.Core.Statemachine;
 using Obvobex.Altrix.Model;
 #endregion
 

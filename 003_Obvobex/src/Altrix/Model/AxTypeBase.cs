@@ -8,7 +8,6 @@ using System.Globalization;
 using System.Security.Permissions;
 using Obvobex.Altrix.Model.Validation;
 using Obvobex.Altrix.Model;
-using Obvobex.Altrix.Model.Util;
 
 namespace Obvobex.Altrix.Model
 {

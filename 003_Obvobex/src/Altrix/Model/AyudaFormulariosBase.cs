@@ -10,7 +10,6 @@ using System.Globalization;
 
 using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Model.Validation;
-using Obvobex.Altrix.Model.Exceptions;
 
 namespace Obvobex.Altrix.Model
 {

@@ -5,9 +5,7 @@ using System.ComponentModel;
 
 namespace Obvobex.Altrix.Model 
 {
-    [CLSCompliant(true)]
-    [Serializable]
-	public class CampanyaComercial : CampanyaComercialBase, IDocument, IDocumentId
+	public partial class CampanyaComercial : CampanyaComercialBase, IDocument, IDocumentId
 	{
 		private TList<ItemsDelegacion> _itemsDelegacionCollection;
 

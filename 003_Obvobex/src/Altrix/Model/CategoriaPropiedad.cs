@@ -12,9 +12,7 @@ namespace Obvobex.Altrix.Model
     ///	Table: CategoriaPropiedad
     ///	Primary Key: IdCategoriaPropiedad
     /// </summary>
-    [CLSCompliant(true)]
-    [Serializable]
-    public class CategoriaPropiedad :	CategoriaPropiedadBase
+    public partial class CategoriaPropiedad :	CategoriaPropiedadBase
     {
         /// <summary>
         /// Hand-written subclass; its behaviour comes from CategoriaPropiedadBase.

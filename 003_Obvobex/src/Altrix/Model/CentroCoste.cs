@@ -1,6 +1,5 @@
 using System;
 using Obvobex.Altrix.Model.Validation;
-using Obvobex.Altrix.Model.Exceptions;
 
 namespace Obvobex.Altrix.Model
 {

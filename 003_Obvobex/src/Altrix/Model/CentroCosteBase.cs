@@ -6,7 +6,6 @@ using System.Data;
 using System.Xml.Serialization;
 using System.Text;
 using Obvobex.Altrix.Model.Validation;
-using Obvobex.Altrix.Model.Exceptions;
 using System.Globalization;
 
 namespace Obvobex.Altrix.Model

@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using Obvobex.Altrix.Model;
-using Obvobex.Altrix.Model.Provider;
 
 namespace Obvobex.Altrix.Model
 {

@@ -1,6 +1,4 @@
 using System;
-using Dec.Data;
-using Dec.Data.SQLServer.CE40;
 using System.Data;
 using System.Data.SqlClient;
 

@@ -1,5 +1,3 @@
-using Dec.Data;
-using Dec.Data.SQLServer.CE40;
 using System.Data.SqlClient;
 
 namespace Obvobex.Altrix.Model

@@ -6,7 +6,6 @@ using System.ComponentModel;
 using System.Xml.Serialization;
 using System.Data.SqlClient;
 using System.Text;
-using Obvobex.Altrix.Model.Interfaces;
 using Obvobex.Altrix.Model.Validation;
 using Obvobex.Altrix.Model.Properties;
 using System.Globalization;

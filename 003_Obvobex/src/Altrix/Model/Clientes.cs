@@ -3,11 +3,7 @@
 using System;
 using System.Collections;
 using System.Xml.Serialization;
-using Obvobex.Core.Model;
-using Obvobex.Core.Model.Data;
-using Obvobex.Core.Model.Data.EntityBase;
 
-using Obvobex.Altrix.Model.Data;
 using Obvobex.Altrix.Model.Validation;
 using Obvobex.Altrix.Model.Properties;
 #endregion

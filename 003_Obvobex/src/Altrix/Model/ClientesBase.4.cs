@@ -5,10 +5,6 @@ using System.Drawing.Design;
 using System.Diagnostics.CodeAnalysis;
 using System.Xml.Serialization;
 
-using Obvobex.Arquitectura;
-using Obvobex.Arquitectura.Core;
-using Obvobex.Arquitectura.Helpers;
-using Obvobex.Arquitectura.HelpersEmail;
 #endregion
 
 namespace Obvobex.Altrix.Model

@@ -1,4 +1,3 @@
-using Obvobex.Altrix.Model.Base;
 namespace Obvobex.Altrix.Model
 {
 	/// <summary>

@@ -1,19 +1,6 @@
 using System;
 using System.Text;
 using System.Data.SqlTypes;
-using Obvobex_Lib30.Basic;
-using Obvobex_Lib30.Batch;
-using Obvobex_Lib30.Data;
-using Obvobex_Lib30.ErrorManager;
-using Obvobex_Lib30.Filter;
-using Obvobex_Lib30.Security;
-using Obvobex_Lib30.Tracking;
-using Obvobex_Lib30.Logging;
-using Obvobex_Lib30.Plugins;
-using Obvobex_Lib30.Plugins.Rest;
-using Obvobex_Lib30.Serialization;
-using Obvobex_Lib30.Services;
-using Obvobex_Lib30.TransactionManager;
 
 
 namespace Obvobex.Altrix.Model

@@ -7,7 +7,6 @@ using System.Collections.Generic;
 using System.Text;
 using Obvobex.Altrix.Model.Validation;
 using Obvobex.Altrix.Model;
-using Obvobex.Altrix.Model.Data;
 using System.Xml.Serialization;
 using System.Data.Common;
 #endregion

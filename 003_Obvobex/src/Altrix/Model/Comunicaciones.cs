@@ -2,7 +2,6 @@ using System;
 using System.Xml.Serialization;
 using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Model.Validation;
-using Obvobex.Altrix.Model.Exceptions;
 
 namespace Obvobex.Altrix.Model
 {	

@@ -3,10 +3,6 @@
 using System.Data.SqlClient;
 using System.Data.Odbc;
 
-using Axezor.SDK.Data;
-using Axezor.SDK.Threading;
-using Autocontrol.Control;
-using Autocontrol.Transac;
 
 using Obvobex.Altrix.Model;
 

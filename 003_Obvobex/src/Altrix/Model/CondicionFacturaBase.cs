@@ -9,7 +9,6 @@ using System.Xml.Serialization;
 using System.Security.Principal;
 using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Model.Validation;
-using Obvobex.Altrix.Model.Exceptions;
 
 namespace Obvobex.Altrix.Model
 {

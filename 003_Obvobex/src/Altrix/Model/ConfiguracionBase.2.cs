@@ -1,8 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Data;
-using Obvobex.Data;
-using Obvobex.Entity;
 using System.Xml.Serialization;
 
 namespace Obvobex.Altrix.Model

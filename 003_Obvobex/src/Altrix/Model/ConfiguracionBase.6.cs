@@ -1,12 +1,8 @@
 using System;
 
 
-using Framework.Services;
 
-using Obvobex.Db;
 
-using Obvobex.Db.Cache;
-using SysCatalog.Model;
 
 namespace Obvobex.Altrix.Model
 {

@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Drawing.Design;
-using Obvobex.Db;
 using Obvobex.Altrix.Model;
 using System.Xml.Serialization;
 

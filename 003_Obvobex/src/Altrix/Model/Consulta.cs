@@ -4,12 +4,9 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Xml.Serialization;
 
-using Obvobex.Altrix.Model.Query;
 using Obvobex.Altrix.Model;
-using Obvobex.Altrix.Model.Data;
 using Obvobex.Altrix.Model.Validation;
 
-using Obvobex.Altrix.Model.Rules;
 
 #endregion
 

@@ -9,8 +9,6 @@ using System.ComponentModel;
 using System.Xml.Serialization;
 using System.Text;
 
-using Obvobex.Altrix.Model.Query;
-using Obvobex.Altrix.Model.Data;
 using Obvobex.Altrix.Model.Validation;
 using Obvobex.Altrix.Model;
 

@@ -1,7 +1,6 @@
 using System.Data.SqlClient;
 using System.Collections;
 using System.Collections.Generic;
-using Obvobex.Altrix.Model.Query;
 
 namespace Obvobex.Altrix.Model
 {

@@ -4,8 +4,6 @@ using System;
 using System.Collections;
 using System.Xml.Serialization;
 using Obvobex.Altrix.Model;
-using Obvobex.Altrix.Model.Data;
-using Obvobex.Altrix.Model.Query;
 
 #endregion
 

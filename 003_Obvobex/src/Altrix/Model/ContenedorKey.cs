@@ -1,6 +1,5 @@
 using System; 
 using System.Collections; 
-using Obvobex.Altrix.Model.Data;
 
 namespace Obvobex.Altrix.Model
 {

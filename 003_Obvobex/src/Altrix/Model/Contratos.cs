@@ -1,7 +1,6 @@
 #region Using Directives
 
 using System.Xml.Serialization;
-using Obvobex.Db;
 using System.Data.Common;
 
 #endregion

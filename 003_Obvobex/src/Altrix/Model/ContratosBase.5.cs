@@ -1,6 +1,4 @@
 using System;
-using Obvobex.Data;
-using Obvobex.Data.KeyProvider;
 
 namespace Obvobex.Altrix.Model
 {

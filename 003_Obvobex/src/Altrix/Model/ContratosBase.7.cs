@@ -5,10 +5,7 @@ using System.ComponentModel;
 using System.Globalization;
 using System.Text;
 using System.Data.SqlTypes;
-using Obvobex.Data;
-using Obvobex.Modeling;
 using Obvobex.Altrix.Model;
-using Obvobex.Altrix.Model.Data;
 
 namespace Obvobex.Altrix.Model
 {	

@@ -3,7 +3,6 @@ using System.Collections;
 using System.Xml.Serialization;
 using System.Data;
 using System.ComponentModel;
-using Obvobex.Db;
 
 using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Model;

@@ -15,8 +15,6 @@ namespace Obvobex.Altrix.Model
 	///     All custom Entity Logic should go in the Contratos class, which is a
 	///		sub-class of this class.
 	/// </remarks>
-	[Serializable()]
-	[CLSCompliant(true)]
 	public abstract partial class ContratosBase
 		: EntityBase, IContratos, IEntityId<ContratosKey>, IEntity, System.IComparable, System.ICloneable, ICloneableEx, System.ComponentModel.IEditableObject, System.ComponentModel.IComponent, System.IDisposable, System.ComponentModel.INotifyPropertyChanged
 	{

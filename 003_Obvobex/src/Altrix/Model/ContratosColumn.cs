@@ -1,6 +1,5 @@
 namespace Obvobex.Altrix.Model
 {
-    using Obvobex.Database;
     using System;
     using System.Data;
 

@@ -4,7 +4,6 @@ using System;
 using System.Xml.Serialization;
 using System.Data;
 
-using Obvobex.Db;
 
 #endregion
 

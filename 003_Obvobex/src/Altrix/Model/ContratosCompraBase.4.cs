@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Xml.Serialization;
 using System.ComponentModel;
-using Obvobex.Altrix.Model.Interfaces;
 using Obvobex.Altrix.Model;
 
 namespace Obvobex.Altrix.Model

@@ -10,7 +10,6 @@ using System.Globalization;
 using System.Text;
 
 using Obvobex.Altrix.Data;
-using Obvobex.SoftwareFactory.Data.Xml;
 
 #endregion
 

@@ -5,11 +5,7 @@ using System.Data.Common;
 using System.ComponentModel;
 using System.Collections;
 using System.Xml.Serialization;
-using Obvobex.RootLib.Base;
-using Obvobex.RootLib;
-using Obvobex.Data;
 
-using Obvobex.RootLib.Util;
 
 #endregion
 

@@ -16,8 +16,6 @@ using System.Xml.Serialization;
 	/// <remarks>
 	/// This domain object maps to the database table <b>ContratosCompra</b>
 	/// </remarks>
-	[Serializable]
-	[CLSCompliant(true)]
 	public abstract partial class ContratosCompraBase : EntityBase, IContratosCompra, IEntityId<ContratosCompraKey>, System.IComparable, System.ICloneable, ICloneableEx, IEditableObject, IComponent, INotifyPropertyChanged
 	{
 		#region private data members

@@ -3,7 +3,6 @@
 using System;
 using System.Xml.Serialization;
 using System.Data;
-using Obvobex.Db;
 using System.Data.Common;
 
 #endregion

@@ -6,7 +6,6 @@ using System.Xml.Serialization;
 using System.ComponentModel;
 using System.Globalization;
 using System.Drawing.Design;
-using Obvobex.Altrix.Util;
 
 namespace Obvobex.Altrix.Model
 {

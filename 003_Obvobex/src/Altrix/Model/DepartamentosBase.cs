@@ -14,7 +14,6 @@ namespace Obvobex.Altrix.Model
 
 	using Obvobex.Altrix.Model;
 	using Obvobex.Altrix.Model.Validation;
-	using Obvobex.Altrix.Model.Comparers;
 
 	#endregion
 

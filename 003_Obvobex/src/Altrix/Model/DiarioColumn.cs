@@ -2,11 +2,8 @@
 
 using System;
 
-using EntityComponent;
 
-using Obvobex.Base.Extensions;
 
-using Obvobex.Altrix.Model.EntityLayer;
 
 #endregion
 

@@ -2,10 +2,7 @@
 
 using System;
 
-using EntityComponent;
 
-using Obvobex.Base.Extensions;
-using Obvobex.Altrix.Model.EntityLayer;
 
 #endregion
 

@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 
-using Obvobex.Altrix.Util;
 using Obvobex.Altrix.Model.Validation;
 
 namespace Obvobex.Altrix.Model

@@ -10,9 +10,6 @@ using System.Globalization;
 using System.Text;
 using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Model.Validation;
-using Obvobex.Altrix.Model.Exceptions;
-using Obvobex.Altrix.Model.Data.Entity;
-using Obvobex.Altrix.Model.Data;
 using EntityState = Obvobex.Altrix.Model.EntityState;
 
 namespace Obvobex.Altrix.Model 

@@ -3,8 +3,6 @@ using System.Xml.Serialization;
 using System.Data.SqlTypes;
 
 using Obvobex.Altrix.Model;
-using Obvobex.Altrix.Model.Interface;
-using Obvobex.Altrix.Model.Data;
 using Obvobex.Altrix.Model.Validation;
 
 namespace Obvobex.Altrix.Model

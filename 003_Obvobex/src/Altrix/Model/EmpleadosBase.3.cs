@@ -11,13 +11,6 @@ using System.Xml.Serialization;
 using Obvobex.Altrix;
 using Obvobex.Altrix.Model;
 
-using Obvobex.Expertia;
-using Obvobex.General;
-using Obvobex.General.Application;
-using Obvobex.General.Entity;
-using Obvobex.MantenimientoProductivo;
-using Obvobex.Sage;
-using Calrotix.Recursos;
 
 #endregion
 

@@ -2,13 +2,11 @@ using System;
 using System.ComponentModel;
 using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Core.Security;
-using Obvobex.Data;
 using System.Runtime.CompilerServices;
 using StringExtension = Obvobex.Util.Text.StringExtension;
 using EntityCacheSupport = Obvobex.Data.Debugging.EntityCacheSupport;
 using System.Xml.Serialization;
 using System.CodeDom.Compiler;
-using Obvobex.Data.Modelling;
 using System.Text;
 using System.Globalization;
 

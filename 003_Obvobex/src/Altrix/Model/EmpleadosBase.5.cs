@@ -1,16 +1,10 @@
 using System;
 using System.Xml.Serialization;
 using System.Data.SqlClient;
-using Obvobex.Altrix.Model.StronglyTyped;
-using Obvobex.Altrix.Model.Extended;
 using System.Transactions;
 using System.ComponentModel;
-using Obvobex.ORM;
 using System.Data.SqlTypes;
-using Obvobex.ORM.Design;
 using Obvobex.Altrix.Model;
-using Obvobex.Altrix.Model.Bases;
-using Obvobex.ORM.Containers;
 
 namespace Obvobex.Altrix.Model
 {

@@ -1,4 +1,3 @@
-using Obvobex.Dna;
 
 namespace Obvobex.Altrix.Model {
 	#region Enumerados columnas y eventos de tabla de LineasAlbaranes

@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 using System.Drawing.Design;
 using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Model.Validation;
-using Obvobex.Altrix.Model.Exceptions;
 
 namespace Obvobex.Altrix.Model 
 {	

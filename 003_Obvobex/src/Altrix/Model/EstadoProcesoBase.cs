@@ -9,7 +9,7 @@ using System.Text;
 using System.Globalization;
 using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Model.Validation;
-using Obvobex.Altrix.Model.Validation.CommonRules;
+using static Obvobex.Altrix.Model.Validation.CommonRules;
 using Obvobex.Altrix.Model.Properties;
 
 namespace Obvobex.Altrix.Model

@@ -5,7 +5,7 @@ using System.Collections;
 using System.Collections.Generic;
 using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Model.Validation;
-using Obvobex.Altrix.Model.Validation.CommonRules;
+using static Obvobex.Altrix.Model.Validation.CommonRules;
 using Obvobex.Altrix.Model.Properties;
 
 namespace Obvobex.Altrix.Model

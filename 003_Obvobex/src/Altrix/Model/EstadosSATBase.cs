@@ -8,7 +8,6 @@ using System.Collections.Generic;
 using System.Text;
 
 using Obvobex.Altrix.Model.Validation;
-using Obvobex.Altrix.Model.Data;
 using System.Globalization;
 using System.Xml.Serialization;
 using System.Security.Permissions;

@@ -5,7 +5,6 @@ using System.Collections;
 using System.Collections.Generic;
 
 using Obvobex.Altrix.Model.Validation;
-using Obvobex.Altrix.Model.Data;
 using System.Xml.Serialization;
 
 #endregion

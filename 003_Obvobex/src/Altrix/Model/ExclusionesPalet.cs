@@ -3,7 +3,7 @@ using System.Data.SqlTypes;
 using System.Xml.Serialization;
 using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Model.Validation;
-using Obvobex.Altrix.Model.Validation.CommonRules;
+using static Obvobex.Altrix.Model.Validation.CommonRules;
 using Obvobex.Altrix.Model.Properties;
 
 namespace Obvobex.Altrix.Model

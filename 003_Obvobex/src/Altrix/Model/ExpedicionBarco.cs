@@ -9,9 +9,7 @@ namespace Obvobex.Altrix.Model
 	/// <summary>
 	///		Represents a record of the 'dbo.ExpedicionBarco' table.
 	///	</summary>
-	[Serializable]
-	[CLSCompliant(true)]
-	public class ExpedicionBarco : ExpedicionBarcoBase 
+	public partial class ExpedicionBarco : ExpedicionBarcoBase 
 	{
 		/// <summary>
 		/// Table operations come from ExpedicionBarcoBase; this class adds nothing to it.

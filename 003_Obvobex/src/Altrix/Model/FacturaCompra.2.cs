@@ -3,7 +3,6 @@ using System.Drawing.Design;
 using System.Xml.Serialization;
 
 using Obvobex.Altrix.Model;
-using Obvobex.Altrix.Model.Bases;
 using Obvobex.Altrix.Model.Validation;
 
 

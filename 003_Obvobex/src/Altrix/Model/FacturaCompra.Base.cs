@@ -8,7 +8,6 @@ using System.Text;
 
 using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Model.Validation;
-using Obvobex.Altrix.Model.Bases;
 
 namespace Obvobex.Altrix.Model
 {

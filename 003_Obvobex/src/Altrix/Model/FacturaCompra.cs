@@ -10,9 +10,7 @@ namespace Obvobex.Altrix.Model
 	/// <summary>
 	/// Represents a single row of data in the FacturaCompra table.
 	/// </summary>
-	[Serializable]
-	[CLSCompliant(true)]
-	public class FacturaCompra : FacturaCompraBase, IDocument, IDocumentId, ICostCenterDocument, ICentroProductivoDocument
+	public partial class FacturaCompra : FacturaCompraBase, IDocument, IDocumentId, ICostCenterDocument, ICentroProductivoDocument
 	{	
 		#region Constructors
 		///<summary>

@@ -14,7 +14,6 @@ using System.ComponentModel;
 using System.Globalization;
 
 using Obvobex.Altrix.Model;
-using Obvobex.Altrix.Model.Collections;
 using Obvobex.Altrix.Model.Validation;
 
 #endregion

@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using Obvobex.Altrix.Model.Validation;
-using Obvobex.Altrix.Model.Exceptions;
 
 
 namespace Obvobex.Altrix.Model

@@ -882,7 +882,7 @@ namespace Obvobex.Altrix.Model
 	/// This class is used for the ColumnChanging and ColumnChanged 
 	/// events of the Festivo class
 	/// </summary>
-	public class FestivoEventArgs : System.EventArgs
+	public partial class FestivoEventArgs : System.EventArgs
 	{
 		private Obvobex.Altrix.Model.FestivoColumn column;
 		private object value;

@@ -3,7 +3,6 @@
 using System;
 
 using Obvobex.Altrix.Model;
-using Obvobex.Altrix.Model.EntityLayer;
 
 #endregion
 

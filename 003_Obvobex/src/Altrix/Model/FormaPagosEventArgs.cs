@@ -6,7 +6,6 @@ using System.Xml.Serialization;
 using Obvobex.Altrix.Model.Validation;
 using Obvobex.Altrix.Model.Validation.Common;
 using System.Web.UI.WebControls;
-using Obvobex.Altrix.Model.Data;
 
 #endregion
 

@@ -7,11 +7,9 @@ namespace Obvobex.Altrix.Model
 	/// Represents a 'Formacion' table record.
 	/// Inherits from the <see cref="FormacionBase"></see> class.
 	/// </summary>
-	[Serializable()]
-	[CLSCompliant(true)]
 	#region Custom Annotations
 	#endregion Custom Annotations
-	public class Formacion : FormacionBase
+	public partial class Formacion : FormacionBase
 	{
 	
 		#region Constructors

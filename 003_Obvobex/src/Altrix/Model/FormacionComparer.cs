@@ -1,7 +1,6 @@
 using System.Collections;
 using System.Collections.Generic;
 
-using Obvobex.Framework.Controllers.Data;
 namespace Obvobex.Altrix.Model
 {
     /// <summary>

@@ -1,6 +1,5 @@
 using System;
 
-using Obvobex.Framework.Controllers.Data;
 
 namespace Obvobex.Altrix.Model
 {

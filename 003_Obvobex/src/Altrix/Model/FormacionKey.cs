@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 
-using Obvobex.Framework.Controllers.Data;
 
 namespace Obvobex.Altrix.Model
 {

@@ -5,9 +5,7 @@ namespace Obvobex.Altrix.Model
 	/// <summary>
 	/// An object representation of the 'FormatoTextoParametro' table.
 	/// </summary>
-	[Serializable]
-	[CLSCompliant(true)]
-	public class FormatoTextoParametro : FormatoTextoParametroBase
+	public partial class FormatoTextoParametro : FormatoTextoParametroBase
 	{
 		#region Constructors
 		

@@ -12,7 +12,7 @@ namespace Obvobex.Altrix.Model
 	/// <remarks>
 	/// An event with this event argument data is raised when a property value on an object is about to be changed.
 	/// </remarks>
-	public class FormulaArticuloEmpresaEventArgs : EventArgs
+	public partial class FormulaArticuloEmpresaEventArgs : EventArgs
 	{
 		/// <summary>
 		/// Initializes a new instance of the <c>FormulaArticuloEmpresaEventArgs</c> class.

@@ -11,11 +11,6 @@ using System.Text;
 using System.Xml.Serialization;
 
 using Obvobex.Altrix.Model;
-using Obvobex.Altrix.Model.Data;
-using Obvobex.Altrix.Model.Entities;
-using Obvobex.Altrix.Model.Exceptions;
-using Obvobex.Altrix.Model.Query;
-using Obvobex.Altrix.Model.FactoryMethods;
 
 namespace Obvobex.Altrix.Model
 {	

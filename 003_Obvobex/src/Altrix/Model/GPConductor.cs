@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using Obvobex.Altrix.Model.Validation;
 using Obvobex.Altrix.Model;
-using Obvobex.Altrix.Model.Data;
 using System.Xml.Serialization;
 
 namespace Obvobex.Altrix.Model

@@ -11,9 +11,7 @@ namespace Obvobex.Altrix.Model
 	/// <remarks>
 	/// This object is generally used to transfer data to and from the database.
 	/// </remarks>
-	[Serializable]
-	[System.CLSCompliant(true)]
-	public class GPDosificador : GPDosificadorBase    	
+	public partial class GPDosificador : GPDosificadorBase    	
 	{
 
 		#region Constructors

@@ -10,9 +10,7 @@ namespace Obvobex.Altrix.Model
 	/// <summary>
 	///		Entity class GPHistoricoParametro.
 	/// </summary>
-	[Serializable]
-	[System.CLSCompliant(true)]
-	public class GPHistoricoParametro : GPHistoricoParametroBase
+	public partial class GPHistoricoParametro : GPHistoricoParametroBase
 	{
 		#region Constructors
 

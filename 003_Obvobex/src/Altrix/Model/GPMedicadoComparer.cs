@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Obvobex.Data;
 
 namespace Obvobex.Altrix.Model
 {

@@ -2,7 +2,6 @@ using System;
 using System.Data.SqlClient;
 using System.Collections;
 using System.Xml.Serialization;
-using Obvobex.Data;
 
 namespace Obvobex.Altrix.Model
 {

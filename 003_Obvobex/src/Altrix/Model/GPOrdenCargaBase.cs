@@ -9,7 +9,6 @@ using System.Data.SqlTypes;
 using System.Security;
 using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Model.Validation;
-using Obvobex.Altrix.Model.Extend;
 using System.Globalization;
 
 #nullable enable

@@ -1,5 +1,4 @@
 using System;
-using Obvobex.Atrix.Altrix.Model;
 using System.ComponentModel;
 
 namespace Obvobex.Altrix.Model

@@ -6,7 +6,7 @@ namespace Obvobex.Altrix.Model
 {
     [Serializable()]
     [CLSCompliant(true)]
-    public class GPPrincipioActivo : GPPrincipioActivoBase
+    public partial class GPPrincipioActivo : GPPrincipioActivoBase
     {
         #region Constructors
 

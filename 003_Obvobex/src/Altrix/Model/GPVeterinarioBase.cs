@@ -8,7 +8,6 @@ using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 
 using Obvobex.Altrix.Model;
-using Obvobex.Altrix.Model.Data;
 using Obvobex.Altrix.Model.Validation;
 
 namespace Obvobex.Altrix.Model

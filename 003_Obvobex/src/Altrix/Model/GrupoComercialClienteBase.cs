@@ -11,7 +11,6 @@ using System.Globalization;
 using System.ComponentModel;
 using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Model.Validation;
-using Obvobex.Altrix.Model.Exceptions;
 
 namespace Obvobex.Altrix.Model
 {	

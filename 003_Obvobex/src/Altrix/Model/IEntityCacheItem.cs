@@ -2,10 +2,8 @@
 
 using System;
 
-using Microsoft.Practices.EnterpriseLibrary.Caching;
 
 using Obvobex.Altrix.Model;
-using Obvobex.Altrix.Model.EntityLayer;
 #endregion
 
 namespace Obvobex.Altrix.Model

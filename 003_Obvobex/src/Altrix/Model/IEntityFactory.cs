@@ -1,6 +1,5 @@
 using System;
 using System.Reflection;
-using Obvobex.Base.Definition;
 
 namespace Obvobex.Altrix.Model
 {

@@ -2,10 +2,7 @@
 
 using System;
 
-using Obvobex.Base.Data;
-using EntityComponent;
 
-using Obvobex.Altrix.Model.EntityLayer;
 
 #endregion
 

@@ -2,11 +2,8 @@ using System;
 using System.Data.SqlClient;
 using System.Xml.Serialization;
 
-using Obvobex.Db;
 
 using Obvobex.Altrix.Model;
-using Obvobex.Altrix.Model.Bases;
-using Obvobex.Altrix.Model.Validaciones;
 
 namespace Obvobex.Altrix.Model {
     /// <summary>

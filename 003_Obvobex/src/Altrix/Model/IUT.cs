@@ -3,7 +3,6 @@ using System.Data.Sql;
 using System.Data.SqlClient;
 using System.Data.SqlTypes;
 using System.Xml.Serialization;
-using Obvobex.Base;
 
 namespace Obvobex.Altrix.Model{
 	///<summary>

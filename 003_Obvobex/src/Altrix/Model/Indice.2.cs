@@ -5,7 +5,6 @@ namespace Obvobex.Altrix.Model{
 	using System.Collections;
 	using System.Collections.Generic;
 	using System.Security.Permissions;
-	using Core;
 	#endregion
 
 	/// <summary>

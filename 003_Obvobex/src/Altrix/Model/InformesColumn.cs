@@ -1,5 +1,4 @@
 using System;
-using Obvobex.Db.MetaDb;
 using System.Data;
 
 namespace Obvobex.Altrix.Model

@@ -3,8 +3,6 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using Obvobex.Defensas;
-using Obvobex.Atrix.Altrix.Model;
 
 namespace Obvobex.Altrix.Model
 {

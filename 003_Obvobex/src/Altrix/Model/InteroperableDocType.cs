@@ -6,9 +6,6 @@ using System.Data.SqlClient;
 using System.Data.SqlTypes;
 
 
-using Axezor.SDK.Data;
-using Axezor.SDK.Data.Utility;
-using Axezor.SDK.Data.EventArgsTypes;
 
 using Obvobex.Altrix.Model;
 

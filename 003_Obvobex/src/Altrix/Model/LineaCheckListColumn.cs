@@ -1,8 +1,5 @@
 using System;
 using System.Data;
-using Obvobex.Db;
-using Obvobex.Db.Data;
-using Obvobex.Db.Comun;
 
 namespace Obvobex.Altrix.Model
 {

@@ -7,7 +7,7 @@ using System.Collections.Generic;
 using System.Text;
 using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Model.Validation;
-using Obvobex.Altrix.Model.Validation.CommonRules;
+using static Obvobex.Altrix.Model.Validation.CommonRules;
 
 using System.ComponentModel;
 

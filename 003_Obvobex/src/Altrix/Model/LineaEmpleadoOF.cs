@@ -1,7 +1,5 @@
 using System;
 using System.Data.SqlTypes;
-using Obvobex.Data;
-using Obvobex.Data.Model;
 
 namespace Obvobex.Altrix.Model {
 	/// <summary>

@@ -1,5 +1,4 @@
 using System;
-using Obvobex.Data.Model;
 
 namespace Obvobex.Altrix.Model {
 	/// <summary>

@@ -1,7 +1,6 @@
 namespace Obvobex.Altrix.Model {
 	using System;
 	
-	using Obvobex.Data;
     
 	/// <summary>
 	/// Provides an object model mapping capabilities for the Linea_Historico_Empleado_Contrato entity.

@@ -2,7 +2,6 @@ namespace Obvobex.Altrix.Model {
 	using System;
 	using System.Collections;
 	
-	using Obvobex.Data;
 
 	
 	[Serializable]

@@ -9,7 +9,6 @@ using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters;
 using System.Text;
 using System.Xml.Serialization;
-using Obvobex.Altrix.Model.Query;
 
 namespace Obvobex.Altrix.Model
 {

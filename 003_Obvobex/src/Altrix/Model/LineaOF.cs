@@ -3,9 +3,7 @@ using System.Data;
 using System.ComponentModel;
 using System.Data.SqlClient;
 using System.Xml.Serialization;
-using Obvobex.Altrix.Model.Util;
 using Obvobex.Altrix.Model.Validation;
-using Obvobex.Data;
 
 namespace Obvobex.Altrix.Model
 {

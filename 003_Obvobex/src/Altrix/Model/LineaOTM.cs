@@ -1,6 +1,5 @@
 using System;
 
-using Obvobex.Altrix.Model.Service;
 using Obvobex.Altrix.Model.Validation;
 using System.ComponentModel;
 

@@ -1,9 +1,7 @@
 using System;
 using System.Data.SqlClient;
 using System.Xml.Serialization;
-using Obvobex.Altrix.Model.Util;
 using Obvobex.Altrix.Model.Validation;
-using Obvobex.Data;
 
 namespace Obvobex.Altrix.Model
 {

@@ -4,9 +4,7 @@ using System.Data.Common;
 using System.Data.SqlClient;
 using System.Collections;
 using System.Xml.Serialization;
-using Obvobex.Altrix.Model.Util;
 using Obvobex.Altrix.Model.Validation;
-using Obvobex.Data;
 
 namespace Obvobex.Altrix.Model
 {

@@ -1,7 +1,5 @@
 using System;
 using System.Collections;
-using Obvobex.Altrix.Types;
-using Obvobex.Altrix.Reflection;
 namespace Obvobex.Altrix.Model
 {
 	[Serializable]

@@ -1,8 +1,5 @@
 using System;
 
-using Obvobex.Negocio.Framework;
-using Obvobex.Db.Linq;
-using Obvobex.Common.Collections;
 
 namespace Obvobex.Altrix.Model
 {

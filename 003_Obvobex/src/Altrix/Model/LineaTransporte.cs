@@ -1,10 +1,6 @@
 using System;
 using System.ComponentModel;
-using Obvobex.Arch;
-using Obvobex.Arch.Base;
-using Obvobex.Framework.Tools;
 using Obvobex.Altrix.Model.Validation;
-using Obvobex.Altrix.Model.Extensions;
 using Res = Obvobex.Altrix.Model.Properties.Resources;
 
 namespace Obvobex.Altrix.Model {

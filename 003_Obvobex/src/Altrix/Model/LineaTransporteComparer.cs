@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Obvobex.Negocio.Framework;
 
 namespace Obvobex.Altrix.Model
 {

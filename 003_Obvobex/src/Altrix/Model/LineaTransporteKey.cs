@@ -1,8 +1,6 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using Obvobex.Common.Collections;
-using Obvobex.Negocio.Framework;
 
 namespace Obvobex.Altrix.Model
 {

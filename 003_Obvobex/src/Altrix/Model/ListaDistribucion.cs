@@ -1,9 +1,5 @@
 using System;
-using Obvobex.Altrix.Reflection;
-using Obvobex.Altrix.Types;
 using System.Data.OleDb;
-using Obvobex.Altrix.Serialize;
-using Obvobex.Altrix.Service;
 
 namespace Obvobex.Altrix.Model
 {

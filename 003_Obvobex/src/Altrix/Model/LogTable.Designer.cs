@@ -2,9 +2,6 @@ using System;
 using System.Data;
 using System.Threading;
 using Obvobex.Altrix.Model;
-using Obvobex.Altrix.Model.Data;
-using Obvobex.Db;
-using Obvobex.Db.Criteria;
 using System.Data.SqlClient;
 namespace Obvobex.Altrix.Model
 {

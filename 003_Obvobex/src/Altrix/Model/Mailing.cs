@@ -3,10 +3,8 @@ using System.Xml.Serialization;
 
 
 using System.Data.SqlClient;
-using Obvobex.Framework.Core;
 using Obvobex.Altrix.Data;
 using System.Linq.Expressions;
-using Obvobex.Framework;
 namespace Obvobex.Altrix.Model
 {
     /// <summary>

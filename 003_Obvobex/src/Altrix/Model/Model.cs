@@ -2,11 +2,6 @@ namespace Obvobex.Altrix.Model
 {
 	using System;
 	
-	using Obvobex.Db;
-	using Obvobex.Db.Data;
-	using Obvobex.Db.Dynamic;
-	using Obvobex.Db.Persistence;
-	using Obvobex.Db.Rules;
 	
 	/// <summary>
 	/// Columns of the incident template table, numbered from 1 in table order. The number is the

@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Xml.Serialization;
 using Obvobex.Altrix.Model;
-using Obvobex.Altrix.Model.Common;
 
 	
 namespace Obvobex.Altrix.Model

@@ -9,9 +9,7 @@ using System.Text;
 
 using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Model.Validation;
-using Obvobex.Altrix.Model.Exceptions;
 using Obvobex.Altrix.Model.Properties;
-using Obvobex.Altrix.Model.Data;
 
 namespace Obvobex.Altrix.Model
 {	

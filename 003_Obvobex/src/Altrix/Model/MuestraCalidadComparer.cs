@@ -4,7 +4,6 @@ using System.Xml.Serialization;
 
 
 using System.Data.SqlClient;
-using Obvobex.Framework.Core;
 
 namespace Obvobex.Altrix.Model
 {

@@ -3,8 +3,6 @@ using System.Xml.Serialization;
 
 
 using System.Data.SqlClient;
-using Obvobex.Framework;
-using Obvobex.Framework.Core;
 using Obvobex.Altrix.Data;
 namespace Obvobex.Altrix.Model
 {

@@ -3,8 +3,6 @@ using System.Data.Common;
 using System.Collections;
 using System.Collections.Generic;
 using System.Xml.Serialization;
-using Obvobex.Data;
-using Obvobex.Data.Common;
 using Obvobex.Altrix.Model;
 #region Custom Using
 

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Collections;
 using System.Xml.Serialization;
-using Obvobex.Db;
 
 namespace Obvobex.Altrix.Model
 {

@@ -6,7 +6,6 @@ using System.Data;
 using System.Xml.Serialization;
 using System.Text;
 using Obvobex.Altrix.Model;
-using Obvobex.Altrix.Model.Bases;
 
 namespace Obvobex.Altrix.Model
 {

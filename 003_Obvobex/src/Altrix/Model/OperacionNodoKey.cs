@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Xml.Serialization;
 using Obvobex.Altrix.Model;
-using Obvobex.Altrix.Model.Bases;
 
 namespace Obvobex.Altrix.Model
 {

@@ -7,9 +7,7 @@ namespace Obvobex.Altrix.Model
 	/// <summary>
 	/// Represents a single row of data in the 'PackMedicadoLineasPedidos' table.
 	/// </summary>
-	[Serializable()]
-	[CLSCompliant(true)]
-	public class PackMedicadoLineasPedidos : PackMedicadoLineasPedidosBase
+	public partial class PackMedicadoLineasPedidos : PackMedicadoLineasPedidosBase
 	{
 	#region Constructors
 		/// <summary>

@@ -8,9 +8,7 @@ namespace Obvobex.Altrix.Model
 	/// <summary>
 	/// Represents a record in the <see cref="PackMedicadoOF"/> table in the database.
 	/// </summary>
-	[Serializable()]
-	[CLSCompliant(true)]
-	public class PackMedicadoOF : PackMedicadoOFBase
+	public partial class PackMedicadoOF : PackMedicadoOFBase
 	{
 		#region Constructors
 		/// <summary>

@@ -8,7 +8,6 @@ using System.Data.SqlClient;
 
 using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Model.Validation;
-using Obvobex.Altrix.Model.Visitor;
 
 namespace Obvobex.Altrix.Model
 {

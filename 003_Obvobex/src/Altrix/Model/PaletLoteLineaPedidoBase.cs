@@ -9,7 +9,6 @@ using System.Xml.Serialization;
 using System.Xml.Schema;
 using System.Xml.XPath;
 using System.Text;
-using Obvobex.Altrix.Model.Query;
 using Obvobex.Altrix.Model.Validation;
 
 namespace Obvobex.Altrix.Model 

@@ -13,9 +13,6 @@ using System.Xml;
 using System.Xml.Serialization;
 using System.Net.Mail;
 
-using Microsoft.Practices.EnterpriseLibrary.Caching;
-using Microsoft.Practices.EnterpriseLibrary.Caching.Expirations;
-using Microsoft.Practices.EnterpriseLibrary.Common;
 
 #endregion
 

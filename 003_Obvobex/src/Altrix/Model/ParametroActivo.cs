@@ -4,10 +4,6 @@ using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Model.Validation;
 using System.Xml.Serialization;
 using System.Net.Mail;
-using Microsoft.Practices.EnterpriseLibrary.Caching;
-using Microsoft.Practices.EnterpriseLibrary.Caching.Cryptography;
-using Microsoft.Practices.EnterpriseLibrary.Caching.Expirations;
-using Microsoft.Practices.EnterpriseLibrary.Common;
 #endregion
 
 namespace Obvobex.Altrix.Model

@@ -14,8 +14,6 @@ using System.Xml.Serialization;
 using System.Data;
 
 using Obvobex.Altrix.Model;
-using Obvobex.Altrix.Model.Data;
-using Obvobex.Altrix.Model.Exceptions;
 using Obvobex.Altrix.Model.Validation;
 using Obvobex.Altrix.Model.Validation.Aspect;
 

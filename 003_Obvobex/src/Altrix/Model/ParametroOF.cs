@@ -4,9 +4,7 @@ using System.Xml.Serialization;
 
 namespace Obvobex.Altrix.Model
 {
-    [Serializable]
-    [CLSCompliant(true)]
-    public class ParametroOF : ParametroOFBase
+    public partial class ParametroOF : ParametroOFBase
     {
         object valorTipado = null;
         bool valueCalculated = false;

@@ -4,8 +4,6 @@ using System.Data.SqlClient;
 using System.ComponentModel;
 using System.Collections;
 using System.Text;
-using Obvobex.Altrix.Model.Data;
-using Obvobex.Altrix.Model.Exceptions;
 using System.Globalization;
 using System.Xml.Serialization;
 using Obvobex.Altrix.Model.Validation;

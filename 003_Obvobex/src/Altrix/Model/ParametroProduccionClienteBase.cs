@@ -7,7 +7,6 @@ using System.Xml.Serialization;
 using System.Text;
 using System.Globalization;
 
-using Obvobex.Altrix.Model.Generators;
 
 namespace Obvobex.Altrix.Model
 {

@@ -1,8 +1,3 @@
-using MyGeneration.dOOdads;
-using Obvobex.Faeris.Data.Dinamicas.Default;
-using Obvobex.Faeris.Data.Dinamicas.Seguridad;
-using Obvobex.Faeris.Dal;
-using Obvobex.Faeris.Data.Dinamicas.Default.Restricciones;
 namespace Obvobex.Altrix.Model
 {
 	/// <summary>

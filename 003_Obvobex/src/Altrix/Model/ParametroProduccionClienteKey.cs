@@ -1,11 +1,6 @@
 using System;
 using System.Collections;
 
-using MyGeneration.dOOdads;
-using Obvobex.Faeris.Data.Dinamicas.Default;
-using Obvobex.Faeris.Data.Dinamicas.Seguridad;
-using Obvobex.Faeris.Dal;
-using Obvobex.Faeris.Data.Dinamicas.Default.Restricciones;
 namespace Obvobex.Altrix.Model
 {
 	[Serializable]

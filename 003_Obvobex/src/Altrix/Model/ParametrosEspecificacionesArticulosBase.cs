@@ -8,7 +8,6 @@ using System.Xml.Serialization;
 using System.Text;
 using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Model.Validation;
-using Obvobex.Altrix.Model.Rules;
 #endregion
 
 namespace Obvobex.Altrix.Model

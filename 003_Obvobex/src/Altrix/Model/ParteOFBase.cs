@@ -11,7 +11,6 @@ using System.Globalization;
 using KeyNotFoundException = System.Collections.Generic.KeyNotFoundException;
 
 using Obvobex.Altrix.Model.Validation;
-using Obvobex.Altrix.Model.Generators;
 using Obvobex.Altrix.Model;
 #endregion
 

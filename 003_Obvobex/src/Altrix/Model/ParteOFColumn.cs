@@ -1,4 +1,3 @@
-using Obvobex.Altrix.DataObjects;
 
 namespace Obvobex.Altrix.Model
 {

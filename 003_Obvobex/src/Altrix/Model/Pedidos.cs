@@ -1,8 +1,6 @@
 using System;
 using System.Collections;
 using Obvobex.Altrix.Model;
-using Obvobex.Altrix.Model.ServiceComponents;
-using Obvobex.Map.Info;
 using Obvobex.Altrix.Model.Validation;
 using Obvobex.Altrix.Model.Properties;
 namespace Obvobex.Altrix.Model

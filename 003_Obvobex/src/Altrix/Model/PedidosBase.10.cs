@@ -8,9 +8,6 @@ using System.Xml.Serialization;
 using System.Collections;
 using System.Collections.Generic;
 
-using Obvobex.Data;
-using Obvobex.Data.Dao;
-using Obvobex.Data.Dao.SqlClient;
 
 using Obvobex.Altrix.Model;
 #endregion

@@ -7,10 +7,6 @@ using System.Data.SqlTypes;
 using System.Data.Common;
 using System.Data.SqlClient;
 using System.Collections.Generic;
-using Cydetra.Data;
-using Cydetra.Data.BusinessHelper;
-using Cydetra.Data.Patterns;
-using Cydetra.Data.DataProviders;
 
 namespace Obvobex.Altrix.Model
 {	

@@ -1,23 +1,8 @@
 using System;
 using System.Data.Sql;
 using System.Xml.Serialization;
-using Obvobex.Util.Serialization;
-using Obvobex.Expressions;
-using Obvobex.Util;
-using Obvobex.Reflection;
-using Obvobex.Data.Entity;
-using Obvobex.Data;
-using Obvobex.Data.PetaPoco;
-using Obvobex.Util.Collections;
-using Obvobex.Framework;
-using Obvobex.Framework.Security;
-using Obvobex.Framework.Collections;
-using Obvobex.Framework.CodeGeneration;
 
 using Obvobex.Altrix.Model;
-using Obvobex.Altrix.Model.Service;
-using Obvobex.Altrix.Model.BusinessRule;
-using Obvobex.Altrix.Model.Types;
 
 namespace Obvobex.Altrix.Model
 {

@@ -5,9 +5,6 @@ using System.Globalization;
 using System.ComponentModel;
 using System.Xml.Serialization;
 using Obvobex.Altrix.Model;
-using Obvobex.Altrix.Model.Data;
-using Obvobex.Altrix.Model.Data.Bases;
-using Obvobex.Altrix.Model.Entities;
 using Obvobex.Altrix.Model.Validation;
 
 namespace Obvobex.Altrix.Model

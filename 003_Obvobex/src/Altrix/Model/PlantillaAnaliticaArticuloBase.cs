@@ -10,7 +10,7 @@ using System.Globalization;
 
 using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Model.Validation;
-using Obvobex.Altrix.Model.Validation.CommonRules;
+using static Obvobex.Altrix.Model.Validation.CommonRules;
 namespace Obvobex.Altrix.Model
 {
 	/// <summary>

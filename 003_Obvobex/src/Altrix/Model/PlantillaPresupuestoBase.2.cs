@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.Data.SqlClient;
-using Obvobex.Altrix.Model.Interfaces;
 using Obvobex.Altrix.Model.Validation;
 using Obvobex.Altrix.Model.Properties;
 

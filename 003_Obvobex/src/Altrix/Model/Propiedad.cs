@@ -4,9 +4,7 @@ namespace Obvobex.Altrix.Model
 	/// <summary>
 	/// Entity type for the 'Propiedad' table. Use this class to perform CRUD methods for the Propiedad table.
 	/// </summary>
-	[System.Serializable]
-	[System.CLSCompliant(true)]
-	public class Propiedad:PropiedadBase
+	public partial class Propiedad:PropiedadBase
 	{		
 		#region Private Variables
 		object valor;

@@ -4,7 +4,6 @@ using System;
 using System.Web.UI.WebControls;
 using System.Xml.Serialization;
 
-using Obvobex.Altrix.Model.Data;
 using Obvobex.Altrix.Model;
 
 

@@ -6,7 +6,6 @@ using Obvobex.Altrix.Model.Validation;
 using Obvobex.Altrix.Model.Validation.Common;
 using System.Web.UI.WebControls;
 using System.Collections;
-using Obvobex.Altrix.Model.Data;
 
 #endregion
 

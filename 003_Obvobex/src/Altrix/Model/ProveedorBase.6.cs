@@ -4,17 +4,8 @@ using System.ComponentModel;
 using System.Xml.Serialization;
 using System.Data;
 using Obvobex.Altrix.Model;
-using Obvobex.Altrix.Model.Entities;
 using Obvobex.Altrix.Model.Validation;
-using Obvobex.Supervision;
-using Obvobex.Supervision.Interfaces;
-using Obvobex.Supervision.Contracts;
-using Obvobex.Supervision.Attributes;
-using Obvobex.Supervision.Query;
-using Obvobex.Supervision.ExceptionHandling;
-using Obvobex.Supervision.Log;
 
-using Obvobex.Altrix.Model.Comparers;
 using Obvobex.Altrix.Services.Entities;
 using Obvobex.Altrix.Services.Proxies;
 

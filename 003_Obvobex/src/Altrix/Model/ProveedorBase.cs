@@ -13,8 +13,6 @@ namespace Obvobex.Altrix.Model
 	/// <summary>
 	///		Encapsulates the 'Proveedor' table
 	/// </summary>
-	[CLSCompliant(true)]
-	[Serializable]
 	public abstract partial class ProveedorBase : EntityBase, Obvobex.Altrix.Model.IProveedor, IEntityId<ProveedorKey>
 	{
 		#region var declaration

@@ -1,7 +1,5 @@
 namespace Obvobex.Altrix.Model
 {
-    using Obvobex.Controls;
-    using Obvobex.Altrix.Control;
     using System;
 
 

@@ -3,8 +3,6 @@
 using System;
 using System.Collections;
 using System.Security.Permissions;
-using Obvobex.Core.Model.Data;
-using Obvobex.Altrix.Model.Dao.Query;
 
 #endregion
 

@@ -8,8 +8,7 @@ namespace Obvobex.Altrix.Model
 	///<summary>
 	///An object representation of the 'RegistroServidor' table.	
 	///</summary>
-	[Serializable, CLSCompliant(true)]
-	public class RegistroServidor : RegistroServidorBase
+	public partial class RegistroServidor : RegistroServidorBase
 	{		
 		#region Constructors
 		/// <summary>

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Obvobex.Db;
 
 namespace Obvobex.Altrix.Model
 {

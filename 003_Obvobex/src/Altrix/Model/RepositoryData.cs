@@ -1,4 +1,3 @@
-using Obvobex.Db;
 
 namespace Obvobex.Altrix.Model
 {

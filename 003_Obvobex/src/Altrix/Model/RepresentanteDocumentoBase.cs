@@ -9,7 +9,6 @@ using System.Xml.Serialization;
 
 using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Model.Validation;
-using Obvobex.Data;
 
 namespace Obvobex.Altrix.Model
 {

@@ -3,7 +3,6 @@ using System.Collections;
 using System.Xml.Serialization;
 using System.Data;
 using System.Data.SqlClient;
-using Obvobex.Data;
 
 namespace Obvobex.Altrix.Model
 {

@@ -4,7 +4,6 @@ using System.Data.SqlClient;
 using System.Runtime.CompilerServices;
 using System.Xml.Serialization;
 
-using Obvobex.Data;
 using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Model.Validation;
 
@@ -16,8 +15,7 @@ namespace Obvobex.Altrix.Model
 	/// <summary>
 	/// This class inherits from the <see cref="RestriccionBase"/> class.
 	/// </summary>
-	[Serializable, System.CLSCompliant(true)]
-	public class Restriccion : RestriccionBase
+	public partial class Restriccion : RestriccionBase
 	{
 		#region Constructors
 

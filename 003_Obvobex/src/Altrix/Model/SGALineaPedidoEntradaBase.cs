@@ -9,7 +9,7 @@ using System.Globalization;
 
 using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Model.Validation;
-using Obvobex.Altrix.Model.Validation.CommonRules;
+using static Obvobex.Altrix.Model.Validation.CommonRules;
 
 
 

@@ -1,5 +1,4 @@
 using System;
-using Obvobex.Model.Core;
 
 namespace Obvobex.Altrix.Model
 {

@@ -2,7 +2,6 @@ namespace Obvobex.Altrix.Model
 {
 	using System;
 	using System.Collections;	
-	using Obvobex.Data.Bags;
 
 	/// <summary>
 	/// Encapsulates the information necessary to identify a unique <see cref="SGAPedidoSalida"/> object.

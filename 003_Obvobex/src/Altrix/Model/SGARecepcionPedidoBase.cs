@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Data.SqlTypes;
 using System.Xml.Serialization;
-using Obvobex.Altrix.Model.Exceptions;
 using System.Globalization;
 #region									
 using Obvobex.Altrix.Model.Validation;

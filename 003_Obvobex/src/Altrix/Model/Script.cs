@@ -1,6 +1,5 @@
 using System;
 using Obvobex.Altrix.Model;
-using Obvobex.Altrix.Model.Common;
 using Obvobex.Altrix.Model.Validation;
 
 	

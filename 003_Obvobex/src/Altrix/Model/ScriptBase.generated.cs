@@ -7,7 +7,6 @@ using System.Text;
 using System.Xml.Serialization;
 using System.Globalization;
 using Obvobex.Altrix.Model;
-using Obvobex.Altrix.Model.Common;
 using Obvobex.Altrix.Model.Validation;
 
 	

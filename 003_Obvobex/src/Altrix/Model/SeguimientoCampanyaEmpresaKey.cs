@@ -5,11 +5,8 @@ using System.Xml.Xsl;
 using System.Collections.Generic;
 using System.ComponentModel.Design;
 using System.ComponentModel.Design.Serialization;
-using Obvobex.Data;
-using Obvobex.Sql;
 using System.Runtime.CompilerServices;
 using Obvobex;
-using Obvobex.Base;
 using Obvobex.Altrix.Model;
 namespace Obvobex.Altrix.Model
 {

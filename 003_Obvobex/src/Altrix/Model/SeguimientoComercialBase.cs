@@ -4,7 +4,7 @@ using System.Collections;
 using System.Globalization;
 using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Model.Validation;
-using Obvobex.Altrix.Model.Validation.CommonRules;
+using static Obvobex.Altrix.Model.Validation.CommonRules;
 using System.Xml.Serialization;
 using System.Text;
 

@@ -4,12 +4,8 @@ using System.Xml.XPath;
 using System.Xml.Xsl;
 using System.ComponentModel.Design;
 using System.ComponentModel.Design.Serialization;
-using Obvobex.Data;
-using Obvobex.Sql;
 using System.Runtime.CompilerServices;
 using Obvobex;
-using Obvobex.Base;
-using Obvobex.Security;
 using Obvobex.Altrix.Model;
 namespace Obvobex.Altrix.Model
 {

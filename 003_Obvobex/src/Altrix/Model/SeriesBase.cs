@@ -8,8 +8,6 @@ using System.Text;
 using System.Data.SqlClient;
 
 using Obvobex.Altrix.Model;
-using Obvobex.Altrix.Model.Entities;
-using Obvobex.Altrix.Model.Data;
 using Obvobex.Altrix.Model.Validation;
 using Obvobex.Altrix.Model.Properties;
 

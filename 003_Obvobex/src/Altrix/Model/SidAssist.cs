@@ -1,5 +1,4 @@
 using System;
-using Axezor.SDK.Data;
 
 
 namespace  Obvobex.Altrix.Model

@@ -1,5 +1,4 @@
 using System;
-using Obvobex.Data;
 
 namespace Obvobex.Altrix.Model
 {

@@ -6,7 +6,6 @@ using System.Globalization;
 using Obvobex.Altrix.Model;
 using System.Data;
 using System.Data.Common;
-using Obvobex.Altrix.Model.Data;
 using System.Collections;
 using System.Collections.Generic;
 

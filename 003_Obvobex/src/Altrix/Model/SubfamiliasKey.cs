@@ -3,7 +3,6 @@ using System.Collections;
 using System.Xml.Serialization;
 
 using Obvobex.Altrix.Model;
-using Obvobex.Altrix.Model.Data;
 
 #region Obvobex.Altrix.Model
 

@@ -13,9 +13,7 @@ namespace Obvobex.Altrix.Model
 	/// <remarks>
 	/// Inherits from <see cref="TagEntidadBase"/>.
 	/// </remarks>
-	[Serializable]
-	[CLSCompliant(true)]
-	public class TagEntidad : TagEntidadBase
+	public partial class TagEntidad : TagEntidadBase
 	{
 
 		#region Constructors

@@ -11,7 +11,6 @@ using System.ComponentModel.Design.Serialization;
 
 using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Model.Validation;
-using Obvobex.Altrix.Model.Exceptions;
 
 namespace Obvobex.Altrix.Model
 {

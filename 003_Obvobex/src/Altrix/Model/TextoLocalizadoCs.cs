@@ -1,6 +1,5 @@
 using System;
 using System.Data.SqlClient;
-using Obvobex.Runtime;
 
 namespace Obvobex.Altrix.Model{
     /// <summary>

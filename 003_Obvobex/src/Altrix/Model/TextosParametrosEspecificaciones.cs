@@ -8,9 +8,7 @@ namespace Obvobex.Altrix.Model
 	/// <summary>
 	///		TextosParametrosEspecificaciones
 	/// </summary>
-	[Serializable()]
-	[CLSCompliant(true)]
-	public class TextosParametrosEspecificaciones : TextosParametrosEspecificacionesBase
+	public partial class TextosParametrosEspecificaciones : TextosParametrosEspecificacionesBase
 	{
 		/// <summary>
 		/// Initializes a new instance of the <see cref="TextosParametrosEspecificaciones"/> class.

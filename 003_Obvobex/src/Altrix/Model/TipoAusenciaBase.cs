@@ -11,7 +11,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 
 using Obvobex.Altrix.Model;
-using Obvobex.Altrix.Model.Xml;
 using Obvobex.Altrix.Model.Validation;
 
 #endregion

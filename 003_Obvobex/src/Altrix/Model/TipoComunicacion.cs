@@ -5,7 +5,6 @@ using System.Xml.Serialization;
 using System.Diagnostics.CodeAnalysis;
 
 using Obvobex.Altrix.Model;
-using Obvobex.Altrix.Model.Xml;
 using Obvobex.Altrix.Model.Validation;
 
 namespace Obvobex.Altrix.Model

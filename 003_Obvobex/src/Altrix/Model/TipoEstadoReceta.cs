@@ -1,5 +1,4 @@
 using System.Data.SqlClient;
-using Obvobex.Runtime;
 
 namespace Obvobex.Altrix.Model{
     /// <summary>

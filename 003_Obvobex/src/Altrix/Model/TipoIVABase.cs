@@ -9,7 +9,6 @@ using System.Text;
 using System.Xml.Serialization;
 using System.Security.Permissions;
 using Obvobex.Altrix.Model.Validation;
-using Obvobex.Altrix.Model.Interfaces;
 
 namespace Obvobex.Altrix.Model
 {

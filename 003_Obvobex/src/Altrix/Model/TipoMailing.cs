@@ -1,6 +1,5 @@
 using System;
 using Obvobex.Altrix.Model;
-using Obvobex.Altrix.Model.Provider;
 
 namespace Obvobex.Altrix.Model
 {

@@ -8,12 +8,8 @@ using System.Xml.Serialization;
 using System.Text;
 using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Model.Properties;
-using Obvobex.Altrix.Model.Exceptions;
 using Obvobex.Altrix.Model.Validation;
-using Obvobex.Altrix.Model.Query;
-using Obvobex.Altrix.Model.Provider;
-using Obvobex.Altrix.Model.Rules;
-using Obvobex.Altrix.Model.Validation.CommonRules;
+using static Obvobex.Altrix.Model.Validation.CommonRules;
 
 namespace Obvobex.Altrix.Model
 {	

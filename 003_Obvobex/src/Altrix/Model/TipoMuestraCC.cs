@@ -8,8 +8,6 @@ namespace Obvobex.Altrix.Model
 	///<summary>
 	/// An object representation of the 'TipoMuestraCC' table that represents the Tipos de Muestras que puede ser enviadas al Centro de Control.
 	///</summary>
-	[CLSCompliant(true)]
-	[Serializable]
 	public partial class TipoMuestraCC : TipoMuestraCCBase
 	{		
 		#region Constructors

@@ -3,9 +3,6 @@ using System.Xml.Serialization;
 using System.Data;
 using System.Security;
 using System.Security.Permissions;
-using Agile.Common;
-using Agile.Common.Data;
-using Agile.DataManager.Library;
 
 namespace Obvobex.Altrix.Model
 {

@@ -1,5 +1,4 @@
 using System;
-using Agile.Common;
 
 namespace Obvobex.Altrix.Model
 {

@@ -8,7 +8,6 @@ using System.Globalization;
 using System.ComponentModel.Design;
 using System.Xml.Serialization;
 using Obvobex.Altrix.Model.Validation;
-using Obvobex.Altrix.Model.Primitives;
 namespace Obvobex.Altrix.Model 
 {
 	/// <summary>

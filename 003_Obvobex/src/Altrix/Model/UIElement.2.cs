@@ -1,7 +1,6 @@
 namespace Obvobex.Altrix.Model
 {
 	using System;
-	using Obvobex.Data;
 
 	/// <summary>
 	/// Campos de la tabla UIElement:

@@ -7,7 +7,6 @@ using System.Globalization;
 using System.ComponentModel;
 using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Model.Validation;
-using Obvobex.Altrix.Model.Interface;
 
 namespace Obvobex.Altrix.Model
 {

@@ -3,8 +3,6 @@ using System.Collections;
 using System.Xml.Serialization;
 
 #region Using Directives
-using Obvobex.Faro.Core.Entities;
-using Obvobex.Faro.Core.Utilities;	
 #endregion 
 
 namespace Obvobex.Altrix.Model

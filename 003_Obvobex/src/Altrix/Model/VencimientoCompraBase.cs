@@ -12,7 +12,6 @@ using System.Xml;
 using System.Xml.Serialization;
 using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Model.Validation;
-using Obvobex.Altrix.Model.UIValidation;
 
 namespace Obvobex.Altrix.Model
 {

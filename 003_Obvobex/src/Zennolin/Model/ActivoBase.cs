@@ -7,15 +7,15 @@ using System.ComponentModel;
 using System.Globalization;
 using System.Xml.Serialization;
 
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Model.Validation;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Model.Validation;
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	[System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling")]
 	[Serializable]
 	[CLSCompliant(true)]
-	public abstract class ActivoBase : EntityBase, IActivo, Obvobex.Zennolin.Model.IEntityId<ActivoKey>, IEntity, ICloneable, ICloneableEx, IEditableObject, IComponent, IDisposable, INotifyPropertyChanged
+	public abstract class ActivoBase : EntityBase, IActivo, Obvobex.Altrix.Model.IEntityId<ActivoKey>, IEntity, ICloneable, ICloneableEx, IEditableObject, IComponent, IDisposable, INotifyPropertyChanged
 	{
 		#region Variable Declarations
 
@@ -210,8 +210,8 @@ namespace Obvobex.Zennolin.Model
 				EntityId.IdActivo = value;
 				// Only Unchanged becomes Changed. Added and any other state are kept, so a new row
 				// is still inserted rather than updated.
-				if(this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-					this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+				if(this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+					this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 				OnColumnChanged(ActivoColumn.IdActivo, entityData.IdActivo);
 				// PropertyChanged is raised after ColumnChanged and the parent-list notice, so
 				// bound controls see the final value.
@@ -259,8 +259,8 @@ namespace Obvobex.Zennolin.Model
 
 				OnColumnChanging(ActivoColumn.IdActivoModelo, entityData.IdActivoModelo);
 				entityData.IdActivoModelo = value;
-				if(this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-					this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+				if(this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+					this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 				OnColumnChanged(ActivoColumn.IdActivoModelo, entityData.IdActivoModelo);
 				OnPropertyChanged("IdActivoModelo");
 			}
@@ -289,8 +289,8 @@ namespace Obvobex.Zennolin.Model
 
 				OnColumnChanging(ActivoColumn.Activo, entityData.Activo);
 				entityData.Activo = value;
-				if(this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-					this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+				if(this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+					this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 				OnColumnChanged(ActivoColumn.Activo, entityData.Activo);
 				OnPropertyChanged("Activo");
 			}
@@ -317,8 +317,8 @@ namespace Obvobex.Zennolin.Model
 
 				OnColumnChanging(ActivoColumn.DescripcionActivo, entityData.DescripcionActivo);
 				entityData.DescripcionActivo = value;
-				if(this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-					this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+				if(this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+					this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 				OnColumnChanged(ActivoColumn.DescripcionActivo, entityData.DescripcionActivo);
 				OnPropertyChanged("DescripcionActivo");
 			}
@@ -345,8 +345,8 @@ namespace Obvobex.Zennolin.Model
 
 				OnColumnChanging(ActivoColumn.IdTipoActivo, entityData.IdTipoActivo);
 				entityData.IdTipoActivo = value;
-				if(this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-					this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+				if(this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+					this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 				OnColumnChanged(ActivoColumn.IdTipoActivo, entityData.IdTipoActivo);
 				OnPropertyChanged("IdTipoActivo");
 			}
@@ -373,8 +373,8 @@ namespace Obvobex.Zennolin.Model
 
 				OnColumnChanging(ActivoColumn.Marca, entityData.Marca);
 				entityData.Marca = value;
-				if(this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-					this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+				if(this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+					this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 				OnColumnChanged(ActivoColumn.Marca, entityData.Marca);
 				OnPropertyChanged("Marca");
 			}
@@ -401,8 +401,8 @@ namespace Obvobex.Zennolin.Model
 
 				OnColumnChanging(ActivoColumn.Modelo, entityData.Modelo);
 				entityData.Modelo = value;
-				if(this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-					this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+				if(this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+					this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 				OnColumnChanged(ActivoColumn.Modelo, entityData.Modelo);
 				OnPropertyChanged("Modelo");
 			}
@@ -429,8 +429,8 @@ namespace Obvobex.Zennolin.Model
 
 				OnColumnChanging(ActivoColumn.Referencia, entityData.Referencia);
 				entityData.Referencia = value;
-				if(this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-					this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+				if(this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+					this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 				OnColumnChanged(ActivoColumn.Referencia, entityData.Referencia);
 				OnPropertyChanged("Referencia");
 			}
@@ -459,8 +459,8 @@ namespace Obvobex.Zennolin.Model
 
 				OnColumnChanging(ActivoColumn.FechaAlta, entityData.FechaAlta);
 				entityData.FechaAlta = value;
-				if(this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-					this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+				if(this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+					this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 				OnColumnChanged(ActivoColumn.FechaAlta, entityData.FechaAlta);
 				OnPropertyChanged("FechaAlta");
 			}
@@ -487,8 +487,8 @@ namespace Obvobex.Zennolin.Model
 
 				OnColumnChanging(ActivoColumn.FechaBaja, entityData.FechaBaja);
 				entityData.FechaBaja = value;
-				if(this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-					this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+				if(this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+					this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 				OnColumnChanged(ActivoColumn.FechaBaja, entityData.FechaBaja);
 				OnPropertyChanged("FechaBaja");
 			}
@@ -515,8 +515,8 @@ namespace Obvobex.Zennolin.Model
 
 				OnColumnChanging(ActivoColumn.EsModelo, entityData.EsModelo);
 				entityData.EsModelo = value;
-				if(this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-					this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+				if(this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+					this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 				OnColumnChanged(ActivoColumn.EsModelo, entityData.EsModelo);
 				OnPropertyChanged("EsModelo");
 			}
@@ -543,8 +543,8 @@ namespace Obvobex.Zennolin.Model
 
 				OnColumnChanging(ActivoColumn.IdSysObject, entityData.IdSysObject);
 				entityData.IdSysObject = value;
-				if(this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-					this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+				if(this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+					this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 				OnColumnChanged(ActivoColumn.IdSysObject, entityData.IdSysObject);
 				OnPropertyChanged("IdSysObject");
 			}
@@ -573,8 +573,8 @@ namespace Obvobex.Zennolin.Model
 
 				OnColumnChanging(ActivoColumn.CosteAmortizacion, entityData.CosteAmortizacion);
 				entityData.CosteAmortizacion = value;
-				if(this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-					this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+				if(this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+					this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 				OnColumnChanged(ActivoColumn.CosteAmortizacion, entityData.CosteAmortizacion);
 				OnPropertyChanged("CosteAmortizacion");
 			}
@@ -601,8 +601,8 @@ namespace Obvobex.Zennolin.Model
 
 				OnColumnChanging(ActivoColumn.FechaAmortizacion, entityData.FechaAmortizacion);
 				entityData.FechaAmortizacion = value;
-				if(this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-					this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+				if(this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+					this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 				OnColumnChanged(ActivoColumn.FechaAmortizacion, entityData.FechaAmortizacion);
 				OnPropertyChanged("FechaAmortizacion");
 			}
@@ -629,8 +629,8 @@ namespace Obvobex.Zennolin.Model
 
 				OnColumnChanging(ActivoColumn.PeriodoGarantia, entityData.PeriodoGarantia);
 				entityData.PeriodoGarantia = value;
-				if(this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-					this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+				if(this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+					this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 				OnColumnChanged(ActivoColumn.PeriodoGarantia, entityData.PeriodoGarantia);
 				OnPropertyChanged("PeriodoGarantia");
 			}
@@ -657,8 +657,8 @@ namespace Obvobex.Zennolin.Model
 
 				OnColumnChanging(ActivoColumn.FechaFinGarantia, entityData.FechaFinGarantia);
 				entityData.FechaFinGarantia = value;
-				if(this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-					this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+				if(this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+					this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 				OnColumnChanged(ActivoColumn.FechaFinGarantia, entityData.FechaFinGarantia);
 				OnPropertyChanged("FechaFinGarantia");
 			}
@@ -685,8 +685,8 @@ namespace Obvobex.Zennolin.Model
 
 				OnColumnChanging(ActivoColumn.DescripcionGarantia, entityData.DescripcionGarantia);
 				entityData.DescripcionGarantia = value;
-				if(this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-					this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+				if(this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+					this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 				OnColumnChanged(ActivoColumn.DescripcionGarantia, entityData.DescripcionGarantia);
 				OnPropertyChanged("DescripcionGarantia");
 			}
@@ -713,8 +713,8 @@ namespace Obvobex.Zennolin.Model
 
 				OnColumnChanging(ActivoColumn.IdArticulo, entityData.IdArticulo);
 				entityData.IdArticulo = value;
-				if(this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-					this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+				if(this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+					this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 				OnColumnChanged(ActivoColumn.IdArticulo, entityData.IdArticulo);
 				OnPropertyChanged("IdArticulo");
 			}
@@ -741,8 +741,8 @@ namespace Obvobex.Zennolin.Model
 
 				OnColumnChanging(ActivoColumn.NodePath, entityData.NodePath);
 				entityData.NodePath = value;
-				if(this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-					this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+				if(this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+					this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 				OnColumnChanged(ActivoColumn.NodePath, entityData.NodePath);
 				OnPropertyChanged("NodePath");
 			}
@@ -769,8 +769,8 @@ namespace Obvobex.Zennolin.Model
 
 				OnColumnChanging(ActivoColumn.NodeDepth, entityData.NodeDepth);
 				entityData.NodeDepth = value;
-				if(this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-					this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+				if(this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+					this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 				OnColumnChanged(ActivoColumn.NodeDepth, entityData.NodeDepth);
 				OnPropertyChanged("NodeDepth");
 			}
@@ -797,8 +797,8 @@ namespace Obvobex.Zennolin.Model
 
 				OnColumnChanging(ActivoColumn.NodosConectado, entityData.NodosConectado);
 				entityData.NodosConectado = value;
-				if(this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-					this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+				if(this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+					this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 				OnColumnChanged(ActivoColumn.NodosConectado, entityData.NodosConectado);
 				OnPropertyChanged("NodosConectado");
 			}
@@ -825,8 +825,8 @@ namespace Obvobex.Zennolin.Model
 
 				OnColumnChanging(ActivoColumn.FechaInicioMantenimiento, entityData.FechaInicioMantenimiento);
 				entityData.FechaInicioMantenimiento = value;
-				if(this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-					this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+				if(this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+					this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 				OnColumnChanged(ActivoColumn.FechaInicioMantenimiento, entityData.FechaInicioMantenimiento);
 				OnPropertyChanged("FechaInicioMantenimiento");
 			}
@@ -853,8 +853,8 @@ namespace Obvobex.Zennolin.Model
 
 				OnColumnChanging(ActivoColumn.FechaFinMantenimiento, entityData.FechaFinMantenimiento);
 				entityData.FechaFinMantenimiento = value;
-				if(this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-					this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+				if(this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+					this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 				OnColumnChanged(ActivoColumn.FechaFinMantenimiento, entityData.FechaFinMantenimiento);
 				OnPropertyChanged("FechaFinMantenimiento");
 			}
@@ -881,8 +881,8 @@ namespace Obvobex.Zennolin.Model
 
 				OnColumnChanging(ActivoColumn.CuentaMantenimiento, entityData.CuentaMantenimiento);
 				entityData.CuentaMantenimiento = value;
-				if(this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-					this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+				if(this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+					this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 				OnColumnChanged(ActivoColumn.CuentaMantenimiento, entityData.CuentaMantenimiento);
 				OnPropertyChanged("CuentaMantenimiento");
 			}
@@ -909,8 +909,8 @@ namespace Obvobex.Zennolin.Model
 
 				OnColumnChanging(ActivoColumn.SituacionActivo, entityData.SituacionActivo);
 				entityData.SituacionActivo = value;
-				if(this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-					this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+				if(this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+					this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 				OnColumnChanged(ActivoColumn.SituacionActivo, entityData.SituacionActivo);
 				OnPropertyChanged("SituacionActivo");
 			}
@@ -937,8 +937,8 @@ namespace Obvobex.Zennolin.Model
 
 				OnColumnChanging(ActivoColumn.Orden, entityData.Orden);
 				entityData.Orden = value;
-				if(this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-					this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+				if(this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+					this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 				OnColumnChanged(ActivoColumn.Orden, entityData.Orden);
 				OnPropertyChanged("Orden");
 			}
@@ -965,8 +965,8 @@ namespace Obvobex.Zennolin.Model
 
 				OnColumnChanging(ActivoColumn.IdSysAlmacen, entityData.IdSysAlmacen);
 				entityData.IdSysAlmacen = value;
-				if(this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-					this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+				if(this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+					this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 				OnColumnChanged(ActivoColumn.IdSysAlmacen, entityData.IdSysAlmacen);
 				OnPropertyChanged("IdSysAlmacen");
 			}
@@ -995,8 +995,8 @@ namespace Obvobex.Zennolin.Model
 
 				OnColumnChanging(ActivoColumn.Bloqueado, entityData.Bloqueado);
 				entityData.Bloqueado = value;
-				if(this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-					this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+				if(this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+					this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 				OnColumnChanged(ActivoColumn.Bloqueado, entityData.Bloqueado);
 				OnPropertyChanged("Bloqueado");
 			}
@@ -1478,15 +1478,15 @@ namespace Obvobex.Zennolin.Model
 				{
 					if (bindingIsNew)
 					{
-						this.EntityState = Obvobex.Zennolin.Model.EntityState.Added;
+						this.EntityState = Obvobex.Altrix.Model.EntityState.Added;
 						this.bindingIsNew = false;
 					}
 					else
 					{
 						// As in the setters, only Unchanged is moved, so Added or any other state
 						// stays as it is.
-						if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-							this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+						if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+							this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 					}
 				}
 

@@ -3,9 +3,9 @@
 	using System.Collections;
 	using System.ComponentModel;
 	using System.Xml.Serialization;
-	using Obvobex.Zennolin.Model;
+	using Obvobex.Altrix.Model;
 
-	namespace Obvobex.Zennolin.Model 
+	namespace Obvobex.Altrix.Model 
 	{
 		#region AlbaranCompraBase class
 		/// <summary>
@@ -15,7 +15,7 @@
 		/// The <see cref="AlbaranCompra"/> class contains all the higher level functionality for a single record in one of the AlbaranCompra table, whereas this class includes all properties and any
 		/// functionality that is specific to the table itself and might not be appropriate for all derived classes.  
 		///	</remarks>
-		public abstract partial class AlbaranCompraBase : EntityBase, Obvobex.Zennolin.Model.IAlbaranCompra, IEntityId<AlbaranCompraKey>, IEntity, System.IComparable, System.ICloneable, ICloneableEx, System.ComponentModel.IEditableObject, System.ComponentModel.IComponent, System.IDisposable, System.ComponentModel.INotifyPropertyChanged
+		public abstract partial class AlbaranCompraBase : EntityBase, Obvobex.Altrix.Model.IAlbaranCompra, IEntityId<AlbaranCompraKey>, IEntity, System.IComparable, System.ICloneable, ICloneableEx, System.ComponentModel.IEditableObject, System.ComponentModel.IComponent, System.IDisposable, System.ComponentModel.INotifyPropertyChanged
 		{		
 			#region AlbaranCompraEntityData class, for internal use only.
 			/// <summary>
@@ -60,7 +60,7 @@
 					if (existingCopies == null)
 						existingCopies = new Hashtable();
 								
-					Obvobex.Zennolin.Model.AlbaranCompraBase.AlbaranCompraEntityData copy = new Obvobex.Zennolin.Model.AlbaranCompraBase.AlbaranCompraEntityData();
+					Obvobex.Altrix.Model.AlbaranCompraBase.AlbaranCompraEntityData copy = new Obvobex.Altrix.Model.AlbaranCompraBase.AlbaranCompraEntityData();
 
 					// Scalar columns are assigned one by one. Strings and value types need no
 					// further copying, but IdSysStamp is a byte array, so the copy and the source
@@ -199,179 +199,179 @@
 					if (this.IdSysAlbaranTransporteSource != null && existingCopies.Contains(this.IdSysAlbaranTransporteSource))
 						copy.IdSysAlbaranTransporteSource = existingCopies[this.IdSysAlbaranTransporteSource] as AlbaranCompra;
 					else
-						copy.IdSysAlbaranTransporteSource = Obvobex.Zennolin.Model.AlbaranCompraBase.MakeCopyOf(this.IdSysAlbaranTransporteSource, existingCopies) as AlbaranCompra;
+						copy.IdSysAlbaranTransporteSource = Obvobex.Altrix.Model.AlbaranCompraBase.MakeCopyOf(this.IdSysAlbaranTransporteSource, existingCopies) as AlbaranCompra;
 
 					if (this.IdBancoSource != null && existingCopies.Contains(this.IdBancoSource))
 						copy.IdBancoSource = existingCopies[this.IdBancoSource] as Bancos;
 					else
-						copy.IdBancoSource = Obvobex.Zennolin.Model.AlbaranCompraBase.MakeCopyOf(this.IdBancoSource, existingCopies) as Bancos;
+						copy.IdBancoSource = Obvobex.Altrix.Model.AlbaranCompraBase.MakeCopyOf(this.IdBancoSource, existingCopies) as Bancos;
 
 					if (this.IdSysCentroProductivoSource != null && existingCopies.Contains(this.IdSysCentroProductivoSource))
 						copy.IdSysCentroProductivoSource = existingCopies[this.IdSysCentroProductivoSource] as CentrosProductivos;
 					else
-						copy.IdSysCentroProductivoSource = Obvobex.Zennolin.Model.AlbaranCompraBase.MakeCopyOf(this.IdSysCentroProductivoSource, existingCopies) as CentrosProductivos;
+						copy.IdSysCentroProductivoSource = Obvobex.Altrix.Model.AlbaranCompraBase.MakeCopyOf(this.IdSysCentroProductivoSource, existingCopies) as CentrosProductivos;
 
 					if (this.IdCheckListSource != null && existingCopies.Contains(this.IdCheckListSource))
 						copy.IdCheckListSource = existingCopies[this.IdCheckListSource] as CheckList;
 					else
-						copy.IdCheckListSource = Obvobex.Zennolin.Model.AlbaranCompraBase.MakeCopyOf(this.IdCheckListSource, existingCopies) as CheckList;
+						copy.IdCheckListSource = Obvobex.Altrix.Model.AlbaranCompraBase.MakeCopyOf(this.IdCheckListSource, existingCopies) as CheckList;
 
 					if (this.IdSysContratoSource != null && existingCopies.Contains(this.IdSysContratoSource))
 						copy.IdSysContratoSource = existingCopies[this.IdSysContratoSource] as ContratosCompra;
 					else
-						copy.IdSysContratoSource = Obvobex.Zennolin.Model.AlbaranCompraBase.MakeCopyOf(this.IdSysContratoSource, existingCopies) as ContratosCompra;
+						copy.IdSysContratoSource = Obvobex.Altrix.Model.AlbaranCompraBase.MakeCopyOf(this.IdSysContratoSource, existingCopies) as ContratosCompra;
 
 					if (this.IdDepartamentoSource != null && existingCopies.Contains(this.IdDepartamentoSource))
 						copy.IdDepartamentoSource = existingCopies[this.IdDepartamentoSource] as Departamentos;
 					else
-						copy.IdDepartamentoSource = Obvobex.Zennolin.Model.AlbaranCompraBase.MakeCopyOf(this.IdDepartamentoSource, existingCopies) as Departamentos;
+						copy.IdDepartamentoSource = Obvobex.Altrix.Model.AlbaranCompraBase.MakeCopyOf(this.IdDepartamentoSource, existingCopies) as Departamentos;
 
 					if (this.IdDomicilioEnvioSource != null && existingCopies.Contains(this.IdDomicilioEnvioSource))
 						copy.IdDomicilioEnvioSource = existingCopies[this.IdDomicilioEnvioSource] as Domicilios;
 					else
-						copy.IdDomicilioEnvioSource = Obvobex.Zennolin.Model.AlbaranCompraBase.MakeCopyOf(this.IdDomicilioEnvioSource, existingCopies) as Domicilios;
+						copy.IdDomicilioEnvioSource = Obvobex.Altrix.Model.AlbaranCompraBase.MakeCopyOf(this.IdDomicilioEnvioSource, existingCopies) as Domicilios;
 
 					if (this.IdDomicilioProcedenciaSource != null && existingCopies.Contains(this.IdDomicilioProcedenciaSource))
 						copy.IdDomicilioProcedenciaSource = existingCopies[this.IdDomicilioProcedenciaSource] as Domicilios;
 					else
-						copy.IdDomicilioProcedenciaSource = Obvobex.Zennolin.Model.AlbaranCompraBase.MakeCopyOf(this.IdDomicilioProcedenciaSource, existingCopies) as Domicilios;
+						copy.IdDomicilioProcedenciaSource = Obvobex.Altrix.Model.AlbaranCompraBase.MakeCopyOf(this.IdDomicilioProcedenciaSource, existingCopies) as Domicilios;
 
 					if (this.IdResponsableDescargaSource != null && existingCopies.Contains(this.IdResponsableDescargaSource))
 						copy.IdResponsableDescargaSource = existingCopies[this.IdResponsableDescargaSource] as Empleados;
 					else
-						copy.IdResponsableDescargaSource = Obvobex.Zennolin.Model.AlbaranCompraBase.MakeCopyOf(this.IdResponsableDescargaSource, existingCopies) as Empleados;
+						copy.IdResponsableDescargaSource = Obvobex.Altrix.Model.AlbaranCompraBase.MakeCopyOf(this.IdResponsableDescargaSource, existingCopies) as Empleados;
 
 					if (this.IdSysFacturaSource != null && existingCopies.Contains(this.IdSysFacturaSource))
 						copy.IdSysFacturaSource = existingCopies[this.IdSysFacturaSource] as FacturaCompra;
 					else
-						copy.IdSysFacturaSource = Obvobex.Zennolin.Model.AlbaranCompraBase.MakeCopyOf(this.IdSysFacturaSource, existingCopies) as FacturaCompra;
+						copy.IdSysFacturaSource = Obvobex.Altrix.Model.AlbaranCompraBase.MakeCopyOf(this.IdSysFacturaSource, existingCopies) as FacturaCompra;
 
 					if (this.IdFormaPagoSource != null && existingCopies.Contains(this.IdFormaPagoSource))
 						copy.IdFormaPagoSource = existingCopies[this.IdFormaPagoSource] as FormaPagos;
 					else
-						copy.IdFormaPagoSource = Obvobex.Zennolin.Model.AlbaranCompraBase.MakeCopyOf(this.IdFormaPagoSource, existingCopies) as FormaPagos;
+						copy.IdFormaPagoSource = Obvobex.Altrix.Model.AlbaranCompraBase.MakeCopyOf(this.IdFormaPagoSource, existingCopies) as FormaPagos;
 
 					if (this.IdSysConductorSource != null && existingCopies.Contains(this.IdSysConductorSource))
 						copy.IdSysConductorSource = existingCopies[this.IdSysConductorSource] as GPConductor;
 					else
-						copy.IdSysConductorSource = Obvobex.Zennolin.Model.AlbaranCompraBase.MakeCopyOf(this.IdSysConductorSource, existingCopies) as GPConductor;
+						copy.IdSysConductorSource = Obvobex.Altrix.Model.AlbaranCompraBase.MakeCopyOf(this.IdSysConductorSource, existingCopies) as GPConductor;
 
 					if (this.IdSysImportacionSource != null && existingCopies.Contains(this.IdSysImportacionSource))
 						copy.IdSysImportacionSource = existingCopies[this.IdSysImportacionSource] as Importacion;
 					else
-						copy.IdSysImportacionSource = Obvobex.Zennolin.Model.AlbaranCompraBase.MakeCopyOf(this.IdSysImportacionSource, existingCopies) as Importacion;
+						copy.IdSysImportacionSource = Obvobex.Altrix.Model.AlbaranCompraBase.MakeCopyOf(this.IdSysImportacionSource, existingCopies) as Importacion;
 
 					if (this.IdIncidenciaSource != null && existingCopies.Contains(this.IdIncidenciaSource))
 						copy.IdIncidenciaSource = existingCopies[this.IdIncidenciaSource] as Incidencia;
 					else
-						copy.IdIncidenciaSource = Obvobex.Zennolin.Model.AlbaranCompraBase.MakeCopyOf(this.IdIncidenciaSource, existingCopies) as Incidencia;
+						copy.IdIncidenciaSource = Obvobex.Altrix.Model.AlbaranCompraBase.MakeCopyOf(this.IdIncidenciaSource, existingCopies) as Incidencia;
 
 					if (this.IdIncotermSource != null && existingCopies.Contains(this.IdIncotermSource))
 						copy.IdIncotermSource = existingCopies[this.IdIncotermSource] as Incoterm;
 					else
-						copy.IdIncotermSource = Obvobex.Zennolin.Model.AlbaranCompraBase.MakeCopyOf(this.IdIncotermSource, existingCopies) as Incoterm;
+						copy.IdIncotermSource = Obvobex.Altrix.Model.AlbaranCompraBase.MakeCopyOf(this.IdIncotermSource, existingCopies) as Incoterm;
 
 					if (this.IdMonedaSource != null && existingCopies.Contains(this.IdMonedaSource))
 						copy.IdMonedaSource = existingCopies[this.IdMonedaSource] as Monedas;
 					else
-						copy.IdMonedaSource = Obvobex.Zennolin.Model.AlbaranCompraBase.MakeCopyOf(this.IdMonedaSource, existingCopies) as Monedas;
+						copy.IdMonedaSource = Obvobex.Altrix.Model.AlbaranCompraBase.MakeCopyOf(this.IdMonedaSource, existingCopies) as Monedas;
 
 					if (this.IdMonedaComisionSource != null && existingCopies.Contains(this.IdMonedaComisionSource))
 						copy.IdMonedaComisionSource = existingCopies[this.IdMonedaComisionSource] as Monedas;
 					else
-						copy.IdMonedaComisionSource = Obvobex.Zennolin.Model.AlbaranCompraBase.MakeCopyOf(this.IdMonedaComisionSource, existingCopies) as Monedas;
+						copy.IdMonedaComisionSource = Obvobex.Altrix.Model.AlbaranCompraBase.MakeCopyOf(this.IdMonedaComisionSource, existingCopies) as Monedas;
 
 					if (this.IdPaisSource != null && existingCopies.Contains(this.IdPaisSource))
 						copy.IdPaisSource = existingCopies[this.IdPaisSource] as Paises;
 					else
-						copy.IdPaisSource = Obvobex.Zennolin.Model.AlbaranCompraBase.MakeCopyOf(this.IdPaisSource, existingCopies) as Paises;
+						copy.IdPaisSource = Obvobex.Altrix.Model.AlbaranCompraBase.MakeCopyOf(this.IdPaisSource, existingCopies) as Paises;
 
 					if (this.IdPaisEnvioSource != null && existingCopies.Contains(this.IdPaisEnvioSource))
 						copy.IdPaisEnvioSource = existingCopies[this.IdPaisEnvioSource] as Paises;
 					else
-						copy.IdPaisEnvioSource = Obvobex.Zennolin.Model.AlbaranCompraBase.MakeCopyOf(this.IdPaisEnvioSource, existingCopies) as Paises;
+						copy.IdPaisEnvioSource = Obvobex.Altrix.Model.AlbaranCompraBase.MakeCopyOf(this.IdPaisEnvioSource, existingCopies) as Paises;
 
 					if (this.IdPaisProcedenciaSource != null && existingCopies.Contains(this.IdPaisProcedenciaSource))
 						copy.IdPaisProcedenciaSource = existingCopies[this.IdPaisProcedenciaSource] as Paises;
 					else
-						copy.IdPaisProcedenciaSource = Obvobex.Zennolin.Model.AlbaranCompraBase.MakeCopyOf(this.IdPaisProcedenciaSource, existingCopies) as Paises;
+						copy.IdPaisProcedenciaSource = Obvobex.Altrix.Model.AlbaranCompraBase.MakeCopyOf(this.IdPaisProcedenciaSource, existingCopies) as Paises;
 
 					if (this.IdPaisProcedencia2Source != null && existingCopies.Contains(this.IdPaisProcedencia2Source))
 						copy.IdPaisProcedencia2Source = existingCopies[this.IdPaisProcedencia2Source] as Paises;
 					else
-						copy.IdPaisProcedencia2Source = Obvobex.Zennolin.Model.AlbaranCompraBase.MakeCopyOf(this.IdPaisProcedencia2Source, existingCopies) as Paises;
+						copy.IdPaisProcedencia2Source = Obvobex.Altrix.Model.AlbaranCompraBase.MakeCopyOf(this.IdPaisProcedencia2Source, existingCopies) as Paises;
 
 					if (this.IdSysPedidoSource != null && existingCopies.Contains(this.IdSysPedidoSource))
 						copy.IdSysPedidoSource = existingCopies[this.IdSysPedidoSource] as PedidosCompra;
 					else
-						copy.IdSysPedidoSource = Obvobex.Zennolin.Model.AlbaranCompraBase.MakeCopyOf(this.IdSysPedidoSource, existingCopies) as PedidosCompra;
+						copy.IdSysPedidoSource = Obvobex.Altrix.Model.AlbaranCompraBase.MakeCopyOf(this.IdSysPedidoSource, existingCopies) as PedidosCompra;
 
 					if (this.IdPlanSource != null && existingCopies.Contains(this.IdPlanSource))
 						copy.IdPlanSource = existingCopies[this.IdPlanSource] as Plan;
 					else
-						copy.IdPlanSource = Obvobex.Zennolin.Model.AlbaranCompraBase.MakeCopyOf(this.IdPlanSource, existingCopies) as Plan;
+						copy.IdPlanSource = Obvobex.Altrix.Model.AlbaranCompraBase.MakeCopyOf(this.IdPlanSource, existingCopies) as Plan;
 
 					if (this.IdProveedorSource != null && existingCopies.Contains(this.IdProveedorSource))
 						copy.IdProveedorSource = existingCopies[this.IdProveedorSource] as Proveedor;
 					else
-						copy.IdProveedorSource = Obvobex.Zennolin.Model.AlbaranCompraBase.MakeCopyOf(this.IdProveedorSource, existingCopies) as Proveedor;
+						copy.IdProveedorSource = Obvobex.Altrix.Model.AlbaranCompraBase.MakeCopyOf(this.IdProveedorSource, existingCopies) as Proveedor;
 
 					if (this.IdProyectoSource != null && existingCopies.Contains(this.IdProyectoSource))
 						copy.IdProyectoSource = existingCopies[this.IdProyectoSource] as Proyecto;
 					else
-						copy.IdProyectoSource = Obvobex.Zennolin.Model.AlbaranCompraBase.MakeCopyOf(this.IdProyectoSource, existingCopies) as Proyecto;
+						copy.IdProyectoSource = Obvobex.Altrix.Model.AlbaranCompraBase.MakeCopyOf(this.IdProyectoSource, existingCopies) as Proyecto;
 
 					if (this.IdRepresentanteSource != null && existingCopies.Contains(this.IdRepresentanteSource))
 						copy.IdRepresentanteSource = existingCopies[this.IdRepresentanteSource] as Representantes;
 					else
-						copy.IdRepresentanteSource = Obvobex.Zennolin.Model.AlbaranCompraBase.MakeCopyOf(this.IdRepresentanteSource, existingCopies) as Representantes;
+						copy.IdRepresentanteSource = Obvobex.Altrix.Model.AlbaranCompraBase.MakeCopyOf(this.IdRepresentanteSource, existingCopies) as Representantes;
 
 					if (this.IdSerieAlbaranCompraSource != null && existingCopies.Contains(this.IdSerieAlbaranCompraSource))
 						copy.IdSerieAlbaranCompraSource = existingCopies[this.IdSerieAlbaranCompraSource] as Series;
 					else
-						copy.IdSerieAlbaranCompraSource = Obvobex.Zennolin.Model.AlbaranCompraBase.MakeCopyOf(this.IdSerieAlbaranCompraSource, existingCopies) as Series;
+						copy.IdSerieAlbaranCompraSource = Obvobex.Altrix.Model.AlbaranCompraBase.MakeCopyOf(this.IdSerieAlbaranCompraSource, existingCopies) as Series;
 
 					if (this.IdTarifaSource != null && existingCopies.Contains(this.IdTarifaSource))
 						copy.IdTarifaSource = existingCopies[this.IdTarifaSource] as Tarifa;
 					else
-						copy.IdTarifaSource = Obvobex.Zennolin.Model.AlbaranCompraBase.MakeCopyOf(this.IdTarifaSource, existingCopies) as Tarifa;
+						copy.IdTarifaSource = Obvobex.Altrix.Model.AlbaranCompraBase.MakeCopyOf(this.IdTarifaSource, existingCopies) as Tarifa;
 
 					if (this.TipoComisionSource != null && existingCopies.Contains(this.TipoComisionSource))
 						copy.TipoComisionSource = existingCopies[this.TipoComisionSource] as TipoComision;
 					else
-						copy.TipoComisionSource = Obvobex.Zennolin.Model.AlbaranCompraBase.MakeCopyOf(this.TipoComisionSource, existingCopies) as TipoComision;
+						copy.TipoComisionSource = Obvobex.Altrix.Model.AlbaranCompraBase.MakeCopyOf(this.TipoComisionSource, existingCopies) as TipoComision;
 
 					if (this.IdTipoTransaccionSource != null && existingCopies.Contains(this.IdTipoTransaccionSource))
 						copy.IdTipoTransaccionSource = existingCopies[this.IdTipoTransaccionSource] as TipoTransaccion;
 					else
-						copy.IdTipoTransaccionSource = Obvobex.Zennolin.Model.AlbaranCompraBase.MakeCopyOf(this.IdTipoTransaccionSource, existingCopies) as TipoTransaccion;
+						copy.IdTipoTransaccionSource = Obvobex.Altrix.Model.AlbaranCompraBase.MakeCopyOf(this.IdTipoTransaccionSource, existingCopies) as TipoTransaccion;
 
 					if (this.IdTipoTratamientoSource != null && existingCopies.Contains(this.IdTipoTratamientoSource))
 						copy.IdTipoTratamientoSource = existingCopies[this.IdTipoTratamientoSource] as TipoTratamiento;
 					else
-						copy.IdTipoTratamientoSource = Obvobex.Zennolin.Model.AlbaranCompraBase.MakeCopyOf(this.IdTipoTratamientoSource, existingCopies) as TipoTratamiento;
+						copy.IdTipoTratamientoSource = Obvobex.Altrix.Model.AlbaranCompraBase.MakeCopyOf(this.IdTipoTratamientoSource, existingCopies) as TipoTratamiento;
 
 					if (this.IdTransportistaSource != null && existingCopies.Contains(this.IdTransportistaSource))
 						copy.IdTransportistaSource = existingCopies[this.IdTransportistaSource] as Transportistas;
 					else
-						copy.IdTransportistaSource = Obvobex.Zennolin.Model.AlbaranCompraBase.MakeCopyOf(this.IdTransportistaSource, existingCopies) as Transportistas;
+						copy.IdTransportistaSource = Obvobex.Altrix.Model.AlbaranCompraBase.MakeCopyOf(this.IdTransportistaSource, existingCopies) as Transportistas;
 
 					if (this.IdUsuarioSolicitaSource != null && existingCopies.Contains(this.IdUsuarioSolicitaSource))
 						copy.IdUsuarioSolicitaSource = existingCopies[this.IdUsuarioSolicitaSource] as Usuarios;
 					else
-						copy.IdUsuarioSolicitaSource = Obvobex.Zennolin.Model.AlbaranCompraBase.MakeCopyOf(this.IdUsuarioSolicitaSource, existingCopies) as Usuarios;
+						copy.IdUsuarioSolicitaSource = Obvobex.Altrix.Model.AlbaranCompraBase.MakeCopyOf(this.IdUsuarioSolicitaSource, existingCopies) as Usuarios;
 
 					// Collections are copied after the single references, using the same map. A
 					// child that points back to a record copied above then gets that existing
 					// copy.
-					copy.GPPesadaEntradaCollection = (TList<GPPesadaEntrada>)Obvobex.Zennolin.Model.AlbaranCompraBase.MakeCopyOf(this.GPPesadaEntradaCollection, existingCopies);
-					copy.AlbaranCompraCollection = (TList<AlbaranCompra>)Obvobex.Zennolin.Model.AlbaranCompraBase.MakeCopyOf(this.AlbaranCompraCollection, existingCopies);
-					copy.LineaAlbaranCompraInspeccionCollection = (TList<LineaAlbaranCompraInspeccion>)Obvobex.Zennolin.Model.AlbaranCompraBase.MakeCopyOf(this.LineaAlbaranCompraInspeccionCollection, existingCopies);
-					copy.RelacionCompraVentaCollection = (TList<RelacionCompraVenta>)Obvobex.Zennolin.Model.AlbaranCompraBase.MakeCopyOf(this.RelacionCompraVentaCollection, existingCopies);
-					copy.LineaAlbaranCompraCollection = (TList<LineaAlbaranCompra>)Obvobex.Zennolin.Model.AlbaranCompraBase.MakeCopyOf(this.LineaAlbaranCompraCollection, existingCopies);
+					copy.GPPesadaEntradaCollection = (TList<GPPesadaEntrada>)Obvobex.Altrix.Model.AlbaranCompraBase.MakeCopyOf(this.GPPesadaEntradaCollection, existingCopies);
+					copy.AlbaranCompraCollection = (TList<AlbaranCompra>)Obvobex.Altrix.Model.AlbaranCompraBase.MakeCopyOf(this.AlbaranCompraCollection, existingCopies);
+					copy.LineaAlbaranCompraInspeccionCollection = (TList<LineaAlbaranCompraInspeccion>)Obvobex.Altrix.Model.AlbaranCompraBase.MakeCopyOf(this.LineaAlbaranCompraInspeccionCollection, existingCopies);
+					copy.RelacionCompraVentaCollection = (TList<RelacionCompraVenta>)Obvobex.Altrix.Model.AlbaranCompraBase.MakeCopyOf(this.RelacionCompraVentaCollection, existingCopies);
+					copy.LineaAlbaranCompraCollection = (TList<LineaAlbaranCompra>)Obvobex.Altrix.Model.AlbaranCompraBase.MakeCopyOf(this.LineaAlbaranCompraCollection, existingCopies);
 					// The entity state is copied as well. The copy is then treated by the data
 					// layer the same way as the source: added, changed or unchanged.
-					copy.ParteOTMCollection = (TList<ParteOTM>)Obvobex.Zennolin.Model.AlbaranCompraBase.MakeCopyOf(this.ParteOTMCollection, existingCopies);			copy.EntityState = this.EntityState;
+					copy.ParteOTMCollection = (TList<ParteOTM>)Obvobex.Altrix.Model.AlbaranCompraBase.MakeCopyOf(this.ParteOTMCollection, existingCopies);			copy.EntityState = this.EntityState;
 
 					return copy;
 				}				

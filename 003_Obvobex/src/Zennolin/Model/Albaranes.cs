@@ -2,9 +2,9 @@ using System;
 using System.ComponentModel;
 using System.Xml.Serialization;
 
-using Obvobex.Zennolin.Model;
+using Obvobex.Altrix.Model;
 
-namespace Obvobex.Zennolin.Model 
+namespace Obvobex.Altrix.Model 
 {
 	/// <summary>
 	/// Represents a Albaranes object.
@@ -42,12 +42,12 @@ namespace Obvobex.Zennolin.Model
    		base.AddValidationRules();
    		// IdCliente must be present; this runs after the base rules and the
    		// AfterAddValidationRules handlers.
-   		ValidationRules.AddRule(Obvobex.Zennolin.Model.Validation.CommonRules.StringRequired, new Obvobex.Zennolin.Model.Validation.ValidationRuleArgs("IdCliente"));
-   		ValidationRules.AddRule(ValidaIdTipoTratamiento,new Obvobex.Zennolin.Model.Validation.ValidationRuleArgs("IdTipoTratamiento"));
+   		ValidationRules.AddRule(Obvobex.Altrix.Model.Validation.CommonRules.StringRequired, new Obvobex.Altrix.Model.Validation.ValidationRuleArgs("IdCliente"));
+   		ValidationRules.AddRule(ValidaIdTipoTratamiento,new Obvobex.Altrix.Model.Validation.ValidationRuleArgs("IdTipoTratamiento"));
    	
    }
    
-   private bool ValidaIdTipoTratamiento(object target, Obvobex.Zennolin.Model.Validation.ValidationRuleArgs e)
+   private bool ValidaIdTipoTratamiento(object target, Obvobex.Altrix.Model.Validation.ValidationRuleArgs e)
    {
    		// The treatment type is required only when an incident is set.
    		if( this.IdIncidencia.HasValue && ! this.IdTipoTratamiento.HasValue)

@@ -9,20 +9,20 @@ using System.Xml.Serialization;
 using System.ComponentModel;
 using System.Data.SqlTypes;
 using System.Globalization;
-using Obvobex.Zennolin.Model.Validation;
-using Obvobex.Zennolin.Model;
+using Obvobex.Altrix.Model.Validation;
+using Obvobex.Altrix.Model;
 using System.Collections;
 
 #endregion
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	/// <summary>
 	///		Abstract class AlmacenBase.
 	/// </summary>
 	[Serializable()]	
 	[CLSCompliant(true)]
-	public abstract class AlmacenBase : EntityBase, Obvobex.Zennolin.Model.IAlmacen, IEntityId<AlmacenKey>, IEntity, System.ICloneable, ICloneableEx, IEditableObject, IComponent, System.IDisposable, INotifyPropertyChanged
+	public abstract class AlmacenBase : EntityBase, Obvobex.Altrix.Model.IAlmacen, IEntityId<AlmacenKey>, IEntity, System.ICloneable, ICloneableEx, IEditableObject, IComponent, System.IDisposable, INotifyPropertyChanged
     {		
 		#region Variable Declarations
 		// State flags

@@ -7,11 +7,11 @@ using System.Text;
 using System.Globalization;
 using System.Collections;
 using System.Collections.Generic;
-using Obvobex.Zennolin.Model;
+using Obvobex.Altrix.Model;
 
 #pragma warning disable 1591
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {		
 	///<summary>
 	/// This class is the base class for the entities of type <see cref="AlmacenCommand"></see>.	
@@ -770,7 +770,7 @@ namespace Obvobex.Zennolin.Model
 		///<returns><c>true</c> if entity is being tracked.</returns>
 		[Browsable(false)]
 		[XmlIgnore]
-		public override Obvobex.Zennolin.Model.EntityState EntityState
+		public override Obvobex.Altrix.Model.EntityState EntityState
 		{
 			get
 			{

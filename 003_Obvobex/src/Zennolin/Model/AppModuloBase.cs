@@ -6,13 +6,13 @@ using System.Text;
 using System.Xml.Serialization;
 using System.Globalization;
 
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Model.Validation;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Model.Validation;
 using System.Collections.Generic;
 
 #endregion
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	/// <summary>
 	/// The abstract base class for <see cref="AppModulo"/>.

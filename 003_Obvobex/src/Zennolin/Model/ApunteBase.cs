@@ -5,11 +5,11 @@ using System.Data;
 using System.Collections;
 using System.ComponentModel;
 using System.Globalization;
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Model.Validation;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Model.Validation;
 #endregion Using Directives
 
-namespace Obvobex.Zennolin.Model {
+namespace Obvobex.Altrix.Model {
 		/// <summary>
 	/// This class is the base class for the Apunte Entity. It exposes all properties and collections related to this class.
 	/// </summary>

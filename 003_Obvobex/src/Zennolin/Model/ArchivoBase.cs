@@ -9,11 +9,10 @@ using System.ComponentModel;
 
 using System.Data.SqlTypes;
 
-using Obvobex.Zennolin;
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Model.Validation;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Model.Validation;
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	/// <summary>
 	/// This class is the base class for any <see cref="Archivo"/> implementation.

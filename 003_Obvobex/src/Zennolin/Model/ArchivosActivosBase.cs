@@ -6,10 +6,9 @@ using System.Text;
 using System.Xml.Serialization;
 using System.Globalization;
 
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Model.Data;
+using Obvobex.Altrix.Model;
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {	
 	/// <summary>
 	/// This  class is the base class for the <see cref="ArchivosActivos"></see> class. 

@@ -2,9 +2,8 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 
-using Obvobex.Zennolin.Model.Data;
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	/// <summary>
 	/// Compares <see cref="ArchivosActivos"/> objects by a column.

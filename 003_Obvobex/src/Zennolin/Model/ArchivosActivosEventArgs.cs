@@ -1,8 +1,8 @@
 using System;
 
-using Obvobex.Zennolin.Model;
+using Obvobex.Altrix.Model;
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {	
 	/// <summary>
 	/// EventArgs class for events related to <see cref="ArchivosActivos"/> instances.

@@ -1,9 +1,9 @@
 using System;
 using System.Collections;
 
-using Obvobex.Zennolin.Model;
+using Obvobex.Altrix.Model;
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	/// <summary>
 	/// Represents the Primary Key for a <see cref="ArchivosActivos"/> object.

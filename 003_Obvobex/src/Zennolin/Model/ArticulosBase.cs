@@ -2,11 +2,9 @@ using System;
 using System.Data.SqlTypes;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Xml.Serialization;
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Data;
-using Obvobex.Zennolin.Logic;
-using Obvobex.Zennolin.Model.Exceptions;
-namespace Obvobex.Zennolin.Model
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Data;
+namespace Obvobex.Altrix.Model
 {
 	///	<summary>
 	///	An instance of this class models the data in the nivel "Articulos" architecture entity.

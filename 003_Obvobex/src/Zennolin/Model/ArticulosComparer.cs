@@ -1,7 +1,7 @@
 using System.Collections.Generic;
-using Obvobex.Zennolin.Model;
+using Obvobex.Altrix.Model;
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	/// <summary>
 	///		Represents a comparer that can be used to compare <see cref="Articulos"/> instances.
@@ -24,7 +24,7 @@ namespace Obvobex.Zennolin.Model
 		///		Initializes a new instance of the ArticulosComparer class.
 		/// </summary>
 		/// <param name="column">Represents the column that should be used in the comparison.</param>
-		public ArticulosComparer(Obvobex.Zennolin.Model.ArticulosColumn column)
+		public ArticulosComparer(Obvobex.Altrix.Model.ArticulosColumn column)
 		{
 			this.whichComparison = column;
 		} // ctor
@@ -101,7 +101,7 @@ namespace Obvobex.Zennolin.Model
 		/// <summary>
 		///		Indicates the column used in comparisons.
 		/// </summary>
-		public Obvobex.Zennolin.Model.ArticulosColumn WhichComparison
+		public Obvobex.Altrix.Model.ArticulosColumn WhichComparison
 		{
 			get { return this.whichComparison; }
 			// Changing this between sorts changes the ordering of later Compare calls, and it is

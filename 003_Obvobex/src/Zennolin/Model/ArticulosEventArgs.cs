@@ -1,5 +1,5 @@
 using System;
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	///<summary>Event args used in events related to the entity 'Articulos'.</summary>
 	public class ArticulosEventArgs : EventArgs
@@ -14,13 +14,13 @@ namespace Obvobex.Zennolin.Model
 		/// </summary>
 		private object value;
 		///<summary>Constructor. </summary>
-		public ArticulosEventArgs(Obvobex.Zennolin.Model.ArticulosColumn column)
+		public ArticulosEventArgs(Obvobex.Altrix.Model.ArticulosColumn column)
 		{
 			this.column = column;
 		}
 
 		///<summary>Constructor. </summary>
-		public ArticulosEventArgs(Obvobex.Zennolin.Model.ArticulosColumn column, object value)
+		public ArticulosEventArgs(Obvobex.Altrix.Model.ArticulosColumn column, object value)
 		{
 			this.column = column;
 			// Stored as an object, so a value type such as a decimal price arrives boxed and must
@@ -29,7 +29,7 @@ namespace Obvobex.Zennolin.Model
 		}
 
 		///<summary>A reference to the changed column. </summary>
-		public Obvobex.Zennolin.Model.ArticulosColumn Column { get { return this.column; } }
+		public Obvobex.Altrix.Model.ArticulosColumn Column { get { return this.column; } }
 
 		/// <summary>For property changes, contains the oldValue.</summary>
 		public object Value { get { return this.value; } }

@@ -1,9 +1,8 @@
 using System;
 using System.Collections;
 using System.Xml.Serialization;
-using Obvobex.Zennolin.Model.Exceptions;
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	/// <summary>
 	///		Represents the primary key of a <see cref="Articulos"/> instance.
@@ -27,7 +26,7 @@ namespace Obvobex.Zennolin.Model
 		///		Used by the EntityFactory class to copy primary key values.
 		/// </summary>
 		/// <param name="entity">Represents the key values.</param>
-		public ArticulosKey(Obvobex.Zennolin.Model.ArticulosBase entity)
+		public ArticulosKey(Obvobex.Altrix.Model.ArticulosBase entity)
 		{
 			// Entity is set before IdArticulo so that the setter below writes the value back to
 			// the same entity. Swapping these lines would leave the entity untouched by this

@@ -2,11 +2,11 @@ using System;
 using System.Data.SqlClient;
 using System.Security.Principal;
 
-using Obvobex.Zennolin.Model.Properties;
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Model.Validation;
+using Obvobex.Altrix.Model.Properties;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Model.Validation;
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
     [Serializable]
     [CLSCompliant(true)]

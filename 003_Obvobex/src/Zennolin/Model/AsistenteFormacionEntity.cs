@@ -6,12 +6,12 @@ using System.ComponentModel;
 using System.Text;
 using System.Collections.Generic;
 
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Model.Validation;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Model.Validation;
 
 
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	#region AsistenteFormacionBase Class
 
@@ -42,7 +42,7 @@ namespace Obvobex.Zennolin.Model
 	/// <seealso cref="AsistenteFormacion"/>
 	[Serializable()]
 	[System.CLSCompliant(true)]
-	public abstract class AsistenteFormacionBase : Obvobex.Zennolin.Model.EntityBase, IAsistenteFormacion, IEntityId<AsistenteFormacionKey>, IEntity, IComparable, ICloneable, ICloneableEx, IEditableObject, IComponent, IDisposable, INotifyPropertyChanged
+	public abstract class AsistenteFormacionBase : Obvobex.Altrix.Model.EntityBase, IAsistenteFormacion, IEntityId<AsistenteFormacionKey>, IEntity, IComparable, ICloneable, ICloneableEx, IEditableObject, IComponent, IDisposable, INotifyPropertyChanged
 	{
 		#region Variable Declarations
 
@@ -1224,7 +1224,7 @@ namespace Obvobex.Zennolin.Model
 			/// The internal entity state.
 			/// </summary>
 			/// <remarks>Default <see cref="EntityState"/> is EntityState.Added.</remarks>
-			private EntityState currentEntityState = Obvobex.Zennolin.Model.EntityState.Added;
+			private EntityState currentEntityState = Obvobex.Altrix.Model.EntityState.Added;
 			
 			public long IdAsistenteFormacion;
 			public long OriginalIdAsistenteFormacion;

@@ -4,12 +4,12 @@ using System.Xml.Serialization;
 using System.Collections;
 using System.ComponentModel;
 using System.Text;
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Model.Validation;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Model.Validation;
 
 
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	/// <summary>
 	///  This class is a base class used to represent a row in the 'AuditTable' table.

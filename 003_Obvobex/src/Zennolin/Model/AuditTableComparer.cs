@@ -2,7 +2,7 @@ using System.Collections;
 using System.Xml.Serialization;
 using System.Collections.Generic;
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	#region AuditTableComparer
 	public class AuditTableComparer : IComparer<AuditTable>

@@ -1,10 +1,10 @@
 using System;
-using Obvobex.Zennolin.Model;
+using Obvobex.Altrix.Model;
 using System.Xml.Serialization;
 using System.Collections;
 using System.ComponentModel;
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	#region AuditTableKey class
 	/// <summary>

@@ -1,8 +1,8 @@
 using System;
 using System.Collections;
-using Obvobex.Zennolin.Model;
+using Obvobex.Altrix.Model;
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	/// <summary>
 	/// Encapsulates the information needed to uniquely identify any instance of the 

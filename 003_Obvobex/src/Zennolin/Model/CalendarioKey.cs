@@ -1,7 +1,7 @@
 using System;
 using System.Collections;
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	/// <summary>
 	/// Represents the primary key for a row in the 'Calendario' table.

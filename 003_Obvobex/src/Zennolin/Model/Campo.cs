@@ -1,9 +1,9 @@
 using System;
 using System.Xml.Serialization;
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Model.Validation;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Model.Validation;
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	/// <summary>
 	///  This class is used to represent a row in the 'Campo' table.

@@ -1,17 +1,16 @@
 using System;
 using System.Xml.Serialization;
 
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Model.Validation;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Model.Validation;
 
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	/// <summary>
 	/// Represents an entity in the 'CategoriasAuditorias' table.
 	/// </summary>
-	[Serializable, CLSCompliant(true)]
-	public class CategoriasAuditorias : CategoriasAuditoriasBase
+	public partial class CategoriasAuditorias : CategoriasAuditoriasBase
 	{
 		#region Constructors
 		/// <summary>

@@ -1,19 +1,19 @@
 #region Using Directives
 
-using Obvobex.Zennolin.Model;
+using Obvobex.Altrix.Model;
 using System;
 using System.Collections;
 using System.ComponentModel;
 using System.Data;
 using System.Xml.Serialization;
 
-using Obvobex.Zennolin.Model.Validation;
+using Obvobex.Altrix.Model.Validation;
 using System.Text;
 using System.Globalization;
 
 #endregion Using Directives
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {		
 	/// <summary>
 	///		Abstract base for <see cref="CategoriasProfesionales"/> business entity.

@@ -2,7 +2,7 @@ using System;
 using System.Xml.Serialization;
 using System.Data.SqlClient;
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	/// <summary>
 	/// Concrete entity; all behaviour lives in CheckListBase.

@@ -11,12 +11,11 @@ using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using System.Globalization;
 using System.Xml.XPath;
-using Obvobex.Zennolin.Model.Validation;
-using Obvobex.Zennolin.Model.Interface;
+using Obvobex.Altrix.Model.Validation;
 
-using Obvobex.Zennolin.Model;
+using Obvobex.Altrix.Model;
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	/// <summary>
 	/// This is the Base 'CheckList' class which is inherited by the 'CheckList' class.
@@ -548,8 +547,8 @@ namespace Obvobex.Zennolin.Model
 		{
 // Maximum lengths of 150 and 20 characters; other rules can be added by handlers of
 // AfterAddValidationRules.
-ValidationRules.AddRule(Obvobex.Zennolin.Model.Validation.CommonRules.StringMaxLength, new Obvobex.Zennolin.Model.Validation.CommonRules.MaxLengthRuleArgs("CheckList", "Check List", 150));
-ValidationRules.AddRule(Obvobex.Zennolin.Model.Validation.CommonRules.StringMaxLength, new Obvobex.Zennolin.Model.Validation.CommonRules.MaxLengthRuleArgs("IdResponsableCheckList", "Id Responsable Check List", 20));
+ValidationRules.AddRule(Obvobex.Altrix.Model.Validation.CommonRules.StringMaxLength, new Obvobex.Altrix.Model.Validation.CommonRules.MaxLengthRuleArgs("CheckList", "Check List", 150));
+ValidationRules.AddRule(Obvobex.Altrix.Model.Validation.CommonRules.StringMaxLength, new Obvobex.Altrix.Model.Validation.CommonRules.MaxLengthRuleArgs("IdResponsableCheckList", "Id Responsable Check List", 20));
 
 			
 			// The event is static, so a handler sees every CheckList instance as it adds its

@@ -10,19 +10,19 @@ using System.Drawing.Design;
 using System.Globalization;
 using System.Xml.Serialization;
 
-using Obvobex.Zennolin.Model.Validation;
-using Obvobex.Zennolin.Model.Properties;
-using Obvobex.Zennolin.Model;
+using Obvobex.Altrix.Model.Validation;
+using Obvobex.Altrix.Model.Properties;
+using Obvobex.Altrix.Model;
 #pragma warning disable 1591
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {		
 	/// <summary>
 	/// Encapsulates the 'ClasificacionCliente' table
 	/// </summary>
 	[Serializable]
 	[CLSCompliant(true)]
-	public abstract class ClasificacionClienteBase : EntityBase, Obvobex.Zennolin.Model.IClasificacionCliente, System.ICloneable, ICloneableEx, System.ComponentModel.IEditableObject, System.ComponentModel.IComponent, IEntityId<ClasificacionClienteKey>
+	public abstract class ClasificacionClienteBase : EntityBase, Obvobex.Altrix.Model.IClasificacionCliente, System.ICloneable, ICloneableEx, System.ComponentModel.IEditableObject, System.ComponentModel.IComponent, IEntityId<ClasificacionClienteKey>
 	{	
 	
 		#region ClasificacionClienteEntityData class
@@ -38,18 +38,18 @@ namespace Obvobex.Zennolin.Model
 			public string IdClasificacionCliente;
 			public string OriginalIdClasificacionCliente;
 			public string ClasificacionCliente = null;
-			private Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Muestra> _muestraIdClasificacionCliente;
-			private Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Clientes> _clientesIdClasificacionCliente;
+			private Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Muestra> _muestraIdClasificacionCliente;
+			private Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Clientes> _clientesIdClasificacionCliente;
 			/// <summary>
 			/// A new data holder starts as Added, so a freshly constructed entity counts as new
 			/// until its state is changed.
 			/// </summary>
-			private Obvobex.Zennolin.Model.EntityState currentEntityState = Obvobex.Zennolin.Model.EntityState.Added;
+			private Obvobex.Altrix.Model.EntityState currentEntityState = Obvobex.Altrix.Model.EntityState.Added;
 			#endregion
 			
 			#region Public Properties
 			
-			public TList<Obvobex.Zennolin.Model.Muestra> MuestraCollection
+			public TList<Obvobex.Altrix.Model.Muestra> MuestraCollection
 			{
 				get
 				{
@@ -64,7 +64,7 @@ namespace Obvobex.Zennolin.Model
 				set {_muestraIdClasificacionCliente = value;}
 			}
 			
-			public TList<Obvobex.Zennolin.Model.Clientes> ClientesCollection
+			public TList<Obvobex.Altrix.Model.Clientes> ClientesCollection
 			{
 				get
 				{
@@ -82,7 +82,7 @@ namespace Obvobex.Zennolin.Model
 			/// </summary>
 			[Browsable(false)]
 			[XmlIgnore]
-			public Obvobex.Zennolin.Model.EntityState EntityState
+			public Obvobex.Altrix.Model.EntityState EntityState
 			{
 				get { return currentEntityState; }
 				set { currentEntityState = value; }
@@ -107,9 +107,9 @@ namespace Obvobex.Zennolin.Model
 				// copied. MakeCopyOf throws NotSupportedException if the list does not implement
 				// ICloneable.
 				if( this._muestraIdClasificacionCliente != null )
-					_tmp.MuestraCollection = (Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Muestra>) ClasificacionClienteBase.MakeCopyOf(MuestraCollection);
+					_tmp.MuestraCollection = (Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Muestra>) ClasificacionClienteBase.MakeCopyOf(MuestraCollection);
 				if( this._clientesIdClasificacionCliente != null )
-					_tmp.ClientesCollection = (Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Clientes>) ClasificacionClienteBase.MakeCopyOf(ClientesCollection);
+					_tmp.ClientesCollection = (Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Clientes>) ClasificacionClienteBase.MakeCopyOf(ClientesCollection);
 				_tmp.EntityState = this.EntityState;
 				return _tmp;
 			}
@@ -135,8 +135,8 @@ namespace Obvobex.Zennolin.Model
 				_tmp.ClasificacionCliente = this.ClasificacionCliente;
 				// Unlike Clone(), this copy goes through the collection getters, so a null
 				// collection in the source becomes a new empty collection that is then copied.
-				_tmp.MuestraCollection = (Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Muestra>) ClasificacionClienteBase.MakeCopyOf(MuestraCollection, existingCopies);
-				_tmp.ClientesCollection = (Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Clientes>) ClasificacionClienteBase.MakeCopyOf(ClientesCollection, existingCopies);
+				_tmp.MuestraCollection = (Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Muestra>) ClasificacionClienteBase.MakeCopyOf(MuestraCollection, existingCopies);
+				_tmp.ClientesCollection = (Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Clientes>) ClasificacionClienteBase.MakeCopyOf(ClientesCollection, existingCopies);
 				_tmp.EntityState = this.EntityState;
 				return _tmp;
 			}
@@ -539,8 +539,8 @@ namespace Obvobex.Zennolin.Model
 			// Custom fields are copied through SetPropertyValue by name; keys are converted with
 			// ToString.
 			foreach (DictionaryEntry de in this.CustomFields) _tmp.SetPropertyValue( de.Key.ToString(), de.Value );
-			_tmp.MuestraCollection = (Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Muestra>) MakeCopyOf(MuestraCollection, existingCopies);
-			_tmp.ClientesCollection = (Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.Clientes>) MakeCopyOf(ClientesCollection, existingCopies);			
+			_tmp.MuestraCollection = (Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Muestra>) MakeCopyOf(MuestraCollection, existingCopies);
+			_tmp.ClientesCollection = (Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Clientes>) MakeCopyOf(ClientesCollection, existingCopies);			
 			// This runs after the property setters, so the copy ends with the source's state
 			// rather than the Changed state the setters would leave.
 			_tmp.EntityState = this.EntityState;

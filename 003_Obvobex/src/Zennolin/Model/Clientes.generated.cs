@@ -1,15 +1,13 @@
 using System;
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	#region ClientesBase Class
 
 	/// <summary>
 	/// This class is the base class for the Clientes class.
 	/// </summary>
-	[Serializable]
-	[System.CLSCompliant(true)]
-	public abstract partial class ClientesBase : EntityBase, Obvobex.Zennolin.Model.IClientes, IEntityId<ClientesKey>
+	public abstract partial class ClientesBase : EntityBase, Obvobex.Altrix.Model.IClientes, IEntityId<ClientesKey>
 	{
 		#region Variable Declarations
 
@@ -47,19 +45,19 @@ namespace Obvobex.Zennolin.Model
 		/// referenced for the life of the type unless they unsubscribe. Unlike the instance events
 		/// it has no NonSerialized marker, but static members are never serialized anyway.
 		/// </summary>
-		public static event Obvobex.Zennolin.Model.EntityEventHandler AfterAddValidationRules;
+		public static event Obvobex.Altrix.Model.EntityEventHandler AfterAddValidationRules;
 
 		/// <summary>
 		/// Occurs before a field value is changed.
 		/// </summary>
 		[field: NonSerialized]
-		public event Obvobex.Zennolin.Model.ClientesEventHandler ColumnChanging;
+		public event Obvobex.Altrix.Model.ClientesEventHandler ColumnChanging;
 
 		/// <summary>
 		/// Occurs after a field value is changed.
 		/// </summary>
 		[field: NonSerialized]
-		public event Obvobex.Zennolin.Model.ClientesEventHandler ColumnChanged;
+		public event Obvobex.Altrix.Model.ClientesEventHandler ColumnChanged;
 	
 		/// <summary>
 		/// Gets a value indicating whether the current instance is part of an outstanding database transaction.

@@ -9,11 +9,11 @@ using System.ComponentModel;
 using System.Globalization;
 using System.Drawing;
 
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Model.Validation;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Model.Validation;
 
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	/// <summary>
 	/// CommandLink Base Class.

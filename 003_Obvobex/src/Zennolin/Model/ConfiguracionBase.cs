@@ -6,9 +6,8 @@ using System.Xml.Serialization;
 using System.ComponentModel;
 using System.Security.Permissions;
 
-using Obvobex.Library.Persistence;
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {    
     #region Clase ConfiguracionBase
     /// <summary> 

@@ -2,7 +2,7 @@ using System;
 using System.Collections;
 
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	/// <summary>
 	/// EntityKey class for ConsultaBase

@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Globalization;
 using System.Xml.Serialization;
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	/// <summary>
 	/// Entity base for a contact row. Property setters mark the entity dirty and raise

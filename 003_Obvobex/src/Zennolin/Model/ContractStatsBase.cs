@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Diagnostics.CodeAnalysis;
 using System.Xml.Serialization;
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	/// <summary>
     /// This object represents the base properties and behavior of a <see cref="ContractStats"/> object.<br />
@@ -921,4 +921,4 @@ namespace Obvobex.Zennolin.Model
 				);
 		}
 	} // ContractStatsBase
-} // Obvobex.Zennolin.Model
+} // Obvobex.Altrix.Model

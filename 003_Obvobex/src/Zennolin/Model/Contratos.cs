@@ -2,7 +2,7 @@ using System;
 using System.Collections;
 using System.ComponentModel;
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
     /// <summary>
     /// Una entidad de la clase 'Contratos'.

@@ -1,18 +1,16 @@
 using System;
-using Obvobex.Zennolin;
 using System.Data;
-using Obvobex.Zennolin.Logging;
 using Microsoft.Win32;
 using System.Security;
 using System.Security.Principal;
 using System.Security.Permissions;
 
-namespace Obvobex.Zennolin.Model {
+namespace Obvobex.Altrix.Model {
 	/// <summary> 
 	/// The base class for <see cref="ContratosCompra"/> that 
 	/// carries information about what has changed since the entity was loaded.
 	/// </summary>
-    public abstract partial class ContratosCompraBase : Obvobex.Zennolin.Model.EntityBase, Obvobex.Zennolin.Model.IContratosCompra
+    public abstract partial class ContratosCompraBase : Obvobex.Altrix.Model.EntityBase, Obvobex.Altrix.Model.IContratosCompra
     {
     	#region Serializable Value Holder object		
 

@@ -1,12 +1,10 @@
 using System;
-using Obvobex.Zennolin;
-using Obvobex.Zennolin.Logging;
 using Microsoft.Win32;
 using System.Security;
 using System.Security.Principal;
 using System.Security.Permissions;
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	/// <summary>
 	/// The extended CosteProyecto.
@@ -17,7 +15,7 @@ namespace Obvobex.Zennolin.Model
 	/// </summary>
     [Serializable]
     [CLSCompliant(true)]
-	public partial class CosteProyecto : Obvobex.Zennolin.Model.CosteProyectoBase
+	public partial class CosteProyecto : Obvobex.Altrix.Model.CosteProyectoBase
 	{
 		/// <summary>
 		/// Adds nothing of its own; all state and behaviour come from CosteProyectoBase, and extra

@@ -1,8 +1,8 @@
 using System;
-using Obvobex.Zennolin.Model;
+using Obvobex.Altrix.Model;
 using System.Data.Common;
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	/// <summary>
 	/// Concrete type over the generated base, kept serializable like the other entity types.

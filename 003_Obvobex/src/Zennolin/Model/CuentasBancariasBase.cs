@@ -6,9 +6,9 @@ using System.Globalization;
 using System.Reflection;
 using System.Text;
 using System.Xml.Serialization;
-using Obvobex.Zennolin.Model.Validation;
+using Obvobex.Altrix.Model.Validation;
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	/// <summary>
 	///		This class represents an object in the CuentasBancarias table.

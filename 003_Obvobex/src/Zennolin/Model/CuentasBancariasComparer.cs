@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	/// <summary>
 	/// This Comparer class allows you to sort a List of CuentasBancarias loaded from sql table: CuentasBancarias by specifying a comparison scheme

@@ -1,4 +1,4 @@
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	using System;
 	using System.Collections;
@@ -6,8 +6,8 @@ namespace Obvobex.Zennolin.Model
 	using System.Xml.Serialization;
 	using System.ComponentModel;
 	using System.Security.Permissions;
-	using Obvobex.Zennolin.Model.Validation;
-	using Obvobex.Zennolin.Model.Properties;
+	using Obvobex.Altrix.Model.Validation;
+	using Obvobex.Altrix.Model.Properties;
 	// auto-generated
 	
 	/// <summary>

@@ -1,8 +1,8 @@
 using System;
 using System.Data.SqlClient;
-using Obvobex.Zennolin.Model.Validation;
+using Obvobex.Altrix.Model.Validation;
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	/// <summary>
 	/// This object represents the properties and methods of a DUA.

@@ -10,11 +10,11 @@ using System.Text;
 using System.Xml.Serialization;
 using System.ComponentModel;
 
-using Obvobex.Zennolin.Model;
+using Obvobex.Altrix.Model;
 
 #endregion
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	/// <summary>
 	///  This class is the base class for any <see cref="DefinicionPresupuesto"/> implementation.

@@ -1,7 +1,7 @@
 #region "Using Directives"
 using System;
 #endregion
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {	
 	#region EventArgs class for the property events.  
 

@@ -6,7 +6,7 @@ using System.Data;
 using System.Globalization;
 using System.Text;
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	#region DetalleMedicadosBase Class
 	

@@ -1,7 +1,7 @@
 #region "Using Directives"
 using System;
 #endregion
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {	
 	#region Diario Class
 	/// <summary>
@@ -12,7 +12,7 @@ namespace Obvobex.Zennolin.Model
 	/// </remarks>
 	[Serializable]
 	[CLSCompliant(true)]
-	public class Diario : Obvobex.Zennolin.Model.DiarioBase
+	public class Diario : Obvobex.Altrix.Model.DiarioBase
 	{
 		#region Private Member Declarations
 		/// <summary>

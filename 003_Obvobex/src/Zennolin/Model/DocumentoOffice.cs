@@ -1,7 +1,7 @@
 using System;
 using System.Xml.Serialization;
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	/// <summary>
 	/// Concrete type over DocumentoOfficeBase; members added here belong to this type.

@@ -6,10 +6,10 @@ using System.ComponentModel;
 using System.Xml.Serialization;
 using System.Globalization;
 using System.Text;
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Model.Validation;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Model.Validation;
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {	
 	/// <summary>
 	///  This class is the base class for any <see cref="DocumentoOffice"/> implementation. It exposes the entity's data and change tracking.

@@ -7,10 +7,10 @@ using System.Drawing.Design;
 using System.Globalization;
 using System.Text;
 
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Model.Validation;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Model.Validation;
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {	
 	/// <summary>
 	///  This class is the base class for any <see cref="DocumentoOfficeEmpresa"/> implementation. It provides abstract methods for retrieving 
@@ -1100,7 +1100,7 @@ namespace Obvobex.Zennolin.Model
 
 			#region Source Objects
 			#region IdArticuloSource
-			private Obvobex.Zennolin.Model.Articulos _idArticuloSource = null;
+			private Obvobex.Altrix.Model.Articulos _idArticuloSource = null;
 	
 			/// <summary>
 			/// Provides access to the IdArticulo property for this instance.
@@ -1116,7 +1116,7 @@ namespace Obvobex.Zennolin.Model
 			#endregion
 		
 			#region IdOfficeDocSource
-			private Obvobex.Zennolin.Model.DocumentoOffice _idOfficeDocSource = null;
+			private Obvobex.Altrix.Model.DocumentoOffice _idOfficeDocSource = null;
 	
 			/// <summary>
 			/// Provides access to the IdOfficeDoc property for this instance.
@@ -1132,7 +1132,7 @@ namespace Obvobex.Zennolin.Model
 			#endregion
 		
 			#region IdSysEmpresaSource
-			private Obvobex.Zennolin.Model.Empresas _idSysEmpresaSource = null;
+			private Obvobex.Altrix.Model.Empresas _idSysEmpresaSource = null;
 	
 			/// <summary>
 			/// Provides access to the IdSysEmpresa property for this instance.
@@ -1148,7 +1148,7 @@ namespace Obvobex.Zennolin.Model
 			#endregion
 		
 			#region IdFamiliaSource
-			private Obvobex.Zennolin.Model.Familias _idFamiliaSource = null;
+			private Obvobex.Altrix.Model.Familias _idFamiliaSource = null;
 	
 			/// <summary>
 			/// Provides access to the IdFamilia property for this instance.

@@ -1,12 +1,9 @@
 using System;
 using System.Collections;
 using System.Data.SqlClient;
-using PLM.Basico.Datos;
-using PLM.Basico.Datos.Legacy;
-using PLM.Basico.Datos.Extensions;
 using System.Collections.Generic;
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 	{
 		/// <summary>
 		/// Event payload naming the column that changed, with the value optional.

@@ -1,11 +1,8 @@
 using System;
 using System.Collections;
 using System.Data.SqlClient;
-using PLM.Basico.Datos;
-using PLM.Basico.Datos.Legacy;
-using PLM.Basico.Datos.Extensions;
 
-  namespace Obvobex.Zennolin.Model
+  namespace Obvobex.Altrix.Model
  {
 
 

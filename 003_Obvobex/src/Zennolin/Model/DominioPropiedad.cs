@@ -3,9 +3,9 @@ using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel.Design;
 using System.Xml.Serialization;
-using Obvobex.Zennolin.Model;
+using Obvobex.Altrix.Model;
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	/// <summary>
 	/// Provides strongly-typed access to the property values for the entity DominioPropiedad.
@@ -53,7 +53,7 @@ namespace Obvobex.Zennolin.Model
 	/// <summary>
 	/// Provides data for the ChangingEventHandler event.
 	/// </summary>
-	public class DominioPropiedadEventArgs : System.EventArgs
+	public partial class DominioPropiedadEventArgs : System.EventArgs
 	{
 		#region members
 		private DominioPropiedadColumn column;

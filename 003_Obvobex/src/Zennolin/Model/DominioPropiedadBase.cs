@@ -5,10 +5,10 @@ using System.Collections.Generic;
 using System.ComponentModel.Design;
 using System.Text;
 using System.Xml.Serialization;
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Model.Validation;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Model.Validation;
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	#region DominioPropiedadBase class
 	/// <summary>

@@ -1,8 +1,8 @@
 using System;
 using System.Xml.Serialization;
-using Obvobex.Zennolin.Model;
+using Obvobex.Altrix.Model;
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {		
 	/// <summary>
 	/// Represents a single row in the 'EjercicioFiscal' table.

@@ -6,18 +6,17 @@ using System.ComponentModel;
 using System.Globalization;
 using System.Text;
 using System.Xml.Serialization;
-using Obvobex.Zennolin.Model.Data;
-using Obvobex.Zennolin.Model.Validation;
-using Obvobex.Zennolin.Model.Validation.Exceptions;
+using Obvobex.Altrix.Model.Validation;
+using Obvobex.Altrix.Model.Validation.Exceptions;
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	/// <summary>
 	/// This object represents the properties and methods of a EjercicioFiscal.
 	///</summary>
 	[Serializable]
 	[CLSCompliant(true)]
-	public abstract class EjercicioFiscalBase : EntityBase, Obvobex.Zennolin.Model.IEjercicioFiscal, Obvobex.Zennolin.Model.IEntityId<EjercicioFiscalKey>, System.ICloneable, ICloneableEx, IEditableObject, IComponent, INotifyPropertyChanged
+	public abstract class EjercicioFiscalBase : EntityBase, Obvobex.Altrix.Model.IEjercicioFiscal, Obvobex.Altrix.Model.IEntityId<EjercicioFiscalKey>, System.ICloneable, ICloneableEx, IEditableObject, IComponent, INotifyPropertyChanged
 	{		
 		#region Variable Declarations
 

@@ -1,9 +1,8 @@
 using System;
 using System.Collections;
 using System.Xml.Serialization;
-using Obvobex.Zennolin.Model.Data;
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	/// <summary>
 	/// Represents the Primary key of the <see cref="EjercicioFiscal">EjercicioFiscal</see> class.

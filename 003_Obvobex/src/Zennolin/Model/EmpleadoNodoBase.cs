@@ -7,10 +7,10 @@ using System.Xml.Serialization;
 using System.Text;
 using System.Data.SqlTypes;
 
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Model.Validation;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Model.Validation;
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	/// <summary>
 	/// This type is the Entity base class for the <see cref="EmpleadoNodo"/> object.

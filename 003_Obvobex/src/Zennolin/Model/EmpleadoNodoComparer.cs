@@ -1,8 +1,8 @@
 using System.Collections;
 using System.Collections.Generic;
-using Obvobex.Zennolin.Model;
+using Obvobex.Altrix.Model;
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	/// <summary>
 	/// Implements the IComparer(Of T) interface for a <see cref="EmpleadoNodo"/> object.

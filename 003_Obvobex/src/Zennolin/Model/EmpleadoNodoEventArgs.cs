@@ -1,6 +1,6 @@
 using System;
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	/// <summary>
 	/// Represents the EmpleadoNodoEventArgs class that is used to provide data for the ValueChange event of a <see cref="EmpleadoNodo"/> object.

@@ -1,10 +1,10 @@
 using System;
 using System.ComponentModel;
 using System.Drawing.Design;
-using Obvobex.Zennolin.Model;
+using Obvobex.Altrix.Model;
 
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	#region EmpleadosBase Class
 		/// <summary>
@@ -12,7 +12,7 @@ namespace Obvobex.Zennolin.Model
 		/// </summary>
 	[Serializable]
 	[CLSCompliant(true)]
-	public  abstract partial class EmpleadosBase : EntityBase, Obvobex.Zennolin.Model.IEmpleados, Obvobex.Zennolin.Model.IEntityId<EmpleadosKey> 
+	public  abstract partial class EmpleadosBase : EntityBase, Obvobex.Altrix.Model.IEmpleados, Obvobex.Altrix.Model.IEntityId<EmpleadosKey> 
 	{
 		/// <summary>
 		/// Contains a reference to the object holding all the data for the Empleados object.

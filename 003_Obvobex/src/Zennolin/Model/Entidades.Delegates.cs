@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	// Delegates
 	/// <summary>

@@ -1,5 +1,5 @@
 #pragma warning disable 1591
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
     /// <summary>
     /// Flag that specifies if all properties are tracked or only the ones that have been changed.

@@ -1,6 +1,6 @@
 using System;
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	#region ExportacionContaplus Class
 	/// <summary>

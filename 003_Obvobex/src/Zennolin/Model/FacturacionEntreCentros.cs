@@ -1,6 +1,6 @@
 using System;
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	/// <summary>
 	/// This object represents the properties and methods of a FacturacionEntreCentros.

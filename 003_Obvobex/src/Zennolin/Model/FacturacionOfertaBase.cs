@@ -2,11 +2,11 @@ using System;
 using System.Collections;
 using System.Data;
 using System.Text;
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Model.Validation;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Model.Validation;
 using System.ComponentModel;
 using System.Xml.Serialization;
-namespace Obvobex.Zennolin.Model {
+namespace Obvobex.Altrix.Model {
 	/// <summary>
 	/// This class is the base class for FacturacionOferta.
 	/// </summary>

@@ -9,10 +9,10 @@ using System.Globalization;
 using System.Text;
 using System.Xml.Serialization;
 
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Model.Validation;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Model.Validation;
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {	
 	[Serializable]
 	[CLSCompliant(true)]
@@ -2112,7 +2112,7 @@ namespace Obvobex.Zennolin.Model
 		/// This event is fired if the AddNew operation is rejected.
 		/// </summary>
 		[field:NonSerialized]
-		public event Obvobex.Zennolin.Model.FacturasBase.CancelAddNewEventHandler CancelAddNew;
+		public event Obvobex.Altrix.Model.FacturasBase.CancelAddNewEventHandler CancelAddNew;
 		
 		///<summary>
 		/// Method called to execute the code that indicates that this <see ref="Facturas"/> object

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	/// <summary>
 	/// Ordering is by the single property named by WhichComparison; a comparer built without a

@@ -1,6 +1,6 @@
 using System;
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	/// <summary>
 	/// Wraps the unique identifier values for the <see cref="Facturas"></see> object.

@@ -7,9 +7,9 @@ using System.Collections;
 using System.Xml.XPath;
 using System.Data;
 
-using Obvobex.Zennolin.Model;
+using Obvobex.Altrix.Model;
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	/// <summary>
 	///		Base class for the <see cref="FechaCalendario"/> business entity. 
@@ -928,7 +928,7 @@ namespace Obvobex.Zennolin.Model
 		/// </summary>
 		[Browsable(false)]
 		[XmlIgnore]
-		public override Obvobex.Zennolin.Model.EntityState EntityState
+		public override Obvobex.Altrix.Model.EntityState EntityState
 		{
 			get
 			{

@@ -5,7 +5,7 @@ using System.Collections;
 using System.ComponentModel;
 using System.Xml.Serialization;
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	/// <summary>
 	///		This class represent the properties and methods that are used
@@ -553,9 +553,9 @@ namespace Obvobex.Zennolin.Model
 		/// </remarks>
 		protected override void AddValidationRules()
 		{
-			ValidationRules.AddRule(Obvobex.Zennolin.Model.Validation.CommonRules.NotNull, new Obvobex.Zennolin.Model.Validation.ValidationRuleArgs("IdEmpleado", "Id Empleado"));
+			ValidationRules.AddRule(Obvobex.Altrix.Model.Validation.CommonRules.NotNull, new Obvobex.Altrix.Model.Validation.ValidationRuleArgs("IdEmpleado", "Id Empleado"));
 			// IdEmpleado may hold at most 20 characters and must not be null.
-			ValidationRules.AddRule(Obvobex.Zennolin.Model.Validation.CommonRules.StringMaxLength, new Obvobex.Zennolin.Model.Validation.CommonRules.MaxLengthRuleArgs("IdEmpleado", "Id Empleado", 20));
+			ValidationRules.AddRule(Obvobex.Altrix.Model.Validation.CommonRules.StringMaxLength, new Obvobex.Altrix.Model.Validation.CommonRules.MaxLengthRuleArgs("IdEmpleado", "Id Empleado", 20));
 			
 			// The event is static, so a handler runs for every Fichaje instance that builds its
 			// rules.

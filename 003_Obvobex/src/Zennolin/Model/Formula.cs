@@ -1,9 +1,7 @@
 using System;
-using Obvobex.Zennolin.Data;
-using Obvobex.Zennolin.Logic;
-using Obvobex.Zennolin.Model.Exceptions;
+using Obvobex.Altrix.Data;
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	/// <summary>
 	/// Entidad FormulaEntity

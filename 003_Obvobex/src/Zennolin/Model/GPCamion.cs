@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 
-namespace Obvobex.Zennolin.Model {
+namespace Obvobex.Altrix.Model {
     /// <summary>
     /// Column map for the truck table. Each member pairs a column name, its CLR and DbType types
     /// and three flags; string columns also carry a length. IdSysCamion is the only member with the

@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 
-namespace Obvobex.Zennolin.Model {
+namespace Obvobex.Altrix.Model {
     /// <summary>
     /// Column map for medicated-feed composition lines. IdLineaMedicado is the only member with the
     /// first flag set.

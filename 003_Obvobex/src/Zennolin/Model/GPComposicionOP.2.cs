@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 
-namespace Obvobex.Zennolin.Model {
+namespace Obvobex.Altrix.Model {
     /// <summary>
     /// Column map for production-order composition lines. IdLineaOP alone has the first flag set;
     /// IdOP, IdLineaOF and IdSysArticulo have all flags clear.

@@ -1,12 +1,10 @@
 using System;
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
   /// <summary>
   /// Constructing it runs only the base constructor and adds no members of its own.
   /// </summary>
-  [Serializable]
-  [System.CLSCompliant(true)]
-  public class GPComposicionOP : GPComposicionOPBase
+  public partial class GPComposicionOP : GPComposicionOPBase
   {
 
 	#region Constructors

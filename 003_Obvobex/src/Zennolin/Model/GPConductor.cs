@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 
-namespace Obvobex.Zennolin.Model {
+namespace Obvobex.Altrix.Model {
     /// <summary>
     /// Column map for the driver table. IdSysConductor is Int64, the same type as IdSysConductor in
     /// GPCamionColumn.

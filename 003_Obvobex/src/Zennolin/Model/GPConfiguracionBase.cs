@@ -11,12 +11,12 @@ using System.Diagnostics.CodeAnalysis;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Model.Validation;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Model.Validation;
 
 #endregion
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	/// <summary>
 	/// This class is the base class for the GPConfiguracion entity which 

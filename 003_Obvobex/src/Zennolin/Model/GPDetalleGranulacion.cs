@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 
-namespace Obvobex.Zennolin.Model {
+namespace Obvobex.Altrix.Model {
     /// <summary>
     /// Column map for granulation detail lines. Here IdSysArticulo has the third flag set, whereas
     /// in the batch detail map it is clear.

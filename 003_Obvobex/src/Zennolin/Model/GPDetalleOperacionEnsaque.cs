@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 
-namespace Obvobex.Zennolin.Model {
+namespace Obvobex.Altrix.Model {
     /// <summary>
     /// Column map for bagging-operation detail lines, keyed by IdDetalleEnsaque and linked through
     /// IdEnsaque.

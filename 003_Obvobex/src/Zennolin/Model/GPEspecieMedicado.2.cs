@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 
-namespace Obvobex.Zennolin.Model {
+namespace Obvobex.Altrix.Model {
     /// <summary>
     /// Column map linking species to medicated articles. Two members have the first flag set,
     /// IdEspecie and IdSysArticulo, so rows are identified by the pair.

@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 
-namespace Obvobex.Zennolin.Model {
+namespace Obvobex.Altrix.Model {
     /// <summary>
     /// Column map for incompatibilities between nodes. IdNodePrevious and IdNodeNext are ordered:
     /// swapping them gives a different row.

@@ -4,7 +4,7 @@ using System;
 
 #endregion Using Directives
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {	
 	/// <summary>
 	/// Represents a record in the 'GPIncompatibilidad' table.

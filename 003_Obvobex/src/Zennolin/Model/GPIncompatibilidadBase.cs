@@ -11,7 +11,7 @@ using System.Xml.Serialization;
 
 #endregion Using Directives
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	/// <summary>Represents a record in the 'GPIncompatibilidad' table.</summary>	
 	[Serializable]

@@ -6,7 +6,7 @@ using System.Xml.Serialization;
 
 #endregion Using Directives
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	/// <summary>
 	/// Represents the comparer class for the <see cref="GPIncompatibilidad"/>.

@@ -6,7 +6,7 @@ using System.Collections.Generic;
 
 #endregion Using Directives
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	/// <summary>
 	/// Encapsulates the Primary Key for the 'GPIncompatibilidad' table.

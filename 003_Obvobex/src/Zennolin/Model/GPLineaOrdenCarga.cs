@@ -1,6 +1,6 @@
 using System;
 using System.Data.SqlClient;
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	/// <summary>
 	/// GPLineaOrdenCarga data object that extends GPLineaOrdenCargaBase.

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
    /// <summary>
    /// Orders loading-order lines by the property named after the chosen column.
@@ -29,7 +29,7 @@ namespace Obvobex.Zennolin.Model
 			return Compare(a, b) == 0;
 		}
 
-		public int GetHashCode(Obvobex.Zennolin.Model.GPLineaOrdenCarga entity)
+		public int GetHashCode(Obvobex.Altrix.Model.GPLineaOrdenCarga entity)
 		{
 			return entity.GetHashCode();
 		}

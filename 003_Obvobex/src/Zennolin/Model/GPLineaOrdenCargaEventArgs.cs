@@ -1,6 +1,6 @@
 using System;
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
    /// <summary>
    /// Carries the column a line event refers to and, optionally, the value involved; Value stays

@@ -1,7 +1,7 @@
 using System;
 using System.Collections;
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	[Serializable]
 	[System.CLSCompliant(true)]

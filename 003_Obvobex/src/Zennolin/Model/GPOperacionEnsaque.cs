@@ -4,12 +4,9 @@ using System.Data;
 using System.ComponentModel.Design;
 using System.Drawing.Design;
 using System.Xml.Serialization;
-using Suite.Core;
-using Obvobex.Orm;
-using Obvobex.Orm.Core;
 using System.Linq.Expressions;
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	#region GPOperacionEnsaqueColumn
 

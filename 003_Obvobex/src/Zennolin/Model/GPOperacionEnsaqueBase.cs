@@ -8,13 +8,10 @@ using System.Security.Principal;
 using System.Security.Permissions;
 using System.Collections.Generic;
 using System.Text;
-using Obvobex.Zennolin.Model.Validation;
-using Obvobex.Zennolin.Model.Exceptions;
-using Obvobex.Zennolin.Model.Interfaces;
-using Obvobex.Zennolin.Model.Data;
+using Obvobex.Altrix.Model.Validation;
 using System.Runtime.CompilerServices;
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	#region GPOperacionEnsaqueBase Class
 	/// <summary>

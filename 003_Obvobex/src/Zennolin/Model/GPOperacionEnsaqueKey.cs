@@ -2,7 +2,7 @@ using System;
 using System.Collections;
 using System.Xml.Serialization;
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
     /// <summary>
 		/// Encapsulates the PrimaryKey for the GPOperacionEnsaque table.

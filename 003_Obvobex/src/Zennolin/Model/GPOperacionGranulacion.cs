@@ -1,7 +1,7 @@
 using System;
 using System.Xml.Serialization;
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	/// <summary>
 	/// Concrete type with no members of its own, all behaviour comes from

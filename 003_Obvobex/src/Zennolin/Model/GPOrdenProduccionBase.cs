@@ -7,25 +7,25 @@ using System.ComponentModel;
 using System.Data.SqlTypes;
 using System.Globalization;
 		
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 	{
 	/// <summary>
 	///		Encapsulates the 'GPOrdenProduccion' table
 	/// </summary>
 	[Serializable]
 	[CLSCompliant(true)]
-	public abstract class GPOrdenProduccionBase : Obvobex.Zennolin.Model.EntityBase, Obvobex.Zennolin.Model.IGPOrdenProduccion, Obvobex.Zennolin.Model.IEntityId<GPOrdenProduccionKey>, System.ICloneable, Obvobex.Zennolin.Model.ICloneableEx, System.ComponentModel.IEditableObject, System.ComponentModel.IComponent, System.IDisposable, System.ComponentModel.INotifyPropertyChanged
+	public abstract class GPOrdenProduccionBase : Obvobex.Altrix.Model.EntityBase, Obvobex.Altrix.Model.IGPOrdenProduccion, Obvobex.Altrix.Model.IEntityId<GPOrdenProduccionKey>, System.ICloneable, Obvobex.Altrix.Model.ICloneableEx, System.ComponentModel.IEditableObject, System.ComponentModel.IComponent, System.IDisposable, System.ComponentModel.INotifyPropertyChanged
 	{
 		#region Tracking Events
-		public static event Obvobex.Zennolin.Model.EntityEventHandler AfterAddValidationRules;
+		public static event Obvobex.Altrix.Model.EntityEventHandler AfterAddValidationRules;
 		
 		 // Occurs when changing a row's value
 		[field: NonSerialized]
-		public event Obvobex.Zennolin.Model.GPOrdenProduccionEventHandler ColumnChanging;
+		public event Obvobex.Altrix.Model.GPOrdenProduccionEventHandler ColumnChanging;
 		
 		// Occurs after changing a row's value
 		[field: NonSerialized]
-		public event Obvobex.Zennolin.Model.GPOrdenProduccionEventHandler ColumnChanged;
+		public event Obvobex.Altrix.Model.GPOrdenProduccionEventHandler ColumnChanged;
 		#endregion
 
 		#region Constructors
@@ -158,7 +158,7 @@ namespace Obvobex.Zennolin.Model
 		/// </summary>
 		[Serializable]
 		[System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
-		public class GPOrdenProduccionEntityData : ICloneable, Obvobex.Zennolin.Model.ICloneableEx
+		public class GPOrdenProduccionEntityData : ICloneable, Obvobex.Altrix.Model.ICloneableEx
 			{
 			#region Public Properties
 			public System.Int64 IdOP = default(System.Int64);
@@ -182,14 +182,14 @@ namespace Obvobex.Zennolin.Model
 			public System.Boolean OrdenacionManual = (bool)false;
 			public System.String PackMedicado = null;
 			public System.Int64? UnidadesProg = default(System.Int64?);
-			private Obvobex.Zennolin.Model.Formula _idSysFormulaSource = null;
-			private Obvobex.Zennolin.Model.GPArticulo _idSysArticuloSource = null;
-			private Obvobex.Zennolin.Model.GPSilo _idSysSiloDestinoSource = null;
-			private Obvobex.Zennolin.Model.GPSilo _idSysSiloOrigenSource = null;
-			private Obvobex.Zennolin.Model.LineasPedidos _idLineaPedidoSource = null;
-			private Obvobex.Zennolin.Model.OF _idOFSource = null;
-			private Obvobex.Zennolin.Model.OrganizacionActivo _idNodeSource = null;
-			private Obvobex.Zennolin.Model.Pedidos _idSysPedidoSource = null;
+			private Obvobex.Altrix.Model.Formula _idSysFormulaSource = null;
+			private Obvobex.Altrix.Model.GPArticulo _idSysArticuloSource = null;
+			private Obvobex.Altrix.Model.GPSilo _idSysSiloDestinoSource = null;
+			private Obvobex.Altrix.Model.GPSilo _idSysSiloOrigenSource = null;
+			private Obvobex.Altrix.Model.LineasPedidos _idLineaPedidoSource = null;
+			private Obvobex.Altrix.Model.OF _idOFSource = null;
+			private Obvobex.Altrix.Model.OrganizacionActivo _idNodeSource = null;
+			private Obvobex.Altrix.Model.Pedidos _idSysPedidoSource = null;
 
 			#region ICloneable Members
 
@@ -205,7 +205,7 @@ namespace Obvobex.Zennolin.Model
 		    /// A new data holder starts as Added. An entity only becomes Unchanged when something
 		    /// else sets that state, so property setters do not move a fresh entity to Changed.
 		    /// </summary>
-		    private EntityState currentEntityState = Obvobex.Zennolin.Model.EntityState.Added;
+		    private EntityState currentEntityState = Obvobex.Altrix.Model.EntityState.Added;
 
 		    public object Clone()
 			{
@@ -234,28 +234,28 @@ namespace Obvobex.Zennolin.Model
 				// This overload has no dictionary, so a related entity reached twice is copied
 				// twice. There is also no protection against reference cycles.
 				if(this.IdSysFormulaSource != null)
-					_tmp.IdSysFormulaSource = MakeCopyOf(this.IdSysFormulaSource) as Obvobex.Zennolin.Model.Formula;
+					_tmp.IdSysFormulaSource = MakeCopyOf(this.IdSysFormulaSource) as Obvobex.Altrix.Model.Formula;
 				if(this.IdSysArticuloSource != null)
-					_tmp.IdSysArticuloSource = MakeCopyOf(this.IdSysArticuloSource) as Obvobex.Zennolin.Model.GPArticulo;
+					_tmp.IdSysArticuloSource = MakeCopyOf(this.IdSysArticuloSource) as Obvobex.Altrix.Model.GPArticulo;
 				if(this.IdSysSiloDestinoSource != null)
-					_tmp.IdSysSiloDestinoSource = MakeCopyOf(this.IdSysSiloDestinoSource) as Obvobex.Zennolin.Model.GPSilo;
+					_tmp.IdSysSiloDestinoSource = MakeCopyOf(this.IdSysSiloDestinoSource) as Obvobex.Altrix.Model.GPSilo;
 				if(this.IdSysSiloOrigenSource != null)
-					_tmp.IdSysSiloOrigenSource = MakeCopyOf(this.IdSysSiloOrigenSource) as Obvobex.Zennolin.Model.GPSilo;
+					_tmp.IdSysSiloOrigenSource = MakeCopyOf(this.IdSysSiloOrigenSource) as Obvobex.Altrix.Model.GPSilo;
 				if(this.IdLineaPedidoSource != null)
-					_tmp.IdLineaPedidoSource = MakeCopyOf(this.IdLineaPedidoSource) as Obvobex.Zennolin.Model.LineasPedidos;
+					_tmp.IdLineaPedidoSource = MakeCopyOf(this.IdLineaPedidoSource) as Obvobex.Altrix.Model.LineasPedidos;
 				if(this.IdOFSource != null)
-					_tmp.IdOFSource = MakeCopyOf(this.IdOFSource) as Obvobex.Zennolin.Model.OF;
+					_tmp.IdOFSource = MakeCopyOf(this.IdOFSource) as Obvobex.Altrix.Model.OF;
 				if(this.IdNodeSource != null)
-					_tmp.IdNodeSource = MakeCopyOf(this.IdNodeSource) as Obvobex.Zennolin.Model.OrganizacionActivo;
+					_tmp.IdNodeSource = MakeCopyOf(this.IdNodeSource) as Obvobex.Altrix.Model.OrganizacionActivo;
 				if(this.IdSysPedidoSource != null)
-					_tmp.IdSysPedidoSource = MakeCopyOf(this.IdSysPedidoSource) as Obvobex.Zennolin.Model.Pedidos;
+					_tmp.IdSysPedidoSource = MakeCopyOf(this.IdSysPedidoSource) as Obvobex.Altrix.Model.Pedidos;
 					// This overload copies a child list only when its backing field is already
 					// set. Testing the field instead of the property avoids creating an empty list
 					// on the source just by cloning it.
 					if(this._gPBatchIdOP != null)
-						_tmp.GPBatchCollection = (Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.GPBatch>) MakeCopyOf(this.GPBatchCollection);
+						_tmp.GPBatchCollection = (Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.GPBatch>) MakeCopyOf(this.GPBatchCollection);
 					if(this._gPComposicionOPIdOP != null)
-						_tmp.GPComposicionOPCollection = (Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.GPComposicionOP>) MakeCopyOf(this.GPComposicionOPCollection);
+						_tmp.GPComposicionOPCollection = (Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.GPComposicionOP>) MakeCopyOf(this.GPComposicionOPCollection);
 				// The entity state travels with the data, so restoring this clone in CancelEdit
 				// also restores the state from before the edit began.
 				_tmp.EntityState = this.EntityState;
@@ -294,49 +294,49 @@ namespace Obvobex.Zennolin.Model
 				_tmp.UnidadesProg = this.UnidadesProg;
 				if(this.IdSysFormulaSource != null)
 					if(existingCopies.Contains(this.IdSysFormulaSource))
-						_tmp.IdSysFormulaSource = existingCopies[this.IdSysFormulaSource] as Obvobex.Zennolin.Model.Formula;
+						_tmp.IdSysFormulaSource = existingCopies[this.IdSysFormulaSource] as Obvobex.Altrix.Model.Formula;
 					else
-						_tmp.IdSysFormulaSource = MakeCopyOf(this.IdSysFormulaSource, existingCopies) as Obvobex.Zennolin.Model.Formula;
+						_tmp.IdSysFormulaSource = MakeCopyOf(this.IdSysFormulaSource, existingCopies) as Obvobex.Altrix.Model.Formula;
 				if(this.IdSysArticuloSource != null)
 					if(existingCopies.Contains(this.IdSysArticuloSource))
-						_tmp.IdSysArticuloSource = existingCopies[this.IdSysArticuloSource] as Obvobex.Zennolin.Model.GPArticulo;
+						_tmp.IdSysArticuloSource = existingCopies[this.IdSysArticuloSource] as Obvobex.Altrix.Model.GPArticulo;
 					else
-						_tmp.IdSysArticuloSource = MakeCopyOf(this.IdSysArticuloSource, existingCopies) as Obvobex.Zennolin.Model.GPArticulo;
+						_tmp.IdSysArticuloSource = MakeCopyOf(this.IdSysArticuloSource, existingCopies) as Obvobex.Altrix.Model.GPArticulo;
 				if(this.IdSysSiloDestinoSource != null)
 					if(existingCopies.Contains(this.IdSysSiloDestinoSource))
-						_tmp.IdSysSiloDestinoSource = existingCopies[this.IdSysSiloDestinoSource] as Obvobex.Zennolin.Model.GPSilo;
+						_tmp.IdSysSiloDestinoSource = existingCopies[this.IdSysSiloDestinoSource] as Obvobex.Altrix.Model.GPSilo;
 					else
-						_tmp.IdSysSiloDestinoSource = MakeCopyOf(this.IdSysSiloDestinoSource, existingCopies) as Obvobex.Zennolin.Model.GPSilo;
+						_tmp.IdSysSiloDestinoSource = MakeCopyOf(this.IdSysSiloDestinoSource, existingCopies) as Obvobex.Altrix.Model.GPSilo;
 				if(this.IdSysSiloOrigenSource != null)
 					if(existingCopies.Contains(this.IdSysSiloOrigenSource))
-						_tmp.IdSysSiloOrigenSource = existingCopies[this.IdSysSiloOrigenSource] as Obvobex.Zennolin.Model.GPSilo;
+						_tmp.IdSysSiloOrigenSource = existingCopies[this.IdSysSiloOrigenSource] as Obvobex.Altrix.Model.GPSilo;
 					else
-						_tmp.IdSysSiloOrigenSource = MakeCopyOf(this.IdSysSiloOrigenSource, existingCopies) as Obvobex.Zennolin.Model.GPSilo;
+						_tmp.IdSysSiloOrigenSource = MakeCopyOf(this.IdSysSiloOrigenSource, existingCopies) as Obvobex.Altrix.Model.GPSilo;
 				if(this.IdLineaPedidoSource != null)
 					if(existingCopies.Contains(this.IdLineaPedidoSource))
-						_tmp.IdLineaPedidoSource = existingCopies[this.IdLineaPedidoSource] as Obvobex.Zennolin.Model.LineasPedidos;
+						_tmp.IdLineaPedidoSource = existingCopies[this.IdLineaPedidoSource] as Obvobex.Altrix.Model.LineasPedidos;
 					else
-						_tmp.IdLineaPedidoSource = MakeCopyOf(this.IdLineaPedidoSource, existingCopies) as Obvobex.Zennolin.Model.LineasPedidos;
+						_tmp.IdLineaPedidoSource = MakeCopyOf(this.IdLineaPedidoSource, existingCopies) as Obvobex.Altrix.Model.LineasPedidos;
 				if(this.IdOFSource != null)
 					if(existingCopies.Contains(this.IdOFSource))
-						_tmp.IdOFSource = existingCopies[this.IdOFSource] as Obvobex.Zennolin.Model.OF;
+						_tmp.IdOFSource = existingCopies[this.IdOFSource] as Obvobex.Altrix.Model.OF;
 					else
-						_tmp.IdOFSource = MakeCopyOf(this.IdOFSource, existingCopies) as Obvobex.Zennolin.Model.OF;
+						_tmp.IdOFSource = MakeCopyOf(this.IdOFSource, existingCopies) as Obvobex.Altrix.Model.OF;
 				if(this.IdNodeSource != null)
 					if(existingCopies.Contains(this.IdNodeSource))
-						_tmp.IdNodeSource = existingCopies[this.IdNodeSource] as Obvobex.Zennolin.Model.OrganizacionActivo;
+						_tmp.IdNodeSource = existingCopies[this.IdNodeSource] as Obvobex.Altrix.Model.OrganizacionActivo;
 					else
-						_tmp.IdNodeSource = MakeCopyOf(this.IdNodeSource, existingCopies) as Obvobex.Zennolin.Model.OrganizacionActivo;
+						_tmp.IdNodeSource = MakeCopyOf(this.IdNodeSource, existingCopies) as Obvobex.Altrix.Model.OrganizacionActivo;
 				if(this.IdSysPedidoSource != null)
 					if(existingCopies.Contains(this.IdSysPedidoSource))
-						_tmp.IdSysPedidoSource = existingCopies[this.IdSysPedidoSource] as Obvobex.Zennolin.Model.Pedidos;
+						_tmp.IdSysPedidoSource = existingCopies[this.IdSysPedidoSource] as Obvobex.Altrix.Model.Pedidos;
 					else
-						_tmp.IdSysPedidoSource = MakeCopyOf(this.IdSysPedidoSource, existingCopies) as Obvobex.Zennolin.Model.Pedidos;
+						_tmp.IdSysPedidoSource = MakeCopyOf(this.IdSysPedidoSource, existingCopies) as Obvobex.Altrix.Model.Pedidos;
 				// Unlike the overload without a dictionary, this one always copies both lists.
 				// Reading the property first creates an empty list on the source if there was
 				// none.
-				_tmp.GPBatchCollection = (Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.GPBatch>) MakeCopyOf(this.GPBatchCollection, existingCopies);
-				_tmp.GPComposicionOPCollection = (Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.GPComposicionOP>) MakeCopyOf(this.GPComposicionOPCollection, existingCopies);
+				_tmp.GPBatchCollection = (Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.GPBatch>) MakeCopyOf(this.GPBatchCollection, existingCopies);
+				_tmp.GPComposicionOPCollection = (Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.GPComposicionOP>) MakeCopyOf(this.GPComposicionOPCollection, existingCopies);
 				_tmp.EntityState = this.EntityState;
 				return _tmp;
 			}
@@ -344,7 +344,7 @@ namespace Obvobex.Zennolin.Model
 
 			[XmlIgnore]
 			[Browsable(false)]
-			public virtual Obvobex.Zennolin.Model.Formula IdSysFormulaSource
+			public virtual Obvobex.Altrix.Model.Formula IdSysFormulaSource
 			{
 				get { return this._idSysFormulaSource; }
 				set { this._idSysFormulaSource = value; }
@@ -352,7 +352,7 @@ namespace Obvobex.Zennolin.Model
 
 			[XmlIgnore]
 			[Browsable(false)]
-			public virtual Obvobex.Zennolin.Model.GPArticulo IdSysArticuloSource
+			public virtual Obvobex.Altrix.Model.GPArticulo IdSysArticuloSource
 			{
 				get { return this._idSysArticuloSource; }
 				set { this._idSysArticuloSource = value; }
@@ -360,7 +360,7 @@ namespace Obvobex.Zennolin.Model
 
 			[XmlIgnore]
 			[Browsable(false)]
-			public virtual Obvobex.Zennolin.Model.GPSilo IdSysSiloDestinoSource
+			public virtual Obvobex.Altrix.Model.GPSilo IdSysSiloDestinoSource
 			{
 				get { return this._idSysSiloDestinoSource; }
 				set { this._idSysSiloDestinoSource = value; }
@@ -368,7 +368,7 @@ namespace Obvobex.Zennolin.Model
 
 			[XmlIgnore]
 			[Browsable(false)]
-			public virtual Obvobex.Zennolin.Model.GPSilo IdSysSiloOrigenSource
+			public virtual Obvobex.Altrix.Model.GPSilo IdSysSiloOrigenSource
 			{
 				get { return this._idSysSiloOrigenSource; }
 				set { this._idSysSiloOrigenSource = value; }
@@ -376,7 +376,7 @@ namespace Obvobex.Zennolin.Model
 
 			[XmlIgnore]
 			[Browsable(false)]
-			public virtual Obvobex.Zennolin.Model.LineasPedidos IdLineaPedidoSource
+			public virtual Obvobex.Altrix.Model.LineasPedidos IdLineaPedidoSource
 			{
 				get { return this._idLineaPedidoSource; }
 				set { this._idLineaPedidoSource = value; }
@@ -384,7 +384,7 @@ namespace Obvobex.Zennolin.Model
 
 			[XmlIgnore]
 			[Browsable(false)]
-			public virtual Obvobex.Zennolin.Model.OF IdOFSource
+			public virtual Obvobex.Altrix.Model.OF IdOFSource
 			{
 				get { return this._idOFSource; }
 				set { this._idOFSource = value; }
@@ -392,7 +392,7 @@ namespace Obvobex.Zennolin.Model
 
 			[XmlIgnore]
 			[Browsable(false)]
-			public virtual Obvobex.Zennolin.Model.OrganizacionActivo IdNodeSource
+			public virtual Obvobex.Altrix.Model.OrganizacionActivo IdNodeSource
 			{
 				get { return this._idNodeSource; }
 				set { this._idNodeSource = value; }
@@ -400,7 +400,7 @@ namespace Obvobex.Zennolin.Model
 
 			[XmlIgnore]
 			[Browsable(false)]
-			public virtual Obvobex.Zennolin.Model.Pedidos IdSysPedidoSource
+			public virtual Obvobex.Altrix.Model.Pedidos IdSysPedidoSource
 			{
 				get { return this._idSysPedidoSource; }
 				set { this._idSysPedidoSource = value; }
@@ -408,7 +408,7 @@ namespace Obvobex.Zennolin.Model
 	
 			private TList<GPBatch> _gPBatchIdOP;
 
-			public TList<Obvobex.Zennolin.Model.GPBatch> GPBatchCollection
+			public TList<Obvobex.Altrix.Model.GPBatch> GPBatchCollection
 			{
 				get
 				{
@@ -425,7 +425,7 @@ namespace Obvobex.Zennolin.Model
 
 			private TList<GPComposicionOP> _gPComposicionOPIdOP;
 
-			public TList<Obvobex.Zennolin.Model.GPComposicionOP> GPComposicionOPCollection
+			public TList<Obvobex.Altrix.Model.GPComposicionOP> GPComposicionOPCollection
 			{
 				get
 				{
@@ -445,7 +445,7 @@ namespace Obvobex.Zennolin.Model
 		private bool inTxn = false;
 		private string entityTrackingKey;
 		[NonSerialized] private TList<GPOrdenProduccion> parentCollection;
-		private Obvobex.Zennolin.Model.GPOrdenProduccionKey _entityId;
+		private Obvobex.Altrix.Model.GPOrdenProduccionKey _entityId;
 		#endregion
 
 		#region Source Foreign Key Property
@@ -456,7 +456,7 @@ namespace Obvobex.Zennolin.Model
 		[XmlIgnore]
 		[Browsable(false)]
 		[Bindable(false)]
-		public virtual Obvobex.Zennolin.Model.Formula IdSysFormulaSource
+		public virtual Obvobex.Altrix.Model.Formula IdSysFormulaSource
 		{
 			get { return entityData.IdSysFormulaSource; }
 	
@@ -470,7 +470,7 @@ namespace Obvobex.Zennolin.Model
 		[XmlIgnore]
 		[Browsable(false)]
 		[Bindable(false)]
-		public virtual Obvobex.Zennolin.Model.GPArticulo IdSysArticuloSource
+		public virtual Obvobex.Altrix.Model.GPArticulo IdSysArticuloSource
 		{
 			get { return entityData.IdSysArticuloSource; }
 	
@@ -484,7 +484,7 @@ namespace Obvobex.Zennolin.Model
 		[XmlIgnore]
 		[Browsable(false)]
 		[Bindable(false)]
-		public virtual Obvobex.Zennolin.Model.GPSilo IdSysSiloDestinoSource
+		public virtual Obvobex.Altrix.Model.GPSilo IdSysSiloDestinoSource
 		{
 			get { return entityData.IdSysSiloDestinoSource; }
 	
@@ -498,7 +498,7 @@ namespace Obvobex.Zennolin.Model
 		[XmlIgnore]
 		[Browsable(false)]
 		[Bindable(false)]
-		public virtual Obvobex.Zennolin.Model.GPSilo IdSysSiloOrigenSource
+		public virtual Obvobex.Altrix.Model.GPSilo IdSysSiloOrigenSource
 		{
 			get { return entityData.IdSysSiloOrigenSource; }
 	
@@ -512,7 +512,7 @@ namespace Obvobex.Zennolin.Model
 		[XmlIgnore]
 		[Browsable(false)]
 		[Bindable(false)]
-		public virtual Obvobex.Zennolin.Model.LineasPedidos IdLineaPedidoSource
+		public virtual Obvobex.Altrix.Model.LineasPedidos IdLineaPedidoSource
 		{
 			get { return entityData.IdLineaPedidoSource; }
 	
@@ -526,7 +526,7 @@ namespace Obvobex.Zennolin.Model
 		[XmlIgnore]
 		[Browsable(false)]
 		[Bindable(false)]
-		public virtual Obvobex.Zennolin.Model.OF IdOFSource
+		public virtual Obvobex.Altrix.Model.OF IdOFSource
 		{
 			get { return entityData.IdOFSource; }
 	
@@ -540,7 +540,7 @@ namespace Obvobex.Zennolin.Model
 		[XmlIgnore]
 		[Browsable(false)]
 		[Bindable(false)]
-		public virtual Obvobex.Zennolin.Model.OrganizacionActivo IdNodeSource
+		public virtual Obvobex.Altrix.Model.OrganizacionActivo IdNodeSource
 		{
 			get { return entityData.IdNodeSource; }
 	
@@ -554,7 +554,7 @@ namespace Obvobex.Zennolin.Model
 		[XmlIgnore]
 		[Browsable(false)]
 		[Bindable(false)]
-		public virtual Obvobex.Zennolin.Model.Pedidos IdSysPedidoSource
+		public virtual Obvobex.Altrix.Model.Pedidos IdSysPedidoSource
 		{
 			get { return entityData.IdSysPedidoSource; }
 	
@@ -569,7 +569,7 @@ namespace Obvobex.Zennolin.Model
 			///		key: GPBatch_GPOrdenProduccion
 			/// </summary>
 			[Bindable(false)]
-			public virtual Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.GPBatch> GPBatchCollection
+			public virtual Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.GPBatch> GPBatchCollection
 			{
 				get { return entityData.GPBatchCollection; }
 				set { entityData.GPBatchCollection = value; }
@@ -580,7 +580,7 @@ namespace Obvobex.Zennolin.Model
 			///		key: GPComposicionOP_GPOrdenProduccion
 			/// </summary>
 			[Bindable(false)]
-			public virtual Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.GPComposicionOP> GPComposicionOPCollection
+			public virtual Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.GPComposicionOP> GPComposicionOPCollection
 			{
 				get { return entityData.GPComposicionOPCollection; }
 				set { entityData.GPComposicionOPCollection = value; }
@@ -617,8 +617,8 @@ namespace Obvobex.Zennolin.Model
 						this.EntityId.IdOP = value;
 						// Only Unchanged moves to Changed. Added and any other state are left as
 						// they are, so a new row stays an insert.
-						if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-							this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+						if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+							this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 						OnColumnChanged(GPOrdenProduccionColumn.IdOP, entityData.IdOP);
 						OnPropertyChanged("IdOP");
 					}
@@ -656,8 +656,8 @@ namespace Obvobex.Zennolin.Model
 					{
 						OnColumnChanging(GPOrdenProduccionColumn.IdSysArticulo, entityData.IdSysArticulo);
 						entityData.IdSysArticulo = value;
-						if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-							this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+						if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+							this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 						OnColumnChanged(GPOrdenProduccionColumn.IdSysArticulo, entityData.IdSysArticulo);
 						OnPropertyChanged("IdSysArticulo");
 					}
@@ -685,8 +685,8 @@ namespace Obvobex.Zennolin.Model
 					{
 						OnColumnChanging(GPOrdenProduccionColumn.Lotes, entityData.Lotes);
 						entityData.Lotes = value;
-						if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-							this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+						if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+							this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 						OnColumnChanged(GPOrdenProduccionColumn.Lotes, entityData.Lotes);
 						OnPropertyChanged("Lotes");
 					}
@@ -714,8 +714,8 @@ namespace Obvobex.Zennolin.Model
 					{
 						OnColumnChanging(GPOrdenProduccionColumn.Porcentaje, entityData.Porcentaje);
 						entityData.Porcentaje = value;
-						if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-							this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+						if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+							this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 						OnColumnChanged(GPOrdenProduccionColumn.Porcentaje, entityData.Porcentaje);
 						OnPropertyChanged("Porcentaje");
 					}
@@ -743,8 +743,8 @@ namespace Obvobex.Zennolin.Model
 					{
 						OnColumnChanging(GPOrdenProduccionColumn.IdSysSiloDestino, entityData.IdSysSiloDestino);
 						entityData.IdSysSiloDestino = value;
-						if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-							this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+						if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+							this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 						OnColumnChanged(GPOrdenProduccionColumn.IdSysSiloDestino, entityData.IdSysSiloDestino);
 						OnPropertyChanged("IdSysSiloDestino");
 					}
@@ -772,8 +772,8 @@ namespace Obvobex.Zennolin.Model
 					{
 						OnColumnChanging(GPOrdenProduccionColumn.Porcentajes, entityData.Porcentajes);
 						entityData.Porcentajes = value;
-						if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-							this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+						if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+							this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 						OnColumnChanged(GPOrdenProduccionColumn.Porcentajes, entityData.Porcentajes);
 						OnPropertyChanged("Porcentajes");
 					}
@@ -801,8 +801,8 @@ namespace Obvobex.Zennolin.Model
 					{
 						OnColumnChanging(GPOrdenProduccionColumn.PesoLote, entityData.PesoLote);
 						entityData.PesoLote = value;
-						if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-							this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+						if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+							this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 						OnColumnChanged(GPOrdenProduccionColumn.PesoLote, entityData.PesoLote);
 						OnPropertyChanged("PesoLote");
 					}
@@ -830,8 +830,8 @@ namespace Obvobex.Zennolin.Model
 					{
 						OnColumnChanging(GPOrdenProduccionColumn.Ordenar, entityData.Ordenar);
 						entityData.Ordenar = value;
-						if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-							this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+						if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+							this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 						OnColumnChanged(GPOrdenProduccionColumn.Ordenar, entityData.Ordenar);
 						OnPropertyChanged("Ordenar");
 					}
@@ -859,8 +859,8 @@ namespace Obvobex.Zennolin.Model
 					{
 						OnColumnChanging(GPOrdenProduccionColumn.TiempoMelaza, entityData.TiempoMelaza);
 						entityData.TiempoMelaza = value;
-						if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-							this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+						if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+							this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 						OnColumnChanged(GPOrdenProduccionColumn.TiempoMelaza, entityData.TiempoMelaza);
 						OnPropertyChanged("TiempoMelaza");
 					}
@@ -888,8 +888,8 @@ namespace Obvobex.Zennolin.Model
 					{
 						OnColumnChanging(GPOrdenProduccionColumn.EnCurso, entityData.EnCurso);
 						entityData.EnCurso = value;
-						if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-							this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+						if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+							this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 						OnColumnChanged(GPOrdenProduccionColumn.EnCurso, entityData.EnCurso);
 						OnPropertyChanged("EnCurso");
 					}
@@ -917,8 +917,8 @@ namespace Obvobex.Zennolin.Model
 					{
 						OnColumnChanging(GPOrdenProduccionColumn.IdOF, entityData.IdOF);
 						entityData.IdOF = value;
-						if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-							this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+						if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+							this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 						OnColumnChanged(GPOrdenProduccionColumn.IdOF, entityData.IdOF);
 						OnPropertyChanged("IdOF");
 					}
@@ -946,8 +946,8 @@ namespace Obvobex.Zennolin.Model
 					{
 						OnColumnChanging(GPOrdenProduccionColumn.IdGPArticulo, entityData.IdGPArticulo);
 						entityData.IdGPArticulo = value;
-						if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-							this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+						if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+							this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 						OnColumnChanged(GPOrdenProduccionColumn.IdGPArticulo, entityData.IdGPArticulo);
 						OnPropertyChanged("IdGPArticulo");
 					}
@@ -975,8 +975,8 @@ namespace Obvobex.Zennolin.Model
 					{
 						OnColumnChanging(GPOrdenProduccionColumn.IdSysFormula, entityData.IdSysFormula);
 						entityData.IdSysFormula = value;
-						if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-							this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+						if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+							this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 						OnColumnChanged(GPOrdenProduccionColumn.IdSysFormula, entityData.IdSysFormula);
 						OnPropertyChanged("IdSysFormula");
 					}
@@ -1004,8 +1004,8 @@ namespace Obvobex.Zennolin.Model
 					{
 						OnColumnChanging(GPOrdenProduccionColumn.IdNode, entityData.IdNode);
 						entityData.IdNode = value;
-						if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-							this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+						if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+							this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 						OnColumnChanged(GPOrdenProduccionColumn.IdNode, entityData.IdNode);
 						OnPropertyChanged("IdNode");
 					}
@@ -1033,8 +1033,8 @@ namespace Obvobex.Zennolin.Model
 					{
 						OnColumnChanging(GPOrdenProduccionColumn.IdLineaPedido, entityData.IdLineaPedido);
 						entityData.IdLineaPedido = value;
-						if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-							this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+						if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+							this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 						OnColumnChanged(GPOrdenProduccionColumn.IdLineaPedido, entityData.IdLineaPedido);
 						OnPropertyChanged("IdLineaPedido");
 					}
@@ -1062,8 +1062,8 @@ namespace Obvobex.Zennolin.Model
 					{
 						OnColumnChanging(GPOrdenProduccionColumn.IdSysPedido, entityData.IdSysPedido);
 						entityData.IdSysPedido = value;
-						if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-							this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+						if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+							this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 						OnColumnChanged(GPOrdenProduccionColumn.IdSysPedido, entityData.IdSysPedido);
 						OnPropertyChanged("IdSysPedido");
 					}
@@ -1091,8 +1091,8 @@ namespace Obvobex.Zennolin.Model
 					{
 						OnColumnChanging(GPOrdenProduccionColumn.IdSysSiloOrigen, entityData.IdSysSiloOrigen);
 						entityData.IdSysSiloOrigen = value;
-						if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-							this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+						if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+							this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 						OnColumnChanged(GPOrdenProduccionColumn.IdSysSiloOrigen, entityData.IdSysSiloOrigen);
 						OnPropertyChanged("IdSysSiloOrigen");
 					}
@@ -1120,8 +1120,8 @@ namespace Obvobex.Zennolin.Model
 					{
 						OnColumnChanging(GPOrdenProduccionColumn.OrdenacionManual, entityData.OrdenacionManual);
 						entityData.OrdenacionManual = value;
-						if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-							this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+						if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+							this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 						OnColumnChanged(GPOrdenProduccionColumn.OrdenacionManual, entityData.OrdenacionManual);
 						OnPropertyChanged("OrdenacionManual");
 					}
@@ -1151,8 +1151,8 @@ namespace Obvobex.Zennolin.Model
 					{
 						OnColumnChanging(GPOrdenProduccionColumn.PackMedicado, entityData.PackMedicado);
 						entityData.PackMedicado = value;
-						if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-							this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+						if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+							this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 						OnColumnChanged(GPOrdenProduccionColumn.PackMedicado, entityData.PackMedicado);
 						OnPropertyChanged("PackMedicado");
 					}
@@ -1180,8 +1180,8 @@ namespace Obvobex.Zennolin.Model
 					{
 						OnColumnChanging(GPOrdenProduccionColumn.UnidadesProg, entityData.UnidadesProg);
 						entityData.UnidadesProg = value;
-						if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-							this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+						if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+							this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 						OnColumnChanged(GPOrdenProduccionColumn.UnidadesProg, entityData.UnidadesProg);
 						OnPropertyChanged("UnidadesProg");
 					}
@@ -1195,8 +1195,8 @@ namespace Obvobex.Zennolin.Model
 		protected override void AddValidationRules()
 		{
 			// PackMedicado is limited to 20 characters.
-			this.ValidationRules.AddRule(Obvobex.Zennolin.Model.Validation.CommonRules.StringMaxLength,
-				new Obvobex.Zennolin.Model.Validation.CommonRules.MaxLengthRuleArgs("PackMedicado", "Pack Medicado", (int) 20));
+			this.ValidationRules.AddRule(Obvobex.Altrix.Model.Validation.CommonRules.StringMaxLength,
+				new Obvobex.Altrix.Model.Validation.CommonRules.MaxLengthRuleArgs("PackMedicado", "Pack Medicado", (int) 20));
 			// Subscribers to the static event can add their own rules after the built-in one.
 			// Because the event is static, every instance raises it to the same handlers.
 			if(AfterAddValidationRules != null)
@@ -1321,12 +1321,12 @@ namespace Obvobex.Zennolin.Model
 					// Changed, so it is inserted and not updated.
 					if (this.bindingIsNew)
 					{
-						this.EntityState = Obvobex.Zennolin.Model.EntityState.Added;
+						this.EntityState = Obvobex.Altrix.Model.EntityState.Added;
 						this.bindingIsNew = false;
 					}
 					else
-						if(this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-							this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+						if(this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+							this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 				}
 
 				// bindingIsNew is cleared even when nothing changed, so only the first edit cycle
@@ -1412,44 +1412,44 @@ namespace Obvobex.Zennolin.Model
 			// same object in the source point to one shared copy in the result.
 			if (this.IdSysFormulaSource != null)
 				if(existingCopies.Contains(this.IdSysFormulaSource))
-					copy.IdSysFormulaSource = existingCopies[this.IdSysFormulaSource] as Obvobex.Zennolin.Model.Formula;
+					copy.IdSysFormulaSource = existingCopies[this.IdSysFormulaSource] as Obvobex.Altrix.Model.Formula;
 				else
-				copy.IdSysFormulaSource = MakeCopyOf(this.IdSysFormulaSource, existingCopies) as Obvobex.Zennolin.Model.Formula;
+				copy.IdSysFormulaSource = MakeCopyOf(this.IdSysFormulaSource, existingCopies) as Obvobex.Altrix.Model.Formula;
 			if (this.IdSysArticuloSource != null)
 				if(existingCopies.Contains(this.IdSysArticuloSource))
-					copy.IdSysArticuloSource = existingCopies[this.IdSysArticuloSource] as Obvobex.Zennolin.Model.GPArticulo;
+					copy.IdSysArticuloSource = existingCopies[this.IdSysArticuloSource] as Obvobex.Altrix.Model.GPArticulo;
 				else
-				copy.IdSysArticuloSource = MakeCopyOf(this.IdSysArticuloSource, existingCopies) as Obvobex.Zennolin.Model.GPArticulo;
+				copy.IdSysArticuloSource = MakeCopyOf(this.IdSysArticuloSource, existingCopies) as Obvobex.Altrix.Model.GPArticulo;
 			if (this.IdSysSiloDestinoSource != null)
 				if(existingCopies.Contains(this.IdSysSiloDestinoSource))
-					copy.IdSysSiloDestinoSource = existingCopies[this.IdSysSiloDestinoSource] as Obvobex.Zennolin.Model.GPSilo;
+					copy.IdSysSiloDestinoSource = existingCopies[this.IdSysSiloDestinoSource] as Obvobex.Altrix.Model.GPSilo;
 				else
-				copy.IdSysSiloDestinoSource = MakeCopyOf(this.IdSysSiloDestinoSource, existingCopies) as Obvobex.Zennolin.Model.GPSilo;
+				copy.IdSysSiloDestinoSource = MakeCopyOf(this.IdSysSiloDestinoSource, existingCopies) as Obvobex.Altrix.Model.GPSilo;
 			if (this.IdSysSiloOrigenSource != null)
 				if(existingCopies.Contains(this.IdSysSiloOrigenSource))
-					copy.IdSysSiloOrigenSource = existingCopies[this.IdSysSiloOrigenSource] as Obvobex.Zennolin.Model.GPSilo;
+					copy.IdSysSiloOrigenSource = existingCopies[this.IdSysSiloOrigenSource] as Obvobex.Altrix.Model.GPSilo;
 				else
-				copy.IdSysSiloOrigenSource = MakeCopyOf(this.IdSysSiloOrigenSource, existingCopies) as Obvobex.Zennolin.Model.GPSilo;
+				copy.IdSysSiloOrigenSource = MakeCopyOf(this.IdSysSiloOrigenSource, existingCopies) as Obvobex.Altrix.Model.GPSilo;
 			if (this.IdLineaPedidoSource != null)
 				if(existingCopies.Contains(this.IdLineaPedidoSource))
-					copy.IdLineaPedidoSource = existingCopies[this.IdLineaPedidoSource] as Obvobex.Zennolin.Model.LineasPedidos;
+					copy.IdLineaPedidoSource = existingCopies[this.IdLineaPedidoSource] as Obvobex.Altrix.Model.LineasPedidos;
 				else
-				copy.IdLineaPedidoSource = MakeCopyOf(this.IdLineaPedidoSource, existingCopies) as Obvobex.Zennolin.Model.LineasPedidos;
+				copy.IdLineaPedidoSource = MakeCopyOf(this.IdLineaPedidoSource, existingCopies) as Obvobex.Altrix.Model.LineasPedidos;
 			if (this.IdOFSource != null)
 				if(existingCopies.Contains(this.IdOFSource))
-					copy.IdOFSource = existingCopies[this.IdOFSource] as Obvobex.Zennolin.Model.OF;
+					copy.IdOFSource = existingCopies[this.IdOFSource] as Obvobex.Altrix.Model.OF;
 				else
-				copy.IdOFSource = MakeCopyOf(this.IdOFSource, existingCopies) as Obvobex.Zennolin.Model.OF;
+				copy.IdOFSource = MakeCopyOf(this.IdOFSource, existingCopies) as Obvobex.Altrix.Model.OF;
 			if (this.IdNodeSource != null)
 				if(existingCopies.Contains(this.IdNodeSource))
-					copy.IdNodeSource = existingCopies[this.IdNodeSource] as Obvobex.Zennolin.Model.OrganizacionActivo;
+					copy.IdNodeSource = existingCopies[this.IdNodeSource] as Obvobex.Altrix.Model.OrganizacionActivo;
 				else
-				copy.IdNodeSource = MakeCopyOf(this.IdNodeSource, existingCopies) as Obvobex.Zennolin.Model.OrganizacionActivo;
+				copy.IdNodeSource = MakeCopyOf(this.IdNodeSource, existingCopies) as Obvobex.Altrix.Model.OrganizacionActivo;
 			if (this.IdSysPedidoSource != null)
 				if(existingCopies.Contains(this.IdSysPedidoSource))
-					copy.IdSysPedidoSource = existingCopies[this.IdSysPedidoSource] as Obvobex.Zennolin.Model.Pedidos;
+					copy.IdSysPedidoSource = existingCopies[this.IdSysPedidoSource] as Obvobex.Altrix.Model.Pedidos;
 				else
-				copy.IdSysPedidoSource = MakeCopyOf(this.IdSysPedidoSource, existingCopies) as Obvobex.Zennolin.Model.Pedidos;
+				copy.IdSysPedidoSource = MakeCopyOf(this.IdSysPedidoSource, existingCopies) as Obvobex.Altrix.Model.Pedidos;
 			// Custom fields are copied by name through SetPropertyValue, after the typed fields
 			// are set.
 			foreach (DictionaryEntry entry in this.CustomFields)
@@ -1458,8 +1458,8 @@ namespace Obvobex.Zennolin.Model
 			}
 			// Both child lists are always passed to MakeCopyOf here. Reading the properties
 			// creates empty lists if none exist, so the copy always gets two non-null lists.
-			copy.GPBatchCollection = (Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.GPBatch>) MakeCopyOf(this.GPBatchCollection, existingCopies);
-			copy.GPComposicionOPCollection = (Obvobex.Zennolin.Model.TList<Obvobex.Zennolin.Model.GPComposicionOP>) MakeCopyOf(this.GPComposicionOPCollection, existingCopies);
+			copy.GPBatchCollection = (Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.GPBatch>) MakeCopyOf(this.GPBatchCollection, existingCopies);
+			copy.GPComposicionOPCollection = (Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.GPComposicionOP>) MakeCopyOf(this.GPComposicionOPCollection, existingCopies);
 			// EntityState is set after all the fields. A setter run while the copy was Unchanged
 			// would move it to Changed, so setting the state last makes the copy end with exactly
 			// the source's state.
@@ -1903,14 +1903,14 @@ namespace Obvobex.Zennolin.Model
 		/// Gets/sets the typed primary key of the entity.
 		///</summary>
 		[XmlIgnore]
-		public virtual Obvobex.Zennolin.Model.GPOrdenProduccionKey EntityId
+		public virtual Obvobex.Altrix.Model.GPOrdenProduccionKey EntityId
 		{
 			get
 			{
 				// The key is created on first use and is bound to this entity.
 				if(this._entityId == null)
 				{
-					this._entityId = new Obvobex.Zennolin.Model.GPOrdenProduccionKey(this);
+					this._entityId = new Obvobex.Altrix.Model.GPOrdenProduccionKey(this);
 				}				
 				return this._entityId;
 			}
@@ -1934,7 +1934,7 @@ namespace Obvobex.Zennolin.Model
 		#region EntityState
 		[Browsable(false)]
 		[XmlIgnore]
-		public override Obvobex.Zennolin.Model.EntityState EntityState
+		public override Obvobex.Altrix.Model.EntityState EntityState
 		{
 			get { return entityData.EntityState; }
             set { entityData.EntityState = value; }
@@ -2017,10 +2017,10 @@ namespace Obvobex.Zennolin.Model
 			// this while it fills the new entity.
 			if(!this.SuppressEntityEvents)
 			{
-				Obvobex.Zennolin.Model.GPOrdenProduccionEventHandler handler = this.ColumnChanging;
+				Obvobex.Altrix.Model.GPOrdenProduccionEventHandler handler = this.ColumnChanging;
 				if (handler != null)
 				{
-					handler(this, new Obvobex.Zennolin.Model.GPOrdenProduccionEventArgs(column, value));
+					handler(this, new Obvobex.Altrix.Model.GPOrdenProduccionEventArgs(column, value));
 				}
 			}
 		}
@@ -2029,10 +2029,10 @@ namespace Obvobex.Zennolin.Model
 		{
 			if(!this.SuppressEntityEvents)
 			{
-				Obvobex.Zennolin.Model.GPOrdenProduccionEventHandler handler = this.ColumnChanged;
+				Obvobex.Altrix.Model.GPOrdenProduccionEventHandler handler = this.ColumnChanged;
 				if (handler != null)
 				{
-					handler(this, new Obvobex.Zennolin.Model.GPOrdenProduccionEventArgs(column, value));
+					handler(this, new Obvobex.Altrix.Model.GPOrdenProduccionEventArgs(column, value));
 				}
 				// The parent collection is notified only after the ColumnChanged handlers have
 				// run, and never while events are suppressed.
@@ -2060,22 +2060,22 @@ namespace Obvobex.Zennolin.Model
 		#endregion
 	}//End of Class
 	#region GPOrdenProduccionEventHandler
-	public delegate void GPOrdenProduccionEventHandler(object sender, Obvobex.Zennolin.Model.GPOrdenProduccionEventArgs e);
+	public delegate void GPOrdenProduccionEventHandler(object sender, Obvobex.Altrix.Model.GPOrdenProduccionEventArgs e);
 	#endregion
 
 	#region GPOrdenProduccionEventArgs
 	public class GPOrdenProduccionEventArgs : System.EventArgs
 	{
-		private Obvobex.Zennolin.Model.GPOrdenProduccionColumn column;
+		private Obvobex.Altrix.Model.GPOrdenProduccionColumn column;
 		private object value;
 
-		public GPOrdenProduccionEventArgs(Obvobex.Zennolin.Model.GPOrdenProduccionColumn column, object value)
+		public GPOrdenProduccionEventArgs(Obvobex.Altrix.Model.GPOrdenProduccionColumn column, object value)
 		{
 			this.column = column;
 			this.value = value;
 		}
 		
-		public Obvobex.Zennolin.Model.GPOrdenProduccionColumn Column
+		public Obvobex.Altrix.Model.GPOrdenProduccionColumn Column
 		{
 			get { return this.column; }
 		}

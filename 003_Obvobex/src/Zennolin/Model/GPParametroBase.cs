@@ -8,13 +8,11 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Data.SqlTypes;
 
-using Obvobex.Zennolin.BusinessLogic;
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Model.Collections;
+using Obvobex.Altrix.Model;
 
 #endregion
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	/// <summary>
 	///  This class is the Entity base class for the <c>GPParametro</c> business entity.
@@ -390,9 +388,9 @@ namespace Obvobex.Zennolin.Model
 				EntityId.IdParametroGP = value;
 				// Only Unchanged moves to Changed; Added and other states are left alone, so a new
 				// row stays Added.
-				if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
+				if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
 				{
-					this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+					this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 				}
 				OnColumnChanged(GPParametroColumn.IdParametroGP, entityData.IdParametroGP);
 				OnPropertyChanged("IdParametroGP"); 
@@ -438,9 +436,9 @@ namespace Obvobex.Zennolin.Model
 
 				OnColumnChanging(GPParametroColumn.Parametro, entityData.Parametro);
 				entityData.Parametro = value;
-				if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
+				if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
 				{
-					this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+					this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 				}
 				OnColumnChanged(GPParametroColumn.Parametro, entityData.Parametro);
 				OnPropertyChanged("Parametro"); 
@@ -472,9 +470,9 @@ namespace Obvobex.Zennolin.Model
 
 				OnColumnChanging(GPParametroColumn.IdNode, entityData.IdNode);
 				entityData.IdNode = value;
-				if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
+				if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
 				{
-					this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+					this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 				}
 				OnColumnChanged(GPParametroColumn.IdNode, entityData.IdNode);
 				OnPropertyChanged("IdNode"); 
@@ -506,9 +504,9 @@ namespace Obvobex.Zennolin.Model
 
 				OnColumnChanging(GPParametroColumn.Unidades, entityData.Unidades);
 				entityData.Unidades = value;
-				if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
+				if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
 				{
-					this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+					this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 				}
 				OnColumnChanged(GPParametroColumn.Unidades, entityData.Unidades);
 				OnPropertyChanged("Unidades"); 
@@ -540,9 +538,9 @@ namespace Obvobex.Zennolin.Model
 
 				OnColumnChanging(GPParametroColumn.DescripcionParametro, entityData.DescripcionParametro);
 				entityData.DescripcionParametro = value;
-				if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
+				if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
 				{
-					this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+					this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 				}
 				OnColumnChanged(GPParametroColumn.DescripcionParametro, entityData.DescripcionParametro);
 				OnPropertyChanged("DescripcionParametro"); 
@@ -574,9 +572,9 @@ namespace Obvobex.Zennolin.Model
 
 				OnColumnChanging(GPParametroColumn.PLC, entityData.PLC);
 				entityData.PLC = value;
-				if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
+				if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
 				{
-					this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+					this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 				}
 				OnColumnChanged(GPParametroColumn.PLC, entityData.PLC);
 				OnPropertyChanged("PLC"); 
@@ -608,9 +606,9 @@ namespace Obvobex.Zennolin.Model
 
 				OnColumnChanging(GPParametroColumn.IdUnidadBase, entityData.IdUnidadBase);
 				entityData.IdUnidadBase = value;
-				if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
+				if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
 				{
-					this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+					this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 				}
 				OnColumnChanged(GPParametroColumn.IdUnidadBase, entityData.IdUnidadBase);
 				OnPropertyChanged("IdUnidadBase"); 
@@ -642,9 +640,9 @@ namespace Obvobex.Zennolin.Model
 
 				OnColumnChanging(GPParametroColumn.Registrar, entityData.Registrar);
 				entityData.Registrar = value;
-				if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
+				if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
 				{
-					this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+					this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 				}
 				OnColumnChanged(GPParametroColumn.Registrar, entityData.Registrar);
 				OnPropertyChanged("Registrar"); 
@@ -676,9 +674,9 @@ namespace Obvobex.Zennolin.Model
 
 				OnColumnChanging(GPParametroColumn.Intervalo, entityData.Intervalo);
 				entityData.Intervalo = value;
-				if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
+				if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
 				{
-					this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+					this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 				}
 				OnColumnChanged(GPParametroColumn.Intervalo, entityData.Intervalo);
 				OnPropertyChanged("Intervalo"); 
@@ -710,9 +708,9 @@ namespace Obvobex.Zennolin.Model
 
 				OnColumnChanging(GPParametroColumn.FechaLectura, entityData.FechaLectura);
 				entityData.FechaLectura = value;
-				if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
+				if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
 				{
-					this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+					this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 				}
 				OnColumnChanged(GPParametroColumn.FechaLectura, entityData.FechaLectura);
 				OnPropertyChanged("FechaLectura"); 
@@ -744,9 +742,9 @@ namespace Obvobex.Zennolin.Model
 
 				OnColumnChanging(GPParametroColumn.IdTipoParametroGP, entityData.IdTipoParametroGP);
 				entityData.IdTipoParametroGP = value;
-				if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
+				if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
 				{
-					this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+					this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 				}
 				OnColumnChanged(GPParametroColumn.IdTipoParametroGP, entityData.IdTipoParametroGP);
 				OnPropertyChanged("IdTipoParametroGP"); 
@@ -815,12 +813,12 @@ namespace Obvobex.Zennolin.Model
 		{ 
 			// Parametro is required and at most 150 characters long; DescripcionParametro at most
 			// 255; IdUnidadBase at most 10.
-			ValidationRules.AddRule(Obvobex.Zennolin.Model.Validation.CommonRules.NotNull, new Obvobex.Zennolin.Model.Validation.ValidationRuleArgs("Parametro", "Parametro"));
-			ValidationRules.AddRule(Obvobex.Zennolin.Model.Validation.CommonRules.StringMaxLength, new Obvobex.Zennolin.Model.Validation.CommonRules.MaxLengthRuleArgs("Parametro", "Parametro", 150));
-			ValidationRules.AddRule(Obvobex.Zennolin.Model.Validation.CommonRules.NotNull, new Obvobex.Zennolin.Model.Validation.ValidationRuleArgs("DescripcionParametro", "Descripcion Parametro"));
-			ValidationRules.AddRule(Obvobex.Zennolin.Model.Validation.CommonRules.StringMaxLength, new Obvobex.Zennolin.Model.Validation.CommonRules.MaxLengthRuleArgs("DescripcionParametro", "Descripcion Parametro", 255));
-			ValidationRules.AddRule(Obvobex.Zennolin.Model.Validation.CommonRules.NotNull, new Obvobex.Zennolin.Model.Validation.ValidationRuleArgs("IdUnidadBase", "Id Unidad Base"));
-			ValidationRules.AddRule(Obvobex.Zennolin.Model.Validation.CommonRules.StringMaxLength, new Obvobex.Zennolin.Model.Validation.CommonRules.MaxLengthRuleArgs("IdUnidadBase", "Id Unidad Base", 10));
+			ValidationRules.AddRule(Obvobex.Altrix.Model.Validation.CommonRules.NotNull, new Obvobex.Altrix.Model.Validation.ValidationRuleArgs("Parametro", "Parametro"));
+			ValidationRules.AddRule(Obvobex.Altrix.Model.Validation.CommonRules.StringMaxLength, new Obvobex.Altrix.Model.Validation.CommonRules.MaxLengthRuleArgs("Parametro", "Parametro", 150));
+			ValidationRules.AddRule(Obvobex.Altrix.Model.Validation.CommonRules.NotNull, new Obvobex.Altrix.Model.Validation.ValidationRuleArgs("DescripcionParametro", "Descripcion Parametro"));
+			ValidationRules.AddRule(Obvobex.Altrix.Model.Validation.CommonRules.StringMaxLength, new Obvobex.Altrix.Model.Validation.CommonRules.MaxLengthRuleArgs("DescripcionParametro", "Descripcion Parametro", 255));
+			ValidationRules.AddRule(Obvobex.Altrix.Model.Validation.CommonRules.NotNull, new Obvobex.Altrix.Model.Validation.ValidationRuleArgs("IdUnidadBase", "Id Unidad Base"));
+			ValidationRules.AddRule(Obvobex.Altrix.Model.Validation.CommonRules.StringMaxLength, new Obvobex.Altrix.Model.Validation.CommonRules.MaxLengthRuleArgs("IdUnidadBase", "Id Unidad Base", 10));
 			
 			// Raised after the built-in rules, so handlers can add more rules on top of them.
 			if(AfterAddValidationRules != null) AfterAddValidationRules(this, new EntityEventArgs(this));
@@ -925,12 +923,12 @@ namespace Obvobex.Zennolin.Model
 					// becomes Changed. Rows already Added or Changed keep their state.
 					if (this.bindingIsNew)
 					{
-						this.EntityState = Obvobex.Zennolin.Model.EntityState.Added;
+						this.EntityState = Obvobex.Altrix.Model.EntityState.Added;
 						this.bindingIsNew = false;
 					}
-					else if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
+					else if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
 					{
-						this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+						this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 					}
 				}
 				// Cleared even when nothing was edited, so a later CancelEdit will not remove the

@@ -1,19 +1,17 @@
 using System;
 using System.Data.SqlClient;
 using System.Xml.Serialization;
-using Obvobex.Zennolin.Data;
-using Obvobex.Zennolin.Data.SqlClient;
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Model.Properties;
-using Obvobex.Zennolin.Model.Validation;
+using Obvobex.Altrix.Data;
+using Obvobex.Altrix.Data.SqlClient;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Model.Properties;
+using Obvobex.Altrix.Model.Validation;
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {	
 	/// <summary>
 	/// Represents a record in the 'GPPrincipioActivo' table.
 	/// </summary>	
-	[CLSCompliant(true)]
-	[Serializable] 
 	public partial class GPPrincipioActivo : GPPrincipioActivoBase
 	{
 		#region Constructors

@@ -4,12 +4,12 @@ using System.Data.SqlClient;
 using System.Collections;
 using System.ComponentModel;
 using System.Xml.Serialization;
-using Obvobex.Zennolin.Data;
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Model.Properties;
-using Obvobex.Zennolin.Model.Validation;
+using Obvobex.Altrix.Data;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Model.Properties;
+using Obvobex.Altrix.Model.Validation;
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {	
 	/// <summary>
 	///  This class is the base class for any <see cref="GPPrincipioActivoBase"/> implementation.
@@ -180,8 +180,8 @@ namespace Obvobex.Zennolin.Model
                 EntityId.IdPrincipioActivo = value; 
                 // Only an Unchanged entity becomes Changed. Added and other states are kept, so a
                 // new record stays an insert.
-                if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged) 
-					this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+                if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged) 
+					this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
                 OnColumnChanged(GPPrincipioActivoColumn.IdPrincipioActivo, entityData.IdPrincipioActivo);
 				
 				OnPropertyChanged("IdPrincipioActivo");
@@ -228,8 +228,8 @@ namespace Obvobex.Zennolin.Model
 					
 				OnColumnChanging(GPPrincipioActivoColumn.Nombre, entityData.Nombre);
 				entityData.Nombre = value;
-				if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged) 
-					this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+				if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged) 
+					this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 				OnColumnChanged(GPPrincipioActivoColumn.Nombre, entityData.Nombre);
 				
 				OnPropertyChanged("Nombre");
@@ -257,8 +257,8 @@ namespace Obvobex.Zennolin.Model
 					
 				OnColumnChanging(GPPrincipioActivoColumn.Desactivado, entityData.Desactivado);
 				entityData.Desactivado = value;
-				if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged) 
-					this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+				if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged) 
+					this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 				OnColumnChanged(GPPrincipioActivoColumn.Desactivado, entityData.Desactivado);
 				
 				OnPropertyChanged("Desactivado");
@@ -387,12 +387,12 @@ namespace Obvobex.Zennolin.Model
 						// A new binding row that was actually edited is marked Added when the edit
 						// is committed. A new row that was not edited keeps its current state and
 						// simply stops being treated as new.
-						this.EntityState = Obvobex.Zennolin.Model.EntityState.Added;
+						this.EntityState = Obvobex.Altrix.Model.EntityState.Added;
 						bindingIsNew = false; 
 					}
 					else
-						if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged) 
-							this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+						if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged) 
+							this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 				}
 					
 				bindingIsNew = false; 
@@ -470,7 +470,7 @@ namespace Obvobex.Zennolin.Model
 					copy.SetPropertyValue(field.Key.ToString(), field.Value);
 				// closing CustomFields copy
 			
-			copy.GPComposicionMedicadoCollection = (TList<GPComposicionMedicado>)Obvobex.Zennolin.Model.GPPrincipioActivo.MakeCopyOf(GPComposicionMedicadoCollection, existingCopies);
+			copy.GPComposicionMedicadoCollection = (TList<GPComposicionMedicado>)Obvobex.Altrix.Model.GPPrincipioActivo.MakeCopyOf(GPComposicionMedicadoCollection, existingCopies);
 
 			// The setters above may have moved the copy's state from Unchanged to Changed, or left
 			// it as Added. The source's state is restored here so that the copy reports exactly
@@ -1013,7 +1013,7 @@ namespace Obvobex.Zennolin.Model
 				// created by cloning. The overload that takes a map goes through the getter and
 				// always creates one.
 				if(this._gPComposicionMedicadoIdPrincipioActivo != null)
-					_tmp.GPComposicionMedicadoCollection = (TList<Obvobex.Zennolin.Model.GPComposicionMedicado>)GPPrincipioActivo.MakeCopyOf(this.GPComposicionMedicadoCollection);
+					_tmp.GPComposicionMedicadoCollection = (TList<Obvobex.Altrix.Model.GPComposicionMedicado>)GPPrincipioActivo.MakeCopyOf(this.GPComposicionMedicadoCollection);
 				_tmp.EntityState = this.EntityState;
 				return _tmp;
 			}
@@ -1034,7 +1034,7 @@ namespace Obvobex.Zennolin.Model
 				_tmp.OriginalIdPrincipioActivo = this.OriginalIdPrincipioActivo;
 				_tmp.Nombre = this.Nombre;
 				_tmp.Desactivado = this.Desactivado;
-				_tmp.GPComposicionMedicadoCollection = (TList<Obvobex.Zennolin.Model.GPComposicionMedicado>)GPPrincipioActivo.MakeCopyOf(this.GPComposicionMedicadoCollection, existingCopies);
+				_tmp.GPComposicionMedicadoCollection = (TList<Obvobex.Altrix.Model.GPComposicionMedicado>)GPPrincipioActivo.MakeCopyOf(this.GPComposicionMedicadoCollection, existingCopies);
 				_tmp.EntityState = this.EntityState;
 				return _tmp;
 			}

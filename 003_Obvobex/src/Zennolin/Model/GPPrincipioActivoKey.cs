@@ -2,10 +2,10 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Xml.Serialization;
-using Obvobex.Zennolin.Data;
-using Obvobex.Zennolin.Model;
+using Obvobex.Altrix.Data;
+using Obvobex.Altrix.Model;
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {	
 	/// <summary>
 	/// Represents the Primary Key for <see cref="GPPrincipioActivoBase"/>.

@@ -4,7 +4,7 @@ using System;
 
 #endregion Using Directives
 
-namespace Obvobex.Zennolin.Model{
+namespace Obvobex.Altrix.Model{
 	#region Event Class
 	/// <summary>
 	/// Provides data for the column change events of a GastoEmpleado.

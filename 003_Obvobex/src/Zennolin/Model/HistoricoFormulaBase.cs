@@ -5,14 +5,14 @@ using System.Data;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 using System.Text;
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Model.Validation;
-using Obvobex.Zennolin.Model.Validation.CommonRules;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Model.Validation;
+using static Obvobex.Altrix.Model.Validation.CommonRules;
 using System.Data.SqlClient;
 using System.Globalization;
 using System.Collections.Generic;
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 #region Zennolin Data Business Object Base Class
 /// <summary>
@@ -1858,7 +1858,7 @@ public abstract class HistoricoFormulaBase
     /// </summary>
     [XmlIgnore]
     [Browsable(false)]
-    public override Obvobex.Zennolin.Model.EntityState EntityState
+    public override Obvobex.Altrix.Model.EntityState EntityState
     {
         // Read from the data object, so restoring a backup or snapshot restores the state too.
         get { return this.entityData.EntityState; }

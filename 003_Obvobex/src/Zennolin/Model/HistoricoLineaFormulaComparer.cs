@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	/// <summary>
 	/// Compares two <see cref="HistoricoLineaFormula" /> objects.

@@ -1,7 +1,7 @@
 using System;
 using System.Data.SqlClient;
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	/// <summary>
 	/// Arguments for events raised on a <see cref="HistoricoLineaFormula" /> entity.

@@ -2,7 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	/// <summary>
 	/// HistoricoLineaFormulaKey acts as a primary key for the <see cref="HistoricoLineaFormula"/> Entity.

@@ -1,11 +1,11 @@
 #region Using Directives
 
-using Obvobex.Zennolin.Model;
+using Obvobex.Altrix.Model;
 using System;
 using System.Xml.Serialization;
 #endregion Using Directives
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {	
 	///<summary>
 	///	Represents a record in the 'Idiomas' object.

@@ -1,11 +1,11 @@
 #region Using Directives
 using System;
 
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Model.Validation;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Model.Validation;
 #endregion
 
-namespace Obvobex.Zennolin.Model 
+namespace Obvobex.Altrix.Model 
 {	
 	///<summary>
 	/// An object representation of the 'JobTareaMantenimiento' table. [No description found]

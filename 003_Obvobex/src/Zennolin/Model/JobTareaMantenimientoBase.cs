@@ -7,12 +7,12 @@ using System.ComponentModel;
 using System.Globalization;
 using System.Text;
 using System.Xml.Serialization;
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Model.Validation;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Model.Validation;
 
 #endregion
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	/// <summary>
 	/// This class is the base class for any <see cref="JobTareaMantenimientoBase"/> implementation.
@@ -210,8 +210,8 @@ namespace Obvobex.Zennolin.Model
                 EntityId.IdJob = value;
                 // Only Unchanged becomes Changed. Added and any other state are left alone, so a
                 // new entity remains Added however often it is edited.
-                if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-                    this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+                if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+                    this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 
 				OnColumnChanged(JobTareaMantenimientoColumn.IdJob,entityData.IdJob);
 				OnPropertyChanged("IdJob");
@@ -250,8 +250,8 @@ namespace Obvobex.Zennolin.Model
                 entityData.IdTarea = value;
                 // IdTarea is a key column, so EntityId is updated together with the data.
                 EntityId.IdTarea = value;
-                if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-                    this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+                if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+                    this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 
 				OnColumnChanged(JobTareaMantenimientoColumn.IdTarea,entityData.IdTarea);
 				OnPropertyChanged("IdTarea");
@@ -289,8 +289,8 @@ namespace Obvobex.Zennolin.Model
 
                 entityData.IdActivo = value;
 
-                if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-                    this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+                if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+                    this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 
 				OnColumnChanged(JobTareaMantenimientoColumn.IdActivo,entityData.IdActivo);
 				OnPropertyChanged("IdActivo");
@@ -316,8 +316,8 @@ namespace Obvobex.Zennolin.Model
 
                 entityData.IdOperacion = value;
 
-                if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-                    this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+                if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+                    this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 
 				OnColumnChanged(JobTareaMantenimientoColumn.IdOperacion,entityData.IdOperacion);
 				OnPropertyChanged("IdOperacion");
@@ -345,8 +345,8 @@ namespace Obvobex.Zennolin.Model
 
                 entityData.Tarea = value;
 
-                if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-                    this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+                if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+                    this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 
 				OnColumnChanged(JobTareaMantenimientoColumn.Tarea,entityData.Tarea);
 				OnPropertyChanged("Tarea");
@@ -372,8 +372,8 @@ namespace Obvobex.Zennolin.Model
 
                 entityData.PeriodoGarantia = value;
 
-                if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-                    this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+                if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+                    this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 
 				OnColumnChanged(JobTareaMantenimientoColumn.PeriodoGarantia,entityData.PeriodoGarantia);
 				OnPropertyChanged("PeriodoGarantia");
@@ -399,8 +399,8 @@ namespace Obvobex.Zennolin.Model
 
                 entityData.DescripcionTarea = value;
 
-                if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-                    this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+                if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+                    this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 
 				OnColumnChanged(JobTareaMantenimientoColumn.DescripcionTarea,entityData.DescripcionTarea);
 				OnPropertyChanged("DescripcionTarea");
@@ -426,8 +426,8 @@ namespace Obvobex.Zennolin.Model
 
                 entityData.Laborable = value;
 
-                if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-                    this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+                if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+                    this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 
 				OnColumnChanged(JobTareaMantenimientoColumn.Laborable,entityData.Laborable);
 				OnPropertyChanged("Laborable");
@@ -453,8 +453,8 @@ namespace Obvobex.Zennolin.Model
 
                 entityData.Duracion = value;
 
-                if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-                    this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+                if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+                    this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 
 				OnColumnChanged(JobTareaMantenimientoColumn.Duracion,entityData.Duracion);
 				OnPropertyChanged("Duracion");
@@ -480,8 +480,8 @@ namespace Obvobex.Zennolin.Model
 
                 entityData.EstadoTarea = value;
 
-                if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-                    this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+                if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+                    this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 
 				OnColumnChanged(JobTareaMantenimientoColumn.EstadoTarea,entityData.EstadoTarea);
 				OnPropertyChanged("EstadoTarea");
@@ -509,8 +509,8 @@ namespace Obvobex.Zennolin.Model
                 // FechaInicioTarea is the third key column, so EntityId follows it. Every tick of
                 // the DateTime counts, so a difference of one tick is already a change.
                 EntityId.FechaInicioTarea = value;
-                if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-                    this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+                if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+                    this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 
 				OnColumnChanged(JobTareaMantenimientoColumn.FechaInicioTarea,entityData.FechaInicioTarea);
 				OnPropertyChanged("FechaInicioTarea");
@@ -547,8 +547,8 @@ namespace Obvobex.Zennolin.Model
 
                 entityData.FechaFinTarea = value;
 
-                if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-                    this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+                if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+                    this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 
 				OnColumnChanged(JobTareaMantenimientoColumn.FechaFinTarea,entityData.FechaFinTarea);
 				OnPropertyChanged("FechaFinTarea");
@@ -574,8 +574,8 @@ namespace Obvobex.Zennolin.Model
 
                 entityData.TipoRecurrencia = value;
 
-                if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-                    this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+                if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+                    this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 
 				OnColumnChanged(JobTareaMantenimientoColumn.TipoRecurrencia,entityData.TipoRecurrencia);
 				OnPropertyChanged("TipoRecurrencia");
@@ -601,8 +601,8 @@ namespace Obvobex.Zennolin.Model
 
                 entityData.IdRecurrencia = value;
 
-                if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-                    this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+                if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+                    this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 
 				OnColumnChanged(JobTareaMantenimientoColumn.IdRecurrencia,entityData.IdRecurrencia);
 				OnPropertyChanged("IdRecurrencia");
@@ -628,8 +628,8 @@ namespace Obvobex.Zennolin.Model
 
                 entityData.IdTareaModelo = value;
 
-                if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-                    this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+                if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+                    this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 
 				OnColumnChanged(JobTareaMantenimientoColumn.IdTareaModelo,entityData.IdTareaModelo);
 				OnPropertyChanged("IdTareaModelo");
@@ -655,8 +655,8 @@ namespace Obvobex.Zennolin.Model
 
                 entityData.IdNode = value;
 
-                if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-                    this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+                if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+                    this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 
 				OnColumnChanged(JobTareaMantenimientoColumn.IdNode,entityData.IdNode);
 				OnPropertyChanged("IdNode");
@@ -682,8 +682,8 @@ namespace Obvobex.Zennolin.Model
 
                 entityData.EsHeredable = value;
 
-                if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-                    this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+                if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+                    this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 
 				OnColumnChanged(JobTareaMantenimientoColumn.EsHeredable,entityData.EsHeredable);
 				OnPropertyChanged("EsHeredable");
@@ -709,8 +709,8 @@ namespace Obvobex.Zennolin.Model
 
                 entityData.IdPlan = value;
 
-                if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-                    this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+                if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+                    this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 
 				OnColumnChanged(JobTareaMantenimientoColumn.IdPlan,entityData.IdPlan);
 				OnPropertyChanged("IdPlan");
@@ -736,8 +736,8 @@ namespace Obvobex.Zennolin.Model
 
                 entityData.FrecuenciaTarea = value;
 
-                if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-                    this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+                if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+                    this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 
 				OnColumnChanged(JobTareaMantenimientoColumn.FrecuenciaTarea,entityData.FrecuenciaTarea);
 				OnPropertyChanged("FrecuenciaTarea");
@@ -763,8 +763,8 @@ namespace Obvobex.Zennolin.Model
 
                 entityData.IdTipoTarea = value;
 
-                if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-                    this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+                if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+                    this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 
 				OnColumnChanged(JobTareaMantenimientoColumn.IdTipoTarea,entityData.IdTipoTarea);
 				OnPropertyChanged("IdTipoTarea");
@@ -790,8 +790,8 @@ namespace Obvobex.Zennolin.Model
 
                 entityData.IdProyecto = value;
 
-                if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-                    this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+                if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+                    this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 
 				OnColumnChanged(JobTareaMantenimientoColumn.IdProyecto,entityData.IdProyecto);
 				OnPropertyChanged("IdProyecto");
@@ -817,8 +817,8 @@ namespace Obvobex.Zennolin.Model
 
                 entityData.IdResponsableSupervision = value;
 
-                if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-                    this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+                if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+                    this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 
 				OnColumnChanged(JobTareaMantenimientoColumn.IdResponsableSupervision,entityData.IdResponsableSupervision);
 				OnPropertyChanged("IdResponsableSupervision");
@@ -844,8 +844,8 @@ namespace Obvobex.Zennolin.Model
 
                 entityData.IdDepartamento = value;
 
-                if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-                    this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+                if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+                    this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 
 				OnColumnChanged(JobTareaMantenimientoColumn.IdDepartamento,entityData.IdDepartamento);
 				OnPropertyChanged("IdDepartamento");
@@ -967,11 +967,11 @@ namespace Obvobex.Zennolin.Model
 				{
 					if (this.bindingIsNew)
 					{
-						this.EntityState = Obvobex.Zennolin.Model.EntityState.Added;
+						this.EntityState = Obvobex.Altrix.Model.EntityState.Added;
 						this.bindingIsNew = false;
 					}				
-					else if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged) 
-						this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;					
+					else if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged) 
+						this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;					
 				}
 				// bindingIsNew is cleared even when nothing changed, so a later CancelEdit no
 				// longer removes the row.
@@ -1118,8 +1118,8 @@ namespace Obvobex.Zennolin.Model
 		{
 			if (x == null)
 				return null;
-			else if (x is Obvobex.Zennolin.Model.ICloneableEx)
-				return (x as Obvobex.Zennolin.Model.ICloneableEx).Clone(existingCopies);
+			else if (x is Obvobex.Altrix.Model.ICloneableEx)
+				return (x as Obvobex.Altrix.Model.ICloneableEx).Clone(existingCopies);
 			else if (x is System.ICloneable)
 				return (x as System.ICloneable).Clone();
 			else

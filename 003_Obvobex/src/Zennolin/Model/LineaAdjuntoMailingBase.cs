@@ -8,11 +8,11 @@ using System.Data.Common;
 using System.Globalization;
 using System.Text;
 using System.Xml.Serialization;
-using Obvobex.Zennolin.Model.Validation;
-using Obvobex.Zennolin.Model;
+using Obvobex.Altrix.Model.Validation;
+using Obvobex.Altrix.Model;
 #endregion
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	///<summary>
 	/// An object representation of the 'LineaAdjuntoMailing' table. [No description found]
@@ -424,9 +424,9 @@ namespace Obvobex.Zennolin.Model
 			// A related Mailing that was already copied is reused, so one shared source gives one
 			// shared copy.
 			if (this.IdMailingSource != null && existingCopies.Contains(this.IdMailingSource))
-				copy.IdMailingSource = existingCopies[this.IdMailingSource] as Obvobex.Zennolin.Model.Mailing;
+				copy.IdMailingSource = existingCopies[this.IdMailingSource] as Obvobex.Altrix.Model.Mailing;
 			else
-				copy.IdMailingSource = LineaAdjuntoMailingBase.MakeCopyOf(this.IdMailingSource, existingCopies) as Obvobex.Zennolin.Model.Mailing;
+				copy.IdMailingSource = LineaAdjuntoMailingBase.MakeCopyOf(this.IdMailingSource, existingCopies) as Obvobex.Altrix.Model.Mailing;
 
 			// Custom fields are copied by key name through SetPropertyValue.
 			foreach(DictionaryEntry o in this.CustomFields) copy.SetPropertyValue(o.Key.ToString(), o.Value);
@@ -914,7 +914,7 @@ namespace Obvobex.Zennolin.Model
 				// This overload uses plain ICloneable, so shared related objects are not
 				// deduplicated here.
 				if (this.IdMailingSource != null)
-					copy.IdMailingSource = LineaAdjuntoMailingBase.MakeCopyOf(this.IdMailingSource) as Obvobex.Zennolin.Model.Mailing;
+					copy.IdMailingSource = LineaAdjuntoMailingBase.MakeCopyOf(this.IdMailingSource) as Obvobex.Altrix.Model.Mailing;
 				copy.EntityState = this.EntityState;
 				return copy;		
 			}
@@ -932,9 +932,9 @@ namespace Obvobex.Zennolin.Model
 				copy.Nombre = this.Nombre;
 				copy.Archivo = this.Archivo;			
 				if (this.IdMailingSource != null && existingCopies.Contains(this.IdMailingSource))
-					copy.IdMailingSource = existingCopies[this.IdMailingSource] as Obvobex.Zennolin.Model.Mailing;
+					copy.IdMailingSource = existingCopies[this.IdMailingSource] as Obvobex.Altrix.Model.Mailing;
 				else
-					copy.IdMailingSource = LineaAdjuntoMailingBase.MakeCopyOf(this.IdMailingSource, existingCopies) as Obvobex.Zennolin.Model.Mailing;
+					copy.IdMailingSource = LineaAdjuntoMailingBase.MakeCopyOf(this.IdMailingSource, existingCopies) as Obvobex.Altrix.Model.Mailing;
 				copy.EntityState = this.EntityState;
 				return copy;		
 			}

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 
 #endregion
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	/// <summary>
 	/// This class is used by .Net Sort and Search functions. It performs custom comparisons

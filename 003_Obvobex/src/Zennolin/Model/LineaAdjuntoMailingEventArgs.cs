@@ -4,7 +4,7 @@ using System;
 
 #endregion
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	/// <summary>
 	/// EventArgs implementation for method calls to notify clients of events on LineaAdjuntoMailing entities.

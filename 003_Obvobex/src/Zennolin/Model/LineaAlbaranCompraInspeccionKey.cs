@@ -3,13 +3,13 @@ using System.Collections;
 using System.Data.Common;
 using System.Xml.Serialization;
 
-using Obvobex.Zennolin.Model;
+using Obvobex.Altrix.Model;
 
 #region Using Directives
 
 #endregion
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	/// <summary>
 	/// Represents the primary key for <see cref="LineaAlbaranCompraInspeccion"/> objects. Can be passed to

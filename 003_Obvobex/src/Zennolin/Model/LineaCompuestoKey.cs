@@ -1,11 +1,11 @@
 using System;
 using System.Collections.Generic;
 
-using Obvobex.Zennolin.Model;
+using Obvobex.Altrix.Model;
 
 
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	/// <summary>
 	/// Represents the Primary Key for the 'LineaCompuestoKey' object.

@@ -12,16 +12,16 @@ using System.Globalization;
 using System.ComponentModel.Design;
 using System.Runtime.CompilerServices;
 
-using Obvobex.Zennolin.Model.Validation;
+using Obvobex.Altrix.Model.Validation;
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	/// <summary>
 	/// This object represents the properties and methods of a LineaDUA.
 	/// </summary>
 	[Serializable]
 	[CLSCompliant(true)]
-	public abstract class LineaDUABase : EntityBase, Obvobex.Zennolin.Model.ILineaDUA, Obvobex.Zennolin.Model.IEntityId<LineaDUAKey>
+	public abstract class LineaDUABase : EntityBase, Obvobex.Altrix.Model.ILineaDUA, Obvobex.Altrix.Model.IEntityId<LineaDUAKey>
 	{		
 		#region LineaDUAEntityData class
 		/// <summary>

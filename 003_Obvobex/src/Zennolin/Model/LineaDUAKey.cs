@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	/// <summary>
 	/// Represents the entity with a compound key which is composed of: LineaDUA, SysDUA.

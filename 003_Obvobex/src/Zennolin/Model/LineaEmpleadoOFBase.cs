@@ -6,12 +6,12 @@ using System.Globalization;
 using System.ComponentModel;
 using System.Xml.Serialization;
 using System.Drawing.Design;
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Model.Validation;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Model.Validation;
 
 #endregion
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	#region LineaEmpleadoOFEventHandler
 
@@ -36,7 +36,7 @@ namespace Obvobex.Zennolin.Model
 	/// <seealso cref="LineaEmpleadoOFKey"/>
 	[CLSCompliant(true)]
 	[Serializable]
-	public abstract class LineaEmpleadoOFBase : EntityBase, Obvobex.Zennolin.Model.ILineaEmpleadoOF, IEntityId<LineaEmpleadoOFKey>, IEntity, System.ICloneable, ICloneableEx, System.ComponentModel.IEditableObject, System.ComponentModel.IComponent, System.IDisposable, System.ComponentModel.INotifyPropertyChanged
+	public abstract class LineaEmpleadoOFBase : EntityBase, Obvobex.Altrix.Model.ILineaEmpleadoOF, IEntityId<LineaEmpleadoOFKey>, IEntity, System.ICloneable, ICloneableEx, System.ComponentModel.IEditableObject, System.ComponentModel.IComponent, System.IDisposable, System.ComponentModel.INotifyPropertyChanged
 	{
 		#region Declarations
 
@@ -569,7 +569,7 @@ namespace Obvobex.Zennolin.Model
 		[XmlIgnore]
 		[Browsable(false)]
 		[Bindable(false)]
-		public virtual Obvobex.Zennolin.Model.CentroTrabajo IdCentroTrabajoSource
+		public virtual Obvobex.Altrix.Model.CentroTrabajo IdCentroTrabajoSource
 		{
 			get { return entityData.IdCentroTrabajoSource; }
 			set { entityData.IdCentroTrabajoSource = value; }
@@ -580,7 +580,7 @@ namespace Obvobex.Zennolin.Model
 		[XmlIgnore]
 		[Browsable(false)]
 		[Bindable(false)]
-		public virtual Obvobex.Zennolin.Model.Empleados IdEmpleadoSource
+		public virtual Obvobex.Altrix.Model.Empleados IdEmpleadoSource
 		{
 			get { return entityData.IdEmpleadoSource; }
 			set { entityData.IdEmpleadoSource = value; }
@@ -591,7 +591,7 @@ namespace Obvobex.Zennolin.Model
 		[XmlIgnore]
 		[Browsable(false)]
 		[Bindable(false)]
-		public virtual Obvobex.Zennolin.Model.OF IdOFSource
+		public virtual Obvobex.Altrix.Model.OF IdOFSource
 		{
 			get { return entityData.IdOFSource; }
 			set { entityData.IdOFSource = value; }
@@ -602,7 +602,7 @@ namespace Obvobex.Zennolin.Model
 		[XmlIgnore]
 		[Browsable(false)]
 		[Bindable(false)]
-		public virtual Obvobex.Zennolin.Model.Turno IdTurnoSource
+		public virtual Obvobex.Altrix.Model.Turno IdTurnoSource
 		{
 			get { return entityData.IdTurnoSource; }
 			set { entityData.IdTurnoSource = value; }
@@ -613,7 +613,7 @@ namespace Obvobex.Zennolin.Model
 		[XmlIgnore]
 		[Browsable(false)]
 		[Bindable(false)]
-		public virtual Obvobex.Zennolin.Model.Unidades IdUnidadBaseSource
+		public virtual Obvobex.Altrix.Model.Unidades IdUnidadBaseSource
 		{
 			get { return entityData.IdUnidadBaseSource; }
 			set { entityData.IdUnidadBaseSource = value; }
@@ -624,7 +624,7 @@ namespace Obvobex.Zennolin.Model
 		[XmlIgnore]
 		[Browsable(false)]
 		[Bindable(false)]
-		public virtual Obvobex.Zennolin.Model.Unidades IdUnidadPrecioSource
+		public virtual Obvobex.Altrix.Model.Unidades IdUnidadPrecioSource
 		{
 			get { return entityData.IdUnidadPrecioSource; }
 			set { entityData.IdUnidadPrecioSource = value; }
@@ -790,7 +790,7 @@ namespace Obvobex.Zennolin.Model
 					{
 						// Added and Deleted are never downgraded here; only Unchanged is promoted
 						// to Changed.
-						if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
+						if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
 							EntityState = EntityState.Changed;
 					}
 				}
@@ -876,18 +876,18 @@ namespace Obvobex.Zennolin.Model
 			copy.FechaFin = this.FechaFin;
 			// A related object already copied in this graph is reused. Otherwise it is copied with
 			// the same table, so two lines that share a related object still share a single copy.
-			if (IdCentroTrabajoSource != null && existingCopies.Contains(IdCentroTrabajoSource)) copy.IdCentroTrabajoSource = existingCopies[IdCentroTrabajoSource] as Obvobex.Zennolin.Model.CentroTrabajo;
-			else copy.IdCentroTrabajoSource = LineaEmpleadoOF.MakeCopyOf(IdCentroTrabajoSource, existingCopies) as Obvobex.Zennolin.Model.CentroTrabajo;
-			if (IdEmpleadoSource != null && existingCopies.Contains(IdEmpleadoSource)) copy.IdEmpleadoSource = existingCopies[IdEmpleadoSource] as Obvobex.Zennolin.Model.Empleados;
-			else copy.IdEmpleadoSource = LineaEmpleadoOF.MakeCopyOf(IdEmpleadoSource, existingCopies) as Obvobex.Zennolin.Model.Empleados;
-			if (IdOFSource != null && existingCopies.Contains(IdOFSource)) copy.IdOFSource = existingCopies[IdOFSource] as Obvobex.Zennolin.Model.OF;
-			else copy.IdOFSource = LineaEmpleadoOF.MakeCopyOf(IdOFSource, existingCopies) as Obvobex.Zennolin.Model.OF;
-			if (IdTurnoSource != null && existingCopies.Contains(IdTurnoSource)) copy.IdTurnoSource = existingCopies[IdTurnoSource] as Obvobex.Zennolin.Model.Turno;
-			else copy.IdTurnoSource = LineaEmpleadoOF.MakeCopyOf(IdTurnoSource, existingCopies) as Obvobex.Zennolin.Model.Turno;
-			if (IdUnidadBaseSource != null && existingCopies.Contains(IdUnidadBaseSource)) copy.IdUnidadBaseSource = existingCopies[IdUnidadBaseSource] as Obvobex.Zennolin.Model.Unidades;
-			else copy.IdUnidadBaseSource = LineaEmpleadoOF.MakeCopyOf(IdUnidadBaseSource, existingCopies) as Obvobex.Zennolin.Model.Unidades;
-			if (IdUnidadPrecioSource != null && existingCopies.Contains(IdUnidadPrecioSource)) copy.IdUnidadPrecioSource = existingCopies[IdUnidadPrecioSource] as Obvobex.Zennolin.Model.Unidades;
-			else copy.IdUnidadPrecioSource = LineaEmpleadoOF.MakeCopyOf(IdUnidadPrecioSource, existingCopies) as Obvobex.Zennolin.Model.Unidades;
+			if (IdCentroTrabajoSource != null && existingCopies.Contains(IdCentroTrabajoSource)) copy.IdCentroTrabajoSource = existingCopies[IdCentroTrabajoSource] as Obvobex.Altrix.Model.CentroTrabajo;
+			else copy.IdCentroTrabajoSource = LineaEmpleadoOF.MakeCopyOf(IdCentroTrabajoSource, existingCopies) as Obvobex.Altrix.Model.CentroTrabajo;
+			if (IdEmpleadoSource != null && existingCopies.Contains(IdEmpleadoSource)) copy.IdEmpleadoSource = existingCopies[IdEmpleadoSource] as Obvobex.Altrix.Model.Empleados;
+			else copy.IdEmpleadoSource = LineaEmpleadoOF.MakeCopyOf(IdEmpleadoSource, existingCopies) as Obvobex.Altrix.Model.Empleados;
+			if (IdOFSource != null && existingCopies.Contains(IdOFSource)) copy.IdOFSource = existingCopies[IdOFSource] as Obvobex.Altrix.Model.OF;
+			else copy.IdOFSource = LineaEmpleadoOF.MakeCopyOf(IdOFSource, existingCopies) as Obvobex.Altrix.Model.OF;
+			if (IdTurnoSource != null && existingCopies.Contains(IdTurnoSource)) copy.IdTurnoSource = existingCopies[IdTurnoSource] as Obvobex.Altrix.Model.Turno;
+			else copy.IdTurnoSource = LineaEmpleadoOF.MakeCopyOf(IdTurnoSource, existingCopies) as Obvobex.Altrix.Model.Turno;
+			if (IdUnidadBaseSource != null && existingCopies.Contains(IdUnidadBaseSource)) copy.IdUnidadBaseSource = existingCopies[IdUnidadBaseSource] as Obvobex.Altrix.Model.Unidades;
+			else copy.IdUnidadBaseSource = LineaEmpleadoOF.MakeCopyOf(IdUnidadBaseSource, existingCopies) as Obvobex.Altrix.Model.Unidades;
+			if (IdUnidadPrecioSource != null && existingCopies.Contains(IdUnidadPrecioSource)) copy.IdUnidadPrecioSource = existingCopies[IdUnidadPrecioSource] as Obvobex.Altrix.Model.Unidades;
+			else copy.IdUnidadPrecioSource = LineaEmpleadoOF.MakeCopyOf(IdUnidadPrecioSource, existingCopies) as Obvobex.Altrix.Model.Unidades;
 			// Custom fields are copied by key and value. The values themselves are assigned, not
 			// cloned.
 			foreach (DictionaryEntry entry in this.CustomFields)
@@ -1605,7 +1605,7 @@ namespace Obvobex.Zennolin.Model
 
 			[XmlIgnore]
 			[Browsable(false)]
-			public virtual Obvobex.Zennolin.Model.CentroTrabajo IdCentroTrabajoSource
+			public virtual Obvobex.Altrix.Model.CentroTrabajo IdCentroTrabajoSource
 			{
 				get { return _idCentroTrabajoSource; }
 				set { _idCentroTrabajoSource = value; }
@@ -1613,7 +1613,7 @@ namespace Obvobex.Zennolin.Model
 
 			[XmlIgnore]
 			[Browsable(false)]
-			public virtual Obvobex.Zennolin.Model.Empleados IdEmpleadoSource
+			public virtual Obvobex.Altrix.Model.Empleados IdEmpleadoSource
 			{
 				get { return _idEmpleadoSource; }
 				set { _idEmpleadoSource = value; }
@@ -1621,7 +1621,7 @@ namespace Obvobex.Zennolin.Model
 
 			[XmlIgnore]
 			[Browsable(false)]
-			public virtual Obvobex.Zennolin.Model.OF IdOFSource
+			public virtual Obvobex.Altrix.Model.OF IdOFSource
 			{
 				get { return _idOFSource; }
 				set { _idOFSource = value; }
@@ -1629,7 +1629,7 @@ namespace Obvobex.Zennolin.Model
 
 			[XmlIgnore]
 			[Browsable(false)]
-			public virtual Obvobex.Zennolin.Model.Turno IdTurnoSource
+			public virtual Obvobex.Altrix.Model.Turno IdTurnoSource
 			{
 				get { return _idTurnoSource; }
 				set { _idTurnoSource = value; }
@@ -1637,7 +1637,7 @@ namespace Obvobex.Zennolin.Model
 
 			[XmlIgnore]
 			[Browsable(false)]
-			public virtual Obvobex.Zennolin.Model.Unidades IdUnidadBaseSource
+			public virtual Obvobex.Altrix.Model.Unidades IdUnidadBaseSource
 			{
 				get { return _idUnidadBaseSource; }
 				set { _idUnidadBaseSource = value; }
@@ -1645,7 +1645,7 @@ namespace Obvobex.Zennolin.Model
 
 			[XmlIgnore]
 			[Browsable(false)]
-			public virtual Obvobex.Zennolin.Model.Unidades IdUnidadPrecioSource
+			public virtual Obvobex.Altrix.Model.Unidades IdUnidadPrecioSource
 			{
 				get { return _idUnidadPrecioSource; }
 				set { _idUnidadPrecioSource = value; }
@@ -1686,17 +1686,17 @@ namespace Obvobex.Zennolin.Model
 				// on its own. Two references to the same object end up as two separate copies.
 				// This is the overload used by BeginEdit, AcceptChanges and CancelChanges.
 				if (this.IdCentroTrabajoSource != null)
-					_tmp.IdCentroTrabajoSource = LineaEmpleadoOFBase.MakeCopyOf((object) this.IdCentroTrabajoSource) as Obvobex.Zennolin.Model.CentroTrabajo;
+					_tmp.IdCentroTrabajoSource = LineaEmpleadoOFBase.MakeCopyOf((object) this.IdCentroTrabajoSource) as Obvobex.Altrix.Model.CentroTrabajo;
 				if (this.IdEmpleadoSource != null)
-					_tmp.IdEmpleadoSource = LineaEmpleadoOFBase.MakeCopyOf((object) this.IdEmpleadoSource) as Obvobex.Zennolin.Model.Empleados;
+					_tmp.IdEmpleadoSource = LineaEmpleadoOFBase.MakeCopyOf((object) this.IdEmpleadoSource) as Obvobex.Altrix.Model.Empleados;
 				if (this.IdOFSource != null)
-					_tmp.IdOFSource = LineaEmpleadoOFBase.MakeCopyOf((object) this.IdOFSource) as Obvobex.Zennolin.Model.OF;
+					_tmp.IdOFSource = LineaEmpleadoOFBase.MakeCopyOf((object) this.IdOFSource) as Obvobex.Altrix.Model.OF;
 				if (this.IdTurnoSource != null)
-					_tmp.IdTurnoSource = LineaEmpleadoOFBase.MakeCopyOf((object) this.IdTurnoSource) as Obvobex.Zennolin.Model.Turno;
+					_tmp.IdTurnoSource = LineaEmpleadoOFBase.MakeCopyOf((object) this.IdTurnoSource) as Obvobex.Altrix.Model.Turno;
 				if (this.IdUnidadBaseSource != null)
-					_tmp.IdUnidadBaseSource = LineaEmpleadoOFBase.MakeCopyOf((object) this.IdUnidadBaseSource) as Obvobex.Zennolin.Model.Unidades;
+					_tmp.IdUnidadBaseSource = LineaEmpleadoOFBase.MakeCopyOf((object) this.IdUnidadBaseSource) as Obvobex.Altrix.Model.Unidades;
 				if (this.IdUnidadPrecioSource != null)
-					_tmp.IdUnidadPrecioSource = LineaEmpleadoOFBase.MakeCopyOf((object) this.IdUnidadPrecioSource) as Obvobex.Zennolin.Model.Unidades;
+					_tmp.IdUnidadPrecioSource = LineaEmpleadoOFBase.MakeCopyOf((object) this.IdUnidadPrecioSource) as Obvobex.Altrix.Model.Unidades;
 				// The state is part of the data, so snapshots and backups also restore it.
 				_tmp.EntityState = this.EntityState;
 
@@ -1731,29 +1731,29 @@ namespace Obvobex.Zennolin.Model
 				// An object already copied in this graph is reused, so shared references and
 				// cycles keep their shape in the copy.
 				if (this.IdCentroTrabajoSource != null && existingCopies.Contains(this.IdCentroTrabajoSource))
-				    _tmp.IdCentroTrabajoSource = existingCopies[this.IdCentroTrabajoSource] as Obvobex.Zennolin.Model.CentroTrabajo;
+				    _tmp.IdCentroTrabajoSource = existingCopies[this.IdCentroTrabajoSource] as Obvobex.Altrix.Model.CentroTrabajo;
 				else
-					_tmp.IdCentroTrabajoSource = LineaEmpleadoOFBase.MakeCopyOf(this.IdCentroTrabajoSource, existingCopies) as Obvobex.Zennolin.Model.CentroTrabajo;
+					_tmp.IdCentroTrabajoSource = LineaEmpleadoOFBase.MakeCopyOf(this.IdCentroTrabajoSource, existingCopies) as Obvobex.Altrix.Model.CentroTrabajo;
 				if (this.IdEmpleadoSource != null && existingCopies.Contains(this.IdEmpleadoSource))
-				    _tmp.IdEmpleadoSource = existingCopies[this.IdEmpleadoSource] as Obvobex.Zennolin.Model.Empleados;
+				    _tmp.IdEmpleadoSource = existingCopies[this.IdEmpleadoSource] as Obvobex.Altrix.Model.Empleados;
 				else
-					_tmp.IdEmpleadoSource = LineaEmpleadoOFBase.MakeCopyOf(this.IdEmpleadoSource, existingCopies) as Obvobex.Zennolin.Model.Empleados;
+					_tmp.IdEmpleadoSource = LineaEmpleadoOFBase.MakeCopyOf(this.IdEmpleadoSource, existingCopies) as Obvobex.Altrix.Model.Empleados;
 				if (this.IdOFSource != null && existingCopies.Contains(this.IdOFSource))
-				    _tmp.IdOFSource = existingCopies[this.IdOFSource] as Obvobex.Zennolin.Model.OF;
+				    _tmp.IdOFSource = existingCopies[this.IdOFSource] as Obvobex.Altrix.Model.OF;
 				else
-					_tmp.IdOFSource = LineaEmpleadoOFBase.MakeCopyOf(this.IdOFSource, existingCopies) as Obvobex.Zennolin.Model.OF;
+					_tmp.IdOFSource = LineaEmpleadoOFBase.MakeCopyOf(this.IdOFSource, existingCopies) as Obvobex.Altrix.Model.OF;
 				if (this.IdTurnoSource != null && existingCopies.Contains(this.IdTurnoSource))
-				    _tmp.IdTurnoSource = existingCopies[this.IdTurnoSource] as Obvobex.Zennolin.Model.Turno;
+				    _tmp.IdTurnoSource = existingCopies[this.IdTurnoSource] as Obvobex.Altrix.Model.Turno;
 				else
-					_tmp.IdTurnoSource = LineaEmpleadoOFBase.MakeCopyOf(this.IdTurnoSource, existingCopies) as Obvobex.Zennolin.Model.Turno;
+					_tmp.IdTurnoSource = LineaEmpleadoOFBase.MakeCopyOf(this.IdTurnoSource, existingCopies) as Obvobex.Altrix.Model.Turno;
 				if (this.IdUnidadBaseSource != null && existingCopies.Contains(this.IdUnidadBaseSource))
-				    _tmp.IdUnidadBaseSource = existingCopies[this.IdUnidadBaseSource] as Obvobex.Zennolin.Model.Unidades;
+				    _tmp.IdUnidadBaseSource = existingCopies[this.IdUnidadBaseSource] as Obvobex.Altrix.Model.Unidades;
 				else
-					_tmp.IdUnidadBaseSource = LineaEmpleadoOFBase.MakeCopyOf(this.IdUnidadBaseSource, existingCopies) as Obvobex.Zennolin.Model.Unidades;
+					_tmp.IdUnidadBaseSource = LineaEmpleadoOFBase.MakeCopyOf(this.IdUnidadBaseSource, existingCopies) as Obvobex.Altrix.Model.Unidades;
 				if (this.IdUnidadPrecioSource != null && existingCopies.Contains(this.IdUnidadPrecioSource))
-				    _tmp.IdUnidadPrecioSource = existingCopies[this.IdUnidadPrecioSource] as Obvobex.Zennolin.Model.Unidades;
+				    _tmp.IdUnidadPrecioSource = existingCopies[this.IdUnidadPrecioSource] as Obvobex.Altrix.Model.Unidades;
 				else
-					_tmp.IdUnidadPrecioSource = LineaEmpleadoOFBase.MakeCopyOf(this.IdUnidadPrecioSource, existingCopies) as Obvobex.Zennolin.Model.Unidades;
+					_tmp.IdUnidadPrecioSource = LineaEmpleadoOFBase.MakeCopyOf(this.IdUnidadPrecioSource, existingCopies) as Obvobex.Altrix.Model.Unidades;
 				_tmp.EntityState = this.EntityState;
 
 				return _tmp;

@@ -1,11 +1,8 @@
 using System.Collections;
 using System.Collections.Generic;
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
-	using Exceptions;
-	using Query;
-	using Interface;
 
 	/// <summary>
 	/// Provides a Comparer class for a collection of <see cref="LineaEmpleadoOF"/> objects.

@@ -1,10 +1,7 @@
 using System;
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
-	using Exceptions;
-	using Query;
-	using Interface;
 
 	/// <summary>
 	/// Provides data for events raised on a <see cref="LineaEmpleadoOFColumn"/>.

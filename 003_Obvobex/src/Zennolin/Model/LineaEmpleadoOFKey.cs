@@ -1,7 +1,7 @@
 using System;
 using System.Collections;
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	/// <summary>
 	/// Represents a particular row within the [current].LineaEmpleadoOF table, and which

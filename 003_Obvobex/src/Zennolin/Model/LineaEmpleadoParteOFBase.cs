@@ -6,10 +6,10 @@ using System.ComponentModel;
 using System.Xml.Schema;
 using System.Text;
 using System.Collections;
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Model.Validation;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Model.Validation;
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {		
 	///<summary>
 	/// An object representation of the 'LineaEmpleadoParteOF' table.<br/>
@@ -145,7 +145,7 @@ namespace Obvobex.Zennolin.Model
 				// The state only moves from Unchanged to Changed. An entity that is Added or
 				// Deleted keeps its state, so a new row is still inserted rather than updated
 				// after an edit.
-				if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged) this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+				if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged) this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 				OnColumnChanged(LineaEmpleadoParteOFColumn.IdLineaEmpleadoParteOF, entityData.IdLineaEmpleadoParteOF);
 				OnPropertyChanged("IdLineaEmpleadoParteOF");
 			}
@@ -164,7 +164,7 @@ namespace Obvobex.Zennolin.Model
 
 				OnColumnChanging(LineaEmpleadoParteOFColumn.IdParteOF, entityData.IdParteOF);
 				entityData.IdParteOF = value;
-				if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged) this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+				if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged) this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 				OnColumnChanged(LineaEmpleadoParteOFColumn.IdParteOF, entityData.IdParteOF);
 				OnPropertyChanged("IdParteOF");
 			}
@@ -183,7 +183,7 @@ namespace Obvobex.Zennolin.Model
 
 				OnColumnChanging(LineaEmpleadoParteOFColumn.IdEmpleado, entityData.IdEmpleado);
 				entityData.IdEmpleado = value;
-				if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged) this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+				if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged) this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 				OnColumnChanged(LineaEmpleadoParteOFColumn.IdEmpleado, entityData.IdEmpleado);
 				OnPropertyChanged("IdEmpleado");
 			}
@@ -202,7 +202,7 @@ namespace Obvobex.Zennolin.Model
 
 				OnColumnChanging(LineaEmpleadoParteOFColumn.Unidades, entityData.Unidades);
 				entityData.Unidades = value;
-				if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged) this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+				if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged) this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 				OnColumnChanged(LineaEmpleadoParteOFColumn.Unidades, entityData.Unidades);
 				OnPropertyChanged("Unidades");
 			}
@@ -221,7 +221,7 @@ namespace Obvobex.Zennolin.Model
 
 				OnColumnChanging(LineaEmpleadoParteOFColumn.IdUnidadBase, entityData.IdUnidadBase);
 				entityData.IdUnidadBase = value;
-				if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged) this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+				if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged) this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 				OnColumnChanged(LineaEmpleadoParteOFColumn.IdUnidadBase, entityData.IdUnidadBase);
 				OnPropertyChanged("IdUnidadBase");
 			}
@@ -240,7 +240,7 @@ namespace Obvobex.Zennolin.Model
 
 				OnColumnChanging(LineaEmpleadoParteOFColumn.PrecioCoste, entityData.PrecioCoste);
 				entityData.PrecioCoste = value;
-				if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged) this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+				if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged) this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 				OnColumnChanged(LineaEmpleadoParteOFColumn.PrecioCoste, entityData.PrecioCoste);
 				OnPropertyChanged("PrecioCoste");
 			}
@@ -259,7 +259,7 @@ namespace Obvobex.Zennolin.Model
 
 				OnColumnChanging(LineaEmpleadoParteOFColumn.ImporteBruto, entityData.ImporteBruto);
 				entityData.ImporteBruto = value;
-				if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged) this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+				if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged) this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 				OnColumnChanged(LineaEmpleadoParteOFColumn.ImporteBruto, entityData.ImporteBruto);
 				OnPropertyChanged("ImporteBruto");
 			}
@@ -278,7 +278,7 @@ namespace Obvobex.Zennolin.Model
 
 				OnColumnChanging(LineaEmpleadoParteOFColumn.IdUnidadPrecio, entityData.IdUnidadPrecio);
 				entityData.IdUnidadPrecio = value;
-				if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged) this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+				if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged) this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 				OnColumnChanged(LineaEmpleadoParteOFColumn.IdUnidadPrecio, entityData.IdUnidadPrecio);
 				OnPropertyChanged("IdUnidadPrecio");
 			}
@@ -297,7 +297,7 @@ namespace Obvobex.Zennolin.Model
 
 				OnColumnChanging(LineaEmpleadoParteOFColumn.ObservacionesLinea, entityData.ObservacionesLinea);
 				entityData.ObservacionesLinea = value;
-				if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged) this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+				if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged) this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 				OnColumnChanged(LineaEmpleadoParteOFColumn.ObservacionesLinea, entityData.ObservacionesLinea);
 				OnPropertyChanged("ObservacionesLinea");
 			}
@@ -316,7 +316,7 @@ namespace Obvobex.Zennolin.Model
 
 				OnColumnChanging(LineaEmpleadoParteOFColumn.IdCentroTrabajo, entityData.IdCentroTrabajo);
 				entityData.IdCentroTrabajo = value;
-				if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged) this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+				if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged) this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 				OnColumnChanged(LineaEmpleadoParteOFColumn.IdCentroTrabajo, entityData.IdCentroTrabajo);
 				OnPropertyChanged("IdCentroTrabajo");
 			}
@@ -335,7 +335,7 @@ namespace Obvobex.Zennolin.Model
 
 				OnColumnChanging(LineaEmpleadoParteOFColumn.IdTurno, entityData.IdTurno);
 				entityData.IdTurno = value;
-				if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged) this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+				if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged) this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 				OnColumnChanged(LineaEmpleadoParteOFColumn.IdTurno, entityData.IdTurno);
 				OnPropertyChanged("IdTurno");
 			}
@@ -555,7 +555,7 @@ namespace Obvobex.Zennolin.Model
                     }
                     else
                     {
-                        if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged) this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+                        if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged) this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
                     }
                 }
 

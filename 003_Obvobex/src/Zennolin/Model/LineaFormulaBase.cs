@@ -12,13 +12,13 @@ using System.Globalization;
 
 using SqlTypes = System.Data.SqlTypes;
 
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Model.Validation;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Model.Validation;
 
 #endregion
 
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	/// <summary>
 	///		The base class for the <see cref="LineaFormula"/> business entity.	
@@ -146,7 +146,7 @@ namespace Obvobex.Zennolin.Model
 		/// <remarks>Uses the <see cref="LineaFormulaEntityData"/> class as a Property Bag to hold values.</remarks>
 		public static LineaFormula CreateLineaFormula(long _idLineaFormula, long _idSysFormula, string _idArticulo, string _idLote, decimal _unidades, string _idUnidadBase, string _observacionesLinea, int _tipoArticuloFormula, long? _idSysFormulaArticulo, string _anotaciones, int? _idOperacion, decimal _unidadesAgrupacion, decimal _unidadesPorAgrupacion, int _tipoConsumo, long? _idLineaOperacionFormula, string _idFormula, string _idFormulaArticulo, int? _idSysAlmacen, int _orden, string _idFamilia, string _idSubFamilia, string _listaCategoriasArticulo)
 		{
-			LineaFormula newInstance = new Obvobex.Zennolin.Model.LineaFormula();
+			LineaFormula newInstance = new Obvobex.Altrix.Model.LineaFormula();
 			newInstance.IdLineaFormula = _idLineaFormula;
 			newInstance.IdSysFormula = _idSysFormula;
 			newInstance.IdArticulo = _idArticulo;
@@ -966,19 +966,19 @@ namespace Obvobex.Zennolin.Model
 		protected override void AddValidationRules()
 		{
 			// The maximum lengths are in characters. A 21-character IdArticulo fails validation.
-			ValidationRules.AddRule(CommonRules.StringMaxLength, new Obvobex.Zennolin.Model.Validation.CommonRules.MaxLengthRuleArgs("IdArticulo","Id Articulo",20));
-			ValidationRules.AddRule(CommonRules.StringMaxLength, new Obvobex.Zennolin.Model.Validation.CommonRules.MaxLengthRuleArgs("IdLote","Id Lote",30));
+			ValidationRules.AddRule(CommonRules.StringMaxLength, new Obvobex.Altrix.Model.Validation.CommonRules.MaxLengthRuleArgs("IdArticulo","Id Articulo",20));
+			ValidationRules.AddRule(CommonRules.StringMaxLength, new Obvobex.Altrix.Model.Validation.CommonRules.MaxLengthRuleArgs("IdLote","Id Lote",30));
 			// IdUnidadBase is the only field marked required here. Its data field starts as an
 			// empty string, not null.
 			ValidationRules.AddRule(CommonRules.NotNull, new ValidationRuleArgs("IdUnidadBase","Id Unidad Base"));
-			ValidationRules.AddRule(CommonRules.StringMaxLength, new Obvobex.Zennolin.Model.Validation.CommonRules.MaxLengthRuleArgs("IdUnidadBase","Id Unidad Base",10));
-			ValidationRules.AddRule(CommonRules.StringMaxLength, new Obvobex.Zennolin.Model.Validation.CommonRules.MaxLengthRuleArgs("ObservacionesLinea","Observaciones Linea",2048));
-			ValidationRules.AddRule(CommonRules.StringMaxLength, new Obvobex.Zennolin.Model.Validation.CommonRules.MaxLengthRuleArgs("Anotaciones","Anotaciones",255));
-			ValidationRules.AddRule(CommonRules.StringMaxLength, new Obvobex.Zennolin.Model.Validation.CommonRules.MaxLengthRuleArgs("IdFormula","Id Formula",20));
-			ValidationRules.AddRule(CommonRules.StringMaxLength, new Obvobex.Zennolin.Model.Validation.CommonRules.MaxLengthRuleArgs("IdFormulaArticulo","Id Formula Articulo",20));
-			ValidationRules.AddRule(CommonRules.StringMaxLength, new Obvobex.Zennolin.Model.Validation.CommonRules.MaxLengthRuleArgs("IdFamilia","Id Familia",20));
-			ValidationRules.AddRule(CommonRules.StringMaxLength, new Obvobex.Zennolin.Model.Validation.CommonRules.MaxLengthRuleArgs("IdSubFamilia","Id Sub Familia",20));
-			ValidationRules.AddRule(CommonRules.StringMaxLength, new Obvobex.Zennolin.Model.Validation.CommonRules.MaxLengthRuleArgs("ListaCategoriasArticulo","Lista Categorias Articulo",255));
+			ValidationRules.AddRule(CommonRules.StringMaxLength, new Obvobex.Altrix.Model.Validation.CommonRules.MaxLengthRuleArgs("IdUnidadBase","Id Unidad Base",10));
+			ValidationRules.AddRule(CommonRules.StringMaxLength, new Obvobex.Altrix.Model.Validation.CommonRules.MaxLengthRuleArgs("ObservacionesLinea","Observaciones Linea",2048));
+			ValidationRules.AddRule(CommonRules.StringMaxLength, new Obvobex.Altrix.Model.Validation.CommonRules.MaxLengthRuleArgs("Anotaciones","Anotaciones",255));
+			ValidationRules.AddRule(CommonRules.StringMaxLength, new Obvobex.Altrix.Model.Validation.CommonRules.MaxLengthRuleArgs("IdFormula","Id Formula",20));
+			ValidationRules.AddRule(CommonRules.StringMaxLength, new Obvobex.Altrix.Model.Validation.CommonRules.MaxLengthRuleArgs("IdFormulaArticulo","Id Formula Articulo",20));
+			ValidationRules.AddRule(CommonRules.StringMaxLength, new Obvobex.Altrix.Model.Validation.CommonRules.MaxLengthRuleArgs("IdFamilia","Id Familia",20));
+			ValidationRules.AddRule(CommonRules.StringMaxLength, new Obvobex.Altrix.Model.Validation.CommonRules.MaxLengthRuleArgs("IdSubFamilia","Id Sub Familia",20));
+			ValidationRules.AddRule(CommonRules.StringMaxLength, new Obvobex.Altrix.Model.Validation.CommonRules.MaxLengthRuleArgs("ListaCategoriasArticulo","Lista Categorias Articulo",255));
 			
 			// The event is static, so a handler added once adds extra rules to every LineaFormula
 			// built after that point.

@@ -4,14 +4,14 @@ using System.Text;
 using System.Xml.Serialization;
 using System.Collections;
 using System.Data;
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Model.Validation;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Model.Validation;
 using System.Diagnostics.CodeAnalysis;
 using System.ComponentModel;
 using System.Globalization;
 #endregion
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 #region LineaHistoricoEmpleadoContratoBase
 	/// <summary>
@@ -136,8 +136,8 @@ namespace Obvobex.Zennolin.Model
 				entityData.IdEmpleado = value;
 				// Only Unchanged moves to Changed; an Added or Deleted row keeps its state when a
 				// field is edited.
-				if(EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-					EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+				if(EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+					EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 				OnColumnChanged(LineaHistoricoEmpleadoContratoColumn.IdEmpleado, entityData.IdEmpleado);
 				OnPropertyChanged("IdEmpleado");
 			}
@@ -162,8 +162,8 @@ namespace Obvobex.Zennolin.Model
 					return;
 				OnColumnChanging(LineaHistoricoEmpleadoContratoColumn.FechaAlta, entityData.FechaAlta);
 				entityData.FechaAlta = value;
-				if(EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-					EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+				if(EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+					EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 				OnColumnChanged(LineaHistoricoEmpleadoContratoColumn.FechaAlta, entityData.FechaAlta);
 				OnPropertyChanged("FechaAlta");
 			}
@@ -188,8 +188,8 @@ namespace Obvobex.Zennolin.Model
 					return;
 				OnColumnChanging(LineaHistoricoEmpleadoContratoColumn.FechaBaja, entityData.FechaBaja);
 				entityData.FechaBaja = value;
-				if(EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-					EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+				if(EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+					EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 				OnColumnChanged(LineaHistoricoEmpleadoContratoColumn.FechaBaja, entityData.FechaBaja);
 				OnPropertyChanged("FechaBaja");
 			}
@@ -214,8 +214,8 @@ namespace Obvobex.Zennolin.Model
 					return;
 				OnColumnChanging(LineaHistoricoEmpleadoContratoColumn.MotivoContratacion, entityData.MotivoContratacion);
 				entityData.MotivoContratacion = value;
-				if(EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-					EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+				if(EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+					EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 				OnColumnChanged(LineaHistoricoEmpleadoContratoColumn.MotivoContratacion, entityData.MotivoContratacion);
 				OnPropertyChanged("MotivoContratacion");
 			}
@@ -244,8 +244,8 @@ namespace Obvobex.Zennolin.Model
 				// looks this row up by EntityId sees the new IdHistoricoEmpleado at once; the
 				// getter builds the key on first use.
 				EntityId.IdHistoricoEmpleado = value;
-				if(EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-					EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+				if(EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+					EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 				OnColumnChanged(LineaHistoricoEmpleadoContratoColumn.IdHistoricoEmpleado, entityData.IdHistoricoEmpleado);
 				OnPropertyChanged("IdHistoricoEmpleado");
 			}
@@ -285,8 +285,8 @@ namespace Obvobex.Zennolin.Model
 					return;
 				OnColumnChanging(LineaHistoricoEmpleadoContratoColumn.TipoContrato, entityData.TipoContrato);
 				entityData.TipoContrato = value;
-				if(EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-					EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+				if(EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+					EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 				OnColumnChanged(LineaHistoricoEmpleadoContratoColumn.TipoContrato, entityData.TipoContrato);
 				OnPropertyChanged("TipoContrato");
 			}
@@ -311,8 +311,8 @@ namespace Obvobex.Zennolin.Model
 					return;
 				OnColumnChanging(LineaHistoricoEmpleadoContratoColumn.TipoJornada, entityData.TipoJornada);
 				entityData.TipoJornada = value;
-				if(EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-					EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+				if(EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+					EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 				OnColumnChanged(LineaHistoricoEmpleadoContratoColumn.TipoJornada, entityData.TipoJornada);
 				OnPropertyChanged("TipoJornada");
 			}
@@ -337,8 +337,8 @@ namespace Obvobex.Zennolin.Model
 					return;
 				OnColumnChanging(LineaHistoricoEmpleadoContratoColumn.HorasSemanales, entityData.HorasSemanales);
 				entityData.HorasSemanales = value;
-				if(EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-					EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+				if(EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+					EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 				OnColumnChanged(LineaHistoricoEmpleadoContratoColumn.HorasSemanales, entityData.HorasSemanales);
 				OnPropertyChanged("HorasSemanales");
 			}
@@ -363,8 +363,8 @@ namespace Obvobex.Zennolin.Model
 					return;
 				OnColumnChanging(LineaHistoricoEmpleadoContratoColumn.FechaFinContrato, entityData.FechaFinContrato);
 				entityData.FechaFinContrato = value;
-				if(EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-					EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+				if(EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+					EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 				OnColumnChanged(LineaHistoricoEmpleadoContratoColumn.FechaFinContrato, entityData.FechaFinContrato);
 				OnPropertyChanged("FechaFinContrato");
 			}
@@ -389,8 +389,8 @@ namespace Obvobex.Zennolin.Model
 					return;
 				OnColumnChanging(LineaHistoricoEmpleadoContratoColumn.Observaciones, entityData.Observaciones);
 				entityData.Observaciones = value;
-				if(EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-					EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+				if(EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+					EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 				OnColumnChanged(LineaHistoricoEmpleadoContratoColumn.Observaciones, entityData.Observaciones);
 				OnPropertyChanged("Observaciones");
 			}
@@ -540,11 +540,11 @@ namespace Obvobex.Zennolin.Model
 				{
 					if(this.bindingIsNew)
 					{
-						EntityState = Obvobex.Zennolin.Model.EntityState.Added;
+						EntityState = Obvobex.Altrix.Model.EntityState.Added;
 						bindingIsNew = false;
 					}
-	       			else if(EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-						EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+	       			else if(EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+						EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 	          	}
 
 				// The new-row flag is cleared even when nothing changed, so a later CancelEdit on
@@ -1117,7 +1117,7 @@ namespace Obvobex.Zennolin.Model
 			/// New data starts as Added, so an entity built with the parameterless constructor
 			/// counts as a new row until AcceptChanges or a load changes it.
 			/// </summary>
-			private EntityState currentEntityState = Obvobex.Zennolin.Model.EntityState.Added;
+			private EntityState currentEntityState = Obvobex.Altrix.Model.EntityState.Added;
 			/// <summary>
 			/// IdEmpleado starts empty rather than null, so the NotNull rule passes for a fresh
 			/// entity while the value is still blank.

@@ -5,10 +5,10 @@ using System.Collections;
 using System.Globalization;
 using System.Text;
 using System.Xml.Serialization;
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Model.Validation;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Model.Validation;
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {		
 	/// <summary>
 	///		Clase encapsulada para representar a <see cref="LineaIncidencia"/>
@@ -579,7 +579,7 @@ namespace Obvobex.Zennolin.Model
 		[XmlIgnore]
 		[Browsable(false)]
 		[Bindable(BindableSupport.No)]
-		public virtual Obvobex.Zennolin.Model.Incidencia IdIncidenciaSource
+		public virtual Obvobex.Altrix.Model.Incidencia IdIncidenciaSource
 		{
 			get { return entityData.IdIncidenciaSource; }
 			set { entityData.IdIncidenciaSource = value; }
@@ -588,7 +588,7 @@ namespace Obvobex.Zennolin.Model
 		[XmlIgnore]
 		[Browsable(false)]
 		[Bindable(BindableSupport.No)]
-		public virtual Obvobex.Zennolin.Model.NoConformidad IdNoConformidadSource
+		public virtual Obvobex.Altrix.Model.NoConformidad IdNoConformidadSource
 		{
 			get { return entityData.IdNoConformidadSource; }
 			set { entityData.IdNoConformidadSource = value; }
@@ -597,7 +597,7 @@ namespace Obvobex.Zennolin.Model
 		[XmlIgnore]
 		[Browsable(false)]
 		[Bindable(BindableSupport.No)]
-		public virtual Obvobex.Zennolin.Model.Tabla IdTablaSource
+		public virtual Obvobex.Altrix.Model.Tabla IdTablaSource
 		{
 			get { return entityData.IdTablaSource; }
 			set { entityData.IdTablaSource = value; }
@@ -606,7 +606,7 @@ namespace Obvobex.Zennolin.Model
 		[XmlIgnore]
 		[Browsable(false)]
 		[Bindable(BindableSupport.No)]
-		public virtual Obvobex.Zennolin.Model.TipoAfectacion IdTipoAfectacionSource
+		public virtual Obvobex.Altrix.Model.TipoAfectacion IdTipoAfectacionSource
 		{
 			get { return entityData.IdTipoAfectacionSource; }
 			set { entityData.IdTipoAfectacionSource = value; }
@@ -615,7 +615,7 @@ namespace Obvobex.Zennolin.Model
 		[XmlIgnore]
 		[Browsable(false)]
 		[Bindable(BindableSupport.No)]
-		public virtual Obvobex.Zennolin.Model.Unidades IdUnidadBaseSource
+		public virtual Obvobex.Altrix.Model.Unidades IdUnidadBaseSource
 		{
 			get { return entityData.IdUnidadBaseSource; }
 			set { entityData.IdUnidadBaseSource = value; }
@@ -624,14 +624,14 @@ namespace Obvobex.Zennolin.Model
 		[XmlIgnore]
 		[Browsable(false)]
 		[Bindable(BindableSupport.No)]
-		public virtual Obvobex.Zennolin.Model.Unidades IdUnidadPrecioSource
+		public virtual Obvobex.Altrix.Model.Unidades IdUnidadPrecioSource
 		{
 			get { return entityData.IdUnidadPrecioSource; }
 			set { entityData.IdUnidadPrecioSource = value; }
 		}
 
 		[Bindable(BindableSupport.No)]
-		public virtual TList<Obvobex.Zennolin.Model.LineaCosteIncidencia> LineaCosteIncidenciaCollection
+		public virtual TList<Obvobex.Altrix.Model.LineaCosteIncidencia> LineaCosteIncidenciaCollection
 		{
 			get { return entityData.LineaCosteIncidenciaCollection; }
 			set { entityData.LineaCosteIncidenciaCollection = value; }
@@ -851,37 +851,37 @@ namespace Obvobex.Zennolin.Model
 				if (existingCopies.Contains(this.IdIncidenciaSource))
 					newLineaIncidencia.IdIncidenciaSource = existingCopies[this.IdIncidenciaSource] as Incidencia;
 				else
-					newLineaIncidencia.IdIncidenciaSource = MakeCopyOf(this.IdIncidenciaSource, existingCopies) as Obvobex.Zennolin.Model.Incidencia;
+					newLineaIncidencia.IdIncidenciaSource = MakeCopyOf(this.IdIncidenciaSource, existingCopies) as Obvobex.Altrix.Model.Incidencia;
 				
 			if (this.IdNoConformidadSource != null)
 				if (existingCopies.Contains(this.IdNoConformidadSource))
 					newLineaIncidencia.IdNoConformidadSource = existingCopies[this.IdNoConformidadSource] as NoConformidad;
 				else
-					newLineaIncidencia.IdNoConformidadSource = MakeCopyOf(this.IdNoConformidadSource, existingCopies) as Obvobex.Zennolin.Model.NoConformidad;
+					newLineaIncidencia.IdNoConformidadSource = MakeCopyOf(this.IdNoConformidadSource, existingCopies) as Obvobex.Altrix.Model.NoConformidad;
 				
 			if (this.IdTablaSource != null)
 				if (existingCopies.Contains(this.IdTablaSource))
 					newLineaIncidencia.IdTablaSource = existingCopies[this.IdTablaSource] as Tabla;
 				else
-					newLineaIncidencia.IdTablaSource = MakeCopyOf(this.IdTablaSource, existingCopies) as Obvobex.Zennolin.Model.Tabla;
+					newLineaIncidencia.IdTablaSource = MakeCopyOf(this.IdTablaSource, existingCopies) as Obvobex.Altrix.Model.Tabla;
 				
 			if (this.IdTipoAfectacionSource != null)
 				if (existingCopies.Contains(this.IdTipoAfectacionSource))
 					newLineaIncidencia.IdTipoAfectacionSource = existingCopies[this.IdTipoAfectacionSource] as TipoAfectacion;
 				else
-					newLineaIncidencia.IdTipoAfectacionSource = MakeCopyOf(this.IdTipoAfectacionSource, existingCopies) as Obvobex.Zennolin.Model.TipoAfectacion;
+					newLineaIncidencia.IdTipoAfectacionSource = MakeCopyOf(this.IdTipoAfectacionSource, existingCopies) as Obvobex.Altrix.Model.TipoAfectacion;
 				
 			if (this.IdUnidadBaseSource != null)
 				if (existingCopies.Contains(this.IdUnidadBaseSource))
 					newLineaIncidencia.IdUnidadBaseSource = existingCopies[this.IdUnidadBaseSource] as Unidades;
 				else
-					newLineaIncidencia.IdUnidadBaseSource = MakeCopyOf(this.IdUnidadBaseSource, existingCopies) as Obvobex.Zennolin.Model.Unidades;
+					newLineaIncidencia.IdUnidadBaseSource = MakeCopyOf(this.IdUnidadBaseSource, existingCopies) as Obvobex.Altrix.Model.Unidades;
 				
 			if (this.IdUnidadPrecioSource != null)
 				if (existingCopies.Contains(this.IdUnidadPrecioSource))
 					newLineaIncidencia.IdUnidadPrecioSource = existingCopies[this.IdUnidadPrecioSource] as Unidades;
 				else
-					newLineaIncidencia.IdUnidadPrecioSource = MakeCopyOf(this.IdUnidadPrecioSource, existingCopies) as Obvobex.Zennolin.Model.Unidades;
+					newLineaIncidencia.IdUnidadPrecioSource = MakeCopyOf(this.IdUnidadPrecioSource, existingCopies) as Obvobex.Altrix.Model.Unidades;
 								
 			// Custom fields are copied by name through SetPropertyValue, which takes each key's
 			// string form.
@@ -892,7 +892,7 @@ namespace Obvobex.Zennolin.Model
 			
 			// The cost-line collection is always copied through the shared map. Its lines can
 			// therefore resolve back to this copy instead of making a second one.
-			newLineaIncidencia.LineaCosteIncidenciaCollection = (TList<Obvobex.Zennolin.Model.LineaCosteIncidencia>)MakeCopyOf(this.LineaCosteIncidenciaCollection, existingCopies);
+			newLineaIncidencia.LineaCosteIncidenciaCollection = (TList<Obvobex.Altrix.Model.LineaCosteIncidencia>)MakeCopyOf(this.LineaCosteIncidenciaCollection, existingCopies);
 			// The state is copied last because every setter above can move Unchanged to Changed.
 			// Setting it here gives the copy the same state as the source.
 			newLineaIncidencia.EntityState = this.EntityState;
@@ -1515,7 +1515,7 @@ namespace Obvobex.Zennolin.Model
 			#region	Source Properties
 			[XmlIgnore()]
 			[Browsable(false)]
-			public virtual Obvobex.Zennolin.Model.Incidencia IdIncidenciaSource
+			public virtual Obvobex.Altrix.Model.Incidencia IdIncidenciaSource
 			{
 				get	{ return _idIncidenciaSource; }
 				set	{ _idIncidenciaSource = value; }
@@ -1523,7 +1523,7 @@ namespace Obvobex.Zennolin.Model
 
 			[XmlIgnore()]
 			[Browsable(false)]
-			public virtual Obvobex.Zennolin.Model.NoConformidad IdNoConformidadSource
+			public virtual Obvobex.Altrix.Model.NoConformidad IdNoConformidadSource
 			{
 				get	{ return _idNoConformidadSource; }
 				set	{ _idNoConformidadSource = value; }
@@ -1531,7 +1531,7 @@ namespace Obvobex.Zennolin.Model
 
 			[XmlIgnore()]
 			[Browsable(false)]
-			public virtual Obvobex.Zennolin.Model.Tabla IdTablaSource
+			public virtual Obvobex.Altrix.Model.Tabla IdTablaSource
 			{
 				get	{ return _idTablaSource; }
 				set	{ _idTablaSource = value; }
@@ -1539,7 +1539,7 @@ namespace Obvobex.Zennolin.Model
 
 			[XmlIgnore()]
 			[Browsable(false)]
-			public virtual Obvobex.Zennolin.Model.TipoAfectacion IdTipoAfectacionSource
+			public virtual Obvobex.Altrix.Model.TipoAfectacion IdTipoAfectacionSource
 			{
 				get	{ return _idTipoAfectacionSource; }
 				set	{ _idTipoAfectacionSource = value; }
@@ -1547,7 +1547,7 @@ namespace Obvobex.Zennolin.Model
 
 			[XmlIgnore()]
 			[Browsable(false)]
-			public virtual Obvobex.Zennolin.Model.Unidades IdUnidadBaseSource
+			public virtual Obvobex.Altrix.Model.Unidades IdUnidadBaseSource
 			{
 				get	{ return _idUnidadBaseSource; }
 				set	{ _idUnidadBaseSource = value; }
@@ -1555,7 +1555,7 @@ namespace Obvobex.Zennolin.Model
 
 			[XmlIgnore()]
 			[Browsable(false)]
-			public virtual Obvobex.Zennolin.Model.Unidades IdUnidadPrecioSource
+			public virtual Obvobex.Altrix.Model.Unidades IdUnidadPrecioSource
 			{
 				get	{ return _idUnidadPrecioSource; }
 				set	{ _idUnidadPrecioSource = value; }
@@ -1607,17 +1607,17 @@ namespace Obvobex.Zennolin.Model
 				// are copied on their own, so references that are shared in the source are not
 				// shared in the result.
 				if (this.IdIncidenciaSource != null)
-					_tmp.IdIncidenciaSource = LineaIncidencia.MakeCopyOf(this.IdIncidenciaSource) as Obvobex.Zennolin.Model.Incidencia;
+					_tmp.IdIncidenciaSource = LineaIncidencia.MakeCopyOf(this.IdIncidenciaSource) as Obvobex.Altrix.Model.Incidencia;
 				if (this.IdNoConformidadSource != null)
-					_tmp.IdNoConformidadSource = LineaIncidencia.MakeCopyOf(this.IdNoConformidadSource) as Obvobex.Zennolin.Model.NoConformidad;
+					_tmp.IdNoConformidadSource = LineaIncidencia.MakeCopyOf(this.IdNoConformidadSource) as Obvobex.Altrix.Model.NoConformidad;
 				if (this.IdTablaSource != null)
-					_tmp.IdTablaSource = LineaIncidencia.MakeCopyOf(this.IdTablaSource) as Obvobex.Zennolin.Model.Tabla;
+					_tmp.IdTablaSource = LineaIncidencia.MakeCopyOf(this.IdTablaSource) as Obvobex.Altrix.Model.Tabla;
 				if (this.IdTipoAfectacionSource != null)
-					_tmp.IdTipoAfectacionSource = LineaIncidencia.MakeCopyOf(this.IdTipoAfectacionSource) as Obvobex.Zennolin.Model.TipoAfectacion;
+					_tmp.IdTipoAfectacionSource = LineaIncidencia.MakeCopyOf(this.IdTipoAfectacionSource) as Obvobex.Altrix.Model.TipoAfectacion;
 				if (this.IdUnidadBaseSource != null)
-					_tmp.IdUnidadBaseSource = LineaIncidencia.MakeCopyOf(this.IdUnidadBaseSource) as Obvobex.Zennolin.Model.Unidades;
+					_tmp.IdUnidadBaseSource = LineaIncidencia.MakeCopyOf(this.IdUnidadBaseSource) as Obvobex.Altrix.Model.Unidades;
 				if (this.IdUnidadPrecioSource != null)
-					_tmp.IdUnidadPrecioSource = LineaIncidencia.MakeCopyOf(this.IdUnidadPrecioSource) as Obvobex.Zennolin.Model.Unidades;
+					_tmp.IdUnidadPrecioSource = LineaIncidencia.MakeCopyOf(this.IdUnidadPrecioSource) as Obvobex.Altrix.Model.Unidades;
 				
 				// The cost-line list is only copied if it was ever created, so reading the
 				// property does not create an empty list just to clone it.
@@ -1660,37 +1660,37 @@ namespace Obvobex.Zennolin.Model
 					if (existingCopies.Contains(this.IdIncidenciaSource))
 						_tmp.IdIncidenciaSource = existingCopies[this.IdIncidenciaSource] as Incidencia;
 					else
-						_tmp.IdIncidenciaSource = LineaIncidencia.MakeCopyOf(this.IdIncidenciaSource, existingCopies) as Obvobex.Zennolin.Model.Incidencia;
+						_tmp.IdIncidenciaSource = LineaIncidencia.MakeCopyOf(this.IdIncidenciaSource, existingCopies) as Obvobex.Altrix.Model.Incidencia;
 				
 				if (this.IdNoConformidadSource != null)
 					if (existingCopies.Contains(this.IdNoConformidadSource))
 						_tmp.IdNoConformidadSource = existingCopies[this.IdNoConformidadSource] as NoConformidad;
 					else
-						_tmp.IdNoConformidadSource = LineaIncidencia.MakeCopyOf(this.IdNoConformidadSource, existingCopies) as Obvobex.Zennolin.Model.NoConformidad;
+						_tmp.IdNoConformidadSource = LineaIncidencia.MakeCopyOf(this.IdNoConformidadSource, existingCopies) as Obvobex.Altrix.Model.NoConformidad;
 				
 				if (this.IdTablaSource != null)
 					if (existingCopies.Contains(this.IdTablaSource))
 						_tmp.IdTablaSource = existingCopies[this.IdTablaSource] as Tabla;
 					else
-						_tmp.IdTablaSource = LineaIncidencia.MakeCopyOf(this.IdTablaSource, existingCopies) as Obvobex.Zennolin.Model.Tabla;
+						_tmp.IdTablaSource = LineaIncidencia.MakeCopyOf(this.IdTablaSource, existingCopies) as Obvobex.Altrix.Model.Tabla;
 				
 				if (this.IdTipoAfectacionSource != null)
 					if (existingCopies.Contains(this.IdTipoAfectacionSource))
 						_tmp.IdTipoAfectacionSource = existingCopies[this.IdTipoAfectacionSource] as TipoAfectacion;
 					else
-						_tmp.IdTipoAfectacionSource = LineaIncidencia.MakeCopyOf(this.IdTipoAfectacionSource, existingCopies) as Obvobex.Zennolin.Model.TipoAfectacion;
+						_tmp.IdTipoAfectacionSource = LineaIncidencia.MakeCopyOf(this.IdTipoAfectacionSource, existingCopies) as Obvobex.Altrix.Model.TipoAfectacion;
 				
 				if (this.IdUnidadBaseSource != null)
 					if (existingCopies.Contains(this.IdUnidadBaseSource))
 						_tmp.IdUnidadBaseSource = existingCopies[this.IdUnidadBaseSource] as Unidades;
 					else
-						_tmp.IdUnidadBaseSource = LineaIncidencia.MakeCopyOf(this.IdUnidadBaseSource, existingCopies) as Obvobex.Zennolin.Model.Unidades;
+						_tmp.IdUnidadBaseSource = LineaIncidencia.MakeCopyOf(this.IdUnidadBaseSource, existingCopies) as Obvobex.Altrix.Model.Unidades;
 				
 				if (this.IdUnidadPrecioSource != null)
 					if (existingCopies.Contains(this.IdUnidadPrecioSource))
 						_tmp.IdUnidadPrecioSource = existingCopies[this.IdUnidadPrecioSource] as Unidades;
 					else
-						_tmp.IdUnidadPrecioSource = LineaIncidencia.MakeCopyOf(this.IdUnidadPrecioSource, existingCopies) as Obvobex.Zennolin.Model.Unidades;
+						_tmp.IdUnidadPrecioSource = LineaIncidencia.MakeCopyOf(this.IdUnidadPrecioSource, existingCopies) as Obvobex.Altrix.Model.Unidades;
 				
 
 				// Here the property getter is used, so the list is created, empty, if it did not

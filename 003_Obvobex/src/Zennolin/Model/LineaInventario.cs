@@ -1,9 +1,9 @@
 using System;
 using System.Xml.Serialization;
-using Obvobex.Zennolin.Data;
-using Obvobex.Zennolin.Model.Validation;
+using Obvobex.Altrix.Data;
+using Obvobex.Altrix.Model.Validation;
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {	
 	/// <summary>
 	/// Represents a record in the 'LineaInventario' table.

@@ -2,13 +2,13 @@ using System;
 using System.ComponentModel;
 using System.Globalization;
 using System.Data;
-using Obvobex.Zennolin.Model;
+using Obvobex.Altrix.Model;
 using System.Text;
 using System.Collections;
-using Obvobex.Zennolin.Model.Validation;
+using Obvobex.Altrix.Model.Validation;
 
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	/// <summary>
 	///		A Domain Model Class which encapsulates the 'LineaNotificacionIncidencia' table.

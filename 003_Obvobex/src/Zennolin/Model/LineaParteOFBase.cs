@@ -9,10 +9,10 @@ using System.Data.Common;
 using System.Globalization;
 using System.Security.Permissions;
 
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Model.Validation;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Model.Validation;
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	/// <summary>
 	/// This class is the BLL base class that encapsulates all the business logic and functionality

@@ -5,13 +5,13 @@ using System.Globalization;
 using System.Text;
 using System.Xml.Serialization;
 using System.Collections.Generic;
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Model.Validation;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Model.Validation;
 
 
 
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	/// <summary>
 	///This class represents the base entity for <see cref="LineaPlantillaIncidencia"/> entities

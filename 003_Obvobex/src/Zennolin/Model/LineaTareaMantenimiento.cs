@@ -1,6 +1,6 @@
 using System;
 using System.Collections;
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
     /// <summary>
     /// Public class that represents an Event Argument argument to be passed in any Event associated to the Entity.

@@ -3,11 +3,11 @@ using System.Data;
 using System.ComponentModel;
 using System.Xml.Serialization;
 using System.Collections;
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Model.Validation;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Model.Validation;
 
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	/// <summary>
 	/// This class is the base class for any <see cref="LineasContratosCompra"/> implementation. It provides virtual property accessors 

@@ -1,6 +1,6 @@
 using System;
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 /// <summary>
 /// Event data naming which column changed and, optionally, the value involved.

@@ -2,7 +2,7 @@ using System;
 using System.Data.Common;
 using System.Collections;
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 [Serializable]
 [CLSCompliant(true)]

@@ -8,13 +8,12 @@ using System.Globalization;
 using System.Text;
 using System.Xml.Serialization;
 
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Model.Validation;
-using Obvobex.Zennolin.Model.Interfaces;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Model.Validation;
 
 #endregion
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	/// <summary>
 	/// Base Entity for LineasOfertas. Use this class to customize entity

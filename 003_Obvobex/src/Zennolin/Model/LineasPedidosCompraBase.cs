@@ -7,10 +7,10 @@ using System.ComponentModel;
 using System.Globalization;
 using System.Data.SqlTypes;
 
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Model.Validation;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Model.Validation;
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	/// <summary>
 	/// This class is the base class for the <see cref="LineasPedidosCompra"/> class.

@@ -1,6 +1,6 @@
 using System;
-using Obvobex.Zennolin.Model.Validation;
-using Obvobex.Zennolin.Model;
+using Obvobex.Altrix.Model.Validation;
+using Obvobex.Altrix.Model;
 using System.Data;
 using System.Data.SqlClient;
 using System.ComponentModel;
@@ -10,7 +10,7 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.Globalization;
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	/// <summary>
 	/// Encapsulates the 'Lote' table.

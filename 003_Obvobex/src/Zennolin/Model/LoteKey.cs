@@ -5,7 +5,7 @@ using System.Xml.Serialization;
 
 #endregion
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	///<summary>
 	/// Represents primary key values for the <c>Lote</c> entity.
@@ -13,7 +13,7 @@ namespace Obvobex.Zennolin.Model
 	///</summary>	
 	[Serializable()]
 	[System.CLSCompliant(true)]
-	public class LoteKey : Obvobex.Zennolin.Model.EntityKeyBase
+	public class LoteKey : Obvobex.Altrix.Model.EntityKeyBase
 	{
 		private LoteBase _entity;
 		private long _idSysLote;

@@ -5,11 +5,11 @@ using System.Collections;
 using System.Text;
 using System.Xml.Serialization;
 using System.ComponentModel;
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Model.Validation;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Model.Validation;
 
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	/// <summary>
 	/// 	This class is the base class for the MedicadosBase Entity Class.
@@ -666,7 +666,7 @@ namespace Obvobex.Zennolin.Model
 		/// <summary>
 		/// Fires after validation rules are added to the ValidationRules collection.
 		/// </summary>
-		public static event Obvobex.Zennolin.Model.EntityEventHandler AfterAddValidationRules;
+		public static event Obvobex.Altrix.Model.EntityEventHandler AfterAddValidationRules;
 		#endregion
 
         #region Table Meta Data
@@ -1296,7 +1296,7 @@ namespace Obvobex.Zennolin.Model
 		/// 	Gets or sets the EntityState property.
 		/// </summary>
 		[Browsable(false), XmlIgnore]
-		public override Obvobex.Zennolin.Model.EntityState EntityState
+		public override Obvobex.Altrix.Model.EntityState EntityState
 		{
 			// The state lives inside entityData, so replacing entityData on cancel or undo also
 			// replaces the state.

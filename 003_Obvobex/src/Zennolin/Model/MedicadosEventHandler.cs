@@ -1,4 +1,4 @@
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	#region MedicadosEventHandler
 	///<summary>

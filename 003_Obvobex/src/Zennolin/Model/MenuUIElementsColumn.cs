@@ -1,7 +1,7 @@
 using System;
 using System.Data;
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	/// <summary>
 	/// Unlike the other column enums here, numbering starts at 0. No member sets the first flag, so

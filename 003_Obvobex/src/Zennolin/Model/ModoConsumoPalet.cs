@@ -1,4 +1,4 @@
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	/// <summary>
 	/// The numbers differ from ModoPrecio, where FIFO is 1 and LIFO is 2. Here LIFO is 0 and FIFO

@@ -1,4 +1,4 @@
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	/// <summary>
 	/// Preciomedio is 0. FIFO and LIFO take the opposite numbers from ModoConsumoPalet. Stored

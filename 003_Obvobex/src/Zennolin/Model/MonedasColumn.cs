@@ -1,7 +1,7 @@
 using System;
 using System.Data;
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	/// <summary>
 	/// The key is a String of size 3, not a numeric Id.

@@ -1,4 +1,4 @@
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	/// <summary>
 	/// There are no explicit attributes. The numbers start at 0, and Otros is the catch-all value

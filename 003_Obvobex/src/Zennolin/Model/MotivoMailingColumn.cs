@@ -1,7 +1,7 @@
 using System;
 using System.Data;
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	/// <summary>
 	/// This has the same shape as MotivoCompraColumn: an Int32 Id with the first flag true and a

@@ -1,4 +1,4 @@
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	/// <summary>
 	/// Pendientedecision is 0, so a default value reads as undecided. The plain yes and no answers

@@ -12,10 +12,10 @@ using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel.Design;
 
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Model.Validation;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Model.Validation;
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	/// <summary>
 	/// 	This class represents a base entity object for 'Muestra' table in the 'dbSObvobex' schema.
@@ -24,7 +24,7 @@ namespace Obvobex.Zennolin.Model
 	[System.CLSCompliant(true)]
 	[Serializable]
     public abstract class MuestraBase
-		: EntityBase, Obvobex.Zennolin.Model.IMuestra, IEntityId<MuestraKey>, IEntity, ICloneable, ICloneableEx, IEditableObject, IComponent, IDisposable, INotifyPropertyChanged
+		: EntityBase, Obvobex.Altrix.Model.IMuestra, IEntityId<MuestraKey>, IEntity, ICloneable, ICloneableEx, IEditableObject, IComponent, IDisposable, INotifyPropertyChanged
     {
 		#region Constructors
 		///<summary>
@@ -167,7 +167,7 @@ namespace Obvobex.Zennolin.Model
 		/// Utility method used for creating this object with required fields
 		///  This method is intended to be used internally with Collection Objects.
 		///</summary>
-		public static Obvobex.Zennolin.Model.Muestra CreateMuestra(
+		public static Obvobex.Altrix.Model.Muestra CreateMuestra(
 			System.Int32 _idMuestra, 
 			
 			System.DateTime _fechaSolicitud, 
@@ -1121,7 +1121,7 @@ namespace Obvobex.Zennolin.Model
         /// Event is raised when AddValidationRules is called.
 		/// Generated Entity's AddValidationRules will be processed after "internal" AddValidationRule calls.
 		///</summary>
-        public static event Obvobex.Zennolin.Model.EntityEventHandler AfterAddValidationRules;
+        public static event Obvobex.Altrix.Model.EntityEventHandler AfterAddValidationRules;
 		#endregion
 		
 		
@@ -1244,7 +1244,7 @@ namespace Obvobex.Zennolin.Model
 					{
 						// A row created through binding becomes Added on its first committed edit,
 						// so it is inserted rather than updated.
-						this.EntityState = Obvobex.Zennolin.Model.EntityState.Added;
+						this.EntityState = Obvobex.Altrix.Model.EntityState.Added;
 						this.bindingIsNew = false;
 					}
 					else if (this.EntityState == EntityState.Unchanged)
@@ -1494,7 +1494,7 @@ namespace Obvobex.Zennolin.Model
         ///</remarks>
 		public virtual Muestra DeepCopy()
 		{
-			return Obvobex.Zennolin.Model.EntityHelper.Clone<Muestra>(this as Muestra);
+			return Obvobex.Altrix.Model.EntityHelper.Clone<Muestra>(this as Muestra);
 		}
 		
 		#endregion
@@ -2167,7 +2167,7 @@ namespace Obvobex.Zennolin.Model
 		/// </summary>
 		[System.ComponentModel.Browsable(false)]
 		[System.Xml.Serialization.XmlIgnore()]
-		public override Obvobex.Zennolin.Model.EntityState EntityState
+		public override Obvobex.Altrix.Model.EntityState EntityState
         {
 			// The state lives inside entityData, not in this object. Whenever entityData is
 			// replaced (CancelEdit, CancelChanges), the entity state is replaced with it, so the
@@ -2258,13 +2258,13 @@ namespace Obvobex.Zennolin.Model
 		/// Raised when a specified column value is changing in <see cref="Muestra"/> .
 		/// </summary>
 		[field:NonSerialized]
-		public event Obvobex.Zennolin.Model.MuestraEventHandler ColumnChanging;
+		public event Obvobex.Altrix.Model.MuestraEventHandler ColumnChanging;
 
 		/// <summary>
 		/// Raised when a specified column value has changed in <see cref="Muestra"/> .
 		/// </summary>
 		[field:NonSerialized]
-		public event Obvobex.Zennolin.Model.MuestraEventHandler ColumnChanged;
+		public event Obvobex.Altrix.Model.MuestraEventHandler ColumnChanged;
 	
 		/// <summary>
 		/// Raises the <see cref="ColumnChanging"/> event.
@@ -2300,10 +2300,10 @@ namespace Obvobex.Zennolin.Model
 			{
 				// The handler is copied into a local so a concurrent unsubscribe cannot null it
 				// between the test and the call.
-				Obvobex.Zennolin.Model.MuestraEventHandler h = ColumnChanging;
+				Obvobex.Altrix.Model.MuestraEventHandler h = ColumnChanging;
 				if(h != null)
 				{
-					h(this, new Obvobex.Zennolin.Model.MuestraEventArgs(column, value));
+					h(this, new Obvobex.Altrix.Model.MuestraEventArgs(column, value));
 				}
 			}
 		}
@@ -2321,10 +2321,10 @@ namespace Obvobex.Zennolin.Model
 				return;
 			else
 			{
-				Obvobex.Zennolin.Model.MuestraEventHandler h = ColumnChanged;
+				Obvobex.Altrix.Model.MuestraEventHandler h = ColumnChanged;
 				if(h != null)
 				{
-					h(this, new Obvobex.Zennolin.Model.MuestraEventArgs(column, value));
+					h(this, new Obvobex.Altrix.Model.MuestraEventArgs(column, value));
 				}
 				// The collection is told about the change only after ColumnChanged listeners have
 				// run, and only outside a binding edit.
@@ -2819,6 +2819,6 @@ namespace Obvobex.Zennolin.Model
 	///</summary>
 	/// <param name="sender"></param>
 	/// <param name="e"></param>
-	public delegate void MuestraEventHandler(object sender, Obvobex.Zennolin.Model.MuestraEventArgs e);
+	public delegate void MuestraEventHandler(object sender, Obvobex.Altrix.Model.MuestraEventArgs e);
 	#endregion
 }

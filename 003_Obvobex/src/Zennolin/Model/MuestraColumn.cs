@@ -1,7 +1,7 @@
 using System;
 using System.Data;
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	/// <summary>
 	/// IdMuestra is the Int32 key with the first flag true. FechaSolicitud and Unidades are the

@@ -1,7 +1,7 @@
 using System;
 using System.Data;
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	/// <summary>
 	/// IdNoConformidad is an Int32 with the first flag true. Only it and the 150-character text

@@ -5,9 +5,9 @@ using System.ComponentModel;
 using System.Xml.Serialization;
 
 using System.Data;
-using Obvobex.Zennolin.Model;
+using Obvobex.Altrix.Model;
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	/// <summary>
 	/// This object represents the properties and methods of a 'Notificacion' table.
@@ -985,7 +985,7 @@ namespace Obvobex.Zennolin.Model
 		/// </summary>
 		/// <value>The current entity's primary key.</value>
 		[System.Xml.Serialization.XmlIgnore]
-		public virtual Obvobex.Zennolin.Model.NotificacionKey EntityId
+		public virtual Obvobex.Altrix.Model.NotificacionKey EntityId
 		{
 			get
 			{

@@ -1,9 +1,8 @@
 using System;
 using System.Data;
-using Obvobex.Data;
 
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	/// <summary>
 	/// Each member's ColumnEnum records the column name, CLR type, DbType, two flags, whether the
@@ -94,4 +93,4 @@ namespace Obvobex.Zennolin.Model
 	public delegate void NotificacionesItemsEventHandler(object sender, NotificacionesItemsEventArgs e);
 	
 
-} // End of namespace Obvobex.Zennolin.Model
+} // End of namespace Obvobex.Altrix.Model

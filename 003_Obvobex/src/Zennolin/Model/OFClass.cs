@@ -1,9 +1,8 @@
 using System;
 using System.Data;
-using Obvobex.Data;
 
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	/// <summary>
 	/// Production order columns. IdOF is the only member with the first flag set, so it alone
@@ -401,4 +400,4 @@ namespace Obvobex.Zennolin.Model
 	public delegate void OFEventHandler(object sender, OFEventArgs e);
 	
 
-} // End of namespace Obvobex.Zennolin.Model
+} // End of namespace Obvobex.Altrix.Model

@@ -1,9 +1,8 @@
 using System;
 using System.Data;
-using Obvobex.Data;
 
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	/// <summary>
 	/// Maintenance work order columns. IdOTM is the only key column.
@@ -640,4 +639,4 @@ namespace Obvobex.Zennolin.Model
 	public delegate void OTMEventHandler(object sender, OTMEventArgs e);
 	
 
-} // End of namespace Obvobex.Zennolin.Model
+} // End of namespace Obvobex.Altrix.Model

@@ -1,6 +1,6 @@
 using System;
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
     /// <summary>
     /// Represents the class que contains the columns for the <see cref="ObjetivosCliente">ObjetivosCliente</see> entity.

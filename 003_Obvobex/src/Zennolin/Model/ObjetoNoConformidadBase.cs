@@ -7,7 +7,7 @@ using System.Xml.Serialization;
 using System.Globalization;
 using System.Drawing.Design;
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
   /// <summary>
   ///     This class represents fields and properties of the <see cref="ObjetoNoConformidad"/> class.
@@ -87,9 +87,9 @@ namespace Obvobex.Zennolin.Model
         entityData.IdNoConformidad = value;
         // Only Unchanged moves to Changed. Added and other states are kept, so a new row is still
         // inserted and is not treated as an update.
-        if (EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
+        if (EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
         {
-          EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+          EntityState = Obvobex.Altrix.Model.EntityState.Changed;
         }
         
         OnColumnChanged(ObjetoNoConformidadColumn.IdNoConformidad, entityData.IdNoConformidad);
@@ -117,9 +117,9 @@ namespace Obvobex.Zennolin.Model
         // on first use, so it always exists after this setter runs.
         EntityId.IdObjetoNoConformidad = value;
         
-        if (EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
+        if (EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
         {
-          EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+          EntityState = Obvobex.Altrix.Model.EntityState.Changed;
         }
         
         OnColumnChanged(ObjetoNoConformidadColumn.IdObjetoNoConformidad, entityData.IdObjetoNoConformidad);
@@ -155,9 +155,9 @@ namespace Obvobex.Zennolin.Model
           
         OnColumnChanging(ObjetoNoConformidadColumn.IdDocumento, entityData.IdDocumento);
         entityData.IdDocumento = value;
-        if (EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
+        if (EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
         {
-          EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+          EntityState = Obvobex.Altrix.Model.EntityState.Changed;
         }
         
         OnColumnChanged(ObjetoNoConformidadColumn.IdDocumento, entityData.IdDocumento);
@@ -181,9 +181,9 @@ namespace Obvobex.Zennolin.Model
           
         OnColumnChanging(ObjetoNoConformidadColumn.IdTabla, entityData.IdTabla);
         entityData.IdTabla = value;
-        if (EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
+        if (EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
         {
-          EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+          EntityState = Obvobex.Altrix.Model.EntityState.Changed;
         }
         
         OnColumnChanged(ObjetoNoConformidadColumn.IdTabla, entityData.IdTabla);
@@ -209,9 +209,9 @@ namespace Obvobex.Zennolin.Model
           
         OnColumnChanging(ObjetoNoConformidadColumn.PrecioCoste, entityData.PrecioCoste);
         entityData.PrecioCoste = value;
-        if (EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
+        if (EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
         {
-          EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+          EntityState = Obvobex.Altrix.Model.EntityState.Changed;
         }
         
         OnColumnChanged(ObjetoNoConformidadColumn.PrecioCoste, entityData.PrecioCoste);
@@ -235,9 +235,9 @@ namespace Obvobex.Zennolin.Model
           
         OnColumnChanging(ObjetoNoConformidadColumn.IdUnidadPrecio, entityData.IdUnidadPrecio);
         entityData.IdUnidadPrecio = value;
-        if (EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
+        if (EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
         {
-          EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+          EntityState = Obvobex.Altrix.Model.EntityState.Changed;
         }
         
         OnColumnChanged(ObjetoNoConformidadColumn.IdUnidadPrecio, entityData.IdUnidadPrecio);
@@ -287,8 +287,8 @@ namespace Obvobex.Zennolin.Model
     {
       // Limits IdDocumento to 30 characters and IdUnidadPrecio to 10. The setters do not enforce
       // this; it is checked only by validation.
-      ValidationRules.AddRule(Obvobex.Zennolin.Model.Validation.CommonRules.StringMaxLength, new Obvobex.Zennolin.Model.Validation.CommonRules.MaxLengthRuleArgs("IdDocumento", "Id Documento", 30));
-      ValidationRules.AddRule(Obvobex.Zennolin.Model.Validation.CommonRules.StringMaxLength, new Obvobex.Zennolin.Model.Validation.CommonRules.MaxLengthRuleArgs("IdUnidadPrecio", "Id Unidad Precio", 10));
+      ValidationRules.AddRule(Obvobex.Altrix.Model.Validation.CommonRules.StringMaxLength, new Obvobex.Altrix.Model.Validation.CommonRules.MaxLengthRuleArgs("IdDocumento", "Id Documento", 30));
+      ValidationRules.AddRule(Obvobex.Altrix.Model.Validation.CommonRules.StringMaxLength, new Obvobex.Altrix.Model.Validation.CommonRules.MaxLengthRuleArgs("IdUnidadPrecio", "Id Unidad Precio", 10));
 
       // Static event shared by every instance, so a subscriber adds rules to all entities built
       // after it subscribes.
@@ -380,11 +380,11 @@ namespace Obvobex.Zennolin.Model
         {
           if (bindingIsNew)
           {
-            EntityState = Obvobex.Zennolin.Model.EntityState.Added;
+            EntityState = Obvobex.Altrix.Model.EntityState.Added;
             bindingIsNew = false;
           }
-          else if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-            this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+          else if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+            this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
         }
 
         // Cleared even when nothing was changed, so a later CancelEdit no longer removes the row
@@ -949,7 +949,7 @@ namespace Obvobex.Zennolin.Model
       /// <summary>
       /// New data starts as Added. AcceptChanges in EntityBase may change it; this class does not.
       /// </summary>
-      private EntityState currentEntityState = Obvobex.Zennolin.Model.EntityState.Added;
+      private EntityState currentEntityState = Obvobex.Altrix.Model.EntityState.Added;
       public int IdNoConformidad = 0;
       public int IdObjetoNoConformidad = 0;
       public int OriginalIdObjetoNoConformidad = 0;

@@ -1,7 +1,7 @@
 using System;
 
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
   /// <summary>
   /// Provides information about an entity event.

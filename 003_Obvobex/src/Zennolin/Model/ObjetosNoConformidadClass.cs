@@ -1,9 +1,8 @@
 using System;
 using System.Data;
-using Obvobex.Data;
 
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	/// <summary>
 	/// Non-conformity object columns. Only IdObjetoNoConformidad is marked as key, so
@@ -114,4 +113,4 @@ namespace Obvobex.Zennolin.Model
 	public delegate void ObjetoNoConformidadEventHandler(object sender, ObjetoNoConformidadEventArgs e);
 	
 
-} // End of namespace Obvobex.Zennolin.Model
+} // End of namespace Obvobex.Altrix.Model

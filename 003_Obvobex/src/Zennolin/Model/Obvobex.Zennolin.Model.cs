@@ -7,9 +7,9 @@ using System.CodeDom.Compiler;
 using System.Globalization;
 using System.Text;
 using System.Xml.Serialization;
-using Obvobex.Zennolin.Model.Validation;
+using Obvobex.Altrix.Model.Validation;
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	#region DominioUnidadEventArgs
 

@@ -1,6 +1,6 @@
 using System;
 using System.ComponentModel;
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	public abstract partial class OfertasBase : EntityBase, IOfertas, IEntityId<OfertasKey>
 	{
@@ -27,8 +27,8 @@ namespace Obvobex.Zennolin.Model
 				entityData.CodigoPostal = value;
 				// Only Unchanged is promoted to Changed. Any other state is kept as it is, so
 				// editing a record in another state does not overwrite that state.
-				if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-					this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+				if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+					this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 				// OnColumnChanged runs after the store and the state update, so a handler that
 				// reads the entity sees the new value and the Changed state.
 				OnColumnChanged(OfertasColumn.CodigoPostal, entityData.CodigoPostal);
@@ -50,8 +50,8 @@ namespace Obvobex.Zennolin.Model
 				if (entityData.Municipio == value) return;
 				OnColumnChanging(OfertasColumn.Municipio, entityData.Municipio);
 				entityData.Municipio = value;
-				if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-					this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+				if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+					this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 				OnColumnChanged(OfertasColumn.Municipio, entityData.Municipio);
 				OnPropertyChanged("Municipio");
 
@@ -68,8 +68,8 @@ namespace Obvobex.Zennolin.Model
 				if (entityData.Provincia == value) return;
 				OnColumnChanging(OfertasColumn.Provincia, entityData.Provincia);
 				entityData.Provincia = value;
-				if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-					this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+				if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+					this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 				OnColumnChanged(OfertasColumn.Provincia, entityData.Provincia);
 				OnPropertyChanged("Provincia");
 
@@ -86,8 +86,8 @@ namespace Obvobex.Zennolin.Model
 				if (entityData.IdPais == value) return;
 				OnColumnChanging(OfertasColumn.IdPais, entityData.IdPais);
 				entityData.IdPais = value;
-				if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-					this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+				if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+					this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 				OnColumnChanged(OfertasColumn.IdPais, entityData.IdPais);
 				OnPropertyChanged("IdPais");
 
@@ -104,8 +104,8 @@ namespace Obvobex.Zennolin.Model
 				if (entityData.IdFormaPago == value) return;
 				OnColumnChanging(OfertasColumn.IdFormaPago, entityData.IdFormaPago);
 				entityData.IdFormaPago = value;
-				if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-					this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+				if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+					this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 				OnColumnChanged(OfertasColumn.IdFormaPago, entityData.IdFormaPago);
 				OnPropertyChanged("IdFormaPago");
 
@@ -122,8 +122,8 @@ namespace Obvobex.Zennolin.Model
 				if (entityData.FormaPago == value) return;
 				OnColumnChanging(OfertasColumn.FormaPago, entityData.FormaPago);
 				entityData.FormaPago = value;
-				if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-					this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+				if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+					this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 				OnColumnChanged(OfertasColumn.FormaPago, entityData.FormaPago);
 				OnPropertyChanged("FormaPago");
 
@@ -143,8 +143,8 @@ namespace Obvobex.Zennolin.Model
 				if (entityData.NumeroPagos == value) return;
 				OnColumnChanging(OfertasColumn.NumeroPagos, entityData.NumeroPagos);
 				entityData.NumeroPagos = value;
-				if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-					this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+				if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+					this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 				OnColumnChanged(OfertasColumn.NumeroPagos, entityData.NumeroPagos);
 				OnPropertyChanged("NumeroPagos");
 
@@ -161,8 +161,8 @@ namespace Obvobex.Zennolin.Model
 				if (entityData.DiasPrimerPago == value) return;
 				OnColumnChanging(OfertasColumn.DiasPrimerPago, entityData.DiasPrimerPago);
 				entityData.DiasPrimerPago = value;
-				if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-					this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+				if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+					this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 				OnColumnChanged(OfertasColumn.DiasPrimerPago, entityData.DiasPrimerPago);
 				OnPropertyChanged("DiasPrimerPago");
 
@@ -179,8 +179,8 @@ namespace Obvobex.Zennolin.Model
 				if (entityData.DiasSiguientesPagos == value) return;
 				OnColumnChanging(OfertasColumn.DiasSiguientesPagos, entityData.DiasSiguientesPagos);
 				entityData.DiasSiguientesPagos = value;
-				if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-					this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+				if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+					this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 				OnColumnChanged(OfertasColumn.DiasSiguientesPagos, entityData.DiasSiguientesPagos);
 				OnPropertyChanged("DiasSiguientesPagos");
 
@@ -197,8 +197,8 @@ namespace Obvobex.Zennolin.Model
 				if (entityData.DiaPago1 == value) return;
 				OnColumnChanging(OfertasColumn.DiaPago1, entityData.DiaPago1);
 				entityData.DiaPago1 = value;
-				if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-					this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+				if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+					this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 				OnColumnChanged(OfertasColumn.DiaPago1, entityData.DiaPago1);
 				OnPropertyChanged("DiaPago1");
 
@@ -215,8 +215,8 @@ namespace Obvobex.Zennolin.Model
 				if (entityData.DiaPago2 == value) return;
 				OnColumnChanging(OfertasColumn.DiaPago2, entityData.DiaPago2);
 				entityData.DiaPago2 = value;
-				if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-					this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+				if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+					this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 				OnColumnChanged(OfertasColumn.DiaPago2, entityData.DiaPago2);
 				OnPropertyChanged("DiaPago2");
 
@@ -235,8 +235,8 @@ namespace Obvobex.Zennolin.Model
 				if (entityData.InicioNoPago == value) return;
 				OnColumnChanging(OfertasColumn.InicioNoPago, entityData.InicioNoPago);
 				entityData.InicioNoPago = value;
-				if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-					this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+				if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+					this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 				OnColumnChanged(OfertasColumn.InicioNoPago, entityData.InicioNoPago);
 				OnPropertyChanged("InicioNoPago");
 
@@ -253,8 +253,8 @@ namespace Obvobex.Zennolin.Model
 				if (entityData.FinNoPago == value) return;
 				OnColumnChanging(OfertasColumn.FinNoPago, entityData.FinNoPago);
 				entityData.FinNoPago = value;
-				if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-					this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+				if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+					this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 				OnColumnChanged(OfertasColumn.FinNoPago, entityData.FinNoPago);
 				OnPropertyChanged("FinNoPago");
 
@@ -271,8 +271,8 @@ namespace Obvobex.Zennolin.Model
 				if (entityData.TipoPortes == value) return;
 				OnColumnChanging(OfertasColumn.TipoPortes, entityData.TipoPortes);
 				entityData.TipoPortes = value;
-				if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-					this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+				if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+					this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 				OnColumnChanged(OfertasColumn.TipoPortes, entityData.TipoPortes);
 				OnPropertyChanged("TipoPortes");
 
@@ -289,8 +289,8 @@ namespace Obvobex.Zennolin.Model
 				if (entityData.IdIncoterm == value) return;
 				OnColumnChanging(OfertasColumn.IdIncoterm, entityData.IdIncoterm);
 				entityData.IdIncoterm = value;
-				if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-					this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+				if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+					this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 				OnColumnChanged(OfertasColumn.IdIncoterm, entityData.IdIncoterm);
 				OnPropertyChanged("IdIncoterm");
 
@@ -307,8 +307,8 @@ namespace Obvobex.Zennolin.Model
 				if (entityData.MunicipioIncoterm == value) return;
 				OnColumnChanging(OfertasColumn.MunicipioIncoterm, entityData.MunicipioIncoterm);
 				entityData.MunicipioIncoterm = value;
-				if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-					this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+				if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+					this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 				OnColumnChanged(OfertasColumn.MunicipioIncoterm, entityData.MunicipioIncoterm);
 				OnPropertyChanged("MunicipioIncoterm");
 
@@ -327,8 +327,8 @@ namespace Obvobex.Zennolin.Model
 				if (entityData.VencimientoNatural == value) return;
 				OnColumnChanging(OfertasColumn.VencimientoNatural, entityData.VencimientoNatural);
 				entityData.VencimientoNatural = value;
-				if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-					this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+				if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+					this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 				OnColumnChanged(OfertasColumn.VencimientoNatural, entityData.VencimientoNatural);
 				OnPropertyChanged("VencimientoNatural");
 
@@ -345,8 +345,8 @@ namespace Obvobex.Zennolin.Model
 				if (entityData.AtencionDe == value) return;
 				OnColumnChanging(OfertasColumn.AtencionDe, entityData.AtencionDe);
 				entityData.AtencionDe = value;
-				if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-					this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+				if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+					this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 				OnColumnChanged(OfertasColumn.AtencionDe, entityData.AtencionDe);
 				OnPropertyChanged("AtencionDe");
 
@@ -363,8 +363,8 @@ namespace Obvobex.Zennolin.Model
 				if (entityData.ConCopia == value) return;
 				OnColumnChanging(OfertasColumn.ConCopia, entityData.ConCopia);
 				entityData.ConCopia = value;
-				if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-					this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+				if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+					this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 				OnColumnChanged(OfertasColumn.ConCopia, entityData.ConCopia);
 				OnPropertyChanged("ConCopia");
 
@@ -383,8 +383,8 @@ namespace Obvobex.Zennolin.Model
 				if (entityData.TipoComision == value) return;
 				OnColumnChanging(OfertasColumn.TipoComision, entityData.TipoComision);
 				entityData.TipoComision = value;
-				if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-					this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+				if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+					this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 				OnColumnChanged(OfertasColumn.TipoComision, entityData.TipoComision);
 				OnPropertyChanged("TipoComision");
 
@@ -403,8 +403,8 @@ namespace Obvobex.Zennolin.Model
 				if (entityData.FactorComision == value) return;
 				OnColumnChanging(OfertasColumn.FactorComision, entityData.FactorComision);
 				entityData.FactorComision = value;
-				if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-					this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+				if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+					this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 				OnColumnChanged(OfertasColumn.FactorComision, entityData.FactorComision);
 				OnPropertyChanged("FactorComision");
 
@@ -421,8 +421,8 @@ namespace Obvobex.Zennolin.Model
 				if (entityData.ImporteComision == value) return;
 				OnColumnChanging(OfertasColumn.ImporteComision, entityData.ImporteComision);
 				entityData.ImporteComision = value;
-				if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-					this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+				if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+					this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 				OnColumnChanged(OfertasColumn.ImporteComision, entityData.ImporteComision);
 				OnPropertyChanged("ImporteComision");
 
@@ -439,8 +439,8 @@ namespace Obvobex.Zennolin.Model
 				if (entityData.OfertaPara == value) return;
 				OnColumnChanging(OfertasColumn.OfertaPara, entityData.OfertaPara);
 				entityData.OfertaPara = value;
-				if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-					this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+				if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+					this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 				OnColumnChanged(OfertasColumn.OfertaPara, entityData.OfertaPara);
 				OnPropertyChanged("OfertaPara");
 
@@ -457,8 +457,8 @@ namespace Obvobex.Zennolin.Model
 				if (entityData.FactorCambioDivisas == value) return;
 				OnColumnChanging(OfertasColumn.FactorCambioDivisas, entityData.FactorCambioDivisas);
 				entityData.FactorCambioDivisas = value;
-				if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-					this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+				if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+					this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 				OnColumnChanged(OfertasColumn.FactorCambioDivisas, entityData.FactorCambioDivisas);
 				OnPropertyChanged("FactorCambioDivisas");
 
@@ -477,8 +477,8 @@ namespace Obvobex.Zennolin.Model
 				if (entityData.IdContacto == value) return;
 				OnColumnChanging(OfertasColumn.IdContacto, entityData.IdContacto);
 				entityData.IdContacto = value;
-				if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-					this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+				if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+					this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 				OnColumnChanged(OfertasColumn.IdContacto, entityData.IdContacto);
 				OnPropertyChanged("IdContacto");
 
@@ -495,8 +495,8 @@ namespace Obvobex.Zennolin.Model
 				if (entityData.ContarPago == value) return;
 				OnColumnChanging(OfertasColumn.ContarPago, entityData.ContarPago);
 				entityData.ContarPago = value;
-				if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-					this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+				if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+					this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 				OnColumnChanged(OfertasColumn.ContarPago, entityData.ContarPago);
 				OnPropertyChanged("ContarPago");
 
@@ -513,8 +513,8 @@ namespace Obvobex.Zennolin.Model
 				if (entityData.EntregaUnica == value) return;
 				OnColumnChanging(OfertasColumn.EntregaUnica, entityData.EntregaUnica);
 				entityData.EntregaUnica = value;
-				if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-					this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+				if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+					this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 				OnColumnChanged(OfertasColumn.EntregaUnica, entityData.EntregaUnica);
 				OnPropertyChanged("EntregaUnica");
 
@@ -531,8 +531,8 @@ namespace Obvobex.Zennolin.Model
 				if (entityData.IdClienteDestino == value) return;
 				OnColumnChanging(OfertasColumn.IdClienteDestino, entityData.IdClienteDestino);
 				entityData.IdClienteDestino = value;
-				if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-					this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+				if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+					this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 				OnColumnChanged(OfertasColumn.IdClienteDestino, entityData.IdClienteDestino);
 				OnPropertyChanged("IdClienteDestino");
 
@@ -549,8 +549,8 @@ namespace Obvobex.Zennolin.Model
 				if (entityData.GastosTransporte == value) return;
 				OnColumnChanging(OfertasColumn.GastosTransporte, entityData.GastosTransporte);
 				entityData.GastosTransporte = value;
-				if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-					this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+				if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+					this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 				OnColumnChanged(OfertasColumn.GastosTransporte, entityData.GastosTransporte);
 				OnPropertyChanged("GastosTransporte");
 
@@ -567,8 +567,8 @@ namespace Obvobex.Zennolin.Model
 				if (entityData.GastosFletes == value) return;
 				OnColumnChanging(OfertasColumn.GastosFletes, entityData.GastosFletes);
 				entityData.GastosFletes = value;
-				if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-					this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+				if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+					this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 				OnColumnChanged(OfertasColumn.GastosFletes, entityData.GastosFletes);
 				OnPropertyChanged("GastosFletes");
 
@@ -585,8 +585,8 @@ namespace Obvobex.Zennolin.Model
 				if (entityData.GastosSeguros == value) return;
 				OnColumnChanging(OfertasColumn.GastosSeguros, entityData.GastosSeguros);
 				entityData.GastosSeguros = value;
-				if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-					this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+				if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+					this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 				OnColumnChanged(OfertasColumn.GastosSeguros, entityData.GastosSeguros);
 				OnPropertyChanged("GastosSeguros");
 
@@ -603,8 +603,8 @@ namespace Obvobex.Zennolin.Model
 				if (entityData.PorcentajeGastosSeguros == value) return;
 				OnColumnChanging(OfertasColumn.PorcentajeGastosSeguros, entityData.PorcentajeGastosSeguros);
 				entityData.PorcentajeGastosSeguros = value;
-				if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-					this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+				if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+					this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 				OnColumnChanged(OfertasColumn.PorcentajeGastosSeguros, entityData.PorcentajeGastosSeguros);
 				OnPropertyChanged("PorcentajeGastosSeguros");
 
@@ -621,8 +621,8 @@ namespace Obvobex.Zennolin.Model
 				if (entityData.TipoExpedicion == value) return;
 				OnColumnChanging(OfertasColumn.TipoExpedicion, entityData.TipoExpedicion);
 				entityData.TipoExpedicion = value;
-				if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-					this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+				if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+					this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 				OnColumnChanged(OfertasColumn.TipoExpedicion, entityData.TipoExpedicion);
 				OnPropertyChanged("TipoExpedicion");
 
@@ -639,8 +639,8 @@ namespace Obvobex.Zennolin.Model
 				if (entityData.IdMonedaComision == value) return;
 				OnColumnChanging(OfertasColumn.IdMonedaComision, entityData.IdMonedaComision);
 				entityData.IdMonedaComision = value;
-				if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-					this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+				if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+					this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 				OnColumnChanged(OfertasColumn.IdMonedaComision, entityData.IdMonedaComision);
 				OnPropertyChanged("IdMonedaComision");
 
@@ -657,8 +657,8 @@ namespace Obvobex.Zennolin.Model
 				if (entityData.Nombre == value) return;
 				OnColumnChanging(OfertasColumn.Nombre, entityData.Nombre);
 				entityData.Nombre = value;
-				if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-					this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+				if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+					this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 				OnColumnChanged(OfertasColumn.Nombre, entityData.Nombre);
 				OnPropertyChanged("Nombre");
 
@@ -675,8 +675,8 @@ namespace Obvobex.Zennolin.Model
 				if (entityData.FechaConfirmacionContrato == value) return;
 				OnColumnChanging(OfertasColumn.FechaConfirmacionContrato, entityData.FechaConfirmacionContrato);
 				entityData.FechaConfirmacionContrato = value;
-				if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-					this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+				if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+					this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 				OnColumnChanged(OfertasColumn.FechaConfirmacionContrato, entityData.FechaConfirmacionContrato);
 				OnPropertyChanged("FechaConfirmacionContrato");
 
@@ -693,8 +693,8 @@ namespace Obvobex.Zennolin.Model
 				if (entityData.PorcentajeEsperanza == value) return;
 				OnColumnChanging(OfertasColumn.PorcentajeEsperanza, entityData.PorcentajeEsperanza);
 				entityData.PorcentajeEsperanza = value;
-				if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-					this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+				if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+					this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 				OnColumnChanged(OfertasColumn.PorcentajeEsperanza, entityData.PorcentajeEsperanza);
 				OnPropertyChanged("PorcentajeEsperanza");
 
@@ -713,8 +713,8 @@ namespace Obvobex.Zennolin.Model
 				if (entityData.TipoComision2 == value) return;
 				OnColumnChanging(OfertasColumn.TipoComision2, entityData.TipoComision2);
 				entityData.TipoComision2 = value;
-				if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-					this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+				if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+					this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 				OnColumnChanged(OfertasColumn.TipoComision2, entityData.TipoComision2);
 				OnPropertyChanged("TipoComision2");
 
@@ -733,8 +733,8 @@ namespace Obvobex.Zennolin.Model
 				if (entityData.FactorComision2 == value) return;
 				OnColumnChanging(OfertasColumn.FactorComision2, entityData.FactorComision2);
 				entityData.FactorComision2 = value;
-				if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-					this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+				if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+					this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 				OnColumnChanged(OfertasColumn.FactorComision2, entityData.FactorComision2);
 				OnPropertyChanged("FactorComision2");
 

@@ -1,9 +1,8 @@
 using System;
 using System.Data;
-using Obvobex.Data;
 
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	/// <summary>
 	/// This is stored as an integer in the OfertaPara column. The values 0 and 1 must stay fixed
@@ -1017,4 +1016,4 @@ namespace Obvobex.Zennolin.Model
 	public delegate void OfertasEventHandler(object sender, OfertasEventArgs e);
 	
 
-} // End of namespace Obvobex.Zennolin.Model
+} // End of namespace Obvobex.Altrix.Model

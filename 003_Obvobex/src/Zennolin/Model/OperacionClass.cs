@@ -1,9 +1,8 @@
 using System;
 using System.Data;
-using Obvobex.Data;
 
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	/// <summary>
 	/// Operation catalogue columns. IdOperacion is the key and is referenced by
@@ -109,4 +108,4 @@ namespace Obvobex.Zennolin.Model
 	public delegate void OperacionEventHandler(object sender, OperacionEventArgs e);
 	
 
-} // End of namespace Obvobex.Zennolin.Model
+} // End of namespace Obvobex.Altrix.Model

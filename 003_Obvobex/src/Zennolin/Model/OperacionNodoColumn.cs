@@ -1,9 +1,8 @@
 using System;
 using System.Data;
-using Obvobex.Data;
 
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	/// <summary>
 	/// Both columns carry the key flag, so the pair of operation and node together identifies a
@@ -16,4 +15,4 @@ namespace Obvobex.Zennolin.Model
 	}
 	
 	
-} // End of namespace Obvobex.Zennolin.Model
+} // End of namespace Obvobex.Altrix.Model

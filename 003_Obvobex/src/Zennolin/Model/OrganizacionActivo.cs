@@ -6,11 +6,11 @@ using System.Data.Common;
 using System.ComponentModel;
 using System.Security.Cryptography;
 
-using Obvobex.Zennolin.Model;
+using Obvobex.Altrix.Model;
 
 #endregion
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	/// <summary>
 	/// Represents a record of the 'Obvobex_Zennolin.dbo.OrganizacionActivo' table.

@@ -4,11 +4,11 @@ using System.ComponentModel;
 using System.Data;
 using System.Text;
 using System.Xml.Serialization;
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Model.Validation;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Model.Validation;
 #endregion
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {		
 	/// <summary>
 	/// This class is the base class for any <see cref="OrganizacionArticulo"/> implementation.
@@ -692,7 +692,7 @@ namespace Obvobex.Zennolin.Model
 		/// a referenced version of this assembly or project
 		/// hence the compiled assembly wouldnt know the type of OrganizacionArticulo.
 		/// </summary>
-		protected virtual Zennolin.Model.OrganizacionArticulo Copy(System.Collections.IDictionary existingCopies)
+		protected virtual Altrix.Model.OrganizacionArticulo Copy(System.Collections.IDictionary existingCopies)
 		{  
 			if (existingCopies == null)
 			{
@@ -740,9 +740,9 @@ namespace Obvobex.Zennolin.Model
 				copy.IdSubFamiliaSource = MakeCopyOf(this.IdSubFamiliaSource, existingCopies) as Subfamilias;
 			foreach (System.Collections.DictionaryEntry entry in this.CustomFields)
 				copy.SetPropertyValue(entry.Key.ToString(), entry.Value);
-			copy.GPIncompatibilidadCollectionGetByIdNodeNext = (Zennolin.Model.TList<Zennolin.Model.GPIncompatibilidad>)Zennolin.Model.OrganizacionArticuloBase.MakeCopyOf(this.GPIncompatibilidadCollectionGetByIdNodeNext, existingCopies);
-			copy.GPIncompatibilidadCollectionGetByIdNodePrevious = (Zennolin.Model.TList<Zennolin.Model.GPIncompatibilidad>)Zennolin.Model.OrganizacionArticuloBase.MakeCopyOf(this.GPIncompatibilidadCollectionGetByIdNodePrevious, existingCopies);
-			copy.OrganizacionArticuloCollection = (Zennolin.Model.TList<Zennolin.Model.OrganizacionArticulo>)Zennolin.Model.OrganizacionArticuloBase.MakeCopyOf(this.OrganizacionArticuloCollection, existingCopies);
+			copy.GPIncompatibilidadCollectionGetByIdNodeNext = (Altrix.Model.TList<Altrix.Model.GPIncompatibilidad>)Altrix.Model.OrganizacionArticuloBase.MakeCopyOf(this.GPIncompatibilidadCollectionGetByIdNodeNext, existingCopies);
+			copy.GPIncompatibilidadCollectionGetByIdNodePrevious = (Altrix.Model.TList<Altrix.Model.GPIncompatibilidad>)Altrix.Model.OrganizacionArticuloBase.MakeCopyOf(this.GPIncompatibilidadCollectionGetByIdNodePrevious, existingCopies);
+			copy.OrganizacionArticuloCollection = (Altrix.Model.TList<Altrix.Model.OrganizacionArticulo>)Altrix.Model.OrganizacionArticuloBase.MakeCopyOf(this.OrganizacionArticuloCollection, existingCopies);
 			// The state is copied last because the setters above may already have moved it. This
 			// way the copy ends with exactly the source's state, for example Unchanged.
 			copy.EntityState = this.EntityState;
@@ -754,7 +754,7 @@ namespace Obvobex.Zennolin.Model
 		/// Creates a new object that is a copy of the current instance.
 		/// </summary>
 		/// <returns>A new object that is a copy of this instance.</returns>
-		public virtual Zennolin.Model.OrganizacionArticulo Copy()
+		public virtual Altrix.Model.OrganizacionArticulo Copy()
 		{  
 			return Copy(null);
 		} //end copy method
@@ -818,9 +818,9 @@ namespace Obvobex.Zennolin.Model
 		/// Creates a new object that is a 'deep' copy of the current instance.
 		/// </summary>
 		/// <returns>A new object that is a copy of this instance.</returns>
-		public virtual Zennolin.Model.OrganizacionArticulo DeepCopy() 
+		public virtual Altrix.Model.OrganizacionArticulo DeepCopy() 
 		{ 
-			return EntityHelper.Clone<Zennolin.Model.OrganizacionArticulo>(this as Zennolin.Model.OrganizacionArticulo);
+			return EntityHelper.Clone<Altrix.Model.OrganizacionArticulo>(this as Altrix.Model.OrganizacionArticulo);
 		}//end DeepCopy
 		#endregion
 

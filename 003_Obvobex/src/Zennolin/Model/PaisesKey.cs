@@ -1,13 +1,13 @@
 #region Using Directives
 
-using Obvobex.Zennolin.Model;
+using Obvobex.Altrix.Model;
 using System;
 using System.Collections;
 using System.Collections.Generic;
 
 #endregion Using Directives
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {		
 	#region PaisesEventArgs
 	///<summary>

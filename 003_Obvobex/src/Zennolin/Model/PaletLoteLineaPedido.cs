@@ -1,16 +1,14 @@
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
     using System;
-    using Obvobex.Zennolin.Model;
+    using Obvobex.Altrix.Model;
     using System.Xml.Serialization;
 
     /// <summary>
     /// The concrete pallet lot order line entity. All behaviour comes from
     /// PaletLoteLineaPedidoBase.
     /// </summary>
-    [Serializable]
-    [CLSCompliant(true)]
-    public class PaletLoteLineaPedido : PaletLoteLineaPedidoBase
+    public partial class PaletLoteLineaPedido : PaletLoteLineaPedidoBase
     {
         #region User Code for PaletLoteLineaPedido.class Preamble
         #endregion

@@ -1,7 +1,7 @@
-namespace Obvobex.Zennolin.Model {
+namespace Obvobex.Altrix.Model {
     using System;
-    using Obvobex.Zennolin.Model;
-    using Obvobex.Zennolin.Model.Validation;
+    using Obvobex.Altrix.Model;
+    using Obvobex.Altrix.Model.Validation;
     using System.Text;
     using System.Xml.Serialization;
     using System.Collections;
@@ -141,7 +141,7 @@ namespace Obvobex.Zennolin.Model {
             /// <summary>
             /// New data starts as Added until something sets another state.
             /// </summary>
-            private Obvobex.Zennolin.Model.EntityState currentEntityState = (Obvobex.Zennolin.Model.EntityState)Obvobex.Zennolin.Model.EntityState.Added;
+            private Obvobex.Altrix.Model.EntityState currentEntityState = (Obvobex.Altrix.Model.EntityState)Obvobex.Altrix.Model.EntityState.Added;
             [XmlIgnore]
 			[Browsable(false)]
             public EntityState EntityState
@@ -225,11 +225,11 @@ namespace Obvobex.Zennolin.Model {
                 {
                     if (bindingIsNew) 
                     {
-                            this.EntityState = Obvobex.Zennolin.Model.EntityState.Added; // same thing as with disconnected dataset and row state
+                            this.EntityState = Obvobex.Altrix.Model.EntityState.Added; // same thing as with disconnected dataset and row state
                             bindingIsNew = false;
                     }
-                    else if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-                        this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+                    else if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+                        this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
                 }
                                 // Cleared whether or not anything changed, so a later CancelEdit
                                 // no longer removes the row from its list.
@@ -826,9 +826,9 @@ namespace Obvobex.Zennolin.Model {
 					// which returns at the equality check because entityData already holds the new
 					// value, so there is no endless loop.
 					this.EntityId.IdArticuloClienteParametroEspecificacion = value;
-   					if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
+   					if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
 					{
-						this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+						this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 					}
 					OnColumnChanged(ParamEspecArticulosClientesColumn.IdArticuloClienteParametroEspecificacion, this.entityData.IdArticuloClienteParametroEspecificacion);
 					OnPropertyChanged("IdArticuloClienteParametroEspecificacion"); 
@@ -858,9 +858,9 @@ namespace Obvobex.Zennolin.Model {
 					
 					OnColumnChanging(ParamEspecArticulosClientesColumn.IdArticuloParametroEspecificacion, this.entityData.IdArticuloParametroEspecificacion);
 					this.entityData.IdArticuloParametroEspecificacion = value;
-   					if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
+   					if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
 					{
-						this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+						this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 					}
 					OnColumnChanged(ParamEspecArticulosClientesColumn.IdArticuloParametroEspecificacion, this.entityData.IdArticuloParametroEspecificacion);
 					OnPropertyChanged("IdArticuloParametroEspecificacion"); 
@@ -890,9 +890,9 @@ namespace Obvobex.Zennolin.Model {
 					
 					OnColumnChanging(ParamEspecArticulosClientesColumn.IdCliente, this.entityData.IdCliente);
 					this.entityData.IdCliente = value;
-   					if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
+   					if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
 					{
-						this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+						this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 					}
 					OnColumnChanged(ParamEspecArticulosClientesColumn.IdCliente, this.entityData.IdCliente);
 					OnPropertyChanged("IdCliente"); 

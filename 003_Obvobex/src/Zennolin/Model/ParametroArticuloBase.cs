@@ -7,12 +7,12 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.Text;
 
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Model.Validation;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Model.Validation;
 
 #endregion
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {	
 	#region ParametroArticuloBase Class
     /// <summary>
@@ -20,7 +20,7 @@ namespace Obvobex.Zennolin.Model
     /// </summary>
 	[Serializable]
 	[CLSCompliant(true)]
-	public abstract class ParametroArticuloBase : EntityBase, Obvobex.Zennolin.Model.IParametroArticulo, IEntityId<ParametroArticuloKey>
+	public abstract class ParametroArticuloBase : EntityBase, Obvobex.Altrix.Model.IParametroArticulo, IEntityId<ParametroArticuloKey>
 	{		
 		#region Variable Declarations
 		private ParametroArticuloEntityData entityData;
@@ -409,7 +409,7 @@ namespace Obvobex.Zennolin.Model
 		[XmlIgnore]
 		[System.ComponentModel.Browsable(false)]
         [Bindable(false)]
-		public virtual Obvobex.Zennolin.Model.Articulos IdArticuloSource
+		public virtual Obvobex.Altrix.Model.Articulos IdArticuloSource
 		{
 			get 
 			{ 
@@ -425,7 +425,7 @@ namespace Obvobex.Zennolin.Model
 		[XmlIgnore]
 		[System.ComponentModel.Browsable(false)]
         [Bindable(false)]
-		public virtual Obvobex.Zennolin.Model.Formula IdSysFormulaSource
+		public virtual Obvobex.Altrix.Model.Formula IdSysFormulaSource
 		{
 			get 
 			{ 
@@ -441,7 +441,7 @@ namespace Obvobex.Zennolin.Model
 		[XmlIgnore]
 		[System.ComponentModel.Browsable(false)]
         [Bindable(false)]
-		public virtual Obvobex.Zennolin.Model.OrganizacionActivo IdNodeSource
+		public virtual Obvobex.Altrix.Model.OrganizacionActivo IdNodeSource
 		{
 			get 
 			{ 
@@ -457,7 +457,7 @@ namespace Obvobex.Zennolin.Model
 		[XmlIgnore]
 		[System.ComponentModel.Browsable(false)]
         [Bindable(false)]
-		public virtual Obvobex.Zennolin.Model.ParametroProduccion IdParametroProduccionSource
+		public virtual Obvobex.Altrix.Model.ParametroProduccion IdParametroProduccionSource
 		{
 			get 
 			{ 

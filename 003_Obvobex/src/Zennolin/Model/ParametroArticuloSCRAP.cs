@@ -1,13 +1,13 @@
 #region Using directives
 
 using System;
-using Obvobex.Zennolin.Model.Validation;
-using Obvobex.Zennolin.Model;
+using Obvobex.Altrix.Model.Validation;
+using Obvobex.Altrix.Model;
 using System.Xml.Serialization;
 
 #endregion Using directives
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	/// <summary>
 	/// This type supports the Obvobex.Zennolin framework and is not intended to be used directly from your code.

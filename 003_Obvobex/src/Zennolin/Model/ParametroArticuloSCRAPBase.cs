@@ -4,15 +4,15 @@ using System;
 using System.Data;
 using System.Text;
 using System.Collections;
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Model.Validation;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Model.Validation;
 
 using System.ComponentModel;
 using System.Xml.Serialization;
 
 #endregion Using directives
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	/// <summary>
 	/// A strong-typed entity which is a row in the <c>ParametroArticuloSCRAP</c> table. 
@@ -27,9 +27,9 @@ namespace Obvobex.Zennolin.Model
 	[Serializable]		
 	[CLSCompliant(true)]		
 	public abstract class ParametroArticuloSCRAPBase
-		: Obvobex.Zennolin.Model.EntityBase
+		: Obvobex.Altrix.Model.EntityBase
 		, IParametroArticuloSCRAP
-		, Obvobex.Zennolin.Model.IEntityId<ParametroArticuloSCRAPKey>
+		, Obvobex.Altrix.Model.IEntityId<ParametroArticuloSCRAPKey>
 	{
 		#region Variable Declarations
 

@@ -1,13 +1,13 @@
 #region Using directives
 
 using System;
-using Obvobex.Zennolin.Model.Validation;
+using Obvobex.Altrix.Model.Validation;
 
 using System.Xml.Serialization;
 
 #endregion
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	/// <summary>
 	/// This class is the event arguments class associated with the ParametroArticuloSCRAPBase class.

@@ -2,13 +2,13 @@
 
 using System;
 using System.Collections;
-using Obvobex.Zennolin.Model.Validation;
+using Obvobex.Altrix.Model.Validation;
 
 using System.Xml.Serialization;
 
 #endregion Using directives
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	/// <summary>
 	/// Represents the entity with a one-to-one

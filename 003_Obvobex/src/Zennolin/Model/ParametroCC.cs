@@ -2,13 +2,13 @@
 
 using System;
 using System.Collections;
-using Obvobex.Zennolin.Model.Validation;
+using Obvobex.Altrix.Model.Validation;
 
 using System.Xml.Serialization;
 
 #endregion
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	/// <summary>
 	/// This class is the event arguments class associated with the ParametroCCBase class.

@@ -4,15 +4,15 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.Text;
 using System.Xml.Serialization;
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Model.Validation;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Model.Validation;
 
 #region Zennolin MT - Custom Using Statement / Namespaces
 using System.ComponentModel;
 #endregion
 
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {	
 	/// <summary>
 	/// This class is the base class for the ParametroCC class. 

@@ -1,7 +1,7 @@
 using System;
 using System.ComponentModel;
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	#region ParametroLineaFormula
 

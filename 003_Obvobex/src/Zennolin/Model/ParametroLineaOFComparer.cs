@@ -1,20 +1,20 @@
 using System.Collections.Generic;
 
-using Obvobex.Zennolin.Model;
-namespace Obvobex.Zennolin.Model
+using Obvobex.Altrix.Model;
+namespace Obvobex.Altrix.Model
 {
 	/// <summary>
 	/// Sorts ParametroLineaOF entities by one column, chosen by the ParametroLineaOFColumn value.
 	/// </summary>
-	public class ParametroLineaOFComparer : IComparer<Obvobex.Zennolin.Model.ParametroLineaOF>
+	public class ParametroLineaOFComparer : IComparer<Obvobex.Altrix.Model.ParametroLineaOF>
 	{
-		private Obvobex.Zennolin.Model.ParametroLineaOFColumn whichComparison;
+		private Obvobex.Altrix.Model.ParametroLineaOFColumn whichComparison;
 		
 		public ParametroLineaOFComparer()
 		{
 		}
 		
-		public ParametroLineaOFComparer(Obvobex.Zennolin.Model.ParametroLineaOFColumn column)
+		public ParametroLineaOFComparer(Obvobex.Altrix.Model.ParametroLineaOFColumn column)
 		{
 		    this.whichComparison = column;
 		}
@@ -22,18 +22,18 @@ namespace Obvobex.Zennolin.Model
 		/// Equality here means equal in the chosen column only, so two different entities can count
 		/// as equal.
 		/// </summary>
-		public bool Equals(Obvobex.Zennolin.Model.ParametroLineaOF a, Obvobex.Zennolin.Model.ParametroLineaOF b)
+		public bool Equals(Obvobex.Altrix.Model.ParametroLineaOF a, Obvobex.Altrix.Model.ParametroLineaOF b)
 		{
 			return this.Compare(a, b) == 0;
 		}
 		
-		public int GetHashCode(Obvobex.Zennolin.Model.ParametroLineaOF entity)
+		public int GetHashCode(Obvobex.Altrix.Model.ParametroLineaOF entity)
 		{
 			// Not tied to Equals: the hash comes from the entity, not from the compared column.
 			return entity.GetHashCode();
 		}
 		
-		public int Compare(Obvobex.Zennolin.Model.ParametroLineaOF a, Obvobex.Zennolin.Model.ParametroLineaOF b)
+		public int Compare(Obvobex.Altrix.Model.ParametroLineaOF a, Obvobex.Altrix.Model.ParametroLineaOF b)
 		{
 			// The column enum's name is passed as the property name, so each enum member must
 			// match a property of ParametroLineaOF.
@@ -41,7 +41,7 @@ namespace Obvobex.Zennolin.Model
 			return comparer.Compare(a, b);
 		}
 		
-		public Obvobex.Zennolin.Model.ParametroLineaOFColumn WhichComparison
+		public Obvobex.Altrix.Model.ParametroLineaOFColumn WhichComparison
 		{
 		    get { return whichComparison; }
 		    set { whichComparison = value; }

@@ -1,8 +1,8 @@
 using System;
 using System.Collections;
 
-using Obvobex.Zennolin.Model;
-namespace Obvobex.Zennolin.Model
+using Obvobex.Altrix.Model;
+namespace Obvobex.Altrix.Model
 {
 	[Serializable]
 	[CLSCompliant(true)]
@@ -17,7 +17,7 @@ namespace Obvobex.Zennolin.Model
 		/// <summary>
 		/// With a null entity the key stays unbound and its id keeps the default 0.
 		/// </summary>
-		public ParametroLineaOFKey(Obvobex.Zennolin.Model.ParametroLineaOFBase entity)
+		public ParametroLineaOFKey(Obvobex.Altrix.Model.ParametroLineaOFBase entity)
 		{
 		    this.Entity = entity;
 		    
@@ -36,7 +36,7 @@ namespace Obvobex.Zennolin.Model
 		
 		#region Public Properties
 		
-		public Obvobex.Zennolin.Model.ParametroLineaOFBase Entity
+		public Obvobex.Altrix.Model.ParametroLineaOFBase Entity
 		{
 		    get 
 		    {

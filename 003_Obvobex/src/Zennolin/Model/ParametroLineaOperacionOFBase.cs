@@ -1,4 +1,4 @@
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	#region using
 
@@ -11,8 +11,8 @@ namespace Obvobex.Zennolin.Model
 	using System.Xml.Serialization;
 	using System.Globalization;
 	
-	using Obvobex.Zennolin.Model;
-	using Obvobex.Zennolin.Model.Validation;
+	using Obvobex.Altrix.Model;
+	using Obvobex.Altrix.Model.Validation;
 	
 	#endregion
 	

@@ -5,15 +5,15 @@ using System.Collections;
 using System.ComponentModel;
 using System.Xml.Serialization;
 using System.Text;
-using Obvobex.Zennolin.Model;
+using Obvobex.Altrix.Model;
 using System.Data.SqlTypes;
-using Obvobex.Zennolin.Model.Validation;				
+using Obvobex.Altrix.Model.Validation;				
 using System.Diagnostics.CodeAnalysis;
 using System.Globalization;
 using System.Collections.Generic;
 #endregion
 
-namespace Obvobex.Zennolin.Model{
+namespace Obvobex.Altrix.Model{
 	///<summary>
 	/// An object representation of the 'dbo.ParametroOperacion' table. [No description found]<br/>
 	/// 
@@ -23,7 +23,7 @@ namespace Obvobex.Zennolin.Model{
 	/// </remarks>
 	/// <seealso cref="ParametroOperacion"/>
 	[Serializable, CLSCompliant(true)]
-	public abstract class ParametroOperacionBase : Obvobex.Zennolin.Model.EntityBase
+	public abstract class ParametroOperacionBase : Obvobex.Altrix.Model.EntityBase
 				, IParametroOperacion, IEntityId<ParametroOperacionKey>, IEntity, System.ICloneable, ICloneableEx
 				, System.ComponentModel.IEditableObject, System.ComponentModel.IComponent, System.IDisposable, System.ComponentModel.INotifyPropertyChanged
 	{
@@ -642,7 +642,7 @@ namespace Obvobex.Zennolin.Model{
 		/// Raised after the validation rules of an instance have been added.
 		/// Subscribers can add their own logic for validating the entity.
 		/// </summary>
-		public static event Obvobex.Zennolin.Model.Validation.EntityEventHandler AfterAddValidationRules;
+		public static event Obvobex.Altrix.Model.Validation.EntityEventHandler AfterAddValidationRules;
 		///<summary>
 		/// Adds Validation rules for this instance
 		/// </summary>

@@ -4,11 +4,11 @@ using System.Data;
 using System.Xml.Serialization;
 using System.ComponentModel;
 
-using Obvobex.Zennolin.Model.Validation;
-using Obvobex.Zennolin.Model.Properties;
-using Obvobex.Zennolin.Model;
+using Obvobex.Altrix.Model.Validation;
+using Obvobex.Altrix.Model.Properties;
+using Obvobex.Altrix.Model;
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {	
 	#region PedidosCompraBase
 	

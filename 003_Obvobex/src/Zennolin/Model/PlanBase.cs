@@ -6,11 +6,11 @@ using System.Xml.Serialization;
 using System.Text;
 using System.ComponentModel;
 using System.Security.Permissions;
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Model.Validation;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Model.Validation;
 #endregion
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	/// <summary>
 	/// Plan base class.

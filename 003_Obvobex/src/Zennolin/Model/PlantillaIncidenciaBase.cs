@@ -8,11 +8,11 @@ using System.ComponentModel;
 using System.Text;
 using System.Drawing.Design;
 using System.Globalization;
-using Obvobex.Zennolin.Model.Validation;
-using Obvobex.Zennolin.Model.Properties;
-using Obvobex.Zennolin.Model;
+using Obvobex.Altrix.Model.Validation;
+using Obvobex.Altrix.Model.Properties;
+using Obvobex.Altrix.Model;
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
     /// <summary>
     /// This class is the base class for any <see cref="PlantillaIncidenciaBase"/> implementation that has a connected business rules with it.
@@ -956,7 +956,7 @@ namespace Obvobex.Zennolin.Model
             }
             else
             {
-                this.entityData = new Obvobex.Zennolin.Model.PlantillaIncidenciaBase.PlantillaIncidenciaEntityData();
+                this.entityData = new Obvobex.Altrix.Model.PlantillaIncidenciaBase.PlantillaIncidenciaEntityData();
             }
         }
 
@@ -1108,7 +1108,7 @@ namespace Obvobex.Zennolin.Model
             // Null is never equal to an instance. Otherwise the comparison is the same value
             // comparison as Equals(object).
             if (toObject == null) return false;
-            return Obvobex.Zennolin.Model.PlantillaIncidenciaBase.ValueEquals(this, (PlantillaIncidenciaBase)toObject);
+            return Obvobex.Altrix.Model.PlantillaIncidenciaBase.ValueEquals(this, (PlantillaIncidenciaBase)toObject);
         }
 
         /// <summary>

@@ -8,9 +8,9 @@ using System.Runtime.CompilerServices;
 using System.Text;
 using System.Data;
 using System.Data.SqlTypes;
-using Obvobex.Zennolin.Model;
+using Obvobex.Altrix.Model;
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {	
 	/// <summary>
 	/// Base for the entity that links a scheduled command to a schedule; current values live in

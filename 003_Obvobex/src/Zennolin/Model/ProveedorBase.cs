@@ -3,7 +3,7 @@ using System.Data;
 using System.Xml.Serialization;
 using System.Runtime.CompilerServices;
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
     public abstract partial class ProveedorBase : EntityBase, IProveedor
     {

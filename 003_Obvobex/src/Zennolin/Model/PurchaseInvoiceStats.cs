@@ -11,7 +11,7 @@ using System.Data.Common;
 using System.Xml.Serialization;
 using System.Net.Security;
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	#region PurchaseInvoiceStats
 

@@ -8,15 +8,13 @@ using System.ComponentModel;
 using System.Data;
 using System.Data.SqlClient;
 using System.Xml.Serialization;
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Model.Validation;
-using Obvobex.Zennolin.Model.Exceptions;
-using Obvobex.Zennolin.Model.Datos.Util;
-using Obvobex.Zennolin.Model.Properties;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Model.Validation;
+using Obvobex.Altrix.Model.Properties;
 
 #endregion
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {		
 	#region RPABase
 
@@ -392,14 +390,14 @@ namespace Obvobex.Zennolin.Model
 		{
 			// RPA must be non-null and at most 20 characters. DescripcionRPA may be null but is
 			// capped at 255 characters.
-			this.ValidationRules.AddRule(Obvobex.Zennolin.Model.Validation.CommonRules.NotNull, 
-				new Obvobex.Zennolin.Model.Validation.ValidationRuleArgs("RPA", "RPA"));
+			this.ValidationRules.AddRule(Obvobex.Altrix.Model.Validation.CommonRules.NotNull, 
+				new Obvobex.Altrix.Model.Validation.ValidationRuleArgs("RPA", "RPA"));
 
-			this.ValidationRules.AddRule(Obvobex.Zennolin.Model.Validation.CommonRules.StringMaxLength, 
-				new Obvobex.Zennolin.Model.Validation.CommonRules.MaxLengthRuleArgs("RPA", "RPA", 20));
+			this.ValidationRules.AddRule(Obvobex.Altrix.Model.Validation.CommonRules.StringMaxLength, 
+				new Obvobex.Altrix.Model.Validation.CommonRules.MaxLengthRuleArgs("RPA", "RPA", 20));
 
-			this.ValidationRules.AddRule(Obvobex.Zennolin.Model.Validation.CommonRules.StringMaxLength, 
-				new Obvobex.Zennolin.Model.Validation.CommonRules.MaxLengthRuleArgs("DescripcionRPA", "Descripcion RPA", 255));
+			this.ValidationRules.AddRule(Obvobex.Altrix.Model.Validation.CommonRules.StringMaxLength, 
+				new Obvobex.Altrix.Model.Validation.CommonRules.MaxLengthRuleArgs("DescripcionRPA", "Descripcion RPA", 255));
 
 			// Static hook, raised for every RPA instance once the built-in rules are registered,
 			// so subscribers can add their own rules.
@@ -1142,7 +1140,7 @@ namespace Obvobex.Zennolin.Model
 			/// New data starts as Added, so an entity built in code counts as an insert until
 			/// AcceptChanges runs.
 			/// </summary>
-			private Obvobex.Zennolin.Model.EntityState currentEntityState = EntityState.Added; 
+			private Obvobex.Altrix.Model.EntityState currentEntityState = EntityState.Added; 
 			///<summary>
 			/// 
 			///</summary>

@@ -7,9 +7,9 @@ using System.ComponentModel;
 using System.Text;
 using System.Xml.Serialization;
 
-using Obvobex.Zennolin.Model.Validation;
+using Obvobex.Altrix.Model.Validation;
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	/// <summary>
 	///		This class is the base class for any <see cref="Representantes"/> implementation.
@@ -22,9 +22,9 @@ namespace Obvobex.Zennolin.Model
 	[CLSCompliant(true)]
 	[Serializable]
 	public abstract class RepresentantesBase
-		: Obvobex.Zennolin.Model.EntityBase
-		, Obvobex.Zennolin.Model.IRepresentantes
-		, IEntityId<Obvobex.Zennolin.Model.RepresentantesKey>
+		: Obvobex.Altrix.Model.EntityBase
+		, Obvobex.Altrix.Model.IRepresentantes
+		, IEntityId<Obvobex.Altrix.Model.RepresentantesKey>
 	{
 	
 		#region "EntityData class"
@@ -636,7 +636,7 @@ namespace Obvobex.Zennolin.Model
 		/// <summary>
 		///		Creates a new <see cref="Representantes"/> object.
 		/// </summary>
-		public static Obvobex.Zennolin.Model.Representantes CreateRepresentantes(string _idRepresentante, string _representante, long _idSysEmpresa, string _razonSocial, string _cIFDNI, string _idIdioma, string _idMonedaComision, decimal? _porcentajeRetencion, decimal _factorComision, int _tipoComision, string _observaciones, bool _bloqueado, string _direccion, string _codigoPostal, string _municipio, string _provincia, string _idPais, string _telefono, string _fAX, string _eMail, string _telefono2, string _firma, byte[] _imagenFirma, string _idUsuario, int _pertenece, string _idProveedor, string _idEmpleado)
+		public static Obvobex.Altrix.Model.Representantes CreateRepresentantes(string _idRepresentante, string _representante, long _idSysEmpresa, string _razonSocial, string _cIFDNI, string _idIdioma, string _idMonedaComision, decimal? _porcentajeRetencion, decimal _factorComision, int _tipoComision, string _observaciones, bool _bloqueado, string _direccion, string _codigoPostal, string _municipio, string _provincia, string _idPais, string _telefono, string _fAX, string _eMail, string _telefono2, string _firma, byte[] _imagenFirma, string _idUsuario, int _pertenece, string _idProveedor, string _idEmpleado)
 		{
 			// Built through the public setters, so the result is in the Added state, with no
 			// parent collection and no original snapshot.
@@ -1775,7 +1775,7 @@ namespace Obvobex.Zennolin.Model
 		/// </summary>
 		/// <param name="existingCopies">A Hashtable of existing copies of the objects that we can point at rather than creating new objects</param>
 		/// <returns>A new <see cref="Representantes"/> instance.</returns>
-		protected virtual Obvobex.Zennolin.Model.Representantes Copy(IDictionary existingCopies)
+		protected virtual Obvobex.Altrix.Model.Representantes Copy(IDictionary existingCopies)
 		{
 			if (existingCopies == null)
 			{
@@ -1870,7 +1870,7 @@ namespace Obvobex.Zennolin.Model
 		/// <summary>
 		/// 	Returns a deep copy of the entity.
 		/// </summary>
-		public virtual Obvobex.Zennolin.Model.Representantes Copy()
+		public virtual Obvobex.Altrix.Model.Representantes Copy()
 		{
 			return Copy(null);
 		}
@@ -1939,7 +1939,7 @@ namespace Obvobex.Zennolin.Model
 		/// 	Returns a value indicating if the original value of the given column is different than the
 		/// 	current value. 
 		/// </summary>
-		public bool IsPropertyChanged(Obvobex.Zennolin.Model.RepresentantesColumn column)
+		public bool IsPropertyChanged(Obvobex.Altrix.Model.RepresentantesColumn column)
 		{
 			switch(column)
 			{
@@ -2262,7 +2262,7 @@ namespace Obvobex.Zennolin.Model
 			return ValueEquals(this, toObject);
 		}
 		
-		public static bool ValueEquals(Obvobex.Zennolin.Model.RepresentantesBase Object1, Obvobex.Zennolin.Model.RepresentantesBase Object2)
+		public static bool ValueEquals(Obvobex.Altrix.Model.RepresentantesBase Object1, Obvobex.Altrix.Model.RepresentantesBase Object2)
 		{
 			// Two null references count as equal, and exactly one null makes the result false.
 			if(Object1 == null && Object2 == null) return true;
@@ -2569,7 +2569,7 @@ namespace Obvobex.Zennolin.Model
 		#region IEntityId<RepresentantesKey> Members
 
 		[XmlIgnore]
-		public virtual Obvobex.Zennolin.Model.RepresentantesKey EntityId
+		public virtual Obvobex.Altrix.Model.RepresentantesKey EntityId
 		{
 			get
 			{ 

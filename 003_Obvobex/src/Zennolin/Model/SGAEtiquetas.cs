@@ -1,6 +1,5 @@
-namespace Obvobex.Zennolin.Model {
+namespace Obvobex.Altrix.Model {
 	using System;
-	using Obvobex.ORM;
 	/// <summary>
 	/// T_SGAEtiquetas
 	/// </summary>

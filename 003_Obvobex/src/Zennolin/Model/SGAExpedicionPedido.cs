@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic; 
 using System.Xml.Serialization; 
 
-namespace Obvobex.Zennolin.Model { 
+namespace Obvobex.Altrix.Model { 
 #region SGAExpedicionPedidoEventArgs
 	public class SGAExpedicionPedidoEventArgs : System.EventArgs
 	{

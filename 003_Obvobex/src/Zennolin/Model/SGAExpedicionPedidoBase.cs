@@ -4,9 +4,9 @@ using System.ComponentModel;
 using System.Globalization;
 using System.Xml.Serialization;
 
-using Obvobex.Zennolin.Model.Validation;
+using Obvobex.Altrix.Model.Validation;
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	#region SGAExpedicionPedidoBase
 	

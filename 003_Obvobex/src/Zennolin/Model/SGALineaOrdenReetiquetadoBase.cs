@@ -1,4 +1,4 @@
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	#region using directives
 
@@ -15,8 +15,7 @@ using System.Globalization;
 
 
 
-using Obvobex.Zennolin.Model.Validation;
-using Obvobex.Zennolin.Model.Query;
+using Obvobex.Altrix.Model.Validation;
 
 	#endregion
 	/// <summary>

@@ -3,9 +3,9 @@ using System.Collections;
 using System.ComponentModel;
 using System.Text;
 using System.Xml.Serialization;
-using Obvobex.Zennolin.Model.Validation;
+using Obvobex.Altrix.Model.Validation;
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	#region SGALineaPedidoSalidaBase
 	///<summary>

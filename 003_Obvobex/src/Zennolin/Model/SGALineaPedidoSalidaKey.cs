@@ -3,11 +3,11 @@ using System.Collections;
 
 #region using directives
 
-using Obvobex.Zennolin.Model;
+using Obvobex.Altrix.Model;
 
 #endregion
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	///<summary>
 	/// This file represents the primary key for the <see cref="SGALineaPedidoSalidaBase"/> entity.

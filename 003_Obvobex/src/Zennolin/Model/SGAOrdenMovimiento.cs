@@ -1,7 +1,7 @@
 using System; 
 using System.Xml.Serialization; 
 
-namespace Obvobex.Zennolin.Model { 
+namespace Obvobex.Altrix.Model { 
 #region SGAOrdenMovimiento
 	/// <summary>
 	/// All members come from SGAOrdenMovimientoBase; this class adds none.

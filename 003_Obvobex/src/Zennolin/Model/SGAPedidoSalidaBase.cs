@@ -7,14 +7,12 @@ using System.Data;
 using System.Globalization;
 using System.Text;
 using System.Xml.Serialization;
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Model.Data;
-using Obvobex.Zennolin.Model.Index;
-using Obvobex.Zennolin.Model.Validation;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Model.Validation;
 
 #endregion
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
     /// <summary>
     /// This class is a business object that represent the SGAPedidoSalida entity in the database.
@@ -157,8 +155,8 @@ namespace Obvobex.Zennolin.Model
 				EntityId.IdPedidoSalida = value;
 				// Only Unchanged moves to Changed. Added and other states stay as they are, so a
 				// new entity still gets inserted.
-				if(this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-					this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+				if(this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+					this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 				OnColumnChanged(SGAPedidoSalidaColumn.IdPedidoSalida, entityData.IdPedidoSalida);
 				OnPropertyChanged(@"IdPedidoSalida");
 			}
@@ -189,8 +187,8 @@ namespace Obvobex.Zennolin.Model
 
 				OnColumnChanging(SGAPedidoSalidaColumn.IdDocumento, entityData.IdDocumento);
 				entityData.IdDocumento = value;
-				if(this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-					this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+				if(this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+					this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 				OnColumnChanged(SGAPedidoSalidaColumn.IdDocumento, entityData.IdDocumento);
 				OnPropertyChanged(@"IdDocumento");
 			}
@@ -208,8 +206,8 @@ namespace Obvobex.Zennolin.Model
 
 				OnColumnChanging(SGAPedidoSalidaColumn.TipoDocumento, entityData.TipoDocumento);
 				entityData.TipoDocumento = value;
-				if(this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-					this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+				if(this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+					this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 				OnColumnChanged(SGAPedidoSalidaColumn.TipoDocumento, entityData.TipoDocumento);
 				OnPropertyChanged(@"TipoDocumento");
 			}
@@ -227,8 +225,8 @@ namespace Obvobex.Zennolin.Model
 
 				OnColumnChanging(SGAPedidoSalidaColumn.IdCliente, entityData.IdCliente);
 				entityData.IdCliente = value;
-				if(this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-					this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+				if(this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+					this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 				OnColumnChanged(SGAPedidoSalidaColumn.IdCliente, entityData.IdCliente);
 				OnPropertyChanged(@"IdCliente");
 			}
@@ -246,8 +244,8 @@ namespace Obvobex.Zennolin.Model
 
 				OnColumnChanging(SGAPedidoSalidaColumn.RazonSocial, entityData.RazonSocial);
 				entityData.RazonSocial = value;
-				if(this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-					this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+				if(this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+					this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 				OnColumnChanged(SGAPedidoSalidaColumn.RazonSocial, entityData.RazonSocial);
 				OnPropertyChanged(@"RazonSocial");
 			}
@@ -265,8 +263,8 @@ namespace Obvobex.Zennolin.Model
 
 				OnColumnChanging(SGAPedidoSalidaColumn.IdPedidoDelCliente, entityData.IdPedidoDelCliente);
 				entityData.IdPedidoDelCliente = value;
-				if(this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-					this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+				if(this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+					this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 				OnColumnChanged(SGAPedidoSalidaColumn.IdPedidoDelCliente, entityData.IdPedidoDelCliente);
 				OnPropertyChanged(@"IdPedidoDelCliente");
 			}
@@ -284,8 +282,8 @@ namespace Obvobex.Zennolin.Model
 
 				OnColumnChanging(SGAPedidoSalidaColumn.IdTransportista, entityData.IdTransportista);
 				entityData.IdTransportista = value;
-				if(this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-					this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+				if(this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+					this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 				OnColumnChanged(SGAPedidoSalidaColumn.IdTransportista, entityData.IdTransportista);
 				OnPropertyChanged(@"IdTransportista");
 			}
@@ -303,8 +301,8 @@ namespace Obvobex.Zennolin.Model
 
 				OnColumnChanging(SGAPedidoSalidaColumn.MatriculaVehiculo, entityData.MatriculaVehiculo);
 				entityData.MatriculaVehiculo = value;
-				if(this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-					this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+				if(this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+					this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 				OnColumnChanged(SGAPedidoSalidaColumn.MatriculaVehiculo, entityData.MatriculaVehiculo);
 				OnPropertyChanged(@"MatriculaVehiculo");
 			}
@@ -322,8 +320,8 @@ namespace Obvobex.Zennolin.Model
 
 				OnColumnChanging(SGAPedidoSalidaColumn.IdSysAlmacenTransito, entityData.IdSysAlmacenTransito);
 				entityData.IdSysAlmacenTransito = value;
-				if(this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-					this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+				if(this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+					this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 				OnColumnChanged(SGAPedidoSalidaColumn.IdSysAlmacenTransito, entityData.IdSysAlmacenTransito);
 				OnPropertyChanged(@"IdSysAlmacenTransito");
 			}
@@ -341,8 +339,8 @@ namespace Obvobex.Zennolin.Model
 
 				OnColumnChanging(SGAPedidoSalidaColumn.FechaSalida, entityData.FechaSalida);
 				entityData.FechaSalida = value;
-				if(this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-					this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+				if(this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+					this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 				OnColumnChanged(SGAPedidoSalidaColumn.FechaSalida, entityData.FechaSalida);
 				OnPropertyChanged(@"FechaSalida");
 			}
@@ -360,8 +358,8 @@ namespace Obvobex.Zennolin.Model
 
 				OnColumnChanging(SGAPedidoSalidaColumn.IdDepartamento, entityData.IdDepartamento);
 				entityData.IdDepartamento = value;
-				if(this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-					this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+				if(this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+					this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 				OnColumnChanged(SGAPedidoSalidaColumn.IdDepartamento, entityData.IdDepartamento);
 				OnPropertyChanged(@"IdDepartamento");
 			}
@@ -379,8 +377,8 @@ namespace Obvobex.Zennolin.Model
 
 				OnColumnChanging(SGAPedidoSalidaColumn.IdSysContenedor, entityData.IdSysContenedor);
 				entityData.IdSysContenedor = value;
-				if(this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-					this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+				if(this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+					this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 				OnColumnChanged(SGAPedidoSalidaColumn.IdSysContenedor, entityData.IdSysContenedor);
 				OnPropertyChanged(@"IdSysContenedor");
 			}
@@ -398,8 +396,8 @@ namespace Obvobex.Zennolin.Model
 
 				OnColumnChanging(SGAPedidoSalidaColumn.CodigoContainer, entityData.CodigoContainer);
 				entityData.CodigoContainer = value;
-				if(this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-					this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+				if(this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+					this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 				OnColumnChanged(SGAPedidoSalidaColumn.CodigoContainer, entityData.CodigoContainer);
 				OnPropertyChanged(@"CodigoContainer");
 			}
@@ -417,8 +415,8 @@ namespace Obvobex.Zennolin.Model
 
 				OnColumnChanging(SGAPedidoSalidaColumn.CodigoPrecintoContainer, entityData.CodigoPrecintoContainer);
 				entityData.CodigoPrecintoContainer = value;
-				if(this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-					this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+				if(this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+					this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 				OnColumnChanged(SGAPedidoSalidaColumn.CodigoPrecintoContainer, entityData.CodigoPrecintoContainer);
 				OnPropertyChanged(@"CodigoPrecintoContainer");
 			}
@@ -436,8 +434,8 @@ namespace Obvobex.Zennolin.Model
 
 				OnColumnChanging(SGAPedidoSalidaColumn.MuelleDescarga, entityData.MuelleDescarga);
 				entityData.MuelleDescarga = value;
-				if(this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-					this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+				if(this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+					this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 				OnColumnChanged(SGAPedidoSalidaColumn.MuelleDescarga, entityData.MuelleDescarga);
 				OnPropertyChanged(@"MuelleDescarga");
 			}
@@ -455,8 +453,8 @@ namespace Obvobex.Zennolin.Model
 
 				OnColumnChanging(SGAPedidoSalidaColumn.MuelleCargaDestino, entityData.MuelleCargaDestino);
 				entityData.MuelleCargaDestino = value;
-				if(this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-					this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+				if(this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+					this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 				OnColumnChanged(SGAPedidoSalidaColumn.MuelleCargaDestino, entityData.MuelleCargaDestino);
 				OnPropertyChanged(@"MuelleCargaDestino");
 			}
@@ -474,8 +472,8 @@ namespace Obvobex.Zennolin.Model
 
 				OnColumnChanging(SGAPedidoSalidaColumn.ObservacionesPedido, entityData.ObservacionesPedido);
 				entityData.ObservacionesPedido = value;
-				if(this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-					this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+				if(this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+					this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 				OnColumnChanged(SGAPedidoSalidaColumn.ObservacionesPedido, entityData.ObservacionesPedido);
 				OnPropertyChanged(@"ObservacionesPedido");
 			}
@@ -493,8 +491,8 @@ namespace Obvobex.Zennolin.Model
 
 				OnColumnChanging(SGAPedidoSalidaColumn.EstadoPedidoSalida, entityData.EstadoPedidoSalida);
 				entityData.EstadoPedidoSalida = value;
-				if(this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-					this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+				if(this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+					this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 				OnColumnChanged(SGAPedidoSalidaColumn.EstadoPedidoSalida, entityData.EstadoPedidoSalida);
 				OnPropertyChanged(@"EstadoPedidoSalida");
 			}
@@ -512,8 +510,8 @@ namespace Obvobex.Zennolin.Model
 
 				OnColumnChanging(SGAPedidoSalidaColumn.IdSysAlmacen, entityData.IdSysAlmacen);
 				entityData.IdSysAlmacen = value;
-				if(this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-					this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+				if(this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+					this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 				OnColumnChanged(SGAPedidoSalidaColumn.IdSysAlmacen, entityData.IdSysAlmacen);
 				OnPropertyChanged(@"IdSysAlmacen");
 			}
@@ -531,8 +529,8 @@ namespace Obvobex.Zennolin.Model
 
 				OnColumnChanging(SGAPedidoSalidaColumn.EstadoSincronizacion, entityData.EstadoSincronizacion);
 				entityData.EstadoSincronizacion = value;
-				if(this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-					this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+				if(this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+					this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 				OnColumnChanged(SGAPedidoSalidaColumn.EstadoSincronizacion, entityData.EstadoSincronizacion);
 				OnPropertyChanged(@"EstadoSincronizacion");
 			}
@@ -550,8 +548,8 @@ namespace Obvobex.Zennolin.Model
 
 				OnColumnChanging(SGAPedidoSalidaColumn.IdSysAlmacenDestino, entityData.IdSysAlmacenDestino);
 				entityData.IdSysAlmacenDestino = value;
-				if(this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-					this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+				if(this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+					this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 				OnColumnChanged(SGAPedidoSalidaColumn.IdSysAlmacenDestino, entityData.IdSysAlmacenDestino);
 				OnPropertyChanged(@"IdSysAlmacenDestino");
 			}
@@ -759,13 +757,13 @@ namespace Obvobex.Zennolin.Model
 				{
 					if(bindingIsNew)
 					{
-						this.EntityState = Obvobex.Zennolin.Model.EntityState.Added;
+						this.EntityState = Obvobex.Altrix.Model.EntityState.Added;
 						bindingIsNew = false;
 					}
 					else
 					{
-						if(this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-							this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+						if(this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+							this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 					}
 				}
 				// bindingIsNew is cleared even when nothing changed. A later cancelled edit will
@@ -1662,7 +1660,7 @@ namespace Obvobex.Zennolin.Model
 			/// New data starts as Added, so a freshly built entity is treated as new until its
 			/// state is set otherwise.
 			/// </summary>
-			private EntityState currentEntityState = Obvobex.Zennolin.Model.EntityState.Added;
+			private EntityState currentEntityState = Obvobex.Altrix.Model.EntityState.Added;
 
 			public long IdPedidoSalida;
 			public long OriginalIdPedidoSalida;

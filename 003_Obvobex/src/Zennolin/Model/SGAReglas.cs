@@ -1,6 +1,6 @@
 using System;
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	/// <summary>
 	/// Enterprise Library Concrete class for the SGA_Reglas Entity.

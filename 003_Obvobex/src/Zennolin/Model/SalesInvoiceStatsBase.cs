@@ -1,8 +1,6 @@
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
     using System;
-    using Microsoft.Practices.EnterpriseLibrary.Caching;
-    using Microsoft.Practices.EnterpriseLibrary.Caching.Expirations;
     using System.ComponentModel;
     using System.Xml.Serialization;
     using System.Globalization;

@@ -9,10 +9,10 @@ using System.Text;
 using System.Globalization;
 
 
-using Obvobex.Zennolin.Model.Validation;
+using Obvobex.Altrix.Model.Validation;
 
 
-namespace Obvobex.Zennolin.Model 
+namespace Obvobex.Altrix.Model 
 {
 	/// <summary>
 	/// Encapsulates the 'SeguimientoTarea_View' table

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {	
 	/// <summary>
 	/// Compares two SeguimientoTarea entities.

@@ -10,12 +10,12 @@ using System.Text;
 using System.Xml.Serialization;
 using System.ComponentModel;
 	
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Model.Validation;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Model.Validation;
 
 #endregion
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {	
 	///<summary>
 	/// This class is the base class for any <see cref="Seguridad"/> that doesn't 
@@ -344,7 +344,7 @@ namespace Obvobex.Zennolin.Model
 		/// <remarks>This can be serialized manually.</remarks>
 		[Serializable()]
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public class SeguridadEntityData : System.ICloneable, Obvobex.Zennolin.Model.ICloneableEx
+		public class SeguridadEntityData : System.ICloneable, Obvobex.Altrix.Model.ICloneableEx
 		{
 			public System.Int32 TipoObjeto;
 			public System.Int32 OriginalTipoObjeto;

@@ -1,8 +1,7 @@
 #pragma warning disable 1591
 #region Código generado con UltraGenerator, 06/06/2019 12:53:00 p.m.
-namespace Obvobex.Zennolin.Model {
+namespace Obvobex.Altrix.Model {
 	using System;
-	using Obvobex.ORM;
 	/// <summary>
 	/// RelSeguridadKey
 	/// </summary>

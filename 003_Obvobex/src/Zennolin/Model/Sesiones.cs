@@ -5,15 +5,13 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Xml.Serialization;
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Model.Validation;
-using Obvobex.Zennolin.Model.Exceptions;
-using Obvobex.Zennolin.Model.Datos.Util;
-using Obvobex.Zennolin.Model.Properties;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Model.Validation;
+using Obvobex.Altrix.Model.Properties;
 
 #endregion
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	#region SesionesComparer
 	///<summary>

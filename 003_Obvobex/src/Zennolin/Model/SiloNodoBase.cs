@@ -7,7 +7,7 @@ using System.Xml.Serialization;
 using System.Runtime.CompilerServices;
 using System.Collections.Generic;
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 #region SiloNodo
 
@@ -206,7 +206,7 @@ public abstract class SiloNodoBase : EntityBase, ISiloNodo, IEntityId<SiloNodoKe
     [XmlIgnore]
     [Browsable(false)]
     [Bindable(false)]
-	public virtual Obvobex.Zennolin.Model.Almacen IdSysAlmacenSource
+	public virtual Obvobex.Altrix.Model.Almacen IdSysAlmacenSource
 	{
 		get { return  entityData.IdSysAlmacenSource; }
 		set { entityData.IdSysAlmacenSource = value; }
@@ -215,7 +215,7 @@ public abstract class SiloNodoBase : EntityBase, ISiloNodo, IEntityId<SiloNodoKe
     [XmlIgnore]
     [Browsable(false)]
     [Bindable(false)]
-	public virtual Obvobex.Zennolin.Model.OrganizacionActivo IdNodeSource
+	public virtual Obvobex.Altrix.Model.OrganizacionActivo IdNodeSource
 	{
 		get { return  entityData.IdNodeSource; }
 		set { entityData.IdNodeSource = value; }

@@ -6,13 +6,13 @@ using System.Xml.Serialization; // for XmlIgnore
 using System.ComponentModel;
 using System.Collections;
 using System.Text;
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Model.Validation;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Model.Validation;
 using System.Globalization;
 
 #endregion
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	#region StockUTBase Class
 
@@ -33,7 +33,7 @@ namespace Obvobex.Zennolin.Model
 	/// <seealso cref="Obvobex.Zennolin.Model.StockUTKey"/>
 	[Serializable]
 	[CLSCompliant(true)]
-	public abstract class StockUTBase : EntityBase, Obvobex.Zennolin.Model.IStockUT, IEntityId< StockUTKey >
+	public abstract class StockUTBase : EntityBase, Obvobex.Altrix.Model.IStockUT, IEntityId< StockUTKey >
 	{
 	
 		#region Variable Declarations
@@ -135,11 +135,11 @@ namespace Obvobex.Zennolin.Model
 		/// <summary>
 		///	Create an instance of StockUT
 		/// </summary>
-		public static Obvobex.Zennolin.Model.StockUT CreateStockUT(System.String _idArticulo, System.String _idLote, System.Decimal _stock, System.String _idUnidadBase, System.Decimal _precio, System.String _idUnidadPrecio, System.Int32 _idSysAlmacen, System.DateTime _fechaAlta, System.Int64 _idUT)
+		public static Obvobex.Altrix.Model.StockUT CreateStockUT(System.String _idArticulo, System.String _idLote, System.Decimal _stock, System.String _idUnidadBase, System.Decimal _precio, System.String _idUnidadPrecio, System.Int32 _idSysAlmacen, System.DateTime _fechaAlta, System.Int64 _idUT)
 		{
 			// The factory fills the row through its setters as the constructor does; IdStockUT is
 			// left at its default.
-			Obvobex.Zennolin.Model.StockUT newStockUT = new Obvobex.Zennolin.Model.StockUT();
+			Obvobex.Altrix.Model.StockUT newStockUT = new Obvobex.Altrix.Model.StockUT();
 			newStockUT.IdArticulo = _idArticulo;
 			newStockUT.IdLote = _idLote;
 			newStockUT.Stock = _stock;
@@ -484,7 +484,7 @@ namespace Obvobex.Zennolin.Model
 		[System.Xml.Serialization.XmlIgnore()]
 		[Browsable(false)]
 		[Bindable(BindableSupport.No)]
-		public virtual Obvobex.Zennolin.Model.Almacen IdSysAlmacenSource
+		public virtual Obvobex.Altrix.Model.Almacen IdSysAlmacenSource
 		{
 			get
 			{
@@ -508,7 +508,7 @@ namespace Obvobex.Zennolin.Model
 		[System.Xml.Serialization.XmlIgnore()]
 		[Browsable(false)]
 		[Bindable(BindableSupport.No)]
-		public virtual Obvobex.Zennolin.Model.Articulos IdArticuloSource
+		public virtual Obvobex.Altrix.Model.Articulos IdArticuloSource
 		{
 			get
 			{
@@ -530,7 +530,7 @@ namespace Obvobex.Zennolin.Model
 		[System.Xml.Serialization.XmlIgnore()]
 		[Browsable(false)]
 		[Bindable(BindableSupport.No)]
-		public virtual Obvobex.Zennolin.Model.UT IdUTSource
+		public virtual Obvobex.Altrix.Model.UT IdUTSource
 		{
 			get
 			{
@@ -552,7 +552,7 @@ namespace Obvobex.Zennolin.Model
 		[System.Xml.Serialization.XmlIgnore()]
 		[Browsable(false)]
 		[Bindable(BindableSupport.No)]
-		public virtual Obvobex.Zennolin.Model.Unidades IdUnidadBaseSource
+		public virtual Obvobex.Altrix.Model.Unidades IdUnidadBaseSource
 		{
 			get
 			{
@@ -784,7 +784,7 @@ namespace Obvobex.Zennolin.Model
 		/// Creates a Deep copy of StockUT as a new object.
 		/// </summary>
 		/// <returns>A new Obvobex.Zennolin.Model.StockUT instance</returns>
-		protected virtual Obvobex.Zennolin.Model.StockUT Copy(IDictionary existingCopies)
+		protected virtual Obvobex.Altrix.Model.StockUT Copy(IDictionary existingCopies)
 		{
 			// A null map starts a fresh copy graph; passing one map across calls shares copies of
 			// related records between them.
@@ -793,7 +793,7 @@ namespace Obvobex.Zennolin.Model
 				existingCopies = new Hashtable();
 			}
 				
-			Obvobex.Zennolin.Model.StockUT copy = new Obvobex.Zennolin.Model.StockUT();
+			Obvobex.Altrix.Model.StockUT copy = new Obvobex.Altrix.Model.StockUT();
 			// The copy is registered before the related records are copied, so a record that links
 			// back to this one through existingCopies reuses this copy instead of recursing again.
 			if (!existingCopies.Contains(this)) existingCopies.Add(this, copy);
@@ -814,21 +814,21 @@ namespace Obvobex.Zennolin.Model
 			// records reached by more than one path end up with one copy each; a null related
 			// record stays null through MakeCopyOf.
 			if (this.IdSysAlmacenSource != null && existingCopies.Contains(this.IdSysAlmacenSource))
-				copy.IdSysAlmacenSource = existingCopies[this.IdSysAlmacenSource] as Obvobex.Zennolin.Model.Almacen;
+				copy.IdSysAlmacenSource = existingCopies[this.IdSysAlmacenSource] as Obvobex.Altrix.Model.Almacen;
 			else
-				copy.IdSysAlmacenSource = MakeCopyOf(this.IdSysAlmacenSource, existingCopies) as Obvobex.Zennolin.Model.Almacen;
+				copy.IdSysAlmacenSource = MakeCopyOf(this.IdSysAlmacenSource, existingCopies) as Obvobex.Altrix.Model.Almacen;
 			if (this.IdArticuloSource != null && existingCopies.Contains(this.IdArticuloSource))
-				copy.IdArticuloSource = existingCopies[this.IdArticuloSource] as Obvobex.Zennolin.Model.Articulos;
+				copy.IdArticuloSource = existingCopies[this.IdArticuloSource] as Obvobex.Altrix.Model.Articulos;
 			else
-				copy.IdArticuloSource = MakeCopyOf(this.IdArticuloSource, existingCopies) as Obvobex.Zennolin.Model.Articulos;
+				copy.IdArticuloSource = MakeCopyOf(this.IdArticuloSource, existingCopies) as Obvobex.Altrix.Model.Articulos;
 			if (this.IdUTSource != null && existingCopies.Contains(this.IdUTSource))
-				copy.IdUTSource = existingCopies[this.IdUTSource] as Obvobex.Zennolin.Model.UT;
+				copy.IdUTSource = existingCopies[this.IdUTSource] as Obvobex.Altrix.Model.UT;
 			else
-				copy.IdUTSource = MakeCopyOf(this.IdUTSource, existingCopies) as Obvobex.Zennolin.Model.UT;
+				copy.IdUTSource = MakeCopyOf(this.IdUTSource, existingCopies) as Obvobex.Altrix.Model.UT;
 			if (this.IdUnidadBaseSource != null && existingCopies.Contains(this.IdUnidadBaseSource))
-				copy.IdUnidadBaseSource = existingCopies[this.IdUnidadBaseSource] as Obvobex.Zennolin.Model.Unidades;
+				copy.IdUnidadBaseSource = existingCopies[this.IdUnidadBaseSource] as Obvobex.Altrix.Model.Unidades;
 			else
-				copy.IdUnidadBaseSource = MakeCopyOf(this.IdUnidadBaseSource, existingCopies) as Obvobex.Zennolin.Model.Unidades;
+				copy.IdUnidadBaseSource = MakeCopyOf(this.IdUnidadBaseSource, existingCopies) as Obvobex.Altrix.Model.Unidades;
 		
 			// Custom fields are replayed through SetPropertyValue by key name, after the columns,
 			// while events are still suppressed.
@@ -845,7 +845,7 @@ namespace Obvobex.Zennolin.Model
 		/// <summary>
 		/// Create a new Copy of StockUT
 		/// </summary>
-		public virtual Obvobex.Zennolin.Model.StockUT Copy()
+		public virtual Obvobex.Altrix.Model.StockUT Copy()
 		{
 			return this.Copy(null);
 		}
@@ -855,7 +855,7 @@ namespace Obvobex.Zennolin.Model
 		///</summary>
 		public object Clone()
 		{
-			return (Obvobex.Zennolin.Model.StockUT)this.Copy(null);
+			return (Obvobex.Altrix.Model.StockUT)this.Copy(null);
 		} 
 		
 		/// <summary>
@@ -864,7 +864,7 @@ namespace Obvobex.Zennolin.Model
 		/// </summary>
 		public object Clone(IDictionary existingCopies)
 		{
-			return (Obvobex.Zennolin.Model.StockUT)this.Copy(existingCopies);
+			return (Obvobex.Altrix.Model.StockUT)this.Copy(existingCopies);
 		} 
 		
 		/// <summary>
@@ -910,11 +910,11 @@ namespace Obvobex.Zennolin.Model
 		/// <summary>
 		/// Deep copies the current instance. (Implements IDeepCloneable.Clone()).
 		/// </summary>
-		public virtual Obvobex.Zennolin.Model.StockUT DeepCopy()
+		public virtual Obvobex.Altrix.Model.StockUT DeepCopy()
 		{
 			// The deep copy is produced by EntityHelper.Clone rather than by the Copy methods of
 			// this class.
-			return Obvobex.Zennolin.Model.EntityHelper.Clone<StockUT>(this as StockUT);
+			return Obvobex.Altrix.Model.EntityHelper.Clone<StockUT>(this as StockUT);
 		}		
 		#endregion
 		
@@ -1012,14 +1012,14 @@ namespace Obvobex.Zennolin.Model
 		/// Returns an 'Original' copy of the entity.
 		/// </summary>
 		/// <returns>A new Obvobex.Zennolin.Model.StockUT instance</returns>
-		public Obvobex.Zennolin.Model.StockUT GetOriginalEntity()
+		public Obvobex.Altrix.Model.StockUT GetOriginalEntity()
 		{
 			// The original copy is built through CreateStockUT, so it lacks IdStockUT and related
 			// records; without a snapshot a full clone of the current state is returned instead.
 			if (_originalData != null)
 				return StockUTBase.CreateStockUT(this._originalData.IdArticulo, this._originalData.IdLote, this._originalData.Stock, this._originalData.IdUnidadBase, this._originalData.Precio, this._originalData.IdUnidadPrecio, this._originalData.IdSysAlmacen, this._originalData.FechaAlta, this._originalData.IdUT);
 			else
-				return (Obvobex.Zennolin.Model.StockUT)this.Clone();
+				return (Obvobex.Altrix.Model.StockUT)this.Clone();
 		}	
 		#endregion
 		#endregion
@@ -1434,14 +1434,14 @@ namespace Obvobex.Zennolin.Model
 
 			#region FK Related Members
 			
-			private Obvobex.Zennolin.Model.Almacen _idSysAlmacenSource = null;
+			private Obvobex.Altrix.Model.Almacen _idSysAlmacenSource = null;
 			
 			/// <summary>
 			/// Represents the parent Almacen object.
 			/// </summary>
 			[XmlIgnore()]
 			[Browsable(false)]
-			public virtual Obvobex.Zennolin.Model.Almacen IdSysAlmacenSource
+			public virtual Obvobex.Altrix.Model.Almacen IdSysAlmacenSource
 			{
 				get
 				{
@@ -1454,14 +1454,14 @@ namespace Obvobex.Zennolin.Model
 				}
 			}
 			
-			private Obvobex.Zennolin.Model.Articulos _idArticuloSource = null;
+			private Obvobex.Altrix.Model.Articulos _idArticuloSource = null;
 			
 			/// <summary>
 			/// Represents the parent Articulos object.
 			/// </summary>
 			[XmlIgnore()]
 			[Browsable(false)]
-			public virtual Obvobex.Zennolin.Model.Articulos IdArticuloSource
+			public virtual Obvobex.Altrix.Model.Articulos IdArticuloSource
 			{
 				get
 				{
@@ -1474,14 +1474,14 @@ namespace Obvobex.Zennolin.Model
 				}
 			}
 			
-			private Obvobex.Zennolin.Model.UT _idUTSource = null;
+			private Obvobex.Altrix.Model.UT _idUTSource = null;
 			
 			/// <summary>
 			/// Represents the parent UT object.
 			/// </summary>
 			[XmlIgnore()]
 			[Browsable(false)]
-			public virtual Obvobex.Zennolin.Model.UT IdUTSource
+			public virtual Obvobex.Altrix.Model.UT IdUTSource
 			{
 				get
 				{
@@ -1494,14 +1494,14 @@ namespace Obvobex.Zennolin.Model
 				}
 			}
 			
-			private Obvobex.Zennolin.Model.Unidades _idUnidadBaseSource = null;
+			private Obvobex.Altrix.Model.Unidades _idUnidadBaseSource = null;
 			
 			/// <summary>
 			/// Represents the parent Unidades object.
 			/// </summary>
 			[XmlIgnore()]
 			[Browsable(false)]
-			public virtual Obvobex.Zennolin.Model.Unidades IdUnidadBaseSource
+			public virtual Obvobex.Altrix.Model.Unidades IdUnidadBaseSource
 			{
 				get
 				{
@@ -1537,13 +1537,13 @@ namespace Obvobex.Zennolin.Model
 				// This overload copies each related record separately without a shared map, so a
 				// record reached twice here is copied twice.
 				if(this.IdSysAlmacenSource != null)
-					_tmp.IdSysAlmacenSource = StockUTBase.MakeCopyOf(this.IdSysAlmacenSource) as Obvobex.Zennolin.Model.Almacen;
+					_tmp.IdSysAlmacenSource = StockUTBase.MakeCopyOf(this.IdSysAlmacenSource) as Obvobex.Altrix.Model.Almacen;
 				if(this.IdArticuloSource != null)
-					_tmp.IdArticuloSource = StockUTBase.MakeCopyOf(this.IdArticuloSource) as Obvobex.Zennolin.Model.Articulos;
+					_tmp.IdArticuloSource = StockUTBase.MakeCopyOf(this.IdArticuloSource) as Obvobex.Altrix.Model.Articulos;
 				if(this.IdUTSource != null)
-					_tmp.IdUTSource = StockUTBase.MakeCopyOf(this.IdUTSource) as Obvobex.Zennolin.Model.UT;
+					_tmp.IdUTSource = StockUTBase.MakeCopyOf(this.IdUTSource) as Obvobex.Altrix.Model.UT;
 				if(this.IdUnidadBaseSource != null)
-					_tmp.IdUnidadBaseSource = StockUTBase.MakeCopyOf(this.IdUnidadBaseSource) as Obvobex.Zennolin.Model.Unidades;
+					_tmp.IdUnidadBaseSource = StockUTBase.MakeCopyOf(this.IdUnidadBaseSource) as Obvobex.Altrix.Model.Unidades;
 				// The state is copied last so the clone reports the same EntityState as its
 				// source.
 				_tmp.EntityState = this.EntityState;				
@@ -1570,21 +1570,21 @@ namespace Obvobex.Zennolin.Model
 				_tmp.FechaAlta = this.FechaAlta;
 				_tmp.IdUT = this.IdUT;
 				if (this.IdSysAlmacenSource != null && existingCopies.Contains(this.IdSysAlmacenSource))
-					_tmp.IdSysAlmacenSource = existingCopies[this.IdSysAlmacenSource] as Obvobex.Zennolin.Model.Almacen;
+					_tmp.IdSysAlmacenSource = existingCopies[this.IdSysAlmacenSource] as Obvobex.Altrix.Model.Almacen;
 				else
-					_tmp.IdSysAlmacenSource = StockUTBase.MakeCopyOf(this.IdSysAlmacenSource, existingCopies) as Obvobex.Zennolin.Model.Almacen;
+					_tmp.IdSysAlmacenSource = StockUTBase.MakeCopyOf(this.IdSysAlmacenSource, existingCopies) as Obvobex.Altrix.Model.Almacen;
 				if (this.IdArticuloSource != null && existingCopies.Contains(this.IdArticuloSource))
-					_tmp.IdArticuloSource = existingCopies[this.IdArticuloSource] as Obvobex.Zennolin.Model.Articulos;
+					_tmp.IdArticuloSource = existingCopies[this.IdArticuloSource] as Obvobex.Altrix.Model.Articulos;
 				else
-					_tmp.IdArticuloSource = StockUTBase.MakeCopyOf(this.IdArticuloSource, existingCopies) as Obvobex.Zennolin.Model.Articulos;
+					_tmp.IdArticuloSource = StockUTBase.MakeCopyOf(this.IdArticuloSource, existingCopies) as Obvobex.Altrix.Model.Articulos;
 				if (this.IdUTSource != null && existingCopies.Contains(this.IdUTSource))
-					_tmp.IdUTSource = existingCopies[this.IdUTSource] as Obvobex.Zennolin.Model.UT;
+					_tmp.IdUTSource = existingCopies[this.IdUTSource] as Obvobex.Altrix.Model.UT;
 				else
-					_tmp.IdUTSource = StockUTBase.MakeCopyOf(this.IdUTSource, existingCopies) as Obvobex.Zennolin.Model.UT;
+					_tmp.IdUTSource = StockUTBase.MakeCopyOf(this.IdUTSource, existingCopies) as Obvobex.Altrix.Model.UT;
 				if (this.IdUnidadBaseSource != null && existingCopies.Contains(this.IdUnidadBaseSource))
-					_tmp.IdUnidadBaseSource = existingCopies[this.IdUnidadBaseSource] as Obvobex.Zennolin.Model.Unidades;
+					_tmp.IdUnidadBaseSource = existingCopies[this.IdUnidadBaseSource] as Obvobex.Altrix.Model.Unidades;
 				else
-					_tmp.IdUnidadBaseSource = StockUTBase.MakeCopyOf(this.IdUnidadBaseSource, existingCopies) as Obvobex.Zennolin.Model.Unidades;
+					_tmp.IdUnidadBaseSource = StockUTBase.MakeCopyOf(this.IdUnidadBaseSource, existingCopies) as Obvobex.Altrix.Model.Unidades;
 				_tmp.EntityState = this.EntityState;				
 				return _tmp;
 			}

@@ -2,11 +2,11 @@
 using System;
 using System.Xml.Serialization;
 using System.Runtime.CompilerServices;
-using Obvobex.Zennolin.Model;
+using Obvobex.Altrix.Model;
 
 #endregion
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	/// <summary>
 	/// Encapsulates the Subfamilias table 

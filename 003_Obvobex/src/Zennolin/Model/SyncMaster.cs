@@ -1,8 +1,8 @@
 using System;
 using System.Data.Common;
-using Obvobex.Zennolin.Model;
+using Obvobex.Altrix.Model;
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {	
 	/// <summary>
 	/// An instance of this entity.

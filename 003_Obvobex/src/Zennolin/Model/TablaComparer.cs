@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	/// <summary>
 	/// The Comparer class for Tabla objects

@@ -5,9 +5,9 @@ using System.Data;
 using System.Drawing.Design;
 using System.Text;
 using System.Xml.Serialization;
-using Obvobex.Zennolin.Model;
+using Obvobex.Altrix.Model;
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	/// <summary>
 	///		Base Class for 
@@ -612,7 +612,7 @@ namespace Obvobex.Zennolin.Model
 		/// </summary>
 		public virtual TablaGrupoPropiedades DeepCopy()
 		{
-			return Obvobex.Zennolin.Model.EntityHelper.Clone<TablaGrupoPropiedades>(this as TablaGrupoPropiedades);
+			return Obvobex.Altrix.Model.EntityHelper.Clone<TablaGrupoPropiedades>(this as TablaGrupoPropiedades);
 		}
 		
 		/// <summary>

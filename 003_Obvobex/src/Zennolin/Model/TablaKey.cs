@@ -1,7 +1,7 @@
 using System; 
 using System.Collections;
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	/// <summary>
 	/// Represents a unique identifier (primary or foreign key) for a row in the Tabla table.

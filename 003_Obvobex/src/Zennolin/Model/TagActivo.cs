@@ -1,10 +1,10 @@
 using System;
 
 #region using directives
-using Obvobex.Zennolin.Model;
+using Obvobex.Altrix.Model;
 #endregion
 
-namespace Obvobex.Zennolin.Model 
+namespace Obvobex.Altrix.Model 
 { 
   	///<summary>
 	/// Represents a tag assigned to an asset.

@@ -10,14 +10,14 @@ using System.Globalization;
 
 #region using directives
 
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Model.Validation;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Model.Validation;
 
 #endregion
 
 
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	///<summary>
 	/// This object represents the properties and methods of a <see cref="TagActivo"/> object.
@@ -621,8 +621,8 @@ namespace Obvobex.Zennolin.Model
 			{
 				// These comparisons read _originalData without a check, so they need AcceptChanges
 				// to have been called at least once.
-				case global::Obvobex.Zennolin.Model.TagActivoColumn.Tag : return this.entityData.Tag != this._originalData.Tag;
-				case global::Obvobex.Zennolin.Model.TagActivoColumn.IdActivo : return this.entityData.IdActivo != this._originalData.IdActivo;
+				case global::Obvobex.Altrix.Model.TagActivoColumn.Tag : return this.entityData.Tag != this._originalData.Tag;
+				case global::Obvobex.Altrix.Model.TagActivoColumn.IdActivo : return this.entityData.IdActivo != this._originalData.IdActivo;
 			}
 			return false;
 		}

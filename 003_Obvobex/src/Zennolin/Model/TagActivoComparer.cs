@@ -2,11 +2,11 @@ using System.Collections;
 using System.Collections.Generic;
 
 #region using directives.
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Model.Validation;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Model.Validation;
 #endregion
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 { 
 	///<summary>
 	/// TagActivo comparer class.

@@ -1,11 +1,11 @@
 using System;
 
 #region using directives
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Model.Validation;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Model.Validation;
 #endregion
 
-namespace Obvobex.Zennolin.Model 
+namespace Obvobex.Altrix.Model 
 { 
 	///<summary>
 	/// TagActivo event argument class.

@@ -2,10 +2,10 @@ using System;
 using System.Collections;
 
 #region using directives
-using Obvobex.Zennolin.Model;
+using Obvobex.Altrix.Model;
 #endregion
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 { 
 	///<summary>
 	/// This file represents the primary key for the <see cref="TagActivo"/> business object.

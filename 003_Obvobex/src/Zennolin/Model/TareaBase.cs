@@ -9,13 +9,13 @@ using System.Xml.Serialization;
 using System.Text;
 using System.Globalization;
 
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Model.Properties;
-using Obvobex.Zennolin.Model.Validation;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Model.Properties;
+using Obvobex.Altrix.Model.Validation;
 
 #endregion
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	/// <summary>
 	/// This class is the base class for the <see cref="Tarea"/> class.	
@@ -202,8 +202,8 @@ namespace Obvobex.Zennolin.Model
 				EntityId.IdTarea = value;	
 				// Only Unchanged is promoted to Changed. Added and any other state are left as
 				// they are, so a new row is still inserted rather than updated.
-				if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-					this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;	
+				if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+					this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;	
 				OnColumnChanged(TareaColumn.IdTarea, this.entityData.IdTarea);
 				OnPropertyChanged("IdTarea");
 			}
@@ -238,8 +238,8 @@ namespace Obvobex.Zennolin.Model
 				
 				OnColumnChanging(TareaColumn.IdProyecto, this.entityData.IdProyecto);
 				entityData.IdProyecto = value;	
-				if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-					this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;	
+				if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+					this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;	
 				OnColumnChanged(TareaColumn.IdProyecto, this.entityData.IdProyecto);
 				OnPropertyChanged("IdProyecto");
 			}
@@ -261,8 +261,8 @@ namespace Obvobex.Zennolin.Model
 				
 				OnColumnChanging(TareaColumn.Tarea, this.entityData.Tarea);
 				entityData.Tarea = value;	
-				if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-					this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;	
+				if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+					this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;	
 				OnColumnChanged(TareaColumn.Tarea, this.entityData.Tarea);
 				OnPropertyChanged("Tarea");
 			}
@@ -283,8 +283,8 @@ namespace Obvobex.Zennolin.Model
 				
 				OnColumnChanging(TareaColumn.FechaInicioTarea, this.entityData.FechaInicioTarea);
 				entityData.FechaInicioTarea = value;	
-				if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-					this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;	
+				if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+					this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;	
 				OnColumnChanged(TareaColumn.FechaInicioTarea, this.entityData.FechaInicioTarea);
 				OnPropertyChanged("FechaInicioTarea");
 			}
@@ -306,8 +306,8 @@ namespace Obvobex.Zennolin.Model
 				
 				OnColumnChanging(TareaColumn.FechaFinTarea, this.entityData.FechaFinTarea);
 				entityData.FechaFinTarea = value;	
-				if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-					this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;	
+				if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+					this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;	
 				OnColumnChanged(TareaColumn.FechaFinTarea, this.entityData.FechaFinTarea);
 				OnPropertyChanged("FechaFinTarea");
 			}
@@ -329,8 +329,8 @@ namespace Obvobex.Zennolin.Model
 				
 				OnColumnChanging(TareaColumn.Prioridad, this.entityData.Prioridad);
 				entityData.Prioridad = value;	
-				if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-					this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;	
+				if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+					this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;	
 				OnColumnChanged(TareaColumn.Prioridad, this.entityData.Prioridad);
 				OnPropertyChanged("Prioridad");
 			}
@@ -352,8 +352,8 @@ namespace Obvobex.Zennolin.Model
 				
 				OnColumnChanging(TareaColumn.PorcentajeCompletado, this.entityData.PorcentajeCompletado);
 				entityData.PorcentajeCompletado = value;	
-				if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-					this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;	
+				if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+					this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;	
 				OnColumnChanged(TareaColumn.PorcentajeCompletado, this.entityData.PorcentajeCompletado);
 				OnPropertyChanged("PorcentajeCompletado");
 			}
@@ -375,8 +375,8 @@ namespace Obvobex.Zennolin.Model
 				
 				OnColumnChanging(TareaColumn.Duracion, this.entityData.Duracion);
 				entityData.Duracion = value;	
-				if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-					this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;	
+				if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+					this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;	
 				OnColumnChanged(TareaColumn.Duracion, this.entityData.Duracion);
 				OnPropertyChanged("Duracion");
 			}
@@ -398,8 +398,8 @@ namespace Obvobex.Zennolin.Model
 				
 				OnColumnChanging(TareaColumn.IdSysObject, this.entityData.IdSysObject);
 				entityData.IdSysObject = value;	
-				if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-					this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;	
+				if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+					this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;	
 				OnColumnChanged(TareaColumn.IdSysObject, this.entityData.IdSysObject);
 				OnPropertyChanged("IdSysObject");
 			}
@@ -421,8 +421,8 @@ namespace Obvobex.Zennolin.Model
 				
 				OnColumnChanging(TareaColumn.ObservacionesTarea, this.entityData.ObservacionesTarea);
 				entityData.ObservacionesTarea = value;	
-				if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-					this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;	
+				if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+					this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;	
 				OnColumnChanged(TareaColumn.ObservacionesTarea, this.entityData.ObservacionesTarea);
 				OnPropertyChanged("ObservacionesTarea");
 			}
@@ -444,8 +444,8 @@ namespace Obvobex.Zennolin.Model
 				
 				OnColumnChanging(TareaColumn.IdUnidadBase, this.entityData.IdUnidadBase);
 				entityData.IdUnidadBase = value;	
-				if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-					this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;	
+				if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+					this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;	
 				OnColumnChanged(TareaColumn.IdUnidadBase, this.entityData.IdUnidadBase);
 				OnPropertyChanged("IdUnidadBase");
 			}
@@ -468,8 +468,8 @@ namespace Obvobex.Zennolin.Model
 				
 				OnColumnChanging(TareaColumn.FechaInicioReal, this.entityData.FechaInicioReal);
 				entityData.FechaInicioReal = value;	
-				if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-					this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;	
+				if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+					this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;	
 				OnColumnChanged(TareaColumn.FechaInicioReal, this.entityData.FechaInicioReal);
 				OnPropertyChanged("FechaInicioReal");
 			}
@@ -491,8 +491,8 @@ namespace Obvobex.Zennolin.Model
 				
 				OnColumnChanging(TareaColumn.FechaFinReal, this.entityData.FechaFinReal);
 				entityData.FechaFinReal = value;	
-				if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-					this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;	
+				if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+					this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;	
 				OnColumnChanged(TareaColumn.FechaFinReal, this.entityData.FechaFinReal);
 				OnPropertyChanged("FechaFinReal");
 			}
@@ -514,8 +514,8 @@ namespace Obvobex.Zennolin.Model
 				
 				OnColumnChanging(TareaColumn.IdTareaPadre, this.entityData.IdTareaPadre);
 				entityData.IdTareaPadre = value;	
-				if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-					this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;	
+				if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+					this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;	
 				OnColumnChanged(TareaColumn.IdTareaPadre, this.entityData.IdTareaPadre);
 				OnPropertyChanged("IdTareaPadre");
 			}
@@ -540,8 +540,8 @@ namespace Obvobex.Zennolin.Model
 				
 				OnColumnChanging(TareaColumn.NodePath, this.entityData.NodePath);
 				entityData.NodePath = value;	
-				if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-					this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;	
+				if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+					this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;	
 				OnColumnChanged(TareaColumn.NodePath, this.entityData.NodePath);
 				OnPropertyChanged("NodePath");
 			}
@@ -563,8 +563,8 @@ namespace Obvobex.Zennolin.Model
 				
 				OnColumnChanging(TareaColumn.NodeDepth, this.entityData.NodeDepth);
 				entityData.NodeDepth = value;	
-				if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-					this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;	
+				if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+					this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;	
 				OnColumnChanged(TareaColumn.NodeDepth, this.entityData.NodeDepth);
 				OnPropertyChanged("NodeDepth");
 			}
@@ -586,8 +586,8 @@ namespace Obvobex.Zennolin.Model
 				
 				OnColumnChanging(TareaColumn.Orden, this.entityData.Orden);
 				entityData.Orden = value;	
-				if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-					this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;	
+				if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+					this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;	
 				OnColumnChanged(TareaColumn.Orden, this.entityData.Orden);
 				OnPropertyChanged("Orden");
 			}
@@ -609,8 +609,8 @@ namespace Obvobex.Zennolin.Model
 				
 				OnColumnChanging(TareaColumn.IdResponsableTarea, this.entityData.IdResponsableTarea);
 				entityData.IdResponsableTarea = value;	
-				if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-					this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;	
+				if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+					this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;	
 				OnColumnChanged(TareaColumn.IdResponsableTarea, this.entityData.IdResponsableTarea);
 				OnPropertyChanged("IdResponsableTarea");
 			}
@@ -632,8 +632,8 @@ namespace Obvobex.Zennolin.Model
 				
 				OnColumnChanging(TareaColumn.IdOperacion, this.entityData.IdOperacion);
 				entityData.IdOperacion = value;	
-				if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-					this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;	
+				if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+					this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;	
 				OnColumnChanged(TareaColumn.IdOperacion, this.entityData.IdOperacion);
 				OnPropertyChanged("IdOperacion");
 			}
@@ -655,8 +655,8 @@ namespace Obvobex.Zennolin.Model
 				
 				OnColumnChanging(TareaColumn.IdArticulo, this.entityData.IdArticulo);
 				entityData.IdArticulo = value;	
-				if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-					this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;	
+				if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+					this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;	
 				OnColumnChanged(TareaColumn.IdArticulo, this.entityData.IdArticulo);
 				OnPropertyChanged("IdArticulo");
 			}
@@ -678,8 +678,8 @@ namespace Obvobex.Zennolin.Model
 				
 				OnColumnChanging(TareaColumn.PrecioCoste, this.entityData.PrecioCoste);
 				entityData.PrecioCoste = value;	
-				if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-					this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;	
+				if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+					this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;	
 				OnColumnChanged(TareaColumn.PrecioCoste, this.entityData.PrecioCoste);
 				OnPropertyChanged("PrecioCoste");
 			}
@@ -701,8 +701,8 @@ namespace Obvobex.Zennolin.Model
 				
 				OnColumnChanging(TareaColumn.PrecioVenta, this.entityData.PrecioVenta);
 				entityData.PrecioVenta = value;	
-				if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-					this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;	
+				if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+					this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;	
 				OnColumnChanged(TareaColumn.PrecioVenta, this.entityData.PrecioVenta);
 				OnPropertyChanged("PrecioVenta");
 			}
@@ -925,14 +925,14 @@ namespace Obvobex.Zennolin.Model
 					if (this.bindingIsNew)
 					{
 						// Change Entity State to added
-						this.EntityState = Obvobex.Zennolin.Model.EntityState.Added;	
+						this.EntityState = Obvobex.Altrix.Model.EntityState.Added;	
 						// Reset IsNewRow Flag 
 						this.bindingIsNew = false;
 					}
 					else
 						// Change Entity State to Changed
-						if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
-						this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;	
+						if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
+						this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;	
 				}	
 					
 				// Cleared on every EndEdit, so a new binding row that was never edited is no
@@ -1640,7 +1640,7 @@ namespace Obvobex.Zennolin.Model
 			// When the manager is set not to keep changed entities, an entity that is tracked and
 			// not newly added leaves the tracking cache on its first change. Added entities stay
 			// tracked.
-			if ( IsEntityTracked && this.EntityState!=Obvobex.Zennolin.Model.EntityState.Added && !EntityManager.TrackChangedEntities )
+			if ( IsEntityTracked && this.EntityState!=Obvobex.Altrix.Model.EntityState.Added && !EntityManager.TrackChangedEntities )
 				EntityManager.StopTracking(entityTrackingKey);
 		
 			// Handlers are skipped while events are suppressed, for example during Copy. The

@@ -1,13 +1,10 @@
 using System;
 using System.Data.SqlClient;
-using PLM.Basico.Datos;
 
-namespace Obvobex.Zennolin.Model	
+namespace Obvobex.Altrix.Model	
 {
 	// Entidad Tarifa
-	[Serializable]
-	[System.CLSCompliant(true)]
-	public class Tarifa : TarifaBase {
+	public partial class Tarifa : TarifaBase {
 
 
 		/// <summary>

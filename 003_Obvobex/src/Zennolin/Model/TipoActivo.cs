@@ -1,10 +1,10 @@
 using System;
 using System.Xml.Serialization;
 using System.Runtime.CompilerServices;
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Model.Validation;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Model.Validation;
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	/// <summary>
 	/// Encapsulates the 'TipoActivo' table.

@@ -6,10 +6,10 @@ using System.Data;
 using System.Xml.Serialization;
 using System.Text;
 using System.Runtime.CompilerServices;
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Model.Validation;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Model.Validation;
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	/// <summary>
 	/// This class is the base class for any <see cref="TipoActivoBase"/> implementation. It is ancestor business class of <see cref="TipoActivo"/> and <see cref="TipoActivoBase"/>.

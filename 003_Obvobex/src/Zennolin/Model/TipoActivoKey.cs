@@ -1,9 +1,9 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using Obvobex.Zennolin.Model;
+using Obvobex.Altrix.Model;
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	/// <summary>
 	/// Wraps the unique identifier values for the <see cref="TipoActivo"/> object.

@@ -1,8 +1,8 @@
 using System;
 using System.Xml.Serialization;
-using Obvobex.Zennolin.Model.Validation;
+using Obvobex.Altrix.Model.Validation;
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	///<summary>
 	/// An object representation of the 'TipoAfectacion' table. [No description found the database]

@@ -7,10 +7,10 @@ using System.Xml.Serialization;
 using System.Globalization;
 using System.Text;
 
-using Obvobex.Zennolin.Model.Validation;
+using Obvobex.Altrix.Model.Validation;
 
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	///<summary>
 	/// This class is the base class for any <see cref="TipoAfectacionBase"/> implementation.
@@ -413,7 +413,7 @@ namespace Obvobex.Zennolin.Model
 				{
 					if ( this.bindingIsNew )
 					{
-						this.EntityState = Obvobex.Zennolin.Model.EntityState.Added;
+						this.EntityState = Obvobex.Altrix.Model.EntityState.Added;
 						this.bindingIsNew = false;
 					}
 					else if ( EntityState == EntityState.Unchanged )
@@ -1159,7 +1159,7 @@ namespace Obvobex.Zennolin.Model
 			/// <summary>
 			/// New data starts as Added, not Unchanged.
 			/// </summary>
-			private EntityState currentEntityState = Obvobex.Zennolin.Model.EntityState.Added;
+			private EntityState currentEntityState = Obvobex.Altrix.Model.EntityState.Added;
 		   
 			#endregion EntityState
   		}

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	/// <summary>
 	/// This Comparer class allows you to sort a List of TipoAfectacion loaded from sql table: TipoAfectacion by specifying a comparison scheme

@@ -1,4 +1,4 @@
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {	
 	///<summary>
 	/// Provides data for the column change events of <see cref="TipoAfectacion"/>.

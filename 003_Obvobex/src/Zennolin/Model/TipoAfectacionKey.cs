@@ -2,7 +2,7 @@ using System;
 using System.Collections;
 using System.Data.SqlClient;
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	#region TipoAfectacionKey Class
 	

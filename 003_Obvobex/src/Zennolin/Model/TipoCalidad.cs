@@ -5,7 +5,7 @@ using System.Data.SqlClient;
 using System.Runtime.CompilerServices;
 #endregion
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	#region TipoCalidad
 

@@ -1,8 +1,8 @@
 using System;
 using System.Collections.Generic;
-using Obvobex.Zennolin.Model;
+using Obvobex.Altrix.Model;
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	/// <summary>
 	///		Business object for a field type.
@@ -21,7 +21,7 @@ namespace Obvobex.Zennolin.Model
 }
 
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	/// <summary>
 	///		EventArgs created when a field is changed, added or removed
@@ -62,7 +62,7 @@ namespace Obvobex.Zennolin.Model
 }
 
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	/// <summary>
 	///		TipoCampoComparer

@@ -4,12 +4,10 @@ using System.Xml.Serialization;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Text;
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Model.Query;
-using Obvobex.Zennolin.Model.Sql;
-using Obvobex.Zennolin.Model.Validation;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Model.Validation;
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {	
 	/// <summary>
 	///		Business object base class for <see cref="TipoCampo"/>

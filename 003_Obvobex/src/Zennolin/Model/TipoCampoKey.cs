@@ -2,9 +2,9 @@ using System;
 using System.Collections;
 using System.Xml.Serialization;
 using System.Collections.Generic;
-using Obvobex.Zennolin.Model;
+using Obvobex.Altrix.Model;
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	/// <summary>
 	///		TipoCampoKey 

@@ -4,7 +4,7 @@ using System.ComponentModel;
 using System.Text;
 using System.Xml.Serialization;
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	#region TipoCobroBase
 	
@@ -206,11 +206,11 @@ namespace Obvobex.Zennolin.Model
 		/// </summary>
 		protected override void AddValidationRules()
 		{
-			ValidationRules.AddRule(Obvobex.Zennolin.Model.Validation.CommonRules.NotNull,
-				new Obvobex.Zennolin.Model.Validation.ValidationRuleArgs("TipoCobro", "Tipo Cobro"));
+			ValidationRules.AddRule(Obvobex.Altrix.Model.Validation.CommonRules.NotNull,
+				new Obvobex.Altrix.Model.Validation.ValidationRuleArgs("TipoCobro", "Tipo Cobro"));
 				
-			ValidationRules.AddRule(Obvobex.Zennolin.Model.Validation.CommonRules.StringMaxLength,
-				new Obvobex.Zennolin.Model.Validation.CommonRules.MaxLengthRuleArgs("TipoCobro", "Tipo Cobro", (100)));
+			ValidationRules.AddRule(Obvobex.Altrix.Model.Validation.CommonRules.StringMaxLength,
+				new Obvobex.Altrix.Model.Validation.CommonRules.MaxLengthRuleArgs("TipoCobro", "Tipo Cobro", (100)));
 			
 			// Static hook run after the built-in rules so external code can append its own rules
 			// to every instance.

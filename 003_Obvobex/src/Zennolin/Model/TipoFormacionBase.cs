@@ -6,12 +6,12 @@ using System.ComponentModel;
 using System.Xml.Serialization;
 using System.Globalization;
 
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Model.Validation;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Model.Validation;
 
 #pragma warning disable 1591
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	/// <summary>
 	/// This object represents the properties and methods of a <see cref="TipoFormacion"/> object.
@@ -981,9 +981,9 @@ namespace Obvobex.Zennolin.Model
 				// Only collections that were actually created are copied; the getters would
 				// otherwise allocate empty lists just to clone them.
 				if( this._formacionIdTipoFormacion != null)
-					_tmp.FormacionCollection = (TList<Formacion>) Obvobex.Zennolin.Model.TipoFormacionBase.MakeCopyOf(this.FormacionCollection);
+					_tmp.FormacionCollection = (TList<Formacion>) Obvobex.Altrix.Model.TipoFormacionBase.MakeCopyOf(this.FormacionCollection);
 				if( this._accionFormativaIdTipoFormacion != null)
-					_tmp.AccionFormativaCollection = (TList<AccionFormativa>) Obvobex.Zennolin.Model.TipoFormacionBase.MakeCopyOf(this.AccionFormativaCollection);
+					_tmp.AccionFormativaCollection = (TList<AccionFormativa>) Obvobex.Altrix.Model.TipoFormacionBase.MakeCopyOf(this.AccionFormativaCollection);
 				// The state is copied so that a backup or original snapshot keeps its Added,
 				// Changed or Unchanged value.
 				_tmp.EntityState = this.EntityState;
@@ -1002,8 +1002,8 @@ namespace Obvobex.Zennolin.Model
 				_tmp.Observaciones = this.Observaciones;
 				// Unlike the plain Clone, this reads through the getters, so the source gets empty
 				// collections created if it had none.
-				_tmp.FormacionCollection = (TList<Formacion>) Obvobex.Zennolin.Model.TipoFormacionBase.MakeCopyOf(this.FormacionCollection, existingCopies);
-				_tmp.AccionFormativaCollection = (TList<AccionFormativa>) Obvobex.Zennolin.Model.TipoFormacionBase.MakeCopyOf(this.AccionFormativaCollection, existingCopies);
+				_tmp.FormacionCollection = (TList<Formacion>) Obvobex.Altrix.Model.TipoFormacionBase.MakeCopyOf(this.FormacionCollection, existingCopies);
+				_tmp.AccionFormativaCollection = (TList<AccionFormativa>) Obvobex.Altrix.Model.TipoFormacionBase.MakeCopyOf(this.AccionFormativaCollection, existingCopies);
 				_tmp.EntityState = this.EntityState;
 				return _tmp;
 			}

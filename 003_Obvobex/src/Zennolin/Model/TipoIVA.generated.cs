@@ -1,10 +1,9 @@
 using System;
 using System.Xml.Serialization;
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Model.Validation;
-using Obvobex.Zennolin.Model.Exceptions;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Model.Validation;
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	/// <summary>
 	///		Event data for a column change of a <c><see cref="TipoIVA"/></c> instance.

@@ -8,9 +8,9 @@ using System.Data;
 using System.Data.SqlTypes;
 using System.Collections;
 
-using Obvobex.Zennolin.Model;
+using Obvobex.Altrix.Model;
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 #region TipoIncidenciaProduccionNodoEventArgs class
 /// <summary>

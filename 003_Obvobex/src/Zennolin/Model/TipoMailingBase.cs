@@ -10,13 +10,12 @@ using System.Text;
 using System.Xml.Serialization;
 using System.Data.SqlTypes;
 using System.Globalization;
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Model.Validation;
-using Obvobex.Zennolin;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Model.Validation;
 
 #endregion
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	#region TipoMailingBase Class
 

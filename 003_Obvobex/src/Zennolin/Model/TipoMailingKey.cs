@@ -4,7 +4,7 @@ using System.Collections;
 using System.Xml.Serialization;
 #endregion
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {	
 	#region TipoMailingKey
 

@@ -3,12 +3,12 @@ using System.Data.SqlClient;
 using System.CodeDom.Compiler;
 using System.Xml.Serialization;
 
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Model.Properties;
-using Obvobex.Zennolin.Model.Validation;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Model.Properties;
+using Obvobex.Altrix.Model.Validation;
 
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	/// <summary>
 	/// TipoPago.

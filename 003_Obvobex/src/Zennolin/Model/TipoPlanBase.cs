@@ -6,10 +6,10 @@ using System.ComponentModel;
 using System.Globalization;
 using System.Text;
 using System.Xml.Serialization;
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Model.Validation;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Model.Validation;
 
-namespace Obvobex.Zennolin.Model {
+namespace Obvobex.Altrix.Model {
 	/// <summary>
 	/// An entity class that represents the TipoPlan table in the Zennolin database.
 	/// </summary>
@@ -124,7 +124,7 @@ namespace Obvobex.Zennolin.Model {
 			/// New data starts as Added; the entity setters move only Unchanged to Changed, so an
 			/// Added record stays Added however often it is edited.
 			/// </summary>
-			private EntityState currentEntityState = Obvobex.Zennolin.Model.EntityState.Added;
+			private EntityState currentEntityState = Obvobex.Altrix.Model.EntityState.Added;
 			#endregion
 		}
 		#endregion 
@@ -218,8 +218,8 @@ namespace Obvobex.Zennolin.Model {
 				EntityId.IdTipoPlan = value;
 				// Only Unchanged becomes Changed; Added and other states are kept so a pending
 				// insert is not turned into an update.
-				if(this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged) {
-				    this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+				if(this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged) {
+				    this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 				}
 						OnColumnChanged( TipoPlanColumn.IdTipoPlan, entityData.IdTipoPlan);
 				OnPropertyChanged("IdTipoPlan");
@@ -256,8 +256,8 @@ namespace Obvobex.Zennolin.Model {
 				
 				OnColumnChanging(TipoPlanColumn.TipoPlan, entityData.TipoPlan);
 				entityData.TipoPlan = value;
-			if(this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged) {
-			    this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+			if(this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged) {
+			    this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 			}
 						OnColumnChanged( TipoPlanColumn.TipoPlan, entityData.TipoPlan);
 				OnPropertyChanged("TipoPlan");
@@ -279,8 +279,8 @@ namespace Obvobex.Zennolin.Model {
 				
 				OnColumnChanging(TipoPlanColumn.Descripcion, entityData.Descripcion);
 				entityData.Descripcion = value;
-			if(this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged) {
-			    this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+			if(this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged) {
+			    this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 			}
 						OnColumnChanged( TipoPlanColumn.Descripcion, entityData.Descripcion);
 				OnPropertyChanged("Descripcion");
@@ -411,14 +411,14 @@ namespace Obvobex.Zennolin.Model {
 				{
 					if (bindingIsNew)
 					{
-						this.EntityState = Obvobex.Zennolin.Model.EntityState.Added;
+						this.EntityState = Obvobex.Altrix.Model.EntityState.Added;
 
 						// set the value for bindingIsNew to False
 						bindingIsNew = false;
 					}
-					else if (this.EntityState == Obvobex.Zennolin.Model.EntityState.Unchanged)
+					else if (this.EntityState == Obvobex.Altrix.Model.EntityState.Unchanged)
 					{
-						this.EntityState = Obvobex.Zennolin.Model.EntityState.Changed;
+						this.EntityState = Obvobex.Altrix.Model.EntityState.Changed;
 					}
 				}
 				bindingIsNew = false;

@@ -1,8 +1,8 @@
 using System;
 
-using Obvobex.Zennolin.Model.Properties;
+using Obvobex.Altrix.Model.Properties;
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	#region TipoTransaccion
 

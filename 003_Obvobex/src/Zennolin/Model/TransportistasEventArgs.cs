@@ -4,7 +4,7 @@ using System.Data.Common;
 using System.Collections;
 using System.Collections.Generic;
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
     /// <summary>
     /// Provides event data for events raised on a Transportistas column.

@@ -5,10 +5,10 @@ using System.ComponentModel;
 using System.Globalization;
 using System.Collections;
 using System.Data.SqlClient;
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Model.Validation;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Model.Validation;
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	/// <summary>
 	///		An entity class which provides the base-class for a strongly-typed entity 
@@ -16,7 +16,7 @@ namespace Obvobex.Zennolin.Model
 	/// </summary>
 	[Serializable]
 	[CLSCompliant(true)]	
-	public abstract class UIElementBase : EntityBase, Obvobex.Zennolin.Model.IUIElement, IEntityId<UIElementKey>, IEntity, IComparable, ICloneable, ICloneableEx, IEditableObject, IComponent, IDisposable, INotifyPropertyChanged
+	public abstract class UIElementBase : EntityBase, Obvobex.Altrix.Model.IUIElement, IEntityId<UIElementKey>, IEntity, IComparable, ICloneable, ICloneableEx, IEditableObject, IComponent, IDisposable, INotifyPropertyChanged
 	{
 		#region EntityData class
 
@@ -885,7 +885,7 @@ namespace Obvobex.Zennolin.Model
 				if (this.bindingIsNew)
 				{
 					if (parentCollection != null)
-						parentCollection.Remove(this as Obvobex.Zennolin.Model.UIElement);
+						parentCollection.Remove(this as Obvobex.Altrix.Model.UIElement);
 				}
 			}			 
 		}
@@ -1002,16 +1002,16 @@ namespace Obvobex.Zennolin.Model
 			if(this.IdCommandLinkSource != null)
 			{
 				if (existingCopies.Contains(this.IdCommandLinkSource))
-					copy.IdCommandLinkSource = existingCopies[this.IdCommandLinkSource] as Obvobex.Zennolin.Model.CommandLink;
+					copy.IdCommandLinkSource = existingCopies[this.IdCommandLinkSource] as Obvobex.Altrix.Model.CommandLink;
 				else
-					copy.IdCommandLinkSource = MakeCopyOf(this.IdCommandLinkSource, existingCopies) as Obvobex.Zennolin.Model.CommandLink;
+					copy.IdCommandLinkSource = MakeCopyOf(this.IdCommandLinkSource, existingCopies) as Obvobex.Altrix.Model.CommandLink;
 			}
 			if(this.IdGUISource != null)
 			{
 				if (existingCopies.Contains(this.IdGUISource))
-					copy.IdGUISource = existingCopies[this.IdGUISource] as Obvobex.Zennolin.Model.GUI;
+					copy.IdGUISource = existingCopies[this.IdGUISource] as Obvobex.Altrix.Model.GUI;
 				else
-					copy.IdGUISource = MakeCopyOf(this.IdGUISource, existingCopies) as Obvobex.Zennolin.Model.GUI;
+					copy.IdGUISource = MakeCopyOf(this.IdGUISource, existingCopies) as Obvobex.Altrix.Model.GUI;
 			}
 			
 			
@@ -1131,7 +1131,7 @@ namespace Obvobex.Zennolin.Model
 			}
 			else
 			{
-				this.entityData = new Obvobex.Zennolin.Model.UIElementBase.UIElementEntityData();
+				this.entityData = new Obvobex.Altrix.Model.UIElementBase.UIElementEntityData();
 			}
 		}
 

@@ -1,4 +1,4 @@
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	#region using directives
 
@@ -12,8 +12,8 @@ namespace Obvobex.Zennolin.Model
 	using System.ComponentModel;
 	using System.Xml.Serialization;
 
-	using Obvobex.Zennolin.Model;
-	using Obvobex.Zennolin.Model.Validation;
+	using Obvobex.Altrix.Model;
+	using Obvobex.Altrix.Model.Validation;
 
 	#endregion
 	
@@ -1778,7 +1778,7 @@ namespace Obvobex.Zennolin.Model
 			/// New data starts as Added. Only code outside this class, such as loading or
 			/// AcceptChanges, moves it to Unchanged.
 			/// </summary>
-			EntityState currentEntityState = Obvobex.Zennolin.Model.EntityState.Added;
+			EntityState currentEntityState = Obvobex.Altrix.Model.EntityState.Added;
 		}
 		#endregion UnidadesEntityData struct
 

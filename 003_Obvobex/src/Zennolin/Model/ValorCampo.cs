@@ -1,5 +1,5 @@
 using System;
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	[System.CLSCompliant(true)]
 	[Serializable]

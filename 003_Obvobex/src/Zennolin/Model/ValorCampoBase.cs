@@ -5,8 +5,8 @@ using System.Data;
 using System.Xml.Serialization;
 using System.Text;
 using System.Globalization; 
-using Obvobex.Zennolin.Model.Validation;
-namespace Obvobex.Zennolin.Model
+using Obvobex.Altrix.Model.Validation;
+namespace Obvobex.Altrix.Model
 {
 	/// <summary>
 	/// Base class for 'ValorCampo' Entity.

@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	public class ValorCampoComparer : System.Collections.Generic.IComparer<ValorCampo>
 	{

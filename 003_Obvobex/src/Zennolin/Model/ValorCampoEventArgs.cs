@@ -1,5 +1,5 @@
 using System;
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	/// <summary>
 	/// This carries the column being changed and its value: the old value in ColumnChanging and the

@@ -1,6 +1,6 @@
 using System;
 using System.Collections;
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	/// <summary>
 	/// Encapsulates the Primary Key for the ValoresPosicion object.

@@ -8,16 +8,15 @@ using System.Data;
 using System.Text;
 using System.Xml.Serialization;
 
-using Obvobex.Zennolin.Model.Properties;
+using Obvobex.Altrix.Model.Properties;
 
-using Obvobex.Zennolin.Model.Validation;
+using Obvobex.Altrix.Model.Validation;
 
-using Obvobex.Zennolin.Model.Data;
 
 
 #endregion
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	#region ContinenteBase
 	/// <summary>
@@ -280,7 +279,7 @@ namespace Obvobex.Zennolin.Model
 			{
 				// The delegate is copied first so a handler removed on another thread between the
 				// check and the call cannot cause a null invocation.
-				Obvobex.Zennolin.Model.ContinenteBase.CancelAddNewEventHandler handler = CancelAddNew;
+				Obvobex.Altrix.Model.ContinenteBase.CancelAddNewEventHandler handler = CancelAddNew;
 				if(null != handler) handler(this, EventArgs.Empty);
 			}
 		} //End Event Method OnCancelAddNew

@@ -5,16 +5,15 @@ using System.Collections.Generic;
 using System.Data;
 using System.Xml.Serialization;
 
-using Obvobex.Zennolin.Model.Properties;
+using Obvobex.Altrix.Model.Properties;
 
-using Obvobex.Zennolin.Model.Validation;
+using Obvobex.Altrix.Model.Validation;
 
-using Obvobex.Zennolin.Model.Data;
 
 
 #endregion
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	/// <summary>
 	/// 	This event args class supplies column-specific event information

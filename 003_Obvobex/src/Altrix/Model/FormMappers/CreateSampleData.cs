@@ -1,7 +1,5 @@
 using System;
-using Obvobex.Altrix.Model.Abstract;
 using System.ComponentModel;
-using Obvobex.Altrix.Model.Abstract.Mappers;
 
 namespace Obvobex.Altrix.Model.FormMappers
 {

@@ -1,14 +1,5 @@
-using Obvobex.Altrix.Model.Abstract.Mailings;
-using Obvobex.Altrix.Model.Abstract.Mailings.Assistants;
-using Obvobex.Altrix.Model.Abstract.Mailings.BusinessRules;
-using Obvobex.Altrix.Model.Process.Mailings.WizardPageHandlers;
 using System.Drawing.Design;
-using Obvobex.Altrix.Model.Comparisons;
-using Obvobex.Altrix.Model.Abstract;
-using Obvobex.Altrix.Model.Process.Mailings;
 using Obvobex.Altrix.Model.Validation;
-using Obvobex.Altrix.Model.Abstract.Mappers;
-using Obvobex.Altrix.Model.Data.Error;
 
 namespace Obvobex.Altrix.Model.FormMappers
 {

@@ -1,7 +1,4 @@
 using System;
-using Obvobex.Altrix.Model.Abstract;
-using Obvobex.Altrix.Model.Process.Services.WorkOrders;
-using Obvobex.Altrix.Model.Abstract.Mappers;
 
 namespace Obvobex.Altrix.Model.FormMappers
 {

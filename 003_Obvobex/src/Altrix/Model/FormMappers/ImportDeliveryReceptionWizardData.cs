@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel;
-using Obvobex.Altrix.Model.Abstract.Mappers;
 
 namespace Obvobex.Altrix.Model.FormMappers
 {

@@ -1,8 +1,6 @@
 using System;
 using Obvobex.Altrix.Model.Validation;
 using System.ComponentModel;
-using Obvobex.Altrix.Model.Abstract.Mappers;
-using Obvobex.Altrix.Model.Process.ImportWizards;
 
 namespace Obvobex.Altrix.Model.FormMappers
 {

@@ -1,5 +1,4 @@
 using System.ComponentModel;
-using Obvobex.Altrix.Model.Abstract.Mappers;
 
 namespace Obvobex.Altrix.Model.FormMappers
 {

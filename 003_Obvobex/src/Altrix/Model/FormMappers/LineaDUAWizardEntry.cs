@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Collections;
 using System.ComponentModel;
-using Obvobex.Altrix.Model.Abstract.Mappers;
 
 namespace Obvobex.Altrix.Model.FormMappers
 {

@@ -1,4 +1,3 @@
-using Obvobex.Altrix.Model.Abstract.Mappers;
 
 namespace Obvobex.Altrix.Model.FormMappers
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Collections;
 using System.Threading;
 
-using Obvobex.Data;
 
 namespace Obvobex.Altrix.Model.Utilities
 {

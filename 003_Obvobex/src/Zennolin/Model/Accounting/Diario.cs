@@ -1,6 +1,6 @@
 using System;
 
-namespace Obvobex.Zennolin.Model.Accounting
+namespace Obvobex.Altrix.Model.Accounting
 {
 	/// <summary>
 	/// One journal line for export to bookkeeping. Every field is public and unvalidated, so

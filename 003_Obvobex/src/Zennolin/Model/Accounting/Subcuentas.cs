@@ -1,4 +1,4 @@
-namespace Obvobex.Zennolin.Model.Accounting
+namespace Obvobex.Altrix.Model.Accounting
 {
 	/// <summary>
 	/// One ledger subaccount record. CodigoEmpresa ties it to a company, so Cod alone may repeat

@@ -1,8 +1,8 @@
 using System;
 using System.Globalization;
-using Obvobex.Zennolin.Model.Properties;
+using Obvobex.Altrix.Model.Properties;
 
-namespace Obvobex.Zennolin.Model.Utilities
+namespace Obvobex.Altrix.Model.Utilities
 {
     public static class Periodicity
     {

@@ -1,4 +1,4 @@
-namespace Obvobex.Zennolin.Model.Utilities
+namespace Obvobex.Altrix.Model.Utilities
 {
     public class PropertyObjectMapping
     {

@@ -2,7 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Collections;
 
-namespace Obvobex.Zennolin.Model.Utilities
+namespace Obvobex.Altrix.Model.Utilities
 {
     /// <summary>
     /// Clase utilizada para controlar los distintos valores que se usarán para mostrar por las fichas.

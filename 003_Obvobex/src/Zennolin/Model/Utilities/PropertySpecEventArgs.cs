@@ -1,7 +1,7 @@
 using System;
 using System.ComponentModel;
 
-namespace Obvobex.Zennolin.Model.Utilities
+namespace Obvobex.Altrix.Model.Utilities
 {
     public class PropertySpecEventArgs : EventArgs
     {

@@ -1,9 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Text.RegularExpressions;
-using Obvobex.Zennolin.Model.Properties;
+using Obvobex.Altrix.Model.Properties;
 
-namespace Obvobex.Zennolin.Model.Utilities
+namespace Obvobex.Altrix.Model.Utilities
 {
     public class QueryBuilder
     {

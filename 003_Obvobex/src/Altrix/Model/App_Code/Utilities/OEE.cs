@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 
-using Obvobex.Data;
 
 namespace Obvobex.Altrix.Model.App_Code.Utilities
 {
