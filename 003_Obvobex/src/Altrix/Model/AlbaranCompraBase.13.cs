@@ -5,7 +5,6 @@ using System.Data;
 using System.Security.AccessControl;
 using System.Security.Permissions;
 using System.Xml.Serialization;
-using Obvobex.Altrix.Data;
 
 #endregion
 

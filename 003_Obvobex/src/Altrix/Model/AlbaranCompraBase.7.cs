@@ -5,7 +5,6 @@ using System.Data;
 using System.Collections;
 using System.ComponentModel;
 
-using Obvobex.Altrix.Data;
 
 #endregion
 

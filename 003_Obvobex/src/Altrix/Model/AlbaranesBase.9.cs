@@ -7,7 +7,6 @@ using System.Globalization;
 
 using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Model.Validation;
-using Obvobex.Altrix.Model.Validation.FluentValidation;
 
 
 namespace Obvobex.Altrix.Model

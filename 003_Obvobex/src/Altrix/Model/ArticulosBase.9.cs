@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Xml.Serialization;
-using Obvobex.Altrix.Data.Entity.Bases;
 
 namespace Obvobex.Altrix.Model
 {

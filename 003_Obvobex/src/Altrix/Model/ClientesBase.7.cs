@@ -2,7 +2,6 @@
 using System;
 using System.ComponentModel;
 using System.Globalization;
-using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Model;
 using System.Xml.Serialization;
 	

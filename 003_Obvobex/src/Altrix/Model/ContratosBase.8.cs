@@ -4,9 +4,7 @@ using System.Xml.Serialization;
 using System.Data;
 using System.ComponentModel;
 
-using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Model;
-using Obvobex.Altrix.Data.Bases;
 using System.ComponentModel.Design;
 
 namespace Obvobex.Altrix.Model

@@ -6,7 +6,6 @@ using System.Collections;
 using System.Text;
 using System.Globalization;
 using Obvobex.Altrix.Model.Validation;
-using Obvobex.Altrix.Model.Validation.Exceptions;
 
 namespace Obvobex.Altrix.Model
 {

@@ -1,7 +1,5 @@
 using System;
 using System.ComponentModel;
-using Obvobex.Altrix.Data;
-using Obvobex.Altrix.Core.Security;
 using System.Runtime.CompilerServices;
 using StringExtension = Obvobex.Util.Text.StringExtension;
 using EntityCacheSupport = Obvobex.Data.Debugging.EntityCacheSupport;

@@ -42,8 +42,14 @@ namespace Obvobex.Altrix.Model
 		[Browsable(false), XmlIgnore]
 		public abstract object ParentCollection { get; set; }
 
+		/// <summary>
+		/// True for an internal-use-only entity; the generated bases say false.
+		/// </summary>
 		[Browsable(false), XmlIgnore]
-		public abstract bool IsInternal { get; }
+		public virtual bool IsInternal
+		{
+			get { return false; }
+		}
 
 		public abstract void CancelChanges();
 		#endregion

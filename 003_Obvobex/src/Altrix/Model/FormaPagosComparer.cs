@@ -3,7 +3,6 @@
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using Obvobex.Altrix.Model.Validation;
-using Obvobex.Altrix.Model.Validation.Common;
 using System.Web.UI.WebControls;
 using System.Collections;
 

@@ -4,7 +4,6 @@ using System;
 using System.Collections;
 using System.Xml.Serialization;
 using Obvobex.Altrix.Model.Validation;
-using Obvobex.Altrix.Model.Validation.Common;
 using System.Web.UI.WebControls;
 
 

@@ -6,7 +6,6 @@ using System.ComponentModel;
 using System.Data.Common;
 using System.Data.SqlClient;
 using System.Data.SqlTypes;
-using Obvobex.Altrix.Data;
 
 namespace Obvobex.Altrix.Model
 {

@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 
 
 using System.Data.SqlClient;
-using Obvobex.Altrix.Data;
 using System.Linq.Expressions;
 namespace Obvobex.Altrix.Model
 {

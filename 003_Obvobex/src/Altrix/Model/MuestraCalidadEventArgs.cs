@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 
 
 using System.Data.SqlClient;
-using Obvobex.Altrix.Data;
 namespace Obvobex.Altrix.Model
 {
     /// <summary>

@@ -15,7 +15,6 @@ using System.Data;
 
 using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Model.Validation;
-using Obvobex.Altrix.Model.Validation.Aspect;
 
 #endregion
 

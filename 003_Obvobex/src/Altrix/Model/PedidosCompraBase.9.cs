@@ -6,8 +6,6 @@ using System.Collections;
 using System.Xml.Serialization;
 using System.ComponentModel;
 
-using Obvobex.Altrix.Data;
-using Obvobex.Altrix.Data.Bases;
 
 using System.Collections.Generic;
 

@@ -9,7 +9,6 @@ using System.Xml.Serialization;
 using System.Text;
 
 using Obvobex.Altrix.Model.Validation;
-using Obvobex.Altrix.Model.Validation.Common;
 
 #endregion
 

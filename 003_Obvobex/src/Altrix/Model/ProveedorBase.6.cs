@@ -6,8 +6,6 @@ using System.Data;
 using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Model.Validation;
 
-using Obvobex.Altrix.Services.Entities;
-using Obvobex.Altrix.Services.Proxies;
 
 namespace Obvobex.Altrix.Model
 {

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Obvobex.Altrix.Data;
 using System.Collections;
 
 namespace Obvobex.Altrix.Model

@@ -1,5 +1,4 @@
 using System;
-using Obvobex.Altrix.Data;
 using System.Data.SqlTypes;
 
 namespace Obvobex.Altrix.Model

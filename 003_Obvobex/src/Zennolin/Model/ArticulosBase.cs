@@ -3,7 +3,6 @@ using System.Data.SqlTypes;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Xml.Serialization;
 using Obvobex.Altrix.Model;
-using Obvobex.Altrix.Data;
 namespace Obvobex.Altrix.Model
 {
 	///	<summary>

@@ -7,7 +7,6 @@ using System.Globalization;
 using System.Text;
 using System.Xml.Serialization;
 using Obvobex.Altrix.Model.Validation;
-using Obvobex.Altrix.Model.Validation.Exceptions;
 
 namespace Obvobex.Altrix.Model
 {

@@ -1,5 +1,4 @@
 using System;
-using Obvobex.Altrix.Data;
 
 namespace Obvobex.Altrix.Model
 {

@@ -1,8 +1,6 @@
 using System;
 using System.Data.SqlClient;
 using System.Xml.Serialization;
-using Obvobex.Altrix.Data;
-using Obvobex.Altrix.Data.SqlClient;
 using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Model.Properties;
 using Obvobex.Altrix.Model.Validation;

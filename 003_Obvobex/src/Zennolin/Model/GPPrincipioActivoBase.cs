@@ -4,7 +4,6 @@ using System.Data.SqlClient;
 using System.Collections;
 using System.ComponentModel;
 using System.Xml.Serialization;
-using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Model.Properties;
 using Obvobex.Altrix.Model.Validation;

@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Xml.Serialization;
-using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Model;
 
 namespace Obvobex.Altrix.Model

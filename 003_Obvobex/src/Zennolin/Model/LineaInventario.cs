@@ -1,6 +1,5 @@
 using System;
 using System.Xml.Serialization;
-using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Model.Validation;
 
 namespace Obvobex.Altrix.Model
