@@ -7,6 +7,7 @@ using Obvobex.Altrix.Common.Core.Commands;
 using Obvobex.Altrix.Common.Core.Services;
 using Obvobex.Altrix.Services;
 using Obvobex.Altrix.Common.Core.Utilities;
+using Obvobex.Altrix.Core.Utility;
 
 namespace Obvobex.Altrix.Common.Core
 {
@@ -46,11 +47,17 @@ namespace Obvobex.Altrix.Common.Core
                  AltrixApp.Services.Add<IAuthorizationService>(new AuthorizationService());
              if (!AltrixApp.Services.Contains<IMessagingService>())
                  AltrixApp.Services.Add<IMessagingService>(new MessagingService());
+             if (!AltrixApp.Services.Contains<ISyncService>())
+                 AltrixApp.Services.Add<ISyncService>(new SyncService());
         }
 
         private void AddCommands()
         {
             AltrixApp.Commands.Add("sys://ServerCommand", new ServerRemotingCommand());
+
+            string isServer;
+            if (AltrixApp.Variables.TryGetValue("IsServer", out isServer) && isServer == "1")
+                RemotingHelper.Publish<IServerServices>(typeof(ServerServices));
         }
 	}
 }

@@ -1,15 +1,14 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Obvobex.Zennolin.Core.Services;
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Services;
-using Obvobex.Zennolin.Model.Data;
-using Obvobex.Zennolin.Core;
+using Obvobex.Altrix.Core.Services;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Services;
+using Obvobex.Altrix.Core;
 using log4net;
 
 
-namespace Obvobex.Zennolin.Common.Core.Services
+namespace Obvobex.Altrix.Common.Core.Services
 {
     public class AuthorizationService : IAuthorizationService, IInitializeService, IAuthorizationServiceStategy
     {
@@ -20,10 +19,10 @@ namespace Obvobex.Zennolin.Common.Core.Services
         private Dictionary<long, bool?> userIsAdmin = new Dictionary<long, bool?>();
 
         private SeguridadService _servicio;
-        private List<Obvobex.Zennolin.Model.Seguridad> _permisos;
-        private Dictionary<int, List<Obvobex.Zennolin.Model.Seguridad>> permisosFiltrados = new Dictionary<int, List<Obvobex.Zennolin.Model.Seguridad>>();
-        private Dictionary<long, Dictionary<int, List<Obvobex.Zennolin.Model.Seguridad>>> permisosUsuariosFiltrados = new Dictionary<long, Dictionary<int, List<Obvobex.Zennolin.Model.Seguridad>>>();
-        private Dictionary<long, List<Obvobex.Zennolin.Model.Seguridad>> permisosUsuariosRoles = new Dictionary<long, List<Obvobex.Zennolin.Model.Seguridad>>();
+        private List<Obvobex.Altrix.Model.Seguridad> _permisos;
+        private Dictionary<int, List<Obvobex.Altrix.Model.Seguridad>> permisosFiltrados = new Dictionary<int, List<Obvobex.Altrix.Model.Seguridad>>();
+        private Dictionary<long, Dictionary<int, List<Obvobex.Altrix.Model.Seguridad>>> permisosUsuariosFiltrados = new Dictionary<long, Dictionary<int, List<Obvobex.Altrix.Model.Seguridad>>>();
+        private Dictionary<long, List<Obvobex.Altrix.Model.Seguridad>> permisosUsuariosRoles = new Dictionary<long, List<Obvobex.Altrix.Model.Seguridad>>();
 
         public AuthorizationService()
         {
@@ -116,9 +115,9 @@ namespace Obvobex.Zennolin.Common.Core.Services
             currentRoles = null;
             _permisos = null;
             currentUserIsAdmin = null;
-            permisosFiltrados = new Dictionary<int, List<Obvobex.Zennolin.Model.Seguridad>>();
-            permisosUsuariosFiltrados = new Dictionary<long, Dictionary<int, List<Obvobex.Zennolin.Model.Seguridad>>>();
-            permisosUsuariosRoles = new Dictionary<long, List<Obvobex.Zennolin.Model.Seguridad>>();
+            permisosFiltrados = new Dictionary<int, List<Obvobex.Altrix.Model.Seguridad>>();
+            permisosUsuariosFiltrados = new Dictionary<long, Dictionary<int, List<Obvobex.Altrix.Model.Seguridad>>>();
+            permisosUsuariosRoles = new Dictionary<long, List<Obvobex.Altrix.Model.Seguridad>>();
         }
 
         public bool CanRead(int tipoObjeto, long idObjeto)
@@ -128,7 +127,7 @@ namespace Obvobex.Zennolin.Common.Core.Services
 
         public bool CanRead(int tipoObjeto, long idObjeto, long idTarget)
         {
-            Obvobex.Zennolin.Model.Seguridad _sec = UserRights(tipoObjeto, idTarget, idObjeto);
+            Obvobex.Altrix.Model.Seguridad _sec = UserRights(tipoObjeto, idTarget, idObjeto);
             if (_sec != null)
             {
                 return _sec.CanRead;
@@ -149,7 +148,7 @@ namespace Obvobex.Zennolin.Common.Core.Services
 
         public bool CanAdd(int tipoObjeto, long idObjeto, long idTarget)
         {
-            Obvobex.Zennolin.Model.Seguridad _sec = UserRights(tipoObjeto, idTarget, idObjeto);
+            Obvobex.Altrix.Model.Seguridad _sec = UserRights(tipoObjeto, idTarget, idObjeto);
             if (_sec != null)
             {
                 return _sec.CanAdd;
@@ -171,7 +170,7 @@ namespace Obvobex.Zennolin.Common.Core.Services
 
         public bool CanDelete(int tipoObjeto, long idObjeto, long idTarget)
         {
-            Obvobex.Zennolin.Model.Seguridad _sec = UserRights(tipoObjeto, idTarget, idObjeto);
+            Obvobex.Altrix.Model.Seguridad _sec = UserRights(tipoObjeto, idTarget, idObjeto);
             if (_sec != null)
             {
                 return _sec.CanDelete;
@@ -192,7 +191,7 @@ namespace Obvobex.Zennolin.Common.Core.Services
 
         public bool CanUpdate(int tipoObjeto, long idObjeto, long idTarget)
         {
-            Obvobex.Zennolin.Model.Seguridad _sec = UserRights(tipoObjeto, idTarget, idObjeto);
+            Obvobex.Altrix.Model.Seguridad _sec = UserRights(tipoObjeto, idTarget, idObjeto);
             if (_sec != null)
             {
                 return _sec.CanUpdate;
@@ -321,7 +320,7 @@ namespace Obvobex.Zennolin.Common.Core.Services
         /// <param name="idUser">El id del usuario.</param>
         public bool CanRead(string table, long idUser)
         {
-            Tabla tabla = ZennolinApp.Repository.Tables[table];
+            Tabla tabla = AltrixApp.Repository.Tables[table];
             if (tabla == null)
             {
                 return true;
@@ -341,7 +340,7 @@ namespace Obvobex.Zennolin.Common.Core.Services
         /// <param name="idUser">El id del usuario.</param>
         public bool CanRead(long idTable, long idUser)
         {
-            return CanRead((int)Constantes.TiposObjeto.Entidad, idTable, idUser);
+            return CanRead((int)TipoObjetoSecurizable.Entidad, idTable, idUser);
         }
 
         public bool CanRead(long idTable)
@@ -420,7 +419,7 @@ namespace Obvobex.Zennolin.Common.Core.Services
         /// <param name="idUser">El id del usuario.</param>
         public bool CanAdd(string table, long idUser)
         {
-            Tabla tabla = ZennolinApp.Repository.Tables[table];
+            Tabla tabla = AltrixApp.Repository.Tables[table];
             if (tabla == null)
             {
                 return true;
@@ -440,7 +439,7 @@ namespace Obvobex.Zennolin.Common.Core.Services
         /// <param name="idUser">El id del usuario.</param>
         public bool CanAdd(long idTable, long idUser)
         {
-            return CanAdd((int)Constantes.TiposObjeto.Entidad, idTable, idUser);
+            return CanAdd((int)TipoObjetoSecurizable.Entidad, idTable, idUser);
         }
 
         public bool CanAdd(long idTable)
@@ -519,7 +518,7 @@ namespace Obvobex.Zennolin.Common.Core.Services
         /// <param name="idUser">El id del usuario.</param>
         public bool CanUpdate(string table, long idUser)
         {
-            Tabla tabla = ZennolinApp.Repository.Tables[table];
+            Tabla tabla = AltrixApp.Repository.Tables[table];
             if (tabla == null)
             {
                 return true;
@@ -539,7 +538,7 @@ namespace Obvobex.Zennolin.Common.Core.Services
         /// <param name="idUser">El id del usuario.</param>
         public bool CanUpdate(long idTable, long idUser)
         {
-            return CanUpdate((int)Constantes.TiposObjeto.Entidad, idTable, idUser);
+            return CanUpdate((int)TipoObjetoSecurizable.Entidad, idTable, idUser);
         }
 
         public bool CanUpdate(long idTable)
@@ -618,7 +617,7 @@ namespace Obvobex.Zennolin.Common.Core.Services
         /// <param name="idUser">El id del usuario.</param>
         public bool CanDelete(string table, long idUser)
         {
-            Tabla tabla = ZennolinApp.Repository.Tables[table];
+            Tabla tabla = AltrixApp.Repository.Tables[table];
             if (tabla == null)
             {
                 return true;
@@ -638,7 +637,7 @@ namespace Obvobex.Zennolin.Common.Core.Services
         /// <param name="idUser">El id del usuario.</param>
         public bool CanDelete(long idTable, long idUser)
         {
-            return CanDelete((int)Constantes.TiposObjeto.Entidad, idTable, idUser);
+            return CanDelete((int)TipoObjetoSecurizable.Entidad, idTable, idUser);
         }
 
         public bool CanDelete(long idTable)
@@ -717,7 +716,7 @@ namespace Obvobex.Zennolin.Common.Core.Services
         /// <param name="idUser">El id del usuario.</param>
         public string AuthorizationFilter(string table, long idUser)
         {
-            Tabla tabla = ZennolinApp.Repository.Tables[table];
+            Tabla tabla = AltrixApp.Repository.Tables[table];
             if (tabla == null)
             {
                 return string.Empty;
@@ -776,7 +775,7 @@ namespace Obvobex.Zennolin.Common.Core.Services
         /// <param name="idUser">El id del usuario.</param>
         public string RegistryAuthorizationFilter(string table, long idUser)
         {
-            Tabla tabla = ZennolinApp.Repository.Tables[table];
+            Tabla tabla = AltrixApp.Repository.Tables[table];
             if (tabla == null)
             {
                 return string.Empty;
@@ -855,7 +854,7 @@ namespace Obvobex.Zennolin.Common.Core.Services
                 return _sec.CanRead;
             }
 
-            return Strategy.GetDefaultCanExecute((int)Constantes.TiposObjeto.Comando, idCommand, idUser);
+            return Strategy.GetDefaultCanExecute((int)TipoObjetoSecurizable.Comando, idCommand, idUser);
         }
 
         public bool CanExecute(long idCommand)
@@ -921,11 +920,11 @@ namespace Obvobex.Zennolin.Common.Core.Services
         /// <param name="tipo">Tipo de objeto, Constantes.Objetos.</param>
         /// <param name="idObject">Id del objeto a obtener los permisos del usuario actual.</param>
         /// <returns>Objeto Permiso con los derechos del usuario.</returns>
-        public Obvobex.Zennolin.Model.Seguridad UserRights(int tipo, long idUser, long idObject, bool webCall = false)
+        public Obvobex.Altrix.Model.Seguridad UserRights(int tipo, long idUser, long idObject, bool webCall = false)
         {
             if (IsAdmin(idUser, webCall))
             {
-                return CreateSeguridad(tipo, idObject, idUser, (int)Constantes.Security.All);
+                return CreateSeguridad(tipo, idObject, idUser, (int)Seguridad.AccesoEntidad.Todo);
             }
 
             List<Seguridad> objectRights = GetObjectRights(tipo, idObject, idUser);
@@ -936,7 +935,7 @@ namespace Obvobex.Zennolin.Common.Core.Services
             Seguridad sec = AuthRights(tipo, idUser, idObject, objectRights);
             if (sec == null)  //Si no hay ningún permiso sobre el objeto
             {
-                Seguridad newSec = CreateSeguridad(tipo, idObject, idUser, (int)Constantes.Security.All);
+                Seguridad newSec = CreateSeguridad(tipo, idObject, idUser, (int)Seguridad.AccesoEntidad.Todo);
                 if (AddRolesRights(newSec, objectRights, webCall))
                 {
                     return newSec;
@@ -945,17 +944,17 @@ namespace Obvobex.Zennolin.Common.Core.Services
             return sec;
         }
 
-        public Obvobex.Zennolin.Model.Seguridad UserRights(int tipo, long idObject)
+        public Obvobex.Altrix.Model.Seguridad UserRights(int tipo, long idObject)
         {
             return UserRights(tipo, IdCurrentUser, idObject);
         }
 
-        public List<Obvobex.Zennolin.Model.Seguridad> UserRights(long idUser)
+        public List<Obvobex.Altrix.Model.Seguridad> UserRights(long idUser)
         {
             return GetUserRolesAllRights(idUser, null, GetAllRights(null, null, idUser));
         }
 
-        public List<Obvobex.Zennolin.Model.Seguridad> UserRights()
+        public List<Obvobex.Altrix.Model.Seguridad> UserRights()
         {
             return UserRights(IdCurrentUser);
         }
@@ -967,7 +966,7 @@ namespace Obvobex.Zennolin.Common.Core.Services
         /// <returns>Derechos del usuario sobre dicha entidad.</returns>
         public Seguridad UserEntityRights(long idUser, long idTable)
         {
-            return UserRights((int)Constantes.TiposObjeto.Entidad, idUser, idTable);
+            return UserRights((int)TipoObjetoSecurizable.Entidad, idUser, idTable);
         }
 
         /// <summary>
@@ -977,7 +976,7 @@ namespace Obvobex.Zennolin.Common.Core.Services
         /// <returns>Derechos del usuario sobre dicha entidad.</returns>
         public Seguridad UserEntityRights(long idUser, string table)
         {
-            Tabla tabla = ZennolinApp.Repository.Tables[table];
+            Tabla tabla = AltrixApp.Repository.Tables[table];
             if (tabla == null)
             {
                 return null;
@@ -992,7 +991,7 @@ namespace Obvobex.Zennolin.Common.Core.Services
         /// <returns>Derechos del usuario sobre dicha entidad.</returns>
         public Seguridad UserEntityRights(string table)
         {
-            Tabla tabla = ZennolinApp.Repository.Tables[table];
+            Tabla tabla = AltrixApp.Repository.Tables[table];
             if (tabla == null)
             {
                 return null;
@@ -1016,7 +1015,7 @@ namespace Obvobex.Zennolin.Common.Core.Services
         /// <returns>Conjunto de permisos establecidos en todas las entidades.</returns>
         public List<Seguridad> UserEntitiesRights(long idUser)
         {
-            return GetUserRolesAllRights(idUser, (int)Constantes.TiposObjeto.Entidad, GetAllRights((int)Constantes.TiposObjeto.Entidad, null, idUser));
+            return GetUserRolesAllRights(idUser, (int)TipoObjetoSecurizable.Entidad, GetAllRights((int)TipoObjetoSecurizable.Entidad, null, idUser));
         }
 
         public List<Seguridad> UserEntitiesRights()
@@ -1032,7 +1031,7 @@ namespace Obvobex.Zennolin.Common.Core.Services
         /// <param name="webCall">Indica si la consulta es de la WEB y no se cargará el usuario actual.</param>
         public Seguridad UserCommandRights(long idUser, long command, bool webCall = false)
         {
-            return UserRights((int)Constantes.TiposObjeto.Comando, idUser, command, webCall);
+            return UserRights((int)TipoObjetoSecurizable.Comando, idUser, command, webCall);
         }
 
         public Seguridad UserCommandRights(long command)
@@ -1046,7 +1045,7 @@ namespace Obvobex.Zennolin.Common.Core.Services
         /// <returns>Conjunto de permisos establecidos en todas las opciones.</returns>
         public List<Seguridad> UserCommandsRights(long idUser)
         {
-            return GetAllRights((int)Constantes.TiposObjeto.Comando, null, idUser);
+            return GetAllRights((int)TipoObjetoSecurizable.Comando, null, idUser);
         }
 
         public List<Seguridad> UserCommandsRights()
@@ -1056,7 +1055,7 @@ namespace Obvobex.Zennolin.Common.Core.Services
 
         public Seguridad UserReportRights(long idUser, long idReport)
         {
-            return UserRights((int)Constantes.TiposObjeto.Reporte, idUser, idReport);
+            return UserRights((int)TipoObjetoSecurizable.Informe, idUser, idReport);
         }
 
         public Seguridad UserReportRights(long idReport)
@@ -1066,7 +1065,7 @@ namespace Obvobex.Zennolin.Common.Core.Services
 
         public List<Seguridad> UserReportsRights(long idUser)
         {
-            return GetAllRights((int)Constantes.TiposObjeto.Reporte, null, idUser);
+            return GetAllRights((int)TipoObjetoSecurizable.Informe, null, idUser);
         }
 
         public List<Seguridad> UserReportsRights()
@@ -1150,16 +1149,16 @@ namespace Obvobex.Zennolin.Common.Core.Services
         /// </summary>
         /// <param name="tipo">Tipo de objeto, Constantes.Objetos.</param>
         /// <returns>Lista de objetos Seguridad.</returns>
-        private List<Obvobex.Zennolin.Model.Seguridad> GetUserRolesAllRights(long idUser, int? tipo, List<Obvobex.Zennolin.Model.Seguridad> rightsList)
+        private List<Obvobex.Altrix.Model.Seguridad> GetUserRolesAllRights(long idUser, int? tipo, List<Obvobex.Altrix.Model.Seguridad> rightsList)
         {
             List<Seguridad> rolRights;
-            Obvobex.Zennolin.Model.Usuarios user = AxCache.GetEntity<Obvobex.Zennolin.Model.Usuarios>("IdSysObject", idUser, false);
+            Obvobex.Altrix.Model.Usuarios user = AxCache.GetEntity<Obvobex.Altrix.Model.Usuarios>("IdSysObject", idUser, false);
             if (user == null)
             {
                 return rightsList;
             }
 
-            TList<Obvobex.Zennolin.Model.Rol> userRols = RolService.Instance.GetByIdUsuarioFromRolUsuario(user.IdUsuario);
+            TList<Obvobex.Altrix.Model.Rol> userRols = RolService.Instance.GetByIdUsuarioFromRolUsuario(user.IdUsuario);
             foreach (Rol rol in userRols)
             {
                 rolRights = GetRolRights(rol, tipo);
@@ -1287,7 +1286,7 @@ namespace Obvobex.Zennolin.Common.Core.Services
         {
             get
             {
-                return ZennolinApp.Context.User.IdSysObject;
+                return AltrixApp.Context.User.IdSysObject;
             }
         }
 
@@ -1298,7 +1297,7 @@ namespace Obvobex.Zennolin.Common.Core.Services
         {
             get
             {
-                return ZennolinApp.Context.IsAuthenticated;
+                return AltrixApp.Context.IsAuthenticated;
             }
         }
 
@@ -1345,7 +1344,7 @@ namespace Obvobex.Zennolin.Common.Core.Services
             }
             if (!allUserRoles.ContainsKey(idUser))
             {
-                Obvobex.Zennolin.Model.Usuarios user = AxCache.GetEntity<Obvobex.Zennolin.Model.Usuarios>("IdSysObject", idUser, true);
+                Obvobex.Altrix.Model.Usuarios user = AxCache.GetEntity<Obvobex.Altrix.Model.Usuarios>("IdSysObject", idUser, true);
                 if (user == null)
                 {
                     return new List<Rol>(); // No existe, le quitamos todos los derechos
@@ -1365,7 +1364,7 @@ namespace Obvobex.Zennolin.Common.Core.Services
                 if (currentRoles == null)
                 {
                     currentRoles = new List<Rol>();
-                    foreach (string rol in ((Obvobex.Zennolin.Common.Core.Security.ZennolinPrincipal)ZennolinContext.Current.Principal).Roles)
+                    foreach (string rol in ((Obvobex.Altrix.Common.Core.Security.AltrixPrincipal)AltrixContext.Current.Principal).Roles)
                     {
                         Rol rolAux = AllRols.Find(p => p.IdRol == rol);
                         if (rolAux != null)
@@ -1440,7 +1439,7 @@ namespace Obvobex.Zennolin.Common.Core.Services
 
         public int GetDefaultObjectRights(int tipoObjeto, long idObjeto)
         {
-            return (int)Constantes.Security.All;
+            return (int)Seguridad.AccesoEntidad.Todo;
         }
 
         #endregion IAuthorizationServiceStategy        
