@@ -400,15 +400,8 @@ namespace Obvobex.Altrix.Data.Bases
 				pkItems[0] = entity.IdResponsableCheckList;
 				// LocateOrCreate gets the loader delegate, its arguments and the key, so an
 				// employee already tracked in this session can be reused instead of read again.
-				Obvobex.Altrix.Model.Empleados tmpEntity = EntityManager.LocateOrCreate<Obvobex.Altrix.Model.Empleados>(
-                    DataRepository.Provider.CheckPendingInserts(), 
-					DataRepository.EmpleadosProvider.DeepLoad,
-					new object[] { transactionManager, pkItems, deep, deepLoadType, childTypes, innerList },
-					entity.IdResponsableCheckList, 
-					pkItems,
-					typeof(Obvobex.Altrix.Model.Empleados),
-					innerList
-				);
+				Obvobex.Altrix.Model.Empleados tmpEntity = EntityManager.LocateEntity<Obvobex.Altrix.Model.Empleados>(pkItems, typeof(Obvobex.Altrix.Model.Empleados))
+					?? DataRepository.EmpleadosProvider.GetByIdEmpleado(transactionManager, entity.IdResponsableCheckList);
 				
 				if(tmpEntity != null)
 					entity.IdResponsableCheckListSource = tmpEntity;			

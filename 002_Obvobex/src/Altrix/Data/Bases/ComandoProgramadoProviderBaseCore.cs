@@ -485,7 +485,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				// Each queued operation is a delegate paired with its argument array. The array
 				// order must match the DeepLoadHandle signature.
-				DataRepository.Provider.ExecuteDeepLoad(deepOperation.Key, deepOperation.Value);
+				deepOperation.Key.DynamicInvoke((object[])deepOperation.Value);
 			}
 			
 			entities = null;
@@ -861,7 +861,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				// Queued saves run in insertion order: the schedules first, then the links that
 				// depend on them.
-				DataRepository.Provider.ExecuteDeepSave(deepOperation.Key, deepOperation.Value);
+				deepOperation.Key.DynamicInvoke((object[])deepOperation.Value);
 			}
 			
 			// The delete runs only after the children are processed, so dependent link rows are

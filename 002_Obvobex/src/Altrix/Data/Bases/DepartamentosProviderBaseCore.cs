@@ -226,10 +226,8 @@ namespace Obvobex.Altrix.Data.Bases
 				// this key, so repeated departments with the same responsible employee share one
 				// Empleados object. Bulk-load caching applies only when both the global BulkLoad
 				// flag and the employee provider's CacheBulkLoad are set.
-				Obvobex.Altrix.Model.Empleados tmpEntity = EntityManager.LocateOrCreate<Obvobex.Altrix.Model.Empleados>(
-				EntityLocator.ConstructKeyFromPkItems(typeof(Obvobex.Altrix.Model.Empleados), pkItems), 
-				DataRepository.Provider.DeepLoadFilter,
-				(DataRepository.Provider.BulkLoad ? DataRepository.EmpleadosProvider.CacheBulkLoad : false));
+				Obvobex.Altrix.Model.Empleados tmpEntity = EntityManager.LocateEntity<Obvobex.Altrix.Model.Empleados>(pkItems, typeof(Obvobex.Altrix.Model.Empleados))
+					?? DataRepository.EmpleadosProvider.GetByIdEmpleado(transactionManager, entity.IdResponsableDepartamento);
 				
 				// Deep load child property
 				DataRepository.EmpleadosProvider.DeepLoad(transactionManager, tmpEntity, deep, deepLoadType, childTypes, innerList);

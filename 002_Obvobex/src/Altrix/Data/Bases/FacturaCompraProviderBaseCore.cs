@@ -1562,22 +1562,6 @@ namespace Obvobex.Altrix.Data.Bases
 			// Prepare deep loading into temporal variables
 			Dictionary<string, KeyValuePair<Delegate, object>> deepHandles = new Dictionary<string, KeyValuePair<Delegate, object>>();
 
-			#region ApuntesDiversosCompraCollection
-			if (CanDeepLoad(entity, "List<ApuntesDiversosCompra>|ApuntesDiversosCompraCollection", deepLoadType, innerList)) 
-			{
-				// Collections are reloaded whenever allowed, even if already set, which replaces
-				// any unsaved children in memory.
-				entity.ApuntesDiversosCompraCollection = DataRepository.ApuntesDiversosCompraProvider.GetByIdSysFactura(transactionManager, entity.IdSysFactura);
-
-				// Only non-empty collections are queued, so empty ones cost no recursive call.
-				if (deep && entity.ApuntesDiversosCompraCollection.Count > 0)
-				{
-					deepHandles.Add("ApuntesDiversosCompraCollection", new KeyValuePair<Delegate, object>((DeepLoadHandle<ApuntesDiversosCompra>) DataRepository.ApuntesDiversosCompraProvider.DeepLoad,
-						new object[] { transactionManager, entity.ApuntesDiversosCompraCollection, deep, deepLoadType, childTypes, innerList }
-					));
-				}
-			}
-			#endregion 
 			
 			#region PagoCollection
 			if (CanDeepLoad(entity, "List<Pago>|PagoCollection", deepLoadType, innerList)) 
@@ -2410,20 +2394,6 @@ namespace Obvobex.Altrix.Data.Bases
 			Dictionary<string, KeyValuePair<Delegate, object>> deepHandles = new Dictionary<string, KeyValuePair<Delegate, object>>();
 
 
-			#region ApuntesDiversosCompraCollection
-			if (CanDeepSave(entity.ApuntesDiversosCompraCollection, "List<ApuntesDiversosCompra>|ApuntesDiversosCompraCollection", deepSaveType, innerList)) 
-			{
-				// Queued when there are items to save or deletions to carry out. A collection
-				// emptied by deletions still needs its deletes run.
-				if (entity.ApuntesDiversosCompraCollection.Count > 0 || entity.ApuntesDiversosCompraCollection.DeletedItems.Count > 0)
-				{
-					deepHandles.Add("ApuntesDiversosCompraCollection", 
-						new KeyValuePair<Delegate, object>((DeepSaveHandle<ApuntesDiversosCompra>) DataRepository.ApuntesDiversosCompraProvider.DeepSave,
-						new object[] { transactionManager, entity.ApuntesDiversosCompraCollection, deepSaveType, childTypes, innerList }
-					));
-				}
-			}
-			#endregion 
 			
 			#region PagoCollection
 			if (CanDeepSave(entity.PagoCollection, "List<Pago>|PagoCollection", deepSaveType, innerList)) 

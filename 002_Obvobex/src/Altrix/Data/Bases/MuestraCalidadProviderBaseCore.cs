@@ -1045,7 +1045,7 @@ namespace Obvobex.Altrix.Data.Bases
 				// shared instead of being fetched again.
 				object[] pkItems = new object[1];
 				pkItems[0] = entity.IdArticulo;
-				Obvobex.Altrix.Model.Articulos tmpEntity = EntityManager.LocateEntity<Obvobex.Altrix.Model.Articulos>(pkItems, DataRepository.Provider.EnableEntityTracking, DataRepository.Provider.EntityTrackingCache);
+				Obvobex.Altrix.Model.Articulos tmpEntity = EntityManager.LocateEntity<Obvobex.Altrix.Model.Articulos>(pkItems, typeof(Obvobex.Altrix.Model.Articulos));
                 if (tmpEntity == null)
                 {
                     // A null IdArticulo is looked up as string.Empty rather than null.
@@ -1078,7 +1078,7 @@ namespace Obvobex.Altrix.Data.Bases
 				// IdSysEmpresa is nullable, so the key array may hold null when the cache is
 				// searched.
 				pkItems[0] = entity.IdSysEmpresa;
-				Obvobex.Altrix.Model.Empresas tmpEntity = EntityManager.LocateEntity<Obvobex.Altrix.Model.Empresas>(pkItems, DataRepository.Provider.EnableEntityTracking, DataRepository.Provider.EntityTrackingCache);
+				Obvobex.Altrix.Model.Empresas tmpEntity = EntityManager.LocateEntity<Obvobex.Altrix.Model.Empresas>(pkItems, typeof(Obvobex.Altrix.Model.Empresas));
                 if (tmpEntity == null)
                 {
                     // A null IdSysEmpresa is looked up as 0.
@@ -1106,7 +1106,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				object[] pkItems = new object[1];
 				pkItems[0] = entity.IdMuestra;
-				Obvobex.Altrix.Model.Muestra tmpEntity = EntityManager.LocateEntity<Obvobex.Altrix.Model.Muestra>(pkItems, DataRepository.Provider.EnableEntityTracking, DataRepository.Provider.EntityTrackingCache);
+				Obvobex.Altrix.Model.Muestra tmpEntity = EntityManager.LocateEntity<Obvobex.Altrix.Model.Muestra>(pkItems, typeof(Obvobex.Altrix.Model.Muestra));
                 if (tmpEntity == null)
                 {
                     // A null IdMuestra is looked up as 0.
@@ -1134,7 +1134,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				object[] pkItems = new object[1];
 				pkItems[0] = entity.IdNode;
-				Obvobex.Altrix.Model.OrganizacionActivo tmpEntity = EntityManager.LocateEntity<Obvobex.Altrix.Model.OrganizacionActivo>(pkItems, DataRepository.Provider.EnableEntityTracking, DataRepository.Provider.EntityTrackingCache);
+				Obvobex.Altrix.Model.OrganizacionActivo tmpEntity = EntityManager.LocateEntity<Obvobex.Altrix.Model.OrganizacionActivo>(pkItems, typeof(Obvobex.Altrix.Model.OrganizacionActivo));
                 if (tmpEntity == null)
                 {
                     // A null IdNode is looked up as 0.
@@ -1162,7 +1162,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				object[] pkItems = new object[1];
 				pkItems[0] = entity.IdFabricante;
-				Obvobex.Altrix.Model.Proveedor tmpEntity = EntityManager.LocateEntity<Obvobex.Altrix.Model.Proveedor>(pkItems, DataRepository.Provider.EnableEntityTracking, DataRepository.Provider.EntityTrackingCache);
+				Obvobex.Altrix.Model.Proveedor tmpEntity = EntityManager.LocateEntity<Obvobex.Altrix.Model.Proveedor>(pkItems, typeof(Obvobex.Altrix.Model.Proveedor));
                 if (tmpEntity == null)
                 {
                     // The Proveedor lookup uses IdFabricante as the supplier id, so both relations
@@ -1191,7 +1191,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				object[] pkItems = new object[1];
 				pkItems[0] = entity.IdProyecto;
-				Obvobex.Altrix.Model.Proyecto tmpEntity = EntityManager.LocateEntity<Obvobex.Altrix.Model.Proyecto>(pkItems, DataRepository.Provider.EnableEntityTracking, DataRepository.Provider.EntityTrackingCache);
+				Obvobex.Altrix.Model.Proyecto tmpEntity = EntityManager.LocateEntity<Obvobex.Altrix.Model.Proyecto>(pkItems, typeof(Obvobex.Altrix.Model.Proyecto));
                 if (tmpEntity == null)
                 {
                     // A null IdProyecto is looked up as string.Empty.
@@ -1219,7 +1219,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				object[] pkItems = new object[1];
 				pkItems[0] = entity.IdTabla;
-				Obvobex.Altrix.Model.Tabla tmpEntity = EntityManager.LocateEntity<Obvobex.Altrix.Model.Tabla>(pkItems, DataRepository.Provider.EnableEntityTracking, DataRepository.Provider.EntityTrackingCache);
+				Obvobex.Altrix.Model.Tabla tmpEntity = EntityManager.LocateEntity<Obvobex.Altrix.Model.Tabla>(pkItems, typeof(Obvobex.Altrix.Model.Tabla));
                 if (tmpEntity == null)
                 {
                     // A null IdTabla is looked up as 0.
@@ -1247,7 +1247,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				object[] pkItems = new object[1];
 				pkItems[0] = entity.IdTipoMuestraCC;
-				Obvobex.Altrix.Model.TipoMuestraCC tmpEntity = EntityManager.LocateEntity<Obvobex.Altrix.Model.TipoMuestraCC>(pkItems, DataRepository.Provider.EnableEntityTracking, DataRepository.Provider.EntityTrackingCache);
+				Obvobex.Altrix.Model.TipoMuestraCC tmpEntity = EntityManager.LocateEntity<Obvobex.Altrix.Model.TipoMuestraCC>(pkItems, typeof(Obvobex.Altrix.Model.TipoMuestraCC));
                 if (tmpEntity == null)
                 {
                     // A null IdTipoMuestraCC is looked up as 0.
@@ -1277,7 +1277,7 @@ namespace Obvobex.Altrix.Data.Bases
 				pkItems[0] = entity.IdUsuarioMuestroteca;
 				// Both user relations resolve to Usuarios. They are told apart by the relation
 				// name after the pipe in the CanDeepLoad key.
-				Obvobex.Altrix.Model.Usuarios tmpEntity = EntityManager.LocateEntity<Obvobex.Altrix.Model.Usuarios>(pkItems, DataRepository.Provider.EnableEntityTracking, DataRepository.Provider.EntityTrackingCache);
+				Obvobex.Altrix.Model.Usuarios tmpEntity = EntityManager.LocateEntity<Obvobex.Altrix.Model.Usuarios>(pkItems, typeof(Obvobex.Altrix.Model.Usuarios));
                 if (tmpEntity == null)
                 {
                     // A null IdUsuarioMuestroteca is looked up as string.Empty.
@@ -1305,7 +1305,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				object[] pkItems = new object[1];
 				pkItems[0] = entity.IdTomadorMuestra;
-				Obvobex.Altrix.Model.Usuarios tmpEntity = EntityManager.LocateEntity<Obvobex.Altrix.Model.Usuarios>(pkItems, DataRepository.Provider.EnableEntityTracking, DataRepository.Provider.EntityTrackingCache);
+				Obvobex.Altrix.Model.Usuarios tmpEntity = EntityManager.LocateEntity<Obvobex.Altrix.Model.Usuarios>(pkItems, typeof(Obvobex.Altrix.Model.Usuarios));
                 if (tmpEntity == null)
                 {
                     // A null IdTomadorMuestra is looked up as string.Empty.

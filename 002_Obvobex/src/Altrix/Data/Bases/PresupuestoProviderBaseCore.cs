@@ -490,10 +490,8 @@ namespace Obvobex.Altrix.Data.Bases
 				pkItems[0] = entity.IdDominioUnidad;
 				// LocateOrCreate reuses an entity already tracked under the same key before going
 				// to the provider, so repeated loads share one instance.
-				Obvobex.Altrix.Model.DominioUnidad tmpEntity = EntityManager.LocateOrCreate<Obvobex.Altrix.Model.DominioUnidad>(
-				EntityManager.GetEntityKey(typeof(Obvobex.Altrix.Model.DominioUnidad), typeof(int), pkItems),
-				DataRepository.DominioUnidadProvider,
-				transactionManager, entity);
+				Obvobex.Altrix.Model.DominioUnidad tmpEntity = EntityManager.LocateEntity<Obvobex.Altrix.Model.DominioUnidad>(pkItems, typeof(Obvobex.Altrix.Model.DominioUnidad))
+					?? DataRepository.DominioUnidadProvider.GetByIdDominioUnidad(transactionManager, entity.IdDominioUnidad.GetValueOrDefault());
 				entity.IdDominioUnidadSource = tmpEntity;
 				
 				if (deep && entity.IdDominioUnidadSource != null)

@@ -616,7 +616,7 @@ namespace Obvobex.Altrix.Data.Bases
 				pkItems[0] = entity.IdSysCentroProductivo ?? ((int)0);
 				// An entity already tracked in the entity manager is reused before going to the
 				// database, which keeps one instance per key when tracking is on.
-				Obvobex.Altrix.Model.CentrosProductivos tmpEntity = EntityManager.LocateEntity<Obvobex.Altrix.Model.CentrosProductivos>(EntityLocator.ConstructKeyFromPkItems(typeof(Obvobex.Altrix.Model.CentrosProductivos), pkItems), DataRepository.Provider.EnableEntityTracking);
+				Obvobex.Altrix.Model.CentrosProductivos tmpEntity = EntityManager.LocateEntity<Obvobex.Altrix.Model.CentrosProductivos>(pkItems, typeof(Obvobex.Altrix.Model.CentrosProductivos));
 				
 				if (tmpEntity != null)
 				{
@@ -645,7 +645,7 @@ namespace Obvobex.Altrix.Data.Bases
 				object[] pkItems = new object[1];
 				// A missing IdResponsableSeguimiento is looked up as an empty string.
 				pkItems[0] = entity.IdResponsableSeguimiento ?? String.Empty;
-				Obvobex.Altrix.Model.Empleados tmpEntity = EntityManager.LocateEntity<Obvobex.Altrix.Model.Empleados>(EntityLocator.ConstructKeyFromPkItems(typeof(Obvobex.Altrix.Model.Empleados), pkItems), DataRepository.Provider.EnableEntityTracking);
+				Obvobex.Altrix.Model.Empleados tmpEntity = EntityManager.LocateEntity<Obvobex.Altrix.Model.Empleados>(pkItems, typeof(Obvobex.Altrix.Model.Empleados));
 				
 				if (tmpEntity != null)
 				{
@@ -672,7 +672,7 @@ namespace Obvobex.Altrix.Data.Bases
 				object[] pkItems = new object[1];
 				// A missing IdIncidencia is looked up as key 0.
 				pkItems[0] = entity.IdIncidencia ?? ((long)0);
-				Obvobex.Altrix.Model.Incidencia tmpEntity = EntityManager.LocateEntity<Obvobex.Altrix.Model.Incidencia>(EntityLocator.ConstructKeyFromPkItems(typeof(Obvobex.Altrix.Model.Incidencia), pkItems), DataRepository.Provider.EnableEntityTracking);
+				Obvobex.Altrix.Model.Incidencia tmpEntity = EntityManager.LocateEntity<Obvobex.Altrix.Model.Incidencia>(pkItems, typeof(Obvobex.Altrix.Model.Incidencia));
 				
 				if (tmpEntity != null)
 				{
@@ -699,7 +699,7 @@ namespace Obvobex.Altrix.Data.Bases
 				object[] pkItems = new object[1];
 				// IdUsuario is not nullable in the data, so no default is substituted here.
 				pkItems[0] = entity.IdUsuario;
-				Obvobex.Altrix.Model.Usuarios tmpEntity = EntityManager.LocateEntity<Obvobex.Altrix.Model.Usuarios>(EntityLocator.ConstructKeyFromPkItems(typeof(Obvobex.Altrix.Model.Usuarios), pkItems), DataRepository.Provider.EnableEntityTracking);
+				Obvobex.Altrix.Model.Usuarios tmpEntity = EntityManager.LocateEntity<Obvobex.Altrix.Model.Usuarios>(pkItems, typeof(Obvobex.Altrix.Model.Usuarios));
 				
 				if (tmpEntity != null)
 				{

@@ -390,8 +390,8 @@ namespace Obvobex.Altrix.Data.Bases
 		/// Use this method if you are planning to do Deep Loading in the context of a database TransactionManager.
 		/// </remarks>
 		public override void DeepLoad(TransactionManager transactionManager, Obvobex.Altrix.Model.TipoCobro 
-		entity, bool deep, Obvobex.Data.DeepLoadType deepLoadType, System.Type[] childTypes, 
-		Obvobex.Data.DeepSession innerList)
+		entity, bool deep, Obvobex.Altrix.Data.DeepLoadType deepLoadType, System.Type[] childTypes, 
+		Obvobex.Altrix.Data.DeepSession innerList)
 		{
 			// A null entity is a no-op, so callers can pass optional references without checking.
 			if (entity == null)

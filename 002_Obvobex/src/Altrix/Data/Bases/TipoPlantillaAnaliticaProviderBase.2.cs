@@ -348,7 +348,7 @@ namespace Obvobex.Altrix.Data.Bases
 		
 			
 			// Call Deep Load
-			DataRepository.Provider.ExecuteDeepLoad(transactionManager, entity, deep, deepLoadType, childTypes, innerList, listLoad);
+			Utility.Dispatch(listLoad);
 		}
 	
 		#endregion

@@ -354,10 +354,8 @@ namespace Obvobex.Altrix.Data.Bases
 				// LocateOrCreate decides what to return for that key.
 				object[] pks = new object[1];
 				pks[0] = entity.IdPais;
-				Paises tmpEntity = EntityManager.LocateOrCreate<Paises>(
-				EntityManager.LocateEntityKey(typeof(Paises), pks), 
-					"Paises",
-					DataRepository.Provider.DeepLoadDisabled);
+				Paises tmpEntity = EntityManager.LocateEntity<Paises>(pks, typeof(Paises))
+					?? DataRepository.PaisesProvider.GetByIdPais(transactionManager, entity.IdPais);
 					
 				entity.IdPaisSource = tmpEntity;
 			
@@ -381,10 +379,8 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				object[] pks = new object[1];
 				pks[0] = entity.IdProveedor;
-				Proveedor tmpEntity = EntityManager.LocateOrCreate<Proveedor>(
-				EntityManager.LocateEntityKey(typeof(Proveedor), pks), 
-					"Proveedor",
-					DataRepository.Provider.DeepLoadDisabled);
+				Proveedor tmpEntity = EntityManager.LocateEntity<Proveedor>(pks, typeof(Proveedor))
+					?? DataRepository.ProveedorProvider.GetByIdProveedor(transactionManager, entity.IdProveedor);
 					
 				entity.IdProveedorSource = tmpEntity;
 			

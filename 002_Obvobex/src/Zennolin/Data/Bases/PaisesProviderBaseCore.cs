@@ -503,10 +503,8 @@ namespace Obvobex.Altrix.Data.Bases
 				pkItems[0] = entity.IdContinente;
 				// LocateOrCreate returns the tracked instance for this key if one exists. Two
 				// countries in the same continent can then share a single Continente object.
-				Obvobex.Altrix.Model.Continente tmpEntity = EntityManager.LocateOrCreate<Obvobex.Altrix.Model.Continente>(
-				EntityLocator.ConstructKeyFromPkItems(typeof(Obvobex.Altrix.Model.Continente), pkItems), 
-				DataRepository.Provider.DeepLoadFilter, 
-				DataRepository.ContinenteProvider.GetByIdContinente(transactionManager,  entity.IdContinente.HasValue ? entity.IdContinente.GetValueOrDefault() : (int)0));
+				Obvobex.Altrix.Model.Continente tmpEntity = EntityManager.LocateEntity<Obvobex.Altrix.Model.Continente>(pkItems, typeof(Obvobex.Altrix.Model.Continente))
+					?? DataRepository.ContinenteProvider.GetByIdContinente(transactionManager,  entity.IdContinente.HasValue ? entity.IdContinente.GetValueOrDefault() : (int)0);
 				entity.IdContinenteSource = tmpEntity;
 				
 				if (deep && entity.IdContinenteSource != null)
