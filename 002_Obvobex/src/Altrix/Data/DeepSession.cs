@@ -57,5 +57,29 @@ namespace Obvobex.Altrix.Data
 		{
 			_innerList[key] = value;
 		}
+
+		/// <summary>True when the entity was visited.</summary>
+		public bool Contains(object entity)
+		{
+			return _innerList.ContainsValue(entity);
+		}
+
+		/// <summary>True when an entity of the type with the key was loaded in this session.</summary>
+		public bool Contains(string typeName, object key)
+		{
+			return _innerList.ContainsKey(typeName + "|" + key);
+		}
+
+		/// <summary>Keeps an entity of the type loaded with the key.</summary>
+		public void Add(string typeName, object key, object entity)
+		{
+			_innerList[typeName + "|" + key] = entity;
+		}
+
+		/// <summary>The entity of the type loaded with the key.</summary>
+		public object this[string typeName, object key]
+		{
+			get { return _innerList[typeName + "|" + key]; }
+		}
 	}
 }

@@ -421,7 +421,7 @@ namespace Obvobex.Altrix.Data
 			case EntityState.Deleted:
 				this.Delete(mgr, entity);
 				break;
-			case EntityState.Modified:
+			case EntityState.Changed:
 				this.Update(mgr, entity);
 				break;
 			case EntityState.Added:

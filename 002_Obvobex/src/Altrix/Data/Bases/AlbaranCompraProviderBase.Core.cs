@@ -49,7 +49,7 @@ namespace Obvobex.Altrix.Data.Bases
 			// otherwise the connection stays held by the reader.
 			try
 			{
-				this.Fill(reader, entityList);
+				Fill(reader, entityList);
 			}
 			finally
 			{

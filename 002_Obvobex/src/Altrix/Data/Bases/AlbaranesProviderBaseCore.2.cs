@@ -1,3 +1,4 @@
+using Microsoft.Practices.EnterpriseLibrary.Data;
 using Obvobex.Altrix.Data.SqlClient;
 using System;
 using	Obvobex.Altrix.Model;
@@ -615,7 +616,7 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			try
 			{				
-				 this.Fill(reader, entityList);
+				 Fill(reader, entityList);
 			}
 			finally
 			{
@@ -720,7 +721,7 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			try
 			{				
-				 this.Fill(reader, entityList);
+				 Fill(reader, entityList);
 			}
 			finally
 			{

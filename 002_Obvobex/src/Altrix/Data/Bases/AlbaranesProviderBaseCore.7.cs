@@ -68,7 +68,7 @@ namespace Obvobex.Altrix.Data.Bases
 						reader = Utility.ExecuteReader(database, commandWrapper);
 					}
 					
-					this.Fill(reader, results);
+					Fill(reader, results);
 					// Raised only after a successful fill; an exception skips it.
 					OnDataRequested(new CommandEventArgs(commandWrapper, "Find", results));
 				}

@@ -42,7 +42,7 @@ namespace Obvobex.Altrix.Data.Bases
 				// With no open transaction, SqlBulkCopy opens and closes its own connection from
 				// the connection string. BatchSize is left at its default of 0, so all rows go to
 				// the server as one batch.
-				copy = new SqlBulkCopy(base._connectionString, SqlBulkCopyOptions.CheckConstraints); 
+				copy = new SqlBulkCopy(_connectionString, SqlBulkCopyOptions.CheckConstraints); 
 			}
 
 			// BulkCopyTimeout is in seconds, so 360 allows six minutes for the whole copy instead

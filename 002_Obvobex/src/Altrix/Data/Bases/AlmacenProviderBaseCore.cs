@@ -78,7 +78,7 @@ namespace Obvobex.Altrix.Data.Bases
 					reader = Utility.ExecuteReader(database, dbCommand);
 				}
 				// Fill appends to rows, so an empty result gives an empty list rather than null.
-				this.Fill(reader, rows);
+				Fill(reader, rows);
 				this.OnDataRequested(new CommandEventArgs(dbCommand, "GetAll", rows));
 			}
 			finally
@@ -132,7 +132,7 @@ namespace Obvobex.Altrix.Data.Bases
 					reader = Utility.ExecuteReader(database, dbCommand);
 				}
 
-				this.Fill(reader, rows);
+				Fill(reader, rows);
 				this.OnDataRequested(new CommandEventArgs(dbCommand, "GetByIdNodeFromAlmacenNodo", rows));
 			}
 			finally
@@ -186,7 +186,7 @@ namespace Obvobex.Altrix.Data.Bases
 					reader = Utility.ExecuteReader(database, dbCommand);
 				}
 
-				this.Fill(reader, rows);
+				Fill(reader, rows);
 				this.OnDataRequested(new CommandEventArgs(dbCommand, "GetByIdReglaFromSGAReglasAlmacen", rows));
 			}
 			finally
@@ -239,7 +239,7 @@ namespace Obvobex.Altrix.Data.Bases
 					reader = Utility.ExecuteReader(database, dbCommand);
 				}
 
-				this.Fill(reader, rows);
+				Fill(reader, rows);
 				this.OnDataRequested(new CommandEventArgs(dbCommand, "GetByIdNodeFromSiloNodo", rows));
 			}
 			finally
@@ -356,7 +356,7 @@ namespace Obvobex.Altrix.Data.Bases
 					reader = Utility.ExecuteReader(database, dbCommand);
 				}
 
-				this.Fill(reader, rows);
+				Fill(reader, rows);
 				this.OnDataRequested(new CommandEventArgs(dbCommand, "GetByIdSysParentAlmacen", rows));
 			}
 			finally
@@ -410,7 +410,7 @@ namespace Obvobex.Altrix.Data.Bases
 					reader = Utility.ExecuteReader(database, dbCommand);
 				}
 
-				this.Fill(reader, rows);
+				Fill(reader, rows);
 				this.OnDataRequested(new CommandEventArgs(dbCommand, "GetByIdSysCentroProductivo", rows));
 			}
 			finally
@@ -465,7 +465,7 @@ namespace Obvobex.Altrix.Data.Bases
 					reader = Utility.ExecuteReader(database, dbCommand);
 				}
 
-				this.Fill(reader, rows);
+				Fill(reader, rows);
 				this.OnDataRequested(new CommandEventArgs(dbCommand, "GetByIdPais", rows));
 			}
 			finally
@@ -518,7 +518,7 @@ namespace Obvobex.Altrix.Data.Bases
 					reader = Utility.ExecuteReader(database, dbCommand);
 				}
 
-				this.Fill(reader, rows);
+				Fill(reader, rows);
 				this.OnDataRequested(new CommandEventArgs(dbCommand, "GetByIdTipoAlmacen", rows));
 			}
 			finally
@@ -572,7 +572,7 @@ namespace Obvobex.Altrix.Data.Bases
 					reader = Utility.ExecuteReader(database, dbCommand);
 				}
 
-				this.Fill(reader, rows);
+				Fill(reader, rows);
 				this.OnDataRequested(new CommandEventArgs(dbCommand, "GetByIdUnidadBase", rows));
 			}
 			finally
@@ -629,7 +629,7 @@ namespace Obvobex.Altrix.Data.Bases
 				
 				// Fill may add several rows. Uniqueness is checked only after the reader is
 				// closed.
-				this.Fill(reader, rows);
+				Fill(reader, rows);
 				this.OnDataRequested(new CommandEventArgs(dbCommand, "GetByIdSysAlmacen", rows));
 			}
 			finally

@@ -656,21 +656,21 @@ namespace Obvobex.Altrix.Data.Bases
                 // Entity events are suppressed while the fields are set, and AcceptChanges below
                 // marks the freshly read entity as unchanged, so loaded rows do not look modified.
                 c.SuppressEntityEvents = true;
-                c.IdAuditoria = (System.Int32)reader[((int)Auditoria.ColumnNames.IdAuditoria)];
+                c.IdAuditoria = (System.Int32)reader[((int)AuditoriaColumn.IdAuditoria - 1)];
 				// OriginalIdAuditoria records the key as read, so a later Update can find the row
 				// even if IdAuditoria is changed.
 				c.OriginalIdAuditoria = c.IdAuditoria;
-				c.Nombre = (reader.IsDBNull(((int)Auditoria.ColumnNames.Nombre)))?null:(System.String)reader[((int)Auditoria.ColumnNames.Nombre)];
+				c.Nombre = (reader.IsDBNull(((int)AuditoriaColumn.Nombre - 1)))?null:(System.String)reader[((int)AuditoriaColumn.Nombre - 1)];
 				// FechaAuditoria is cast without a null check; a NULL in that column makes the
 				// cast throw.
-				c.FechaAuditoria = (System.DateTime)reader[((int)Auditoria.ColumnNames.FechaAuditoria)];
-				c.IdEmpresaAuditor = (reader.IsDBNull(((int)Auditoria.ColumnNames.IdEmpresaAuditor)))?null:(System.Int64?)reader[((int)Auditoria.ColumnNames.IdEmpresaAuditor)];
-				c.IdEmpleadoAuditor = (reader.IsDBNull(((int)Auditoria.ColumnNames.IdEmpleadoAuditor)))?null:(System.String)reader[((int)Auditoria.ColumnNames.IdEmpleadoAuditor)];
-				c.IdAlcanceAuditoria = (reader.IsDBNull(((int)Auditoria.ColumnNames.IdAlcanceAuditoria)))?null:(System.Int32?)reader[((int)Auditoria.ColumnNames.IdAlcanceAuditoria)];
-				c.Observaciones = (reader.IsDBNull(((int)Auditoria.ColumnNames.Observaciones)))?null:(System.String)reader[((int)Auditoria.ColumnNames.Observaciones)];
-				c.IdEvaluacion = (reader.IsDBNull(((int)Auditoria.ColumnNames.IdEvaluacion)))?null:(System.Int32?)reader[((int)Auditoria.ColumnNames.IdEvaluacion)];
-				c.IdResponsableAuditoria = (reader.IsDBNull(((int)Auditoria.ColumnNames.IdResponsableAuditoria)))?null:(System.String)reader[((int)Auditoria.ColumnNames.IdResponsableAuditoria)];
-				c.IdEmpresaAuditada = (reader.IsDBNull(((int)Auditoria.ColumnNames.IdEmpresaAuditada)))?null:(System.Int64?)reader[((int)Auditoria.ColumnNames.IdEmpresaAuditada)];
+				c.FechaAuditoria = (System.DateTime)reader[((int)AuditoriaColumn.FechaAuditoria - 1)];
+				c.IdEmpresaAuditor = (reader.IsDBNull(((int)AuditoriaColumn.IdEmpresaAuditor - 1)))?null:(System.Int64?)reader[((int)AuditoriaColumn.IdEmpresaAuditor - 1)];
+				c.IdEmpleadoAuditor = (reader.IsDBNull(((int)AuditoriaColumn.IdEmpleadoAuditor - 1)))?null:(System.String)reader[((int)AuditoriaColumn.IdEmpleadoAuditor - 1)];
+				c.IdAlcanceAuditoria = (reader.IsDBNull(((int)AuditoriaColumn.IdAlcanceAuditoria - 1)))?null:(System.Int32?)reader[((int)AuditoriaColumn.IdAlcanceAuditoria - 1)];
+				c.Observaciones = (reader.IsDBNull(((int)AuditoriaColumn.Observaciones - 1)))?null:(System.String)reader[((int)AuditoriaColumn.Observaciones - 1)];
+				c.IdEvaluacion = (reader.IsDBNull(((int)AuditoriaColumn.IdEvaluacion - 1)))?null:(System.Int32?)reader[((int)AuditoriaColumn.IdEvaluacion - 1)];
+				c.IdResponsableAuditoria = (reader.IsDBNull(((int)AuditoriaColumn.IdResponsableAuditoria - 1)))?null:(System.String)reader[((int)AuditoriaColumn.IdResponsableAuditoria - 1)];
+				c.IdEmpresaAuditada = (reader.IsDBNull(((int)AuditoriaColumn.IdEmpresaAuditada - 1)))?null:(System.Int64?)reader[((int)AuditoriaColumn.IdEmpresaAuditada - 1)];
 				// fill custom properties
 				if(customFields != null)
 				{
@@ -700,17 +700,17 @@ namespace Obvobex.Altrix.Data.Bases
 		    if (!reader.Read()) 
 				return;
 			
-			entity.IdAuditoria = (System.Int32)reader[((int)Auditoria.ColumnNames.IdAuditoria)];
+			entity.IdAuditoria = (System.Int32)reader[((int)AuditoriaColumn.IdAuditoria - 1)];
 			entity.OriginalIdAuditoria = (System.Int32)reader["IdAuditoria"];
-			entity.Nombre = (reader.IsDBNull(((int)Auditoria.ColumnNames.Nombre)))?null:(System.String)reader[((int)Auditoria.ColumnNames.Nombre)];
-			entity.FechaAuditoria = (System.DateTime)reader[((int)Auditoria.ColumnNames.FechaAuditoria)];
-			entity.IdEmpresaAuditor = (reader.IsDBNull(((int)Auditoria.ColumnNames.IdEmpresaAuditor)))?null:(System.Int64?)reader[((int)Auditoria.ColumnNames.IdEmpresaAuditor)];
-			entity.IdEmpleadoAuditor = (reader.IsDBNull(((int)Auditoria.ColumnNames.IdEmpleadoAuditor)))?null:(System.String)reader[((int)Auditoria.ColumnNames.IdEmpleadoAuditor)];
-			entity.IdAlcanceAuditoria = (reader.IsDBNull(((int)Auditoria.ColumnNames.IdAlcanceAuditoria)))?null:(System.Int32?)reader[((int)Auditoria.ColumnNames.IdAlcanceAuditoria)];
-			entity.Observaciones = (reader.IsDBNull(((int)Auditoria.ColumnNames.Observaciones)))?null:(System.String)reader[((int)Auditoria.ColumnNames.Observaciones)];
-			entity.IdEvaluacion = (reader.IsDBNull(((int)Auditoria.ColumnNames.IdEvaluacion)))?null:(System.Int32?)reader[((int)Auditoria.ColumnNames.IdEvaluacion)];
-			entity.IdResponsableAuditoria = (reader.IsDBNull(((int)Auditoria.ColumnNames.IdResponsableAuditoria)))?null:(System.String)reader[((int)Auditoria.ColumnNames.IdResponsableAuditoria)];
-			entity.IdEmpresaAuditada = (reader.IsDBNull(((int)Auditoria.ColumnNames.IdEmpresaAuditada)))?null:(System.Int64?)reader[((int)Auditoria.ColumnNames.IdEmpresaAuditada)];
+			entity.Nombre = (reader.IsDBNull(((int)AuditoriaColumn.Nombre - 1)))?null:(System.String)reader[((int)AuditoriaColumn.Nombre - 1)];
+			entity.FechaAuditoria = (System.DateTime)reader[((int)AuditoriaColumn.FechaAuditoria - 1)];
+			entity.IdEmpresaAuditor = (reader.IsDBNull(((int)AuditoriaColumn.IdEmpresaAuditor - 1)))?null:(System.Int64?)reader[((int)AuditoriaColumn.IdEmpresaAuditor - 1)];
+			entity.IdEmpleadoAuditor = (reader.IsDBNull(((int)AuditoriaColumn.IdEmpleadoAuditor - 1)))?null:(System.String)reader[((int)AuditoriaColumn.IdEmpleadoAuditor - 1)];
+			entity.IdAlcanceAuditoria = (reader.IsDBNull(((int)AuditoriaColumn.IdAlcanceAuditoria - 1)))?null:(System.Int32?)reader[((int)AuditoriaColumn.IdAlcanceAuditoria - 1)];
+			entity.Observaciones = (reader.IsDBNull(((int)AuditoriaColumn.Observaciones - 1)))?null:(System.String)reader[((int)AuditoriaColumn.Observaciones - 1)];
+			entity.IdEvaluacion = (reader.IsDBNull(((int)AuditoriaColumn.IdEvaluacion - 1)))?null:(System.Int32?)reader[((int)AuditoriaColumn.IdEvaluacion - 1)];
+			entity.IdResponsableAuditoria = (reader.IsDBNull(((int)AuditoriaColumn.IdResponsableAuditoria - 1)))?null:(System.String)reader[((int)AuditoriaColumn.IdResponsableAuditoria - 1)];
+			entity.IdEmpresaAuditada = (reader.IsDBNull(((int)AuditoriaColumn.IdEmpresaAuditada - 1)))?null:(System.Int64?)reader[((int)AuditoriaColumn.IdEmpresaAuditada - 1)];
 			entity.AcceptChanges();
 		}
 		

@@ -53,8 +53,8 @@ namespace Obvobex.Altrix.Data.Bases
 				c.CuentaProveedores = (reader.IsDBNull(((int)ConfiguracionColumn.CuentaProveedores - 1)))?null:(System.Int64?)reader[((int)ConfiguracionColumn.CuentaProveedores - 1)];
 				c.CuentaAbonoClientes = (reader.IsDBNull(((int)ConfiguracionColumn.CuentaAbonoClientes - 1)))?null:(System.Int64?)reader[((int)ConfiguracionColumn.CuentaAbonoClientes - 1)];
 				c.CuentaAbonoCompras = (reader.IsDBNull(((int)ConfiguracionColumn.CuentaAbonoCompras - 1)))?null:(System.Int64?)reader[((int)ConfiguracionColumn.CuentaAbonoCompras - 1)];
-				c.IdTipoIVAPortesVenta = (reader.IsDBNull(((int)ConfiguracionColumn.IdTipoIvaPortesVenta - 1)))?null:(System.String)reader[((int)ConfiguracionColumn.IdTipoIvaPortesVenta - 1)];
-				c.IdTipoIVAPortesCompra = (reader.IsDBNull(((int)ConfiguracionColumn.IdTipoIvaPortesCompra - 1)))?null:(System.String)reader[((int)ConfiguracionColumn.IdTipoIvaPortesCompra - 1)];
+				c.IdTipoIVAPortesVenta = (reader.IsDBNull(((int)ConfiguracionColumn.IdTipoIVAPortesVenta - 1)))?null:(System.String)reader[((int)ConfiguracionColumn.IdTipoIVAPortesVenta - 1)];
+				c.IdTipoIVAPortesCompra = (reader.IsDBNull(((int)ConfiguracionColumn.IdTipoIVAPortesCompra - 1)))?null:(System.String)reader[((int)ConfiguracionColumn.IdTipoIVAPortesCompra - 1)];
 				c.RutaContabilidad = (reader.IsDBNull(((int)ConfiguracionColumn.RutaContabilidad - 1)))?null:(System.String)reader[((int)ConfiguracionColumn.RutaContabilidad - 1)];
 				c.OrdenanteRecibo = (reader.IsDBNull(((int)ConfiguracionColumn.OrdenanteRecibo - 1)))?null:(System.String)reader[((int)ConfiguracionColumn.OrdenanteRecibo - 1)];
 				c.ExpedicionRecibo = (reader.IsDBNull(((int)ConfiguracionColumn.ExpedicionRecibo - 1)))?null:(System.String)reader[((int)ConfiguracionColumn.ExpedicionRecibo - 1)];
@@ -72,27 +72,27 @@ namespace Obvobex.Altrix.Data.Bases
 				// column whose SQL type does not map to exactly that CLR type. For example, an int
 				// column read as Int64 fails.
 				c.IdSysObject = (System.Int64)reader[((int)ConfiguracionColumn.IdSysObject - 1)];
-				c.IdTipoAlmacenDAP = (reader.IsDBNull(((int)ConfiguracionColumn.IdTipoAlmacenDap - 1)))?null:(System.Int32?)reader[((int)ConfiguracionColumn.IdTipoAlmacenDap - 1)];
+				c.IdTipoAlmacenDAP = (reader.IsDBNull(((int)ConfiguracionColumn.IdTipoAlmacenDAP - 1)))?null:(System.Int32?)reader[((int)ConfiguracionColumn.IdTipoAlmacenDAP - 1)];
 				c.RutaIntercambioContabilidad = (reader.IsDBNull(((int)ConfiguracionColumn.RutaIntercambioContabilidad - 1)))?null:(System.String)reader[((int)ConfiguracionColumn.RutaIntercambioContabilidad - 1)];
 				c.TipoContabilidad = (System.Int32)reader[((int)ConfiguracionColumn.TipoContabilidad - 1)];
 				c.IdArticuloTransporte = (reader.IsDBNull(((int)ConfiguracionColumn.IdArticuloTransporte - 1)))?null:(System.String)reader[((int)ConfiguracionColumn.IdArticuloTransporte - 1)];
 				c.IdArticuloComision = (reader.IsDBNull(((int)ConfiguracionColumn.IdArticuloComision - 1)))?null:(System.String)reader[((int)ConfiguracionColumn.IdArticuloComision - 1)];
-				c.SMTPServer = (reader.IsDBNull(((int)ConfiguracionColumn.SmtpServer - 1)))?null:(System.String)reader[((int)ConfiguracionColumn.SmtpServer - 1)];
-				c.DefaultEMailFrom = (reader.IsDBNull(((int)ConfiguracionColumn.DefaultEmailFrom - 1)))?null:(System.String)reader[((int)ConfiguracionColumn.DefaultEmailFrom - 1)];
-				c.UsuarioSMTP = (reader.IsDBNull(((int)ConfiguracionColumn.UsuarioSmtp - 1)))?null:(System.String)reader[((int)ConfiguracionColumn.UsuarioSmtp - 1)];
+				c.SMTPServer = (reader.IsDBNull(((int)ConfiguracionColumn.SMTPServer - 1)))?null:(System.String)reader[((int)ConfiguracionColumn.SMTPServer - 1)];
+				c.DefaultEMailFrom = (reader.IsDBNull(((int)ConfiguracionColumn.DefaultEMailFrom - 1)))?null:(System.String)reader[((int)ConfiguracionColumn.DefaultEMailFrom - 1)];
+				c.UsuarioSMTP = (reader.IsDBNull(((int)ConfiguracionColumn.UsuarioSMTP - 1)))?null:(System.String)reader[((int)ConfiguracionColumn.UsuarioSMTP - 1)];
 				// The SMTP password is copied into the entity exactly as stored, with no
 				// transformation.
-				c.PasswordSMTP = (reader.IsDBNull(((int)ConfiguracionColumn.PasswordSmtp - 1)))?null:(System.String)reader[((int)ConfiguracionColumn.PasswordSmtp - 1)];
+				c.PasswordSMTP = (reader.IsDBNull(((int)ConfiguracionColumn.PasswordSMTP - 1)))?null:(System.String)reader[((int)ConfiguracionColumn.PasswordSMTP - 1)];
 				c.CosteFijoArticulo = (System.Decimal)reader[((int)ConfiguracionColumn.CosteFijoArticulo - 1)];
 				c.PorcentajeGastosSeguros = (System.Decimal)reader[((int)ConfiguracionColumn.PorcentajeGastosSeguros - 1)];
 				c.SharePointSite = (reader.IsDBNull(((int)ConfiguracionColumn.SharePointSite - 1)))?null:(System.String)reader[((int)ConfiguracionColumn.SharePointSite - 1)];
 				c.SharePointDocLibrary = (reader.IsDBNull(((int)ConfiguracionColumn.SharePointDocLibrary - 1)))?null:(System.String)reader[((int)ConfiguracionColumn.SharePointDocLibrary - 1)];
-				c.URLEstadisticasAEAT = (reader.IsDBNull(((int)ConfiguracionColumn.UrlestadisticasAeat - 1)))?null:(System.String)reader[((int)ConfiguracionColumn.UrlestadisticasAeat - 1)];
+				c.URLEstadisticasAEAT = (reader.IsDBNull(((int)ConfiguracionColumn.URLEstadisticasAEAT - 1)))?null:(System.String)reader[((int)ConfiguracionColumn.URLEstadisticasAEAT - 1)];
 				c.PorcentajeGastosSegurosCompra = (System.Decimal)reader[((int)ConfiguracionColumn.PorcentajeGastosSegurosCompra - 1)];
 				c.IdIdiomaDefecto = (reader.IsDBNull(((int)ConfiguracionColumn.IdIdiomaDefecto - 1)))?null:(System.String)reader[((int)ConfiguracionColumn.IdIdiomaDefecto - 1)];
-				c.IdIdiomaEsES = (reader.IsDBNull(((int)ConfiguracionColumn.IdIdiomaEsEs - 1)))?null:(System.String)reader[((int)ConfiguracionColumn.IdIdiomaEsEs - 1)];
-				c.IdIdiomaCaES = (reader.IsDBNull(((int)ConfiguracionColumn.IdIdiomaCaEs - 1)))?null:(System.String)reader[((int)ConfiguracionColumn.IdIdiomaCaEs - 1)];
-				c.IdIdiomaEnUS = (reader.IsDBNull(((int)ConfiguracionColumn.IdIdiomaEnUs - 1)))?null:(System.String)reader[((int)ConfiguracionColumn.IdIdiomaEnUs - 1)];
+				c.IdIdiomaEsES = (reader.IsDBNull(((int)ConfiguracionColumn.IdIdiomaEsES - 1)))?null:(System.String)reader[((int)ConfiguracionColumn.IdIdiomaEsES - 1)];
+				c.IdIdiomaCaES = (reader.IsDBNull(((int)ConfiguracionColumn.IdIdiomaCaES - 1)))?null:(System.String)reader[((int)ConfiguracionColumn.IdIdiomaCaES - 1)];
+				c.IdIdiomaEnUS = (reader.IsDBNull(((int)ConfiguracionColumn.IdIdiomaEnUS - 1)))?null:(System.String)reader[((int)ConfiguracionColumn.IdIdiomaEnUS - 1)];
 				c.PorcentajeGastosAranceles = (System.Decimal)reader[((int)ConfiguracionColumn.PorcentajeGastosAranceles - 1)];
 				c.SharedDocuments = (reader.IsDBNull(((int)ConfiguracionColumn.SharedDocuments - 1)))?null:(System.String)reader[((int)ConfiguracionColumn.SharedDocuments - 1)];
 				c.IdArticuloOperacion = (reader.IsDBNull(((int)ConfiguracionColumn.IdArticuloOperacion - 1)))?null:(System.String)reader[((int)ConfiguracionColumn.IdArticuloOperacion - 1)];
@@ -102,7 +102,7 @@ namespace Obvobex.Altrix.Data.Bases
 				c.IdMoneda = (reader.IsDBNull(((int)ConfiguracionColumn.IdMoneda - 1)))?null:(System.String)reader[((int)ConfiguracionColumn.IdMoneda - 1)];
 				c.IdCalendario = (reader.IsDBNull(((int)ConfiguracionColumn.IdCalendario - 1)))?null:(System.Int64?)reader[((int)ConfiguracionColumn.IdCalendario - 1)];
 				c.IdArticuloFacturaEstimada = (reader.IsDBNull(((int)ConfiguracionColumn.IdArticuloFacturaEstimada - 1)))?null:(System.String)reader[((int)ConfiguracionColumn.IdArticuloFacturaEstimada - 1)];
-				c.UsarSSL = (System.Boolean)reader[((int)ConfiguracionColumn.UsarSsl - 1)];
+				c.UsarSSL = (System.Boolean)reader[((int)ConfiguracionColumn.UsarSSL - 1)];
 				c.IdSysAlmacenDefecto = (reader.IsDBNull(((int)ConfiguracionColumn.IdSysAlmacenDefecto - 1)))?null:(System.Int32?)reader[((int)ConfiguracionColumn.IdSysAlmacenDefecto - 1)];
 				c.IdSysAlmacenImportacion = (reader.IsDBNull(((int)ConfiguracionColumn.IdSysAlmacenImportacion - 1)))?null:(System.Int32?)reader[((int)ConfiguracionColumn.IdSysAlmacenImportacion - 1)];
 				c.IdSysAlmacenTransito = (reader.IsDBNull(((int)ConfiguracionColumn.IdSysAlmacenTransito - 1)))?null:(System.Int32?)reader[((int)ConfiguracionColumn.IdSysAlmacenTransito - 1)];
@@ -120,17 +120,17 @@ namespace Obvobex.Altrix.Data.Bases
 				c.CuentaRetencionVentas = (reader.IsDBNull(((int)ConfiguracionColumn.CuentaRetencionVentas - 1)))?null:(System.Int64?)reader[((int)ConfiguracionColumn.CuentaRetencionVentas - 1)];
 				c.CuentaRetencionCompras = (reader.IsDBNull(((int)ConfiguracionColumn.CuentaRetencionCompras - 1)))?null:(System.Int64?)reader[((int)ConfiguracionColumn.CuentaRetencionCompras - 1)];
 				c.TipoGestionDocumental = (System.Int32)reader[((int)ConfiguracionColumn.TipoGestionDocumental - 1)];
-				c.SMTPPort = (System.Int32)reader[((int)ConfiguracionColumn.SmtpPort - 1)];
+				c.SMTPPort = (System.Int32)reader[((int)ConfiguracionColumn.SMTPPort - 1)];
 				c.IdFamiliaEnvase = (reader.IsDBNull(((int)ConfiguracionColumn.IdFamiliaEnvase - 1)))?null:(System.String)reader[((int)ConfiguracionColumn.IdFamiliaEnvase - 1)];
 				c.ModoFacturacionEstimada = (System.Int32)reader[((int)ConfiguracionColumn.ModoFacturacionEstimada - 1)];
 				c.ModoFacturacionCompraEstimada = (System.Int32)reader[((int)ConfiguracionColumn.ModoFacturacionCompraEstimada - 1)];
 				c.EmpresaEnlaceContable = (reader.IsDBNull(((int)ConfiguracionColumn.EmpresaEnlaceContable - 1)))?null:(System.String)reader[((int)ConfiguracionColumn.EmpresaEnlaceContable - 1)];
 				c.PrecioCosteDesdeStock = (System.Boolean)reader[((int)ConfiguracionColumn.PrecioCosteDesdeStock - 1)];
-				c.DominioAD = (reader.IsDBNull(((int)ConfiguracionColumn.DominioAd - 1)))?null:(System.String)reader[((int)ConfiguracionColumn.DominioAd - 1)];
+				c.DominioAD = (reader.IsDBNull(((int)ConfiguracionColumn.DominioAD - 1)))?null:(System.String)reader[((int)ConfiguracionColumn.DominioAD - 1)];
 				c.NivelLogs = (reader.IsDBNull(((int)ConfiguracionColumn.NivelLogs - 1)))?null:(System.Int32?)reader[((int)ConfiguracionColumn.NivelLogs - 1)];
 				// BloqueaFormulaERP is a nullable Boolean, so null, true and false are three
 				// separate states.
-				c.BloqueaFormulaERP = (reader.IsDBNull(((int)ConfiguracionColumn.BloqueaFormulaErp - 1)))?null:(System.Boolean?)reader[((int)ConfiguracionColumn.BloqueaFormulaErp - 1)];
+				c.BloqueaFormulaERP = (reader.IsDBNull(((int)ConfiguracionColumn.BloqueaFormulaERP - 1)))?null:(System.Boolean?)reader[((int)ConfiguracionColumn.BloqueaFormulaERP - 1)];
 				
 				if (lineaTablaCollection != null)
 				{

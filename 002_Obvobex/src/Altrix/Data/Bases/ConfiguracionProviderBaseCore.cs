@@ -90,7 +90,7 @@ namespace Obvobex.Altrix.Data.Bases
 					reader = Utility.ExecuteReader(database, cmd);
 				}
 
-				this.Fill(reader, rows);
+				Fill(reader, rows);
 				OnDataRequested(new CommandEventArgs(cmd, "GetAll", rows));
 			}
 		    finally

@@ -2,6 +2,7 @@ namespace Obvobex.Altrix.Data.Bases
 {
 	using System;
 	using System.Data;
+	using Microsoft.Practices.EnterpriseLibrary.Data;
 	using System.Data.Common;
 	using System.Data.SqlClient;
 

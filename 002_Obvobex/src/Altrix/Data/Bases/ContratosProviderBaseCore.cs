@@ -240,7 +240,7 @@ namespace Obvobex.Altrix.Data.Bases
 			
 				// This appends to the list created above. No matches leave it empty rather than
 				// null.
-				this.Fill(reader, entityList);
+				Fill(reader, entityList);
 				OnDataRequested(new CommandEventArgs(commandWrapper, "GetByIdSysAlmacen", entityList));
 			}
 			finally
@@ -302,7 +302,7 @@ namespace Obvobex.Altrix.Data.Bases
 					reader = Utility.ExecuteReader(database, commandWrapper);
 				}
 			
-				this.Fill(reader, entityList);
+				Fill(reader, entityList);
 				OnDataRequested(new CommandEventArgs(commandWrapper, "GetByIdSysAlmacenDestino", entityList));
 			}
 			finally
@@ -362,7 +362,7 @@ namespace Obvobex.Altrix.Data.Bases
 					reader = Utility.ExecuteReader(database, commandWrapper);
 				}
 			
-				this.Fill(reader, entityList);
+				Fill(reader, entityList);
 				OnDataRequested(new CommandEventArgs(commandWrapper, "GetByIdBanco", entityList));
 			}
 			finally
@@ -420,7 +420,7 @@ namespace Obvobex.Altrix.Data.Bases
 					reader = Utility.ExecuteReader(database, commandWrapper);
 				}
 			
-				this.Fill(reader, entityList);
+				Fill(reader, entityList);
 				OnDataRequested(new CommandEventArgs(commandWrapper, "GetByIdSysCentroProductivo", entityList));
 			}
 			finally
@@ -480,7 +480,7 @@ namespace Obvobex.Altrix.Data.Bases
 					reader = Utility.ExecuteReader(database, commandWrapper);
 				}
 			
-				this.Fill(reader, entityList);
+				Fill(reader, entityList);
 				OnDataRequested(new CommandEventArgs(commandWrapper, "GetByIdClienteDestino", entityList));
 			}
 			finally
@@ -540,7 +540,7 @@ namespace Obvobex.Altrix.Data.Bases
 					reader = Utility.ExecuteReader(database, commandWrapper);
 				}
 			
-				this.Fill(reader, entityList);
+				Fill(reader, entityList);
 				OnDataRequested(new CommandEventArgs(commandWrapper, "GetByIdContacto", entityList));
 			}
 			finally
@@ -600,7 +600,7 @@ namespace Obvobex.Altrix.Data.Bases
 					reader = Utility.ExecuteReader(database, commandWrapper);
 				}
 			
-				this.Fill(reader, entityList);
+				Fill(reader, entityList);
 				OnDataRequested(new CommandEventArgs(commandWrapper, "GetByIdCuentaBancaria", entityList));
 			}
 			finally
@@ -660,7 +660,7 @@ namespace Obvobex.Altrix.Data.Bases
 					reader = Utility.ExecuteReader(database, commandWrapper);
 				}
 			
-				this.Fill(reader, entityList);
+				Fill(reader, entityList);
 				OnDataRequested(new CommandEventArgs(commandWrapper, "GetByIdDomicilioEnvio", entityList));
 			}
 			finally
@@ -718,7 +718,7 @@ namespace Obvobex.Altrix.Data.Bases
 					reader = Utility.ExecuteReader(database, commandWrapper);
 				}
 			
-				this.Fill(reader, entityList);
+				Fill(reader, entityList);
 				OnDataRequested(new CommandEventArgs(commandWrapper, "GetByIdDomicilioConsignado", entityList));
 			}
 			finally
@@ -777,7 +777,7 @@ namespace Obvobex.Altrix.Data.Bases
 					reader = Utility.ExecuteReader(database, commandWrapper);
 				}
 			
-				this.Fill(reader, entityList);
+				Fill(reader, entityList);
 				OnDataRequested(new CommandEventArgs(commandWrapper, "GetByIdFormaPago", entityList));
 			}
 			finally
@@ -836,7 +836,7 @@ namespace Obvobex.Altrix.Data.Bases
 					reader = Utility.ExecuteReader(database, commandWrapper);
 				}
 			
-				this.Fill(reader, entityList);
+				Fill(reader, entityList);
 				OnDataRequested(new CommandEventArgs(commandWrapper, "GetByIdIncoterm", entityList));
 			}
 			finally
@@ -897,7 +897,7 @@ namespace Obvobex.Altrix.Data.Bases
 					reader = Utility.ExecuteReader(database, commandWrapper);
 				}
 			
-				this.Fill(reader, entityList);
+				Fill(reader, entityList);
 				OnDataRequested(new CommandEventArgs(commandWrapper, "GetByIdMoneda", entityList));
 			}
 			finally
@@ -957,7 +957,7 @@ namespace Obvobex.Altrix.Data.Bases
 					reader = Utility.ExecuteReader(database, commandWrapper);
 				}
 			
-				this.Fill(reader, entityList);
+				Fill(reader, entityList);
 				OnDataRequested(new CommandEventArgs(commandWrapper, "GetByIdMonedaComision", entityList));
 			}
 			finally
@@ -1017,7 +1017,7 @@ namespace Obvobex.Altrix.Data.Bases
 					reader = Utility.ExecuteReader(database, commandWrapper);
 				}
 			
-				this.Fill(reader, entityList);
+				Fill(reader, entityList);
 				OnDataRequested(new CommandEventArgs(commandWrapper, "GetByIdMonedaComision2", entityList));
 			}
 			finally
@@ -1076,7 +1076,7 @@ namespace Obvobex.Altrix.Data.Bases
 					reader = Utility.ExecuteReader(database, commandWrapper);
 				}
 			
-				this.Fill(reader, entityList);
+				Fill(reader, entityList);
 				OnDataRequested(new CommandEventArgs(commandWrapper, "GetByIdSysOferta", entityList));
 			}
 			finally
@@ -1136,7 +1136,7 @@ namespace Obvobex.Altrix.Data.Bases
 					reader = Utility.ExecuteReader(database, commandWrapper);
 				}
 			
-				this.Fill(reader, entityList);
+				Fill(reader, entityList);
 				OnDataRequested(new CommandEventArgs(commandWrapper, "GetByIdPais", entityList));
 			}
 			finally
@@ -1195,7 +1195,7 @@ namespace Obvobex.Altrix.Data.Bases
 					reader = Utility.ExecuteReader(database, commandWrapper);
 				}
 			
-				this.Fill(reader, entityList);
+				Fill(reader, entityList);
 				OnDataRequested(new CommandEventArgs(commandWrapper, "GetByIdPaisEnvio", entityList));
 			}
 			finally
@@ -1254,7 +1254,7 @@ namespace Obvobex.Altrix.Data.Bases
 					reader = Utility.ExecuteReader(database, commandWrapper);
 				}
 			
-				this.Fill(reader, entityList);
+				Fill(reader, entityList);
 				OnDataRequested(new CommandEventArgs(commandWrapper, "GetByIdProyecto", entityList));
 			}
 			finally
@@ -1315,7 +1315,7 @@ namespace Obvobex.Altrix.Data.Bases
 					reader = Utility.ExecuteReader(database, commandWrapper);
 				}
 			
-				this.Fill(reader, entityList);
+				Fill(reader, entityList);
 				OnDataRequested(new CommandEventArgs(commandWrapper, "GetByIdRepresentante", entityList));
 			}
 			finally

@@ -332,7 +332,7 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 			// Exactly one row returns that entity and no row returns null. More than one row
 			// throws DataException, because a primary-key lookup must never match twice.
-			return ((entityTList.Count ==  1) ? entityTList[0] : ((entityTList.Count ==  0) ? null : throw new DataException("Cannot find the unique instance of the class.")));
+			return ((entityTList.Count ==  1) ? entityTList[0] : ((entityTList.Count ==  0) ? (Documento)null : throw new DataException("Cannot find the unique instance of the class.")));
 		}
 		#endregion GetBy Index Functions
 		

@@ -79,7 +79,7 @@ namespace Obvobex.Altrix.Data.Bases
 				{
 					reader = Utility.ExecuteReader(database, commandWrapper);
 				}
-				this.Fill(reader, rows);
+				Fill(reader, rows);
 				this.OnDataRequested(new CommandEventArgs(commandWrapper, "GetAll", rows));
 			}
 			finally
@@ -211,7 +211,7 @@ namespace Obvobex.Altrix.Data.Bases
 				{
 					reader = Utility.ExecuteReader(database, commandWrapper);
 				}
-				this.Fill(reader, rows);
+				Fill(reader, rows);
 				this.OnDataRequested(new CommandEventArgs(commandWrapper, "Find", rows));
 			}
 			finally
@@ -762,7 +762,7 @@ namespace Obvobex.Altrix.Data.Bases
 				{
 					reader = Utility.ExecuteReader(database, commandWrapper);
 				}
-				this.Fill(reader, rows);
+				Fill(reader, rows);
 				this.OnDataRequested(new CommandEventArgs(commandWrapper, "GetByIdGrupoEmpresarial", rows));
 			}
 			finally
@@ -824,7 +824,7 @@ namespace Obvobex.Altrix.Data.Bases
 				{
 					reader = Utility.ExecuteReader(database, commandWrapper);
 				}
-				this.Fill(reader, rows);
+				Fill(reader, rows);
 				this.OnDataRequested(new CommandEventArgs(commandWrapper, "GetByIdIdioma", rows));
 			}
 			finally
@@ -886,7 +886,7 @@ namespace Obvobex.Altrix.Data.Bases
 				{
 					reader = Utility.ExecuteReader(database, commandWrapper);
 				}
-				this.Fill(reader, rows);
+				Fill(reader, rows);
 				this.OnDataRequested(new CommandEventArgs(commandWrapper, "GetByIdMoneda", rows));
 			}
 			finally
@@ -948,7 +948,7 @@ namespace Obvobex.Altrix.Data.Bases
 				{
 					reader = Utility.ExecuteReader(database, commandWrapper);
 				}
-				this.Fill(reader, rows);
+				Fill(reader, rows);
 				this.OnDataRequested(new CommandEventArgs(commandWrapper, "GetByIdPais", rows));
 			}
 			finally
@@ -1010,7 +1010,7 @@ namespace Obvobex.Altrix.Data.Bases
 				{
 					reader = Utility.ExecuteReader(database, commandWrapper);
 				}
-				this.Fill(reader, rows);
+				Fill(reader, rows);
 				this.OnDataRequested(new CommandEventArgs(commandWrapper, "GetByIdSector", rows));
 			}
 			finally
@@ -1074,7 +1074,7 @@ namespace Obvobex.Altrix.Data.Bases
 				{
 					reader = Utility.ExecuteReader(database, commandWrapper);
 				}
-				this.Fill(reader, rows);
+				Fill(reader, rows);
 				this.OnDataRequested(new CommandEventArgs(commandWrapper, "GetByCIFDNI", rows));
 			}
 			finally
@@ -1122,7 +1122,7 @@ namespace Obvobex.Altrix.Data.Bases
 				{
 					reader = Utility.ExecuteReader(database, commandWrapper);
 				}
-				this.Fill(reader, rows);
+				Fill(reader, rows);
 				this.OnDataRequested(new CommandEventArgs(commandWrapper, "GetByClaseEmpresaIdEmpresa", rows));
 			}
 			finally
@@ -1179,7 +1179,7 @@ namespace Obvobex.Altrix.Data.Bases
 				{
 					reader = Utility.ExecuteReader(database, commandWrapper);
 				}
-				this.Fill(reader, rows);
+				Fill(reader, rows);
 				this.OnDataRequested(new CommandEventArgs(commandWrapper, "GetByIdSysEmpresa", rows));
 			}
 			finally

@@ -170,7 +170,10 @@ namespace Obvobex.Altrix.Data.Bases
 
 		#region Deep load
 
-		public abstract void DeepLoad(TransactionManager transactionManager, Entity entity, bool deep, DeepLoadType deepLoadType, Type[] childTypes, DeepSession innerList);
+		/// <summary>Loads the parents and children of the entity; each provider overrides it for its own.</summary>
+		public virtual void DeepLoad(TransactionManager transactionManager, Entity entity, bool deep, DeepLoadType deepLoadType, Type[] childTypes, DeepSession innerList)
+		{
+		}
 
 		/// <summary>Loads the entity's parents and children of the given types (all for none).</summary>
 		public virtual void DeepLoad(TransactionManager transactionManager, Entity entity, bool deep, DeepLoadType deepLoadType, params Type[] childTypes)
@@ -219,7 +222,11 @@ namespace Obvobex.Altrix.Data.Bases
 
 		#region Deep save
 
-		public abstract bool DeepSave(TransactionManager transactionManager, Entity entity, DeepSaveType deepSaveType, Type[] childTypes, DeepSession innerList);
+		/// <summary>Saves the parents and children of the entity; each provider overrides it for its own.</summary>
+		public virtual bool DeepSave(TransactionManager transactionManager, Entity entity, DeepSaveType deepSaveType, Type[] childTypes, DeepSession innerList)
+		{
+			return true;
+		}
 
 		/// <summary>Saves the entity with its parents and children of the given types (all for none).</summary>
 		public virtual bool DeepSave(TransactionManager transactionManager, Entity entity, DeepSaveType deepSaveType, params Type[] childTypes)
@@ -259,6 +266,13 @@ namespace Obvobex.Altrix.Data.Bases
 		public virtual bool DeepSave(TList<Entity> entities, DeepSaveType deepSaveType, params Type[] childTypes)
 		{
 			return DeepSave(null, entities, deepSaveType, childTypes);
+		}
+
+		/// <summary>Saves a child list through its provider's DeepSave.</summary>
+		protected void DeepSaveChildCollection<Child>(DeepSaveHandle<Child> deepSave, TList<Child> children, TransactionManager transactionManager, DeepSaveType deepSaveType, Type[] childTypes, DeepSession innerList)
+			where Child : IEntity, new()
+		{
+			deepSave(transactionManager, children, deepSaveType, childTypes, innerList);
 		}
 
 		/// <summary>

@@ -95,7 +95,7 @@ namespace Obvobex.Altrix.Data.Bases
 				{
 					reader = Utility.ExecuteReader(database, commandWrapper );
 				}
-				this.Fill(reader, rows);
+				Fill(reader, rows);
 				OnDataRequested(new CommandEventArgs(commandWrapper, "GetAll", rows));
 			}
 			finally
@@ -216,7 +216,7 @@ namespace Obvobex.Altrix.Data.Bases
 				{
 					reader = Utility.ExecuteReader(database, commandWrapper );
 				}
-				this.Fill(reader, rows);
+				Fill(reader, rows);
 				OnDataRequested(new CommandEventArgs(commandWrapper, "GetByIdEstadoCampanyaEmpresa", rows));
 			}
 			finally

@@ -89,7 +89,7 @@ namespace Obvobex.Altrix.Data.Bases
 				
 				// Fill adds to tmp rather than replacing it, so an empty result returns an empty
 				// list and never null.
-				this.Fill(dataReader, tmp);
+				Fill(dataReader, tmp);
 				this.OnDataRequested(new CommandEventArgs(commandWrapper, "GetAll", tmp));
 			}
 			finally
@@ -221,7 +221,7 @@ namespace Obvobex.Altrix.Data.Bases
 				}
 				
 				
-				this.Fill(dataReader, tmp);
+				Fill(dataReader, tmp);
 				this.OnDataRequested(new CommandEventArgs(commandWrapper, "GetByIdBanco", tmp));
 			}
 			finally
@@ -275,7 +275,7 @@ namespace Obvobex.Altrix.Data.Bases
 				}
 				
 				
-				this.Fill(dataReader, tmp);
+				Fill(dataReader, tmp);
 				this.OnDataRequested(new CommandEventArgs(commandWrapper, "GetByIdSysCentroProductivo", tmp));
 			}
 			finally
@@ -326,7 +326,7 @@ namespace Obvobex.Altrix.Data.Bases
 				}
 				
 				
-				this.Fill(dataReader, tmp);
+				Fill(dataReader, tmp);
 				this.OnDataRequested(new CommandEventArgs(commandWrapper, "GetByIdFormaPago", tmp));
 			}
 			finally
@@ -377,7 +377,7 @@ namespace Obvobex.Altrix.Data.Bases
 				}
 				
 				
-				this.Fill(dataReader, tmp);
+				Fill(dataReader, tmp);
 				this.OnDataRequested(new CommandEventArgs(commandWrapper, "GetByIdMoneda", tmp));
 			}
 			finally
@@ -428,7 +428,7 @@ namespace Obvobex.Altrix.Data.Bases
 				}
 				
 				
-				this.Fill(dataReader, tmp);
+				Fill(dataReader, tmp);
 				this.OnDataRequested(new CommandEventArgs(commandWrapper, "GetByIdPaisFactura", tmp));
 			}
 			finally
@@ -479,7 +479,7 @@ namespace Obvobex.Altrix.Data.Bases
 				}
 				
 				
-				this.Fill(dataReader, tmp);
+				Fill(dataReader, tmp);
 				this.OnDataRequested(new CommandEventArgs(commandWrapper, "GetByIdProyecto", tmp));
 			}
 			finally
@@ -530,7 +530,7 @@ namespace Obvobex.Altrix.Data.Bases
 				}
 				
 				
-				this.Fill(dataReader, tmp);
+				Fill(dataReader, tmp);
 				this.OnDataRequested(new CommandEventArgs(commandWrapper, "GetByIdSerie", tmp));
 			}
 			finally
@@ -581,7 +581,7 @@ namespace Obvobex.Altrix.Data.Bases
 				}
 				
 				
-				this.Fill(dataReader, tmp);
+				Fill(dataReader, tmp);
 				this.OnDataRequested(new CommandEventArgs(commandWrapper, "GetByIdTipoTransaccion", tmp));
 			}
 			finally
@@ -642,7 +642,7 @@ namespace Obvobex.Altrix.Data.Bases
 				}
 				
 				
-				this.Fill(dataReader, tmp);
+				Fill(dataReader, tmp);
 				this.OnDataRequested(new CommandEventArgs(commandWrapper, "GetByEjercicioFacturaIdFactura", tmp));
 			}
 			finally
@@ -683,7 +683,7 @@ namespace Obvobex.Altrix.Data.Bases
 				}
 				
 				
-				this.Fill(dataReader, tmp);
+				Fill(dataReader, tmp);
 				this.OnDataRequested(new CommandEventArgs(commandWrapper, "GetByIdProveedor", tmp));
 			}
 			finally
@@ -724,7 +724,7 @@ namespace Obvobex.Altrix.Data.Bases
 				}
 				
 				
-				this.Fill(dataReader, tmp);
+				Fill(dataReader, tmp);
 				this.OnDataRequested(new CommandEventArgs(commandWrapper, "GetByIdSysFactura", tmp));
 			}
 			finally
@@ -785,7 +785,7 @@ namespace Obvobex.Altrix.Data.Bases
 				}
 				
 				
-				this.Fill(dataReader, tmp);
+				Fill(dataReader, tmp);
 				this.OnDataRequested(new CommandEventArgs(commandWrapper, "GetByIdSerieEjercicioFacturaIdFactura", tmp));
 			}
 			finally
@@ -903,7 +903,7 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			try
 			{
-				this.Fill(dataReader, tmp);
+				Fill(dataReader, tmp);
 			}
 			finally
 			{
@@ -956,7 +956,7 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			try
 			{
-				this.Fill(dataReader, tmp);
+				Fill(dataReader, tmp);
 			}
 			finally
 			{

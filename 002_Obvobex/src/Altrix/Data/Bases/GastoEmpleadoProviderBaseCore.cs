@@ -59,7 +59,7 @@ namespace Obvobex.Altrix.Data.Bases
 		public override TList<GastoEmpleado> GetAll(TransactionManager transactionManager)
 		{
 			// Create a new database object
-			Obvobex.Altrix.Data.SqlDatabase database = new Obvobex.Altrix.Data.SqlDatabase(_connectionString);			
+			Obvobex.Altrix.Data.SqlClient.SqlDatabase database = new Obvobex.Altrix.Data.SqlClient.SqlDatabase(_connectionString);			
 			// Create an instance of the stored procedure command wrapper class with the stored procedure name
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "GastoEmpleado_Get_List");
 			IDataReader reader = null;
@@ -143,7 +143,7 @@ namespace Obvobex.Altrix.Data.Bases
 		public bool Delete(TransactionManager transactionManager, int _idGastoEmpleado)
 		{
 			// Create a new database object
-			Obvobex.Altrix.Data.SqlDatabase database = new Obvobex.Altrix.Data.SqlDatabase(_connectionString);
+			Obvobex.Altrix.Data.SqlClient.SqlDatabase database = new Obvobex.Altrix.Data.SqlClient.SqlDatabase(_connectionString);
 			// Create an instance of the stored procedure command wrapper class with the stored procedure name
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "GastoEmpleado_Delete");
 			
@@ -205,7 +205,7 @@ namespace Obvobex.Altrix.Data.Bases
 		public TList<GastoEmpleado> GetByIdArticulo(TransactionManager transactionManager, System.String _idArticulo)
 		{
 			// Create a new database object
-			Obvobex.Altrix.Data.SqlDatabase database = new Obvobex.Altrix.Data.SqlDatabase(_connectionString);
+			Obvobex.Altrix.Data.SqlClient.SqlDatabase database = new Obvobex.Altrix.Data.SqlClient.SqlDatabase(_connectionString);
 			// Create an instance of the stored procedure command wrapper class with the stored procedure name
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "GastoEmpleado_GetByIdArticulo");
 			TList<GastoEmpleado> list = new TList<GastoEmpleado>();
@@ -271,7 +271,7 @@ namespace Obvobex.Altrix.Data.Bases
 		public TList<GastoEmpleado> GetByIdSysEmpresa(TransactionManager transactionManager, System.Int64? _idSysEmpresa)
 		{
 			// Create a new database object
-			Obvobex.Altrix.Data.SqlDatabase database = new Obvobex.Altrix.Data.SqlDatabase(_connectionString);
+			Obvobex.Altrix.Data.SqlClient.SqlDatabase database = new Obvobex.Altrix.Data.SqlClient.SqlDatabase(_connectionString);
 			// Create an instance of the stored procedure command wrapper class with the stored procedure name
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "GastoEmpleado_GetByIdSysEmpresa");
 			TList<GastoEmpleado> list = new TList<GastoEmpleado>();
@@ -337,7 +337,7 @@ namespace Obvobex.Altrix.Data.Bases
 		public TList<GastoEmpleado> GetByIdFormaPago(TransactionManager transactionManager, System.String _idFormaPago)
 		{
 			// Create a new database object
-			Obvobex.Altrix.Data.SqlDatabase database = new Obvobex.Altrix.Data.SqlDatabase(_connectionString);
+			Obvobex.Altrix.Data.SqlClient.SqlDatabase database = new Obvobex.Altrix.Data.SqlClient.SqlDatabase(_connectionString);
 			// Create an instance of the stored procedure command wrapper class with the stored procedure name
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "GastoEmpleado_GetByIdFormaPago");
 			TList<GastoEmpleado> list = new TList<GastoEmpleado>();
@@ -402,7 +402,7 @@ namespace Obvobex.Altrix.Data.Bases
 		public TList<GastoEmpleado> GetByIdMoneda(TransactionManager transactionManager, System.String _idMoneda)
 		{
 			// Create a new database object
-			Obvobex.Altrix.Data.SqlDatabase database = new Obvobex.Altrix.Data.SqlDatabase(_connectionString);
+			Obvobex.Altrix.Data.SqlClient.SqlDatabase database = new Obvobex.Altrix.Data.SqlClient.SqlDatabase(_connectionString);
 			// Create an instance of the stored procedure command wrapper class with the stored procedure name
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "GastoEmpleado_GetByIdMoneda");
 			TList<GastoEmpleado> list = new TList<GastoEmpleado>();
@@ -467,7 +467,7 @@ namespace Obvobex.Altrix.Data.Bases
 		public TList<GastoEmpleado> GetByIdParteOT(TransactionManager transactionManager, System.Int64? _idParteOT)
 		{
 			// Create a new database object
-			Obvobex.Altrix.Data.SqlDatabase database = new Obvobex.Altrix.Data.SqlDatabase(_connectionString);
+			Obvobex.Altrix.Data.SqlClient.SqlDatabase database = new Obvobex.Altrix.Data.SqlClient.SqlDatabase(_connectionString);
 			// Create an instance of the stored procedure command wrapper class with the stored procedure name
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "GastoEmpleado_GetByIdParteOT");
 			TList<GastoEmpleado> list = new TList<GastoEmpleado>();
@@ -532,7 +532,7 @@ namespace Obvobex.Altrix.Data.Bases
 		public TList<GastoEmpleado> GetByIdProyecto(TransactionManager transactionManager, System.String _idProyecto)
 		{
 			// Create a new database object
-			Obvobex.Altrix.Data.SqlDatabase database = new Obvobex.Altrix.Data.SqlDatabase(_connectionString);
+			Obvobex.Altrix.Data.SqlClient.SqlDatabase database = new Obvobex.Altrix.Data.SqlClient.SqlDatabase(_connectionString);
 			// Create an instance of the stored procedure command wrapper class with the stored procedure name
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "GastoEmpleado_GetByIdProyecto");
 			TList<GastoEmpleado> list = new TList<GastoEmpleado>();
@@ -597,7 +597,7 @@ namespace Obvobex.Altrix.Data.Bases
 		public TList<GastoEmpleado> GetByIdUnidadBase(TransactionManager transactionManager, System.String _idUnidadBase)
 		{
 			// Create a new database object
-			Obvobex.Altrix.Data.SqlDatabase database = new Obvobex.Altrix.Data.SqlDatabase(_connectionString);
+			Obvobex.Altrix.Data.SqlClient.SqlDatabase database = new Obvobex.Altrix.Data.SqlClient.SqlDatabase(_connectionString);
 			// Create an instance of the stored procedure command wrapper class with the stored procedure name
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "GastoEmpleado_GetByIdUnidadBase");
 			TList<GastoEmpleado> list = new TList<GastoEmpleado>();
@@ -662,7 +662,7 @@ namespace Obvobex.Altrix.Data.Bases
 		public TList<GastoEmpleado> GetByIdUnidadPrecio(TransactionManager transactionManager, System.String _idUnidadPrecio)
 		{
 			// Create a new database object
-			Obvobex.Altrix.Data.SqlDatabase database = new Obvobex.Altrix.Data.SqlDatabase(_connectionString);
+			Obvobex.Altrix.Data.SqlClient.SqlDatabase database = new Obvobex.Altrix.Data.SqlClient.SqlDatabase(_connectionString);
 			// Create an instance of the stored procedure command wrapper class with the stored procedure name
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "GastoEmpleado_GetByIdUnidadPrecio");
 			TList<GastoEmpleado> list = new TList<GastoEmpleado>();
@@ -729,7 +729,7 @@ namespace Obvobex.Altrix.Data.Bases
 		public TList<GastoEmpleado> GetByIdEmpleado(TransactionManager transactionManager, System.String _idEmpleado)
 		{
 			// Create a new database object
-			Obvobex.Altrix.Data.SqlDatabase database = new Obvobex.Altrix.Data.SqlDatabase(_connectionString);
+			Obvobex.Altrix.Data.SqlClient.SqlDatabase database = new Obvobex.Altrix.Data.SqlClient.SqlDatabase(_connectionString);
 			// Create an instance of the stored procedure command wrapper class with the stored procedure name
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "GastoEmpleado_GetByIdEmpleado");
 			TList<GastoEmpleado> list = new TList<GastoEmpleado>();
@@ -779,7 +779,7 @@ namespace Obvobex.Altrix.Data.Bases
 		public GastoEmpleado GetByIdGastoEmpleado(TransactionManager transactionManager, System.Int32 _idGastoEmpleado)
 		{
 			// Create a new database object
-			Obvobex.Altrix.Data.SqlDatabase database = new Obvobex.Altrix.Data.SqlDatabase(_connectionString);
+			Obvobex.Altrix.Data.SqlClient.SqlDatabase database = new Obvobex.Altrix.Data.SqlClient.SqlDatabase(_connectionString);
 			// Create an instance of the stored procedure command wrapper class with the stored procedure name
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "GastoEmpleado_GetByIdGastoEmpleado");
 			TList<GastoEmpleado> list = new TList<GastoEmpleado>();
@@ -1210,7 +1210,7 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 			
 			// Create a new database object
-			Obvobex.Altrix.Data.SqlDatabase database = new Obvobex.Altrix.Data.SqlDatabase(_connectionString);
+			Obvobex.Altrix.Data.SqlClient.SqlDatabase database = new Obvobex.Altrix.Data.SqlClient.SqlDatabase(_connectionString);
 			// Create an instance of the stored procedure command wrapper class with the stored procedure name
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "GastoEmpleado_Find_Dynamic", typeof(GastoEmpleadoColumn), filter, orderBy);
 			TList<GastoEmpleado> list = new TList<GastoEmpleado>();
@@ -1518,7 +1518,7 @@ namespace Obvobex.Altrix.Data.Bases
 		public override bool Insert (TransactionManager transactionManager, Obvobex.Altrix.Model.GastoEmpleado entity)
 		{
 			// Create a new database object
-			Obvobex.Altrix.Data.SqlDatabase database = new Obvobex.Altrix.Data.SqlDatabase(_connectionString);
+			Obvobex.Altrix.Data.SqlClient.SqlDatabase database = new Obvobex.Altrix.Data.SqlClient.SqlDatabase(_connectionString);
 	        // Create an instance of the stored procedure command wrapper class with the stored procedure name
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "GastoEmpleado_Insert");
 			// Raising a Inserting Event
@@ -1598,7 +1598,7 @@ namespace Obvobex.Altrix.Data.Bases
 		public override bool Update (TransactionManager transactionManager, Obvobex.Altrix.Model.GastoEmpleado entity)
 		{
 			// Create a new database object
-			Obvobex.Altrix.Data.SqlDatabase database = new Obvobex.Altrix.Data.SqlDatabase(_connectionString);
+			Obvobex.Altrix.Data.SqlClient.SqlDatabase database = new Obvobex.Altrix.Data.SqlClient.SqlDatabase(_connectionString);
 	        // Create an instance of the stored procedure command wrapper class with the stored procedure name
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "GastoEmpleado_Update");
 			// Raising a Updating Event

@@ -867,7 +867,7 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			// The shift itself is saved before any child, so children below take this entity's
 			// IdJornada as their foreign key.
-			bool result = Save(transactionManager, entity);
+			bool result = Save(transactionManager, entity) != null;
 
 			#region List<Calendario>
 			// Child saves are queued and run after every foreign key below has been set.

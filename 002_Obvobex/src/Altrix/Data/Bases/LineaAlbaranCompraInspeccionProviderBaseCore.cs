@@ -26,6 +26,7 @@ namespace Obvobex.Altrix.Data.Bases
 	///</remarks>
 	public class LineaAlbaranCompraInspeccionProviderBaseCore : EntityProviderBase<Obvobex.Altrix.Model.LineaAlbaranCompraInspeccion, Obvobex.Altrix.Model.LineaAlbaranCompraInspeccionKey>
 	{	
+		private static readonly TraceSwitch CoreLabTraceSwitch = new TraceSwitch("CoreLab", "Deep load trace of the provider");
 		#region Constructors
 
 		/// <summary>

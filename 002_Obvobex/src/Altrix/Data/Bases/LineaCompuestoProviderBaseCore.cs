@@ -64,7 +64,7 @@ namespace Obvobex.Altrix.Data.Bases
 				    reader = Utility.ExecuteReader(database, dbCommand);
 				}
 				
-				this.Fill(reader, rows);
+				Fill(reader, rows);
 				OnDataRequested(new CommandEventArgs(dbCommand, "GetAll", rows));
 			}
 			finally
@@ -459,7 +459,7 @@ namespace Obvobex.Altrix.Data.Bases
 				{
 				    reader = Utility.ExecuteReader(_database, cmd);
 				}
-				this.Fill(reader, rows);
+				Fill(reader, rows);
 				OnDataRequested(new CommandEventArgs(cmd, "GetByIdArticuloIdArticuloComponente", rows));
 			}
 			finally
@@ -511,7 +511,7 @@ namespace Obvobex.Altrix.Data.Bases
 				{
 				    reader = Utility.ExecuteReader(_database, cmd);
 				}
-				this.Fill(reader, rows);
+				Fill(reader, rows);
 				OnDataRequested(new CommandEventArgs(cmd, "GetByIdLineaComponente", rows));
 			}
 			finally

@@ -845,7 +845,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				// Only entities still marked New are copied. Modified or deleted entities in the
 				// same list are left for the normal save path.
-				if (entity.EntityState != EntityState.New)
+				if (entity.EntityState != EntityState.Added)
 				{
 					continue; // Skip updated and deleted rows
 				}
@@ -876,7 +876,7 @@ namespace Obvobex.Altrix.Data.Bases
 			// that were New are accepted, matching exactly the rows copied above.
 			foreach (Obvobex.Altrix.Model.LineaDesarrolloEmpleado entity in entities)
 			{
-				if (entity.EntityState != EntityState.New)
+				if (entity.EntityState != EntityState.Added)
 				{
 					continue; // Skip updated and deleted rows
 				}

@@ -202,7 +202,7 @@ namespace Obvobex.Altrix.Data.Bases
 					dataReader = Utility.ExecuteReader(database, commandWrapper);	
 				}
 
-				this.Fill(dataReader, tmp);
+				Fill(dataReader, tmp);
 				OnDataRequested(new CommandEventArgs(commandWrapper, "GetByIdContacto", tmp));
 			}
 			finally
@@ -253,7 +253,7 @@ namespace Obvobex.Altrix.Data.Bases
 					dataReader = Utility.ExecuteReader(database, commandWrapper);	
 				}
 
-				this.Fill(dataReader, tmp);
+				Fill(dataReader, tmp);
 				OnDataRequested(new CommandEventArgs(commandWrapper, "GetByIdSysEmpresa", tmp));
 			}
 			finally
@@ -310,7 +310,7 @@ namespace Obvobex.Altrix.Data.Bases
 					dataReader = Utility.ExecuteReader(database, commandWrapper);	
 				}
 
-				this.Fill(dataReader, tmp);
+				Fill(dataReader, tmp);
 				OnDataRequested(new CommandEventArgs(commandWrapper, "GetByIdMailing", tmp));
 			}
 			finally
@@ -351,7 +351,7 @@ namespace Obvobex.Altrix.Data.Bases
 					dataReader = Utility.ExecuteReader(database, commandWrapper);	
 				}
 
-				this.Fill(dataReader, tmp);
+				Fill(dataReader, tmp);
 				OnDataRequested(new CommandEventArgs(commandWrapper, "GetByIdLineaMailing", tmp));
 			}
 			finally

@@ -275,5 +275,63 @@ namespace Obvobex.Altrix.Data.Bases
 			Save(transactionManager, entity);
 			return true;
 		}
+
+		public TList<Obvobex.Altrix.Model.LineaOperacionFormulaNodo> GetByIdLineaOperacionFormula(TransactionManager transactionManager, System.Int64 _idLineaOperacionFormula)
+		{
+			SqlDatabase database = new SqlDatabase(_connectionString);
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "LineaOperacionFormulaNodo_GetByIdLineaOperacionFormula");
+			IDataReader reader = null;
+			TList<Obvobex.Altrix.Model.LineaOperacionFormulaNodo> tmp = new TList<Obvobex.Altrix.Model.LineaOperacionFormulaNodo>();
+			database.AddInParameter(commandWrapper, "@IdLineaOperacionFormula", DbType.Int64, _idLineaOperacionFormula);
+			OnDataRequesting(new CommandEventArgs(commandWrapper, "GetByIdLineaOperacionFormula", tmp));
+			try
+			{
+				if (transactionManager != null)
+				{
+					reader = Utility.ExecuteReader(transactionManager, commandWrapper);
+				}
+				else
+				{
+					reader = Utility.ExecuteReader(database, commandWrapper);
+				}
+				Fill(reader, tmp);
+				OnDataRequested(new CommandEventArgs(commandWrapper, "GetByIdLineaOperacionFormula", tmp));
+			}
+			finally
+			{
+				if (reader != null) reader.Close();
+				commandWrapper = null;
+			}
+			return tmp;
+		}
+
+		public TList<Obvobex.Altrix.Model.LineaOperacionFormulaNodo> GetByIdNode(TransactionManager transactionManager, System.Int32 _idNode)
+		{
+			SqlDatabase database = new SqlDatabase(_connectionString);
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "LineaOperacionFormulaNodo_GetByIdNode");
+			IDataReader reader = null;
+			TList<Obvobex.Altrix.Model.LineaOperacionFormulaNodo> tmp = new TList<Obvobex.Altrix.Model.LineaOperacionFormulaNodo>();
+			database.AddInParameter(commandWrapper, "@IdNode", DbType.Int32, _idNode);
+			OnDataRequesting(new CommandEventArgs(commandWrapper, "GetByIdNode", tmp));
+			try
+			{
+				if (transactionManager != null)
+				{
+					reader = Utility.ExecuteReader(transactionManager, commandWrapper);
+				}
+				else
+				{
+					reader = Utility.ExecuteReader(database, commandWrapper);
+				}
+				Fill(reader, tmp);
+				OnDataRequested(new CommandEventArgs(commandWrapper, "GetByIdNode", tmp));
+			}
+			finally
+			{
+				if (reader != null) reader.Close();
+				commandWrapper = null;
+			}
+			return tmp;
+		}
 	}
 }

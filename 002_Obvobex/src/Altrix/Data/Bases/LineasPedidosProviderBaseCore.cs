@@ -511,5 +511,353 @@ namespace Obvobex.Altrix.Data.Bases
 			Save(transactionManager, entity);
 			return true;
 		}
+
+		public TList<Obvobex.Altrix.Model.LineasPedidos> GetByIdArticulo(TransactionManager transactionManager, System.String _idArticulo)
+		{
+			SqlDatabase database = new SqlDatabase(_connectionString);
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "LineasPedidos_GetByIdArticulo");
+			IDataReader reader = null;
+			TList<Obvobex.Altrix.Model.LineasPedidos> tmp = new TList<Obvobex.Altrix.Model.LineasPedidos>();
+			database.AddInParameter(commandWrapper, "@IdArticulo", DbType.String, _idArticulo);
+			OnDataRequesting(new CommandEventArgs(commandWrapper, "GetByIdArticulo", tmp));
+			try
+			{
+				if (transactionManager != null)
+				{
+					reader = Utility.ExecuteReader(transactionManager, commandWrapper);
+				}
+				else
+				{
+					reader = Utility.ExecuteReader(database, commandWrapper);
+				}
+				Fill(reader, tmp);
+				OnDataRequested(new CommandEventArgs(commandWrapper, "GetByIdArticulo", tmp));
+			}
+			finally
+			{
+				if (reader != null) reader.Close();
+				commandWrapper = null;
+			}
+			return tmp;
+		}
+
+		public TList<Obvobex.Altrix.Model.LineasPedidos> GetByIdDomicilioEnvio(TransactionManager transactionManager, System.Int32? _idDomicilioEnvio)
+		{
+			SqlDatabase database = new SqlDatabase(_connectionString);
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "LineasPedidos_GetByIdDomicilioEnvio");
+			IDataReader reader = null;
+			TList<Obvobex.Altrix.Model.LineasPedidos> tmp = new TList<Obvobex.Altrix.Model.LineasPedidos>();
+			database.AddInParameter(commandWrapper, "@IdDomicilioEnvio", DbType.Int32, _idDomicilioEnvio.HasValue ? (object)_idDomicilioEnvio : DBNull.Value);
+			OnDataRequesting(new CommandEventArgs(commandWrapper, "GetByIdDomicilioEnvio", tmp));
+			try
+			{
+				if (transactionManager != null)
+				{
+					reader = Utility.ExecuteReader(transactionManager, commandWrapper);
+				}
+				else
+				{
+					reader = Utility.ExecuteReader(database, commandWrapper);
+				}
+				Fill(reader, tmp);
+				OnDataRequested(new CommandEventArgs(commandWrapper, "GetByIdDomicilioEnvio", tmp));
+			}
+			finally
+			{
+				if (reader != null) reader.Close();
+				commandWrapper = null;
+			}
+			return tmp;
+		}
+
+		public TList<Obvobex.Altrix.Model.LineasPedidos> GetByIdLineaContrato(TransactionManager transactionManager, System.Int64? _idLineaContrato)
+		{
+			SqlDatabase database = new SqlDatabase(_connectionString);
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "LineasPedidos_GetByIdLineaContrato");
+			IDataReader reader = null;
+			TList<Obvobex.Altrix.Model.LineasPedidos> tmp = new TList<Obvobex.Altrix.Model.LineasPedidos>();
+			database.AddInParameter(commandWrapper, "@IdLineaContrato", DbType.Int64, _idLineaContrato.HasValue ? (object)_idLineaContrato : DBNull.Value);
+			OnDataRequesting(new CommandEventArgs(commandWrapper, "GetByIdLineaContrato", tmp));
+			try
+			{
+				if (transactionManager != null)
+				{
+					reader = Utility.ExecuteReader(transactionManager, commandWrapper);
+				}
+				else
+				{
+					reader = Utility.ExecuteReader(database, commandWrapper);
+				}
+				Fill(reader, tmp);
+				OnDataRequested(new CommandEventArgs(commandWrapper, "GetByIdLineaContrato", tmp));
+			}
+			finally
+			{
+				if (reader != null) reader.Close();
+				commandWrapper = null;
+			}
+			return tmp;
+		}
+
+		public TList<Obvobex.Altrix.Model.LineasPedidos> GetByIdRecetaFromPackMedicadoLineasPedidos(TransactionManager transactionManager, System.Int32 _idReceta)
+		{
+			SqlDatabase database = new SqlDatabase(_connectionString);
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "LineasPedidos_GetByIdRecetaFromPackMedicadoLineasPedidos");
+			IDataReader reader = null;
+			TList<Obvobex.Altrix.Model.LineasPedidos> tmp = new TList<Obvobex.Altrix.Model.LineasPedidos>();
+			database.AddInParameter(commandWrapper, "@IdReceta", DbType.Int32, _idReceta);
+			OnDataRequesting(new CommandEventArgs(commandWrapper, "GetByIdRecetaFromPackMedicadoLineasPedidos", tmp));
+			try
+			{
+				if (transactionManager != null)
+				{
+					reader = Utility.ExecuteReader(transactionManager, commandWrapper);
+				}
+				else
+				{
+					reader = Utility.ExecuteReader(database, commandWrapper);
+				}
+				Fill(reader, tmp);
+				OnDataRequested(new CommandEventArgs(commandWrapper, "GetByIdRecetaFromPackMedicadoLineasPedidos", tmp));
+			}
+			finally
+			{
+				if (reader != null) reader.Close();
+				commandWrapper = null;
+			}
+			return tmp;
+		}
+
+		public TList<Obvobex.Altrix.Model.LineasPedidos> GetByIdSysAlmacen(TransactionManager transactionManager, System.Int32? _idSysAlmacen)
+		{
+			SqlDatabase database = new SqlDatabase(_connectionString);
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "LineasPedidos_GetByIdSysAlmacen");
+			IDataReader reader = null;
+			TList<Obvobex.Altrix.Model.LineasPedidos> tmp = new TList<Obvobex.Altrix.Model.LineasPedidos>();
+			database.AddInParameter(commandWrapper, "@IdSysAlmacen", DbType.Int32, _idSysAlmacen.HasValue ? (object)_idSysAlmacen : DBNull.Value);
+			OnDataRequesting(new CommandEventArgs(commandWrapper, "GetByIdSysAlmacen", tmp));
+			try
+			{
+				if (transactionManager != null)
+				{
+					reader = Utility.ExecuteReader(transactionManager, commandWrapper);
+				}
+				else
+				{
+					reader = Utility.ExecuteReader(database, commandWrapper);
+				}
+				Fill(reader, tmp);
+				OnDataRequested(new CommandEventArgs(commandWrapper, "GetByIdSysAlmacen", tmp));
+			}
+			finally
+			{
+				if (reader != null) reader.Close();
+				commandWrapper = null;
+			}
+			return tmp;
+		}
+
+		public TList<Obvobex.Altrix.Model.LineasPedidos> GetByIdSysAlmacenDestino(TransactionManager transactionManager, System.Int32? _idSysAlmacenDestino)
+		{
+			SqlDatabase database = new SqlDatabase(_connectionString);
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "LineasPedidos_GetByIdSysAlmacenDestino");
+			IDataReader reader = null;
+			TList<Obvobex.Altrix.Model.LineasPedidos> tmp = new TList<Obvobex.Altrix.Model.LineasPedidos>();
+			database.AddInParameter(commandWrapper, "@IdSysAlmacenDestino", DbType.Int32, _idSysAlmacenDestino.HasValue ? (object)_idSysAlmacenDestino : DBNull.Value);
+			OnDataRequesting(new CommandEventArgs(commandWrapper, "GetByIdSysAlmacenDestino", tmp));
+			try
+			{
+				if (transactionManager != null)
+				{
+					reader = Utility.ExecuteReader(transactionManager, commandWrapper);
+				}
+				else
+				{
+					reader = Utility.ExecuteReader(database, commandWrapper);
+				}
+				Fill(reader, tmp);
+				OnDataRequested(new CommandEventArgs(commandWrapper, "GetByIdSysAlmacenDestino", tmp));
+			}
+			finally
+			{
+				if (reader != null) reader.Close();
+				commandWrapper = null;
+			}
+			return tmp;
+		}
+
+		public TList<Obvobex.Altrix.Model.LineasPedidos> GetByIdSysArticuloEmpresa(TransactionManager transactionManager, System.Int64? _idSysArticuloEmpresa)
+		{
+			SqlDatabase database = new SqlDatabase(_connectionString);
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "LineasPedidos_GetByIdSysArticuloEmpresa");
+			IDataReader reader = null;
+			TList<Obvobex.Altrix.Model.LineasPedidos> tmp = new TList<Obvobex.Altrix.Model.LineasPedidos>();
+			database.AddInParameter(commandWrapper, "@IdSysArticuloEmpresa", DbType.Int64, _idSysArticuloEmpresa.HasValue ? (object)_idSysArticuloEmpresa : DBNull.Value);
+			OnDataRequesting(new CommandEventArgs(commandWrapper, "GetByIdSysArticuloEmpresa", tmp));
+			try
+			{
+				if (transactionManager != null)
+				{
+					reader = Utility.ExecuteReader(transactionManager, commandWrapper);
+				}
+				else
+				{
+					reader = Utility.ExecuteReader(database, commandWrapper);
+				}
+				Fill(reader, tmp);
+				OnDataRequested(new CommandEventArgs(commandWrapper, "GetByIdSysArticuloEmpresa", tmp));
+			}
+			finally
+			{
+				if (reader != null) reader.Close();
+				commandWrapper = null;
+			}
+			return tmp;
+		}
+
+		public TList<Obvobex.Altrix.Model.LineasPedidos> GetByIdSysPedido(TransactionManager transactionManager, System.Int64? _idSysPedido)
+		{
+			SqlDatabase database = new SqlDatabase(_connectionString);
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "LineasPedidos_GetByIdSysPedido");
+			IDataReader reader = null;
+			TList<Obvobex.Altrix.Model.LineasPedidos> tmp = new TList<Obvobex.Altrix.Model.LineasPedidos>();
+			database.AddInParameter(commandWrapper, "@IdSysPedido", DbType.Int64, _idSysPedido.HasValue ? (object)_idSysPedido : DBNull.Value);
+			OnDataRequesting(new CommandEventArgs(commandWrapper, "GetByIdSysPedido", tmp));
+			try
+			{
+				if (transactionManager != null)
+				{
+					reader = Utility.ExecuteReader(transactionManager, commandWrapper);
+				}
+				else
+				{
+					reader = Utility.ExecuteReader(database, commandWrapper);
+				}
+				Fill(reader, tmp);
+				OnDataRequested(new CommandEventArgs(commandWrapper, "GetByIdSysPedido", tmp));
+			}
+			finally
+			{
+				if (reader != null) reader.Close();
+				commandWrapper = null;
+			}
+			return tmp;
+		}
+
+		public TList<Obvobex.Altrix.Model.LineasPedidos> GetByIdTarifa(TransactionManager transactionManager, System.Int64? _idTarifa)
+		{
+			SqlDatabase database = new SqlDatabase(_connectionString);
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "LineasPedidos_GetByIdTarifa");
+			IDataReader reader = null;
+			TList<Obvobex.Altrix.Model.LineasPedidos> tmp = new TList<Obvobex.Altrix.Model.LineasPedidos>();
+			database.AddInParameter(commandWrapper, "@IdTarifa", DbType.Int64, _idTarifa.HasValue ? (object)_idTarifa : DBNull.Value);
+			OnDataRequesting(new CommandEventArgs(commandWrapper, "GetByIdTarifa", tmp));
+			try
+			{
+				if (transactionManager != null)
+				{
+					reader = Utility.ExecuteReader(transactionManager, commandWrapper);
+				}
+				else
+				{
+					reader = Utility.ExecuteReader(database, commandWrapper);
+				}
+				Fill(reader, tmp);
+				OnDataRequested(new CommandEventArgs(commandWrapper, "GetByIdTarifa", tmp));
+			}
+			finally
+			{
+				if (reader != null) reader.Close();
+				commandWrapper = null;
+			}
+			return tmp;
+		}
+
+		public TList<Obvobex.Altrix.Model.LineasPedidos> GetByIdTipoControlCalidad(TransactionManager transactionManager, System.Int32? _idTipoControlCalidad)
+		{
+			SqlDatabase database = new SqlDatabase(_connectionString);
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "LineasPedidos_GetByIdTipoControlCalidad");
+			IDataReader reader = null;
+			TList<Obvobex.Altrix.Model.LineasPedidos> tmp = new TList<Obvobex.Altrix.Model.LineasPedidos>();
+			database.AddInParameter(commandWrapper, "@IdTipoControlCalidad", DbType.Int32, _idTipoControlCalidad.HasValue ? (object)_idTipoControlCalidad : DBNull.Value);
+			OnDataRequesting(new CommandEventArgs(commandWrapper, "GetByIdTipoControlCalidad", tmp));
+			try
+			{
+				if (transactionManager != null)
+				{
+					reader = Utility.ExecuteReader(transactionManager, commandWrapper);
+				}
+				else
+				{
+					reader = Utility.ExecuteReader(database, commandWrapper);
+				}
+				Fill(reader, tmp);
+				OnDataRequested(new CommandEventArgs(commandWrapper, "GetByIdTipoControlCalidad", tmp));
+			}
+			finally
+			{
+				if (reader != null) reader.Close();
+				commandWrapper = null;
+			}
+			return tmp;
+		}
+
+		public TList<Obvobex.Altrix.Model.LineasPedidos> GetByIdTipoIVA(TransactionManager transactionManager, System.String _idTipoIVA)
+		{
+			SqlDatabase database = new SqlDatabase(_connectionString);
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "LineasPedidos_GetByIdTipoIVA");
+			IDataReader reader = null;
+			TList<Obvobex.Altrix.Model.LineasPedidos> tmp = new TList<Obvobex.Altrix.Model.LineasPedidos>();
+			database.AddInParameter(commandWrapper, "@IdTipoIVA", DbType.String, _idTipoIVA);
+			OnDataRequesting(new CommandEventArgs(commandWrapper, "GetByIdTipoIVA", tmp));
+			try
+			{
+				if (transactionManager != null)
+				{
+					reader = Utility.ExecuteReader(transactionManager, commandWrapper);
+				}
+				else
+				{
+					reader = Utility.ExecuteReader(database, commandWrapper);
+				}
+				Fill(reader, tmp);
+				OnDataRequested(new CommandEventArgs(commandWrapper, "GetByIdTipoIVA", tmp));
+			}
+			finally
+			{
+				if (reader != null) reader.Close();
+				commandWrapper = null;
+			}
+			return tmp;
+		}
+
+		public TList<Obvobex.Altrix.Model.LineasPedidos> GetByIdUnidadBase(TransactionManager transactionManager, System.String _idUnidadBase)
+		{
+			SqlDatabase database = new SqlDatabase(_connectionString);
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "LineasPedidos_GetByIdUnidadBase");
+			IDataReader reader = null;
+			TList<Obvobex.Altrix.Model.LineasPedidos> tmp = new TList<Obvobex.Altrix.Model.LineasPedidos>();
+			database.AddInParameter(commandWrapper, "@IdUnidadBase", DbType.String, _idUnidadBase);
+			OnDataRequesting(new CommandEventArgs(commandWrapper, "GetByIdUnidadBase", tmp));
+			try
+			{
+				if (transactionManager != null)
+				{
+					reader = Utility.ExecuteReader(transactionManager, commandWrapper);
+				}
+				else
+				{
+					reader = Utility.ExecuteReader(database, commandWrapper);
+				}
+				Fill(reader, tmp);
+				OnDataRequested(new CommandEventArgs(commandWrapper, "GetByIdUnidadBase", tmp));
+			}
+			finally
+			{
+				if (reader != null) reader.Close();
+				commandWrapper = null;
+			}
+			return tmp;
+		}
 	}
 }

@@ -87,7 +87,7 @@ namespace Obvobex.Altrix.Data.Bases
 			// A new SqlDatabase is made from the current connection string on every call, so a
 			// change to ConnectionString takes effect on the next operation.
 			SqlDatabase database = new SqlDatabase(_connectionString);
-			System.Data.Common.DbCommand commandWrapper = Obvobex.Altrix.Data.Bases.StoredProcedureProvider.GetCommandWrapper(database, "ListaDistribucion_Delete" );
+			System.Data.Common.DbCommand commandWrapper = Obvobex.Altrix.Data.SqlClient.StoredProcedureProvider.GetCommandWrapper(database, "ListaDistribucion_Delete" );
 					
 			database.AddInParameter(commandWrapper, "@IdListaDistribucion", System.Data.DbType.Int64, _idListaDistribucion);
 			
@@ -140,7 +140,7 @@ namespace Obvobex.Altrix.Data.Bases
 		public Obvobex.Altrix.Model.TList<ListaDistribucion> GetByIdListaDistribucionPadre(TransactionManager transactionManager, System.Nullable<long> _idListaDistribucionPadre)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
-			System.Data.Common.DbCommand commandWrapper = Obvobex.Altrix.Data.Bases.StoredProcedureProvider.GetCommandWrapper(database, "ListaDistribucion_GetByIdListaDistribucionPadre" );
+			System.Data.Common.DbCommand commandWrapper = Obvobex.Altrix.Data.SqlClient.StoredProcedureProvider.GetCommandWrapper(database, "ListaDistribucion_GetByIdListaDistribucionPadre" );
 			Obvobex.Altrix.Model.TList<ListaDistribucion> entityList = new Obvobex.Altrix.Model.TList<ListaDistribucion>();
 			
 			database.AddInParameter(commandWrapper, "@IdListaDistribucionPadre", System.Data.DbType.Int64, _idListaDistribucionPadre);
@@ -198,7 +198,7 @@ namespace Obvobex.Altrix.Data.Bases
 		public Obvobex.Altrix.Model.TList<ListaDistribucion> GetByNombre(TransactionManager transactionManager, System.String _nombre)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
-			System.Data.Common.DbCommand commandWrapper = Obvobex.Altrix.Data.Bases.StoredProcedureProvider.GetCommandWrapper(database, "ListaDistribucion_GetByNombre" );
+			System.Data.Common.DbCommand commandWrapper = Obvobex.Altrix.Data.SqlClient.StoredProcedureProvider.GetCommandWrapper(database, "ListaDistribucion_GetByNombre" );
 			Obvobex.Altrix.Model.TList<ListaDistribucion> entityList = new Obvobex.Altrix.Model.TList<ListaDistribucion>();
 			
 			database.AddInParameter(commandWrapper, "@Nombre", System.Data.DbType.String, _nombre);
@@ -239,7 +239,7 @@ namespace Obvobex.Altrix.Data.Bases
 		public Obvobex.Altrix.Model.ListaDistribucion GetByIdListaDistribucion(TransactionManager transactionManager, System.Int64 _idListaDistribucion)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
-			System.Data.Common.DbCommand commandWrapper = Obvobex.Altrix.Data.Bases.StoredProcedureProvider.GetCommandWrapper(database, "ListaDistribucion_GetByIdListaDistribucion" );
+			System.Data.Common.DbCommand commandWrapper = Obvobex.Altrix.Data.SqlClient.StoredProcedureProvider.GetCommandWrapper(database, "ListaDistribucion_GetByIdListaDistribucion" );
 			Obvobex.Altrix.Model.TList<ListaDistribucion> entityList = new Obvobex.Altrix.Model.TList<ListaDistribucion>();
 			
 			database.AddInParameter(commandWrapper, "@IdListaDistribucion", System.Data.DbType.Int64, _idListaDistribucion);
@@ -290,7 +290,7 @@ namespace Obvobex.Altrix.Data.Bases
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			
-		    System.Data.Common.DbCommand commandWrapper = Obvobex.Altrix.Data.Bases.StoredProcedureProvider.GetCommandWrapper(database, "ListaDistribucion_Get_List");		
+		    System.Data.Common.DbCommand commandWrapper = Obvobex.Altrix.Data.SqlClient.StoredProcedureProvider.GetCommandWrapper(database, "ListaDistribucion_Get_List");		
 			System.Data.IDataReader reader = null;
 			Obvobex.Altrix.Model.TList<ListaDistribucion> entityList = new Obvobex.Altrix.Model.TList<ListaDistribucion>();
 		
@@ -547,7 +547,7 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 
 			SqlDatabase database = new SqlDatabase(_connectionString);
-			System.Data.Common.DbCommand commandWrapper = Obvobex.Altrix.Data.Bases.StoredProcedureProvider.GetCommandWrapper(database, "ListaDistribucion_Find_Dynamic", typeof(ListaDistribucionColumn), param, orderBy );
+			System.Data.Common.DbCommand commandWrapper = Obvobex.Altrix.Data.SqlClient.StoredProcedureProvider.GetCommandWrapper(database, "ListaDistribucion_Find_Dynamic", typeof(ListaDistribucionColumn), param, orderBy );
 			// Parameter values are bound after the command text is built from the same collection,
 			// so names and count match what the dynamic query expects.
 			for (int i = 0; i < param.Count; i++)
@@ -691,7 +691,7 @@ namespace Obvobex.Altrix.Data.Bases
 		public override bool Insert(TransactionManager transactionManager, Obvobex.Altrix.Model.ListaDistribucion entity)
 		{
 		    SqlDatabase database = new SqlDatabase(_connectionString);
-			System.Data.Common.DbCommand commandWrapper = Obvobex.Altrix.Data.Bases.StoredProcedureProvider.GetCommandWrapper(database, "ListaDistribucion_Insert" );
+			System.Data.Common.DbCommand commandWrapper = Obvobex.Altrix.Data.SqlClient.StoredProcedureProvider.GetCommandWrapper(database, "ListaDistribucion_Insert" );
 			
 			// Listeners of OnDataRequesting get the command before any parameter has been added.
 			OnDataRequesting(new CommandEventArgs(commandWrapper, "Insert", entity));
@@ -740,7 +740,7 @@ namespace Obvobex.Altrix.Data.Bases
 		public override bool Update(TransactionManager transactionManager, Obvobex.Altrix.Model.ListaDistribucion entity)
 		{				
 		    SqlDatabase database = new SqlDatabase(_connectionString);
-			System.Data.Common.DbCommand commandWrapper = Obvobex.Altrix.Data.Bases.StoredProcedureProvider.GetCommandWrapper(database, "ListaDistribucion_Update" );
+			System.Data.Common.DbCommand commandWrapper = Obvobex.Altrix.Data.SqlClient.StoredProcedureProvider.GetCommandWrapper(database, "ListaDistribucion_Update" );
 			
 			OnDataRequesting(new CommandEventArgs(commandWrapper, "Update", entity));
 			database.AddInParameter(commandWrapper, "@IdListaDistribucion", System.Data.DbType.Int64, entity.IdListaDistribucion);

@@ -300,5 +300,92 @@ namespace Obvobex.Altrix.Data.Bases
 			Save(transactionManager, entity);
 			return true;
 		}
+
+		public TList<Obvobex.Altrix.Model.ParametroParteOF> GetByIdNode(TransactionManager transactionManager, System.Int32? _idNode)
+		{
+			SqlDatabase database = new SqlDatabase(_connectionString);
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "ParametroParteOF_GetByIdNode");
+			IDataReader reader = null;
+			TList<Obvobex.Altrix.Model.ParametroParteOF> tmp = new TList<Obvobex.Altrix.Model.ParametroParteOF>();
+			database.AddInParameter(commandWrapper, "@IdNode", DbType.Int32, _idNode.HasValue ? (object)_idNode : DBNull.Value);
+			OnDataRequesting(new CommandEventArgs(commandWrapper, "GetByIdNode", tmp));
+			try
+			{
+				if (transactionManager != null)
+				{
+					reader = Utility.ExecuteReader(transactionManager, commandWrapper);
+				}
+				else
+				{
+					reader = Utility.ExecuteReader(database, commandWrapper);
+				}
+				Fill(reader, tmp);
+				OnDataRequested(new CommandEventArgs(commandWrapper, "GetByIdNode", tmp));
+			}
+			finally
+			{
+				if (reader != null) reader.Close();
+				commandWrapper = null;
+			}
+			return tmp;
+		}
+
+		public TList<Obvobex.Altrix.Model.ParametroParteOF> GetByIdParametroProduccion(TransactionManager transactionManager, System.Int32 _idParametroProduccion)
+		{
+			SqlDatabase database = new SqlDatabase(_connectionString);
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "ParametroParteOF_GetByIdParametroProduccion");
+			IDataReader reader = null;
+			TList<Obvobex.Altrix.Model.ParametroParteOF> tmp = new TList<Obvobex.Altrix.Model.ParametroParteOF>();
+			database.AddInParameter(commandWrapper, "@IdParametroProduccion", DbType.Int32, _idParametroProduccion);
+			OnDataRequesting(new CommandEventArgs(commandWrapper, "GetByIdParametroProduccion", tmp));
+			try
+			{
+				if (transactionManager != null)
+				{
+					reader = Utility.ExecuteReader(transactionManager, commandWrapper);
+				}
+				else
+				{
+					reader = Utility.ExecuteReader(database, commandWrapper);
+				}
+				Fill(reader, tmp);
+				OnDataRequested(new CommandEventArgs(commandWrapper, "GetByIdParametroProduccion", tmp));
+			}
+			finally
+			{
+				if (reader != null) reader.Close();
+				commandWrapper = null;
+			}
+			return tmp;
+		}
+
+		public TList<Obvobex.Altrix.Model.ParametroParteOF> GetByIdParteOF(TransactionManager transactionManager, System.Int64 _idParteOF)
+		{
+			SqlDatabase database = new SqlDatabase(_connectionString);
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "ParametroParteOF_GetByIdParteOF");
+			IDataReader reader = null;
+			TList<Obvobex.Altrix.Model.ParametroParteOF> tmp = new TList<Obvobex.Altrix.Model.ParametroParteOF>();
+			database.AddInParameter(commandWrapper, "@IdParteOF", DbType.Int64, _idParteOF);
+			OnDataRequesting(new CommandEventArgs(commandWrapper, "GetByIdParteOF", tmp));
+			try
+			{
+				if (transactionManager != null)
+				{
+					reader = Utility.ExecuteReader(transactionManager, commandWrapper);
+				}
+				else
+				{
+					reader = Utility.ExecuteReader(database, commandWrapper);
+				}
+				Fill(reader, tmp);
+				OnDataRequested(new CommandEventArgs(commandWrapper, "GetByIdParteOF", tmp));
+			}
+			finally
+			{
+				if (reader != null) reader.Close();
+				commandWrapper = null;
+			}
+			return tmp;
+		}
 	}
 }

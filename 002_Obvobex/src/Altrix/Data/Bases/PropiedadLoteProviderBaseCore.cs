@@ -11,7 +11,7 @@ namespace Obvobex.Altrix.Data.Bases
 	///<summary>
 	/// This class is the base class for any <see cref="PropiedadLoteProviderBase"/> implementation.
 	/// </summary>
-	public class PropiedadLoteProviderBaseCore : EntityProviderBase<PropiedadLote, PropiedadLoteKey>
+	public partial class PropiedadLoteProviderBaseCore : EntityProviderBase<PropiedadLote, PropiedadLoteKey>
 	{	
 		#region Constructors	
 						
@@ -915,7 +915,7 @@ namespace Obvobex.Altrix.Data.Bases
 				// save the entity object
 				Save(transactionManager, entity);
 			}
-			return DataRepository.PropiedadLoteProvider.Save(transactionManager, entity);
+			return DataRepository.PropiedadLoteProvider.Save(transactionManager, entity) != null;
 		}
 		#endregion
 	} // end class

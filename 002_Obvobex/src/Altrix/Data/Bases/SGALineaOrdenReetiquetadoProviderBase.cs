@@ -10,7 +10,7 @@ namespace Obvobex.Altrix.Data.Bases
 	/// This class is the base class for any <see cref="SGALineaOrdenReetiquetadoProviderBase"/> implementation.
 	/// It exposes predefined SQL methods.
 	///</summary>
-	public abstract class SGALineaOrdenReetiquetadoProviderBase : SGALineaOrdenReetiquetadoProviderBaseCore
+	public class SGALineaOrdenReetiquetadoProviderBase : SGALineaOrdenReetiquetadoProviderBaseCore
 	{
 		/// <summary>
 		/// The connection string is passed unchanged to the core provider, which stores it for

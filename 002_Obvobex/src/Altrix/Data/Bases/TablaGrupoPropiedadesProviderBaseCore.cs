@@ -383,11 +383,11 @@ namespace Obvobex.Altrix.Data.Bases
 				c.SuppressEntityEvents = true;
 				// The columns are read by position through ColumnIndex. The procedure's column
 				// order must match that enumeration.
-				c.IdTabla = (int)reader[(int)ColumnIndex.IdTabla];
+				c.IdTabla = (int)reader[(int)TablaGrupoPropiedadesColumn.IdTabla - 1];
 				c.OriginalIdTabla = c.IdTabla;
-				c.IdGrupoPropiedades = (int)reader[(int)ColumnIndex.IdGrupoPropiedades];
+				c.IdGrupoPropiedades = (int)reader[(int)TablaGrupoPropiedadesColumn.IdGrupoPropiedades - 1];
 				c.OriginalIdGrupoPropiedades = c.IdGrupoPropiedades;
-				c.AltaAutomatica = (bool)reader[(int)ColumnIndex.AltaAutomatica];
+				c.AltaAutomatica = (bool)reader[(int)TablaGrupoPropiedadesColumn.AltaAutomatica - 1];
 
 				if (customFields != null)
 				{
@@ -416,13 +416,13 @@ namespace Obvobex.Altrix.Data.Bases
 			// accepted.
 			if (!reader.Read()) return;
 			
-			entity.IdTabla = (int)reader[(int)ColumnIndex.IdTabla];
+			entity.IdTabla = (int)reader[(int)TablaGrupoPropiedadesColumn.IdTabla - 1];
 			// The original values are read by column name, while the current values are read by
 			// position. Both must refer to the same column.
 			entity.OriginalIdTabla = (int)reader["IdTabla"];
-			entity.IdGrupoPropiedades = (int)reader[(int)ColumnIndex.IdGrupoPropiedades];
+			entity.IdGrupoPropiedades = (int)reader[(int)TablaGrupoPropiedadesColumn.IdGrupoPropiedades - 1];
 			entity.OriginalIdGrupoPropiedades = (int)reader["IdGrupoPropiedades"];
-			entity.AltaAutomatica = (bool)reader[(int)ColumnIndex.AltaAutomatica];
+			entity.AltaAutomatica = (bool)reader[(int)TablaGrupoPropiedadesColumn.AltaAutomatica - 1];
 		
 			entity.AcceptChanges();
 		}

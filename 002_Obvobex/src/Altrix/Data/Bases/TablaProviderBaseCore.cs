@@ -329,5 +329,92 @@ namespace Obvobex.Altrix.Data.Bases
 			Save(transactionManager, entity);
 			return true;
 		}
+
+		public TList<Obvobex.Altrix.Model.Tabla> GetByIdFormulario(TransactionManager transactionManager, System.String _idFormulario)
+		{
+			SqlDatabase database = new SqlDatabase(_connectionString);
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "Tabla_GetByIdFormulario");
+			IDataReader reader = null;
+			TList<Obvobex.Altrix.Model.Tabla> tmp = new TList<Obvobex.Altrix.Model.Tabla>();
+			database.AddInParameter(commandWrapper, "@IdFormulario", DbType.String, _idFormulario);
+			OnDataRequesting(new CommandEventArgs(commandWrapper, "GetByIdFormulario", tmp));
+			try
+			{
+				if (transactionManager != null)
+				{
+					reader = Utility.ExecuteReader(transactionManager, commandWrapper);
+				}
+				else
+				{
+					reader = Utility.ExecuteReader(database, commandWrapper);
+				}
+				Fill(reader, tmp);
+				OnDataRequested(new CommandEventArgs(commandWrapper, "GetByIdFormulario", tmp));
+			}
+			finally
+			{
+				if (reader != null) reader.Close();
+				commandWrapper = null;
+			}
+			return tmp;
+		}
+
+		public TList<Obvobex.Altrix.Model.Tabla> GetByIdGrupoPropiedadesFromTablaGrupoPropiedades(TransactionManager transactionManager, System.Int32 _idGrupoPropiedades)
+		{
+			SqlDatabase database = new SqlDatabase(_connectionString);
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "Tabla_GetByIdGrupoPropiedadesFromTablaGrupoPropiedades");
+			IDataReader reader = null;
+			TList<Obvobex.Altrix.Model.Tabla> tmp = new TList<Obvobex.Altrix.Model.Tabla>();
+			database.AddInParameter(commandWrapper, "@IdGrupoPropiedades", DbType.Int32, _idGrupoPropiedades);
+			OnDataRequesting(new CommandEventArgs(commandWrapper, "GetByIdGrupoPropiedadesFromTablaGrupoPropiedades", tmp));
+			try
+			{
+				if (transactionManager != null)
+				{
+					reader = Utility.ExecuteReader(transactionManager, commandWrapper);
+				}
+				else
+				{
+					reader = Utility.ExecuteReader(database, commandWrapper);
+				}
+				Fill(reader, tmp);
+				OnDataRequested(new CommandEventArgs(commandWrapper, "GetByIdGrupoPropiedadesFromTablaGrupoPropiedades", tmp));
+			}
+			finally
+			{
+				if (reader != null) reader.Close();
+				commandWrapper = null;
+			}
+			return tmp;
+		}
+
+		public TList<Obvobex.Altrix.Model.Tabla> GetByIdSysCentroProductivoFromTraspasoTablasCentroProductivo(TransactionManager transactionManager, System.Int32 _idSysCentroProductivo)
+		{
+			SqlDatabase database = new SqlDatabase(_connectionString);
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "Tabla_GetByIdSysCentroProductivoFromTraspasoTablasCentroProductivo");
+			IDataReader reader = null;
+			TList<Obvobex.Altrix.Model.Tabla> tmp = new TList<Obvobex.Altrix.Model.Tabla>();
+			database.AddInParameter(commandWrapper, "@IdSysCentroProductivo", DbType.Int32, _idSysCentroProductivo);
+			OnDataRequesting(new CommandEventArgs(commandWrapper, "GetByIdSysCentroProductivoFromTraspasoTablasCentroProductivo", tmp));
+			try
+			{
+				if (transactionManager != null)
+				{
+					reader = Utility.ExecuteReader(transactionManager, commandWrapper);
+				}
+				else
+				{
+					reader = Utility.ExecuteReader(database, commandWrapper);
+				}
+				Fill(reader, tmp);
+				OnDataRequested(new CommandEventArgs(commandWrapper, "GetByIdSysCentroProductivoFromTraspasoTablasCentroProductivo", tmp));
+			}
+			finally
+			{
+				if (reader != null) reader.Close();
+				commandWrapper = null;
+			}
+			return tmp;
+		}
 	}
 }

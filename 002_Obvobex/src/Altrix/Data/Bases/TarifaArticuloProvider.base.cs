@@ -9,7 +9,6 @@ using System.Data.SqlTypes;
 using System.Data.Common;
 
 using Microsoft.Practices.EnterpriseLibrary.Data;
-using Microsoft.Practices.EnterpriseLibrary.Data.Sql;
 
 using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Data;

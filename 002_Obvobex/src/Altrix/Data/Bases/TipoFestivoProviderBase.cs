@@ -10,7 +10,7 @@ namespace Obvobex.Altrix.Data.Bases
 	/// This class is the base class for any <see cref="TipoFestivoProviderBase"/> implementation.
 	/// It exposes methods for communicating with the underlying datasource (MSSQL).
 	///</summary>
-	public abstract class TipoFestivoProviderBase : TipoFestivoProviderBaseCore
+	public class TipoFestivoProviderBase : TipoFestivoProviderBaseCore
 	{
 		#region Constructors
 

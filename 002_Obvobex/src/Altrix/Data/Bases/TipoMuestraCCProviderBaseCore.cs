@@ -652,7 +652,7 @@ namespace Obvobex.Altrix.Data.Bases
 			if ( !entity.IsDeleted)
 			{
 				// If the parent fails to save, no child is touched.
-				if(Save(transactionManager, entity) == false){
+				if(Save(transactionManager, entity) == null){
 					return false;
 				}
 			}
@@ -731,7 +731,7 @@ namespace Obvobex.Altrix.Data.Bases
 			// A deleted parent is saved last, after the children have been handled.
 			if (entity.IsDeleted)
 			{
-				if(Save(transactionManager, entity) == false){
+				if(Save(transactionManager, entity) == null){
 					return false;
 				}
 			}

@@ -96,7 +96,7 @@ namespace Obvobex.Altrix.Data.Bases
 				
 				// Fill both reads the rows and marks every entity unchanged before OnDataRequested
 				// is raised.
-				this.Fill(reader, rows);
+				Fill(reader, rows);
 				
 				// launch the OnDataRequested Event
 				OnDataRequested(new CommandEventArgs(commandWrapper, "GetAll", rows));
@@ -221,7 +221,7 @@ namespace Obvobex.Altrix.Data.Bases
 				else {
 					reader = Utility.ExecuteReader(database, commandWrapper);
 				}
-				this.Fill(reader, rows);
+				Fill(reader, rows);
 				
 				// launch the OnDataRequested Event
 				OnDataRequested(new CommandEventArgs(commandWrapper, "GetByIdTipoNoConformidad", rows));

@@ -721,7 +721,7 @@ TList<TipoPago> rows = new TList<TipoPago>();
 			// is saved at line 692, after its children have taken its key.
 			if (entity.IsDeleted) 
 			{
-				retVal = Save(transactionManager, entity);
+				retVal = Save(transactionManager, entity) != null;
 			}
 
 			Dictionary<string, KeyValuePair<Delegate, object>> deepHandles = new Dictionary<string, KeyValuePair<Delegate, object>>();
@@ -759,7 +759,7 @@ TList<TipoPago> rows = new TList<TipoPago>();
 			// Save and Deep Save Properties
 			if (!entity.IsDeleted) 
 			{
-				retVal = Save(transactionManager, entity);
+				retVal = Save(transactionManager, entity) != null;
 			}
 			
 			if (deepHandles.Count > 0)

@@ -27,7 +27,7 @@ namespace Obvobex.Altrix.Data.Bases
 	///	GetBy&lt;IndexColumnName>.
 	///	</para>
 	/// </remarks>
-	public class TipoProcedimientoProviderBaseCore : EntityProviderBase<Obvobex.Altrix.Model.TipoProcedimiento, Obvobex.Altrix.Model.TipoProcedimientoKey>
+	public partial class TipoProcedimientoProviderBaseCore : EntityProviderBase<Obvobex.Altrix.Model.TipoProcedimiento, Obvobex.Altrix.Model.TipoProcedimientoKey>
 	{
 
 		#region Constructor

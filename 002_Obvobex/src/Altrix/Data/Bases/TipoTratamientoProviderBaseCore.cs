@@ -1,4 +1,5 @@
 #region Using Directives
+using Microsoft.Practices.EnterpriseLibrary.Data;
 using Obvobex.Altrix.Data.SqlClient;
 using System;
 using System.Data;

@@ -1,3 +1,4 @@
+using Microsoft.Practices.EnterpriseLibrary.Data;
 using Obvobex.Altrix.Data.SqlClient;
 using System;
 using System.Data;

@@ -82,7 +82,7 @@ namespace Obvobex.Altrix.Data.Bases
 				// Fill runs before OnDataRequested, so handlers of that event receive the list
 				// already populated. If the procedure returns no rows, the list is returned empty,
 				// not null.
-				this.Fill(reader, records);
+				Fill(reader, records);
                 OnDataRequested(new CommandEventArgs(commandWrapper, "GetAll", records));
             }
             finally
@@ -238,7 +238,7 @@ namespace Obvobex.Altrix.Data.Bases
 			
 				// The list is filled before OnDataRequested, so handlers see the matched rows.
 				// With no match, an empty list is returned.
-				this.Fill(reader, record);
+				Fill(reader, record);
 				OnDataRequested(new CommandEventArgs(commandWrapper, "GetByIdBanco", record));
 			}
 			finally
@@ -305,7 +305,7 @@ namespace Obvobex.Altrix.Data.Bases
 			
 				// Populated before the requested event fires. Zero matching rows leave the list
 				// empty, not null.
-				this.Fill(reader, record);
+				Fill(reader, record);
 				OnDataRequested(new CommandEventArgs(commandWrapper, "GetByIdSysCentroProductivo", record));
 			}
 			finally
@@ -369,7 +369,7 @@ namespace Obvobex.Altrix.Data.Bases
 			
 				// Filled before notification; an empty list means no contract references this
 				// contact.
-				this.Fill(reader, record);
+				Fill(reader, record);
 				OnDataRequested(new CommandEventArgs(commandWrapper, "GetByIdContacto", record));
 			}
 			finally
@@ -431,7 +431,7 @@ namespace Obvobex.Altrix.Data.Bases
 				}
 			
 				// Filled before notification; no match gives an empty list.
-				this.Fill(reader, record);
+				Fill(reader, record);
 				OnDataRequested(new CommandEventArgs(commandWrapper, "GetByIdDepartamento", record));
 			}
 			finally
@@ -493,7 +493,7 @@ namespace Obvobex.Altrix.Data.Bases
 				}
 			
 				// Filled before notification; no match gives an empty list.
-				this.Fill(reader, record);
+				Fill(reader, record);
 				OnDataRequested(new CommandEventArgs(commandWrapper, "GetByIdDomicilioEnvio", record));
 			}
 			finally
@@ -554,7 +554,7 @@ namespace Obvobex.Altrix.Data.Bases
 				}
 			
 				// Filled before notification; no match gives an empty list.
-				this.Fill(reader, record);
+				Fill(reader, record);
 				OnDataRequested(new CommandEventArgs(commandWrapper, "GetByIdDomicilioProcedencia", record));
 			}
 			finally
@@ -615,7 +615,7 @@ namespace Obvobex.Altrix.Data.Bases
 				}
 			
 				// Filled before notification; no match gives an empty list.
-				this.Fill(reader, record);
+				Fill(reader, record);
 				OnDataRequested(new CommandEventArgs(commandWrapper, "GetByIdFormaPago", record));
 			}
 			finally
@@ -676,7 +676,7 @@ namespace Obvobex.Altrix.Data.Bases
 				}
 			
 				// Filled before notification; no match gives an empty list.
-				this.Fill(reader, record);
+				Fill(reader, record);
 				OnDataRequested(new CommandEventArgs(commandWrapper, "GetByIdIncoterm", record));
 			}
 			finally
@@ -738,7 +738,7 @@ namespace Obvobex.Altrix.Data.Bases
 				}
 			
 				// Filled before notification; no match gives an empty list.
-				this.Fill(reader, record);
+				Fill(reader, record);
 				OnDataRequested(new CommandEventArgs(commandWrapper, "GetByIdMoneda", record));
 			}
 			finally
@@ -800,7 +800,7 @@ namespace Obvobex.Altrix.Data.Bases
 				}
 			
 				// Filled before notification; no match gives an empty list.
-				this.Fill(reader, record);
+				Fill(reader, record);
 				OnDataRequested(new CommandEventArgs(commandWrapper, "GetByIdMonedaComision", record));
 			}
 			finally
@@ -862,7 +862,7 @@ namespace Obvobex.Altrix.Data.Bases
 				}
 			
 				// Filled before notification; no match gives an empty list.
-				this.Fill(reader, record);
+				Fill(reader, record);
 				OnDataRequested(new CommandEventArgs(commandWrapper, "GetByIdPais", record));
 			}
 			finally
@@ -923,7 +923,7 @@ namespace Obvobex.Altrix.Data.Bases
 				}
 			
 				// Filled before notification; no match gives an empty list.
-				this.Fill(reader, record);
+				Fill(reader, record);
 				OnDataRequested(new CommandEventArgs(commandWrapper, "GetByIdPaisProcedencia", record));
 			}
 			finally
@@ -984,7 +984,7 @@ namespace Obvobex.Altrix.Data.Bases
 				}
 			
 				// Filled before notification; no match gives an empty list.
-				this.Fill(reader, record);
+				Fill(reader, record);
 				OnDataRequested(new CommandEventArgs(commandWrapper, "GetByIdPaisEnvio", record));
 			}
 			finally
@@ -1045,7 +1045,7 @@ namespace Obvobex.Altrix.Data.Bases
 				}
 			
 				// Filled before notification; no match gives an empty list.
-				this.Fill(reader, record);
+				Fill(reader, record);
 				OnDataRequested(new CommandEventArgs(commandWrapper, "GetByIdPaisProcedencia2", record));
 			}
 			finally
@@ -1106,7 +1106,7 @@ namespace Obvobex.Altrix.Data.Bases
 				}
 			
 				// Filled before notification; no match gives an empty list.
-				this.Fill(reader, record);
+				Fill(reader, record);
 				OnDataRequested(new CommandEventArgs(commandWrapper, "GetByIdPlan", record));
 			}
 			finally
@@ -1167,7 +1167,7 @@ namespace Obvobex.Altrix.Data.Bases
 				}
 			
 				// Filled before notification; no match gives an empty list.
-				this.Fill(reader, record);
+				Fill(reader, record);
 				OnDataRequested(new CommandEventArgs(commandWrapper, "GetByIdProyecto", record));
 			}
 			finally
@@ -1228,7 +1228,7 @@ namespace Obvobex.Altrix.Data.Bases
 				}
 			
 				// Filled before notification; no match gives an empty list.
-				this.Fill(reader, record);
+				Fill(reader, record);
 				OnDataRequested(new CommandEventArgs(commandWrapper, "GetByIdRepresentante", record));
 			}
 			finally
@@ -1289,7 +1289,7 @@ namespace Obvobex.Altrix.Data.Bases
 				}
 			
 				// Filled before notification; no match gives an empty list.
-				this.Fill(reader, record);
+				Fill(reader, record);
 				OnDataRequested(new CommandEventArgs(commandWrapper, "GetByIdTarifa", record));
 			}
 			finally
@@ -1351,7 +1351,7 @@ namespace Obvobex.Altrix.Data.Bases
 				}
 			
 				// Filled before notification; no match gives an empty list.
-				this.Fill(reader, record);
+				Fill(reader, record);
 				OnDataRequested(new CommandEventArgs(commandWrapper, "GetByTipoComision", record));
 			}
 			finally

@@ -628,7 +628,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				// Only entities in the New state are copied. Changed or deleted entities in the
 				// same list are skipped, and an empty list results in a copy of zero rows.
-				if (entity.EntityState == EntityState.New)
+				if (entity.EntityState == EntityState.Added)
 				{
 					DataRow schemaRow = schemaTable.NewRow();
 					schemaRow["IdPais"] = entity.IdPais;
@@ -647,7 +647,7 @@ namespace Obvobex.Altrix.Data.Bases
 				// AcceptChanges runs only after WriteToServer returns. If the copy throws, the
 				// entities stay New and can be retried; if it succeeds, a second BulkInsert of the
 				// same list copies nothing.
-				if (entity.EntityState == EntityState.New)
+				if (entity.EntityState == EntityState.Added)
 				{
 					entity.AcceptChanges();
 				}

@@ -576,7 +576,7 @@ namespace Obvobex.Altrix.Data.Bases
 				{
 					// Only entities in the New state are copied. Changed or deleted entities in
 					// the same list are ignored by the bulk insert and keep their state.
-					if (entity.EntityState != EntityState.New) continue;
+					if (entity.EntityState != EntityState.Added) continue;
 					
 					DataRow row = dtSchema.NewRow();
 					
@@ -600,7 +600,7 @@ namespace Obvobex.Altrix.Data.Bases
 			// AcceptChanges would change that state.
 			foreach (ParametroSCRAP entity in entities)
 			{
-				if (entity.EntityState != EntityState.New) continue;
+				if (entity.EntityState != EntityState.Added) continue;
 				entity.AcceptChanges();
 			}
 		}

@@ -90,7 +90,7 @@ namespace Obvobex.Altrix.Data.Bases
 					reader = Utility.ExecuteReader(database, commandWrapper);
 				}
 			
-				this.Fill(reader, rows);
+				Fill(reader, rows);
 				OnDataRequested(new CommandEventArgs(commandWrapper, "GetAll", rows));
 			}
 			finally

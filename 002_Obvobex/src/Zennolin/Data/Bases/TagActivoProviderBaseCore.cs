@@ -375,7 +375,7 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 			
 			SqlDatabase database = new SqlDatabase(_connectionString);
-			DbCommand commandWrapper = this.StoredProcedureProvider.GetCommandWrapper(database, "TagActivo_Find_Dynamic", typeof(TagActivoColumn), mySqlParams, orderBy);
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "TagActivo_Find_Dynamic", typeof(TagActivoColumn), mySqlParams, orderBy);
 			
 			// Each filter becomes a named parameter on the command, so filter values are passed as
 			// parameters and not spliced into the query text.
