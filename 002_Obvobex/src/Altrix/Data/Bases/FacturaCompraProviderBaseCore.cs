@@ -89,7 +89,7 @@ namespace Obvobex.Altrix.Data.Bases
 				
 				// Fill adds to tmp rather than replacing it, so an empty result returns an empty
 				// list and never null.
-				this.Fill(dataReader, tmp);
+				Fill(dataReader, tmp);
 				this.OnDataRequested(new CommandEventArgs(commandWrapper, "GetAll", tmp));
 			}
 			finally
@@ -221,7 +221,7 @@ namespace Obvobex.Altrix.Data.Bases
 				}
 				
 				
-				this.Fill(dataReader, tmp);
+				Fill(dataReader, tmp);
 				this.OnDataRequested(new CommandEventArgs(commandWrapper, "GetByIdBanco", tmp));
 			}
 			finally
@@ -275,7 +275,7 @@ namespace Obvobex.Altrix.Data.Bases
 				}
 				
 				
-				this.Fill(dataReader, tmp);
+				Fill(dataReader, tmp);
 				this.OnDataRequested(new CommandEventArgs(commandWrapper, "GetByIdSysCentroProductivo", tmp));
 			}
 			finally
@@ -326,7 +326,7 @@ namespace Obvobex.Altrix.Data.Bases
 				}
 				
 				
-				this.Fill(dataReader, tmp);
+				Fill(dataReader, tmp);
 				this.OnDataRequested(new CommandEventArgs(commandWrapper, "GetByIdFormaPago", tmp));
 			}
 			finally
@@ -377,7 +377,7 @@ namespace Obvobex.Altrix.Data.Bases
 				}
 				
 				
-				this.Fill(dataReader, tmp);
+				Fill(dataReader, tmp);
 				this.OnDataRequested(new CommandEventArgs(commandWrapper, "GetByIdMoneda", tmp));
 			}
 			finally
@@ -428,7 +428,7 @@ namespace Obvobex.Altrix.Data.Bases
 				}
 				
 				
-				this.Fill(dataReader, tmp);
+				Fill(dataReader, tmp);
 				this.OnDataRequested(new CommandEventArgs(commandWrapper, "GetByIdPaisFactura", tmp));
 			}
 			finally
@@ -479,7 +479,7 @@ namespace Obvobex.Altrix.Data.Bases
 				}
 				
 				
-				this.Fill(dataReader, tmp);
+				Fill(dataReader, tmp);
 				this.OnDataRequested(new CommandEventArgs(commandWrapper, "GetByIdProyecto", tmp));
 			}
 			finally
@@ -530,7 +530,7 @@ namespace Obvobex.Altrix.Data.Bases
 				}
 				
 				
-				this.Fill(dataReader, tmp);
+				Fill(dataReader, tmp);
 				this.OnDataRequested(new CommandEventArgs(commandWrapper, "GetByIdSerie", tmp));
 			}
 			finally
@@ -581,7 +581,7 @@ namespace Obvobex.Altrix.Data.Bases
 				}
 				
 				
-				this.Fill(dataReader, tmp);
+				Fill(dataReader, tmp);
 				this.OnDataRequested(new CommandEventArgs(commandWrapper, "GetByIdTipoTransaccion", tmp));
 			}
 			finally
@@ -642,7 +642,7 @@ namespace Obvobex.Altrix.Data.Bases
 				}
 				
 				
-				this.Fill(dataReader, tmp);
+				Fill(dataReader, tmp);
 				this.OnDataRequested(new CommandEventArgs(commandWrapper, "GetByEjercicioFacturaIdFactura", tmp));
 			}
 			finally
@@ -683,7 +683,7 @@ namespace Obvobex.Altrix.Data.Bases
 				}
 				
 				
-				this.Fill(dataReader, tmp);
+				Fill(dataReader, tmp);
 				this.OnDataRequested(new CommandEventArgs(commandWrapper, "GetByIdProveedor", tmp));
 			}
 			finally
@@ -724,7 +724,7 @@ namespace Obvobex.Altrix.Data.Bases
 				}
 				
 				
-				this.Fill(dataReader, tmp);
+				Fill(dataReader, tmp);
 				this.OnDataRequested(new CommandEventArgs(commandWrapper, "GetByIdSysFactura", tmp));
 			}
 			finally
@@ -785,7 +785,7 @@ namespace Obvobex.Altrix.Data.Bases
 				}
 				
 				
-				this.Fill(dataReader, tmp);
+				Fill(dataReader, tmp);
 				this.OnDataRequested(new CommandEventArgs(commandWrapper, "GetByIdSerieEjercicioFacturaIdFactura", tmp));
 			}
 			finally
@@ -903,7 +903,7 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			try
 			{
-				this.Fill(dataReader, tmp);
+				Fill(dataReader, tmp);
 			}
 			finally
 			{
@@ -956,7 +956,7 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			try
 			{
-				this.Fill(dataReader, tmp);
+				Fill(dataReader, tmp);
 			}
 			finally
 			{
@@ -1562,22 +1562,6 @@ namespace Obvobex.Altrix.Data.Bases
 			// Prepare deep loading into temporal variables
 			Dictionary<string, KeyValuePair<Delegate, object>> deepHandles = new Dictionary<string, KeyValuePair<Delegate, object>>();
 
-			#region ApuntesDiversosCompraCollection
-			if (CanDeepLoad(entity, "List<ApuntesDiversosCompra>|ApuntesDiversosCompraCollection", deepLoadType, innerList)) 
-			{
-				// Collections are reloaded whenever allowed, even if already set, which replaces
-				// any unsaved children in memory.
-				entity.ApuntesDiversosCompraCollection = DataRepository.ApuntesDiversosCompraProvider.GetByIdSysFactura(transactionManager, entity.IdSysFactura);
-
-				// Only non-empty collections are queued, so empty ones cost no recursive call.
-				if (deep && entity.ApuntesDiversosCompraCollection.Count > 0)
-				{
-					deepHandles.Add("ApuntesDiversosCompraCollection", new KeyValuePair<Delegate, object>((DeepLoadHandle<ApuntesDiversosCompra>) DataRepository.ApuntesDiversosCompraProvider.DeepLoad,
-						new object[] { transactionManager, entity.ApuntesDiversosCompraCollection, deep, deepLoadType, childTypes, innerList }
-					));
-				}
-			}
-			#endregion 
 			
 			#region PagoCollection
 			if (CanDeepLoad(entity, "List<Pago>|PagoCollection", deepLoadType, innerList)) 
@@ -2410,20 +2394,6 @@ namespace Obvobex.Altrix.Data.Bases
 			Dictionary<string, KeyValuePair<Delegate, object>> deepHandles = new Dictionary<string, KeyValuePair<Delegate, object>>();
 
 
-			#region ApuntesDiversosCompraCollection
-			if (CanDeepSave(entity.ApuntesDiversosCompraCollection, "List<ApuntesDiversosCompra>|ApuntesDiversosCompraCollection", deepSaveType, innerList)) 
-			{
-				// Queued when there are items to save or deletions to carry out. A collection
-				// emptied by deletions still needs its deletes run.
-				if (entity.ApuntesDiversosCompraCollection.Count > 0 || entity.ApuntesDiversosCompraCollection.DeletedItems.Count > 0)
-				{
-					deepHandles.Add("ApuntesDiversosCompraCollection", 
-						new KeyValuePair<Delegate, object>((DeepSaveHandle<ApuntesDiversosCompra>) DataRepository.ApuntesDiversosCompraProvider.DeepSave,
-						new object[] { transactionManager, entity.ApuntesDiversosCompraCollection, deepSaveType, childTypes, innerList }
-					));
-				}
-			}
-			#endregion 
 			
 			#region PagoCollection
 			if (CanDeepSave(entity.PagoCollection, "List<Pago>|PagoCollection", deepSaveType, innerList)) 
