@@ -149,6 +149,32 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.Sql
 
 		#endregion
 
+		#region Transactions
+
+		[ThreadStatic]
+		private static Dictionary<string, WeakReference> openTransactions;
+
+		/// <summary>Remembers, for this thread, the transaction a command ran in.</summary>
+		public static void NoteTransaction(DbTransaction transaction)
+		{
+			if (transaction == null || transaction.Connection == null) return;
+			if (openTransactions == null) openTransactions = new Dictionary<string, WeakReference>();
+			openTransactions[transaction.Connection.ConnectionString] = new WeakReference(transaction);
+		}
+
+		/// <summary>The transaction this thread has open on the database, if any.</summary>
+		public static DbTransaction GetOpenTransaction(string sqliteConnectionString)
+		{
+			WeakReference reference;
+			if (openTransactions == null || !openTransactions.TryGetValue(sqliteConnectionString, out reference)) return null;
+			DbTransaction transaction = reference.Target as DbTransaction;
+			if (transaction != null && transaction.Connection != null && transaction.Connection.State == ConnectionState.Open) return transaction;
+			openTransactions.Remove(sqliteConnectionString);
+			return null;
+		}
+
+		#endregion
+
 		#region Tables
 
 		internal sealed class Column
@@ -185,10 +211,13 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.Sql
 			return columns;
 		}
 
+		/// <summary>The column a parameter names: same name, case and underscores aside (@EsES is es_ES).</summary>
 		private static Column Find(List<Column> columns, string name)
 		{
 			foreach (Column column in columns)
 				if (string.Equals(column.Name, name, StringComparison.OrdinalIgnoreCase)) return column;
+			foreach (Column column in columns)
+				if (string.Equals(column.Name.Replace("_", ""), name.Replace("_", ""), StringComparison.OrdinalIgnoreCase)) return column;
 			return null;
 		}
 
@@ -284,7 +313,7 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.Sql
 					foreach (DbParameter p in parameters.Values)
 					{
 						Column column = Find(columns, p.ParameterName.TrimStart('@'));
-						if (column != null && IsInput(p)) where.Add("[" + column.Name + "] = @" + column.Name);
+						if (column != null && IsInput(p)) where.Add("[" + column.Name + "] = " + p.ParameterName);
 					}
 					if (where.Count == 0) throw new SqliteException("No key parameters for " + table + family);
 					return (family == "_GetBy" ? "SELECT * FROM [" : "DELETE FROM [") + table + "] WHERE " + string.Join(" AND ", where.ToArray());
@@ -295,8 +324,9 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.Sql
 					{
 						Column column = Find(columns, p.ParameterName.TrimStart('@'));
 						if (column == null || !IsInput(p)) continue;
-						where.Add(or ? "([" + column.Name + "] = @" + column.Name + " AND @" + column.Name + " IS NOT NULL)"
-							: "(@" + column.Name + " IS NULL OR [" + column.Name + "] = @" + column.Name + ")");
+						string name = p.ParameterName;
+						where.Add(or ? "([" + column.Name + "] = " + name + " AND " + name + " IS NOT NULL)"
+							: "(" + name + " IS NULL OR [" + column.Name + "] = " + name + ")");
 					}
 					sql.Append("SELECT * FROM [").Append(table).Append("]");
 					if (where.Count > 0) sql.Append(" WHERE ").Append(string.Join(or ? " OR " : " AND ", where.ToArray()));
@@ -320,14 +350,19 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.Sql
 
 				case "_Insert":
 					List<string> names = new List<string>();
+					List<string> values = new List<string>();
 					foreach (DbParameter p in parameters.Values)
 					{
 						Column column = Find(columns, p.ParameterName.TrimStart('@'));
-						if (column != null && IsInput(p) && !column.Identity && !column.RowVersion) names.Add(column.Name);
+						if (column != null && IsInput(p) && !column.Identity && !column.RowVersion && !names.Contains(column.Name))
+						{
+							names.Add(column.Name);
+							values.Add(p.ParameterName);
+						}
 					}
 					sql.Append("INSERT INTO [").Append(table).Append("] ");
 					if (names.Count == 0) sql.Append("DEFAULT VALUES");
-					else sql.Append("([").Append(string.Join("], [", names.ToArray())).Append("]) VALUES (@").Append(string.Join(", @", names.ToArray())).Append(")");
+					else sql.Append("([").Append(string.Join("], [", names.ToArray())).Append("]) VALUES (").Append(string.Join(", ", values.ToArray())).Append(")");
 					AppendOutputs(sql, table, columns, parameters, "rowid = last_insert_rowid()");
 					return sql.ToString();
 
@@ -335,6 +370,12 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.Sql
 					List<string> set = new List<string>();
 					List<string> keys = new List<string>();
 					List<string> newKeys = new List<string>();
+					Dictionary<string, string> given = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+					foreach (DbParameter p in parameters.Values)
+					{
+						Column column = Find(columns, p.ParameterName.TrimStart('@'));
+						if (column != null && IsInput(p)) given[column.Name] = p.ParameterName;
+					}
 					foreach (DbParameter p in parameters.Values)
 					{
 						string name = p.ParameterName.TrimStart('@');
@@ -342,21 +383,21 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.Sql
 						Column column = Find(columns, name);
 						if (column == null && name.StartsWith("Original", StringComparison.OrdinalIgnoreCase) && (column = Find(columns, name.Substring(8))) != null)
 						{
-							keys.Add("[" + column.Name + "] = @" + name);
-							newKeys.Add("[" + column.Name + "] = @" + column.Name);
+							keys.Add("[" + column.Name + "] = " + p.ParameterName);
+							newKeys.Add("[" + column.Name + "] = " + (given.ContainsKey(column.Name) ? given[column.Name] : p.ParameterName));
 						}
 						else if (column != null && column.RowVersion)
-							keys.Add("[" + column.Name + "] = @" + column.Name);
-						else if (column != null && !column.Identity)
-							set.Add("[" + column.Name + "] = @" + column.Name);
+							keys.Add("[" + column.Name + "] = " + p.ParameterName);
+						else if (column != null && !column.Identity && given[column.Name] == p.ParameterName)
+							set.Add("[" + column.Name + "] = " + p.ParameterName);
 					}
 					if (newKeys.Count == 0)
 					{
 						foreach (Column column in columns)
-							if ((column.PrimaryKey || column.Identity) && parameters.ContainsKey(column.Name))
+							if ((column.PrimaryKey || column.Identity) && given.ContainsKey(column.Name))
 							{
-								keys.Add("[" + column.Name + "] = @" + column.Name);
-								newKeys.Add("[" + column.Name + "] = @" + column.Name);
+								keys.Add("[" + column.Name + "] = " + given[column.Name]);
+								newKeys.Add("[" + column.Name + "] = " + given[column.Name]);
 							}
 					}
 					if (newKeys.Count == 0) throw new SqliteException("No key parameters for " + table + family);
@@ -377,7 +418,7 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.Sql
 			foreach (DbParameter p in parameters.Values)
 			{
 				Column column = Find(junctionColumns, p.ParameterName.TrimStart('@'));
-				if (column != null && IsInput(p)) where.Add("j.[" + column.Name + "] = @" + column.Name);
+				if (column != null && IsInput(p)) where.Add("j.[" + column.Name + "] = " + p.ParameterName);
 			}
 			return "SELECT t.* FROM [" + table + "] t WHERE EXISTS (SELECT 1 FROM [" + junction + "] j WHERE " + string.Join(" AND ", where.ToArray()) + ")";
 		}
@@ -623,6 +664,8 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.Sql
 		};
 
 		private static readonly Regex DeleteWithoutFrom = new Regex(@"^(\s*)DELETE\s+(?!FROM\b)", RegexOptions.IgnoreCase);
+		private static readonly Regex ConcatBefore = new Regex(@"\+(\s*)$");
+		private static readonly Regex ConcatAfter = new Regex(@"^(\s*)\+");
 		private static readonly Regex UnicodePrefix = new Regex(@"(?<!\w)N$", RegexOptions.IgnoreCase);
 
 		private static KeyValuePair<Regex, string> Map(string pattern, string replacement)
@@ -634,7 +677,8 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.Sql
 
 		/// <summary>
 		/// T-SQL to SQLite, as far as the program's own SQL needs: dbo. prefixes, NOLOCK hints,
-		/// GETDATE, ISNULL, LEN, SCOPE_IDENTITY, N'...' strings, DELETE without FROM, SELECT TOP n.
+		/// GETDATE, ISNULL, LEN, SCOPE_IDENTITY, N'...' strings, + next to a string, DELETE without
+		/// FROM, SELECT TOP n.
 		/// </summary>
 		public static string ToSqlite(string sql)
 		{
@@ -650,6 +694,11 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.Sql
 					// N'...': the N goes, the string stays
 					if (s + 1 < segments.Count && segments[s + 1].Value.StartsWith("'"))
 						text = UnicodePrefix.Replace(text, "");
+					// 'a' + x, x + 'a': string concatenation
+					if (s + 1 < segments.Count && segments[s + 1].Value.StartsWith("'"))
+						text = ConcatBefore.Replace(text, "||$1");
+					if (s > 0 && segments[s - 1].Value.StartsWith("'"))
+						text = ConcatAfter.Replace(text, "$1||");
 					// DELETE table WHERE ...: at the start of a statement
 					string before = result.ToString().TrimEnd();
 					if (before.Length == 0 || before.EndsWith(";"))
@@ -700,11 +749,32 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.Sql
 						for (int i = 0; i < inner.FieldCount; i++)
 						{
 							string name = inner.GetName(i);
-							if (command.Parameters.Contains(name)) command.Parameters[name].Value = inner.GetValue(i);
+							if (command.Parameters.Contains(name)) command.Parameters[name].Value = AsParameterType(GetValue(i), command.Parameters[name].DbType);
 						}
 					if (!inner.NextResult()) { done = true; return false; }
 				}
 				return true;
+			}
+
+			/// <summary>An output value as SqlClient gives it: of the parameter's type.</summary>
+			private static object AsParameterType(object value, DbType type)
+			{
+				if (value == null || value == DBNull.Value) return DBNull.Value;
+				Type want = null;
+				switch (type)
+				{
+					case DbType.Int16: want = typeof(short); break;
+					case DbType.Int32: want = typeof(int); break;
+					case DbType.Int64: want = typeof(long); break;
+					case DbType.Decimal: case DbType.Currency: want = typeof(decimal); break;
+					case DbType.Double: want = typeof(double); break;
+					case DbType.Boolean: want = typeof(bool); break;
+					case DbType.String: case DbType.AnsiString: case DbType.StringFixedLength: case DbType.AnsiStringFixedLength: want = typeof(string); break;
+					case DbType.DateTime: case DbType.Date: want = typeof(DateTime); break;
+				}
+				if (want == null || want.IsInstanceOfType(value)) return value;
+				try { return Convert.ChangeType(value, want, CultureInfo.InvariantCulture); }
+				catch (Exception) { return value; }
 			}
 
 			private bool IsOutputSet()
