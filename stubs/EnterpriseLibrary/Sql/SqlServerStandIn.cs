@@ -661,12 +661,16 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.Sql
 			Map(@"\bLEN\s*\(", "LENGTH("),
 			Map(@"\bSCOPE_IDENTITY\s*\(\s*\)", "last_insert_rowid()"),
 			Map(@"@@IDENTITY\b", "last_insert_rowid()"),
+			// CONVERT(CHAR(8), date, 112): the date as yyyymmdd, compared as a number
+			Map(@"\bCONVERT\s*\(\s*N?(?:VAR)?CHAR\s*\(\s*8\s*\)\s*,\s*((?:[^,()]|\([^()]*\))+?)\s*,\s*112\s*\)", "CAST(strftime('%Y%m%d', $1) AS INTEGER)"),
 		};
 
-		private static readonly Regex DeleteWithoutFrom = new Regex(@"^(\s*)DELETE\s+(?!FROM\b)", RegexOptions.IgnoreCase);
-		private static readonly Regex ConcatBefore = new Regex(@"\+(\s*)$");
-		private static readonly Regex ConcatAfter = new Regex(@"^(\s*)\+");
-		private static readonly Regex UnicodePrefix = new Regex(@"(?<!\w)N$", RegexOptions.IgnoreCase);
+		// Strings are masked as \u0001n\u0002, other non-code parts ([names], comments) as \u0003n\u0004.
+		private static readonly Regex DeleteWithoutFrom = new Regex(@"(^|;|\u0004)(\s*)DELETE\s+(?!FROM\b)", RegexOptions.IgnoreCase);
+		private static readonly Regex ConcatBefore = new Regex(@"\+(\s*)(?=\u0001)");
+		private static readonly Regex ConcatAfter = new Regex(@"(?<=\u0002)(\s*)\+");
+		private static readonly Regex UnicodePrefix = new Regex(@"(?<![\w\u0002\u0004])N(?=\u0001)", RegexOptions.IgnoreCase);
+		private static readonly Regex Masked = new Regex(@"[\u0001\u0003](\d+)[\u0002\u0004]");
 
 		private static KeyValuePair<Regex, string> Map(string pattern, string replacement)
 		{
@@ -677,36 +681,27 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.Sql
 
 		/// <summary>
 		/// T-SQL to SQLite, as far as the program's own SQL needs: dbo. prefixes, NOLOCK hints,
-		/// GETDATE, ISNULL, LEN, SCOPE_IDENTITY, N'...' strings, + next to a string, DELETE without
-		/// FROM, SELECT TOP n.
+		/// GETDATE, ISNULL, LEN, SCOPE_IDENTITY, CONVERT(CHAR(8), date, 112), N'...' strings, + next
+		/// to a string, DELETE without FROM, SELECT TOP n. Strings, [names] and comments are left as
+		/// they are.
 		/// </summary>
 		public static string ToSqlite(string sql)
 		{
-			StringBuilder result = new StringBuilder();
 			List<KeyValuePair<bool, string>> segments = Segments(sql);
-			for (int s = 0; s < segments.Count; s++)
+			StringBuilder masked = new StringBuilder();
+			for (int i = 0; i < segments.Count; i++)
 			{
-				string text = segments[s].Value;
-				if (segments[s].Key)
-				{
-					foreach (KeyValuePair<Regex, string> mapping in Mappings)
-						text = mapping.Key.Replace(text, mapping.Value);
-					// N'...': the N goes, the string stays
-					if (s + 1 < segments.Count && segments[s + 1].Value.StartsWith("'"))
-						text = UnicodePrefix.Replace(text, "");
-					// 'a' + x, x + 'a': string concatenation
-					if (s + 1 < segments.Count && segments[s + 1].Value.StartsWith("'"))
-						text = ConcatBefore.Replace(text, "||$1");
-					if (s > 0 && segments[s - 1].Value.StartsWith("'"))
-						text = ConcatAfter.Replace(text, "$1||");
-					// DELETE table WHERE ...: at the start of a statement
-					string before = result.ToString().TrimEnd();
-					if (before.Length == 0 || before.EndsWith(";"))
-						text = DeleteWithoutFrom.Replace(text, "$1DELETE FROM ");
-				}
-				result.Append(text);
+				if (segments[i].Key) masked.Append(segments[i].Value);
+				else if (segments[i].Value.StartsWith("'")) masked.Append('\u0001').Append(i).Append('\u0002');
+				else masked.Append('\u0003').Append(i).Append('\u0004');
 			}
-			string mapped = result.ToString();
+			string mapped = masked.ToString();
+			foreach (KeyValuePair<Regex, string> mapping in Mappings)
+				mapped = mapping.Key.Replace(mapped, mapping.Value);
+			mapped = UnicodePrefix.Replace(mapped, "");
+			mapped = ConcatBefore.Replace(mapped, "||$1");
+			mapped = ConcatAfter.Replace(mapped, "$1||");
+			mapped = DeleteWithoutFrom.Replace(mapped, "$1$2DELETE FROM ");
 			Match top = Top.Match(mapped);
 			if (top.Success && top.NextMatch().Success == false)
 			{
@@ -715,7 +710,7 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.Sql
 				string rest = end < 0 ? "" : mapped.Substring(end);
 				mapped = mapped.Substring(0, top.Index) + "SELECT " + top.Groups[1].Value + tail.TrimEnd() + " LIMIT " + top.Groups[2].Value + rest;
 			}
-			return mapped;
+			return Masked.Replace(mapped, delegate(Match m) { return segments[int.Parse(m.Groups[1].Value)].Value; });
 		}
 
 		#endregion
