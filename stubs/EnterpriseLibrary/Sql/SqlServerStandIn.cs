@@ -677,6 +677,61 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.Sql
 			return new KeyValuePair<Regex, string>(new Regex(pattern, RegexOptions.IgnoreCase | RegexOptions.Compiled), replacement);
 		}
 
+		/// <summary>
+		/// The database's own functions that the program's SQL calls (dbo. already gone or not),
+		/// written out as SQL: unit conversion as ConversionUnidadesService and DominioUnidadService do it.
+		/// </summary>
+		private static readonly Dictionary<string, Func<string[], string>> Functions = new Dictionary<string, Func<string[], string>>(StringComparer.OrdinalIgnoreCase)
+		{
+			{ "GetQuantity", Quantity },
+			{ "GetQuantityBig", Quantity },
+			{ "GetUnidadReferenciaPrecio", delegate(string[] a) { return a.Length != 1 ? null : ReferenceUnit(a[0], "IdUnidadReferenciaPrecio"); } },
+			{ "GetUnidadReferenciaBase", delegate(string[] a) { return a.Length != 1 ? null : ReferenceUnit(a[0], "IdUnidadReferenciaBase"); } },
+			{ "GetPriceQuantity", delegate(string[] a) { return a.Length != 2 ? null : Quantity(new string[] { a[0], a[1], ReferenceUnit(a[1], "IdUnidadReferenciaPrecio") }); } },
+		};
+
+		/// <summary>GetQuantity(value, from, to): value times the factor of the row from -> to, if any.</summary>
+		private static string Quantity(string[] a)
+		{
+			if (a.Length != 3) return null;
+			return "((" + a[0] + ") * IFNULL((SELECT cu_.[FactorConversionUnidades] FROM [ConversionUnidades] cu_ WHERE cu_.[IdUnidadOrigen] = (" + a[1]
+				+ ") AND cu_.[IdUnidadDestino] = (" + a[2] + ") AND (" + a[1] + ") <> (" + a[2] + ")), 1))";
+		}
+
+		/// <summary>The reference unit of a unit's domain, or the unit itself.</summary>
+		private static string ReferenceUnit(string unit, string column)
+		{
+			return "IFNULL((SELECT du_.[" + column + "] FROM [Unidades] un_ INNER JOIN [DominioUnidad] du_ ON du_.[IdDominioUnidad] = un_.[IdDominioUnidad] WHERE un_.[IdUnidadBase] = ("
+				+ unit + ")), (" + unit + "))";
+		}
+
+		private static readonly Regex Call = new Regex(@"\b(?:dbo\s*\.\s*)?(\w+)\s*\(", RegexOptions.IgnoreCase);
+
+		/// <summary>Replaces the calls of Functions (arguments split at their own commas).</summary>
+		private static string RewriteCalls(string sql)
+		{
+			for (int from = 0; ; )
+			{
+				Match call = Call.Match(sql, from);
+				if (!call.Success) return sql;
+				Func<string[], string> function;
+				if (!Functions.TryGetValue(call.Groups[1].Value, out function)) { from = call.Index + call.Length; continue; }
+				List<string> arguments = new List<string>();
+				int depth = 0, start = call.Index + call.Length, i = start;
+				for (; i < sql.Length; i++)
+				{
+					char c = sql[i];
+					if (c == '(') depth++;
+					else if (c == ')' && depth > 0) depth--;
+					else if (c == ')' || (c == ',' && depth == 0)) { arguments.Add(RewriteCalls(sql.Substring(start, i - start).Trim())); start = i + 1; if (c == ')') break; }
+				}
+				string replacement = i < sql.Length ? function(arguments.ToArray()) : null;
+				if (replacement == null) { from = call.Index + call.Length; continue; }
+				sql = sql.Substring(0, call.Index) + replacement + sql.Substring(i + 1);
+				from = call.Index + replacement.Length;
+			}
+		}
+
 		private static readonly Regex Top = new Regex(@"\bSELECT\s+(DISTINCT\s+)?TOP\s*\(?\s*(\d+)\s*\)?\s*", RegexOptions.IgnoreCase);
 
 		/// <summary>
@@ -695,7 +750,7 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.Sql
 				else if (segments[i].Value.StartsWith("'")) masked.Append('\u0001').Append(i).Append('\u0002');
 				else masked.Append('\u0003').Append(i).Append('\u0004');
 			}
-			string mapped = masked.ToString();
+			string mapped = RewriteCalls(masked.ToString());
 			foreach (KeyValuePair<Regex, string> mapping in Mappings)
 				mapped = mapping.Key.Replace(mapped, mapping.Value);
 			mapped = UnicodePrefix.Replace(mapped, "");
