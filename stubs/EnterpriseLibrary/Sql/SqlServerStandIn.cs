@@ -670,6 +670,25 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.Sql
 		private static readonly Regex ConcatBefore = new Regex(@"\+(\s*)(?=\u0001)");
 		private static readonly Regex ConcatAfter = new Regex(@"(?<=\u0002)(\s*)\+");
 		private static readonly Regex UnicodePrefix = new Regex(@"(?<![\w\u0002\u0004])N(?=\u0001)", RegexOptions.IgnoreCase);
+		private static readonly Regex DeleteJoin = new Regex(@"^(\s*)DELETE\s+(\w+)\s+FROM\s+([^;]+)", RegexOptions.IgnoreCase);
+
+		/// <summary>
+		/// DELETE alias FROM Table alias JOIN ... WHERE ...: the rows of Table that the join
+		/// selects, as DELETE FROM Table WHERE rowid IN (SELECT alias.rowid FROM ...).
+		/// </summary>
+		private static string DeleteJoinSqlite(Match m)
+		{
+			string target = m.Groups[2].Value, from = m.Groups[3].Value;
+			Match aliased = Regex.Match(from, @"^\s*(\w+)\s+(?:AS\s+)?(\w+)", RegexOptions.IgnoreCase);
+			string table = null, alias = null;
+			Match named = Regex.Match(from, @"\b" + target + @"\s+(?:AS\s+)?(?!INNER\b|LEFT\b|RIGHT\b|JOIN\b|WHERE\b|ON\b)(\w+)", RegexOptions.IgnoreCase);
+			Match byAlias = Regex.Match(from, @"(\w+)\s+(?:AS\s+)?" + target + @"\b", RegexOptions.IgnoreCase);
+			if (byAlias.Success && !Regex.IsMatch(byAlias.Groups[1].Value, "^(FROM|JOIN|ON|AND|OR|WHERE|INNER|LEFT|RIGHT)$", RegexOptions.IgnoreCase)) { table = byAlias.Groups[1].Value; alias = target; }
+			else if (named.Success) { table = target; alias = named.Groups[1].Value; }
+			if (table == null || !aliased.Success) return m.Value;
+			return m.Groups[1].Value + "DELETE FROM " + table + " WHERE rowid IN (SELECT " + alias + ".rowid FROM " + from.TrimEnd() + ")";
+		}
+
 		private static readonly Regex Masked = new Regex(@"[\u0001\u0003](\d+)[\u0002\u0004]");
 
 		private static KeyValuePair<Regex, string> Map(string pattern, string replacement)
@@ -756,6 +775,7 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.Sql
 			mapped = UnicodePrefix.Replace(mapped, "");
 			mapped = ConcatBefore.Replace(mapped, "||$1");
 			mapped = ConcatAfter.Replace(mapped, "$1||");
+			mapped = DeleteJoin.Replace(mapped, DeleteJoinSqlite);
 			mapped = DeleteWithoutFrom.Replace(mapped, "$1$2DELETE FROM ");
 			Match top = Top.Match(mapped);
 			if (top.Success && top.NextMatch().Success == false)
