@@ -679,14 +679,76 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.Sql
 		private static string DeleteJoinSqlite(Match m)
 		{
 			string target = m.Groups[2].Value, from = m.Groups[3].Value;
-			Match aliased = Regex.Match(from, @"^\s*(\w+)\s+(?:AS\s+)?(\w+)", RegexOptions.IgnoreCase);
-			string table = null, alias = null;
-			Match named = Regex.Match(from, @"\b" + target + @"\s+(?:AS\s+)?(?!INNER\b|LEFT\b|RIGHT\b|JOIN\b|WHERE\b|ON\b)(\w+)", RegexOptions.IgnoreCase);
-			Match byAlias = Regex.Match(from, @"(\w+)\s+(?:AS\s+)?" + target + @"\b", RegexOptions.IgnoreCase);
-			if (byAlias.Success && !Regex.IsMatch(byAlias.Groups[1].Value, "^(FROM|JOIN|ON|AND|OR|WHERE|INNER|LEFT|RIGHT)$", RegexOptions.IgnoreCase)) { table = byAlias.Groups[1].Value; alias = target; }
-			else if (named.Success) { table = target; alias = named.Groups[1].Value; }
-			if (table == null || !aliased.Success) return m.Value;
+			string table, alias;
+			if (!TargetInFrom(target, from, out table, out alias)) return m.Value;
 			return m.Groups[1].Value + "DELETE FROM " + table + " WHERE rowid IN (SELECT " + alias + ".rowid FROM " + from.TrimEnd() + ")";
+		}
+
+		/// <summary>The table and alias a DELETE/UPDATE target names in a FROM clause.</summary>
+		private static bool TargetInFrom(string target, string from, out string table, out string alias)
+		{
+			table = alias = null;
+			Match byAlias = Regex.Match(from, @"(\w+)\s+(?:AS\s+)?" + Regex.Escape(target) + @"\b", RegexOptions.IgnoreCase);
+			Match named = Regex.Match(from, @"\b" + Regex.Escape(target) + @"\b(?:\s+(?:AS\s+)?(?!INNER\b|LEFT\b|RIGHT\b|JOIN\b|WHERE\b|ON\b|CROSS\b|FULL\b|OUTER\b)(\w+))?", RegexOptions.IgnoreCase);
+			if (byAlias.Success && !Regex.IsMatch(byAlias.Groups[1].Value, "^(FROM|JOIN|ON|AND|OR|WHERE|INNER|LEFT|RIGHT|OUTER|CROSS|AS|SELECT)$", RegexOptions.IgnoreCase)) { table = byAlias.Groups[1].Value; alias = target; }
+			else if (named.Success) { table = target; alias = named.Groups[1].Success ? named.Groups[1].Value : target; }
+			return table != null;
+		}
+
+		/// <summary>Where the keyword stands outside brackets, from start on; -1 if it does not.</summary>
+		private static int TopLevel(string sql, string keyword, int start)
+		{
+			int depth = 0;
+			for (int i = start; i < sql.Length; i++)
+			{
+				if (sql[i] == '(') depth++;
+				else if (sql[i] == ')') depth--;
+				else if (depth == 0 && string.Compare(sql, i, keyword, 0, keyword.Length, StringComparison.OrdinalIgnoreCase) == 0
+					&& (i == 0 || !char.IsLetterOrDigit(sql[i - 1])) && (i + keyword.Length == sql.Length || !char.IsLetterOrDigit(sql[i + keyword.Length])))
+					return i;
+			}
+			return -1;
+		}
+
+		private static readonly Regex UpdateTarget = new Regex(@"^(\s*)UPDATE\s+(\w+)\s+SET\s", RegexOptions.IgnoreCase);
+
+		/// <summary>
+		/// UPDATE target SET col = expr, ... FROM ... WHERE ... (one statement): each column takes its
+		/// expression from the joined row of the target, as
+		/// UPDATE Table AS u_ SET col = (SELECT expr FROM ... WHERE ... AND alias.rowid = u_.rowid)
+		/// WHERE u_.rowid IN (SELECT alias.rowid FROM ... WHERE ...).
+		/// </summary>
+		private static string UpdateFromSqlite(string sql)
+		{
+			Match update = UpdateTarget.Match(sql);
+			if (!update.Success || sql.IndexOf(';') >= 0) return sql;
+			int set = update.Index + update.Length;
+			int from = TopLevel(sql, "FROM", set);
+			if (from < 0) return sql;
+			int where = TopLevel(sql, "WHERE", from);
+			string fromClause = (where < 0 ? sql.Substring(from + 4) : sql.Substring(from + 4, where - from - 4)).Trim();
+			string condition = where < 0 ? "1" : sql.Substring(where + 5).Trim();
+			string table, alias;
+			if (!TargetInFrom(update.Groups[2].Value, fromClause, out table, out alias)) return sql;
+			List<string> assignments = new List<string>();
+			string list = sql.Substring(set, from - set);
+			for (int i = 0, depth = 0, start = 0; i <= list.Length; i++)
+			{
+				if (i < list.Length && list[i] == '(') depth++;
+				else if (i < list.Length && list[i] == ')') depth--;
+				else if (i == list.Length || (list[i] == ',' && depth == 0))
+				{
+					string assignment = list.Substring(start, i - start);
+					int equals = assignment.IndexOf('=');
+					if (equals < 0) return sql;
+					string column = assignment.Substring(0, equals).Trim();
+					if (column.IndexOf('.') >= 0) column = column.Substring(column.IndexOf('.') + 1);
+					assignments.Add(column + " = (SELECT " + assignment.Substring(equals + 1).Trim() + " FROM " + fromClause + " WHERE (" + condition + ") AND " + alias + ".rowid = u_.rowid)");
+					start = i + 1;
+				}
+			}
+			return update.Groups[1].Value + "UPDATE " + table + " AS u_ SET " + string.Join(", ", assignments.ToArray())
+				+ " WHERE u_.rowid IN (SELECT " + alias + ".rowid FROM " + fromClause + " WHERE " + condition + ")";
 		}
 
 		private static readonly Regex Masked = new Regex(@"[\u0001\u0003](\d+)[\u0002\u0004]");
@@ -776,6 +838,7 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.Sql
 			mapped = ConcatBefore.Replace(mapped, "||$1");
 			mapped = ConcatAfter.Replace(mapped, "$1||");
 			mapped = DeleteJoin.Replace(mapped, DeleteJoinSqlite);
+			mapped = UpdateFromSqlite(mapped);
 			mapped = DeleteWithoutFrom.Replace(mapped, "$1$2DELETE FROM ");
 			Match top = Top.Match(mapped);
 			if (top.Success && top.NextMatch().Success == false)
