@@ -1,3 +1,4 @@
+using Obvobex.Altrix.Data.SqlClient;
 using System;
 using System.Data;
 using System.Data.SqlClient;
@@ -347,7 +348,7 @@ namespace Obvobex.Altrix.Data.Bases
 		
 			
 			// Call Deep Load
-			DataRepository.Provider.ExecuteDeepLoad(transactionManager, entity, deep, deepLoadType, childTypes, innerList, listLoad);
+			Utility.Dispatch(listLoad);
 		}
 	
 		#endregion
