@@ -355,31 +355,45 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
 				DataTable table = dataSet.Tables.Contains(name) ? dataSet.Tables[name] : dataSet.Tables.Add(name);
 				table.Locale = dataSet.Locale;
 				table.BeginLoadData();
-				for (int i = 0; i < reader.FieldCount; i++)
-				{
-					string column = reader.GetName(i);
-					if (string.IsNullOrEmpty(column)) column = "Column" + (i + 1);
-					if (!table.Columns.Contains(column))
-						table.Columns.Add(column, reader.GetFieldType(i) ?? typeof(object));
-				}
 				object[] values = new object[reader.FieldCount];
+				bool first = true;
 				while (reader.Read())
 				{
 					reader.GetValues(values);
+					if (first)
+					{
+						// A column the query computes takes the type of its first value.
+						for (int i = 0; i < reader.FieldCount; i++)
+						{
+							string column = ColumnName(reader, i);
+							Type type = reader.GetFieldType(i) ?? typeof(object);
+							if (values[i] != null && values[i] != DBNull.Value && values[i].GetType() != type) type = values[i].GetType();
+							if (!table.Columns.Contains(column)) table.Columns.Add(column, type);
+						}
+						first = false;
+					}
 					DataRow row = table.NewRow();
 					for (int i = 0; i < values.Length; i++)
 					{
-						string column = reader.GetName(i);
-						if (string.IsNullOrEmpty(column)) column = "Column" + (i + 1);
+						string column = ColumnName(reader, i);
 						row[column] = ConvertTo(values[i], table.Columns[column].DataType);
 					}
 					table.Rows.Add(row);
 				}
+				if (first)
+					for (int i = 0; i < reader.FieldCount; i++)
+						if (!table.Columns.Contains(ColumnName(reader, i))) table.Columns.Add(ColumnName(reader, i), reader.GetFieldType(i) ?? typeof(object));
 				table.EndLoadData();
 				table.AcceptChanges();
 				index++;
 			}
 			while (reader.NextResult());
+		}
+
+		private static string ColumnName(IDataReader reader, int i)
+		{
+			string column = reader.GetName(i);
+			return string.IsNullOrEmpty(column) ? "Column" + (i + 1) : column;
 		}
 
 		private static object ConvertTo(object value, Type type)
