@@ -661,52 +661,185 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.Sql
 			Map(@"\bLEN\s*\(", "LENGTH("),
 			Map(@"\bSCOPE_IDENTITY\s*\(\s*\)", "last_insert_rowid()"),
 			Map(@"@@IDENTITY\b", "last_insert_rowid()"),
+			// CONVERT(CHAR(8), date, 112): the date as yyyymmdd, compared as a number
+			Map(@"\bCONVERT\s*\(\s*N?(?:VAR)?CHAR\s*\(\s*8\s*\)\s*,\s*((?:[^,()]|\([^()]*\))+?)\s*,\s*112\s*\)", "CAST(strftime('%Y%m%d', $1) AS INTEGER)"),
 		};
 
-		private static readonly Regex DeleteWithoutFrom = new Regex(@"^(\s*)DELETE\s+(?!FROM\b)", RegexOptions.IgnoreCase);
-		private static readonly Regex ConcatBefore = new Regex(@"\+(\s*)$");
-		private static readonly Regex ConcatAfter = new Regex(@"^(\s*)\+");
-		private static readonly Regex UnicodePrefix = new Regex(@"(?<!\w)N$", RegexOptions.IgnoreCase);
+		// Strings are masked as \u0001n\u0002, other non-code parts ([names], comments) as \u0003n\u0004.
+		private static readonly Regex DeleteWithoutFrom = new Regex(@"(^|;|\u0004)(\s*)DELETE\s+(?!FROM\b)", RegexOptions.IgnoreCase);
+		private static readonly Regex ConcatBefore = new Regex(@"\+(\s*)(?=\u0001)");
+		private static readonly Regex ConcatAfter = new Regex(@"(?<=\u0002)(\s*)\+");
+		private static readonly Regex UnicodePrefix = new Regex(@"(?<![\w\u0002\u0004])N(?=\u0001)", RegexOptions.IgnoreCase);
+		private static readonly Regex DeleteJoin = new Regex(@"^(\s*)DELETE\s+(\w+)\s+FROM\s+([^;]+)", RegexOptions.IgnoreCase);
+
+		/// <summary>
+		/// DELETE alias FROM Table alias JOIN ... WHERE ...: the rows of Table that the join
+		/// selects, as DELETE FROM Table WHERE rowid IN (SELECT alias.rowid FROM ...).
+		/// </summary>
+		private static string DeleteJoinSqlite(Match m)
+		{
+			string target = m.Groups[2].Value, from = m.Groups[3].Value;
+			string table, alias;
+			if (!TargetInFrom(target, from, out table, out alias)) return m.Value;
+			return m.Groups[1].Value + "DELETE FROM " + table + " WHERE rowid IN (SELECT " + alias + ".rowid FROM " + from.TrimEnd() + ")";
+		}
+
+		/// <summary>The table and alias a DELETE/UPDATE target names in a FROM clause.</summary>
+		private static bool TargetInFrom(string target, string from, out string table, out string alias)
+		{
+			table = alias = null;
+			Match byAlias = Regex.Match(from, @"(\w+)\s+(?:AS\s+)?" + Regex.Escape(target) + @"\b", RegexOptions.IgnoreCase);
+			Match named = Regex.Match(from, @"\b" + Regex.Escape(target) + @"\b(?:\s+(?:AS\s+)?(?!INNER\b|LEFT\b|RIGHT\b|JOIN\b|WHERE\b|ON\b|CROSS\b|FULL\b|OUTER\b)(\w+))?", RegexOptions.IgnoreCase);
+			if (byAlias.Success && !Regex.IsMatch(byAlias.Groups[1].Value, "^(FROM|JOIN|ON|AND|OR|WHERE|INNER|LEFT|RIGHT|OUTER|CROSS|AS|SELECT)$", RegexOptions.IgnoreCase)) { table = byAlias.Groups[1].Value; alias = target; }
+			else if (named.Success) { table = target; alias = named.Groups[1].Success ? named.Groups[1].Value : target; }
+			return table != null;
+		}
+
+		/// <summary>Where the keyword stands outside brackets, from start on; -1 if it does not.</summary>
+		private static int TopLevel(string sql, string keyword, int start)
+		{
+			int depth = 0;
+			for (int i = start; i < sql.Length; i++)
+			{
+				if (sql[i] == '(') depth++;
+				else if (sql[i] == ')') depth--;
+				else if (depth == 0 && string.Compare(sql, i, keyword, 0, keyword.Length, StringComparison.OrdinalIgnoreCase) == 0
+					&& (i == 0 || !char.IsLetterOrDigit(sql[i - 1])) && (i + keyword.Length == sql.Length || !char.IsLetterOrDigit(sql[i + keyword.Length])))
+					return i;
+			}
+			return -1;
+		}
+
+		private static readonly Regex UpdateTarget = new Regex(@"^(\s*)UPDATE\s+(\w+)\s+SET\s", RegexOptions.IgnoreCase);
+
+		/// <summary>
+		/// UPDATE target SET col = expr, ... FROM ... WHERE ... (one statement): each column takes its
+		/// expression from the joined row of the target, as
+		/// UPDATE Table AS u_ SET col = (SELECT expr FROM ... WHERE ... AND alias.rowid = u_.rowid)
+		/// WHERE u_.rowid IN (SELECT alias.rowid FROM ... WHERE ...).
+		/// </summary>
+		private static string UpdateFromSqlite(string sql)
+		{
+			Match update = UpdateTarget.Match(sql);
+			if (!update.Success || sql.IndexOf(';') >= 0) return sql;
+			int set = update.Index + update.Length;
+			int from = TopLevel(sql, "FROM", set);
+			if (from < 0) return sql;
+			int where = TopLevel(sql, "WHERE", from);
+			string fromClause = (where < 0 ? sql.Substring(from + 4) : sql.Substring(from + 4, where - from - 4)).Trim();
+			string condition = where < 0 ? "1" : sql.Substring(where + 5).Trim();
+			string table, alias;
+			if (!TargetInFrom(update.Groups[2].Value, fromClause, out table, out alias)) return sql;
+			List<string> assignments = new List<string>();
+			string list = sql.Substring(set, from - set);
+			for (int i = 0, depth = 0, start = 0; i <= list.Length; i++)
+			{
+				if (i < list.Length && list[i] == '(') depth++;
+				else if (i < list.Length && list[i] == ')') depth--;
+				else if (i == list.Length || (list[i] == ',' && depth == 0))
+				{
+					string assignment = list.Substring(start, i - start);
+					int equals = assignment.IndexOf('=');
+					if (equals < 0) return sql;
+					string column = assignment.Substring(0, equals).Trim();
+					if (column.IndexOf('.') >= 0) column = column.Substring(column.IndexOf('.') + 1);
+					assignments.Add(column + " = (SELECT " + assignment.Substring(equals + 1).Trim() + " FROM " + fromClause + " WHERE (" + condition + ") AND " + alias + ".rowid = u_.rowid)");
+					start = i + 1;
+				}
+			}
+			return update.Groups[1].Value + "UPDATE " + table + " AS u_ SET " + string.Join(", ", assignments.ToArray())
+				+ " WHERE u_.rowid IN (SELECT " + alias + ".rowid FROM " + fromClause + " WHERE " + condition + ")";
+		}
+
+		private static readonly Regex Masked = new Regex(@"[\u0001\u0003](\d+)[\u0002\u0004]");
 
 		private static KeyValuePair<Regex, string> Map(string pattern, string replacement)
 		{
 			return new KeyValuePair<Regex, string>(new Regex(pattern, RegexOptions.IgnoreCase | RegexOptions.Compiled), replacement);
 		}
 
+		/// <summary>
+		/// The database's own functions that the program's SQL calls (dbo. already gone or not),
+		/// written out as SQL: unit conversion as ConversionUnidadesService and DominioUnidadService do it.
+		/// </summary>
+		private static readonly Dictionary<string, Func<string[], string>> Functions = new Dictionary<string, Func<string[], string>>(StringComparer.OrdinalIgnoreCase)
+		{
+			{ "GetQuantity", Quantity },
+			{ "GetQuantityBig", Quantity },
+			{ "GetUnidadReferenciaPrecio", delegate(string[] a) { return a.Length != 1 ? null : ReferenceUnit(a[0], "IdUnidadReferenciaPrecio"); } },
+			{ "GetUnidadReferenciaBase", delegate(string[] a) { return a.Length != 1 ? null : ReferenceUnit(a[0], "IdUnidadReferenciaBase"); } },
+			{ "GetPriceQuantity", delegate(string[] a) { return a.Length != 2 ? null : Quantity(new string[] { a[0], a[1], ReferenceUnit(a[1], "IdUnidadReferenciaPrecio") }); } },
+		};
+
+		/// <summary>GetQuantity(value, from, to): value times the factor of the row from -> to, if any.</summary>
+		private static string Quantity(string[] a)
+		{
+			if (a.Length != 3) return null;
+			return "((" + a[0] + ") * IFNULL((SELECT cu_.[FactorConversionUnidades] FROM [ConversionUnidades] cu_ WHERE cu_.[IdUnidadOrigen] = (" + a[1]
+				+ ") AND cu_.[IdUnidadDestino] = (" + a[2] + ") AND (" + a[1] + ") <> (" + a[2] + ")), 1))";
+		}
+
+		/// <summary>The reference unit of a unit's domain, or the unit itself.</summary>
+		private static string ReferenceUnit(string unit, string column)
+		{
+			return "IFNULL((SELECT du_.[" + column + "] FROM [Unidades] un_ INNER JOIN [DominioUnidad] du_ ON du_.[IdDominioUnidad] = un_.[IdDominioUnidad] WHERE un_.[IdUnidadBase] = ("
+				+ unit + ")), (" + unit + "))";
+		}
+
+		private static readonly Regex Call = new Regex(@"\b(?:dbo\s*\.\s*)?(\w+)\s*\(", RegexOptions.IgnoreCase);
+
+		/// <summary>Replaces the calls of Functions (arguments split at their own commas).</summary>
+		private static string RewriteCalls(string sql)
+		{
+			for (int from = 0; ; )
+			{
+				Match call = Call.Match(sql, from);
+				if (!call.Success) return sql;
+				Func<string[], string> function;
+				if (!Functions.TryGetValue(call.Groups[1].Value, out function)) { from = call.Index + call.Length; continue; }
+				List<string> arguments = new List<string>();
+				int depth = 0, start = call.Index + call.Length, i = start;
+				for (; i < sql.Length; i++)
+				{
+					char c = sql[i];
+					if (c == '(') depth++;
+					else if (c == ')' && depth > 0) depth--;
+					else if (c == ')' || (c == ',' && depth == 0)) { arguments.Add(RewriteCalls(sql.Substring(start, i - start).Trim())); start = i + 1; if (c == ')') break; }
+				}
+				string replacement = i < sql.Length ? function(arguments.ToArray()) : null;
+				if (replacement == null) { from = call.Index + call.Length; continue; }
+				sql = sql.Substring(0, call.Index) + replacement + sql.Substring(i + 1);
+				from = call.Index + replacement.Length;
+			}
+		}
+
 		private static readonly Regex Top = new Regex(@"\bSELECT\s+(DISTINCT\s+)?TOP\s*\(?\s*(\d+)\s*\)?\s*", RegexOptions.IgnoreCase);
 
 		/// <summary>
 		/// T-SQL to SQLite, as far as the program's own SQL needs: dbo. prefixes, NOLOCK hints,
-		/// GETDATE, ISNULL, LEN, SCOPE_IDENTITY, N'...' strings, + next to a string, DELETE without
-		/// FROM, SELECT TOP n.
+		/// GETDATE, ISNULL, LEN, SCOPE_IDENTITY, CONVERT(CHAR(8), date, 112), N'...' strings, + next
+		/// to a string, DELETE without FROM, SELECT TOP n. Strings, [names] and comments are left as
+		/// they are.
 		/// </summary>
 		public static string ToSqlite(string sql)
 		{
-			StringBuilder result = new StringBuilder();
 			List<KeyValuePair<bool, string>> segments = Segments(sql);
-			for (int s = 0; s < segments.Count; s++)
+			StringBuilder masked = new StringBuilder();
+			for (int i = 0; i < segments.Count; i++)
 			{
-				string text = segments[s].Value;
-				if (segments[s].Key)
-				{
-					foreach (KeyValuePair<Regex, string> mapping in Mappings)
-						text = mapping.Key.Replace(text, mapping.Value);
-					// N'...': the N goes, the string stays
-					if (s + 1 < segments.Count && segments[s + 1].Value.StartsWith("'"))
-						text = UnicodePrefix.Replace(text, "");
-					// 'a' + x, x + 'a': string concatenation
-					if (s + 1 < segments.Count && segments[s + 1].Value.StartsWith("'"))
-						text = ConcatBefore.Replace(text, "||$1");
-					if (s > 0 && segments[s - 1].Value.StartsWith("'"))
-						text = ConcatAfter.Replace(text, "$1||");
-					// DELETE table WHERE ...: at the start of a statement
-					string before = result.ToString().TrimEnd();
-					if (before.Length == 0 || before.EndsWith(";"))
-						text = DeleteWithoutFrom.Replace(text, "$1DELETE FROM ");
-				}
-				result.Append(text);
+				if (segments[i].Key) masked.Append(segments[i].Value);
+				else if (segments[i].Value.StartsWith("'")) masked.Append('\u0001').Append(i).Append('\u0002');
+				else masked.Append('\u0003').Append(i).Append('\u0004');
 			}
-			string mapped = result.ToString();
+			string mapped = RewriteCalls(masked.ToString());
+			foreach (KeyValuePair<Regex, string> mapping in Mappings)
+				mapped = mapping.Key.Replace(mapped, mapping.Value);
+			mapped = UnicodePrefix.Replace(mapped, "");
+			mapped = ConcatBefore.Replace(mapped, "||$1");
+			mapped = ConcatAfter.Replace(mapped, "$1||");
+			mapped = DeleteJoin.Replace(mapped, DeleteJoinSqlite);
+			mapped = UpdateFromSqlite(mapped);
+			mapped = DeleteWithoutFrom.Replace(mapped, "$1$2DELETE FROM ");
 			Match top = Top.Match(mapped);
 			if (top.Success && top.NextMatch().Success == false)
 			{
@@ -715,7 +848,7 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.Sql
 				string rest = end < 0 ? "" : mapped.Substring(end);
 				mapped = mapped.Substring(0, top.Index) + "SELECT " + top.Groups[1].Value + tail.TrimEnd() + " LIMIT " + top.Groups[2].Value + rest;
 			}
-			return mapped;
+			return Masked.Replace(mapped, delegate(Match m) { return segments[int.Parse(m.Groups[1].Value)].Value; });
 		}
 
 		#endregion

@@ -3,11 +3,8 @@ using System.Collections;
 using System.Xml.Serialization;
 using System.Data;
 using System.ComponentModel;
-using Obvobex.Db;
 
-using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Model;
-using Obvobex.Altrix.Data.Bases;
 using System.ComponentModel.Design;
 
 namespace Obvobex.Altrix.Model

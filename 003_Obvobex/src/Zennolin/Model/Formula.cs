@@ -1,9 +1,6 @@
 using System;
-using Obvobex.Zennolin.Data;
-using Obvobex.Zennolin.Logic;
-using Obvobex.Zennolin.Model.Exceptions;
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	/// <summary>
 	/// Entidad FormulaEntity
