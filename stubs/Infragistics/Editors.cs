@@ -13,8 +13,6 @@ using Infragistics.Win;
 
 namespace Infragistics.Win.UltraWinEditors
 {
-	public enum ButtonDisplayStyle { Always, OnMouseEnter, OnMouseHover, OnFocus, Never }
-	public enum ScrollBars { None, Horizontal, Vertical, Both }
 
 	/// <summary>A button beside an editor's text; raises EditorButtonClick with its key.</summary>
 	public class EditorButtonBase
@@ -24,7 +22,7 @@ namespace Infragistics.Win.UltraWinEditors
 		public string Key { get; set; }
 		public string Text { get { return text; } set { text = value; if (button != null) button.Text = value; } }
 		private string text;
-		public Appearance Appearance { get; set; } = new Appearance();
+		public AppearanceBase Appearance { get; set; } = new Appearance();
 		public UIElementButtonStyle ButtonStyle { get; set; }
 		public bool Visible { get { return visible; } set { visible = value; if (button != null) button.Visible = value; } }
 		private bool visible = true;
@@ -34,6 +32,8 @@ namespace Infragistics.Win.UltraWinEditors
 		public object Tag { get; set; }
 		public string ToolTipText { get; set; }
 		public UltraEditorBase Editor { get { return owner; } }
+		public event EditorButtonEventHandler Click;
+		internal bool RaiseClick() { if (Click == null) return false; Click(this, new EditorButtonEventArgs(this, owner)); return true; }
 	}
 
 	public class EditorButton : EditorButtonBase
@@ -79,6 +79,7 @@ namespace Infragistics.Win.UltraWinEditors
 	{
 		private readonly List<EditorButtonBase> items = new List<EditorButtonBase>();
 		internal event EventHandler Changed;
+		public bool AllowDuplicateKeys { get; set; }
 		public int Count { get { return items.Count; } }
 		public EditorButtonBase this[int index] { get { return items[index]; } }
 		public EditorButtonBase this[string key] { get { return items.Find(b => b.Key == key); } }
@@ -107,7 +108,8 @@ namespace Infragistics.Win.UltraWinEditors
 
 	public class BeforeEditorButtonDropDownEventArgs : CancelEventArgs
 	{
-		public BeforeEditorButtonDropDownEventArgs(DropDownEditorButton button) { Button = button; }
+		public BeforeEditorButtonDropDownEventArgs(DropDownEditorButton button) { Button = button; Context = button.Editor; }
+		public object Context { get; private set; }
 		public DropDownEditorButton Button { get; private set; }
 	}
 	public delegate void BeforeEditorButtonDropDownEventHandler(object sender, BeforeEditorButtonDropDownEventArgs e);
@@ -191,6 +193,7 @@ namespace Infragistics.Win.UltraWinEditors
 		private void ButtonClicked(EditorButtonBase b)
 		{
 			if (b is DropDownEditorButton) { ((DropDownEditorButton)b).DropDown(); return; }
+			b.RaiseClick();
 			OnEditorButtonClick(new EditorButtonEventArgs(b, this));
 		}
 
@@ -201,7 +204,8 @@ namespace Infragistics.Win.UltraWinEditors
 		public EditorButtonsCollection ButtonsRight { get { return buttonsRight; } }
 		public Appearance Appearance { get { return appearance; } set { appearance = value ?? new Appearance(); ApplyAppearance(); } }
 		private Appearance appearance = new Appearance();
-		public Appearance ButtonAppearance { get; set; } = new Appearance();
+		public AppearanceBase ButtonAppearance { get; set; } = new Appearance();
+		public AppearancesCollection Appearances { get; } = new AppearancesCollection();
 		public UIElementButtonStyle ButtonStyle { get; set; }
 		public UIElementBorderStyle BorderStyle { get; set; }
 		public EmbeddableElementDisplayStyle DisplayStyle { get; set; }
@@ -281,7 +285,7 @@ namespace Infragistics.Win.UltraWinEditors
 		public string SelectedText { get { return Box.SelectedText; } set { Box.SelectedText = value; } }
 		public HorizontalAlignment TextAlign { get { return Box.TextAlign; } set { Box.TextAlign = value; } }
 		public string NullText { get; set; }
-		public Infragistics.Win.UltraWinGrid.Nullable Nullable { get; set; }
+		public bool Nullable { get; set; } = true;
 		public bool HideSelection { get { return Box.HideSelection; } set { Box.HideSelection = value; } }
 		public int Caret { get { return Box.SelectionStart; } set { Box.SelectionStart = value; } }
 		public void SelectAll() { Box.SelectAll(); }
@@ -331,11 +335,12 @@ namespace Infragistics.Win.UltraWinEditors
 		public int MaxDropDownItems { get { return Combo.MaxDropDownItems; } set { Combo.MaxDropDownItems = value; } }
 		public int MaxLength { get { return Combo.MaxLength; } set { Combo.MaxLength = value; } }
 		public string NullText { get; set; }
+		public bool Nullable { get; set; } = true;
 		public bool IsDroppedDown { get { return Combo.DroppedDown; } }
 		public string DisplayMember { get { return Combo.DisplayMember; } set { Combo.DisplayMember = value; } }
 		public string ValueMember { get { return Combo.ValueMember; } set { Combo.ValueMember = value; } }
 		public int SelectedIndex { get { return Combo.SelectedIndex; } set { Combo.SelectedIndex = value; } }
-		public ValueListItem SelectedItem { get { return dataSource == null && Combo.SelectedIndex >= 0 ? Items[Combo.SelectedIndex] : null; } set { Combo.SelectedIndex = value == null ? -1 : Items.IndexOf(value); } }
+		public ValueListItem SelectedItem { get { if (Combo.SelectedIndex < 0) return null; if (dataSource == null) return Items[Combo.SelectedIndex]; ValueListItem i = new ValueListItem(Value, Combo.Text); i.ListObject = Combo.SelectedItem; return i; } set { Combo.SelectedIndex = value == null ? -1 : Items.IndexOf(value); } }
 		public bool HasItems { get { return Combo.Items.Count > 0; } }
 		public override bool ReadOnly { get { return !Combo.Enabled; } set { Combo.Enabled = !value; } }
 
@@ -453,9 +458,10 @@ namespace Infragistics.Win.UltraWinEditors
 		public UltraCheckEditor() { }
 		public new Appearance Appearance { get { return appearance; } set { appearance = value ?? new Appearance(); appearance.ApplyTo(this); } }
 		private Appearance appearance = new Appearance();
-		public Appearance CheckedAppearance { get; set; } = new Appearance();
-		public Appearance IndeterminateAppearance { get; set; } = new Appearance();
-		public Appearance HotTrackAppearance { get; set; } = new Appearance();
+		public AppearanceBase CheckedAppearance { get; set; } = new Appearance();
+		public AppearanceBase IndeterminateAppearance { get; set; } = new Appearance();
+		public AppearanceBase HotTrackAppearance { get; set; } = new Appearance();
+		public Color BackColorInternal { get { return BackColor; } set { BackColor = value; } }
 		public EditCheckStyle Style { get { return style; } set { style = value; base.Appearance = value == EditCheckStyle.Button ? System.Windows.Forms.Appearance.Button : System.Windows.Forms.Appearance.Normal; } }
 		private EditCheckStyle style;
 		public new ContentAlignment CheckAlign { get { return base.CheckAlign; } set { base.CheckAlign = value; } }
@@ -463,7 +469,7 @@ namespace Infragistics.Win.UltraWinEditors
 		public EmbeddableElementDisplayStyle DisplayStyle { get; set; }
 		public GlyphStyle GlyphStyle { get; set; }
 		public bool UseAppStyling { get; set; }
-		public bool UseOsThemes { get; set; }
+		public DefaultableBoolean UseOsThemes { get; set; }
 		public object Value { get { return CheckState == CheckState.Indeterminate ? null : (object)Checked; } set { if (value == null || value is DBNull) CheckState = CheckState.Indeterminate; else Checked = Convert.ToBoolean(value, CultureInfo.CurrentCulture); } }
 	}
 
@@ -488,8 +494,8 @@ namespace Infragistics.Win.UltraWinEditors
 		protected virtual void OnValueChanged(EventArgs e) { if (ValueChanged != null) ValueChanged(this, e); }
 
 		public ValueListItemsCollection Items { get { return items; } }
-		public Appearance ItemAppearance { get; set; } = new Appearance();
-		public Appearance Appearance { get; set; } = new Appearance();
+		public AppearanceBase ItemAppearance { get; set; } = new Appearance();
+		public AppearanceBase Appearance { get; set; } = new Appearance();
 		public GlyphStyle GlyphStyle { get; set; }
 		public UIElementBorderStyle BorderStyle { get; set; }
 		public EmbeddableElementDisplayStyle DisplayStyle { get; set; }
@@ -579,7 +585,7 @@ namespace Infragistics.Win.UltraWinEditors
 
 	public class UltraPictureBox : PictureBox
 	{
-		public Appearance Appearance { get; set; } = new Appearance();
+		public AppearanceBase Appearance { get; set; } = new Appearance();
 		public UIElementBorderStyle BorderStyle { get; set; }
 	}
 }
@@ -589,11 +595,11 @@ namespace Infragistics.Win.UltraWinProgressBar
 	/// <summary>Stand-in for UltraProgressBar: a Windows Forms ProgressBar.</summary>
 	public class UltraProgressBar : System.Windows.Forms.ProgressBar
 	{
-		public Infragistics.Win.Appearance Appearance { get; set; } = new Infragistics.Win.Appearance();
-		public Infragistics.Win.Appearance FillAppearance { get; set; } = new Infragistics.Win.Appearance();
+		public Infragistics.Win.AppearanceBase Appearance { get; set; } = new Infragistics.Win.Appearance();
+		public Infragistics.Win.AppearanceBase FillAppearance { get; set; } = new Infragistics.Win.Appearance();
 		public Infragistics.Win.UIElementBorderStyle BorderStyle { get; set; }
 		public bool UseAppStyling { get; set; }
-		public bool UseOsThemes { get; set; }
+		public DefaultableBoolean UseOsThemes { get; set; }
 		public string TextFormat { get; set; }
 	}
 }

@@ -20,12 +20,12 @@ namespace Infragistics.Win.UltraWinGrid
 {
 	public enum Activation { AllowEdit, ActivateOnly, NoEdit, Disabled }
 	public enum AllowAddNew { Default, No, Yes, TemplateOnBottom, TemplateOnTop, FixedAddRowOnTop, FixedAddRowOnBottom, TemplateOnTopWithTabRepeat }
-	public enum AutoFitStyle { None, ResizeAllColumns, ExtendLastColumn }
+	public enum AutoFitStyle { Default, None, ResizeAllColumns, ExtendLastColumn }
 	public enum ButtonDisplayStyle { Default, Always, OnMouseEnter, OnCellActivate, OnRowActivate }
 	public enum CellClickAction { Default, Edit, RowSelect, CellSelect, EditAndSelectText, ActivateOnly }
 	public enum ColumnStyle { Default, Edit, EditButton, CheckBox, TriStateCheckBox, DropDown, DropDownList, DropDownValidate, Button, DropDownCalendar, Date, Time, DateTime, Double, Integer, Currency, Color, URL, Image }
 	public enum DropDownSearchMethod { Default, Linear, Binary }
-	public enum EmptyRowStyle { AlignWithDataRows, PrefixWithEmptyCell, HideRowSelector, ExtendFirstCell }
+	public enum EmptyRowStyle { AlignWithDataRows, PrefixWithEmptyCell, HideRowSelector, ExtendFirstCell, ClipCellContent }
 	public enum ExcludeFromColumnChooser { Default, True, False }
 	public enum FilterComparisionOperator { Equals, NotEquals, LessThan, LessThanOrEqualTo, GreaterThan, GreaterThanOrEqualTo, Like, NotLike, Match, DoesNotMatch, StartsWith, DoesNotStartWith, EndsWith, DoesNotEndWith, Contains, DoesNotContain, Custom }
 	public enum FilterLogicalOperator { And, Or }
@@ -45,36 +45,40 @@ namespace Infragistics.Win.UltraWinGrid
 	public enum SummaryType { Average, Count, Formula, Maximum, Minimum, Sum, Custom }
 	public enum SummaryPosition { Left, Center, Right, UseSummaryPositionColumn }
 	public enum SelectType { Default, None, Single, Extended, SingleAutoDrag, ExtendedAutoDrag }
-	public enum UltraComboAction { FilteredDropDown }
+	public enum UltraComboAction { FilteredDropDown, Dropdown, CloseDropdown }
 	public enum UltraComboStyle { Default, DropDown, DropDownList }
-	public enum UltraGridAction { ExitEditMode, EnterEditMode, NextCellByTab, PrevCellByTab, ClearSelectedCells, NextRow, PrevRow, CommitRow, DeleteRows, FirstRowInBand, LastRowInBand, ActivateCell }
+	public enum UltraGridAction { ExitEditMode, EnterEditMode, NextCellByTab, PrevCellByTab, ClearSelectedCells, NextRow, PrevRow, CommitRow, DeleteRows, FirstRowInBand, LastRowInBand, ActivateCell, AboveCell, BelowCell, AboveRow, BelowRow, FirstCellInRow, PageDownRow, PageUpRow }
 	public enum UpdateMode { OnRowChange, OnCellChange, OnUpdate, OnRowChangeOrLostFocus, OnCellChangeOrLostFocus }
 	public enum ViewStyle { SingleBand, MultiBand }
 	public enum ViewStyleBand { Vertical, Horizontal, OutlookGroupBy, Card }
 	public enum DefaultableInteger { Default }
 	public enum SortIndicator { None, Ascending, Descending, Disabled }
 	public enum ColumnAutoSizeMode { Default, None, VisibleRows, SiblingRowsOnly, AllRowsInBand }
+	public enum LoadStyle { PreloadRows, LoadOnDemand }
+	public enum FilterOperandStyle { Default, None, Edit, DropDownList, Combo, CalendarLookAndFeel, DateTimeEditor }
+	public enum GroupByMode { Default, Value, Text, FirstCharacter, Date, Month, Year, OutlookDate }
+	public enum ColumnDisplayStyle { Default }
 	public enum PropertyCategories { All = -1, Bands = 1, Groups = 2, Unbound = 4, ValueLists = 8, General = 16, AppearanceCollection = 32, ColScrollRegions = 64, RowScrollRegions = 128, Summaries = 256, ColumnFilters = 512 }
 
 	/// <summary>Behaviour settings that apply to the whole layout or one band.</summary>
 	public class UltraGridOverride
 	{
-		public Appearance ActiveCellAppearance { get; set; } = new Appearance();
-		public Appearance ActiveRowAppearance { get; set; } = new Appearance();
-		public Appearance CardAreaAppearance { get; set; } = new Appearance();
-		public Appearance CellAppearance { get; set; } = new Appearance();
-		public Appearance FilterRowAppearance { get; set; } = new Appearance();
-		public Appearance FixedCellAppearance { get; set; } = new Appearance();
-		public Appearance GroupByRowAppearance { get; set; } = new Appearance();
-		public Appearance GroupBySummaryValueAppearance { get; set; } = new Appearance();
-		public Appearance HeaderAppearance { get; set; } = new Appearance();
-		public Appearance HotTrackRowAppearance { get; set; } = new Appearance();
-		public Appearance RowAppearance { get; set; } = new Appearance();
-		public Appearance RowAlternateAppearance { get; set; } = new Appearance();
-		public Appearance RowSelectorAppearance { get; set; } = new Appearance();
-		public Appearance SelectedRowAppearance { get; set; } = new Appearance();
-		public Appearance TemplateAddRowAppearance { get; set; } = new Appearance();
-		public Appearance SummaryValueAppearance { get; set; } = new Appearance();
+		public AppearanceBase ActiveCellAppearance { get; set; } = new Appearance();
+		public AppearanceBase ActiveRowAppearance { get; set; } = new Appearance();
+		public AppearanceBase CardAreaAppearance { get; set; } = new Appearance();
+		public AppearanceBase CellAppearance { get; set; } = new Appearance();
+		public AppearanceBase FilterRowAppearance { get; set; } = new Appearance();
+		public AppearanceBase FixedCellAppearance { get; set; } = new Appearance();
+		public AppearanceBase GroupByRowAppearance { get; set; } = new Appearance();
+		public AppearanceBase GroupBySummaryValueAppearance { get; set; } = new Appearance();
+		public AppearanceBase HeaderAppearance { get; set; } = new Appearance();
+		public AppearanceBase HotTrackRowAppearance { get; set; } = new Appearance();
+		public AppearanceBase RowAppearance { get; set; } = new Appearance();
+		public AppearanceBase RowAlternateAppearance { get; set; } = new Appearance();
+		public AppearanceBase RowSelectorAppearance { get; set; } = new Appearance();
+		public AppearanceBase SelectedRowAppearance { get; set; } = new Appearance();
+		public AppearanceBase TemplateAddRowAppearance { get; set; } = new Appearance();
+		public AppearanceBase SummaryValueAppearance { get; set; } = new Appearance();
 		public AllowAddNew AllowAddNew { get; set; }
 		public DefaultableBoolean AllowDelete { get; set; }
 		public DefaultableBoolean AllowUpdate { get; set; }
@@ -114,9 +118,9 @@ namespace Infragistics.Win.UltraWinGrid
 
 	public class GroupByBox
 	{
-		public Appearance Appearance { get; set; } = new Appearance();
-		public Appearance BandLabelAppearance { get; set; } = new Appearance();
-		public Appearance PromptAppearance { get; set; } = new Appearance();
+		public AppearanceBase Appearance { get; set; } = new Appearance();
+		public AppearanceBase BandLabelAppearance { get; set; } = new Appearance();
+		public AppearanceBase PromptAppearance { get; set; } = new Appearance();
 		public UIElementBorderStyle BorderStyle { get; set; }
 		public bool Hidden { get; set; } = true;
 		public string Prompt { get; set; }
@@ -154,7 +158,7 @@ namespace Infragistics.Win.UltraWinGrid
 		public BandsCollection SortedBands { get { return bands; } }
 		public BandsCollection BandsSerializer { get { return bands; } }
 		public UltraGridOverride Override { get; } = new UltraGridOverride();
-		public Appearance Appearance { get; set; } = new Appearance();
+		public AppearanceBase Appearance { get; set; } = new Appearance();
 		public AppearancesCollection Appearances { get; } = new AppearancesCollection();
 		public GroupByBox GroupByBox { get; } = new GroupByBox();
 		public EmptyRowSettings EmptyRowSettings { get; } = new EmptyRowSettings();
@@ -171,6 +175,7 @@ namespace Infragistics.Win.UltraWinGrid
 		public ViewStyle ViewStyle { get; set; } = ViewStyle.MultiBand;
 		public ViewStyleBand ViewStyleBand { get; set; }
 		public object Tag { get; set; }
+		public string Key { get; set; }
 
 		internal DefaultableBoolean Resolve(Func<UltraGridOverride, DefaultableBoolean> get, UltraGridBand band)
 		{
@@ -200,9 +205,10 @@ namespace Infragistics.Win.UltraWinGrid
 		public void Load(Stream stream, PropertyCategories categories) { LoadFromXml(stream); }
 		public void Load(string fileName) { using (FileStream fs = File.OpenRead(fileName)) LoadFromXml(fs); }
 		public void LoadFromXml(Stream stream, PropertyCategories categories) { LoadFromXml(stream); }
+		public void LoadFromXml(string fileName) { using (FileStream fs = File.OpenRead(fileName)) LoadFromXml(fs); }
+		public void SaveAsXml(string fileName) { using (FileStream fs = File.Create(fileName)) SaveAsXml(fs); }
 		public void SaveAsXml(Stream stream, PropertyCategories categories) { SaveAsXml(stream); }
-		public void LoadStyle(Stream stream) { }
-		public void LoadStyle(string fileName) { }
+		public LoadStyle LoadStyle { get; set; }
 
 		/// <summary>Writes each band's columns: key, caption, position, width, hidden, format, sort.</summary>
 		public void SaveAsXml(Stream stream)
@@ -296,12 +302,16 @@ namespace Infragistics.Win.UltraWinGrid
 		public ColumnsCollection Columns { get { return columns; } }
 		public SummarySettingsCollection Summaries { get { return summaries; } }
 		public ColumnFiltersCollection ColumnFilters { get; } = new ColumnFiltersCollection();
-		public SortedColumnsCollection SortedColumns { get; } = new SortedColumnsCollection();
+		public SortedColumnsCollection SortedColumns { get { sorted.band = this; return sorted; } }
+		private readonly SortedColumnsCollection sorted = new SortedColumnsCollection();
 		public GroupsCollection Groups { get; } = new GroupsCollection();
 		public UltraGridOverride Override { get; } = new UltraGridOverride();
 		public HeaderBase Header { get; } = new HeaderBase();
 		public bool Hidden { get; set; }
 		public bool ColHeadersVisible { get; set; } = true;
+		public bool HeaderVisible { get; set; }
+		public bool UseRowLayout { get; set; }
+		public ExcludeFromColumnChooser ExcludeFromColumnChooser { get; set; }
 		public bool GroupHeadersVisible { get; set; }
 		public bool CardView { get; set; }
 		public string SummaryFooterCaption { get; set; }
@@ -334,7 +344,7 @@ namespace Infragistics.Win.UltraWinGrid
 		public string Caption { get { return caption; } set { caption = value; } }
 		public int VisiblePosition { get; set; }
 		public bool Fixed { get; set; }
-		public Appearance Appearance { get; set; } = new Appearance();
+		public AppearanceBase Appearance { get; set; } = new Appearance();
 		public string ToolTipText { get; set; }
 		public bool Enabled { get; set; } = true;
 		public UltraGridColumn Column { get; internal set; }
@@ -396,8 +406,8 @@ namespace Infragistics.Win.UltraWinGrid
 		public CellClickAction CellClickAction { get; set; }
 		public ColumnStyle Style { get; set; }
 		public ButtonDisplayStyle ButtonDisplayStyle { get; set; }
-		public Appearance CellAppearance { get; set; } = new Appearance();
-		public Appearance CellButtonAppearance { get; set; } = new Appearance();
+		public AppearanceBase CellAppearance { get; set; } = new Appearance();
+		public AppearanceBase CellButtonAppearance { get; set; } = new Appearance();
 		public IValueList ValueList { get; set; }
 		public Control EditorControl { get; set; }
 		public Control EditorControlResolved { get { return EditorControl; } }
@@ -410,6 +420,18 @@ namespace Infragistics.Win.UltraWinGrid
 		public MergedCellStyle MergedCellStyle { get; set; }
 		public AutoCompleteMode AutoCompleteMode { get; set; }
 		public int FieldLen { get; set; }
+		public EmbeddableElementDisplayStyle CellDisplayStyle { get; set; }
+		public DefaultableBoolean CellMultiLine { get; set; }
+		public string ColumnChooserCaption { get; set; }
+		public FilterOperandStyle FilterOperandStyle { get; set; }
+		public FilterOperatorDefaultValue FilterOperatorDefaultValue { get; set; }
+		public FilterOperatorLocation FilterOperatorLocation { get; set; }
+		public string Formula { get; set; }
+		public GroupByMode GroupByMode { get; set; }
+		public bool IsGroupByColumn { get { return false; } }
+		public IComparer RowFilterComparer { get; set; }
+		public IComparer SortComparer { get; set; }
+		public bool VertScrollBar { get; set; }
 		public UltraGridGroup Group { get; set; }
 		public object DefaultCellValue { get; set; }
 		public object Tag { get; set; }
@@ -434,6 +456,8 @@ namespace Infragistics.Win.UltraWinGrid
 	public class UltraGridGroup
 	{
 		public string Key { get; set; }
+		public bool Hidden { get; set; }
+		public List<UltraGridColumn> Columns { get; } = new List<UltraGridColumn>();
 		public HeaderBase Header { get; } = new HeaderBase();
 	}
 
@@ -445,6 +469,8 @@ namespace Infragistics.Win.UltraWinGrid
 	public class SortedColumnsCollection : List<UltraGridColumn>
 	{
 		public void Add(UltraGridColumn column, bool descending) { Add(column, descending, false); }
+		public void Add(string key, bool descending) { if (band != null && band.Columns.Exists(key)) Add(band.Columns[key], descending, false); }
+		internal UltraGridBand band;
 		public void Add(UltraGridColumn column, bool descending, bool groupBy) { column.SortIndicator = descending ? SortIndicator.Descending : SortIndicator.Ascending; Remove(column); base.Add(column); if (column.band != null && column.band.layout != null && column.band.layout.grid != null) column.band.layout.grid.ApplySort(); }
 		public void RefreshSort(bool regroup) { if (Count > 0 && this[0].band != null && this[0].band.layout.grid != null) this[0].band.layout.grid.ApplySort(); }
 	}
@@ -558,9 +584,10 @@ namespace Infragistics.Win.UltraWinGrid
 		public string DisplayFormat { get; set; } = "{0}";
 		public SummaryPosition SummaryPosition { get; set; }
 		public UltraGridColumn SummaryPositionColumn { get; set; }
-		public Appearance Appearance { get; set; } = new Appearance();
+		public AppearanceBase Appearance { get; set; } = new Appearance();
 		public bool Hidden { get; set; }
 		public object Tag { get; set; }
+		public string Formula { get; set; }
 
 		/// <summary>Works the summary out over the rows.</summary>
 		public object Calculate(RowsCollection rows)

@@ -34,12 +34,13 @@ namespace Infragistics.Win.UltraWinGrid
 		public bool IsTemplateAddRow { get { return false; } }
 		public bool IsGroupByRow { get { return false; } }
 		public bool IsFilterRow { get { return false; } }
+		public bool IsFilteredOut { get { return Hidden; } }
 		public bool IsActiveRow { get { return grid != null && grid.ActiveRow == this; } }
 		public bool DataChanged { get; internal set; }
 		public UltraGridRow ParentCollectionRow { get { return ParentRow; } }
 		public RowsCollection ParentCollection { get { return grid == null ? null : grid.Rows; } }
-		public Appearance Appearance { get; set; } = new Appearance();
-		public Appearance RowSelectorAppearance { get; set; } = new Appearance();
+		public AppearanceBase Appearance { get; set; } = new Appearance();
+		public AppearanceBase RowSelectorAppearance { get; set; } = new Appearance();
 		public string Description { get; set; }
 		public object Tag { get; set; }
 		public bool Expanded { get; set; }
@@ -55,8 +56,12 @@ namespace Infragistics.Win.UltraWinGrid
 		public object GetCellValue(UltraGridColumn column) { return Cells[column].Value; }
 		public object GetCellValue(string key) { return Cells[key].Value; }
 		public string GetCellText(UltraGridColumn column) { return Cells[column].Text; }
+		public UltraGridRow GetChild(ChildRow child) { return null; }
+		public UltraGridRow GetChild(ChildRow child, UltraGridBand band) { return null; }
+		public UltraGridRow GetSibling(SiblingRow sibling) { if (grid == null) return null; int i = Index; int j = sibling == SiblingRow.First ? 0 : sibling == SiblingRow.Last ? grid.Rows.Count - 1 : sibling == SiblingRow.Next ? i + 1 : i - 1; return j >= 0 && j < grid.Rows.Count ? grid.Rows[j] : null; }
 		public bool HasChild() { return HasChild(null); }
 		public bool HasChild(UltraGridBand band) { return false; }
+		public bool HasChild(bool includeHidden) { return false; }
 		public bool HasNextSibling() { return grid != null && Index < grid.Rows.Count - 1; }
 		public bool HasPrevSibling() { return Index > 0; }
 		public bool Activate() { if (grid == null) return false; grid.ActiveRow = this; return true; }
@@ -78,6 +83,7 @@ namespace Infragistics.Win.UltraWinGrid
 	}
 
 	public enum RefreshRow { RefreshDisplay, FireInitializeRow, ReloadData }
+	public enum SiblingRow { First, Last, Next, Previous }
 
 	public class UltraGridGroupByRow : UltraGridRow
 	{
@@ -166,8 +172,8 @@ namespace Infragistics.Win.UltraWinGrid
 		public UltraGridRow Row { get; private set; }
 		public UltraGridColumn Column { get; private set; }
 		public UltraGridBand Band { get { return Column.Band; } }
-		public Appearance Appearance { get; set; } = new Appearance();
-		public Appearance ButtonAppearance { get; set; } = new Appearance();
+		public AppearanceBase Appearance { get; set; } = new Appearance();
+		public AppearanceBase ButtonAppearance { get; set; } = new Appearance();
 		public Activation Activation { get { return activation != Activation.AllowEdit ? activation : Column.CellActivation; } set { activation = value; DataGridViewCell vc = ViewCell; if (vc != null) vc.ReadOnly = value != Activation.AllowEdit; } }
 		private Activation activation;
 		public object Tag { get; set; }
@@ -350,6 +356,7 @@ namespace Infragistics.Win.UltraWinGrid
 			view.CurrentCellChanged += View_CurrentCellChanged;
 			view.SelectionChanged += delegate { OnAfterSelectChange(new AfterSelectChangeEventArgs(typeof(UltraGridRow))); };
 			view.DataError += View_DataError;
+			view.CellPainting += View_CellPainting;
 			view.UserDeletingRow += View_UserDeletingRow;
 			view.KeyDown += delegate (object s, KeyEventArgs e) { OnKeyDown(e); };
 			view.KeyPress += delegate (object s, KeyPressEventArgs e) { OnKeyPress(e); };
@@ -372,10 +379,15 @@ namespace Infragistics.Win.UltraWinGrid
 		public Selected Selected { get { return new Selected(this); } }
 		public UpdateMode UpdateMode { get; set; } = UpdateMode.OnRowChangeOrLostFocus;
 		public UIElementBorderStyle BorderStyle { get; set; }
-		public Appearance Appearance { get { return layout.Appearance; } set { } }
+		public AppearanceBase Appearance { get { return layout.Appearance; } set { } }
 		public bool UseAppStyling { get; set; }
-		public bool UseOsThemes { get; set; }
-		public IUIElementDrawFilter DrawFilter { get; set; }
+		public DefaultableBoolean UseOsThemes { get; set; }
+		public IUIElementDrawFilter DrawFilter { get { return drawFilter; } set { drawFilter = value; view.Invalidate(); } }
+		private IUIElementDrawFilter drawFilter;
+		public GridKeyActionMappings KeyActionMappings { get; } = new GridKeyActionMappings();
+		public UltraGridState CurrentState { get { return State; } }
+		public Infragistics.Win.UltraWinCalcManager.UltraCalcManager CalcManager { get; set; }
+		public LayoutsCollection Layouts { get; } = new LayoutsCollection();
 		public IUIElementCreationFilter CreationFilter { get; set; }
 		public ImageList ImageList { get; set; }
 		public bool SyncWithCurrencyManager { get; set; } = true;
@@ -669,10 +681,25 @@ namespace Infragistics.Win.UltraWinGrid
 					view.CurrentCell = view.Rows[view.CurrentCell.RowIndex].Cells[col];
 					return true;
 				}
-				case UltraGridAction.NextRow: case UltraGridAction.PrevRow:
+				case UltraGridAction.FirstCellInRow:
 				{
 					if (view.CurrentCell == null) return false;
-					int row = view.CurrentCell.RowIndex + (action == UltraGridAction.NextRow ? 1 : -1);
+					DataGridViewColumn first = view.Columns.GetFirstColumn(DataGridViewElementStates.Visible);
+					if (first != null) view.CurrentCell = view.Rows[view.CurrentCell.RowIndex].Cells[first.Index];
+					return true;
+				}
+				case UltraGridAction.PageDownRow: case UltraGridAction.PageUpRow:
+				{
+					if (view.CurrentCell == null || view.RowCount == 0) return false;
+					int page = Math.Max(1, view.DisplayedRowCount(false));
+					int row = Math.Max(0, Math.Min(view.RowCount - 1, view.CurrentCell.RowIndex + (action == UltraGridAction.PageDownRow ? page : -page)));
+					view.CurrentCell = view.Rows[row].Cells[view.CurrentCell.ColumnIndex];
+					return true;
+				}
+				case UltraGridAction.NextRow: case UltraGridAction.PrevRow: case UltraGridAction.BelowCell: case UltraGridAction.AboveCell: case UltraGridAction.BelowRow: case UltraGridAction.AboveRow:
+				{
+					if (view.CurrentCell == null) return false;
+					int row = view.CurrentCell.RowIndex + (action == UltraGridAction.NextRow || action == UltraGridAction.BelowCell || action == UltraGridAction.BelowRow ? 1 : -1);
 					if (row < 0 || row >= view.RowCount) return false;
 					view.CurrentCell = view.Rows[row].Cells[view.CurrentCell.ColumnIndex];
 					return true;
@@ -684,6 +711,53 @@ namespace Infragistics.Win.UltraWinGrid
 		}
 
 		public void Refresh(RefreshRow action) { RebuildRows(); view.Invalidate(); }
+
+		/// <summary>Lets the draw filter paint a cell's content: the cell is a CellUIElement with an embeddable element inside.</summary>
+		private void View_CellPainting(object sender, DataGridViewCellPaintingEventArgs e)
+		{
+			if (drawFilter == null || e.RowIndex < 0 || e.ColumnIndex < 0) return;
+			UltraGridRow r = rows.GetRowWithListIndex(e.RowIndex);
+			UltraGridColumn col = GridColumn(view.Columns[e.ColumnIndex]);
+			if (r == null || col == null) return;
+			CellUIElement cell = new CellUIElement(null, r.Cells[col], e.CellBounds, this);
+			EmbeddableUIElementBase content = new EmbeddableUIElementBase(cell);
+			content.Rect = e.CellBounds;
+			AppearanceData data = new AppearanceData();
+			data.BackColor = e.CellStyle.BackColor; data.ForeColor = e.CellStyle.ForeColor;
+			UIElementDrawParams p = new UIElementDrawParams(content, e.Graphics, DrawPhase.BeforeDrawForeground, data);
+			DrawPhase phases = drawFilter.GetPhasesToFilter(ref p);
+			if ((phases & DrawPhase.BeforeDrawForeground) == 0) return;
+			e.PaintBackground(e.ClipBounds, (e.State & DataGridViewElementStates.Selected) != 0);
+			if (drawFilter.DrawElement(DrawPhase.BeforeDrawForeground, ref p)) e.Handled = true;
+			else { e.PaintContent(e.ClipBounds); e.Handled = true; }
+		}
+
+		private UltraGridState State
+		{
+			get
+			{
+				UltraGridState s = UltraGridState.Default;
+				if (view.CurrentCell != null) s |= UltraGridState.Cell | UltraGridState.Row;
+				if (view.IsCurrentCellInEditMode) s |= UltraGridState.InEdit | UltraGridState.EditModeFull;
+				return s;
+			}
+		}
+
+		private bool MappedKey(Keys keyData)
+		{
+			SpecialKeys special = ((keyData & Keys.Shift) != 0 ? SpecialKeys.Shift : 0) | ((keyData & Keys.Control) != 0 ? SpecialKeys.Ctrl : 0) | ((keyData & Keys.Alt) != 0 ? SpecialKeys.Alt : 0);
+			GridKeyActionMapping m = KeyActionMappings.Find(keyData & Keys.KeyCode, State, special);
+			if (m == null) return false;
+			if ((m.StateRequired & UltraGridState.InEdit) != 0 || (m.StateRequired & UltraGridState.EditModeFull) != 0) view.EndEdit();
+			PerformAction(m.ActionCode, (special & SpecialKeys.Shift) != 0, (special & SpecialKeys.Ctrl) != 0);
+			return true;
+		}
+
+		protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+		{
+			if (KeyActionMappings.Count > 0 && MappedKey(keyData)) return true;
+			return base.ProcessCmdKey(ref msg, keyData);
+		}
 
 		// --- events raised from the inner view ---
 		private void View_CellBeginEdit(object sender, DataGridViewCellCancelEventArgs e)
@@ -800,7 +874,22 @@ namespace Infragistics.Win.UltraWinGrid
 		protected virtual void OnError(ErrorEventArgs e) { throw e.Exception; }
 	}
 
+	/// <summary>Named layouts kept beside the grid's display layout.</summary>
+	public class LayoutsCollection : IEnumerable<UltraGridLayout>
+	{
+		private readonly Dictionary<string, UltraGridLayout> items = new Dictionary<string, UltraGridLayout>();
+		public int Count { get { return items.Count; } }
+		public UltraGridLayout this[string key] { get { return items[key]; } }
+		public bool Exists(string key) { return items.ContainsKey(key); }
+		public UltraGridLayout Add(string key) { UltraGridLayout l = new UltraGridLayout(); l.Key = key; items[key] = l; return l; }
+		public void Remove(string key) { items.Remove(key); }
+		public void Clear() { items.Clear(); }
+		public IEnumerator<UltraGridLayout> GetEnumerator() { return items.Values.GetEnumerator(); }
+		IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
+	}
+
 	public enum ChildRow { First, Last }
+	public enum EditAreaDisplayStyle { Default, DisplayText, DisplayTextAndPicture }
 	public enum RowArea { Cell, RowSelector }
 
 	/// <summary>The editable grid.</summary>
@@ -808,7 +897,7 @@ namespace Infragistics.Win.UltraWinGrid
 	{
 		public event CellEventHandler CellChange;
 		public event CellEventHandler AfterCellUpdate;
-		public event CancelableCellEventHandler BeforeCellUpdate;
+		public event BeforeCellUpdateEventHandler BeforeCellUpdate;
 		public event CellEventHandler ClickCellButton;
 		public event DoubleClickRowEventHandler DoubleClickRow;
 		public event DoubleClickCellEventHandler DoubleClickCell;
@@ -900,6 +989,9 @@ namespace Infragistics.Win.UltraWinGrid
 		public string ValueMember { get; set; }
 		public UltraComboStyle DropDownStyle { get { return combo.DropDownStyle == ComboBoxStyle.DropDownList ? UltraComboStyle.DropDownList : UltraComboStyle.DropDown; } set { combo.DropDownStyle = value == UltraComboStyle.DropDownList ? ComboBoxStyle.DropDownList : ComboBoxStyle.DropDown; } }
 		public DropDownSearchMethod DropDownSearchMethod { get; set; }
+		public EmbeddableElementDisplayStyle DisplayStyle { get; set; }
+		public EditAreaDisplayStyle EditAreaDisplayStyle { get; set; }
+		public CharacterCasing CharacterCasing { get; set; }
 		public bool AutoEdit { get; set; }
 		public AutoCompleteMode AutoCompleteMode { get { return combo.AutoCompleteMode; } set { combo.AutoCompleteMode = value; } }
 		public bool ReadOnly { get { return !combo.Enabled; } set { combo.Enabled = !value; } }
@@ -908,7 +1000,7 @@ namespace Infragistics.Win.UltraWinGrid
 		public int MaxDropDownItems { get { return combo.MaxDropDownItems; } set { combo.MaxDropDownItems = value; } }
 		public int DropDownWidth { get { return combo.DropDownWidth; } set { if (value > 0) combo.DropDownWidth = value; } }
 		public bool IsDroppedDown { get { return combo.DroppedDown; } }
-		public Appearance ButtonAppearance { get; set; } = new Appearance();
+		public AppearanceBase ButtonAppearance { get; set; } = new Appearance();
 		public UIElementButtonStyle ButtonStyle { get; set; }
 		public ImageList ImageList { get; set; }
 		public object Tag2 { get; set; }
@@ -986,7 +1078,7 @@ namespace Infragistics.Win.UltraWinGrid
 		protected virtual void OnAfterCloseUp(EventArgs e) { if (AfterCloseUp != null) AfterCloseUp(this, e); }
 		protected virtual void OnEditorButtonClick(Infragistics.Win.UltraWinEditors.EditorButtonEventArgs e) { if (EditorButtonClick != null) EditorButtonClick(this, e); }
 
-		public void PerformAction(UltraComboAction action) { if (action == UltraComboAction.FilteredDropDown) combo.DroppedDown = true; }
+		public void PerformAction(UltraComboAction action) { combo.DroppedDown = action != UltraComboAction.CloseDropdown; }
 		public void ToggleDropdown() { combo.DroppedDown = !combo.DroppedDown; }
 		public void SelectAll() { combo.SelectAll(); }
 		internal void RowsChanged() { if (combo.DroppedDown) FillItems(); }
@@ -1027,6 +1119,7 @@ namespace Infragistics.Win.UltraWinGrid
 	{
 		public BeforeCellUpdateEventArgs(UltraGridCell cell, object newValue) : base(cell) { NewValue = newValue; }
 	}
+	public delegate void BeforeCellUpdateEventHandler(object sender, BeforeCellUpdateEventArgs e);
 
 	public class DoubleClickRowEventArgs : EventArgs
 	{
@@ -1100,6 +1193,7 @@ namespace Infragistics.Win.UltraWinGrid
 	public class UltraGridColumnChooser : Control
 	{
 		public UltraGridBase SourceGrid { get; set; }
+		public UltraGridBand CurrentBand { get; set; }
 		public ColumnDisplayOrder ColumnDisplayOrder { get; set; }
 	}
 	public enum ColumnDisplayOrder { Alphabetical, SameAsGrid }

@@ -28,12 +28,12 @@ namespace Infragistics.Win.Misc
 {
 	public static class Resources { public static readonly Infragistics.Shared.ResourceCustomizer Customizer = new Infragistics.Shared.ResourceCustomizer(); }
 
-	public enum GroupBoxViewStyle { Default, Standard, Office2003, Office2007, VisualStudio2005, XP }
+	public enum GroupBoxViewStyle { Default, Standard, Office2003, Office2007, VisualStudio2005, XP, Visio2003 }
 	public enum GroupBoxHeaderPosition { Default, TopInsideBorder, TopOnBorder }
 	public enum AnimationScrollDirection { Auto, TopToBottom, BottomToTop, LeftToRight, RightToLeft }
 	public enum AnimationSpeed { Slow, Medium, Normal, Fast }
 	public enum AnimationStyle { None, Fade, Scroll, FadeAndScroll, SlideInOut }
-	public enum DesktopAlertLinkType { Caption, Text, Footer }
+	public enum DesktopAlertLinkType { Caption, Text, Footer, FooterText = Footer }
 	public enum MultipleWindowDisplayStyle { Tiled, Cascade, RightUp, Fixed }
 	public enum ExpandableGroupBoxExpansionIndicator { Default, Left, Right, None }
 
@@ -42,18 +42,19 @@ namespace Infragistics.Win.Misc
 	{
 		private Infragistics.Win.Appearance appearance = new Infragistics.Win.Appearance();
 		public new Infragistics.Win.Appearance Appearance { get { return appearance; } set { appearance = value ?? new Infragistics.Win.Appearance(); appearance.ApplyTo(this); if (appearance.Image is Image) Image = (Image)appearance.Image; } }
-		public Infragistics.Win.Appearance HotTrackAppearance { get; set; } = new Infragistics.Win.Appearance();
-		public Infragistics.Win.Appearance PressedAppearance { get; set; } = new Infragistics.Win.Appearance();
+		public Infragistics.Win.AppearanceBase HotTrackAppearance { get; set; } = new Infragistics.Win.Appearance();
+		public Infragistics.Win.AppearanceBase PressedAppearance { get; set; } = new Infragistics.Win.Appearance();
 		public UIElementButtonStyle ButtonStyle { get { return buttonStyle; } set { buttonStyle = value; FlatStyle = value == UIElementButtonStyle.FlatBorderless || value == UIElementButtonStyle.Borderless ? FlatStyle.Flat : FlatStyle.Standard; if (FlatStyle == FlatStyle.Flat) FlatAppearance.BorderSize = 0; } }
 		private UIElementButtonStyle buttonStyle;
 		public bool UseAppStyling { get; set; }
-		public bool UseOsThemes { get; set; }
+		public DefaultableBoolean UseOsThemes { get; set; }
 		public bool ShowFocusRect { get; set; } = true;
 		public bool ShowOutline { get; set; } = true;
 		public Size ImageSize { get; set; }
 		public bool WrapText { get; set; }
 		public bool AcceptsFocus { get; set; } = true;
 		public string ImageName { get; set; }
+		public Image ShapeImage { get; set; }
 	}
 
 	/// <summary>A label with an Infragistics appearance.</summary>
@@ -75,29 +76,31 @@ namespace Infragistics.Win.Misc
 				TextAlign = a;
 			}
 		}
-		public Infragistics.Win.Appearance HotTrackAppearance { get; set; } = new Infragistics.Win.Appearance();
+		public Infragistics.Win.AppearanceBase HotTrackAppearance { get; set; } = new Infragistics.Win.Appearance();
 		public UIElementBorderStyle BorderStyleOuter { get; set; }
 		public UIElementBorderStyle BorderStyleInner { get; set; }
 		public new UIElementBorderStyle BorderStyle { get { return borderStyle; } set { borderStyle = value; base.BorderStyle = value == UIElementBorderStyle.None || value == UIElementBorderStyle.Default ? System.Windows.Forms.BorderStyle.None : System.Windows.Forms.BorderStyle.FixedSingle; } }
 		private UIElementBorderStyle borderStyle;
 		public bool UseAppStyling { get; set; }
-		public bool UseOsThemes { get; set; }
+		public DefaultableBoolean UseOsThemes { get; set; }
 		public bool WrapText { get; set; } = true;
 		public bool UseMnemonic2 { get; set; }
 		public Size ImageSize { get; set; }
+		public Color ImageTransparentColor { get; set; }
+		public Color BackColorInternal { get { return BackColor; } set { BackColor = value; } }
 	}
 
 	/// <summary>A group box with a caption.</summary>
 	public class UltraGroupBox : GroupBox
 	{
-		public Infragistics.Win.Appearance Appearance { get; set; } = new Infragistics.Win.Appearance();
-		public Infragistics.Win.Appearance ContentAreaAppearance { get; set; } = new Infragistics.Win.Appearance();
-		public Infragistics.Win.Appearance HeaderAppearance { get; set; } = new Infragistics.Win.Appearance();
+		public Infragistics.Win.AppearanceBase Appearance { get; set; } = new Infragistics.Win.Appearance();
+		public Infragistics.Win.AppearanceBase ContentAreaAppearance { get; set; } = new Infragistics.Win.Appearance();
+		public Infragistics.Win.AppearanceBase HeaderAppearance { get; set; } = new Infragistics.Win.Appearance();
 		public GroupBoxViewStyle ViewStyle { get; set; }
 		public GroupBoxHeaderPosition HeaderPosition { get; set; }
 		public GroupBoxBorderStyle BorderStyle { get; set; }
 		public bool UseAppStyling { get; set; }
-		public bool UseOsThemes { get; set; }
+		public DefaultableBoolean UseOsThemes { get; set; }
 		public bool SupportThemes { get; set; }
 	}
 	public enum GroupBoxBorderStyle { Default, None, Rectangular3D, RectangularSolid, RectangularInset, HeaderSolid, HeaderDouble, Rounded }
@@ -127,6 +130,7 @@ namespace Infragistics.Win.Misc
 
 		public event EventHandler ExpandedStateChanged;
 		public event CancelEventHandler ExpandedStateChanging;
+		public UltraExpandableGroupBoxPanel Panel { get { foreach (Control c in Controls) if (c is UltraExpandableGroupBoxPanel) return (UltraExpandableGroupBoxPanel)c; UltraExpandableGroupBoxPanel p = new UltraExpandableGroupBoxPanel(); p.Dock = DockStyle.Fill; Controls.Add(p); return p; } }
 		public Size ExpandedSize { get { return expandedSize.IsEmpty ? Size : expandedSize; } set { expandedSize = value; } }
 		public ExpandableGroupBoxExpansionIndicator ExpansionIndicator { get; set; }
 		public bool Expanded
@@ -159,7 +163,12 @@ namespace Infragistics.Win.Misc
 		public Control PopupControl { get; set; }
 		public bool IsDisplayed { get { return dropDown != null && dropDown.Visible; } }
 		public event EventHandler Closed;
+		public event EventHandler Opened;
 		public event CancelEventHandler Opening;
+		private static readonly List<UltraPopupControlContainer> shown = new List<UltraPopupControlContainer>();
+		/// <summary>The popup container showing the given control, if any.</summary>
+		public static UltraPopupControlContainer FromControl(Control control) { for (Control c = control; c != null; c = c.Parent) foreach (UltraPopupControlContainer p in shown) if (p.PopupControl == c) return p; return null; }
+		public void Show(Control owner, Point screenPoint) { Show(screenPoint); }
 		public void PopupAt(Point screenPoint) { Show(screenPoint); }
 		public void Show(Control owner) { Show(owner.PointToScreen(new Point(0, owner.Height))); }
 		public void Show(Point screenPoint)
@@ -173,8 +182,10 @@ namespace Infragistics.Win.Misc
 			host.AutoSize = false;
 			host.Size = PopupControl.Size;
 			dropDown.Items.Add(host);
-			dropDown.Closed += delegate { if (Closed != null) Closed(this, EventArgs.Empty); };
+			dropDown.Closed += delegate { shown.Remove(this); if (Closed != null) Closed(this, EventArgs.Empty); };
+			shown.Add(this);
 			dropDown.Show(screenPoint);
+			if (Opened != null) Opened(this, EventArgs.Empty);
 		}
 		public void Show() { Show(Cursor.Position); }
 		public void Close() { if (dropDown != null) dropDown.Close(); }
@@ -202,6 +213,7 @@ namespace Infragistics.Win.Misc
 		public DesktopAlertLinkType LinkType { get; private set; }
 		public bool CloseWindow { get; set; }
 		public string LinkRef { get; set; }
+		public LinkLabelLinkClickedEventArgs LinkClickedArgs { get; internal set; }
 	}
 	public delegate void DesktopAlertLinkClickedHandler(object sender, DesktopAlertLinkClickedEventArgs e);
 
@@ -215,15 +227,15 @@ namespace Infragistics.Win.Misc
 		public AnimationSpeed AnimationSpeed { get; set; }
 		public AnimationStyle AnimationStyleAutoClose { get; set; }
 		public AnimationStyle AnimationStyleShow { get; set; }
-		public bool AutoClose { get; set; } = true;
+		public DefaultableBoolean AutoClose { get; set; } = DefaultableBoolean.True;
 		public int AutoCloseDelay { get; set; } = 5000;
-		public bool CloseButtonVisible { get; set; } = true;
+		public DefaultableBoolean CloseButtonVisible { get; set; } = DefaultableBoolean.True;
 		public double Opacity { get; set; } = 1.0;
 		public MultipleWindowDisplayStyle MultipleWindowDisplayStyle { get; set; }
-		public bool TreatCaptionAsLink { get; set; }
-		public bool TreatTextAsLink { get; set; }
-		public bool TreatFooterTextAsLink { get; set; }
-		public Infragistics.Win.Appearance Appearance { get; set; } = new Infragistics.Win.Appearance();
+		public DefaultableBoolean TreatCaptionAsLink { get; set; }
+		public DefaultableBoolean TreatTextAsLink { get; set; }
+		public DefaultableBoolean TreatFooterTextAsLink { get; set; }
+		public Infragistics.Win.AppearanceBase Appearance { get; set; } = new Infragistics.Win.Appearance();
 		public event DesktopAlertLinkClickedHandler DesktopAlertLinkClicked;
 		private readonly List<Form> open = new List<Form>();
 
@@ -237,10 +249,11 @@ namespace Infragistics.Win.Misc
 			f.Size = new Size(300, 110);
 			f.Text = info.Caption ?? "";
 			f.Opacity = Opacity;
+			f.ControlBox = CloseButtonVisible != DefaultableBoolean.False;
 			LinkLabel text = new LinkLabel();
 			text.Dock = DockStyle.Fill;
 			text.Text = info.Text ?? "";
-			text.LinkArea = TreatTextAsLink ? new LinkArea(0, text.Text.Length) : new LinkArea(0, 0);
+			text.LinkArea = TreatTextAsLink == DefaultableBoolean.True ? new LinkArea(0, text.Text.Length) : new LinkArea(0, 0);
 			text.LinkClicked += delegate { Clicked(f, info, DesktopAlertLinkType.Text); };
 			f.Controls.Add(text);
 			if (!string.IsNullOrEmpty(info.FooterText))
@@ -248,7 +261,7 @@ namespace Infragistics.Win.Misc
 				LinkLabel footer = new LinkLabel();
 				footer.Dock = DockStyle.Bottom;
 				footer.Text = info.FooterText;
-				footer.LinkArea = TreatFooterTextAsLink ? new LinkArea(0, footer.Text.Length) : new LinkArea(0, 0);
+				footer.LinkArea = TreatFooterTextAsLink == DefaultableBoolean.True ? new LinkArea(0, footer.Text.Length) : new LinkArea(0, 0);
 				footer.LinkClicked += delegate { Clicked(f, info, DesktopAlertLinkType.Footer); };
 				f.Controls.Add(footer);
 			}
@@ -256,7 +269,7 @@ namespace Infragistics.Win.Misc
 			open.RemoveAll(x => x.IsDisposed);
 			f.Location = new Point(area.Right - f.Width - 4, area.Bottom - (f.Height + 4) * (open.Count + 1));
 			open.Add(f);
-			if (AutoClose)
+			if (AutoClose != DefaultableBoolean.False)
 			{
 				Timer t = new Timer();
 				t.Interval = Math.Max(AutoCloseDelay, 500);
@@ -297,8 +310,12 @@ namespace Infragistics.Win.Printing
 		public UltraPrintPreviewDialog() { }
 		public UltraPrintPreviewDialog(IContainer container) { if (container != null) container.Add(this); }
 		public string Title { get { return Text; } set { Text = value; } }
-		public bool UseAntiAlias2 { get; set; }
+		public PreviewSettings PreviewSettings { get; } = new PreviewSettings();
 	}
+}
+namespace Infragistics.Win.Printing
+{
+	public class PreviewSettings { public ZoomMode ZoomMode { get; set; } }
 }
 namespace Infragistics.Win.UltraWinSpellChecker
 {
@@ -306,11 +323,22 @@ namespace Infragistics.Win.UltraWinSpellChecker
 }
 namespace Infragistics.Win.AppStyling
 {
+	public class StyleChangedEventArgs : EventArgs { }
+	public delegate void StyleChangedEventHandler(object sender, StyleChangedEventArgs e);
+
+	/// <summary>The styling role of a component (what StyleChanged handlers belong to).</summary>
+	public class UltraControlRole
+	{
+		public UltraControlRole(IComponent component) { Component = component; }
+		public IComponent Component { get; private set; }
+	}
+
 	/// <summary>Stand-in for the application style manager: remembers the style library it was given.</summary>
 	public static class StyleManager
 	{
 		public static string StyleLibraryName { get; private set; }
-		public static void Load(string fileName) { StyleLibraryName = fileName; }
+		public static event StyleChangedEventHandler StyleChanged;
+		public static void Load(string fileName) { StyleLibraryName = fileName; if (StyleChanged != null) StyleChanged(null, new StyleChangedEventArgs()); }
 		public static void Load(System.IO.Stream stream) { }
 		public static void Reset() { StyleLibraryName = null; }
 	}

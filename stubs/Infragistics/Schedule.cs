@@ -14,16 +14,16 @@ using Infragistics.Win;
 
 namespace Infragistics.Win.UltraWinSchedule
 {
-	public enum ViewStyle { Default, Standard, Office2007 }
-	public enum DayViewGroupingStyle { DateWithinOwner, OwnerWithinDate, Grouped }
+	public enum ViewStyle { Default, Standard, Office2007, Office2003, Xp, OutlookTransparent, OutlookGroupBox, YearlyDayGroup, None, Day, Year }
+	public enum DayViewGroupingStyle { None, DateWithinOwner, OwnerWithinDate, Grouped }
 	public enum OwnerDisplayStyle { Merged, Separate }
 	public enum ResizeMode { Default, AdjustMonthDimensions, AdjustMonthSize }
 	public enum SchedulePrintStyle { Daily, Weekly, Monthly, TriFold, Memo }
 	public enum TriFoldLayoutStyle { Portrait, Landscape }
 	public enum TriFoldSectionStyle { None, Daily, Weekly, Monthly, MonthlyCalendar, TaskList, Notes }
-	public enum WeeklyLayoutStyle { Daily, Weekly }
+	public enum WeeklyLayoutStyle { Daily, Weekly, Five, Seven }
 	public enum FirstDayOfWeek { Default, Sunday, Monday, Tuesday, Wednesday, Thursday, Friday, Saturday }
-	public enum YearMonthEnum { January = 1, February, March, April, May, June, July, August, September, October, November, December }
+	public enum YearMonthEnum { First = 0, January = 1, February, March, April, May, June, July, August, September, October, November, December }
 	public enum TimeSlotInterval { FiveMinutes = 5, TenMinutes = 10, FifteenMinutes = 15, ThirtyMinutes = 30, SixtyMinutes = 60 }
 
 	public class Owner
@@ -36,7 +36,8 @@ namespace Infragistics.Win.UltraWinSchedule
 		public bool Visible { get; set; } = true;
 		public bool IsUnassigned { get; internal set; }
 		public object DataKey { get; set; }
-		public Infragistics.Win.Appearance RecurringAppointmentAppearance { get; set; } = new Infragistics.Win.Appearance();
+		public Infragistics.Win.AppearanceBase WorkingHourTimeSlotAppearance { get; set; } = new Infragistics.Win.Appearance();
+		public Infragistics.Win.AppearanceBase RecurringAppointmentAppearance { get; set; } = new Infragistics.Win.Appearance();
 		public AppointmentsCollection Appointments { get { AppointmentsCollection c = new AppointmentsCollection(null); if (info != null) foreach (Appointment a in info.Appointments) if (a.Owner == this) c.Insert(a); return c; } }
 		public override string ToString() { return Name; }
 	}
@@ -82,7 +83,7 @@ namespace Infragistics.Win.UltraWinSchedule
 		public bool IsRecurringAppointmentRoot { get { return false; } }
 		public bool IsVariance { get { return false; } }
 		public bool IsUnassigned { get { return Owner == null || Owner.IsUnassigned; } }
-		public Infragistics.Win.Appearance Appearance { get; set; } = new Infragistics.Win.Appearance();
+		public Infragistics.Win.AppearanceBase Appearance { get; set; } = new Infragistics.Win.Appearance();
 		public Owner Owner { get { return owner ?? (info != null ? info.Owners.UnassignedOwner : null); } set { owner = value; } }
 		public string OwnerKey { get { return Owner == null ? null : Owner.Key; } set { owner = info == null ? null : info.Owners[value]; } }
 		public UltraCalendarInfo CalendarInfo { get { return info; } }
@@ -133,8 +134,9 @@ namespace Infragistics.Win.UltraWinSchedule
 		public bool Selected { get; set; }
 		public bool IsWorkDay { get { return Date.DayOfWeek != DayOfWeek.Saturday && Date.DayOfWeek != DayOfWeek.Sunday; } }
 		public AppointmentsCollection Appointments { get { AppointmentsCollection c = new AppointmentsCollection(null); if (info != null) foreach (Appointment a in info.Appointments) if (a.StartDateTime.Date <= Date && a.EndDateTime >= Date && (a.EndDateTime > Date || a.StartDateTime.Date == Date)) c.Insert(a); return c; } }
-		public Infragistics.Win.Appearance Appearance { get; set; } = new Infragistics.Win.Appearance();
+		public Infragistics.Win.AppearanceBase Appearance { get; set; } = new Infragistics.Win.Appearance();
 		public Month Month { get { return new Month(Date.Year, Date.Month); } }
+		public List<Holiday> Holidays { get { return info == null ? new List<Holiday>() : info.Holidays.Where(h => h.StartDate == Date || (h.StartDate <= Date && h.EndDate >= Date)).ToList(); } }
 		public override bool Equals(object obj) { Day d = obj as Day; return d != null && d.Date == Date; }
 		public override int GetHashCode() { return Date.GetHashCode(); }
 	}
@@ -152,6 +154,7 @@ namespace Infragistics.Win.UltraWinSchedule
 		public int Year { get; private set; }
 		public int MonthNumber { get; private set; }
 		public Day FirstDay { get { return new Day(null, new DateTime(Year, MonthNumber, 1)); } }
+		public int DaysInMonth { get { return DateTime.DaysInMonth(Year, MonthNumber); } }
 	}
 
 	public class TimeSlot
@@ -166,6 +169,7 @@ namespace Infragistics.Win.UltraWinSchedule
 		public DateRange(DateTime start, DateTime end) { StartDate = start.Date; EndDate = end.Date; }
 		public DateTime StartDate { get; private set; }
 		public DateTime EndDate { get; private set; }
+		public List<Day> Days { get { List<Day> l = new List<Day>(); for (DateTime d = StartDate; d <= EndDate; d = d.AddDays(1)) l.Add(new Day(null, d)); return l; } }
 	}
 
 	public class SelectedDateRanges : List<DateRange>
@@ -184,6 +188,7 @@ namespace Infragistics.Win.UltraWinSchedule
 		public DateTime StartDate { get; set; }
 		public DateTime EndDate { get; set; }
 		public string Subject { get; set; }
+		public Infragistics.Win.AppearanceBase Appearance { get; set; } = new Infragistics.Win.Appearance();
 	}
 
 	public class HolidaysCollection : List<Holiday>
@@ -226,6 +231,11 @@ namespace Infragistics.Win.UltraWinSchedule
 		public void BeginInit() { Initializing = true; }
 		public void EndInit() { Initializing = false; Changed(); }
 		public Day GetDay(DateTime date) { return GetDay(date, true); }
+		public Month GetMonth(DateTime date) { return new Month(date.Year, date.Month); }
+		public Month GetMonth(int month, int year) { return new Month(year, month); }
+		public Month GetMonth(YearMonthEnum month, int year) { return new Month(year, month == YearMonthEnum.First ? 1 : (int)month); }
+		public event DisplayAppointmentDialogEventHandler BeforeDisplayAppointmentDialog;
+		internal bool RaiseDisplayDialog(Appointment a, bool existing) { DisplayAppointmentDialogEventArgs e = new DisplayAppointmentDialogEventArgs(a, existing); if (BeforeDisplayAppointmentDialog != null) BeforeDisplayAppointmentDialog(this, e); return !e.Cancel; }
 		public Day GetDay(DateTime date, bool create) { return new Day(this, date); }
 		public AppointmentsCollection GetAppointmentsInRange(DateTime start, DateTime end) { AppointmentsCollection c = new AppointmentsCollection(null); foreach (Appointment a in Appointments) if (a.StartDateTime < end && a.EndDateTime > start) c.Insert(a); return c; }
 		public void ActivateDay(DateTime date) { activeDay = date.Date; if (AfterActiveDayChanged != null) AfterActiveDayChanged(this, EventArgs.Empty); Changed(); }
@@ -235,7 +245,7 @@ namespace Infragistics.Win.UltraWinSchedule
 
 	public class DayLook
 	{
-		public Infragistics.Win.Appearance Appearance { get; set; } = new Infragistics.Win.Appearance();
+		public Infragistics.Win.AppearanceBase Appearance { get; set; } = new Infragistics.Win.Appearance();
 	}
 
 	/// <summary>Colors of the schedule views.</summary>
@@ -246,13 +256,13 @@ namespace Infragistics.Win.UltraWinSchedule
 		public UltraCalendarLook(IContainer container) { if (container != null) container.Add(this); }
 		public ViewStyle ViewStyle { get; set; }
 		public AppearancesCollection Appearances { get; } = new AppearancesCollection();
-		public Infragistics.Win.Appearance AppointmentAppearance { get; set; } = new Infragistics.Win.Appearance();
-		public Infragistics.Win.Appearance SelectedDayAppearance { get; set; } = new Infragistics.Win.Appearance();
-		public Infragistics.Win.Appearance TodayAppearance { get; set; } = new Infragistics.Win.Appearance();
-		public Infragistics.Win.Appearance WorkingHourTimeSlotAppearance { get; set; } = new Infragistics.Win.Appearance();
-		public Infragistics.Win.Appearance NonWorkingHourTimeSlotAppearance { get; set; } = new Infragistics.Win.Appearance();
-		public Infragistics.Win.Appearance DayAppearance { get; set; } = new Infragistics.Win.Appearance();
-		public Infragistics.Win.Appearance HolidayAppearance { get; set; } = new Infragistics.Win.Appearance();
+		public Infragistics.Win.AppearanceBase AppointmentAppearance { get; set; } = new Infragistics.Win.Appearance();
+		public Infragistics.Win.AppearanceBase SelectedDayAppearance { get; set; } = new Infragistics.Win.Appearance();
+		public Infragistics.Win.AppearanceBase TodayAppearance { get; set; } = new Infragistics.Win.Appearance();
+		public Infragistics.Win.AppearanceBase WorkingHourTimeSlotAppearance { get; set; } = new Infragistics.Win.Appearance();
+		public Infragistics.Win.AppearanceBase NonWorkingHourTimeSlotAppearance { get; set; } = new Infragistics.Win.Appearance();
+		public Infragistics.Win.AppearanceBase DayAppearance { get; set; } = new Infragistics.Win.Appearance();
+		public Infragistics.Win.AppearanceBase HolidayAppearance { get; set; } = new Infragistics.Win.Appearance();
 		public DayLook GetDayLook(DateTime date) { return GetDayLook(date, true); }
 		public DayLook GetDayLook(DateTime date, bool create) { DayLook l; if (!dayLooks.TryGetValue(date.Date, out l) && create) dayLooks[date.Date] = l = new DayLook(); return l; }
 		public void ResetDateLooks() { dayLooks.Clear(); }
@@ -279,10 +289,10 @@ namespace Infragistics.Win.UltraWinSchedule
 			set { UltraCalendarInfo old = info; if (old != null) old.DataChanged -= Info_Changed; info = value; if (info != null) info.DataChanged += Info_Changed; OnCalendarInfoAttach(value, old); Invalidate(); }
 		}
 		public UltraCalendarLook CalendarLook { get; set; }
-		public Infragistics.Win.Appearance Appearance { get; set; } = new Infragistics.Win.Appearance();
+		public Infragistics.Win.AppearanceBase Appearance { get; set; } = new Infragistics.Win.Appearance();
 		public UIElementBorderStyle BorderStyle { get; set; }
 		public bool UseAppStyling { get; set; }
-		public bool UseOsThemes { get; set; }
+		public DefaultableBoolean UseOsThemes { get; set; }
 		public bool ExcludeNonWorkingDays { get; set; }
 		public OwnerDisplayStyle OwnerDisplayStyle { get; set; }
 		public int MaximumOwnersInView { get; set; }
@@ -379,6 +389,7 @@ namespace Infragistics.Win.UltraWinSchedule
 			if (a == null && d == null) return;
 			BeforeAppointmentEditEventArgs args = new BeforeAppointmentEditEventArgs(a ?? new Appointment(d.Date.AddHours(9), d.Date.AddHours(10)), a != null);
 			if (BeforeAppointmentEdit != null) BeforeAppointmentEdit(this, args);
+			if (!args.Cancel) info.RaiseDisplayDialog(args.Appointment, args.IsExistingAppointment);
 		}
 
 		protected override void OnKeyDown(KeyEventArgs e)
@@ -436,10 +447,17 @@ namespace Infragistics.Win.UltraWinSchedule
 		}
 	}
 
+	public class VisibleWeek
+	{
+		internal VisibleWeek(DateTime start) { FirstDate = start; }
+		public DateTime FirstDate { get; private set; }
+	}
+
 	public class VisibleMonth
 	{
 		internal VisibleMonth(DateTime first) { Month = new Month(first.Year, first.Month); }
 		public Month Month { get; private set; }
+		public List<VisibleWeek> Weeks { get { List<VisibleWeek> l = new List<VisibleWeek>(); DateTime f = new DateTime(Month.Year, Month.MonthNumber, 1); DateTime s = f.AddDays(-(((int)f.DayOfWeek + 6) % 7)); for (DateTime d = s; d < f.AddMonths(1); d = d.AddDays(7)) l.Add(new VisibleWeek(d)); return l; } }
 	}
 
 	public class VisibleMonthsCollection : List<VisibleMonth> { }
@@ -455,17 +473,19 @@ namespace Infragistics.Win.UltraWinSchedule
 		}
 		public UltraCalendarInfo CalendarInfo { get { return info; } set { UltraCalendarInfo old = info; info = value; OnCalendarInfoAttach(value, old); } }
 		public UltraCalendarLook CalendarLook { get; set; }
-		public Infragistics.Win.Appearance Appearance { get; set; } = new Infragistics.Win.Appearance();
+		public Infragistics.Win.AppearanceBase Appearance { get; set; } = new Infragistics.Win.Appearance();
 		public ResizeMode ResizeMode { get; set; }
 		public Size MonthDimensions { get { return CalendarDimensions; } set { CalendarDimensions = value; } }
 		public bool UseAppStyling { get; set; }
-		public bool UseOsThemes { get; set; }
+		public DefaultableBoolean UseOsThemes { get; set; }
 		public UIElementBorderStyle BorderStyle { get; set; }
 		public VisibleMonthsCollection VisibleMonths { get { VisibleMonthsCollection c = new VisibleMonthsCollection(); SelectionRange r = GetDisplayRange(true); for (DateTime d = new DateTime(r.Start.Year, r.Start.Month, 1); d <= r.End; d = d.AddMonths(1)) c.Add(new VisibleMonth(d)); return c; } }
 		public Month FirstMonth { get { DateTime d = GetDisplayRange(true).Start; return new Month(d.Year, d.Month); } set { if (value != null) SetDate(new DateTime(value.Year, value.MonthNumber, 1)); } }
 		public event EventHandler AfterMonthScroll;
 		public void BeginInit() { }
 		public void EndInit() { }
+		public Day GetDayFromPoint(Point point) { HitTestInfo h = HitTest(point); return h.HitArea == HitArea.Date && info != null ? info.GetDay(h.Time) : null; }
+		public Day GetDayFromPoint(int x, int y) { return GetDayFromPoint(new Point(x, y)); }
 		protected virtual void OnCalendarInfoAttach(UltraCalendarInfo newInfo, UltraCalendarInfo oldInfo) { }
 	}
 
@@ -476,6 +496,8 @@ namespace Infragistics.Win.UltraWinSchedule
 		public UltraSchedulePrintDocument() { }
 		public UltraSchedulePrintDocument(IContainer container) { if (container != null) container.Add(this); }
 		public UltraCalendarInfo CalendarInfo { get; set; }
+		public UltraCalendarLook CalendarLook { get; set; }
+		public void Reset() { PrintStyle = SchedulePrintStyle.Daily; PrintRangeStart = DateTime.Today; PrintRangeEnd = DateTime.Today.AddDays(7); }
 		public SchedulePrintStyle PrintStyle { get; set; }
 		public TriFoldLayoutStyle TriFoldLayoutStyle { get; set; }
 		public TriFoldSectionStyle TriFoldStyleLeft { get; set; }
@@ -567,6 +589,7 @@ namespace Infragistics.Win.UltraWinSchedule
 	{
 		public AppointmentsDragCompleteEventArgs(IList<Appointment> appointments) { Appointments = appointments; }
 		public IList<Appointment> Appointments { get; private set; }
+		public bool Canceled { get; set; }
 	}
 	public delegate void AppointmentsDragCompleteEventHandler(object sender, AppointmentsDragCompleteEventArgs e);
 

@@ -18,7 +18,8 @@ namespace Infragistics.Win.UltraWinToolbars
 	public enum DockedPosition { Top, Bottom, Left, Right, Floating }
 	public enum ToolDisplayStyle { Default, ImageOnlyOnToolbars, ImageAndText, TextOnlyAlways, TextOnlyInMenus, DefaultForToolType, ImageOnly }
 	public enum ToolbarStyle { Default, Office2000, OfficeXP, Office2003, VisualStudio2005, Office2007, WindowsXP, WindowsVista }
-	public enum ToolbarEventIds { ToolClick, ToolValueChanged, AfterToolCloseup, BeforeToolDropdown, AfterSharedPropsPropertyChanged, ToolKeyDown, ToolKeyPress }
+	public enum ToolbarEventIds { ToolClick, ToolValueChanged, AfterToolCloseup, BeforeToolDropdown, AfterSharedPropsPropertyChanged, ToolKeyDown, ToolKeyPress, IsDroppedDownChanged }
+	public enum DropDownArrowStyle { Default, None, Standard, Segmented, SegmentedStateButton }
 	public enum MenuDisplayStyle { Default, DisplayAllToolsImmediately }
 
 	public class ToolbarsEventManager
@@ -31,7 +32,7 @@ namespace Infragistics.Win.UltraWinToolbars
 
 	public class AppearancesSmall
 	{
-		public Appearance Appearance { get; set; } = new Appearance();
+		public AppearanceBase Appearance { get; set; } = new Appearance();
 	}
 
 	/// <summary>What all instances of one tool key share: caption, image, visible, enabled ...</summary>
@@ -56,6 +57,7 @@ namespace Infragistics.Win.UltraWinToolbars
 		[NonSerialized] private AppearancesSmall appearancesSmall = new AppearancesSmall();
 		public AppearancesSmall AppearancesSmall { get { if (appearancesSmall == null) appearancesSmall = new AppearancesSmall(); return appearancesSmall; } }
 		public AppearancesSmall AppearancesLarge { get { return AppearancesSmall; } }
+		public ToolBase RootTool { get { return tool == null ? null : (tool.root ?? tool); } }
 		public ToolsCollection ToolInstances { get { ToolsCollection c = new ToolsCollection(null, null); if (tool != null && tool.manager != null) foreach (ToolBase t in tool.manager.AllInstances(tool.Key)) c.AddInstance(t); return c; } }
 		private void Changed() { if (tool != null) tool.SharedChanged(); }
 	}
@@ -70,7 +72,7 @@ namespace Infragistics.Win.UltraWinToolbars
 	}
 
 	/// <summary>A tool: one key, its shared properties, and an instance per toolbar or menu holding it.</summary>
-	public abstract class ToolBase
+	public abstract class ToolBase : IDisposable
 	{
 		internal UltraToolbarsManager manager;
 		internal ToolBase root;
@@ -120,6 +122,7 @@ namespace Infragistics.Win.UltraWinToolbars
 			if (item is ToolStripMenuItem && p.Shortcut != Shortcut.None) ((ToolStripMenuItem)item).ShortcutKeys = (Keys)p.Shortcut;
 		}
 
+		public virtual void Dispose() { foreach (ToolStripItem i in items) i.Dispose(); items.Clear(); }
 		protected void Clicked() { if (manager != null) manager.RaiseToolClick(this); }
 		protected void ValueChanged() { if (manager != null) manager.RaiseToolValueChanged(this); }
 	}
@@ -141,6 +144,7 @@ namespace Infragistics.Win.UltraWinToolbars
 	{
 		private bool isChecked;
 		public StateButtonTool(string key) : base(key) { }
+		public StateButtonTool(string key, string optionSetKey) : base(key) { OptionSetKey = optionSetKey; }
 		public string OptionSetKey { get; set; }
 		public StateButtonMenuDisplayStyle MenuDisplayStyle { get; set; }
 		public bool Checked
@@ -180,8 +184,16 @@ namespace Infragistics.Win.UltraWinToolbars
 		internal override ToolStripItem CreateItem(bool inMenu) { return new ToolStripLabel(); }
 	}
 
+	/// <summary>A tool that edits a value in place (text box, combo).</summary>
+	public abstract class EditorToolBase : ToolBase
+	{
+		protected EditorToolBase(string key) : base(key) { }
+		public bool IsInEditMode { get { return editing; } set { editing = value; if (value) foreach (ToolStripItem i in items) { ToolStripControlHost h = i as ToolStripControlHost; if (h != null) h.Control.Focus(); } } }
+		internal bool editing;
+	}
+
 	/// <summary>A text box on a toolbar.</summary>
-	public class TextBoxTool : ToolBase
+	public class TextBoxTool : EditorToolBase
 	{
 		private string text = "";
 		public TextBoxTool(string key) : base(key) { }
@@ -199,7 +211,7 @@ namespace Infragistics.Win.UltraWinToolbars
 	}
 
 	/// <summary>A combo box on a toolbar: its ValueList's items; Value is the selected item's DataValue.</summary>
-	public class ComboBoxTool : ToolBase
+	public class ComboBoxTool : EditorToolBase
 	{
 		private int selectedIndex = -1;
 		private ValueList valueList = new ValueList();
@@ -208,11 +220,13 @@ namespace Infragistics.Win.UltraWinToolbars
 		private ComboBoxTool R { get { return root as ComboBoxTool ?? this; } }
 		public ValueList ValueList { get { return R.valueList; } set { R.valueList = value ?? new ValueList(); SharedChanged(); } }
 		public Infragistics.Win.DropDownStyle DropDownStyle { get; set; }
-		public int SelectedIndex { get { return R.selectedIndex; } set { if (R.selectedIndex == value) return; R.selectedIndex = value; SharedChanged(); ValueChanged(); } }
+		public bool AutoComplete { get; set; }
+		public event ToolEventHandler ToolValueChanged;
+		internal void RaiseOwnValueChanged() { ComboBoxTool r = R; if (r.ToolValueChanged != null) r.ToolValueChanged(this, new ToolEventArgs(this)); if (r != this && ToolValueChanged != null) ToolValueChanged(this, new ToolEventArgs(this)); }
+		public int SelectedIndex { get { return R.selectedIndex; } set { if (R.selectedIndex == value) return; R.selectedIndex = value; SharedChanged(); ValueChanged(); RaiseOwnValueChanged(); } }
 		public ValueListItem SelectedItem { get { int i = SelectedIndex; return i >= 0 && i < ValueList.ValueListItems.Count ? ValueList.ValueListItems[i] : null; } }
 		public object Value { get { ValueListItem i = SelectedItem; return i == null ? (R.text.Length > 0 ? R.text : null) : i.DataValue; } set { ValueListItem i = ValueList.FindByDataValue(value); SelectedIndex = i == null ? -1 : ValueList.ValueListItems.IndexOf(i); } }
 		public string Text { get { ValueListItem i = SelectedItem; return i != null ? i.DisplayText : R.text; } set { R.text = value ?? ""; int i = ValueList.FindStringExact(value); SelectedIndex = i; } }
-		public bool IsInEditMode { get; internal set; }
 		internal override ToolBase CreateInstance() { return new ComboBoxTool(Key); }
 		internal override ToolStripItem CreateItem(bool inMenu)
 		{
@@ -223,8 +237,8 @@ namespace Infragistics.Win.UltraWinToolbars
 			c.Tag = (Action<bool>)(v => sync = v);
 			c.SelectedIndexChanged += delegate { if (!sync) SelectedIndex = c.SelectedIndex; };
 			c.DropDownClosed += delegate { if (manager != null) manager.RaiseAfterToolCloseup(this); };
-			c.Enter += delegate { IsInEditMode = true; };
-			c.Leave += delegate { IsInEditMode = false; };
+			c.Enter += delegate { editing = true; };
+			c.Leave += delegate { editing = false; };
 			return c;
 		}
 		internal override void SyncItem(ToolStripItem item)
@@ -254,7 +268,7 @@ namespace Infragistics.Win.UltraWinToolbars
 		public PopupColorPickerTool(string key) : base(key) { }
 		public Color Color { get { return (root as PopupColorPickerTool ?? this).color; } set { (root as PopupColorPickerTool ?? this).color = value; ValueChanged(); } }
 		public Color SelectedColor { get { return Color; } set { Color = value; } }
-		public bool ReplaceableColor { get; set; }
+		public Color ReplaceableColor { get; set; }
 		internal override ToolBase CreateInstance() { return new PopupColorPickerTool(Key); }
 		internal override ToolStripItem CreateItem(bool inMenu)
 		{
@@ -271,6 +285,7 @@ namespace Infragistics.Win.UltraWinToolbars
 		public ToolsCollection Tools { get; private set; }
 		public bool IsDroppedDown { get; internal set; }
 		public ToolDisplayStyle Settings { get; set; }
+		public DropDownArrowStyle DropDownArrowStyle { get; set; }
 		internal override ToolBase CreateInstance() { return new PopupMenuTool(Key); }
 		private PopupMenuTool R { get { return root as PopupMenuTool ?? this; } }
 		internal override ToolStripItem CreateItem(bool inMenu)
@@ -349,6 +364,7 @@ namespace Infragistics.Win.UltraWinToolbars
 		public void Remove(ToolBase tool) { items.Remove(tool); if (Manager != null) Manager.Changed(); }
 		public void RemoveAt(int index) { items.RemoveAt(index); if (Manager != null) Manager.Changed(); }
 		public void Clear() { items.Clear(); if (Manager != null) Manager.Changed(); }
+		public void Dispose() { foreach (ToolBase t in items) t.Dispose(); items.Clear(); }
 		public IEnumerator<ToolBase> GetEnumerator() { return items.ToList().GetEnumerator(); }
 		IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
 	}
@@ -364,7 +380,7 @@ namespace Infragistics.Win.UltraWinToolbars
 		public DefaultableBoolean AllowDockRight { get; set; }
 		public DefaultableBoolean FillEntireRow { get; set; }
 		public DefaultableBoolean ShowToolTips { get; set; }
-		public Appearance Appearance { get; set; } = new Appearance();
+		public AppearanceBase Appearance { get; set; } = new Appearance();
 		public UIElementBorderStyle BorderStyleDocked { get; set; }
 		public DefaultableBoolean UseLargeImages { get; set; }
 	}
@@ -465,10 +481,12 @@ namespace Infragistics.Win.UltraWinToolbars
 		public bool MdiMergeable { get; set; }
 		public bool LockToolbars { get; set; }
 		public bool ShowQuickCustomizeButton { get; set; }
-		public bool ShowFullMenusDelay { get; set; }
+		public int ShowFullMenusDelay { get; set; }
+		public bool Enabled { get { return enabled; } set { enabled = value; foreach (UltraToolbar tb in toolbars) if (tb.strip != null) tb.strip.Enabled = value; } }
+		private bool enabled = true;
 		public bool ShowShortcutsInToolTips { get; set; }
 		public bool UseAppStyling { get; set; }
-		public bool UseOsThemes { get; set; }
+		public DefaultableBoolean UseOsThemes { get; set; }
 		public int DesignerFlags { get; set; }
 		public bool RuntimeCustomizationOptions { get; set; }
 		public AppearancesCollection Appearances { get; } = new AppearancesCollection();
@@ -701,6 +719,25 @@ namespace Infragistics.Win.UltraWinToolbars
 		public Control Control { get; set; }
 		internal override ToolBase CreateInstance() { TaskPaneTool t = new TaskPaneTool(Key); t.Control = Control; return t; }
 		internal override ToolStripItem CreateItem(bool inMenu) { return Control == null ? (ToolStripItem)new ToolStripLabel() : new ToolStripControlHost(Control); }
+	}
+
+	/// <summary>A menu listing the MDI parent's child windows; clicking one activates it.</summary>
+	public class MdiWindowListTool : PopupMenuTool
+	{
+		public MdiWindowListTool(string key) : base(key) { }
+		internal override ToolBase CreateInstance() { return new MdiWindowListTool(Key); }
+		internal override ToolStripItem CreateItem(bool inMenu)
+		{
+			ToolStripDropDownItem i = (ToolStripDropDownItem)base.CreateItem(inMenu);
+			i.DropDownOpening += delegate
+			{
+				i.DropDownItems.Clear();
+				Form main = manager == null ? null : manager.DockWithinContainer as Form;
+				if (main == null) return;
+				foreach (Form child in main.MdiChildren) { Form f = child; ToolStripMenuItem m = new ToolStripMenuItem(f.Text); m.Checked = main.ActiveMdiChild == f; m.Click += delegate { f.Activate(); }; i.DropDownItems.Add(m); }
+			};
+			return i;
+		}
 	}
 
 	public class ControlContainerTool : TaskPaneTool

@@ -25,15 +25,24 @@ namespace Infragistics.Win.UltraWinTree
 	public enum ViewStyle { Default, Standard, OutlookExpress, FreeForm, Grid }
 	public enum TreeEventIds { AfterCheck, AfterSelect, AfterActivate, BeforeCheck, AfterExpand, AfterCollapse, AfterLabelEdit }
 	public enum NodeState { Expanded, Selected, Active }
+	public enum Scrollbar { Default, Show, ShowIfNeeded, Hide }
+
+	public class TreeEventManager
+	{
+		private readonly HashSet<TreeEventIds> disabled = new HashSet<TreeEventIds>();
+		public void SetEnabled(TreeEventIds id, bool enabled) { if (enabled) disabled.Remove(id); else disabled.Add(id); }
+		public bool IsEnabled(TreeEventIds id) { return !disabled.Contains(id); }
+	}
 
 	/// <summary>Settings that apply to the whole tree, one level or one node.</summary>
 	public class Override
 	{
-		public Appearance NodeAppearance { get; set; } = new Appearance();
-		public Appearance ActiveNodeAppearance { get; set; } = new Appearance();
-		public Appearance SelectedNodeAppearance { get; set; } = new Appearance();
-		public Appearance ExpandedNodeAppearance { get; set; } = new Appearance();
-		public Appearance HotTrackingNodeAppearance { get; set; } = new Appearance();
+		public AppearanceBase NodeAppearance { get; set; } = new Appearance();
+		public DefaultableBoolean AllowPaste { get; set; }
+		public AppearanceBase ActiveNodeAppearance { get; set; } = new Appearance();
+		public AppearanceBase SelectedNodeAppearance { get; set; } = new Appearance();
+		public AppearanceBase ExpandedNodeAppearance { get; set; } = new Appearance();
+		public AppearanceBase HotTrackingNodeAppearance { get; set; } = new Appearance();
 		public AllowAutoDragExpand AllowAutoDragExpand { get; set; }
 		public DefaultableBoolean AllowDelete { get; set; }
 		public DefaultableBoolean LabelEdit { get; set; }
@@ -59,11 +68,14 @@ namespace Infragistics.Win.UltraWinTree
 		public Type DataType { get; set; } = typeof(string);
 		public bool Visible { get; set; } = true;
 		public int Width { get; set; } = 100;
+		public DefaultableBoolean CellWrapText { get; set; }
+		public bool IsChaptered { get { return false; } }
+		public UltraTreeNodeColumnLayoutInfo LayoutInfo { get; } = new UltraTreeNodeColumnLayoutInfo();
 		public bool IsBound { get; internal set; }
 		public Control EditorControl { get; set; }
 		public EmbeddableEditorBase Editor { get; set; }
 		public ColumnAutoSizeMode AutoSizeMode { get; set; }
-		public Appearance CellAppearance { get; set; } = new Appearance();
+		public AppearanceBase CellAppearance { get; set; } = new Appearance();
 		public DefaultableBoolean AllowCellEdit { get; set; }
 		public Nullable Nullable { get; set; }
 		public string Format { get; set; }
@@ -72,6 +84,8 @@ namespace Infragistics.Win.UltraWinTree
 		public object Tag { get; set; }
 		internal PropertyDescriptor property;
 	}
+
+	public class UltraTreeNodeColumnLayoutInfo { public int OriginX { get; set; } public int OriginY { get; set; } public int SpanX { get; set; } public int SpanY { get; set; } public Size PreferredCellSize { get; set; } }
 
 	public class TreeColumnsCollection : IEnumerable<UltraTreeNodeColumn>
 	{
@@ -121,7 +135,7 @@ namespace Infragistics.Win.UltraWinTree
 		public bool AutoGenerateColumnSets { get; set; } = true;
 		public ColumnSetsCollection ColumnSets { get; } = new ColumnSetsCollection();
 		public UltraTreeColumnSet RootColumnSet { get; set; }
-		public Appearance ColumnHeaderAppearance { get; set; } = new Appearance();
+		public AppearanceBase ColumnHeaderAppearance { get; set; } = new Appearance();
 		public bool ShowSortIndicators { get; set; }
 	}
 
@@ -144,7 +158,10 @@ namespace Infragistics.Win.UltraWinTree
 			set { if (node.ListObject != null) { PropertyDescriptor p = TypeDescriptor.GetProperties(node.ListObject)[key]; if (p != null && !p.IsReadOnly) { p.SetValue(node.ListObject, value); return; } } node.values[key] = value; }
 		}
 		public string Text { get { return Convert.ToString(Value); } }
-		public Appearance Appearance { get; set; } = new Appearance();
+		public bool IsInEditMode { get { return node.IsEditing; } }
+		public void BeginEdit() { node.BeginEdit(); }
+		public void EndEdit(bool cancel) { node.EndEdit(cancel); }
+		public AppearanceBase Appearance { get; set; } = new Appearance();
 	}
 
 	public class NodeImagesCollection : List<object>
@@ -174,7 +191,7 @@ namespace Infragistics.Win.UltraWinTree
 		public TreeNodesCollection ParentNodesCollection { get { return Parent != null ? Parent.Nodes : Control != null ? Control.Nodes : null; } }
 		public Override Override { get { if (nodeOverride == null) nodeOverride = new Override(); return nodeOverride; } }
 		public bool HasOverride { get { return nodeOverride != null; } }
-		public Appearance Appearance { get { return Override.NodeAppearance; } set { Override.NodeAppearance = value; ApplyLook(); } }
+		public AppearanceBase Appearance { get { return Override.NodeAppearance; } set { Override.NodeAppearance = value; ApplyLook(); } }
 		public NodeImagesCollection LeftImages { get; } = new NodeImagesCollection();
 		public NodeImagesCollection RightImages { get; } = new NodeImagesCollection();
 		public object ListObject { get; internal set; }
@@ -232,6 +249,7 @@ namespace Infragistics.Win.UltraWinTree
 		}
 		public void Reposition(TreeNodesCollection nodes) { Remove(); nodes.Add(this); }
 		public void ExpandAll(ExpandAllType type) { EnsureChildren(); ExpandAll(); }
+		public void CollapseAll() { Collapse(false); }
 		public void Refresh() { if (TreeView != null) TreeView.Invalidate(Bounds); }
 		public UIElement UIElement { get { return TreeView == null ? null : new UIElement(null, Bounds, TreeView); } }
 
@@ -248,7 +266,7 @@ namespace Infragistics.Win.UltraWinTree
 
 		internal void ApplyLook()
 		{
-			Appearance a = Override.NodeAppearance;
+			AppearanceBase a = Override.NodeAppearance;
 			if (!a.ForeColor.IsEmpty) ForeColor = a.ForeColor;
 			if (!a.BackColor.IsEmpty && a.BackColor != Color.Transparent) BackColor = a.BackColor;
 			if (TreeView != null && (a.FontData.Bold != DefaultableBoolean.Default || a.FontData.Italic != DefaultableBoolean.Default)) NodeFont = a.FontData.ApplyTo(TreeView.Font);
@@ -330,11 +348,16 @@ namespace Infragistics.Win.UltraWinTree
 
 		internal TreeNodeCollection BaseNodes { get { return base.Nodes; } }
 		public new TreeNodesCollection Nodes { get { return nodes; } }
-		public Override Override { get; } = new Override();
+		public Override Override { get { return treeOverride; } set { treeOverride = value ?? new Override(); } }
+		private Override treeOverride = new Override();
+		public TreeEventManager EventManager { get; } = new TreeEventManager();
+		public Scrollbar Scrollable { get { return Scrollable2 ? Scrollbar.ShowIfNeeded : Scrollbar.Hide; } set { Scrollable2 = value != Scrollbar.Hide; } }
+		private bool Scrollable2 { get { return base.Scrollable; } set { base.Scrollable = value; } }
 		public ColumnSettings ColumnSettings { get; } = new ColumnSettings();
 		public AppearancesCollection Appearances { get; } = new AppearancesCollection();
-		public Appearance Appearance { get; set; } = new Appearance();
-		public Appearance FindNodesAppearance { get; set; } = new Appearance();
+		public Color ImageTransparentColor { get; set; }
+		public AppearanceBase Appearance { get; set; } = new Appearance();
+		public AppearanceBase FindNodesAppearance { get; set; } = new Appearance();
 		public new UIElementBorderStyle BorderStyle { get; set; }
 		public UltraTreeNode ActiveNode { get { return SelectedNode as UltraTreeNode; } set { SelectedNode = value; } }
 		public UltraTreeNodeCell ActiveCell { get { return null; } }
@@ -346,7 +369,7 @@ namespace Infragistics.Win.UltraWinTree
 		public IUIElementDrawFilter DrawFilter { get; set; }
 		public IUIElementCreationFilter CreationFilter { get; set; }
 		public bool UseAppStyling { get; set; }
-		public bool UseOsThemes { get; set; }
+		public DefaultableBoolean UseOsThemes { get; set; }
 		public int NodeConnectorStyle { get; set; }
 		public Color NodeConnectorColor { get; set; }
 		public bool ExpansionIndicatorImage { get; set; }
@@ -540,8 +563,8 @@ namespace Infragistics.Win.UltraWinTree
 		}
 		protected override void OnItemDrag(ItemDragEventArgs e) { base.OnItemDrag(e); OnSelectionDragStart(); }
 
-		internal void RaiseBeforeCheck(BeforeCheckEventArgs e) { OnBeforeCheck(e); }
-		internal void RaiseAfterCheck(NodeEventArgs e) { OnAfterCheck(e); }
+		internal void RaiseBeforeCheck(BeforeCheckEventArgs e) { if (EventManager.IsEnabled(TreeEventIds.BeforeCheck)) OnBeforeCheck(e); }
+		internal void RaiseAfterCheck(NodeEventArgs e) { if (EventManager.IsEnabled(TreeEventIds.AfterCheck)) OnAfterCheck(e); }
 
 		protected virtual void OnAfterActivate(NodeEventArgs e) { if (AfterActivate != null) AfterActivate(this, e); }
 		protected virtual void OnAfterCellActivate(EventArgs e) { if (AfterCellActivate != null) AfterCellActivate(this, e); }

@@ -16,26 +16,27 @@ namespace Infragistics.Win
 	public enum VAlign { Default, Top, Middle, Bottom }
 	public enum ButtonDisplayStyle { Always, OnMouseEnter, OnMouseHover, OnFocus, Never }
 	public enum DropDownStyle { Default, DropDown, DropDownList }
-	public enum EmbeddableElementDisplayStyle { Default, Standard, Office2007 }
+	public enum EmbeddableElementDisplayStyle { Default, Standard, Office2007, Office2003, OfficeXP }
 	public enum GlyphStyle { Default, Standard, Office2007, System }
-	public enum GradientAlignment { Default, Element, Form, Client, Container }
-	public enum GradientStyle { Default, None, Vertical, Horizontal, BackwardDiagonal, ForwardDiagonal, Elliptical, Rectangular, Circular, VerticalBump, HorizontalBump }
+	public enum GradientAlignment { Default, Element, Form, Client, Container, Row }
+	public enum GradientStyle { Default, None, Vertical, Horizontal, BackwardDiagonal, ForwardDiagonal, Elliptical, Rectangular, Circular, VerticalBump, HorizontalBump, GlassTop37, GlassTop50, HorizontalWithMirrorBorder }
 	public enum HeaderStyle { Default, Standard, XPThemed, WindowsXPCommand }
 	public enum ImageBackgroundStyle { Default, Centered, Stretched, Tiled }
-	public enum Office2007ColorScheme { Blue, Black, Silver, VistaBlack }
+	public enum Office2007ColorScheme { Default, Blue, Black, Silver, VistaBlack }
 	public enum TextTrimming { Default, None, Character, Word, EllipsisCharacter, EllipsisWord, EllipsisPath }
-	public enum UIElementBorderStyle { Default, None, Dotted, Dashed, Solid, Inset, Raised, InsetSoft, RaisedSoft, Etched, Rounded1, Rounded4, Rounded1Etched, Rounded4Thick, TwoColor, WindowsVista, Office2007 }
-	public enum UIElementButtonStyle { Default, Button, Button3D, Flat, Borderless, FlatBorderless, PopupBorderless, ScenicRibbonButton, Office2003Button, Office2007Button, Office2007RibbonButton, OfficeXPButton, VistaButton, VisualStudio2005Button, WindowsFlatEdge, WindowsVista, WindowsVistaButton, WindowsXPButton, WindowsXPCommandButton }
+	public enum UIElementBorderStyle { Default, None, Dotted, Dashed, Solid, Inset, Raised, InsetSoft, RaisedSoft, Etched, Rounded1, Rounded2, Rounded4, Style3D, Rounded1Etched, Rounded4Thick, TwoColor, WindowsVista, Office2007 }
+	public enum UIElementButtonStyle { Default, Button, Button3D, Flat, Borderless, FlatBorderless, PopupBorderless, ScenicRibbonButton, Office2003Button, Office2007Button, Office2007RibbonButton, OfficeXPButton, VistaButton, VisualStudio2005Button, WindowsFlatEdge, WindowsVista, WindowsVistaButton, WindowsXPButton, WindowsXPCommandButton, Office2007Ribbon, RoundedFlat }
 	public enum EditCheckStyle { Default, CheckBox, Button, Custom }
-	public enum DrawPhase { None = 0, BeforeDrawElement = 1, BeforeDrawBackColor = 2, AfterDrawBackColor = 4, BeforeDrawImageBackground = 8, BeforeDrawImage = 16, BeforeDrawForeground = 32, AfterDrawForeground = 64, BeforeDrawBorders = 128, AfterDrawElement = 256 }
+	public enum DrawPhase { None = 0, BeforeDrawElement = 1, BeforeDrawBackColor = 2, AfterDrawBackColor = 4, BeforeDrawImageBackground = 8, BeforeDrawImage = 16, BeforeDrawForeground = 32, AfterDrawForeground = 64, BeforeDrawBorders = 128, AfterDrawElement = 256, AfterDrawChildElements = 512 }
 
 	[Flags]
-	public enum AppearancePropFlags : long { BackColor = 1, ForeColor = 2, BorderColor = 4, Image = 8, FontData = 16, TextHAlign = 32, TextVAlign = 64, ImageBackground = 128, AllRender = 0xFFFF }
+	public enum AppearancePropFlags : long { BackColor = 1, ForeColor = 2, BorderColor = 4, Image = 8, FontData = 16, TextHAlign = 32, TextVAlign = 64, ImageBackground = 128, FontName = 256, FontSizeInPoints = 512, AllRender = 0xFFFF, AllRenderAndCursor = 0x1FFFF }
 
 	/// <summary>Font settings of an appearance.</summary>
 	public class FontData
 	{
 		public DefaultableBoolean Bold;
+		public string BoldAsString { get { return Bold.ToString(); } set { Bold = (DefaultableBoolean)Enum.Parse(typeof(DefaultableBoolean), value, true); } }
 		public DefaultableBoolean Italic;
 		public DefaultableBoolean Underline;
 		public string Name;
@@ -63,22 +64,15 @@ namespace Infragistics.Win
 		public Color ForeColor;
 		public Color BorderColor;
 		public Image Image;
-	}
-
-	public abstract class AppearanceBase : ICloneable
-	{
-		public abstract object Clone();
+		public bool HasPropertyBeenSet(AppearancePropFlags flag) { return ((flag & AppearancePropFlags.BackColor) != 0 && !BackColor.IsEmpty) || ((flag & AppearancePropFlags.ForeColor) != 0 && !ForeColor.IsEmpty) || ((flag & AppearancePropFlags.BorderColor) != 0 && !BorderColor.IsEmpty) || ((flag & AppearancePropFlags.Image) != 0 && Image != null); }
 	}
 
 	/// <summary>Colors, image, alignment and font of an element.</summary>
-	public class Appearance : AppearanceBase
+	public class AppearanceBase : ICloneable
 	{
 		private AppearancePropFlags setFlags;
 		private Color backColor = Color.Empty, foreColor = Color.Empty, borderColor = Color.Empty;
 		private object image;
-
-		public Appearance() { }
-		public Appearance(string key) { Key = key; }
 
 		public string Key { get; set; }
 		public Color BackColor { get { return backColor; } set { backColor = value; setFlags |= AppearancePropFlags.BackColor; } }
@@ -110,7 +104,8 @@ namespace Infragistics.Win
 		public void ResetImage() { image = null; setFlags &= ~AppearancePropFlags.Image; }
 		public void Reset() { setFlags = 0; backColor = foreColor = borderColor = Color.Empty; image = null; fontData = new FontData(); }
 
-		public override object Clone() { Appearance a = (Appearance)MemberwiseClone(); a.fontData = fontData.Copy(); return a; }
+		public AppearanceData Data { get { AppearanceData d = new AppearanceData(); d.BackColor = backColor; d.ForeColor = foreColor; d.BorderColor = borderColor; d.Image = image as Image; return d; } }
+		public object Clone() { AppearanceBase a = (AppearanceBase)MemberwiseClone(); a.fontData = fontData.Copy(); return a; }
 
 		/// <summary>Puts the set values on a Windows Forms control or cell style.</summary>
 		public void ApplyTo(Control c)
@@ -142,6 +137,13 @@ namespace Infragistics.Win
 			if (image is string && list.Images.ContainsKey((string)image)) return list.Images[(string)image];
 			return null;
 		}
+	}
+
+	public class Appearance : AppearanceBase
+	{
+		public Appearance() { }
+		public Appearance(string key) { Key = key; }
+		public Appearance(string key, int id) { Key = key; }
 	}
 
 	/// <summary>A keyed list of appearances (the layouts' and controls' Appearances).</summary>

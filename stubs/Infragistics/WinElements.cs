@@ -24,8 +24,9 @@ namespace Infragistics.Win
 		public object DataValue { get; set; }
 		private string displayText;
 		public string DisplayText { get { return displayText ?? Convert.ToString(DataValue); } set { displayText = value; } }
-		public Appearance Appearance { get; set; } = new Appearance();
+		public AppearanceBase Appearance { get; set; } = new Appearance();
 		public object Tag { get; set; }
+		public object ListObject { get; internal set; }
 		public bool CheckState { get; set; }
 		public int Index { get; internal set; }
 		public override string ToString() { return DisplayText; }
@@ -65,7 +66,7 @@ namespace Infragistics.Win
 		public ValueListDisplayStyle DisplayStyle { get; set; }
 		public ValueListSortStyle SortStyle { get; set; }
 		public int MaxDropDownItems { get; set; }
-		public Appearance Appearance { get; set; } = new Appearance();
+		public AppearanceBase Appearance { get; set; } = new Appearance();
 		public int SelectedIndex { get; set; } = -1;
 		public ValueListItem SelectedItem { get { return SelectedIndex >= 0 && SelectedIndex < ValueListItems.Count ? ValueListItems[SelectedIndex] : null; } }
 		public object Tag { get; set; }
@@ -137,6 +138,9 @@ namespace Infragistics.Win
 
 		public void PerformClick() { Click(); }
 	}
+
+	[Flags]
+	public enum SpecialKeys { None = 0, Shift = 1, Ctrl = 2, Alt = 4, AltCtrl = 6, ShiftCtrl = 3, ShiftAlt = 5, All = 7 }
 
 	public class EmbeddableUIElementBase : UIElement
 	{
@@ -255,6 +259,7 @@ namespace Infragistics.Win
 		public BeforeExitEditModeEventArgs(bool forceExit, bool applyChanges) { ForceExit = forceExit; ApplyChanges = applyChanges; }
 		public bool ForceExit { get; private set; }
 		public bool ApplyChanges { get; private set; }
+		public bool IsForcingExit { get { return ForceExit; } }
 	}
 	public delegate void BeforeExitEditModeEventHandler(object sender, BeforeExitEditModeEventArgs e);
 
@@ -275,6 +280,10 @@ namespace Infragistics.Win
 		public Color GridHeaderBackColor = Color.FromArgb(221, 236, 254);
 		public Color GridHeaderBackColor2 = Color.FromArgb(129, 169, 226);
 		public Color TaskPaneContentArea = Color.FromArgb(255, 255, 255);
+		public Color OutlookNavPaneCurrentGroupHeaderForecolor = Color.FromArgb(21, 66, 139);
+		public Color OutlookNavPaneCurrentGroupHeaderGradientLight = Color.FromArgb(227, 239, 255);
+		public Color OutlookNavPaneCurrentGroupHeaderGradientDark = Color.FromArgb(175, 210, 255);
+		public Color TearawayStrip = Color.FromArgb(169, 199, 240);
 		public Color TaskPaneHeaderBackColor = Color.FromArgb(89, 135, 214);
 		public Color DockAreaGradientLight = Color.FromArgb(158, 190, 245);
 		public Color DockAreaGradientDark = Color.FromArgb(196, 218, 250);
@@ -339,7 +348,7 @@ namespace Infragistics.Win
 	public class UltraControlBase : Control
 	{
 		public bool UseAppStyling { get; set; } = true;
-		public bool UseOsThemes { get; set; }
+		public DefaultableBoolean UseOsThemes { get; set; }
 		public string StyleSetName { get; set; }
 		public string StyleLibraryName { get; set; }
 	}
