@@ -791,7 +791,7 @@ namespace Obvobex.Altrix.Common.Controls {
         /// <param name="sender">The event sender.</param>
         /// <param name="e">A EventArgs that contains the event data.</param>
         private void PerformAction(object sender, ToolClickEventArgs e) {
-            Core.AltrixApp.Logger.DebugFormat("Navigator action -> {0}", e.Tool.Key);
+            Altrix.Core.AltrixApp.Logger.DebugFormat("Navigator action -> {0}", e.Tool.Key);
             switch (e.Tool.Key) {
                 case FIRST:
                     this.OnMoveFirst();

@@ -383,7 +383,7 @@ namespace Obvobex.Altrix.Common.Controls {
 
         public static FieldBindingSecurity GetFieldBindingSecurity(Obvobex.Altrix.Model.Campo field)
         {
-            Obvobex.Altrix.Model.Seguridad seguro = AuthorizationService.UserRights(TablaSeguridad.Campo, field.IdCampo);
+            Obvobex.Altrix.Model.Seguridad seguro = AuthorizationService.UserRights((int)TipoObjetoSecurizable.Campo, field.IdCampo);
 
             return GetFieldBindingSecurity(seguro);
         }
@@ -436,7 +436,7 @@ namespace Obvobex.Altrix.Common.Controls {
             Obvobex.Altrix.Model.Seguridad seguro = null;
             if (lineaTabla != null)
             {
-                seguro = AuthorizationService.UserRights(TablaSeguridad.LineaTabla, lineaTabla.IdLineaTabla);
+                seguro = AuthorizationService.UserRights((int)TipoObjetoSecurizable.CampoTabla, lineaTabla.IdLineaTabla);
             }            
 
             if (seguro == null)

@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using Infragistics.Win.UltraWinEditors;
 
 using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Core;
 
 namespace Obvobex.Altrix.Common.Controls
 {

@@ -81,7 +81,7 @@ namespace Obvobex.Altrix.Common.Services
 			typeof(TextField), typeof(RelationField), typeof(CheckBoxField), typeof(OptionSetField), 
             typeof(DateTimeField), typeof(ListField), typeof(AxButton), typeof(TabControlEx), 
             typeof(Controls.DataGrid), typeof(AxGroupBox), typeof(AxExpandableGroupBox), typeof(ImageField), typeof(RichTextField), typeof(ColorField),
-            typeof(System.Windows.Forms.Panel), typeof(Wizard.Wizard), typeof(ChildForm),typeof(Controls.Splitter),typeof(DataTree), typeof(ExtendedPropertyGrid),
+            typeof(System.Windows.Forms.Panel), typeof(Controls.Wizard.Wizard), typeof(ChildForm),typeof(Controls.Splitter),typeof(DataTree), typeof(ExtendedPropertyGrid),
             typeof(DigitalDisplay), typeof(ChartControl),typeof(Obvobex.Altrix.Common.UI.Views.GenericFilterView),typeof(ObjectTextField),
             typeof(Obvobex.Altrix.Common.UI.Views.TaskSchedulerView), typeof(CalendarInfo), typeof(PropertyTextField),
             typeof(CustomBindingSource)

@@ -371,7 +371,7 @@ namespace Obvobex.Altrix.Common
                 return;
             }
 
-            AuthorizationService.CheckCanRead((Int32)TablaAcceso.Informes, informe.IdReport);
+            AuthorizationService.CheckCanRead((Int32)TipoObjetoSecurizable.Informe, informe.IdReport);
 
             if (parameters == null) parameters = new CommandParameters();
             // Marcar como refrescable por defecto si no se indicó valor
@@ -480,7 +480,7 @@ namespace Obvobex.Altrix.Common
             string queryFilter=null;
             if (parameters != null) parameters.TryGetValue("filter", out queryFilter);
 
-            string authFilter = AuthorizationService.AuthorizationFilter((Int32)TablaAcceso.Informes, informe.IdReport);
+            string authFilter = AuthorizationService.AuthorizationFilter((Int32)TipoObjetoSecurizable.Informe, informe.IdReport);
 
             string expFilter = EntityDataUtil.GetFilterExpression(null, authFilter); 
             if (!string.IsNullOrEmpty(expFilter))
@@ -523,7 +523,7 @@ namespace Obvobex.Altrix.Common
         {
             if (informe == null) return;
             // Comprobar autorización de lectura para el informe
-            AuthorizationService.CheckCanRead((Int32)TablaAcceso.Informes, informe.IdReport);
+            AuthorizationService.CheckCanRead((Int32)TipoObjetoSecurizable.Informe, informe.IdReport);
 
             ReportViewer view = null;
             try
@@ -633,7 +633,7 @@ namespace Obvobex.Altrix.Common
                     if (reportGroupView.Reports.Count == 1)
                     {
                         // Comprobar autorización de lectura para el informe
-                        AuthorizationService.CheckCanRead((Int32)TablaAcceso.Informes, reportGroupView.Reports[0].IdReport);
+                        AuthorizationService.CheckCanRead((Int32)TipoObjetoSecurizable.Informe, reportGroupView.Reports[0].IdReport);
 
                         // mostrar el wizard sólo en caso de ser un informe estandard
                         if (stepClass==null)

@@ -60,7 +60,7 @@ namespace Obvobex.Altrix.Common.UI.Views
                 this.Reports = new InformesService().GetReportsFromGroup(groupName,this.language);
                 // Hides reports the user cannot read; rows stay in the list but the grid only
                 // shows those passing this filter.
-                Reports.ApplyFilter(match => AltrixApp.Services.Get<IAuthorizationService>().CanRead((long)EntityId.Report, match.IdReport));
+                Reports.ApplyFilter(match => AltrixApp.Services.Get<IAuthorizationService>().CanRead((int)TipoObjetoSecurizable.Informe, match.IdReport));
             }
         }
 
