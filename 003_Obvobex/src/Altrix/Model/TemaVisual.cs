@@ -29,5 +29,6 @@ namespace Obvobex.Altrix.Model{
         MetroBlue = 17,
         NEW = 18,
         OfficeCitrix = 19,
+        XP = 20,
     };
 }
