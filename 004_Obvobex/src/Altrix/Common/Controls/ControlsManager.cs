@@ -34,7 +34,7 @@ namespace Obvobex.Altrix.Common.Controls {
             // The theme is applied even without preferences, because the TemaVisual setter runs
             // ApplyTheme. Everything below is skipped when preferences are null, so the existing
             // presets stay as they are.
-            TemaVisual = (preferencias == null) ? DefaultTemaVisual : preferencias.TemaVisual;
+            TemaVisual = (preferencias == null) ? DefaultTemaVisual : (TemaVisual)preferencias.TemaVisual;
 
             if (preferencias != null)
             {

@@ -2396,7 +2396,7 @@ namespace Obvobex.Altrix.Common.Controls {
                 foreach (var item in selectedList) {
                   // With any delete action other than Default, rows are only removed from the list
                   // and not deleted through the model.
-                  if (deleteAction == ChildFormDeleteAction.Default)
+                  if (deleteAction == ChildFormDeleteAction.RemoveFromModel)
                     RemoveObject(item);
                   bsList.Remove(item);
                 }
@@ -2406,7 +2406,7 @@ namespace Obvobex.Altrix.Common.Controls {
                 // remove current
                 object item = Value;
 
-                if (deleteAction == ChildFormDeleteAction.Default)
+                if (deleteAction == ChildFormDeleteAction.RemoveFromModel)
                   RemoveObject(Value);
                 bsList.RemoveCurrent();
 

@@ -35,7 +35,7 @@ namespace Obvobex.Altrix.Common.Controls
         private FieldState fieldState = FieldState.Enabled;
         private System.Windows.Forms.Binding binding = null;
         private bool applySecurity = false;
-        private FieldBindingSecurity fieldBindingSecurity = FieldBindingSecurity.Editable;
+        private FieldBindingSecurity fieldBindingSecurity = FieldBindingSecurity.FullEditor;
         private bool disableAutoBind = false;
         private bool initializing = false;
 

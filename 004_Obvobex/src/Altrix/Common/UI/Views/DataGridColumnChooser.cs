@@ -7,6 +7,7 @@ using Infragistics.Win;
 using System.Security.Permissions;
 using Obvobex.Altrix.Common.Properties;
 using System.Drawing;
+using DataGrid = Obvobex.Altrix.Common.Controls.DataGrid;
 
 namespace Obvobex.Altrix.Common.UI.Views
 {
