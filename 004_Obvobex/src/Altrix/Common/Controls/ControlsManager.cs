@@ -15,6 +15,7 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinTabbedMdi;
 using Appearance = Infragistics.Win.Appearance;
+using Resources = Obvobex.Altrix.Common.Properties.Resources;
 
 namespace Obvobex.Altrix.Common.Controls {
     public static class ControlsManager

@@ -11,6 +11,7 @@ using System.Collections;
 using Infragistics.Win.Misc;
 using Obvobex.Altrix.Common.Properties;
 using Infragistics.Win;
+using Resources = Obvobex.Altrix.Common.Properties.Resources;
 
 namespace Obvobex.Altrix.Common.Controls
 {

@@ -10,6 +10,7 @@ using Obvobex.Altrix.Model.Utilities;
 using Infragistics.Win.UltraWinGrid;
 using Obvobex.Altrix.Common.Services;
 using Obvobex.Altrix.Core;
+using Resources = Obvobex.Altrix.Common.Properties.Resources;
 
 namespace Obvobex.Altrix.Common.Controls
 {

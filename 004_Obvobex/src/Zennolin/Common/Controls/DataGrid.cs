@@ -28,6 +28,8 @@ using Infragistics.Win.UltraWinGrid.ExcelExport;
 using Infragistics.Win.UltraWinSchedule;
 using Infragistics.Win.UltraWinToolbars;
 using UIElementEventArgs = Infragistics.Win.UIElementEventArgs;
+using Resources = Obvobex.Altrix.Common.Properties.Resources;
+using ViewStyle = Infragistics.Win.UltraWinGrid.ViewStyle;
 
 namespace Obvobex.Altrix.Common.Controls
 {

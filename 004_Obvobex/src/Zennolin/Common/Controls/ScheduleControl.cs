@@ -7,6 +7,7 @@ using Infragistics.Win.UltraWinSchedule;
 using Obvobex.Altrix.Model;
 using System.ComponentModel;
 using Infragistics.Win;
+using Day = Infragistics.Win.UltraWinSchedule.Day;
 
 namespace Obvobex.Altrix.Common.Controls
 {

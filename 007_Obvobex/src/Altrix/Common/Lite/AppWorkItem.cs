@@ -488,7 +488,7 @@ namespace Obvobex.Altrix.Common
                 // si hay filtro de query lo añadimos con un And
                 if (!string.IsNullOrEmpty(queryFilter)) queryFilter = "( " + queryFilter + " ) AND ";
                 // Añadimos la expresión del filtro
-                queryFilter += "(" + EntityDataUtil.GetSQLFilterExpression(null, expFilter) + ")";
+                queryFilter += "(" + EntityDataUtil.GetSQLFilterExpression((Type)null, expFilter) + ")";
             }
 
             DataSet ds = null;

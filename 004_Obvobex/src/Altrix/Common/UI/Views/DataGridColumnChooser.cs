@@ -8,6 +8,7 @@ using System.Security.Permissions;
 using Obvobex.Altrix.Common.Properties;
 using System.Drawing;
 using DataGrid = Obvobex.Altrix.Common.Controls.DataGrid;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 namespace Obvobex.Altrix.Common.UI.Views
 {

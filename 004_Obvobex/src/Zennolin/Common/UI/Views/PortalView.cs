@@ -15,6 +15,7 @@ using Obvobex.Altrix.Core.Services;
 using Obvobex.Altrix.Model;
 
 using Infragistics.Win.UltraWinToolbars;
+using Resources = Obvobex.Altrix.Common.Properties.Resources;
 
 namespace Obvobex.Altrix.Common.UI.Views
 {
