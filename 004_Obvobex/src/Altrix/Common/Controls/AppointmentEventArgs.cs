@@ -80,7 +80,9 @@ namespace Obvobex.Altrix.Common.Controls
     public enum AppointmenChangeAction
     {
         Move,
-        Resize
+        Resize,
+        // Tested for by ParteOTMMapper, which saves only a completed change.
+        completed
     }
 
 }

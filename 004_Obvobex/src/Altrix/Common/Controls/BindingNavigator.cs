@@ -962,7 +962,7 @@ namespace Obvobex.Altrix.Common.Controls {
                 // When the current row is new, clearing the grid's active cell leaves cell edit
                 // mode before moving. This uses entityView.Grid and casts Current to EntityBase,
                 // so it assumes an entity view and an EntityBase current row.
-                if ((bindingSource.Current as EntityBase).EntityState == EntityState.New) {
+                if ((bindingSource.Current as EntityBase).EntityState == EntityState.Added) {
                     entityView.Grid.ActiveCell = null;
                 }
                 bindingSource.MoveFirst();
@@ -972,7 +972,7 @@ namespace Obvobex.Altrix.Common.Controls {
 
         private void OnMoveLast() {
             if (InternalBeforeMove()) {
-                if ((bindingSource.Current as EntityBase).EntityState == EntityState.New) {
+                if ((bindingSource.Current as EntityBase).EntityState == EntityState.Added) {
                     entityView.Grid.ActiveCell = null;
                 }
                 bindingSource.MoveLast();
@@ -982,7 +982,7 @@ namespace Obvobex.Altrix.Common.Controls {
 
         private void OnMoveNext() {
             if (InternalBeforeMove()) {
-                if ((bindingSource.Current as EntityBase).EntityState == EntityState.New) {
+                if ((bindingSource.Current as EntityBase).EntityState == EntityState.Added) {
                     entityView.Grid.ActiveCell = null;
                 }
                 bindingSource.MoveNext();
@@ -992,7 +992,7 @@ namespace Obvobex.Altrix.Common.Controls {
 
         private void OnMovePrevious() {
             if (InternalBeforeMove()) {
-                if ((bindingSource.Current as EntityBase).EntityState == EntityState.New) {
+                if ((bindingSource.Current as EntityBase).EntityState == EntityState.Added) {
                     entityView.Grid.ActiveCell = null;
                 }
                 bindingSource.MovePrevious();

@@ -1027,7 +1027,7 @@ namespace Obvobex.Altrix.Common.Controls
         if (entity != null)
         {
           //No applicable to delete, prevent
-          entity.EntityState = EntityState.Unmodified;
+          entity.EntityState = EntityState.Unchanged;
         }
 
         // Removing the source first shifts every later item down one, so when the source sat
@@ -1075,7 +1075,7 @@ namespace Obvobex.Altrix.Common.Controls
         if (entity != null)
         {
           //No applicable to delete, prevent
-          entity.EntityState = EntityState.Unmodified;
+          entity.EntityState = EntityState.Unchanged;
         }
       }
 

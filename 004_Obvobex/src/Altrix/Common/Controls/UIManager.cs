@@ -47,6 +47,25 @@ namespace Obvobex.Altrix.Common.Controls
             this.LoadUIElements(idMenu);
         }
 
+        /// <summary>
+        /// Shows or hides every toolbar of the manager at once; true while any of them shows.
+        /// </summary>
+        public bool Visible
+        {
+            get
+            {
+                foreach (UltraToolbar toolbar in this.Toolbars)
+                    if (toolbar.Visible)
+                        return true;
+                return false;
+            }
+            set
+            {
+                foreach (UltraToolbar toolbar in this.Toolbars)
+                    toolbar.Visible = value;
+            }
+        }
+
         protected override void OnToolClick(ToolClickEventArgs e)
         {
             base.OnToolClick(e);

@@ -47,12 +47,12 @@ namespace Obvobex.Altrix.Common.UI.Views
         static System.Drawing.Image otherMessage = Resources.SingleMessage.ToBitmap();
         public static System.Drawing.Image GetImage(Notificacion notificacion)
         {
-            switch (notificacion.TipoNotificacion)
+            switch ((TipoNotificacion)notificacion.TipoNotificacion)
             {
                 case TipoNotificacion.Error: return errMessage;
-                case TipoNotificacion.Advertencia: return warnMessage;
-                case TipoNotificacion.Info: return infoMessage;
-                // Any TipoNotificacion other than Error, Advertencia or Info gets the generic
+                case TipoNotificacion.Alerta: return warnMessage;
+                case TipoNotificacion.Informativo: return infoMessage;
+                // Any TipoNotificacion other than Error, Alerta or Informativo gets the generic
                 // message icon.
                 default: return otherMessage;
             }

@@ -63,7 +63,7 @@ namespace Obvobex.Altrix.Common.Controls.TaskPanels
 			if (view != null && view.Id != null && !cache.TryGetValue(view.Id, out help))
 			{
 				AyudaFormulariosQuery query = new AyudaFormulariosQuery();
-				query.AppendEquals(AyudaFormulariosColumn.Url, view.Id);
+				query.AppendEquals(AyudaFormulariosColumn.IdFormulario, view.Id);
 
 				var list = new AyudaFormulariosService().Find(query);
 				if (list.Count > 0)

@@ -121,7 +121,7 @@ namespace Obvobex.Altrix.Common.UI.Views
  
         private void InternalAdd(Notificacion notificacion, ref int contador) 
         { 
-            if (notificacion.ModoNotificacion == (int)Notificacion.ModoNotificacionEnum.Modal) 
+            if (notificacion.ModoNotificacion == (int)ModoNotificacion.Dialogo) 
             { 
                 if (!notificacion.FechaLectura.HasValue) 
                 { 
@@ -129,13 +129,13 @@ namespace Obvobex.Altrix.Common.UI.Views
  
                     switch (notificacion.TipoNotificacion) 
                     { 
-                        case (int)Notificacion.TipoMensajeEnum.Advertencia: 
+                        case (int)TipoNotificacion.Alerta: 
                             icon = MessageBoxIcon.Warning; 
                             break; 
-                        case (int)Notificacion.TipoMensajeEnum.Error: 
+                        case (int)TipoNotificacion.Error: 
                             icon = MessageBoxIcon.Error; 
                             break; 
-                        case (int)Notificacion.TipoMensajeEnum.Sistema: 
+                        case (int)TipoNotificacion.Peticion: 
                             icon = MessageBoxIcon.Question; 
                             break; 
                     } 

@@ -68,7 +68,7 @@ namespace Obvobex.Altrix.Common.UI.Views
 
             if (!String.IsNullOrEmpty(sql))
             {
-                DataTable dt = Obvobex.Altrix.Services.Utilities.QueryService.ExecuteQuery(sql);
+                DataSet dt = Obvobex.Altrix.Services.Utilities.QueryService.ExecuteQuery(sql);
                 return dt;
             }
 

@@ -173,7 +173,7 @@ namespace Obvobex.Altrix.Common.UI.Views
                 gSemanas.Visible = value.Equals(((int)TipoProgramacion.Semanal).ToString());
                 gMeses.Visible = value.Equals(((int)TipoProgramacion.Mensual).ToString());
                 gAnual.Visible = value.Equals(((int)TipoProgramacion.Anual).ToString());
-                gParametro.Visible = value.Equals(((int)TipoProgramacion.Parametro).ToString());
+                gParametro.Visible = value.Equals(((int)TipoProgramacion.Parametrica).ToString());
             }  
         }
 
