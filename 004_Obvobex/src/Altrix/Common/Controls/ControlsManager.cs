@@ -15,6 +15,7 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinTabbedMdi;
 using Appearance = Infragistics.Win.Appearance;
+using Resources = Obvobex.Altrix.Common.Properties.Resources;
 
 namespace Obvobex.Altrix.Common.Controls {
     public static class ControlsManager
@@ -34,7 +35,7 @@ namespace Obvobex.Altrix.Common.Controls {
             // The theme is applied even without preferences, because the TemaVisual setter runs
             // ApplyTheme. Everything below is skipped when preferences are null, so the existing
             // presets stay as they are.
-            TemaVisual = (preferencias == null) ? DefaultTemaVisual : preferencias.TemaVisual;
+            TemaVisual = (preferencias == null) ? DefaultTemaVisual : (TemaVisual)preferencias.TemaVisual;
 
             if (preferencias != null)
             {
@@ -383,7 +384,7 @@ namespace Obvobex.Altrix.Common.Controls {
 
         public static FieldBindingSecurity GetFieldBindingSecurity(Obvobex.Altrix.Model.Campo field)
         {
-            Obvobex.Altrix.Model.Seguridad seguro = AuthorizationService.UserRights(TablaSeguridad.Campo, field.IdCampo);
+            Obvobex.Altrix.Model.Seguridad seguro = AuthorizationService.UserRights((int)TipoObjetoSecurizable.Campo, field.IdCampo);
 
             return GetFieldBindingSecurity(seguro);
         }
@@ -436,7 +437,7 @@ namespace Obvobex.Altrix.Common.Controls {
             Obvobex.Altrix.Model.Seguridad seguro = null;
             if (lineaTabla != null)
             {
-                seguro = AuthorizationService.UserRights(TablaSeguridad.LineaTabla, lineaTabla.IdLineaTabla);
+                seguro = AuthorizationService.UserRights((int)TipoObjetoSecurizable.CampoTabla, lineaTabla.IdLineaTabla);
             }            
 
             if (seguro == null)
