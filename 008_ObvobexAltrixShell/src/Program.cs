@@ -7,7 +7,7 @@ using Obvobex.Altrix.Data;
 
 namespace Obvobex.Altrix.Shell
 {
-	static class Program
+	public static class Program
 	{
 		/// <summary>
 		/// Punto de entrada: prepara la aplicación, pide el inicio de sesión y abre la ventana
@@ -38,7 +38,7 @@ namespace Obvobex.Altrix.Shell
 		/// registran los servicios y comandos, y el inicio de sesión ya construye los menús en la
 		/// ventana principal.
 		/// </summary>
-		internal static MainForm Start()
+		public static MainForm Start()
 		{
 			string basePath = AppDomain.CurrentDomain.BaseDirectory;
 			SetVariable("CodePath", basePath);
