@@ -3,10 +3,8 @@
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using Obvobex.Altrix.Model.Validation;
-using Obvobex.Altrix.Model.Validation.Common;
 using System.Web.UI.WebControls;
 using System.Collections;
-using Obvobex.Altrix.Model.Data;
 
 #endregion
 
