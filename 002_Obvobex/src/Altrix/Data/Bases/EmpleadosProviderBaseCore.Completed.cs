@@ -469,5 +469,35 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 			return tmp;
 		}
+
+		// The employees in a situation (SituacionEmpleado).
+		public TList<Obvobex.Altrix.Model.Empleados> GetBySituation(TransactionManager transactionManager, System.Int32? tipo)
+		{
+			SqlDatabase database = new SqlDatabase(_connectionString);
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "Empleados_GetBySituacionEmpleado");
+			IDataReader reader = null;
+			TList<Obvobex.Altrix.Model.Empleados> tmp = new TList<Obvobex.Altrix.Model.Empleados>();
+			database.AddInParameter(commandWrapper, "@SituacionEmpleado", DbType.Int32, tipo.HasValue ? (object)tipo : DBNull.Value);
+			OnDataRequesting(new CommandEventArgs(commandWrapper, "GetBySituation", tmp));
+			try
+			{
+				if (transactionManager != null)
+				{
+					reader = Utility.ExecuteReader(transactionManager, commandWrapper);
+				}
+				else
+				{
+					reader = Utility.ExecuteReader(database, commandWrapper);
+				}
+				Fill(reader, tmp);
+				OnDataRequested(new CommandEventArgs(commandWrapper, "GetBySituation", tmp));
+			}
+			finally
+			{
+				if (reader != null) reader.Close();
+				commandWrapper = null;
+			}
+			return tmp;
+		}
 	}
 }

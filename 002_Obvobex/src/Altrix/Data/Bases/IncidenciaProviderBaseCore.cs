@@ -787,7 +787,7 @@ namespace Obvobex.Altrix.Data.Bases
 			database.AddInParameter(commandWrapper,"@IdIncidencia", DbType.Int64, idIncidencia);
 			
 			
-			OnDataRequesting(new CommandEventArgs(commandWrapper, "FullDelete", null));
+			OnDataRequesting(new CommandEventArgs(commandWrapper, "FullDelete", (IEntity)null));
 			if(transactionManager != null)
 			{
 				Utility.ExecuteNonQuery(transactionManager, commandWrapper);
@@ -796,7 +796,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				Utility.ExecuteNonQuery(database, commandWrapper);
 			}
-			OnDataRequested(new CommandEventArgs(commandWrapper, "FullDelete", null));
+			OnDataRequested(new CommandEventArgs(commandWrapper, "FullDelete", (IEntity)null));
 		}
 		
 		/// <summary>
@@ -824,7 +824,7 @@ namespace Obvobex.Altrix.Data.Bases
 			database.AddInParameter(commandWrapper,"@IdIncidencia", DbType.Int64, idIncidencia);
 			
 			
-			OnDataRequesting(new CommandEventArgs(commandWrapper, "UpdateParteData", null));
+			OnDataRequesting(new CommandEventArgs(commandWrapper, "UpdateParteData", (IEntity)null));
 			if(transactionManager != null)
 			{
 				Utility.ExecuteNonQuery(transactionManager, commandWrapper);
@@ -833,7 +833,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				Utility.ExecuteNonQuery(database, commandWrapper);
 			}
-			OnDataRequested(new CommandEventArgs(commandWrapper, "UpdateParteData", null));
+			OnDataRequested(new CommandEventArgs(commandWrapper, "UpdateParteData", (IEntity)null));
 		}
 		
 		/// <summary>
