@@ -7,7 +7,6 @@ using System.Globalization;
 
 using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Model.Validation;
-using Obvobex.Altrix.Model.Validation.FluentValidation;
 
 
 namespace Obvobex.Altrix.Model
@@ -416,8 +415,6 @@ namespace Obvobex.Altrix.Model
 		/// <summary>
 		/// Class to hold the inner data of the entity <see cref="AlbaranesBase"/> class.	
 		/// </summary>
-	    [EditorBrowsable ( EditorBrowsableState.Never )]
-        [Serializable()]
 		public partial class AlbaranesEntityData : ICloneable, ICloneableEx
 		{ 
 		    #region Public Variables

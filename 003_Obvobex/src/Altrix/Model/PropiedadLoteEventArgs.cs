@@ -4,9 +4,7 @@ using System;
 using System.Data.SqlClient;
 using System.Xml.Serialization;
 using Obvobex.Altrix.Model.Validation;
-using Obvobex.Altrix.Model.Validation.Common;
 using System.Web.UI.WebControls;
-using Obvobex.Altrix.Model.Data;
 
 #endregion
 
