@@ -28,7 +28,7 @@ namespace Obvobex.Altrix.Data
 			this.useAnd = useAnd;
 		}
 
-		/// <summary>Compare text without case.</summary>
+		/// <summary>Compare text (=, &lt;&gt;, LIKE) without case.</summary>
 		public bool IgnoreCase
 		{
 			get { return ignoreCase; }
@@ -257,7 +257,7 @@ namespace Obvobex.Altrix.Data
 				return AppendIsNotNull(junction, column);
 			string left = FormatColumn(column);
 			string right = FormatValue(column, value);
-			if (ignoreCase)
+			if (ignoreCase && (op == "=" || op == "<>" || op == "LIKE" || op == "NOT LIKE"))
 			{
 				left = "UPPER(" + left + ")";
 				right = "UPPER(" + right + ")";
