@@ -7,7 +7,6 @@ using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Data.Bases;
 using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Services;
-using Obvobex.Altrix.Services.ServiceHelpers;
 
 namespace Obvobex.Altrix.Services
 {		

@@ -2,7 +2,6 @@ using System;
 using Obvobex.Altrix.Core;
 using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Model;
-using Obvobex.Altrix.Services.ServiceHelpers;
 
 namespace Obvobex.Altrix.Services
 {	

@@ -7,7 +7,6 @@ using System.ComponentModel;							//[DataObjectMethod()]
 using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Model.Validation;
-using Obvobex.Altrix.Data.Querying;
 
 using Obvobex.Altrix.Services;
 

@@ -3,7 +3,6 @@ using Obvobex.Altrix.Core;
 using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Core.Services;
-using Obvobex.Altrix.Core.Core;
 
 namespace Obvobex.Altrix.Services
 {

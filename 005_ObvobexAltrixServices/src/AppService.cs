@@ -10,7 +10,6 @@ using Obvobex.Altrix.Core;
 using Obvobex.Altrix.Core.Events;
 using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Model;
-using Obvobex.Altrix.Services.Hooks;
 using Obvobex.Altrix.Services.Properties;
 using Obvobex.Altrix.Services.Utilities;
 using System.DirectoryServices;

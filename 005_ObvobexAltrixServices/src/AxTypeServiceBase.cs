@@ -6,7 +6,6 @@ using System.Net.Mail;
 using System.Security.Principal;
 using System.Security.Cryptography;
 using System.Xml.Serialization;
-using Obvobex.Altrix.Data.Validation;
 using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Data.Bases;
 using Obvobex.Altrix.Model.Validation;
@@ -14,7 +13,6 @@ using Obvobex.Altrix.Model;
 
 using Obvobex.Altrix.Core;
 using Obvobex.Altrix.Core.Services;
-using Obvobex.Altrix.Core.AxUtil;
 
 #endregion
 

@@ -5,12 +5,8 @@ using System.Collections.Generic;
 
 using System.Data.SqlClient;
 using Obvobex.Altrix.Model;
-using Obvobex.Altrix.Model.Configuration;
 using Obvobex.Altrix.Services.Utilities;
 
-using Obvobex.Altrix.Core.Common;
-using Obvobex.Altrix.Core.Common.BusinessRules;
-using Obvobex.Altrix.Core.Common.Exceptions;
 
 using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Data.Bases;

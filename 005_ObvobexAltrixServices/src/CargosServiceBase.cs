@@ -6,10 +6,8 @@ using System.ComponentModel; // DataObjectAttribute
 
 #region
 using Obvobex.Altrix.Data;
-using Obvobex.Altrix.Data.Validations;
 using Obvobex.Altrix.Data.Bases;
 using Obvobex.Altrix.Model;
-using Obvobex.Altrix.Data.Constants;
 using Obvobex.Altrix.Core.Services;
 using Obvobex.Altrix.Core;
 #endregion

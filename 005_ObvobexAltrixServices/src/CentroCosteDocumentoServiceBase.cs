@@ -8,9 +8,7 @@ using Obvobex.Altrix.Core.Services;
 using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Data.Bases;
 using Obvobex.Altrix.Model;
-using Obvobex.Altrix.Core.CrossCuting.Exceptions;
 using ExceptionPolicy = Obvobex.Altrix.Core.CrossCuting.Exceptions.ExceptionPolicy;
-using Obvobex.Altrix.Core.CrossCuting.Exceptions.ExceptionStrategies;
 
 namespace Obvobex.Altrix.Services
 {

@@ -5,7 +5,6 @@ using System.Xml.Serialization;
 
 using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Model.Validation;
-using Obvobex.Altrix.Model.Exceptions;
 using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Core;
 

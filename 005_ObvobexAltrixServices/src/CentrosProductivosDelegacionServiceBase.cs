@@ -8,7 +8,6 @@ namespace Obvobex.Altrix.Services
 
 	using Obvobex.Altrix.Model;
 	using Obvobex.Altrix.Data;
-	using Obvobex.Altrix.Data.Common;
 	using Obvobex.Altrix.Core;
 	using Obvobex.Altrix.Data.Bases;
 

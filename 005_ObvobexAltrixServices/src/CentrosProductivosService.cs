@@ -1,5 +1,4 @@
 using Obvobex.Altrix.Core;
-using Obvobex.Altrix.Core.DA;
 using Obvobex.Altrix.Model;
 
 namespace Obvobex.Altrix.Services

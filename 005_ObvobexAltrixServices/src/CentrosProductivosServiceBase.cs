@@ -7,8 +7,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Xml.Serialization;
 
-using Obvobex.Altrix.Core.Exceptions;
-using Obvobex.Altrix.Core.ExceptionPolicies;
 using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Services;

@@ -8,7 +8,6 @@ using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Data.Bases;
 using Obvobex.Altrix.Core;
 using Obvobex.Altrix.Core.Services;
-using Obvobex.Altrix.Data.Sql;
 
 namespace Obvobex.Altrix.Services
 {

@@ -6,9 +6,6 @@ using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Core;
 using Obvobex.Altrix.Services.Utilities;
 using System.Data;
-using Obvobex.Altrix.Services.ReportModel;
-using Obvobex.Altrix.Model.Comparers;
-using Obvobex.Altrix.Services.Factory.IO;
 using Obvobex.Altrix.Services.Factory.Utilities;
 
 namespace Obvobex.Altrix.Services

@@ -7,14 +7,12 @@ using System.Data;
 using Obvobex.Altrix.Data; // Used only for DeepLoad methods
 using Obvobex.Altrix.Data.Bases;
 using Obvobex.Altrix.Data.SqlClient;
-using Obvobex.Altrix.Data.SqlClient.Bases;
 using Obvobex.Altrix.Model;
 
 using System.ComponentModel; 
 
 using Obvobex.Altrix.Core;
 using Obvobex.Altrix.Core.Services;
-using Obvobex.Altrix.Core.Forms;
 #endregion
 
 namespace Obvobex.Altrix.Services

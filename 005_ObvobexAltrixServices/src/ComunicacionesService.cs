@@ -2,7 +2,6 @@ using System;
 using System.Xml.Serialization;
 using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Data.Bases;
-using Obvobex.Altrix.Data.Common;
 using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Core.Services;
 using Obvobex.Altrix.Core;

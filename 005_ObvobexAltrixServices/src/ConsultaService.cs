@@ -5,11 +5,9 @@ using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Data.Bases;
 using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Model.Utilities;
-using Obvobex.Altrix.Core.Data;
 using Obvobex.Altrix.Core.Services;
 using System.Data;
 using Obvobex.Altrix.Services.Utilities;
-using Obvobex.Altrix.Core.Logging;
 
 namespace Obvobex.Altrix.Services
 {

@@ -2,8 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using Obvobex.Altrix.Core.Data;
-using Obvobex.Altrix.Core.Logging;
 using Obvobex.Altrix.Core.Services;
 using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Data.Bases;

@@ -13,7 +13,6 @@ namespace Obvobex.Altrix.Services
 	using Obvobex.Altrix.Data.Bases;
 	using Obvobex.Altrix.Model;
 	using Obvobex.Altrix.Core;
-	using Obvobex.Altrix.Core.Exceptions;
 	using Obvobex.Altrix.Core.Services;
 
 	#region ContactoProyectoServiceBase

@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Data.SqlClient;
-using Obvobex.Altrix.Services.Util;
 using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Model;
 

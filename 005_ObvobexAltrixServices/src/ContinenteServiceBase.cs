@@ -3,11 +3,9 @@ using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using Obvobex.Altrix.Core;
-using Obvobex.Altrix.Core.Abstracts;
 using Obvobex.Altrix.Core.Services;
 using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Data.Bases;
-using Obvobex.Altrix.Data.Utilities;
 using Obvobex.Altrix.Model;
 
 namespace Obvobex.Altrix.Services

@@ -5,10 +5,7 @@ using System.Data;
 using System.IO;
 
 using Obvobex.Altrix.Model;
-using Obvobex.Altrix.Model.Settings;
 using Obvobex.Altrix.Data;
-using Obvobex.Altrix.Data.Settings;
-using Obvobex.Altrix.Services.Settings;
 using Obvobex.Altrix.Services.Utilities;
 
 namespace Obvobex.Altrix.Services

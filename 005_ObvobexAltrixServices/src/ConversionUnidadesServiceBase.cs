@@ -1,7 +1,6 @@
 #region Using Directives
 
 using System;
-using Obvobex.Altrix.Core.ExceptionHandling;
 using System.ComponentModel;
 using System.Collections;
 using System.Collections.Generic;
@@ -9,10 +8,8 @@ using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Model;
 using Obvobex.Altrix;
 using Obvobex.Altrix.Model.Validation;
-using Obvobex.Altrix.Model.Security;
 using Obvobex.Altrix.Core;
 using Obvobex.Altrix.Core.Commands;
-using Obvobex.Altrix.Core.Rules;
 
 #endregion
 

@@ -1,13 +1,11 @@
 #region Using directives
 
 using Obvobex.Altrix.Core;
-using Obvobex.Altrix.Core.Exceptions;
 using Obvobex.Altrix.Core.Services;
 using System;
 
 using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Data;
-using Obvobex.Altrix.Security;
 
 #endregion
 

@@ -5,15 +5,11 @@ using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using Obvobex.Altrix.Core;
-using Obvobex.Altrix.Core.Exceptions;
 using Obvobex.Altrix.Core.Services;
 using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Core.Security;
-using Obvobex.Altrix.Security;
 using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Data.Bases;
-using Obvobex.Altrix.Model.Reports;
-using Obvobex.Altrix.Model.NetTiersServices;
 
 #endregion
 

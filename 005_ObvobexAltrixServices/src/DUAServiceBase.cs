@@ -6,11 +6,8 @@ using System.Collections.Generic;
 
 using Obvobex.Altrix.Core;
 using Obvobex.Altrix.Core.Services;
-using Obvobex.Altrix.Core.Data;
-using Obvobex.Altrix.Core.Logging;
 using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Data.Bases;
-using Obvobex.Altrix.Data.Common;
 using Obvobex.Altrix.Model;
 using System.ComponentModel;
 using System.Data.SqlClient;

@@ -4,7 +4,6 @@ using Obvobex.Altrix.Core;
 using Obvobex.Altrix.Core.Services;
 using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Data.Bases;
-using Obvobex.Altrix.Data.Common;
 using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Services.Utilities;
 

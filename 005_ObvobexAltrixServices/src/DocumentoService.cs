@@ -2,7 +2,6 @@ using System;
 using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Core;
-using Obvobex.Altrix.Core.Configuration;
 
 namespace Obvobex.Altrix.Services
 {

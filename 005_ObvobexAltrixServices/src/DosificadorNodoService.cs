@@ -2,7 +2,6 @@
 
 #region namespaces
 using System;
-using Obvobex.Altrix.Core.Data;
 using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Model;
 #endregion

@@ -6,8 +6,6 @@ using Obvobex.Altrix.Core.Security;
 using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Core.Services;
-using Obvobex.Altrix.Data.Validation;
-using Obvobex.Altrix.Core.Exceptions;
 
 
 namespace Obvobex.Altrix.Services

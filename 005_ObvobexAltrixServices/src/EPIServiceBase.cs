@@ -13,7 +13,6 @@ using System.ComponentModel;
 using System.ComponentModel.Design;
 
 using Obvobex.Altrix.Model;
-using Obvobex.Altrix.Properties;
 using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Data.Bases;
 using Obvobex.Altrix.Data.SqlClient;

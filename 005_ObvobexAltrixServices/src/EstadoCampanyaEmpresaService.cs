@@ -14,7 +14,6 @@ using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Data.Bases;
 using Obvobex.Altrix.Data.SqlClient;
 
-using Obvobex.Altrix.Properties;
 
 using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Core;

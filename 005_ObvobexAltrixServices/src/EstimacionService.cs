@@ -2,23 +2,14 @@ using System;
 using System.Collections.Generic;
 using System.Text;
 using Obvobex.Altrix.Core;
-using Obvobex.Altrix.Services.EntityData;
 using Obvobex.Altrix.Services.Utilities;
 using System.Data;
-using Obvobex.Altrix.Core.Helpers.Log;
 
 using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Data.Bases;
-using Obvobex.Altrix.Data.DynamicQuery;
 using Obvobex.Altrix.Model;
-using Obvobex.Altrix.Model.Custom;
-using Obvobex.Altrix.Model.Entities;
-using Obvobex.Altrix.Model.Structs;
 
 using System.Collections;
-using Obvobex.Altrix.Data.DynamicQuery.Entities;
-using Obvobex.Altrix.Data.Utilities;
-using Obvobex.Altrix.Model.Attributes;
 using Obvobex.Altrix.Model.Utilities;
 using Obvobex.Altrix.Services.Properties;
 namespace Obvobex.Altrix.Services

@@ -8,7 +8,6 @@ using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Model.Validation;
 using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Data.Bases;
-using Obvobex.Altrix.Data.Validation;
 
 using Obvobex.Altrix.Core;
 using Obvobex.Altrix.Core.Services;

@@ -8,10 +8,7 @@ using System.Linq.Expressions;
 using System.Xml.XPath;
 using System.Xml.Serialization;
 using Obvobex.Altrix.Data;
-using Obvobex.Altrix.Data.Common;
 using Obvobex.Altrix.Model;
-using Obvobex.Altrix.Model.Query;
-using Obvobex.Altrix.Properties;
 using Obvobex.Altrix.Services;
 #endregion
 

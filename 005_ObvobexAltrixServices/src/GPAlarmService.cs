@@ -1,7 +1,6 @@
 using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Data.Bases;
 using Obvobex.Altrix.Model;
-using Obvobex.Altrix.Model.Query;
 using System;
 using Obvobex.Altrix.Services.Utilities;
 using Obvobex.Altrix.Core;

@@ -7,15 +7,11 @@ using System.Collections.Generic;
 
 using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Model;
-using Obvobex.Altrix.Services.Exceptions;
 
 using Obvobex.Altrix.Services.Factory;
 using Obvobex.Altrix.Model.Utilities;
 using Obvobex.Altrix.Services.Factory.Utilities;
-using Obvobex.Altrix.Services.Sql;
 using Obvobex.Altrix.Services.Utilities;
-using Obvobex.Altrix.Resources.RessourcesGetter;
-using Obvobex.Common;
 
 #endregion
 

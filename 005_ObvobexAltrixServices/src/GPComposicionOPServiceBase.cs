@@ -12,7 +12,6 @@ using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Data.Bases;
 using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Model.Validation;
-using Obvobex.Altrix.Model.Markers;
 
 namespace Obvobex.Altrix.Services
 {	

@@ -11,7 +11,6 @@ namespace Obvobex.Altrix.Services
 	using Obvobex.Altrix.Services;
 	using Obvobex.Altrix.Model;
 	using Obvobex.Altrix.Model.Validation;
-	using Obvobex.Altrix.Core.Validator;
 	using Obvobex.Altrix.Data;
 	using _Obvobex_Model_ = Obvobex.Altrix.Model;
 	using _Obvobex_Data_ = Obvobex.Altrix.Data;

@@ -7,7 +7,6 @@ namespace Obvobex.Altrix.Services
 	using _Obvobex_ = Obvobex.Altrix.Core;
 	using Obvobex.Altrix.Services;
 	using Obvobex.Altrix.Model;
-	using Obvobex.Altrix.Core.Validator;
 	using Obvobex.Altrix.Core;
 	using Obvobex.Altrix.Core.Events;
 	using Obvobex.Altrix.Data;

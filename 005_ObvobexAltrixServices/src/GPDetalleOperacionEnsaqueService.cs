@@ -9,8 +9,6 @@ using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Data.Bases;
 using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Services.Utilities;
-using Obvobex.Altrix.Services.Security;
-using Obvobex.Altrix.Services.AccessControl;
 
 #endregion
  

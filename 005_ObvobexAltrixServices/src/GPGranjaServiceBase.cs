@@ -11,8 +11,6 @@ using Obvobex.Altrix.Data.Bases;
 using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Model.Validation;
 using Obvobex.Altrix.Services;
-using Obvobex.Altrix.Services.Util;
-using Obvobex.Altrix.Services.OData;
 using Obvobex.Altrix.Core;
 using Obvobex.Altrix.Core.Services;
 

@@ -4,7 +4,6 @@ using System.Data.Common;
 using System.Collections.Generic;
 
 using Obvobex.Altrix.Data;
-using Obvobex.Altrix.Exceptions;
 using Obvobex.Altrix.Core;
 using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Services.Utilities;

@@ -8,7 +8,6 @@ namespace Obvobex.Altrix.Services
 	using Obvobex.Altrix.Data.Bases;
 	using Obvobex.Altrix.Services;
 	using Obvobex.Altrix.Core;
-	using Obvobex.Altrix.Data.Configuration;
 
 	/// <summary>
 	/// Business Logic Layer Services for TablaParametrizable

@@ -10,7 +10,6 @@ namespace Obvobex.Altrix.Services
 	using Obvobex.Altrix.Data.Bases;
 	using Obvobex.Altrix.Services;
 	using Obvobex.Altrix.Core;
-	using Obvobex.Altrix.Data.Configuration;
 	using System.Collections.ObjectModel;
 	using SM = Service.Metadata;
 

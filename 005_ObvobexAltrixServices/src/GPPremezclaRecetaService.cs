@@ -7,7 +7,6 @@ namespace Obvobex.Altrix.Services
 	using Obvobex.Altrix.Data.Bases;
 	using Obvobex.Altrix.Services;
 	using Obvobex.Altrix.Core;
-	using Obvobex.Altrix.Data.Configuration;
 	using Obvobex.Altrix.Services.Utilities;
 
 	/// <summary>

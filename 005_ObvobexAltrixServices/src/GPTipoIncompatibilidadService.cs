@@ -1,9 +1,6 @@
 using System;
 using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Model;
-using Obvobex.Altrix.Services.Data.Query;
-using Obvobex.Altrix.Model.Adapters;
-using PetaPoco;
 using Obvobex.Altrix.Core.Services;
 
 namespace Obvobex.Altrix.Services

@@ -3,11 +3,8 @@ using System;
 using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Model;
 
-using Obvobex.Altrix.DAC;
-using Obvobex.Altrix.DAL.Query;
 
 using Obvobex.Altrix.Core;
-using Obvobex.Altrix.Core.AOPs;
 using Obvobex.Altrix.Core.Services;
 
 namespace Obvobex.Altrix.Services

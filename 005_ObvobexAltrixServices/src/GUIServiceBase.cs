@@ -5,15 +5,12 @@ using System.ComponentModel;
 using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Data;
 
-using Obvobex.Altrix.Core.Exceptions;
 
 #region namespace declarations
 using Obvobex.Altrix.Core;
 using System.Data.SqlClient;
 using System.Data.Common;
 using Obvobex.Altrix.Data.Bases;
-using Obvobex.Altrix.Model.Base;
-using Obvobex.Altrix.Services.Bases;
 #endregion
 
 

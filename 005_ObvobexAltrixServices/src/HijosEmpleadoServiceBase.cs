@@ -8,15 +8,11 @@ using System.Security.Cryptography;
 using System.ComponentModel;
 
 using Obvobex.Altrix.Model;
-using Obvobex.Altrix.Model.Data;
 using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Data.Bases;
-using Obvobex.Altrix.Data.Factories;
 using Obvobex.Altrix.Core;
 using Obvobex.Altrix.Core.Services;
-using Obvobex.Altrix.Framework;
 using Obvobex.Altrix.Services;
-using Obvobex.Altrix.Model.Data.BusinessView;
 
 namespace Obvobex.Altrix.Services
 {	

@@ -6,10 +6,6 @@
 	using Obvobex.Altrix.Data;
 	using Obvobex.Altrix.Data.Bases;
 	using Obvobex.Altrix.Model;
-	using Obvobex.Altrix.Services.Construction;
-	using Obvobex.Altrix.Services.Exceptions;
-	using Obvobex.Altrix.Services.Layers;
-	using Obvobex.Altrix.Services.ExtentionMethods;
 	using Obvobex.Altrix.Core;
 	using Obvobex.Altrix.Core.Services;
 	#endregion

@@ -1,10 +1,8 @@
 using Obvobex.Altrix.Core;
-using Obvobex.Altrix.Core.Entities;
 using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Data.SqlClient;
 using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Services.Utilities;
-using Obvobex.Altrix.Web.Properties;
 using System;
 using System.Data;
 

@@ -7,12 +7,9 @@ using System.Data.Common;
 using System.Xml.Serialization;
 using Obvobex.Altrix.Core;
 using Obvobex.Altrix.Data;
-using Obvobex.Altrix.Data.Common;
 using Obvobex.Altrix.Data.Bases;
 using Obvobex.Altrix.Model;
-using Obvobex.Altrix.Security;
 using Obvobex.Altrix.Core.Services;
-using Obvobex.Altrix.Model.Common;
 
 #endregion
 

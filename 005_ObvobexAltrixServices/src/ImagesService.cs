@@ -1,7 +1,6 @@
 using System;
 using Obvobex.Altrix.Data.Bases;
 using Obvobex.Altrix.Model;
-using Obvobex.Altrix.Services.OData;
 using Obvobex.Altrix.Core;
 
 namespace Obvobex.Altrix.Services

@@ -11,8 +11,6 @@ using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Data.Bases;
 using Obvobex.Altrix.Services.Utilities;
-using Obvobex.Altrix.Services.Security;
-using Obvobex.Altrix.Services.AccessControl;
 
 using System.Linq;
 using System.Linq.Expressions;

@@ -7,8 +7,6 @@ using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Model.Validation;
 using Obvobex.Altrix.Data.Bases;
-using Obvobex.Altrix.Core.Framework.Validation;
-using Obvobex.Altrix.Core.Exceptions;
 using Obvobex.Altrix.Core;
 using entityData = Obvobex.Altrix.Data; 
 

@@ -7,7 +7,6 @@ namespace Obvobex.Altrix.Services
 	using System.ComponentModel;
 	
 	using Obvobex.Altrix.Core;
-	using Obvobex.Altrix.Core.Data;
 	using Obvobex.Altrix.Data;
 	using Obvobex.Altrix.Data.Bases;
 	using Obvobex.Altrix.Model;

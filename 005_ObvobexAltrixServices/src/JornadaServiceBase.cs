@@ -8,12 +8,10 @@ using System.ComponentModel;
 
 using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Data;
-using Obvobex.Altrix.Util;
 using Obvobex.Altrix.Data.Bases;
 using Obvobex.Altrix.Core;
 using Change = Obvobex.Altrix.Core.Change;
 using ChangeCollection = Obvobex.Altrix.Core.ChangeCollection;
-using Obvobex.Altrix.Core.Jobs;
 using Obvobex.Altrix.Core.Services;
 
 #endregion

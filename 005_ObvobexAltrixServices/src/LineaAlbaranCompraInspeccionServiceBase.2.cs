@@ -5,7 +5,6 @@ using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Data.Bases;
 using System.ComponentModel;
 
-using Obvobex.Altrix.Core.Exceptions;
 using System.Collections;
 
 using Obvobex.Altrix.Core;

@@ -3,9 +3,7 @@ using System.Collections.Generic;
 using System.Configuration.Provider;
 using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Model;
-using Obvobex.Altrix.Model.App_Code.Common.Util;
 using Obvobex.Altrix.Model.App_Code.Utilities;
-using Obvobex.Altrix.Model.Filters;
 using Obvobex.Altrix.Services.App_Code.Utilities;
 
 namespace Obvobex.Altrix.Services

@@ -2,7 +2,6 @@ using System;
 using Obvobex.Altrix.Core.Services;
 using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Model;
-using Obvobex.Altrix.Services.Bases;
 using Obvobex.Altrix.Core;
 
 namespace Obvobex.Altrix.Services

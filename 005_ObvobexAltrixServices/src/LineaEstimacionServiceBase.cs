@@ -9,7 +9,6 @@ namespace Obvobex.Altrix.Services {
     using Obvobex.Altrix.Data;
     using Obvobex.Altrix.Data.Bases;
     using Obvobex.Altrix.Model;
-    using Obvobex.Altrix.Services.Bases;
 
     #region LineaEstimacionServiceBase
 

@@ -6,7 +6,6 @@ namespace Obvobex.Altrix.Services
 	using Obvobex.Altrix.Model;
 	using Obvobex.Altrix.Data;
 	using Obvobex.Altrix.Data.Bases;
-	using Obvobex.Altrix.Core.Transactions;
 	
 	#region LineaIncidenciaService
 	

@@ -8,7 +8,6 @@ namespace Obvobex.Altrix.Services
 	using Obvobex.Altrix.Model;
 	using Obvobex.Altrix.Model.Validation;
 	using Obvobex.Altrix.Data;
-	using Obvobex.Altrix.Core.Transactions;
 	using Obvobex.Altrix.Data.Bases;
 	using Obvobex.Altrix.Core;
 	

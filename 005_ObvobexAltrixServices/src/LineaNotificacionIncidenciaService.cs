@@ -3,17 +3,13 @@ using System.Data;
 using System.Text;
 using Obvobex.Altrix;
 using Obvobex.Altrix.Core;
-using Obvobex.Altrix.Core.Data;
 using Obvobex.Altrix.Core.Services;
-using Obvobex.Altrix.Services.Data;
 using Obvobex.Altrix.Data.SqlClient;
-using Obvobex.Altrix.Data.Services;
 
 using Obvobex.Altrix.Core.Security;
 
 using Obvobex.Altrix.Model;
 
-using Obvobex.Altrix.Model.Search;
 
 using Obvobex.Altrix.Services.Utilities;
 using Obvobex.Altrix.Services;

@@ -6,7 +6,6 @@ using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Core;
 using Obvobex.Altrix.Services.Utilities;
-using Obvobex.Altrix.Services.Model;
 
 #endregion
 

@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 
 using Obvobex.Altrix.Core;
-using Obvobex.Altrix.Core.Factories;
 using Obvobex.Altrix.Core.Services;
 using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Data;

@@ -3,10 +3,8 @@ using System.Data.SqlClient;
 using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Data.Bases;
 using Obvobex.Altrix.Model;
-using Obvobex.Altrix.Model.Bases;
 using Obvobex.Altrix.Core;
 using Obvobex.Altrix.Core.Services;
-using Obvobex.Altrix.Core.Model;
 using System.Collections.Generic;
 using System.Collections;
 

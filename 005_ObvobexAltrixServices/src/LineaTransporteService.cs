@@ -3,7 +3,6 @@ using Obvobex.Altrix.Core;
 using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Services.Properties;
-using Obvobex.Altrix.Model.IntegracionGestor;
 using System.Linq;
 
 namespace Obvobex.Altrix.Services

@@ -2,9 +2,7 @@ using System;
 
 using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Model;
-using Obvobex.Altrix.Core.Bl;
 using Obvobex.Altrix.Model.Utilities;
-using Obvobex.Altrix.Core.Helpers;
 
 namespace Obvobex.Altrix.Services
 {

@@ -2,7 +2,6 @@ using System;
 using System.Data.SqlClient;
 using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Model;
-using Obvobex.Altrix.Model.Criteria;
 using Obvobex.Altrix.Core;
 
 

@@ -7,7 +7,6 @@ using Obvobex.Altrix.Core.Services;
 using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Data.Bases;
 using Obvobex.Altrix.Model;
-using Obvobex.Altrix.Model.Filters;
 using Obvobex.Altrix.Model.Validation;
 
 namespace Obvobex.Altrix.Services

@@ -4,7 +4,6 @@ using System.Security;
 using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Data.Bases;
-using Obvobex.Altrix.Model.Bases;
 using Obvobex.Altrix.Services.Properties;
 
 namespace Obvobex.Altrix.Services

@@ -12,7 +12,6 @@ using Obvobex.Altrix.Core.Services;
 using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Data.Bases;
 using Obvobex.Altrix.Model;
-using Obvobex.Altrix.Data.Common;
 
 namespace Obvobex.Altrix.Services
 {		

@@ -4,9 +4,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 
 using Obvobex.Altrix.Core;
-using Obvobex.Altrix.Core.Data;
-using Obvobex.Altrix.Core.Layer;
-using Obvobex.Altrix.Core.Layer.Service;
 using Obvobex.Altrix.Core.Services;
 using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Data.Bases;

@@ -17,7 +17,6 @@ using Obvobex.Altrix.Model;
 #endregion
 
 using Obvobex.Altrix.Data.Bases;
-using Obvobex.Altrix.Data.Common;
 
 #endregion
 

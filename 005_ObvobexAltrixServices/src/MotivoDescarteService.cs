@@ -2,10 +2,8 @@ using System;
 using System.Runtime;
 using System.Data.SqlClient;
 using Obvobex.Altrix.Model;
-using Obvobex.Altrix.Services.Data;
 using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Data.Bases;
-using Obvobex.Altrix.Data.Bridge;
 using Obvobex.Altrix.Core;
 
 

@@ -5,10 +5,8 @@ using System.Runtime;
 using System.Data.SqlClient;
 using System.ComponentModel;
 using Obvobex.Altrix.Model;
-using Obvobex.Altrix.Services.Data;
 using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Data.Bases;
-using Obvobex.Altrix.Data.Bridge;
 using Obvobex.Altrix.Core;
 
 namespace Obvobex.Altrix.Services

@@ -12,14 +12,12 @@ using System.Linq;
 using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Services.Utilities;
-using Obvobex.Altrix.Services.Logging;
 using Obvobex.Altrix.Services.Message;
 using Obvobex.Altrix.Services.Properties;
 using Obvobex.Altrix.Core;
 
 using Obvobex.Altrix.Data.Bases;
 
-using Obvobex.Altrix.Data.MSSql;
 using Obvobex.Altrix.Services.Factory.Utilities;
 
 #endregion

@@ -7,20 +7,13 @@ using System.DirectoryServices;
 using System.IO;
 using System.Security.Principal;
 using System.Xml.Serialization;
-using Obvobex.Altrix.Core.Authentication;
-using Obvobex.Altrix.Core.Licence;
-using Obvobex.Altrix.Core.Licensing;
 using Obvobex.Altrix.Core;
 using Obvobex.Altrix.Core.Services;
 using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Data.Bases;
-using Obvobex.Altrix.Data.Linq;
-using Obvobex.Altrix.Data.Query;
 using Obvobex.Altrix.Data.SqlClient;
 using Obvobex.Altrix.Model;
-using Obvobex.Altrix.Model.Security;
 using Obvobex.Altrix.Model.FormMappers;
-using Obvobex.Altrix.Model.Linq;
 using Obvobex.Altrix.Services;
 
 namespace Obvobex.Altrix.Services

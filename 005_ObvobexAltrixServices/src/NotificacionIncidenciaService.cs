@@ -1,11 +1,7 @@
-using Obvobex.Altrix.Core.Utils;
 using Obvobex.Altrix.Core;
 using Obvobex.Altrix.Core.Services;
 using Obvobex.Altrix.Data;
-using Obvobex.Altrix.Data.Repositories;
 using Obvobex.Altrix.Model;
-using Obvobex.Altrix.Core.Reports;
-using Obvobex.Altrix.Core.Reports.DataSources;
 using Obvobex.Altrix.Services.Utilities;
 using System;
 using System.Data;

@@ -4,7 +4,6 @@ using System.Resources;
 using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Data;
 
-using Obvobex.Common.Data;
 using Obvobex.Altrix.Core;
 
 namespace Obvobex.Altrix.Services

@@ -8,8 +8,6 @@ using System.ComponentModel;
 using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Data.Bases;
-using Obvobex.Altrix.Services.Bases;
-using Obvobex.Common.Data;
 
 namespace Obvobex.Altrix.Services
 {	

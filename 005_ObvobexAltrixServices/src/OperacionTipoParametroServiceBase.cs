@@ -7,7 +7,6 @@ using System.Reflection;
 
 using System.Xml.Serialization;
 
-using Obvobex.Altrix.Exceptions;
 using Obvobex.Altrix.Core;
 using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Model;

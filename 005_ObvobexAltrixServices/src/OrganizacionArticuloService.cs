@@ -2,7 +2,6 @@ namespace Obvobex.Altrix.Services
 {
     #region " Definiciones "
     using System.Collections;
-    using Obvobex.Altrix.Core.Instrumentation;
     using Obvobex.Altrix.Model;
     using Obvobex.Altrix.Model.Utilities;
     using Obvobex.Altrix.Data;

@@ -3,10 +3,8 @@ using System.ComponentModel; // DataObjectAttribute
 
 #region
 using Obvobex.Altrix.Data;
-using Obvobex.Altrix.Data.Validations;
 using Obvobex.Altrix.Data.Bases;
 using Obvobex.Altrix.Model;
-using Obvobex.Altrix.Data.Constants;
 #endregion
 
 

@@ -5,7 +5,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using Obvobex.Altrix.Core;
-using Obvobex.Altrix.Core.Data;
 using Obvobex.Altrix.Core.Services;
 using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Data;

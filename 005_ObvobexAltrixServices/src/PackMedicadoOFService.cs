@@ -1,4 +1,3 @@
-using Obvobex.Altrix.Core.Utils;
 using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Services;

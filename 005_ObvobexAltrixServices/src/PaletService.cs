@@ -7,7 +7,6 @@ using System.ComponentModel;
 using Obvobex.Altrix.Core;
 using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Model;
-using Obvobex.Altrix.Services.Comun;
 using Obvobex.Altrix.Services.Utilities;
 
 namespace Obvobex.Altrix.Services

@@ -7,7 +7,6 @@ using Obvobex.Altrix.Model.Validation;
 using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Core;
 using Obvobex.Altrix.Data.Bases;
-using Obvobex.Altrix.Core.Validation;
 using Obvobex.Altrix.Core.Services;
 
 namespace Obvobex.Altrix.Services

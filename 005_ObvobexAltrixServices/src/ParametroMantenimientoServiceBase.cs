@@ -4,7 +4,6 @@ using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Core;
 using System.Collections.Generic;
 using Obvobex.Altrix.Data.Bases;
-using Obvobex.Altrix.Model.Bases;
 using Obvobex.Altrix.Core.Services;
 using System.ComponentModel;
 using System.Linq;

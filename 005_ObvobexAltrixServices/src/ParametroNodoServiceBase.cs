@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 
-using Obvobex.Altrix.Core.Validation;
 using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Model;
 

@@ -4,7 +4,6 @@ namespace Obvobex.Altrix.Services
 {
     using Obvobex.Altrix.Services.Utilities;
 
-    using Model;
 
     [System.CLSCompliant(true)]
     public class ParametroParteOFService : ParametroParteOFServiceBase

@@ -2,11 +2,8 @@ using System;
 using System.Collections.Generic;
 using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Model;
-using Obvobex.Altrix.Core.AOPs;
 using Obvobex.Altrix.Core.Services;
 using Obvobex.Altrix.Core;
-using Obvobex.Altrix.DAC;
-using Obvobex.Altrix.DAL.Query;
 
 namespace Obvobex.Altrix.Services
 {

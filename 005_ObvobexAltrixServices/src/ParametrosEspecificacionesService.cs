@@ -2,7 +2,6 @@ using System;
 
 
 #region namespace declarations
-using Obvobex.Altrix.Services.Bases;
 using Obvobex.Altrix.Services;
 using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Core;

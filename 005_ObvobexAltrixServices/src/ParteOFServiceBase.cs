@@ -11,7 +11,6 @@ namespace Obvobex.Altrix.Services
 	using Obvobex.Altrix.Core.Services;
     using Obvobex.Altrix.Model;
     using Obvobex.Altrix.Model.Validation;
-	using Obvobex.Altrix.Model.Exceptions;
 	using Obvobex.Altrix.Data;
 	using Obvobex.Altrix.Data.Bases;
 

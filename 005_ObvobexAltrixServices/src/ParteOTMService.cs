@@ -3,7 +3,6 @@ using System.Data.SqlClient;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
-using Obvobex.Altrix.Services.Localization;
 using Obvobex.Altrix.Services.Utilities;
 using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Model;

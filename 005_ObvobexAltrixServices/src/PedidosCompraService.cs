@@ -6,7 +6,6 @@ using Obvobex.Altrix.Core;
 using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Data.Bases;
 using Obvobex.Altrix.Model;
-using Obvobex.Altrix.Services.ScriptEventArgs;
 using Obvobex.Altrix.Services.Utilities;
 using System.Collections;
 using Obvobex.Altrix.Services.Properties;

@@ -7,7 +7,6 @@ using Obvobex.Altrix.Data.Bases;
 using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Services.ProcessDataObjects;
-using Obvobex.Altrix.Services.App_Code.Documents;
 using Obvobex.Altrix.Services.App_Code.Utilities;
 
 namespace Obvobex.Altrix.Services

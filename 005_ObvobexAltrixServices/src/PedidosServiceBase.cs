@@ -5,9 +5,7 @@ using System.Collections;
 using System.Collections.Generic;
 
 using Obvobex.Altrix.Core;
-using Obvobex.Altrix.Core.Data;
 using Obvobex.Altrix.Core.Services;
-using Obvobex.Altrix.Core.Exceptions;
 
 using Obvobex.Altrix.Data;
 

@@ -9,7 +9,6 @@ namespace Obvobex.Altrix.Services
 	using Obvobex.Altrix.Data;
 	using Obvobex.Altrix.Data.Bases;
 	using Obvobex.Altrix.Core;
-	using Obvobex.Altrix.Core.Configuration;
 	using Obvobex.Altrix.Core.Services;
 	using Obvobex.Altrix.Model;
 

@@ -2,7 +2,6 @@ using System;
 using Obvobex.Altrix.Core;
 using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Model;
-using Obvobex.Altrix.Services.Data;
 using Obvobex.Altrix.Core.Services;
 namespace Obvobex.Altrix.Services
 {	

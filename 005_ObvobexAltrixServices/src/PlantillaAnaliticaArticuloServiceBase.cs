@@ -6,7 +6,6 @@ using Obvobex.Altrix.Core;
 using Obvobex.Altrix.Core.Services;
 using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Model;
-using Obvobex.Altrix.Services.Data;
 using Obvobex.Altrix.Data.Bases;
 
 namespace Obvobex.Altrix.Services

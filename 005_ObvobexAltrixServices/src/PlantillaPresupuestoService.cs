@@ -1,6 +1,5 @@
 using System;
 using Obvobex.Altrix.Model;
-using Obvobex.Altrix.Model.Bases;
 using Obvobex.Altrix.Data;
 
 namespace Obvobex.Altrix.Services

@@ -7,7 +7,6 @@ using System.Data;
 using System.Data.SqlClient;
 
 using Obvobex.Altrix.Core;
-using Obvobex.Altrix.Core.Exceptions;
 using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Model;
 

@@ -7,11 +7,9 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 
 using Obvobex.Altrix.Core;
-using Obvobex.Altrix.Core.Interfaces;
 using Obvobex.Altrix.Core.Services;
 using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Data.Bases;
-using Obvobex.Altrix.Data.Query;
 using Obvobex.Altrix.Model;
 
 #endregion

@@ -2,7 +2,6 @@ using System;
 using Obvobex.Altrix.Core;
 using Obvobex.Altrix.Core.Services;
 using Obvobex.Altrix.Model;
-using Obvobex.Altrix.Core.Exceptions;
 using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Data.Bases;
 using System.Collections;

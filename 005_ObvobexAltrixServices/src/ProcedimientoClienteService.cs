@@ -2,8 +2,6 @@ using System;
 using Obvobex.Altrix.Data.Bases;
 using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Core;
-using Obvobex.Altrix.Core.Global;
-using Obvobex.Altrix.Core.Helpers.Extensions;
 
 namespace Obvobex.Altrix.Services
 {

@@ -3,7 +3,6 @@
 using System;
 using System.ComponentModel;
 using Obvobex.Altrix.Core;
-using Obvobex.Altrix.Core.IoC;
 using System.Collections;
 using System.Collections.Generic;
 

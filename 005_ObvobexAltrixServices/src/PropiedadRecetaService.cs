@@ -1,6 +1,5 @@
 using System;
 using Obvobex.Altrix.Core;
-using Obvobex.Altrix.Core.Data;
 using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Model;
 namespace Obvobex.Altrix.Services

@@ -10,11 +10,7 @@ namespace Obvobex.Altrix.Services
 	using Obvobex.Altrix.Model;
 	using Obvobex.Altrix.Core;
 	using Obvobex.Altrix.Core.Services;
-	using Obvobex.Altrix.Core.Text;
 	using Obvobex.Altrix.Model.Validation;
-	using Obvobex.Altrix.Model.Security;
-	using Obvobex.Altrix.Model.Validation.Aspects;
-	using Obvobex.Altrix.Services.Exceptions;
 	using Obvobex.Altrix.Data;
 	using Obvobex.Altrix.Data.Bases;
 

@@ -1,6 +1,5 @@
 using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Model;
-using Obvobex.Altrix.Model.CustomTypes;
 using System;
 using System.Collections.Generic;
 using System.Linq.Expressions;

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
-using Obvobex.Altrix.Services.Helpers;
 using Obvobex.Altrix.Model;
-using Obvobex.Altrix.Model.Exceptions;
 
 namespace Obvobex.Altrix.Services
 {

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Data.Bases;
-using Obvobex.Altrix.Model.Interfaces;
 using Obvobex.Altrix.Core;
 using Obvobex.Altrix.Core.Services;
 

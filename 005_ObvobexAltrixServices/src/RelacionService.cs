@@ -4,7 +4,6 @@ namespace Obvobex.Altrix.Services
 	using System.Data.SqlClient;
 	using Obvobex.Altrix.Model;
 	using Obvobex.Altrix.Data;
-    using Core.Services;
     using Obvobex.Altrix.Services.Utilities;
 
     using ISyncService = Obvobex.Altrix.Core.Services.ISyncService;

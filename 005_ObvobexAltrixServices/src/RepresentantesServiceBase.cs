@@ -8,7 +8,6 @@ using System.Collections.ObjectModel;
 using System.DirectoryServices;
 
 
-using Obvobex.Altrix.Core.AppSettings;
 using Obvobex.Altrix.Core;
 using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Model;

@@ -9,7 +9,6 @@ using System.Resources;
 
 using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Data.Bases;
-using Obvobex.Altrix.Data.Validation;
 using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Model.Validation;
 

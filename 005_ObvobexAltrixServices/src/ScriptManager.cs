@@ -9,7 +9,6 @@ using Obvobex.Altrix.Core.Services;
 using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Data.Bases;
 using Obvobex.Altrix.Model;
-using Obvobex.Altrix.Services.CodeCompiler;
 using Obvobex.Altrix.Services.Message;
 using Obvobex.Altrix.Services.Triggers;
 

@@ -8,7 +8,6 @@ using System.ComponentModel;
 
 using Obvobex.Altrix.Core;
 using Obvobex.Altrix.Model;
-using Obvobex.Altrix.Model.Rules;
 using Obvobex.Altrix.Data;
 
 namespace Obvobex.Altrix.Services

@@ -1,6 +1,4 @@
 using System;
-using Obvobex.Altrix.Model.Common;
-using Obvobex.Altrix.Metadata;
 using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Data.Bases;
 using System.Diagnostics.Contracts;

@@ -8,8 +8,6 @@ using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Data.Bases;
 
 using Obvobex.Altrix.Core;
-using Obvobex.Altrix.Core.Exceptions;
-using Obvobex.Altrix.Core.ExceptionHandling;
 using Obvobex.Altrix.Core.Services;
 
 using Obvobex.Altrix.Model;

@@ -8,7 +8,6 @@ namespace Obvobex.Altrix.Services
 	using System.Collections.ObjectModel;
 	using Obvobex.Altrix.Core.Properties;
 	using Obvobex.Altrix.Data;
-	using Obvobex.Altrix.Data.SqlTypes;
 	using Obvobex.Altrix.Data.Bases;
 	using Obvobex.Altrix.Core;
 	using Obvobex.Altrix.Core.Services;

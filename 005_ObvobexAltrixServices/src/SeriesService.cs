@@ -1,7 +1,6 @@
 namespace Obvobex.Altrix.Services
 {
 	using System;
-	using Obvobex.Altrix.Data.Sql;
 	using Obvobex.Altrix.Model;
 	using Obvobex.Altrix.Services;
 	using System.Text.RegularExpressions;

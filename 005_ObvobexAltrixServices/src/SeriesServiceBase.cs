@@ -6,7 +6,6 @@ using Obvobex.Altrix.Data;
 #region
 
 using Obvobex.Altrix.Core;
-using Obvobex.Altrix.Core.DA;
 using Obvobex.Altrix.Core.Services;
 
 #endregion

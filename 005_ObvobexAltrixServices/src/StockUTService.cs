@@ -1,7 +1,5 @@
 #region Using Directives
 using System;
-using Obvobex.Altrix.Core.Data;
-using Obvobex.Altrix.Core.Domain;
 using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Data.Bases;
 using Obvobex.Altrix.Model;

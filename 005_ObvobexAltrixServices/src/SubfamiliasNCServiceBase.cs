@@ -4,8 +4,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using Obvobex.Altrix.Core;
-using Obvobex.Altrix.Core.Data;
-using Obvobex.Altrix.Core.Domain;
 using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Data.Bases;
 using Obvobex.Altrix.Model;

@@ -5,6 +5,5 @@ namespace Obvobex.Altrix.Services
 	using Obvobex.Altrix.Data.Bases;
 	using Obvobex.Altrix.Services;
 	using Obvobex.Altrix.Core;
-	using Obvobex.Altrix.Data.Configuration;
 	using SM = Service.Metadata;
 }

@@ -7,13 +7,10 @@ using System.ComponentModel;
 using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Data.Bases;
-using Obvobex.Altrix.Data.Common;
 using DateTime = System.DateTime;
 
 using Obvobex.Altrix.Core;
-using Obvobex.Altrix.Core.Common;
 using Obvobex.Altrix.Core.Services;
-using Obvobex.Altrix.Core.Domain;
 #endregion
 
 namespace Obvobex.Altrix.Services

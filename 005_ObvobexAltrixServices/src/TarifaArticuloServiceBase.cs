@@ -8,8 +8,6 @@ using System.DirectoryServices;
 using System.Reflection;
 
 using Obvobex.Altrix.Model;
-using Obvobex.Altrix.Model.Exceptions;
-using Obvobex.Altrix.Model.References;
 using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Data.Bases;
 using Obvobex.Altrix.Core;

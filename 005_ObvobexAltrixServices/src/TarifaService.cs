@@ -1,6 +1,5 @@
 using Obvobex.Altrix.Core;
 using Obvobex.Altrix.Data;
-using Obvobex.Altrix.Instrumentation;
 using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Model.Utilities;
 using Obvobex.Altrix.Services.Utilities;

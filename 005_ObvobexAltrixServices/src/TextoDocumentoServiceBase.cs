@@ -14,7 +14,6 @@ namespace Obvobex.Altrix.Services
 	using Obvobex.Altrix.Services;
 	
 	using Obvobex.Altrix.Core;
-	using Obvobex.Altrix.Core.Data;
 	using Obvobex.Altrix.Core.Services;
 	
 	#endregion

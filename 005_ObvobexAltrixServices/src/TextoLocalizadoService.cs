@@ -4,7 +4,6 @@ using System.Data;
 using System.Data.Common;
 using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Data;
-using Obvobex.Altrix.Core.Utils;
 
 namespace Obvobex.Altrix.Services
 {

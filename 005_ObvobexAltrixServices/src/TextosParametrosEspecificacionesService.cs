@@ -6,8 +6,6 @@ using System.DirectoryServices;
 using System.Xml.Serialization;
 
 using Obvobex.Altrix.Model;
-using Obvobex.Altrix.Model.Exceptions;
-using Obvobex.Altrix.Model.References;
 using Obvobex.Altrix.Data;
 
 #endregion

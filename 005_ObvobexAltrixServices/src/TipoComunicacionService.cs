@@ -2,9 +2,7 @@ using System;
 using System.Data.SqlTypes;
 using System.Data.SqlClient;
 using Obvobex.Altrix.Data;
-using Obvobex.Base.AbstractEntity;
 using Obvobex.Altrix.Model;
-using Obvobex.Modules.Common;
 
 namespace Obvobex.Altrix.Services
 {

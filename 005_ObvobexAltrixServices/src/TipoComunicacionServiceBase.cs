@@ -14,9 +14,7 @@ namespace Obvobex.Altrix.Services
 	using Obvobex.Altrix.Core;
 	using Obvobex.Altrix.Data.Bases;
 	using Obvobex.Altrix.Data;
-	using Obvobex.Altrix.Data.Factories;
 	using Obvobex.Altrix.Model;
-	using Obvobex.Altrix.Model.Validators;
 
 	#endregion
 

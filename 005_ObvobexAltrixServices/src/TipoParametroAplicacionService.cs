@@ -2,7 +2,6 @@
 using System;
 using System.Data.SqlClient;
 
-using Obvobex.Altrix.Core.DataAccess;
 using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Model;
 #endregion

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Model.Validation;
-using Obvobex.Altrix.Model.Exceptions;
 using Obvobex.Altrix.Core;
 using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Data.Bases;

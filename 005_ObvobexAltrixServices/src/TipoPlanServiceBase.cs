@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 
 using Obvobex.Altrix.Core;
-using Obvobex.Altrix.Core.DataAccess;
 using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Model;
 #endregion

@@ -3,8 +3,6 @@ namespace Obvobex.Altrix.Services
 	using System;
 
 	using Obvobex.Altrix.Core;
-	using Obvobex.Altrix.Core.Data;
-	using Obvobex.Altrix.Core.MetaData;
 	using Obvobex.Altrix.Core.Security;
 
 	using Obvobex.Altrix.Model;

@@ -7,8 +7,6 @@ namespace Obvobex.Altrix.Services
 	using System.Configuration;
 
 	using Obvobex.Altrix.Core;
-	using Obvobex.Altrix.Core.Data;
-	using Obvobex.Altrix.Core.MetaData;
 	using Obvobex.Altrix.Core.Security;
 
 	using Obvobex.Altrix.Model;

@@ -2,11 +2,9 @@
 
 using System;
 using Obvobex.Altrix.Core;
-using Obvobex.Altrix.Core.Abstracts;
 using Obvobex.Altrix.Core.Services;
 using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Data.Bases;
-using Obvobex.Altrix.Data.Utilities;
 using Obvobex.Altrix.Model;
 
 #endregion

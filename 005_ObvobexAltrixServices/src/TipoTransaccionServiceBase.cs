@@ -8,11 +8,8 @@ using System.Xml.Serialization;
 using System.Collections.Generic;
 
 using Obvobex.Altrix.Core;
-using Obvobex.Altrix.Core.Data;
-using Obvobex.Altrix.Core.Data.Wrappers;
 
 using Obvobex.Altrix.Core.Services;
-using Obvobex.Altrix.Core.Services.Exceptions;
 
 using Obvobex.Altrix.Data.Bases;
 
@@ -23,7 +20,6 @@ using Obvobex.Altrix.Data;
 
 using Obvobex.Altrix.Core.Collections;
 
-using Obvobex.Altrix.Core.Instrumentation;
 using Obvobex.Altrix.Model;
 
 #endregion

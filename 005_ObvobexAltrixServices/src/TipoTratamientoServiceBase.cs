@@ -8,7 +8,6 @@ using Obvobex.Altrix.Core;
 using Obvobex.Altrix.Model;
 using System.Data.SqlClient;
 using DC = Obvobex.Altrix.Model.TipoTratamientoColumn;
-using Obvobex.Altrix.Core.DistributedTransactions;
 using Obvobex.Altrix.Core.Services;
 
 namespace Obvobex.Altrix.Services

@@ -4,7 +4,6 @@ using System.Data.SqlClient;
 using System.Data.Common;
 
 using Obvobex.Altrix.Model;
-using Obvobex.Altrix.Model.Rules;
 using Obvobex.Altrix.Data;
 
 namespace Obvobex.Altrix.Services

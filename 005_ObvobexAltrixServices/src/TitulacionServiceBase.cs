@@ -6,7 +6,6 @@ using System.Data.Common;
 using System.Data.SqlClient;
 using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Model.Validation;
-using Obvobex.Altrix.Model.Rules;
 using Obvobex.Altrix.Core;
 using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Core.Services;

@@ -3,7 +3,6 @@ using System.Security.AccessControl;
 using System.Security.Authentication;
 using System.Security.Principal;
 using Obvobex.Altrix.Core.Security;
-using Obvobex.Altrix.Core.Threading;
 using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Services.Properties;

@@ -4,7 +4,6 @@ using System;
 using System.Data.SqlTypes;
 using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Data.Bases;
-using Obvobex.Altrix.Data.Validation;
 using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Model.Validation;
 

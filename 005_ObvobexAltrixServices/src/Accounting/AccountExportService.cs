@@ -8,7 +8,6 @@ using Obvobex.Altrix.Core.Services;
 using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Model.Accounting;
-using Obvobex.Altrix.Model.Configuration;
 using Obvobex.Altrix.Model.Utilities;
 using Obvobex.Altrix.Services.Utilities;
 

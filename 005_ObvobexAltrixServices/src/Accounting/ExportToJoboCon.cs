@@ -4,7 +4,6 @@ using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Data;
 
 using Obvobex.Altrix.Model.Accounting;
-using Obvobex.Altrix.Data.Support;
 using Obvobex.Altrix.Core;
 using System.IO;
 using Obvobex.Altrix.Services.Properties;

@@ -1,7 +1,6 @@
 using System.Diagnostics.CodeAnalysis;
 using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Model.Manufacturing;
-using Obvobex.Altrix.Model.Aad;
 using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Core;
 using Obvobex.Altrix.Model.Accounting;

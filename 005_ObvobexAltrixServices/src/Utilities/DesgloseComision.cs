@@ -1,8 +1,6 @@
 using System;
 using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Model.Utilities;
-using Obvobex.Altrix.Core.Persistence;
-using Obvobex.Altrix.Data.Factories;
 using Obvobex.Altrix.Core.Events;
 
 namespace Obvobex.Altrix.Services.Utilities

@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using Obvobex.Altrix.Core.Persistence;
-using Obvobex.Altrix.Data.Factories;
 using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Model.Utilities;
 

@@ -6,12 +6,10 @@ using System.Data.SqlClient;
 using System.Data.OleDb;
 
 using Obvobex.Altrix.Model.Utilities;
-using Obvobex.Altrix.Data.Model;
 
 using Obvobex.Altrix.Core;
 using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Services.Utilities;
-using Obvobex.Altrix.Core.Services.Utilities;
 
 
 namespace Obvobex.Altrix.Services.Utilities

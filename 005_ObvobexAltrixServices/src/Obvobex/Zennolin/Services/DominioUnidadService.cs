@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Obvobex.Altrix.Model;
-using Obvobex.Altrix.Model.Data;
 using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Data.Bases;
 using Obvobex.Altrix.Services.Utilities;

@@ -9,8 +9,6 @@ using System.Data;
 using Obvobex.Altrix.Services.Properties;
 using Obvobex.Altrix.Services.Utilities;
 using System.IO;
-using Obvobex.Altrix.Model.FormMappers.Common;
-using Obvobex.Altrix.Model.Reports;
 using Obvobex.Altrix.Model.FormMappers;
 using System.Linq.Expressions;
 using System.Data.SqlClient;

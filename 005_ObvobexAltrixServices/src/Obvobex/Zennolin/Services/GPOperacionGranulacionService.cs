@@ -6,10 +6,7 @@ using System.Resources;
 using System.Linq;
 using Obvobex.Altrix.Core;
 using Obvobex.Altrix.Data;
-using Obvobex.Altrix.Exceptions;
 using Obvobex.Altrix.Model;
-using Obvobex.Altrix.Services.Exceptions;
-using Obvobex.Altrix.Services.Sqlstatements;
 using Obvobex.Altrix.Services.Utilities;
 namespace Obvobex.Altrix.Services
 {

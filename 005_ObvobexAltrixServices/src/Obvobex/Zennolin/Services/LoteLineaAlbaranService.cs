@@ -6,8 +6,6 @@ using System.Runtime.ConstrainedExecution;
 using System.Data.SqlTypes;
 using System.Security.Permissions;
 using Obvobex.Altrix.Model;
-using Obvobex.Altrix.Model.Enums;
-using Obvobex.Altrix.Services.Data.Entity;
 using Obvobex.Altrix.Services.Utilities;
 using Obvobex.Altrix.Core;
 

@@ -4,7 +4,6 @@ using System.Collections;
 using System.Collections.Generic;
 using Obvobex.Altrix.Core;
 using Obvobex.Altrix.Model;
-using Obvobex.Altrix.Model.Data;
 using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Data.Bases;
 

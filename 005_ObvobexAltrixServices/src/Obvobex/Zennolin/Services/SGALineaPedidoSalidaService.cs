@@ -1,11 +1,6 @@
 using System;
 
 using Obvobex.Altrix.Model;
-using Obvobex.Altrix.Model.Comon;
-using Obvobex.Altrix.Model.Header;
-using Obvobex.Altrix.DataAccess;
-using Obvobex.Altrix.Interfaces;
-using Obvobex.Altrix.Exceptions;
 
 namespace Obvobex.Altrix.Services
 {

@@ -6,11 +6,9 @@ using System.Xml.Xsl;
 using System.Xml.XPath;
 
 using Obvobex.Altrix.Model;
-using Obvobex.Altrix.Model.Data;
 using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Core;
 using Obvobex.Altrix.Core.Services;
-using Obvobex.Altrix.Exceptions;
 
 namespace Obvobex.Altrix.Services
 {

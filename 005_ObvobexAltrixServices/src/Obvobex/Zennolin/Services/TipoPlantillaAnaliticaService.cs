@@ -1,7 +1,6 @@
 using System;
 using Obvobex.Altrix.Core;
 using Obvobex.Altrix.Core.Services;
-using Obvobex.Altrix.Core.Sync;
 using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Model;
 
