@@ -8,7 +8,7 @@ using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Data.Bases;
 using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Model.Validation;
-using DomainUtil = NetTiers.Common.DomainUtil;
+using DomainUtil = Obvobex.Altrix.Services.DomainUtil;
 using Obvobex.Altrix.Services;
 using Obvobex.Altrix.Core;
 using Obvobex.Altrix.Core.Services;

@@ -8,7 +8,7 @@ using Obvobex.Altrix.Core.Services;
 using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Data.Bases;
 using Obvobex.Altrix.Model;
-using ExceptionPolicy = Obvobex.Altrix.Core.CrossCuting.Exceptions.ExceptionPolicy;
+using ExceptionPolicy = Obvobex.Altrix.Services.Utilities.ExceptionPolicy;
 
 namespace Obvobex.Altrix.Services
 {

@@ -11,7 +11,6 @@ namespace Obvobex.Altrix.Services
 	using Obvobex.Altrix.Services;
 	using Obvobex.Altrix.Core;
 	using System.Collections.ObjectModel;
-	using SM = Service.Metadata;
 
 	/// <summary>
 	/// Business Logic Layer Services for TablaParametrizable

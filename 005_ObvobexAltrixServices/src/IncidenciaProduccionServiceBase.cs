@@ -7,7 +7,7 @@ using System.Collections.Generic;
 
 using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Model;
-using DomainUtil = Obvobex.Altrix.Core.DomainUtil;
+using DomainUtil = Obvobex.Altrix.Services.DomainUtil;
 using DomainAppContext = Obvobex.Altrix.Core.DomainAppContext;
 
 using Obvobex.Altrix.Core;

@@ -7,7 +7,7 @@ using System.Collections.Generic;
 using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Data.Bases;
 using Obvobex.Altrix.Model;
-using DomainUtil = Obvobex.Altrix.Core.DomainUtil;
+using DomainUtil = Obvobex.Altrix.Services.DomainUtil;
 
 namespace Obvobex.Altrix.Services
 {		

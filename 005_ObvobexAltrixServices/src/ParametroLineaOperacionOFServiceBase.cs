@@ -9,7 +9,7 @@ using DeepLoadType = Obvobex.Altrix.Data.DeepLoadType;
 using DeepSaveType = Obvobex.Altrix.Data.DeepSaveType;
 using ConnectionScope = Obvobex.Altrix.Data.ConnectionScope;
 using SqlFilterParameterCollection = Obvobex.Altrix.Data.SqlFilterParameterCollection;
-using DomainUtil = Obvobex.Altrix.Core.MVC.DomainUtil;
+using DomainUtil = Obvobex.Altrix.Services.DomainUtil;
 using IEntityServiceModel = Obvobex.Altrix.Model.IEntityServiceModel;
 using SqlNetTiersProvider = Obvobex.Altrix.Data.SqlNetTiersProvider;
 
