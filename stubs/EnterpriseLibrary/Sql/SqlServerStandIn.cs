@@ -253,7 +253,7 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.Sql
 				if (parameters.TryGetValue(name, out given) && given.Direction != ParameterDirection.Output && given.Direction != ParameterDirection.ReturnValue)
 				{
 					bound.DbType = BindType(given.DbType, given.Value);
-					bound.Value = BindValue(given.Value);
+					bound.Value = BindValue(given.Value, given.DbType);
 				}
 				else
 					bound.Value = DBNull.Value;
@@ -577,9 +577,30 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.Sql
 			throw new SqliteException("Could not find stored procedure '" + name + "'.");
 		}
 
+		/// <summary>A string given for a typed parameter, converted as SqlClient converts it (null if it can't be).</summary>
+		private static object FromString(DbType type, string value)
+		{
+			try
+			{
+				switch (type)
+				{
+					case DbType.Boolean: return value == "1" ? true : value == "0" ? false : bool.Parse(value);
+					case DbType.Byte: case DbType.Int16: case DbType.Int32: return int.Parse(value, CultureInfo.InvariantCulture);
+					case DbType.Int64: return long.Parse(value, CultureInfo.InvariantCulture);
+					case DbType.Decimal: case DbType.Currency: return decimal.Parse(value, CultureInfo.InvariantCulture);
+					case DbType.Double: case DbType.Single: return double.Parse(value, CultureInfo.InvariantCulture);
+					case DbType.DateTime: case DbType.Date: case DbType.DateTime2: return DateTime.Parse(value, CultureInfo.CurrentCulture);
+				}
+			}
+			catch (FormatException) { }
+			catch (OverflowException) { }
+			return null;
+		}
+
 		private static DbType BindType(DbType type, object value)
 		{
 			if (value == null || value == DBNull.Value) return type;
+			if (value is string && FromString(type, (string)value) != null) return type == DbType.DateTime2 ? DbType.DateTime : type;
 			if (value is DateTime) return DbType.DateTime;
 			if (value is Guid) return DbType.Guid;
 			if (value is byte[]) return DbType.Binary;
@@ -597,9 +618,10 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.Sql
 			return type;
 		}
 
-		private static object BindValue(object value)
+		private static object BindValue(object value, DbType type)
 		{
 			if (value == null) return DBNull.Value;
+			if (value is string && FromString(type, (string)value) != null) return FromString(type, (string)value);
 			if (value is TimeSpan) return ((TimeSpan)value).ToString();
 			if (value is char) return value.ToString();
 			if (value is Enum) return Convert.ToInt32(value);
@@ -751,6 +773,7 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.Sql
 				+ " WHERE u_.rowid IN (SELECT " + alias + ".rowid FROM " + fromClause + " WHERE " + condition + ")";
 		}
 
+		private static readonly Regex BooleanLiteral = new Regex(@"((?:=|<>|!=)\s*)\u0001(\d+)\u0002");
 		private static readonly Regex Masked = new Regex(@"[\u0001\u0003](\d+)[\u0002\u0004]");
 
 		private static KeyValuePair<Regex, string> Map(string pattern, string replacement)
@@ -835,6 +858,12 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.Sql
 			foreach (KeyValuePair<Regex, string> mapping in Mappings)
 				mapped = mapping.Key.Replace(mapped, mapping.Value);
 			mapped = UnicodePrefix.Replace(mapped, "");
+			// = 'true' / = 'false': SQL Server reads them as bit values
+			mapped = BooleanLiteral.Replace(mapped, delegate(Match m)
+			{
+				string literal = segments[int.Parse(m.Groups[2].Value)].Value.Trim('\'').ToLowerInvariant();
+				return literal == "true" ? m.Groups[1].Value + "1" : literal == "false" ? m.Groups[1].Value + "0" : m.Value;
+			});
 			mapped = ConcatBefore.Replace(mapped, "||$1");
 			mapped = ConcatAfter.Replace(mapped, "$1||");
 			mapped = DeleteJoin.Replace(mapped, DeleteJoinSqlite);
