@@ -773,6 +773,23 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.Sql
 				+ " WHERE u_.rowid IN (SELECT " + alias + ".rowid FROM " + fromClause + " WHERE " + condition + ")";
 		}
 
+		private static readonly Regex CultureDate = new Regex(@"^'\d{1,2}[/.-]\d{1,2}[/.-]\d{4}( \d{1,2}:\d{2}(:\d{2})?( ?[AaPp]\.? ?[Mm]\.?)?)?'$");
+		private static readonly Regex SortableDate = new Regex(@"^'(\d{4}-\d{2}-\d{2})T(\d{2}:\d{2}(:\d{2}(\.\d+)?)?)'$");
+
+		/// <summary>
+		/// A date written as text the way SQL Server reads it (in the current culture, or sortable
+		/// with a T) becomes the form dates are stored in, so it compares with them.
+		/// </summary>
+		private static string DateLiteral(string literal)
+		{
+			Match sortable = SortableDate.Match(literal);
+			if (sortable.Success) return "'" + sortable.Groups[1].Value + " " + sortable.Groups[2].Value + "'";
+			DateTime date;
+			if (CultureDate.IsMatch(literal) && DateTime.TryParse(literal.Trim('\''), CultureInfo.CurrentCulture, DateTimeStyles.None, out date))
+				return "'" + date.ToString(date.TimeOfDay == TimeSpan.Zero && literal.IndexOf(':') < 0 ? "yyyy-MM-dd" : "yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture) + "'";
+			return literal;
+		}
+
 		private static readonly Regex BooleanLiteral = new Regex(@"((?:=|<>|!=)\s*)\u0001(\d+)\u0002");
 		private static readonly Regex Masked = new Regex(@"[\u0001\u0003](\d+)[\u0002\u0004]");
 
@@ -877,7 +894,7 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.Sql
 				string rest = end < 0 ? "" : mapped.Substring(end);
 				mapped = mapped.Substring(0, top.Index) + "SELECT " + top.Groups[1].Value + tail.TrimEnd() + " LIMIT " + top.Groups[2].Value + rest;
 			}
-			return Masked.Replace(mapped, delegate(Match m) { return segments[int.Parse(m.Groups[1].Value)].Value; });
+			return Masked.Replace(mapped, delegate(Match m) { return DateLiteral(segments[int.Parse(m.Groups[1].Value)].Value); });
 		}
 
 		#endregion
