@@ -174,8 +174,6 @@ namespace Infragistics.Win.UltraWinEditors
 				Button btn = new Button();
 				btn.Text = b.Text ?? "";
 				btn.Image = b.Appearance.Image as Image;
-				btn.FlatStyle = FlatStyle.Flat;
-				btn.FlatAppearance.BorderSize = 0;
 				btn.Dock = DockStyle.Left;
 				btn.Width = b.Width > 0 ? b.Width : Math.Max(20, TextRenderer.MeasureText(btn.Text, Font).Width + 8);
 				btn.Visible = b.Visible;

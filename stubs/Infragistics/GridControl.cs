@@ -224,6 +224,7 @@ namespace Infragistics.Win.UltraWinGrid
 					Column.property.SetValue(Row.ListObject, v);
 					Row.DataChanged = true;
 					Refresh();
+					if (Row.grid != null) Row.grid.RefreshSummaries();
 				}
 				else
 				{
@@ -429,19 +430,21 @@ namespace Infragistics.Win.UltraWinGrid
 				layout.Bands[0].Bind(props);
 				if (hideNewColumns) for (int i = before; i < layout.Bands[0].Columns.Count; i++) layout.Bands[0].Columns[i].Hidden = true;
 			}
-			OnInitializeLayout(new InitializeLayoutEventArgs(layout));
+			if (manager != null && (initializedFor != dataSource || initializedMember != this.dataMember)) { initializedFor = dataSource; initializedMember = this.dataMember; OnInitializeLayout(new InitializeLayoutEventArgs(layout)); }
 			RefreshView();
 			if (dataSource != null) { view.DataMember = this.dataMember; view.DataSource = dataSource; }
 			RebuildRows();
 		}
 
-		public void DataBind() { SetDataBinding(dataSource, dataMember); }
+		private object initializedFor;
+		private string initializedMember;
+		public void DataBind() { initializedFor = null; SetDataBinding(dataSource, dataMember); }
 		public void ResetDisplayLayout() { layout.Bands.Clear(); viewColumns.Clear(); }
 
 		protected override void OnBindingContextChanged(EventArgs e)
 		{
 			base.OnBindingContextChanged(e);
-			if (dataSource != null && manager == null) SetDataBinding(dataSource, dataMember);
+			if (dataSource != null && (manager == null || BindingContext == null || BindingContext[dataSource, dataMember] != manager)) SetDataBinding(dataSource, dataMember);
 		}
 
 		private void Manager_ListChanged(object sender, ListChangedEventArgs e)
@@ -461,6 +464,9 @@ namespace Infragistics.Win.UltraWinGrid
 			building = true;
 			try
 			{
+				try { view.CurrentCell = null; } catch (InvalidOperationException) { }
+				object bound = view.DataSource;
+				if (bound != null) view.DataSource = null;
 				view.Columns.Clear();
 				viewColumns.Clear();
 				foreach (UltraGridColumn c in band.Columns.OrderBy(x => x.Header.VisiblePosition))
@@ -481,6 +487,7 @@ namespace Infragistics.Win.UltraWinGrid
 					view.Columns.Add(vc);
 					viewColumns[c] = vc;
 				}
+				if (bound != null) { view.DataMember = dataMember; view.DataSource = bound; }
 				layout.Override.RowAppearance.ApplyTo(view.RowsDefaultCellStyle, Font);
 				layout.Override.CellAppearance.ApplyTo(view.DefaultCellStyle, Font);
 				layout.Override.SelectedRowAppearance.ApplyTo(view.DefaultCellStyle, null);
@@ -609,7 +616,7 @@ namespace Infragistics.Win.UltraWinGrid
 				object v = s.Calculate(rows);
 				string caption = s.SourceColumn != null ? (s.SourceColumn.Header.Caption ?? s.SourceColumn.Key) + ": " : "";
 				string text;
-				try { text = string.Format(CultureInfo.CurrentCulture, string.IsNullOrEmpty(s.DisplayFormat) ? "{0}" : s.DisplayFormat, v); }
+				try { string fmt = string.IsNullOrEmpty(s.DisplayFormat) ? "{0}" : s.DisplayFormat; if (fmt == "{0}" && s.SourceColumn != null && !string.IsNullOrEmpty(s.SourceColumn.Format)) fmt = "{0:" + s.SourceColumn.Format + "}"; text = string.Format(CultureInfo.CurrentCulture, fmt, v); }
 				catch (FormatException) { text = Convert.ToString(v, CultureInfo.CurrentCulture); }
 				parts.Add(caption + text);
 			}
@@ -625,8 +632,9 @@ namespace Infragistics.Win.UltraWinGrid
 				if (value == null) { view.CurrentCell = null; return; }
 				DataGridViewRow r = value.ViewRow;
 				if (r == null) return;
+				if (manager != null && value.listIndex < manager.Count) manager.Position = value.listIndex;
 				DataGridViewColumn first = view.Columns.GetFirstColumn(DataGridViewElementStates.Visible);
-				if (first != null) view.CurrentCell = r.Cells[first.Index];
+				if (first != null && (view.CurrentCell == null || view.CurrentCell.RowIndex != r.Index)) view.CurrentCell = r.Cells[first.Index];
 				OnAfterRowActivate(EventArgs.Empty);
 			}
 		}
@@ -636,10 +644,7 @@ namespace Infragistics.Win.UltraWinGrid
 			get
 			{
 				DataGridViewCell c = view.CurrentCell;
-				if (c == null) return null;
-				UltraGridRow r = rows.GetRowWithListIndex(c.RowIndex);
-				UltraGridColumn col = GridColumn(view.Columns[c.ColumnIndex]);
-				return r == null || col == null ? null : r.Cells[col];
+				return c == null ? null : CellAt(c.RowIndex, c.ColumnIndex);
 			}
 			set
 			{
@@ -715,11 +720,10 @@ namespace Infragistics.Win.UltraWinGrid
 		/// <summary>Lets the draw filter paint a cell's content: the cell is a CellUIElement with an embeddable element inside.</summary>
 		private void View_CellPainting(object sender, DataGridViewCellPaintingEventArgs e)
 		{
-			if (drawFilter == null || e.RowIndex < 0 || e.ColumnIndex < 0) return;
-			UltraGridRow r = rows.GetRowWithListIndex(e.RowIndex);
-			UltraGridColumn col = GridColumn(view.Columns[e.ColumnIndex]);
-			if (r == null || col == null) return;
-			CellUIElement cell = new CellUIElement(null, r.Cells[col], e.CellBounds, this);
+			if (drawFilter == null || building) return;
+			UltraGridCell gc = CellAt(e.RowIndex, e.ColumnIndex);
+			if (gc == null) return;
+			CellUIElement cell = new CellUIElement(null, gc, e.CellBounds, this);
 			EmbeddableUIElementBase content = new EmbeddableUIElementBase(cell);
 			content.Rect = e.CellBounds;
 			AppearanceData data = new AppearanceData();
@@ -762,10 +766,8 @@ namespace Infragistics.Win.UltraWinGrid
 		// --- events raised from the inner view ---
 		private void View_CellBeginEdit(object sender, DataGridViewCellCancelEventArgs e)
 		{
-			UltraGridRow r = rows.GetRowWithListIndex(e.RowIndex);
-			UltraGridColumn col = GridColumn(view.Columns[e.ColumnIndex]);
-			if (r == null || col == null) return;
-			UltraGridCell cell = r.Cells[col];
+			UltraGridCell cell = CellAt(e.RowIndex, e.ColumnIndex);
+			if (cell == null) return;
 			cell.OriginalValue = cell.Value;
 			CancelableCellEventArgs args = new CancelableCellEventArgs(cell);
 			OnBeforeEnterEditMode(args);
@@ -775,6 +777,7 @@ namespace Infragistics.Win.UltraWinGrid
 
 		private void View_CurrentCellDirtyStateChanged(object sender, EventArgs e)
 		{
+			if (building) return;
 			UltraGridCell cell = ActiveCell;
 			if (cell != null && view.IsCurrentCellDirty) OnCellChange(new CellEventArgs(cell));
 			if (view.CurrentCell is DataGridViewCheckBoxCell || view.CurrentCell is DataGridViewComboBoxCell) view.CommitEdit(DataGridViewDataErrorContexts.Commit);
@@ -782,10 +785,11 @@ namespace Infragistics.Win.UltraWinGrid
 
 		private void View_CellValueChanged(object sender, DataGridViewCellEventArgs e)
 		{
-			if (building || e.RowIndex < 0) return;
-			UltraGridRow r = rows.GetRowWithListIndex(e.RowIndex);
-			UltraGridColumn col = e.ColumnIndex >= 0 ? GridColumn(view.Columns[e.ColumnIndex]) : null;
-			if (r == null || col == null) return;
+			if (building) return;
+			UltraGridCell c = CellAt(e.RowIndex, e.ColumnIndex);
+			if (c == null) return;
+			UltraGridRow r = c.Row;
+			UltraGridColumn col = c.Column;
 			r.DataChanged = true;
 			if (col.property == null) r.unbound[col.Key] = view.Rows[e.RowIndex].Cells[e.ColumnIndex].Value;
 			OnAfterCellUpdate(new CellEventArgs(r.Cells[col]));
@@ -803,22 +807,21 @@ namespace Infragistics.Win.UltraWinGrid
 			if (e.RowIndex < 0) return;
 			UltraGridRow r = rows.GetRowWithListIndex(e.RowIndex);
 			if (r == null) return;
-			UltraGridColumn col = e.ColumnIndex >= 0 ? GridColumn(view.Columns[e.ColumnIndex]) : null;
-			if (col != null) OnDoubleClickCell(new DoubleClickCellEventArgs(r.Cells[col]));
+			UltraGridCell c = CellAt(e.RowIndex, e.ColumnIndex);
+			if (c != null) OnDoubleClickCell(new DoubleClickCellEventArgs(c));
 			OnDoubleClickRow(new DoubleClickRowEventArgs(r, RowArea.Cell));
 		}
 
 		private void View_CellContentClick(object sender, DataGridViewCellEventArgs e)
 		{
-			if (e.RowIndex < 0 || e.ColumnIndex < 0 || !(view.Columns[e.ColumnIndex] is DataGridViewButtonColumn)) return;
-			UltraGridRow r = rows.GetRowWithListIndex(e.RowIndex);
-			UltraGridColumn col = GridColumn(view.Columns[e.ColumnIndex]);
-			if (r != null && col != null) OnClickCellButton(new CellEventArgs(r.Cells[col]));
+			UltraGridCell c = CellAt(e.RowIndex, e.ColumnIndex);
+			if (c != null && view.Columns[e.ColumnIndex] is DataGridViewButtonColumn) OnClickCellButton(new CellEventArgs(c));
 		}
 
 		private UltraGridCell lastCell;
 		private void View_CurrentCellChanged(object sender, EventArgs e)
 		{
+			if (building) return;
 			UltraGridCell cell = ActiveCell;
 			if (lastCell != null && (cell == null || lastCell.Row != cell.Row)) { CancelEventArgs c = new CancelEventArgs(); OnBeforeRowDeactivate(c); }
 			if (lastCell != null) OnBeforeCellDeactivate(new CancelEventArgs());
@@ -833,13 +836,22 @@ namespace Infragistics.Win.UltraWinGrid
 
 		private void View_DataError(object sender, DataGridViewDataErrorEventArgs e)
 		{
-			UltraGridRow r = rows.GetRowWithListIndex(e.RowIndex);
-			UltraGridColumn col = e.ColumnIndex >= 0 ? GridColumn(view.Columns[e.ColumnIndex]) : null;
-			CellDataErrorEventArgs args = new CellDataErrorEventArgs(r != null && col != null ? r.Cells[col] : null, e.Exception);
-			OnCellDataError(args);
 			e.ThrowException = false;
+			if (building) return;
+			UltraGridCell cell = CellAt(e.RowIndex, e.ColumnIndex);
+			CellDataErrorEventArgs args = new CellDataErrorEventArgs(cell, e.Exception);
+			OnCellDataError(args);
 			e.Cancel = args.StayInEditMode;
 			if (args.RaiseErrorEvent) MessageBox.Show(e.Exception != null ? e.Exception.Message : "Valor no válido", Text);
+		}
+
+		/// <summary>The cell at a view position, or null outside the rows and columns.</summary>
+		private UltraGridCell CellAt(int rowIndex, int columnIndex)
+		{
+			if (rowIndex < 0 || columnIndex < 0 || columnIndex >= view.Columns.Count) return null;
+			UltraGridRow r = rows.GetRowWithListIndex(rowIndex);
+			UltraGridColumn col = GridColumn(view.Columns[columnIndex]);
+			return r == null || col == null ? null : r.Cells[col];
 		}
 
 		private void View_UserDeletingRow(object sender, DataGridViewRowCancelEventArgs e)
