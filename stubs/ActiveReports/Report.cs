@@ -92,7 +92,14 @@ namespace DataDynamics.ActiveReports
 		public Color BackColor { get; set; } = Color.Empty;
 		public event EventHandler Format;
 		public event EventHandler BeforePrint;
-		internal void RaiseFormat() { if (Format != null) Format(this, EventArgs.Empty); if (BeforePrint != null) BeforePrint(this, EventArgs.Empty); }
+		internal ActiveReport3 report;
+		internal void RaiseFormat()
+		{
+			if (Format != null) Format(this, EventArgs.Empty);
+			if (report != null) report.CallScript(Name + "_Format");
+			if (BeforePrint != null) BeforePrint(this, EventArgs.Empty);
+			if (report != null) report.CallScript(Name + "_BeforePrint");
+		}
 	}
 
 	public class Detail : Section { public Detail(string name) : base(SectionType.Detail, name) { } }
@@ -165,6 +172,50 @@ namespace DataDynamics.ActiveReports
 		public string ScriptLanguage { get; set; }
 		public string Script { get; set; }
 		internal readonly List<string> scriptReferences = new List<string>();
+		private object script;
+
+		/// <summary>
+		/// Compiles the layout's script (C#) as a class whose field rpt is this report; its methods
+		/// named Section_Format, Section_BeforePrint, ActiveReport_ReportStart, ActiveReport_ReportEnd,
+		/// ActiveReport_DataInitialize and ActiveReport_FetchData run at those points.
+		/// </summary>
+		private void CompileScript()
+		{
+			script = null;
+			if (string.IsNullOrEmpty(Script) || Script.Trim().Length == 0) return;
+			string code = "using System;\nusing System.Data;\nusing System.Drawing;\nusing DataDynamics.ActiveReports;\nusing DataDynamics.ActiveReports.Document;\npublic class ActiveReportScript\n{\npublic " + GetType().FullName.Replace('+', '.') + " rpt;\n" + Script + "\n}\n";
+			System.CodeDom.Compiler.CompilerParameters p = new System.CodeDom.Compiler.CompilerParameters();
+			p.GenerateInMemory = true;
+			p.ReferencedAssemblies.AddRange(new[] { "System.dll", "System.Data.dll", "System.Drawing.dll", "System.Xml.dll", "System.Windows.Forms.dll", typeof(ActiveReport3).Assembly.Location, GetType().Assembly.Location });
+			foreach (string r in scriptReferences)
+			{
+				string path = Path.IsPathRooted(r) ? r : Path.Combine(AppDomain.CurrentDomain.BaseDirectory, r);
+				if (File.Exists(path) && !p.ReferencedAssemblies.Contains(path)) p.ReferencedAssemblies.Add(path);
+			}
+			using (Microsoft.CSharp.CSharpCodeProvider provider = new Microsoft.CSharp.CSharpCodeProvider())
+			{
+				System.CodeDom.Compiler.CompilerResults res = provider.CompileAssemblyFromSource(p, code);
+				if (res.Errors.HasErrors)
+				{
+					System.Text.StringBuilder sb = new System.Text.StringBuilder("Report script error:");
+					foreach (System.CodeDom.Compiler.CompilerError e in res.Errors) if (!e.IsWarning) sb.Append(Environment.NewLine).Append(e.Line).Append(": ").Append(e.ErrorText);
+					throw new InvalidOperationException(sb.ToString());
+				}
+				script = res.CompiledAssembly.CreateInstance("ActiveReportScript");
+				script.GetType().GetField("rpt").SetValue(script, this);
+			}
+		}
+
+		internal object CallScript(string method, params object[] args)
+		{
+			if (script == null) return null;
+			System.Reflection.MethodInfo m = script.GetType().GetMethod(method);
+			if (m == null) return null;
+			object[] a = m.GetParameters().Length == args.Length ? args : new object[m.GetParameters().Length];
+			object r = m.Invoke(script, a);
+			if (a.Length > 0 && args.Length > 0) args[0] = a[0];
+			return r;
+		}
 
 		public event EventHandler ReportStart;
 		public event EventHandler ReportEnd;
@@ -242,8 +293,10 @@ namespace DataDynamics.ActiveReports
 					if (!string.IsNullOrEmpty(c.DataField)) Fields.Add(c.DataField);
 					s.Controls.Add(c);
 				}
+				s.report = this;
 				Sections.Add(s);
 			}
+			script = null;
 		}
 
 		private static float Twips(string v) { float f; return float.TryParse(v, NumberStyles.Float, CultureInfo.InvariantCulture, out f) ? f / 1440f : 0f; }
@@ -259,8 +312,11 @@ namespace DataDynamics.ActiveReports
 		public void Run() { Run(false); }
 		public void Run(bool syncDocument)
 		{
+			CompileScript();
 			if (ReportStart != null) ReportStart(this, EventArgs.Empty);
+			CallScript("ActiveReport_ReportStart");
 			if (DataInitialize != null) DataInitialize(this, EventArgs.Empty);
+			CallScript("ActiveReport_DataInitialize");
 			Document.Pages.Clear();
 			List<object> records = Records();
 			PageBuilder pb = new PageBuilder(this);
@@ -272,6 +328,7 @@ namespace DataDynamics.ActiveReports
 				LoadFields(records[i]);
 				FetchEventArgs fe = new FetchEventArgs();
 				if (FetchData != null) FetchData(this, fe);
+				CallScript("ActiveReport_FetchData", fe.EOF);
 				if (group != null && !string.IsNullOrEmpty(group.DataField))
 				{
 					object v = Fields[group.DataField].Value;
@@ -284,6 +341,7 @@ namespace DataDynamics.ActiveReports
 			Emit(pb, SectionType.ReportFooter);
 			pb.Finish();
 			if (ReportEnd != null) ReportEnd(this, EventArgs.Empty);
+			CallScript("ActiveReport_ReportEnd");
 		}
 
 		private List<object> Records()

@@ -42,7 +42,7 @@ namespace Infragistics.Win.UltraWinGrid
 	public enum ScrollBounds { ScrollToLastItem, ScrollToFill }
 	public enum ScrollStyle { Deferred, Immediate }
 	public enum ShowExpansionIndicator { Default, Always, Never, CheckOnExpand, CheckOnDisplay }
-	public enum SummaryType { Average, Count, Formula, Maximum, Minimum, Sum, Custom }
+	public enum SummaryType { Average = 0, Sum = 1, Minimum = 2, Maximum = 3, Count = 4, Custom = 5, Formula = 6 }
 	public enum SummaryPosition { Left, Center, Right, UseSummaryPositionColumn }
 	public enum SelectType { Default, None, Single, Extended, SingleAutoDrag, ExtendedAutoDrag }
 	public enum UltraComboAction { FilteredDropDown, Dropdown, CloseDropdown }
@@ -632,6 +632,7 @@ namespace Infragistics.Win.UltraWinGrid
 		public SummarySettings Add(SummaryType type, UltraGridColumn column) { return Add(null, type, null, column, SummaryPosition.UseSummaryPositionColumn, column); }
 		public SummarySettings Add(string key, SummaryType type, UltraGridColumn column) { return Add(key, type, null, column, SummaryPosition.UseSummaryPositionColumn, column); }
 		public SummarySettings Add(SummaryType type, UltraGridColumn column, SummaryPosition position) { return Add(null, type, null, column, position, column); }
+		public SummarySettings Add(SummaryType type, ICustomSummaryCalculator calculator, UltraGridColumn column, SummaryPosition position, UltraGridColumn positionColumn) { return Add(null, type, calculator, column, position, positionColumn); }
 		public SummarySettings Add(string key, SummaryType type, ICustomSummaryCalculator calculator, UltraGridColumn column, SummaryPosition position, UltraGridColumn positionColumn)
 		{
 			SummarySettings s = new SummarySettings();

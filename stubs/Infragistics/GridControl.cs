@@ -895,6 +895,7 @@ namespace Infragistics.Win.UltraWinGrid
 		public bool Exists(string key) { return items.ContainsKey(key); }
 		public UltraGridLayout Add(string key) { UltraGridLayout l = new UltraGridLayout(); l.Key = key; items[key] = l; return l; }
 		public void Remove(string key) { items.Remove(key); }
+		public void Remove(UltraGridLayout layout) { if (layout != null && layout.Key != null) items.Remove(layout.Key); }
 		public void Clear() { items.Clear(); }
 		public IEnumerator<UltraGridLayout> GetEnumerator() { return items.Values.GetEnumerator(); }
 		IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
