@@ -320,6 +320,21 @@ namespace Infragistics.Win.UltraWinGrid
 		public object Tag { get; set; }
 
 		/// <summary>Adds the columns of the bound items that the band doesn't hold yet.</summary>
+		internal PropertyDescriptor listProperty;
+
+		/// <summary>Adds a child band for each list property of the items (its columns from the list's item type).</summary>
+		internal void BindChildBands(PropertyDescriptorCollection props)
+		{
+			foreach (PropertyDescriptor p in props)
+			{
+				if (!typeof(IList).IsAssignableFrom(p.PropertyType) || p.PropertyType.IsArray) continue;
+				UltraGridBand child = layout.Bands.Exists(p.Name) ? layout.Bands[p.Name] : null;
+				if (child == null) { child = new UltraGridBand(p.Name, this); layout.Bands.Add(child); }
+				child.listProperty = p;
+				child.Bind(ListBindingHelper.GetListItemProperties(p.PropertyType));
+			}
+		}
+
 		internal void Bind(PropertyDescriptorCollection props)
 		{
 			properties = props;

@@ -56,12 +56,12 @@ namespace Infragistics.Win.UltraWinGrid
 		public object GetCellValue(UltraGridColumn column) { return Cells[column].Value; }
 		public object GetCellValue(string key) { return Cells[key].Value; }
 		public string GetCellText(UltraGridColumn column) { return Cells[column].Text; }
-		public UltraGridRow GetChild(ChildRow child) { return null; }
-		public UltraGridRow GetChild(ChildRow child, UltraGridBand band) { return null; }
+		public UltraGridRow GetChild(ChildRow child) { return GetChild(child, null); }
+		public UltraGridRow GetChild(ChildRow child, UltraGridBand band) { foreach (UltraGridChildBand c in ChildBands) if ((band == null || c.Band == band) && c.Rows.Count > 0) return child == ChildRow.First ? c.Rows[0] : c.Rows[c.Rows.Count - 1]; return null; }
 		public UltraGridRow GetSibling(SiblingRow sibling) { if (grid == null) return null; int i = Index; int j = sibling == SiblingRow.First ? 0 : sibling == SiblingRow.Last ? grid.Rows.Count - 1 : sibling == SiblingRow.Next ? i + 1 : i - 1; return j >= 0 && j < grid.Rows.Count ? grid.Rows[j] : null; }
 		public bool HasChild() { return HasChild(null); }
-		public bool HasChild(UltraGridBand band) { return false; }
-		public bool HasChild(bool includeHidden) { return false; }
+		public bool HasChild(UltraGridBand band) { return GetChild(ChildRow.First, band) != null; }
+		public bool HasChild(bool includeHidden) { return HasChild(null); }
 		public bool HasNextSibling() { return grid != null && Index < grid.Rows.Count - 1; }
 		public bool HasPrevSibling() { return Index > 0; }
 		public bool Activate() { if (grid == null) return false; grid.ActiveRow = this; return true; }
@@ -105,14 +105,32 @@ namespace Infragistics.Win.UltraWinGrid
 		public string Key { get { return Band == null ? null : Band.Key; } }
 	}
 
+	/// <summary>A row's child lists: one per child band, the rows read from the item's list property.</summary>
 	public class ChildBandsCollection : IEnumerable<UltraGridChildBand>
 	{
-		private readonly UltraGridRow row;
-		internal ChildBandsCollection(UltraGridRow row) { this.row = row; }
-		public int Count { get { return 0; } }
-		public UltraGridChildBand this[int index] { get { throw new ArgumentOutOfRangeException("index"); } }
-		public UltraGridChildBand FirstRow { get { return null; } }
-		public IEnumerator<UltraGridChildBand> GetEnumerator() { yield break; }
+		private readonly List<UltraGridChildBand> items = new List<UltraGridChildBand>();
+		internal ChildBandsCollection(UltraGridRow row)
+		{
+			if (row.Band == null || row.Band.layout == null || row.ListObject == null) return;
+			foreach (UltraGridBand b in row.Band.layout.Bands)
+			{
+				if (b.ParentBand != row.Band || b.listProperty == null) continue;
+				UltraGridChildBand cb = new UltraGridChildBand();
+				cb.Band = b;
+				cb.Rows = new RowsCollection(null);
+				IList list = b.listProperty.GetValue(row.ListObject) as IList;
+				if (list != null)
+					for (int i = 0; i < list.Count; i++) { UltraGridRow r = new UltraGridRow(null, b, list[i], i); r.ParentRow = row; cb.Rows.items.Add(r); }
+				items.Add(cb);
+			}
+		}
+		public int Count { get { return items.Count; } }
+		public UltraGridChildBand this[int index] { get { return items[index]; } }
+		public UltraGridChildBand this[string key] { get { return items.Find(c => c.Key == key); } }
+		public UltraGridChildBand this[UltraGridBand band] { get { return items.Find(c => c.Band == band); } }
+		public bool Exists(string key) { return items.Exists(c => c.Key == key); }
+		public UltraGridRow FirstRow { get { foreach (UltraGridChildBand c in items) if (c.Rows.Count > 0) return c.Rows[0]; return null; } }
+		public IEnumerator<UltraGridChildBand> GetEnumerator() { return items.GetEnumerator(); }
 		IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
 	}
 
@@ -428,6 +446,7 @@ namespace Infragistics.Win.UltraWinGrid
 				if (layout.Bands.Count == 0) layout.Bands.Add(this.dataMember.Length > 0 ? this.dataMember : "Band 0");
 				int before = layout.Bands[0].Columns.Count;
 				layout.Bands[0].Bind(props);
+				if (layout.ViewStyle == ViewStyle.MultiBand && layout.MaxBandDepth > 1) layout.Bands[0].BindChildBands(props);
 				if (hideNewColumns) for (int i = before; i < layout.Bands[0].Columns.Count; i++) layout.Bands[0].Columns[i].Hidden = true;
 			}
 			if (manager != null && (initializedFor != dataSource || initializedMember != this.dataMember)) { initializedFor = dataSource; initializedMember = this.dataMember; OnInitializeLayout(new InitializeLayoutEventArgs(layout)); }
