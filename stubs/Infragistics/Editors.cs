@@ -472,8 +472,10 @@ namespace Infragistics.Win.UltraWinEditors
 	}
 
 	/// <summary>Radio buttons for its items; Value is the checked item's DataValue.</summary>
-	public class UltraOptionSet : UltraControlBase
+	public class UltraOptionSet : UltraControlBase, ISupportInitialize
 	{
+		public void BeginInit() { }
+		public void EndInit() { }
 		private readonly ValueListItemsCollection items = new ValueListItemsCollection();
 		private readonly FlowLayoutPanel panel = new FlowLayoutPanel();
 		private int checkedIndex = -1;

@@ -91,8 +91,10 @@ namespace Infragistics.Win.Misc
 	}
 
 	/// <summary>A group box with a caption.</summary>
-	public class UltraGroupBox : GroupBox
+	public class UltraGroupBox : GroupBox, ISupportInitialize
 	{
+		public void BeginInit() { }
+		public void EndInit() { }
 		public Infragistics.Win.AppearanceBase Appearance { get; set; } = new Infragistics.Win.Appearance();
 		public Infragistics.Win.AppearanceBase ContentAreaAppearance { get; set; } = new Infragistics.Win.Appearance();
 		public Infragistics.Win.AppearanceBase HeaderAppearance { get; set; } = new Infragistics.Win.Appearance();
@@ -218,8 +220,10 @@ namespace Infragistics.Win.Misc
 	public delegate void DesktopAlertLinkClickedHandler(object sender, DesktopAlertLinkClickedEventArgs e);
 
 	/// <summary>Shows small notice windows at the bottom right of the screen, closing by themselves.</summary>
-	public class UltraDesktopAlert : Component
+	public class UltraDesktopAlert : Component, ISupportInitialize
 	{
+		public void BeginInit() { }
+		public void EndInit() { }
 		public UltraDesktopAlert() { }
 		public UltraDesktopAlert(IContainer container) { if (container != null) container.Add(this); }
 		public AnimationScrollDirection AnimationScrollDirectionAutoClose { get; set; }

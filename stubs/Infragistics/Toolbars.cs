@@ -446,6 +446,7 @@ namespace Infragistics.Win.UltraWinToolbars
 			{
 				position = value;
 				Dock = value == DockedPosition.Top ? DockStyle.Top : value == DockedPosition.Bottom ? DockStyle.Bottom : value == DockedPosition.Left ? DockStyle.Left : value == DockedPosition.Right ? DockStyle.Right : DockStyle.None;
+				if (manager != null) manager.AttachDockArea(this);
 			}
 		}
 		public Control ControlArea { get; set; }
@@ -521,12 +522,18 @@ namespace Infragistics.Win.UltraWinToolbars
 			foreach (ToolBase r in tools) { PopupMenuTool p = r as PopupMenuTool; if (p != null) foreach (ToolBase t in p.Tools) if (t.Key == key) yield return t; }
 		}
 
+		/// <summary>Rebuilds the toolbars once the current batch of changes is over (or when the host gets its window).</summary>
 		internal void Changed()
 		{
-			if (updating > 0 || container == null) { dirty = true; return; }
-			dirty = false;
-			Rebuild();
+			dirty = true;
+			if (updating > 0 || container == null || scheduled) return;
+			if (!container.IsHandleCreated) { container.HandleCreated -= Container_HandleCreated; container.HandleCreated += Container_HandleCreated; return; }
+			scheduled = true;
+			container.BeginInvoke((MethodInvoker)delegate { scheduled = false; if (dirty && updating == 0) { dirty = false; Rebuild(); } });
 		}
+
+		private bool scheduled;
+		private void Container_HandleCreated(object sender, EventArgs e) { ((Control)sender).HandleCreated -= Container_HandleCreated; if (dirty && updating == 0) { dirty = false; Rebuild(); } }
 
 		private UltraToolbarsDockArea Area(DockedPosition position)
 		{
