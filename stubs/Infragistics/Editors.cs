@@ -174,8 +174,6 @@ namespace Infragistics.Win.UltraWinEditors
 				Button btn = new Button();
 				btn.Text = b.Text ?? "";
 				btn.Image = b.Appearance.Image as Image;
-				btn.FlatStyle = FlatStyle.Flat;
-				btn.FlatAppearance.BorderSize = 0;
 				btn.Dock = DockStyle.Left;
 				btn.Width = b.Width > 0 ? b.Width : Math.Max(20, TextRenderer.MeasureText(btn.Text, Font).Width + 8);
 				btn.Visible = b.Visible;
@@ -474,8 +472,10 @@ namespace Infragistics.Win.UltraWinEditors
 	}
 
 	/// <summary>Radio buttons for its items; Value is the checked item's DataValue.</summary>
-	public class UltraOptionSet : UltraControlBase
+	public class UltraOptionSet : UltraControlBase, ISupportInitialize
 	{
+		public void BeginInit() { }
+		public void EndInit() { }
 		private readonly ValueListItemsCollection items = new ValueListItemsCollection();
 		private readonly FlowLayoutPanel panel = new FlowLayoutPanel();
 		private int checkedIndex = -1;

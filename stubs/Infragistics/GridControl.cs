@@ -56,12 +56,12 @@ namespace Infragistics.Win.UltraWinGrid
 		public object GetCellValue(UltraGridColumn column) { return Cells[column].Value; }
 		public object GetCellValue(string key) { return Cells[key].Value; }
 		public string GetCellText(UltraGridColumn column) { return Cells[column].Text; }
-		public UltraGridRow GetChild(ChildRow child) { return null; }
-		public UltraGridRow GetChild(ChildRow child, UltraGridBand band) { return null; }
+		public UltraGridRow GetChild(ChildRow child) { return GetChild(child, null); }
+		public UltraGridRow GetChild(ChildRow child, UltraGridBand band) { foreach (UltraGridChildBand c in ChildBands) if ((band == null || c.Band == band) && c.Rows.Count > 0) return child == ChildRow.First ? c.Rows[0] : c.Rows[c.Rows.Count - 1]; return null; }
 		public UltraGridRow GetSibling(SiblingRow sibling) { if (grid == null) return null; int i = Index; int j = sibling == SiblingRow.First ? 0 : sibling == SiblingRow.Last ? grid.Rows.Count - 1 : sibling == SiblingRow.Next ? i + 1 : i - 1; return j >= 0 && j < grid.Rows.Count ? grid.Rows[j] : null; }
 		public bool HasChild() { return HasChild(null); }
-		public bool HasChild(UltraGridBand band) { return false; }
-		public bool HasChild(bool includeHidden) { return false; }
+		public bool HasChild(UltraGridBand band) { return GetChild(ChildRow.First, band) != null; }
+		public bool HasChild(bool includeHidden) { return HasChild(null); }
 		public bool HasNextSibling() { return grid != null && Index < grid.Rows.Count - 1; }
 		public bool HasPrevSibling() { return Index > 0; }
 		public bool Activate() { if (grid == null) return false; grid.ActiveRow = this; return true; }
@@ -105,14 +105,32 @@ namespace Infragistics.Win.UltraWinGrid
 		public string Key { get { return Band == null ? null : Band.Key; } }
 	}
 
+	/// <summary>A row's child lists: one per child band, the rows read from the item's list property.</summary>
 	public class ChildBandsCollection : IEnumerable<UltraGridChildBand>
 	{
-		private readonly UltraGridRow row;
-		internal ChildBandsCollection(UltraGridRow row) { this.row = row; }
-		public int Count { get { return 0; } }
-		public UltraGridChildBand this[int index] { get { throw new ArgumentOutOfRangeException("index"); } }
-		public UltraGridChildBand FirstRow { get { return null; } }
-		public IEnumerator<UltraGridChildBand> GetEnumerator() { yield break; }
+		private readonly List<UltraGridChildBand> items = new List<UltraGridChildBand>();
+		internal ChildBandsCollection(UltraGridRow row)
+		{
+			if (row.Band == null || row.Band.layout == null || row.ListObject == null) return;
+			foreach (UltraGridBand b in row.Band.layout.Bands)
+			{
+				if (b.ParentBand != row.Band || b.listProperty == null) continue;
+				UltraGridChildBand cb = new UltraGridChildBand();
+				cb.Band = b;
+				cb.Rows = new RowsCollection(null);
+				IList list = b.listProperty.GetValue(row.ListObject) as IList;
+				if (list != null)
+					for (int i = 0; i < list.Count; i++) { UltraGridRow r = new UltraGridRow(null, b, list[i], i); r.ParentRow = row; cb.Rows.items.Add(r); }
+				items.Add(cb);
+			}
+		}
+		public int Count { get { return items.Count; } }
+		public UltraGridChildBand this[int index] { get { return items[index]; } }
+		public UltraGridChildBand this[string key] { get { return items.Find(c => c.Key == key); } }
+		public UltraGridChildBand this[UltraGridBand band] { get { return items.Find(c => c.Band == band); } }
+		public bool Exists(string key) { return items.Exists(c => c.Key == key); }
+		public UltraGridRow FirstRow { get { foreach (UltraGridChildBand c in items) if (c.Rows.Count > 0) return c.Rows[0]; return null; } }
+		public IEnumerator<UltraGridChildBand> GetEnumerator() { return items.GetEnumerator(); }
 		IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
 	}
 
@@ -224,6 +242,7 @@ namespace Infragistics.Win.UltraWinGrid
 					Column.property.SetValue(Row.ListObject, v);
 					Row.DataChanged = true;
 					Refresh();
+					if (Row.grid != null) Row.grid.RefreshSummaries();
 				}
 				else
 				{
@@ -427,21 +446,24 @@ namespace Infragistics.Win.UltraWinGrid
 				if (layout.Bands.Count == 0) layout.Bands.Add(this.dataMember.Length > 0 ? this.dataMember : "Band 0");
 				int before = layout.Bands[0].Columns.Count;
 				layout.Bands[0].Bind(props);
+				if (layout.ViewStyle == ViewStyle.MultiBand && layout.MaxBandDepth > 1) layout.Bands[0].BindChildBands(props);
 				if (hideNewColumns) for (int i = before; i < layout.Bands[0].Columns.Count; i++) layout.Bands[0].Columns[i].Hidden = true;
 			}
-			OnInitializeLayout(new InitializeLayoutEventArgs(layout));
+			if (manager != null && (initializedFor != dataSource || initializedMember != this.dataMember)) { initializedFor = dataSource; initializedMember = this.dataMember; OnInitializeLayout(new InitializeLayoutEventArgs(layout)); }
 			RefreshView();
 			if (dataSource != null) { view.DataMember = this.dataMember; view.DataSource = dataSource; }
 			RebuildRows();
 		}
 
-		public void DataBind() { SetDataBinding(dataSource, dataMember); }
+		private object initializedFor;
+		private string initializedMember;
+		public void DataBind() { initializedFor = null; SetDataBinding(dataSource, dataMember); }
 		public void ResetDisplayLayout() { layout.Bands.Clear(); viewColumns.Clear(); }
 
 		protected override void OnBindingContextChanged(EventArgs e)
 		{
 			base.OnBindingContextChanged(e);
-			if (dataSource != null && manager == null) SetDataBinding(dataSource, dataMember);
+			if (dataSource != null && (manager == null || BindingContext == null || BindingContext[dataSource, dataMember] != manager)) SetDataBinding(dataSource, dataMember);
 		}
 
 		private void Manager_ListChanged(object sender, ListChangedEventArgs e)
@@ -461,6 +483,9 @@ namespace Infragistics.Win.UltraWinGrid
 			building = true;
 			try
 			{
+				try { view.CurrentCell = null; } catch (InvalidOperationException) { }
+				object bound = view.DataSource;
+				if (bound != null) view.DataSource = null;
 				view.Columns.Clear();
 				viewColumns.Clear();
 				foreach (UltraGridColumn c in band.Columns.OrderBy(x => x.Header.VisiblePosition))
@@ -481,6 +506,7 @@ namespace Infragistics.Win.UltraWinGrid
 					view.Columns.Add(vc);
 					viewColumns[c] = vc;
 				}
+				if (bound != null) { view.DataMember = dataMember; view.DataSource = bound; }
 				layout.Override.RowAppearance.ApplyTo(view.RowsDefaultCellStyle, Font);
 				layout.Override.CellAppearance.ApplyTo(view.DefaultCellStyle, Font);
 				layout.Override.SelectedRowAppearance.ApplyTo(view.DefaultCellStyle, null);
@@ -609,7 +635,7 @@ namespace Infragistics.Win.UltraWinGrid
 				object v = s.Calculate(rows);
 				string caption = s.SourceColumn != null ? (s.SourceColumn.Header.Caption ?? s.SourceColumn.Key) + ": " : "";
 				string text;
-				try { text = string.Format(CultureInfo.CurrentCulture, string.IsNullOrEmpty(s.DisplayFormat) ? "{0}" : s.DisplayFormat, v); }
+				try { string fmt = string.IsNullOrEmpty(s.DisplayFormat) ? "{0}" : s.DisplayFormat; if (fmt == "{0}" && s.SourceColumn != null && !string.IsNullOrEmpty(s.SourceColumn.Format)) fmt = "{0:" + s.SourceColumn.Format + "}"; text = string.Format(CultureInfo.CurrentCulture, fmt, v); }
 				catch (FormatException) { text = Convert.ToString(v, CultureInfo.CurrentCulture); }
 				parts.Add(caption + text);
 			}
@@ -625,8 +651,9 @@ namespace Infragistics.Win.UltraWinGrid
 				if (value == null) { view.CurrentCell = null; return; }
 				DataGridViewRow r = value.ViewRow;
 				if (r == null) return;
+				if (manager != null && value.listIndex < manager.Count) manager.Position = value.listIndex;
 				DataGridViewColumn first = view.Columns.GetFirstColumn(DataGridViewElementStates.Visible);
-				if (first != null) view.CurrentCell = r.Cells[first.Index];
+				if (first != null && (view.CurrentCell == null || view.CurrentCell.RowIndex != r.Index)) view.CurrentCell = r.Cells[first.Index];
 				OnAfterRowActivate(EventArgs.Empty);
 			}
 		}
@@ -636,10 +663,7 @@ namespace Infragistics.Win.UltraWinGrid
 			get
 			{
 				DataGridViewCell c = view.CurrentCell;
-				if (c == null) return null;
-				UltraGridRow r = rows.GetRowWithListIndex(c.RowIndex);
-				UltraGridColumn col = GridColumn(view.Columns[c.ColumnIndex]);
-				return r == null || col == null ? null : r.Cells[col];
+				return c == null ? null : CellAt(c.RowIndex, c.ColumnIndex);
 			}
 			set
 			{
@@ -715,11 +739,10 @@ namespace Infragistics.Win.UltraWinGrid
 		/// <summary>Lets the draw filter paint a cell's content: the cell is a CellUIElement with an embeddable element inside.</summary>
 		private void View_CellPainting(object sender, DataGridViewCellPaintingEventArgs e)
 		{
-			if (drawFilter == null || e.RowIndex < 0 || e.ColumnIndex < 0) return;
-			UltraGridRow r = rows.GetRowWithListIndex(e.RowIndex);
-			UltraGridColumn col = GridColumn(view.Columns[e.ColumnIndex]);
-			if (r == null || col == null) return;
-			CellUIElement cell = new CellUIElement(null, r.Cells[col], e.CellBounds, this);
+			if (drawFilter == null || building) return;
+			UltraGridCell gc = CellAt(e.RowIndex, e.ColumnIndex);
+			if (gc == null) return;
+			CellUIElement cell = new CellUIElement(null, gc, e.CellBounds, this);
 			EmbeddableUIElementBase content = new EmbeddableUIElementBase(cell);
 			content.Rect = e.CellBounds;
 			AppearanceData data = new AppearanceData();
@@ -762,10 +785,8 @@ namespace Infragistics.Win.UltraWinGrid
 		// --- events raised from the inner view ---
 		private void View_CellBeginEdit(object sender, DataGridViewCellCancelEventArgs e)
 		{
-			UltraGridRow r = rows.GetRowWithListIndex(e.RowIndex);
-			UltraGridColumn col = GridColumn(view.Columns[e.ColumnIndex]);
-			if (r == null || col == null) return;
-			UltraGridCell cell = r.Cells[col];
+			UltraGridCell cell = CellAt(e.RowIndex, e.ColumnIndex);
+			if (cell == null) return;
 			cell.OriginalValue = cell.Value;
 			CancelableCellEventArgs args = new CancelableCellEventArgs(cell);
 			OnBeforeEnterEditMode(args);
@@ -775,6 +796,7 @@ namespace Infragistics.Win.UltraWinGrid
 
 		private void View_CurrentCellDirtyStateChanged(object sender, EventArgs e)
 		{
+			if (building) return;
 			UltraGridCell cell = ActiveCell;
 			if (cell != null && view.IsCurrentCellDirty) OnCellChange(new CellEventArgs(cell));
 			if (view.CurrentCell is DataGridViewCheckBoxCell || view.CurrentCell is DataGridViewComboBoxCell) view.CommitEdit(DataGridViewDataErrorContexts.Commit);
@@ -782,10 +804,11 @@ namespace Infragistics.Win.UltraWinGrid
 
 		private void View_CellValueChanged(object sender, DataGridViewCellEventArgs e)
 		{
-			if (building || e.RowIndex < 0) return;
-			UltraGridRow r = rows.GetRowWithListIndex(e.RowIndex);
-			UltraGridColumn col = e.ColumnIndex >= 0 ? GridColumn(view.Columns[e.ColumnIndex]) : null;
-			if (r == null || col == null) return;
+			if (building) return;
+			UltraGridCell c = CellAt(e.RowIndex, e.ColumnIndex);
+			if (c == null) return;
+			UltraGridRow r = c.Row;
+			UltraGridColumn col = c.Column;
 			r.DataChanged = true;
 			if (col.property == null) r.unbound[col.Key] = view.Rows[e.RowIndex].Cells[e.ColumnIndex].Value;
 			OnAfterCellUpdate(new CellEventArgs(r.Cells[col]));
@@ -803,22 +826,21 @@ namespace Infragistics.Win.UltraWinGrid
 			if (e.RowIndex < 0) return;
 			UltraGridRow r = rows.GetRowWithListIndex(e.RowIndex);
 			if (r == null) return;
-			UltraGridColumn col = e.ColumnIndex >= 0 ? GridColumn(view.Columns[e.ColumnIndex]) : null;
-			if (col != null) OnDoubleClickCell(new DoubleClickCellEventArgs(r.Cells[col]));
+			UltraGridCell c = CellAt(e.RowIndex, e.ColumnIndex);
+			if (c != null) OnDoubleClickCell(new DoubleClickCellEventArgs(c));
 			OnDoubleClickRow(new DoubleClickRowEventArgs(r, RowArea.Cell));
 		}
 
 		private void View_CellContentClick(object sender, DataGridViewCellEventArgs e)
 		{
-			if (e.RowIndex < 0 || e.ColumnIndex < 0 || !(view.Columns[e.ColumnIndex] is DataGridViewButtonColumn)) return;
-			UltraGridRow r = rows.GetRowWithListIndex(e.RowIndex);
-			UltraGridColumn col = GridColumn(view.Columns[e.ColumnIndex]);
-			if (r != null && col != null) OnClickCellButton(new CellEventArgs(r.Cells[col]));
+			UltraGridCell c = CellAt(e.RowIndex, e.ColumnIndex);
+			if (c != null && view.Columns[e.ColumnIndex] is DataGridViewButtonColumn) OnClickCellButton(new CellEventArgs(c));
 		}
 
 		private UltraGridCell lastCell;
 		private void View_CurrentCellChanged(object sender, EventArgs e)
 		{
+			if (building) return;
 			UltraGridCell cell = ActiveCell;
 			if (lastCell != null && (cell == null || lastCell.Row != cell.Row)) { CancelEventArgs c = new CancelEventArgs(); OnBeforeRowDeactivate(c); }
 			if (lastCell != null) OnBeforeCellDeactivate(new CancelEventArgs());
@@ -833,13 +855,22 @@ namespace Infragistics.Win.UltraWinGrid
 
 		private void View_DataError(object sender, DataGridViewDataErrorEventArgs e)
 		{
-			UltraGridRow r = rows.GetRowWithListIndex(e.RowIndex);
-			UltraGridColumn col = e.ColumnIndex >= 0 ? GridColumn(view.Columns[e.ColumnIndex]) : null;
-			CellDataErrorEventArgs args = new CellDataErrorEventArgs(r != null && col != null ? r.Cells[col] : null, e.Exception);
-			OnCellDataError(args);
 			e.ThrowException = false;
+			if (building) return;
+			UltraGridCell cell = CellAt(e.RowIndex, e.ColumnIndex);
+			CellDataErrorEventArgs args = new CellDataErrorEventArgs(cell, e.Exception);
+			OnCellDataError(args);
 			e.Cancel = args.StayInEditMode;
 			if (args.RaiseErrorEvent) MessageBox.Show(e.Exception != null ? e.Exception.Message : "Valor no válido", Text);
+		}
+
+		/// <summary>The cell at a view position, or null outside the rows and columns.</summary>
+		private UltraGridCell CellAt(int rowIndex, int columnIndex)
+		{
+			if (rowIndex < 0 || columnIndex < 0 || columnIndex >= view.Columns.Count) return null;
+			UltraGridRow r = rows.GetRowWithListIndex(rowIndex);
+			UltraGridColumn col = GridColumn(view.Columns[columnIndex]);
+			return r == null || col == null ? null : r.Cells[col];
 		}
 
 		private void View_UserDeletingRow(object sender, DataGridViewRowCancelEventArgs e)
@@ -883,6 +914,7 @@ namespace Infragistics.Win.UltraWinGrid
 		public bool Exists(string key) { return items.ContainsKey(key); }
 		public UltraGridLayout Add(string key) { UltraGridLayout l = new UltraGridLayout(); l.Key = key; items[key] = l; return l; }
 		public void Remove(string key) { items.Remove(key); }
+		public void Remove(UltraGridLayout layout) { if (layout != null && layout.Key != null) items.Remove(layout.Key); }
 		public void Clear() { items.Clear(); }
 		public IEnumerator<UltraGridLayout> GetEnumerator() { return items.Values.GetEnumerator(); }
 		IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
