@@ -208,13 +208,13 @@ namespace Obvobex.Altrix.Common.Controls
 
             switch (fieldType.TipoDato)
             {
-                case DataType.Bool:
+                case (int)TipoDato.boolean:
                     return typeof(CheckBoxField);
 
-                case DataType.DateTime:
+                case (int)TipoDato.datetime:
                     return typeof(DateTimeField);
 
-                case DataType.Imagen:
+                case (int)TipoDato.image:
                     return typeof(UltraPictureBox);
 
                 default:

@@ -437,9 +437,9 @@ namespace Obvobex.Altrix.Common.Controls
                 }
 
                 if (fieldSettings.Field != null) {
-                    if (fieldSettings.Field.TipoDato == (byte)TipoDato.Importe && fieldState != FieldState.Disabled) {
+                    if (fieldSettings.Field.TipoDato == (byte)TipoDato.currency && fieldState != FieldState.Disabled) {
                         AddEditorButton("_Calc_", Resources.Calculator, null, calcButton_Click);
-                    } else if (fieldSettings.Field.TipoDato == (byte)TipoDato.Number && fieldState != FieldState.Disabled &&
+                    } else if (fieldSettings.Field.TipoDato == (byte)TipoDato.numeric && fieldState != FieldState.Disabled &&
                         ControlsManager.TemaVisual == TemaVisual.Color)
                     {
                         // Añadimos el teclado numerico - si no añadimos el ultimo parametro a true y esta en modo metro no aparecera
@@ -454,7 +454,7 @@ namespace Obvobex.Altrix.Common.Controls
                 if (FormatString == null) {
 
                     if (fieldSettings.Field != null) {
-                        if (fieldSettings.Field.TipoDato == (byte)TipoDato.Importe) {
+                        if (fieldSettings.Field.TipoDato == (byte)TipoDato.currency) {
                             // Amount fields use the N format with the field's decimals, e.g. 2
                             // decimals gives "N2"; other fields with decimals get "0." plus that
                             // many '#', e.g. 3 gives "0.###".

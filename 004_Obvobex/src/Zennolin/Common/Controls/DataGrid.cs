@@ -748,10 +748,10 @@ namespace Obvobex.Altrix.Common.Controls
                                 {
                                     switch (fieldDef.TipoDato)
                                     {
-                                        case TipoDatoCampo.Fecha:
+                                        case (int)TipoDato.datetime:
                                             gridCol.CellAppearance.TextHAlign = HAlign.Center;
                                             break;
-                                        case TipoDatoCampo.Numerico:
+                                        case (int)TipoDato.numeric:
                                             gridCol.CellAppearance.TextHAlign = HAlign.Right;
 
                                             if (String.IsNullOrEmpty(gridCol.Format))
@@ -762,10 +762,10 @@ namespace Obvobex.Altrix.Common.Controls
                                                 gridCol.Format = "N2";
                                             }
                                             break;
-                                        case TipoDatoCampo.Texto:
+                                        case (int)TipoDato.text:
                                             gridCol.CellAppearance.TextHAlign = HAlign.Right;
                                             break;
-                                        case TipoDatoCampo.Booleano:
+                                        case (int)TipoDato.boolean:
                                             gridCol.CellClickAction = CellClickAction.Edit;
                                             gridCol.FilterOperatorLocation = FilterOperatorLocation.Hidden;
                                             break;
