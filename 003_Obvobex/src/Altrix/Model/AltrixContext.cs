@@ -106,5 +106,26 @@ namespace Obvobex.Altrix.Model
 			get { return culture ?? System.Threading.Thread.CurrentThread.CurrentUICulture.Name; }
 			set { culture = value; }
 		}
+
+		private readonly ApplicationSettings appSettings = new ApplicationSettings();
+
+		/// <summary>
+		/// Settings of the application itself, apart from the user's.
+		/// </summary>
+		public ApplicationSettings AppSettings
+		{
+			get { return appSettings; }
+		}
+
+		public class ApplicationSettings
+		{
+			/// <summary>
+			/// The language of the application: the thread's user interface culture.
+			/// </summary>
+			public System.Globalization.CultureInfo Language
+			{
+				get { return System.Threading.Thread.CurrentThread.CurrentUICulture; }
+			}
+		}
 	}
 }

@@ -9,14 +9,30 @@ namespace Obvobex.Altrix.Model
 	{
 		private readonly IEntity entity;
 
+		private readonly object data;
+
 		public EntityEventArgs(IEntity entity)
 		{
 			this.entity = entity;
 		}
 
+		/// <summary>
+		/// Any object the event is about (a row, the selected rows ...); Entity is it when it is one.
+		/// </summary>
+		public EntityEventArgs(object data)
+		{
+			this.data = data;
+			this.entity = data as IEntity;
+		}
+
 		public IEntity Entity
 		{
 			get { return entity; }
+		}
+
+		public object Data
+		{
+			get { return data ?? entity; }
 		}
 	}
 
@@ -43,5 +59,10 @@ namespace Obvobex.Altrix.Model
 		{
 			get { return propertyName; }
 		}
+
+		/// <summary>
+		/// Set by a handler that changed other values, so the view binds the current row again.
+		/// </summary>
+		public bool Rebind { get; set; }
 	}
 }

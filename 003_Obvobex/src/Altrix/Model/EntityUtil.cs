@@ -131,6 +131,34 @@ namespace Obvobex.Altrix.Model
 		}
 
 		/// <summary>
+		/// The value of a property converted to T; with ignoreMissing a missing property or a null
+		/// value gives default(T) instead of an error.
+		/// </summary>
+		public static T GetPropertyValue<T>(object obj, string propertyName, bool ignoreMissing)
+		{
+			object value;
+			if (ignoreMissing && (obj == null || (GetProperty(obj, propertyName) == null && TypeDescriptor.GetProperties(obj)[propertyName] == null && (propertyName == null || propertyName.IndexOf(SplitEntityChar) < 0))))
+				return default(T);
+			value = GetPropertyValue(obj, propertyName);
+			if (value == null || value == DBNull.Value)
+				return default(T);
+			Type type = Nullable.GetUnderlyingType(typeof(T)) ?? typeof(T);
+			return (T)ChangeType(value, type);
+		}
+
+		/// <summary>
+		/// The value of a property found with the given binding flags (e.g. a non public one); null
+		/// when there is none.
+		/// </summary>
+		public static object GetPropertyValue(object obj, string propertyName, BindingFlags bindingFlags)
+		{
+			if (obj == null)
+				return null;
+			PropertyInfo pi = obj.GetType().GetProperty(propertyName, bindingFlags);
+			return pi != null ? pi.GetValue(obj, null) : null;
+		}
+
+		/// <summary>
 		/// Follows a path such as IdClienteSource.Nombre; a null on the way gives null.
 		/// </summary>
 		public static object GetPropertyPathValue(object obj, string propertyPath)
@@ -253,6 +281,26 @@ namespace Obvobex.Altrix.Model
 				to.SetValue(target, value, null);
 			}
 		}
+		/// <summary>
+		/// Copies only the named fields: "Field" copies a field to the one of the same name,
+		/// "SourceField=TargetField" to another; no fields copy nothing.
+		/// </summary>
+		public static void CopyEntityValues(object source, object target, string[] fields)
+		{
+			if (source == null || target == null || fields == null)
+				return;
+			foreach (string field in fields)
+			{
+				string sourceField = field, targetField = field;
+				int eq = field.IndexOf('=');
+				if (eq >= 0)
+				{
+					sourceField = field.Substring(0, eq).Trim();
+					targetField = field.Substring(eq + 1).Trim();
+				}
+				SetPropertyValue(target, targetField, GetPropertyValue(source, sourceField));
+			}
+		}
 		#endregion
 
 		#region Types and methods
@@ -292,6 +340,24 @@ namespace Obvobex.Altrix.Model
 		public static object InvokeMethod(object obj, string methodText)
 		{
 			return ParseAndInvokeMethod(obj, methodText);
+		}
+
+		/// <summary>
+		/// Calls the method of the given name that takes these arguments, converted to its
+		/// parameter types.
+		/// </summary>
+		public static object ParseAndInvokeMethod(object obj, string methodName, params object[] args)
+		{
+			if (obj == null || string.IsNullOrEmpty(methodName))
+				return null;
+			MethodInfo method = GetMethod(obj, methodName.Trim(), args.Length);
+			if (method == null)
+				throw new MissingMethodException(obj is Type ? ((Type)obj).Name : obj.GetType().Name, methodName);
+			ParameterInfo[] parameters = method.GetParameters();
+			object[] values = new object[args.Length];
+			for (int i = 0; i < args.Length; i++)
+				values[i] = args[i] == null ? null : ChangeType(args[i], parameters[i].ParameterType);
+			return method.Invoke(method.IsStatic ? null : obj, values);
 		}
 
 		public static object ParseAndInvokeMethod(object obj, string methodText)

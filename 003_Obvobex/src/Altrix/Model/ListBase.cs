@@ -11,7 +11,7 @@ namespace Obvobex.Altrix.Model
 	/// The bindable list that TList and VList share: find, sort and filter by property name.
 	/// </summary>
 	[Serializable]
-	public abstract class ListBase<T> : BindingList<T>, ITypedList
+	public abstract class ListBase<T> : BindingList<T>, ITypedList, IDisposable
 	{
 		[NonSerialized]
 		private List<T> unfilteredItems;
@@ -352,5 +352,13 @@ namespace Obvobex.Altrix.Model
 			return dataSet;
 		}
 		#endregion
+
+		/// <summary>
+		/// Lets go of the items, e.g. when a view replaces the list with a new one.
+		/// </summary>
+		public void Dispose()
+		{
+			Clear();
+		}
 	}
 }

@@ -25,6 +25,15 @@ namespace Obvobex.Altrix.Model.Utilities
 
 		public string Name { get; set; }
 		public string TypeName { get; set; }
+
+		/// <summary>
+		/// The type TypeName names.
+		/// </summary>
+		public Type NetType
+		{
+			get { return TypeName != null ? Type.GetType(TypeName) : null; }
+			set { TypeName = value != null ? value.AssemblyQualifiedName : null; }
+		}
 		public string Category { get; set; }
 		public string Description { get; set; }
 		public object DefaultValue { get; set; }
@@ -42,7 +51,7 @@ namespace Obvobex.Altrix.Model.Utilities
 		/// <summary>
 		/// The properties of a bag.
 		/// </summary>
-		public class PropertySpecCollection : List<PropertySpec>
+		public class PropertySpecCollection : BindingList<PropertySpec>
 		{
 			public bool Contains(string name)
 			{
@@ -51,7 +60,10 @@ namespace Obvobex.Altrix.Model.Utilities
 
 			public int IndexOf(string name)
 			{
-				return FindIndex(delegate(PropertySpec p) { return p.Name == name; });
+				for (int i = 0; i < Count; i++)
+					if (this[i].Name == name)
+						return i;
+				return -1;
 			}
 		}
 
