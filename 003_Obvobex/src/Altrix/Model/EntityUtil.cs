@@ -131,10 +131,10 @@ namespace Obvobex.Altrix.Model
 		}
 
 		/// <summary>
-		/// The value of a property converted to T; with ignoreMissing a missing property or a null
-		/// value gives default(T) instead of an error.
+		/// The value of a property converted to T (null gives default(T)); with ignoreMissing a missing
+		/// property gives default(T) too instead of an error.
 		/// </summary>
-		public static T GetPropertyValue<T>(object obj, string propertyName, bool ignoreMissing)
+		public static T GetPropertyValue<T>(object obj, string propertyName, bool ignoreMissing = false)
 		{
 			object value;
 			if (ignoreMissing && (obj == null || (GetProperty(obj, propertyName) == null && TypeDescriptor.GetProperties(obj)[propertyName] == null && (propertyName == null || propertyName.IndexOf(SplitEntityChar) < 0))))
