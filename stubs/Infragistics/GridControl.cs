@@ -34,12 +34,13 @@ namespace Infragistics.Win.UltraWinGrid
 		public bool IsTemplateAddRow { get { return false; } }
 		public bool IsGroupByRow { get { return false; } }
 		public bool IsFilterRow { get { return false; } }
+		public bool IsFilteredOut { get { return Hidden; } }
 		public bool IsActiveRow { get { return grid != null && grid.ActiveRow == this; } }
 		public bool DataChanged { get; internal set; }
 		public UltraGridRow ParentCollectionRow { get { return ParentRow; } }
 		public RowsCollection ParentCollection { get { return grid == null ? null : grid.Rows; } }
-		public Appearance Appearance { get; set; } = new Appearance();
-		public Appearance RowSelectorAppearance { get; set; } = new Appearance();
+		public AppearanceBase Appearance { get; set; } = new Appearance();
+		public AppearanceBase RowSelectorAppearance { get; set; } = new Appearance();
 		public string Description { get; set; }
 		public object Tag { get; set; }
 		public bool Expanded { get; set; }
@@ -55,8 +56,12 @@ namespace Infragistics.Win.UltraWinGrid
 		public object GetCellValue(UltraGridColumn column) { return Cells[column].Value; }
 		public object GetCellValue(string key) { return Cells[key].Value; }
 		public string GetCellText(UltraGridColumn column) { return Cells[column].Text; }
+		public UltraGridRow GetChild(ChildRow child) { return GetChild(child, null); }
+		public UltraGridRow GetChild(ChildRow child, UltraGridBand band) { foreach (UltraGridChildBand c in ChildBands) if ((band == null || c.Band == band) && c.Rows.Count > 0) return child == ChildRow.First ? c.Rows[0] : c.Rows[c.Rows.Count - 1]; return null; }
+		public UltraGridRow GetSibling(SiblingRow sibling) { if (grid == null) return null; int i = Index; int j = sibling == SiblingRow.First ? 0 : sibling == SiblingRow.Last ? grid.Rows.Count - 1 : sibling == SiblingRow.Next ? i + 1 : i - 1; return j >= 0 && j < grid.Rows.Count ? grid.Rows[j] : null; }
 		public bool HasChild() { return HasChild(null); }
-		public bool HasChild(UltraGridBand band) { return false; }
+		public bool HasChild(UltraGridBand band) { return GetChild(ChildRow.First, band) != null; }
+		public bool HasChild(bool includeHidden) { return HasChild(null); }
 		public bool HasNextSibling() { return grid != null && Index < grid.Rows.Count - 1; }
 		public bool HasPrevSibling() { return Index > 0; }
 		public bool Activate() { if (grid == null) return false; grid.ActiveRow = this; return true; }
@@ -78,6 +83,7 @@ namespace Infragistics.Win.UltraWinGrid
 	}
 
 	public enum RefreshRow { RefreshDisplay, FireInitializeRow, ReloadData }
+	public enum SiblingRow { First, Last, Next, Previous }
 
 	public class UltraGridGroupByRow : UltraGridRow
 	{
@@ -99,14 +105,32 @@ namespace Infragistics.Win.UltraWinGrid
 		public string Key { get { return Band == null ? null : Band.Key; } }
 	}
 
+	/// <summary>A row's child lists: one per child band, the rows read from the item's list property.</summary>
 	public class ChildBandsCollection : IEnumerable<UltraGridChildBand>
 	{
-		private readonly UltraGridRow row;
-		internal ChildBandsCollection(UltraGridRow row) { this.row = row; }
-		public int Count { get { return 0; } }
-		public UltraGridChildBand this[int index] { get { throw new ArgumentOutOfRangeException("index"); } }
-		public UltraGridChildBand FirstRow { get { return null; } }
-		public IEnumerator<UltraGridChildBand> GetEnumerator() { yield break; }
+		private readonly List<UltraGridChildBand> items = new List<UltraGridChildBand>();
+		internal ChildBandsCollection(UltraGridRow row)
+		{
+			if (row.Band == null || row.Band.layout == null || row.ListObject == null) return;
+			foreach (UltraGridBand b in row.Band.layout.Bands)
+			{
+				if (b.ParentBand != row.Band || b.listProperty == null) continue;
+				UltraGridChildBand cb = new UltraGridChildBand();
+				cb.Band = b;
+				cb.Rows = new RowsCollection(null);
+				IList list = b.listProperty.GetValue(row.ListObject) as IList;
+				if (list != null)
+					for (int i = 0; i < list.Count; i++) { UltraGridRow r = new UltraGridRow(null, b, list[i], i); r.ParentRow = row; cb.Rows.items.Add(r); }
+				items.Add(cb);
+			}
+		}
+		public int Count { get { return items.Count; } }
+		public UltraGridChildBand this[int index] { get { return items[index]; } }
+		public UltraGridChildBand this[string key] { get { return items.Find(c => c.Key == key); } }
+		public UltraGridChildBand this[UltraGridBand band] { get { return items.Find(c => c.Band == band); } }
+		public bool Exists(string key) { return items.Exists(c => c.Key == key); }
+		public UltraGridRow FirstRow { get { foreach (UltraGridChildBand c in items) if (c.Rows.Count > 0) return c.Rows[0]; return null; } }
+		public IEnumerator<UltraGridChildBand> GetEnumerator() { return items.GetEnumerator(); }
 		IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
 	}
 
@@ -166,8 +190,8 @@ namespace Infragistics.Win.UltraWinGrid
 		public UltraGridRow Row { get; private set; }
 		public UltraGridColumn Column { get; private set; }
 		public UltraGridBand Band { get { return Column.Band; } }
-		public Appearance Appearance { get; set; } = new Appearance();
-		public Appearance ButtonAppearance { get; set; } = new Appearance();
+		public AppearanceBase Appearance { get; set; } = new Appearance();
+		public AppearanceBase ButtonAppearance { get; set; } = new Appearance();
 		public Activation Activation { get { return activation != Activation.AllowEdit ? activation : Column.CellActivation; } set { activation = value; DataGridViewCell vc = ViewCell; if (vc != null) vc.ReadOnly = value != Activation.AllowEdit; } }
 		private Activation activation;
 		public object Tag { get; set; }
@@ -218,6 +242,7 @@ namespace Infragistics.Win.UltraWinGrid
 					Column.property.SetValue(Row.ListObject, v);
 					Row.DataChanged = true;
 					Refresh();
+					if (Row.grid != null) Row.grid.RefreshSummaries();
 				}
 				else
 				{
@@ -350,6 +375,7 @@ namespace Infragistics.Win.UltraWinGrid
 			view.CurrentCellChanged += View_CurrentCellChanged;
 			view.SelectionChanged += delegate { OnAfterSelectChange(new AfterSelectChangeEventArgs(typeof(UltraGridRow))); };
 			view.DataError += View_DataError;
+			view.CellPainting += View_CellPainting;
 			view.UserDeletingRow += View_UserDeletingRow;
 			view.KeyDown += delegate (object s, KeyEventArgs e) { OnKeyDown(e); };
 			view.KeyPress += delegate (object s, KeyPressEventArgs e) { OnKeyPress(e); };
@@ -372,10 +398,15 @@ namespace Infragistics.Win.UltraWinGrid
 		public Selected Selected { get { return new Selected(this); } }
 		public UpdateMode UpdateMode { get; set; } = UpdateMode.OnRowChangeOrLostFocus;
 		public UIElementBorderStyle BorderStyle { get; set; }
-		public Appearance Appearance { get { return layout.Appearance; } set { } }
+		public AppearanceBase Appearance { get { return layout.Appearance; } set { } }
 		public bool UseAppStyling { get; set; }
-		public bool UseOsThemes { get; set; }
-		public IUIElementDrawFilter DrawFilter { get; set; }
+		public DefaultableBoolean UseOsThemes { get; set; }
+		public IUIElementDrawFilter DrawFilter { get { return drawFilter; } set { drawFilter = value; view.Invalidate(); } }
+		private IUIElementDrawFilter drawFilter;
+		public GridKeyActionMappings KeyActionMappings { get; } = new GridKeyActionMappings();
+		public UltraGridState CurrentState { get { return State; } }
+		public Infragistics.Win.UltraWinCalcManager.UltraCalcManager CalcManager { get; set; }
+		public LayoutsCollection Layouts { get; } = new LayoutsCollection();
 		public IUIElementCreationFilter CreationFilter { get; set; }
 		public ImageList ImageList { get; set; }
 		public bool SyncWithCurrencyManager { get; set; } = true;
@@ -415,21 +446,24 @@ namespace Infragistics.Win.UltraWinGrid
 				if (layout.Bands.Count == 0) layout.Bands.Add(this.dataMember.Length > 0 ? this.dataMember : "Band 0");
 				int before = layout.Bands[0].Columns.Count;
 				layout.Bands[0].Bind(props);
+				if (layout.ViewStyle == ViewStyle.MultiBand && layout.MaxBandDepth > 1) layout.Bands[0].BindChildBands(props);
 				if (hideNewColumns) for (int i = before; i < layout.Bands[0].Columns.Count; i++) layout.Bands[0].Columns[i].Hidden = true;
 			}
-			OnInitializeLayout(new InitializeLayoutEventArgs(layout));
+			if (manager != null && (initializedFor != dataSource || initializedMember != this.dataMember)) { initializedFor = dataSource; initializedMember = this.dataMember; OnInitializeLayout(new InitializeLayoutEventArgs(layout)); }
 			RefreshView();
 			if (dataSource != null) { view.DataMember = this.dataMember; view.DataSource = dataSource; }
 			RebuildRows();
 		}
 
-		public void DataBind() { SetDataBinding(dataSource, dataMember); }
+		private object initializedFor;
+		private string initializedMember;
+		public void DataBind() { initializedFor = null; SetDataBinding(dataSource, dataMember); }
 		public void ResetDisplayLayout() { layout.Bands.Clear(); viewColumns.Clear(); }
 
 		protected override void OnBindingContextChanged(EventArgs e)
 		{
 			base.OnBindingContextChanged(e);
-			if (dataSource != null && manager == null) SetDataBinding(dataSource, dataMember);
+			if (dataSource != null && (manager == null || BindingContext == null || BindingContext[dataSource, dataMember] != manager)) SetDataBinding(dataSource, dataMember);
 		}
 
 		private void Manager_ListChanged(object sender, ListChangedEventArgs e)
@@ -449,6 +483,9 @@ namespace Infragistics.Win.UltraWinGrid
 			building = true;
 			try
 			{
+				try { view.CurrentCell = null; } catch (InvalidOperationException) { }
+				object bound = view.DataSource;
+				if (bound != null) view.DataSource = null;
 				view.Columns.Clear();
 				viewColumns.Clear();
 				foreach (UltraGridColumn c in band.Columns.OrderBy(x => x.Header.VisiblePosition))
@@ -469,6 +506,7 @@ namespace Infragistics.Win.UltraWinGrid
 					view.Columns.Add(vc);
 					viewColumns[c] = vc;
 				}
+				if (bound != null) { view.DataMember = dataMember; view.DataSource = bound; }
 				layout.Override.RowAppearance.ApplyTo(view.RowsDefaultCellStyle, Font);
 				layout.Override.CellAppearance.ApplyTo(view.DefaultCellStyle, Font);
 				layout.Override.SelectedRowAppearance.ApplyTo(view.DefaultCellStyle, null);
@@ -597,7 +635,7 @@ namespace Infragistics.Win.UltraWinGrid
 				object v = s.Calculate(rows);
 				string caption = s.SourceColumn != null ? (s.SourceColumn.Header.Caption ?? s.SourceColumn.Key) + ": " : "";
 				string text;
-				try { text = string.Format(CultureInfo.CurrentCulture, string.IsNullOrEmpty(s.DisplayFormat) ? "{0}" : s.DisplayFormat, v); }
+				try { string fmt = string.IsNullOrEmpty(s.DisplayFormat) ? "{0}" : s.DisplayFormat; if (fmt == "{0}" && s.SourceColumn != null && !string.IsNullOrEmpty(s.SourceColumn.Format)) fmt = "{0:" + s.SourceColumn.Format + "}"; text = string.Format(CultureInfo.CurrentCulture, fmt, v); }
 				catch (FormatException) { text = Convert.ToString(v, CultureInfo.CurrentCulture); }
 				parts.Add(caption + text);
 			}
@@ -613,8 +651,9 @@ namespace Infragistics.Win.UltraWinGrid
 				if (value == null) { view.CurrentCell = null; return; }
 				DataGridViewRow r = value.ViewRow;
 				if (r == null) return;
+				if (manager != null && value.listIndex < manager.Count) manager.Position = value.listIndex;
 				DataGridViewColumn first = view.Columns.GetFirstColumn(DataGridViewElementStates.Visible);
-				if (first != null) view.CurrentCell = r.Cells[first.Index];
+				if (first != null && (view.CurrentCell == null || view.CurrentCell.RowIndex != r.Index)) view.CurrentCell = r.Cells[first.Index];
 				OnAfterRowActivate(EventArgs.Empty);
 			}
 		}
@@ -624,10 +663,7 @@ namespace Infragistics.Win.UltraWinGrid
 			get
 			{
 				DataGridViewCell c = view.CurrentCell;
-				if (c == null) return null;
-				UltraGridRow r = rows.GetRowWithListIndex(c.RowIndex);
-				UltraGridColumn col = GridColumn(view.Columns[c.ColumnIndex]);
-				return r == null || col == null ? null : r.Cells[col];
+				return c == null ? null : CellAt(c.RowIndex, c.ColumnIndex);
 			}
 			set
 			{
@@ -669,10 +705,25 @@ namespace Infragistics.Win.UltraWinGrid
 					view.CurrentCell = view.Rows[view.CurrentCell.RowIndex].Cells[col];
 					return true;
 				}
-				case UltraGridAction.NextRow: case UltraGridAction.PrevRow:
+				case UltraGridAction.FirstCellInRow:
 				{
 					if (view.CurrentCell == null) return false;
-					int row = view.CurrentCell.RowIndex + (action == UltraGridAction.NextRow ? 1 : -1);
+					DataGridViewColumn first = view.Columns.GetFirstColumn(DataGridViewElementStates.Visible);
+					if (first != null) view.CurrentCell = view.Rows[view.CurrentCell.RowIndex].Cells[first.Index];
+					return true;
+				}
+				case UltraGridAction.PageDownRow: case UltraGridAction.PageUpRow:
+				{
+					if (view.CurrentCell == null || view.RowCount == 0) return false;
+					int page = Math.Max(1, view.DisplayedRowCount(false));
+					int row = Math.Max(0, Math.Min(view.RowCount - 1, view.CurrentCell.RowIndex + (action == UltraGridAction.PageDownRow ? page : -page)));
+					view.CurrentCell = view.Rows[row].Cells[view.CurrentCell.ColumnIndex];
+					return true;
+				}
+				case UltraGridAction.NextRow: case UltraGridAction.PrevRow: case UltraGridAction.BelowCell: case UltraGridAction.AboveCell: case UltraGridAction.BelowRow: case UltraGridAction.AboveRow:
+				{
+					if (view.CurrentCell == null) return false;
+					int row = view.CurrentCell.RowIndex + (action == UltraGridAction.NextRow || action == UltraGridAction.BelowCell || action == UltraGridAction.BelowRow ? 1 : -1);
 					if (row < 0 || row >= view.RowCount) return false;
 					view.CurrentCell = view.Rows[row].Cells[view.CurrentCell.ColumnIndex];
 					return true;
@@ -685,13 +736,57 @@ namespace Infragistics.Win.UltraWinGrid
 
 		public void Refresh(RefreshRow action) { RebuildRows(); view.Invalidate(); }
 
+		/// <summary>Lets the draw filter paint a cell's content: the cell is a CellUIElement with an embeddable element inside.</summary>
+		private void View_CellPainting(object sender, DataGridViewCellPaintingEventArgs e)
+		{
+			if (drawFilter == null || building) return;
+			UltraGridCell gc = CellAt(e.RowIndex, e.ColumnIndex);
+			if (gc == null) return;
+			CellUIElement cell = new CellUIElement(null, gc, e.CellBounds, this);
+			EmbeddableUIElementBase content = new EmbeddableUIElementBase(cell);
+			content.Rect = e.CellBounds;
+			AppearanceData data = new AppearanceData();
+			data.BackColor = e.CellStyle.BackColor; data.ForeColor = e.CellStyle.ForeColor;
+			UIElementDrawParams p = new UIElementDrawParams(content, e.Graphics, DrawPhase.BeforeDrawForeground, data);
+			DrawPhase phases = drawFilter.GetPhasesToFilter(ref p);
+			if ((phases & DrawPhase.BeforeDrawForeground) == 0) return;
+			e.PaintBackground(e.ClipBounds, (e.State & DataGridViewElementStates.Selected) != 0);
+			if (drawFilter.DrawElement(DrawPhase.BeforeDrawForeground, ref p)) e.Handled = true;
+			else { e.PaintContent(e.ClipBounds); e.Handled = true; }
+		}
+
+		private UltraGridState State
+		{
+			get
+			{
+				UltraGridState s = UltraGridState.Default;
+				if (view.CurrentCell != null) s |= UltraGridState.Cell | UltraGridState.Row;
+				if (view.IsCurrentCellInEditMode) s |= UltraGridState.InEdit | UltraGridState.EditModeFull;
+				return s;
+			}
+		}
+
+		private bool MappedKey(Keys keyData)
+		{
+			SpecialKeys special = ((keyData & Keys.Shift) != 0 ? SpecialKeys.Shift : 0) | ((keyData & Keys.Control) != 0 ? SpecialKeys.Ctrl : 0) | ((keyData & Keys.Alt) != 0 ? SpecialKeys.Alt : 0);
+			GridKeyActionMapping m = KeyActionMappings.Find(keyData & Keys.KeyCode, State, special);
+			if (m == null) return false;
+			if ((m.StateRequired & UltraGridState.InEdit) != 0 || (m.StateRequired & UltraGridState.EditModeFull) != 0) view.EndEdit();
+			PerformAction(m.ActionCode, (special & SpecialKeys.Shift) != 0, (special & SpecialKeys.Ctrl) != 0);
+			return true;
+		}
+
+		protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+		{
+			if (KeyActionMappings.Count > 0 && MappedKey(keyData)) return true;
+			return base.ProcessCmdKey(ref msg, keyData);
+		}
+
 		// --- events raised from the inner view ---
 		private void View_CellBeginEdit(object sender, DataGridViewCellCancelEventArgs e)
 		{
-			UltraGridRow r = rows.GetRowWithListIndex(e.RowIndex);
-			UltraGridColumn col = GridColumn(view.Columns[e.ColumnIndex]);
-			if (r == null || col == null) return;
-			UltraGridCell cell = r.Cells[col];
+			UltraGridCell cell = CellAt(e.RowIndex, e.ColumnIndex);
+			if (cell == null) return;
 			cell.OriginalValue = cell.Value;
 			CancelableCellEventArgs args = new CancelableCellEventArgs(cell);
 			OnBeforeEnterEditMode(args);
@@ -701,6 +796,7 @@ namespace Infragistics.Win.UltraWinGrid
 
 		private void View_CurrentCellDirtyStateChanged(object sender, EventArgs e)
 		{
+			if (building) return;
 			UltraGridCell cell = ActiveCell;
 			if (cell != null && view.IsCurrentCellDirty) OnCellChange(new CellEventArgs(cell));
 			if (view.CurrentCell is DataGridViewCheckBoxCell || view.CurrentCell is DataGridViewComboBoxCell) view.CommitEdit(DataGridViewDataErrorContexts.Commit);
@@ -708,10 +804,11 @@ namespace Infragistics.Win.UltraWinGrid
 
 		private void View_CellValueChanged(object sender, DataGridViewCellEventArgs e)
 		{
-			if (building || e.RowIndex < 0) return;
-			UltraGridRow r = rows.GetRowWithListIndex(e.RowIndex);
-			UltraGridColumn col = e.ColumnIndex >= 0 ? GridColumn(view.Columns[e.ColumnIndex]) : null;
-			if (r == null || col == null) return;
+			if (building) return;
+			UltraGridCell c = CellAt(e.RowIndex, e.ColumnIndex);
+			if (c == null) return;
+			UltraGridRow r = c.Row;
+			UltraGridColumn col = c.Column;
 			r.DataChanged = true;
 			if (col.property == null) r.unbound[col.Key] = view.Rows[e.RowIndex].Cells[e.ColumnIndex].Value;
 			OnAfterCellUpdate(new CellEventArgs(r.Cells[col]));
@@ -729,22 +826,21 @@ namespace Infragistics.Win.UltraWinGrid
 			if (e.RowIndex < 0) return;
 			UltraGridRow r = rows.GetRowWithListIndex(e.RowIndex);
 			if (r == null) return;
-			UltraGridColumn col = e.ColumnIndex >= 0 ? GridColumn(view.Columns[e.ColumnIndex]) : null;
-			if (col != null) OnDoubleClickCell(new DoubleClickCellEventArgs(r.Cells[col]));
+			UltraGridCell c = CellAt(e.RowIndex, e.ColumnIndex);
+			if (c != null) OnDoubleClickCell(new DoubleClickCellEventArgs(c));
 			OnDoubleClickRow(new DoubleClickRowEventArgs(r, RowArea.Cell));
 		}
 
 		private void View_CellContentClick(object sender, DataGridViewCellEventArgs e)
 		{
-			if (e.RowIndex < 0 || e.ColumnIndex < 0 || !(view.Columns[e.ColumnIndex] is DataGridViewButtonColumn)) return;
-			UltraGridRow r = rows.GetRowWithListIndex(e.RowIndex);
-			UltraGridColumn col = GridColumn(view.Columns[e.ColumnIndex]);
-			if (r != null && col != null) OnClickCellButton(new CellEventArgs(r.Cells[col]));
+			UltraGridCell c = CellAt(e.RowIndex, e.ColumnIndex);
+			if (c != null && view.Columns[e.ColumnIndex] is DataGridViewButtonColumn) OnClickCellButton(new CellEventArgs(c));
 		}
 
 		private UltraGridCell lastCell;
 		private void View_CurrentCellChanged(object sender, EventArgs e)
 		{
+			if (building) return;
 			UltraGridCell cell = ActiveCell;
 			if (lastCell != null && (cell == null || lastCell.Row != cell.Row)) { CancelEventArgs c = new CancelEventArgs(); OnBeforeRowDeactivate(c); }
 			if (lastCell != null) OnBeforeCellDeactivate(new CancelEventArgs());
@@ -759,13 +855,22 @@ namespace Infragistics.Win.UltraWinGrid
 
 		private void View_DataError(object sender, DataGridViewDataErrorEventArgs e)
 		{
-			UltraGridRow r = rows.GetRowWithListIndex(e.RowIndex);
-			UltraGridColumn col = e.ColumnIndex >= 0 ? GridColumn(view.Columns[e.ColumnIndex]) : null;
-			CellDataErrorEventArgs args = new CellDataErrorEventArgs(r != null && col != null ? r.Cells[col] : null, e.Exception);
-			OnCellDataError(args);
 			e.ThrowException = false;
+			if (building) return;
+			UltraGridCell cell = CellAt(e.RowIndex, e.ColumnIndex);
+			CellDataErrorEventArgs args = new CellDataErrorEventArgs(cell, e.Exception);
+			OnCellDataError(args);
 			e.Cancel = args.StayInEditMode;
 			if (args.RaiseErrorEvent) MessageBox.Show(e.Exception != null ? e.Exception.Message : "Valor no válido", Text);
+		}
+
+		/// <summary>The cell at a view position, or null outside the rows and columns.</summary>
+		private UltraGridCell CellAt(int rowIndex, int columnIndex)
+		{
+			if (rowIndex < 0 || columnIndex < 0 || columnIndex >= view.Columns.Count) return null;
+			UltraGridRow r = rows.GetRowWithListIndex(rowIndex);
+			UltraGridColumn col = GridColumn(view.Columns[columnIndex]);
+			return r == null || col == null ? null : r.Cells[col];
 		}
 
 		private void View_UserDeletingRow(object sender, DataGridViewRowCancelEventArgs e)
@@ -800,7 +905,23 @@ namespace Infragistics.Win.UltraWinGrid
 		protected virtual void OnError(ErrorEventArgs e) { throw e.Exception; }
 	}
 
+	/// <summary>Named layouts kept beside the grid's display layout.</summary>
+	public class LayoutsCollection : IEnumerable<UltraGridLayout>
+	{
+		private readonly Dictionary<string, UltraGridLayout> items = new Dictionary<string, UltraGridLayout>();
+		public int Count { get { return items.Count; } }
+		public UltraGridLayout this[string key] { get { return items[key]; } }
+		public bool Exists(string key) { return items.ContainsKey(key); }
+		public UltraGridLayout Add(string key) { UltraGridLayout l = new UltraGridLayout(); l.Key = key; items[key] = l; return l; }
+		public void Remove(string key) { items.Remove(key); }
+		public void Remove(UltraGridLayout layout) { if (layout != null && layout.Key != null) items.Remove(layout.Key); }
+		public void Clear() { items.Clear(); }
+		public IEnumerator<UltraGridLayout> GetEnumerator() { return items.Values.GetEnumerator(); }
+		IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
+	}
+
 	public enum ChildRow { First, Last }
+	public enum EditAreaDisplayStyle { Default, DisplayText, DisplayTextAndPicture }
 	public enum RowArea { Cell, RowSelector }
 
 	/// <summary>The editable grid.</summary>
@@ -808,7 +929,7 @@ namespace Infragistics.Win.UltraWinGrid
 	{
 		public event CellEventHandler CellChange;
 		public event CellEventHandler AfterCellUpdate;
-		public event CancelableCellEventHandler BeforeCellUpdate;
+		public event BeforeCellUpdateEventHandler BeforeCellUpdate;
 		public event CellEventHandler ClickCellButton;
 		public event DoubleClickRowEventHandler DoubleClickRow;
 		public event DoubleClickCellEventHandler DoubleClickCell;
@@ -900,6 +1021,9 @@ namespace Infragistics.Win.UltraWinGrid
 		public string ValueMember { get; set; }
 		public UltraComboStyle DropDownStyle { get { return combo.DropDownStyle == ComboBoxStyle.DropDownList ? UltraComboStyle.DropDownList : UltraComboStyle.DropDown; } set { combo.DropDownStyle = value == UltraComboStyle.DropDownList ? ComboBoxStyle.DropDownList : ComboBoxStyle.DropDown; } }
 		public DropDownSearchMethod DropDownSearchMethod { get; set; }
+		public EmbeddableElementDisplayStyle DisplayStyle { get; set; }
+		public EditAreaDisplayStyle EditAreaDisplayStyle { get; set; }
+		public CharacterCasing CharacterCasing { get; set; }
 		public bool AutoEdit { get; set; }
 		public AutoCompleteMode AutoCompleteMode { get { return combo.AutoCompleteMode; } set { combo.AutoCompleteMode = value; } }
 		public bool ReadOnly { get { return !combo.Enabled; } set { combo.Enabled = !value; } }
@@ -908,7 +1032,7 @@ namespace Infragistics.Win.UltraWinGrid
 		public int MaxDropDownItems { get { return combo.MaxDropDownItems; } set { combo.MaxDropDownItems = value; } }
 		public int DropDownWidth { get { return combo.DropDownWidth; } set { if (value > 0) combo.DropDownWidth = value; } }
 		public bool IsDroppedDown { get { return combo.DroppedDown; } }
-		public Appearance ButtonAppearance { get; set; } = new Appearance();
+		public AppearanceBase ButtonAppearance { get; set; } = new Appearance();
 		public UIElementButtonStyle ButtonStyle { get; set; }
 		public ImageList ImageList { get; set; }
 		public object Tag2 { get; set; }
@@ -986,7 +1110,7 @@ namespace Infragistics.Win.UltraWinGrid
 		protected virtual void OnAfterCloseUp(EventArgs e) { if (AfterCloseUp != null) AfterCloseUp(this, e); }
 		protected virtual void OnEditorButtonClick(Infragistics.Win.UltraWinEditors.EditorButtonEventArgs e) { if (EditorButtonClick != null) EditorButtonClick(this, e); }
 
-		public void PerformAction(UltraComboAction action) { if (action == UltraComboAction.FilteredDropDown) combo.DroppedDown = true; }
+		public void PerformAction(UltraComboAction action) { combo.DroppedDown = action != UltraComboAction.CloseDropdown; }
 		public void ToggleDropdown() { combo.DroppedDown = !combo.DroppedDown; }
 		public void SelectAll() { combo.SelectAll(); }
 		internal void RowsChanged() { if (combo.DroppedDown) FillItems(); }
@@ -1027,6 +1151,7 @@ namespace Infragistics.Win.UltraWinGrid
 	{
 		public BeforeCellUpdateEventArgs(UltraGridCell cell, object newValue) : base(cell) { NewValue = newValue; }
 	}
+	public delegate void BeforeCellUpdateEventHandler(object sender, BeforeCellUpdateEventArgs e);
 
 	public class DoubleClickRowEventArgs : EventArgs
 	{
@@ -1100,6 +1225,7 @@ namespace Infragistics.Win.UltraWinGrid
 	public class UltraGridColumnChooser : Control
 	{
 		public UltraGridBase SourceGrid { get; set; }
+		public UltraGridBand CurrentBand { get; set; }
 		public ColumnDisplayOrder ColumnDisplayOrder { get; set; }
 	}
 	public enum ColumnDisplayOrder { Alphabetical, SameAsGrid }
