@@ -6,8 +6,8 @@ using Obvobex.Altrix.Common.Services;
 namespace Obvobex.Altrix.Shell.Services
 {
 	/// <summary>
-	/// Documentos de la ventana principal: cada uno en una ventana MDI hija maximizada que sigue el
-	/// título del control que aloja.
+	/// Documentos de la ventana principal: cada uno en una ventana MDI hija que sigue el título del
+	/// control que aloja (maximizada si se limita a un documento).
 	/// </summary>
 	public class DocumentsService : IDocumentsService
 	{
@@ -59,7 +59,8 @@ namespace Obvobex.Altrix.Shell.Services
 				child.Controls.Add(document);
 			}
 			child.MdiParent = this.shell;
-			child.WindowState = FormWindowState.Maximized;
+			if (this.singleDocument)
+				child.WindowState = FormWindowState.Maximized;
 			child.Show();
 			child.Activate();
 

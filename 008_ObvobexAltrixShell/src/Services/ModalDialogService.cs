@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using Obvobex.Altrix.Common.Controls.Wizard;
 using Obvobex.Altrix.Common.Services;
 using Obvobex.Altrix.Common.UI.Views;
+using EF.Controles.Views;
 using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Model.Utilities;
 
@@ -10,9 +11,8 @@ namespace Obvobex.Altrix.Shell.Services
 {
 	/// <summary>
 	/// Diálogos modales sobre la ventana principal. Con ShowDialogStyle.InWizard el control va en
-	/// un Wizard con Aceptar/Cancelar (como página, o en el cuerpo de una BodyWizardPage); con
-	/// Standalone, solo en su ventana. Las preguntas usan InputBoxPage, PropertySetInputView y
-	/// GenericFilterView.
+	/// un Wizard con Aceptar/Cancelar; con Standalone, solo en su ventana. Las preguntas usan
+	/// InputBoxPage, PropertySetInputView y GenericFilterView.
 	/// </summary>
 	public class ModalDialogService : IModalDialogService
 	{
@@ -39,7 +39,8 @@ namespace Obvobex.Altrix.Shell.Services
 		}
 
 		/// <summary>
-		/// El control sigue siendo del llamador: se separa del diálogo antes de cerrarlo.
+		/// En asistente, el título y subtítulo de la cabecera salen del control si los da
+		/// (IWizardHeaderInfo).
 		/// </summary>
 		public DialogResult Show(string title, Control control, ShowDialogStyle dialogStyle)
 		{
@@ -47,30 +48,60 @@ namespace Obvobex.Altrix.Shell.Services
 			if (form != null)
 				return form.ShowDialog(this.Owner);
 
-			Control content = control;
-			Wizard wizard = null;
-			if (dialogStyle == ShowDialogStyle.InWizard && !(control is Wizard))
+			if (dialogStyle == ShowDialogStyle.InWizard)
 			{
-				wizard = new Wizard();
-				WizardPage page = control as WizardPage;
-				if (page == null)
-				{
-					BodyWizardPage body = new BodyWizardPage();
-					body.AddControlToBody(control);
-					page = body;
-				}
-				wizard.Pages.Add(page);
-				wizard.WizardButtons = WizardButtons.OKCancel;
-				content = wizard;
+				IWizardHeaderInfo header = control as IWizardHeaderInfo;
+				return this.ShowInWizard(title, header != null ? header.Title : title, header != null ? header.Subtitle : null, control);
+			}
+			return this.ShowDialog(title, control, control);
+		}
+
+		/// <summary>
+		/// El control va en un Wizard con Aceptar/Cancelar: como página si lo es, o en el cuerpo de
+		/// una BodyWizardPage. Después se separa del asistente, que se descarta.
+		/// </summary>
+		private DialogResult ShowInWizard(string caption, string title, string subtitle, Control control)
+		{
+			if (control is Wizard)
+				return this.ShowDialog(caption, control, control);
+
+			WizardPage page = control as WizardPage;
+			if (page == null)
+			{
+				BodyWizardPage body = new BodyWizardPage();
+				body.AddControlToBody(control);
+				page = body;
+			}
+			InternalWizardPage internalPage = page as InternalWizardPage;
+			if (internalPage != null)
+			{
+				internalPage.Banner.Title = title;
+				internalPage.Banner.Subtitle = subtitle;
 			}
 
+			Wizard wizard = new Wizard();
+			wizard.Pages.Add(page);
+			wizard.WizardButtons = WizardButtons.OKCancel;
+			DialogResult result = this.ShowDialog(caption, wizard, control);
+			wizard.Pages.Remove(control);
+			control.Parent = null;
+			wizard.Dispose();
+			return result;
+		}
+
+		/// <summary>
+		/// Ventana modal con el contenido; el control sigue siendo del llamador: se separa de la
+		/// ventana antes de descartarla.
+		/// </summary>
+		private DialogResult ShowDialog(string caption, Control content, Control control)
+		{
 			using (Form dialog = new Form())
 			{
-				dialog.Text = title;
+				dialog.Text = caption;
 				dialog.StartPosition = FormStartPosition.CenterParent;
 				dialog.ShowInTaskbar = false;
 				dialog.MinimizeBox = false;
-				if (wizard != null || control is Wizard)
+				if (content is Wizard)
 				{
 					dialog.AutoSize = true;
 					dialog.AutoSizeMode = AutoSizeMode.GrowAndShrink;
@@ -79,18 +110,14 @@ namespace Obvobex.Altrix.Shell.Services
 				}
 				else
 				{
-					dialog.ClientSize = control.Size;
-					control.Dock = DockStyle.Fill;
+					dialog.ClientSize = content.Size;
+					content.Dock = DockStyle.Fill;
 				}
 				dialog.Controls.Add(content);
 
 				DialogResult result = dialog.ShowDialog(this.Owner);
-
-				if (wizard != null)
-					wizard.Pages.Remove(control);
-				control.Parent = null;
-				if (wizard != null)
-					wizard.Dispose();
+				if (control.Parent == dialog)
+					control.Parent = null;
 				return result;
 			}
 		}
@@ -101,7 +128,7 @@ namespace Obvobex.Altrix.Shell.Services
 		{
 			InputBoxPage page = new InputBoxPage();
 			page.Question.Text = question;
-			bool ok = this.ShowPage(title, page);
+			bool ok = this.ShowPage(title, title, null, page);
 			response = ok ? page.ResponseText : null;
 			page.Dispose();
 			return ok;
@@ -118,7 +145,7 @@ namespace Obvobex.Altrix.Shell.Services
 			page.Question.Text = question;
 			if (defaultValue != null)
 				page.Value = defaultValue;
-			bool ok = this.ShowPage(title, page);
+			bool ok = this.ShowPage(title, title, null, page);
 			response = ok ? ConvertValue<T>(page.Value) : default(T);
 			page.Dispose();
 			return ok;
@@ -132,7 +159,7 @@ namespace Obvobex.Altrix.Shell.Services
 		{
 			InputBoxPage page = new InputBoxPage(fieldName);
 			page.Question.Text = question;
-			bool ok = this.ShowPage(title, page);
+			bool ok = this.ShowPage(title, title, null, page);
 			response = ok ? Convert.ToString(page.Value) : null;
 			page.Dispose();
 			return ok;
@@ -145,7 +172,7 @@ namespace Obvobex.Altrix.Shell.Services
 		{
 			PropertySetInputView view = new PropertySetInputView();
 			view.AddFields(fields);
-			bool ok = this.Show(caption, view, ShowDialogStyle.InWizard) == DialogResult.OK;
+			bool ok = this.ShowInWizard(caption, title, subtitle, view) == DialogResult.OK;
 			PropertySet result = ok ? view.PropertySet : null;
 			view.Dispose();
 			return result;
@@ -154,8 +181,7 @@ namespace Obvobex.Altrix.Shell.Services
 		public bool InputBox(string title, string subtitle, Control field)
 		{
 			InputBoxPage page = new InputBoxPage(field);
-			page.Question.Text = subtitle;
-			bool ok = this.ShowPage(title, page);
+			bool ok = this.ShowPage(title, title, subtitle, page);
 			page.Dispose();
 			return ok;
 		}
@@ -164,7 +190,7 @@ namespace Obvobex.Altrix.Shell.Services
 		{
 			PropertySetInputView view = new PropertySetInputView();
 			view.PropertySet = propertySet;
-			bool ok = this.Show(caption, view, ShowDialogStyle.InWizard) == DialogResult.OK;
+			bool ok = this.ShowInWizard(caption, title, subtitle, view) == DialogResult.OK;
 			view.Dispose();
 			return ok;
 		}
@@ -173,7 +199,7 @@ namespace Obvobex.Altrix.Shell.Services
 		{
 			InputBoxPage page = new InputBoxPage(true);
 			page.ResponseText = response;
-			bool ok = this.ShowPage(title, page);
+			bool ok = this.ShowPage(title, title, question, page);
 			if (ok)
 				response = page.ResponseText;
 			page.Dispose();
@@ -196,7 +222,7 @@ namespace Obvobex.Altrix.Shell.Services
 		{
 			GenericFilterView view = new GenericFilterView();
 			view.Fields = fields;
-			bool ok = this.Show(caption, view, ShowDialogStyle.InWizard) == DialogResult.OK;
+			bool ok = this.ShowInWizard(caption, title, subtitle, view) == DialogResult.OK;
 			filterView = ok ? view : null;
 			if (!ok)
 				view.Dispose();
@@ -210,9 +236,9 @@ namespace Obvobex.Altrix.Shell.Services
 			get { return this.shell.Visible ? this.shell : null; }
 		}
 
-		private bool ShowPage(string title, InputBoxPage page)
+		private bool ShowPage(string caption, string title, string subtitle, InputBoxPage page)
 		{
-			return this.Show(title, page, ShowDialogStyle.InWizard) == DialogResult.OK;
+			return this.ShowInWizard(caption, title, subtitle, page) == DialogResult.OK;
 		}
 
 		private static T ConvertValue<T>(object value)
