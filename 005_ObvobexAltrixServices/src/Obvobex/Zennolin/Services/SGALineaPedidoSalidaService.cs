@@ -1,13 +1,8 @@
 using System;
 
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Model.Comon;
-using Obvobex.Zennolin.Model.Header;
-using Obvobex.Zennolin.DataAccess;
-using Obvobex.Zennolin.Interfaces;
-using Obvobex.Zennolin.Exceptions;
+using Obvobex.Altrix.Model;
 
-namespace Obvobex.Zennolin.Services
+namespace Obvobex.Altrix.Services
 {
 	/// <summary>
 	/// Linea del pedido de salida
