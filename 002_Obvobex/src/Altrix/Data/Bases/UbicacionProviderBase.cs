@@ -352,7 +352,7 @@ namespace Obvobex.Altrix.Data.Bases
 				c.OriginalIdUbicacion = c.IdUbicacion;
 				// Ubicacion1 is the enum member for the Ubicacion column; the reader is indexed by
 				// enum ordinal, so the procedure's column order must match UbicacionColumn.
-				c.Ubicacion = (reader.IsDBNull(((int)UbicacionColumn.Ubicacion1))) ? null : (System.String)reader[(int)UbicacionColumn.Ubicacion1];
+				c.Ubicacion = (reader.IsDBNull(((int)UbicacionColumn.Ubicacion))) ? null : (System.String)reader[(int)UbicacionColumn.Ubicacion];
 				c.ObservacionesUbicacion = (reader.IsDBNull(((int)UbicacionColumn.ObservacionesUbicacion))) ? null : (System.String)reader[(int)UbicacionColumn.ObservacionesUbicacion];
 				c.IdSysAlmacen = (System.Int32)reader[(int)UbicacionColumn.IdSysAlmacen];
 				
@@ -395,7 +395,7 @@ namespace Obvobex.Altrix.Data.Bases
 			// Reads the key by column name, whereas the line above uses the ordinal; both must
 			// refer to the same column.
 			entity.OriginalIdUbicacion = (System.Int32)reader["IdUbicacion"];
-			entity.Ubicacion = (reader.IsDBNull(((int)UbicacionColumn.Ubicacion1))) ? null : (System.String)reader[(int)UbicacionColumn.Ubicacion1];
+			entity.Ubicacion = (reader.IsDBNull(((int)UbicacionColumn.Ubicacion))) ? null : (System.String)reader[(int)UbicacionColumn.Ubicacion];
 			entity.ObservacionesUbicacion = (reader.IsDBNull(((int)UbicacionColumn.ObservacionesUbicacion))) ? null : (System.String)reader[(int)UbicacionColumn.ObservacionesUbicacion];
 			entity.IdSysAlmacen = (System.Int32)reader[(int)UbicacionColumn.IdSysAlmacen];
 			entity.AcceptChanges();
