@@ -76,8 +76,8 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.Sql
 				if (File.Exists(file)) return;
 				string scripts = GetScriptsFolder();
 				Directory.CreateDirectory(Path.GetDirectoryName(file));
-				string temp = file + ".new";
-				if (File.Exists(temp)) File.Delete(temp);
+				// built under another name and moved in whole, so no one opens a half-made catalog
+				string temp = file + "." + Guid.NewGuid().ToString("N") + ".new";
 				using (SqliteConnection connection = new SqliteConnection("Data Source=" + temp + ";Version=3;"))
 				{
 					connection.Open();
@@ -93,7 +93,13 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.Sql
 						transaction.Commit();
 					}
 				}
-				File.Move(temp, file);
+				try { File.Move(temp, file); }
+				catch (IOException)
+				{
+					// another program made it meanwhile
+					if (!File.Exists(file)) throw;
+					File.Delete(temp);
+				}
 			}
 		}
 
