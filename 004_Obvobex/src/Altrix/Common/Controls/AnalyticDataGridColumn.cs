@@ -385,7 +385,7 @@ namespace Obvobex.Altrix.Common.Controls
                 }
                 if (!IsQuantity)
                 {
-                    SummarySettings summary = column.Band.Summaries.Add(summaryType, column);
+                    SummarySettings summary = column.Band.Summaries.Add((Infragistics.Win.UltraWinGrid.SummaryType)summaryType, column);
                     summary.Key = column.Key;
                     // The summary uses the column's Format, which was already set above, including
                     // the "N3" default for decimals.
