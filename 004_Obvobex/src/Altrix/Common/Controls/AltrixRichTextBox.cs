@@ -14,7 +14,16 @@ namespace Obvobex.Altrix.Common.Controls
         /// </summary>
         public void InsertLink(string text, string hyperlink)
         {
+            int start = SelectionStart;
+            int length = TextLength - SelectionLength;
             SelectedRtf = @"{\rtf1\ansi{\field{\*\fldinst{HYPERLINK """ + EscapeRtf(hyperlink) + @"""}}{\fldrslt{\ul " + EscapeRtf(text) + "}}}}";
+            // A reader without RTF fields (Mono's) drops the whole field; the text is put back
+            // underlined then, without its target.
+            if (TextLength == length && !string.IsNullOrEmpty(text))
+            {
+                Select(start, 0);
+                SelectedRtf = @"{\rtf1\ansi{\ul " + EscapeRtf(text) + "}}";
+            }
         }
 
         private static string EscapeRtf(string value)
