@@ -53,17 +53,17 @@ namespace Obvobex.Altrix.Shell.Services
 				IWizardHeaderInfo header = control as IWizardHeaderInfo;
 				return this.ShowInWizard(title, header != null ? header.Title : title, header != null ? header.Subtitle : null, control);
 			}
-			return this.ShowDialog(title, control, control);
+			return this.ShowDialog(title, control);
 		}
 
 		/// <summary>
-		/// El control va en un Wizard con Aceptar/Cancelar: como página si lo es, o en el cuerpo de
-		/// una BodyWizardPage. Después se separa del asistente, que se descarta.
+		/// El control va en un WizardSheet con Aceptar/Cancelar: como página si lo es, o en el cuerpo
+		/// de una BodyWizardPage. Después se separa del asistente, que se descarta.
 		/// </summary>
 		private DialogResult ShowInWizard(string caption, string title, string subtitle, Control control)
 		{
 			if (control is Wizard)
-				return this.ShowDialog(caption, control, control);
+				return this.ShowDialog(caption, control);
 
 			WizardPage page = control as WizardPage;
 			if (page == null)
@@ -79,21 +79,22 @@ namespace Obvobex.Altrix.Shell.Services
 				internalPage.Banner.Subtitle = subtitle;
 			}
 
-			Wizard wizard = new Wizard();
-			wizard.Pages.Add(page);
-			wizard.WizardButtons = WizardButtons.OKCancel;
-			DialogResult result = this.ShowDialog(caption, wizard, control);
-			wizard.Pages.Remove(control);
-			control.Parent = null;
-			wizard.Dispose();
-			return result;
+			using (WizardSheet sheet = new WizardSheet(caption))
+			{
+				sheet.AddPage(page);
+				sheet.Wizard.WizardButtons = WizardButtons.OKCancel;
+				DialogResult result = sheet.ShowDialog(this.Owner);
+				sheet.Pages.Remove(control);
+				control.Parent = null;
+				return result;
+			}
 		}
 
 		/// <summary>
 		/// Ventana modal con el contenido; el control sigue siendo del llamador: se separa de la
 		/// ventana antes de descartarla.
 		/// </summary>
-		private DialogResult ShowDialog(string caption, Control content, Control control)
+		private DialogResult ShowDialog(string caption, Control control)
 		{
 			using (Form dialog = new Form())
 			{
@@ -101,7 +102,7 @@ namespace Obvobex.Altrix.Shell.Services
 				dialog.StartPosition = FormStartPosition.CenterParent;
 				dialog.ShowInTaskbar = false;
 				dialog.MinimizeBox = false;
-				if (content is Wizard)
+				if (control is Wizard)
 				{
 					dialog.AutoSize = true;
 					dialog.AutoSizeMode = AutoSizeMode.GrowAndShrink;
@@ -110,14 +111,13 @@ namespace Obvobex.Altrix.Shell.Services
 				}
 				else
 				{
-					dialog.ClientSize = content.Size;
-					content.Dock = DockStyle.Fill;
+					dialog.ClientSize = control.Size;
+					control.Dock = DockStyle.Fill;
 				}
-				dialog.Controls.Add(content);
+				dialog.Controls.Add(control);
 
 				DialogResult result = dialog.ShowDialog(this.Owner);
-				if (control.Parent == dialog)
-					control.Parent = null;
+				control.Parent = null;
 				return result;
 			}
 		}

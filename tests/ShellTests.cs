@@ -1,0 +1,78 @@
+// Waits for the start to be in the build: 008_ObvobexAltrixShell compiles only once Common (004/007)
+// and everything below it compile (see README.md, "Start"); until then these tests stay out.
+#if SHELL_IN_BUILD
+using System.Windows.Forms;
+using Infragistics.Win.UltraWinToolbars;
+using Obvobex.Altrix.Common;
+using Obvobex.Altrix.Common.Core.Security;
+using Obvobex.Altrix.Common.Services;
+using Obvobex.Altrix.Core;
+using Obvobex.Altrix.Core.Services;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Services;
+using Obvobex.Altrix.Shell;
+using Xunit;
+
+namespace Obvobex.Altrix.Tests
+{
+	/// <summary>
+	/// The start as Program.Main joins it (Program.Start), without the modal login dialog: the
+	/// administrator logs in through AltrixPrincipal as LoginView does.
+	/// </summary>
+	public class ShellTests
+	{
+		private static readonly object startLock = new object();
+		private static MainForm shell;
+
+		internal static MainForm Shell
+		{
+			get
+			{
+				lock (startLock)
+				{
+					if (shell == null)
+						shell = Program.Start();
+					return shell;
+				}
+			}
+		}
+
+		[Fact]
+		public void StartRegistersTheMainWindowAndBothModules()
+		{
+			MainForm main = Shell;
+			Assert.Same(main, AltrixUI.Shell);
+			Assert.Same(main, AltrixApp.Services.Get<IEnvironment>());
+			Assert.NotNull(AltrixApp.Services.Get<IModalDialogService>());
+			// Common.Core.Module and Common.Module
+			Assert.NotNull(AltrixApp.Services.Get<IAuthorizationService>());
+			Assert.NotNull(AltrixApp.Services.Get<IUIBuilderService>());
+			Assert.True(AltrixApp.Variables.ContainsKey("CodePath"));
+		}
+
+		[Fact]
+		public void AdministratorLogsInAndTheMainWindowGetsTheMenusFromTheDatabase()
+		{
+			MainForm main = Shell;
+			lock (startLock)
+			{
+				AppEmpresa empresa = new AppEmpresaService().GetEmpresasActivas()[0];
+				Assert.True(AltrixPrincipal.Login("admin", "admin", empresa));
+				try
+				{
+					IUIBuilderService builder = AltrixApp.Services.Get<IUIBuilderService>();
+					ToolBase archivo = (ToolBase)builder.UIElements[11];
+					Assert.Equal("Archivo", archivo.SharedProps.Caption);
+					UltraToolbarsManager manager = (UltraToolbarsManager)builder.UIElements[MainForm.ToolbarsElement];
+					Assert.Same(manager, archivo.ToolbarsManager);
+					Assert.Same(main, manager.DockWithinContainer);
+				}
+				finally
+				{
+					AltrixPrincipal.Logout();
+				}
+			}
+		}
+	}
+}
+#endif
