@@ -1,4 +1,5 @@
 using System;
+using System.Configuration;
 using System.IO;
 using System.Windows.Forms;
 using Obvobex.Altrix.Common.UI.Views;
@@ -45,6 +46,8 @@ namespace Obvobex.Altrix.Shell
 			SetVariable("LibPath", Path.GetFullPath(Path.Combine(basePath, "../lib")));
 			SetVariable("DataPath", Path.GetFullPath(Path.Combine(basePath, "../data")));
 			SetVariable("TempPath", Path.Combine(basePath, "tmp"));
+			// Servidor de aplicaciones: Common.Core.Module publica sus servicios si IsServer es "1".
+			SetVariable("IsServer", ConfigurationManager.AppSettings["IsServer"] ?? "0");
 			Directory.CreateDirectory(AltrixApp.Variables["DataPath"]);
 			Directory.CreateDirectory(AltrixApp.Variables["TempPath"]);
 
