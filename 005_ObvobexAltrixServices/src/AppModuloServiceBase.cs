@@ -716,7 +716,7 @@ namespace Obvobex.Altrix.Services
 
         /// <summary>
         /// Deep Loads the <see cref="AppModulo"/> object.
-        ///	Recursively loads the intance of the supplied object as defined by the predefined set of rules defined for DeepLoadType.Exhaustive,
+        ///	Recursively loads the intance of the supplied object as defined by the predefined set of rules defined for DeepLoadType.IncludeChildren,
         /// by calling the associated deep load method with default parameters.
         /// <remarks>
         /// Only the parent and top level children are retrieved with this operation.
@@ -732,7 +732,7 @@ namespace Obvobex.Altrix.Services
 		
         /// <summary>
         /// Deep Loads the <see cref="AppModulo"/> object.
-        ///	Recursively loads the intance of the supplied object as defined by the predefined set of rules defined for DeepLoadType.Exhaustive,
+        ///	Recursively loads the intance of the supplied object as defined by the predefined set of rules defined for DeepLoadType.IncludeChildren,
         /// by calling the associated deep load method with default parameters.
         /// <remarks>
         /// Only the parent and top level children are retrieved with this operation.
@@ -785,7 +785,7 @@ namespace Obvobex.Altrix.Services
 		
 		/// <summary>
         /// Deep Loads the <see cref="List`1"/> of <see cref="AppModulo"/> object.
-        ///	Recursively loads the collection of <see cref="AppModulo"/> objects as defined by the predefined set of rules defined for DeepLoadType.Exhaustive,
+        ///	Recursively loads the collection of <see cref="AppModulo"/> objects as defined by the predefined set of rules defined for DeepLoadType.IncludeChildren,
         /// by calling the associated deep load method with default parameters.
         /// <remarks>
         /// Only the parent and top level children are returned with this operation.
@@ -799,7 +799,7 @@ namespace Obvobex.Altrix.Services
 		
         /// <summary>
         /// Deep Loads the <see cref="List`1"/> of <see cref="AppModulo"/> object.
-        ///	Recursively loads the collection of <see cref="AppModulo"/> objects as defined by the predefined set of rules defined for DeepLoadType.Exhaustive,
+        ///	Recursively loads the collection of <see cref="AppModulo"/> objects as defined by the predefined set of rules defined for DeepLoadType.IncludeChildren,
         /// by calling the associated deep load method with default parameters.
         /// <remarks>
         /// Only the parent and top level children are returned with this operation.
@@ -848,7 +848,7 @@ namespace Obvobex.Altrix.Services
 
         /// <summary>
         /// Deep Save the entire object graph of the <see cref="AppModulo"/> object with criteria based of DeepSaveType.IncludeChildren.
-        ///	Recursively saves the <see cref="AppModulo"/> object and its related child properties as defined by the predefined set of rules defined for DeepSaveType.Exhaustive,
+        ///	Recursively saves the <see cref="AppModulo"/> object and its related child properties as defined by the predefined set of rules defined for DeepSaveType.IncludeChildren,
 		///	by calling the associated deep save method with default parameters.
         /// </summary>
         /// <param name="entity"><see cref="AppModulo"/> instance.</param>
@@ -896,7 +896,7 @@ namespace Obvobex.Altrix.Services
 
         /// <summary>
         /// Deep Save the entire object graph of the <see cref="List`1"/> of <see cref="AppModulo"/> object with criteria based of DeepSaveType.IncludeChildren.
-        ///	Recursively saves the collection of <see cref="AppModulo"/> objects and its related child collections as defined by the predefined set of rules defined for DeepSaveType.Exhaustive,
+        ///	Recursively saves the collection of <see cref="AppModulo"/> objects and its related child collections as defined by the predefined set of rules defined for DeepSaveType.IncludeChildren,
 		///	by calling the associated deep save method with default parameters.
         /// </summary>
         /// <param name="entityCollection"><see cref="List`1"/> of <see cref="AppModulo"/> instance.</param>

@@ -795,7 +795,7 @@ namespace Obvobex.Altrix.Services
         public virtual void DeepLoad(AuditSchema entity)
         {
             // A shallow load with the default type and no child-type filter.
-            this.DeepLoad(entity, false, DeepLoadType.Default, Type.EmptyTypes);
+            this.DeepLoad(entity, false, DeepLoadType.IncludeChildren, Type.EmptyTypes);
         }
 
         /// <summary>
@@ -804,7 +804,7 @@ namespace Obvobex.Altrix.Services
         /// <param name="deep">If true, the referenced <c>AuditSchema</c> object's properties will be set (recursively, if references exists on referenced objects). If false then all columns are loaded passively, i.e. the primary table columns only.</param>
         public virtual void DeepLoad(AuditSchema entity, bool deep)
         {
-         	this.DeepLoad(entity, deep, DeepLoadType.Default, Type.EmptyTypes);
+         	this.DeepLoad(entity, deep, DeepLoadType.IncludeChildren, Type.EmptyTypes);
         }
         		
         /// <summary>
@@ -846,7 +846,7 @@ namespace Obvobex.Altrix.Services
         /// <param name="entityCollection">TList&lt;AuditSchema&gt; collection to load.</param>
         public virtual void DeepLoad(TList<AuditSchema> entityCollection)
         {
-			this.DeepLoad(entityCollection, false, DeepLoadType.Default, Type.EmptyTypes);
+			this.DeepLoad(entityCollection, false, DeepLoadType.IncludeChildren, Type.EmptyTypes);
         }
 
         /// <summary>
@@ -856,7 +856,7 @@ namespace Obvobex.Altrix.Services
         /// <param name="deep">If true, the referenced <c>AuditSchema</c> object's properties will be set (recursively, if references exists on referenced objects). If false then all columns are loaded passively, i.e. the primary table columns only.</param>
         public virtual void DeepLoad(TList<AuditSchema> entityCollection, bool deep)
         {
-			this.DeepLoad(entityCollection, deep, DeepLoadType.Default, Type.EmptyTypes);        
+			this.DeepLoad(entityCollection, deep, DeepLoadType.IncludeChildren, Type.EmptyTypes);        
         }
         #endregion
         
@@ -905,7 +905,7 @@ namespace Obvobex.Altrix.Services
         public override bool DeepSave(AuditSchema entity)
 		{
 			// Saves with the default mode and no child-type filter.
-			return DeepSave(entity, DeepSaveType.Default, Type.EmptyTypes);
+			return DeepSave(entity, DeepSaveType.IncludeChildren, Type.EmptyTypes);
 		}
 
 		/// <summary>
@@ -953,7 +953,7 @@ namespace Obvobex.Altrix.Services
 		/// <returns>Success or failure</returns>
 		public virtual bool DeepSave(TList<AuditSchema> entityCollection)
 		{
-			return DeepSave(entityCollection, DeepSaveType.Default, Type.EmptyTypes);
+			return DeepSave(entityCollection, DeepSaveType.IncludeChildren, Type.EmptyTypes);
 		}
 		
 		/// <summary>

@@ -947,24 +947,24 @@ namespace Obvobex.Altrix.Services
 		
 		
 		/// <summary>
-		/// Deep Loads the <see cref="IEntity"/> object using DeepLoadType.Include and default maximum recursion chain length.
+		/// Deep Loads the <see cref="IEntity"/> object using DeepLoadType.IncludeChildren and default maximum recursion chain length.
 		/// </summary>
 		/// <param name="entity"><see cref="AxTypeMember"/> instance</param>
 		public virtual void DeepLoad(AxTypeMember entity)
 		{
 			// An empty child-type array together with deep=false limits the load to the entity's
 			// own direct relations.
-			DeepLoad(entity, false, DeepLoadType.Include, new Type[]{});
+			DeepLoad(entity, false, DeepLoadType.IncludeChildren, new Type[]{});
 		}
 		
 		/// <summary>
-		/// Deep Loads the <see cref="IEntity"/> object using DeepLoadType.Include and default maximum recursion chain length.
+		/// Deep Loads the <see cref="IEntity"/> object using DeepLoadType.IncludeChildren and default maximum recursion chain length.
 		/// </summary>
 		/// <param name="entity"><see cref="AxTypeMember"/> instance</param>
 		/// <param name="deep">Optional. A boolean value specifying whether to deep load Composite Properties. Defaults to <c>False</c>.</param>
 		public virtual void DeepLoad(AxTypeMember entity, bool deep)
 		{
-			DeepLoad(entity, deep, DeepLoadType.Include, new Type[]{});
+			DeepLoad(entity, deep, DeepLoadType.IncludeChildren, new Type[]{});
 		}
 		
 		/// <summary>
@@ -1002,12 +1002,12 @@ namespace Obvobex.Altrix.Services
 		}
 		
 		/// <summary>
-		/// Deep Loads the <see cref="TList{AxTypeMember}"/> object using DeepLoadType.Include and default maximum recursion chain length.
+		/// Deep Loads the <see cref="TList{AxTypeMember}"/> object using DeepLoadType.IncludeChildren and default maximum recursion chain length.
 		/// </summary>
 		/// <param name="entityCollection"><see cref="TList{AxTypeMember}"/> instance</param>
 		public virtual void DeepLoad(TList<AxTypeMember> entityCollection)
 		{
-			DeepLoad(entityCollection, false, DeepLoadType.Include, new Type[]{});
+			DeepLoad(entityCollection, false, DeepLoadType.IncludeChildren, new Type[]{});
 		}
 		
 		/// <summary>
@@ -1017,7 +1017,7 @@ namespace Obvobex.Altrix.Services
 		/// <param name="deep">Optional. A boolean value specifying whether to deep load Composite Properties. Defaults to <c>False</c>.</param>
 		public virtual void DeepLoad(TList<AxTypeMember> entityCollection, bool deep)
 		{
-			DeepLoad(entityCollection, deep, DeepLoadType.Include, new Type[]{});
+			DeepLoad(entityCollection, deep, DeepLoadType.IncludeChildren, new Type[]{});
 		}			
 		
 		/// <summary>
@@ -1065,9 +1065,9 @@ namespace Obvobex.Altrix.Services
 		/// <param name="entity"><see cref="AxTypeMember"/> instance</param>
 		public override bool DeepSave(AxTypeMember entity)
 		{
-			// DeepSaveType.Include with no child types is passed on unchanged. Which children get
+			// DeepSaveType.IncludeChildren with no child types is passed on unchanged. Which children get
 			// saved is decided by the provider.
-			return DeepSave(entity, DeepSaveType.Include, new Type[]{});
+			return DeepSave(entity, DeepSaveType.IncludeChildren, new Type[]{});
 		}
 		
 		/// <summary>
@@ -1077,8 +1077,8 @@ namespace Obvobex.Altrix.Services
 		/// <see cref="IDeepSaveable.DeepSave(DeepSaveType, Type[])"/>
 		/// </remarks>
 		/// <param name="entity"><see cref="AxTypeMember"/> instance</param>
-		/// <param name="deepSaveType">Using <see cref="DeepSaveType.Include"/> will include Type.
-		/// Using <see cref="DeepSaveType.Exclude"/> will exclude the specified Type.</param>
+		/// <param name="deepSaveType">Using <see cref="DeepSaveType.IncludeChildren"/> will include Type.
+		/// Using <see cref="DeepSaveType.ExcludeChildren"/> will exclude the specified Type.</param>
 		/// <param name="childTypes">
 		/// Optional. If the DeepSaveType is Include you must specify the Child Type you want to update. If the DeepSaveType is Exclude you must specify the Child Type you want to skip.
 		/// </param>
@@ -1126,7 +1126,7 @@ namespace Obvobex.Altrix.Services
 		/// <param name="entityCollection"><see cref="TList{AxTypeMember}"/> instance</param>
 		public virtual bool DeepSave(TList<AxTypeMember> entityCollection)
 		{
-			return DeepSave(entityCollection, DeepSaveType.Include, new Type[]{});
+			return DeepSave(entityCollection, DeepSaveType.IncludeChildren, new Type[]{});
 		}
 				
 		/// <summary>
@@ -1136,8 +1136,8 @@ namespace Obvobex.Altrix.Services
 		/// <see cref="IDeepSaveable.DeepSave(DeepSaveType, Type[])"/>
 		/// </remarks>
 		/// <param name="entityCollection"><see cref="TList{AxTypeMember}"/> instance</param>
-		/// <param name="deepSaveType">Using <see cref="DeepSaveType.Include"/> will include Type.
-		/// Using <see cref="DeepSaveType.Exclude"/> will exclude the specified Type.</param>
+		/// <param name="deepSaveType">Using <see cref="DeepSaveType.IncludeChildren"/> will include Type.
+		/// Using <see cref="DeepSaveType.ExcludeChildren"/> will exclude the specified Type.</param>
 		/// <param name="childTypes">
 		/// Optional. If the DeepSaveType is Include you must specify the Child Type you want to update. If the DeepSaveType is Exclude you must specify the Child Type you want to skip.
 		/// </param>

@@ -969,11 +969,11 @@ namespace Obvobex.Altrix.Services
 		///   You can exclude entire object graphs from being loaded by using overloads that take the parameter
 		///   <see cref="DeepLoadType"/>.
 		///   You can even specify which child collection Types to load in a custom graph by using the
-		/// DeepLoadType.Custom and passing in an array of child collection types as a parameter.
+		/// DeepLoadType.IncludeChildren and passing in an array of child collection types as a parameter.
 		/// </remarks>
 		/// <param name="entity">The <see cref="Obvobex.Altrix.Model.AxType"/> object.</param>
 		/// <param name="deep">Indicates whether the DeepLoad should be deep or based on the provided <see cref="DeepLoadType"/> (true = deep load) (false = use DeepLoadType parameter).</param>
-		/// <param name="childTypes">Type[] of child types to load when using DeepLoadType.Custom</param>
+		/// <param name="childTypes">Type[] of child types to load when using DeepLoadType.IncludeChildren</param>
 		/// <param name="deepLoadType">Indiciates the DeepLoad type.</param>
 		public virtual  void DeepLoad(AxType entity, bool deep, DeepLoadType deepLoadType, params System.Type[] childTypes)
 		{
@@ -1034,11 +1034,11 @@ namespace Obvobex.Altrix.Services
 		///   You can exclude entire object graphs from being loaded by using overloads that take the parameter
 		///   <see cref="DeepLoadType"/>.
 		///   You can even specify which child collection Types to load in a custom graph by using the
-		/// DeepLoadType.Custom and passing in an array of child collection types as a parameter.
+		/// DeepLoadType.IncludeChildren and passing in an array of child collection types as a parameter.
 		/// </remarks>
 		/// <param name="entity">The <see cref="Obvobex.Altrix.Model.AxType"/> object.</param>
 		/// <param name="deep">Indicates whether the DeepLoad should be deep or based on the provided <see cref="DeepLoadType"/> (true = deep load) (false = use DeepLoadType parameter).</param>
-		/// <param name="childTypes">Type[] of child types to load when using DeepLoadType.Custom</param>
+		/// <param name="childTypes">Type[] of child types to load when using DeepLoadType.IncludeChildren</param>
 		/// <param name="deepLoadType">Indiciates the DeepLoad type.</param>
 		public override  void DeepLoad(TList<AxType> entityCollection, bool deep, DeepLoadType deepLoadType, params System.Type[] childTypes)
 		{

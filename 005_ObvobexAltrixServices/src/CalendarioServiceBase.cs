@@ -1169,9 +1169,9 @@ namespace Obvobex.Altrix.Services
 		/// <param name="deepLoadType">An enumeration value indicating the <see cref="System.Type"/> collection to load.</param>
 		/// <param name="childTypes">A Types array of the properties to include in the Deep Loading</param>
         /// <remarks>
-        /// When the Deep load type is set to DeepLoadType.Include, then the property collection specified in the Type array 
+        /// When the Deep load type is set to DeepLoadType.IncludeChildren, then the property collection specified in the Type array 
         /// are included when deep loading and the remainder are excluded.
-        /// When the Deep load type is set to DeepLoadType.Exclude, then the property collection specified in the Type array
+        /// When the Deep load type is set to DeepLoadType.ExcludeChildren, then the property collection specified in the Type array
         /// are excluded when deep loading and the remainder are included.
         /// </remarks>
 		/// <returns><see cref="Obvobex.Altrix.Model.Calendario"/> instance</returns>
@@ -1265,9 +1265,9 @@ namespace Obvobex.Altrix.Services
 		/// <param name="deepSaveType">An enumeration value indicating the <see cref="System.Type"/> collection to save.</param>
 		/// <param name="childTypes">A Types array of the properties to include or exclude in the save.</param>
         /// <remarks>
-        /// When the Deep save type is set to DeepSaveType.Include, then the property collection specified in the Type array 
+        /// When the Deep save type is set to DeepSaveType.IncludeChildren, then the property collection specified in the Type array 
         /// are included when deep saving and the remainder are excluded.
-        /// When the Deep save type is set to DeepSaveType.Exclude, then the property collection specified in the Type array
+        /// When the Deep save type is set to DeepSaveType.ExcludeChildren, then the property collection specified in the Type array
         /// are excluded when deep saving and the remainder are included.
         /// </remarks>
 		public override bool DeepSave(Obvobex.Altrix.Model.Calendario entity, DeepSaveType deepSaveType, params System.Type[] childTypes)
@@ -1317,9 +1317,9 @@ namespace Obvobex.Altrix.Services
 		/// <param name="deepSaveType">An enumeration value indicating the <see cref="System.Type"/> collection to save.</param>
 		/// <param name="childTypes">A Types array of the properties to include or exclude in the save.</param>
         /// <remarks>
-        /// When the Deep save type is set to DeepSaveType.Include, then the property collection specified in the Type array 
+        /// When the Deep save type is set to DeepSaveType.IncludeChildren, then the property collection specified in the Type array 
         /// are included when deep saving and the remainder are excluded.
-        /// When the Deep save type is set to DeepSaveType.Exclude, then the property collection specified in the Type array
+        /// When the Deep save type is set to DeepSaveType.ExcludeChildren, then the property collection specified in the Type array
         /// are excluded when deep saving and the remainder are included.
         /// </remarks>
 		public override bool DeepSave(TList<Calendario> entityCollection, DeepSaveType deepSaveType, params System.Type[] childTypes)

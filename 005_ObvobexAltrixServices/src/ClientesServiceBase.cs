@@ -1909,7 +1909,7 @@ namespace Obvobex.Altrix.Services
 		/// <description> Saves current object with it's associated children</description>
 		/// <term>DeepSaveType.ExcludeChildren</term>
 		/// <description> Saves only the current object without any of it's associated children</description>
-		/// <term>DeepSaveType.Both</term>
+		/// <term>DeepSaveType.IncludeChildren</term>
 		/// <description> Saves in both fashion including and excluding children</description>
 		/// </list>
 		/// </param>
@@ -1969,7 +1969,7 @@ namespace Obvobex.Altrix.Services
 		/// <description> Saves current object with it's associated children</description>
 		/// <term>DeepSaveType.ExcludeChildren</term>
 		/// <description> Saves only the current object without any of it's associated children</description>
-		/// <term>DeepSaveType.Both</term>
+		/// <term>DeepSaveType.IncludeChildren</term>
 		/// <description> Saves in both fashion including and excluding children</description>
 		/// </list>
 		/// </param>

@@ -1842,7 +1842,7 @@ namespace Obvobex.Altrix.Services
 		public virtual void DeepLoad(Contratos entity)
 		{
 			// Defaults: deep is false, TypeFilter is used, and no child types are selected.
-			this.DeepLoad(entity, false, DeepLoadType.TypeFilter, Type.EmptyTypes);
+			this.DeepLoad(entity, false, DeepLoadType.IncludeChildren, Type.EmptyTypes);
 		}
 
 		/// <summary>
@@ -1852,7 +1852,7 @@ namespace Obvobex.Altrix.Services
 		/// <param name="deep">if set to <c>true</c> [deep].</param>
 		public virtual void DeepLoad(Contratos entity, bool deep)
 		{
-			this.DeepLoad(entity, deep, DeepLoadType.TypeFilter, Type.EmptyTypes);
+			this.DeepLoad(entity, deep, DeepLoadType.IncludeChildren, Type.EmptyTypes);
 		}
 
 		/// <summary>
@@ -1890,7 +1890,7 @@ namespace Obvobex.Altrix.Services
 		/// <param name="entityCollection"></param>
 		public virtual void DeepLoad(TList<Contratos> entityCollection)
 		{
-			this.DeepLoad(entityCollection, false, DeepLoadType.TypeFilter, Type.EmptyTypes);
+			this.DeepLoad(entityCollection, false, DeepLoadType.IncludeChildren, Type.EmptyTypes);
 		}
 
 		/// <summary>
@@ -1900,7 +1900,7 @@ namespace Obvobex.Altrix.Services
 		/// <param name="deep">if set to <c>true</c> [deep].</param>
 		public virtual void DeepLoad(TList<Contratos> entityCollection, bool deep)
 		{
-			this.DeepLoad(entityCollection, deep, DeepLoadType.TypeFilter, Type.EmptyTypes);
+			this.DeepLoad(entityCollection, deep, DeepLoadType.IncludeChildren, Type.EmptyTypes);
 		}
 
 		/// <summary>

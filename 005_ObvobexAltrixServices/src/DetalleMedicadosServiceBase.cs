@@ -71,7 +71,7 @@ namespace Obvobex.Altrix.Services
 			try
 			{
 				// If a transaction already present do not create new transaction
-				tm = base.HandleTransactionAndProviderSetup<TransactionManager>(tm, out castedProvider);
+				tm = base.HandleTransactionAndProviderSetup(tm, out castedProvider);
 				// The provider result is copied into a new TList, so callers get a list they can
 				// change without touching the provider's instance.
 				tmp = new TList<DetalleMedicados>(castedProvider.DetalleMedicadosProvider.GetByIdSysArticulo(tm,  _idSysArticulo));
@@ -102,7 +102,7 @@ namespace Obvobex.Altrix.Services
 			try
 			{
 				// If a transaction already present do not create new transaction
-				tm = base.HandleTransactionAndProviderSetup<TransactionManager>(tm, out castedProvider);
+				tm = base.HandleTransactionAndProviderSetup(tm, out castedProvider);
 				tmp = new TList<DetalleMedicados>(castedProvider.DetalleMedicadosProvider.GetByIdPrincipioActivo(tm,  _idPrincipioActivo));
 			}
 			catch (Exception ex)
@@ -139,7 +139,7 @@ namespace Obvobex.Altrix.Services
 			try
 			{
 				// If a transaction already present do not create new transaction
-				tm = base.HandleTransactionAndProviderSetup<TransactionManager>(tm, out castedProvider);
+				tm = base.HandleTransactionAndProviderSetup(tm, out castedProvider);
 				tmp = castedProvider.DetalleMedicadosProvider.GetByIdLineaMedicado(tm,  _idLineaMedicado);
 			}
 			catch (Exception ex)
@@ -243,7 +243,7 @@ namespace Obvobex.Altrix.Services
 			try
 			{
 				// If a transaction already present do not create new transaction
-				tm = base.HandleTransactionAndProviderSetup<TransactionManager>(tm, out castedProvider);
+				tm = base.HandleTransactionAndProviderSetup(tm, out castedProvider);
 				tmp =  castedProvider.DetalleMedicadosProvider.GetAll(tm);
 			}
 			catch (Exception ex)
@@ -293,7 +293,7 @@ namespace Obvobex.Altrix.Services
 			
 			try
 			{
-				tm = base.HandleTransactionAndProviderSetup<TransactionManager>(tm, out castedProvider);
+				tm = base.HandleTransactionAndProviderSetup(tm, out castedProvider);
 				tmp = castedProvider.DetalleMedicadosProvider.Find(tm, parameters, orderBy);
 			}
 			catch (Exception ex)
@@ -322,7 +322,7 @@ namespace Obvobex.Altrix.Services
 				SqlNetTiersProvider castedProvider;
 				// mustCommit comes back true only when this call started the transaction. A
 				// caller's outer transaction is left for that caller to commit.
-				tm = base.HandleTransactionAndProviderSetup<TransactionManager>(tm, out mustCommit, out castedProvider);
+				tm = base.HandleTransactionAndProviderSetup(tm, out mustCommit, out castedProvider);
 
 				result = castedProvider.DetalleMedicadosProvider.Insert(tm, entity);
 
@@ -353,7 +353,7 @@ namespace Obvobex.Altrix.Services
 			try
 			{
 				bool mustCommit = false;
-				tm = base.HandleTransactionAndProviderSetup<TransactionManager>(tm, out mustCommit, out castedProvider);
+				tm = base.HandleTransactionAndProviderSetup(tm, out mustCommit, out castedProvider);
 
 				// The items are copied into a List<EntityBase> because Sync takes the base type. A
 				// TList of the derived type cannot be passed in its place.
@@ -396,7 +396,7 @@ namespace Obvobex.Altrix.Services
 			{
 				bool mustCommit = false;
 				SqlNetTiersProvider castedProvider;
-				tm = base.HandleTransactionAndProviderSetup<TransactionManager>(tm, out mustCommit, out castedProvider);
+				tm = base.HandleTransactionAndProviderSetup(tm, out mustCommit, out castedProvider);
 
 				result = castedProvider.DetalleMedicadosProvider.Update(tm, entity);
 
@@ -427,7 +427,7 @@ namespace Obvobex.Altrix.Services
 			try
 			{
 				bool mustCommit = false;
-				tm = base.HandleTransactionAndProviderSetup<TransactionManager>(tm, out mustCommit, out castedProvider);
+				tm = base.HandleTransactionAndProviderSetup(tm, out mustCommit, out castedProvider);
 
 				List<EntityBase> syncColl = new List<EntityBase>();
 				foreach (var item in entityCollection)
@@ -465,7 +465,7 @@ namespace Obvobex.Altrix.Services
 				SqlNetTiersProvider castedProvider;
 				
 				// If a transaction already present do not create new transaction
-				tm = base.HandleTransactionAndProviderSetup<TransactionManager>(tm, out mustCommit, out castedProvider);
+				tm = base.HandleTransactionAndProviderSetup(tm, out mustCommit, out castedProvider);
 
 				// Save inserts or updates depending on the entity state, and the provider decides
 				// which.
@@ -497,7 +497,7 @@ namespace Obvobex.Altrix.Services
 			try
 			{
 				bool mustCommit = false;
-				tm = base.HandleTransactionAndProviderSetup<TransactionManager>(tm, out mustCommit, out castedProvider);
+				tm = base.HandleTransactionAndProviderSetup(tm, out mustCommit, out castedProvider);
 
 				List<EntityBase> syncColl = new List<EntityBase>();
 				foreach (var item in entityCollection)
@@ -541,7 +541,7 @@ namespace Obvobex.Altrix.Services
 				SqlNetTiersProvider castedProvider;
 				
 				// If a transaction already present do not create new transaction
-				tm = base.HandleTransactionAndProviderSetup<TransactionManager>(tm, out mustCommit, out castedProvider);
+				tm = base.HandleTransactionAndProviderSetup(tm, out mustCommit, out castedProvider);
 
 				// Delete by entity reports "Delete" to the sync service before the commit. A sync
 				// failure therefore undoes the delete.
@@ -572,7 +572,7 @@ namespace Obvobex.Altrix.Services
 			try
 			{
 				bool mustCommit = false;
-				tm = base.HandleTransactionAndProviderSetup<TransactionManager>(tm, out mustCommit, out castedProvider);
+				tm = base.HandleTransactionAndProviderSetup(tm, out mustCommit, out castedProvider);
 
 				List<EntityBase> syncColl = new List<EntityBase>();
 				foreach (var item in entityCollection)
@@ -619,7 +619,7 @@ namespace Obvobex.Altrix.Services
 			{
 				bool mustCommit = false;
 				SqlNetTiersProvider castedProvider;
-				tm = base.HandleTransactionAndProviderSetup<TransactionManager>(tm, out mustCommit, out castedProvider);
+				tm = base.HandleTransactionAndProviderSetup(tm, out mustCommit, out castedProvider);
 
 				// Only the row is removed by key here, and no sync call is made from this
 				// overload.
@@ -712,7 +712,7 @@ namespace Obvobex.Altrix.Services
 			try
 			{
 				// Deep loading only reads, so no commit step follows.
-				tm = base.HandleTransactionAndProviderSetup<TransactionManager>(tm, out castedProvider);
+				tm = base.HandleTransactionAndProviderSetup(tm, out castedProvider);
 				// The entity is filled in place, and nothing is returned.
 				castedProvider.DetalleMedicadosProvider.DeepLoad(tm, entity, deep, deepLoadType, childTypes);
 			}
@@ -755,7 +755,7 @@ namespace Obvobex.Altrix.Services
 		
 			try
 			{
-				tm = base.HandleTransactionAndProviderSetup<TransactionManager>(tm, out castedProvider);
+				tm = base.HandleTransactionAndProviderSetup(tm, out castedProvider);
 				// The collection is filled in place.
 				castedProvider.DetalleMedicadosProvider.DeepLoad(tm, entityCollection, deep, deepLoadType, childTypes);				
 			}
@@ -817,7 +817,7 @@ namespace Obvobex.Altrix.Services
 			try
 			{
 				bool mustCommit = false;
-				tm = base.HandleTransactionAndProviderSetup<TransactionManager>(tm, out mustCommit, out castedProvider);
+				tm = base.HandleTransactionAndProviderSetup(tm, out mustCommit, out castedProvider);
 
 				// saving the graph...
 				result = castedProvider.DetalleMedicadosProvider.DeepSave(tm, entity, deepSaveType, childTypes);
@@ -867,7 +867,7 @@ namespace Obvobex.Altrix.Services
 			try
 			{
 				bool mustCommit = false;
-				tm = base.HandleTransactionAndProviderSetup<TransactionManager>(tm, out mustCommit, out castedProvider);
+				tm = base.HandleTransactionAndProviderSetup(tm, out mustCommit, out castedProvider);
 
 				// save the list...
 				result = castedProvider.DetalleMedicadosProvider.DeepSave(tm, entityCollection, deepSaveType, childTypes);

@@ -858,12 +858,12 @@ namespace Obvobex.Altrix.Services
 		///		<para>Example:</para> 
 		///		<code>
 		///			// Loads only Product and Supplier objects
-		///			DeepLoad(entity, true, DeepLoadType.Include, typeof(Product), typeof(Supplier));
-		///			DeepLoad(entity, true, DeepLoadType.Include, typeof(TList&lt;Product&gt;), typeof(Supplier));
+		///			DeepLoad(entity, true, DeepLoadType.IncludeChildren, typeof(Product), typeof(Supplier));
+		///			DeepLoad(entity, true, DeepLoadType.IncludeChildren, typeof(TList&lt;Product&gt;), typeof(Supplier));
 		/// 
 		/// 		// Loads all but Product objects
-		///			DeepLoad(entity, true, DeepLoadType.Exclude, typeof(Product));
-		///			DeepLoad(entity, true, DeepLoadType.Exclude, typeof(TList&lt;Product&gt;));
+		///			DeepLoad(entity, true, DeepLoadType.ExcludeChildren, typeof(Product));
+		///			DeepLoad(entity, true, DeepLoadType.ExcludeChildren, typeof(TList&lt;Product&gt;));
 		///		</code>
 		/// </param>
 		public virtual void DeepLoad(Domicilios entity, bool deep, DeepLoadType deepLoadType, params System.Type[] childTypes)
@@ -925,12 +925,12 @@ namespace Obvobex.Altrix.Services
 		///		<para>Example:</para> 
 		///		<code>
 		///			// Loads only Product and Supplier objects
-		///			DeepLoad(entity, true, DeepLoadType.Include, typeof(Product), typeof(Supplier));
-		///			DeepLoad(entity, true, DeepLoadType.Include, typeof(TList&lt;Product&gt;), typeof(Supplier));
+		///			DeepLoad(entity, true, DeepLoadType.IncludeChildren, typeof(Product), typeof(Supplier));
+		///			DeepLoad(entity, true, DeepLoadType.IncludeChildren, typeof(TList&lt;Product&gt;), typeof(Supplier));
 		/// 
 		/// 		// Loads all but Product objects
-		///			DeepLoad(entity, true, DeepLoadType.Exclude, typeof(Product));
-		///			DeepLoad(entity, true, DeepLoadType.Exclude, typeof(TList&lt;Product&gt;));
+		///			DeepLoad(entity, true, DeepLoadType.ExcludeChildren, typeof(Product));
+		///			DeepLoad(entity, true, DeepLoadType.ExcludeChildren, typeof(TList&lt;Product&gt;));
 		///		</code>
 		/// </param>
 		[System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.StyleCop.CSharp.MaintainabilityRules", "SA1135:UsingDirectivesMustBeQualified", Justification = "Auto-generated code")]
@@ -986,12 +986,12 @@ namespace Obvobex.Altrix.Services
 		///		<para>Example:</para> 
 		///		<code>
 		///			// Saves only Product and Supplier objects
-		///			DeepSave(entity, DeepLoadType.Include, typeof(Product), typeof(Supplier));
-		///			DeepSave(entity, DeepLoadType.Include, typeof(TList&lt;Product&gt;), typeof(Supplier));
+		///			DeepSave(entity, DeepLoadType.IncludeChildren, typeof(Product), typeof(Supplier));
+		///			DeepSave(entity, DeepLoadType.IncludeChildren, typeof(TList&lt;Product&gt;), typeof(Supplier));
 		/// 
 		/// 		// Saves all but Product objects
-		///			DeepSave(entity, DeepLoadType.Exclude, typeof(Product));
-		///			DeepSave(entity, DeepLoadType.Exclude, typeof(TList&lt;Product&gt;));
+		///			DeepSave(entity, DeepLoadType.ExcludeChildren, typeof(Product));
+		///			DeepSave(entity, DeepLoadType.ExcludeChildren, typeof(TList&lt;Product&gt;));
 		///		</code>			
 		/// </param>		
 		public override bool DeepSave(Domicilios entity, DeepSaveType deepSaveType, params System.Type[] childTypes)
@@ -1049,12 +1049,12 @@ namespace Obvobex.Altrix.Services
 		///		<para>Example:</para> 
 		///		<code>
 		///			// Saves only Product and Supplier objects
-		///			DeepSave(entityCollection, DeepLoadType.Include, typeof(Product), typeof(Supplier));
-		///			DeepSave(entityCollection, DeepLoadType.Include, typeof(TList&lt;Product&gt;), typeof(Supplier));
+		///			DeepSave(entityCollection, DeepLoadType.IncludeChildren, typeof(Product), typeof(Supplier));
+		///			DeepSave(entityCollection, DeepLoadType.IncludeChildren, typeof(TList&lt;Product&gt;), typeof(Supplier));
 		/// 
 		/// 		// Saves all but Product objects
-		///			DeepSave(entityCollection, DeepLoadType.Exclude, typeof(Product));
-		///			DeepSave(entityCollection, DeepLoadType.Exclude, typeof(TList&lt;Product&gt;));
+		///			DeepSave(entityCollection, DeepLoadType.ExcludeChildren, typeof(Product));
+		///			DeepSave(entityCollection, DeepLoadType.ExcludeChildren, typeof(TList&lt;Product&gt;));
 		///		</code>			
 		/// </param>		
 		public override bool DeepSave(TList<Domicilios> entityCollection, DeepSaveType deepSaveType, params System.Type[] childTypes)

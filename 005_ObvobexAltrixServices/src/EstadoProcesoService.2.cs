@@ -643,7 +643,7 @@ namespace Obvobex.Altrix.Services
 		/// 		// Example for deep loading property collection EmployeeProductCollection that is located in EmployeeProduct class.
 		/// 		EmployeeProduct entity = new EmployeeProduct();
 		/// 		entity.Where.Column = Value;
-		/// 		DataRepository.EmployeeProductProvider.DeepLoad(entity, false, DeepLoadType.Recursive, typeof(EmployeeProductCollection));
+		/// 		DataRepository.EmployeeProductProvider.DeepLoad(entity, false, DeepLoadType.IncludeChildren, typeof(EmployeeProductCollection));
 		/// 		]]>
 		/// 		</code>
 		///		</remarks>

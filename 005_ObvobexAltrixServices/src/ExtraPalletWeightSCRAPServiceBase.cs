@@ -794,7 +794,7 @@ namespace Obvobex.Altrix.Services
 		/// 	Note: this setting persists (replaces the orginal setting which was set in code generation) until a new specific setting is applied again.
 		/// </param>
 		/// <param name="childTypes">.
-		///		Optional. Used in conjuction with deepLoadType's value of DeepLoadType.Exclude; the types in this Type[] array will get excluded in the deep load.
+		///		Optional. Used in conjuction with deepLoadType's value of DeepLoadType.ExcludeChildren; the types in this Type[] array will get excluded in the deep load.
 		///		Note: this setting persists (replaces the orginal setting which was set in code generation) until a new specific setting is applied again.
 		///	</param>
 		public virtual void DeepLoad(Obvobex.Altrix.Model.ExtraPalletWeightSCRAP entity, bool deep, Obvobex.Altrix.Data.DeepLoadType deepLoadType, params Type[] childTypes)
@@ -857,7 +857,7 @@ namespace Obvobex.Altrix.Services
 		/// 	Note: this setting persists (replaces the orginal setting which was set in code generation) until a new specific setting is applied again.
 		/// </param>
 		/// <param name="childTypes">
-		///		Optional. Used in conjuction with deepLoadType's value of DeepLoadType.Exclude; the types in this Type[] array will get excluded in the deep load.
+		///		Optional. Used in conjuction with deepLoadType's value of DeepLoadType.ExcludeChildren; the types in this Type[] array will get excluded in the deep load.
 		///		Note: this setting persists (replaces the orginal setting which was set in code generation) until a new specific setting is applied again.
 		///	</param>
 		public override void DeepLoad(TList<Obvobex.Altrix.Model.ExtraPalletWeightSCRAP> entityCollection, bool deep, Obvobex.Altrix.Data.DeepLoadType deepLoadType, params Type[] childTypes)

@@ -75,7 +75,7 @@ namespace Obvobex.Altrix.Services
                     // are recalculated from them.
                     if (!entity.AlbaranCompraCollection.IsLoaded)
                     {
-                        DeepLoad(entity, false, DeepLoadType.Excluding, typeof(TList<AlbaranCompra>));
+                        DeepLoad(entity, false, DeepLoadType.ExcludeChildren, typeof(TList<AlbaranCompra>));
                     }
                     if (!entity.VencimientoCompraCollection.IsLoaded)
                     {
@@ -1217,7 +1217,7 @@ order by v.idsysfactura, orden", idFacturacionContratoVenta);
             {
                 // An existing invoice is reused, with everything except delivery notes loaded.
                 factura = facturas[0];
-                DeepLoad(factura, false,  DeepLoadType.Excluding, typeof(TList<AlbaranCompra>));
+                DeepLoad(factura, false,  DeepLoadType.ExcludeChildren, typeof(TList<AlbaranCompra>));
             }
             else
             {

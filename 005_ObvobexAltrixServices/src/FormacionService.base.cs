@@ -1059,8 +1059,8 @@ namespace Obvobex.Altrix.Services
 		/// <exception cref="ArgumentNullException"><P>entity</P> es nulo.</exception>
 		public virtual void DeepLoad(Obvobex.Altrix.Model.Formacion entity)
 		{
-			// Defaults are deep = false, DeepLoadType.Continued, and no child types.
-			this.DeepLoad(entity, false, DeepLoadType.Continued, System.Type.EmptyTypes);
+			// Defaults are deep = false, DeepLoadType.IncludeChildren, and no child types.
+			this.DeepLoad(entity, false, DeepLoadType.IncludeChildren, System.Type.EmptyTypes);
 		}
 		
 		/// <summary>
@@ -1071,7 +1071,7 @@ namespace Obvobex.Altrix.Services
 		/// <exception cref="ArgumentNullException"><P>entity</P> es nulo.</exception>
 		public virtual void DeepLoad(Obvobex.Altrix.Model.Formacion entity, bool deep)
 		{
-			this.DeepLoad(entity, deep, DeepLoadType.Continued, System.Type.EmptyTypes);
+			this.DeepLoad(entity, deep, DeepLoadType.IncludeChildren, System.Type.EmptyTypes);
 		}
 			
 		/// <summary>
@@ -1116,7 +1116,7 @@ namespace Obvobex.Altrix.Services
 		{
 			// Same defaults as the single-entity overload: not deep, Continued, and no child
 			// types.
-			this.DeepLoad(entityCollection, false, DeepLoadType.Continued, System.Type.EmptyTypes);
+			this.DeepLoad(entityCollection, false, DeepLoadType.IncludeChildren, System.Type.EmptyTypes);
 		}
 		
 		/// <summary>
@@ -1127,7 +1127,7 @@ namespace Obvobex.Altrix.Services
 		/// <exception cref="ArgumentNullException"><P>entityCollection</P> es nulo.</exception>
 		public virtual void DeepLoad(Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.Formacion> entityCollection, bool deep)
 		{
-			this.DeepLoad(entityCollection, deep, DeepLoadType.Continued, System.Type.EmptyTypes);
+			this.DeepLoad(entityCollection, deep, DeepLoadType.IncludeChildren, System.Type.EmptyTypes);
 		}
 
 		/// <summary>

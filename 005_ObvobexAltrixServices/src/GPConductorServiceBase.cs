@@ -832,7 +832,7 @@ Obvobex.Altrix.Core.AltrixApp.Services.Get<Obvobex.Altrix.Core.Services.ISyncSer
 		public virtual void DeepLoad(_Obvobex_Model_.GPConductor entity)
 		{
 			// Defaults: shallow, hierarchical, and an empty child type list.
-			DeepLoad(entity, false, DeepLoadType.Hierarchical, new Type[]{});
+			DeepLoad(entity, false, DeepLoadType.IncludeChildren, new Type[]{});
 		}
 		
 		/// <summary>
@@ -842,7 +842,7 @@ Obvobex.Altrix.Core.AltrixApp.Services.Get<Obvobex.Altrix.Core.Services.ISyncSer
 		/// <param name="deep">Sets a value indicating whether to deep load child property references.</param>
 		public virtual void DeepLoad(_Obvobex_Model_.GPConductor entity, bool deep)
 		{
-			DeepLoad(entity, deep, DeepLoadType.Hierarchical, new Type[]{});
+			DeepLoad(entity, deep, DeepLoadType.IncludeChildren, new Type[]{});
 		}
 		
 		/// <summary>
@@ -885,7 +885,7 @@ Obvobex.Altrix.Core.AltrixApp.Services.Get<Obvobex.Altrix.Core.Services.ISyncSer
 		{
 			// Calls the base overload directly; the override below is then reached through virtual
 			// dispatch with shallow, hierarchical defaults.
-			base.DeepLoad(entityCollection, false, DeepLoadType.Hierarchical, new Type[]{});
+			base.DeepLoad(entityCollection, false, DeepLoadType.IncludeChildren, new Type[]{});
 		}
 		
 		/// <summary>
@@ -895,7 +895,7 @@ Obvobex.Altrix.Core.AltrixApp.Services.Get<Obvobex.Altrix.Core.Services.ISyncSer
 		/// <param name="deep">Sets a value indicating whether to deep load child property references.</param>
 		public virtual void DeepLoad(TList<GPConductor> entityCollection, bool deep)
 		{
-			base.DeepLoad(entityCollection, deep, DeepLoadType.Hierarchical, new Type[]{});
+			base.DeepLoad(entityCollection, deep, DeepLoadType.IncludeChildren, new Type[]{});
 		}
 		
 		/// <summary>
@@ -938,7 +938,7 @@ Obvobex.Altrix.Core.AltrixApp.Services.Get<Obvobex.Altrix.Core.Services.ISyncSer
 		public override bool DeepSave(_Obvobex_Model_.GPConductor entity)
 		{
 			// The default deep save includes children and walks the complete graph.
-			return DeepSave(entity, DeepSaveType.IncludeChildren | DeepSaveType.CompleteGraph, new Type[]{});
+			return DeepSave(entity, DeepSaveType.IncludeChildren | DeepSaveType.IncludeChildren, new Type[]{});
 		}
 		
 		/// <summary>
@@ -983,7 +983,7 @@ Obvobex.Altrix.Core.AltrixApp.Services.Get<Obvobex.Altrix.Core.Services.ISyncSer
 		public virtual bool DeepSave(TList<GPConductor> entityCollection)
 		{
 			// Same defaults as the single-entity deep save: children included, complete graph.
-			return DeepSave(entityCollection, DeepSaveType.IncludeChildren | DeepSaveType.CompleteGraph, new Type[]{});
+			return DeepSave(entityCollection, DeepSaveType.IncludeChildren | DeepSaveType.IncludeChildren, new Type[]{});
 		}
 		
 		/// <summary>

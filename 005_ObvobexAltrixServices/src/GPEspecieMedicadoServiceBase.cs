@@ -723,7 +723,7 @@ namespace Obvobex.Altrix.Services
 		{
 			 // With deep false, Excluding and no child types, nothing is excluded, so every direct
 			 // relation is loaded one level down.
-			 DeepLoad(entity, false, DeepLoadType.Excluding);
+			 DeepLoad(entity, false, DeepLoadType.ExcludeChildren);
 		}
 		
 		/// <summary>
@@ -734,7 +734,7 @@ namespace Obvobex.Altrix.Services
 		/// <param name="deep">Use this flag to perform a complete DeepLoad on each associated property.</param>
 		public virtual void DeepLoad(GPEspecieMedicado entity, bool deep)
 		{
-			 DeepLoad(entity, deep, DeepLoadType.Excluding);
+			 DeepLoad(entity, deep, DeepLoadType.ExcludeChildren);
 		}
 		
 		/// <summary>
@@ -744,26 +744,26 @@ namespace Obvobex.Altrix.Services
 		/// 	
 		///     You can set deep parameter to "true" to perform a complete DeepLoad on all properties.
 		/// 
-		///		1) By default, DeepLoadType is set to <c>DeepLoadType.Excluding</c>, which will exclude entites specified 
+		///		1) By default, DeepLoadType is set to <c>DeepLoadType.ExcludeChildren</c>, which will exclude entites specified 
 		///		in the types array.
 		///		
-		///		2) Setting DeepLoadType to <c>DeepLoadType.Including</c> will include only those entities specified in the
+		///		2) Setting DeepLoadType to <c>DeepLoadType.IncludeChildren</c> will include only those entities specified in the
 		///		types array.
 		/// 
 		///		<code>
-		///		TList&lt;GPEspecieMedicado&gt;.DeepLoad(TransactionManager, entity, DeepLoadType.Excluding, typeof(TList&lt;Child1&gt;), typeof(Child2));	
+		///		TList&lt;GPEspecieMedicado&gt;.DeepLoad(TransactionManager, entity, DeepLoadType.ExcludeChildren, typeof(TList&lt;Child1&gt;), typeof(Child2));	
 		///		//or
-		///		TList&lt;GPEspecieMedicado&gt;.DeepLoad(TransactionManager, entity, DeepLoadType.Including, typeof(TList&lt;Child1&gt;), typeof(Child2));
+		///		TList&lt;GPEspecieMedicado&gt;.DeepLoad(TransactionManager, entity, DeepLoadType.IncludeChildren, typeof(TList&lt;Child1&gt;), typeof(Child2));
 		///		</code>
 		///
 		///		Loads all Child1 with Child2 ignoring related Child3.
 		/// 
-		/// 	3) Setting DeepLoadType to <c>DeepLoadType.Excluding</c>, which will exclude all type specified in the
+		/// 	3) Setting DeepLoadType to <c>DeepLoadType.ExcludeChildren</c>, which will exclude all type specified in the
 		///		types array and loads all other connected objects.
 		/// 		
-		///		<code>IList&lt;GPEspecieMedicado&gt;.DeepLoad(TransactionManager, entity, DeepLoadType.Excluding, typeof(Order));
+		///		<code>IList&lt;GPEspecieMedicado&gt;.DeepLoad(TransactionManager, entity, DeepLoadType.ExcludeChildren, typeof(Order));
 		///		//or 
-		///		IList&lt;GPEspecieMedicado&gt;.DeepLoad(TransactionManager, entity, DeepLoadType.Including, typeof(Order))
+		///		IList&lt;GPEspecieMedicado&gt;.DeepLoad(TransactionManager, entity, DeepLoadType.IncludeChildren, typeof(Order))
 		///		</code>
 		/// 
 		///		Loads all connected object excluding Order.
@@ -805,7 +805,7 @@ namespace Obvobex.Altrix.Services
 		/// <param name="entityCollection"></param>
 		public virtual void DeepLoad(TList<GPEspecieMedicado> entityCollection)
 		{
-			 DeepLoad(entityCollection, false, DeepLoadType.Excluding);
+			 DeepLoad(entityCollection, false, DeepLoadType.ExcludeChildren);
 		}
 		
 		/// <summary>
@@ -816,7 +816,7 @@ namespace Obvobex.Altrix.Services
 		/// <param name="deep">Use this flag to perform a complete DeepLoad on each associated property.</param>
 		public virtual void DeepLoad(TList<GPEspecieMedicado> entityCollection, bool deep)
 		{
-			 DeepLoad(entityCollection, deep, DeepLoadType.Excluding);
+			 DeepLoad(entityCollection, deep, DeepLoadType.ExcludeChildren);
 		}
 		
 		/// <summary>
@@ -826,26 +826,26 @@ namespace Obvobex.Altrix.Services
 		/// 	
 		///     You can set deep parameter to "true" to perform a complete DeepLoad on all properties.
 		/// 
-		///		1) By default, DeepLoadType is set to <c>DeepLoadType.Excluding</c>, which will exclude entites specified 
+		///		1) By default, DeepLoadType is set to <c>DeepLoadType.ExcludeChildren</c>, which will exclude entites specified 
 		///		in the types array.
 		///		
-		///		2) Setting DeepLoadType to <c>DeepLoadType.Including</c> will include only those entities specified in the
+		///		2) Setting DeepLoadType to <c>DeepLoadType.IncludeChildren</c> will include only those entities specified in the
 		///		types array.
 		/// 
 		///		<code>
-		///		TList&lt;GPEspecieMedicado&gt;.DeepLoad(TransactionManager, entity, DeepLoadType.Excluding, typeof(TList&lt;Child1&gt;), typeof(Child2));	
+		///		TList&lt;GPEspecieMedicado&gt;.DeepLoad(TransactionManager, entity, DeepLoadType.ExcludeChildren, typeof(TList&lt;Child1&gt;), typeof(Child2));	
 		///		//or
-		///		TList&lt;GPEspecieMedicado&gt;.DeepLoad(TransactionManager, entity, DeepLoadType.Including, typeof(TList&lt;Child1&gt;), typeof(Child2));
+		///		TList&lt;GPEspecieMedicado&gt;.DeepLoad(TransactionManager, entity, DeepLoadType.IncludeChildren, typeof(TList&lt;Child1&gt;), typeof(Child2));
 		///		</code>
 		///
 		///		Loads all Child1 with Child2 ignoring related Child3.
 		/// 
-		/// 	3) Setting DeepLoadType to <c>DeepLoadType.Excluding</c>, which will exclude all type specified in the
+		/// 	3) Setting DeepLoadType to <c>DeepLoadType.ExcludeChildren</c>, which will exclude all type specified in the
 		///		types array and loads all other connected objects.
 		/// 		
-		///		<code>IList&lt;GPEspecieMedicado&gt;.DeepLoad(TransactionManager, entity, DeepLoadType.Excluding, typeof(Order));
+		///		<code>IList&lt;GPEspecieMedicado&gt;.DeepLoad(TransactionManager, entity, DeepLoadType.ExcludeChildren, typeof(Order));
 		///		//or 
-		///		IList&lt;GPEspecieMedicado&gt;.DeepLoad(TransactionManager, entity, DeepLoadType.Including, typeof(Order))
+		///		IList&lt;GPEspecieMedicado&gt;.DeepLoad(TransactionManager, entity, DeepLoadType.IncludeChildren, typeof(Order))
 		///		</code>
 		/// 
 		///		Loads all connected object excluding Order.
@@ -899,7 +899,7 @@ namespace Obvobex.Altrix.Services
 		public override bool DeepSave(GPEspecieMedicado entity)
 		{
 			// Excluding with no child types means every related collection is saved.
-			return DeepSave(entity, DeepSaveType.Excluding);
+			return DeepSave(entity, DeepSaveType.ExcludeChildren);
 		}
 
 		/// <summary>
@@ -911,7 +911,7 @@ namespace Obvobex.Altrix.Services
 		/// GPEspecieMedicado entity =  GPEspecieMedicadoService.DeepLoadByIdEspecieIdSysArticulo(deep);
 		///
 		/// // Finally Save "deeply"
-		/// GPEspecieMedicadoService.DeepSave(entity, DeepSaveType.Including, typeof(TList<GPSolicitudServicio>), typeof(TList<GPHistoricoParametro>), typeof(TList<GPLimiteEspecie>))
+		/// GPEspecieMedicadoService.DeepSave(entity, DeepSaveType.IncludeChildren, typeof(TList<GPSolicitudServicio>), typeof(TList<GPHistoricoParametro>), typeof(TList<GPLimiteEspecie>))
 		/// </code>
 		/// </summary>
 		/// <param name="deepSaveType">Specifies if the "include" or "exclude" the types of certain collections</param>
@@ -966,7 +966,7 @@ namespace Obvobex.Altrix.Services
 		{
 			// This defaults to Excluding with no types, which saves all related collections of
 			// every entity.
-			return DeepSave(entityCollection, DeepSaveType.Excluding);
+			return DeepSave(entityCollection, DeepSaveType.ExcludeChildren);
 		}
 
 		/// <summary>
@@ -978,7 +978,7 @@ namespace Obvobex.Altrix.Services
 		/// TList&lt;GPEspecieMedicado&gt; entity =  GPEspecieMedicadoService.DeepLoadByIdEspecieIdSysArticulo(deep);
 		///
 		/// // Finally Save "deeply"
-		/// GPEspecieMedicadoService.DeepSave(entity, DeepSaveType.Including, typeof(TList<GPSolicitudServicio>), typeof(TList<GPHistoricoParametro>), typeof(TList<GPLimiteEspecie>))
+		/// GPEspecieMedicadoService.DeepSave(entity, DeepSaveType.IncludeChildren, typeof(TList<GPSolicitudServicio>), typeof(TList<GPHistoricoParametro>), typeof(TList<GPLimiteEspecie>))
 		/// </code>
 		/// </summary>
 		/// <param name="deepSaveType">Specifies if the "include" or "exclude" the types of certain collections</param>

@@ -958,7 +958,7 @@ namespace Obvobex.Altrix.Services
 		{
 			// Defaults are used: deep is false, the type is Unspecified and no child types are
 			// named, so only the provider's default loading applies.
-			DeepLoad(entity, false, DeepLoadType.Unspecified, Type.EmptyTypes);
+			DeepLoad(entity, false, DeepLoadType.IncludeChildren, Type.EmptyTypes);
 		}
 
 		/// <summary>
@@ -969,7 +969,7 @@ namespace Obvobex.Altrix.Services
 		/// <param name="deep">Boolean. True to deep load the <see cref="IList"/> collection.</param>
 		public virtual  void DeepLoad(GPOperacionEnsaque entity, bool deep)
 		{
-			DeepLoad(entity, deep, DeepLoadType.Unspecified, Type.EmptyTypes);
+			DeepLoad(entity, deep, DeepLoadType.IncludeChildren, Type.EmptyTypes);
 		}
 
 		/// <summary>
@@ -1006,7 +1006,7 @@ namespace Obvobex.Altrix.Services
 		public virtual  void DeepLoad(TList<GPOperacionEnsaque> entityCollection)
 		{
 			// The collection uses the same defaults as the single-entity overload.
-			DeepLoad(entityCollection, false, DeepLoadType.Unspecified, Type.EmptyTypes);
+			DeepLoad(entityCollection, false, DeepLoadType.IncludeChildren, Type.EmptyTypes);
 		}
 		
 		/// <summary>
@@ -1017,7 +1017,7 @@ namespace Obvobex.Altrix.Services
 		/// <param name="deep">Boolean. True to deep load the <see cref="IList"/> collection.</param>
 		public virtual  void DeepLoad(TList<GPOperacionEnsaque> entityCollection, bool deep)
 		{
-			DeepLoad(entityCollection, deep, DeepLoadType.Unspecified, Type.EmptyTypes);
+			DeepLoad(entityCollection, deep, DeepLoadType.IncludeChildren, Type.EmptyTypes);
 		}
 
 		/// <summary>

@@ -725,7 +725,7 @@ namespace Obvobex.Altrix.Services
 		/// <param name="deep">Boolean flag to enable/disable deep loading of collections and children associations.</param>
 		/// <param name="deepLoadType">The <see cref="DeepLoadType"/> method enumeration determines how to object graph is loaded.</param>
 		/// <param name="childTypes">
-		///  The types of navigation properties to deep load if <paramref name="deepLoadType"/> is set to DeepLoadType.Include.</param>
+		///  The types of navigation properties to deep load if <paramref name="deepLoadType"/> is set to DeepLoadType.IncludeChildren.</param>
 		/// <returns>Returns an instance of <see cref="GrupoCampo"/>.</returns>
 		public virtual GrupoCampo DeepLoadByIdGrupoCampo(int _idGrupoCampo, bool deep, DeepLoadType deepLoadType, params System.Type[] childTypes)
 		{
@@ -758,7 +758,7 @@ namespace Obvobex.Altrix.Services
 		{
 			// With deep set to false and no child types, only the entity's direct associations are
 			// loaded.
-			DeepLoad(entity, false, DeepLoadType.Include, Type.EmptyTypes);
+			DeepLoad(entity, false, DeepLoadType.IncludeChildren, Type.EmptyTypes);
 		}
 		
 		/// <summary>
@@ -768,7 +768,7 @@ namespace Obvobex.Altrix.Services
 		/// <param name="deep">Boolean flag to enable/disable deep loading of collections and children associations.</param>
 		public virtual void DeepLoad(GrupoCampo entity, bool deep)
 		{
-			DeepLoad(entity, deep, DeepLoadType.Include, Type.EmptyTypes);
+			DeepLoad(entity, deep, DeepLoadType.IncludeChildren, Type.EmptyTypes);
 		}
 
 		/// <summary>
@@ -812,7 +812,7 @@ namespace Obvobex.Altrix.Services
 		public virtual void DeepLoad(TList<GrupoCampo> entityCollection)
 		{
 			// Same defaults as the single-entity overload: not deep, Include, no child types.
-			this.DeepLoad(entityCollection, false, DeepLoadType.Include, Type.EmptyTypes);
+			this.DeepLoad(entityCollection, false, DeepLoadType.IncludeChildren, Type.EmptyTypes);
 		}
 		
 		/// <summary>
@@ -822,7 +822,7 @@ namespace Obvobex.Altrix.Services
 		/// <param name="deep">Boolean flag to enable/disable deep loading of collections and children associations.</param>
 		public virtual void DeepLoad(TList<GrupoCampo> entityCollection, bool deep)
 		{
-			DeepLoad(entityCollection, deep, DeepLoadType.Include, Type.EmptyTypes);
+			DeepLoad(entityCollection, deep, DeepLoadType.IncludeChildren, Type.EmptyTypes);
 		}
 		/// <summary>
 		/// DeepLoad an entire object graph.

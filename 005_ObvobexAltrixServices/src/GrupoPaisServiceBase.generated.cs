@@ -701,7 +701,7 @@ namespace Obvobex.Altrix.Services
 		{
 			// Excludes with an empty type array excludes nothing, so every child collection is
 			// loaded one level deep.
-			DeepLoad(entity, false, DeepLoadType.Excludes, new Type[]{});
+			DeepLoad(entity, false, DeepLoadType.ExcludeChildren, new Type[]{});
 		}		
 		
 		/// <summary>
@@ -711,7 +711,7 @@ namespace Obvobex.Altrix.Services
 		/// <param name="deep">If True, all properties of the entity's sub-type collections are also included.</param>
 		public virtual void DeepLoad(GrupoPais entity, bool deep)
 		{
-		   	DeepLoad(entity, deep, DeepLoadType.Excludes, new Type[]{});
+		   	DeepLoad(entity, deep, DeepLoadType.ExcludeChildren, new Type[]{});
 		}
 		
 		/// <summary>
@@ -750,7 +750,7 @@ namespace Obvobex.Altrix.Services
 		/// <param name="entityCollection">The <see cref="GrupoPais"/> instances.</param>
 		public virtual void DeepLoad(TList<GrupoPais> entityCollection)
 		{
-			DeepLoad(entityCollection, false, DeepLoadType.Excludes, new Type[]{});
+			DeepLoad(entityCollection, false, DeepLoadType.ExcludeChildren, new Type[]{});
 		}		
 		
 		/// <summary>
@@ -760,7 +760,7 @@ namespace Obvobex.Altrix.Services
 		/// <param name="deep">If True, all properties of the entity's sub-type collections are also included.</param>
 		public virtual void DeepLoad(TList<GrupoPais> entityCollection, bool deep)
 		{
-		   	DeepLoad(entityCollection, deep, DeepLoadType.Excludes, new Type[]{});
+		   	DeepLoad(entityCollection, deep, DeepLoadType.ExcludeChildren, new Type[]{});
 		}
 		
 		/// <summary>
@@ -808,7 +808,7 @@ namespace Obvobex.Altrix.Services
 		public override bool DeepSave(GrupoPais entity)
 		{
 			// Excludes with no types saves every related child collection along with the entity.
-			return DeepSave(entity, DeepSaveType.Excludes, new Type[]{});
+			return DeepSave(entity, DeepSaveType.ExcludeChildren, new Type[]{});
 		}
 		
 		/// <summary>
@@ -860,7 +860,7 @@ namespace Obvobex.Altrix.Services
 		/// </remarks>
 		public virtual bool DeepSave(TList<GrupoPais> entityCollection)
 		{
-			return DeepSave(entityCollection, DeepSaveType.Excludes, new Type[]{});
+			return DeepSave(entityCollection, DeepSaveType.ExcludeChildren, new Type[]{});
 		}
 		
 		/// <summary>

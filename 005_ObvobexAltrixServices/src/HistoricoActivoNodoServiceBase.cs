@@ -909,7 +909,7 @@
 			{
 				// With deep false, only the direct related entities are loaded, not their own
 				// children.
-				this.DeepLoad(entity, false, DeepLoadType.Exhaustive);
+				this.DeepLoad(entity, false, DeepLoadType.IncludeChildren);
 			}
 			
 			/// <summary>
@@ -919,7 +919,7 @@
 			public virtual void DeepLoad(HistoricoActivoNodo entity, bool deep)
 			{
 				// Uses the Exhaustive load type with no child types given.
-				this.DeepLoad(entity, deep, DeepLoadType.Exhaustive);
+				this.DeepLoad(entity, deep, DeepLoadType.IncludeChildren);
 			}
 			#endregion
 			
@@ -968,7 +968,7 @@
 			public virtual void DeepLoad(TList<HistoricoActivoNodo> entityCollection)
 			{
 				//call overloaded base classes('ServiceBase<TEntity, TEntityKey>') 'DeepLoad' method
-				this.DeepLoad(entityCollection, false, DeepLoadType.Exhaustive);
+				this.DeepLoad(entityCollection, false, DeepLoadType.IncludeChildren);
 			}
 			
 			/// <summary>
@@ -977,7 +977,7 @@
 			public virtual void DeepLoad(TList<HistoricoActivoNodo> entityCollection, bool deep)
 			{
 				//call overloaded base classes('ServiceBase<TEntity, TEntityKey>') 'DeepLoad' method
-				this.DeepLoad(entityCollection, deep, DeepLoadType.Exhaustive);
+				this.DeepLoad(entityCollection, deep, DeepLoadType.IncludeChildren);
 			}
 
 			
@@ -1031,7 +1031,7 @@
 			{
 			    // Saves the whole graph below the entity with the Exhaustive save type and no
 			    // child types given.
-			    return DeepSave(entity, DeepSaveType.Exhaustive);
+			    return DeepSave(entity, DeepSaveType.IncludeChildren);
 			}
 
 			/// <summary>
@@ -1099,7 +1099,7 @@
 			public virtual bool DeepSave(TList<HistoricoActivoNodo> entityCollection)
 			{
                 // Saves the whole graph below each entity with the Exhaustive save type.
-                return DeepSave(entityCollection, DeepSaveType.Exhaustive);
+                return DeepSave(entityCollection, DeepSaveType.IncludeChildren);
 			}
 
 			/// <summary>

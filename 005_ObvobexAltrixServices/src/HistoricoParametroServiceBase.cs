@@ -819,7 +819,7 @@ namespace Obvobex.Altrix.Services
 		{
 			// No related types are named in Include mode, and deep is false, so only the direct
 			// relations are considered.
-			DeepLoad(entity, false, DeepLoadType.Include, System.Type.EmptyTypes);
+			DeepLoad(entity, false, DeepLoadType.IncludeChildren, System.Type.EmptyTypes);
 		}
 
 		#region DeepLoad By Specifying Max Depth
@@ -838,7 +838,7 @@ namespace Obvobex.Altrix.Services
 		public virtual void DeepLoad(HistoricoParametro entity, bool deep)
 		{
 			// Passes the caller's depth with Include mode and no named types.
-			DeepLoad(entity, deep, DeepLoadType.Include, System.Type.EmptyTypes);
+			DeepLoad(entity, deep, DeepLoadType.IncludeChildren, System.Type.EmptyTypes);
 		}
 
 		#endregion
@@ -852,12 +852,12 @@ namespace Obvobex.Altrix.Services
 		///		Use this method to load the child and parent references within the instance (if any exists).
 		///		There are 2 loading methods. 
 		///		<para>
-		///			1.	DeepLoadType.INCLUDE	(The entity will be deep loaded and all types that are
+		///			1.	DeepLoadType.IncludeChildren	(The entity will be deep loaded and all types that are
 		///										included (or are not include if the array is empty) 
 		///										will be deep loaded.)
 		///		</para>
 		///		<para>							
-		///			2.	DeepLoadType.EXCLUDE	(The entity will be deep loaded and all types are included 
+		///			2.	DeepLoadType.ExcludeChildren	(The entity will be deep loaded and all types are included 
 		///									except the ones explicitly specified will be deep loaded.)
 		///		</para>		
 		///		<para>
@@ -868,7 +868,7 @@ namespace Obvobex.Altrix.Services
 		/// <seealso cref="Obvobex.Altrix.Model.HistoricoParametro"/>
 		/// <param name="entity"><see cref="Obvobex.Altrix.Model.HistoricoParametro"/> instance</param>
 		/// <param name="deep">Boolean.  False will load the entity and the parent entities in the parent/child relationship.  True will load the entity and all associated child and grand child entities.</param>
-		/// <param name="deepLoadType">Use the <see cref="DeepLoadType"/> Enumeration to Load a type <c>DeepLoadType.Exclude</c> or <c>DeepLoadType.Include</c></param>
+		/// <param name="deepLoadType">Use the <see cref="DeepLoadType"/> Enumeration to Load a type <c>DeepLoadType.ExcludeChildren</c> or <c>DeepLoadType.IncludeChildren</c></param>
 		/// <param name="childTypes">Types or sub types referenced in an array of type.</param>
 		public virtual void DeepLoad(HistoricoParametro entity, bool deep, DeepLoadType deepLoadType, params System.Type[] childTypes)
 				{
@@ -904,7 +904,7 @@ namespace Obvobex.Altrix.Services
 		public virtual void DeepLoad(TList<HistoricoParametro> entityCollection)
 		{
 			// Defaults match the single-entity overload: not deep, Include mode, no named types.
-			DeepLoad(entityCollection, false, DeepLoadType.Include, System.Type.EmptyTypes);
+			DeepLoad(entityCollection, false, DeepLoadType.IncludeChildren, System.Type.EmptyTypes);
 		}
 		
 		/// <summary>
@@ -914,7 +914,7 @@ namespace Obvobex.Altrix.Services
 		/// <param name="deep">Boolean.  False will load the children and associated parent entities.  True will load the entity and all nested children.</param>
 		public virtual void DeepLoad(TList<HistoricoParametro> entityCollection, bool deep)
 		{
-			DeepLoad(entityCollection, deep, DeepLoadType.Include, System.Type.EmptyTypes);
+			DeepLoad(entityCollection, deep, DeepLoadType.IncludeChildren, System.Type.EmptyTypes);
 		}
 		
 		/// <summary>
@@ -922,7 +922,7 @@ namespace Obvobex.Altrix.Services
 		/// </summary>
 		/// <param name="entityCollection"><see cref="Obvobex.Altrix.Model.HistoricoParametro"/> collection instance</param>
 		/// <param name="deep">Boolean.  False will load the entity and only the parent entities in the parent/child relationship.  True will load the entity and all associated child and grand child entities.</param>
-		/// <param name="deepLoadType">Use the <see cref="DeepLoadType"/> Enumeration to Load a type <c>DeepLoadType.Exclude</c> or <c>DeepLoadType.Include</c></param>
+		/// <param name="deepLoadType">Use the <see cref="DeepLoadType"/> Enumeration to Load a type <c>DeepLoadType.ExcludeChildren</c> or <c>DeepLoadType.IncludeChildren</c></param>
 		/// <param name="childTypes">Types or sub types referenced in an array of type.</param>
 		public override void DeepLoad(TList<HistoricoParametro> entityCollection, bool deep, DeepLoadType deepLoadType, params System.Type[] childTypes)
 				{
@@ -960,7 +960,7 @@ namespace Obvobex.Altrix.Services
 		public override bool DeepSave(HistoricoParametro entity)
 		{
 			// Include mode with no named types. What that saves is decided by the provider.
-			return this.DeepSave(entity,DeepSaveType.Include,System.Type.EmptyTypes);
+			return this.DeepSave(entity,DeepSaveType.IncludeChildren,System.Type.EmptyTypes);
 		}
 		
 		/// <summary>
@@ -1009,7 +1009,7 @@ namespace Obvobex.Altrix.Services
 		/// <param name="entityCollection"><see cref="HistoricoParametro"/> collection instance</param>
 		public virtual bool DeepSave(TList<HistoricoParametro> entityCollection)
 		{
-			return this.DeepSave(entityCollection, DeepSaveType.Include, System.Type.EmptyTypes);
+			return this.DeepSave(entityCollection, DeepSaveType.IncludeChildren, System.Type.EmptyTypes);
 		}
 		
 		///<summary>

@@ -767,7 +767,7 @@ namespace Obvobex.Altrix.Services
 		///</summary>
 		///<param name="entity">The <see cref="Obvobex.Altrix.Model.IndicadoresNC"/> object to load.</param>
 		///<param name="deep">[This parameter will be depreciated, Pass False always. Pass the deep loads using the DeepLoadType and Types parameter instead.]</param>
-		///<param name="childTypes">Type array of properties to deep load. Pass null to exclude all properties that is related to other tables, this is done when DeepLoadType.Excludeshilden.</param>
+		///<param name="childTypes">Type array of properties to deep load. Pass null to exclude all properties that is related to other tables, this is done when DeepLoadType.ExcludeChildren.</param>
 		public virtual void DeepLoad(IndicadoresNC entity, bool deep, entityData.DeepLoadType deepLoadType, params System.Type[] childTypes)
 		{
 	        TransactionManager localTransactionManager = null;
@@ -817,7 +817,7 @@ namespace Obvobex.Altrix.Services
 		///</summary>
 		///<param name="entityCollection">Collection of the <see cref="Obvobex.Altrix.Model.IndicadoresNC"/> object to load.</param>
 		///<param name="deep">[This parameter will be depreciated, Pass False always. Pass the deep loads using the DeepLoadType and Types parameter instead.]</param>
-		///<param name="childTypes">Type array of properties to deep load. Pass null to exclude all properties that is related to other tables, this is done when DeepLoadType.Excludeshilden.</param>
+		///<param name="childTypes">Type array of properties to deep load. Pass null to exclude all properties that is related to other tables, this is done when DeepLoadType.ExcludeChildren.</param>
 		public override void DeepLoad(TList<IndicadoresNC> entityCollection, bool deep, entityData.DeepLoadType deepLoadType, params System.Type[] childTypes)
 		{	
 	        TransactionManager localTransactionManager = null;

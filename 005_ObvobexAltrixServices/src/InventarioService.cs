@@ -33,7 +33,7 @@ namespace Obvobex.Altrix.Services
 
         public override Inventario Save(Inventario entity)
         {
-            this.DeepSave(entity, DeepSaveType.Auto, typeof(TList<LineaInventario>));
+            this.DeepSave(entity, DeepSaveType.IncludeChildren, typeof(TList<LineaInventario>));
             return entity;
         }
 
@@ -179,7 +179,7 @@ namespace Obvobex.Altrix.Services
             
             QueryService.ExecuteNonQuery(sqlb);
 
-            DeepLoad(info.InventarioInfo, false, DeepLoadType.Auto, typeof(TList<LineaInventario>));            
+            DeepLoad(info.InventarioInfo, false, DeepLoadType.IncludeChildren, typeof(TList<LineaInventario>));            
         }
 
         public void RegularizaInventario(Inventario inventario)
@@ -201,7 +201,7 @@ namespace Obvobex.Altrix.Services
 
             if (inventario.LineaInventarioCollection.Count == 0)
             {
-                DeepLoad(inventario, false, DeepLoadType.Auto, typeof(TList<LineaInventario>));
+                DeepLoad(inventario, false, DeepLoadType.IncludeChildren, typeof(TList<LineaInventario>));
             }
 
             if (inventario.FechaRegularizacion == null)

@@ -682,7 +682,7 @@ namespace Obvobex.Altrix.Services
 		/// <param name="entity"><see cref="Inventario"/> instance on which process the deep loading</param>
 		public virtual void DeepLoad(Inventario entity)
 		{
-			DeepLoad(entity, false, DeepLoadType.Unspecified);
+			DeepLoad(entity, false, DeepLoadType.IncludeChildren);
 		}
 		
 		/// <summary>
@@ -700,7 +700,7 @@ namespace Obvobex.Altrix.Services
 		/// <param name="deep">recursive loading deep value.</param>
 		public virtual void DeepLoad(Inventario entity, bool deep)
 		{
-			DeepLoad(entity, deep, DeepLoadType.Unspecified);
+			DeepLoad(entity, deep, DeepLoadType.IncludeChildren);
 		}
 		
 		///<summary>
@@ -761,7 +761,7 @@ namespace Obvobex.Altrix.Services
 		/// <param name="entityCollection"><see cref="TList&lt;Inventario&gt;"/> instance on which process the deep loading</param>
 		public virtual void DeepLoad(TList<Inventario> entityCollection)
 		{
-			DeepLoad(entityCollection, false, DeepLoadType.Unspecified);
+			DeepLoad(entityCollection, false, DeepLoadType.IncludeChildren);
 		}
 		
 		/// <summary>
@@ -779,7 +779,7 @@ namespace Obvobex.Altrix.Services
 		/// <param name="deep">recursive loading deep value.</param>
 		public virtual void DeepLoad(TList<Inventario> entityCollection, bool deep)
 		{
-			DeepLoad(entityCollection, deep, DeepLoadType.Unspecified);
+			DeepLoad(entityCollection, deep, DeepLoadType.IncludeChildren);
 		}
 		
 		/// <summary>

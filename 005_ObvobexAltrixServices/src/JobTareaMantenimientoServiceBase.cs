@@ -665,7 +665,7 @@ namespace Obvobex.Altrix.Services
 		{
 			// The shallow overloads load only direct children: deep is false and an empty type
 			// list places no filter on child types.
-			DeepLoad(entity, false, DeepLoadType.Default, Type.EmptyTypes);
+			DeepLoad(entity, false, DeepLoadType.IncludeChildren, Type.EmptyTypes);
 		}
 		
 		/// <summary>
@@ -673,7 +673,7 @@ namespace Obvobex.Altrix.Services
 		/// </summary>
 		public virtual void DeepLoad(JobTareaMantenimiento entity, bool deep)
 		{
-			DeepLoad(entity, deep, DeepLoadType.Default, Type.EmptyTypes);
+			DeepLoad(entity, deep, DeepLoadType.IncludeChildren, Type.EmptyTypes);
 		}
 		
 		/// <summary>
@@ -701,7 +701,7 @@ namespace Obvobex.Altrix.Services
 		/// </summary>
 		public virtual void DeepLoad(TList<JobTareaMantenimiento> entityCollection)
 		{
-			DeepLoad(entityCollection, false, DeepLoadType.Default, Type.EmptyTypes);
+			DeepLoad(entityCollection, false, DeepLoadType.IncludeChildren, Type.EmptyTypes);
 		}
 		
 		/// <summary>
@@ -710,7 +710,7 @@ namespace Obvobex.Altrix.Services
 		/// <param name="entityCollection"><see cref="TList{JobTareaMantenimiento}"/> instance.</param>
 		public virtual void DeepLoad(TList<JobTareaMantenimiento> entityCollection, bool deep)
 		{
-			DeepLoad(entityCollection, deep, DeepLoadType.Default, Type.EmptyTypes);
+			DeepLoad(entityCollection, deep, DeepLoadType.IncludeChildren, Type.EmptyTypes);
 		}
 
 		/// <summary>
@@ -739,7 +739,7 @@ namespace Obvobex.Altrix.Services
 		/// </summary>
 		public override bool DeepSave(JobTareaMantenimiento entity)
 		{
-			return DeepSave(entity, DeepSaveType.Default, Type.EmptyTypes);
+			return DeepSave(entity, DeepSaveType.IncludeChildren, Type.EmptyTypes);
 		}
 		
 		/// <summary>
@@ -777,7 +777,7 @@ namespace Obvobex.Altrix.Services
 		/// passed to the function </remarks>
 		public virtual bool DeepSave(TList<JobTareaMantenimiento> entityCollection)
 		{
-			return DeepSave(entityCollection, DeepSaveType.Default, Type.EmptyTypes);
+			return DeepSave(entityCollection, DeepSaveType.IncludeChildren, Type.EmptyTypes);
 		}
 		
 		/// <summary>

@@ -1056,7 +1056,7 @@ namespace Obvobex.Altrix.Services
 		{
 			// Exclude with an empty type list is the default used by the short overloads. Both
 			// short overloads delegate to the full overload.
-			DeepLoad(entity, false, DeepLoadType.Exclude, new Type[] {});
+			DeepLoad(entity, false, DeepLoadType.ExcludeChildren, new Type[] {});
 		}
 
 		/// <summary>
@@ -1075,7 +1075,7 @@ namespace Obvobex.Altrix.Services
 		/// <param name="deep">To avoid infinite loops during loading when using the deep load methods, a <shoutout>System.Boolean</shoutout> variable can be passed to the Service class using its Deep property</param>
 		public virtual void DeepLoad(LineaAlbaranCompra entity, bool deep)
 		{
-			DeepLoad(entity, deep, DeepLoadType.Exclude, new Type[] {});
+			DeepLoad(entity, deep, DeepLoadType.ExcludeChildren, new Type[] {});
 		}
 
 		/// <summary>
@@ -1129,7 +1129,7 @@ namespace Obvobex.Altrix.Services
 		/// <param name="entityCollection"><c>LineaAlbaranCompra</c> collection to load.</param>
 		public virtual void DeepLoad(TList<LineaAlbaranCompra> entityCollection)
 		{
-			DeepLoad(entityCollection, false, DeepLoadType.Exclude, new Type[] {});
+			DeepLoad(entityCollection, false, DeepLoadType.ExcludeChildren, new Type[] {});
 		}
 
 		/// <summary>
@@ -1148,7 +1148,7 @@ namespace Obvobex.Altrix.Services
 		/// <param name="deep">To avoid infinite loops during loading when using the deep load methods, a <shoutout>System.Boolean</shoutout> variable can be passed to the Service class using its Deep property</param>
 		public virtual void DeepLoad(TList<LineaAlbaranCompra> entityCollection, bool deep)
 		{
-			DeepLoad(entityCollection, deep, DeepLoadType.Exclude, new Type[] {});
+			DeepLoad(entityCollection, deep, DeepLoadType.ExcludeChildren, new Type[] {});
 		}
 
 		/// <summary>

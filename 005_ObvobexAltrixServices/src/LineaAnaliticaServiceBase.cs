@@ -947,8 +947,8 @@ namespace Obvobex.Altrix.Services
 		/// <param name="deepSaveType">Indicates the method with which to save child collections. Bitwise DeepSaveType enumeration</param>
 		/// <param name="childTypes">Types of children to save</param>
 		/// <remarks>
-        ///		Method allows using bitwise deep save type setting to specify which properties to save using DeepSaveType.Insert, 
-        ///		DeepSaveType.Update or DeepSaveType.Delete.  
+        ///		Method allows using bitwise deep save type setting to specify which properties to save using DeepSaveType.IncludeChildren, 
+        ///		DeepSaveType.IncludeChildren or DeepSaveType.IncludeChildren.  
         ///	</remarks>
 		/// <returns>true if operation successful otherwise, false.</returns>
 		override public bool DeepSave(Model.LineaAnalitica entity, Data.DeepSaveType deepSaveType, params System.Type[] childTypes)
@@ -996,8 +996,8 @@ namespace Obvobex.Altrix.Services
 		/// <param name="deepSaveType">Indicates the method with which to save child collections. Bitwise DeepSaveType enumeration.</param>
 		/// <param name="childTypes">Types of children to save</param>
 		/// <remarks>
-        ///		Method allows using bitwise deep save type setting to specify which properties to save using DeepSaveType.Insert, 
-        ///		DeepSaveType.Update or DeepSaveType.Delete. 
+        ///		Method allows using bitwise deep save type setting to specify which properties to save using DeepSaveType.IncludeChildren, 
+        ///		DeepSaveType.IncludeChildren or DeepSaveType.IncludeChildren. 
         ///	</remarks>
         /// <returns>true if operation successful otherwise, false.</returns>
         override public bool DeepSave(Model.TList<Model.LineaAnalitica> entityCollection, Data.DeepSaveType deepSaveType, params System.Type[] childTypes)

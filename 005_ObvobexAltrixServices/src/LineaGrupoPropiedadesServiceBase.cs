@@ -838,7 +838,7 @@ namespace Obvobex.Altrix.Services
 		/// </summary>
 		/// <param name="entity">The <see cref="LineaGrupoPropiedades"/> object to load.</param>
 		/// <param name="deepLoadType">Type of the deep load.</param>
-		/// <param name="childTypes">A list of types to load if the deepLoadType is set to DeepLoadType.Include.</param>
+		/// <param name="childTypes">A list of types to load if the deepLoadType is set to DeepLoadType.IncludeChildren.</param>
 		/// <exception cref="ArgumentNullException">entity is null.</exception>
 		/// <exception cref="DataSourceException">If something fails during the operation.</exception>
 		public virtual void DeepLoad(LineaGrupoPropiedades entity, bool deep, Altrix.Data.DeepLoadType deepLoadType, params System.Type[] childTypes)
@@ -891,7 +891,7 @@ namespace Obvobex.Altrix.Services
 		/// <param name="entityCollection">The <see cref="TList&lt;LineaGrupoPropiedades&gt;"/> object to load.</param>
         /// <param name="deep">Boolean. If true, related objects are loaded to the last child node that hasn't already been loaded; else only the next layer of relations are loaded.</param>
 		/// <param name="deepLoadType">Type of the deep load.</param>
-		/// <param name="childTypes">A list of types to load if the deepLoadType is set to DeepLoadType.Include.</param>
+		/// <param name="childTypes">A list of types to load if the deepLoadType is set to DeepLoadType.IncludeChildren.</param>
 		/// <exception cref="ArgumentNullException">entity is null.</exception>
 		/// <exception cref="DataSourceException">If something fails during the operation.</exception>
 		public override void DeepLoad(TList<LineaGrupoPropiedades> entityCollection, bool deep, Altrix.Data.DeepLoadType deepLoadType, params System.Type[] childTypes)

@@ -777,7 +777,7 @@ namespace Obvobex.Altrix.Services
 		/// Configures the properties to Exclude when fetching the object graph
 		///		<para>If we have a Entity with property collections Foo, Bar, Walrus, and we wan't to exclude Walrus we would make the following call.</para>
 		/// 	<para>List&lt;Type&gt; excludeTypes = new List&lt;Type&gt;(new Type[] {typeof(Walrus)});</para>
-		/// 	<para>DeepLoad(entity, false, DeepLoadType.Excludes, excludeTypes);</para>
+		/// 	<para>DeepLoad(entity, false, DeepLoadType.ExcludeChildren, excludeTypes);</para>
 		/// </remarks>
 		/// <seealso cref="DeepLoadType"/>
 		/// <seealso cref="TList&lt;T&gt;.Exclude"/>
@@ -838,7 +838,7 @@ namespace Obvobex.Altrix.Services
 		/// Configures the properties to Exclude when fetching the object graph
 		///		<para>If we have a Entity with property collections Foo, Bar, Walrus, and we wan't to exclude Walrus we would make the following call.</para>
 		/// 	<para>List&lt;Type&gt; excludeTypes = new List&lt;Type&gt;(new Type[] {typeof(Walrus)});</para>
-		///		<para>DeepLoad(entityCollection, false, DeepLoadType.Excludes, excludeTypes);</para>
+		///		<para>DeepLoad(entityCollection, false, DeepLoadType.ExcludeChildren, excludeTypes);</para>
 		///	</remarks>
 		/// <seealso cref="DeepLoadType"/>
 		/// <seealso cref="TList&lt;T&gt;.Exclude"/>

@@ -701,7 +701,7 @@ namespace Obvobex.Altrix.Services
 		public virtual void DeepLoad(LineaIndice entity)
 		{
 			// Loads one level with default filtering and no child types named.
-			DeepLoad(entity, false, DeepLoadType.Default, System.Type.EmptyTypes);
+			DeepLoad(entity, false, DeepLoadType.IncludeChildren, System.Type.EmptyTypes);
 		}
 		
 		///<summary>
@@ -711,7 +711,7 @@ namespace Obvobex.Altrix.Services
 		/// <param name="deep">Specifies if the method will load deeper than one level.</param>
 		public virtual void DeepLoad(LineaIndice entity, bool deep)
 		{
-			DeepLoad(entity, deep, DeepLoadType.Default, System.Type.EmptyTypes);
+			DeepLoad(entity, deep, DeepLoadType.IncludeChildren, System.Type.EmptyTypes);
 		}
 
 		///<summary>
@@ -753,7 +753,7 @@ namespace Obvobex.Altrix.Services
 		/// <param name="entityCollection">TList{LineaIndice} object to load.</param>
 		public virtual void DeepLoad(TList<LineaIndice> entityCollection)
 		{
-			DeepLoad(entityCollection, false, DeepLoadType.Default, System.Type.EmptyTypes);
+			DeepLoad(entityCollection, false, DeepLoadType.IncludeChildren, System.Type.EmptyTypes);
 		}
 		
 		/// <summary>
@@ -763,7 +763,7 @@ namespace Obvobex.Altrix.Services
 		/// <param name="deep">Specifies if the method will load deeper than one level.</param>
 		public virtual void DeepLoad(TList<LineaIndice> entityCollection, bool deep)
 		{
-			DeepLoad(entityCollection, deep, DeepLoadType.Default, System.Type.EmptyTypes);
+			DeepLoad(entityCollection, deep, DeepLoadType.IncludeChildren, System.Type.EmptyTypes);
 		}
 
 		/// <summary>

@@ -1154,7 +1154,7 @@ namespace Obvobex.Altrix.Services
 		{
 			// Defaults to a shallow load (deep false) with EntityOwnNavigation and no child-type
 			// filter.
-			this.DeepLoad(entity, false, DeepLoadType.EntityOwnNavigation);
+			this.DeepLoad(entity, false, DeepLoadType.IncludeChildren);
 		}
 
 		#region DeepLoad By LineasPedidos entity
@@ -1173,7 +1173,7 @@ namespace Obvobex.Altrix.Services
 		public virtual void DeepLoad(LineasPedidos entity, bool deep)
 		{
             // Keeps EntityOwnNavigation and only lets the caller choose the depth.
-            this.DeepLoad(entity, deep, DeepLoadType.EntityOwnNavigation);
+            this.DeepLoad(entity, deep, DeepLoadType.IncludeChildren);
 		}
 
 		/// <summary>
@@ -1219,7 +1219,7 @@ namespace Obvobex.Altrix.Services
 		{
 			// An empty child-type array passes no explicit child types. The navigation set is the
 			// one EntityOwnNavigation gives.
-			this.DeepLoad(entityCollection, false, DeepLoadType.EntityOwnNavigation, 
+			this.DeepLoad(entityCollection, false, DeepLoadType.IncludeChildren, 
 							new Type[]{});
 		}
 		
@@ -1231,7 +1231,7 @@ namespace Obvobex.Altrix.Services
 		/// <remarks>Use this method to load the entity along with specific properties during runtime. </remarks>
 		public virtual void DeepLoad(TList<LineasPedidos> entityCollection, bool deep)
 		{
-			this.DeepLoad(entityCollection, deep, DeepLoadType.EntityOwnNavigation, 
+			this.DeepLoad(entityCollection, deep, DeepLoadType.IncludeChildren, 
 							new Type[]{});
 		}
 

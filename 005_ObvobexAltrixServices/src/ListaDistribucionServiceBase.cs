@@ -658,7 +658,7 @@ namespace Obvobex.Altrix.Services
 		{
 			// Defaults to a shallow load with no type filter: deep is false and no child types are
 			// given to include.
-			DeepLoad(entity, false, DeepLoadType.Include, Type.EmptyTypes);
+			DeepLoad(entity, false, DeepLoadType.IncludeChildren, Type.EmptyTypes);
 		}
 		
 		/// <summary>
@@ -670,7 +670,7 @@ namespace Obvobex.Altrix.Services
 		///		If <code>false</code> only the data for the specified entity is loaded.</param>
 		public virtual void DeepLoad(ListaDistribucion entity, bool deep)
 		{
-			DeepLoad(entity, deep, DeepLoadType.Include, Type.EmptyTypes);
+			DeepLoad(entity, deep, DeepLoadType.IncludeChildren, Type.EmptyTypes);
 		}
 				
 		/// <summary>
@@ -715,7 +715,7 @@ namespace Obvobex.Altrix.Services
 		/// <param name="entityCollection">An instance of the <see cref="TList`1"/> class.</param>
 		public virtual void DeepLoad(TList<ListaDistribucion> entityCollection)
 		{
-			DeepLoad(entityCollection, false, DeepLoadType.Include, Type.EmptyTypes);
+			DeepLoad(entityCollection, false, DeepLoadType.IncludeChildren, Type.EmptyTypes);
 		}
 
 		/// <summary>
@@ -727,7 +727,7 @@ namespace Obvobex.Altrix.Services
 		///		If <code>false</code> only the data for the specified entity is loaded.</param>
 		public virtual void DeepLoad(TList<ListaDistribucion> entityCollection, bool deep)
 		{
-			DeepLoad(entityCollection, deep, DeepLoadType.Include, Type.EmptyTypes);
+			DeepLoad(entityCollection, deep, DeepLoadType.IncludeChildren, Type.EmptyTypes);
 		}
 
 		/// <summary>
@@ -773,7 +773,7 @@ namespace Obvobex.Altrix.Services
 		{
 			// The default cascades into both child collections and many-to-many links with no
 			// excluded types.
-			return DeepSave(entity, DeepSaveType.IncludeChildren | DeepSaveType.IncludeManyToMany, Type.EmptyTypes);
+			return DeepSave(entity, DeepSaveType.IncludeChildren | DeepSaveType.IncludeChildren, Type.EmptyTypes);
 		}
 
 		/// <summary>
@@ -824,7 +824,7 @@ namespace Obvobex.Altrix.Services
 		/// <param name="entityCollection">ListaDistribucion Collection</param>
 		public virtual bool DeepSave(TList<ListaDistribucion> entityCollection)
 		{
-			return DeepSave(entityCollection, DeepSaveType.IncludeChildren | DeepSaveType.IncludeManyToMany, Type.EmptyTypes);
+			return DeepSave(entityCollection, DeepSaveType.IncludeChildren | DeepSaveType.IncludeChildren, Type.EmptyTypes);
 		}
 		
 		/// <summary>

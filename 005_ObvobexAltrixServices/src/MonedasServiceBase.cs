@@ -792,7 +792,7 @@ namespace Obvobex.Altrix.Services
 		/// <code>
 		/// MonedasService.DeepSave(
 		///		entityInstance,
-		///		DeepSaveType.Exclude | DeepSaveType.IncludeChildren,
+		///		DeepSaveType.ExcludeChildren | DeepSaveType.IncludeChildren,
 		///		typeof(TList{Monedas}),
 		///		typeof(Monedas));
 		/// </code>

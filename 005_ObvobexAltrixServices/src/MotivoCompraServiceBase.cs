@@ -749,9 +749,9 @@ namespace Obvobex.Altrix.Services
 		/// <param name="entity">MotivoCompra object.</param>
 		public virtual void DeepLoad(Obvobex.Altrix.Model.MotivoCompra entity)
 		{
-			// An empty child-type array together with DeepLoadType.Unspecified leaves it to the
+			// An empty child-type array together with DeepLoadType.IncludeChildren leaves it to the
 			// provider which relations get loaded.
-			DeepLoad(entity, false, DeepLoadType.Unspecified, new System.Type[]{});		
+			DeepLoad(entity, false, DeepLoadType.IncludeChildren, new System.Type[]{});		
 		}	
 
 		/// <summary>
@@ -765,7 +765,7 @@ namespace Obvobex.Altrix.Services
 		/// </param>
 		public virtual void DeepLoad(Obvobex.Altrix.Model.MotivoCompra entity, bool deep)
 		{
-			DeepLoad(entity, deep, DeepLoadType.Unspecified, new System.Type[]{});		
+			DeepLoad(entity, deep, DeepLoadType.IncludeChildren, new System.Type[]{});		
 		}
 		
 		/// <summary>
@@ -806,7 +806,7 @@ namespace Obvobex.Altrix.Services
 		/// <param name="entityCollection">MotivoCompra collection to load.</param>
 		public virtual void DeepLoad(Obvobex.Altrix.Model.TList<MotivoCompra> entityCollection)
 		{
-			DeepLoad(entityCollection, false, DeepLoadType.Unspecified, new System.Type[]{});		
+			DeepLoad(entityCollection, false, DeepLoadType.IncludeChildren, new System.Type[]{});		
 		}	
 
 		/// <summary>
@@ -820,7 +820,7 @@ namespace Obvobex.Altrix.Services
 		/// </param>
 		public virtual void DeepLoad(Obvobex.Altrix.Model.TList<MotivoCompra> entityCollection, bool deep)
 		{
-			DeepLoad(entityCollection, deep, DeepLoadType.Unspecified, new System.Type[]{});		
+			DeepLoad(entityCollection, deep, DeepLoadType.IncludeChildren, new System.Type[]{});		
 		}
 		
 		/// <summary>
@@ -864,7 +864,7 @@ namespace Obvobex.Altrix.Services
 		/// <exception cref="System.Data.SqlClient.SqlException">When something is wrong.</exception>
 		public override bool DeepSave(Obvobex.Altrix.Model.MotivoCompra entity)
 		{
-			return DeepSave(entity, DeepSaveType.Unspecified, new System.Type[]{});
+			return DeepSave(entity, DeepSaveType.IncludeChildren, new System.Type[]{});
 		}
 		
 		/// <summary>
@@ -914,7 +914,7 @@ namespace Obvobex.Altrix.Services
 		/// <exception cref="System.Data.SqlClient.SqlException">When something is wrong.</exception>
 		public virtual bool DeepSave(Obvobex.Altrix.Model.TList<MotivoCompra> entityCollection)
 		{
-			return DeepSave(entityCollection, DeepSaveType.Unspecified, new System.Type[]{});
+			return DeepSave(entityCollection, DeepSaveType.IncludeChildren, new System.Type[]{});
 		}
 		
 		/// <summary>

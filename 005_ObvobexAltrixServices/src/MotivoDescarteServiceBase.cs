@@ -838,7 +838,7 @@ namespace Obvobex.Altrix.Services
 		/// </summary>
 		/// <param name="entity">O tipo <c>MotivoDescarte</c> entidade para persistir.</param>
 		/// <param name="deepSaveType">Customiza os tipos de entidades a serem salvos.</param>
-		/// <param name="childTypes">Tipos filhos (property types). Esse parâmetro é usado somente quando <c>DeepSaveType.Exclude</c> is passado como parâmetro <c>deepSaveType</c>.</param>
+		/// <param name="childTypes">Tipos filhos (property types). Esse parâmetro é usado somente quando <c>DeepSaveType.ExcludeChildren</c> is passado como parâmetro <c>deepSaveType</c>.</param>
 		/// <returns>Success Flag</returns>
 		public override bool DeepSave(MotivoDescarte entity, DeepSaveType deepSaveType, params System.Type[] childTypes)
 		{
@@ -903,7 +903,7 @@ namespace Obvobex.Altrix.Services
 		/// </summary>
         /// <param name="entityCollection">A entidade para persistir.</param>
 		/// <param name="deepSaveType">Customiza os tipos de entidade saved.</param>
-		/// <param name="childTypes">Tipos filhos (property types). Esse parâmetro é usado somente quando <c>DeepSaveType.Exclude</c> is passado como parâmetro <c>deepSaveType</c>.</param>
+		/// <param name="childTypes">Tipos filhos (property types). Esse parâmetro é usado somente quando <c>DeepSaveType.ExcludeChildren</c> is passado como parâmetro <c>deepSaveType</c>.</param>
 		/// <returns>Success Flag</returns>
 		public override bool DeepSave(TList<MotivoDescarte> entityCollection, DeepSaveType deepSaveType, params System.Type[] childTypes)
 		{	

@@ -866,7 +866,7 @@ namespace Obvobex.Altrix.Services
 		/// obj.Details[1].Quantity = 1000;
 		/// // Save object graph to database
 		/// CompositeObjService myCompositeObjService = new ServiceProvider();
-		/// myCompositeObjService.DeepSave(obj, DeepSaveType.IncludeChildren & DeepSaveType.IncludeManyToMany, typeof(CompositeObj), typeof(CompositeDetail), typeof(CompositeType));
+		/// myCompositeObjService.DeepSave(obj, DeepSaveType.IncludeChildren & DeepSaveType.IncludeChildren, typeof(CompositeObj), typeof(CompositeDetail), typeof(CompositeType));
 		/// </code>
 		/// </para>
 		///
@@ -918,7 +918,7 @@ namespace Obvobex.Altrix.Services
 		/// obj.Details[1].Quantity = 1000;
 		/// // Save object graph to database
 		/// CompositeObjService myCompositeObjService = new ServiceProvider();
-		/// myCompositeObjService.DeepSave(obj, DeepSaveType.IncludeChildren & DeepSaveType.IncludeManyToMany, typeof(CompositeObj), typeof(CompositeDetail), typeof(CompositeType));
+		/// myCompositeObjService.DeepSave(obj, DeepSaveType.IncludeChildren & DeepSaveType.IncludeChildren, typeof(CompositeObj), typeof(CompositeDetail), typeof(CompositeType));
 		/// </code>
 		/// </para>
 		///

@@ -770,7 +770,7 @@ namespace Obvobex.Altrix.Services
 		///	This parameter determines how the deep load functions.
 		/// </param>
 		/// <param name="childTypes">
-		///	Only applicable when the deepLoadType parameter value is DeepLoadType.Exclude. Child types are not to be loaded.
+		///	Only applicable when the deepLoadType parameter value is DeepLoadType.ExcludeChildren. Child types are not to be loaded.
 		/// </param>
 		public virtual NotificacionesItems DeepLoadByIdSysNotificacionItem(long _idSysNotificacionItem, bool deep, DeepLoadType deepLoadType, params Type[] childTypes)
 		{
@@ -840,7 +840,7 @@ namespace Obvobex.Altrix.Services
 		///	This parameter determines how the deep load functions.
 		/// </param>
 		/// <param name="childTypes">
-		///	Only applicable when the deepLoadType parameter value is DeepLoadType.Exclude. Child types are not to be loaded.
+		///	Only applicable when the deepLoadType parameter value is DeepLoadType.ExcludeChildren. Child types are not to be loaded.
 		/// </param>
 		/// <remarks>
 		/// When the object is encapsulated in a <see cref="ConnectionScope"/>, the DeepRecursionState's lifetime is attached 
@@ -931,7 +931,7 @@ namespace Obvobex.Altrix.Services
 		///	This parameter determines how the deep load functions.
 		/// </param>
 		/// <param name="childTypes">
-		///	Only applicable when the deepLoadType parameter value is DeepLoadType.Exclude. Child types are not to be loaded.
+		///	Only applicable when the deepLoadType parameter value is DeepLoadType.ExcludeChildren. Child types are not to be loaded.
 		/// </param>
 		/// <remarks>
 		/// If deep = true then Deep Load will drill down and load all properties of the current object. Does not handle circular references.
@@ -994,7 +994,7 @@ namespace Obvobex.Altrix.Services
 		///	This parameter determines how the deep save functions.
 		/// </param>
 		/// <param name="childTypes">
-		///	Only applicable when the deepLoadType parameter value is DeepSaveType.Exclude. Child types are not to be saved.
+		///	Only applicable when the deepLoadType parameter value is DeepSaveType.ExcludeChildren. Child types are not to be saved.
 		/// </param>
 		public override bool DeepSave(NotificacionesItems entity, DeepSaveType deepSaveType, params System.Type[] childTypes)
 		{
@@ -1046,7 +1046,7 @@ namespace Obvobex.Altrix.Services
 		///	This parameter determines how the deep save functions.
 		/// </param>
 		/// <param name="childTypes">
-		///	Only applicable when the deepLoadType parameter value is DeepSaveType.Exclude. Child types are not to be saved.
+		///	Only applicable when the deepLoadType parameter value is DeepSaveType.ExcludeChildren. Child types are not to be saved.
 		/// </param>
 		public override bool DeepSave(TList<NotificacionesItems> entityCollection, DeepSaveType deepSaveType, params System.Type[] childTypes)
 		{

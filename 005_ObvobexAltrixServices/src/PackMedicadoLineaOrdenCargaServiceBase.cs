@@ -838,7 +838,7 @@ namespace Obvobex.Altrix.Services
 		public virtual void DeepLoad(PackMedicadoLineaOrdenCarga entity)
 		{
 			// deep is false here, so this only loads the entity shallowly.
-			DeepLoad(entity, false, DeepLoadType.Default, System.Type.EmptyTypes);
+			DeepLoad(entity, false, DeepLoadType.IncludeChildren, System.Type.EmptyTypes);
 		}
 		
 		/// <summary>
@@ -854,7 +854,7 @@ namespace Obvobex.Altrix.Services
 		/// </param>
 		public virtual void DeepLoad(PackMedicadoLineaOrdenCarga entity, bool deep)
 		{
-			DeepLoad(entity, deep, DeepLoadType.Default, System.Type.EmptyTypes);
+			DeepLoad(entity, deep, DeepLoadType.IncludeChildren, System.Type.EmptyTypes);
 		}
 			
 		/// <summary>
@@ -915,7 +915,7 @@ namespace Obvobex.Altrix.Services
 		public virtual void DeepLoad(TList<PackMedicadoLineaOrdenCarga> entityCollection)
 		{
 			// deep is false here, so each entity in the collection is only loaded shallowly.
-			DeepLoad(entityCollection, false, DeepLoadType.Default, System.Type.EmptyTypes);
+			DeepLoad(entityCollection, false, DeepLoadType.IncludeChildren, System.Type.EmptyTypes);
 		}
 		
 		/// <summary>
@@ -929,7 +929,7 @@ namespace Obvobex.Altrix.Services
 		/// </param>
 		public virtual void DeepLoad(TList<PackMedicadoLineaOrdenCarga> entityCollection, bool deep)
 		{
-			DeepLoad(entityCollection, deep, DeepLoadType.Default, System.Type.EmptyTypes);
+			DeepLoad(entityCollection, deep, DeepLoadType.IncludeChildren, System.Type.EmptyTypes);
 		}
 				
 		/// <summary>

@@ -940,7 +940,7 @@ namespace Obvobex.Altrix.Services
 		public virtual void DeepLoad(PackMedicadoOF entity)
 		{
 			// Shallow load of the immediate children only, with no type filter.
-			DeepLoad(entity, false, DeepLoadType.Include, Type.EmptyTypes);
+			DeepLoad(entity, false, DeepLoadType.IncludeChildren, Type.EmptyTypes);
 		}
 		
 		/// <summary>
@@ -950,7 +950,7 @@ namespace Obvobex.Altrix.Services
 		/// <param name="deep">Flag to indicate if you want to load properties, default is false.</param>
 		public virtual void DeepLoad(PackMedicadoOF entity, bool deep)
 		{
-			DeepLoad(entity, deep, DeepLoadType.Include, Type.EmptyTypes);
+			DeepLoad(entity, deep, DeepLoadType.IncludeChildren, Type.EmptyTypes);
 		}
 		
 		/// <summary>
@@ -995,7 +995,7 @@ namespace Obvobex.Altrix.Services
 		public virtual void DeepLoad(TList<PackMedicadoOF> entityCollection)
 		{
 			// Call the overloaded version of this method
-			this.DeepLoad(entityCollection, false, DeepLoadType.Include, Type.EmptyTypes);
+			this.DeepLoad(entityCollection, false, DeepLoadType.IncludeChildren, Type.EmptyTypes);
 		}
 		
 		/// <summary>
@@ -1006,7 +1006,7 @@ namespace Obvobex.Altrix.Services
 		public virtual void DeepLoad(TList<PackMedicadoOF> entityCollection, bool deep)
 		{
 			// Call the overloaded version of this method
-			this.DeepLoad(entityCollection, deep, DeepLoadType.Include, Type.EmptyTypes);
+			this.DeepLoad(entityCollection, deep, DeepLoadType.IncludeChildren, Type.EmptyTypes);
 		}
 			
 		/// <summary>
@@ -1054,7 +1054,7 @@ namespace Obvobex.Altrix.Services
 		/// <returns>True if succesful, false if not.</returns>
 		public override bool DeepSave(PackMedicadoOF entity)
 		{
-			return DeepSave(entity, DeepSaveType.Include, Type.EmptyTypes);
+			return DeepSave(entity, DeepSaveType.IncludeChildren, Type.EmptyTypes);
 		}
 		
 		///<summary>
@@ -1107,7 +1107,7 @@ namespace Obvobex.Altrix.Services
 		/// <returns>Returns true if operation is successful.</returns>
 		public virtual bool DeepSave(TList<PackMedicadoOF> entityCollection)
 		{
-			return DeepSave(entityCollection, DeepSaveType.Include, Type.EmptyTypes);
+			return DeepSave(entityCollection, DeepSaveType.IncludeChildren, Type.EmptyTypes);
 		}
 		
 		/// <summary>

@@ -965,7 +965,7 @@ namespace Obvobex.Altrix.Services
 		/// Gets a full loaded instance of <see cref="Palet"/> class.
 		/// </summary>
 		/// <param name="deepLoadType">Indicates the selected deep loading method.</param>
-		/// <param name="childTypes">An instance of Type array that indicates the types of the properties to include when the deep loading type is "DeepLoadType.Include".</param>
+		/// <param name="childTypes">An instance of Type array that indicates the types of the properties to include when the deep loading type is "DeepLoadType.IncludeChildren".</param>
 		/// <returns>A full loaded instance of <see cref="Palet"/> class.</returns>
 		public virtual Palet DeepLoadByIdSysPalet(System.Int64 _idSysPalet, bool deep, Obvobex.Altrix.Data.DeepLoadType deepLoadType, params System.Type[] childTypes)
 		{
@@ -987,7 +987,7 @@ namespace Obvobex.Altrix.Services
 		/// Gets a full loaded instance of <see cref="Palet"/> class.
 		/// </summary>
 		/// <param name="deepLoadType">Indicates the selected deep loading method.</param>
-		/// <param name="childTypes">An instance of Type array that indicates the types of the properties to include when the deep loading type is "DeepLoadType.Include".</param>
+		/// <param name="childTypes">An instance of Type array that indicates the types of the properties to include when the deep loading type is "DeepLoadType.IncludeChildren".</param>
 		/// <returns>A full loaded instance of <see cref="Palet"/> class.</returns>
 		public virtual Palet DeepLoadByIdPaletIdArticuloIdLote(System.String _idPalet, System.String _idArticulo, System.String _idLote, bool deep, Obvobex.Altrix.Data.DeepLoadType deepLoadType, params System.Type[] childTypes)
 		{
@@ -1011,7 +1011,7 @@ namespace Obvobex.Altrix.Services
 		{
 			// With deep set to false, Include and no child types, only the default related records
 			// are loaded.
-			DeepLoad(entity, false, Obvobex.Altrix.Data.DeepLoadType.Include, System.Type.EmptyTypes);
+			DeepLoad(entity, false, Obvobex.Altrix.Data.DeepLoadType.IncludeChildren, System.Type.EmptyTypes);
 		}
 		
 		/// <summary>
@@ -1020,7 +1020,7 @@ namespace Obvobex.Altrix.Services
 		/// <param name="entity">The <see cref="Palet"/> object to deep load.</param>
 		public virtual void DeepLoad(Palet entity, bool deep)
 		{
-			DeepLoad(entity, deep, Obvobex.Altrix.Data.DeepLoadType.Include, System.Type.EmptyTypes);
+			DeepLoad(entity, deep, Obvobex.Altrix.Data.DeepLoadType.IncludeChildren, System.Type.EmptyTypes);
 		}
 		
 		/// <summary>
@@ -1028,7 +1028,7 @@ namespace Obvobex.Altrix.Services
 		/// </summary>
 		/// <param name="entity">The <see cref="Palet"/> object to deep load.</param>
 		/// <param name="deepLoadType">Indicates the selected deep loading method.</param>
-		/// <param name="childTypes">An instance of Type array that indicates the types of the properties to include when the deep loading type is "DeepLoadType.Include".</param>
+		/// <param name="childTypes">An instance of Type array that indicates the types of the properties to include when the deep loading type is "DeepLoadType.IncludeChildren".</param>
 		public virtual void DeepLoad(Palet entity, bool deep, Obvobex.Altrix.Data.DeepLoadType deepLoadType, params System.Type[] childTypes)
 		{		
 			// Create an instance of TransactionManager
@@ -1060,7 +1060,7 @@ namespace Obvobex.Altrix.Services
 		/// <param name="entityCollection">The collection of objects to deep load.</param>
 		public virtual void DeepLoad(TList<Palet> entityCollection)
 		{
-			DeepLoad(entityCollection, false, Obvobex.Altrix.Data.DeepLoadType.Include, System.Type.EmptyTypes);
+			DeepLoad(entityCollection, false, Obvobex.Altrix.Data.DeepLoadType.IncludeChildren, System.Type.EmptyTypes);
 		}
 		
 		/// <summary>
@@ -1069,7 +1069,7 @@ namespace Obvobex.Altrix.Services
 		/// <param name="entityCollection">The collection of objects to deep load.</param>
 		public virtual void DeepLoad(TList<Palet> entityCollection, bool deep)
 		{
-			DeepLoad(entityCollection, deep, Obvobex.Altrix.Data.DeepLoadType.Include, System.Type.EmptyTypes);
+			DeepLoad(entityCollection, deep, Obvobex.Altrix.Data.DeepLoadType.IncludeChildren, System.Type.EmptyTypes);
 		}
 		
 		/// <summary>
@@ -1077,7 +1077,7 @@ namespace Obvobex.Altrix.Services
 		/// </summary>
 		/// <param name="entityCollection">The collection of objects to deep load.</param>
 		/// <param name="deepLoadType">Indicates the selected deep loading method.</param>
-		/// <param name="childTypes">An instance of Type array that indicates the types of the properties to include when the deep loading type is "DeepLoadType.Include".</param>
+		/// <param name="childTypes">An instance of Type array that indicates the types of the properties to include when the deep loading type is "DeepLoadType.IncludeChildren".</param>
 		public override void DeepLoad(TList<Palet> entityCollection, bool deep, Obvobex.Altrix.Data.DeepLoadType deepLoadType, params System.Type[] childTypes)
 		{
 			// Create an instance of TransactionManager
@@ -1120,7 +1120,7 @@ namespace Obvobex.Altrix.Services
 		/// </summary>
 		/// <param name="entity">The <see cref="Palet"/> instance.</param>
 		/// <param name="deepSaveType">Indicates the selected deep save method.</param>
-		/// <param name="childTypes">An instance of Type array that indicates the types of the properties to include when the deep save type is "DeepSaveType.Include".</param>
+		/// <param name="childTypes">An instance of Type array that indicates the types of the properties to include when the deep save type is "DeepSaveType.IncludeChildren".</param>
 		/// <returns>Returns true if succeeded.</returns>			
 		public override bool DeepSave(Palet entity, Obvobex.Altrix.Data.DeepSaveType deepSaveType, params System.Type[] childTypes)
 		{
@@ -1169,7 +1169,7 @@ namespace Obvobex.Altrix.Services
 		/// </summary>
 		/// <param name="entityCollection">The <see cref="Palet"/> collection.</param>
 		/// <param name="deepSaveType">Indicates the selected deep save method.</param>
-		/// <param name="childTypes">An instance of Type array that indicates the types of the properties to include when the deep save type is "DeepSaveType.Include".</param>
+		/// <param name="childTypes">An instance of Type array that indicates the types of the properties to include when the deep save type is "DeepSaveType.IncludeChildren".</param>
 		/// <returns>Returns true if succeeded.</returns>			
 		public override bool DeepSave(TList<Palet> entityCollection, Obvobex.Altrix.Data.DeepSaveType deepSaveType, params System.Type[] childTypes)
 		{

@@ -623,9 +623,9 @@ namespace Obvobex.Altrix.Services
 		/// </summary>
 		public virtual void DeepLoad(ParametroProduccion entity)
 		{
-			// The short overloads pass deep = false, DeepLoadType.Off and no child types, and
+			// The short overloads pass deep = false, DeepLoadType.IncludeChildren and no child types, and
 			// leave the rest to the provider's handling of those values.
-			DeepLoad(entity, false, DeepLoadType.Off, System.Type.EmptyTypes);
+			DeepLoad(entity, false, DeepLoadType.IncludeChildren, System.Type.EmptyTypes);
 		}
 		
 		///	<summary>
@@ -633,7 +633,7 @@ namespace Obvobex.Altrix.Services
 		/// </summary>
 		public virtual void DeepLoad(ParametroProduccion entity, bool deep)
 		{
-			DeepLoad(entity, deep, DeepLoadType.Off, System.Type.EmptyTypes);
+			DeepLoad(entity, deep, DeepLoadType.IncludeChildren, System.Type.EmptyTypes);
 		}
 		
 		/// <summary>
@@ -661,7 +661,7 @@ namespace Obvobex.Altrix.Services
 		/// </summary>
         public virtual void DeepLoad(TList<ParametroProduccion> entityCollection)
 		{
-			DeepLoad(entityCollection, false, DeepLoadType.Off, System.Type.EmptyTypes);
+			DeepLoad(entityCollection, false, DeepLoadType.IncludeChildren, System.Type.EmptyTypes);
 		}
 
 		///	<summary>
@@ -669,7 +669,7 @@ namespace Obvobex.Altrix.Services
 		/// </summary>
 		public virtual void DeepLoad(TList<ParametroProduccion> entityCollection, bool deep)
 		{
-			DeepLoad(entityCollection, deep, DeepLoadType.Off, System.Type.EmptyTypes);
+			DeepLoad(entityCollection, deep, DeepLoadType.IncludeChildren, System.Type.EmptyTypes);
 		}
 		
 		/// <summary>
@@ -701,8 +701,8 @@ namespace Obvobex.Altrix.Services
 		/// </summary>
         public override bool DeepSave(ParametroProduccion entity)
 		{
-			// The single-argument overload passes DeepSaveType.Off with no child types.
-			return DeepSave(entity, DeepSaveType.Off, System.Type.EmptyTypes);
+			// The single-argument overload passes DeepSaveType.IncludeChildren with no child types.
+			return DeepSave(entity, DeepSaveType.IncludeChildren, System.Type.EmptyTypes);
 		}
 		
 		/// <summary>
@@ -735,7 +735,7 @@ namespace Obvobex.Altrix.Services
 		/// </summary>
         public virtual bool DeepSave(TList<ParametroProduccion> entityCollection)
 		{
-			return DeepSave(entityCollection, DeepSaveType.Off, System.Type.EmptyTypes);
+			return DeepSave(entityCollection, DeepSaveType.IncludeChildren, System.Type.EmptyTypes);
 		}
 		
 		/// <summary>

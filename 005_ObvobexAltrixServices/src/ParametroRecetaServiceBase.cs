@@ -582,7 +582,7 @@ namespace Obvobex.Altrix.Services
 		/// </param>
 		/// <param name="childTypes">
 		/// <code>
-        /// Only used when Type is set to DeepLoadType.Collections. Pass in the child types you want to get populated.
+        /// Only used when Type is set to DeepLoadType.IncludeChildren. Pass in the child types you want to get populated.
         /// Pass in an empty child types array will get you the same result as using the Type.Collections
 		/// </code> 
 		/// </param>
@@ -662,7 +662,7 @@ namespace Obvobex.Altrix.Services
 		/// </param>
 		/// <param name="childTypes">
 		/// <code>
-        /// Only used when Type is set to DeepLoadType.Collections. Pass in the child types you want to get populated.
+        /// Only used when Type is set to DeepLoadType.IncludeChildren. Pass in the child types you want to get populated.
         /// Pass in an empty child types array will get you the same result as using the Type.Collections
 		/// </code> 
 		/// </param>
@@ -730,7 +730,7 @@ namespace Obvobex.Altrix.Services
 		/// </param>
 		/// <param name="childTypes">
 		/// <code>
-        /// Only used when Type is set to DeepLoadType.Collections. Pass in the child types you want to get populated.
+        /// Only used when Type is set to DeepLoadType.IncludeChildren. Pass in the child types you want to get populated.
         /// Pass in an empty child types array will get you the same result as using the Type.Collections
 		/// </code> 
 		/// </param>
@@ -787,7 +787,7 @@ namespace Obvobex.Altrix.Services
 		/// </param>
 		/// <param name="childTypes">
 		/// <code>
-        /// Only used when Type is set to DeepLoadType.Collections. Pass in the child types you want to get populated.
+        /// Only used when Type is set to DeepLoadType.IncludeChildren. Pass in the child types you want to get populated.
         /// Pass in an empty child types array will get you the same result as using the Type.Collections
 		/// </code> 
 		/// </param>
@@ -841,7 +841,7 @@ namespace Obvobex.Altrix.Services
 		/// </param>
 		/// <param name="childTypes">
 		/// <code>
-        /// Only used when Type is set to DeepLoadType.Collections. Pass in the child types you want to get populated.
+        /// Only used when Type is set to DeepLoadType.IncludeChildren. Pass in the child types you want to get populated.
         /// Pass in an empty child types array will get you the same result as using the Type.Collections
 		/// </code> 
 		/// </param>

@@ -751,7 +751,7 @@ namespace Obvobex.Altrix.Services
 		public virtual void DeepLoad(ParametroSCRAP entity)
 		{
 			// Defaults: not recursive, Excludes with no types, so no child type is excluded.
-			this.DeepLoad(entity, false, DeepLoadType.Excludes, System.Type.EmptyTypes);
+			this.DeepLoad(entity, false, DeepLoadType.ExcludeChildren, System.Type.EmptyTypes);
 		}		
 		
 		/// <summary>
@@ -762,7 +762,7 @@ namespace Obvobex.Altrix.Services
 		public virtual void DeepLoad(ParametroSCRAP entity, bool deep)
 		{
 			// Same Excludes-with-nothing default; only the depth flag is chosen by the caller.
-			this.DeepLoad(entity, deep, DeepLoadType.Excludes, System.Type.EmptyTypes);
+			this.DeepLoad(entity, deep, DeepLoadType.ExcludeChildren, System.Type.EmptyTypes);
 		}
 		
 		/// <summary>
@@ -771,8 +771,8 @@ namespace Obvobex.Altrix.Services
         /// <param name="entity">实体ParametroSCRAP的实例</param>
         /// <param name="deep">遍历深度.</param>
         /// <param name="deepLoadType">
-        /// 加载类型-DeepLoadType.Includes: 只加载本实体关联的实体
-        /// 加载类型-DeepLoadType.Excludes: 加载除了相关联的实体.</param>
+        /// 加载类型-DeepLoadType.IncludeChildren: 只加载本实体关联的实体
+        /// 加载类型-DeepLoadType.ExcludeChildren: 加载除了相关联的实体.</param>
         /// <param name="childTypes">子类型的数组</param>
 		public virtual void DeepLoad(ParametroSCRAP entity, bool deep, DeepLoadType deepLoadType, params Type[] childTypes)
 		{
@@ -805,7 +805,7 @@ namespace Obvobex.Altrix.Services
 		public virtual void DeepLoad(TList<ParametroSCRAP> entityCollection)
 		{
 			// Collection form of the defaults: shallow, with no child type excluded.
-			this.DeepLoad(entityCollection, false, DeepLoadType.Excludes, System.Type.EmptyTypes);
+			this.DeepLoad(entityCollection, false, DeepLoadType.ExcludeChildren, System.Type.EmptyTypes);
 		}
 		
 		/// <summary>
@@ -815,7 +815,7 @@ namespace Obvobex.Altrix.Services
         /// <param name="deep">遍历深度.</param>
 		public virtual void DeepLoad(TList<ParametroSCRAP> entityCollection, bool deep)
 		{
-			this.DeepLoad(entityCollection, deep, DeepLoadType.Excludes, System.Type.EmptyTypes);
+			this.DeepLoad(entityCollection, deep, DeepLoadType.ExcludeChildren, System.Type.EmptyTypes);
 		}
 		
 		/// <summary>
@@ -824,8 +824,8 @@ namespace Obvobex.Altrix.Services
         /// <param name="entityCollection">Collection<ParametroSCRAP>.</param>
         /// <param name="deep">遍历深度.</param>
         /// <param name="deepLoadType">
-        /// 加载类型-DeepLoadType.Includes: 只加载本实体关联的实体
-        /// 加载类型-DeepLoadType.Excludes: 加载除了相关联的实体.</param>
+        /// 加载类型-DeepLoadType.IncludeChildren: 只加载本实体关联的实体
+        /// 加载类型-DeepLoadType.ExcludeChildren: 加载除了相关联的实体.</param>
         /// <param name="childTypes">子类型的数组</param>
 		public override void DeepLoad(TList<ParametroSCRAP> entityCollection, bool deep, DeepLoadType deepLoadType, params Type[] childTypes)
 		{

@@ -876,11 +876,11 @@ namespace Obvobex.Altrix.Services
 		///</summary>
 		/// <param name="entityCollection">collection of entityCollection</param>
 		/// <param name="deepSaveType">Specifies the depth on child saving.
-		///  <see cref="DeepSaveType.Full"/> will recursively save all full children.
+		///  <see cref="DeepSaveType.IncludeChildren"/> will recursively save all full children.
 		///  <see cref="DeepSaveType.ExcludeChildren"/> shallow saves the entity without any related data.
 		///  <see cref="DeepSaveType.IncludeChildren"/> will save the entity and its first level children only.
 		/// </param>
-		/// <param name="childTypes">Including with the <see cref="DeepSaveType"/>, specifies what types should be included on depth saving.<remarks>If <paramref name="deepSaveType"/> is set to <see cref="DeepSaveType.Full"/>, this list will be ignored.</remarks></param>
+		/// <param name="childTypes">Including with the <see cref="DeepSaveType"/>, specifies what types should be included on depth saving.<remarks>If <paramref name="deepSaveType"/> is set to <see cref="DeepSaveType.IncludeChildren"/>, this list will be ignored.</remarks></param>
 		/// <returns>Returns true if deep save succeeded.</returns>
 		public override bool DeepSave(TList<ParametrosEspecificacionesArticulos> entityCollection, DeepSaveType deepSaveType, params Type[] childTypes)
 		{

@@ -712,8 +712,8 @@ namespace Obvobex.Altrix.Services
 		/// <param name="deepSaveType">Indicates the <see cref="DeepSaveType"/>.
 		/// <see cref="DeepSaveType.IncludeChildren"/>,
 		/// <see cref="DeepSaveType.ExcludeChildren"/>,
-		/// <see cref="DeepSaveType.IncludeChildrenRecursive"/>
-		/// <see cref="DeepSaveType.ExcludeChildrenRecursive"/>
+		/// <see cref="DeepSaveType.IncludeChildren"/>
+		/// <see cref="DeepSaveType.ExcludeChildren"/>
 		/// </param>
 		/// <param name="childTypes">List of child types to save when using <see cref="DeepSaveType.IncludeChildren"/> option.</param>
 		/// <returns>A boolean indicating if detail save was succesful.</returns>
@@ -757,8 +757,8 @@ namespace Obvobex.Altrix.Services
 		/// <param name="deepSaveType">Indicates the <see cref="DeepSaveType"/>.
 		/// <see cref="DeepSaveType.IncludeChildren"/>,
 		/// <see cref="DeepSaveType.ExcludeChildren"/>,
-		/// <see cref="DeepSaveType.IncludeChildrenRecursive"/>
-		/// <see cref="DeepSaveType.ExcludeChildrenRecursive"/>
+		/// <see cref="DeepSaveType.IncludeChildren"/>
+		/// <see cref="DeepSaveType.ExcludeChildren"/>
 		/// </param>
 		/// <param name="childTypes">List of child types to save when using <see cref="DeepSaveType.IncludeChildren"/> option.</param>
 		/// <returns>A boolean indicating if detail save was succesful.</returns>

@@ -986,9 +986,9 @@ namespace Obvobex.Altrix.Services
 		/// </param>
 		public virtual void DeepLoad(PrecioArticuloEmpresa entity)
 		{
-			// The short overloads load no child types: DeepLoadType.Exclude with an empty type
+			// The short overloads load no child types: DeepLoadType.ExcludeChildren with an empty type
 			// list.
-			this.DeepLoad(entity, false, DeepLoadType.Exclude, System.Type.EmptyTypes);
+			this.DeepLoad(entity, false, DeepLoadType.ExcludeChildren, System.Type.EmptyTypes);
 		}
 		
 		
@@ -1004,7 +1004,7 @@ namespace Obvobex.Altrix.Services
 		/// </param>
 		public virtual void DeepLoad(PrecioArticuloEmpresa entity, bool deep)
 		{
-			this.DeepLoad(entity, deep, DeepLoadType.Exclude, System.Type.EmptyTypes);
+			this.DeepLoad(entity, deep, DeepLoadType.ExcludeChildren, System.Type.EmptyTypes);
 		}
 
 		/// <summary>
@@ -1064,7 +1064,7 @@ namespace Obvobex.Altrix.Services
 		/// <param name="entityCollection">Collection filled with <see cref="PrecioArticuloEmpresa"/> instance</param>
 		public virtual void DeepLoad(TList<PrecioArticuloEmpresa> entityCollection)
 		{
-			this.DeepLoad(entityCollection, false, DeepLoadType.Exclude, System.Type.EmptyTypes);
+			this.DeepLoad(entityCollection, false, DeepLoadType.ExcludeChildren, System.Type.EmptyTypes);
 		}
 
 		/// <summary>
@@ -1079,7 +1079,7 @@ namespace Obvobex.Altrix.Services
 		/// </param>
 		public virtual void DeepLoad(TList<PrecioArticuloEmpresa> entityCollection, bool deep)
 		{
-			this.DeepLoad(entityCollection, deep, DeepLoadType.Exclude, System.Type.EmptyTypes);
+			this.DeepLoad(entityCollection, deep, DeepLoadType.ExcludeChildren, System.Type.EmptyTypes);
 		}
 
 		/// <summary>
@@ -1142,7 +1142,7 @@ namespace Obvobex.Altrix.Services
 		public override bool DeepSave(PrecioArticuloEmpresa entity)
 		{
 			// Exclude with no child types saves only this entity and none of its related records.
-			return DeepSave(entity, DeepSaveType.Exclude, System.Type.EmptyTypes);
+			return DeepSave(entity, DeepSaveType.ExcludeChildren, System.Type.EmptyTypes);
 		}
 
 
@@ -1194,7 +1194,7 @@ namespace Obvobex.Altrix.Services
 		{
 			// Exclude with an empty type list saves the listed entities without their child
 			// collections.
-			return DeepSave(entityCollection, DeepSaveType.Exclude, System.Type.EmptyTypes);
+			return DeepSave(entityCollection, DeepSaveType.ExcludeChildren, System.Type.EmptyTypes);
 		}
 
 		/// <summary>

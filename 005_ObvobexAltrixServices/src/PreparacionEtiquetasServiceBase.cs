@@ -617,7 +617,7 @@ namespace Obvobex.Altrix.Services
 		/// </summary>
 		/// <param name="_matricula">A <see cref="System.String"/> instance.</param>
 		/// <param name="deep">Whether do a deep load.</param>
-		/// <param name="deepLoadType">Enum for DeepLoadType.Value by default if not use(included).</param>
+		/// <param name="deepLoadType">Enum for DeepLoadType.IncludeChildren by default if not use(included).</param>
 		/// <param name="childTypes">Optional types of children objects to load use Skip property.</param>
 		/// <returns>A <see cref="Obvobex.Altrix.Model.PreparacionEtiquetas"/> instance.</returns>
 		public virtual PreparacionEtiquetas DeepLoadByMatricula(System.String _matricula, bool deep, DeepLoadType deepLoadType, params System.Type[] childTypes)

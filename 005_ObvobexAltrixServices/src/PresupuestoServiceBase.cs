@@ -807,9 +807,9 @@ namespace Obvobex.Altrix.Services
 		/// <remarks>The deepSave method will save all levels one by one based on the HierarchicalSetting of child entity.</remarks>
 		public override bool DeepSave(Presupuesto entity)
 		{
-			// DeepSaveType.Both with no child types saves the entity and every configured related
+			// DeepSaveType.IncludeChildren with no child types saves the entity and every configured related
 			// collection.
-			return DeepSave(entity, DeepSaveType.Both, System.Type.EmptyTypes);
+			return DeepSave(entity, DeepSaveType.IncludeChildren, System.Type.EmptyTypes);
 		}
 
 		/// <summary>
@@ -859,7 +859,7 @@ namespace Obvobex.Altrix.Services
 		/// NetTiers Provider See the <see href="http://www.nettiers.com/HowToBatchSqlClient.aspx">HowTo Batch</see></remarks>
 		public virtual bool DeepSave(TList<Presupuesto> entityCollection)
 		{
-			return DeepSave(entityCollection, DeepSaveType.Both, System.Type.EmptyTypes);
+			return DeepSave(entityCollection, DeepSaveType.IncludeChildren, System.Type.EmptyTypes);
 		}
 		
 		/// <summary>

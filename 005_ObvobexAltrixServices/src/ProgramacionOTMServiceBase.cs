@@ -775,7 +775,7 @@ namespace Obvobex.Altrix.Services
 		/// When false will only load the child of entity hierarchy.</param> Default is false.
 		/// <param name="deepLoadType">The <see cref="DeepLoadType"/> method used.</param>. Default is IncludeChildren. 
         /// <param name="childTypes">A sub-set of types used on <see cref="IEntity.IEntityProperty.CollectionType"/> and <see cref="IEntity.IEntityProperty.EntityType"/> 
-        /// to define the exact properties to be loaded. Used together with <see cref="DeepLoadType.EntityTypeConstraint"/>. Default is Type.EmptyTypes;</param>
+        /// to define the exact properties to be loaded. Used together with <see cref="DeepLoadType.IncludeChildren"/>. Default is Type.EmptyTypes;</param>
 		public virtual void DeepLoad(ProgramacionOTM entity, bool deep, DeepLoadType deepLoadType, params System.Type[] childTypes)
 		{
 			TransactionManager transactionManager = null;
@@ -828,7 +828,7 @@ namespace Obvobex.Altrix.Services
 		/// When false will only load the child of entity hierarchy.</param> Default is false.
 		/// <param name="deepLoadType">The <see cref="DeepLoadType"/> method used.</param>. Default is IncludeChildren. 
         /// <param name="childTypes">A sub-set of types used on <see cref="IEntity.IEntityProperty.CollectionType"/> and <see cref="IEntity.IEntityProperty.EntityType"/> 
-        /// to define the exact properties to be loaded. Used together with <see cref="DeepLoadType.EntityTypeConstraint"/>. Default is Type.EmptyTypes;</param>
+        /// to define the exact properties to be loaded. Used together with <see cref="DeepLoadType.IncludeChildren"/>. Default is Type.EmptyTypes;</param>
 		public override void DeepLoad(TList<ProgramacionOTM> entityCollection, bool deep, DeepLoadType deepLoadType, params System.Type[] childTypes)
 		{
 			TransactionManager transactionManager = null;
@@ -869,7 +869,7 @@ namespace Obvobex.Altrix.Services
 		/// <param name="entity"><see cref="ProgramacionOTM"/> instance</param>
 		/// <param name="deepSaveType">The several <see cref="DeepSaveType"/> methods used.</param>
 		/// <param name="childTypes">A sub-set of types used on <see cref="IEntity.IEntityProperty.CollectionType"/> and <see cref="IEntity.IEntityProperty.EntityType"/> 
-        /// to define the exact properties to be deep saved. Used together with <see cref="DeepSaveType.EntityTypeConstraint"/>. Default is Type.EmptyTypes;</param>
+        /// to define the exact properties to be deep saved. Used together with <see cref="DeepSaveType.IncludeChildren"/>. Default is Type.EmptyTypes;</param>
 		/// <returns>Success Flag</returns>
 		public override bool DeepSave(ProgramacionOTM entity, DeepSaveType deepSaveType, params System.Type[] childTypes)
 		{
@@ -916,7 +916,7 @@ namespace Obvobex.Altrix.Services
 		/// <param name="entityCollection">The input <see cref="TList&lt;ProgramacionOTM&gt;"/> instance</param>
 		/// <param name="deepSaveType">The several <see cref="DeepSaveType"/> methods used.</param>
 		/// <param name="childTypes">A sub-set of types used on <see cref="IEntity.IEntityProperty.CollectionType"/> and <see cref="IEntity.IEntityProperty.EntityType"/> 
-        /// to define the exact properties to be deep saved. Used together with <see cref="DeepSaveType.EntityTypeConstraint"/>. Default is Type.EmptyTypes;</param>
+        /// to define the exact properties to be deep saved. Used together with <see cref="DeepSaveType.IncludeChildren"/>. Default is Type.EmptyTypes;</param>
 		/// <returns>Success Flag</returns>
 		public override bool DeepSave(TList<ProgramacionOTM> entityCollection, DeepSaveType deepSaveType, params System.Type[] childTypes)
 		{

@@ -607,7 +607,7 @@ namespace Obvobex.Altrix.Services
 		public virtual void DeepLoad(Provincias entity)
 		{
 			// With no depth and no child types, only the entity's direct relations are merged in.
-			DeepLoad(entity, false, DeepLoadType.Merge, new Type[]{});
+			DeepLoad(entity, false, DeepLoadType.IncludeChildren, new Type[]{});
 		}
 		
 		/// <summary>
@@ -618,7 +618,7 @@ namespace Obvobex.Altrix.Services
 		/// <param name="deep">Sets load depth</param>
 		public virtual void DeepLoad(Provincias entity, bool deep)
 		{
-			DeepLoad(entity, deep, DeepLoadType.Merge, new Type[]{});		
+			DeepLoad(entity, deep, DeepLoadType.IncludeChildren, new Type[]{});		
 		}
 		
 		/// <summary>
@@ -655,7 +655,7 @@ namespace Obvobex.Altrix.Services
 		/// <param name="entityCollection">The collection.</param>
 		public virtual void DeepLoad(TList<Provincias> entityCollection)
 		{
-			DeepLoad(entityCollection, false, DeepLoadType.Merge, new Type[]{});	
+			DeepLoad(entityCollection, false, DeepLoadType.IncludeChildren, new Type[]{});	
 		}
 		
 		/// <summary>
@@ -665,7 +665,7 @@ namespace Obvobex.Altrix.Services
 		/// <param name="deep">Indicates to deep load type properties.</param>
 		public virtual void DeepLoad(TList<Provincias> entityCollection, bool deep)
 		{		
-			DeepLoad(entityCollection, deep, DeepLoadType.Merge, new Type[]{});	
+			DeepLoad(entityCollection, deep, DeepLoadType.IncludeChildren, new Type[]{});	
 		}
 		
 		/// <summary>

@@ -609,7 +609,7 @@ namespace Obvobex.Altrix.Services
 		/// </param>
 		/// <param name="childTypes"><see cref="Type"/>[] value.
 		///		Certain nested properteis can be excluded from being loaded by specifying their type in this argument.
-		///		Example: User.DeepLoadByPrimaryKey(8, true, DeepLoadType.Exclude, typeof(<see cref="RPA"/>), typeof(<see cref="RolUsuario"/>))
+		///		Example: User.DeepLoadByPrimaryKey(8, true, DeepLoadType.ExcludeChildren, typeof(<see cref="RPA"/>), typeof(<see cref="RolUsuario"/>))
 		/// </param>
 		/// <returns><see cref="Obvobex.Altrix.Model.RPA"/></returns>
 		public virtual RPA DeepLoadByIdRPA(long _idRPA, bool deep, DeepLoadType deepLoadType, params System.Type[] childTypes)
@@ -637,7 +637,7 @@ namespace Obvobex.Altrix.Services
 		/// </param>
 		/// <param name="childTypes"><see cref="Type"/>[] value.
 		///		Certain nested properteis can be excluded from being loaded by specifying their type in this argument.
-		///		Example: User.DeepLoadByPrimaryKey(8, true, DeepLoadType.Exclude, typeof(<see cref="RPA"/>), typeof(<see cref="RolUsuario"/>))
+		///		Example: User.DeepLoadByPrimaryKey(8, true, DeepLoadType.ExcludeChildren, typeof(<see cref="RPA"/>), typeof(<see cref="RolUsuario"/>))
 		/// </param>
 		/// <returns><see cref="Obvobex.Altrix.Model.RPA"/></returns>
 		public virtual RPA DeepLoadByRPA(string _rPA, bool deep, DeepLoadType deepLoadType, params System.Type[] childTypes)
@@ -684,7 +684,7 @@ namespace Obvobex.Altrix.Services
 		/// </param>
 		/// <param name="childTypes"><see cref="Type"/>[] value.
 		///		Certain nested properteis can be excluded from being loaded by specifying their type in this argument.
-		///		Example: User.DeepLoadByPrimaryKey(8, true, DeepLoadType.Exclude, typeof(<see cref="RPA"/>), typeof(<see cref="RolUsuario"/>))
+		///		Example: User.DeepLoadByPrimaryKey(8, true, DeepLoadType.ExcludeChildren, typeof(<see cref="RPA"/>), typeof(<see cref="RolUsuario"/>))
 		/// </param>
 		public virtual void DeepLoad(RPA entity, bool deep, DeepLoadType deepLoadType, params System.Type[] childTypes)
 		{
@@ -741,7 +741,7 @@ namespace Obvobex.Altrix.Services
 		/// </param>
 		/// <param name="childTypes"><see cref="Type"/>[] value.
 		///		Certain nested properteis can be excluded from being loaded by specifying their type in this argument.
-		///		Example: User.DeepLoadByPrimaryKey(8, true, DeepLoadType.Exclude, typeof(<see cref="RPA"/>), typeof(<see cref="RolUsuario"/>))
+		///		Example: User.DeepLoadByPrimaryKey(8, true, DeepLoadType.ExcludeChildren, typeof(<see cref="RPA"/>), typeof(<see cref="RolUsuario"/>))
 		/// </param>
 		public override void DeepLoad(TList<RPA> entityCollection, bool deep, DeepLoadType deepLoadType, params System.Type[] childTypes)
 		{
@@ -782,7 +782,7 @@ namespace Obvobex.Altrix.Services
 		/// <param name="deepSaveType"><see cref="Obvobex.Altrix.Data.DeepSaveType"/> value. Enum is used to either exclude or include certain properties to be saved. </param>
 		/// <param name="childTypes"><see cref="Type"/>[] value.
 		///		Certain nested properteis can be excluded from being saved by specifying their type in this argument.
-		///		Example: User.DeepSave(<see cref="Obvobex.Altrix.Model.RPA"/>, DeepSaveType.Exclude, typeof(<see cref="RPA"/>), typeof(<see cref="RolUsuario"/>))
+		///		Example: User.DeepSave(<see cref="Obvobex.Altrix.Model.RPA"/>, DeepSaveType.ExcludeChildren, typeof(<see cref="RPA"/>), typeof(<see cref="RolUsuario"/>))
 		/// </param>
 		public override bool DeepSave(RPA entity, DeepSaveType deepSaveType, params System.Type[] childTypes)
 		{
@@ -832,7 +832,7 @@ namespace Obvobex.Altrix.Services
 		/// <param name="deepSaveType"><see cref="Obvobex.Altrix.Data.DeepSaveType"/> value. Enum is used to either exclude or include certain properties to be saved. </param>
 		/// <param name="childTypes"><see cref="Type"/>[] value.
 		///		Certain nested properteis can be excluded from being saved by specifying their type in this argument.
-		///		Example: User.DeepSave(<see cref="Obvobex.Altrix.Model.TList{RPA}"/>, DeepSaveType.Exclude, typeof(<see cref="RPA"/>), typeof(<see cref="RolUsuario"/>))
+		///		Example: User.DeepSave(<see cref="Obvobex.Altrix.Model.TList{RPA}"/>, DeepSaveType.ExcludeChildren, typeof(<see cref="RPA"/>), typeof(<see cref="RolUsuario"/>))
 		/// </param>
         public override bool DeepSave(TList<RPA> entityCollection, DeepSaveType deepSaveType, params System.Type[] childTypes)
 		{

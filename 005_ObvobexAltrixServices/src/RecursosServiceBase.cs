@@ -673,7 +673,7 @@ namespace Obvobex.Altrix.Services
 		{
 			// Passing false with Include and no child types loads only directly related objects,
 			// without recursing.
-			DeepLoad(entity, false, DeepLoadType.Include, new Type[0]);
+			DeepLoad(entity, false, DeepLoadType.IncludeChildren, new Type[0]);
 		}
 		
 		/// <summary>
@@ -683,7 +683,7 @@ namespace Obvobex.Altrix.Services
 		/// <param name="deep">Flag for instructing the DAL to recursively deep load all encapsulated <see cref="Obvobex.Altrix.Model.EntityBase"/>.</param>
 		public virtual void DeepLoad(Recursos entity, bool deep)
 		{
-			DeepLoad(entity, deep, DeepLoadType.Include, new Type[0]);
+			DeepLoad(entity, deep, DeepLoadType.IncludeChildren, new Type[0]);
 		}
 		
 		/// <summary>
@@ -721,7 +721,7 @@ namespace Obvobex.Altrix.Services
 		/// <param name="entityCollection">The <see cref="Obvobex.Altrix.Model.Recursos"/> List.</param>
 		public virtual void DeepLoad(TList<Recursos> entityCollection)
 		{
-			this.DeepLoad(entityCollection, false, DeepLoadType.Include, new Type[0]);
+			this.DeepLoad(entityCollection, false, DeepLoadType.IncludeChildren, new Type[0]);
 		}
 		
 		/// <summary>
@@ -731,7 +731,7 @@ namespace Obvobex.Altrix.Services
 		/// <param name="deep">Flag for instructing the DAL to recursively deep load all encapsulated <see cref="Obvobex.Altrix.Model.EntityBase"/>.</param>
 		public virtual void DeepLoad(TList<Recursos> entityCollection, bool deep)
 		{
-			this.DeepLoad(entityCollection, deep, DeepLoadType.Include, new Type[0]);
+			this.DeepLoad(entityCollection, deep, DeepLoadType.IncludeChildren, new Type[0]);
 		}
 		
 		/// <summary>
@@ -772,7 +772,7 @@ namespace Obvobex.Altrix.Services
 		{
 			// Include with an empty child type list saves the entity with its default related
 			// objects.
-			return DeepSave(entity, DeepSaveType.Include, new Type[0]);
+			return DeepSave(entity, DeepSaveType.IncludeChildren, new Type[0]);
 		}
 		
 				
@@ -814,7 +814,7 @@ namespace Obvobex.Altrix.Services
 		/// <param name="entityCollection">The  <see cref="Obvobex.Altrix.Model.Recursos"/> List.</param>
 		public virtual bool DeepSave(TList<Recursos> entityCollection)
 		{
-			return DeepSave(entityCollection, DeepSaveType.Include, new Type[0]);
+			return DeepSave(entityCollection, DeepSaveType.IncludeChildren, new Type[0]);
 		}
 		
 				

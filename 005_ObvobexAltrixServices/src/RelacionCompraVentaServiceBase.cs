@@ -945,7 +945,7 @@ namespace Obvobex.Altrix.Services
 		///		property collections only N Level Deep.
 		/// </summary>
 		/// <param name="entity"><see cref="RelacionCompraVenta"/></param>
-		/// <remarks> Child Types that have a <c>DeepSaveType</c> of <c>DeepSaveType.Exclude</c> will not be saved.</remarks>
+		/// <remarks> Child Types that have a <c>DeepSaveType</c> of <c>DeepSaveType.ExcludeChildren</c> will not be saved.</remarks>
 		public override bool DeepSave(RelacionCompraVenta entity)
 		{
 			#region Casted method call to base method for code maintainability
@@ -958,7 +958,7 @@ namespace Obvobex.Altrix.Services
 		///		property collections only N Level Deep based on the <see cref="DeepLoadType"/>.
 		/// </summary>
 		/// <param name="entity"><see cref="RelacionCompraVenta"/></param>
-		/// <remarks> Child Types that have a <c>DeepSaveType</c> of <c>DeepSaveType.Exclude</c> will not be saved.
+		/// <remarks> Child Types that have a <c>DeepSaveType</c> of <c>DeepSaveType.ExcludeChildren</c> will not be saved.
 		/// The <see cref="DeepLoadType"/> determines wether the child property should be included or excluded.
 		/// </remarks>
 		public override bool DeepSave(RelacionCompraVenta entity, DeepSaveType deepSaveType, params System.Type[] childTypes)
@@ -998,7 +998,7 @@ namespace Obvobex.Altrix.Services
 		/// property collections only N Level Deep based on the <see cref="DeepLoadType"/>.
 		/// </summary>
 		/// <param name="entity">The <see cref="RelacionCompraVenta"/> object to load.</param>
-		/// <remarks> Child Types that have a <c>DeepSaveType</c> of <c>DeepSaveType.Exclude</c> will not be saved.</remarks>
+		/// <remarks> Child Types that have a <c>DeepSaveType</c> of <c>DeepSaveType.ExcludeChildren</c> will not be saved.</remarks>
 		public virtual bool DeepSave(TList<RelacionCompraVenta> entityCollection)
 		{
 			#region Casted method call to base method for code maintainability
@@ -1011,7 +1011,7 @@ namespace Obvobex.Altrix.Services
 		///		property collections only N Level Deep based on the <see cref="DeepLoadType"/>.
 		/// </summary>
 		/// <param name="entity"><see cref="RelacionCompraVenta"/></param>
-		/// <remarks> Child Types that have a <c>DeepSaveType</c> of <c>DeepSaveType.Exclude</c> will not be saved.
+		/// <remarks> Child Types that have a <c>DeepSaveType</c> of <c>DeepSaveType.ExcludeChildren</c> will not be saved.
 		/// The <see cref="DeepLoadType"/> determines wether the child property should be included or excluded.
 		/// </remarks>
 		public override bool DeepSave(TList<RelacionCompraVenta> entityCollection, DeepSaveType deepSaveType, params System.Type[] childTypes)

@@ -783,8 +783,8 @@ namespace Obvobex.Altrix.Services
 		/// </param>
 		/// <param name="childTypes">
 		///		An array of Type objects that specify the direct child types (one level down) that should be loaded
-		///		When deepLoadType = DeepLoadType.Include, the types in the array are the only ones that get loaded.
-		///		When deepLoadType = DeepLoadType.Exclude, all but the types specified in the array get loaded.
+		///		When deepLoadType = DeepLoadType.IncludeChildren, the types in the array are the only ones that get loaded.
+		///		When deepLoadType = DeepLoadType.ExcludeChildren, all but the types specified in the array get loaded.
 		///		When childTypes is null, all child types get loaded.
 		/// </param>	
 		/// <returns>SAT instance,. If no record is found in the database null is returned.</returns>
@@ -844,8 +844,8 @@ namespace Obvobex.Altrix.Services
 		///  address (one to many) but will not load all orders for customers (second level skipped since it would have to load all 
 		///  oreder details for each order also).</param>
 		/// <param name="childTypes">An array of Type objects that specify the direct child types (one level down) that should be loaded
-		///		When deepLoadType = DeepLoadType.Include, the types in the array are the only ones that get loaded.
-		///		When deepLoadType = DeepLoadType.Exclude, all but the types specified in the array get loaded.
+		///		When deepLoadType = DeepLoadType.IncludeChildren, the types in the array are the only ones that get loaded.
+		///		When deepLoadType = DeepLoadType.ExcludeChildren, all but the types specified in the array get loaded.
 		///		When childTypes is null, all child types get loaded.
 		/// </param>
 		public virtual void DeepLoad(SAT entity, bool deep, DeepLoadType deepLoadType, params Type[] childTypes)
@@ -910,8 +910,8 @@ namespace Obvobex.Altrix.Services
 		///  address (one to many) but will not load all orders for customers (second level skipped since it would have to load all 
 		///  oreder details for each order also).</param>
 		/// <param name="childTypes">An array of Type objects that specify the direct child types (one level down) that should be loaded
-		///		When deepLoadType = DeepLoadType.Include, the types in the array are the only ones that get loaded.
-		///		When deepLoadType = DeepLoadType.Exclude, all but the types specified in the array get loaded.
+		///		When deepLoadType = DeepLoadType.IncludeChildren, the types in the array are the only ones that get loaded.
+		///		When deepLoadType = DeepLoadType.ExcludeChildren, all but the types specified in the array get loaded.
 		///		When childTypes is null, all child types get loaded.
 		/// </param>
 		public override void DeepLoad(TList<SAT> entityCollection, bool deep, DeepLoadType deepLoadType, params Type[] childTypes)
@@ -967,8 +967,8 @@ namespace Obvobex.Altrix.Services
 		///  address (one to many) but will not save all orders for customers (second level skipped since it would have to load all 
 		///  oreder details for each order also).</param>
 		/// <param name="childTypes">An array of Type objects that specify the direct child types (one level down) that should be saved
-		///		When deepSaveType = DeepSaveType.Include, the types in the array are the only ones that get saved.
-		///		When deepSaveType = DeepSaveType.Exclude, all but the types specified in the array get saved.
+		///		When deepSaveType = DeepSaveType.IncludeChildren, the types in the array are the only ones that get saved.
+		///		When deepSaveType = DeepSaveType.ExcludeChildren, all but the types specified in the array get saved.
 		///		When childTypes is null, all child types get saved
 		/// </param>
 		public override bool DeepSave(SAT entity, DeepSaveType deepSaveType, params Type[] childTypes)
@@ -1031,8 +1031,8 @@ namespace Obvobex.Altrix.Services
 		///  address (one to many) but will not save all orders for customers (second level skipped since it would have to load all 
 		///  oreder details for each order also).</param>
 		/// <param name="childTypes">An array of Type objects that specify the direct child types (one level down) that should be saved
-		///		When deepSaveType = DeepSaveType.Include, the types in the array are the only ones that get saved.
-		///		When deepSaveType = DeepSaveType.Exclude, all but the types specified in the array get saved.
+		///		When deepSaveType = DeepSaveType.IncludeChildren, the types in the array are the only ones that get saved.
+		///		When deepSaveType = DeepSaveType.ExcludeChildren, all but the types specified in the array get saved.
 		///		When childTypes is null, all child types get saved
 		/// </param>
 		public override bool DeepSave(TList<SAT> entityCollection, DeepSaveType deepSaveType, params Type[] childTypes)

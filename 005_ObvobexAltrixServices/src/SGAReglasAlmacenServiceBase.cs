@@ -900,7 +900,7 @@ namespace Obvobex.Altrix.Services
 		public virtual void DeepLoad(SGAReglasAlmacen entity)
 		{
 			// No deep load and no child types, so only the entity itself is loaded.
-			DeepLoad(entity, false, DeepLoadType.Exclude, System.Type.EmptyTypes);
+			DeepLoad(entity, false, DeepLoadType.ExcludeChildren, System.Type.EmptyTypes);
 		}
 		
 		/// <summary>
@@ -915,7 +915,7 @@ namespace Obvobex.Altrix.Services
 		/// </param>
 		public virtual void DeepLoad(SGAReglasAlmacen entity, bool deep)
 		{
-			DeepLoad(entity, deep, DeepLoadType.Exclude, System.Type.EmptyTypes);
+			DeepLoad(entity, deep, DeepLoadType.ExcludeChildren, System.Type.EmptyTypes);
 		}
 		
 		/// <summary>
@@ -966,7 +966,7 @@ namespace Obvobex.Altrix.Services
 		/// </param>
 		public virtual void DeepLoad(TList<SGAReglasAlmacen> entityCollection)
 		{
-			DeepLoad(entityCollection, false, DeepLoadType.Exclude, System.Type.EmptyTypes);
+			DeepLoad(entityCollection, false, DeepLoadType.ExcludeChildren, System.Type.EmptyTypes);
 		}
 		
 		/// <summary>
@@ -981,7 +981,7 @@ namespace Obvobex.Altrix.Services
 		/// </param>
 		public virtual void DeepLoad(TList<SGAReglasAlmacen> entityCollection, bool deep)
 		{
-			DeepLoad(entityCollection, deep, DeepLoadType.Exclude, System.Type.EmptyTypes);
+			DeepLoad(entityCollection, deep, DeepLoadType.ExcludeChildren, System.Type.EmptyTypes);
 		}
 		
 		/// <summary>
@@ -1037,9 +1037,9 @@ namespace Obvobex.Altrix.Services
 		/// </returns>
 		public override bool DeepSave(SGAReglasAlmacen entity)
 		{
-			// DeepSaveType.Exclude with no types means no child types are excluded. This path
+			// DeepSaveType.ExcludeChildren with no types means no child types are excluded. This path
 			// reports nothing to the sync service.
-			return DeepSave(entity, DeepSaveType.Exclude, System.Type.EmptyTypes);
+			return DeepSave(entity, DeepSaveType.ExcludeChildren, System.Type.EmptyTypes);
 		}
 
 
@@ -1098,7 +1098,7 @@ namespace Obvobex.Altrix.Services
 		public virtual bool DeepSave(TList<SGAReglasAlmacen> entityCollection)
 		{
 			// This batch deep save takes the same defaults as the single-entity deep save.
-			return DeepSave(entityCollection, DeepSaveType.Exclude, System.Type.EmptyTypes);
+			return DeepSave(entityCollection, DeepSaveType.ExcludeChildren, System.Type.EmptyTypes);
 		}
 
 		/// <summary>

@@ -887,7 +887,7 @@ namespace Obvobex.Altrix.Services
 		public virtual void DeepLoad(SeguimientoTarea entity)
 		{
 			// deep false with no child types limits the load to top-level properties.
-			DeepLoad(entity, false, DeepLoadType.EnableDeepLoad, System.Type.EmptyTypes);
+			DeepLoad(entity, false, DeepLoadType.IncludeChildren, System.Type.EmptyTypes);
 		}
 		
 		/// <summary>
@@ -897,7 +897,7 @@ namespace Obvobex.Altrix.Services
 		/// <param name="deep">true if should do an entity deep load of child objects based on the setting of the properties in the entity, false for only top level properties.</param>
 		public virtual void DeepLoad(SeguimientoTarea entity, bool deep)
 		{
-			DeepLoad(entity, deep, DeepLoadType.EnableDeepLoad, System.Type.EmptyTypes);
+			DeepLoad(entity, deep, DeepLoadType.IncludeChildren, System.Type.EmptyTypes);
 		}
 		
 		/// <summary>
@@ -938,7 +938,7 @@ namespace Obvobex.Altrix.Services
 		/// <param name="entityCollection"><see cref="TList`SeguimientoTarea"/></param>
 		public virtual void DeepLoad(TList<SeguimientoTarea> entityCollection)
 		{
-			DeepLoad(entityCollection, false, DeepLoadType.EnableDeepLoad, System.Type.EmptyTypes);
+			DeepLoad(entityCollection, false, DeepLoadType.IncludeChildren, System.Type.EmptyTypes);
 		}
 		
 		/// <summary>
@@ -948,7 +948,7 @@ namespace Obvobex.Altrix.Services
 		/// <param name="deep">true if all members of the entites should be loaded, false if only the top level properties on the members should be loaded.</param>
 		public virtual void DeepLoad(TList<SeguimientoTarea> entityCollection, bool deep)
 		{
-			DeepLoad(entityCollection, deep, DeepLoadType.EnableDeepLoad, System.Type.EmptyTypes);
+			DeepLoad(entityCollection, deep, DeepLoadType.IncludeChildren, System.Type.EmptyTypes);
 		}
 		/// <summary>
 		/// Deep loads the entire TList with the specified property in the list for all the items in the list of type <see cref="Obvobex.Altrix.Model.SeguimientoTarea"/>.

@@ -603,7 +603,7 @@ namespace Obvobex.Altrix.Services
 		/// <param name="entity">Obvobex.Altrix.Model.SyncError instance</param>
 		public virtual void DeepLoad(Obvobex.Altrix.Model.SyncError entity)
 		{
-			DeepLoad(entity, false, DeepLoadType.Off, Type.EmptyTypes);
+			DeepLoad(entity, false, DeepLoadType.IncludeChildren, Type.EmptyTypes);
 		}		
 	
 		/// <summary>
@@ -614,7 +614,7 @@ namespace Obvobex.Altrix.Services
         /// <param name="deep">if set to <c>true</c> [deep].</param>
         public virtual void DeepLoad(Obvobex.Altrix.Model.SyncError entity, bool deep)
 		{
-			DeepLoad(entity, deep, DeepLoadType.Off, Type.EmptyTypes);
+			DeepLoad(entity, deep, DeepLoadType.IncludeChildren, Type.EmptyTypes);
 		}
 
 		/// <summary>
@@ -664,7 +664,7 @@ namespace Obvobex.Altrix.Services
 		/// <param name="entityCollection">Obvobex.Altrix.Model.SyncError instance</param>
 		public virtual void DeepLoad(TList<SyncError> entityCollection)
 		{
-			DeepLoad(entityCollection, false, DeepLoadType.Off, Type.EmptyTypes);
+			DeepLoad(entityCollection, false, DeepLoadType.IncludeChildren, Type.EmptyTypes);
 		}
 	
 		/// <summary>
@@ -675,7 +675,7 @@ namespace Obvobex.Altrix.Services
         /// <param name="deep">if set to <c>true</c> [deep].</param>
         public virtual void DeepLoad(TList<SyncError> entityCollection, bool deep)
 		{
-			DeepLoad(entityCollection, deep, DeepLoadType.Off, Type.EmptyTypes);
+			DeepLoad(entityCollection, deep, DeepLoadType.IncludeChildren, Type.EmptyTypes);
 		}
 
 		/// <summary>
@@ -723,7 +723,7 @@ namespace Obvobex.Altrix.Services
 		/// <param name="entity">Obvobex.Altrix.Model.SyncError instance</param>
 		public override bool DeepSave(Obvobex.Altrix.Model.SyncError entity)
 		{
-			return DeepSave(entity, DeepSaveType.Off, Type.EmptyTypes);			
+			return DeepSave(entity, DeepSaveType.IncludeChildren, Type.EmptyTypes);			
 		}
 
 		/// <summary>
@@ -775,7 +775,7 @@ namespace Obvobex.Altrix.Services
 		/// <param name="entityCollection">Obvobex.Altrix.Model.TList&lt;SyncError&gt; instance</param>
 		public virtual bool DeepSave(TList<SyncError> entityCollection)
 		{
-			return DeepSave(entityCollection, DeepSaveType.Off, Type.EmptyTypes);			
+			return DeepSave(entityCollection, DeepSaveType.IncludeChildren, Type.EmptyTypes);			
 		}
 
 		/// <summary>

@@ -709,7 +709,7 @@ dataRepository.TipoCentroTrabajoProvider.Delete(transactionManager, entityCollec
 		{
 			// Exclude with an empty type array excludes nothing. With deep false, only the first
 			// level of children is loaded.
-			DeepLoad(entity, false, DeepLoadType.Exclude, System.Type.EmptyTypes);
+			DeepLoad(entity, false, DeepLoadType.ExcludeChildren, System.Type.EmptyTypes);
 		}
 
 		/// <summary>
@@ -721,7 +721,7 @@ dataRepository.TipoCentroTrabajoProvider.Delete(transactionManager, entityCollec
 		{
 			// Same defaults as the parameterless overload, except that deep controls whether
 			// loading recurses.
-			DeepLoad(entity, deep, DeepLoadType.Exclude, System.Type.EmptyTypes);
+			DeepLoad(entity, deep, DeepLoadType.ExcludeChildren, System.Type.EmptyTypes);
 		}
 
 		/// <summary>
@@ -757,7 +757,7 @@ dataRepository.TipoCentroTrabajoProvider.Delete(transactionManager, entityCollec
 		{
 			// These are the same Exclude defaults as the single-entity overloads, applied to every
 			// item in the collection.
-			this.DeepLoad(entityCollection, false, DeepLoadType.Exclude, System.Type.EmptyTypes);
+			this.DeepLoad(entityCollection, false, DeepLoadType.ExcludeChildren, System.Type.EmptyTypes);
 		}
 
 		/// <summary>
@@ -767,7 +767,7 @@ dataRepository.TipoCentroTrabajoProvider.Delete(transactionManager, entityCollec
 		/// <param name="deep">if set to <c>true</c> [deep].</param>
 		public virtual void DeepLoad(TList<TipoCentroTrabajo> entityCollection, bool deep)
 		{
-			this.DeepLoad(entityCollection, deep, DeepLoadType.Exclude, System.Type.EmptyTypes);
+			this.DeepLoad(entityCollection, deep, DeepLoadType.ExcludeChildren, System.Type.EmptyTypes);
 		}
 
 		/// <summary>

@@ -669,7 +669,7 @@ namespace Obvobex.Altrix.Services
 		{
 			// Defaults are not deep, with Excludes and an empty type list, so no child type is
 			// excluded.
-			DeepLoad(entity, false, DeepLoadType.Excludes, new System.Type[]{});
+			DeepLoad(entity, false, DeepLoadType.ExcludeChildren, new System.Type[]{});
 		}
 		
 		/// <summary>
@@ -680,7 +680,7 @@ namespace Obvobex.Altrix.Services
 		public virtual void DeepLoad(TipoFestivo entity, bool deep)
 		{
 			// Excludes with an empty type list excludes nothing; only the deep flag varies.
-			DeepLoad(entity, deep, DeepLoadType.Excludes, new System.Type[]{});
+			DeepLoad(entity, deep, DeepLoadType.ExcludeChildren, new System.Type[]{});
 		}
 		
 		/// <summary>
@@ -722,7 +722,7 @@ namespace Obvobex.Altrix.Services
 		public virtual void DeepLoad(TList<TipoFestivo> entityCollection)
 		{
 			// Same defaults as the single-entity overload: not deep, and nothing excluded.
-			this.DeepLoad(entityCollection, false, DeepLoadType.Excludes, new System.Type[]{});
+			this.DeepLoad(entityCollection, false, DeepLoadType.ExcludeChildren, new System.Type[]{});
 		}
 		
 		/// <summary>
@@ -732,7 +732,7 @@ namespace Obvobex.Altrix.Services
 		/// <param name="deep">Load child collections one level deep.</param>
 		public virtual void DeepLoad(TList<TipoFestivo> entityCollection, bool deep)
 		{
-			this.DeepLoad(entityCollection, deep, DeepLoadType.Excludes, new System.Type[]{});
+			this.DeepLoad(entityCollection, deep, DeepLoadType.ExcludeChildren, new System.Type[]{});
 		}
 		
 		/// <summary>
@@ -779,7 +779,7 @@ namespace Obvobex.Altrix.Services
 		{
 			// Excludes with System.Type.EmptyTypes means no child type is left out of the deep
 			// save.
-			return DeepSave(entity, DeepSaveType.Excludes, System.Type.EmptyTypes);
+			return DeepSave(entity, DeepSaveType.ExcludeChildren, System.Type.EmptyTypes);
 		}
 			
 		/// <summary>
@@ -833,7 +833,7 @@ namespace Obvobex.Altrix.Services
 		public virtual bool DeepSave(TList<TipoFestivo> entityCollection)
 		{
 			// Same defaults as the single-entity DeepSave.
-			return DeepSave(entityCollection, DeepSaveType.Excludes, System.Type.EmptyTypes);
+			return DeepSave(entityCollection, DeepSaveType.ExcludeChildren, System.Type.EmptyTypes);
 		}
 			
 		/// <summary>

@@ -659,7 +659,7 @@ namespace Obvobex.Altrix.Services
 		{
 			// A shallow load with the default load type; child collections are not loaded
 			// recursively.
-			DeepLoad(entity, false, DeepLoadType.Default);
+			DeepLoad(entity, false, DeepLoadType.IncludeChildren);
 		}
 		
 		/// <summary>
@@ -668,7 +668,7 @@ namespace Obvobex.Altrix.Services
 		/// </summary>
 		public virtual void DeepLoad(TipoIncidenciaProduccionNodo entity, bool deep)
 		{
-			DeepLoad(entity, deep, DeepLoadType.Default);
+			DeepLoad(entity, deep, DeepLoadType.IncludeChildren);
 		}
 
 		/// <summary>
@@ -699,7 +699,7 @@ namespace Obvobex.Altrix.Services
 		/// </summary>
 		public virtual void DeepLoad(TList<TipoIncidenciaProduccionNodo> entityCollection)
 		{
-			DeepLoad(entityCollection, false, DeepLoadType.Default);
+			DeepLoad(entityCollection, false, DeepLoadType.IncludeChildren);
 		}
 
 		/// <summary>
@@ -708,7 +708,7 @@ namespace Obvobex.Altrix.Services
 		/// </summary>
 		public virtual void DeepLoad(TList<TipoIncidenciaProduccionNodo> entityCollection, bool deep)
 		{
-			DeepLoad(entityCollection, deep, DeepLoadType.Default);
+			DeepLoad(entityCollection, deep, DeepLoadType.IncludeChildren);
 		}
 
 		/// <summary>
@@ -739,7 +739,7 @@ namespace Obvobex.Altrix.Services
 		/// </summary>
 		public override bool DeepSave(TipoIncidenciaProduccionNodo entity)
 		{	
-			return DeepSave(entity, DeepSaveType.Default);
+			return DeepSave(entity, DeepSaveType.IncludeChildren);
 		}
 
 		/// <summary>
@@ -773,7 +773,7 @@ namespace Obvobex.Altrix.Services
 		/// </summary>
 		public virtual bool DeepSave(TList<TipoIncidenciaProduccionNodo> entityCollection)
 		{
-			return DeepSave(entityCollection, DeepSaveType.Default);
+			return DeepSave(entityCollection, DeepSaveType.IncludeChildren);
 		}
 
 		/// <summary>

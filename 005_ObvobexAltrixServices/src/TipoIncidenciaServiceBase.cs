@@ -912,9 +912,9 @@ namespace Obvobex.Altrix.Services
 		/// <param name="childTypes">
 		///		<see cref="System.Type"/> array 
 		///		of child types to exclude in a
-		///		<see cref="Obvobex.Altrix.Data.DeepLoadType.EXCLUDE"/> collection
+		///		<see cref="Obvobex.Altrix.Data.DeepLoadType.ExcludeChildren"/> collection
 		///		or include in a
-		///		<see cref="Obvobex.Altrix.Data.DeepLoadType.INCLUDE"/> collection.
+		///		<see cref="Obvobex.Altrix.Data.DeepLoadType.IncludeChildren"/> collection.
 		///	</param>
 		/// <returns>
 		///		A <see cref="TipoIncidencia"/> instance.
@@ -981,9 +981,9 @@ namespace Obvobex.Altrix.Services
 		/// <param name="childTypes">
 		///		<see cref="System.Type"/> array 
 		///		of child types to exclude in a
-		///		<see cref="Obvobex.Altrix.Data.DeepLoadType.EXCLUDE"/> collection
+		///		<see cref="Obvobex.Altrix.Data.DeepLoadType.ExcludeChildren"/> collection
 		///		or include in a
-		///		<see cref="Obvobex.Altrix.Data.DeepLoadType.INCLUDE"/> collection.
+		///		<see cref="Obvobex.Altrix.Data.DeepLoadType.IncludeChildren"/> collection.
 		///	</param>
 		public virtual void DeepLoad(TipoIncidencia entity, bool deep, DeepLoadType deepLoadType, params Type[] childTypes)
 		{
@@ -1054,9 +1054,9 @@ namespace Obvobex.Altrix.Services
 		/// <param name="childTypes">
 		///		<see cref="System.Type"/> array 
 		///		of child types to exclude in a
-		///		<see cref="Obvobex.Altrix.Data.DeepLoadType.EXCLUDE"/> collection
+		///		<see cref="Obvobex.Altrix.Data.DeepLoadType.ExcludeChildren"/> collection
 		///		or include in a
-		///		<see cref="Obvobex.Altrix.Data.DeepLoadType.INCLUDE"/> collection.
+		///		<see cref="Obvobex.Altrix.Data.DeepLoadType.IncludeChildren"/> collection.
 		///	</param>
 		public override void DeepLoad(TList<TipoIncidencia> entityCollection, bool deep, DeepLoadType deepLoadType, params Type[] childTypes)
 		{

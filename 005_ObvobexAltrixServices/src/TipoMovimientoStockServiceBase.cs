@@ -594,7 +594,7 @@ namespace Obvobex.Altrix.Services
 		/// <param name="entity">The <see cref="IEntity"/> instance to load.</param>
 		/// <param name="deep"><c>True</c> to deep load the Property collections one level deeper into child Property collections. <c>False</c> to stop at current level.</param>
 		/// <param name="deepLoadType">Type of deep load method to use</param>
-		/// <param name="childTypes">Type of Property if <c>DeepLoadType.Excludes</c> is used.</param>
+		/// <param name="childTypes">Type of Property if <c>DeepLoadType.ExcludeChildren</c> is used.</param>
 		public virtual void DeepLoad(Obvobex.Altrix.Model.TipoMovimientoStock entity, bool deep, DeepLoadType deepLoadType, params System.Type[] childTypes)
 		{
 			TransactionManager transactionManager = null;
@@ -638,7 +638,7 @@ namespace Obvobex.Altrix.Services
 		/// <param name="entityCollection">Collection of <see cref="IEntity"/> instances to load.</param>
 		/// <param name="deep"><c>True</c> to deep load the Property collections one level deeper into child Property collections. <c>False</c> to stop at current level.</param>
 		/// <param name="deepLoadType">Specifies which child Property collections to include or exclude during the deep load, depending on the method used.</param>
-		/// <param name="childTypes">Type of Property if <c>DeepLoadType.Excludes</c> is used.</param>
+		/// <param name="childTypes">Type of Property if <c>DeepLoadType.ExcludeChildren</c> is used.</param>
 		public override void DeepLoad(TList<Obvobex.Altrix.Model.TipoMovimientoStock> entityCollection, bool deep, DeepLoadType deepLoadType, params System.Type[] childTypes)
 		{
 			TransactionManager transactionManager = null;
@@ -684,7 +684,7 @@ namespace Obvobex.Altrix.Services
 		/// </summary>
 		/// <param name="entity">The <see cref="TipoMovimientoStock"/> instance to save.</param>
 		/// <param name="deepSaveType">Specifies which child Property collections to include or exclude during the deep save.</param>
-		/// <param name="childTypes">Type of Property if <c>DeepSaveType.Excludes</c> is used based on the <see cref="DeepSaveType"/>.</param>
+		/// <param name="childTypes">Type of Property if <c>DeepSaveType.ExcludeChildren</c> is used based on the <see cref="DeepSaveType"/>.</param>
 		/// <returns>Returns true if successful otherwise false.</returns>
 		/// <remarks>An example in how to use the method is shown below:
 		/// <code>
@@ -751,7 +751,7 @@ namespace Obvobex.Altrix.Services
 		/// </summary>
 		/// <param name="entityCollection">An instance that implements the <see cref="TipoMovimientoStock"/> interface.</param>
 		/// <param name="deepSaveType">Specifies which child Property collections to include or exclude during the deep save.</param>
-		/// <param name="childTypes">Type of Property if <c>DeepSaveType.Excludes</c> is used based on the <see cref="DeepSaveType"/>.</param>
+		/// <param name="childTypes">Type of Property if <c>DeepSaveType.ExcludeChildren</c> is used based on the <see cref="DeepSaveType"/>.</param>
 		/// <remarks>An example in how to use the method is shown below:
 		/// <code>
 		/// 

@@ -638,12 +638,12 @@ namespace Obvobex.Altrix.Services
 		/// <summary>
 		/// This reloads the Entity with the given key.
 		/// </summary>
-		/// <remarks>Deep Load with <c>DeepLoadType.Include</c> added by default.</remarks>
+		/// <remarks>Deep Load with <c>DeepLoadType.IncludeChildren</c> added by default.</remarks>
 		public virtual void DeepLoad(TipoNoConformidad entity)
 		{
 			// With deep false, Include and no child types, this loads only the immediate related
 			// objects, not the full graph.
-			DeepLoad(entity, false, DeepLoadType.Include, Type.EmptyTypes);
+			DeepLoad(entity, false, DeepLoadType.IncludeChildren, Type.EmptyTypes);
 		}
 
 		/// <summary>
@@ -651,7 +651,7 @@ namespace Obvobex.Altrix.Services
 		/// </summary>
 		public virtual void DeepLoad(TipoNoConformidad entity, bool deep) 
 		{
-			DeepLoad(entity, deep, DeepLoadType.Include, Type.EmptyTypes);
+			DeepLoad(entity, deep, DeepLoadType.IncludeChildren, Type.EmptyTypes);
 		}
 
 		/// <summary>
@@ -687,7 +687,7 @@ namespace Obvobex.Altrix.Services
 		/// </summary>
 		public virtual void DeepLoad(TList<TipoNoConformidad> entityCollection)
 		{
-			DeepLoad(entityCollection, false, DeepLoadType.Include, Type.EmptyTypes);
+			DeepLoad(entityCollection, false, DeepLoadType.IncludeChildren, Type.EmptyTypes);
 		}
 
 		/// <summary>
@@ -695,7 +695,7 @@ namespace Obvobex.Altrix.Services
 		/// </summary>
 		public virtual void DeepLoad(TList<TipoNoConformidad> entityCollection, bool deep)
 		{
-			DeepLoad(entityCollection, deep, DeepLoadType.Include, Type.EmptyTypes);
+			DeepLoad(entityCollection, deep, DeepLoadType.IncludeChildren, Type.EmptyTypes);
 		}
 
 		/// <summary>

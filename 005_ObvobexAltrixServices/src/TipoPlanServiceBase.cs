@@ -770,7 +770,7 @@ namespace Obvobex.Altrix.Services
 		public virtual void DeepLoad(TipoPlan entity)
 		{
 			// Convenience form: a shallow load with Include and no child types.
-			DeepLoad(entity, false, DeepLoadType.Include, new Type[0]{});
+			DeepLoad(entity, false, DeepLoadType.IncludeChildren, new Type[0]{});
 		}
 		
 		/// <summary>
@@ -781,7 +781,7 @@ namespace Obvobex.Altrix.Services
 		public virtual void DeepLoad(TipoPlan entity, bool deep)
 		{
 			// Include with an empty child-type list, with depth taken from the caller.
-			DeepLoad(entity, deep, DeepLoadType.Include, new Type[0]{});
+			DeepLoad(entity, deep, DeepLoadType.IncludeChildren, new Type[0]{});
 		}
 		
 		/// <summary>
@@ -824,7 +824,7 @@ namespace Obvobex.Altrix.Services
 		public virtual void DeepLoad(TList<TipoPlan> entityCollection)
 		{
 			// Shallow Include load with no child types, applied to the whole collection.
-			DeepLoad(entityCollection, false, DeepLoadType.Include, new Type[0]{});
+			DeepLoad(entityCollection, false, DeepLoadType.IncludeChildren, new Type[0]{});
 		}
 		
 		/// <summary>
@@ -835,7 +835,7 @@ namespace Obvobex.Altrix.Services
 		public virtual void DeepLoad(TList<TipoPlan> entityCollection, bool deep)
 		{
 			// Include with no child types, using the depth the caller asked for.
-			DeepLoad(entityCollection, deep, DeepLoadType.Include, new Type[0]{});
+			DeepLoad(entityCollection, deep, DeepLoadType.IncludeChildren, new Type[0]{});
 		}
 		
 		/// <summary>
@@ -883,7 +883,7 @@ namespace Obvobex.Altrix.Services
 		public override bool DeepSave(TipoPlan entity)
 		{
 			// Defaults to Include with an empty child-type list.
-			return DeepSave(entity, DeepSaveType.Include, new Type[0]{});
+			return DeepSave(entity, DeepSaveType.IncludeChildren, new Type[0]{});
 
 		}
 		
@@ -934,7 +934,7 @@ namespace Obvobex.Altrix.Services
 		public virtual bool DeepSave(TList<TipoPlan> entityCollection)
 		{
 			// Defaults to Include with an empty child-type list.
-			return DeepSave(entityCollection, DeepSaveType.Include, new Type[0]{});
+			return DeepSave(entityCollection, DeepSaveType.IncludeChildren, new Type[0]{});
 		}
 		
 		/// <summary>

@@ -632,7 +632,7 @@ namespace Obvobex.Altrix.Services
 		///		<table class="GeneratedTable">
 		///			<tr><th>Value</th><th>Name</th><th>Remarks</th></tr>
 		///			<tr><td>1</td><td><c>DeepLoadType.IncludeChildren</c></td><td>Include the types denoted in the <paramref name="childTypes" /> parameter.</td></tr>
-		///			<tr><td>2</td><td><c>DeepLoadType.Default</c></td><td>Loads all of the children that this entity is associated with.</td></tr>
+		///			<tr><td>2</td><td><c>DeepLoadType.IncludeChildren</c></td><td>Loads all of the children that this entity is associated with.</td></tr>
 		///			<tr><td>3</td><td><c>DeepLoadType.ExcludeChildren</c></td><td>Loads all one-to-one and many-to-one children but does not deeply load collections (which is the default action).</td></tr>
 		///		</table>
 		///	</param>
@@ -666,9 +666,9 @@ namespace Obvobex.Altrix.Services
 		/// <param name="entity">The entity to load.</param>
 		public virtual void DeepLoad(TipoProcedimiento entity)
 		{
-			// The default overloads pass an empty type array. With DeepLoadType.Default, the child
+			// The default overloads pass an empty type array. With DeepLoadType.IncludeChildren, the child
 			// types are not used to filter.
-			DeepLoad(entity, false, DeepLoadType.Default, new Type[]{});
+			DeepLoad(entity, false, DeepLoadType.IncludeChildren, new Type[]{});
 		}
 
 		/// <summary>
@@ -679,7 +679,7 @@ namespace Obvobex.Altrix.Services
 		/// <remarks>Loads always all children that this entity is associated with.</remarks>
 		public virtual void DeepLoad(TipoProcedimiento entity, bool deep)
 		{
-			DeepLoad(entity, deep, DeepLoadType.Default, new Type[]{});
+			DeepLoad(entity, deep, DeepLoadType.IncludeChildren, new Type[]{});
 		}
 		
 
@@ -692,7 +692,7 @@ namespace Obvobex.Altrix.Services
 		///		<table class="GeneratedTable">
 		///			<tr><th>Value</th><th>Name</th><th>Remarks</th></tr>
 		///			<tr><td>1</td><td><c>DeepLoadType.IncludeChildren</c></td><td>Include the types denoted in the <paramref name="childTypes" /> parameter.</td></tr>
-		///			<tr><td>2</td><td><c>DeepLoadType.Default</c></td><td>Loads all of the children that this entity is associated with.</td></tr>
+		///			<tr><td>2</td><td><c>DeepLoadType.IncludeChildren</c></td><td>Loads all of the children that this entity is associated with.</td></tr>
 		///			<tr><td>3</td><td><c>DeepLoadType.ExcludeChildren</c></td><td>Loads all one-to-one and many-to-one children but does not deeply load collections (which is the default action).</td></tr>
 		///		</table>
 		///	</param>
@@ -736,7 +736,7 @@ namespace Obvobex.Altrix.Services
 		/// <param name="entityCollection">The TList&lt;TipoProcedimiento&gt; instance.</param>
 		public virtual void DeepLoad(TList<TipoProcedimiento> entityCollection)
 		{
-			this.DeepLoad(entityCollection, false, DeepLoadType.Default, new Type[]{});
+			this.DeepLoad(entityCollection, false, DeepLoadType.IncludeChildren, new Type[]{});
 		}
 		/// <summary>
 		/// 	Loads the enitire hierarchy of an object starting at the current instance up to the DeepLoadType specified. 
@@ -746,7 +746,7 @@ namespace Obvobex.Altrix.Services
 		/// <remarks>Loads always all children that this entity is associated with.</remarks>
 		public virtual void DeepLoad(TList<TipoProcedimiento> entityCollection, bool deep)
 		{
-			this.DeepLoad(entityCollection, deep, DeepLoadType.Default, new Type[]{});
+			this.DeepLoad(entityCollection, deep, DeepLoadType.IncludeChildren, new Type[]{});
 		}
 		/// <summary>
 		/// Loads the enitire hierarchy of an object starting at the current instance up to the DeepLoadType specified. 
@@ -757,7 +757,7 @@ namespace Obvobex.Altrix.Services
 		///		<table class="GeneratedTable">
 		///			<tr><th>Value</th><th>Name</th><th>Remarks</th></tr>
 		///			<tr><td>1</td><td><c>DeepLoadType.IncludeChildren</c></td><td>Include the types denoted in the <paramref name="childTypes" /> parameter.</td></tr>
-		///			<tr><td>2</td><td><c>DeepLoadType.Default</c></td><td>Loads all of the children that this entity is associated with.</td></tr>
+		///			<tr><td>2</td><td><c>DeepLoadType.IncludeChildren</c></td><td>Loads all of the children that this entity is associated with.</td></tr>
 		///			<tr><td>3</td><td><c>DeepLoadType.ExcludeChildren</c></td><td>Loads all one-to-one and many-to-one children but does not deeply load collections (which is the default action).</td></tr>
 		///		</table>
 		///	</param>
@@ -807,9 +807,9 @@ namespace Obvobex.Altrix.Services
 		/// </example>
 		public override bool DeepSave(TipoProcedimiento entity)
 		{
-			// Type.EmptyTypes stands for no child types. With DeepSaveType.Default, every
+			// Type.EmptyTypes stands for no child types. With DeepSaveType.IncludeChildren, every
 			// associated child is saved.
-			return DeepSave(entity, DeepSaveType.Default, System.Type.EmptyTypes);
+			return DeepSave(entity, DeepSaveType.IncludeChildren, System.Type.EmptyTypes);
 		}
 		
 		/// <summary>
@@ -817,7 +817,7 @@ namespace Obvobex.Altrix.Services
 		/// </summary>
 		/// <param name="entity">The entity.</param>
 		/// <param name="deepSaveType">
-		///		<table class="GeneratedTable"><tr><th>Value</th><th>Name</th><th>Remarks</th></tr><tr><td>1</td><td><c>DeepSaveType.IncludeChildren</c></td><td>Include the types denoted in the <paramref name="childTypes" /> parameter.</td></tr><tr><td>2</td><td><c>DeepSaveType.Default</c></td><td>Saves all of the children that this entity is associated with.</td></tr></table>
+		///		<table class="GeneratedTable"><tr><th>Value</th><th>Name</th><th>Remarks</th></tr><tr><td>1</td><td><c>DeepSaveType.IncludeChildren</c></td><td>Include the types denoted in the <paramref name="childTypes" /> parameter.</td></tr><tr><td>2</td><td><c>DeepSaveType.IncludeChildren</c></td><td>Saves all of the children that this entity is associated with.</td></tr></table>
 		///	</param>
 		/// <param name="childTypes">
 		///		Required only if the <paramref name="deepSaveType" /> argument is set to <c>DeepSaveType.IncludeChildren</c>, <c>DataRepository.ClosedType</c> is a built-in type that you can use.
@@ -869,7 +869,7 @@ namespace Obvobex.Altrix.Services
 		/// <returns></returns>
 		public virtual bool DeepSave(TList<TipoProcedimiento> entityCollection)
 		{
-			return DeepSave(entityCollection, Data.DeepSaveType.Default, System.Type.EmptyTypes);
+			return DeepSave(entityCollection, Data.DeepSaveType.IncludeChildren, System.Type.EmptyTypes);
 		}
 		
 		/// <summary>
@@ -877,7 +877,7 @@ namespace Obvobex.Altrix.Services
 		/// </summary>
 		/// <param name="entityCollection">The list of entities to save.</param>
 		/// <param name="deepSaveType">
-		///		<table class="GeneratedTable"><tr><th>Value</th><th>Name</th><th>Remarks</th></tr><tr><td>1</td><td><c>DeepSaveType.IncludeChildren</c></td><td>Include the types denoted in the <paramref name="childTypes" /> parameter.</td></tr><tr><td>2</td><td><c>DeepSaveType.Default</c></td><td>Saves all of the children that this entity is associated with.</td></tr></table>
+		///		<table class="GeneratedTable"><tr><th>Value</th><th>Name</th><th>Remarks</th></tr><tr><td>1</td><td><c>DeepSaveType.IncludeChildren</c></td><td>Include the types denoted in the <paramref name="childTypes" /> parameter.</td></tr><tr><td>2</td><td><c>DeepSaveType.IncludeChildren</c></td><td>Saves all of the children that this entity is associated with.</td></tr></table>
 		///	</param>
 		/// <param name="childTypes">
 		///		Required only if the <paramref name="deepSaveType" /> argument is set to <c>DeepSaveType.IncludeChildren</c>, <c>DataRepository.ClosedType</c> is a built-in type that you can use.

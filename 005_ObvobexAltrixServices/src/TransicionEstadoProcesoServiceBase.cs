@@ -733,8 +733,8 @@ namespace Obvobex.Altrix.Services
 		/// </remarks>
 		public virtual void DeepLoad(TransicionEstadoProceso entity)
 		{
-			// DeepLoadType.Off with deep false gives the shallowest load.
-			DeepLoad(entity, false, DeepLoadType.Off);
+			// DeepLoadType.IncludeChildren with deep false gives the shallowest load.
+			DeepLoad(entity, false, DeepLoadType.IncludeChildren);
 		}
 
 		///	<summary>
@@ -753,7 +753,7 @@ namespace Obvobex.Altrix.Services
 		/// </remarks>
 		public virtual void DeepLoad(TransicionEstadoProceso entity, bool deep)
 		{
-			DeepLoad(entity, deep, DeepLoadType.Off);
+			DeepLoad(entity, deep, DeepLoadType.IncludeChildren);
 		}
 
 		///	<summary>
@@ -816,7 +816,7 @@ namespace Obvobex.Altrix.Services
 		/// </remarks>
 		public virtual void DeepLoad(TList<TransicionEstadoProceso> entityCollection)
 		{
-			DeepLoad(entityCollection, false, DeepLoadType.Off);
+			DeepLoad(entityCollection, false, DeepLoadType.IncludeChildren);
 		}
 		
 		/// <summary>
@@ -834,7 +834,7 @@ namespace Obvobex.Altrix.Services
 		/// </remarks>
 		public virtual void DeepLoad(TList<TransicionEstadoProceso> entityCollection, bool deep)
 		{
-			DeepLoad(entityCollection, deep, DeepLoadType.Off);
+			DeepLoad(entityCollection, deep, DeepLoadType.IncludeChildren);
 		}
 		
 		/// <summary>
@@ -913,7 +913,7 @@ namespace Obvobex.Altrix.Services
 		///					field will be enumerated to determine which one to save. 
 		///				<para>
 		///			</para> 
-		///				If <see cref="Obvobex.Altrix.Data.DeepSaveType.Both"/>.
+		///				If <see cref="Obvobex.Altrix.Data.DeepSaveType.IncludeChildren"/>.
 		///									If set the <see cref="Obvobex.Altrix.Data.TList`1">property and supplied collection will be processed. 
 		///				<para>
 		///			</para> 
@@ -992,7 +992,7 @@ namespace Obvobex.Altrix.Services
 		///					field will be enumerated to determine which one to save. 
 		///				<para>
 		///			</para> 
-		///				If <see cref="Obvobex.Altrix.Data.DeepSaveType.Both"/>.
+		///				If <see cref="Obvobex.Altrix.Data.DeepSaveType.IncludeChildren"/>.
 		///									If set the <see cref="Obvobex.Altrix.Data.TList`1">property and supplied collection will be processed. 
 		///				<para>
 		///			</para> 

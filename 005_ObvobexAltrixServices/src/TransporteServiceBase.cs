@@ -1226,7 +1226,7 @@ namespace Obvobex.Altrix.Services
 		/// <para>The <c>Exclude</c> deep save type can be passed to exclude the child types passed in from the
 		/// deep save process.</para>
 		/// </param>
-		/// <param name="childTypes">Array of types of the child objects to include or exclude (when deepLoadType=DeepLoadType.Include it is the types to load and when deepLoadType=DeepLoadType.Exclude it is the types to exclude. When the array is empty or null it will either load all (when deepLoadType=DeepLoadType.Include) or exclude all (when deepLoadType=DeepLoadType.Exclude).</param>
+		/// <param name="childTypes">Array of types of the child objects to include or exclude (when deepLoadType=DeepLoadType.IncludeChildren it is the types to load and when deepLoadType=DeepLoadType.ExcludeChildren it is the types to exclude. When the array is empty or null it will either load all (when deepLoadType=DeepLoadType.IncludeChildren) or exclude all (when deepLoadType=DeepLoadType.ExcludeChildren).</param>
 		public virtual void DeepLoad(Transporte entity, bool deep, DeepLoadType deepLoadType, params Type[] childTypes)
 		{
 			TransactionManager transactionManager = null;
@@ -1292,7 +1292,7 @@ namespace Obvobex.Altrix.Services
 		/// <para>The <c>Exclude</c> deep save type can be passed to exclude the child types passed in from the
 		/// deep save process.</para>
 		/// </param>
-		/// <param name="childTypes">Array of types of the child objects to include or exclude (when deepLoadType=DeepLoadType.Include it is the types to load and when deepLoadType=DeepLoadType.Exclude it is the types to exclude. When the array is empty or null it will either load all (when deepLoadType=DeepLoadType.Include) or exclude all (when deepLoadType=DeepLoadType.Exclude).</param>
+		/// <param name="childTypes">Array of types of the child objects to include or exclude (when deepLoadType=DeepLoadType.IncludeChildren it is the types to load and when deepLoadType=DeepLoadType.ExcludeChildren it is the types to exclude. When the array is empty or null it will either load all (when deepLoadType=DeepLoadType.IncludeChildren) or exclude all (when deepLoadType=DeepLoadType.ExcludeChildren).</param>
 		public override void DeepLoad(TList<Transporte> entityCollection, bool deep, DeepLoadType deepLoadType, params Type[] childTypes)
 		{
 			TransactionManager transactionManager = null;
@@ -1339,7 +1339,7 @@ namespace Obvobex.Altrix.Services
 		/// <para>The <c>Exclude</c> deep save type can be passed to exclude the child types passed in from the
 		/// deep save process.</para>
 		/// </param>
-		/// <param name="childTypes">Array of types of the child objects to include or exclude (when deepSaveType=DeepSaveType.Include it is the types to save and when deepSaveType=DeepSaveType.Exclude it is the types to exclude. When the array is empty or null it will either save all (when deepSaveType=DeepSaveType.Include) or exclude all (when deepSaveType=DeepSaveType.Exclude).</param>
+		/// <param name="childTypes">Array of types of the child objects to include or exclude (when deepSaveType=DeepSaveType.IncludeChildren it is the types to save and when deepSaveType=DeepSaveType.ExcludeChildren it is the types to exclude. When the array is empty or null it will either save all (when deepSaveType=DeepSaveType.IncludeChildren) or exclude all (when deepSaveType=DeepSaveType.ExcludeChildren).</param>
 		public override bool DeepSave(Transporte entity, DeepSaveType deepSaveType, params Type[] childTypes)
 		{
 			bool returnValue = false;
@@ -1400,7 +1400,7 @@ namespace Obvobex.Altrix.Services
 		/// <para>The <c>Exclude</c> deep save type can be passed to exclude the child types passed in from the
 		/// deep save process.</para>
 		/// </param>
-		/// <param name="childTypes">Array of types of the child objects to include or exclude (when deepSaveType=DeepSaveType.Include it is the types to save and when deepSaveType=DeepSaveType.Exclude it is the types to exclude. When the array is empty or null it will either save all (when deepSaveType=DeepSaveType.Include) or exclude all (when deepSaveType=DeepSaveType.Exclude).</param>
+		/// <param name="childTypes">Array of types of the child objects to include or exclude (when deepSaveType=DeepSaveType.IncludeChildren it is the types to save and when deepSaveType=DeepSaveType.ExcludeChildren it is the types to exclude. When the array is empty or null it will either save all (when deepSaveType=DeepSaveType.IncludeChildren) or exclude all (when deepSaveType=DeepSaveType.ExcludeChildren).</param>
 		public override bool DeepSave(TList<Transporte> entityCollection, DeepSaveType deepSaveType, params Type[] childTypes)
 		{
 		    bool returnValue = false;

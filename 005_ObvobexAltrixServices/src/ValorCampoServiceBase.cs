@@ -903,7 +903,7 @@ namespace Obvobex.Altrix.Services
 		/// 	<para>
 		///			<b>Deep Save Query Example:</b>
 		///			Save objects that match a custom <see cref="Obvobex.Altrix.Data.SqlFilterParameter"/> query.
-		///			E.g. PersonProvider.DeepSave(transactionManager, person, DeepSaveType.Custom, typeof(TList&lt;Address&gt;), CriteriaParameter.CreateDynamicParameter(AddressColumn.City, OperatorParameter.Contains, "Beverly Hills"));
+		///			E.g. PersonProvider.DeepSave(transactionManager, person, DeepSaveType.IncludeChildren, typeof(TList&lt;Address&gt;), CriteriaParameter.CreateDynamicParameter(AddressColumn.City, OperatorParameter.Contains, "Beverly Hills"));
 		///     </para>
 		/// </summary>
 		/// <param name="entity">An instance of type ValorCampo to save.</param>
@@ -956,7 +956,7 @@ namespace Obvobex.Altrix.Services
 		/// 	<para>
 		///			<b>Deep Save Query Example:</b>
 		///			Save objects that match a custom <see cref="Obvobex.Altrix.Data.SqlFilterParameter"/> query.
-		///			E.g. PersonProvider.DeepSave(transactionManager, person, DeepSaveType.Custom, typeof(TList&lt;Address&gt;), CriteriaParameter.CreateDynamicParameter(AddressColumn.City, OperatorParameter.Contains, "Beverly Hills"));
+		///			E.g. PersonProvider.DeepSave(transactionManager, person, DeepSaveType.IncludeChildren, typeof(TList&lt;Address&gt;), CriteriaParameter.CreateDynamicParameter(AddressColumn.City, OperatorParameter.Contains, "Beverly Hills"));
 		///     </para>
 		/// </summary>
 		/// <param name="entityCollection">An instance of type <see cref="ValorCampo"/> to save.</param>

@@ -888,7 +888,7 @@ namespace Obvobex.Altrix.Services
 		/// </param>
 		/// <param name="deepLoadType">
 		/// 	<para>Enumeration parameter for either <see cref="DeepLoadType.IncludeChildren"/>
-		///		or <see cref="DeepLoadType.Excludechildren"/>.</para>
+		///		or <see cref="DeepLoadType.ExcludeChildren"/>.</para>
 		/// </param>
 		/// <param name="childTypes">
 		///		<code>
@@ -947,7 +947,7 @@ namespace Obvobex.Altrix.Services
 		/// <param name="deep">If true, collection properties one level deep are loaded. If false, no collections are loaded.</param>
 		/// <param name="deepLoadType">
 		/// 	<para>Enumeration parameter for either <see cref="DeepLoadType.IncludeChildren"/>
-		///		or <see cref="DeepLoadType.Excludechildren"/>.</para>
+		///		or <see cref="DeepLoadType.ExcludeChildren"/>.</para>
 		/// </param>
 		/// <param name="childTypes">
 		///		<code>A compatible Type[] array with list of child types to Include or Exclude.</code>
@@ -1002,7 +1002,7 @@ namespace Obvobex.Altrix.Services
 		/// <param name="deep">If true, collection properties one level deep are loaded. If false, no collections are loaded.</param>
 		/// <param name="deepLoadType">
 		/// 	<para>Enumeration parameter for either <see cref="DeepLoadType.IncludeChildren"/>
-		///		or <see cref="DeepLoadType.Excludechildren"/>.</para>
+		///		or <see cref="DeepLoadType.ExcludeChildren"/>.</para>
 		/// </param>
 		/// <param name="childTypes">
 		///		<code>A compatible Type[] array with list of child types to Include or Exclude.</code>
@@ -1055,7 +1055,7 @@ namespace Obvobex.Altrix.Services
 		///		This method can also be used to DeepSave an auto-generated outer class which does not have a main entity file defined.
 		/// </remarks>
 		/// <param name="entity"><see cref="Auditoria"/> instance</param>
-		/// <param name="deepSaveType">Enumeration parameter for <see cref="DeepSaveType.IncludeChildren"/> or <see cref="DeepSaveType.Excludechildren"/>.</param>
+		/// <param name="deepSaveType">Enumeration parameter for <see cref="DeepSaveType.IncludeChildren"/> or <see cref="DeepSaveType.ExcludeChildren"/>.</param>
 		/// <param name="childTypes">A compatible Type[] array with list of child types to Include or Exclude.</param>
 		/// <returns>Success</returns>
 		/// <exception cref="DataAccessException"/>
@@ -1113,7 +1113,7 @@ namespace Obvobex.Altrix.Services
 		///		This method can also be used to DeepSave an auto-generated outer class which does not have a main entity file defined.
 		/// </remarks>
 		/// <param name="entityCollection">The collection</param>
-		/// <param name="deepSaveType">Enumeration parameter for <see cref="DeepSaveType.IncludeChildren"/> or <see cref="DeepSaveType.Excludechildren"/>.</param>
+		/// <param name="deepSaveType">Enumeration parameter for <see cref="DeepSaveType.IncludeChildren"/> or <see cref="DeepSaveType.ExcludeChildren"/>.</param>
 		/// <param name="childTypes">A compatible Type[] array with list of child types to Include or Exclude.</param>
 		/// <returns>Success</returns>
 		/// <exception cref="DataAccessException"/>

@@ -743,15 +743,15 @@ namespace Obvobex.Altrix.Services
 		///		<see cref="System.Type"/> Array of Types to include or exclude in load based on DeepLoadType
 		/// </param>
 		/// <remarks>
-		///		<para>You can <see langword="Include" /> specific object graph types using the <see cref="DeepLoadType.Include" /> flag 
+		///		<para>You can <see langword="Include" /> specific object graph types using the <see cref="DeepLoadType.IncludeChildren" /> flag 
 		///		<code>
-		///		this.DeepLoad(_myTypedDataObject, false, DeepLoadType.Include, typeof(TList&lt;Order>), typeof(Customer));
+		///		this.DeepLoad(_myTypedDataObject, false, DeepLoadType.IncludeChildren, typeof(TList&lt;Order>), typeof(Customer));
 		///		</code>
 		///		</para>
 		///		<para>OR</para>
-		///		<para>You can <see langword="Exclude" /> specific object graph types using the <see cref="DeepLoadType.Exclude" /> flag
+		///		<para>You can <see langword="Exclude" /> specific object graph types using the <see cref="DeepLoadType.ExcludeChildren" /> flag
 		///		<code>
-		///		this.DeepLoad(_myTypedDataObject, false, DeepLoadType.Exclude, typeof(TList&lt;Order>), typeof(Customer));
+		///		this.DeepLoad(_myTypedDataObject, false, DeepLoadType.ExcludeChildren, typeof(TList&lt;Order>), typeof(Customer));
 		///		</code>
 		///		</para>
 		/// </remarks>
@@ -821,15 +821,15 @@ namespace Obvobex.Altrix.Services
 		///		<see cref="System.Type"/> Array of Types to include or exclude in load based on DeepLoadType
 		/// </param>
 		/// <remarks>
-		///		<para>You can <see langword="Include" /> specific object graph types using the <see cref="DeepLoadType.Include" /> flag 
+		///		<para>You can <see langword="Include" /> specific object graph types using the <see cref="DeepLoadType.IncludeChildren" /> flag 
 		///		<code>
-		///		this.DeepLoad(_myTypedDataObject, false, DeepLoadType.Include, typeof(TList&lt;Order>), typeof(Customer));
+		///		this.DeepLoad(_myTypedDataObject, false, DeepLoadType.IncludeChildren, typeof(TList&lt;Order>), typeof(Customer));
 		///		</code>
 		///		</para>
 		///		<para>OR</para>
-		///		<para>You can <see langword="Exclude" /> specific object graph types using the <see cref="DeepLoadType.Exclude" /> flag
+		///		<para>You can <see langword="Exclude" /> specific object graph types using the <see cref="DeepLoadType.ExcludeChildren" /> flag
 		///		<code>
-		///		this.DeepLoad(_myTypedDataObject, false, DeepLoadType.Exclude, typeof(TList&lt;Order>), typeof(Customer));
+		///		this.DeepLoad(_myTypedDataObject, false, DeepLoadType.ExcludeChildren, typeof(TList&lt;Order>), typeof(Customer));
 		///		</code>
 		///		</para>
 		/// </remarks>
@@ -891,15 +891,15 @@ namespace Obvobex.Altrix.Services
 		///		<see cref="System.Type"/> Array of Types to include or exclude in load based on DeepLoadType
 		/// </param>
 		/// <remarks>
-		///		<para>You can include specific object graph types using the <see cref="DeepSaveType.Include" /> flag 
+		///		<para>You can include specific object graph types using the <see cref="DeepSaveType.IncludeChildren" /> flag 
 		///		<code>
-		///		this.DeepSave(_myTypedDataObject, DeepSaveType.Include, typeof(TList&lt;Order>), typeof(Customer));
+		///		this.DeepSave(_myTypedDataObject, DeepSaveType.IncludeChildren, typeof(TList&lt;Order>), typeof(Customer));
 		///		</code>
 		///		</para>
 		///		<para>OR</para>
-		///		<para>You can exclude specific object graph types using the <see cref="DeepSaveType.Exclude" /> flag
+		///		<para>You can exclude specific object graph types using the <see cref="DeepSaveType.ExcludeChildren" /> flag
 		///		<code>
-		///		this.DeepSave(_myTypedDataObject, DeepSaveType.Exclude, typeof(TList&lt;Order>), typeof(Customer));
+		///		this.DeepSave(_myTypedDataObject, DeepSaveType.ExcludeChildren, typeof(TList&lt;Order>), typeof(Customer));
 		///		</code>
 		///		</para>
 		/// </remarks>
@@ -971,15 +971,15 @@ namespace Obvobex.Altrix.Services
 		///		<see cref="System.Type"/> Array of Types to include or exclude in load based on DeepLoadType
 		/// </param>
 		/// <remarks>
-		///		<para>You can include specific object graph types using the <see cref="DeepSaveType.Include" /> flag 
+		///		<para>You can include specific object graph types using the <see cref="DeepSaveType.IncludeChildren" /> flag 
 		///		<code>
-		///		this.DeepSave(_myTypedDataObject, DeepSaveType.Include, typeof(TList&lt;Order>), typeof(Customer));
+		///		this.DeepSave(_myTypedDataObject, DeepSaveType.IncludeChildren, typeof(TList&lt;Order>), typeof(Customer));
 		///		</code>
 		///		</para>
 		///		<para>OR</para>
-		///		<para>You can exclude specific object graph types using the <see cref="DeepSaveType.Exclude" /> flag
+		///		<para>You can exclude specific object graph types using the <see cref="DeepSaveType.ExcludeChildren" /> flag
 		///		<code>
-		///		this.DeepSave(_myTypedDataObject, DeepSaveType.Exclude, typeof(TList&lt;Order>), typeof(Customer));
+		///		this.DeepSave(_myTypedDataObject, DeepSaveType.ExcludeChildren, typeof(TList&lt;Order>), typeof(Customer));
 		///		</code>
 		///		</para>
 		/// </remarks>

@@ -1354,7 +1354,7 @@ public virtual System.Data.DataSet GetSalesPlanning(System.Nullable<System.Int32
 		/// <param name="childTypes">Type array that must match the properties of <see cref="Estimacion"/>.</param>
 		/// <param name="deep">Flag that indicates whether to do a deep load or a full load.</param>
 		/// <remarks>
-		/// <para>Using DeepLoad(DeepLoadType.IncludeAll, null) is equivalent to calling DeepLoad(deep, true) where
+		/// <para>Using DeepLoad(DeepLoadType.IncludeChildren, null) is equivalent to calling DeepLoad(deep, true) where
 		/// you don't want to do a deep load with the first level entities.</para>
 		/// <para>
 		/// DeepLoad will load all the properties in the current entity, if a 
@@ -1466,7 +1466,7 @@ public virtual System.Data.DataSet GetSalesPlanning(System.Nullable<System.Int32
 		/// <param name="childTypes">Type array that must match the properties of <see cref="Estimacion"/>.</param>
 		/// <param name="deep">Flag that indicates whether to do a deep load or a full load.</param>
 		/// <remarks>
-		/// <para>Using DeepLoad(DeepLoadType.IncludeAll, null) is equivalent to calling DeepLoad(deep, true) where
+		/// <para>Using DeepLoad(DeepLoadType.IncludeChildren, null) is equivalent to calling DeepLoad(deep, true) where
 		/// you do not want to do a deep load with the first level entities.</para>
 		/// <para>
 		/// DeepLoad will load all the properties in the current entity, if a 

@@ -1022,7 +1022,7 @@ namespace Obvobex.Altrix.Services
 		{
 			// With deep set to false and no child types, the provider's configured DeepLoadType
 			// decides which relations are loaded.
-			DeepLoad(entity, false, DeepLoadType.Default, System.Type.EmptyTypes);
+			DeepLoad(entity, false, DeepLoadType.IncludeChildren, System.Type.EmptyTypes);
 		}
 
 		/// <summary>
@@ -1037,7 +1037,7 @@ namespace Obvobex.Altrix.Services
 		/// </param>
 		public virtual void DeepLoad(GPReceta entity, bool deep)
 		{
-			DeepLoad(entity, deep, DeepLoadType.Default, System.Type.EmptyTypes);
+			DeepLoad(entity, deep, DeepLoadType.IncludeChildren, System.Type.EmptyTypes);
 		}
 
 		/// <summary>
@@ -1090,7 +1090,7 @@ namespace Obvobex.Altrix.Services
 		/// <param name="entity"><see cref="GPReceta"/> Collection</param> 
 		public virtual void DeepLoad(TList<GPReceta> entityCollection)
 		{
-			this.DeepLoad(entityCollection, false, DeepLoadType.Default, System.Type.EmptyTypes);
+			this.DeepLoad(entityCollection, false, DeepLoadType.IncludeChildren, System.Type.EmptyTypes);
 		}
 		
 		/// <summary>
@@ -1105,7 +1105,7 @@ namespace Obvobex.Altrix.Services
 		/// </param>
 		public virtual void DeepLoad(TList<GPReceta> entityCollection, bool deep)
 		{
-			this.DeepLoad(entityCollection, deep, DeepLoadType.Default, System.Type.EmptyTypes);
+			this.DeepLoad(entityCollection, deep, DeepLoadType.IncludeChildren, System.Type.EmptyTypes);
 		}
 	
 		
@@ -1161,7 +1161,7 @@ namespace Obvobex.Altrix.Services
 		/// <param name="entity"><see cref="GPReceta"/> instance</param>
 		public override bool DeepSave(GPReceta entity)
 		{
-			return DeepSave(entity, DeepSaveType.Default, System.Type.EmptyTypes);
+			return DeepSave(entity, DeepSaveType.IncludeChildren, System.Type.EmptyTypes);
 		}
 
 		/// <summary>
@@ -1209,7 +1209,7 @@ namespace Obvobex.Altrix.Services
 		/// <param name="entityCollection"><see cref="GPReceta"/> collection.</param>
 		public virtual bool DeepSave(TList<GPReceta> entityCollection)
 		{
-			return DeepSave(entityCollection, DeepSaveType.Default, System.Type.EmptyTypes);
+			return DeepSave(entityCollection, DeepSaveType.IncludeChildren, System.Type.EmptyTypes);
 		}
 
 		/// <summary>

@@ -726,8 +726,8 @@ namespace Obvobex.Altrix.Services
 		/// 	<see cref="GPTipoArticulo"/> Property collection to load.
 		/// 	<remarks>No parameters to load all, <see cref="DeepLoadType"/> property to Exclude and loadAll false to load everything except specified property types</remarks>
 		///  	<code>
-		/// 		DeepLoad(_idTipoArticulo, DeepLoadType.Exclude, DeepLoadType , typeof(Child1), typeof(Child2));
-		/// 		DeepLoad(_idTipoArticulo, DeepLoadType.Include, typeof(Child1), typeof(Child2));
+		/// 		DeepLoad(_idTipoArticulo, DeepLoadType.ExcludeChildren, DeepLoadType , typeof(Child1), typeof(Child2));
+		/// 		DeepLoad(_idTipoArticulo, DeepLoadType.IncludeChildren, typeof(Child1), typeof(Child2));
 		///  	</code>
 		/// </param>
 		public virtual GPTipoArticulo DeepLoadByIdTipoArticulo(int _idTipoArticulo, bool deep, DeepLoadType deepLoadType, params Type[] childTypes)
@@ -781,8 +781,8 @@ namespace Obvobex.Altrix.Services
 		/// 	<see cref="GPTipoArticulo"/> Property collection to load.
 		/// 	<remarks>No parameters to load all, <see cref="DeepLoadType"/> property to Exclude and loadAll false to load everything except specified property types</remarks>
 		///  	<code>
-		/// 		DeepLoad(entity, DeepLoadType.Exclude, DeepLoadType , typeof(Child1), typeof(Child2));
-		/// 		DeepLoad(entity, DeepLoadType.Include, typeof(Child1), typeof(Child2));
+		/// 		DeepLoad(entity, DeepLoadType.ExcludeChildren, DeepLoadType , typeof(Child1), typeof(Child2));
+		/// 		DeepLoad(entity, DeepLoadType.IncludeChildren, typeof(Child1), typeof(Child2));
 		///  	</code>
 		/// </param>
 		public virtual void DeepLoad(GPTipoArticulo entity, bool deep, DeepLoadType deepLoadType, params Type[] childTypes)
@@ -842,8 +842,8 @@ namespace Obvobex.Altrix.Services
 		/// 	<see cref="GPTipoArticulo"/> Property collection to load.
 		/// 	<remarks>No parameters to load all, <see cref="DeepLoadType"/> property to Exclude and loadAll false to load everything except specified property types</remarks>
 		///  	<code>
-		/// 		DeepLoad(entityCollection, DeepLoadType.Exclude, DeepLoadType , typeof(Child1), typeof(Child2));
-		/// 		DeepLoad(entityCollection, DeepLoadType.Include, typeof(Child1), typeof(Child2));
+		/// 		DeepLoad(entityCollection, DeepLoadType.ExcludeChildren, DeepLoadType , typeof(Child1), typeof(Child2));
+		/// 		DeepLoad(entityCollection, DeepLoadType.IncludeChildren, typeof(Child1), typeof(Child2));
 		///  	</code>
 		/// </param>
 		public override void DeepLoad(TList<GPTipoArticulo> entityCollection, bool deep, DeepLoadType deepLoadType, params Type[] childTypes)
@@ -895,8 +895,8 @@ namespace Obvobex.Altrix.Services
 		/// 	<see cref="GPTipoArticulo"/> Property collection to save.
 		/// 	<remarks>No parameters to save all, <see cref="DeepSaveType"/> property to Exclude and loadAll false to save everything except specified property types</remarks>
 		///  	<code>
-		/// 		DeepSave(entity, DeepSaveType.Exclude, DeepSaveType , typeof(Child1), typeof(Child2));
-		/// 		DeepSave(entity, DeepSaveType.Include, typeof(Child1), typeof(Child2));
+		/// 		DeepSave(entity, DeepSaveType.ExcludeChildren, DeepSaveType , typeof(Child1), typeof(Child2));
+		/// 		DeepSave(entity, DeepSaveType.IncludeChildren, typeof(Child1), typeof(Child2));
 		///  	</code>
 		/// </param>
 		/// <remarks>
@@ -953,8 +953,8 @@ namespace Obvobex.Altrix.Services
 		/// 	<see cref="GPTipoArticulo"/> Property collection to save.
 		/// 	<remarks>No parameters to save all, <see cref="DeepSaveType"/> property to Exclude and loadAll false to save everything except specified property types</remarks>
 		///  	<code>
-		/// 		DeepSave(entityCollection, DeepSaveType.Exclude, DeepSaveType , typeof(Child1), typeof(Child2));
-		/// 		DeepSave(entityCollection, DeepSaveType.Include, typeof(Child1), typeof(Child2));
+		/// 		DeepSave(entityCollection, DeepSaveType.ExcludeChildren, DeepSaveType , typeof(Child1), typeof(Child2));
+		/// 		DeepSave(entityCollection, DeepSaveType.IncludeChildren, typeof(Child1), typeof(Child2));
 		///  	</code>
 		/// </param>
 		/// <remarks>

@@ -1017,7 +1017,7 @@ namespace Obvobex.Altrix.Services
 		{ 
 			// deep=false with Include and no types leaves the choice of children to the provider's
 			// defaults.
-			DeepLoad(entity, false, DeepLoadType.Include, Type.EmptyTypes);
+			DeepLoad(entity, false, DeepLoadType.IncludeChildren, Type.EmptyTypes);
 		}
 		
 		/// <summary>
@@ -1029,7 +1029,7 @@ namespace Obvobex.Altrix.Services
 		/// <param name="deep">Prevents the class from continuously loading circular object graphs.</param>
 		public virtual void DeepLoad(OrganizacionActivo entity, bool deep)
 		{ 
-			DeepLoad(entity, deep, DeepLoadType.Include, Type.EmptyTypes);
+			DeepLoad(entity, deep, DeepLoadType.IncludeChildren, Type.EmptyTypes);
 		}
 		
 		/// <summary>
@@ -1069,7 +1069,7 @@ namespace Obvobex.Altrix.Services
 		/// <param name="entityCollection"><see cref="TList{OrganizacionActivo}"/></param>
 		public virtual void DeepLoad(TList<OrganizacionActivo> entityCollection)
 		{ 
-			DeepLoad(entityCollection, false, DeepLoadType.Include, Type.EmptyTypes);
+			DeepLoad(entityCollection, false, DeepLoadType.IncludeChildren, Type.EmptyTypes);
 		}
 		
 		/// <summary>
@@ -1079,7 +1079,7 @@ namespace Obvobex.Altrix.Services
 		/// <param name="deep">Prevents the class from continuously loading circular object graphs.</param>
 		public virtual void DeepLoad(TList<OrganizacionActivo> entityCollection, bool deep)
 		{ 
-			DeepLoad(entityCollection, deep, DeepLoadType.Include, Type.EmptyTypes);
+			DeepLoad(entityCollection, deep, DeepLoadType.IncludeChildren, Type.EmptyTypes);
 		}
 		
 		/// <summary>
@@ -1124,7 +1124,7 @@ namespace Obvobex.Altrix.Services
 		{
 			// Include with an empty type list hands the choice of related objects to the
 			// provider's defaults.
-			return DeepSave(entity, DeepSaveType.Include, Type.EmptyTypes);
+			return DeepSave(entity, DeepSaveType.IncludeChildren, Type.EmptyTypes);
 		}
 
 		/// <summary>
@@ -1174,7 +1174,7 @@ namespace Obvobex.Altrix.Services
 		/// <returns>Success or failure.</returns>
 		public virtual bool DeepSave(TList<OrganizacionActivo> entityCollection)
 		{
-			return DeepSave(entityCollection, DeepSaveType.Include, Type.EmptyTypes);
+			return DeepSave(entityCollection, DeepSaveType.IncludeChildren, Type.EmptyTypes);
 		}
 
 		/// <summary>

@@ -872,22 +872,22 @@ namespace Obvobex.Altrix.Services
 		#region DeepSaveCollection
 		
 		/// <summary>
-		/// Saves all changes within this Deep object graph, using DeepSaveType.Default for deep save type parameter.
+		/// Saves all changes within this Deep object graph, using DeepSaveType.IncludeChildren for deep save type parameter.
 		/// </summary>
 		/// <param name="entity">ParametroLineaFormula instance</param>
 		public override bool DeepSave(ParametroLineaFormula entity)
 		{
-			// Uses DeepSaveType.Default and an empty child type list.
-			return DeepSave(entity, DeepSaveType.Default, new Type[]{});
+			// Uses DeepSaveType.IncludeChildren and an empty child type list.
+			return DeepSave(entity, DeepSaveType.IncludeChildren, new Type[]{});
 		}
 	
 		/// <summary>
-		/// Saves all changes within this Deep object graph, using DeepSaveType.Default for deep save type parameter.
+		/// Saves all changes within this Deep object graph, using DeepSaveType.IncludeChildren for deep save type parameter.
 		/// </summary>
 		/// <param name="entityCollection">TList&lt;ParametroLineaFormula&gt; instance</param>
 		public virtual bool DeepSave(TList<ParametroLineaFormula> entityCollection)
 		{
-			return DeepSave(entityCollection, DeepSaveType.Default, new Type[]{});
+			return DeepSave(entityCollection, DeepSaveType.IncludeChildren, new Type[]{});
 		}
 
 		/// <summary>
