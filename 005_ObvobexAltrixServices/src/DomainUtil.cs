@@ -13,7 +13,7 @@ namespace Obvobex.Altrix.Services
 		/// Hands <paramref name="ex"/> to the <see cref="ExceptionPolicy"/> named <paramref name="exceptionPolicyName"/>.
 		/// </summary>
 		/// <returns>True when the caller must rethrow.</returns>
-		public static bool HandleException(Exception ex, string exceptionPolicyName)
+		public static bool HandleException(this Exception ex, string exceptionPolicyName)
 		{
 			return ExceptionPolicy.HandleException(ex, exceptionPolicyName);
 		}

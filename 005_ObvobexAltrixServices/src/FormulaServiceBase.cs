@@ -352,7 +352,7 @@ namespace Obvobex.Altrix.Services
 		/// </summary>
 		/// <param name="whereClause">Search operator</param>
 		/// <param name="orderBy">Fields to order data</param>
-		public System.Collections.IList Search(string whereClause, string orderBy)
+		public System.Collections.IList Search(string whereClause, string orderBy = null)
 		{
 			// whereClause is assigned as a raw filter expression. Its syntax must match what the
 			// provider's Find accepts, for example "Name='test1' OR Id=1", with operators

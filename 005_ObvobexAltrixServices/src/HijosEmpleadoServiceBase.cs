@@ -3,6 +3,7 @@ using System.Net.Mail;
 using System.Collections;
 using System.Collections.Generic;
 using System.Transactions;
+using TransactionManager = Obvobex.Altrix.Data.TransactionManager;
 using System.Linq;
 using System.Security.Cryptography;
 using System.ComponentModel;

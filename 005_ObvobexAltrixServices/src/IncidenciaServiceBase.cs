@@ -562,7 +562,7 @@ public static Incidencia CreateIncidencia(long _idIncidencia, System.DateTime _f
         return null;
     }
 
-    public IList Search(string whereClause, string orderBy)
+    public IList Search(string whereClause, string orderBy = null)
     {
         // The where clause is passed as a raw filter expression and is not validated here. Its
         // syntax must follow the provider's filter language.

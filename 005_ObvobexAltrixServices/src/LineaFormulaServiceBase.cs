@@ -436,7 +436,7 @@ namespace Obvobex.Altrix.Services
 		/// <param name="whereClause">The where clause to use during the search</param>
 		/// <param name="orderBy">The order by clause to use during the search</param>
 		/// <returns></returns>
-		public IList Search(string whereClause, string orderBy)
+		public IList Search(string whereClause, string orderBy = null)
 		{
 			// The where clause is passed through as the filter expression without being inspected.
 			// An orderBy of null leaves the ordering to the provider.

@@ -472,7 +472,7 @@ namespace Obvobex.Altrix.Services
 		/// 	<para>please refer <see cref="Obvobex.Altrix.Data.AbstractSqlDataProvider"/> for all child searchable columns and pass among with condition and values in filter collection. </para>
 		/// 	<para>Multiple filters just need to be comma separated	</para>
 		/// </remarks>
-		public IList Search(string whereClause, string orderBy)	
+		public IList Search(string whereClause, string orderBy = null)	
 		{
 			// The raw whereClause is set as the filter expression; how it is parsed is left to the
 			// provider.

@@ -7,6 +7,7 @@ using System.Data.SqlClient;
 using System.Globalization;
 using System.Text;
 using System.Transactions;
+using TransactionManager = Obvobex.Altrix.Data.TransactionManager;
 using System.Linq;
 
 using Obvobex.Altrix.Data;

@@ -299,7 +299,7 @@ namespace Obvobex.Altrix.Services
 		/// <param name="whereClause">A custom parameterized filter.</param>
 		/// <param name="orderBy">Sort expression.</param>
 		/// <returns>Returns a collection of ParametroArticulo instances.</returns>
-		public IList Search(string whereClause, string orderBy)
+		public IList Search(string whereClause, string orderBy = null)
 		{
 			// whereClause is used as the filter expression. A null orderBy leaves the order to the
 			// provider.

@@ -1055,7 +1055,7 @@ namespace Obvobex.Altrix.Services
             return null;
         }
 
-        public System.Collections.IList Search(string whereClause, string orderBy)
+        public System.Collections.IList Search(string whereClause, string orderBy = null)
         {
             // The where clause is placed verbatim as the filter expression. It is not parsed or
             // parameterised here, so its text reaches the provider as given.

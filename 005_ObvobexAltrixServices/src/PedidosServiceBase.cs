@@ -1138,7 +1138,7 @@ namespace Obvobex.Altrix.Services
 		/// <param name="whereClause"></param>
 		/// <param name="orderBy"></param>
 		/// <returns></returns>
-		public System.Collections.IList Search(string whereClause, string orderBy)
+		public System.Collections.IList Search(string whereClause, string orderBy = null)
 		{
 			// whereClause is used as the raw filter expression, so its syntax must match what the
 			// provider's Find accepts.

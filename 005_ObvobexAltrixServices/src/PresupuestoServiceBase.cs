@@ -212,7 +212,7 @@ namespace Obvobex.Altrix.Services
 		/// <param name="whereClause">The where clause.</param>
 		/// <param name="orderBy">The order by clause.</param>
 		/// <returns>A list</returns>
-		public System.Collections.IList Search(string whereClause, string orderBy)
+		public System.Collections.IList Search(string whereClause, string orderBy = null)
 		{
 			SqlFilterParameterCollection parameters = new SqlFilterParameterCollection();
 			// The text becomes the filter expression as it stands and is not checked here.

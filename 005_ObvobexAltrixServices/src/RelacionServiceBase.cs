@@ -5,6 +5,7 @@
 using System;
 using System.ComponentModel;
 using System.Transactions;
+using TransactionManager = Obvobex.Altrix.Data.TransactionManager;
 using System.Collections;
 using System.Collections.Generic;
 

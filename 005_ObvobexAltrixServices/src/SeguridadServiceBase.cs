@@ -183,7 +183,7 @@ namespace Obvobex.Altrix.Services
 		/// This method wrap the 'Find' method.
 		/// </summary>
 		/// <returns> A IList&lt; Obvobex.Altrix.Model.Seguridad&gt; instance if found, else null. </returns>
-		public IList Search(string whereClause, string orderBy)
+		public IList Search(string whereClause, string orderBy = null)
 		{
 			SqlFilterParameterCollection param = new SqlFilterParameterCollection();
 			// The where clause is passed through as given as the filter expression. Callers must

@@ -275,7 +275,7 @@ namespace Obvobex.Altrix.Services
 		/// </summary>
 		/// <param name="whereClause">Where clause</param>
 		/// <param name="orderBy">Order by Clause</param>
-		public IList Search(string whereClause, string orderBy)
+		public IList Search(string whereClause, string orderBy = null)
 		{
 			SqlFilterParameterCollection parameters = new SqlFilterParameterCollection();
 			// The where clause is used as a raw filter expression; only the ORDER BY text is

@@ -335,7 +335,7 @@ namespace Obvobex.Altrix.Services
 		/// <summary>
 		/// Buscar By Clave Primaria
 		/// </summary>
-		public IList Search(string whereClause, string orderBy)
+		public IList Search(string whereClause, string orderBy = null)
 		{
 			// whereClause is passed on as the raw filter expression, so it must already be in the
 			// syntax the provider's Find accepts. A null orderBy leaves the order up to the

@@ -322,7 +322,7 @@ namespace Obvobex.Altrix.Services
                         INNER JOIN LineaIncidencia ON LineaIncidencia.IdIncidencia = Incidencia.IdIncidencia
                         WHERE EstadoIncidencia = {2} AND IdTabla = {1} )) ",
                         keyName, tabla.IdTabla, (int)EstadoIncidencia.Abierta);
-            return incidenciesByEntityNameService.Search(currentFilter);
+            return incidenciesByEntityNameService.Search(currentFilter, null);
         }
 
         public TList<Incidencia> GetByAffectedDocument(string table, string idDocument)

@@ -798,7 +798,7 @@ namespace Obvobex.Altrix.Services
 		/// Returns all rows from the datasource that match the specified parameters.
 		///</summary>
 		///<returns>An <see cref="IList"/> instance containing the results.</returns>
-		public IList Search(string whereClause, string orderBy)
+		public IList Search(string whereClause, string orderBy = null)
 		{
 			// The where clause is passed through as raw filter text and is not parsed or checked
 			// at this point.
