@@ -233,7 +233,7 @@ namespace Obvobex.Altrix.Services
 		{
 			// This only creates an instance in memory. Nothing is written until Save or Insert is
 			// called.
-			return Obvobex.Altrix.Core.AppService.Create<AsistenteFormacion>();
+			return Obvobex.Altrix.Services.AppService.Create<AsistenteFormacion>();
 		}
 		
 		/// <summary>
@@ -265,7 +265,7 @@ namespace Obvobex.Altrix.Services
 		/// <param name="entity"></param>
 		public virtual void Cancel(Object entity)
 		{
-			Obvobex.Altrix.Core.AppService.CancelInstance(entity);			
+			Obvobex.Altrix.Services.AppService.CancelInstance(entity);			
 		}
 
         /// <summary>

@@ -145,7 +145,7 @@ namespace Obvobex.Altrix.Services
 		{		
 			// The new instance is only created in memory. It reaches the database only when passed
 			// to SaveEntity, Save or Insert.
-			return Obvobex.Altrix.Core.AppService.Create<Obvobex.Altrix.Model.GPVeterinario>();
+			return Obvobex.Altrix.Services.AppService.Create<Obvobex.Altrix.Model.GPVeterinario>();
 		}
 		
 		/// <summary>
@@ -177,7 +177,7 @@ namespace Obvobex.Altrix.Services
 		/// <param name="entity">The entity object to be canceled</param>
 		public virtual void Cancel(object entity)
 		{
-			Obvobex.Altrix.Core.AppService.CancelInstance(entity);
+			Obvobex.Altrix.Services.AppService.CancelInstance(entity);
 		}
 
 		/// <summary>
@@ -343,7 +343,7 @@ namespace Obvobex.Altrix.Services
 			catch (Exception ex) 
 			{
 				HandleTransactionRollback(transactionManager);
-				if (Obvobex.Altrix.Core.DomainUtil.HandleException(ex, GPVeterinarioService.layerExceptionPolicy))
+				if (Obvobex.Altrix.Services.DomainUtil.HandleException(ex, GPVeterinarioService.layerExceptionPolicy))
 					throw;
 			}
 		
@@ -382,7 +382,7 @@ namespace Obvobex.Altrix.Services
 			catch (Exception ex) 
 			{
 				HandleTransactionRollback(transactionManager);
-				if (Obvobex.Altrix.Core.DomainUtil.HandleException(ex, GPVeterinarioService.layerExceptionPolicy))
+				if (Obvobex.Altrix.Services.DomainUtil.HandleException(ex, GPVeterinarioService.layerExceptionPolicy))
 					throw;
 			}
 
@@ -413,7 +413,7 @@ namespace Obvobex.Altrix.Services
 			catch (Exception ex) 
 			{
 				HandleTransactionRollback(transactionManager);
-				if (Obvobex.Altrix.Core.DomainUtil.HandleException(ex, GPVeterinarioService.layerExceptionPolicy))
+				if (Obvobex.Altrix.Services.DomainUtil.HandleException(ex, GPVeterinarioService.layerExceptionPolicy))
 					throw;
 			}
 
@@ -446,7 +446,7 @@ namespace Obvobex.Altrix.Services
 			catch (Exception ex) 
 			{
 				HandleTransactionRollback(transactionManager);
-				if (Obvobex.Altrix.Core.DomainUtil.HandleException(ex, GPVeterinarioService.layerExceptionPolicy))
+				if (Obvobex.Altrix.Services.DomainUtil.HandleException(ex, GPVeterinarioService.layerExceptionPolicy))
 					throw;
 			}
 			
@@ -477,7 +477,7 @@ namespace Obvobex.Altrix.Services
 			catch (Exception ex) 
 			{
 				HandleTransactionRollback(transactionManager);
-				if (Obvobex.Altrix.Core.DomainUtil.HandleException(ex, GPVeterinarioService.layerExceptionPolicy))
+				if (Obvobex.Altrix.Services.DomainUtil.HandleException(ex, GPVeterinarioService.layerExceptionPolicy))
 					throw;
 			}
 			
@@ -511,7 +511,7 @@ namespace Obvobex.Altrix.Services
 			catch (Exception ex) 
 			{
 				HandleTransactionRollback(transactionManager);
-				if (Obvobex.Altrix.Core.DomainUtil.HandleException(ex, GPVeterinarioService.layerExceptionPolicy))
+				if (Obvobex.Altrix.Services.DomainUtil.HandleException(ex, GPVeterinarioService.layerExceptionPolicy))
 					throw;
 			}
 		
@@ -548,7 +548,7 @@ namespace Obvobex.Altrix.Services
 			catch (Exception ex) 
 			{
 				HandleTransactionRollback(transactionManager);
-				if (Obvobex.Altrix.Core.DomainUtil.HandleException(ex, GPVeterinarioService.layerExceptionPolicy))
+				if (Obvobex.Altrix.Services.DomainUtil.HandleException(ex, GPVeterinarioService.layerExceptionPolicy))
 					throw;
 			}
 
@@ -582,7 +582,7 @@ namespace Obvobex.Altrix.Services
 			catch (Exception ex) 
 			{
 				HandleTransactionRollback(transactionManager);
-				if (Obvobex.Altrix.Core.DomainUtil.HandleException(ex, GPVeterinarioService.layerExceptionPolicy))
+				if (Obvobex.Altrix.Services.DomainUtil.HandleException(ex, GPVeterinarioService.layerExceptionPolicy))
 					throw;
 			}
 			
@@ -628,7 +628,7 @@ namespace Obvobex.Altrix.Services
 			catch (Exception ex) 
 			{
 				HandleTransactionRollback(transactionManager);
-				if (Obvobex.Altrix.Core.DomainUtil.HandleException(ex, GPVeterinarioService.layerExceptionPolicy))
+				if (Obvobex.Altrix.Services.DomainUtil.HandleException(ex, GPVeterinarioService.layerExceptionPolicy))
 					throw;
 			}
 		

@@ -416,7 +416,7 @@ namespace Obvobex.Altrix.Services
         {
             // The instance comes from AppService rather than new, so whatever construction rules
             // AppService applies also hold here.
-            return Obvobex.Altrix.Core.AppService.Create<Obvobex.Altrix.Model.HistoricoLineaFormula>();
+            return Obvobex.Altrix.Services.AppService.Create<Obvobex.Altrix.Model.HistoricoLineaFormula>();
         }
 
         public void SaveEntity(object entity)
@@ -432,7 +432,7 @@ namespace Obvobex.Altrix.Services
         public virtual void Cancel(object entity)
         {
            // Cancelling is handed to AppService. This service does no database work for it.
-           Obvobex.Altrix.Core.AppService.CancelInstance(entity);
+           Obvobex.Altrix.Services.AppService.CancelInstance(entity);
         }
 
         public object GetByPrimaryKey(object key)

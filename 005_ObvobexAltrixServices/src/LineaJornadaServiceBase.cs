@@ -159,7 +159,7 @@ namespace Obvobex.Altrix.Services
         {
             // Creation goes through AppService rather than the constructor, so any setup done
             // there applies to new lines.
-            return Obvobex.Altrix.Core.AppService.Create<LineaJornada>();
+            return Obvobex.Altrix.Services.AppService.Create<LineaJornada>();
         }
         public void SaveEntity(object entity)
         {
@@ -175,7 +175,7 @@ namespace Obvobex.Altrix.Services
         /// </summary>
         public virtual void Cancel(object entity)
         {
-            Obvobex.Altrix.Core.AppService.CancelInstance(entity);
+            Obvobex.Altrix.Services.AppService.CancelInstance(entity);
         }
         /// <summary>
         /// Accepts a boxed Int64 directly; anything else goes through its text form, e.g. int 5 or

@@ -247,7 +247,7 @@ namespace Obvobex.Altrix.Services
 		public virtual void Cancel(object entity)
 		{
 			// Cancellation is left to AppService; no data source call is made here.
-			Obvobex.Altrix.Data.AppService.CancelInstance(entity);
+			Obvobex.Altrix.Services.AppService.CancelInstance(entity);
         }
 
 		/// <summary>

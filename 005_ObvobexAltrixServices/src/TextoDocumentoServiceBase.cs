@@ -698,11 +698,11 @@ namespace Obvobex.Altrix.Services
 				// Reads HasTransaction before ValidateOrCreateTransaction, so the flag shows
 				// whether a transaction already existed in the scope. HandleTransactionCommit gets
 				// that flag and not one set up by HandleTransactionAndProviderSetup.
-				mustCloseConnection = Obvobex.Altrix.Core.Data.ConnectionScope.Current.HasTransaction;
+				mustCloseConnection = Obvobex.Altrix.Data.ConnectionScope.Current.HasTransaction;
 				// Joins the ambient ConnectionScope transaction if there is one, otherwise creates
 				// one. The delete then runs in the caller's unit of work when one exists.
-				transactionManager = Obvobex.Altrix.Core.Data.ConnectionScope.ValidateOrCreateTransaction();
-				SqlProvider = Obvobex.Altrix.Core.Data.ConnectionScope.Current.DataProvider;
+				transactionManager = Obvobex.Altrix.Data.ConnectionScope.ValidateOrCreateTransaction();
+				SqlProvider = Obvobex.Altrix.Data.ConnectionScope.Current.DataProvider;
 				
 				// Removes every note matching the document keys in one provider call. No sync
 				// notification is sent here, unlike the entity-based Delete overloads.
@@ -745,7 +745,7 @@ namespace Obvobex.Altrix.Services
 		{
 			// mustCloseConnection is read but not used by this method. The lookup and DeepLoad
 			// each manage their own transaction handling.
-			bool mustCloseConnection = Obvobex.Altrix.Core.Data.ConnectionScope.Current.HasTransaction;
+			bool mustCloseConnection = Obvobex.Altrix.Data.ConnectionScope.Current.HasTransaction;
 			TList<TextoDocumento> tmp = GetByTipoDocumentoIdDocumento(_tipoDocumento, _idDocumento);
 			// Skips DeepLoad when the lookup returned null, which happens when the exception
 			// policy swallowed a failure.
@@ -780,7 +780,7 @@ namespace Obvobex.Altrix.Services
 		/// <returns>A <see cref="TList&lt;TextoDocumento&gt;"/> instance.</returns>
 		public virtual TList<TextoDocumento> DeepLoadByTipoDocumentoIdDocumentoIdLineaDocumento(System.String _tipoDocumento, System.String _idDocumento, System.Int64? _idLineaDocumento, bool deep, DeepLoadType deepLoadType, params System.Type[] childTypes)
 		{
-			bool mustCloseConnection = Obvobex.Altrix.Core.Data.ConnectionScope.Current.HasTransaction;
+			bool mustCloseConnection = Obvobex.Altrix.Data.ConnectionScope.Current.HasTransaction;
 			TList<TextoDocumento> tmp = GetByTipoDocumentoIdDocumentoIdLineaDocumento(_tipoDocumento, _idDocumento, _idLineaDocumento);
 			if (tmp != null)
 			{
@@ -813,7 +813,7 @@ namespace Obvobex.Altrix.Services
 		/// <returns>A <see cref="TList&lt;TextoDocumento&gt;"/> instance.</returns>
 		public virtual TList<TextoDocumento> DeepLoadByTipoDocumentoIdDocumentoIdSerie(System.String _tipoDocumento, System.String _idDocumento, System.String _idSerie, bool deep, DeepLoadType deepLoadType, params System.Type[] childTypes)
 		{
-			bool mustCloseConnection = Obvobex.Altrix.Core.Data.ConnectionScope.Current.HasTransaction;
+			bool mustCloseConnection = Obvobex.Altrix.Data.ConnectionScope.Current.HasTransaction;
 			TList<TextoDocumento> tmp = GetByTipoDocumentoIdDocumentoIdSerie(_tipoDocumento, _idDocumento, _idSerie);
 			if (tmp != null)
 			{
@@ -838,7 +838,7 @@ namespace Obvobex.Altrix.Services
         /// <param name="childTypes"> <see cref="System.Type"/> array of Types be excluded when setting the load policies for the additional type(s) in the <see cref="Obvobex.Altrix.Model.TextoDocumento"/> object for partial loading purpose; only valid when <see cref="Obvobex.Altrix.Data.DeepLoadType"/> is set to  <see cref="Obvobex.Altrix.Data.DeepLoadType.IncludeChildren"/>.</param>
 		public virtual TextoDocumento DeepLoadByIdTextoDocumento(System.Int64 _idTextoDocumento, bool deep, DeepLoadType deepLoadType, params System.Type[] childTypes)
 		{
-			bool mustCloseConnection = Obvobex.Altrix.Core.Data.ConnectionScope.Current.HasTransaction;
+			bool mustCloseConnection = Obvobex.Altrix.Data.ConnectionScope.Current.HasTransaction;
 			// tmp is null when no row has this id or when an error was swallowed. In both cases
 			// null is returned without a deep load.
 			TextoDocumento tmp = GetByIdTextoDocumento(_idTextoDocumento);

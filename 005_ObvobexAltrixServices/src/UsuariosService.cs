@@ -188,7 +188,7 @@ namespace Obvobex.Altrix.Services
             this.FullDelete(entity.IdUsuario);
 
             //depois de remover o usuario, executa o script de pós-exclusão
-            ScriptManager.Execute("_Usuarios_AfterFullDelete", new Obvobex.Altrix.Data.Bases.CommandEventArgs { CurrentEntity = entity });
+            ScriptManager.Execute("_Usuarios_AfterFullDelete", new Obvobex.Altrix.Data.CommandEventArgs { CurrentEntity = entity });
             return true;
         }
 

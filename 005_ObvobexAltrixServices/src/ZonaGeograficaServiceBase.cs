@@ -114,7 +114,7 @@ namespace Obvobex.Altrix.Services
 
 		public virtual void Cancel(object entity){
 			// Cancel touches no data source and opens no transaction.
-			Obvobex.Altrix.Model.AppService.CancelInstance(entity);
+			Obvobex.Altrix.Services.AppService.CancelInstance(entity);
 		}
 		
 		public object GetByPrimaryKey(object key) {

@@ -139,7 +139,7 @@ namespace Obvobex.Altrix.Services
 		/// </summary>
 		public virtual object Add()
 		{
-			return Obvobex.Altrix.Core.AppService.Create<TipoIncidenciaProduccion>();
+			return Obvobex.Altrix.Services.AppService.Create<TipoIncidenciaProduccion>();
 		}		
 		
 		/// <summary>
