@@ -9,12 +9,17 @@ namespace Obvobex.Altrix.Model
 	{
 		private readonly IEntity entity;
 
-		private readonly object data;
-
 		public EntityEventArgs(IEntity entity)
 		{
 			this.entity = entity;
 		}
+
+		public IEntity Entity
+		{
+			get { return entity; }
+		}
+
+		private readonly object data;
 
 		/// <summary>
 		/// Any object the event is about (a row, the selected rows ...); Entity is it when it is one.
@@ -23,11 +28,6 @@ namespace Obvobex.Altrix.Model
 		{
 			this.data = data;
 			this.entity = data as IEntity;
-		}
-
-		public IEntity Entity
-		{
-			get { return entity; }
 		}
 
 		public object Data
@@ -50,6 +50,11 @@ namespace Obvobex.Altrix.Model
 			this.propertyName = propertyName;
 		}
 
+		/// <summary>
+		/// Set by a handler that changed other values, so the view binds the current row again.
+		/// </summary>
+		public bool Rebind { get; set; }
+
 		public object Entity
 		{
 			get { return entity; }
@@ -59,10 +64,5 @@ namespace Obvobex.Altrix.Model
 		{
 			get { return propertyName; }
 		}
-
-		/// <summary>
-		/// Set by a handler that changed other values, so the view binds the current row again.
-		/// </summary>
-		public bool Rebind { get; set; }
 	}
 }

@@ -131,34 +131,6 @@ namespace Obvobex.Altrix.Model
 		}
 
 		/// <summary>
-		/// The value of a property converted to T (null gives default(T)); with ignoreMissing a missing
-		/// property gives default(T) too instead of an error.
-		/// </summary>
-		public static T GetPropertyValue<T>(object obj, string propertyName, bool ignoreMissing = false)
-		{
-			object value;
-			if (ignoreMissing && (obj == null || (GetProperty(obj, propertyName) == null && TypeDescriptor.GetProperties(obj)[propertyName] == null && (propertyName == null || propertyName.IndexOf(SplitEntityChar) < 0))))
-				return default(T);
-			value = GetPropertyValue(obj, propertyName);
-			if (value == null || value == DBNull.Value)
-				return default(T);
-			Type type = Nullable.GetUnderlyingType(typeof(T)) ?? typeof(T);
-			return (T)ChangeType(value, type);
-		}
-
-		/// <summary>
-		/// The value of a property found with the given binding flags (e.g. a non public one); null
-		/// when there is none.
-		/// </summary>
-		public static object GetPropertyValue(object obj, string propertyName, BindingFlags bindingFlags)
-		{
-			if (obj == null)
-				return null;
-			PropertyInfo pi = obj.GetType().GetProperty(propertyName, bindingFlags);
-			return pi != null ? pi.GetValue(obj, null) : null;
-		}
-
-		/// <summary>
 		/// Follows a path such as IdClienteSource.Nombre; a null on the way gives null.
 		/// </summary>
 		public static object GetPropertyPathValue(object obj, string propertyPath)
@@ -185,6 +157,34 @@ namespace Obvobex.Altrix.Model
 				return pi.GetValue(obj, null);
 			PropertyDescriptor pd = TypeDescriptor.GetProperties(obj)[propertyName];
 			return pd != null ? pd.GetValue(obj) : null;
+		}
+
+		/// <summary>
+		/// The value of a property converted to T (null gives default(T)); with ignoreMissing a missing
+		/// property gives default(T) too instead of an error.
+		/// </summary>
+		public static T GetPropertyValue<T>(object obj, string propertyName, bool ignoreMissing = false)
+		{
+			object value;
+			if (ignoreMissing && (obj == null || (GetProperty(obj, propertyName) == null && TypeDescriptor.GetProperties(obj)[propertyName] == null && (propertyName == null || propertyName.IndexOf(SplitEntityChar) < 0))))
+				return default(T);
+			value = GetPropertyValue(obj, propertyName);
+			if (value == null || value == DBNull.Value)
+				return default(T);
+			Type type = Nullable.GetUnderlyingType(typeof(T)) ?? typeof(T);
+			return (T)ChangeType(value, type);
+		}
+
+		/// <summary>
+		/// The value of a property found with the given binding flags (e.g. a non public one); null
+		/// when there is none.
+		/// </summary>
+		public static object GetPropertyValue(object obj, string propertyName, BindingFlags bindingFlags)
+		{
+			if (obj == null)
+				return null;
+			PropertyInfo pi = obj.GetType().GetProperty(propertyName, bindingFlags);
+			return pi != null ? pi.GetValue(obj, null) : null;
 		}
 
 		/// <summary>
