@@ -7,7 +7,7 @@ using System.Xml.Serialization;
 
 namespace Obvobex.Altrix.Model 
 {
-	public abstract partial class AlbaranesBase : EntityBase<Albaranes, AlbaranesKey>, IAlbaranes
+	public abstract partial class AlbaranesBase : EntityBase, IAlbaranes
 	{
 		#region Properties	
 		/// <summary>

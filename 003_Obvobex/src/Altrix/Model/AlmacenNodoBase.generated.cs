@@ -48,35 +48,86 @@ namespace Obvobex.Altrix.Model
 		#endregion
 
 		#region Entity Properties
-		#endregion
-
-		#region Source and Collection Properties
-		[XmlIgnore, Browsable(false), Bindable(false)]
-		public virtual Int32 IdSysAlmacen
+		[DescriptionAttribute(""), Bindable(true)]
+		public virtual int IdSysAlmacen
 		{
 			get { return entityData.IdSysAlmacen; }
-			set { entityData.IdSysAlmacen = value; }
+			set
+			{
+				if (entityData.IdSysAlmacen == value)
+					return;
+
+				OnColumnChanging(AlmacenNodoColumn.IdSysAlmacen, entityData.IdSysAlmacen);
+				entityData.IdSysAlmacen = value;
+				if (EntityState == EntityState.Unchanged) EntityState = EntityState.Changed;
+				OnColumnChanged(AlmacenNodoColumn.IdSysAlmacen, entityData.IdSysAlmacen);
+				OnPropertyChanged("IdSysAlmacen");
+			}
 		}
 
-		[XmlIgnore, Browsable(false), Bindable(false)]
-		public virtual Int32 IdNode
+		[Browsable(false)]
+		public virtual int OriginalIdSysAlmacen
+		{
+			get { return entityData.OriginalIdSysAlmacen; }
+			set { entityData.OriginalIdSysAlmacen = value; }
+		}
+
+		[DescriptionAttribute(""), Bindable(true)]
+		public virtual int IdNode
 		{
 			get { return entityData.IdNode; }
-			set { entityData.IdNode = value; }
+			set
+			{
+				if (entityData.IdNode == value)
+					return;
+
+				OnColumnChanging(AlmacenNodoColumn.IdNode, entityData.IdNode);
+				entityData.IdNode = value;
+				if (EntityState == EntityState.Unchanged) EntityState = EntityState.Changed;
+				OnColumnChanged(AlmacenNodoColumn.IdNode, entityData.IdNode);
+				OnPropertyChanged("IdNode");
+			}
 		}
 
-		[XmlIgnore, Browsable(false), Bindable(false)]
-		public virtual Boolean EsAlmacenOrigen
+		[Browsable(false)]
+		public virtual int OriginalIdNode
+		{
+			get { return entityData.OriginalIdNode; }
+			set { entityData.OriginalIdNode = value; }
+		}
+
+		[DescriptionAttribute(""), Bindable(true)]
+		public virtual bool EsAlmacenOrigen
 		{
 			get { return entityData.EsAlmacenOrigen; }
-			set { entityData.EsAlmacenOrigen = value; }
+			set
+			{
+				if (entityData.EsAlmacenOrigen == value)
+					return;
+
+				OnColumnChanging(AlmacenNodoColumn.EsAlmacenOrigen, entityData.EsAlmacenOrigen);
+				entityData.EsAlmacenOrigen = value;
+				if (EntityState == EntityState.Unchanged) EntityState = EntityState.Changed;
+				OnColumnChanged(AlmacenNodoColumn.EsAlmacenOrigen, entityData.EsAlmacenOrigen);
+				OnPropertyChanged("EsAlmacenOrigen");
+			}
 		}
 
-		[XmlIgnore, Browsable(false), Bindable(false)]
-		public virtual Boolean EsAlmacenDestino
+		[DescriptionAttribute(""), Bindable(true)]
+		public virtual bool EsAlmacenDestino
 		{
 			get { return entityData.EsAlmacenDestino; }
-			set { entityData.EsAlmacenDestino = value; }
+			set
+			{
+				if (entityData.EsAlmacenDestino == value)
+					return;
+
+				OnColumnChanging(AlmacenNodoColumn.EsAlmacenDestino, entityData.EsAlmacenDestino);
+				entityData.EsAlmacenDestino = value;
+				if (EntityState == EntityState.Unchanged) EntityState = EntityState.Changed;
+				OnColumnChanged(AlmacenNodoColumn.EsAlmacenDestino, entityData.EsAlmacenDestino);
+				OnPropertyChanged("EsAlmacenDestino");
+			}
 		}
 
 		#endregion
@@ -99,7 +150,7 @@ namespace Obvobex.Altrix.Model
 		[Browsable(false), XmlIgnore]
 		public override string[] TableColumns
 		{
-			get { return new string[] {}; }
+			get { return new string[] {"IdSysAlmacen", "IdNode", "EsAlmacenOrigen", "EsAlmacenDestino"}; }
 		}
 		#endregion
 
@@ -233,22 +284,16 @@ namespace Obvobex.Altrix.Model
 		[Serializable, EditorBrowsable(EditorBrowsableState.Never)]
 		public class AlmacenNodoEntityData : System.ICloneable, ICloneableEx
 		{
-			public Int32 IdSysAlmacen;
-			public Int32 IdNode;
-			public Boolean EsAlmacenOrigen;
-			public Boolean EsAlmacenDestino;
+			public int IdSysAlmacen;
+			public int OriginalIdSysAlmacen;
+			public int IdNode;
+			public int OriginalIdNode;
+			public bool EsAlmacenOrigen;
+			public bool EsAlmacenDestino;
 
 			public System.Object Clone()
 			{
 				AlmacenNodoEntityData copy = (AlmacenNodoEntityData)MemberwiseClone();
-				if (IdSysAlmacen != null)
-					copy.IdSysAlmacen = AlmacenNodoBase.MakeCopyOf(IdSysAlmacen) as Int32;
-				if (IdNode != null)
-					copy.IdNode = AlmacenNodoBase.MakeCopyOf(IdNode) as Int32;
-				if (EsAlmacenOrigen != null)
-					copy.EsAlmacenOrigen = AlmacenNodoBase.MakeCopyOf(EsAlmacenOrigen) as Boolean;
-				if (EsAlmacenDestino != null)
-					copy.EsAlmacenDestino = AlmacenNodoBase.MakeCopyOf(EsAlmacenDestino) as Boolean;
 				return copy;
 			}
 
@@ -257,14 +302,6 @@ namespace Obvobex.Altrix.Model
 				if (existingCopies == null)
 					existingCopies = new Hashtable();
 				AlmacenNodoEntityData copy = (AlmacenNodoEntityData)MemberwiseClone();
-				if (IdSysAlmacen != null)
-					copy.IdSysAlmacen = AlmacenNodoBase.MakeCopyOf(IdSysAlmacen, existingCopies) as Int32;
-				if (IdNode != null)
-					copy.IdNode = AlmacenNodoBase.MakeCopyOf(IdNode, existingCopies) as Int32;
-				if (EsAlmacenOrigen != null)
-					copy.EsAlmacenOrigen = AlmacenNodoBase.MakeCopyOf(EsAlmacenOrigen, existingCopies) as Boolean;
-				if (EsAlmacenDestino != null)
-					copy.EsAlmacenDestino = AlmacenNodoBase.MakeCopyOf(EsAlmacenDestino, existingCopies) as Boolean;
 				return copy;
 			}
 
@@ -277,6 +314,23 @@ namespace Obvobex.Altrix.Model
 			private EntityState currentEntityState = EntityState.Added;
 		}
 		#endregion
+
+		public bool IsPropertyChanged(AlmacenNodoColumn column)
+		{
+			switch(column)
+			{
+				case AlmacenNodoColumn.IdSysAlmacen:
+					return _originalData == null || !Equals(entityData.IdSysAlmacen, _originalData.IdSysAlmacen);
+				case AlmacenNodoColumn.IdNode:
+					return _originalData == null || !Equals(entityData.IdNode, _originalData.IdNode);
+				case AlmacenNodoColumn.EsAlmacenOrigen:
+					return _originalData == null || !Equals(entityData.EsAlmacenOrigen, _originalData.EsAlmacenOrigen);
+				case AlmacenNodoColumn.EsAlmacenDestino:
+					return _originalData == null || !Equals(entityData.EsAlmacenDestino, _originalData.EsAlmacenDestino);
+				default:
+					return false;
+			}
+		}
 
 		#region Helper Methods
 		[Browsable(false)]
@@ -319,7 +373,7 @@ namespace Obvobex.Altrix.Model
 		{
 			get
 			{
-				if (entityTrackingKey == null) entityTrackingKey = new StringBuilder("AlmacenNodo").ToString();
+				if (entityTrackingKey == null) entityTrackingKey = new StringBuilder("AlmacenNodo").Append("|").Append(this.IdSysAlmacen).Append("|").Append(this.IdNode).ToString();
 				return entityTrackingKey;
 			}
 			set

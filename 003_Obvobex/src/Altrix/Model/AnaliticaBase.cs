@@ -1203,39 +1203,4 @@ namespace Obvobex.Altrix.Model
 		}
 		#endregion
 	}
-    
-	public enum AnaliticaColumn
-	{	
-		[EnumTextValue("IdAnalitica")]
-		[ColumnEnum("IdAnalitica", typeof(System.Int64), PropertyAttributes.Bindable | PropertyAttributes.IsPrimaryKey | PropertyAttributes.IsForeignKey)]
-		IdAnalitica,
-		[EnumTextValue("DescripcionAnalitica")]
-		[ColumnEnum("DescripcionAnalitica", typeof(System.String), PropertyAttributes.Bindable , 255)]
-		DescripcionAnalitica,
-		[EnumTextValue("RequiereSiembra")]
-		[ColumnEnum("RequiereSiembra", typeof(System.Boolean), PropertyAttributes.Bindable )]
-		RequiereSiembra,
-		[EnumTextValue("FechaAnalitica")]
-		[ColumnEnum("FechaAnalitica", typeof(System.DateTime), PropertyAttributes.Bindable )]
-		FechaAnalitica,
-		[EnumTextValue("Recipiente")]
-		[ColumnEnum("Recipiente", typeof(System.Int32), PropertyAttributes.Bindable  | PropertyAttributes.Nullable)]
-		Recipiente,
-		[EnumTextValue("IdProveedor")]
-		[ColumnEnum("IdProveedor", typeof(System.String), PropertyAttributes.Bindable , 20)]
-		IdProveedor,
-		[EnumTextValue("IdMuestraCC")]
-		[ColumnEnum("IdMuestraCC", typeof(System.Int64), PropertyAttributes.Bindable  | PropertyAttributes.Nullable)]
-		IdMuestraCC,
-		[EnumTextValue("ObservacionesMuestra")]
-		[ColumnEnum("ObservacionesMuestra", typeof(System.String), PropertyAttributes.Bindable , 1024)]
-		ObservacionesMuestra,
-		[EnumTextValue("IdEstadoAnalitica")]
-		[ColumnEnum("IdEstadoAnalitica", typeof(System.Int32), PropertyAttributes.Bindable  | PropertyAttributes.Nullable)]
-		IdEstadoAnalitica,
-		[EnumTextValue("IdSysDeleted")]
-		[ColumnEnum("IdSysDeleted", typeof(System.Boolean), PropertyAttributes.Bindable )]
-		IdSysDeleted
-		
-	};	
 }

@@ -19,10 +19,6 @@ namespace Obvobex.Altrix.Model
 {	
 	#region AreasSATEventHandler
 
-	/// <summary>
-	/// Represents the method that will handle the <see cref="AreasSATBase.ColumnChanging"/> or <see cref="AreasSATBase.ColumnChanged"/> event.
-	/// </summary>
-	public delegate void AreasSATEventHandler(object sender, AreasSATEventArgs e);
 	
 	#endregion AreasSATEventHandler
 	

@@ -6,7 +6,6 @@ using System.Data.SqlTypes;
 using System.ComponentModel;
 using System.Diagnostics.CodeAnalysis;
 using System.Xml.Serialization;
-using TiposDatos = Obvobex.Data.DatabaseHelper.TiposDatos;
 
 #region TProcedure Usings
 #endregion

@@ -305,7 +305,7 @@ namespace Obvobex.Altrix.Model
 			// check accepts ArticulosBase and any class derived from it, so an Articulos can be
 			// compared with another Articulos. Any other type returns false.
 			if((Object1 != null) && (Object1 != DBNull.Value) && Object1 is ArticulosBase)
-				return this.ValueEquals(this, (ArticulosBase)Object1);
+				return ValueEquals(this, (ArticulosBase)Object1);
 			else
 				return false;
 		}

@@ -134,7 +134,7 @@ namespace Obvobex.Altrix.Model
 				return false;
 			// The value comparison is delegated to ValueEquals with this instance and the
 			// argument, so two distinct instances can compare equal when their values match.
-			return this.ValueEquals(this, toObject);
+			return ValueEquals(this, toObject);
 		}
 	}
 }

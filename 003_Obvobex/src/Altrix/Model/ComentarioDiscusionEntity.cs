@@ -45,8 +45,4 @@ namespace Obvobex.Altrix.Model
 		IdEmpleadoCreador = 6
     }
 
-	/// <summary>
-	/// Handlers take ComentarioDiscusionEventArgs.
-	/// </summary>
-	public delegate void ComentarioDiscusionEventHandler(object sender, ComentarioDiscusionEventArgs e);
 }

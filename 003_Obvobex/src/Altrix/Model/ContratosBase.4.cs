@@ -1,9 +1,5 @@
 #region Using
-using Db = Obvobex.Db;
-using Edm = Obvobex.EntityDataModel;
-using Util = Obvobex.Altrix.Model.Util;
 using Obvobex.Altrix.Model;
-using PCI = Obvobex.Altrix.Model.PropertyChangedImpl;
 #endregion
 
 namespace Obvobex.Altrix.Model

@@ -5,7 +5,7 @@ namespace Obvobex.Altrix.Model
 	/// <summary>
 	/// Business Entity base class for Contratos, represents the real state of 'Contratos' table.<br />
 	/// </summary>
-	public abstract partial class ContratosBase : Obvobex.Data.EntityBase, Obvobex.Altrix.Model.IContratos, Obvobex.Data.IEntityId<ContratosKey>
+	public abstract partial class ContratosBase : EntityBase, Obvobex.Altrix.Model.IContratos, IEntityId<ContratosKey>
 	{
 		/// <summary>
 		/// Tells wether the current entity has any changes in its data

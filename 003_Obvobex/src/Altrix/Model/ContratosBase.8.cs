@@ -9,7 +9,7 @@ using System.ComponentModel.Design;
 
 namespace Obvobex.Altrix.Model
 {
-	abstract public partial class ContratosBase : EntityBase, IContratos, Obvobex.Db.IEntityId<ContratosKey>
+	abstract public partial class ContratosBase : EntityBase, IContratos, IEntityId<ContratosKey>
 	{
 		#region ContratosEntityData class
 		public partial class ContratosEntityData : ICloneable,

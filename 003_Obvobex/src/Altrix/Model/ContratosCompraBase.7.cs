@@ -36,7 +36,7 @@ namespace Obvobex.Altrix.Model {
             // never reaches ValueEquals. Any object that is not a ContratosCompraBase, including a
             // null reference, compares unequal.
             if (Object1 != null && Object1 != DBNull.Value && Object1 is ContratosCompraBase)
-                return this.ValueEquals(this, (ContratosCompraBase)Object1);
+                return ValueEquals(this, (ContratosCompraBase)Object1);
             else
                 return false;
         }
@@ -245,7 +245,7 @@ namespace Obvobex.Altrix.Model {
             if (toObject == null)
                 return false;
             else
-                return this.ValueEquals(this, toObject);
+                return ValueEquals(this, toObject);
         }
     }
 }

@@ -461,7 +461,7 @@ namespace Obvobex.Altrix.Model
 			/// </summary>
 			[XmlIgnore]
 			[System.ComponentModel.Browsable(false)]
-			public Obvobex.Data.Enumeraciones.EntityState EntityState
+			public EntityState EntityState
 			{
 				get { return currentEntityState; }
 				set { currentEntityState = value; }

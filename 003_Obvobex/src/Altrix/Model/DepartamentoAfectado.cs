@@ -26,7 +26,7 @@ namespace Obvobex.Altrix.Model
 		{
 			// The rule applies only to the MotivoEstado check and only while the notification
 			// state is Rechazada; other states accept any reason.
-			if (e.PropertyName == "MotivoEstado" && EstadoNotificacionIncidencia == (int)Enumeradores.EstadoNotificacion.Rechazada)
+			if (e.PropertyName == "MotivoEstado" && EstadoNotificacionIncidencia == (int)Obvobex.Altrix.Model.EstadoNotificacionIncidencia.Rechazada)
 				if (MotivoEstado == null || MotivoEstado.Trim() == string.Empty)
 				{
 					// A null, empty or whitespace-only reason fails with the rejection-reason

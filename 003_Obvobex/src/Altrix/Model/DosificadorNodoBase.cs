@@ -217,21 +217,6 @@ namespace Obvobex.Altrix.Model
 
 	#region DosificadorNodoColumn Enum
 
-	/// <summary>
-	///		Enumerate the DosificadorNodo columns.
-	/// </summary>
-	[Serializable]
-	public enum DosificadorNodoColumn : int
-	{
-		/// <summary>
-		/// IdDosificador : 
-		/// </summary>
-		IdDosificador,
-		/// <summary>
-		/// IdNode : 
-		/// </summary>
-		IdNode
-	}
 	#endregion DosificadorNodoColumn Enum
 
 	/// <summary>
@@ -320,11 +305,6 @@ namespace Obvobex.Altrix.Model
 		#endregion
 	}
 
-	/// <summary>
-	/// Represents the method that handles the column events of a <see cref="DosificadorNodo"/>.
-	/// </summary>
-	[CLSCompliant(true)]
-	public delegate void DosificadorNodoEventHandler(object sender, DosificadorNodoEventArgs e);
 	
 	/// <summary>
 	///		Provides an Entity object for the <see cref="DosificadorNodo"/> object.

@@ -1,8 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
-using StringExtension = Obvobex.Util.Text.StringExtension;
-using EntityCacheSupport = Obvobex.Data.Debugging.EntityCacheSupport;
 using System.Xml.Serialization;
 using System.CodeDom.Compiler;
 using System.Text;

@@ -56,7 +56,7 @@ namespace Obvobex.Altrix.Model
 
 		#region State
 		[Browsable(false), XmlIgnore]
-		public object Tag
+		public virtual object Tag
 		{
 			get { return _tag; }
 			set { _tag = value; }
@@ -115,6 +115,14 @@ namespace Obvobex.Altrix.Model
 		}
 
 		/// <summary>
+		/// Deletes the entity: it leaves the list that holds it (see <see cref="RemoveEntity"/>).
+		/// </summary>
+		public virtual void Delete()
+		{
+			RemoveEntity();
+		}
+
+		/// <summary>
 		/// Removes the entity from the list that holds it, which keeps it among its deleted items.
 		/// </summary>
 		public virtual void RemoveEntity()
@@ -146,6 +154,57 @@ namespace Obvobex.Altrix.Model
 		object ICloneableEx.Clone(System.Collections.IDictionary existingCopies)
 		{
 			return MemberwiseClone();
+		}
+		#endregion
+
+		#region Copy and compare helpers
+		/// <summary>
+		/// A copy of the object (ICloneable); null gives null.
+		/// </summary>
+		public static object MakeCopyOf(object x)
+		{
+			if (x == null)
+				return null;
+			else if (x is System.ICloneable)
+				return ((ICloneable)x).Clone();
+			else
+				throw new System.NotSupportedException("Object Does Not Implement the ICloneable Interface.");
+		}
+
+		/// <summary>
+		/// A copy of the object that reuses the copies already made (ICloneableEx); null gives null.
+		/// </summary>
+		public static object MakeCopyOf(object x, System.Collections.IDictionary existingCopies)
+		{
+			if (x == null)
+				return null;
+			else if (existingCopies != null && existingCopies.Contains(x))
+				return existingCopies[x];
+			else if (x is ICloneableEx)
+				return ((ICloneableEx)x).Clone(existingCopies);
+			else if (x is System.ICloneable)
+				return ((ICloneable)x).Clone();
+			else
+				throw new System.NotSupportedException("Object Does Not Implement the ICloneable or IClonableEx Interface.");
+		}
+
+		/// <summary>
+		/// True when two entities hold the same value in every column of their table.
+		/// </summary>
+		public static bool ValueEquals(EntityBaseCore Object1, EntityBaseCore Object2)
+		{
+			if (Object1 == null && Object2 == null)
+				return true;
+			else if (Object1 == null ^ Object2 == null)
+				return false;
+			foreach (string column in Object1.TableColumns)
+			{
+				object a = EntityUtil.GetPropertyValue(Object1, column);
+				object b = EntityUtil.GetPropertyValue(Object2, column);
+				if (!Equals(a, b))
+					return false;
+			}
+			return true;
 		}
 		#endregion
 

@@ -9,6 +9,10 @@ namespace Obvobex.Altrix.Model
 	{
 		private readonly IEntity entity;
 
+		public EntityEventArgs()
+		{
+		}
+
 		public EntityEventArgs(IEntity entity)
 		{
 			this.entity = entity;
@@ -42,6 +46,40 @@ namespace Obvobex.Altrix.Model
 		public string PropertyName
 		{
 			get { return propertyName; }
+		}
+	}
+}
+
+namespace Obvobex.Altrix.Model
+{
+	/// <summary>
+	/// Carries the column of an entity that changes and its value; the base of the XEventArgs
+	/// that some entities derive from it.
+	/// </summary>
+	public class EntityColumnChangedEventArgs : EventArgs
+	{
+		private readonly Enum column;
+		private readonly object value;
+
+		public EntityColumnChangedEventArgs(Enum column)
+			: this(column, null)
+		{
+		}
+
+		public EntityColumnChangedEventArgs(Enum column, object value)
+		{
+			this.column = column;
+			this.value = value;
+		}
+
+		public Enum Column
+		{
+			get { return column; }
+		}
+
+		public object Value
+		{
+			get { return value; }
 		}
 	}
 }

@@ -131,6 +131,14 @@ namespace Obvobex.Altrix.Model
 		}
 
 		/// <summary>
+		/// The value of a property by name, converted to T.
+		/// </summary>
+		public static T GetPropertyValue<T>(object obj, string propertyName)
+		{
+			return (T)ChangeType(GetPropertyValue(obj, propertyName), typeof(T));
+		}
+
+		/// <summary>
 		/// Follows a path such as IdClienteSource.Nombre; a null on the way gives null.
 		/// </summary>
 		public static object GetPropertyPathValue(object obj, string propertyPath)

@@ -768,7 +768,7 @@ namespace Obvobex.Altrix.Model
 			// The original entity is rebuilt from the saved values through CreateEnvase. With no
 			// saved original, a copy of the current entity is returned instead.
 			if ( _originalData != null )
-				return Envase.CreateEnvase( _originalData.IdEnvase, _originalData.Envase, _originalData.PesoNeto, _originalData.Alto, _originalData.Ancho, _originalData.Largo, _originalData.IdArticulo);
+				return EnvaseBase.CreateEnvase( _originalData.IdEnvase, _originalData.Envase, _originalData.PesoNeto, _originalData.Alto, _originalData.Ancho, _originalData.Largo, _originalData.IdArticulo);
 			else
 				return (Envase)Clone();
         }

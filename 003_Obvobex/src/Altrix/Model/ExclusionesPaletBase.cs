@@ -1135,10 +1135,6 @@ Copy.OriginalIdExclusionPalet = this.OriginalIdExclusionPalet;
 	#endregion
 	
 	#region ExclusionesPaletEventHandler
-	/// <summary>
-	/// Represents the method that will handle the <see cref="ColumnChanging"/> and <see cref="ColumnChanged"/> events of a <see cref="ExclusionesPalet"/>.
-	/// </summary>
-	public delegate void ExclusionesPaletEventHandler(object sender, ExclusionesPaletEventArgs e);
 
 	#endregion
 	#endregion ExclusionesPalet Events

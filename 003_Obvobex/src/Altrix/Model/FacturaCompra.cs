@@ -13,12 +13,6 @@ namespace Obvobex.Altrix.Model
 	public partial class FacturaCompra : FacturaCompraBase, IDocument, IDocumentId, ICostCenterDocument, ICentroProductivoDocument
 	{	
 		#region Constructors
-		///<summary>
-		/// Creates a new <see cref="FacturaCompra"/> instance.
-		///</summary>
-		public FacturaCompra()
-		{
-		}		
 		
 		#endregion Constructors
 		

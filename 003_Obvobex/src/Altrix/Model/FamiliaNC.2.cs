@@ -5,22 +5,6 @@ using System.Runtime.Serialization;
 
 namespace Obvobex.Altrix.Model
 {	
-	///<summary>
-	/// An object representation of the 'FamiliaNC' table. [No description found the database]	
-	///</summary>
-	[Serializable, DataObject, CLSCompliant(true)]
-	public class FamiliaNC : FamiliaNCBase, ISerializable
-	{
-		
-		#region Constructors
-		/// <summary>
-		/// Initializes a new instance of the <see cref="FamiliaNC"/> class.
-		/// </summary>
-		public FamiliaNC()
-		{ }
-		#endregion Constructors
-			
-	}	
 	
 	#region FamiliaNCComparer
 

@@ -476,7 +476,7 @@ namespace Obvobex.Altrix.Model
 				if (bindingIsNew)
 				{
 					if (this.ParentCollection != null)
-						this.ParentCollection.Remove( (FamiliaNC)(object)this );
+						((System.Collections.IList)this.ParentCollection).Remove((FamiliaNC)(object)this);
 				}
 			}
 		}
@@ -1275,34 +1275,6 @@ false;
 
 	#region FamiliaNCColumn Enum
 	
-	/// <summary>
-	///		Enumerate the FamiliaNC columns.
-	///		This enum is a string enumeration which means that you
-	///		can use FamiliaNCColumn.ToString() to get the database
-	///		column name given the enum element.
-	///		
-	///		This type supports the framework and is not intended to be called directly from your code.
-	/// </summary>
-	[CLSCompliant(true)]
-	public enum FamiliaNCColumn
-	{
-		///<summary>
-		/// IdFamiliaNC : 
-		///</summary>
-		IdFamiliaNC,
-		///<summary>
-		/// Familia : 
-		///</summary>
-		Familia,
-		///<summary>
-		/// Observaciones : 
-		///</summary>
-		Observaciones,
-		///<summary>
-		/// IdTipoAfectacion : 
-		///</summary>
-		IdTipoAfectacion
-	}//End enum
 	
 	#endregion FamiliaNCColumn Enum
 }

@@ -892,7 +892,7 @@ namespace Obvobex.Altrix.Model
 				if (this.bindingIsNew)
 				{
 					if(this.ParentCollection != null)
-						this.ParentCollection.Remove((Formularios)this);
+						((System.Collections.IList)this.ParentCollection).Remove((Formularios)this);
 				}
 			}
 		}

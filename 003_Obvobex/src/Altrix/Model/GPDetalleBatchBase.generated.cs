@@ -579,6 +579,53 @@ namespace Obvobex.Altrix.Model
 		}
 		#endregion
 
+		public bool IsPropertyChanged(GPDetalleBatchColumn column)
+		{
+			switch(column)
+			{
+				case GPDetalleBatchColumn.IdDetalleBatch:
+					return _originalData == null || !Equals(entityData.IdDetalleBatch, _originalData.IdDetalleBatch);
+				case GPDetalleBatchColumn.IdBatch:
+					return _originalData == null || !Equals(entityData.IdBatch, _originalData.IdBatch);
+				case GPDetalleBatchColumn.IdDosificador:
+					return _originalData == null || !Equals(entityData.IdDosificador, _originalData.IdDosificador);
+				case GPDetalleBatchColumn.Orden:
+					return _originalData == null || !Equals(entityData.Orden, _originalData.Orden);
+				case GPDetalleBatchColumn.IdSysArticulo:
+					return _originalData == null || !Equals(entityData.IdSysArticulo, _originalData.IdSysArticulo);
+				case GPDetalleBatchColumn.IdLote:
+					return _originalData == null || !Equals(entityData.IdLote, _originalData.IdLote);
+				case GPDetalleBatchColumn.Unidades:
+					return _originalData == null || !Equals(entityData.Unidades, _originalData.Unidades);
+				case GPDetalleBatchColumn.UnidadesProg:
+					return _originalData == null || !Equals(entityData.UnidadesProg, _originalData.UnidadesProg);
+				case GPDetalleBatchColumn.ColaInicial:
+					return _originalData == null || !Equals(entityData.ColaInicial, _originalData.ColaInicial);
+				case GPDetalleBatchColumn.ColaFinal:
+					return _originalData == null || !Equals(entityData.ColaFinal, _originalData.ColaFinal);
+				case GPDetalleBatchColumn.Tolerancia:
+					return _originalData == null || !Equals(entityData.Tolerancia, _originalData.Tolerancia);
+				case GPDetalleBatchColumn.Margen:
+					return _originalData == null || !Equals(entityData.Margen, _originalData.Margen);
+				case GPDetalleBatchColumn.Afinado:
+					return _originalData == null || !Equals(entityData.Afinado, _originalData.Afinado);
+				case GPDetalleBatchColumn.IdSysSilo:
+					return _originalData == null || !Equals(entityData.IdSysSilo, _originalData.IdSysSilo);
+				case GPDetalleBatchColumn.Fecha:
+					return _originalData == null || !Equals(entityData.Fecha, _originalData.Fecha);
+				case GPDetalleBatchColumn.Manual:
+					return _originalData == null || !Equals(entityData.Manual, _originalData.Manual);
+				case GPDetalleBatchColumn.IdGPArticulo:
+					return _originalData == null || !Equals(entityData.IdGPArticulo, _originalData.IdGPArticulo);
+				case GPDetalleBatchColumn.IdSysFormula:
+					return _originalData == null || !Equals(entityData.IdSysFormula, _originalData.IdSysFormula);
+				case GPDetalleBatchColumn.NumeroEstacion:
+					return _originalData == null || !Equals(entityData.NumeroEstacion, _originalData.NumeroEstacion);
+				default:
+					return false;
+			}
+		}
+
 		#region Helper Methods
 		[Browsable(false)]
 		public GPDetalleBatchEntityData OriginalData

@@ -1072,7 +1072,7 @@ namespace Obvobex.Altrix.Model
 			{
 				if (value != null)
 				{
-					value.Entity = (IEntity) this;
+					value.Entity = this;
 				}
 				
 				this._entityId = value;

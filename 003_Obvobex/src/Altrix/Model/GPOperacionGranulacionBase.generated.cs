@@ -572,6 +572,47 @@ namespace Obvobex.Altrix.Model
 		}
 		#endregion
 
+		public bool IsPropertyChanged(GPOperacionGranulacionColumn column)
+		{
+			switch(column)
+			{
+				case GPOperacionGranulacionColumn.IdGranulacion:
+					return _originalData == null || !Equals(entityData.IdGranulacion, _originalData.IdGranulacion);
+				case GPOperacionGranulacionColumn.IdSysArticulo:
+					return _originalData == null || !Equals(entityData.IdSysArticulo, _originalData.IdSysArticulo);
+				case GPOperacionGranulacionColumn.Unidades:
+					return _originalData == null || !Equals(entityData.Unidades, _originalData.Unidades);
+				case GPOperacionGranulacionColumn.IdSysSiloOrigen:
+					return _originalData == null || !Equals(entityData.IdSysSiloOrigen, _originalData.IdSysSiloOrigen);
+				case GPOperacionGranulacionColumn.IdSysSiloDestino:
+					return _originalData == null || !Equals(entityData.IdSysSiloDestino, _originalData.IdSysSiloDestino);
+				case GPOperacionGranulacionColumn.FechaInicio:
+					return _originalData == null || !Equals(entityData.FechaInicio, _originalData.FechaInicio);
+				case GPOperacionGranulacionColumn.FechaFin:
+					return _originalData == null || !Equals(entityData.FechaFin, _originalData.FechaFin);
+				case GPOperacionGranulacionColumn.GranulacionCompleta:
+					return _originalData == null || !Equals(entityData.GranulacionCompleta, _originalData.GranulacionCompleta);
+				case GPOperacionGranulacionColumn.IdOF:
+					return _originalData == null || !Equals(entityData.IdOF, _originalData.IdOF);
+				case GPOperacionGranulacionColumn.IdGPArticulo:
+					return _originalData == null || !Equals(entityData.IdGPArticulo, _originalData.IdGPArticulo);
+				case GPOperacionGranulacionColumn.IdSysFormula:
+					return _originalData == null || !Equals(entityData.IdSysFormula, _originalData.IdSysFormula);
+				case GPOperacionGranulacionColumn.IdNode:
+					return _originalData == null || !Equals(entityData.IdNode, _originalData.IdNode);
+				case GPOperacionGranulacionColumn.PackMedicado:
+					return _originalData == null || !Equals(entityData.PackMedicado, _originalData.PackMedicado);
+				case GPOperacionGranulacionColumn.IdSysSiloDestinoAlternativo:
+					return _originalData == null || !Equals(entityData.IdSysSiloDestinoAlternativo, _originalData.IdSysSiloDestinoAlternativo);
+				case GPOperacionGranulacionColumn.Porcentaje:
+					return _originalData == null || !Equals(entityData.Porcentaje, _originalData.Porcentaje);
+				case GPOperacionGranulacionColumn.Lotes:
+					return _originalData == null || !Equals(entityData.Lotes, _originalData.Lotes);
+				default:
+					return false;
+			}
+		}
+
 		#region Helper Methods
 		[Browsable(false)]
 		public GPOperacionGranulacionEntityData OriginalData

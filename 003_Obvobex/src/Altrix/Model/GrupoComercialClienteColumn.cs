@@ -27,10 +27,6 @@ namespace Obvobex.Altrix.Model
 	
 	#region GrupoComercialClienteEventHandler
 
-	/// <summary>
-	/// Represents the method that will handle the <see cref="GrupoComercialCliente.GrupoComercialClienteChanged"/> event.
-	/// </summary>
-	public delegate void GrupoComercialClienteEventHandler(object sender, GrupoComercialClienteEventArgs e);
 
 	#endregion
 }

@@ -31,10 +31,6 @@ namespace Obvobex.Altrix.Model
 	
 	#region GrupoEmpresarialEventHandler
 
-	/// <summary>
-	/// Represents the method that will handle the <see cref="GrupoEmpresarial.GrupoEmpresarialChanged"/> event.
-	/// </summary>
-	public delegate void GrupoEmpresarialEventHandler(object sender, GrupoEmpresarialEventArgs e);
 
 	#endregion
 }

@@ -25,10 +25,6 @@ namespace Obvobex.Altrix.Model
 	
 	#region GrupoPaisEventHandler
 
-	/// <summary>
-	/// Represents the method that will handle the <see cref="GrupoPais.GrupoPaisChanged"/> event.
-	/// </summary>
-	public delegate void GrupoPaisEventHandler(object sender, GrupoPaisEventArgs e);
 
 	#endregion
 }

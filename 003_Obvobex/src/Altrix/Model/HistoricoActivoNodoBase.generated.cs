@@ -325,6 +325,25 @@ namespace Obvobex.Altrix.Model
 		}
 		#endregion
 
+		public bool IsPropertyChanged(HistoricoActivoNodoColumn column)
+		{
+			switch(column)
+			{
+				case HistoricoActivoNodoColumn.IdHistoricoActivoNodo:
+					return _originalData == null || !Equals(entityData.IdHistoricoActivoNodo, _originalData.IdHistoricoActivoNodo);
+				case HistoricoActivoNodoColumn.Fecha:
+					return _originalData == null || !Equals(entityData.Fecha, _originalData.Fecha);
+				case HistoricoActivoNodoColumn.IdActivo:
+					return _originalData == null || !Equals(entityData.IdActivo, _originalData.IdActivo);
+				case HistoricoActivoNodoColumn.Conectado:
+					return _originalData == null || !Equals(entityData.Conectado, _originalData.Conectado);
+				case HistoricoActivoNodoColumn.IdNode:
+					return _originalData == null || !Equals(entityData.IdNode, _originalData.IdNode);
+				default:
+					return false;
+			}
+		}
+
 		#region Helper Methods
 		[Browsable(false)]
 		public HistoricoActivoNodoEntityData OriginalData

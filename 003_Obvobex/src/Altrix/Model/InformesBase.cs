@@ -1253,25 +1253,7 @@ namespace Obvobex.Altrix.Model
 	}
 	#endregion
 	
-	#region InformesColumn Enum
 	
-	/// <summary>
-	/// Enumerate the Informes columns.
-	/// </summary>
-	[Serializable]
-	public enum InformesColumn
-	{
-		IdReport,
-		Report,
-		Descripcion,
-		Consulta,
-		ReportGroup,
-		ReportTemplate,
-		IdIdioma,
-		FilterFields,
-		SmallImage,
-		Thumbnail}
-	#endregion InformesColumn Enum	
 	
 	#region InformesEventArgs
 	/// <summary>

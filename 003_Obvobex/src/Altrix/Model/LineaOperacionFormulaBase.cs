@@ -10,69 +10,8 @@ namespace Obvobex.Altrix.Model
 {		
 	#region LineaOperacionFormulaColumn Enum
 
-	/// <summary>
-	/// Enumerate the LineaOperacionFormula table.
-	/// </summary>
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public enum LineaOperacionFormulaColumn : int
-	{	
-		///<summary>
-		/// IdLineaOperacionFormula : 
-		///</summary>
-		IdLineaOperacionFormula,
-		///<summary>
-		/// IdSysFormula : 
-		///</summary>
-		IdSysFormula,
-		///<summary>
-		/// IdOperacion : 
-		///</summary>
-		IdOperacion,
-		///<summary>
-		/// TiempoPreparacion : 
-		///</summary>
-		TiempoPreparacion,
-		///<summary>
-		/// TiempoOperacion : 
-		///</summary>
-		TiempoOperacion,
-		///<summary>
-		/// IdCentroTrabajo : 
-		///</summary>
-		IdCentroTrabajo,
-		///<summary>
-		/// ObservacionesOperacion : 
-		///</summary>
-		ObservacionesOperacion,
-		///<summary>
-		/// Unidades : 
-		///</summary>
-		Unidades,
-		///<summary>
-		/// IdUnidadTiempo : 
-		///</summary>
-		IdUnidadTiempo,
-		///<summary>
-		/// Predecesoras : 
-		///</summary>
-		Predecesoras,
-		///<summary>
-		/// IdFormula : 
-		///</summary>
-		IdFormula,
-		///<summary>
-		/// GeneraProducto : 
-		///</summary>
-		GeneraProducto
-	}//End enum
 	#endregion LineaOperacionFormulaColumn Enum
 
-	/// <summary>
-	/// Represents the method that handles a LineaOperacionFormula column change.
-	/// </summary>
-	/// <param name="sender">The entity raising the event.</param>
-	/// <param name="e">A <see cref="LineaOperacionFormulaEventArgs"/> instance that contains event data.</param>
-	public delegate void LineaOperacionFormulaEventHandler(object sender, LineaOperacionFormulaEventArgs e);
 	
 	/// <summary>
 	/// Encapsulates the 'LineaOperacionFormula' table
@@ -1952,74 +1891,5 @@ namespace Obvobex.Altrix.Model
 namespace Obvobex.Altrix.Model
 {
 	#region LineaOperacionFormulaEventArgs
-	/// <summary>
-	/// Provides data for the LineaOperacionFormula column events.
-	/// </summary>
-	public class LineaOperacionFormulaEventArgs : System.EventArgs
-	{
-		#region Variable Declarations
-		LineaOperacionFormulaColumn column;
-		LineaOperacionFormulaBase.LineaOperacionFormulaEntityData entityData;
-		private object columnValue;		
-		#endregion
-	
-		#region Constructors
-		/// <summary>
-		/// Initializes a new instance of the <see cref="LineaOperacionFormulaEventArgs"/> class.
-		/// </summary>
-		/// <param name="column">The <see cref="LineaOperacionFormulaColumn"/> enumerator value.</param>
-		public LineaOperacionFormulaEventArgs(LineaOperacionFormulaColumn column)
-		{
-			// Events built with this constructor carry a null value.
-			this.column = column;
-			this.columnValue = null;
-		}
-
-		/// <summary>
-		/// Initializes a new instance of the <see cref="LineaOperacionFormulaEventArgs"/> class.
-		/// </summary>
-		/// <param name="column">The <see cref="LineaOperacionFormulaColumn"/> enumerator value.</param>
-		/// <param name="value">The associated <see cref="Object"/> instance.</param>
-		public LineaOperacionFormulaEventArgs(LineaOperacionFormulaColumn column, object value)
-		{
-			this.column = column;
-			this.columnValue = value;
-		}
-		#endregion
-		
-		#region Properties
-
-		/// <summary>
-		/// Gets the entity LineaOperacionFormulaEntityData instance.
-		/// </summary>
-		/// <value>The <see cref="LineaOperacionFormulaBase.LineaOperacionFormulaEntityData"/> instance.</value>
-		public LineaOperacionFormulaBase.LineaOperacionFormulaEntityData EntityData
-		{
-			// This is never filled by this class's own event raising, so handlers get null unless
-			// someone sets it.
-			get { return this.entityData; }
-			set { this.entityData = value;}
-		}
-	
-		/// <summary>
-		/// Gets or sets the LineaOperacionFormulaColumn enumeration value.
-		/// </summary>
-		/// <value>The <see cref="LineaOperacionFormulaColumn"/> enumerator value.</value>
-		public LineaOperacionFormulaColumn Column
-		{
-			get { return this.column;}
-			set { this.column = value;}
-		}
-	
-		/// <summary>
-		/// Gets or sets a value controlling the LineaOperacionFormula object.
-		/// </summary>
-		public object Value
-		{
-			get { return this.columnValue;}
-			set { this.columnValue = value;}
-		}
-		#endregion
-	}
 	#endregion LineaOperacionFormulaEventArgs
 }

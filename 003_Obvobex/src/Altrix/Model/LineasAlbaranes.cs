@@ -56,12 +56,12 @@ namespace Obvobex.Altrix.Model
 					// blocked items pass.
 					if (IdArticuloSource != null)
 						{
-							if (IdArticuloSource.SituacionArticulo == (byte)Dalsavik.Model.ItemState.obsolete)
+							if (IdArticuloSource.SituacionArticulo == (byte)SituacionArticulo.Obsoleto)
 							{
 								e.Description = Model.Properties.Resources.msg_s_ObsoleteItem;
 								return false;
 							}
-							if (IdArticuloSource.SituacionArticulo == (byte)Dalsavik.Model.ItemState.salesLocked)
+							if (IdArticuloSource.SituacionArticulo == (byte)SituacionArticulo.BloqueadoVentas)
 							{
 								e.Description = Model.Properties.Resources.msg_s_Item_SalesLocked;
 								return false;

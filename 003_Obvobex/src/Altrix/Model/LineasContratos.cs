@@ -99,7 +99,7 @@ namespace Obvobex.Altrix.Model
                     e.Description = Resources.msg_s_ObsoleteItem;
                     return false;
                 }
-                else if (this.IdArticuloSource.SituacionArticulo == (int)SituacionArticulo.Bloqueado)
+                else if (this.IdArticuloSource.SituacionArticulo == (int)SituacionArticulo.BloqueadoVentas)
                 {
                     e.Description = Resources.msg_s_Item_SalesLocked;
                     return false;

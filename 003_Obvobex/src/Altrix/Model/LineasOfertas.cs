@@ -63,12 +63,12 @@ namespace Obvobex.Altrix.Model
             {
                 // Obsolete is tested before sales-blocked, so an item can fail for one reason
                 // only.
-                if (IdArticuloSource.SituacionArticulo == Convert.ToInt32(ArticulosEnum.StatusArticles.ArticleObsolete))
+                if (IdArticuloSource.SituacionArticulo == (int)SituacionArticulo.Obsoleto)
                 {
                     e.Description = Properties.Resources.msg_s_ObsoleteItem;
                     return false;
                 }
-                else if (IdArticuloSource.SituacionArticulo == Convert.ToInt32(ArticulosEnum.StatusArticles.ArticleLockedSales))
+                else if (IdArticuloSource.SituacionArticulo == (int)SituacionArticulo.BloqueadoVentas)
                 {
                     e.Description = Properties.Resources.msg_s_Item_SalesLocked;
                     return false;
@@ -108,7 +108,7 @@ namespace Obvobex.Altrix.Model
         {
             // Identifies this line's table through the table enum, for the shared document-item
             // interfaces.
-            get { return Convert.ToInt32(TablasEnum.IBDTables.LineasOfertas); }
+            get { return AltrixContext.Current.Repository.Tables[TableName].IdTabla; }
         }
 
         public string IdItemDelegacionDocument

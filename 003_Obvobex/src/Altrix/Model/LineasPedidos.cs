@@ -45,12 +45,12 @@ namespace Obvobex.Altrix.Model {
 			//Situaciones de bloqueo
 			if((IsNew || (OriginalData != null && IsPropertyChanged(LineasPedidosColumn.IdArticulo))) && (this.IdArticuloSource != null && this.IdArticuloSource.IdArticulo.Equals(this.IdArticulo))) {
 				//Obsoleto, No se puede usar
-				if(this.IdArticuloSource.SituacionArticulo == (byte)EstadoArticulo.ObsoletoNoUsar) {
+				if(this.IdArticuloSource.SituacionArticulo == (byte)SituacionArticulo.Obsoleto) {
 					e.Description = Resources.msg_s_ObsoleteItem;
 					return false;
 				}
 				//Bloqueado para venta
-				if(this.IdArticuloSource.SituacionArticulo == (byte)EstadoArticulo.BloqueadoVenta) {
+				if(this.IdArticuloSource.SituacionArticulo == (byte)SituacionArticulo.BloqueadoVentas) {
 					e.Description = Resources.msg_s_Item_SalesLocked;
 					return false;
 				}
@@ -84,11 +84,11 @@ namespace Obvobex.Altrix.Model {
 			// Zero pending closes the line; less pending than units is partial; otherwise pending.
 			// A line with 10 units and 4 pending becomes partial.
 			if(this.CantidadPendienteEntregar == 0)
-				this.EstadoLineaPedido = (byte)Obvobex.Altrix.Model.EstadoLineaPedido.Cerrado;//Línea de pedido de venta cerrada
+				this.EstadoLineaPedido = (byte)Obvobex.Altrix.Model.EstadoLineaPedido.Servido;//Línea de pedido de venta cerrada
 			else if(this.CantidadPendienteEntregar < this.Unidades)
-				this.EstadoLineaPedido = (byte)Obvobex.Altrix.Model.EstadoLineaPedido.PendienteParcial;//Línea pendiente parcial
+				this.EstadoLineaPedido = (byte)Obvobex.Altrix.Model.EstadoLineaPedido.ParcialmenteServido;//Línea pendiente parcial
 			else
-				this.EstadoLineaPedido = (byte)Obvobex.Altrix.Model.EstadoLineaPedido.Pendiente;//Línea pendiente
+				this.EstadoLineaPedido = (byte)Obvobex.Altrix.Model.EstadoLineaPedido.PendienteServir;//Línea pendiente
 		}
 
 		public long IdDocumentItem { get { return this.IdLineaPedido; } }
@@ -117,7 +117,7 @@ namespace Obvobex.Altrix.Model {
 		/// Exposes the sale price under the generic price name used by the document interfaces.
 		/// </summary>
 		public decimal Precio { get { return this.PrecioVenta; } set { this.PrecioVenta = value; } }
-		public int IdTabla { get { return (int)TablaMaestra.LineasPedidosVenta; } }
+		public int IdTabla { get { return AltrixContext.Current.Repository.Tables[TableName].IdTabla; } }
 		public string IdItemDelegacionDocument { get { return this.IdLineaPedido.ToString(); } }
 	}
 

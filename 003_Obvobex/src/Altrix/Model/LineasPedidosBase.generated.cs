@@ -860,6 +860,20 @@ namespace Obvobex.Altrix.Model
 			set { entityData.GPPesadaSalidaCollection = value; }
 		}
 
+		[XmlIgnore, Browsable(false), Bindable(false)]
+		public virtual Articulos IdArticuloSource
+		{
+			get { return entityData.IdArticuloSource; }
+			set { entityData.IdArticuloSource = value; }
+		}
+
+		[XmlIgnore, Browsable(false), Bindable(false)]
+		public virtual LineasContratos IdLineaContratoSource
+		{
+			get { return entityData.IdLineaContratoSource; }
+			set { entityData.IdLineaContratoSource = value; }
+		}
+
 		#endregion
 
 		#region Validation and Rule Methods
@@ -1179,6 +1193,8 @@ namespace Obvobex.Altrix.Model
 				}
 				set { _GPPesadaSalidaCollection = value; }
 			}
+			public Articulos IdArticuloSource;
+			public LineasContratos IdLineaContratoSource;
 
 			public System.Object Clone()
 			{
@@ -1203,6 +1219,10 @@ namespace Obvobex.Altrix.Model
 					copy._IdRecetaGPRecetaCollection_From_PackMedicadoLineasPedidos = (TList<GPReceta>)LineasPedidosBase.MakeCopyOf(_IdRecetaGPRecetaCollection_From_PackMedicadoLineasPedidos);
 				if (_GPPesadaSalidaCollection != null)
 					copy._GPPesadaSalidaCollection = (TList<GPPesadaSalida>)LineasPedidosBase.MakeCopyOf(_GPPesadaSalidaCollection);
+				if (IdArticuloSource != null)
+					copy.IdArticuloSource = LineasPedidosBase.MakeCopyOf(IdArticuloSource) as Articulos;
+				if (IdLineaContratoSource != null)
+					copy.IdLineaContratoSource = LineasPedidosBase.MakeCopyOf(IdLineaContratoSource) as LineasContratos;
 				return copy;
 			}
 
@@ -1231,6 +1251,10 @@ namespace Obvobex.Altrix.Model
 					copy._IdRecetaGPRecetaCollection_From_PackMedicadoLineasPedidos = (TList<GPReceta>)LineasPedidosBase.MakeCopyOf(_IdRecetaGPRecetaCollection_From_PackMedicadoLineasPedidos, existingCopies);
 				if (_GPPesadaSalidaCollection != null)
 					copy._GPPesadaSalidaCollection = (TList<GPPesadaSalida>)LineasPedidosBase.MakeCopyOf(_GPPesadaSalidaCollection, existingCopies);
+				if (IdArticuloSource != null)
+					copy.IdArticuloSource = LineasPedidosBase.MakeCopyOf(IdArticuloSource, existingCopies) as Articulos;
+				if (IdLineaContratoSource != null)
+					copy.IdLineaContratoSource = LineasPedidosBase.MakeCopyOf(IdLineaContratoSource, existingCopies) as LineasContratos;
 				return copy;
 			}
 
@@ -1243,6 +1267,101 @@ namespace Obvobex.Altrix.Model
 			private EntityState currentEntityState = EntityState.Added;
 		}
 		#endregion
+
+		public bool IsPropertyChanged(LineasPedidosColumn column)
+		{
+			switch(column)
+			{
+				case LineasPedidosColumn.EjercicioPedido:
+					return _originalData == null || !Equals(entityData.EjercicioPedido, _originalData.EjercicioPedido);
+				case LineasPedidosColumn.IdPedido:
+					return _originalData == null || !Equals(entityData.IdPedido, _originalData.IdPedido);
+				case LineasPedidosColumn.IdLineaPedido:
+					return _originalData == null || !Equals(entityData.IdLineaPedido, _originalData.IdLineaPedido);
+				case LineasPedidosColumn.EjercicioContrato:
+					return _originalData == null || !Equals(entityData.EjercicioContrato, _originalData.EjercicioContrato);
+				case LineasPedidosColumn.IdContrato:
+					return _originalData == null || !Equals(entityData.IdContrato, _originalData.IdContrato);
+				case LineasPedidosColumn.IdLineaContrato:
+					return _originalData == null || !Equals(entityData.IdLineaContrato, _originalData.IdLineaContrato);
+				case LineasPedidosColumn.IdArticulo:
+					return _originalData == null || !Equals(entityData.IdArticulo, _originalData.IdArticulo);
+				case LineasPedidosColumn.DescripcionArticulo:
+					return _originalData == null || !Equals(entityData.DescripcionArticulo, _originalData.DescripcionArticulo);
+				case LineasPedidosColumn.Unidades:
+					return _originalData == null || !Equals(entityData.Unidades, _originalData.Unidades);
+				case LineasPedidosColumn.PrecioVenta:
+					return _originalData == null || !Equals(entityData.PrecioVenta, _originalData.PrecioVenta);
+				case LineasPedidosColumn.BaseImponible:
+					return _originalData == null || !Equals(entityData.BaseImponible, _originalData.BaseImponible);
+				case LineasPedidosColumn.ImporteTotal:
+					return _originalData == null || !Equals(entityData.ImporteTotal, _originalData.ImporteTotal);
+				case LineasPedidosColumn.ImporteIVA:
+					return _originalData == null || !Equals(entityData.ImporteIVA, _originalData.ImporteIVA);
+				case LineasPedidosColumn.IdUnidadBase:
+					return _originalData == null || !Equals(entityData.IdUnidadBase, _originalData.IdUnidadBase);
+				case LineasPedidosColumn.IVAIncluido:
+					return _originalData == null || !Equals(entityData.IVAIncluido, _originalData.IVAIncluido);
+				case LineasPedidosColumn.IdTipoIVA:
+					return _originalData == null || !Equals(entityData.IdTipoIVA, _originalData.IdTipoIVA);
+				case LineasPedidosColumn.EstadoLineaPedido:
+					return _originalData == null || !Equals(entityData.EstadoLineaPedido, _originalData.EstadoLineaPedido);
+				case LineasPedidosColumn.ObservacionesLinea:
+					return _originalData == null || !Equals(entityData.ObservacionesLinea, _originalData.ObservacionesLinea);
+				case LineasPedidosColumn.FechaEntrega:
+					return _originalData == null || !Equals(entityData.FechaEntrega, _originalData.FechaEntrega);
+				case LineasPedidosColumn.CantidadEntregada:
+					return _originalData == null || !Equals(entityData.CantidadEntregada, _originalData.CantidadEntregada);
+				case LineasPedidosColumn.CantidadPendienteEntregar:
+					return _originalData == null || !Equals(entityData.CantidadPendienteEntregar, _originalData.CantidadPendienteEntregar);
+				case LineasPedidosColumn.IdTarifa:
+					return _originalData == null || !Equals(entityData.IdTarifa, _originalData.IdTarifa);
+				case LineasPedidosColumn.IdSysContrato:
+					return _originalData == null || !Equals(entityData.IdSysContrato, _originalData.IdSysContrato);
+				case LineasPedidosColumn.IdSysPedido:
+					return _originalData == null || !Equals(entityData.IdSysPedido, _originalData.IdSysPedido);
+				case LineasPedidosColumn.IdUnidadPrecio:
+					return _originalData == null || !Equals(entityData.IdUnidadPrecio, _originalData.IdUnidadPrecio);
+				case LineasPedidosColumn.PrecioCoste:
+					return _originalData == null || !Equals(entityData.PrecioCoste, _originalData.PrecioCoste);
+				case LineasPedidosColumn.IdSysArticuloEmpresa:
+					return _originalData == null || !Equals(entityData.IdSysArticuloEmpresa, _originalData.IdSysArticuloEmpresa);
+				case LineasPedidosColumn.ImputacionCoste:
+					return _originalData == null || !Equals(entityData.ImputacionCoste, _originalData.ImputacionCoste);
+				case LineasPedidosColumn.CosteImputado:
+					return _originalData == null || !Equals(entityData.CosteImputado, _originalData.CosteImputado);
+				case LineasPedidosColumn.ObservacionesImputacion:
+					return _originalData == null || !Equals(entityData.ObservacionesImputacion, _originalData.ObservacionesImputacion);
+				case LineasPedidosColumn.IdSysAlmacen:
+					return _originalData == null || !Equals(entityData.IdSysAlmacen, _originalData.IdSysAlmacen);
+				case LineasPedidosColumn.IdSysAlmacenDestino:
+					return _originalData == null || !Equals(entityData.IdSysAlmacenDestino, _originalData.IdSysAlmacenDestino);
+				case LineasPedidosColumn.Bultos:
+					return _originalData == null || !Equals(entityData.Bultos, _originalData.Bultos);
+				case LineasPedidosColumn.Medicado:
+					return _originalData == null || !Equals(entityData.Medicado, _originalData.Medicado);
+				case LineasPedidosColumn.IdTipoControlCalidad:
+					return _originalData == null || !Equals(entityData.IdTipoControlCalidad, _originalData.IdTipoControlCalidad);
+				case LineasPedidosColumn.AplicaRetencion:
+					return _originalData == null || !Equals(entityData.AplicaRetencion, _originalData.AplicaRetencion);
+				case LineasPedidosColumn.EstadoProduccion:
+					return _originalData == null || !Equals(entityData.EstadoProduccion, _originalData.EstadoProduccion);
+				case LineasPedidosColumn.IdDomicilioEnvio:
+					return _originalData == null || !Equals(entityData.IdDomicilioEnvio, _originalData.IdDomicilioEnvio);
+				case LineasPedidosColumn.IdSysFormula:
+					return _originalData == null || !Equals(entityData.IdSysFormula, _originalData.IdSysFormula);
+				case LineasPedidosColumn.IdLineaPedidoERP:
+					return _originalData == null || !Equals(entityData.IdLineaPedidoERP, _originalData.IdLineaPedidoERP);
+				case LineasPedidosColumn.SemanaPlanificacion:
+					return _originalData == null || !Equals(entityData.SemanaPlanificacion, _originalData.SemanaPlanificacion);
+				case LineasPedidosColumn.FechaPlanificacion:
+					return _originalData == null || !Equals(entityData.FechaPlanificacion, _originalData.FechaPlanificacion);
+				case LineasPedidosColumn.EjercicioPlanificacion:
+					return _originalData == null || !Equals(entityData.EjercicioPlanificacion, _originalData.EjercicioPlanificacion);
+				default:
+					return false;
+			}
+		}
 
 		#region Helper Methods
 		[Browsable(false)]

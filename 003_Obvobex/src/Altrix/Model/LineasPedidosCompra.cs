@@ -58,13 +58,13 @@ namespace Obvobex.Altrix.Model
 				&& IdArticuloSource != null && this.IdArticuloSource.IdArticulo.Equals(IdArticulo))
 			{
 				
-                if (IdArticuloSource.SituacionArticulo == (int)SituacionArticuloLetter.Obsoleto)
+                if (IdArticuloSource.SituacionArticulo == (int)SituacionArticulo.Obsoleto)
 				{
 					e.Description = Properties.Resources.msg_s_ObsoleteItem;
 					return false;
 				}
 
-                if (IdArticuloSource.SituacionArticulo == (int)SituacionArticuloLetter.BloqueoControl)
+                if (IdArticuloSource.SituacionArticulo == (int)SituacionArticulo.BloqueadoCompras)
 				{
 					e.Description = Properties.Resources.msg_s_Item_PurchasesLocked;
 					return false;
@@ -86,11 +86,11 @@ namespace Obvobex.Altrix.Model
 		public void ResetEstadoLineaPedido()
 		{
 			if (CantidadPendienteEntregar == 0)
-				this.EstadoLineaPedido = (byte)EstadoLinPedidoLetter.Completado;
+				this.EstadoLineaPedido = (byte)Obvobex.Altrix.Model.EstadoLineaPedido.Servido;
 			else if (CantidadPendienteEntregar < this.Unidades)
-				this.EstadoLineaPedido = (byte)EstadoLinPedidoLetter.Servido;
+				this.EstadoLineaPedido = (byte)Obvobex.Altrix.Model.EstadoLineaPedido.ParcialmenteServido;
 			else 
-				this.EstadoLineaPedido = (byte)EstadoLinPedidoLetter.Pendiente;
+				this.EstadoLineaPedido = (byte)Obvobex.Altrix.Model.EstadoLineaPedido.PendienteServir;
 
 		}
 

@@ -311,7 +311,7 @@ namespace Obvobex.Altrix.Model
 		public virtual PropertyDescriptorCollection GetItemProperties(PropertyDescriptor[] listAccessors)
 		{
 			if (listAccessors != null && listAccessors.Length > 0)
-				return ListBindingHelper.GetListItemProperties(listAccessors[0].PropertyType);
+				return System.Windows.Forms.ListBindingHelper.GetListItemProperties(listAccessors[0].PropertyType);
 			return TypeDescriptor.GetProperties(typeof(T));
 		}
 

@@ -532,7 +532,7 @@ namespace Obvobex.Altrix.Model
 			// Without a snapshot this returns a copy of the current values, so the result is not
 			// necessarily what was read from the source.
 			if ( this._originalData != null )
-				return TipoProyecto.CreateTipoProyecto(this._originalData.IdTipoProyecto, this._originalData.TipoProyecto );
+				return TipoProyectoBase.CreateTipoProyecto(this._originalData.IdTipoProyecto, this._originalData.TipoProyecto );
 			else
 				return ( TipoProyecto ) this.Clone();
 		}

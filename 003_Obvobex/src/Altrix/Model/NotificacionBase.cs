@@ -191,7 +191,7 @@ namespace Obvobex.Altrix.Model
 	/// </summary>
 	[Serializable()]
 	[CLSCompliant(true)]
-	public class NotificacionKey : Obvobex.Data.EntityKeyBase
+	public class NotificacionKey : EntityKeyBase
 	{	
 		#region Variable Declarations
 		private NotificacionBase _entity;

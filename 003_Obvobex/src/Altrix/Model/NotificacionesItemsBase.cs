@@ -19,7 +19,7 @@ namespace Obvobex.Altrix.Model
 	///</remarks>
 	[Serializable]
 	[CLSCompliant(true)]
-	public abstract partial class NotificacionesItemsBase: EntityBase, Obvobex.Altrix.Model.INotificacionesItems
+	public abstract partial class NotificacionesItemsBase: EntityBase, Obvobex.Altrix.Model.INotificacionesItems, IEntity
 	{
 		#region Private Members
 

@@ -1007,6 +1007,67 @@ namespace Obvobex.Altrix.Model
 		}
 		#endregion
 
+		public bool IsPropertyChanged(OFColumn column)
+		{
+			switch(column)
+			{
+				case OFColumn.IdOF:
+					return _originalData == null || !Equals(entityData.IdOF, _originalData.IdOF);
+				case OFColumn.FechaInicio:
+					return _originalData == null || !Equals(entityData.FechaInicio, _originalData.FechaInicio);
+				case OFColumn.FechaFin:
+					return _originalData == null || !Equals(entityData.FechaFin, _originalData.FechaFin);
+				case OFColumn.Unidades:
+					return _originalData == null || !Equals(entityData.Unidades, _originalData.Unidades);
+				case OFColumn.IdUnidadBase:
+					return _originalData == null || !Equals(entityData.IdUnidadBase, _originalData.IdUnidadBase);
+				case OFColumn.IdArticulo:
+					return _originalData == null || !Equals(entityData.IdArticulo, _originalData.IdArticulo);
+				case OFColumn.IdLote:
+					return _originalData == null || !Equals(entityData.IdLote, _originalData.IdLote);
+				case OFColumn.IdCliente:
+					return _originalData == null || !Equals(entityData.IdCliente, _originalData.IdCliente);
+				case OFColumn.ObservacionesOF:
+					return _originalData == null || !Equals(entityData.ObservacionesOF, _originalData.ObservacionesOF);
+				case OFColumn.ObservacionesProceso:
+					return _originalData == null || !Equals(entityData.ObservacionesProceso, _originalData.ObservacionesProceso);
+				case OFColumn.ObservacionesProduccion:
+					return _originalData == null || !Equals(entityData.ObservacionesProduccion, _originalData.ObservacionesProduccion);
+				case OFColumn.ObservacionesRestosOF:
+					return _originalData == null || !Equals(entityData.ObservacionesRestosOF, _originalData.ObservacionesRestosOF);
+				case OFColumn.InspeccionCC:
+					return _originalData == null || !Equals(entityData.InspeccionCC, _originalData.InspeccionCC);
+				case OFColumn.FrecuenciaMuestreo:
+					return _originalData == null || !Equals(entityData.FrecuenciaMuestreo, _originalData.FrecuenciaMuestreo);
+				case OFColumn.EstadoOF:
+					return _originalData == null || !Equals(entityData.EstadoOF, _originalData.EstadoOF);
+				case OFColumn.IdSysFormula:
+					return _originalData == null || !Equals(entityData.IdSysFormula, _originalData.IdSysFormula);
+				case OFColumn.IdProcesoOF:
+					return _originalData == null || !Equals(entityData.IdProcesoOF, _originalData.IdProcesoOF);
+				case OFColumn.NodeDepth:
+					return _originalData == null || !Equals(entityData.NodeDepth, _originalData.NodeDepth);
+				case OFColumn.Orden:
+					return _originalData == null || !Equals(entityData.Orden, _originalData.Orden);
+				case OFColumn.IdFormula:
+					return _originalData == null || !Equals(entityData.IdFormula, _originalData.IdFormula);
+				case OFColumn.Lotes:
+					return _originalData == null || !Equals(entityData.Lotes, _originalData.Lotes);
+				case OFColumn.Porcentaje:
+					return _originalData == null || !Equals(entityData.Porcentaje, _originalData.Porcentaje);
+				case OFColumn.IdUsuario:
+					return _originalData == null || !Equals(entityData.IdUsuario, _originalData.IdUsuario);
+				case OFColumn.IdEmpleado:
+					return _originalData == null || !Equals(entityData.IdEmpleado, _originalData.IdEmpleado);
+				case OFColumn.FechaAlta:
+					return _originalData == null || !Equals(entityData.FechaAlta, _originalData.FechaAlta);
+				case OFColumn.FechaPlanificacion:
+					return _originalData == null || !Equals(entityData.FechaPlanificacion, _originalData.FechaPlanificacion);
+				default:
+					return false;
+			}
+		}
+
 		#region Helper Methods
 		[Browsable(false)]
 		public OFEntityData OriginalData

@@ -58,13 +58,13 @@ namespace Obvobex.Altrix.Model
 			// checks above.
 			if (EstadoOT != -1)
 			{
-				if (e.PropertyName == OTColumn.FechaInicio.ToString() && FechaInicio == null)
+				if (e.PropertyName == OTMColumn.FechaInicio.ToString() && FechaInicio == null)
 				{
 					e.Description = "Falta especificar la Fecha de Inicio";
 					return false;
 				}
 
-				if (e.PropertyName == OTColumn.FechaFin.ToString() && FechaFin == null)
+				if (e.PropertyName == OTMColumn.FechaFin.ToString() && FechaFin == null)
 				{
 					e.Description = "Falta especificar la Fecha de Fin";
 					return false;

@@ -717,7 +717,4 @@ namespace Obvobex.Altrix.Model {
         IdGranulacion = 15,
     }
 
-    public delegate void GPBatchEventHandler(
-        object sender, GPBatchEventArgs e
-        );
 }

@@ -516,6 +516,43 @@ namespace Obvobex.Altrix.Model
 		}
 		#endregion
 
+		public bool IsPropertyChanged(PackColumn column)
+		{
+			switch(column)
+			{
+				case PackColumn.IdPack:
+					return _originalData == null || !Equals(entityData.IdPack, _originalData.IdPack);
+				case PackColumn.NumPack:
+					return _originalData == null || !Equals(entityData.NumPack, _originalData.NumPack);
+				case PackColumn.Unidades:
+					return _originalData == null || !Equals(entityData.Unidades, _originalData.Unidades);
+				case PackColumn.FechaAlta:
+					return _originalData == null || !Equals(entityData.FechaAlta, _originalData.FechaAlta);
+				case PackColumn.Observaciones:
+					return _originalData == null || !Equals(entityData.Observaciones, _originalData.Observaciones);
+				case PackColumn.EsModelo:
+					return _originalData == null || !Equals(entityData.EsModelo, _originalData.EsModelo);
+				case PackColumn.IdLineaAlbaran:
+					return _originalData == null || !Equals(entityData.IdLineaAlbaran, _originalData.IdLineaAlbaran);
+				case PackColumn.IdLineaPedido:
+					return _originalData == null || !Equals(entityData.IdLineaPedido, _originalData.IdLineaPedido);
+				case PackColumn.IdOF:
+					return _originalData == null || !Equals(entityData.IdOF, _originalData.IdOF);
+				case PackColumn.Bloqueado:
+					return _originalData == null || !Equals(entityData.Bloqueado, _originalData.Bloqueado);
+				case PackColumn.Codigo:
+					return _originalData == null || !Equals(entityData.Codigo, _originalData.Codigo);
+				case PackColumn.Descripcion:
+					return _originalData == null || !Equals(entityData.Descripcion, _originalData.Descripcion);
+				case PackColumn.TipoPack:
+					return _originalData == null || !Equals(entityData.TipoPack, _originalData.TipoPack);
+				case PackColumn.IdReceta:
+					return _originalData == null || !Equals(entityData.IdReceta, _originalData.IdReceta);
+				default:
+					return false;
+			}
+		}
+
 		#region Helper Methods
 		[Browsable(false)]
 		public PackEntityData OriginalData

@@ -11,26 +11,6 @@ namespace Obvobex.Altrix.Model
 {
 	#region ParametroActivoColumn Enum
 
-	/// <summary>
-	/// Enumerate the ParametroActivo columns.
-	/// </summary>
-	[CLSCompliant(true)]
-	[Serializable()]
-	public enum ParametroActivoColumn
-	{
-		/// <summary>
-		/// IdActivo : 
-		/// </summary>
-		[EnumTextValue("IdActivo")]
-		[ColumnEnum("IdActivo", typeof(System.Int32), System.Data.DbType.Int32, false, false, false)]
-		IdActivo,
-		/// <summary>
-		/// IdParametro : 
-		/// </summary>
-		[EnumTextValue("IdParametro")]
-		[ColumnEnum("IdParametro", typeof(System.Int32), System.Data.DbType.Int32, false, false, false)]
-		IdParametro,
-	};
 
 	#endregion ParametroActivoColumn Enum
 

@@ -9,7 +9,6 @@ namespace Obvobex.Altrix.Model
 
 {
 	#region Event Code
-	public delegate void ParametroFormulaEventHandler(object sender, ParametroFormulaEventArgs e);
 	
 	public class ParametroFormulaEventArgs : EventArgs
 	{

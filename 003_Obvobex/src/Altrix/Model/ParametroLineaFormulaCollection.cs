@@ -54,11 +54,4 @@ namespace Obvobex.Altrix.Model
 		IdNode = 7,
 	}
 
-	/// <summary>
-	/// Delegado para la gestión del Create, Update, Delete Y Refresh en
-	///	el objeto CollectionBase <see cref="ParametroLineaFormulaCollection"/>.
-	/// </summary>
-	///	<param name="sender">Quien remite el evento.</param>
-	///	<param name="e">Datos de la instancia <see cref="ParametroLineaFormulaEventArgs"/>.</param>
-	public delegate void ParametroLineaFormulaEventHandler(object sender, ParametroLineaFormulaEventArgs e);
 }

@@ -6,10 +6,6 @@ using Obvobex.Altrix.Model;
 namespace Obvobex.Altrix.Model
 {
 	#region PropertyChanging Delegate
-	/// <summary>
-	/// An Event delegate to define the Event Handler for Property Changing events.
-	/// </summary>
-	public delegate void ParametroNodoEventHandler(object sender, ParametroNodoEventArgs e);
 	#endregion PropertyChanging Delegate
 	#region ParametroNodoEventArgs class
 	/// <summary>

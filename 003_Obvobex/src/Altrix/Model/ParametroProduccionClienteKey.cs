@@ -61,7 +61,7 @@ namespace Obvobex.Altrix.Model
 				
 				// A missing or null entry yields 0 rather than failing. The value is converted, so
 				// any value convertible to long is accepted.
-				this.IdParametroProduccionCliente = (values["IdParametroProduccionCliente"] != null) ? (long)MyGeneration.dOOdads.EntityUtil.ChangeType(values["IdParametroProduccionCliente"],typeof(long)) : (long)0;
+				this.IdParametroProduccionCliente = (values["IdParametroProduccionCliente"] != null) ? (long)EntityUtil.ChangeType(values["IdParametroProduccionCliente"],typeof(long)) : (long)0;
 			}
 		}
 		

@@ -42,11 +42,4 @@ namespace Obvobex.Altrix.Model
 		ValorParametro = 5,
 	}
 
-	/// <summary>
-	/// Delegado para la gestión del Create, Update, Delete Y Refresh en
-	///	el objeto CollectionBase <see cref="ParametroTablaCollection"/>.
-	/// </summary>
-	///	<param name="sender">Quien remite el evento.</param>
-	///	<param name="e">Datos de la instancia <see cref="ParametroTablaEventArgs"/>.</param>
-	public delegate void ParametroTablaEventHandler(object sender, ParametroTablaEventArgs e);
 }

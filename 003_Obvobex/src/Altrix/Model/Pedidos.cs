@@ -124,7 +124,7 @@ namespace Obvobex.Altrix.Model
 
 		public int IdTabla
 		{
-			get { return (int)TablaModulos.Pedidos; }
+			get { return AltrixContext.Current.Repository.Tables[TableName].IdTabla; }
 		}
 
 		#endregion

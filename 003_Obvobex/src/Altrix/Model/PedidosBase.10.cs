@@ -15,7 +15,7 @@ using Obvobex.Altrix.Model;
 namespace Obvobex.Altrix.Model
 {
 	public abstract partial class PedidosBase
-		: EntityBase, IPedidos, Obvobex.Data.IEntityId<PedidosKey>
+		: EntityBase, IPedidos, IEntityId<PedidosKey>
 	{
 	
 		#region Common Underlying Methods and Properties

@@ -21,7 +21,7 @@ namespace Obvobex.Altrix.Model
 	/// <summary>
 	/// This class is used to represent a row in the [dllAltrix].[PedidosCompra] table.
 	/// </summary>
-	public abstract partial class PedidosCompraBase : EntityBase, Obvobex.Altrix.Data.IPedidosCompra, Obvobex.Altrix.Data.IEntityId<PedidosCompraKey>, System.IComparable
+	public abstract partial class PedidosCompraBase : EntityBase, IPedidosCompra, IEntityId<PedidosCompraKey>, System.IComparable
 	{
 		#region CloneHelper
 

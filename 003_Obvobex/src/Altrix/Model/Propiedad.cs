@@ -54,10 +54,6 @@ namespace Obvobex.Altrix.Model
 		
 		#region Constructors
 		
-		/// <summary>
-		/// Creates a new instance of the Propiedad class.
-		/// </summary>
-		public Propiedad() : base() {}		
 		#endregion	
 	}
 }

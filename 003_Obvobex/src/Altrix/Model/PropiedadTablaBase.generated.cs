@@ -392,6 +392,29 @@ namespace Obvobex.Altrix.Model
 		}
 		#endregion
 
+		public bool IsPropertyChanged(PropiedadTablaColumn column)
+		{
+			switch(column)
+			{
+				case PropiedadTablaColumn.IdPropiedadTabla:
+					return _originalData == null || !Equals(entityData.IdPropiedadTabla, _originalData.IdPropiedadTabla);
+				case PropiedadTablaColumn.Propiedad:
+					return _originalData == null || !Equals(entityData.Propiedad, _originalData.Propiedad);
+				case PropiedadTablaColumn.DescripcionPropiedad:
+					return _originalData == null || !Equals(entityData.DescripcionPropiedad, _originalData.DescripcionPropiedad);
+				case PropiedadTablaColumn.IdSysAxType:
+					return _originalData == null || !Equals(entityData.IdSysAxType, _originalData.IdSysAxType);
+				case PropiedadTablaColumn.IdTabla:
+					return _originalData == null || !Equals(entityData.IdTabla, _originalData.IdTabla);
+				case PropiedadTablaColumn.ValorMaximo:
+					return _originalData == null || !Equals(entityData.ValorMaximo, _originalData.ValorMaximo);
+				case PropiedadTablaColumn.ValorMinimo:
+					return _originalData == null || !Equals(entityData.ValorMinimo, _originalData.ValorMinimo);
+				default:
+					return false;
+			}
+		}
+
 		#region Helper Methods
 		[Browsable(false)]
 		public PropiedadTablaEntityData OriginalData

@@ -448,7 +448,7 @@ namespace Obvobex.Altrix.Model
 			{
 				// The currency always comes from the current context configuration, and
 				// assignments are ignored.
-				return Obvobex.Altrix.AltrixContext.Current.Config.IdMoneda;
+				return AltrixContext.Current.Config.IdMoneda;
 			}
 			set
 			{

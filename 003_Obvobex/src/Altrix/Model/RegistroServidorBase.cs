@@ -1329,42 +1329,6 @@ namespace Obvobex.Altrix.Model
 	}
 	#region RegistroServidorColumn Enum
 		
-	/// <summary>
-	/// Enumerate the RegistroServidor columns.
-	/// </summary>
-	public enum RegistroServidorColumn 
-	{
-		/// <summary>
-		/// IdRegistroServidor
-		/// </summary>
-		[EnumTextValueAttribute("IdRegistroServidor")]
-		IdRegistroServidor, 
-		/// <summary>
-		/// Nombre
-		/// </summary>
-		[EnumTextValueAttribute("Nombre")]
-		Nombre, 
-		/// <summary>
-		/// Descripcion
-		/// </summary>
-		[EnumTextValueAttribute("Descripcion")]
-		Descripcion, 
-		/// <summary>
-		/// CadenaConexion
-		/// </summary>
-		[EnumTextValueAttribute("CadenaConexion")]
-		CadenaConexion, 
-		/// <summary>
-		/// Observaciones
-		/// </summary>
-		[EnumTextValueAttribute("Observaciones")]
-		Observaciones, 
-		/// <summary>
-		/// ServerType
-		/// </summary>
-		[EnumTextValueAttribute("ServerType")]
-		ServerType, 
-	}//End enum
 
 	#endregion RegistroServidorColumn Enum
 	

@@ -11,26 +11,6 @@ namespace Obvobex.Altrix.Model
 	#endregion
 
 	#region RelacionCompraVentaColumn
-	/// <summary>
-	///		Enumerate the columns in the RelacionCompraVenta table.
-	/// </summary>
-	public enum RelacionCompraVentaColumn
-	{		
-		/// <summary>
-		///   Represents the 'IdSysAlbaranCompra' column in the <see cref="RelacionCompraVenta"/> object.
-		/// </summary>
-		IdSysAlbaranCompra = 1,
-		
-		/// <summary>
-		///   Represents the 'IdSysAlbaranVenta' column in the <see cref="RelacionCompraVenta"/> object.
-		/// </summary>
-		IdSysAlbaranVenta = 2,
-		
-		/// <summary>
-		///   Represents the 'TipoRelacionCompraVenta' column in the <see cref="RelacionCompraVenta"/> object.
-		/// </summary>
-		TipoRelacionCompraVenta = 3,
-	} // End enum
 
 	#endregion RelacionCompraVentaColumn
 

@@ -397,15 +397,15 @@ namespace Obvobex.Altrix.Model
 
       // An unknown field name leaves field null, so this line throws. Data types with no case here
       // map to object.
-      switch(field.TipoDato)
+      switch((TipoDato)field.TipoDato)
 			{
-				case TipoDato.Text:
+				case TipoDato.text:
 					result = typeof(string);
 					break;
-				case TipoDato.Date:
+				case TipoDato.datetime:
 					result = typeof(DateTime);
 					break;
-        case TipoDato.Integer:
+        case TipoDato.numeric:
           // Integers with decimals become decimal, those with a length over 8 become long, and the
           // rest become int. For example, length 10 with 2 decimals gives decimal.
           if (field.Decimales > 0)
@@ -415,15 +415,14 @@ namespace Obvobex.Altrix.Model
           else
             result = typeof(int);
 					break;
-				case TipoDato.Money:
+				case TipoDato.currency:
 					result = typeof(decimal);
 					break;
-				case TipoDato.Bool:
+				case TipoDato.boolean:
 					result = typeof(bool);
 					break;
-				case TipoDato.Image:
-				case TipoDato.Metafile:
-				case TipoDato.Binary:
+				case TipoDato.image:
+				case TipoDato.binary:
 					result = typeof(byte[]);
 					break;
 			}
@@ -434,9 +433,9 @@ namespace Obvobex.Altrix.Model
 		public string GetDataType(Campo field)
 		{
 			string result;
-			switch(field.TipoDato)
+			switch((TipoDato)field.TipoDato)
 			{
-        case TipoDato.Integer:
+        case TipoDato.numeric:
           if (field.Decimales > 0) {
             // Longitud is used as the precision here, so length 10 with 2 decimals gives
             // numeric(10,2).
@@ -448,17 +447,17 @@ namespace Obvobex.Altrix.Model
             }
           }
 					break;
-        case TipoDato.Bool:
+        case TipoDato.boolean:
           result = "bit";
           break;
-        case TipoDato.Date:
+        case TipoDato.datetime:
           result = "datetime";
           break;
-				case TipoDato.Binary:
-				case TipoDato.Image:
+				case TipoDato.binary:
+				case TipoDato.image:
 					result = "image";
 					break;
-				case TipoDato.Money:
+				case TipoDato.currency:
 					result = "money";
 					break;
 				default:

@@ -74,7 +74,7 @@ namespace Obvobex.Altrix.Model
 			// A new property comparer is built on every call, naming the column by its enum name;
 			// a comparer made with the parameterless constructor compares by the enum's default
 			// value.
-			Obvobex.Expertia.EntityPropertyComparer comparer = new Obvobex.Expertia.EntityPropertyComparer(this.whichComparison.ToString());
+			EntityPropertyComparer comparer = new EntityPropertyComparer(this.whichComparison.ToString());
 			return comparer.Compare(a, b);
 		}
 

@@ -6,7 +6,7 @@ namespace Obvobex.Altrix.Model
 	/// </summary>
 	[System.Serializable]
 	[System.CLSCompliant(true)]
-	public class SATKey : Obvobex.Expertia.Model.EntityKeyBase
+	public class SATKey : EntityKeyBase
 	{
 		#region Fields
 
@@ -86,7 +86,7 @@ namespace Obvobex.Altrix.Model
 			{
 				// A missing or null IdSAT entry yields 0 rather than failing; other values are
 				// converted to Int32.
-				this.IdSAT = ((values[SATColumn.IdSAT.ToString()] != null) ? ((System.Int32)(Obvobex.Expertia.EntityUtil.ChangeType(values[SATColumn.IdSAT.ToString()], typeof(System.Int32)))) : ((System.Int32)(0)));
+				this.IdSAT = ((values[SATColumn.IdSAT.ToString()] != null) ? ((System.Int32)(EntityUtil.ChangeType(values[SATColumn.IdSAT.ToString()], typeof(System.Int32)))) : ((System.Int32)(0)));
 			}
 		}
 

@@ -1213,7 +1213,7 @@ namespace Obvobex.Altrix.Model
 			set
 			{
 				if (value != null)
-					value.Entity = (IEntity)this;
+					value.Entity = this;
 				_entityId = value;
 			}
 		}

@@ -15,7 +15,6 @@ namespace Obvobex.Altrix.Model
 	/// Represents the method that will handle the <see cref="SubfamiliasNC"/>.
 	///</summary>
 	[CLSCompliant(true)]
-	public delegate void SubfamiliasNCEventHandler(object sender, SubfamiliasNCEventArgs e);
 	#endregion
 
 	#region SubfamiliasNCEventArgs

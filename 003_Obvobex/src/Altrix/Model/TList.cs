@@ -31,6 +31,14 @@ namespace Obvobex.Altrix.Model
 			get { return deletedItems; }
 		}
 
+		/// <summary>
+		/// The number of entities taken out of the list that a save has to delete.
+		/// </summary>
+		public int IsDeletedCount
+		{
+			get { return deletedItems.Count; }
+		}
+
 		#region List changes
 		protected override void InsertItem(int index, T item)
 		{
@@ -70,6 +78,14 @@ namespace Obvobex.Altrix.Model
 		public virtual void RemoveEntity(T entity)
 		{
 			Remove(entity);
+		}
+
+		/// <summary>
+		/// Takes the entity at the index out of the list, as <see cref="RemoveEntity(T)"/>.
+		/// </summary>
+		public virtual void RemoveEntity(int index)
+		{
+			RemoveAt(index);
 		}
 		#endregion
 

@@ -998,7 +998,7 @@ namespace Obvobex.Altrix.Model
 			// Rebuilt from the snapshot through the factory. IdTextoDocumento is not passed, so it
 			// comes back as 0, and the column setters run on the new instance.
 			if (this._originalData != null)
-				return TextoDocumento.CreateTextoDocumento(this._originalData.TipoDocumento, this._originalData.IdDocumento, this._originalData.IdLineaDocumento, this._originalData.TextoDocumento, this._originalData.TipoDocumentoDestino, this._originalData.IdTextoOriginal, this._originalData.IdSerie);
+				return TextoDocumentoBase.CreateTextoDocumento(this._originalData.TipoDocumento, this._originalData.IdDocumento, this._originalData.IdLineaDocumento, this._originalData.TextoDocumento, this._originalData.TipoDocumentoDestino, this._originalData.IdTextoOriginal, this._originalData.IdSerie);
 			else
 				return (TextoDocumento) Clone();
 		}

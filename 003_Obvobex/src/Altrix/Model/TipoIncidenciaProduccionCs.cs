@@ -43,6 +43,5 @@ namespace Obvobex.Altrix.Model{
         GenerarExcepcion = 8,
     };
     
-    public delegate void TipoIncidenciaProduccionEventHandler(object sender, TipoIncidenciaProduccionEventArgs e);
     
 }

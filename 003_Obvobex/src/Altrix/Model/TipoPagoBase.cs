@@ -765,7 +765,7 @@ namespace Obvobex.Altrix.Model
 		{
 			// Without a snapshot this returns a copy of the current values.
 			if(this._originalData != null)
-				return TipoPago.CreateTipoPago(this._originalData.IdTipoPago, this._originalData.TipoPago, this._originalData.CuentaContable, this._originalData.Bloqueado);
+				return TipoPagoBase.CreateTipoPago(this._originalData.IdTipoPago, this._originalData.TipoPago, this._originalData.CuentaContable, this._originalData.Bloqueado);
 			else
 				return (TipoPago)this.Clone();
 		}

@@ -1095,41 +1095,6 @@ namespace Obvobex.Altrix.Model
 	} // End Class
 	#endregion
 	
-	/// <summary>
-	/// This enumeration identifies the columns for the table that contains the domain objects.
-	/// </summary>
-	[System.CLSCompliant(true)]
-	public enum ValoresPosicionColumn
-	{
-		/// <summary>
-		/// '' - bigint
-		/// </summary>
-		IdSysValorPosicion,	
-		/// <summary>
-		/// '' - datetime(3)
-		/// </summary>
-		FechaPosicion,	
-		/// <summary>
-		/// '' - int(10)
-		/// </summary>
-		Mercado,	
-		/// <summary>
-		/// '' - bigint
-		/// </summary>
-		IdSysPosicion,	
-		/// <summary>
-		/// '' - decimal()
-		/// </summary>
-		ValorPosicion,	
-		/// <summary>
-		/// '' - char(3)
-		/// </summary>
-		IdMoneda,	
-		/// <summary>
-		/// '' - decimal()
-		/// </summary>
-		TipoCambioActual
-	}//End enum
 
 	#region ValoresPosicionEventArgs
 	/// <summary>

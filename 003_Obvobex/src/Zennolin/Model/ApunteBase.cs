@@ -1593,7 +1593,6 @@ namespace Obvobex.Altrix.Model {
 	/// </summary>
 	#endregion
 	[CLSCompliant(true)]
-	public delegate void ApunteEventHandler( object sender, ApunteEventArgs e);
 	#region EventArgs class
 	/// <summary>
 	/// Event Arguments passed when a column is being changed or has been changed.

@@ -708,7 +708,7 @@ namespace Obvobex.Altrix.Model
 			// snapshot, the factory creates a new entity, so its state follows from the setter
 			// calls, not from the snapshot's state.
 			if(_originalData != null)
-				return ClasificacionCliente.CreateClasificacionCliente(_originalData.IdClasificacionCliente, _originalData.ClasificacionCliente);
+				return ClasificacionClienteBase.CreateClasificacionCliente(_originalData.IdClasificacionCliente, _originalData.ClasificacionCliente);
 			else
 				return (ClasificacionCliente) this.Clone();
 		}

@@ -1409,7 +1409,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		/// <param name="column">A <see cref="DefinicionPresupuestoColumn"/> that identifies the column changing.</param>
 		/// <param name="value">Indicates the column value passed with the event.</param>
-		public DefinicionPresupuestoEventArgs(DefinicionPresupuestoColumn column, object value) : base(value)
+		public DefinicionPresupuestoEventArgs(DefinicionPresupuestoColumn column, object value) : base(column, value)
 		{
 			this.columnName = column;
 		}

@@ -37,8 +37,4 @@ namespace Obvobex.Altrix.Model {
         Desactivado = 7,
     }
 
-    /// <summary>
-    /// Signature for handlers of truck change events; the event data travels in GPCamionEventArgs.
-    /// </summary>
-    public delegate void GPCamionEventHandler(object sender, GPCamionEventArgs e);
 }

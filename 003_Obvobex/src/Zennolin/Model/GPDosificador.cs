@@ -1752,65 +1752,8 @@ namespace Obvobex.Altrix.Model
 	#endregion GPDosificadorColumn Enum
 
 	#region GPDosificadorEventArgs class
-	/// <summary>
-	/// Provides data for the <see cref="GPDosificador.ColumnChanging"/> and <see cref="GPDosificador.ColumnChanged"/> events.
-	/// </summary>
-	public class GPDosificadorEventArgs : System.EventArgs
-	{	
-		/// <summary>
-		/// Initializes a new instance of the <see cref="GPDosificador"/> class.
-		/// </summary>
-		/// <param name="column"><see cref="GPDosificadorColumn"/> object.</param>
-		/// <param name="value">The value to use as the Current value for this new instance.</param>
-		public GPDosificadorEventArgs(GPDosificadorColumn column, object value)
-		{
-			this.column = column;
-			currentValue = value;
-			IsChangeVetoed = false;
-		}
-
-		/// <summary>
-		/// Initializes a new instance of the <see cref="GPDosificador"/> class.
-		/// </summary>
-		/// <param name="column"><see cref="GPDosificadorColumn"/> object.</param>
-		/// <param name="currentValue">The current value.</param>
-		/// <param name="proposedValue">The proposed value for this new instance.</param>
-		///<remarks>If a valid proposed value is not passed as an argument then proposed value will be the same as the current value.</remarks>
-		public GPDosificadorEventArgs(GPDosificadorColumn column, object currentValue, object proposedValue) : this(column, currentValue)
-		{
-			// Neither proposedValue nor a field is read after this, so the proposed value has no
-			// effect on the instance.
-			if (null != proposedValue)
-				proposedValue = currentValue;
-		}
-		
-		/// <summary>
-		/// Returns the column being changed.
-		/// </summary>
-		public GPDosificadorColumn Column{ get{return column;}}
-		
-		/// <summary>
-		/// The current value for the column.
-		/// </summary>
-		public object Value{get {return currentValue;}}
-		
-		/// <summary>
-		/// Gets or sets if the change should be vetoed.
-		/// </summary>
-		public bool IsChangeVetoed{ get{return veto;} set{veto=value;}}
-		
-		#region
-		private GPDosificadorColumn column;
-		private object currentValue;
-		private bool veto;
-		#endregion
-	}//End class
 	#endregion GPDosificadorEventArgs class
 	
 	#region GPDosificadorEventHandler
-	/// <summary>
-	/// Represents the method that will handle the <see cref="GPDosificador.ColumnChanging"/> event and <see cref="GPDosificador.ColumnChanged"/> event of a <see cref="GPDosificador"/>.
-	/// </summary>
-	public delegate void GPDosificadorEventHandler(object sender, GPDosificadorEventArgs e);
 	#endregion GPDosificadorEventHandler
 }     

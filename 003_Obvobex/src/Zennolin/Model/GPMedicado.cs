@@ -77,16 +77,6 @@ namespace Obvobex.Altrix.Model
 
 	#region GPMedicadoEventArgs
 
-	/// <summary>
-	/// Representa los argumentos del evento para <see cref="GPMedicado"/>.
-	/// </summary>
-	public class GPMedicadoEventArgs : OrmBaseEventArgs<GPMedicado>
-	{
-		/// <summary>
-		/// Constructor de la clase.
-		/// </summary>
-		public GPMedicadoEventArgs(GPMedicado entity) : base(entity) {}
-	}
 
 	/// <summary>
 	/// Delegado para gestionar eventos sobre la entidad.

@@ -189,16 +189,6 @@ namespace Obvobex.Altrix.Model
 
 	#region GPOperacionEnsaqueEventArgs
 
-	/// <summary>
-	/// Representa los argumentos del evento para <see cref="GPOperacionEnsaque"/>.
-	/// </summary>
-	public class GPOperacionEnsaqueEventArgs : OrmBaseEventArgs<GPOperacionEnsaque>
-	{
-		/// <summary>
-		/// Constructor de la clase.
-		/// </summary>
-		public GPOperacionEnsaqueEventArgs(GPOperacionEnsaque entity) : base(entity) {}
-	}
 
 	/// <summary>
 	/// Delegado para gestionar eventos sobre la entidad.

@@ -133,16 +133,6 @@ namespace Obvobex.Altrix.Model
 
 	#region GPOperacionGranulacionEventArgs
 
-	/// <summary>
-	/// Representa los argumentos del evento para <see cref="GPOperacionGranulacion"/>.
-	/// </summary>
-	public class GPOperacionGranulacionEventArgs : OrmBaseEventArgs<GPOperacionGranulacion>
-	{
-		/// <summary>
-		/// Constructor de la clase.
-		/// </summary>
-		public GPOperacionGranulacionEventArgs(GPOperacionGranulacion entity) : base(entity) {}
-	}
 
 	/// <summary>
 	/// Delegado para gestionar eventos sobre la entidad.

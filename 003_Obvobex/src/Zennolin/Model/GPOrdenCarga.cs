@@ -63,16 +63,6 @@ namespace Obvobex.Altrix.Model
 
 	#region GPOrdenCargaEventArgs
 
-	/// <summary>
-	/// Representa los argumentos del evento para <see cref="GPOrdenCarga"/>.
-	/// </summary>
-	public class GPOrdenCargaEventArgs : OrmBaseEventArgs<GPOrdenCarga>
-	{
-		/// <summary>
-		/// Constructor de la clase.
-		/// </summary>
-		public GPOrdenCargaEventArgs(GPOrdenCarga entity) : base(entity) {}
-	}
 
 	/// <summary>
 	/// Delegado para gestionar eventos sobre la entidad.

@@ -161,16 +161,6 @@ namespace Obvobex.Altrix.Model
 
 	#region GPOrdenProduccionEventArgs
 
-	/// <summary>
-	/// Representa los argumentos del evento para <see cref="GPOrdenProduccion"/>.
-	/// </summary>
-	public class GPOrdenProduccionEventArgs : OrmBaseEventArgs<GPOrdenProduccion>
-	{
-		/// <summary>
-		/// Constructor de la clase.
-		/// </summary>
-		public GPOrdenProduccionEventArgs(GPOrdenProduccion entity) : base(entity) {}
-	}
 
 	/// <summary>
 	/// Delegado para gestionar eventos sobre la entidad.

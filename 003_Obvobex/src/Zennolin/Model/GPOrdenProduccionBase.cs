@@ -2060,30 +2060,8 @@ namespace Obvobex.Altrix.Model
 		#endregion
 	}//End of Class
 	#region GPOrdenProduccionEventHandler
-	public delegate void GPOrdenProduccionEventHandler(object sender, Obvobex.Altrix.Model.GPOrdenProduccionEventArgs e);
 	#endregion
 
 	#region GPOrdenProduccionEventArgs
-	public class GPOrdenProduccionEventArgs : System.EventArgs
-	{
-		private Obvobex.Altrix.Model.GPOrdenProduccionColumn column;
-		private object value;
-
-		public GPOrdenProduccionEventArgs(Obvobex.Altrix.Model.GPOrdenProduccionColumn column, object value)
-		{
-			this.column = column;
-			this.value = value;
-		}
-		
-		public Obvobex.Altrix.Model.GPOrdenProduccionColumn Column
-		{
-			get { return this.column; }
-		}
-	
-		public object Value
-		{
-			get { return this.value; }
-		}
-	}
 	#endregion
 } // end of namespace

@@ -98,16 +98,6 @@ namespace Obvobex.Altrix.Model
 
 	#region GPParametroEventArgs
 
-	/// <summary>
-	/// Representa los argumentos del evento para <see cref="GPParametro"/>.
-	/// </summary>
-	public class GPParametroEventArgs : OrmBaseEventArgs<GPParametro>
-	{
-		/// <summary>
-		/// Constructor de la clase.
-		/// </summary>
-		public GPParametroEventArgs(GPParametro entity) : base(entity) {}
-	}
 
 	/// <summary>
 	/// Delegado para gestionar eventos sobre la entidad.

@@ -252,16 +252,6 @@ namespace Obvobex.Altrix.Model
 
 	#region GPPesadaEntradaEventArgs
 
-	/// <summary>
-	/// Representa los argumentos del evento para <see cref="GPPesadaEntrada"/>.
-	/// </summary>
-	public class GPPesadaEntradaEventArgs : OrmBaseEventArgs<GPPesadaEntrada>
-	{
-		/// <summary>
-		/// Constructor de la clase.
-		/// </summary>
-		public GPPesadaEntradaEventArgs(GPPesadaEntrada entity) : base(entity) {}
-	}
 
 	/// <summary>
 	/// Delegado para gestionar eventos sobre la entidad.

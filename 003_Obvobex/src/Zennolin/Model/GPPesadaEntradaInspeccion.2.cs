@@ -84,16 +84,6 @@ namespace Obvobex.Altrix.Model
 
 	#region GPPesadaEntradaInspeccionEventArgs
 
-	/// <summary>
-	/// Representa los argumentos del evento para <see cref="GPPesadaEntradaInspeccion"/>.
-	/// </summary>
-	public class GPPesadaEntradaInspeccionEventArgs : OrmBaseEventArgs<GPPesadaEntradaInspeccion>
-	{
-		/// <summary>
-		/// Constructor de la clase.
-		/// </summary>
-		public GPPesadaEntradaInspeccionEventArgs(GPPesadaEntradaInspeccion entity) : base(entity) {}
-	}
 
 	/// <summary>
 	/// Delegado para gestionar eventos sobre la entidad.

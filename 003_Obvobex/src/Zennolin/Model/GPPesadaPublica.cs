@@ -98,16 +98,6 @@ namespace Obvobex.Altrix.Model
 
 	#region GPPesadaPublicaEventArgs
 
-	/// <summary>
-	/// Representa los argumentos del evento para <see cref="GPPesadaPublica"/>.
-	/// </summary>
-	public class GPPesadaPublicaEventArgs : OrmBaseEventArgs<GPPesadaPublica>
-	{
-		/// <summary>
-		/// Constructor de la clase.
-		/// </summary>
-		public GPPesadaPublicaEventArgs(GPPesadaPublica entity) : base(entity) {}
-	}
 
 	/// <summary>
 	/// Delegado para gestionar eventos sobre la entidad.

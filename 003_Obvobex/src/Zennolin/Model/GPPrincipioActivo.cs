@@ -13,11 +13,6 @@ namespace Obvobex.Altrix.Model
 	public partial class GPPrincipioActivo : GPPrincipioActivoBase
 	{
 		#region Constructors
-		/// <summary>
-		/// Initializes a new instance of the <see cref="GPPrincipioActivo"/> class.
-		/// </summary>
-		public GPPrincipioActivo()
-		{}
 
 		/// <summary>
 		/// Initializes a new instance of the <see cref="GPPrincipioActivo"/> class.

@@ -7,40 +7,9 @@ using Obvobex.Altrix.Model.Validation;
 
 namespace Obvobex.Altrix.Model
 {
-	/// <summary>
-	/// Encapsulates the 'Incoterm' table.
-	/// </summary>
-	[Serializable, CLSCompliant(true)]
-	public class Incoterm : IncotermBase
-	{
-		// public constructor
-		public Incoterm() : base() {}
-	}
 
 	#region IncotermColumn Enum
 
-/// <summary>
-	/// Enumerate the Incoterm columns.
-	/// </summary>
-	public enum IncotermColumn : int
-	{
-		/// <summary>IdIncoterm : PK, Not Null, Getter, entity immutable, DB type: int, C# type:int</summary>
-		[EnumTextValue("IdIncoterm")]
-		[ColumnEnum("IdIncoterm", DbType.Int32, 4, 10, 0, false, false, false, false, true)]
-		IdIncoterm,
-		/// <summary>Incoterm : Not Null, DB type: nvarchar, C# type:string</summary>
-		[EnumTextValue("Incoterm")]
-		[ColumnEnum("Incoterm", DbType.String, 40, 0, 0, false, "", null, typeof(System.String), false, false, false)]
-		Incoterm,
-		/// <summary>ResponsabilidadComprador</summary>
-		[EnumTextValue("ResponsabilidadComprador")]
-		[ColumnEnum("ResponsabilidadComprador", DbType.Int32, 4, 10, 0, true, false, false, true)]
-		ResponsabilidadComprador,
-		/// <summary>ResponsabilidadVendedor</summary>
-		[EnumTextValue("ResponsabilidadVendedor")]
-		[ColumnEnum("ResponsabilidadVendedor", DbType.Int32, 4, 10, 0, true, false, false, true)]
-		ResponsabilidadVendedor,
-	}//End enum
 
 	#endregion IncotermColumn Enum
 

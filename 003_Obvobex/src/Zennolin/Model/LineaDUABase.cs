@@ -1303,26 +1303,5 @@ namespace Obvobex.Altrix.Model
 
     }
 	
-	/// <summary>
-	/// Enumerate the LineaDUA columns.
-	/// </summary>	
-	[CLSCompliant(true)]
-	public enum LineaDUAColumn : int
-	{
-		/// <summary>
-		/// The order must match TableColumns, since both list the same columns in the same
-		/// sequence.
-		/// </summary>
-		DUA,
-		IdLineaDUA,
-		IdArticulo,
-		Unidades,
-		IdUnidadBase,
-		IdSysContenedor,
-		IdLote,
-		IdSysDUA,
-		IdSysAlmacen,
-		IdSysAlmacenDestino
-	}
 
 }

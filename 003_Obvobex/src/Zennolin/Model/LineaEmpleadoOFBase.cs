@@ -15,11 +15,6 @@ namespace Obvobex.Altrix.Model
 {
 	#region LineaEmpleadoOFEventHandler
 
-	/// <summary>	
-	/// Represents the method that handles the <see cref="LineaEmpleadoOFBase.ColumnChanging"/>, <see cref="LineaEmpleadoOFBase.ColumnChanged"/>
-	/// events of a <see cref="LineaEmpleadoOF"/> object.
-	/// </summary>
-	public delegate void LineaEmpleadoOFEventHandler(object sender, LineaEmpleadoOFEventArgs e);
 	
 	#endregion LineaEmpleadoOFEventHandler
 

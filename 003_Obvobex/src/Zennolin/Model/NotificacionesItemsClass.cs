@@ -27,65 +27,6 @@ namespace Obvobex.Altrix.Model
 	}
 	
 	
-	[Serializable()]
-	public class NotificacionesItemsEventArgs : EventArgs {
-		private long _idSysNotificacionItem;
-		/// <summary>
-		/// This is nullable to match the column. Null means no table is set, which is different
-		/// from table 0.
-		/// </summary>
-		private int? _idTabla;
-		private string _idDocumento;
-		private string _idEmpleado;
-		
-		public NotificacionesItemsEventArgs(
-			long idSysNotificacionItem,
-			int? idTabla,
-			string idDocumento,
-			string idEmpleado
-		) {
-			_idSysNotificacionItem = idSysNotificacionItem;
-			_idTabla = idTabla;
-			_idDocumento = idDocumento;
-			_idEmpleado = idEmpleado;
-		}
-		
-		public long IdSysNotificacionItem {
-			get {
-				return _idSysNotificacionItem;
-			}
-			set {
-				_idSysNotificacionItem = value;
-			}
-		}
-
-		public int? IdTabla {
-			get {
-				return _idTabla;
-			}
-			set {
-				_idTabla = value;
-			}
-		}
-
-		public string IdDocumento {
-			get {
-				return _idDocumento;
-			}
-			set {
-				_idDocumento = value;
-			}
-		}
-
-		public string IdEmpleado {
-			get {
-				return _idEmpleado;
-			}
-			set {
-				_idEmpleado = value;
-			}
-		}
-	}
 
 	/// <summary>
 	/// Handlers receive the sender and a mutable copy of the row values.

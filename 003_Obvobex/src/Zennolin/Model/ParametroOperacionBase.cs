@@ -642,7 +642,7 @@ namespace Obvobex.Altrix.Model{
 		/// Raised after the validation rules of an instance have been added.
 		/// Subscribers can add their own logic for validating the entity.
 		/// </summary>
-		public static event Obvobex.Altrix.Model.Validation.EntityEventHandler AfterAddValidationRules;
+		public static event EntityEventHandler AfterAddValidationRules;
 		///<summary>
 		/// Adds Validation rules for this instance
 		/// </summary>

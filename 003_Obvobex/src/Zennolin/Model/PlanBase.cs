@@ -1768,10 +1768,6 @@ namespace Obvobex.Altrix.Model
 	
 	#region PlanEventHandler class
 	
-	/// <summary>
-	/// Represents the method that handles the <see cref="Plan.ColumnChanging"/> and <see cref="Plan.ColumnChanged"/> events of a <see cref="Plan"/>.
-	/// </summary>
-	public delegate void PlanEventHandler(object sender, PlanEventArgs e);
 	
 	#endregion
 }

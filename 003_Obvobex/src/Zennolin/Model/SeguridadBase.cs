@@ -1222,10 +1222,6 @@ namespace Obvobex.Altrix.Model
 		#endregion
 	}
 
-	///<summary>
-	/// Delegate for handling ColumnChanging events on the <see cref="SeguridadColumn"/> column.
-	///</summary>
-	public delegate void SeguridadEventHandler(object sender, SeguridadEventArgs e);
 
 	///<summary>
 	/// Provides data for the ColumnChanging and ColumnChanged events on the <see cref="Seguridad"/> object.

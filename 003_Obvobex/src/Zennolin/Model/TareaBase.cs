@@ -1292,7 +1292,7 @@ namespace Obvobex.Altrix.Model
 			// only. It has no related sources or children, and its state is Added because it is
 			// created through CreateTarea.
 			if (this._originalData != null)
-				return Tarea.CreateTarea(this._originalData.IdTarea, this._originalData.IdProyecto, this._originalData.Tarea, this._originalData.FechaInicioTarea, this._originalData.FechaFinTarea, this._originalData.Prioridad, this._originalData.PorcentajeCompletado, this._originalData.Duracion, this._originalData.IdSysObject, this._originalData.ObservacionesTarea, this._originalData.IdUnidadBase, this._originalData.FechaInicioReal, this._originalData.FechaFinReal, this._originalData.IdTareaPadre, this._originalData.NodePath, this._originalData.NodeDepth, this._originalData.Orden, this._originalData.IdResponsableTarea, this._originalData.IdOperacion, this._originalData.IdArticulo, this._originalData.PrecioCoste, this._originalData.PrecioVenta);
+				return TareaBase.CreateTarea(this._originalData.IdTarea, this._originalData.IdProyecto, this._originalData.Tarea, this._originalData.FechaInicioTarea, this._originalData.FechaFinTarea, this._originalData.Prioridad, this._originalData.PorcentajeCompletado, this._originalData.Duracion, this._originalData.IdSysObject, this._originalData.ObservacionesTarea, this._originalData.IdUnidadBase, this._originalData.FechaInicioReal, this._originalData.FechaFinReal, this._originalData.IdTareaPadre, this._originalData.NodePath, this._originalData.NodeDepth, this._originalData.Orden, this._originalData.IdResponsableTarea, this._originalData.IdOperacion, this._originalData.IdArticulo, this._originalData.PrecioCoste, this._originalData.PrecioVenta);
 			else
 				return (Tarea)this.Clone();
 		}

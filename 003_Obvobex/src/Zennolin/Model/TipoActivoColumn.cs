@@ -7,20 +7,6 @@ namespace Obvobex.Altrix.Model
 {
 	#region TipoActivoColumn Enum
 
-	/// <summary>
-	/// Enumerate the TipoActivo columns.
-	/// </summary>
-	public enum TipoActivoColumn : int
-	{
-		/// <summary>IdTipoActivo : Not Null, Natural Key, Getter, entity immutable, DB type: int, C# type:int</summary>
-		[EnumTextValue("IdTipoActivo")]
-		[ColumnEnum("IdTipoActivo", DbType.Int32, 4, 10, 0, false, false, false, true, false)]
-		IdTipoActivo,
-		/// <summary>TipoActivo : Not Null, Nullable on DB, DB type: varchar, Default:'', C# type:String</summary>
-		[EnumTextValue("TipoActivo")]
-		[ColumnEnum("TipoActivo", DbType.String, 150, 0, 0, false, "''", null, typeof(System.String), false, false, false)]
-		TipoActivo
-	}//End enum
 
 	#endregion TipoActivoColumn Enum
 

@@ -510,7 +510,7 @@ namespace Obvobex.Altrix.Model
 		{
 			// The rebuilt entity uses the factory, so it gets state Added and no collections.
 			if (_originalData != null) 
-				return TipoAlmacen.CreateTipoAlmacen(_originalData.IdTipoAlmacen, _originalData.TipoAlmacen);
+				return TipoAlmacenBase.CreateTipoAlmacen(_originalData.IdTipoAlmacen, _originalData.TipoAlmacen);
 			else
 				return this.Clone() as TipoAlmacen;
 		}

@@ -17,11 +17,6 @@ namespace Obvobex.Altrix.Model
 {
 	#region TipoCentroTrabajoEventHandler
 
-	/// <summary>
-	/// Represents the method that will handle an event related to 
-	/// a column.
-	/// </summary>
-	public delegate void TipoCentroTrabajoEventHandler(object sender, TipoCentroTrabajoEventArgs e);
 
 	#endregion
 		

@@ -147,7 +147,7 @@ namespace Obvobex.Altrix.Model.Utilities
         /// <param name="collectionPropertyName">Name of the property where child entities should be stored.</param>
         /// <param name="orderPropertyName">Name of the property where child entities should be sorted.</param>
         /// <returns></returns>
-        public static TList<T> GetTypedFlattenedList<T>(IList data, string idPropertyName, string parentIdPropertyName, string collectionPropertyName, string orderPropertyName) where T : Obvobex.Data.IEntity, new()
+        public static TList<T> GetTypedFlattenedList<T>(IList data, string idPropertyName, string parentIdPropertyName, string collectionPropertyName, string orderPropertyName) where T : IEntity, new()
         {
             IList treeList;
             treeList = BuildFromData(data, idPropertyName, parentIdPropertyName, collectionPropertyName, orderPropertyName);
@@ -161,7 +161,7 @@ namespace Obvobex.Altrix.Model.Utilities
         /// <param name="treeList"></param>
         /// <param name="collectionPropertyName">Name of the property where child entities are stored..</param>
         /// <returns></returns>
-        public static TList<T> GetTypedFlattenedList<T>(IList treeList, string collectionPropertyName) where T : Obvobex.Data.IEntity, new()
+        public static TList<T> GetTypedFlattenedList<T>(IList treeList, string collectionPropertyName) where T : IEntity, new()
         {
             TList<T> flatData = new TList<T>();
             // Turns off change notifications during the bulk fill, then turns them back on before
