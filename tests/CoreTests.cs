@@ -1,0 +1,74 @@
+using Obvobex.Altrix.Core;
+using Obvobex.Altrix.Core.Commands;
+using Xunit;
+
+namespace Obvobex.Altrix.Tests
+{
+    public class CoreTests
+    {
+        private class RecordingCommand : Command
+        {
+            public CommandParameters Received;
+
+            public override bool CanExecute()
+            {
+                return Enabled;
+            }
+
+            public override void Execute()
+            {
+                Received = new CommandParameters();
+            }
+
+            public override void Execute(CommandParameters parameters)
+            {
+                Received = parameters;
+                Result.Data = parameters.GetParameter("a");
+            }
+        }
+
+        [Fact]
+        public void RegisteredCommandRunsByUriWithItsParameters()
+        {
+            var command = new RecordingCommand();
+            AltrixApp.Commands.AddOrReplace("test://Recording", command);
+            CommandEventArgs executed = null;
+            CommandEventHandler handler = (s, e) => { if (e.Command == command) executed = e; };
+            AltrixApp.Commands.CommandExecuted += handler;
+            try
+            {
+                AltrixApp.ExecuteCommand("test://recording?a=1&b=2");
+            }
+            finally
+            {
+                AltrixApp.Commands.CommandExecuted -= handler;
+            }
+
+            Assert.Equal("2", command.Received["b"]);
+            Assert.Equal(CommandResultState.OK, Command.Result.CommandResultState);
+            Assert.Equal("1", Command.Result.Data);
+            Assert.NotNull(executed);
+        }
+
+        [Fact]
+        public void DisabledCommandIsRefused()
+        {
+            var command = new RecordingCommand { Enabled = false };
+            AltrixApp.Commands.AddOrReplace("test://Disabled", command);
+
+            AltrixApp.ExecuteCommand("test://Disabled?a=1");
+
+            Assert.Null(command.Received);
+            Assert.Equal(CommandResultState.CannotExecute, Command.Result.CommandResultState);
+        }
+
+        [Fact]
+        public void UnknownCommandIsRefusedWithoutThrowing()
+        {
+            AltrixApp.ExecuteCommand("Unknown", "test://NoSuchCommand?a=1");
+
+            Assert.Equal(CommandResultState.Error, Command.Result.CommandResultState);
+            Assert.Contains("test://NoSuchCommand", (string)Command.Result.Data);
+        }
+    }
+}
