@@ -1,6 +1,4 @@
 using System;
-using Dec.Data;
-using Dec.Data.SQLServer.CE40;
 using System.Data;
 using System.Data.SqlClient;
 
@@ -47,8 +45,4 @@ namespace Obvobex.Altrix.Model
 		IdEmpleadoCreador = 6
     }
 
-	/// <summary>
-	/// Handlers take ComentarioDiscusionEventArgs.
-	/// </summary>
-	public delegate void ComentarioDiscusionEventHandler(object sender, ComentarioDiscusionEventArgs e);
 }

@@ -3,16 +3,13 @@ using System.Collections;
 using System.Xml.Serialization;
 using System.Data;
 using System.ComponentModel;
-using Obvobex.Db;
 
-using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Model;
-using Obvobex.Altrix.Data.Bases;
 using System.ComponentModel.Design;
 
 namespace Obvobex.Altrix.Model
 {
-	abstract public partial class ContratosBase : EntityBase, IContratos, Obvobex.Db.IEntityId<ContratosKey>
+	abstract public partial class ContratosBase : EntityBase, IContratos, IEntityId<ContratosKey>
 	{
 		#region ContratosEntityData class
 		public partial class ContratosEntityData : ICloneable,

@@ -9,8 +9,6 @@ using System.Diagnostics.CodeAnalysis;
 using System.Globalization;
 using System.Text;
 
-using Obvobex.Altrix.Data;
-using Obvobex.SoftwareFactory.Data.Xml;
 
 #endregion
 

@@ -5,11 +5,7 @@ using System.Data.Common;
 using System.ComponentModel;
 using System.Collections;
 using System.Xml.Serialization;
-using Obvobex.RootLib.Base;
-using Obvobex.RootLib;
-using Obvobex.Data;
 
-using Obvobex.RootLib.Util;
 
 #endregion
 
@@ -465,7 +461,7 @@ namespace Obvobex.Altrix.Model
 			/// </summary>
 			[XmlIgnore]
 			[System.ComponentModel.Browsable(false)]
-			public Obvobex.Data.Enumeraciones.EntityState EntityState
+			public EntityState EntityState
 			{
 				get { return currentEntityState; }
 				set { currentEntityState = value; }

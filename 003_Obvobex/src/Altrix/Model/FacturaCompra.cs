@@ -10,17 +10,9 @@ namespace Obvobex.Altrix.Model
 	/// <summary>
 	/// Represents a single row of data in the FacturaCompra table.
 	/// </summary>
-	[Serializable]
-	[CLSCompliant(true)]
-	public class FacturaCompra : FacturaCompraBase, IDocument, IDocumentId, ICostCenterDocument, ICentroProductivoDocument
+	public partial class FacturaCompra : FacturaCompraBase, IDocument, IDocumentId, ICostCenterDocument, ICentroProductivoDocument
 	{	
 		#region Constructors
-		///<summary>
-		/// Creates a new <see cref="FacturaCompra"/> instance.
-		///</summary>
-		public FacturaCompra()
-		{
-		}		
 		
 		#endregion Constructors
 		

@@ -3,8 +3,6 @@ using System.Data.Common;
 using System.Collections;
 using System.Collections.Generic;
 using System.Xml.Serialization;
-using Obvobex.Data;
-using Obvobex.Data.Common;
 using Obvobex.Altrix.Model;
 #region Custom Using
 
@@ -193,7 +191,7 @@ namespace Obvobex.Altrix.Model
 	/// </summary>
 	[Serializable()]
 	[CLSCompliant(true)]
-	public class NotificacionKey : Obvobex.Data.EntityKeyBase
+	public class NotificacionKey : EntityKeyBase
 	{	
 		#region Variable Declarations
 		private NotificacionBase _entity;

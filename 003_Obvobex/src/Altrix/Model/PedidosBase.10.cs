@@ -8,9 +8,6 @@ using System.Xml.Serialization;
 using System.Collections;
 using System.Collections.Generic;
 
-using Obvobex.Data;
-using Obvobex.Data.Dao;
-using Obvobex.Data.Dao.SqlClient;
 
 using Obvobex.Altrix.Model;
 #endregion
@@ -18,7 +15,7 @@ using Obvobex.Altrix.Model;
 namespace Obvobex.Altrix.Model
 {
 	public abstract partial class PedidosBase
-		: EntityBase, IPedidos, Obvobex.Data.IEntityId<PedidosKey>
+		: EntityBase, IPedidos, IEntityId<PedidosKey>
 	{
 	
 		#region Common Underlying Methods and Properties

@@ -11,7 +11,6 @@ using System.ComponentModel.Design.Serialization;
 
 using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Model.Validation;
-using Obvobex.Altrix.Model.Exceptions;
 
 namespace Obvobex.Altrix.Model
 {
@@ -2802,118 +2801,7 @@ namespace Obvobex.Altrix.Model
 		}
 	} // end class
 	
-	#region TarifaColumn Enum
-	/// <summary>
-	/// Enumerate the Tarifa columns.
-	/// </summary>
-	[Serializable]
-	public enum TarifaColumn : int
-	{
-		/// <summary>
-		/// IdTarifa : 	
-		/// </summary>
-		[EnumTextValue("IdTarifa")]
-		[ColumnEnum("IdTarifa", typeof(System.Int64), System.Data.SqlDbType.BigInt, false, false, false)]
-		IdTarifa = 1,
-		/// <summary>
-		/// Tarifa : 	Tarifa is a alias that enables the user to easily recognize a tipo tarifa, so we can keep better track of the tipo tarifa
-		/// </summary>
-		[EnumTextValue("Tarifa")]
-		[ColumnEnum("Tarifa", typeof(System.String), System.Data.SqlDbType.VarChar, true, false, false, 100)]
-		Tarifa = 2,
-		/// <summary>
-		/// FechaInicio : 
-		/// </summary>
-		[EnumTextValue("FechaInicio")]
-		[ColumnEnum("FechaInicio", typeof(System.DateTime), System.Data.SqlDbType.DateTime, false, false, true)]
-		FechaInicio = 3,
-		/// <summary>
-		/// FechaFin : 
-		/// </summary>
-		[EnumTextValue("FechaFin")]
-		[ColumnEnum("FechaFin", typeof(System.DateTime), System.Data.SqlDbType.DateTime, false, false, true)]
-		FechaFin = 4,
-		/// <summary>
-		/// Observaciones : 
-		/// </summary>
-		[EnumTextValue("Observaciones")]
-		[ColumnEnum("Observaciones", typeof(System.String), System.Data.SqlDbType.VarChar, true, false, false, 1500)]
-		Observaciones = 5,
-		/// <summary>
-		/// IdMoneda : 
-		/// </summary>
-		[EnumTextValue("IdMoneda")]
-		[ColumnEnum("IdMoneda", typeof(System.String), System.Data.SqlDbType.VarChar, true, false, false, 3)]
-		IdMoneda = 6,
-		/// <summary>
-		/// IdUnidadPrecio : 
-		/// </summary>
-		[EnumTextValue("IdUnidadPrecio")]
-		[ColumnEnum("IdUnidadPrecio", typeof(System.String), System.Data.SqlDbType.VarChar, false, false, false, 10)]
-		IdUnidadPrecio = 7,
-		/// <summary>
-		/// IdArticulo : 
-		/// </summary>
-		[EnumTextValue("IdArticulo")]
-		[ColumnEnum("IdArticulo", typeof(System.String), System.Data.SqlDbType.VarChar, true, false, false, 20)]
-		IdArticulo = 8,
-		/// <summary>
-		/// Precio : 
-		/// </summary>
-		[EnumTextValue("Precio")]
-		[ColumnEnum("Precio", typeof(System.Decimal), System.Data.SqlDbType.Decimal, false, false, true, 19)]
-		Precio = 9,
-		/// <summary>
-		/// Escalado : 
-		/// </summary>
-		[EnumTextValue("Escalado")]
-		[ColumnEnum("Escalado", typeof(System.Boolean), System.Data.SqlDbType.Int, false, false, true)]
-		Escalado = 10,
-		/// <summary>
-		/// IdTipoTarifa : 
-		/// </summary>
-		[EnumTextValue("IdTipoTarifa")]
-		[ColumnEnum("IdTipoTarifa", typeof(System.Int32), System.Data.SqlDbType.Int, false, false, true)]
-		IdTipoTarifa = 11,
-		/// <summary>
-		/// IdCategoriaProfesional : 
-		/// </summary>
-		[EnumTextValue("IdCategoriaProfesional")]
-		[ColumnEnum("IdCategoriaProfesional", typeof(System.String), System.Data.SqlDbType.VarChar, true, false, false, 10)]
-		IdCategoriaProfesional = 12,
-		/// <summary>
-		/// FechaPrecio : 
-		/// </summary>
-		[EnumTextValue("FechaPrecio")]
-		[ColumnEnum("FechaPrecio", typeof(System.DateTime), System.Data.SqlDbType.DateTime, false, false, true)]
-		FechaPrecio = 13,
-		/// <summary>
-		/// IdEmpleado : 
-		/// </summary>
-		[EnumTextValue("IdEmpleado")]
-		[ColumnEnum("IdEmpleado", typeof(System.String), System.Data.SqlDbType.VarChar, true, false, false, 20)]
-		IdEmpleado = 14,
-		/// <summary>
-		/// EsTarifa : 
-		/// </summary>
-		[EnumTextValue("EsTarifa")]
-		[ColumnEnum("EsTarifa", typeof(System.Int32), System.Data.SqlDbType.Int, false, false, true)]
-		EsTarifa = 15,
-		/// <summary>
-		/// IdSysEmpresa : 	Solo sirve para mostrar la informacion  Sustituye a IdSysEmpresa
-		/// </summary>
-		[EnumTextValue("IdSysEmpresa")]
-		[ColumnEnum("IdSysEmpresa", typeof(System.Int64), System.Data.SqlDbType.BigInt, false, false, true)]
-		IdSysEmpresa = 16,
-		/// <summary>
-		/// Bloqueado : 	indica si se ha exportado los datos a historico
-		/// </summary>
-		[EnumTextValue("Bloqueado")]
-		[ColumnEnum("Bloqueado", typeof(System.Boolean), System.Data.SqlDbType.Int, false, false, false)]
-		Bloqueado = 17
-	}//End enum
 
-	#endregion TarifaColumn
 	
 		
 }

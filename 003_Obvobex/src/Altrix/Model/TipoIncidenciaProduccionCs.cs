@@ -1,6 +1,5 @@
 using System;
 using System.Data.SqlClient;
-using Obvobex.Runtime;
 
 namespace Obvobex.Altrix.Model{
     /// <summary>
@@ -44,6 +43,5 @@ namespace Obvobex.Altrix.Model{
         GenerarExcepcion = 8,
     };
     
-    public delegate void TipoIncidenciaProduccionEventHandler(object sender, TipoIncidenciaProduccionEventArgs e);
     
 }

@@ -10,11 +10,11 @@ using System.Text;
 using System.Xml.Serialization;
 using System.ComponentModel;
 
-using Obvobex.Zennolin.Model;
+using Obvobex.Altrix.Model;
 
 #endregion
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	/// <summary>
 	///  This class is the base class for any <see cref="DefinicionPresupuesto"/> implementation.
@@ -1409,7 +1409,7 @@ namespace Obvobex.Zennolin.Model
 		/// </summary>
 		/// <param name="column">A <see cref="DefinicionPresupuestoColumn"/> that identifies the column changing.</param>
 		/// <param name="value">Indicates the column value passed with the event.</param>
-		public DefinicionPresupuestoEventArgs(DefinicionPresupuestoColumn column, object value) : base(value)
+		public DefinicionPresupuestoEventArgs(DefinicionPresupuestoColumn column, object value) : base(column, value)
 		{
 			this.columnName = column;
 		}

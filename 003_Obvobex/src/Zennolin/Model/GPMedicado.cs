@@ -4,12 +4,9 @@ using System.Data;
 using System.ComponentModel.Design;
 using System.Drawing.Design;
 using System.Xml.Serialization;
-using Suite.Core;
-using Obvobex.Orm;
-using Obvobex.Orm.Core;
 using System.Linq.Expressions;
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	#region GPMedicadoColumn
 
@@ -80,16 +77,6 @@ namespace Obvobex.Zennolin.Model
 
 	#region GPMedicadoEventArgs
 
-	/// <summary>
-	/// Representa los argumentos del evento para <see cref="GPMedicado"/>.
-	/// </summary>
-	public class GPMedicadoEventArgs : OrmBaseEventArgs<GPMedicado>
-	{
-		/// <summary>
-		/// Constructor de la clase.
-		/// </summary>
-		public GPMedicadoEventArgs(GPMedicado entity) : base(entity) {}
-	}
 
 	/// <summary>
 	/// Delegado para gestionar eventos sobre la entidad.

@@ -4,12 +4,9 @@ using System.Data;
 using System.ComponentModel.Design;
 using System.Drawing.Design;
 using System.Xml.Serialization;
-using Suite.Core;
-using Obvobex.Orm;
-using Obvobex.Orm.Core;
 using System.Linq.Expressions;
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	#region GPOperacionEnsaqueColumn
 
@@ -192,16 +189,6 @@ namespace Obvobex.Zennolin.Model
 
 	#region GPOperacionEnsaqueEventArgs
 
-	/// <summary>
-	/// Representa los argumentos del evento para <see cref="GPOperacionEnsaque"/>.
-	/// </summary>
-	public class GPOperacionEnsaqueEventArgs : OrmBaseEventArgs<GPOperacionEnsaque>
-	{
-		/// <summary>
-		/// Constructor de la clase.
-		/// </summary>
-		public GPOperacionEnsaqueEventArgs(GPOperacionEnsaque entity) : base(entity) {}
-	}
 
 	/// <summary>
 	/// Delegado para gestionar eventos sobre la entidad.

@@ -4,12 +4,9 @@ using System.Data;
 using System.ComponentModel.Design;
 using System.Drawing.Design;
 using System.Xml.Serialization;
-using Suite.Core;
-using Obvobex.Orm;
-using Obvobex.Orm.Core;
 using System.Linq.Expressions;
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	#region GPOperacionGranulacionColumn
 
@@ -136,16 +133,6 @@ namespace Obvobex.Zennolin.Model
 
 	#region GPOperacionGranulacionEventArgs
 
-	/// <summary>
-	/// Representa los argumentos del evento para <see cref="GPOperacionGranulacion"/>.
-	/// </summary>
-	public class GPOperacionGranulacionEventArgs : OrmBaseEventArgs<GPOperacionGranulacion>
-	{
-		/// <summary>
-		/// Constructor de la clase.
-		/// </summary>
-		public GPOperacionGranulacionEventArgs(GPOperacionGranulacion entity) : base(entity) {}
-	}
 
 	/// <summary>
 	/// Delegado para gestionar eventos sobre la entidad.

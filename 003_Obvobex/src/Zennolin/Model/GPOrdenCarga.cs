@@ -4,12 +4,9 @@ using System.Data;
 using System.ComponentModel.Design;
 using System.Drawing.Design;
 using System.Xml.Serialization;
-using Suite.Core;
-using Obvobex.Orm;
-using Obvobex.Orm.Core;
 using System.Linq.Expressions;
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	#region GPOrdenCargaColumn
 
@@ -66,16 +63,6 @@ namespace Obvobex.Zennolin.Model
 
 	#region GPOrdenCargaEventArgs
 
-	/// <summary>
-	/// Representa los argumentos del evento para <see cref="GPOrdenCarga"/>.
-	/// </summary>
-	public class GPOrdenCargaEventArgs : OrmBaseEventArgs<GPOrdenCarga>
-	{
-		/// <summary>
-		/// Constructor de la clase.
-		/// </summary>
-		public GPOrdenCargaEventArgs(GPOrdenCarga entity) : base(entity) {}
-	}
 
 	/// <summary>
 	/// Delegado para gestionar eventos sobre la entidad.

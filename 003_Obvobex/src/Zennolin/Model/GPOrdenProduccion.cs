@@ -4,12 +4,9 @@ using System.Data;
 using System.ComponentModel.Design;
 using System.Drawing.Design;
 using System.Xml.Serialization;
-using Suite.Core;
-using Obvobex.Orm;
-using Obvobex.Orm.Core;
 using System.Linq.Expressions;
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	#region GPOrdenProduccionColumn
 
@@ -164,16 +161,6 @@ namespace Obvobex.Zennolin.Model
 
 	#region GPOrdenProduccionEventArgs
 
-	/// <summary>
-	/// Representa los argumentos del evento para <see cref="GPOrdenProduccion"/>.
-	/// </summary>
-	public class GPOrdenProduccionEventArgs : OrmBaseEventArgs<GPOrdenProduccion>
-	{
-		/// <summary>
-		/// Constructor de la clase.
-		/// </summary>
-		public GPOrdenProduccionEventArgs(GPOrdenProduccion entity) : base(entity) {}
-	}
 
 	/// <summary>
 	/// Delegado para gestionar eventos sobre la entidad.

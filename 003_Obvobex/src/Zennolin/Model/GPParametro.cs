@@ -4,12 +4,9 @@ using System.Data;
 using System.ComponentModel.Design;
 using System.Drawing.Design;
 using System.Xml.Serialization;
-using Suite.Core;
-using Obvobex.Orm;
-using Obvobex.Orm.Core;
 using System.Linq.Expressions;
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	#region GPParametroColumn
 
@@ -101,16 +98,6 @@ namespace Obvobex.Zennolin.Model
 
 	#region GPParametroEventArgs
 
-	/// <summary>
-	/// Representa los argumentos del evento para <see cref="GPParametro"/>.
-	/// </summary>
-	public class GPParametroEventArgs : OrmBaseEventArgs<GPParametro>
-	{
-		/// <summary>
-		/// Constructor de la clase.
-		/// </summary>
-		public GPParametroEventArgs(GPParametro entity) : base(entity) {}
-	}
 
 	/// <summary>
 	/// Delegado para gestionar eventos sobre la entidad.

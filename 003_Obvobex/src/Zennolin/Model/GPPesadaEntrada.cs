@@ -4,12 +4,9 @@ using System.Data;
 using System.ComponentModel.Design;
 using System.Drawing.Design;
 using System.Xml.Serialization;
-using Suite.Core;
-using Obvobex.Orm;
-using Obvobex.Orm.Core;
 using System.Linq.Expressions;
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	#region GPPesadaEntradaColumn
 
@@ -255,16 +252,6 @@ namespace Obvobex.Zennolin.Model
 
 	#region GPPesadaEntradaEventArgs
 
-	/// <summary>
-	/// Representa los argumentos del evento para <see cref="GPPesadaEntrada"/>.
-	/// </summary>
-	public class GPPesadaEntradaEventArgs : OrmBaseEventArgs<GPPesadaEntrada>
-	{
-		/// <summary>
-		/// Constructor de la clase.
-		/// </summary>
-		public GPPesadaEntradaEventArgs(GPPesadaEntrada entity) : base(entity) {}
-	}
 
 	/// <summary>
 	/// Delegado para gestionar eventos sobre la entidad.

@@ -4,12 +4,9 @@ using System.Data;
 using System.ComponentModel.Design;
 using System.Drawing.Design;
 using System.Xml.Serialization;
-using Suite.Core;
-using Obvobex.Orm;
-using Obvobex.Orm.Core;
 using System.Linq.Expressions;
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	#region GPPesadaEntradaInspeccionColumn
 
@@ -87,16 +84,6 @@ namespace Obvobex.Zennolin.Model
 
 	#region GPPesadaEntradaInspeccionEventArgs
 
-	/// <summary>
-	/// Representa los argumentos del evento para <see cref="GPPesadaEntradaInspeccion"/>.
-	/// </summary>
-	public class GPPesadaEntradaInspeccionEventArgs : OrmBaseEventArgs<GPPesadaEntradaInspeccion>
-	{
-		/// <summary>
-		/// Constructor de la clase.
-		/// </summary>
-		public GPPesadaEntradaInspeccionEventArgs(GPPesadaEntradaInspeccion entity) : base(entity) {}
-	}
 
 	/// <summary>
 	/// Delegado para gestionar eventos sobre la entidad.

@@ -4,12 +4,9 @@ using System.Data;
 using System.ComponentModel.Design;
 using System.Drawing.Design;
 using System.Xml.Serialization;
-using Suite.Core;
-using Obvobex.Orm;
-using Obvobex.Orm.Core;
 using System.Linq.Expressions;
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	#region GPPesadaPublicaColumn
 
@@ -101,16 +98,6 @@ namespace Obvobex.Zennolin.Model
 
 	#region GPPesadaPublicaEventArgs
 
-	/// <summary>
-	/// Representa los argumentos del evento para <see cref="GPPesadaPublica"/>.
-	/// </summary>
-	public class GPPesadaPublicaEventArgs : OrmBaseEventArgs<GPPesadaPublica>
-	{
-		/// <summary>
-		/// Constructor de la clase.
-		/// </summary>
-		public GPPesadaPublicaEventArgs(GPPesadaPublica entity) : base(entity) {}
-	}
 
 	/// <summary>
 	/// Delegado para gestionar eventos sobre la entidad.

@@ -1,9 +1,8 @@
 using System;
 using System.Data;
-using Obvobex.Data;
 
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	/// <summary>
 	/// Non-conformity object columns. Only IdObjetoNoConformidad is marked as key, so
@@ -28,90 +27,8 @@ namespace Obvobex.Zennolin.Model
 	}
 	
 	
-	/// <summary>
-	/// Carries one non-conformity object row. All values are stored without checks.
-	/// </summary>
-	[Serializable()]
-	public class ObjetoNoConformidadEventArgs : EventArgs {
-		private int _idNoConformidad;
-		private int _idObjetoNoConformidad;
-		private string _idDocumento;
-		private int _idTabla;
-		private decimal? _precioCoste;
-		private string _idUnidadPrecio;
-		
-		public ObjetoNoConformidadEventArgs(
-			int idNoConformidad,
-			int idObjetoNoConformidad,
-			string idDocumento,
-			int idTabla,
-			decimal? precioCoste,
-			string idUnidadPrecio
-		) {
-			_idNoConformidad = idNoConformidad;
-			_idObjetoNoConformidad = idObjetoNoConformidad;
-			_idDocumento = idDocumento;
-			_idTabla = idTabla;
-			_precioCoste = precioCoste;
-			_idUnidadPrecio = idUnidadPrecio;
-		}
-		
-		public int IdNoConformidad {
-			get {
-				return _idNoConformidad;
-			}
-			set {
-				_idNoConformidad = value;
-			}
-		}
-
-		public int IdObjetoNoConformidad {
-			get {
-				return _idObjetoNoConformidad;
-			}
-			set {
-				_idObjetoNoConformidad = value;
-			}
-		}
-
-		public string IdDocumento {
-			get {
-				return _idDocumento;
-			}
-			set {
-				_idDocumento = value;
-			}
-		}
-
-		public int IdTabla {
-			get {
-				return _idTabla;
-			}
-			set {
-				_idTabla = value;
-			}
-		}
-
-		public decimal? PrecioCoste {
-			get {
-				return _precioCoste;
-			}
-			set {
-				_precioCoste = value;
-			}
-		}
-
-		public string IdUnidadPrecio {
-			get {
-				return _idUnidadPrecio;
-			}
-			set {
-				_idUnidadPrecio = value;
-			}
-		}
-	}
 
 	public delegate void ObjetoNoConformidadEventHandler(object sender, ObjetoNoConformidadEventArgs e);
 	
 
-} // End of namespace Obvobex.Zennolin.Model
+} // End of namespace Obvobex.Altrix.Model

@@ -1,9 +1,8 @@
 using System;
 using System.Data;
-using Obvobex.Data;
 
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	/// <summary>
 	/// Operation catalogue columns. IdOperacion is the key and is referenced by
@@ -26,87 +25,8 @@ namespace Obvobex.Zennolin.Model
 	}
 	
 	
-	[Serializable()]
-	public class OperacionEventArgs : EventArgs {
-		private int _idOperacion;
-		private string _operacion;
-		private string _descripcionOperacion;
-		private bool _idSysInternal;
-		private int? _idTipoMovimientoStock;
-		private bool _integracionERP;
-		
-		public OperacionEventArgs(
-			int idOperacion,
-			string operacion,
-			string descripcionOperacion,
-			bool idSysInternal,
-			int? idTipoMovimientoStock,
-			bool integracionERP
-		) {
-			_idOperacion = idOperacion;
-			_operacion = operacion;
-			_descripcionOperacion = descripcionOperacion;
-			_idSysInternal = idSysInternal;
-			_idTipoMovimientoStock = idTipoMovimientoStock;
-			_integracionERP = integracionERP;
-		}
-		
-		public int IdOperacion {
-			get {
-				return _idOperacion;
-			}
-			set {
-				_idOperacion = value;
-			}
-		}
-
-		public string Operacion {
-			get {
-				return _operacion;
-			}
-			set {
-				_operacion = value;
-			}
-		}
-
-		public string DescripcionOperacion {
-			get {
-				return _descripcionOperacion;
-			}
-			set {
-				_descripcionOperacion = value;
-			}
-		}
-
-		public bool IdSysInternal {
-			get {
-				return _idSysInternal;
-			}
-			set {
-				_idSysInternal = value;
-			}
-		}
-
-		public int? IdTipoMovimientoStock {
-			get {
-				return _idTipoMovimientoStock;
-			}
-			set {
-				_idTipoMovimientoStock = value;
-			}
-		}
-
-		public bool IntegracionERP {
-			get {
-				return _integracionERP;
-			}
-			set {
-				_integracionERP = value;
-			}
-		}
-	}
 
 	public delegate void OperacionEventHandler(object sender, OperacionEventArgs e);
 	
 
-} // End of namespace Obvobex.Zennolin.Model
+} // End of namespace Obvobex.Altrix.Model

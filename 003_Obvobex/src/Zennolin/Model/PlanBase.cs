@@ -6,11 +6,11 @@ using System.Xml.Serialization;
 using System.Text;
 using System.ComponentModel;
 using System.Security.Permissions;
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Model.Validation;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Model.Validation;
 #endregion
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	/// <summary>
 	/// Plan base class.
@@ -1768,10 +1768,6 @@ namespace Obvobex.Zennolin.Model
 	
 	#region PlanEventHandler class
 	
-	/// <summary>
-	/// Represents the method that handles the <see cref="Plan.ColumnChanging"/> and <see cref="Plan.ColumnChanged"/> events of a <see cref="Plan"/>.
-	/// </summary>
-	public delegate void PlanEventHandler(object sender, PlanEventArgs e);
 	
 	#endregion
 }

@@ -5,11 +5,10 @@ using System.Collections;
 using System.ComponentModel;
 using System.Text;
 using System.Xml.Serialization;
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Model.Exceptions;
-using Obvobex.Zennolin.Model.Validation;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Model.Validation;
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	/// <summary>
 	/// Represents a record in the 'TipoAlmacen' table.
@@ -511,7 +510,7 @@ namespace Obvobex.Zennolin.Model
 		{
 			// The rebuilt entity uses the factory, so it gets state Added and no collections.
 			if (_originalData != null) 
-				return TipoAlmacen.CreateTipoAlmacen(_originalData.IdTipoAlmacen, _originalData.TipoAlmacen);
+				return TipoAlmacenBase.CreateTipoAlmacen(_originalData.IdTipoAlmacen, _originalData.TipoAlmacen);
 			else
 				return this.Clone() as TipoAlmacen;
 		}

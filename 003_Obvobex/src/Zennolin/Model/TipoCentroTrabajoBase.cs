@@ -9,19 +9,14 @@ using System.ComponentModel;
 using System.Data;
 using System.Data.Common;
 using System.Data.SqlClient;
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Model.Validation;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Model.Validation;
 #endregion
 
-namespace Obvobex.Zennolin.Model
+namespace Obvobex.Altrix.Model
 {
 	#region TipoCentroTrabajoEventHandler
 
-	/// <summary>
-	/// Represents the method that will handle an event related to 
-	/// a column.
-	/// </summary>
-	public delegate void TipoCentroTrabajoEventHandler(object sender, TipoCentroTrabajoEventArgs e);
 
 	#endregion
 		
