@@ -1,5 +1,7 @@
 using Obvobex.Altrix.Core;
 using Obvobex.Altrix.Core.Commands;
+using Obvobex.Altrix.Core.Events;
+using Obvobex.Altrix.Core.Utility;
 using Xunit;
 
 namespace Obvobex.Altrix.Tests
@@ -69,6 +71,30 @@ namespace Obvobex.Altrix.Tests
 
             Assert.Equal(CommandResultState.Error, Command.Result.CommandResultState);
             Assert.Contains("test://NoSuchCommand", (string)Command.Result.Data);
+        }
+
+        private class CultureListener
+        {
+            public string Received;
+
+            [EventSubscriber("test://OnCultureChanged")]
+            public void OnCultureChanged(object sender, string topicName, DataEventArgs<string> e)
+            {
+                Received = e.Data;
+            }
+        }
+
+        [Fact]
+        public void FiredTopicReachesRegisteredSubscriberUntilUnregistered()
+        {
+            var listener = new CultureListener();
+            EventManager.Register(listener);
+
+            EventManager.Fire(this, "test://OnCultureChanged", new DataEventArgs<string>("en-US"));
+            EventManager.UnRegisterMethod(listener, "OnCultureChanged");
+            EventManager.Fire(this, "test://OnCultureChanged", new DataEventArgs<string>("ca-ES"));
+
+            Assert.Equal("en-US", listener.Received);
         }
     }
 }
