@@ -6,6 +6,7 @@ using Xunit;
 
 namespace Obvobex.Altrix.Tests
 {
+    [Collection("AltrixApp")]
     public class CoreTests
     {
         private class RecordingCommand : Command
