@@ -63,6 +63,18 @@ namespace Obvobex.Altrix.Model
 		}
 
 		/// <summary>
+		/// An entity tells its list of a change through <see cref="EntityChanged"/>, which it
+		/// holds back while a grid edit is open; the list's own hook on the entity's
+		/// PropertyChanged would pass every change at once, so its notices are dropped.
+		/// </summary>
+		protected override void OnListChanged(ListChangedEventArgs e)
+		{
+			if (e.ListChangedType == ListChangedType.ItemChanged && e.PropertyDescriptor != null)
+				return;
+			base.OnListChanged(e);
+		}
+
+		/// <summary>
 		/// Called by an entity of this list after one of its columns changed.
 		/// </summary>
 		public void EntityChanged(T entity)

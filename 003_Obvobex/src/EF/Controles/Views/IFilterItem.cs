@@ -1,4 +1,4 @@
-namespace EF.Controles.Views
+namespace Obvobex.Altrix.Model
 {
     /// <summary>
     /// One field of the advanced search filter. FromValue and ToValue are read-only; they are

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 
-namespace EF.Controles.Views
+namespace Obvobex.Altrix.Model
 {
     /// <summary>
     /// Contract for a filter view: FilterItems maps a field name to its item, and Filter returns
