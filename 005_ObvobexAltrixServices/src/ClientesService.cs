@@ -7,6 +7,7 @@ using Obvobex.Altrix.Core;
 using Obvobex.Altrix.Services.Utilities;
 using System.Data;
 using Obvobex.Altrix.Services.Factory.Utilities;
+using Obvobex.Altrix.Data;
 
 namespace Obvobex.Altrix.Services
 {

@@ -6,6 +6,7 @@ using Obvobex.Altrix.Core.Services;
 using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Data.Bases;
 using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Core;
 
 namespace Obvobex.Altrix.Services
 {

@@ -9,6 +9,7 @@ using Obvobex.Altrix.Model.Utilities;
 using Obvobex.Altrix.Services.Utilities;
 using Obvobex.Altrix.Services.Factory.Utilities;
 using Obvobex.Altrix.Services.App_Code.Utilities;
+using Obvobex.Altrix.Core;
 
 namespace Obvobex.Altrix.Services
 {

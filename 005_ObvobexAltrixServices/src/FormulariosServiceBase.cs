@@ -10,6 +10,7 @@ using System.Xml.Serialization;
 using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Services;
+using Obvobex.Altrix.Core;
 #endregion
 
 namespace Obvobex.Altrix.Services

@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Data;
+using Obvobex.Altrix.Data;
 
 namespace Obvobex.Altrix.Services
 {

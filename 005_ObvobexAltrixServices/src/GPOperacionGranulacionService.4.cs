@@ -10,7 +10,6 @@ namespace Obvobex.Altrix.Services
     /// <summary>
     /// Represents the business logic of the GPOperacionGranulacionService in the table <c>GPOperacionGranulacion</c>.
     /// </summary>
-    [CLSCompliant(true)]
     public partial class GPOperacionGranulacionService : GPOperacionGranulacionServiceBase
     {
         #region Private methods

@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Data;
 
 namespace Obvobex.Altrix.Services
 {

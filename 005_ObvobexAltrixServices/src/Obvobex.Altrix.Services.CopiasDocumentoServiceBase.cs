@@ -8,6 +8,7 @@ using System.ComponentModel;
 using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Data.Bases;
+using Obvobex.Altrix.Core;
 
 namespace Obvobex.Altrix.Services
 {	

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Data;
 
 namespace Obvobex.Altrix.Services
 {

@@ -11,6 +11,7 @@ using EF.Controles.Views;
 using Obvobex.Altrix.Core;
 using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Services.Utilities;
+using Obvobex.Altrix.Data;
 
 
 namespace Obvobex.Altrix.Services.Utilities

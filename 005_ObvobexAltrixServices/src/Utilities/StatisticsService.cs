@@ -7,6 +7,7 @@ using Obvobex.Altrix.Core.Events;
 using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Services.Properties;
 using System.Data.Common;
+using Obvobex.Altrix.Data;
 
 namespace Obvobex.Altrix.Services.Utilities
 {

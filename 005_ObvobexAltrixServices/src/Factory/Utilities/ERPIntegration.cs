@@ -4,6 +4,7 @@ using Obvobex.Altrix.Core;
 using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Services.Factory.Core.Services;
 using Obvobex.Altrix.Core.Services;
+using Obvobex.Altrix.Data;
 
 namespace Obvobex.Altrix.Services.Factory.Utilities
 {
