@@ -82,7 +82,7 @@ namespace Obvobex.Altrix.Services
 				// when it is rethrown or swallowed.
 				HandleTransactionRollback(transactionManager);
 			
-				if ( DomainUtil.HandleException(_ex, DataProviderLayerException) ) {
+				if ( DomainUtil.HandleException(_ex, layerExceptionPolicy) ) {
 					throw;
 				}
 			}
@@ -113,7 +113,7 @@ namespace Obvobex.Altrix.Services
 			{
 				HandleTransactionRollback(transactionManager);
 			
-				if ( DomainUtil.HandleException(_ex, DataProviderLayerException) ) {
+				if ( DomainUtil.HandleException(_ex, layerExceptionPolicy) ) {
 					throw;
 				}
 			}
@@ -155,7 +155,7 @@ namespace Obvobex.Altrix.Services
 			{
 				HandleTransactionRollback(transactionManager);			
 				
-				if ( DomainUtil.HandleException(_ex, DataProviderLayerException) )
+				if ( DomainUtil.HandleException(_ex, layerExceptionPolicy) )
 				{
 					throw;
 				}
@@ -289,7 +289,7 @@ namespace Obvobex.Altrix.Services
 			{
 				HandleTransactionRollback(transactionManager);			
 				
-				if ( DomainUtil.HandleException(_ex, DataProviderLayerException) )
+				if ( DomainUtil.HandleException(_ex, layerExceptionPolicy) )
 				{
 					throw;
 				}
@@ -347,7 +347,7 @@ namespace Obvobex.Altrix.Services
 			{
 				HandleTransactionRollback(transactionManager);
 			
-				if ( DomainUtil.HandleException(_ex, DataProviderLayerException) ) {
+				if ( DomainUtil.HandleException(_ex, layerExceptionPolicy) ) {
 					throw;
 				}
 			}
@@ -396,7 +396,7 @@ namespace Obvobex.Altrix.Services
 				{
 				    HandleTransactionRollback(transactionManager);
 						
-					if ( DomainUtil.HandleException(_ex, DataProviderLayerException) )
+					if ( DomainUtil.HandleException(_ex, layerExceptionPolicy) )
 					{
 						throw;
 					}
@@ -444,7 +444,7 @@ namespace Obvobex.Altrix.Services
 			{
 			    HandleTransactionRollback(transactionManager);
 					
-				if ( DomainUtil.HandleException(_ex, DataProviderLayerException) )
+				if ( DomainUtil.HandleException(_ex, layerExceptionPolicy) )
 				{
 					throw;
 				}
@@ -488,7 +488,7 @@ namespace Obvobex.Altrix.Services
 				{
 				    HandleTransactionRollback(transactionManager);
 						
-					if ( DomainUtil.HandleException(_ex, DataProviderLayerException) )
+					if ( DomainUtil.HandleException(_ex, layerExceptionPolicy) )
 					{
 						throw;
 					}
@@ -531,7 +531,7 @@ namespace Obvobex.Altrix.Services
 			{
 			    HandleTransactionRollback(transactionManager);
 					
-				if ( DomainUtil.HandleException(_ex, DataProviderLayerException) )
+				if ( DomainUtil.HandleException(_ex, layerExceptionPolicy) )
 				{
 					throw;
 				}
@@ -574,7 +574,7 @@ namespace Obvobex.Altrix.Services
 			{
 				HandleTransactionRollback(transactionManager);
 						
-				if ( DomainUtil.HandleException(_ex, DataProviderLayerException) )
+				if ( DomainUtil.HandleException(_ex, layerExceptionPolicy) )
 				{
 					throw;
 				}
@@ -619,7 +619,7 @@ namespace Obvobex.Altrix.Services
 			{
 			    HandleTransactionRollback(transactionManager);
 					
-				if ( DomainUtil.HandleException(_ex, DataProviderLayerException) )
+				if ( DomainUtil.HandleException(_ex, layerExceptionPolicy) )
 				{
 					throw;
 				}
@@ -661,7 +661,7 @@ namespace Obvobex.Altrix.Services
 			{
 				HandleTransactionRollback(transactionManager);
 						
-				if ( DomainUtil.HandleException(_ex, DataProviderLayerException) )
+				if ( DomainUtil.HandleException(_ex, layerExceptionPolicy) )
 				{
 					throw;
 				}
@@ -706,7 +706,7 @@ namespace Obvobex.Altrix.Services
 			{
 			    HandleTransactionRollback(transactionManager);
 					
-				if ( DomainUtil.HandleException(_ex, DataProviderLayerException) )
+				if ( DomainUtil.HandleException(_ex, layerExceptionPolicy) )
 				{
 					throw;
 				}
@@ -755,7 +755,7 @@ namespace Obvobex.Altrix.Services
 			{
 			    HandleTransactionRollback(transactionManager);
 					
-				if ( DomainUtil.HandleException(_ex, DataProviderLayerException) )
+				if ( DomainUtil.HandleException(_ex, layerExceptionPolicy) )
 				{
 					throw;
 				}
@@ -831,7 +831,7 @@ namespace Obvobex.Altrix.Services
 			{
 				HandleTransactionRollback(transactionManager);
 			
-				if ( DomainUtil.HandleException(_ex, DataProviderLayerException) ) {
+				if ( DomainUtil.HandleException(_ex, layerExceptionPolicy) ) {
 					throw;
 				}
 			}
@@ -888,7 +888,7 @@ namespace Obvobex.Altrix.Services
 			{
 				HandleTransactionRollback(transactionManager);
 			
-				if ( DomainUtil.HandleException(_ex, DataProviderLayerException) ) {
+				if ( DomainUtil.HandleException(_ex, layerExceptionPolicy) ) {
 					throw;
 				}
 			}
@@ -945,7 +945,7 @@ namespace Obvobex.Altrix.Services
 			{
 				HandleTransactionRollback(transactionManager);
 						
-				if ( DomainUtil.HandleException(_ex, DataProviderLayerException) )
+				if ( DomainUtil.HandleException(_ex, layerExceptionPolicy) )
 				{
 					throw;
 				}
@@ -1005,7 +1005,7 @@ namespace Obvobex.Altrix.Services
 			{
 				HandleTransactionRollback(transactionManager);
 						
-				if ( DomainUtil.HandleException(_ex, DataProviderLayerException) )
+				if ( DomainUtil.HandleException(_ex, layerExceptionPolicy) )
 				{
 					throw;
 				}
