@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using Obvobex.Altrix.Core.Events;
 
 namespace Obvobex.Altrix.Services.Utilities
 {
