@@ -16,10 +16,16 @@ namespace Obvobex.Altrix.Common.Core.Services
 	{
 		public CommandResult ExecuteCommand(string database, string commandName)
 		{
-			if (database != AltrixApp.Context.Database)
+			// The session of the server moves to the company whose catalog is the given database,
+			// keeping the server's principal.
+			AltrixContext previous = AltrixApp.Context;
+			if (previous == null || database != previous.Database)
 			{
 				AppEmpresa empresa = AppEmpresaService.Instance.GetAll().Find(AppEmpresaColumn.BaseDeDatos, database);
-				AppService.StartSession(empresa, true);
+				AltrixContext context = AppService.StartSession(empresa, true);
+				if (previous != null)
+					context.Principal = previous.Principal;
+				AltrixContext.Default = context;
 			}
 			return ExecuteCommand(commandName);
 		}
