@@ -8,7 +8,6 @@ using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Model.Utilities;
 using Infragistics.Win.Misc;
-using EF.Controles.Views;
 
 namespace Obvobex.Altrix.Common.Controls
 {

@@ -8,7 +8,6 @@ namespace Obvobex.Altrix.Common.Services
 {
     using System.Collections.Generic;
     using Obvobex.Altrix.Core.Commands;
-    using EF.Controles.Views;
 
     /// <summary>
     /// Opens forms, dialogs, reports and views by id or type name, and composes mail.

@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Model.Utilities;
-using EF.Controles.Views;
 using Ar = Obvobex.Altrix.Model.Utilities;
 
 namespace Obvobex.Altrix.Common.Services

@@ -22,7 +22,6 @@ using Obvobex.Altrix.Common.Properties;
 using System.IO;
 using Obvobex.Altrix.Common.Core.Utilities;
 using Obvobex.Altrix.Common.Controls.Wizard;
-using EF.Controles.Views;
  
 namespace Obvobex.Altrix.Common
 {

@@ -7,7 +7,6 @@ using DataDynamics.ActiveReports.Document;
 using Obvobex.Altrix.Services;
 using System.ComponentModel;
 using System.IO;
-using EF.Controles.Views;
 
 namespace Obvobex.Altrix.Common.UI.Views
 {

@@ -9,7 +9,6 @@ using Obvobex.Altrix.Common.Controls;
 using Obvobex.Altrix.Common.Properties;
 using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Core;
-using EF.Controles.Views;
 
 namespace Obvobex.Altrix.Common.UI.Views
 {

@@ -13,7 +13,6 @@ using Obvobex.Altrix.Common.Properties;
 using Obvobex.Altrix.Core.Services;
 using Obvobex.Altrix.Common.Services;
 using Obvobex.Altrix.Model.Utilities;
-using EF.Controles.Views;
 
 
 

@@ -6,7 +6,6 @@ namespace Obvobex.Altrix.Common.UI.Views {
     using Obvobex.Altrix.Common.Controls.Wizard;
     using System.Collections.Generic;
     using Obvobex.Altrix.Model;
-    using EF.Controles.Views;
     
     /// <summary>
     /// Wizard step that hosts a filter view

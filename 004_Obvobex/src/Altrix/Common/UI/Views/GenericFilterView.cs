@@ -14,7 +14,6 @@ namespace Obvobex.Altrix.Common.UI.Views {
     using System.Collections.Generic;
     using System.Windows.Forms.VisualStyles;
     using System.Drawing.Drawing2D;
-    using EF.Controles.Views;
 
     public class GenericFilterView : UserControl, IFilterView {
         string fields;

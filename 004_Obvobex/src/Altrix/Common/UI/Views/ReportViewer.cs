@@ -24,7 +24,6 @@ using System.Windows.Forms.VisualStyles;
 using DataDynamics.ActiveReports.Export.Pdf;
 using DataDynamics.ActiveReports.Export.Xls;
 using DataDynamics.ActiveReports.Export.Rtf;
-using EF.Controles.Views;
 
 namespace Obvobex.Altrix.Common.UI.Views
 {

@@ -1,6 +1,5 @@
 using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Model;
-using EF.Controles.Views;
 
 namespace Obvobex.Altrix.Common.UI.Views
 {
