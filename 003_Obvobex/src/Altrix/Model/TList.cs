@@ -31,6 +31,14 @@ namespace Obvobex.Altrix.Model
 			get { return deletedItems; }
 		}
 
+		/// <summary>
+		/// The number of entities taken out of the list that a save has to delete.
+		/// </summary>
+		public int IsDeletedCount
+		{
+			get { return deletedItems.Count; }
+		}
+
 		#region List changes
 		protected override void InsertItem(int index, T item)
 		{
@@ -55,6 +63,18 @@ namespace Obvobex.Altrix.Model
 		}
 
 		/// <summary>
+		/// An entity tells its list of a change through <see cref="EntityChanged"/>, which it
+		/// holds back while a grid edit is open; the list's own hook on the entity's
+		/// PropertyChanged would pass every change at once, so its notices are dropped.
+		/// </summary>
+		protected override void OnListChanged(ListChangedEventArgs e)
+		{
+			if (e.ListChangedType == ListChangedType.ItemChanged && e.PropertyDescriptor != null)
+				return;
+			base.OnListChanged(e);
+		}
+
+		/// <summary>
 		/// Called by an entity of this list after one of its columns changed.
 		/// </summary>
 		public void EntityChanged(T entity)
@@ -70,6 +90,14 @@ namespace Obvobex.Altrix.Model
 		public virtual void RemoveEntity(T entity)
 		{
 			Remove(entity);
+		}
+
+		/// <summary>
+		/// Takes the entity at the index out of the list, as <see cref="RemoveEntity(T)"/>.
+		/// </summary>
+		public virtual void RemoveEntity(int index)
+		{
+			RemoveAt(index);
 		}
 		#endregion
 
