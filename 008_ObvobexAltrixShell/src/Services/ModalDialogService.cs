@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using Obvobex.Altrix.Common.Controls.Wizard;
 using Obvobex.Altrix.Common.Services;
 using Obvobex.Altrix.Common.UI.Views;
-using EF.Controles.Views;
 using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Model.Utilities;
 
