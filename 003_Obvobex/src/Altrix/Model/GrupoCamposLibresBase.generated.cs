@@ -91,6 +91,16 @@ namespace Obvobex.Altrix.Model
 
 		#endregion
 
+		#region Source and Collection Properties
+		[Bindable(false)]
+		public virtual TList<LineaGrupoCampo> LineaGrupoCampoCollection
+		{
+			get { return entityData.LineaGrupoCampoCollection; }
+			set { entityData.LineaGrupoCampoCollection = value; }
+		}
+
+		#endregion
+
 		#region Validation and Rule Methods
 		protected override void AddValidationRules()
 		{
@@ -248,10 +258,23 @@ namespace Obvobex.Altrix.Model
 			public int IdGrupoCampo;
 			public int OriginalIdGrupoCampo;
 			public string GrupoCampo;
+			private TList<LineaGrupoCampo> _LineaGrupoCampoCollection;
+			public TList<LineaGrupoCampo> LineaGrupoCampoCollection
+			{
+				get
+				{
+					if (_LineaGrupoCampoCollection == null)
+						_LineaGrupoCampoCollection = new TList<LineaGrupoCampo>();
+					return _LineaGrupoCampoCollection;
+				}
+				set { _LineaGrupoCampoCollection = value; }
+			}
 
 			public System.Object Clone()
 			{
 				GrupoCamposLibresEntityData copy = (GrupoCamposLibresEntityData)MemberwiseClone();
+				if (_LineaGrupoCampoCollection != null)
+					copy._LineaGrupoCampoCollection = (TList<LineaGrupoCampo>)GrupoCamposLibresBase.MakeCopyOf(_LineaGrupoCampoCollection);
 				return copy;
 			}
 
@@ -260,6 +283,8 @@ namespace Obvobex.Altrix.Model
 				if (existingCopies == null)
 					existingCopies = new Hashtable();
 				GrupoCamposLibresEntityData copy = (GrupoCamposLibresEntityData)MemberwiseClone();
+				if (_LineaGrupoCampoCollection != null)
+					copy._LineaGrupoCampoCollection = (TList<LineaGrupoCampo>)GrupoCamposLibresBase.MakeCopyOf(_LineaGrupoCampoCollection, existingCopies);
 				return copy;
 			}
 

@@ -7,16 +7,6 @@ using Obvobex.Altrix.Model;
 
 namespace Obvobex.Altrix.Model
 {
-	/// <summary>
-	/// Provides strongly-typed access to the property values for the entity Diario.
-	/// </summary>
-	public enum DiarioColumn
-	{
-		/// <summary>
-		/// Element PKId.
-		/// </summary>
-		PKId,
-	}
 	#region EventArgs class
 	/// <summary>
 	/// Provides data for the ChangingEventHandler event.
