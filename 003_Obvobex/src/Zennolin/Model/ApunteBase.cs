@@ -1592,7 +1592,6 @@ namespace Obvobex.Altrix.Model {
 	/// Event signature for ColumnChanging and ColumnChanged events.
 	/// </summary>
 	#endregion
-	[CLSCompliant(true)]
 	#region EventArgs class
 	/// <summary>
 	/// Event Arguments passed when a column is being changed or has been changed.
