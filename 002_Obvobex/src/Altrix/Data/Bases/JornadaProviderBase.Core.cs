@@ -313,10 +313,10 @@ namespace Obvobex.Altrix.Data.Bases
 				c.SuppressEntityEvents = true;
 				((JornadaBase)c).IdJornada = (System.Int32)reader[(int)JornadaColumn.IdJornada];
 				((JornadaBase)c).OriginalIdJornada = c.IdJornada;
-				((JornadaBase)c).Jornada = (reader.IsDBNull(((int)JornadaColumn.Jornada))) ? null : (System.String)reader[(int)JornadaColumn.Jornada];				
+				((JornadaBase)c).Jornada = (reader.IsDBNull(((int)JornadaColumn.Jornada - 1))) ? null : (System.String)reader[(int)JornadaColumn.Jornada];				
 				((JornadaBase)c).Color = (System.Int32)reader[(int)JornadaColumn.Color];				
 				((JornadaBase)c).Duracion = (System.Decimal)reader[(int)JornadaColumn.Duracion];				
-				((JornadaBase)c).IdNode = (reader.IsDBNull(((int)JornadaColumn.IdNode))) ? null : (System.Int32?)reader[(int)JornadaColumn.IdNode];
+				((JornadaBase)c).IdNode = (reader.IsDBNull(((int)JornadaColumn.IdNode - 1))) ? null : (System.Int32?)reader[(int)JornadaColumn.IdNode];
 			   // Each custom field must exist as a column in the result set. GetOrdinal throws for
 			   // a name the reader does not return.
 			   if (hasCustomFields)
@@ -348,12 +348,12 @@ namespace Obvobex.Altrix.Data.Bases
 			// With no row to read, the entity keeps its current values and its change state.
 			if (!reader.Read()) return;
 
-			entity.IdJornada = (System.Int32)reader[((int)JornadaColumn.IdJornada)];
+			entity.IdJornada = (System.Int32)reader[((int)JornadaColumn.IdJornada - 1)];
 			((JornadaBase)entity).OriginalIdJornada = (System.Int32)reader["IdJornada"];
-			entity.Jornada = (reader.IsDBNull(((int)JornadaColumn.Jornada)))?null:(System.String)reader[((int)JornadaColumn.Jornada)];
-			entity.Color = (System.Int32)reader[((int)JornadaColumn.Color)];
-			entity.Duracion = (System.Decimal)reader[((int)JornadaColumn.Duracion)];
-			entity.IdNode = (reader.IsDBNull(((int)JornadaColumn.IdNode)))?null:(System.Int32?)reader[((int)JornadaColumn.IdNode)];
+			entity.Jornada = (reader.IsDBNull(((int)JornadaColumn.Jornada - 1)))?null:(System.String)reader[((int)JornadaColumn.Jornada - 1)];
+			entity.Color = (System.Int32)reader[((int)JornadaColumn.Color - 1)];
+			entity.Duracion = (System.Decimal)reader[((int)JornadaColumn.Duracion - 1)];
+			entity.IdNode = (reader.IsDBNull(((int)JornadaColumn.IdNode - 1)))?null:(System.Int32?)reader[((int)JornadaColumn.IdNode - 1)];
 			entity.AcceptChanges();
 		}
 		

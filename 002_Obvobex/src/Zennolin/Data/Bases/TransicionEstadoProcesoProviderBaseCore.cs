@@ -256,7 +256,7 @@ namespace Obvobex.Altrix.Data.Bases
 				c.NuevoEstado = (string)reader[(int)TransicionEstadoProcesoColumn.NuevoEstado];
 				// Roles is the only nullable column; a database null becomes null, while a null in
 				// the other string columns makes the cast throw.
-				c.Roles = (reader.IsDBNull(((int)TransicionEstadoProcesoColumn.Roles))) ? null : (string)reader[(int)TransicionEstadoProcesoColumn.Roles];
+				c.Roles = (reader.IsDBNull(((int)TransicionEstadoProcesoColumn.Roles - 1))) ? null : (string)reader[(int)TransicionEstadoProcesoColumn.Roles];
  				if (customFields != null)
 				{
 				    foreach(Obvobex.Altrix.Model.LineaTabla lt in customFields)
@@ -288,13 +288,13 @@ namespace Obvobex.Altrix.Data.Bases
 			// Only the first row is read; with an empty reader the entity is left as it was.
 			if (!reader.Read()) return;
 			
-			entity.Id = (int)reader[((int)TransicionEstadoProcesoColumn.Id)];
-			entity.Proceso = (string)reader[((int)TransicionEstadoProcesoColumn.Proceso)];
-			entity.EstadoActual = (string)reader[((int)TransicionEstadoProcesoColumn.EstadoActual)];
-			entity.Accion = (string)reader[((int)TransicionEstadoProcesoColumn.Accion)];
-			entity.NuevoEstado = (string)reader[((int)TransicionEstadoProcesoColumn.NuevoEstado)];
+			entity.Id = (int)reader[((int)TransicionEstadoProcesoColumn.Id - 1)];
+			entity.Proceso = (string)reader[((int)TransicionEstadoProcesoColumn.Proceso - 1)];
+			entity.EstadoActual = (string)reader[((int)TransicionEstadoProcesoColumn.EstadoActual - 1)];
+			entity.Accion = (string)reader[((int)TransicionEstadoProcesoColumn.Accion - 1)];
+			entity.NuevoEstado = (string)reader[((int)TransicionEstadoProcesoColumn.NuevoEstado - 1)];
 			// Custom fields are not refreshed here, unlike in Fill.
-			entity.Roles = (reader.IsDBNull(((int)TransicionEstadoProcesoColumn.Roles))) ? null : (string)reader[((int)TransicionEstadoProcesoColumn.Roles)];
+			entity.Roles = (reader.IsDBNull(((int)TransicionEstadoProcesoColumn.Roles - 1))) ? null : (string)reader[((int)TransicionEstadoProcesoColumn.Roles - 1)];
 			entity.AcceptChanges();
 		}
 		

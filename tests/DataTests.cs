@@ -1,0 +1,230 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Linq;
+using Obvobex.Altrix.Data;
+using Obvobex.Altrix.Data.Bases;
+using Obvobex.Altrix.Model;
+using Xunit;
+
+namespace Obvobex.Altrix.Model
+{
+	// Stands in for the type AppService compiles for a custom table (Tabla.EsPersonalizado) into the
+	// custom assembly; the tests name their own assembly as AltrixContext.CustomAssemblyName.
+	[Serializable]
+	public class NotaUsuario : GenericEntity
+	{
+		public NotaUsuario() : base("NotaUsuario") { }
+	}
+}
+
+namespace Obvobex.Altrix.Tests
+{
+	/// <summary>
+	/// Jobs 16-21: the data layer through DataRepository on the SQL Server stand-in, one catalog
+	/// file per test in a temp folder, created from database/ on first connection.
+	/// </summary>
+	[Collection("Database")]
+	public class DataTests : IDisposable
+	{
+		private readonly string folder;
+
+		public DataTests()
+		{
+			folder = Path.Combine(Path.GetTempPath(), "altrix-data-" + Guid.NewGuid().ToString("N"));
+			Directory.CreateDirectory(folder);
+			SqlNetTiersProvider provider = new SqlNetTiersProvider();
+			provider.Initialize(DataRepository.DefaultProviderName, DataRepository.DefaultProviderConnectionStringName,
+				"Data Source=" + folder + ";Initial Catalog=AltrixAdmin");
+			DataRepository.LoadProvider(provider, true);
+			ConnectionScope.Clear();
+		}
+
+		public void Dispose()
+		{
+			ConnectionScope.Clear();
+			try { Directory.Delete(folder, true); } catch (IOException) { }
+		}
+
+		// Job 16: GetAll, Get, GetBy, Insert, Update, Delete.
+		[Fact]
+		public void CrudThroughTheRepository()
+		{
+			SectoresProviderBase provider = DataRepository.SectoresProvider;
+			int before = provider.GetAll().Count;
+
+			Sectores sector = new Sectores();
+			sector.IdSector = "TST";
+			sector.Sector = "Pruebas";
+			Assert.True(provider.Insert(sector));
+			Assert.Equal(EntityState.Unchanged, sector.EntityState);
+			Assert.Equal(before + 1, provider.GetAll().Count);
+
+			sector.Sector = "Cambiado";
+			provider.Save(sector);
+			Assert.Equal("Cambiado", provider.GetByIdSector(null, "TST").Sector);
+
+			Assert.True(provider.Delete(null, "TST"));
+			Assert.Null(provider.Get(new SectoresKey("TST")));
+		}
+
+		// Job 16: an update that changes the key finds the row by its original key.
+		[Fact]
+		public void UpdateChangesTheKey()
+		{
+			SectoresProviderBase provider = DataRepository.SectoresProvider;
+			Sectores sector = new Sectores();
+			sector.IdSector = "OLD";
+			sector.Sector = "Clave";
+			provider.Insert(sector);
+
+			sector.IdSector = "NEW";
+			Assert.True(provider.Update(sector));
+			Assert.Null(provider.GetByIdSector(null, "OLD"));
+			Assert.Equal("Clave", provider.GetByIdSector(null, "NEW").Sector);
+		}
+
+		// Job 16: Find with a parameterized filter builder and with a plain one.
+		[Fact]
+		public void FindWithFilterBuilders()
+		{
+			SectoresProviderBase provider = DataRepository.SectoresProvider;
+			foreach (string id in new string[] { "FA", "FB", "GC" })
+			{
+				Sectores sector = new Sectores();
+				sector.IdSector = id;
+				sector.Sector = "Filtro " + id;
+				provider.Insert(sector);
+			}
+
+			SectoresParameterBuilder parameters = new SectoresParameterBuilder();
+			parameters.AppendLike(SectoresColumn.IdSector, "F%");
+			TList<Sectores> found = provider.Find(parameters, "IdSector DESC");
+			Assert.Equal(2, found.Count);
+			Assert.Equal("FB", found[0].IdSector);
+			Assert.Equal(1, parameters.GetParameters().Count);
+
+			SectoresFilterBuilder filter = new SectoresFilterBuilder();
+			filter.AppendEquals(SectoresColumn.Sector, "Filtro GC");
+			Assert.Equal("GC", provider.Find(filter).Single().IdSector);
+		}
+
+		// Job 16: a value is never written into the SQL of a parameterized filter.
+		[Fact]
+		public void ParameterizedFilterKeepsQuotesInTheValue()
+		{
+			SectoresProviderBase provider = DataRepository.SectoresProvider;
+			Sectores sector = new Sectores();
+			sector.IdSector = "QT";
+			sector.Sector = "O'Brien";
+			provider.Insert(sector);
+
+			SectoresParameterBuilder parameters = new SectoresParameterBuilder();
+			parameters.AppendEquals(SectoresColumn.Sector, "O'Brien");
+			Assert.DoesNotContain("Brien", parameters.ToString());
+			Assert.Equal("QT", provider.Find(parameters).Single().IdSector);
+		}
+
+		// Job 16: work inside a transaction is undone by a rollback.
+		[Fact]
+		public void RollbackUndoesTheInsert()
+		{
+			TransactionManager transaction = DataRepository.Provider.CreateTransaction();
+			transaction.BeginTransaction();
+			Sectores sector = new Sectores();
+			sector.IdSector = "RB";
+			sector.Sector = "Deshacer";
+			DataRepository.SectoresProvider.Insert(transaction, sector);
+			Assert.NotNull(DataRepository.SectoresProvider.GetByIdSector(transaction, "RB"));
+			transaction.Rollback();
+
+			Assert.Null(DataRepository.SectoresProvider.GetByIdSector(null, "RB"));
+		}
+
+		// Job 17: deep save writes the parent and its child, deep load reads the child back.
+		[Fact]
+		public void DeepSaveAndDeepLoadWithAChild()
+		{
+			TipoCentroTrabajo tipo = new TipoCentroTrabajo();
+			tipo.IdTipoCentroTabajo = "TALLER";
+			tipo.TipoCentroTrabajo = "Taller";
+			CentroTrabajo centro = new CentroTrabajo();
+			centro.IdCentroTrabajo = 77;
+			centro.CentroTrabajo = "Taller norte";
+			tipo.CentroTrabajoCollection.Add(centro);
+
+			DataRepository.TipoCentroTrabajoProvider.DeepSave(null, tipo, DeepSaveType.IncludeChildren, typeof(TList<CentroTrabajo>));
+			Assert.Equal("TALLER", DataRepository.CentroTrabajoProvider.GetByIdCentroTrabajo(null, 77).IdTipoCentroTabajo);
+
+			TipoCentroTrabajo loaded = DataRepository.TipoCentroTrabajoProvider.GetByIdTipoCentroTabajo(null, "TALLER");
+			DataRepository.TipoCentroTrabajoProvider.DeepLoad(null, loaded, true, DeepLoadType.IncludeChildren, typeof(TList<CentroTrabajo>));
+			Assert.Equal("Taller norte", loaded.CentroTrabajoCollection.Single().CentroTrabajo);
+		}
+
+		// Job 18: LoadRepository fills RepositoryData, and the Repository finds tables and fields in it.
+		[Fact]
+		public void LoadRepositoryIntoARepository()
+		{
+			RepositoryData data = AppProvider.LoadRepositoryData(DataRepository.Provider);
+			Repository repository = new Repository(data);
+
+			Assert.NotEmpty(data.Tablas);
+			Tabla sectores = repository.Tables["Sectores"];
+			Assert.NotNull(sectores);
+			Assert.Equal(typeof(string), repository.GetFieldType("IdSector"));
+		}
+
+		// Job 19: GenericProviderBase inserts, reads, updates and deletes rows of a custom table.
+		[Fact]
+		public void GenericProviderOnACustomTable()
+		{
+			SqlNetTiersProvider provider = DataRepository.Provider;
+			provider.ExecuteNonQuery(CommandType.Text, "CREATE TABLE [NotaUsuario] ([IdNotaUsuario] INT NOT NULL PRIMARY KEY, [TextoNotaUsuario] NVARCHAR(100))");
+			provider.ExecuteNonQuery(CommandType.Text, "INSERT INTO [Tabla] ([IdTabla], [Tabla], [Descripcion], [Version], [AdmiteIncidencias], [Nombre], [EsPersonalizado]) VALUES (9001, 'NotaUsuario', 'Notas', '1', 0, 'NotaUsuario', 1)");
+			provider.ExecuteNonQuery(CommandType.Text, "INSERT INTO [Campo] ([IdCampo], [Campo], [TipoDato], [Descripcion], [Longitud], [Decimales], [Version], [TipoCampo], [EsPersonalizado]) VALUES (9001, 'IdNotaUsuario', 1, 'Id', 8, 0, '1', 0, 1), (9002, 'TextoNotaUsuario', 0, 'Texto', 100, 0, '1', 0, 1)");
+			provider.ExecuteNonQuery(CommandType.Text, "INSERT INTO [LineaTabla] ([IdLineaTabla], [IdTabla], [IdCampo], [Campo], [PuedeSerNulo], [EsIdentidad], [EsHeredado], [EsSerie], [EsCalculado], [EsRelacionado], [EsObligatorio], [Localizable], [EsPersonalizado]) VALUES (9001, 9001, 9001, 'IdNotaUsuario', 0, 0, 0, 0, 0, 0, 1, 0, 1), (9002, 9001, 9002, 'TextoNotaUsuario', 1, 0, 0, 0, 0, 0, 0, 0, 1)");
+			provider.ExecuteNonQuery(CommandType.Text, "INSERT INTO [Indice] ([IdIndice], [IdTabla], [Nombre], [EsPrimaria], [EsUnica], [Version], [EsPersonalizado]) VALUES (9001, 9001, 'PK_NotaUsuario', 1, 1, '1', 1)");
+			provider.ExecuteNonQuery(CommandType.Text, "INSERT INTO [LineaIndice] ([IdLineaIndice], [IdIndice], [IdLineaTabla], [Descendente], [EsPersonalizado]) VALUES (9001, 9001, 9001, 0, 1)");
+
+			AltrixContext context = new AltrixContext();
+			context.Repository = new Repository(context, AppProvider.LoadRepositoryData(provider));
+			context.CustomAssemblyName = typeof(NotaUsuario).Assembly.FullName;
+			AltrixContext.Current = context;
+
+			GenericProviderBase generic = provider.GenericProvider;
+			NotaUsuario nota = new NotaUsuario();
+			nota.CustomFields["IdNotaUsuario"] = 1;
+			nota.CustomFields["TextoNotaUsuario"] = "primera";
+			generic.Save(nota);
+
+			GenericEntity read = generic.GetAll("NotaUsuario", null).Single();
+			Assert.IsType<NotaUsuario>(read);
+			Assert.Equal("primera", read.CustomFields["TextoNotaUsuario"]);
+
+			read.CustomFields["TextoNotaUsuario"] = "cambiada";
+			Assert.True(generic.Update(null, read));
+			Assert.Equal("cambiada", generic.GetAll("NotaUsuario", null).Single().CustomFields["TextoNotaUsuario"]);
+
+			Assert.True(generic.Delete(null, read));
+			Assert.Empty(generic.GetAll("NotaUsuario", null));
+		}
+
+		// Job 20: a custom procedure (_Series_Increment) called by its provider returns the next number.
+		[Fact]
+		public void CustomProcedureIncrementsASeries()
+		{
+			Series serie = new Series();
+			serie.IdSerie = "FAC";
+			serie.Descripcion = "Facturas";
+			serie.UltimoNumeroSerie = "41";
+			serie.IncrementoSerie = 1;
+			DataRepository.SeriesProvider.Insert(serie);
+
+			string value = null;
+			DataRepository.SeriesProvider.Increment("FAC", ref value);
+			Assert.Equal("42", value);
+			DataRepository.SeriesProvider.Increment("FAC", ref value);
+			Assert.Equal("43", value);
+		}
+	}
+}
