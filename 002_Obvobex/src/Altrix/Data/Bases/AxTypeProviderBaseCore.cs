@@ -394,16 +394,16 @@ namespace Obvobex.Altrix.Data.Bases
 				
 				// The columns are read by the ordinal positions in AxTypeColumn, so the
 				// procedure's column order must match that enum.
-				c.IdSysAxType = (System.Int32)reader[(int)AxTypeColumn.IdSysAxType];
+				c.IdSysAxType = (System.Int32)reader[(int)AxTypeColumn.IdSysAxType - 1];
 				// The original key is captured at load time, so a later change to IdSysAxType can
 				// still be matched by Update.
 				c.OriginalIdSysAxType = c.IdSysAxType;
-				c.TypeName = (System.String)reader[(int)AxTypeColumn.TypeName];
-				c.TypeDescription = (reader.IsDBNull((int)AxTypeColumn.TypeDescription)) ? null : (System.String)reader[(int)AxTypeColumn.TypeDescription];
-				c.IdSysInternal = (System.Boolean)reader[(int)AxTypeColumn.IdSysInternal];
-				c.IdSysAxTypeCategory = (reader.IsDBNull((int)AxTypeColumn.IdSysAxTypeCategory)) ? null : (System.Int32?)reader[(int)AxTypeColumn.IdSysAxTypeCategory];
-				c.IdSysAxBaseType = (reader.IsDBNull((int)AxTypeColumn.IdSysAxBaseType)) ? null : (System.Int32?)reader[(int)AxTypeColumn.IdSysAxBaseType];
-				c.InternalTypeName = (reader.IsDBNull((int)AxTypeColumn.InternalTypeName)) ? null : (System.String)reader[(int)AxTypeColumn.InternalTypeName];
+				c.TypeName = (System.String)reader[(int)AxTypeColumn.TypeName - 1];
+				c.TypeDescription = (reader.IsDBNull((int)AxTypeColumn.TypeDescription - 1)) ? null : (System.String)reader[(int)AxTypeColumn.TypeDescription - 1];
+				c.IdSysInternal = (System.Boolean)reader[(int)AxTypeColumn.IdSysInternal - 1];
+				c.IdSysAxTypeCategory = (reader.IsDBNull((int)AxTypeColumn.IdSysAxTypeCategory - 1)) ? null : (System.Int32?)reader[(int)AxTypeColumn.IdSysAxTypeCategory - 1];
+				c.IdSysAxBaseType = (reader.IsDBNull((int)AxTypeColumn.IdSysAxBaseType - 1)) ? null : (System.Int32?)reader[(int)AxTypeColumn.IdSysAxBaseType - 1];
+				c.InternalTypeName = (reader.IsDBNull((int)AxTypeColumn.InternalTypeName - 1)) ? null : (System.String)reader[(int)AxTypeColumn.InternalTypeName - 1];
 				
 				//Load the custom properties
 				if (customProperties != null)
@@ -438,14 +438,14 @@ namespace Obvobex.Altrix.Data.Bases
 			if (!reader.Read())
 				return;
 			
-			entity.IdSysAxType = (System.Int32)reader[(int)AxTypeColumn.IdSysAxType];
+			entity.IdSysAxType = (System.Int32)reader[(int)AxTypeColumn.IdSysAxType - 1];
 			entity.OriginalIdSysAxType = (System.Int32)reader["IdSysAxType"];				
-			entity.TypeName = (System.String)reader[(int)AxTypeColumn.TypeName];
-			entity.TypeDescription = (reader.IsDBNull((int)AxTypeColumn.TypeDescription)) ? null : (System.String)reader[(int)AxTypeColumn.TypeDescription];
-			entity.IdSysInternal = (System.Boolean)reader[(int)AxTypeColumn.IdSysInternal];
-			entity.IdSysAxTypeCategory = (reader.IsDBNull((int)AxTypeColumn.IdSysAxTypeCategory)) ? null : (System.Int32?)reader[(int)AxTypeColumn.IdSysAxTypeCategory];
-			entity.IdSysAxBaseType = (reader.IsDBNull((int)AxTypeColumn.IdSysAxBaseType)) ? null : (System.Int32?)reader[(int)AxTypeColumn.IdSysAxBaseType];
-			entity.InternalTypeName = (reader.IsDBNull((int)AxTypeColumn.InternalTypeName)) ? null : (System.String)reader[(int)AxTypeColumn.InternalTypeName];
+			entity.TypeName = (System.String)reader[(int)AxTypeColumn.TypeName - 1];
+			entity.TypeDescription = (reader.IsDBNull((int)AxTypeColumn.TypeDescription - 1)) ? null : (System.String)reader[(int)AxTypeColumn.TypeDescription - 1];
+			entity.IdSysInternal = (System.Boolean)reader[(int)AxTypeColumn.IdSysInternal - 1];
+			entity.IdSysAxTypeCategory = (reader.IsDBNull((int)AxTypeColumn.IdSysAxTypeCategory - 1)) ? null : (System.Int32?)reader[(int)AxTypeColumn.IdSysAxTypeCategory - 1];
+			entity.IdSysAxBaseType = (reader.IsDBNull((int)AxTypeColumn.IdSysAxBaseType - 1)) ? null : (System.Int32?)reader[(int)AxTypeColumn.IdSysAxBaseType - 1];
+			entity.InternalTypeName = (reader.IsDBNull((int)AxTypeColumn.InternalTypeName - 1)) ? null : (System.String)reader[(int)AxTypeColumn.InternalTypeName - 1];
 			entity.AcceptChanges();
 		}
 		

@@ -354,9 +354,9 @@ namespace Obvobex.Altrix.Data.Bases
 				c.SuppressEntityEvents = true;
 				// The primary key is cast directly, so a DBNull value in this column throws. The
 				// two foreign keys below map DBNull to null instead.
-				c.IdSysCentroProductivoDelegacion = (System.Int32)reader[(int)CentrosProductivosDelegacionColumn.IdSysCentroProductivoDelegacion];
-				c.IdSysCentroProductivo = (reader.IsDBNull(((int)CentrosProductivosDelegacionColumn.IdSysCentroProductivo)))?null:(System.Int32?)reader[(int)CentrosProductivosDelegacionColumn.IdSysCentroProductivo];
-				c.IdSysDelegacion = (reader.IsDBNull(((int)CentrosProductivosDelegacionColumn.IdSysDelegacion)))?null:(System.Int32?)reader[(int)CentrosProductivosDelegacionColumn.IdSysDelegacion];
+				c.IdSysCentroProductivoDelegacion = (System.Int32)reader[(int)CentrosProductivosDelegacionColumn.IdSysCentroProductivoDelegacion - 1];
+				c.IdSysCentroProductivo = (reader.IsDBNull(((int)CentrosProductivosDelegacionColumn.IdSysCentroProductivo)))?null:(System.Int32?)reader[(int)CentrosProductivosDelegacionColumn.IdSysCentroProductivo - 1];
+				c.IdSysDelegacion = (reader.IsDBNull(((int)CentrosProductivosDelegacionColumn.IdSysDelegacion)))?null:(System.Int32?)reader[(int)CentrosProductivosDelegacionColumn.IdSysDelegacion - 1];
 				
 				if (customFields != null)
 				{ 
@@ -390,9 +390,9 @@ namespace Obvobex.Altrix.Data.Bases
 			if (!reader.Read())
 				return;
 			
-			entity.IdSysCentroProductivoDelegacion = (System.Int32)reader[(int)CentrosProductivosDelegacionColumn.IdSysCentroProductivoDelegacion];
-			entity.IdSysCentroProductivo = (reader.IsDBNull(((int)CentrosProductivosDelegacionColumn.IdSysCentroProductivo)))?null:(System.Int32?)reader[(int)CentrosProductivosDelegacionColumn.IdSysCentroProductivo];
-			entity.IdSysDelegacion = (reader.IsDBNull(((int)CentrosProductivosDelegacionColumn.IdSysDelegacion)))?null:(System.Int32?)reader[(int)CentrosProductivosDelegacionColumn.IdSysDelegacion];
+			entity.IdSysCentroProductivoDelegacion = (System.Int32)reader[(int)CentrosProductivosDelegacionColumn.IdSysCentroProductivoDelegacion - 1];
+			entity.IdSysCentroProductivo = (reader.IsDBNull(((int)CentrosProductivosDelegacionColumn.IdSysCentroProductivo)))?null:(System.Int32?)reader[(int)CentrosProductivosDelegacionColumn.IdSysCentroProductivo - 1];
+			entity.IdSysDelegacion = (reader.IsDBNull(((int)CentrosProductivosDelegacionColumn.IdSysDelegacion)))?null:(System.Int32?)reader[(int)CentrosProductivosDelegacionColumn.IdSysDelegacion - 1];
 			
 			entity.AcceptChanges();
 		}

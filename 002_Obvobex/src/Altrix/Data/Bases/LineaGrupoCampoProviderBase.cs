@@ -368,12 +368,12 @@ namespace Obvobex.Altrix.Data.Bases
 				// Entity events stay off while loading so filling the fields does not look like
 				// user edits.
 				c.SuppressEntityEvents = true;
-				c.IdLineaGrupoCampo = (int)reader[(int)LineaGrupoCampoColumn.IdLineaGrupoCampo];
+				c.IdLineaGrupoCampo = (int)reader[(int)LineaGrupoCampoColumn.IdLineaGrupoCampo - 1];
 				// The original key is set to the loaded id so a later Update can find the row even
 				// if the id is changed.
 				c.OriginalIdLineaGrupoCampo = c.IdLineaGrupoCampo;
-				c.IdGrupoCampo = (int)reader[(int)LineaGrupoCampoColumn.IdGrupoCampo];
-				c.IdCampo = (int)reader[(int)LineaGrupoCampoColumn.IdCampo];
+				c.IdGrupoCampo = (int)reader[(int)LineaGrupoCampoColumn.IdGrupoCampo - 1];
+				c.IdCampo = (int)reader[(int)LineaGrupoCampoColumn.IdCampo - 1];
 				
 				if (customProperties != null)
 				{
@@ -410,12 +410,12 @@ namespace Obvobex.Altrix.Data.Bases
 			// An empty reader leaves the entity unchanged and raises no error.
 			if (!reader.Read()) return;
 			
-			entity.IdLineaGrupoCampo = (int)reader[(int)LineaGrupoCampoColumn.IdLineaGrupoCampo];
+			entity.IdLineaGrupoCampo = (int)reader[(int)LineaGrupoCampoColumn.IdLineaGrupoCampo - 1];
 			// The original key is read by name and the current key by ordinal; both must name the
 			// same column.
 			entity.OriginalIdLineaGrupoCampo = (int)reader["IdLineaGrupoCampo"];
-			entity.IdGrupoCampo = (int)reader[(int)LineaGrupoCampoColumn.IdGrupoCampo];
-			entity.IdCampo = (int)reader[(int)LineaGrupoCampoColumn.IdCampo];
+			entity.IdGrupoCampo = (int)reader[(int)LineaGrupoCampoColumn.IdGrupoCampo - 1];
+			entity.IdCampo = (int)reader[(int)LineaGrupoCampoColumn.IdCampo - 1];
 			entity.AcceptChanges();
 		}
 		

@@ -289,16 +289,16 @@ namespace Obvobex.Altrix.Data.Bases
                 c.SuppressEntityEvents = true;
 				// Columns are read by the ordinal of RestriccionColumn. The result set must return
 				// them in that enum's order.
-				c.IdRestriccion = (int)reader[(int)RestriccionColumn.IdRestriccion];
+				c.IdRestriccion = (int)reader[(int)RestriccionColumn.IdRestriccion - 1];
 				// The loaded key is kept as the original, so a later Update can find the row even
 				// if IdRestriccion is changed.
 				c.OriginalIdRestriccion = c.IdRestriccion;
-				c.Nombre = (reader.IsDBNull((int)RestriccionColumn.Nombre))?null:(System.String)reader[(int)RestriccionColumn.Nombre];
+				c.Nombre = (reader.IsDBNull((int)RestriccionColumn.Nombre - 1))?null:(System.String)reader[(int)RestriccionColumn.Nombre - 1];
 				// Expresion and Color are cast without a DBNull check. A NULL in either column
 				// throws InvalidCastException; only Nombre and Observaciones allow NULL.
-				c.Expresion = (System.String)reader[(int)RestriccionColumn.Expresion];
-				c.Color = (System.Int32)reader[(int)RestriccionColumn.Color];
-				c.Observaciones = (reader.IsDBNull((int)RestriccionColumn.Observaciones))?null:(System.String)reader[(int)RestriccionColumn.Observaciones];
+				c.Expresion = (System.String)reader[(int)RestriccionColumn.Expresion - 1];
+				c.Color = (System.Int32)reader[(int)RestriccionColumn.Color - 1];
+				c.Observaciones = (reader.IsDBNull((int)RestriccionColumn.Observaciones - 1))?null:(System.String)reader[(int)RestriccionColumn.Observaciones - 1];
 				if (customFields != null)
 				{
 					foreach(Obvobex.Altrix.Model.LineaTabla field in customFields)
@@ -329,14 +329,14 @@ namespace Obvobex.Altrix.Data.Bases
 			// used.
 			if (!reader.Read()) return;
 			
-			entity.IdRestriccion = (int)reader[(int)RestriccionColumn.IdRestriccion];
+			entity.IdRestriccion = (int)reader[(int)RestriccionColumn.IdRestriccion - 1];
 			// Here the original key is read by column name, while the line above reads the same
 			// value by ordinal.
 			entity.OriginalIdRestriccion = (int)reader["IdRestriccion"];
-			entity.Nombre = (reader.IsDBNull((int)RestriccionColumn.Nombre))?null:(System.String)reader[(int)RestriccionColumn.Nombre];
-			entity.Expresion = (System.String)reader[(int)RestriccionColumn.Expresion];
-			entity.Color = (System.Int32)reader[(int)RestriccionColumn.Color];
-			entity.Observaciones = (reader.IsDBNull((int)RestriccionColumn.Observaciones))?null:(System.String)reader[(int)RestriccionColumn.Observaciones];
+			entity.Nombre = (reader.IsDBNull((int)RestriccionColumn.Nombre - 1))?null:(System.String)reader[(int)RestriccionColumn.Nombre - 1];
+			entity.Expresion = (System.String)reader[(int)RestriccionColumn.Expresion - 1];
+			entity.Color = (System.Int32)reader[(int)RestriccionColumn.Color - 1];
+			entity.Observaciones = (reader.IsDBNull((int)RestriccionColumn.Observaciones - 1))?null:(System.String)reader[(int)RestriccionColumn.Observaciones - 1];
 			entity.AcceptChanges();
 		}
 		

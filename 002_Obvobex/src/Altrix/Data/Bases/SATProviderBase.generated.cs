@@ -529,21 +529,21 @@ namespace Obvobex.Altrix.Data.Bases
 				c.SuppressEntityEvents = true;
                 // Columns are read by ordinal from SATColumn, so the stored procedures must return
                 // their columns in exactly that enum order.
-                c.IdSAT = (System.Int32)reader[(int)SATColumn.IdSAT];
+                c.IdSAT = (System.Int32)reader[(int)SATColumn.IdSAT - 1];
                 c.OriginalIdSAT = c.IdSAT;
-                c.IdContacto = (reader.IsDBNull(((int)SATColumn.IdContacto)))?null:(System.Int64?)reader[(int)SATColumn.IdContacto];
+                c.IdContacto = (reader.IsDBNull(((int)SATColumn.IdContacto)))?null:(System.Int64?)reader[(int)SATColumn.IdContacto - 1];
                 // FechaIncidencia, TiempoTotal and EstadoIncidencia are cast without a null check;
                 // a database null in any of them throws InvalidCastException.
-                c.FechaIncidencia = (System.DateTime)reader[(int)SATColumn.FechaIncidencia];
-                c.IdEstadoSAT = (reader.IsDBNull(((int)SATColumn.IdEstadoSAT)))?null:(System.String)reader[(int)SATColumn.IdEstadoSAT];
-                c.IdAreaSAT = (reader.IsDBNull(((int)SATColumn.IdAreaSAT)))?null:(System.String)reader[(int)SATColumn.IdAreaSAT];
-                c.RecibidaPor = (reader.IsDBNull(((int)SATColumn.RecibidaPor)))?null:(System.String)reader[(int)SATColumn.RecibidaPor];
-                c.TiempoTotal = (System.Decimal)reader[(int)SATColumn.TiempoTotal];
-                c.TituloSAT = (reader.IsDBNull(((int)SATColumn.TituloSAT)))?null:(System.String)reader[(int)SATColumn.TituloSAT];
-                c.DescripcionSAT = (reader.IsDBNull(((int)SATColumn.DescripcionSAT)))?null:(System.String)reader[(int)SATColumn.DescripcionSAT];
-                c.FechaFinIncidencia = (reader.IsDBNull(((int)SATColumn.FechaFinIncidencia)))?null:(System.DateTime?)reader[(int)SATColumn.FechaFinIncidencia];
-                c.EstadoIncidencia = (System.Int32)reader[(int)SATColumn.EstadoIncidencia];
-                c.IdSysEmpresa = (reader.IsDBNull(((int)SATColumn.IdSysEmpresa)))?null:(System.Int64?)reader[(int)SATColumn.IdSysEmpresa];
+                c.FechaIncidencia = (System.DateTime)reader[(int)SATColumn.FechaIncidencia - 1];
+                c.IdEstadoSAT = (reader.IsDBNull(((int)SATColumn.IdEstadoSAT)))?null:(System.String)reader[(int)SATColumn.IdEstadoSAT - 1];
+                c.IdAreaSAT = (reader.IsDBNull(((int)SATColumn.IdAreaSAT)))?null:(System.String)reader[(int)SATColumn.IdAreaSAT - 1];
+                c.RecibidaPor = (reader.IsDBNull(((int)SATColumn.RecibidaPor)))?null:(System.String)reader[(int)SATColumn.RecibidaPor - 1];
+                c.TiempoTotal = (System.Decimal)reader[(int)SATColumn.TiempoTotal - 1];
+                c.TituloSAT = (reader.IsDBNull(((int)SATColumn.TituloSAT)))?null:(System.String)reader[(int)SATColumn.TituloSAT - 1];
+                c.DescripcionSAT = (reader.IsDBNull(((int)SATColumn.DescripcionSAT)))?null:(System.String)reader[(int)SATColumn.DescripcionSAT - 1];
+                c.FechaFinIncidencia = (reader.IsDBNull(((int)SATColumn.FechaFinIncidencia)))?null:(System.DateTime?)reader[(int)SATColumn.FechaFinIncidencia - 1];
+                c.EstadoIncidencia = (System.Int32)reader[(int)SATColumn.EstadoIncidencia - 1];
+                c.IdSysEmpresa = (reader.IsDBNull(((int)SATColumn.IdSysEmpresa)))?null:(System.Int64?)reader[(int)SATColumn.IdSysEmpresa - 1];
 				// fill custom properties
 				if (customFields != null)
 				{
@@ -576,21 +576,21 @@ namespace Obvobex.Altrix.Data.Bases
 			// With no row to read the entity is left as it was, with no error.
 			if (!reader.Read()) return;
 			
-			entity.IdSAT = (System.Int32)reader[(int)SATColumn.IdSAT];
+			entity.IdSAT = (System.Int32)reader[(int)SATColumn.IdSAT - 1];
 			// The original key is read by column name here, unlike the other fields, so it works
 			// even if the ordinal layout differs.
 			entity.OriginalIdSAT = (System.Int32)reader["IdSAT"];
-			entity.IdContacto = (reader.IsDBNull(((int)SATColumn.IdContacto)))?null:(System.Int64?)reader[(int)SATColumn.IdContacto];
-			entity.FechaIncidencia = (System.DateTime)reader[(int)SATColumn.FechaIncidencia];
-			entity.IdEstadoSAT = (reader.IsDBNull(((int)SATColumn.IdEstadoSAT)))?null:(System.String)reader[(int)SATColumn.IdEstadoSAT];
-			entity.IdAreaSAT = (reader.IsDBNull(((int)SATColumn.IdAreaSAT)))?null:(System.String)reader[(int)SATColumn.IdAreaSAT];
-			entity.RecibidaPor = (reader.IsDBNull(((int)SATColumn.RecibidaPor)))?null:(System.String)reader[(int)SATColumn.RecibidaPor];
-			entity.TiempoTotal = (System.Decimal)reader[(int)SATColumn.TiempoTotal];
-			entity.TituloSAT = (reader.IsDBNull(((int)SATColumn.TituloSAT)))?null:(System.String)reader[(int)SATColumn.TituloSAT];
-			entity.DescripcionSAT = (reader.IsDBNull(((int)SATColumn.DescripcionSAT)))?null:(System.String)reader[(int)SATColumn.DescripcionSAT];
-			entity.FechaFinIncidencia = (reader.IsDBNull(((int)SATColumn.FechaFinIncidencia)))?null:(System.DateTime?)reader[(int)SATColumn.FechaFinIncidencia];
-			entity.EstadoIncidencia = (System.Int32)reader[(int)SATColumn.EstadoIncidencia];
-			entity.IdSysEmpresa = (reader.IsDBNull(((int)SATColumn.IdSysEmpresa)))?null:(System.Int64?)reader[(int)SATColumn.IdSysEmpresa];
+			entity.IdContacto = (reader.IsDBNull(((int)SATColumn.IdContacto)))?null:(System.Int64?)reader[(int)SATColumn.IdContacto - 1];
+			entity.FechaIncidencia = (System.DateTime)reader[(int)SATColumn.FechaIncidencia - 1];
+			entity.IdEstadoSAT = (reader.IsDBNull(((int)SATColumn.IdEstadoSAT)))?null:(System.String)reader[(int)SATColumn.IdEstadoSAT - 1];
+			entity.IdAreaSAT = (reader.IsDBNull(((int)SATColumn.IdAreaSAT)))?null:(System.String)reader[(int)SATColumn.IdAreaSAT - 1];
+			entity.RecibidaPor = (reader.IsDBNull(((int)SATColumn.RecibidaPor)))?null:(System.String)reader[(int)SATColumn.RecibidaPor - 1];
+			entity.TiempoTotal = (System.Decimal)reader[(int)SATColumn.TiempoTotal - 1];
+			entity.TituloSAT = (reader.IsDBNull(((int)SATColumn.TituloSAT)))?null:(System.String)reader[(int)SATColumn.TituloSAT - 1];
+			entity.DescripcionSAT = (reader.IsDBNull(((int)SATColumn.DescripcionSAT)))?null:(System.String)reader[(int)SATColumn.DescripcionSAT - 1];
+			entity.FechaFinIncidencia = (reader.IsDBNull(((int)SATColumn.FechaFinIncidencia)))?null:(System.DateTime?)reader[(int)SATColumn.FechaFinIncidencia - 1];
+			entity.EstadoIncidencia = (System.Int32)reader[(int)SATColumn.EstadoIncidencia - 1];
+			entity.IdSysEmpresa = (reader.IsDBNull(((int)SATColumn.IdSysEmpresa)))?null:(System.Int64?)reader[(int)SATColumn.IdSysEmpresa - 1];
 			entity.AcceptChanges();
 		}
 

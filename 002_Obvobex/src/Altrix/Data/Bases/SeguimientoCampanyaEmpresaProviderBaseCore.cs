@@ -494,7 +494,7 @@ namespace Obvobex.Altrix.Data.Bases
 				// Entity events are suppressed while the columns are copied in, so that setting
 				// each property during materialisation is not reported as a user edit.
 				c.SuppressEntityEvents = true;
-				c.IdSeguimientoCampanyaEmpresa = (System.Int64)reader[(int)SeguimientoCampanyaEmpresaColumn.IdSeguimientoCampanyaEmpresa];
+				c.IdSeguimientoCampanyaEmpresa = (System.Int64)reader[(int)SeguimientoCampanyaEmpresaColumn.IdSeguimientoCampanyaEmpresa - 1];
 				// The original key is set equal to the loaded key, so that a later Update can find
 				// this row by OriginalIdSeguimientoCampanyaEmpresa even if the key property is
 				// changed in memory.
@@ -502,18 +502,18 @@ namespace Obvobex.Altrix.Data.Bases
 				// IdCampanyaComercial, IdSysEmpresa and Descartado are cast without a DBNull
 				// check, so these columns must never be null in the result set or the cast throws
 				// InvalidCastException.
-				c.IdCampanyaComercial = (System.String)reader[(int)SeguimientoCampanyaEmpresaColumn.IdCampanyaComercial];
-				c.IdSysEmpresa = (System.Int64)reader[(int)SeguimientoCampanyaEmpresaColumn.IdSysEmpresa];
+				c.IdCampanyaComercial = (System.String)reader[(int)SeguimientoCampanyaEmpresaColumn.IdCampanyaComercial - 1];
+				c.IdSysEmpresa = (System.Int64)reader[(int)SeguimientoCampanyaEmpresaColumn.IdSysEmpresa - 1];
 				// Nullable columns are tested with IsDBNull first because casting DBNull.Value to
 				// string or to a nullable value type throws; a database null therefore becomes a
 				// C# null.
-				c.ProximaAccion = (reader.IsDBNull(((int)SeguimientoCampanyaEmpresaColumn.ProximaAccion)))?null:(System.String)reader[(int)SeguimientoCampanyaEmpresaColumn.ProximaAccion];
-				c.ProximaAccionFecha = (reader.IsDBNull(((int)SeguimientoCampanyaEmpresaColumn.ProximaAccionFecha)))?null:(System.DateTime?)reader[(int)SeguimientoCampanyaEmpresaColumn.ProximaAccionFecha];
-				c.ObservacionesDescarte = (reader.IsDBNull(((int)SeguimientoCampanyaEmpresaColumn.ObservacionesDescarte)))?null:(System.String)reader[(int)SeguimientoCampanyaEmpresaColumn.ObservacionesDescarte];
-				c.Descartado = (System.Boolean)reader[(int)SeguimientoCampanyaEmpresaColumn.Descartado];
-				c.IdEstadoCampanyaEmpresa = (reader.IsDBNull(((int)SeguimientoCampanyaEmpresaColumn.IdEstadoCampanyaEmpresa)))?null:(System.Int64?)reader[(int)SeguimientoCampanyaEmpresaColumn.IdEstadoCampanyaEmpresa];
-				c.IdMotivoDescarte = (reader.IsDBNull(((int)SeguimientoCampanyaEmpresaColumn.IdMotivoDescarte)))?null:(System.Int32?)reader[(int)SeguimientoCampanyaEmpresaColumn.IdMotivoDescarte];
-				c.IdResponsableEmpresaCampanya = (reader.IsDBNull(((int)SeguimientoCampanyaEmpresaColumn.IdResponsableEmpresaCampanya)))?null:(System.String)reader[(int)SeguimientoCampanyaEmpresaColumn.IdResponsableEmpresaCampanya];
+				c.ProximaAccion = (reader.IsDBNull(((int)SeguimientoCampanyaEmpresaColumn.ProximaAccion)))?null:(System.String)reader[(int)SeguimientoCampanyaEmpresaColumn.ProximaAccion - 1];
+				c.ProximaAccionFecha = (reader.IsDBNull(((int)SeguimientoCampanyaEmpresaColumn.ProximaAccionFecha)))?null:(System.DateTime?)reader[(int)SeguimientoCampanyaEmpresaColumn.ProximaAccionFecha - 1];
+				c.ObservacionesDescarte = (reader.IsDBNull(((int)SeguimientoCampanyaEmpresaColumn.ObservacionesDescarte)))?null:(System.String)reader[(int)SeguimientoCampanyaEmpresaColumn.ObservacionesDescarte - 1];
+				c.Descartado = (System.Boolean)reader[(int)SeguimientoCampanyaEmpresaColumn.Descartado - 1];
+				c.IdEstadoCampanyaEmpresa = (reader.IsDBNull(((int)SeguimientoCampanyaEmpresaColumn.IdEstadoCampanyaEmpresa)))?null:(System.Int64?)reader[(int)SeguimientoCampanyaEmpresaColumn.IdEstadoCampanyaEmpresa - 1];
+				c.IdMotivoDescarte = (reader.IsDBNull(((int)SeguimientoCampanyaEmpresaColumn.IdMotivoDescarte)))?null:(System.Int32?)reader[(int)SeguimientoCampanyaEmpresaColumn.IdMotivoDescarte - 1];
+				c.IdResponsableEmpresaCampanya = (reader.IsDBNull(((int)SeguimientoCampanyaEmpresaColumn.IdResponsableEmpresaCampanya)))?null:(System.String)reader[(int)SeguimientoCampanyaEmpresaColumn.IdResponsableEmpresaCampanya - 1];
 				// Custom fields are read by column name rather than position, so every field
 				// returned by GetCustomFields must also appear in the result set or GetOrdinal
 				// throws IndexOutOfRangeException.
@@ -547,17 +547,17 @@ namespace Obvobex.Altrix.Data.Bases
 			// change state; no exception signals the missing row.
 			if (!reader.Read()) return;
 			
-			entity.IdSeguimientoCampanyaEmpresa = (System.Int64)reader[(int)SeguimientoCampanyaEmpresaColumn.IdSeguimientoCampanyaEmpresa];
+			entity.IdSeguimientoCampanyaEmpresa = (System.Int64)reader[(int)SeguimientoCampanyaEmpresaColumn.IdSeguimientoCampanyaEmpresa - 1];
 			entity.OriginalIdSeguimientoCampanyaEmpresa = (System.Int64)reader["IdSeguimientoCampanyaEmpresa"];
-			entity.IdCampanyaComercial = (System.String)reader[(int)SeguimientoCampanyaEmpresaColumn.IdCampanyaComercial];
-			entity.IdSysEmpresa = (System.Int64)reader[(int)SeguimientoCampanyaEmpresaColumn.IdSysEmpresa];
-			entity.ProximaAccion = (reader.IsDBNull(((int)SeguimientoCampanyaEmpresaColumn.ProximaAccion)))?null:(System.String)reader[(int)SeguimientoCampanyaEmpresaColumn.ProximaAccion];
-			entity.ProximaAccionFecha = (reader.IsDBNull(((int)SeguimientoCampanyaEmpresaColumn.ProximaAccionFecha)))?null:(System.DateTime?)reader[(int)SeguimientoCampanyaEmpresaColumn.ProximaAccionFecha];
-			entity.ObservacionesDescarte = (reader.IsDBNull(((int)SeguimientoCampanyaEmpresaColumn.ObservacionesDescarte)))?null:(System.String)reader[(int)SeguimientoCampanyaEmpresaColumn.ObservacionesDescarte];
-			entity.Descartado = (System.Boolean)reader[(int)SeguimientoCampanyaEmpresaColumn.Descartado];
-			entity.IdEstadoCampanyaEmpresa = (reader.IsDBNull(((int)SeguimientoCampanyaEmpresaColumn.IdEstadoCampanyaEmpresa)))?null:(System.Int64?)reader[(int)SeguimientoCampanyaEmpresaColumn.IdEstadoCampanyaEmpresa];
-			entity.IdMotivoDescarte = (reader.IsDBNull(((int)SeguimientoCampanyaEmpresaColumn.IdMotivoDescarte)))?null:(System.Int32?)reader[(int)SeguimientoCampanyaEmpresaColumn.IdMotivoDescarte];
-			entity.IdResponsableEmpresaCampanya = (reader.IsDBNull(((int)SeguimientoCampanyaEmpresaColumn.IdResponsableEmpresaCampanya)))?null:(System.String)reader[(int)SeguimientoCampanyaEmpresaColumn.IdResponsableEmpresaCampanya];
+			entity.IdCampanyaComercial = (System.String)reader[(int)SeguimientoCampanyaEmpresaColumn.IdCampanyaComercial - 1];
+			entity.IdSysEmpresa = (System.Int64)reader[(int)SeguimientoCampanyaEmpresaColumn.IdSysEmpresa - 1];
+			entity.ProximaAccion = (reader.IsDBNull(((int)SeguimientoCampanyaEmpresaColumn.ProximaAccion)))?null:(System.String)reader[(int)SeguimientoCampanyaEmpresaColumn.ProximaAccion - 1];
+			entity.ProximaAccionFecha = (reader.IsDBNull(((int)SeguimientoCampanyaEmpresaColumn.ProximaAccionFecha)))?null:(System.DateTime?)reader[(int)SeguimientoCampanyaEmpresaColumn.ProximaAccionFecha - 1];
+			entity.ObservacionesDescarte = (reader.IsDBNull(((int)SeguimientoCampanyaEmpresaColumn.ObservacionesDescarte)))?null:(System.String)reader[(int)SeguimientoCampanyaEmpresaColumn.ObservacionesDescarte - 1];
+			entity.Descartado = (System.Boolean)reader[(int)SeguimientoCampanyaEmpresaColumn.Descartado - 1];
+			entity.IdEstadoCampanyaEmpresa = (reader.IsDBNull(((int)SeguimientoCampanyaEmpresaColumn.IdEstadoCampanyaEmpresa)))?null:(System.Int64?)reader[(int)SeguimientoCampanyaEmpresaColumn.IdEstadoCampanyaEmpresa - 1];
+			entity.IdMotivoDescarte = (reader.IsDBNull(((int)SeguimientoCampanyaEmpresaColumn.IdMotivoDescarte)))?null:(System.Int32?)reader[(int)SeguimientoCampanyaEmpresaColumn.IdMotivoDescarte - 1];
+			entity.IdResponsableEmpresaCampanya = (reader.IsDBNull(((int)SeguimientoCampanyaEmpresaColumn.IdResponsableEmpresaCampanya)))?null:(System.String)reader[(int)SeguimientoCampanyaEmpresaColumn.IdResponsableEmpresaCampanya - 1];
 
 			entity.AcceptChanges();
 		}

@@ -316,11 +316,11 @@ namespace Obvobex.Altrix.Data.Bases
 				c.SuppressEntityEvents = true;
 				// The casts assume the columns hold no database nulls; a DBNull value makes the
 				// cast throw an InvalidCastException.
-				c.IdTipoAlmacen = (System.Int32)reader[(int)TipoAlmacenColumn.IdTipoAlmacen];
+				c.IdTipoAlmacen = (System.Int32)reader[(int)TipoAlmacenColumn.IdTipoAlmacen - 1];
 				// The original id records the stored key, so a later Update can find the row even
 				// if IdTipoAlmacen has been changed in memory.
 				c.OriginalIdTipoAlmacen = c.IdTipoAlmacen;
-				c.TipoAlmacen = (System.String)reader[(int)TipoAlmacenColumn.TipoAlmacen];
+				c.TipoAlmacen = (System.String)reader[(int)TipoAlmacenColumn.TipoAlmacen - 1];
 				if (customFields != null)
 				{
 					foreach (LineaTabla field in customFields)
@@ -350,9 +350,9 @@ namespace Obvobex.Altrix.Data.Bases
 			if (!reader.Read())
 				return;
 			
-			entity.IdTipoAlmacen = (System.Int32)reader[(int)TipoAlmacenColumn.IdTipoAlmacen];
+			entity.IdTipoAlmacen = (System.Int32)reader[(int)TipoAlmacenColumn.IdTipoAlmacen - 1];
 			entity.OriginalIdTipoAlmacen = (System.Int32)reader["IdTipoAlmacen"];
-			entity.TipoAlmacen = (System.String)reader[(int)TipoAlmacenColumn.TipoAlmacen];
+			entity.TipoAlmacen = (System.String)reader[(int)TipoAlmacenColumn.TipoAlmacen - 1];
 			entity.AcceptChanges();
 		}
 		
