@@ -340,22 +340,22 @@ namespace Obvobex.Altrix.Data.Bases
                 c.SuppressEntityEvents = true;
 				// Each direct cast throws InvalidCastException when the column holds DBNull, so
 				// every mapped column must be non-null in the result set.
-				c.Ejercicio = (System.Int32)reader[((int)ImportacionAEATColumn.Ejercicio)];
+				c.Ejercicio = (System.Int32)reader[((int)ImportacionAEATColumn.Ejercicio - 1)];
 				// The original key values are set equal to the loaded ones, because Update later
 				// sends them as @Original* parameters to locate the stored row.
 				c.OriginalEjercicio = c.Ejercicio;
-				c.Mes = (System.Int32)reader[((int)ImportacionAEATColumn.Mes)];
+				c.Mes = (System.Int32)reader[((int)ImportacionAEATColumn.Mes - 1)];
 				c.OriginalMes = c.Mes;
-				c.IdPais = (System.String)reader[((int)ImportacionAEATColumn.IdPais)];
+				c.IdPais = (System.String)reader[((int)ImportacionAEATColumn.IdPais - 1)];
 				c.OriginalIdPais = c.IdPais;
-				c.IdArancelario = (System.String)reader[((int)ImportacionAEATColumn.IdArancelario)];
+				c.IdArancelario = (System.String)reader[((int)ImportacionAEATColumn.IdArancelario - 1)];
 				c.OriginalIdArancelario = c.IdArancelario;
-				c.PesoImportacion = (System.Int64)reader[((int)ImportacionAEATColumn.PesoImportacion)];
-				c.ValorImportacion = (System.Decimal)reader[((int)ImportacionAEATColumn.ValorImportacion)];
-				c.UnidadesImportacion = (System.Int64)reader[((int)ImportacionAEATColumn.UnidadesImportacion)];
-				c.PesoExportacion = (System.Int64)reader[((int)ImportacionAEATColumn.PesoExportacion)];
-				c.ValorExportacion = (System.Decimal)reader[((int)ImportacionAEATColumn.ValorExportacion)];
-				c.UnidadesExportacion = (System.Int64)reader[((int)ImportacionAEATColumn.UnidadesExportacion)];
+				c.PesoImportacion = (System.Int64)reader[((int)ImportacionAEATColumn.PesoImportacion - 1)];
+				c.ValorImportacion = (System.Decimal)reader[((int)ImportacionAEATColumn.ValorImportacion - 1)];
+				c.UnidadesImportacion = (System.Int64)reader[((int)ImportacionAEATColumn.UnidadesImportacion - 1)];
+				c.PesoExportacion = (System.Int64)reader[((int)ImportacionAEATColumn.PesoExportacion - 1)];
+				c.ValorExportacion = (System.Decimal)reader[((int)ImportacionAEATColumn.ValorExportacion - 1)];
+				c.UnidadesExportacion = (System.Int64)reader[((int)ImportacionAEATColumn.UnidadesExportacion - 1)];
 				// fill custom properties
 				if (customFields != null)
 				{
@@ -393,29 +393,29 @@ namespace Obvobex.Altrix.Data.Bases
 			// including its original keys and change state.
 			if (!reader.Read()) return;
 			
-			entity.Ejercicio = (System.Int32)reader[((int)ImportacionAEATColumn.Ejercicio)];
+			entity.Ejercicio = (System.Int32)reader[((int)ImportacionAEATColumn.Ejercicio - 1)];
 			entity.OriginalEjercicio = (System.Int32)reader["Ejercicio"];
 			
-			entity.Mes = (System.Int32)reader[((int)ImportacionAEATColumn.Mes)];
+			entity.Mes = (System.Int32)reader[((int)ImportacionAEATColumn.Mes - 1)];
 			entity.OriginalMes = (System.Int32)reader["Mes"];
 			
-			entity.IdPais = (System.String)reader[((int)ImportacionAEATColumn.IdPais)];
+			entity.IdPais = (System.String)reader[((int)ImportacionAEATColumn.IdPais - 1)];
 			entity.OriginalIdPais = (System.String)reader["IdPais"];
 			
-			entity.IdArancelario = (System.String)reader[((int)ImportacionAEATColumn.IdArancelario)];
+			entity.IdArancelario = (System.String)reader[((int)ImportacionAEATColumn.IdArancelario - 1)];
 			entity.OriginalIdArancelario = (System.String)reader["IdArancelario"];
 			
-			entity.PesoImportacion = (System.Int64)reader[((int)ImportacionAEATColumn.PesoImportacion)];
+			entity.PesoImportacion = (System.Int64)reader[((int)ImportacionAEATColumn.PesoImportacion - 1)];
 			
-			entity.ValorImportacion = (System.Decimal)reader[((int)ImportacionAEATColumn.ValorImportacion)];
+			entity.ValorImportacion = (System.Decimal)reader[((int)ImportacionAEATColumn.ValorImportacion - 1)];
 			
-			entity.UnidadesImportacion = (System.Int64)reader[((int)ImportacionAEATColumn.UnidadesImportacion)];
+			entity.UnidadesImportacion = (System.Int64)reader[((int)ImportacionAEATColumn.UnidadesImportacion - 1)];
 			
-			entity.PesoExportacion = (System.Int64)reader[((int)ImportacionAEATColumn.PesoExportacion)];
+			entity.PesoExportacion = (System.Int64)reader[((int)ImportacionAEATColumn.PesoExportacion - 1)];
 			
-			entity.ValorExportacion = (System.Decimal)reader[((int)ImportacionAEATColumn.ValorExportacion)];
+			entity.ValorExportacion = (System.Decimal)reader[((int)ImportacionAEATColumn.ValorExportacion - 1)];
 			
-			entity.UnidadesExportacion = (System.Int64)reader[((int)ImportacionAEATColumn.UnidadesExportacion)];
+			entity.UnidadesExportacion = (System.Int64)reader[((int)ImportacionAEATColumn.UnidadesExportacion - 1)];
 			
 			
 			entity.AcceptChanges();

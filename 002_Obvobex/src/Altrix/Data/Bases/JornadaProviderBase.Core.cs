@@ -311,12 +311,12 @@ namespace Obvobex.Altrix.Data.Bases
 				// Entity events are suppressed while properties are assigned, so loading a row is
 				// not seen as a user edit.
 				c.SuppressEntityEvents = true;
-				((JornadaBase)c).IdJornada = (System.Int32)reader[(int)JornadaColumn.IdJornada];
+				((JornadaBase)c).IdJornada = (System.Int32)reader[(int)JornadaColumn.IdJornada - 1];
 				((JornadaBase)c).OriginalIdJornada = c.IdJornada;
-				((JornadaBase)c).Jornada = (reader.IsDBNull(((int)JornadaColumn.Jornada))) ? null : (System.String)reader[(int)JornadaColumn.Jornada];				
-				((JornadaBase)c).Color = (System.Int32)reader[(int)JornadaColumn.Color];				
-				((JornadaBase)c).Duracion = (System.Decimal)reader[(int)JornadaColumn.Duracion];				
-				((JornadaBase)c).IdNode = (reader.IsDBNull(((int)JornadaColumn.IdNode))) ? null : (System.Int32?)reader[(int)JornadaColumn.IdNode];
+				((JornadaBase)c).Jornada = (reader.IsDBNull(((int)JornadaColumn.Jornada - 1))) ? null : (System.String)reader[(int)JornadaColumn.Jornada - 1];				
+				((JornadaBase)c).Color = (System.Int32)reader[(int)JornadaColumn.Color - 1];				
+				((JornadaBase)c).Duracion = (System.Decimal)reader[(int)JornadaColumn.Duracion - 1];				
+				((JornadaBase)c).IdNode = (reader.IsDBNull(((int)JornadaColumn.IdNode - 1))) ? null : (System.Int32?)reader[(int)JornadaColumn.IdNode - 1];
 			   // Each custom field must exist as a column in the result set. GetOrdinal throws for
 			   // a name the reader does not return.
 			   if (hasCustomFields)
@@ -348,12 +348,12 @@ namespace Obvobex.Altrix.Data.Bases
 			// With no row to read, the entity keeps its current values and its change state.
 			if (!reader.Read()) return;
 
-			entity.IdJornada = (System.Int32)reader[((int)JornadaColumn.IdJornada)];
+			entity.IdJornada = (System.Int32)reader[((int)JornadaColumn.IdJornada - 1)];
 			((JornadaBase)entity).OriginalIdJornada = (System.Int32)reader["IdJornada"];
-			entity.Jornada = (reader.IsDBNull(((int)JornadaColumn.Jornada)))?null:(System.String)reader[((int)JornadaColumn.Jornada)];
-			entity.Color = (System.Int32)reader[((int)JornadaColumn.Color)];
-			entity.Duracion = (System.Decimal)reader[((int)JornadaColumn.Duracion)];
-			entity.IdNode = (reader.IsDBNull(((int)JornadaColumn.IdNode)))?null:(System.Int32?)reader[((int)JornadaColumn.IdNode)];
+			entity.Jornada = (reader.IsDBNull(((int)JornadaColumn.Jornada - 1)))?null:(System.String)reader[((int)JornadaColumn.Jornada - 1)];
+			entity.Color = (System.Int32)reader[((int)JornadaColumn.Color - 1)];
+			entity.Duracion = (System.Decimal)reader[((int)JornadaColumn.Duracion - 1)];
+			entity.IdNode = (reader.IsDBNull(((int)JornadaColumn.IdNode - 1)))?null:(System.Int32?)reader[((int)JornadaColumn.IdNode - 1)];
 			entity.AcceptChanges();
 		}
 		

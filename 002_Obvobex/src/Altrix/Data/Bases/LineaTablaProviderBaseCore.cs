@@ -352,25 +352,25 @@ namespace Obvobex.Altrix.Data.Bases
 				// Columns are read by their LineaTablaColumn ordinal. The procedure's result
 				// column order must match that enum exactly, otherwise values land in the wrong
 				// properties or the casts fail.
-				c.IdLineaTabla = (System.Int32)reader[((int)LineaTablaColumn.IdLineaTabla)];
+				c.IdLineaTabla = (System.Int32)reader[((int)LineaTablaColumn.IdLineaTabla - 1)];
 				c.OriginalIdLineaTabla = c.IdLineaTabla;
-				c.IdTabla = (System.Int32)reader[((int)LineaTablaColumn.IdTabla)];
-				c.IdCampo = (System.Int32)reader[((int)LineaTablaColumn.IdCampo)];
-				c.Campo = (System.String)reader[((int)LineaTablaColumn.Campo)];
+				c.IdTabla = (System.Int32)reader[((int)LineaTablaColumn.IdTabla - 1)];
+				c.IdCampo = (System.Int32)reader[((int)LineaTablaColumn.IdCampo - 1)];
+				c.Campo = (System.String)reader[((int)LineaTablaColumn.Campo - 1)];
 				// Only ValorPorDefecto and Ayuda are allowed to be DBNull. A null in any other
 				// column makes its direct cast throw InvalidCastException.
-				c.ValorPorDefecto = (reader.IsDBNull(((int)LineaTablaColumn.ValorPorDefecto)))?null:(System.String)reader[((int)LineaTablaColumn.ValorPorDefecto)];
-				c.PuedeSerNulo = (System.Boolean)reader[((int)LineaTablaColumn.PuedeSerNulo)];
-				c.EsIdentidad = (System.Boolean)reader[((int)LineaTablaColumn.EsIdentidad)];
-				c.EsHeredado = (System.Boolean)reader[((int)LineaTablaColumn.EsHeredado)];
-				c.EsSerie = (System.Boolean)reader[((int)LineaTablaColumn.EsSerie)];
-				c.EsCalculado = (System.Boolean)reader[((int)LineaTablaColumn.EsCalculado)];
-				c.EsRelacionado = (System.Boolean)reader[((int)LineaTablaColumn.EsRelacionado)];
-				c.EsObligatorio = (System.Boolean)reader[((int)LineaTablaColumn.EsObligatorio)];
-				c.Ayuda = (reader.IsDBNull(((int)LineaTablaColumn.Ayuda)))?null:(System.String)reader[((int)LineaTablaColumn.Ayuda)];
-				c.IdSysStamp = (System.Byte[])reader[((int)LineaTablaColumn.IdSysStamp)];
-				c.Localizable = (System.Boolean)reader[((int)LineaTablaColumn.Localizable)];
-				c.EsPersonalizado = (System.Boolean)reader[((int)LineaTablaColumn.EsPersonalizado)];
+				c.ValorPorDefecto = (reader.IsDBNull(((int)LineaTablaColumn.ValorPorDefecto - 1)))?null:(System.String)reader[((int)LineaTablaColumn.ValorPorDefecto - 1)];
+				c.PuedeSerNulo = (System.Boolean)reader[((int)LineaTablaColumn.PuedeSerNulo - 1)];
+				c.EsIdentidad = (System.Boolean)reader[((int)LineaTablaColumn.EsIdentidad - 1)];
+				c.EsHeredado = (System.Boolean)reader[((int)LineaTablaColumn.EsHeredado - 1)];
+				c.EsSerie = (System.Boolean)reader[((int)LineaTablaColumn.EsSerie - 1)];
+				c.EsCalculado = (System.Boolean)reader[((int)LineaTablaColumn.EsCalculado - 1)];
+				c.EsRelacionado = (System.Boolean)reader[((int)LineaTablaColumn.EsRelacionado - 1)];
+				c.EsObligatorio = (System.Boolean)reader[((int)LineaTablaColumn.EsObligatorio - 1)];
+				c.Ayuda = (reader.IsDBNull(((int)LineaTablaColumn.Ayuda - 1)))?null:(System.String)reader[((int)LineaTablaColumn.Ayuda - 1)];
+				c.IdSysStamp = (System.Byte[])reader[((int)LineaTablaColumn.IdSysStamp - 1)];
+				c.Localizable = (System.Boolean)reader[((int)LineaTablaColumn.Localizable - 1)];
+				c.EsPersonalizado = (System.Boolean)reader[((int)LineaTablaColumn.EsPersonalizado - 1)];
 				if (fields != null)
 				{
 					foreach (LineaTabla f in fields)
@@ -399,25 +399,25 @@ namespace Obvobex.Altrix.Data.Bases
 			// further rows are ignored.
 			if (!reader.Read()) return;
 			
-			entity.IdLineaTabla = (System.Int32)reader[((int)LineaTablaColumn.IdLineaTabla)];
+			entity.IdLineaTabla = (System.Int32)reader[((int)LineaTablaColumn.IdLineaTabla - 1)];
 			// The original id is read by column name here, while the other fields are read by
 			// ordinal. Both must resolve to the same column.
 			entity.OriginalIdLineaTabla = (System.Int32)reader["IdLineaTabla"];
-			entity.IdTabla = (System.Int32)reader[((int)LineaTablaColumn.IdTabla)];
-			entity.IdCampo = (System.Int32)reader[((int)LineaTablaColumn.IdCampo)];
-			entity.Campo = (System.String)reader[((int)LineaTablaColumn.Campo)];
-			entity.ValorPorDefecto = (reader.IsDBNull(((int)LineaTablaColumn.ValorPorDefecto)))?null:(System.String)reader[((int)LineaTablaColumn.ValorPorDefecto)];
-			entity.PuedeSerNulo = (System.Boolean)reader[((int)LineaTablaColumn.PuedeSerNulo)];
-			entity.EsIdentidad = (System.Boolean)reader[((int)LineaTablaColumn.EsIdentidad)];
-			entity.EsHeredado = (System.Boolean)reader[((int)LineaTablaColumn.EsHeredado)];
-			entity.EsSerie = (System.Boolean)reader[((int)LineaTablaColumn.EsSerie)];
-			entity.EsCalculado = (System.Boolean)reader[((int)LineaTablaColumn.EsCalculado)];
-			entity.EsRelacionado = (System.Boolean)reader[((int)LineaTablaColumn.EsRelacionado)];
-			entity.EsObligatorio = (System.Boolean)reader[((int)LineaTablaColumn.EsObligatorio)];
-			entity.Ayuda = (reader.IsDBNull(((int)LineaTablaColumn.Ayuda)))?null:(System.String)reader[((int)LineaTablaColumn.Ayuda)];
-			entity.IdSysStamp = (System.Byte[])reader[((int)LineaTablaColumn.IdSysStamp)];
-			entity.Localizable = (System.Boolean)reader[((int)LineaTablaColumn.Localizable)];
-			entity.EsPersonalizado = (System.Boolean)reader[((int)LineaTablaColumn.EsPersonalizado)];
+			entity.IdTabla = (System.Int32)reader[((int)LineaTablaColumn.IdTabla - 1)];
+			entity.IdCampo = (System.Int32)reader[((int)LineaTablaColumn.IdCampo - 1)];
+			entity.Campo = (System.String)reader[((int)LineaTablaColumn.Campo - 1)];
+			entity.ValorPorDefecto = (reader.IsDBNull(((int)LineaTablaColumn.ValorPorDefecto - 1)))?null:(System.String)reader[((int)LineaTablaColumn.ValorPorDefecto - 1)];
+			entity.PuedeSerNulo = (System.Boolean)reader[((int)LineaTablaColumn.PuedeSerNulo - 1)];
+			entity.EsIdentidad = (System.Boolean)reader[((int)LineaTablaColumn.EsIdentidad - 1)];
+			entity.EsHeredado = (System.Boolean)reader[((int)LineaTablaColumn.EsHeredado - 1)];
+			entity.EsSerie = (System.Boolean)reader[((int)LineaTablaColumn.EsSerie - 1)];
+			entity.EsCalculado = (System.Boolean)reader[((int)LineaTablaColumn.EsCalculado - 1)];
+			entity.EsRelacionado = (System.Boolean)reader[((int)LineaTablaColumn.EsRelacionado - 1)];
+			entity.EsObligatorio = (System.Boolean)reader[((int)LineaTablaColumn.EsObligatorio - 1)];
+			entity.Ayuda = (reader.IsDBNull(((int)LineaTablaColumn.Ayuda - 1)))?null:(System.String)reader[((int)LineaTablaColumn.Ayuda - 1)];
+			entity.IdSysStamp = (System.Byte[])reader[((int)LineaTablaColumn.IdSysStamp - 1)];
+			entity.Localizable = (System.Boolean)reader[((int)LineaTablaColumn.Localizable - 1)];
+			entity.EsPersonalizado = (System.Boolean)reader[((int)LineaTablaColumn.EsPersonalizado - 1)];
 			entity.AcceptChanges();
 		}
 		

@@ -465,27 +465,27 @@ namespace Obvobex.Altrix.Data.Bases
 				// the stored procedure's column order must match that enum exactly; reordering
 				// either side shifts every field and makes the direct casts throw
 				// InvalidCastException.
-				c.IdLineaOrdenReetiquetado = (System.Int64)reader[((int)SGALineaOrdenReetiquetadoColumn.IdLineaOrdenReetiquetado)];
+				c.IdLineaOrdenReetiquetado = (System.Int64)reader[((int)SGALineaOrdenReetiquetadoColumn.IdLineaOrdenReetiquetado - 1)];
 				// The original key is set to the loaded key so that a later Update can find the
 				// row by its stored key even if IdLineaOrdenReetiquetado is changed in memory.
 				c.OriginalIdLineaOrdenReetiquetado = c.IdLineaOrdenReetiquetado;
-				c.IdOrdenReetiquetado = (System.Int64)reader[((int)SGALineaOrdenReetiquetadoColumn.IdOrdenReetiquetado)];
-				c.EsPaleOrigenOrdenReetiquetado = (System.Boolean)reader[((int)SGALineaOrdenReetiquetadoColumn.EsPaleOrigenOrdenReetiquetado)];
-				c.IdArticulo = (System.String)reader[((int)SGALineaOrdenReetiquetadoColumn.IdArticulo)];
-				c.IdLote = (System.String)reader[((int)SGALineaOrdenReetiquetadoColumn.IdLote)];
-				c.Matricula = (System.String)reader[((int)SGALineaOrdenReetiquetadoColumn.Matricula)];
-				c.UnidadesInicio = (System.Decimal)reader[((int)SGALineaOrdenReetiquetadoColumn.UnidadesInicio)];
-				c.UnidadesFin = (System.Decimal)reader[((int)SGALineaOrdenReetiquetadoColumn.UnidadesFin)];
-				c.IdUnidadBase = (System.String)reader[((int)SGALineaOrdenReetiquetadoColumn.IdUnidadBase)];
-				c.NumUT = (System.Int32)reader[((int)SGALineaOrdenReetiquetadoColumn.NumUT)];
-				c.FechaAlta = (System.DateTime)reader[((int)SGALineaOrdenReetiquetadoColumn.FechaAlta)];
+				c.IdOrdenReetiquetado = (System.Int64)reader[((int)SGALineaOrdenReetiquetadoColumn.IdOrdenReetiquetado - 1)];
+				c.EsPaleOrigenOrdenReetiquetado = (System.Boolean)reader[((int)SGALineaOrdenReetiquetadoColumn.EsPaleOrigenOrdenReetiquetado - 1)];
+				c.IdArticulo = (System.String)reader[((int)SGALineaOrdenReetiquetadoColumn.IdArticulo - 1)];
+				c.IdLote = (System.String)reader[((int)SGALineaOrdenReetiquetadoColumn.IdLote - 1)];
+				c.Matricula = (System.String)reader[((int)SGALineaOrdenReetiquetadoColumn.Matricula - 1)];
+				c.UnidadesInicio = (System.Decimal)reader[((int)SGALineaOrdenReetiquetadoColumn.UnidadesInicio - 1)];
+				c.UnidadesFin = (System.Decimal)reader[((int)SGALineaOrdenReetiquetadoColumn.UnidadesFin - 1)];
+				c.IdUnidadBase = (System.String)reader[((int)SGALineaOrdenReetiquetadoColumn.IdUnidadBase - 1)];
+				c.NumUT = (System.Int32)reader[((int)SGALineaOrdenReetiquetadoColumn.NumUT - 1)];
+				c.FechaAlta = (System.DateTime)reader[((int)SGALineaOrdenReetiquetadoColumn.FechaAlta - 1)];
 				// Only FechaReetiquetado, IdUsuarioReetiquetado and IdSysPalet are checked for
 				// DBNull; every other column is cast directly, so a NULL in any of them throws
 				// while the row is being read.
-				c.FechaReetiquetado = (reader.IsDBNull(((int)SGALineaOrdenReetiquetadoColumn.FechaReetiquetado))) ? null : (System.DateTime?)reader[((int)SGALineaOrdenReetiquetadoColumn.FechaReetiquetado)];
-				c.IdUsuarioReetiquetado = (reader.IsDBNull(((int)SGALineaOrdenReetiquetadoColumn.IdUsuarioReetiquetado))) ? null : (System.String)reader[((int)SGALineaOrdenReetiquetadoColumn.IdUsuarioReetiquetado)];
-				c.EstadoLineaOrdenReetiquetado = (System.Int32)reader[((int)SGALineaOrdenReetiquetadoColumn.EstadoLineaOrdenReetiquetado)];
-				c.IdSysPalet = (reader.IsDBNull(((int)SGALineaOrdenReetiquetadoColumn.IdSysPalet))) ? null : (System.Int64?)reader[((int)SGALineaOrdenReetiquetadoColumn.IdSysPalet)];
+				c.FechaReetiquetado = (reader.IsDBNull(((int)SGALineaOrdenReetiquetadoColumn.FechaReetiquetado - 1))) ? null : (System.DateTime?)reader[((int)SGALineaOrdenReetiquetadoColumn.FechaReetiquetado - 1)];
+				c.IdUsuarioReetiquetado = (reader.IsDBNull(((int)SGALineaOrdenReetiquetadoColumn.IdUsuarioReetiquetado - 1))) ? null : (System.String)reader[((int)SGALineaOrdenReetiquetadoColumn.IdUsuarioReetiquetado - 1)];
+				c.EstadoLineaOrdenReetiquetado = (System.Int32)reader[((int)SGALineaOrdenReetiquetadoColumn.EstadoLineaOrdenReetiquetado - 1)];
+				c.IdSysPalet = (reader.IsDBNull(((int)SGALineaOrdenReetiquetadoColumn.IdSysPalet - 1))) ? null : (System.Int64?)reader[((int)SGALineaOrdenReetiquetadoColumn.IdSysPalet - 1)];
 				// Custom fields are looked up by column name rather than ordinal, so each
 				// configured Campo must be present in the result set or GetOrdinal throws.
 				if (customFields != null)
@@ -518,24 +518,24 @@ namespace Obvobex.Altrix.Data.Bases
 			// as it was, without calling AcceptChanges.
 			if (!reader.Read()) return;
 	
-			entity.IdLineaOrdenReetiquetado = (System.Int64)reader[((int)SGALineaOrdenReetiquetadoColumn.IdLineaOrdenReetiquetado)];
+			entity.IdLineaOrdenReetiquetado = (System.Int64)reader[((int)SGALineaOrdenReetiquetadoColumn.IdLineaOrdenReetiquetado - 1)];
 			// The original key is read by column name here while the current key is read by
 			// ordinal; both must resolve to the same column.
 			entity.OriginalIdLineaOrdenReetiquetado = (System.Int64)reader["IdLineaOrdenReetiquetado"];
-			entity.IdOrdenReetiquetado = (System.Int64)reader[((int)SGALineaOrdenReetiquetadoColumn.IdOrdenReetiquetado)];
-			entity.EsPaleOrigenOrdenReetiquetado = (System.Boolean)reader[((int)SGALineaOrdenReetiquetadoColumn.EsPaleOrigenOrdenReetiquetado)];
-			entity.IdArticulo = (System.String)reader[((int)SGALineaOrdenReetiquetadoColumn.IdArticulo)];
-			entity.IdLote = (System.String)reader[((int)SGALineaOrdenReetiquetadoColumn.IdLote)];
-			entity.Matricula = (System.String)reader[((int)SGALineaOrdenReetiquetadoColumn.Matricula)];
-			entity.UnidadesInicio = (System.Decimal)reader[((int)SGALineaOrdenReetiquetadoColumn.UnidadesInicio)];
-			entity.UnidadesFin = (System.Decimal)reader[((int)SGALineaOrdenReetiquetadoColumn.UnidadesFin)];
-			entity.IdUnidadBase = (System.String)reader[((int)SGALineaOrdenReetiquetadoColumn.IdUnidadBase)];
-			entity.NumUT = (System.Int32)reader[((int)SGALineaOrdenReetiquetadoColumn.NumUT)];
-			entity.FechaAlta = (System.DateTime)reader[((int)SGALineaOrdenReetiquetadoColumn.FechaAlta)];
-			entity.FechaReetiquetado = (reader.IsDBNull(((int)SGALineaOrdenReetiquetadoColumn.FechaReetiquetado))) ? null : (System.DateTime?)reader[((int)SGALineaOrdenReetiquetadoColumn.FechaReetiquetado)];
-			entity.IdUsuarioReetiquetado = (reader.IsDBNull(((int)SGALineaOrdenReetiquetadoColumn.IdUsuarioReetiquetado))) ? null : (System.String)reader[((int)SGALineaOrdenReetiquetadoColumn.IdUsuarioReetiquetado)];
-			entity.EstadoLineaOrdenReetiquetado = (System.Int32)reader[((int)SGALineaOrdenReetiquetadoColumn.EstadoLineaOrdenReetiquetado)];
-			entity.IdSysPalet = (reader.IsDBNull(((int)SGALineaOrdenReetiquetadoColumn.IdSysPalet))) ? null : (System.Int64?)reader[((int)SGALineaOrdenReetiquetadoColumn.IdSysPalet)];
+			entity.IdOrdenReetiquetado = (System.Int64)reader[((int)SGALineaOrdenReetiquetadoColumn.IdOrdenReetiquetado - 1)];
+			entity.EsPaleOrigenOrdenReetiquetado = (System.Boolean)reader[((int)SGALineaOrdenReetiquetadoColumn.EsPaleOrigenOrdenReetiquetado - 1)];
+			entity.IdArticulo = (System.String)reader[((int)SGALineaOrdenReetiquetadoColumn.IdArticulo - 1)];
+			entity.IdLote = (System.String)reader[((int)SGALineaOrdenReetiquetadoColumn.IdLote - 1)];
+			entity.Matricula = (System.String)reader[((int)SGALineaOrdenReetiquetadoColumn.Matricula - 1)];
+			entity.UnidadesInicio = (System.Decimal)reader[((int)SGALineaOrdenReetiquetadoColumn.UnidadesInicio - 1)];
+			entity.UnidadesFin = (System.Decimal)reader[((int)SGALineaOrdenReetiquetadoColumn.UnidadesFin - 1)];
+			entity.IdUnidadBase = (System.String)reader[((int)SGALineaOrdenReetiquetadoColumn.IdUnidadBase - 1)];
+			entity.NumUT = (System.Int32)reader[((int)SGALineaOrdenReetiquetadoColumn.NumUT - 1)];
+			entity.FechaAlta = (System.DateTime)reader[((int)SGALineaOrdenReetiquetadoColumn.FechaAlta - 1)];
+			entity.FechaReetiquetado = (reader.IsDBNull(((int)SGALineaOrdenReetiquetadoColumn.FechaReetiquetado - 1))) ? null : (System.DateTime?)reader[((int)SGALineaOrdenReetiquetadoColumn.FechaReetiquetado - 1)];
+			entity.IdUsuarioReetiquetado = (reader.IsDBNull(((int)SGALineaOrdenReetiquetadoColumn.IdUsuarioReetiquetado - 1))) ? null : (System.String)reader[((int)SGALineaOrdenReetiquetadoColumn.IdUsuarioReetiquetado - 1)];
+			entity.EstadoLineaOrdenReetiquetado = (System.Int32)reader[((int)SGALineaOrdenReetiquetadoColumn.EstadoLineaOrdenReetiquetado - 1)];
+			entity.IdSysPalet = (reader.IsDBNull(((int)SGALineaOrdenReetiquetadoColumn.IdSysPalet - 1))) ? null : (System.Int64?)reader[((int)SGALineaOrdenReetiquetadoColumn.IdSysPalet - 1)];
 			entity.AcceptChanges();
 		}
 		

@@ -431,15 +431,15 @@ namespace Obvobex.Altrix.Data.Bases
 				// IdUnidadBase, IdSysObject and IdSysInternal are cast with no DBNull check, so a
 				// null in any of them throws InvalidCastException. Unidad, Abreviatura and
 				// IdDominioUnidad may be null and map to null.
-				c.IdUnidadBase = (System.String)reader[((int)UnidadesColumn.IdUnidadBase)];
+				c.IdUnidadBase = (System.String)reader[((int)UnidadesColumn.IdUnidadBase - 1)];
 				// The original key records the value as loaded, so a later change to IdUnidadBase
 				// can still be matched to the stored row.
 				c.OriginalIdUnidadBase = c.IdUnidadBase;
-				c.Unidad = (reader.IsDBNull(((int)UnidadesColumn.Unidad))) ? null : (System.String)reader[((int)UnidadesColumn.Unidad)];
-				c.Abreviatura = (reader.IsDBNull(((int)UnidadesColumn.Abreviatura))) ? null : (System.String)reader[((int)UnidadesColumn.Abreviatura)];
-				c.IdSysObject = (System.Int64)reader[((int)UnidadesColumn.IdSysObject)];
-				c.IdSysInternal = (System.Boolean)reader[((int)UnidadesColumn.IdSysInternal)];
-				c.IdDominioUnidad = (reader.IsDBNull(((int)UnidadesColumn.IdDominioUnidad))) ? null : (System.Int32?)reader[((int)UnidadesColumn.IdDominioUnidad)];
+				c.Unidad = (reader.IsDBNull(((int)UnidadesColumn.Unidad - 1))) ? null : (System.String)reader[((int)UnidadesColumn.Unidad - 1)];
+				c.Abreviatura = (reader.IsDBNull(((int)UnidadesColumn.Abreviatura - 1))) ? null : (System.String)reader[((int)UnidadesColumn.Abreviatura - 1)];
+				c.IdSysObject = (System.Int64)reader[((int)UnidadesColumn.IdSysObject - 1)];
+				c.IdSysInternal = (System.Boolean)reader[((int)UnidadesColumn.IdSysInternal - 1)];
+				c.IdDominioUnidad = (reader.IsDBNull(((int)UnidadesColumn.IdDominioUnidad - 1))) ? null : (System.Int32?)reader[((int)UnidadesColumn.IdDominioUnidad - 1)];
 				if(_tmpLineaTablaCollectionGetByTableName != null)
 				{
                     foreach(LineaTabla prop in _tmpLineaTablaCollectionGetByTableName)
@@ -467,15 +467,15 @@ namespace Obvobex.Altrix.Data.Bases
 			// An empty reader leaves the entity untouched, with no error and no AcceptChanges.
 			// Only the first row is read, and any further rows are ignored.
 			if (!reader.Read()) return;
-			entity.IdUnidadBase = (System.String)reader[((int)UnidadesColumn.IdUnidadBase)];
+			entity.IdUnidadBase = (System.String)reader[((int)UnidadesColumn.IdUnidadBase - 1)];
 			// This takes the key by column name while the line above takes it by ordinal. Both
 			// must resolve to the same column for the entity and its original key to agree.
 			entity.OriginalIdUnidadBase = (System.String)reader["IdUnidadBase"];
-			entity.Unidad = (reader.IsDBNull(((int)UnidadesColumn.Unidad))) ? null : (System.String)reader[((int)UnidadesColumn.Unidad)];
-			entity.Abreviatura = (reader.IsDBNull(((int)UnidadesColumn.Abreviatura))) ? null : (System.String)reader[((int)UnidadesColumn.Abreviatura)];
-			entity.IdSysObject = (System.Int64)reader[((int)UnidadesColumn.IdSysObject)];
-			entity.IdSysInternal = (System.Boolean)reader[((int)UnidadesColumn.IdSysInternal)];
-			entity.IdDominioUnidad = (reader.IsDBNull(((int)UnidadesColumn.IdDominioUnidad))) ? null : (System.Int32?)reader[((int)UnidadesColumn.IdDominioUnidad)];
+			entity.Unidad = (reader.IsDBNull(((int)UnidadesColumn.Unidad - 1))) ? null : (System.String)reader[((int)UnidadesColumn.Unidad - 1)];
+			entity.Abreviatura = (reader.IsDBNull(((int)UnidadesColumn.Abreviatura - 1))) ? null : (System.String)reader[((int)UnidadesColumn.Abreviatura - 1)];
+			entity.IdSysObject = (System.Int64)reader[((int)UnidadesColumn.IdSysObject - 1)];
+			entity.IdSysInternal = (System.Boolean)reader[((int)UnidadesColumn.IdSysInternal - 1)];
+			entity.IdDominioUnidad = (reader.IsDBNull(((int)UnidadesColumn.IdDominioUnidad - 1))) ? null : (System.Int32?)reader[((int)UnidadesColumn.IdDominioUnidad - 1)];
 			entity.AcceptChanges();
 		}
 		

@@ -249,14 +249,14 @@ namespace Obvobex.Altrix.Data.Bases
 				c.SuppressEntityEvents = true;
 				// Columns are read by the ordinal in TransicionEstadoProcesoColumn, so the
 				// procedure's column order must match that enum.
-				c.Id = (int)reader[(int)TransicionEstadoProcesoColumn.Id];
-				c.Proceso = (string)reader[(int)TransicionEstadoProcesoColumn.Proceso];
-				c.EstadoActual = (string)reader[(int)TransicionEstadoProcesoColumn.EstadoActual];
-				c.Accion = (string)reader[(int)TransicionEstadoProcesoColumn.Accion];
-				c.NuevoEstado = (string)reader[(int)TransicionEstadoProcesoColumn.NuevoEstado];
+				c.Id = (int)reader[(int)TransicionEstadoProcesoColumn.Id - 1];
+				c.Proceso = (string)reader[(int)TransicionEstadoProcesoColumn.Proceso - 1];
+				c.EstadoActual = (string)reader[(int)TransicionEstadoProcesoColumn.EstadoActual - 1];
+				c.Accion = (string)reader[(int)TransicionEstadoProcesoColumn.Accion - 1];
+				c.NuevoEstado = (string)reader[(int)TransicionEstadoProcesoColumn.NuevoEstado - 1];
 				// Roles is the only nullable column; a database null becomes null, while a null in
 				// the other string columns makes the cast throw.
-				c.Roles = (reader.IsDBNull(((int)TransicionEstadoProcesoColumn.Roles))) ? null : (string)reader[(int)TransicionEstadoProcesoColumn.Roles];
+				c.Roles = (reader.IsDBNull(((int)TransicionEstadoProcesoColumn.Roles - 1))) ? null : (string)reader[(int)TransicionEstadoProcesoColumn.Roles - 1];
  				if (customFields != null)
 				{
 				    foreach(Obvobex.Altrix.Model.LineaTabla lt in customFields)
@@ -288,13 +288,13 @@ namespace Obvobex.Altrix.Data.Bases
 			// Only the first row is read; with an empty reader the entity is left as it was.
 			if (!reader.Read()) return;
 			
-			entity.Id = (int)reader[((int)TransicionEstadoProcesoColumn.Id)];
-			entity.Proceso = (string)reader[((int)TransicionEstadoProcesoColumn.Proceso)];
-			entity.EstadoActual = (string)reader[((int)TransicionEstadoProcesoColumn.EstadoActual)];
-			entity.Accion = (string)reader[((int)TransicionEstadoProcesoColumn.Accion)];
-			entity.NuevoEstado = (string)reader[((int)TransicionEstadoProcesoColumn.NuevoEstado)];
+			entity.Id = (int)reader[((int)TransicionEstadoProcesoColumn.Id - 1)];
+			entity.Proceso = (string)reader[((int)TransicionEstadoProcesoColumn.Proceso - 1)];
+			entity.EstadoActual = (string)reader[((int)TransicionEstadoProcesoColumn.EstadoActual - 1)];
+			entity.Accion = (string)reader[((int)TransicionEstadoProcesoColumn.Accion - 1)];
+			entity.NuevoEstado = (string)reader[((int)TransicionEstadoProcesoColumn.NuevoEstado - 1)];
 			// Custom fields are not refreshed here, unlike in Fill.
-			entity.Roles = (reader.IsDBNull(((int)TransicionEstadoProcesoColumn.Roles))) ? null : (string)reader[((int)TransicionEstadoProcesoColumn.Roles)];
+			entity.Roles = (reader.IsDBNull(((int)TransicionEstadoProcesoColumn.Roles - 1))) ? null : (string)reader[((int)TransicionEstadoProcesoColumn.Roles - 1)];
 			entity.AcceptChanges();
 		}
 		
