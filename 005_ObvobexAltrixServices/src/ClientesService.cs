@@ -6,10 +6,8 @@ using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Core;
 using Obvobex.Altrix.Services.Utilities;
 using System.Data;
-using Obvobex.Altrix.Services.ReportModel;
-using Obvobex.Altrix.Model.Comparers;
-using Obvobex.Altrix.Services.Factory.IO;
 using Obvobex.Altrix.Services.Factory.Utilities;
+using Obvobex.Altrix.Data;
 
 namespace Obvobex.Altrix.Services
 {

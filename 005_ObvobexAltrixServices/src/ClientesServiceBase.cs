@@ -7,14 +7,12 @@ using System.Data;
 using Obvobex.Altrix.Data; // Used only for DeepLoad methods
 using Obvobex.Altrix.Data.Bases;
 using Obvobex.Altrix.Data.SqlClient;
-using Obvobex.Altrix.Data.SqlClient.Bases;
 using Obvobex.Altrix.Model;
 
 using System.ComponentModel; 
 
 using Obvobex.Altrix.Core;
 using Obvobex.Altrix.Core.Services;
-using Obvobex.Altrix.Core.Forms;
 #endregion
 
 namespace Obvobex.Altrix.Services
@@ -1911,7 +1909,7 @@ namespace Obvobex.Altrix.Services
 		/// <description> Saves current object with it's associated children</description>
 		/// <term>DeepSaveType.ExcludeChildren</term>
 		/// <description> Saves only the current object without any of it's associated children</description>
-		/// <term>DeepSaveType.Both</term>
+		/// <term>DeepSaveType.IncludeChildren</term>
 		/// <description> Saves in both fashion including and excluding children</description>
 		/// </list>
 		/// </param>
@@ -1971,7 +1969,7 @@ namespace Obvobex.Altrix.Services
 		/// <description> Saves current object with it's associated children</description>
 		/// <term>DeepSaveType.ExcludeChildren</term>
 		/// <description> Saves only the current object without any of it's associated children</description>
-		/// <term>DeepSaveType.Both</term>
+		/// <term>DeepSaveType.IncludeChildren</term>
 		/// <description> Saves in both fashion including and excluding children</description>
 		/// </list>
 		/// </param>

@@ -2,12 +2,11 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using Obvobex.Altrix.Core.Data;
-using Obvobex.Altrix.Core.Logging;
 using Obvobex.Altrix.Core.Services;
 using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Data.Bases;
 using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Core;
 
 namespace Obvobex.Altrix.Services
 {

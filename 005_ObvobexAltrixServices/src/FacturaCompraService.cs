@@ -75,7 +75,7 @@ namespace Obvobex.Altrix.Services
                     // are recalculated from them.
                     if (!entity.AlbaranCompraCollection.IsLoaded)
                     {
-                        DeepLoad(entity, false, DeepLoadType.Excluding, typeof(TList<AlbaranCompra>));
+                        DeepLoad(entity, false, DeepLoadType.ExcludeChildren, typeof(TList<AlbaranCompra>));
                     }
                     if (!entity.VencimientoCompraCollection.IsLoaded)
                     {
@@ -1094,7 +1094,7 @@ order by v.idsysfactura, orden", idFacturacionContratoVenta);
 
         void FoundRow(DataRow row, DateTime date, decimal value)
         {
-            string key = DateRangeDataTable<decimal>.GetKeyDatePattern(DateRangeViewEnum.DayView, date);
+            string key = DateRangeDataTable<decimal>.GetKeyDatePattern(DateRangeViewEnum.Day, date);
             decimal dec = 0;
 
             // Adds to any amount already on that day instead of replacing it.
@@ -1217,7 +1217,7 @@ order by v.idsysfactura, orden", idFacturacionContratoVenta);
             {
                 // An existing invoice is reused, with everything except delivery notes loaded.
                 factura = facturas[0];
-                DeepLoad(factura, false,  DeepLoadType.Excluding, typeof(TList<AlbaranCompra>));
+                DeepLoad(factura, false,  DeepLoadType.ExcludeChildren, typeof(TList<AlbaranCompra>));
             }
             else
             {

@@ -11,7 +11,6 @@ namespace Obvobex.Altrix.Services
 	using Obvobex.Altrix.Services;
 	using Obvobex.Altrix.Model;
 	using Obvobex.Altrix.Model.Validation;
-	using Obvobex.Altrix.Core.Validator;
 	using Obvobex.Altrix.Data;
 	using _Obvobex_Model_ = Obvobex.Altrix.Model;
 	using _Obvobex_Data_ = Obvobex.Altrix.Data;
@@ -833,7 +832,7 @@ Obvobex.Altrix.Core.AltrixApp.Services.Get<Obvobex.Altrix.Core.Services.ISyncSer
 		public virtual void DeepLoad(_Obvobex_Model_.GPConductor entity)
 		{
 			// Defaults: shallow, hierarchical, and an empty child type list.
-			DeepLoad(entity, false, DeepLoadType.Hierarchical, new Type[]{});
+			DeepLoad(entity, false, DeepLoadType.IncludeChildren, new Type[]{});
 		}
 		
 		/// <summary>
@@ -843,7 +842,7 @@ Obvobex.Altrix.Core.AltrixApp.Services.Get<Obvobex.Altrix.Core.Services.ISyncSer
 		/// <param name="deep">Sets a value indicating whether to deep load child property references.</param>
 		public virtual void DeepLoad(_Obvobex_Model_.GPConductor entity, bool deep)
 		{
-			DeepLoad(entity, deep, DeepLoadType.Hierarchical, new Type[]{});
+			DeepLoad(entity, deep, DeepLoadType.IncludeChildren, new Type[]{});
 		}
 		
 		/// <summary>
@@ -886,7 +885,7 @@ Obvobex.Altrix.Core.AltrixApp.Services.Get<Obvobex.Altrix.Core.Services.ISyncSer
 		{
 			// Calls the base overload directly; the override below is then reached through virtual
 			// dispatch with shallow, hierarchical defaults.
-			base.DeepLoad(entityCollection, false, DeepLoadType.Hierarchical, new Type[]{});
+			base.DeepLoad(entityCollection, false, DeepLoadType.IncludeChildren, new Type[]{});
 		}
 		
 		/// <summary>
@@ -896,7 +895,7 @@ Obvobex.Altrix.Core.AltrixApp.Services.Get<Obvobex.Altrix.Core.Services.ISyncSer
 		/// <param name="deep">Sets a value indicating whether to deep load child property references.</param>
 		public virtual void DeepLoad(TList<GPConductor> entityCollection, bool deep)
 		{
-			base.DeepLoad(entityCollection, deep, DeepLoadType.Hierarchical, new Type[]{});
+			base.DeepLoad(entityCollection, deep, DeepLoadType.IncludeChildren, new Type[]{});
 		}
 		
 		/// <summary>
@@ -939,7 +938,7 @@ Obvobex.Altrix.Core.AltrixApp.Services.Get<Obvobex.Altrix.Core.Services.ISyncSer
 		public override bool DeepSave(_Obvobex_Model_.GPConductor entity)
 		{
 			// The default deep save includes children and walks the complete graph.
-			return DeepSave(entity, DeepSaveType.IncludeChildren | DeepSaveType.CompleteGraph, new Type[]{});
+			return DeepSave(entity, DeepSaveType.IncludeChildren | DeepSaveType.IncludeChildren, new Type[]{});
 		}
 		
 		/// <summary>
@@ -984,7 +983,7 @@ Obvobex.Altrix.Core.AltrixApp.Services.Get<Obvobex.Altrix.Core.Services.ISyncSer
 		public virtual bool DeepSave(TList<GPConductor> entityCollection)
 		{
 			// Same defaults as the single-entity deep save: children included, complete graph.
-			return DeepSave(entityCollection, DeepSaveType.IncludeChildren | DeepSaveType.CompleteGraph, new Type[]{});
+			return DeepSave(entityCollection, DeepSaveType.IncludeChildren | DeepSaveType.IncludeChildren, new Type[]{});
 		}
 		
 		/// <summary>

@@ -10,7 +10,6 @@ namespace Obvobex.Altrix.Services
     /// <summary>
     /// Represents the business logic of the GPOperacionGranulacionService in the table <c>GPOperacionGranulacion</c>.
     /// </summary>
-    [CLSCompliant(true)]
     public partial class GPOperacionGranulacionService : GPOperacionGranulacionServiceBase
     {
         #region Private methods
@@ -204,7 +203,6 @@ namespace Obvobex.Altrix.Services
         }
 
         #region static fields
-        private static GPOperacionGranulacionService instance;
 
         # endregion
 

@@ -10,9 +10,7 @@ namespace Obvobex.Altrix.Services
 	using Obvobex.Altrix.Data.Bases;
 	using Obvobex.Altrix.Services;
 	using Obvobex.Altrix.Core;
-	using Obvobex.Altrix.Data.Configuration;
 	using System.Collections.ObjectModel;
-	using SM = Service.Metadata;
 
 	/// <summary>
 	/// Business Logic Layer Services for TablaParametrizable

@@ -3,20 +3,17 @@ using System.Net.Mail;
 using System.Collections;
 using System.Collections.Generic;
 using System.Transactions;
+using TransactionManager = Obvobex.Altrix.Data.TransactionManager;
 using System.Linq;
 using System.Security.Cryptography;
 using System.ComponentModel;
 
 using Obvobex.Altrix.Model;
-using Obvobex.Altrix.Model.Data;
 using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Data.Bases;
-using Obvobex.Altrix.Data.Factories;
 using Obvobex.Altrix.Core;
 using Obvobex.Altrix.Core.Services;
-using Obvobex.Altrix.Framework;
 using Obvobex.Altrix.Services;
-using Obvobex.Altrix.Model.Data.BusinessView;
 
 namespace Obvobex.Altrix.Services
 {	

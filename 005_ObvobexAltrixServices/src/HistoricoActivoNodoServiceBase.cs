@@ -8,10 +8,6 @@
 	using Obvobex.Altrix.Data;
 	using Obvobex.Altrix.Data.Bases;
 	using Obvobex.Altrix.Model;
-	using Obvobex.Altrix.Services.Construction;
-	using Obvobex.Altrix.Services.Exceptions;
-	using Obvobex.Altrix.Services.Layers;
-	using Obvobex.Altrix.Services.ExtentionMethods;
 	using Obvobex.Altrix.Core;
 	using Obvobex.Altrix.Core.Services;
 	#endregion
@@ -913,7 +909,7 @@
 			{
 				// With deep false, only the direct related entities are loaded, not their own
 				// children.
-				this.DeepLoad(entity, false, DeepLoadType.Exhaustive);
+				this.DeepLoad(entity, false, DeepLoadType.IncludeChildren);
 			}
 			
 			/// <summary>
@@ -923,7 +919,7 @@
 			public virtual void DeepLoad(HistoricoActivoNodo entity, bool deep)
 			{
 				// Uses the Exhaustive load type with no child types given.
-				this.DeepLoad(entity, deep, DeepLoadType.Exhaustive);
+				this.DeepLoad(entity, deep, DeepLoadType.IncludeChildren);
 			}
 			#endregion
 			
@@ -972,7 +968,7 @@
 			public virtual void DeepLoad(TList<HistoricoActivoNodo> entityCollection)
 			{
 				//call overloaded base classes('ServiceBase<TEntity, TEntityKey>') 'DeepLoad' method
-				this.DeepLoad(entityCollection, false, DeepLoadType.Exhaustive);
+				this.DeepLoad(entityCollection, false, DeepLoadType.IncludeChildren);
 			}
 			
 			/// <summary>
@@ -981,7 +977,7 @@
 			public virtual void DeepLoad(TList<HistoricoActivoNodo> entityCollection, bool deep)
 			{
 				//call overloaded base classes('ServiceBase<TEntity, TEntityKey>') 'DeepLoad' method
-				this.DeepLoad(entityCollection, deep, DeepLoadType.Exhaustive);
+				this.DeepLoad(entityCollection, deep, DeepLoadType.IncludeChildren);
 			}
 
 			
@@ -1035,7 +1031,7 @@
 			{
 			    // Saves the whole graph below the entity with the Exhaustive save type and no
 			    // child types given.
-			    return DeepSave(entity, DeepSaveType.Exhaustive);
+			    return DeepSave(entity, DeepSaveType.IncludeChildren);
 			}
 
 			/// <summary>
@@ -1103,7 +1099,7 @@
 			public virtual bool DeepSave(TList<HistoricoActivoNodo> entityCollection)
 			{
                 // Saves the whole graph below each entity with the Exhaustive save type.
-                return DeepSave(entityCollection, DeepSaveType.Exhaustive);
+                return DeepSave(entityCollection, DeepSaveType.IncludeChildren);
 			}
 
 			/// <summary>

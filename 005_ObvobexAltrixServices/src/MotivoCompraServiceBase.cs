@@ -17,7 +17,6 @@ using Obvobex.Altrix.Model;
 #endregion
 
 using Obvobex.Altrix.Data.Bases;
-using Obvobex.Altrix.Data.Common;
 
 #endregion
 
@@ -97,7 +96,7 @@ namespace Obvobex.Altrix.Services
 			
 				// A bare throw rethrows the original exception and keeps its stack trace; the
 				// policy result decides only whether to rethrow.
-				if (DomainUtil.HandleException(ex, base.layerExceptionPolicy))
+				if (DomainUtil.HandleException(ex, layerExceptionPolicy))
 					throw;
 			}
 			return entity;
@@ -253,7 +252,7 @@ namespace Obvobex.Altrix.Services
 			{
 				HandleTransactionRollback(transactionManager);
 				
-				if (DomainUtil.HandleException(ex, base.layerExceptionPolicy))
+				if (DomainUtil.HandleException(ex, layerExceptionPolicy))
 					throw;
 			}
 				
@@ -315,7 +314,7 @@ namespace Obvobex.Altrix.Services
 			catch(Exception ex)
 			{
 				HandleTransactionRollback(transactionManager);
-				if (DomainUtil.HandleException(ex, base.layerExceptionPolicy))
+				if (DomainUtil.HandleException(ex, layerExceptionPolicy))
 					throw;
 			}
 			
@@ -364,7 +363,7 @@ namespace Obvobex.Altrix.Services
 			{
 				HandleTransactionRollback(transactionManager);
 				
-				if (DomainUtil.HandleException(ex, base.layerExceptionPolicy))
+				if (DomainUtil.HandleException(ex, layerExceptionPolicy))
 					throw;
 			}
 			// Stays false when the policy swallows an exception, so false covers both a refused
@@ -413,7 +412,7 @@ namespace Obvobex.Altrix.Services
 			{
 				HandleTransactionRollback(transactionManager);
 				
-				if (DomainUtil.HandleException(exceptionToHandle, base.layerExceptionPolicy))
+				if (DomainUtil.HandleException(exceptionToHandle, layerExceptionPolicy))
 					throw;
 			}
 			// The same collection instance comes back even after a rolled-back failure, so its
@@ -456,7 +455,7 @@ namespace Obvobex.Altrix.Services
 			{
 				HandleTransactionRollback(transactionManager);
 
-				if (DomainUtil.HandleException(ex, base.layerExceptionPolicy))
+				if (DomainUtil.HandleException(ex, layerExceptionPolicy))
 					throw;
 			}
 			return result;
@@ -499,7 +498,7 @@ namespace Obvobex.Altrix.Services
 			{
 				HandleTransactionRollback(transactionManager);
 				
-				if (DomainUtil.HandleException(exceptionToHandle, base.layerExceptionPolicy))
+				if (DomainUtil.HandleException(exceptionToHandle, layerExceptionPolicy))
 					throw;
 			}
 			return entityCollection;
@@ -539,7 +538,7 @@ namespace Obvobex.Altrix.Services
 			{
 				HandleTransactionRollback(transactionManager);
 			
-				if (DomainUtil.HandleException(ex, base.layerExceptionPolicy))
+				if (DomainUtil.HandleException(ex, layerExceptionPolicy))
 					throw;
 			}
 			return entity;
@@ -579,7 +578,7 @@ namespace Obvobex.Altrix.Services
 			{
 				HandleTransactionRollback(transactionManager);
 				
-				if (DomainUtil.HandleException(exceptionToHandle, base.layerExceptionPolicy))
+				if (DomainUtil.HandleException(exceptionToHandle, layerExceptionPolicy))
 					throw;
 			}
 			return entityCollection;		
@@ -619,7 +618,7 @@ namespace Obvobex.Altrix.Services
 			{
 				HandleTransactionRollback(transactionManager);
 
-                if (DomainUtil.HandleException(ex, base.layerExceptionPolicy))
+                if (DomainUtil.HandleException(ex, layerExceptionPolicy))
 					throw;
 			}
 			return result;
@@ -659,7 +658,7 @@ namespace Obvobex.Altrix.Services
 			{
 				HandleTransactionRollback(transactionManager);
 				
-				if (DomainUtil.HandleException(exceptionToHandle, base.layerExceptionPolicy))
+				if (DomainUtil.HandleException(exceptionToHandle, layerExceptionPolicy))
 					throw;
 			}
 			return entityCollection;		
@@ -707,7 +706,7 @@ namespace Obvobex.Altrix.Services
 			{
 				HandleTransactionRollback(transactionManager);
 
-                if (DomainUtil.HandleException(ex, base.layerExceptionPolicy))
+                if (DomainUtil.HandleException(ex, layerExceptionPolicy))
 					throw;
 			}
 			return result;
@@ -750,9 +749,9 @@ namespace Obvobex.Altrix.Services
 		/// <param name="entity">MotivoCompra object.</param>
 		public virtual void DeepLoad(Obvobex.Altrix.Model.MotivoCompra entity)
 		{
-			// An empty child-type array together with DeepLoadType.Unspecified leaves it to the
+			// An empty child-type array together with DeepLoadType.IncludeChildren leaves it to the
 			// provider which relations get loaded.
-			DeepLoad(entity, false, DeepLoadType.Unspecified, new System.Type[]{});		
+			DeepLoad(entity, false, DeepLoadType.IncludeChildren, new System.Type[]{});		
 		}	
 
 		/// <summary>
@@ -766,7 +765,7 @@ namespace Obvobex.Altrix.Services
 		/// </param>
 		public virtual void DeepLoad(Obvobex.Altrix.Model.MotivoCompra entity, bool deep)
 		{
-			DeepLoad(entity, deep, DeepLoadType.Unspecified, new System.Type[]{});		
+			DeepLoad(entity, deep, DeepLoadType.IncludeChildren, new System.Type[]{});		
 		}
 		
 		/// <summary>
@@ -796,7 +795,7 @@ namespace Obvobex.Altrix.Services
 			{
 				HandleTransactionRollback(transactionManager);
 				
-				if (DomainUtil.HandleException(ex, base.layerExceptionPolicy))
+				if (DomainUtil.HandleException(ex, layerExceptionPolicy))
 					throw;
 			}
 		}	
@@ -807,7 +806,7 @@ namespace Obvobex.Altrix.Services
 		/// <param name="entityCollection">MotivoCompra collection to load.</param>
 		public virtual void DeepLoad(Obvobex.Altrix.Model.TList<MotivoCompra> entityCollection)
 		{
-			DeepLoad(entityCollection, false, DeepLoadType.Unspecified, new System.Type[]{});		
+			DeepLoad(entityCollection, false, DeepLoadType.IncludeChildren, new System.Type[]{});		
 		}	
 
 		/// <summary>
@@ -821,7 +820,7 @@ namespace Obvobex.Altrix.Services
 		/// </param>
 		public virtual void DeepLoad(Obvobex.Altrix.Model.TList<MotivoCompra> entityCollection, bool deep)
 		{
-			DeepLoad(entityCollection, deep, DeepLoadType.Unspecified, new System.Type[]{});		
+			DeepLoad(entityCollection, deep, DeepLoadType.IncludeChildren, new System.Type[]{});		
 		}
 		
 		/// <summary>
@@ -851,7 +850,7 @@ namespace Obvobex.Altrix.Services
 			{
 				HandleTransactionRollback(transactionManager);
 				
-				if (DomainUtil.HandleException(ex, base.layerExceptionPolicy))
+				if (DomainUtil.HandleException(ex, layerExceptionPolicy))
 					throw;
 			}
 		}	
@@ -865,7 +864,7 @@ namespace Obvobex.Altrix.Services
 		/// <exception cref="System.Data.SqlClient.SqlException">When something is wrong.</exception>
 		public override bool DeepSave(Obvobex.Altrix.Model.MotivoCompra entity)
 		{
-			return DeepSave(entity, DeepSaveType.Unspecified, new System.Type[]{});
+			return DeepSave(entity, DeepSaveType.IncludeChildren, new System.Type[]{});
 		}
 		
 		/// <summary>
@@ -897,7 +896,7 @@ namespace Obvobex.Altrix.Services
 			{
 				HandleTransactionRollback(transactionManager);
 
-                if (DomainUtil.HandleException(ex, base.layerExceptionPolicy))
+                if (DomainUtil.HandleException(ex, layerExceptionPolicy))
 					throw;
 			}
 			// False is returned both when the provider reports failure and when the exception
@@ -915,7 +914,7 @@ namespace Obvobex.Altrix.Services
 		/// <exception cref="System.Data.SqlClient.SqlException">When something is wrong.</exception>
 		public virtual bool DeepSave(Obvobex.Altrix.Model.TList<MotivoCompra> entityCollection)
 		{
-			return DeepSave(entityCollection, DeepSaveType.Unspecified, new System.Type[]{});
+			return DeepSave(entityCollection, DeepSaveType.IncludeChildren, new System.Type[]{});
 		}
 		
 		/// <summary>
@@ -945,7 +944,7 @@ namespace Obvobex.Altrix.Services
 			{
 				HandleTransactionRollback(transactionManager);
 
-                if (DomainUtil.HandleException(ex, base.layerExceptionPolicy))
+                if (DomainUtil.HandleException(ex, layerExceptionPolicy))
 					throw;
 			}
 			return result;

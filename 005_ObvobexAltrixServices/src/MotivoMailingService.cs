@@ -5,10 +5,8 @@ using System.Runtime;
 using System.Data.SqlClient;
 using System.ComponentModel;
 using Obvobex.Altrix.Model;
-using Obvobex.Altrix.Services.Data;
 using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Data.Bases;
-using Obvobex.Altrix.Data.Bridge;
 using Obvobex.Altrix.Core;
 
 namespace Obvobex.Altrix.Services
@@ -868,7 +866,7 @@ namespace Obvobex.Altrix.Services
 		/// obj.Details[1].Quantity = 1000;
 		/// // Save object graph to database
 		/// CompositeObjService myCompositeObjService = new ServiceProvider();
-		/// myCompositeObjService.DeepSave(obj, DeepSaveType.IncludeChildren & DeepSaveType.IncludeManyToMany, typeof(CompositeObj), typeof(CompositeDetail), typeof(CompositeType));
+		/// myCompositeObjService.DeepSave(obj, DeepSaveType.IncludeChildren & DeepSaveType.IncludeChildren, typeof(CompositeObj), typeof(CompositeDetail), typeof(CompositeType));
 		/// </code>
 		/// </para>
 		///
@@ -920,7 +918,7 @@ namespace Obvobex.Altrix.Services
 		/// obj.Details[1].Quantity = 1000;
 		/// // Save object graph to database
 		/// CompositeObjService myCompositeObjService = new ServiceProvider();
-		/// myCompositeObjService.DeepSave(obj, DeepSaveType.IncludeChildren & DeepSaveType.IncludeManyToMany, typeof(CompositeObj), typeof(CompositeDetail), typeof(CompositeType));
+		/// myCompositeObjService.DeepSave(obj, DeepSaveType.IncludeChildren & DeepSaveType.IncludeChildren, typeof(CompositeObj), typeof(CompositeDetail), typeof(CompositeType));
 		/// </code>
 		/// </para>
 		///

@@ -7,19 +7,18 @@ using System.Data.SqlClient;
 using System.Globalization;
 using System.Text;
 using System.Transactions;
+using TransactionManager = Obvobex.Altrix.Data.TransactionManager;
 using System.Linq;
 
 using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Services.Utilities;
-using Obvobex.Altrix.Services.Logging;
 using Obvobex.Altrix.Services.Message;
 using Obvobex.Altrix.Services.Properties;
 using Obvobex.Altrix.Core;
 
 using Obvobex.Altrix.Data.Bases;
 
-using Obvobex.Altrix.Data.MSSql;
 using Obvobex.Altrix.Services.Factory.Utilities;
 
 #endregion

@@ -376,7 +376,7 @@ namespace Obvobex.Altrix.Services
             {
                 // After rollback, b stays false if the policy swallows the exception.
                 this.HandleTransactionRollback(transactionManager);
-                if (DomainUtil.HandleException(ex, this.layerExceptionPolicy))
+                if (DomainUtil.HandleException(ex, layerExceptionPolicy))
                     throw;
             }
 		
@@ -418,7 +418,7 @@ namespace Obvobex.Altrix.Services
             catch (Exception ex)
             {
                 this.HandleTransactionRollback(transactionManager);
-                if (DomainUtil.HandleException(ex, this.layerExceptionPolicy))
+                if (DomainUtil.HandleException(ex, layerExceptionPolicy))
                     throw;
             }
 		
@@ -454,7 +454,7 @@ namespace Obvobex.Altrix.Services
 		    catch (Exception ex)
 		    {
 		        this.HandleTransactionRollback(transactionManager);
-                if (DomainUtil.HandleException(ex, this.layerExceptionPolicy))
+                if (DomainUtil.HandleException(ex, layerExceptionPolicy))
                     throw;
 
 		    }
@@ -494,7 +494,7 @@ namespace Obvobex.Altrix.Services
             catch (Exception ex)
             {
                 this.HandleTransactionRollback(transactionManager);
-                if (DomainUtil.HandleException(ex, this.layerExceptionPolicy))
+                if (DomainUtil.HandleException(ex, layerExceptionPolicy))
                     throw;
             }
 
@@ -533,7 +533,7 @@ namespace Obvobex.Altrix.Services
 		    catch (Exception ex)
 		    {
 		        this.HandleTransactionRollback(transactionManager);
-                if (DomainUtil.HandleException(ex, this.layerExceptionPolicy))
+                if (DomainUtil.HandleException(ex, layerExceptionPolicy))
                     throw;
 
 		    }
@@ -572,7 +572,7 @@ namespace Obvobex.Altrix.Services
             catch (Exception ex)
             {
                 this.HandleTransactionRollback(transactionManager);
-                if (DomainUtil.HandleException(ex, this.layerExceptionPolicy))
+                if (DomainUtil.HandleException(ex, layerExceptionPolicy))
                     throw;
             }
 
@@ -609,7 +609,7 @@ namespace Obvobex.Altrix.Services
             catch (Exception ex)
             {
                 this.HandleTransactionRollback(transactionManager);
-                if (DomainUtil.HandleException(ex, this.layerExceptionPolicy))
+                if (DomainUtil.HandleException(ex, layerExceptionPolicy))
                     throw;
             }
 		
@@ -647,7 +647,7 @@ namespace Obvobex.Altrix.Services
             catch (Exception ex)
             {
                 this.HandleTransactionRollback(transactionManager);
-                if (DomainUtil.HandleException(ex, this.layerExceptionPolicy))
+                if (DomainUtil.HandleException(ex, layerExceptionPolicy))
                     throw;
             }
 		
@@ -687,7 +687,7 @@ namespace Obvobex.Altrix.Services
             catch (Exception ex)
             {
                 this.HandleTransactionRollback(transactionManager);
-                if (DomainUtil.HandleException(ex, this.layerExceptionPolicy))
+                if (DomainUtil.HandleException(ex, layerExceptionPolicy))
                     throw;
             }
 		
@@ -854,7 +854,7 @@ namespace Obvobex.Altrix.Services
             catch (Exception ex)
             {
                 this.HandleTransactionRollback(transactionManager);
-                if (DomainUtil.HandleException(ex, this.layerExceptionPolicy))
+                if (DomainUtil.HandleException(ex, layerExceptionPolicy))
                     throw;
             }
 		
@@ -876,11 +876,11 @@ namespace Obvobex.Altrix.Services
 		///</summary>
 		/// <param name="entityCollection">collection of entityCollection</param>
 		/// <param name="deepSaveType">Specifies the depth on child saving.
-		///  <see cref="DeepSaveType.Full"/> will recursively save all full children.
+		///  <see cref="DeepSaveType.IncludeChildren"/> will recursively save all full children.
 		///  <see cref="DeepSaveType.ExcludeChildren"/> shallow saves the entity without any related data.
 		///  <see cref="DeepSaveType.IncludeChildren"/> will save the entity and its first level children only.
 		/// </param>
-		/// <param name="childTypes">Including with the <see cref="DeepSaveType"/>, specifies what types should be included on depth saving.<remarks>If <paramref name="deepSaveType"/> is set to <see cref="DeepSaveType.Full"/>, this list will be ignored.</remarks></param>
+		/// <param name="childTypes">Including with the <see cref="DeepSaveType"/>, specifies what types should be included on depth saving.<remarks>If <paramref name="deepSaveType"/> is set to <see cref="DeepSaveType.IncludeChildren"/>, this list will be ignored.</remarks></param>
 		/// <returns>Returns true if deep save succeeded.</returns>
 		public override bool DeepSave(TList<ParametrosEspecificacionesArticulos> entityCollection, DeepSaveType deepSaveType, params Type[] childTypes)
 		{
@@ -901,7 +901,7 @@ namespace Obvobex.Altrix.Services
             catch (Exception ex)
             {
                 this.HandleTransactionRollback(transactionManager);
-                if (DomainUtil.HandleException(ex, this.layerExceptionPolicy))
+                if (DomainUtil.HandleException(ex, layerExceptionPolicy))
                     throw;
             }
 

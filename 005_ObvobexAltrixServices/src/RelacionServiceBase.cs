@@ -5,6 +5,7 @@
 using System;
 using System.ComponentModel;
 using System.Transactions;
+using TransactionManager = Obvobex.Altrix.Data.TransactionManager;
 using System.Collections;
 using System.Collections.Generic;
 
@@ -81,7 +82,7 @@ namespace Obvobex.Altrix.Services
 				// when it is rethrown or swallowed.
 				HandleTransactionRollback(transactionManager);
 			
-				if ( DomainUtil.HandleException(_ex, DataProviderLayerException) ) {
+				if ( DomainUtil.HandleException(_ex, layerExceptionPolicy) ) {
 					throw;
 				}
 			}
@@ -112,7 +113,7 @@ namespace Obvobex.Altrix.Services
 			{
 				HandleTransactionRollback(transactionManager);
 			
-				if ( DomainUtil.HandleException(_ex, DataProviderLayerException) ) {
+				if ( DomainUtil.HandleException(_ex, layerExceptionPolicy) ) {
 					throw;
 				}
 			}
@@ -154,7 +155,7 @@ namespace Obvobex.Altrix.Services
 			{
 				HandleTransactionRollback(transactionManager);			
 				
-				if ( DomainUtil.HandleException(_ex, DataProviderLayerException) )
+				if ( DomainUtil.HandleException(_ex, layerExceptionPolicy) )
 				{
 					throw;
 				}
@@ -288,7 +289,7 @@ namespace Obvobex.Altrix.Services
 			{
 				HandleTransactionRollback(transactionManager);			
 				
-				if ( DomainUtil.HandleException(_ex, DataProviderLayerException) )
+				if ( DomainUtil.HandleException(_ex, layerExceptionPolicy) )
 				{
 					throw;
 				}
@@ -346,7 +347,7 @@ namespace Obvobex.Altrix.Services
 			{
 				HandleTransactionRollback(transactionManager);
 			
-				if ( DomainUtil.HandleException(_ex, DataProviderLayerException) ) {
+				if ( DomainUtil.HandleException(_ex, layerExceptionPolicy) ) {
 					throw;
 				}
 			}
@@ -395,7 +396,7 @@ namespace Obvobex.Altrix.Services
 				{
 				    HandleTransactionRollback(transactionManager);
 						
-					if ( DomainUtil.HandleException(_ex, DataProviderLayerException) )
+					if ( DomainUtil.HandleException(_ex, layerExceptionPolicy) )
 					{
 						throw;
 					}
@@ -443,7 +444,7 @@ namespace Obvobex.Altrix.Services
 			{
 			    HandleTransactionRollback(transactionManager);
 					
-				if ( DomainUtil.HandleException(_ex, DataProviderLayerException) )
+				if ( DomainUtil.HandleException(_ex, layerExceptionPolicy) )
 				{
 					throw;
 				}
@@ -487,7 +488,7 @@ namespace Obvobex.Altrix.Services
 				{
 				    HandleTransactionRollback(transactionManager);
 						
-					if ( DomainUtil.HandleException(_ex, DataProviderLayerException) )
+					if ( DomainUtil.HandleException(_ex, layerExceptionPolicy) )
 					{
 						throw;
 					}
@@ -530,7 +531,7 @@ namespace Obvobex.Altrix.Services
 			{
 			    HandleTransactionRollback(transactionManager);
 					
-				if ( DomainUtil.HandleException(_ex, DataProviderLayerException) )
+				if ( DomainUtil.HandleException(_ex, layerExceptionPolicy) )
 				{
 					throw;
 				}
@@ -573,7 +574,7 @@ namespace Obvobex.Altrix.Services
 			{
 				HandleTransactionRollback(transactionManager);
 						
-				if ( DomainUtil.HandleException(_ex, DataProviderLayerException) )
+				if ( DomainUtil.HandleException(_ex, layerExceptionPolicy) )
 				{
 					throw;
 				}
@@ -618,7 +619,7 @@ namespace Obvobex.Altrix.Services
 			{
 			    HandleTransactionRollback(transactionManager);
 					
-				if ( DomainUtil.HandleException(_ex, DataProviderLayerException) )
+				if ( DomainUtil.HandleException(_ex, layerExceptionPolicy) )
 				{
 					throw;
 				}
@@ -660,7 +661,7 @@ namespace Obvobex.Altrix.Services
 			{
 				HandleTransactionRollback(transactionManager);
 						
-				if ( DomainUtil.HandleException(_ex, DataProviderLayerException) )
+				if ( DomainUtil.HandleException(_ex, layerExceptionPolicy) )
 				{
 					throw;
 				}
@@ -705,7 +706,7 @@ namespace Obvobex.Altrix.Services
 			{
 			    HandleTransactionRollback(transactionManager);
 					
-				if ( DomainUtil.HandleException(_ex, DataProviderLayerException) )
+				if ( DomainUtil.HandleException(_ex, layerExceptionPolicy) )
 				{
 					throw;
 				}
@@ -754,7 +755,7 @@ namespace Obvobex.Altrix.Services
 			{
 			    HandleTransactionRollback(transactionManager);
 					
-				if ( DomainUtil.HandleException(_ex, DataProviderLayerException) )
+				if ( DomainUtil.HandleException(_ex, layerExceptionPolicy) )
 				{
 					throw;
 				}
@@ -830,7 +831,7 @@ namespace Obvobex.Altrix.Services
 			{
 				HandleTransactionRollback(transactionManager);
 			
-				if ( DomainUtil.HandleException(_ex, DataProviderLayerException) ) {
+				if ( DomainUtil.HandleException(_ex, layerExceptionPolicy) ) {
 					throw;
 				}
 			}
@@ -887,7 +888,7 @@ namespace Obvobex.Altrix.Services
 			{
 				HandleTransactionRollback(transactionManager);
 			
-				if ( DomainUtil.HandleException(_ex, DataProviderLayerException) ) {
+				if ( DomainUtil.HandleException(_ex, layerExceptionPolicy) ) {
 					throw;
 				}
 			}
@@ -944,7 +945,7 @@ namespace Obvobex.Altrix.Services
 			{
 				HandleTransactionRollback(transactionManager);
 						
-				if ( DomainUtil.HandleException(_ex, DataProviderLayerException) )
+				if ( DomainUtil.HandleException(_ex, layerExceptionPolicy) )
 				{
 					throw;
 				}
@@ -1004,7 +1005,7 @@ namespace Obvobex.Altrix.Services
 			{
 				HandleTransactionRollback(transactionManager);
 						
-				if ( DomainUtil.HandleException(_ex, DataProviderLayerException) )
+				if ( DomainUtil.HandleException(_ex, layerExceptionPolicy) )
 				{
 					throw;
 				}

@@ -3,7 +3,6 @@ using System.Security.AccessControl;
 using System.Security.Authentication;
 using System.Security.Principal;
 using Obvobex.Altrix.Core.Security;
-using Obvobex.Altrix.Core.Threading;
 using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Services.Properties;
@@ -189,7 +188,7 @@ namespace Obvobex.Altrix.Services
             this.FullDelete(entity.IdUsuario);
 
             //depois de remover o usuario, executa o script de pós-exclusão
-            ScriptManager.Execute("_Usuarios_AfterFullDelete", new Obvobex.Altrix.Data.Bases.CommandEventArgs { CurrentEntity = entity });
+            ScriptManager.Execute("_Usuarios_AfterFullDelete", new Obvobex.Altrix.Data.CommandEventArgs { CurrentEntity = entity });
             return true;
         }
 

@@ -6,12 +6,12 @@ using System.Data.SqlClient;
 using System.Data.OleDb;
 
 using Obvobex.Altrix.Model.Utilities;
-using Obvobex.Altrix.Data.Model;
+using EF.Controles.Views;
 
 using Obvobex.Altrix.Core;
 using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Services.Utilities;
-using Obvobex.Altrix.Core.Services.Utilities;
+using Obvobex.Altrix.Data;
 
 
 namespace Obvobex.Altrix.Services.Utilities

@@ -6,12 +6,12 @@ using System.Collections.Generic;
 using System.Security.Principal;
 using System.Web;
 
-using Obvobex.Zennolin.Model;
-using Obvobex.Zennolin.Model.Properties;
-using Obvobex.Zennolin.Data;
-using Obvobex.Zennolin.Core;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Model.Properties;
+using Obvobex.Altrix.Data;
+using Obvobex.Altrix.Core;
 
-namespace Obvobex.Zennolin.Services
+namespace Obvobex.Altrix.Services
 {		
 	/// <summary>
 	///		This class is used to expose CRUD operations for the <see cref="GPTipoArticulo"/> object.
@@ -285,12 +285,12 @@ namespace Obvobex.Zennolin.Services
 				{
 					// Synchronisation is optional; when no ISyncService is registered the change
 					// is only written to the database.
-					if (Core.ZennolinApp.Services.Get<Core.Services.ISyncService>() != null)
+					if (Core.AltrixApp.Services.Get<Core.Services.ISyncService>() != null)
 					{
 						// Sync runs before the commit and inside the try, so a sync failure rolls
 						// the insert back, and the sync service is told of a change that is not
 						// yet committed.
-						Core.ZennolinApp.Services.Get<Core.Services.ISyncService>().Sync(entity, "Insert");
+						Core.AltrixApp.Services.Get<Core.Services.ISyncService>().Sync(entity, "Insert");
 					}
 				}
 				// Commits only when the setup reported a transaction that this call should
@@ -330,11 +330,11 @@ namespace Obvobex.Zennolin.Services
 				}
 				sqlNetTiersProvider.GPTipoArticuloProvider.Insert(transactionManager, entityCollection);
 				{
-					if (Core.ZennolinApp.Services.Get<Core.Services.ISyncService>() != null)
+					if (Core.AltrixApp.Services.Get<Core.Services.ISyncService>() != null)
 					{
 						// The whole batch is reported with a single Sync call, not one call per
 						// entity.
-						Core.ZennolinApp.Services.Get<Core.Services.ISyncService>().Sync(syncList, "Insert");
+						Core.AltrixApp.Services.Get<Core.Services.ISyncService>().Sync(syncList, "Insert");
 					}
 				}
 				HandleTransactionCommit(transactionManager, _isTransactionSupported);
@@ -382,9 +382,9 @@ namespace Obvobex.Zennolin.Services
 				// false result still leads to sync and commit.
 				returnResult = sqlNetTiersProvider.GPTipoArticuloProvider.Update(transactionManager, entity);
 				{
-					if (Core.ZennolinApp.Services.Get<Core.Services.ISyncService>() != null)
+					if (Core.AltrixApp.Services.Get<Core.Services.ISyncService>() != null)
 					{
-						Core.ZennolinApp.Services.Get<Core.Services.ISyncService>().Sync(entity, "Update");
+						Core.AltrixApp.Services.Get<Core.Services.ISyncService>().Sync(entity, "Update");
 					}
 				}
 				HandleTransactionCommit(transactionManager, _isTransactionSupported);
@@ -427,9 +427,9 @@ namespace Obvobex.Zennolin.Services
 				}
 				sqlNetTiersProvider.GPTipoArticuloProvider.Update(transactionManager, entityCollection);
 				{
-					if (Core.ZennolinApp.Services.Get<Core.Services.ISyncService>() != null)
+					if (Core.AltrixApp.Services.Get<Core.Services.ISyncService>() != null)
 					{
-						Core.ZennolinApp.Services.Get<Core.Services.ISyncService>().Sync(syncList, "Update");
+						Core.AltrixApp.Services.Get<Core.Services.ISyncService>().Sync(syncList, "Update");
 					}
 				}
 				HandleTransactionCommit(transactionManager, _isTransactionSupported);
@@ -475,11 +475,11 @@ namespace Obvobex.Zennolin.Services
 				transactionManager = HandleTransactionAndProviderSetup(null, out _isTransactionSupported, out sqlNetTiersProvider);
 				sqlNetTiersProvider.GPTipoArticuloProvider.Save(transactionManager, entity);
 				{
-					if (Core.ZennolinApp.Services.Get<Core.Services.ISyncService>() != null)
+					if (Core.AltrixApp.Services.Get<Core.Services.ISyncService>() != null)
 					{
 						// A save is always reported as "Update", even when the provider ends up
 						// inserting the row.
-						Core.ZennolinApp.Services.Get<Core.Services.ISyncService>().Sync(entity, "Update");
+						Core.AltrixApp.Services.Get<Core.Services.ISyncService>().Sync(entity, "Update");
 					}
 				}
 				HandleTransactionCommit(transactionManager, _isTransactionSupported);
@@ -527,11 +527,11 @@ namespace Obvobex.Zennolin.Services
 				}
 				sqlNetTiersProvider.GPTipoArticuloProvider.Save(transactionManager, entityCollection);
 				{
-					if (Core.ZennolinApp.Services.Get<Core.Services.ISyncService>() != null)
+					if (Core.AltrixApp.Services.Get<Core.Services.ISyncService>() != null)
 					{
 						// As with a single save, batch saves are reported as "Update" whatever mix
 						// of inserts and updates took place.
-						Core.ZennolinApp.Services.Get<Core.Services.ISyncService>().Sync(syncList, "Update");
+						Core.AltrixApp.Services.Get<Core.Services.ISyncService>().Sync(syncList, "Update");
 					}
 				}
 				HandleTransactionCommit(transactionManager, _isTransactionSupported);
@@ -573,10 +573,10 @@ namespace Obvobex.Zennolin.Services
 				transactionManager = HandleTransactionAndProviderSetup(null, out _isTransactionSupported, out sqlNetTiersProvider);
 				returnResult = sqlNetTiersProvider.GPTipoArticuloProvider.Delete(transactionManager, entity);
 				{
-					if (Core.ZennolinApp.Services.Get<Core.Services.ISyncService>() != null)
+					if (Core.AltrixApp.Services.Get<Core.Services.ISyncService>() != null)
 					{
 						// Sync runs before the commit, so a sync failure rolls back the delete.
-						Core.ZennolinApp.Services.Get<Core.Services.ISyncService>().Sync(entity, "Delete");
+						Core.AltrixApp.Services.Get<Core.Services.ISyncService>().Sync(entity, "Delete");
 					}
 				}
 				HandleTransactionCommit(transactionManager, _isTransactionSupported);
@@ -617,9 +617,9 @@ namespace Obvobex.Zennolin.Services
 				}
 				sqlNetTiersProvider.GPTipoArticuloProvider.Delete(transactionManager, entityCollection);
 				{
-					if (Core.ZennolinApp.Services.Get<Core.Services.ISyncService>() != null)
+					if (Core.AltrixApp.Services.Get<Core.Services.ISyncService>() != null)
 					{
-						Core.ZennolinApp.Services.Get<Core.Services.ISyncService>().Sync(syncList, "Delete");
+						Core.AltrixApp.Services.Get<Core.Services.ISyncService>().Sync(syncList, "Delete");
 					}
 				}
 				HandleTransactionCommit(transactionManager, _isTransactionSupported);
@@ -726,8 +726,8 @@ namespace Obvobex.Zennolin.Services
 		/// 	<see cref="GPTipoArticulo"/> Property collection to load.
 		/// 	<remarks>No parameters to load all, <see cref="DeepLoadType"/> property to Exclude and loadAll false to load everything except specified property types</remarks>
 		///  	<code>
-		/// 		DeepLoad(_idTipoArticulo, DeepLoadType.Exclude, DeepLoadType , typeof(Child1), typeof(Child2));
-		/// 		DeepLoad(_idTipoArticulo, DeepLoadType.Include, typeof(Child1), typeof(Child2));
+		/// 		DeepLoad(_idTipoArticulo, DeepLoadType.ExcludeChildren, DeepLoadType , typeof(Child1), typeof(Child2));
+		/// 		DeepLoad(_idTipoArticulo, DeepLoadType.IncludeChildren, typeof(Child1), typeof(Child2));
 		///  	</code>
 		/// </param>
 		public virtual GPTipoArticulo DeepLoadByIdTipoArticulo(int _idTipoArticulo, bool deep, DeepLoadType deepLoadType, params Type[] childTypes)
@@ -781,8 +781,8 @@ namespace Obvobex.Zennolin.Services
 		/// 	<see cref="GPTipoArticulo"/> Property collection to load.
 		/// 	<remarks>No parameters to load all, <see cref="DeepLoadType"/> property to Exclude and loadAll false to load everything except specified property types</remarks>
 		///  	<code>
-		/// 		DeepLoad(entity, DeepLoadType.Exclude, DeepLoadType , typeof(Child1), typeof(Child2));
-		/// 		DeepLoad(entity, DeepLoadType.Include, typeof(Child1), typeof(Child2));
+		/// 		DeepLoad(entity, DeepLoadType.ExcludeChildren, DeepLoadType , typeof(Child1), typeof(Child2));
+		/// 		DeepLoad(entity, DeepLoadType.IncludeChildren, typeof(Child1), typeof(Child2));
 		///  	</code>
 		/// </param>
 		public virtual void DeepLoad(GPTipoArticulo entity, bool deep, DeepLoadType deepLoadType, params Type[] childTypes)
@@ -842,8 +842,8 @@ namespace Obvobex.Zennolin.Services
 		/// 	<see cref="GPTipoArticulo"/> Property collection to load.
 		/// 	<remarks>No parameters to load all, <see cref="DeepLoadType"/> property to Exclude and loadAll false to load everything except specified property types</remarks>
 		///  	<code>
-		/// 		DeepLoad(entityCollection, DeepLoadType.Exclude, DeepLoadType , typeof(Child1), typeof(Child2));
-		/// 		DeepLoad(entityCollection, DeepLoadType.Include, typeof(Child1), typeof(Child2));
+		/// 		DeepLoad(entityCollection, DeepLoadType.ExcludeChildren, DeepLoadType , typeof(Child1), typeof(Child2));
+		/// 		DeepLoad(entityCollection, DeepLoadType.IncludeChildren, typeof(Child1), typeof(Child2));
 		///  	</code>
 		/// </param>
 		public override void DeepLoad(TList<GPTipoArticulo> entityCollection, bool deep, DeepLoadType deepLoadType, params Type[] childTypes)
@@ -895,8 +895,8 @@ namespace Obvobex.Zennolin.Services
 		/// 	<see cref="GPTipoArticulo"/> Property collection to save.
 		/// 	<remarks>No parameters to save all, <see cref="DeepSaveType"/> property to Exclude and loadAll false to save everything except specified property types</remarks>
 		///  	<code>
-		/// 		DeepSave(entity, DeepSaveType.Exclude, DeepSaveType , typeof(Child1), typeof(Child2));
-		/// 		DeepSave(entity, DeepSaveType.Include, typeof(Child1), typeof(Child2));
+		/// 		DeepSave(entity, DeepSaveType.ExcludeChildren, DeepSaveType , typeof(Child1), typeof(Child2));
+		/// 		DeepSave(entity, DeepSaveType.IncludeChildren, typeof(Child1), typeof(Child2));
 		///  	</code>
 		/// </param>
 		/// <remarks>
@@ -953,8 +953,8 @@ namespace Obvobex.Zennolin.Services
 		/// 	<see cref="GPTipoArticulo"/> Property collection to save.
 		/// 	<remarks>No parameters to save all, <see cref="DeepSaveType"/> property to Exclude and loadAll false to save everything except specified property types</remarks>
 		///  	<code>
-		/// 		DeepSave(entityCollection, DeepSaveType.Exclude, DeepSaveType , typeof(Child1), typeof(Child2));
-		/// 		DeepSave(entityCollection, DeepSaveType.Include, typeof(Child1), typeof(Child2));
+		/// 		DeepSave(entityCollection, DeepSaveType.ExcludeChildren, DeepSaveType , typeof(Child1), typeof(Child2));
+		/// 		DeepSave(entityCollection, DeepSaveType.IncludeChildren, typeof(Child1), typeof(Child2));
 		///  	</code>
 		/// </param>
 		/// <remarks>
