@@ -6,7 +6,6 @@ using System.Data.SqlClient;
 using System.Data.OleDb;
 
 using Obvobex.Altrix.Model.Utilities;
-using EF.Controles.Views;
 
 using Obvobex.Altrix.Core;
 using Obvobex.Altrix.Model;

@@ -742,7 +742,7 @@ namespace Obvobex.Altrix.Services.Utilities
                 categories = new AxTypeCategoryService().GetAll();
 
             // A category id with no match yields a null category rather than an error.
-            AxTypeCategory category = categories.Find(AxTypeCategoryColumn.Id, id.Value);
+            AxTypeCategory category = categories.Find(AxTypeCategoryColumn.IdSysAxTypeCategory, id.Value);
 
             if (category == null)
                 return null;
