@@ -131,6 +131,26 @@ namespace Obvobex.Altrix.Model
 		}
 
 		/// <summary>
+		/// The value of a property by name; with <paramref name="usePath"/> a dotted name is followed as a path.
+		/// </summary>
+		public static object GetPropertyValue(object obj, string propertyName, bool usePath)
+		{
+			PropertyInfo sourceProperty;
+			return GetPropertyValue(obj, propertyName, usePath, out sourceProperty);
+		}
+
+		/// <summary>
+		/// The value of a property by name, and the property it was read from (null when not found).
+		/// </summary>
+		public static object GetPropertyValue(object obj, string propertyName, bool usePath, out PropertyInfo sourceProperty)
+		{
+			sourceProperty = obj == null ? null : GetProperty(obj, propertyName);
+			if (usePath && propertyName != null && propertyName.IndexOf(SplitEntityChar) > 0)
+				return GetPropertyPathValue(obj, propertyName);
+			return GetPropertyValue(obj, propertyName);
+		}
+
+		/// <summary>
 		/// The value of a property by name, converted to T.
 		/// </summary>
 		public static T GetPropertyValue<T>(object obj, string propertyName)
