@@ -32,6 +32,11 @@ namespace Obvobex.Altrix.Model
 		}
 
 		/// <summary>
+		/// Whether the collection has been filled from the database; callers load it when it is not.
+		/// </summary>
+		public bool IsLoaded { get; set; }
+
+		/// <summary>
 		/// The number of entities taken out of the list that a save has to delete.
 		/// </summary>
 		public int IsDeletedCount
