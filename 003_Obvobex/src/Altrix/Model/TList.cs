@@ -23,6 +23,17 @@ namespace Obvobex.Altrix.Model
 			AddRange(items);
 		}
 
+		public TList(TList<T> items)
+		{
+			AddRange(items);
+		}
+
+		public TList(IList items)
+		{
+			foreach (T item in items)
+				Add(item);
+		}
+
 		/// <summary>
 		/// Entities taken out of the list that stand in the database (not Added).
 		/// </summary>
