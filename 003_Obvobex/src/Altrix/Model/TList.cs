@@ -23,6 +23,17 @@ namespace Obvobex.Altrix.Model
 			AddRange(items);
 		}
 
+		public TList(TList<T> items)
+		{
+			AddRange(items);
+		}
+
+		public TList(IList items)
+		{
+			foreach (T item in items)
+				Add(item);
+		}
+
 		/// <summary>
 		/// Entities taken out of the list that stand in the database (not Added).
 		/// </summary>
@@ -30,6 +41,11 @@ namespace Obvobex.Altrix.Model
 		{
 			get { return deletedItems; }
 		}
+
+		/// <summary>
+		/// Whether the collection has been filled from the database; callers load it when it is not.
+		/// </summary>
+		public bool IsLoaded { get; set; }
 
 		/// <summary>
 		/// The number of entities taken out of the list that a save has to delete.
