@@ -1513,7 +1513,7 @@ OR
             return (TList<Albaranes>)Search(string.Format(filtro, idSysContrato, from.ToString("yyyyMM")));
         }
 
-        public Albaranes GenerateDeliveryNoteFromWOReport(FormMappers.GenerarParteAlbaranData genInfo)
+        public Albaranes GenerateDeliveryNoteFromWOReport(Model.FormMappers.GenerarParteAlbaranData genInfo)
         {
             if (genInfo.Partes.Count == 0)
             {

@@ -8,7 +8,6 @@ using System.Collections.Generic;
 using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Model;
 using DomainUtil = Obvobex.Altrix.Services.DomainUtil;
-using DomainAppContext = Obvobex.Altrix.Core.DomainAppContext;
 
 using Obvobex.Altrix.Core;
 

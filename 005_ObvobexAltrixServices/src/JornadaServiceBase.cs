@@ -10,8 +10,6 @@ using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Data.Bases;
 using Obvobex.Altrix.Core;
-using Change = Obvobex.Altrix.Core.Change;
-using ChangeCollection = Obvobex.Altrix.Core.ChangeCollection;
 using Obvobex.Altrix.Core.Services;
 
 #endregion

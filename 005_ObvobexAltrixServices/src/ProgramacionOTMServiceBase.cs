@@ -5,7 +5,6 @@ using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Core;
 using TransactionManager = Obvobex.Altrix.Data.TransactionManager;
-using DataSource = Obvobex.Altrix.Data.DataSource;
 
 namespace Obvobex.Altrix.Services
 {

@@ -5,6 +5,7 @@ using System.Data.SqlClient;
 
 using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Model.Mantaining;
 using Obvobex.Altrix.Services.Utilities;
 
 namespace Obvobex.Altrix.Services

@@ -4,7 +4,6 @@ using System.Security.Principal;
 using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Data.Bases;
-using opType = Obvobex.Altrix.Data.OperationFilter.OperationType;
 
 using Obvobex.Altrix.Services;
 namespace Obvobex.Altrix.Services

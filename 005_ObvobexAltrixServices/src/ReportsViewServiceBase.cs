@@ -5,7 +5,6 @@ using System.Security.Principal;
 using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Data.Bases;
 using Obvobex.Altrix.Model;
-using opType = Obvobex.Altrix.Data.OperationFilter.OperationType;
 using Obvobex.Altrix.Services;
 namespace Obvobex.Altrix.Services
 {

@@ -202,4 +202,20 @@ namespace Obvobex.Altrix.Services
 
 		#endregion
 	}
+
+	/// <summary>
+	/// The base of the event data a service raises for one entity: the entity and its key.
+	/// </summary>
+	public class EntityServiceEventArgsBase<T, K> : EventArgs
+	{
+		public EntityServiceEventArgsBase(T entity, K key)
+		{
+			this.Entity = entity;
+			this.Key = key;
+		}
+
+		public T Entity { get; private set; }
+
+		public K Key { get; private set; }
+	}
 }

@@ -6,6 +6,8 @@ using Obvobex.Altrix.Core.Services;
 using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Model.Accounting;
+using Diario = Obvobex.Altrix.Model.Accounting.Diario;
+using Subcuentas = Obvobex.Altrix.Model.Accounting.Subcuentas;
 using Obvobex.Altrix.Model.Utilities;
 using Obvobex.Altrix.Services.Utilities;
 

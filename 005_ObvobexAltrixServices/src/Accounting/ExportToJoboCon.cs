@@ -4,6 +4,8 @@ using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Data;
 
 using Obvobex.Altrix.Model.Accounting;
+using Diario = Obvobex.Altrix.Model.Accounting.Diario;
+using Subcuentas = Obvobex.Altrix.Model.Accounting.Subcuentas;
 using Obvobex.Altrix.Core;
 using System.IO;
 using Obvobex.Altrix.Services.Properties;

@@ -19,6 +19,17 @@ namespace Obvobex.Altrix.Model
 		}
 		#endregion Constructors
 		
+		/// <summary>TipoMovimiento values (see the TipoMovimiento enum).</summary>
+		public const int ENTRADA_TIPOMOVIMIENTOSTOCK = (int)Obvobex.Altrix.Model.TipoMovimiento.Entrada;
+		public const int SALIDA_TIPOMOVIMIENTOSTOCK = (int)Obvobex.Altrix.Model.TipoMovimiento.Salida;
+		/// <summary>OrigenMovimiento values (see the OrigenMovimiento enum).</summary>
+		public const int ORIGEN_MANUAL = (int)Obvobex.Altrix.Model.OrigenMovimiento.Manual;
+		public const int ORIGEN_TRANSFERENCIA = (int)Obvobex.Altrix.Model.OrigenMovimiento.TraspasoStock;
+		/// <summary>IdTipoMovimientoStock rows (table TipoMovimientoStock) of the silo movements.</summary>
+		public const int ENTRADA_MANUAL = 1;
+		public const int SALIDA_MANUAL = 2;
+		public const int TRANSFERENCIA_AUTO = 3;
+
 		#region Properties
 
 		public int? Almacen 

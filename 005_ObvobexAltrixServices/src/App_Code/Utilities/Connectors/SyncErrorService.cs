@@ -4,6 +4,8 @@ using System.Data.SqlClient;
 using Obvobex.Altrix.Core;
 using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Model.App_Code.Utilities.Connectors;
+using SyncMaster = Obvobex.Altrix.Model.App_Code.Utilities.Connectors.SyncMaster;
+using SyncError = Obvobex.Altrix.Model.App_Code.Utilities.Connectors.SyncError;
 using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Services;
 using Obvobex.Altrix.Services.Utilities;

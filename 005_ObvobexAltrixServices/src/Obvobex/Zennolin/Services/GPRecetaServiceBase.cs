@@ -19,7 +19,6 @@ using Obvobex.Altrix.Core;
 using KeyNotFoundException=System.Collections.Generic.KeyNotFoundException;
 
 using Obvobex.Altrix.Core.Services;
-using MessageService=Obvobex.Altrix.Core.Services.MessageService;
 
 namespace Obvobex.Altrix.Services
 { 
