@@ -224,7 +224,7 @@ where convert(nvarchar(8), fechaalta, 112) <= '{0}' and
         var TLineaHistoricoEmpleadoContrato = empleado.LineaHistoricoEmpleadoContratoCollection;
         if (!TLineaHistoricoEmpleadoContrato.IsLoaded)
         {
-            TLineaHistoricoEmpleadoContrato = LineaHistoricoEmpleadoContratoService.Instance.Search("IdEmpleado='" + EscapeSql(empleado.IdEmpleado) + "'", "FechaAlta DESC");
+            TLineaHistoricoEmpleadoContrato = (TList<LineaHistoricoEmpleadoContrato>)LineaHistoricoEmpleadoContratoService.Instance.Search("IdEmpleado='" + EscapeSql(empleado.IdEmpleado) + "'", "FechaAlta DESC");
         }
         else
         {
@@ -245,7 +245,7 @@ where convert(nvarchar(8), fechaalta, 112) <= '{0}' and
             {
                 // Only the most recent absence counts. If it has no end date, the employee is on
                 // leave.
-                var TLineaAusenciaEmpleado = LineaAusenciaEmpleadoService.Instance.Search("IdEmpleado='" + EscapeSql(empleado.IdEmpleado) + "'", "FechaInicioAusencia DESC");
+                var TLineaAusenciaEmpleado = (TList<LineaAusenciaEmpleado>)LineaAusenciaEmpleadoService.Instance.Search("IdEmpleado='" + EscapeSql(empleado.IdEmpleado) + "'", "FechaInicioAusencia DESC");
                 if (TLineaAusenciaEmpleado.Count == 0)
                     empleado.SituacionEmpleado = 0; // Trabajador
                 else if (!TLineaAusenciaEmpleado[0].FechaFinAusencia.HasValue)

@@ -117,9 +117,9 @@ namespace Obvobex.Altrix.Services
                         }
                         if (linea.AtStartup)
                         {
-                            // Lines marked to run at startup are registered under the StartApp
+                            // Lines marked to run at startup are registered under the AtStartup
                             // token name.
-                            RegisterTrigger(trigger, linea, TriggerToken.StartApp.ToString());
+                            RegisterTrigger(trigger, linea, TriggerToken.AtStartup.ToString());
                         }
                     }
                 }

@@ -63,6 +63,14 @@ namespace Obvobex.Altrix.Model {
         [EnumTextValue("VersionBD")]
         [ColumnEnum("VersionBD", typeof(System.String), System.Data.DbType.String, false, false, true, 30)]
         VersionBD = 10,
+
+        [EnumTextValue("Administracion")]
+        [ColumnEnum("Administracion", typeof(System.Boolean), System.Data.DbType.Boolean, false, false, false)]
+        Administracion = 11,
+
+        [EnumTextValue("Baja")]
+        [ColumnEnum("Baja", typeof(System.Boolean), System.Data.DbType.Boolean, false, false, false)]
+        Baja = 12,
     }
     #endregion
 

@@ -102,6 +102,11 @@ namespace Obvobex.Altrix.Data.Bases
 			return GetByIdEmpleado(transactionManager, key.IdEmpleado);
 		}
 
+		public bool Delete(TransactionManager transactionManager, System.String _idEmpleado)
+		{
+			return Delete(transactionManager, new Obvobex.Altrix.Model.EmpleadosKey(_idEmpleado));
+		}
+
 		public override bool Delete(TransactionManager transactionManager, Obvobex.Altrix.Model.EmpleadosKey key)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
