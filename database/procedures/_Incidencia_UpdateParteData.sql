@@ -1,5 +1,11 @@
 -- parameters: @IdIncidencia
--- After the work reports of an incident change: the incident's amount is the sum of the amounts
--- of its reports.
-UPDATE [Incidencia] SET [ImporteBruto] = IFNULL((SELECT SUM(p.[ImporteBruto]) FROM [ParteOTM] p WHERE p.[IdIncidencia] = @IdIncidencia), 0)
+-- After the maintenance orders and work reports of an incident change: its treatment starts at
+-- its first report (when not set), and its corrective action, once it has orders, is finished (3)
+-- when all of them are finished (EstadoOT 2), else in progress (2).
+UPDATE [Incidencia] SET
+	[FechaInicioTratamiento] = IFNULL([FechaInicioTratamiento], (SELECT MIN(p.[FechaInicio]) FROM [ParteOTM] p WHERE p.[IdIncidencia] = @IdIncidencia)),
+	[EstadoAccionCorrectiva] = CASE
+		WHEN NOT EXISTS (SELECT 1 FROM [OTM] o WHERE o.[IdIncidencia] = @IdIncidencia) THEN [EstadoAccionCorrectiva]
+		WHEN NOT EXISTS (SELECT 1 FROM [OTM] o WHERE o.[IdIncidencia] = @IdIncidencia AND o.[EstadoOT] <> 2) THEN 3
+		ELSE 2 END
 WHERE [IdIncidencia] = @IdIncidencia;
