@@ -226,5 +226,23 @@ namespace Obvobex.Altrix.Tests
 			DataRepository.SeriesProvider.Increment("FAC", ref value);
 			Assert.Equal("43", value);
 		}
+
+		// Job 20: a stock movement on a pallet moves the units of the pallet's line for its article
+		// and lot (an entry adds, an exit takes away, a rollback undoes it) and the pallet's units.
+		[Fact]
+		public void StockMovementsUpdateTheirPalletLine()
+		{
+			SqlNetTiersProvider provider = DataRepository.Provider;
+			provider.ExecuteNonQuery(CommandType.Text, "INSERT INTO [Palet] ([IdPalet], [FechaAlta], [Bultos], [UnidadesPorBulto], [Existe], [EstadoPalet], [Unidades], [IdSysPalet], [EstadoMuestreo]) VALUES ('P7', '2026-01-01', 0, 0, 1, 0, 0, 7, 0)");
+			provider.ExecuteNonQuery(CommandType.Text, "INSERT INTO [MovimientoStock] ([IdMovimientoStock], [FechaMovimiento], [IdArticulo], [IdLote], [IdUnidadBase], [OrigenMovimiento], [TipoMovimiento], [Unidades], [Precio], [IdUnidadBase2], [Unidades2], [Medicado], [IdSysPalet]) VALUES (1, '2026-01-05', 'HARINA', 'L1', 'KG', 1, 1, 10, 2, 'KG', 10, 0, 7), (2, '2026-01-06', 'HARINA', 'L1', 'KG', 1, 0, 4, 2, 'KG', 4, 0, 7)");
+
+			DataRepository.MovimientoStockProvider.UpdateLineaPalet(1, true);
+			DataRepository.MovimientoStockProvider.UpdateLineaPalet(2, true);
+			Assert.Equal(6m, DataRepository.LineaPaletProvider.GetByIdSysPalet(7).Single().Unidades);
+			Assert.Equal(6m, DataRepository.PaletProvider.GetByIdSysPalet(null, 7).Unidades);
+
+			DataRepository.MovimientoStockProvider.UpdateLineaPalet(2, false);
+			Assert.Equal(10m, DataRepository.LineaPaletProvider.GetByIdSysPalet(7).Single().Unidades);
+		}
 	}
 }
