@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 
 using Obvobex.Altrix.Model;
 
@@ -41,12 +42,12 @@ namespace Obvobex.Altrix.Core.Services
 		/// <summary>
 		/// Retorna la lista de permisos globales
 		/// </summary>
-		TList<Seguridad> Permisos { get; }
+		List<Seguridad> Permisos { get; }
 
 		/// <summary>
 		/// Retorna la lista de permisos del usuario logueado
 		/// </summary>
-		TList<Seguridad> PermisosUsuario { get; }
+		List<Seguridad> PermisosUsuario { get; }
 
 		#region ObjectRights
 		/// <summary>
@@ -546,7 +547,7 @@ namespace Obvobex.Altrix.Core.Services
         /// <param name="idObject"></param>
         /// <param name="idAuth"></param>
         /// <returns></returns>
-        TList<Seguridad> GetObjectRights(int tipo, long idObject, long idAuth);
+        List<Seguridad> GetObjectRights(int tipo, long idObject, long idAuth);
 
         /// <summary>
         /// Retorna la lista de permisos disponibles para el objeto indicado.
@@ -557,7 +558,7 @@ namespace Obvobex.Altrix.Core.Services
         /// <remarks>
         /// Se utiliza para generar el control de selección de permisos.
         /// </remarks>
-        TList<Seguridad> GetObjectRights(int tipo, long idObject);
+        List<Seguridad> GetObjectRights(int tipo, long idObject);
 
         /// <summary>
         /// Retorna los permisos para el objeto indicado por los id's indicados
@@ -602,14 +603,14 @@ namespace Obvobex.Altrix.Core.Services
         /// </summary>
         /// <param name="idUser"></param>
         /// <returns></returns>
-        TList<Seguridad> UserRights(long idUser);
+        List<Seguridad> UserRights(long idUser);
 
         /// <summary>
         /// Retorna los permisos sobre objetos+targets definidos sobre el usuario actual o una
         /// excepción si el usuario no tiene acceso a la configuración de la Seguridad
         /// </summary>
         /// <returns></returns>
-        TList<Seguridad> UserRights();
+        List<Seguridad> UserRights();
 
         /// <summary>
         /// Retorna los permisos sobre la tabla indicada por "idTable" para el usuario indicado por "idUser"
@@ -646,13 +647,13 @@ namespace Obvobex.Altrix.Core.Services
         /// </summary>
         /// <param name="idUser"></param>
         /// <returns></returns>
-        TList<Seguridad> UserEntitiesRights(long idUser);
+        List<Seguridad> UserEntitiesRights(long idUser);
 
         /// <summary>
         /// Retorna los permisos sobre las tablas del usuario actual
         /// </summary>
         /// <returns></returns>
-        TList<Seguridad> UserEntitiesRights();
+        List<Seguridad> UserEntitiesRights();
 
         /// <summary>
         /// Retorna los permisos sobre el comando indicado por "command" para el usuario indicado por "idUser"
@@ -673,13 +674,13 @@ namespace Obvobex.Altrix.Core.Services
         /// </summary>
         /// <param name="idUser"></param>
         /// <returns></returns>
-        TList<Seguridad> UserCommandsRights(long idUser);
+        List<Seguridad> UserCommandsRights(long idUser);
 
         /// <summary>
         /// Retorna los permisos sobre los comandos del usuario actual
         /// </summary>
         /// <returns></returns>
-        TList<Seguridad> UserCommandsRights();
+        List<Seguridad> UserCommandsRights();
 
         /// <summary>
         /// Retorna los permisos sobre el informe indicado por "idReport" para el usuario indicado por "idUser"
@@ -700,13 +701,13 @@ namespace Obvobex.Altrix.Core.Services
         /// </summary>
         /// <param name="idUser"></param>
         /// <returns></returns>
-        TList<Seguridad> UserReportsRights(long idUser);
+        List<Seguridad> UserReportsRights(long idUser);
 
         /// <summary>
         /// Retorna los permisos sobre los informes del usuario actual
         /// </summary>
         /// <returns></returns>
-        TList<Seguridad> UserReportsRights();
+        List<Seguridad> UserReportsRights();
 
         /// <summary>
         /// Ejecuta la consulta indicada utilizando los parámetros indicados
@@ -721,7 +722,7 @@ namespace Obvobex.Altrix.Core.Services
         /// Si tipo es nulo, y target es nulo, retorna todos los permisos sobre el objeto indicado
         /// target puede ser nulo en cuyo caso renorna los permisos sobre el objeto indicado
         /// </remarks>
-        TList<Seguridad> GetAllRights(int? tipo, long? idObject, long? target);
+        List<Seguridad> GetAllRights(int? tipo, long? idObject, long? target);
 
         /// <summary>
         /// Id of the logged-in user; the overloads without idUser act for this user.

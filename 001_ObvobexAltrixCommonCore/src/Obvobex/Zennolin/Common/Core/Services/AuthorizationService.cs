@@ -93,6 +93,11 @@ namespace Obvobex.Altrix.Common.Core.Services
 
         }
 
+        public List<Seguridad> Permisos
+        {
+            get { return PermisosInternal; }
+        }
+
         public List<Seguridad> PermisosUsuario
         {
 
