@@ -118,7 +118,10 @@ namespace Obvobex.Altrix.Services
 		Dosificacion = 90004,
 		Ensacado = 90005,
 		Copos = 90006,
-		Granulacion2 = 100000
+		Granulacion2 = 100000,
+		// Last-operation names of the lot prefixes: weighing is done when bagging, granceado is the granulation.
+		Pesado = Ensacado,
+		Granceado = Granulacion1
 	}
 	
     public enum GPTipoArticuloEnum

@@ -303,7 +303,7 @@ namespace Obvobex.Altrix.Services
                     entities.Add(item as EntityBase);
                 }
 
-				result = provider.GPEspecieProvider.Insert(transactionManager, entityCollection);
+				result = provider.GPEspecieProvider.Insert(transactionManager, entityCollection) > 0;
 
                 // Rest other data if any
 
@@ -388,7 +388,7 @@ namespace Obvobex.Altrix.Services
                     entities.Add(item as EntityBase);
                 }
 
-				result = provider.GPEspecieProvider.Update(transactionManager, entityCollection);
+				result = provider.GPEspecieProvider.Update(transactionManager, entityCollection) > 0;
 
                 // Rest other data if any
 
@@ -546,7 +546,7 @@ namespace Obvobex.Altrix.Services
                     entities.Add(item as EntityBase);
                 }
 
-				result = provider.GPEspecieProvider.Delete(transactionManager, entityCollection);
+				result = provider.GPEspecieProvider.Delete(transactionManager, entityCollection) > 0;
 
                 // Rest other data if any
                 AltrixApp.Services.Get<ISyncService>()?.Sync(entities, "Delete");

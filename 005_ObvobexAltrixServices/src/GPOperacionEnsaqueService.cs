@@ -686,7 +686,7 @@ namespace Obvobex.Altrix.Services
             {
                 if (!linea.IdSysFormulaArticulo.HasValue)
                 {
-                    if (linea.TipoArticuloParte == GPConstants.ARTICULOCONSUMIDO)
+                    if (linea.TipoArticuloParte == (int)TipoArticuloParte.Consumo)
                     {
                         linea.IdSysFormulaArticulo = entity.IdSysFormulaAEnsacar;
                     }
@@ -810,11 +810,11 @@ namespace Obvobex.Altrix.Services
             // a single silo.
             if (!GPConfiguracionService.Current.EsSiloUnico)
             {
-                q.AppendEquals(StockColumn.UbicacionAlmacen, entity.IdSysSiloOrigen.ToString());
+                q.AppendEquals(StockColumn.IdSysAlmacen, entity.IdSysSiloOrigen.ToString());
             }
             else
             {
-                q.AppendInQuery(StockColumn.UbicacionAlmacen, StockService.Instance.GetAlmacenAgrupadoQuery(entity.IdSysSiloOrigen));
+                q.AppendInQuery(StockColumn.IdSysAlmacen, StockService.Instance.GetAlmacenAgrupadoQuery(entity.IdSysSiloOrigen));
             }
             bool noUsarGPSiloEnsaque = false;
             var noUsarGPSiloEnsaques = ParametroAplicacionService.Instance.GetValueByNombreParametro("NOUSARGPSILOENSAQUE");
@@ -826,7 +826,7 @@ namespace Obvobex.Altrix.Services
             }
             if (!noUsarGPSiloEnsaque)
             {
-                q.AppendInQuery(StockColumn.UbicacionAlmacen, "SELECT IdSysSilo FROM GPSilo WHERE AccesibleEnsaque=1");
+                q.AppendInQuery(StockColumn.IdSysAlmacen, "SELECT IdSysSilo FROM GPSilo WHERE AccesibleEnsaque=1");
             }
             var stockCollection = StockService.Instance.Find(q);
             // ordeno por fecha de alta para coger el más viejo antes (por si caduca)

@@ -133,9 +133,9 @@ namespace Obvobex.Altrix.Services
 
                 foreach (LineaOperacionFormula item in formula.LineaOperacionFormulaCollection)
                 {
-                    // Each operation gets the lines whose IdSysFormulaAgrupacion equals its
+                    // Each operation gets the lines whose IdOperacion equals its
                     // IdOperacion before it is saved and its ingredient units are updated.
-                    item.LineaFormulaCollection = formula.LineaFormulaCollectionGetByIdSysFormula.FindAll(LineaFormulaColumn.IdSysFormulaAgrupacion, item.IdOperacion);
+                    item.LineaFormulaCollection = formula.LineaFormulaCollectionGetByIdSysFormula.FindAll(LineaFormulaColumn.IdOperacion, item.IdOperacion);
                     LineaOperacionFormulaService.Instance.Save(item);
                     LineaOperacionFormulaService.Instance.ActualizaUnidadesIngredientes(item);
                     ParametroLineaOperacionFormulaService.Instance.Save(item.ParametroLineaOperacionFormulaCollection);

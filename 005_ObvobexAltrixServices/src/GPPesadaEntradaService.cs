@@ -178,7 +178,7 @@ namespace Obvobex.Altrix.Services
 
             string query = "SELECT IdProveedor FROM Proveedor WHERE IdSysEmpresa=" + entity.IdSysProveedor.ToString();
             string idProveedor = QueryService.ExecuteScalar<string>(query);
-            Obvobex.Altrix.Model.AlbaranCompra a = AlbaranCompraService.Instance.CreaNuevoAlbaranCompra(idProveedor, idArticulo);
+            Obvobex.Altrix.Model.AlbaranCompra a = AlbaranCompraService.Instance.CreaNuevoAlbaranCompra(idProveedor, idArticulo, null);
 
             // The new note is expected to come back with its first line already in place.
             Obvobex.Altrix.Model.LineaAlbaranCompra lac = a.LineaAlbaranCompraCollection[0];
@@ -312,7 +312,7 @@ namespace Obvobex.Altrix.Services
                     // esto es asi SOLO cuando pesada entrada SIEMPRE crea albarán proveedor
                     mov.FechaMovimiento = entity.FechaHoraSalida ?? entity.FechaHoraEntrada;
 
-                    mov.TipoMovimiento = (byte)EAlbaranTipoMovimiento.Compra;
+                    mov.TipoMovimiento = (byte)TipoMovimiento.Entrada;
                     mov.IdDocumento = lineaAlbaran.IdDocument;
                     mov.IdUnico = lineaAlbaran.IdSysAlbaran == null ? lineaAlbaran.IdDocument : lineaAlbaran.IdSysAlbaran.ToString();
 
@@ -439,7 +439,7 @@ namespace Obvobex.Altrix.Services
 
         public Model.TList<Model.SilosAlternativos> GetSilosAlternativosCollectionGetByIdSysPesada(string IdSysPesada)
         {
-            return SilosAlternativosService.Instance.GetByIdTabla(385).FindAll(SilosAlternativosColumn.IdEntidad, IdSysPesada);
+            return SilosAlternativosService.Instance.GetByIdTabla(385).FindAll(SilosAlternativosColumn.IdDocumento, IdSysPesada);
         }
 
         #endregion

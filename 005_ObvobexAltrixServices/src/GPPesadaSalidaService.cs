@@ -96,11 +96,11 @@ namespace Obvobex.Altrix.Services
                     // With no IdSysFormula value on the entity, only the article-level check is
                     // used. When a formula id exists, it is passed on so the check can take it
                     // into account.
-                    if (((MutableEntityBase)entity).GetAnyPropertyValue("IdSysFormula") == null)
+                    if (EntityUtil.GetAnyPropertyValue(entity, "IdSysFormula") == null)
                         entity.Medicado = GPArticuloService.Instance.EsArticuloMedicado(albaran.LineasAlbaranesCollection.Find(LineasAlbaranesColumn.IdLineaAlbaran, entity.IdLineaAlbaran));
                     else
                     {
-                        long? idSysFormula = (long?)((MutableEntityBase)entity).GetAnyPropertyValue("IdSysFormula");
+                        long? idSysFormula = (long?)EntityUtil.GetAnyPropertyValue(entity, "IdSysFormula");
                         if (idSysFormula != null)
                             entity.Medicado = GPArticuloService.Instance.EsArticuloMedicado(albaran.LineasAlbaranesCollection.Find(LineasAlbaranesColumn.IdLineaAlbaran, entity.IdLineaAlbaran), idSysFormula);
                         else
@@ -217,7 +217,7 @@ namespace Obvobex.Altrix.Services
             from organizacionactivo oat
             inner join GPSilo s inner join organizacionactivo oas on oas.idtipoactivo={1} and oas.Nombre=s.Silo
             on oas.NodePath like  oat.NodePath+'%'
-            where oat.idtipoactivo={2} and s.idsyssilo={0}", idSysSilo, (int)TipoActivoPredefinido.SiloGranel, (int)TipoActivoPredefinido.Tunel));
+            where oat.idtipoactivo={2} and s.idsyssilo={0}", idSysSilo, TipoActivo.SILO, TipoActivo.TUNELCARGA));
         }
         
         /// <summary>
@@ -842,7 +842,7 @@ WHERE IdSysPesada={0}", entity.IdSysPesada, EstadoLineaOrdenCarga.Pendiente));
 
         public TList<SilosAlternativos> GetSilosAlternativosCollectionGetByIdSysPesada(String IdSysPesada)
         {
-            return SilosAlternativosService.Instance.GetByIdTabla(ERPTables.GPPesadaSalida).FindAll(SilosAlternativosColumn.IdRegistro, IdSysPesada);
+            return SilosAlternativosService.Instance.GetByIdTabla(ERPTables.GPPesadaSalida).FindAll(SilosAlternativosColumn.IdDocumento, IdSysPesada);
         }
 
         /// <summary>

@@ -154,7 +154,7 @@ namespace Obvobex.Altrix.Services
 		
         public GPReceta GetModeloByIdSysArticulo(long idSysArticulo)
         {
-            TList<GPReceta> res = Search("EsModelo = 1 AND IdSysArticulo=" + idSysArticulo.ToString()) as TList<GPReceta>;
+            TList<GPReceta> res = Search("EsModelo = 1 AND IdSysArticulo=" + idSysArticulo.ToString(), null) as TList<GPReceta>;
             // Returns the first model recipe of the article, or null when it has none.
             if (res.Count > 0)
             {
@@ -177,7 +177,7 @@ namespace Obvobex.Altrix.Services
             if (pmCodigo.ToString() != "")
             {
                 // Quotes in the code are doubled before being placed in the filter.
-                TList<GPReceta> res = Search("Codigo = '" + pmCodigo.ToString().Replace("'", "''") + "'") as TList<GPReceta>;
+                TList<GPReceta> res = Search("Codigo = '" + pmCodigo.ToString().Replace("'", "''") + "'", null) as TList<GPReceta>;
                 if (res.Count > 0)
                 {
                     return res[0];
@@ -196,7 +196,7 @@ namespace Obvobex.Altrix.Services
             string pmCodigo = results[0];
 
             if(pmCodigo.ToString() != ""){
-                TList<GPReceta> res = Search("Codigo = '" + pmCodigo.ToString().Replace("'", "''") + "'") as TList<GPReceta>;
+                TList<GPReceta> res = Search("Codigo = '" + pmCodigo.ToString().Replace("'", "''") + "'", null) as TList<GPReceta>;
                 if (res.Count > 0)
                 {
                     return res[0];
@@ -746,13 +746,13 @@ where IdReceta={0}", idReceta, idLineaPedido, "kg"));
                 codigo += pm.IdReceta;
             }
 
-            result = Search(string.Format("IdReceta in ({0})", codigo)) as TList<GPReceta>;
+            result = Search(string.Format("IdReceta in ({0})", codigo), null) as TList<GPReceta>;
             return result;
         }
         public TList<GPReceta> GetAllMedicatedPacks()
         {
             // Packs are identified by having a code.
-            return Search("Codigo is not null") as TList<GPReceta>;
+            return Search("Codigo is not null", null) as TList<GPReceta>;
         }
 
         #region Static Members

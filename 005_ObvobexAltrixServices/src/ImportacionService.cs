@@ -160,7 +160,7 @@ namespace Obvobex.Altrix.Services
 
 		public string GetIMPDescriptor(long idSysImportacion)
 		{
-			string result = QueryService.ExecuteScalar<string>("Importacion", ImportacionColumn.Importacion.ToString(), idSysImportacion);
+			string result = QueryService.ExecuteScalar<string>("Importacion", ImportacionColumn.IMP.ToString(), idSysImportacion);
 
 			return result;
 		}

@@ -235,7 +235,7 @@ namespace Obvobex.Altrix.Services
         {
             // The new instance comes from the application service, not from CreateImportacion, and
             // it is not persisted here.
-            return base.AppService.Create<Importacion>();
+            return AppService.Create<Importacion>();
         }
 
         public void SaveEntity(object entity)

@@ -113,12 +113,12 @@ namespace Obvobex.Altrix.Services
       public VList<ReportsView> GetReportsFromGroup (string reportGroup, string language, bool languageIsNull)
       {
          ReportsViewQuery query = new ReportsViewQuery ();
-         query.Append (ReportsViewColumn.Grpreport, reportGroup);
+         query.Append (ReportsViewColumn.ReportGroup, reportGroup);
          if (!String.IsNullOrEmpty (language)) {
-            query.Append (ReportsViewColumn.Language, language);
+            query.Append (ReportsViewColumn.IdIdioma, language);
          }
          else if (languageIsNull) {
-            query.AppendIsNull (ReportsViewColumn.Language);
+            query.AppendIsNull (ReportsViewColumn.IdIdioma);
          }
          ReportsViewService reportsViewService = new ReportsViewService ();
          

@@ -44,7 +44,7 @@ namespace Obvobex.Altrix.Services
                 return false;
             }
 
-            if (entity.EstadoInventario == EstadoInventario.Cerrado)
+            if (entity.EstadoInventario == (int)EstadoInventario.Cerrado)
             {
                 throw new Exception(Resources.exc_CantRemoveRegularizedInventory);
             }
@@ -254,7 +254,7 @@ namespace Obvobex.Altrix.Services
                     MovimientoStockService.Instance.Save(m);
                 }
 
-                inventario.EstadoInventario = EstadoInventario.Cerrado;
+                inventario.EstadoInventario = (int)EstadoInventario.Cerrado;
                 Save(inventario);
 
                 trans.Complete();
@@ -294,7 +294,7 @@ namespace Obvobex.Altrix.Services
 
                 if (pallet.IdSysAlmacen == linea.IdSysAlmacen)
                 {
-                    StockService.Instance.GetStockAt(linea.IdArticulo, linea.IdSysAlmacen, linea.IdLote, inventario.FechaRegularizacion, out stock, linea.IdSysPalet);             
+                    StockService.Instance.GetStockAt(linea.IdArticulo, linea.IdSysAlmacen, linea.IdLote, inventario.FechaRegularizacion, ref stock, linea.IdSysPalet);             
                     decimal unidSalida = stock.GetValueOrDefault() - stockLinea;
                     if (unidSalida != decimal.Zero)
                     {
@@ -334,12 +334,12 @@ namespace Obvobex.Altrix.Services
                 if (inventario.FechaRegularizacion.Value.Date == DateTime.Now.Date)
                 {
                     StockService.Instance.GetStockActual(linea.IdArticulo, linea.IdSysAlmacen, linea.IdLote,
-                                                     out stock);
+                                                     ref stock);
                 }
                 else
                 {
                     StockService.Instance.GetStockAt(linea.IdArticulo, linea.IdSysAlmacen, linea.IdLote,
-                                                     inventario.FechaRegularizacion, out stock, null);
+                                                     inventario.FechaRegularizacion, ref stock, null);
                 }
 
                 decimal unidSalida = stock.GetValueOrDefault() - stockLinea;
@@ -383,7 +383,7 @@ namespace Obvobex.Altrix.Services
 
             if (pallet.IdSysAlmacen == linea.IdSysAlmacen)
             {
-                StockService.Instance.GetStockAt(null, linea.IdSysAlmacen, null, inventario.FechaRegularizacion, out stock, linea.IdSysPalet);
+                StockService.Instance.GetStockAt(null, linea.IdSysAlmacen, null, inventario.FechaRegularizacion, ref stock, linea.IdSysPalet);
 
                 decimal unidSalida = stock.GetValueOrDefault() - stockLinea;
 

@@ -102,7 +102,7 @@ namespace Obvobex.Altrix.Services
                     // The article lookup above may return null; this call dereferences it whenever
                     // a warehouse is set.
                     if (entity.IdSysAlmacen != null)
-                        GPSiloService.Instance.UpdateArticulo((long) entity.IdSysAlmacen, articulo.IdSysObject, entity.IdSysFormula);
+                        GPSiloService.Instance.UpdateArticulo((int) entity.IdSysAlmacen, articulo.IdSysObject, entity.IdSysFormula);
 
                     SilosAlternativosService.Instance.Save(entity.SilosAlternativosCollectionGetByIdTabla);
 
@@ -555,13 +555,13 @@ namespace Obvobex.Altrix.Services
         {
             // Delegation items are filtered by table 86, matching on the line id as record id.
             return ItemsDelegacionService.Instance.GetByIdTabla(86)
-                .FindAll(ItemsDelegacionColumn.IdRegistro, IdLineaAlbaran);
+                .FindAll(ItemsDelegacionColumn.IdDocumento, IdLineaAlbaran);
         }
 
         public TList<SilosAlternativos> GetSilosAlternativosCollectionGetByIdLineaAlbaran(Int64 IdLineaAlbaran)
         {
             return SilosAlternativosService.Instance.GetByIdTabla(86)
-                .FindAll(SilosAlternativosColumn.IdRegistro, IdLineaAlbaran.ToString());
+                .FindAll(SilosAlternativosColumn.IdDocumento, IdLineaAlbaran.ToString());
         }
 
         public List<ParteLineaAlbaran> GetParteLineaAlbaranByIdLineaAlbaran(Int64 IdLineaAlbaran)

@@ -69,14 +69,14 @@ namespace Obvobex.Altrix.Services
 
                     foreach (LineaDUA line in lines)
                     {
-                        MovimientoStockService.Instance.DeleteByDocumentItem((long)OriginMovement.Documento, entity.IdSysDUASource.DUA, line.IdLineaDUA);
+                        MovimientoStockService.Instance.DeleteByDocumentItem((int)OrigenMovimiento.DUA, entity.IdSysDUASource.DUA, line.IdLineaDUA);
                         base.Delete(line);
                     }
                     DespachaContenedor(entity, false);
                 }
                 else
                 {
-                    MovimientoStockService.Instance.DeleteByDocumentItem((long)OriginMovement.Documento, entity.IdSysDUASource.DUA, entity.IdLineaDUA);
+                    MovimientoStockService.Instance.DeleteByDocumentItem((int)OrigenMovimiento.DUA, entity.IdSysDUASource.DUA, entity.IdLineaDUA);
                     base.Delete(entity);
                 }
                 transaction.Complete();
@@ -121,7 +121,7 @@ namespace Obvobex.Altrix.Services
                 // Old movements for this line are removed before saving so a re-save rebuilds them
                 // instead of adding duplicates; it runs even for a new line, where nothing matches
                 // yet.
-                MovimientoStockService.Instance.DeleteByDocumentItem((long)OriginMovement.Documento, entity.IdSysDUASource.DUA, entity.IdLineaDUA);
+                MovimientoStockService.Instance.DeleteByDocumentItem((int)OrigenMovimiento.DUA, entity.IdSysDUASource.DUA, entity.IdLineaDUA);
 
                 result = base.Save(entity);
 
@@ -147,7 +147,7 @@ namespace Obvobex.Altrix.Services
             // Existing lines lose their previous movements first, so calling this directly also
             // keeps a single exit/entry pair per line.
             if (linea.IsNew == false)
-                MovimientoStockService.Instance.DeleteByDocumentItem((long)OriginMovement.Documento, dua.DUA, linea.IdLineaDUA);
+                MovimientoStockService.Instance.DeleteByDocumentItem((int)OrigenMovimiento.DUA, dua.DUA, linea.IdLineaDUA);
 
             // The current stock of the source warehouse sets the price of both movements; with no
             // stock record the price is 0 and the price unit is null.
@@ -160,8 +160,8 @@ namespace Obvobex.Altrix.Services
             mov.IdSysAlmacen = linea.IdSysAlmacen;
             mov.Unidades = linea.Unidades;
             mov.IdUnidadBase = linea.IdUnidadBase;
-            mov.TipoMovimiento = (short)MovementType.Salida;
-            mov.OrigenMovimiento = (long)OriginMovement.Documento;
+            mov.TipoMovimiento = (short)TipoMovimiento.Salida;
+            mov.OrigenMovimiento = (int)OrigenMovimiento.DUA;
             mov.IdTipoMovimientoStock = (int)MovementDUA.Salida;
             mov.IdDocumento = dua.DUA;
             mov.IdUnico = dua.IdSysDUA.ToString();
@@ -181,8 +181,8 @@ namespace Obvobex.Altrix.Services
             mov2.IdSysAlmacen = linea.IdSysAlmacenDestino;
             mov2.Unidades = mov.Unidades;
             mov2.IdUnidadBase = mov.IdUnidadBase;
-            mov2.TipoMovimiento = (short)MovementType.Entrada;
-            mov2.OrigenMovimiento = (long)OriginMovement.Documento;
+            mov2.TipoMovimiento = (short)TipoMovimiento.Entrada;
+            mov2.OrigenMovimiento = (int)OrigenMovimiento.DUA;
             // The entry movement type depends on EsDVDA, while the exit movement is always
             // MovementDUA.Salida.
             mov2.IdTipoMovimientoStock = (dua.EsDVDA) ? (int)MovementDUA.Entrada : (int)MovementDUA.Importación;

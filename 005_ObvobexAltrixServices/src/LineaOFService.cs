@@ -96,18 +96,18 @@ namespace Obvobex.Altrix.Services
         }
 
         /// <summary>
-        /// Lines belong to a process when their origin order (IdOFOrigen) has that IdProcesoOF in
-        /// the OF table. With onlyConsumibles set, only lines whose ReferenciaOrigenPrincipal is
+        /// Lines belong to a process when their order (IdOF) has that IdProcesoOF in
+        /// the OF table. With onlyConsumibles set, only lines whose TipoArticuloFormula is
         /// zero or greater are kept.
         /// </summary>
         public TList<LineaOF> GetByIdProcesoOF(long idProcesoOF, bool onlyConsumibles)
         {
             LineaOFQuery filterBuilder = new LineaOFQuery();
 
-            filterBuilder.AppendInQuery(LineaOFColumn.IdOFOrigen, string.Format("SELECT IdOF FROM [OF] WHERE IdProcesoOF = {0}", idProcesoOF));
+            filterBuilder.AppendInQuery(LineaOFColumn.IdOF, string.Format("SELECT IdOF FROM [OF] WHERE IdProcesoOF = {0}", idProcesoOF));
 
             if (onlyConsumibles)
-                filterBuilder.AppendGreaterThanOrEqual(LineaOFColumn.ReferenciaOrigenPrincipal, "0");
+                filterBuilder.AppendGreaterThanOrEqual(LineaOFColumn.TipoArticuloFormula, "0");
 
             return Find(filterBuilder);
         }

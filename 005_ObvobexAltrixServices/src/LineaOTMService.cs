@@ -120,11 +120,11 @@ namespace Obvobex.Altrix.Services
 
             if (idOperacion.HasValue)
             {
-                q.AppendEquals(LineaOTMColumn.CodOperacion, idOperacion.ToString());
+                q.AppendEquals(LineaOTMColumn.IdOperacion, idOperacion.ToString());
             }
             else
             {
-                q.AppendIsNull(LineaOTMColumn.CodOperacion);
+                q.AppendIsNull(LineaOTMColumn.IdOperacion);
             }
 
             // Sorting IdEmpleado descending puts null employees last, so a line for the given
@@ -168,11 +168,11 @@ namespace Obvobex.Altrix.Services
 
             if (idOperacion.HasValue)
             {
-                q.AppendEquals(LineaOTMColumn.CodOperacion, idOperacion.ToString());
+                q.AppendEquals(LineaOTMColumn.IdOperacion, idOperacion.ToString());
             }
             else
             {
-                q.AppendIsNull(LineaOTMColumn.CodOperacion);
+                q.AppendIsNull(LineaOTMColumn.IdOperacion);
             }
 
             TList<LineaOTM> list = this.Find(q, "ORDER BY IdEmpleado DESC");
@@ -248,11 +248,11 @@ namespace Obvobex.Altrix.Services
 
             if (idOperacion.HasValue)
             {
-                q.AppendEquals(LineaOTMColumn.CodOperacion, idOperacion.ToString());
+                q.AppendEquals(LineaOTMColumn.IdOperacion, idOperacion.ToString());
             }
             else
             {
-                q.AppendIsNull(LineaOTMColumn.CodOperacion);
+                q.AppendIsNull(LineaOTMColumn.IdOperacion);
             }
 
             return q;
@@ -320,7 +320,7 @@ Left Join Prioridad pr on pr.IdPrioridad = OTM.IdPrioridad";
             // IS NULL when empty.
             string query = string.Format(@"
                 delete lineaotm from lineaotm l inner join otm on otm.idotm = l.idotm WHERE
-                IdOTMSerie={0} AND TipoRecurrencia = {1} AND IdEmpleado ", resource.IdOTM, (int)TipoRecurrenciaOTM.Serie);
+                IdOTMSerie={0} AND TipoRecurrencia = {1} AND IdEmpleado ", resource.IdOTM, (int)TipoRecurrencia.Serie);
 
             if (string.IsNullOrEmpty(resource.IdEmpleado))
             {

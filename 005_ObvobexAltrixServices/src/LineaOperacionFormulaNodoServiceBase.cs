@@ -678,7 +678,7 @@ namespace Obvobex.Altrix.Services
 
 				// This overload deletes by key values alone and does not hand the deletion to the
 				// sync service.
-				result = currentProvider.LineaOperacionFormulaNodoProvider.Delete(transactionManager, _idLineaOperacionFormula, _idNode);
+				result = currentProvider.LineaOperacionFormulaNodoProvider.Delete(transactionManager, new LineaOperacionFormulaNodoKey(_idLineaOperacionFormula, _idNode));
                 // The commit follows the same rule as the other writes: only a transaction opened
                 // by this call is committed here.
                 HandleTransactionCommit(transactionManager, bCreatedTransaction);

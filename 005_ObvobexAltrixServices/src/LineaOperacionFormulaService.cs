@@ -112,7 +112,7 @@ namespace Obvobex.Altrix.Services
             TList<ParametroOperacion> paramOp = ParametroOperacionService.Instance.GetByIdOperacion(entity.IdOperacion);
             foreach (ParametroOperacion pop in paramOp)
             {
-                    if (ParametroLineaOperacionFormulaCollection.Find(ParametroLineaOperacionFormulaColumn.IdParametroOperacion, pop.IdParametroProduccion) == null)
+                    if (ParametroLineaOperacionFormulaCollection.Find(ParametroLineaOperacionFormulaColumn.IdParametroProduccion, pop.IdParametroProduccion) == null)
                     {
                         // Añadimos el parámetro que no está en la lista de la Line de Fórmula
                         ParametroLineaOperacionFormula pf = AppService.Create<ParametroLineaOperacionFormula>();

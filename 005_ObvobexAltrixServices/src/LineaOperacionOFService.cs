@@ -96,7 +96,7 @@ namespace Obvobex.Altrix.Services
                 throw new Exception(message);
             }
 
-            lineaOperacionOF.LineaOFCollection = LineaOFService.Instance.Search(string.Format("IdLineaOperacionOF={0} and TipoArticuloFormula={1:d}", lineaOperacionOF.IdLineaOperacionOF, TipoArticuloFormula.ProductoGenerado)) as TList<LineaOF>;
+            lineaOperacionOF.LineaOFCollection = LineaOFService.Instance.Search(string.Format("IdLineaOperacionOF={0} and TipoArticuloFormula={1:d}", lineaOperacionOF.IdLineaOperacionOF, TipoArticuloFormula.ProductoGenerado), null) as TList<LineaOF>;
             //Cogemos la primera línea de producto generado de la orden de envasado
             if (lineaOperacionOF.LineaOFCollection == null || lineaOperacionOF.LineaOFCollection.Count == 0)
             {

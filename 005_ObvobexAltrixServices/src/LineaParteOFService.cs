@@ -78,7 +78,7 @@ namespace Obvobex.Altrix.Services
                 ms.IdSysFormula = linea.IdSysFormulaArticulo;
                 // The line's own medicated flag always wins. The medicado argument counts only for
                 // lines whose TipoArticuloParte is Producto.
-                ms.Medicado = linea.Medicado || (linea.TipoArticuloParte == (int)TipoLineaArticuloParteOF.Producto ? medicado : false);
+                ms.Medicado = linea.Medicado || (linea.TipoArticuloParte == (int)TipoArticuloParte.Generado ? medicado : false);
                 ms.Observaciones = linea.ObservacionesLinea;
                 MovimientoStockService.Instance.Save(ms);
             }
@@ -114,7 +114,7 @@ namespace Obvobex.Altrix.Services
                         ms.IdTransaccion = linea.IdLineaParteOF;
                         ms.IdTipoMovimientoStock = linea.IdTipoMovimientoStock;
                         ms.IdSysFormula = linea.IdSysFormulaArticulo;
-                        ms.Medicado = linea.Medicado || (linea.TipoArticuloParte == (int)TipoLineaArticuloParteOF.Producto ? medicado : false);
+                        ms.Medicado = linea.Medicado || (linea.TipoArticuloParte == (int)TipoArticuloParte.Generado ? medicado : false);
                         ms.IdSysPalet = paletlinea.IdSysPalet;
                         ms.Observaciones = linea.ObservacionesLinea;
                         MovimientoStockService.Instance.Save(ms);

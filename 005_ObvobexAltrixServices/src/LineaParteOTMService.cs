@@ -44,7 +44,7 @@ namespace Obvobex.Altrix.Services
 			using(AxTransaction t = new AxTransaction(entity))
 			{
 				MovimientoStockService msSvc = new MovimientoStockService();
-				msSvc.DeleteByDocumentItem((int)TipoOrigenMovimiento.ParteOT, entity.IdDocument, entity.IdLineaParteOT);
+				msSvc.DeleteByDocumentItem((int)OrigenMovimiento.ParteOTM, entity.IdDocument, entity.IdLineaParteOT);
 				
 				// This must run while the line still exists, because it resets the order line only
 				// when exactly one report line remains for it.
@@ -119,7 +119,7 @@ namespace Obvobex.Altrix.Services
 		public void GeneraMovimientoStock(ParteOTM parte, LineaParteOTM linea)
 		{			
 			//Generamos el movimiento de stock
-			if ( linea.IdTipoRecurso == (int)RecursoParteOT.Material )
+			if ( linea.IdTipoRecurso == (int)IdTipoRecurso.Material )
 			{
 				// Añadimos el movimiento stock
 				MovimientoStock m = AppService.Create<MovimientoStock>();
@@ -135,7 +135,7 @@ namespace Obvobex.Altrix.Services
 				m.TipoMovimiento = (short)TipoMovimiento.Salida;
 				m.Precio = (decimal)linea.PrecioCoste; // No alimenta el precio de venta, pone el de coste según carpeta.
 				m.IdUnidadPrecio = linea.IdUnidadPrecio;
-				m.OrigenMovimiento = (int)TipoOrigenMovimiento.ParteOT;
+				m.OrigenMovimiento = (int)OrigenMovimiento.ParteOTM;
 				// Origin, report id and line id tie the movement to this line so Delete can remove
 				// it by document and line.
 				m.IdUnico = parte.IdParteOT.ToString();

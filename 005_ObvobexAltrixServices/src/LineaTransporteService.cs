@@ -30,7 +30,7 @@ namespace Obvobex.Altrix.Services
 			// Complete leaves both in place.
 			using (AxTransaction t = new AxTransaction(entity))
 			{
-				new MovimientoStockService().DeleteByDocumentItem((int)TipoOrigenMovimientoStock.OrdenTransporte, entity.IdTransporte, entity.IdLineaTransporte);
+				new MovimientoStockService().DeleteByDocumentItem((int)OrigenMovimiento.OrdenTransporte, entity.IdTransporte, entity.IdLineaTransporte);
 
 				bCorrecto = base.Delete(entity);
 
@@ -48,7 +48,7 @@ namespace Obvobex.Altrix.Services
         {
             if (!linea.IsNew)
             {
-                MovimientoStockService.Instance.DeleteByDocumentItem((int)TipoOrigenMovimientoStock.OrdenTransporte, transporte.IdTransporte, linea.IdLineaTransporte);
+                MovimientoStockService.Instance.DeleteByDocumentItem((int)OrigenMovimiento.OrdenTransporte, transporte.IdTransporte, linea.IdLineaTransporte);
             }
 
             var stock = Obvobex.Altrix.Services.StockService.Instance.GetStockActual(linea.IdArticulo, linea.IdSysAlmacen, linea.IdLote);
@@ -72,7 +72,7 @@ namespace Obvobex.Altrix.Services
                 movimientoSalir.IdUnidadBase = linea.IdUnidadBase;
                 movimientoSalir.IdLote = linea.IdLote;
                 movimientoSalir.TipoMovimiento = (byte)TipoMovimientoStock.Salir;
-                movimientoSalir.OrigenMovimiento = (byte)TipoOrigenMovimientoStock.OrdenTransporte;
+                movimientoSalir.OrigenMovimiento = (byte)OrigenMovimiento.OrdenTransporte;
                 movimientoSalir.IdDocumento = transporte.IdDocument;
                 movimientoSalir.IdUnico = transporte.IdTransporte;
                 movimientoSalir.IdTransaccion = linea.IdLineaTransporte;
@@ -101,7 +101,7 @@ namespace Obvobex.Altrix.Services
                     // An empty destination lot falls back to the source lot.
                     movimientoEntrar.IdLote = String.IsNullOrEmpty(linea.IdLoteDestino) ? linea.IdLote : linea.IdLoteDestino;
                     movimientoEntrar.TipoMovimiento = (byte)TipoMovimientoStock.Entrar;
-                    movimientoEntrar.OrigenMovimiento = (byte)TipoOrigenMovimientoStock.OrdenTransporte;
+                    movimientoEntrar.OrigenMovimiento = (byte)OrigenMovimiento.OrdenTransporte;
                     movimientoEntrar.IdDocumento = transporte.IdDocument;
                     movimientoEntrar.IdUnico = transporte.IdTransporte;
                     movimientoEntrar.IdTransaccion = linea.IdLineaTransporte;

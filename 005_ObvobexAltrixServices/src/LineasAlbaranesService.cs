@@ -509,7 +509,7 @@ namespace Obvobex.Altrix.Services
 
 		public TList<ItemsDelegacion> GetItemsDelegacionCollectionGetByIdLineaAlbaran(long IdLineaAlbaran)
 		{
-			return ItemsDelegacionService.Instance.GetByIdTabla(51).FindAll(Obvobex.Altrix.Model.ItemsDelegacionColumn.IdRecord, IdLineaAlbaran);
+			return ItemsDelegacionService.Instance.GetByIdTabla(51).FindAll(Obvobex.Altrix.Model.ItemsDelegacionColumn.IdDocumento, IdLineaAlbaran);
 		}
 
         /// <summary>

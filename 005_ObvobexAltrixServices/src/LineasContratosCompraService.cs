@@ -82,7 +82,7 @@ namespace Obvobex.Altrix.Services
 
             var importeBase = importe - importeDtoProntoPago;
 
-            if (contrato.TratamientoIVA != TratamientoIVA.SinIVA)
+            if (contrato.TratamientoIVA != (int)TratamientoIVA.SinIVA)
             {
                 var tipoIVA = TipoIVAService.Instance.GetByIdTipoIVA(linea.IdTipoIVA);
 
@@ -92,7 +92,7 @@ namespace Obvobex.Altrix.Services
 
                 // Surcharge is zeroed on the fetched VAT type unless the contract uses surcharge
                 // treatment.
-                if (contrato.TratamientoIVA != TratamientoIVA.Recargo)
+                if (contrato.TratamientoIVA != (int)TratamientoIVA.Recargo)
                     tipoIVA.Recargo = 0m;
 
                 iVA = TipoIVAService.Instance.CalculaIVA(importeBase, tipoIVA, linea.IVAIncluido);
@@ -171,7 +171,7 @@ namespace Obvobex.Altrix.Services
 
         public TList<ItemsDelegacion> GetItemsDelegacionCollectionGetByIdLineaContrato(long IdLineaContrato)
         {
-            var l = ItemsDelegacionService.Instance.GetByIdTabla(82).FindAll(ItemsDelegacionColumn.IdItem, IdLineaContrato);
+            var l = ItemsDelegacionService.Instance.GetByIdTabla(82).FindAll(ItemsDelegacionColumn.IdDocumento, IdLineaContrato);
             
             return l;
         }

@@ -120,13 +120,13 @@ namespace Obvobex.Altrix.Services
             contrato.ImporteDtoVentas += dtoVentas;
             
 
-            if (contrato.TratamientoIVA != IvaTreatments.SinIva)
+            if (contrato.TratamientoIVA != (int)TratamientoIVA.SinIVA)
             {
                 TipoIVA tipoIVA = TipoIVAService.Instance.GetByIdTipoIVA(linea.IdTipoIVA);
                 if (tipoIVA == null) throw new Exception("Debe indicar el tipo de IVA de la línea");
                 // The surcharge is zeroed on the loaded rate object unless the contract uses the
                 // surcharge treatment, so it applies only there.
-                if (contrato.TratamientoIVA != IvaTreatments.ConReIva) tipoIVA.Recargo = 0;
+                if (contrato.TratamientoIVA != (int)TratamientoIVA.ConREyIVA) tipoIVA.Recargo = 0;
 
                 importeIVA = TipoIVAService.Instance.CalculaIVA(baseImponible, tipoIVA, linea.IVAIncluido);
                 // When the price already includes VAT, the tax is taken out of the base so that
@@ -223,7 +223,7 @@ namespace Obvobex.Altrix.Services
 
         public TList<ItemsDelegacion> GetItemsDelegacionCollectionGetByIdLineaContrato(System.Int64 IdLineaContrato)
         {
-            return ItemsDelegacionService.Instance.GetByIdTabla(DataBaseTables.ContratosLineas).FindAll(ItemsDelegacionColumn.IdItem, IdLineaContrato);
+            return ItemsDelegacionService.Instance.GetByIdTabla(DataBaseTables.ContratosLineas).FindAll(ItemsDelegacionColumn.IdDocumento, IdLineaContrato);
         }
         
         /// <summary>

@@ -80,7 +80,7 @@ namespace Obvobex.Altrix.Services
 		public TList<ItemsDelegacion> GetItemsDelegacionCollectionGetByIdLineaOferta(long IdLineaOferta)
 		{
 			TList<ItemsDelegacion> items = ItemsDelegacionService.Instance.GetByIdTabla((int)TablasMaestras.LineasOfertas);
-			return items.FindAll(ItemsDelegacionColumn.IdRegistro, IdLineaOferta);
+			return items.FindAll(ItemsDelegacionColumn.IdDocumento, IdLineaOferta);
 		}
 
 		public override bool Delete(LineasOfertas entity)

@@ -119,14 +119,14 @@ namespace Obvobex.Altrix.Services
 
             // Orders marked NoSujeto, or lines with no IdTipoIVA, keep sIVA at 0 and the base
             // equals the discounted amount.
-            if (pedido.TratamientoIVA != TratamientoIVA.NoSujeto && !string.IsNullOrEmpty(linea.IdTipoIVA))
+            if (pedido.TratamientoIVA != (int)TratamientoIVA.NoSujeto && !string.IsNullOrEmpty(linea.IdTipoIVA))
             {
                 TipoIVA tiva = TipoIVAService.Instance.GetByIdTipoIVA(linea.IdTipoIVA);
                 if (tiva != null)
                 {
                     // The recargo is cleared on the TipoIVA object just loaded, so it only applies
                     // when the order's treatment is Normal.
-                    if (pedido.TratamientoIVA != TratamientoIVA.Normal)
+                    if (pedido.TratamientoIVA != (int)TratamientoIVA.Normal)
                         tiva.Recargo = 0;
                     sIVA = TipoIVAService.Instance.CalculaIVA(impPreIva, tiva, linea.IVAIncluido);
                 }
@@ -225,7 +225,7 @@ namespace Obvobex.Altrix.Services
 
         public TList<ItemsDelegacion> GetItemsDelegacionCollectionGetByIdLineaPedido(long IdLineaPedido)
         {
-            return ItemsDelegacionService.Instance.GetByIdTabla(84).FindAll(ItemsDelegacionColumn.IdItem, IdLineaPedido);
+            return ItemsDelegacionService.Instance.GetByIdTabla(84).FindAll(ItemsDelegacionColumn.IdDocumento, IdLineaPedido);
         }
         
         #endregion ItemsDelegacion

@@ -91,7 +91,7 @@ namespace Obvobex.Altrix.Services
             // For a partly delivered line whose units changed, the change is added to what is
             // pending. For example, stored units 10, new units 12 and pending 4 give pending 6.
             // The flag lets this adjustment happen only once for this service object.
-            if (linea.EstadoLineaPedido == (int)LineaPedidoEstado.Parcial && !qty.Equals(linea.Unidades) && !linea.IsNew && !this.esModifcado)
+            if (linea.EstadoLineaPedido == (int)EstadoLineaPedido.ParcialmenteServido && !qty.Equals(linea.Unidades) && !linea.IsNew && !this.esModifcado)
             {
                 qty = linea.Unidades - qty;
                 linea.CantidadPendienteEntregar = linea.CantidadPendienteEntregar + qty;
@@ -149,14 +149,14 @@ namespace Obvobex.Altrix.Services
             }
 
             // Exempt orders keep tax at 0 and the subtotal as the base.
-            if (pedido.TratamientoIVA != (int)PedidosService.Tratamiento.Exento)
+            if (pedido.TratamientoIVA != (int)TratamientoIVA.Exento)
             {
                 TipoIVA _tipoIVA = TipoIVAService.Instance.GetByIdTipoIVA(linea.IdTipoIVA);
                 if (_tipoIVA != null)
                 {
                     // The equivalence surcharge only counts under the RE treatment, so it is
                     // cleared on the loaded tax type before the tax is calculated.
-                    if (pedido.TratamientoIVA != (int)PedidosService.Tratamiento.EquivalenciaRE)
+                    if (pedido.TratamientoIVA != (int)TratamientoIVA.SujetoConRecargo)
                     {
                         _tipoIVA.Recargo = 0.0M;
                     }
@@ -182,7 +182,7 @@ namespace Obvobex.Altrix.Services
             // is still pending, and Manual when nothing is pending.
             if (linea.CantidadEntregada != 0)
             {
-                estado = linea.CantidadPendienteEntregar != 0 ? (int)LineaPedidoEstado.Parcial : (int)LineaPedidoEstado.Manual;
+                estado = linea.CantidadPendienteEntregar != 0 ? (int)EstadoLineaPedido.ParcialmenteServido : (int)EstadoLineaPedido.Servido;
             }
 
             linea.EstadoLineaPedido = estado;
@@ -204,7 +204,7 @@ namespace Obvobex.Altrix.Services
                     decimal add = linea.Unidades * (tolerancia / 100);
                     if ((((linea.Unidades - add) <= (linea.Unidades - linea.CantidadPendienteEntregar)) && (((add + linea.Unidades) >= linea.Unidades - linea.CantidadPendienteEntregar))))
                     {
-                        linea.EstadoLineaPedido = (int)LineaPedidoEstado.Manual;
+                        linea.EstadoLineaPedido = (int)EstadoLineaPedido.Servido;
                     }
                 }
             }
@@ -212,7 +212,7 @@ namespace Obvobex.Altrix.Services
             // A line with nothing pending, or overdelivered, is always marked Manual.
             if (linea.CantidadPendienteEntregar <= 0.0M)
             {
-                linea.EstadoLineaPedido = (int)LineaPedidoEstado.Manual;
+                linea.EstadoLineaPedido = (int)EstadoLineaPedido.Servido;
             }
         }
 
@@ -344,7 +344,7 @@ namespace Obvobex.Altrix.Services
         public TList<ItemsDelegacion> GetItemsDelegacionCollectionGetByIdLineaPedido(long IdLineaPedido)
         {
             // Branch entries for order lines are kept under table id 47, then filtered by line id.
-            return ItemsDelegacionService.Instance.GetByIdTabla((long)47).FindAll(ItemsDelegacionColumn.IdItem, IdLineaPedido);
+            return ItemsDelegacionService.Instance.GetByIdTabla(47).FindAll(ItemsDelegacionColumn.IdDocumento, IdLineaPedido);
         }
 
         /// <summary>

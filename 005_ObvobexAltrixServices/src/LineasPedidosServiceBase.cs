@@ -1035,7 +1035,7 @@ namespace Obvobex.Altrix.Services
 
 				// Deletes by id alone, without loading the entity, and no sync notification is
 				// sent on this path.
-				result = provider.LineasPedidosProvider.Delete(transactionManager, _idLineaPedido);
+				result = provider.LineasPedidosProvider.Delete(transactionManager, new LineasPedidosKey(_idLineaPedido));
 				// Commits only when this call opened the transaction.
 				HandleTransactionCommit(transactionManager, performTransactionCommit);
 			}

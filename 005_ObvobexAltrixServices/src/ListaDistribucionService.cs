@@ -35,8 +35,8 @@ namespace Obvobex.Altrix.Services
             // it.
             ListaDistribucionQuery filtro = new ListaDistribucionQuery(true);
             filtro.AppendEquals(ListaDistribucionColumn.Nombre, name);
-            // Only matches lists whose CdSysMasterCompany is null.
-            filtro.AppendIsNull(ListaDistribucionColumn.CdSysMasterCompany);
+            // Only matches top-level lists, those with no parent list.
+            filtro.AppendIsNull(ListaDistribucionColumn.IdListaDistribucionPadre);
 
             var returnValue = base.Find(filtro);
             // Several lists may share a name; the first one returned is used and any others are

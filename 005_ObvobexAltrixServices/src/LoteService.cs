@@ -40,7 +40,7 @@ namespace Obvobex.Altrix.Services
 
                 // An existing lot with the same item, code and formula is reused and only its
                 // state is refreshed.
-                Lote Lote = Instance.GetByIdArticuloIdLoteIdSysFormula(idArticulo: idArticulo, IdLote: idLote, IdSysFormula: IdSysFormula);
+                Lote Lote = Instance.GetByIdArticuloIdLoteIdSysFormula(idArticulo, idLote, IdSysFormula);
 
                 if (Lote == null)
                 {
@@ -51,7 +51,7 @@ namespace Obvobex.Altrix.Services
                     Lote.FechaAlta = DateTime.Now;
                 }
 
-                TList<Stock> stock = StockService.Instance.GetByIdArticuloIdLoteIdSysFormula(idArticulo: idArticulo, IdLote: idLote, IdSysFormula: IdSysFormula);
+                TList<Stock> stock = StockService.Instance.GetByIdArticuloIdLoteIdSysFormula(idArticulo, idLote, IdSysFormula);
 
                 // State 0 means stock exists for the lot, 1 means none.
                 if (stock != null && stock.Count > 0)
@@ -71,7 +71,7 @@ namespace Obvobex.Altrix.Services
 
         public Lote GetByIdArticuloIdLoteIdSysFormula(string idArticulo, string IdLote, long? IdSysFormula, bool buscaLote = true)
         {
-            TList<Lote> lotes = Instance.GetByIdArticuloIdLote(idArticulo: idArticulo, IdLote: IdLote);
+            TList<Lote> lotes = Instance.GetByIdArticuloIdLote(idArticulo, IdLote);
 
             // Null formula matches only lots whose formula is also null.
             return lotes.Find(x => x.IdSysFormula == IdSysFormula);
@@ -96,7 +96,7 @@ namespace Obvobex.Altrix.Services
 
             if (string.IsNullOrEmpty(lotPrefix) && !String.IsNullOrEmpty(idArticulo))
             {
-                idTipo = GPArticuloService.Instance.GetIdTipoByCodigo(idArticulo: idArticulo);
+                idTipo = GPArticuloService.Instance.GetIdTipoByCodigo(idArticulo);
                 // Items of type 8 always get "X" plus the default value and skip the configured
                 // format; the type is only looked up when no prefix is given.
                 lotPrefix = idTipo == 8 ? "X" : defaultPrefix;

@@ -16,6 +16,12 @@ namespace Obvobex.Altrix.Services
 	[CLSCompliant(true)]
 	public class MovimientoStockServiceBase : ServiceBase<MovimientoStock,MovimientoStockKey>, Obvobex.Altrix.Model.IEntityServiceModel
 	{
+		/// <summary>
+		/// Origin and IdTipoMovimientoStock of a stock regularization (the type's value is picked; none known).
+		/// </summary>
+		public const int ORIGEN_REGULARIZACION = (int)OrigenMovimiento.Inventario;
+		public const int REGULARIZACION_STOCK = 6001;
+
 
 		#region Constructors
 		/// <summary>

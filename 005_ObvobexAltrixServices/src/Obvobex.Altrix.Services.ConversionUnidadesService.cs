@@ -16,6 +16,12 @@ namespace Obvobex.Altrix.Services
 	{	    
         private static ConversionUnidadesService instance = null;
 
+        /// <summary>
+        /// Unit codes the services convert to (see Unidades).
+        /// </summary>
+        public const string KILOGRAMO = Unidades.KILO;
+        public const string TONELADA = Unidades.TONELADA;
+
         #region Constructors
 
         /// <summary>

@@ -539,6 +539,8 @@ namespace Obvobex.Altrix.Model
     Opcional,
     Obligatorioalcrear,
     Obligatorioparacerrar,
+    // Required for closing (the check that uses it runs on closing).
+    Obligatorio = Obligatorioparacerrar,
   }
 
   [Serializable]

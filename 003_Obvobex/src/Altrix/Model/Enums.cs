@@ -26,7 +26,11 @@ namespace Obvobex.Altrix.Model
 		/// <summary>
 		/// Cerrada y satisfactoria.
 		/// </summary>
-		CerradaySatisfactoria
+		CerradaySatisfactoria,
+		/// <summary>Names the services use for the states above.</summary>
+		Abierta = PendienteDefinir,
+		Enviado = Encurso,
+		Cerrado = CerradaySatisfactoria
 	}
 	
 	/// <summary>
@@ -361,7 +365,12 @@ namespace Obvobex.Altrix.Model
 		/// <summary>
 		/// Cerrada y satisfactoria.
 		/// </summary>
-		CerradaySatisfactoria
+		CerradaySatisfactoria,
+		/// <summary>Names the services use for the states above (closed without actions: none needed).</summary>
+		Abierta = Pendientedefinirla,
+		EnSeguimiento = Encurso,
+		Cerrada = CerradaySatisfactoria,
+		CerradaSinAcciones = NoNecesarias
 	}
 
 	/// <summary>
@@ -380,7 +389,9 @@ namespace Obvobex.Altrix.Model
 		/// <summary>
 		/// Cancelado.
 		/// </summary>
-		Cancelado
+		Cancelado,
+		/// <summary>Closed: the inventory has been regularized.</summary>
+		Cerrado = Regularizado
 	}
 
 	/// <summary>
@@ -457,7 +468,13 @@ namespace Obvobex.Altrix.Model
 		/// <summary>
 		/// Servida
 		/// </summary>
-		Servida = 4
+		Servida = 4,
+		/// <summary>Names the services use for the states above.</summary>
+		Pendiente = Iniciada,
+		Validada = Preparada,
+		EnCurso = Cargando,
+		/// <summary>Loading and out-weighing not complete yet (value picked; none known).</summary>
+		EnCargaYSalida = 5
 	}
 
 	/// <summary>
@@ -682,7 +699,14 @@ namespace Obvobex.Altrix.Model
 		/// <summary>
 		/// Abortada
 		/// </summary>
-		Abortada
+		Abortada,
+		/// <summary>Names the services use for the states above.</summary>
+		Creada = Planificada,
+		Abierta = EnCurso,
+		Cerrada = Finalizada,
+		/// <summary>Released and started orders (values picked; none known).</summary>
+		Entregada = 4,
+		Iniciada = 5
 	}
 
 	/// <summary>
@@ -755,7 +779,12 @@ namespace Obvobex.Altrix.Model
 		/// <summary>
 		/// Finalizada.
 		/// </summary>
-		Finalizada
+		Finalizada,
+		/// <summary>Names the services use for the states above.</summary>
+		INICIO = Pendiente,
+		Iniciada = EnCurso,
+		EnProceso = EnCurso,
+		FIN = Finalizada
 	}
 
 	/// <summary>
@@ -782,7 +811,12 @@ namespace Obvobex.Altrix.Model
 		/// <summary>
 		/// Servida
 		/// </summary>
-		Servida
+		Servida,
+		/// <summary>Names the services use for the states above.</summary>
+		Pendiente = Iniciada,
+		Validada = Preparada,
+		EnCurso = Cargando,
+		Cerrada = Finalizada
 	}
 
 	/// <summary>
@@ -950,7 +984,12 @@ namespace Obvobex.Altrix.Model
 		/// <summary>
 		/// Finalizada.
 		/// </summary>
-		Finalizada
+		Finalizada,
+		/// <summary>Names the services use: a saved weighing is still in progress, a complete one finished.</summary>
+		Guardada = EnCurso,
+		Completada = Finalizada,
+		/// <summary>Weighing entered by hand (value picked; none known).</summary>
+		Manual = 3
 	}
 
 	/// <summary>

@@ -11,7 +11,8 @@ namespace Obvobex.Altrix.Model
 		NoAsignado = 0,
 		Planificado = 1,
 		EnProduccion = 2,
-		Producido = 3
+		Producido = 3,
+		EnCurso = EnProduccion
 	}//End of enum
 	#endregion EstadoProduccion
 }//End of namespace

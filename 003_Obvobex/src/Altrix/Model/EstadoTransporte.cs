@@ -10,7 +10,10 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		Planificada = 0,
 		EnCurso = 1,
-		Finalizada = 2
+		Finalizada = 2,
+		// Delivery to a transit warehouse and re-forwarded transports (values picked; none known).
+		Livraison = 3,
+		Reforwarding = 4
 	}//End of enum
 	#endregion EstadoTransporte
 }//End of namespace

@@ -23,5 +23,23 @@ namespace Obvobex.Altrix.Model
 		{
 		}
 		#endregion
+
+		#region Properties
+		private TList<PackMedicadoOF> packMedicadoOFCollection = new TList<PackMedicadoOF>();
+
+		/// <summary>
+		/// Medicated packs of the order, copied to its OF when the OF is built (no column of the order).
+		/// </summary>
+		public TList<PackMedicadoOF> PackMedicadoOFCollection
+		{
+			get { return packMedicadoOFCollection; }
+			set { packMedicadoOFCollection = value; }
+		}
+
+		/// <summary>
+		/// Observations handed to the order's OF when the OF is built (no column of the order).
+		/// </summary>
+		public string ObservacionesOF { get; set; }
+		#endregion
 	}
 }

@@ -23,5 +23,17 @@ namespace Obvobex.Altrix.Model
 		{
 		}
 		#endregion
+
+		#region SilosAlternativosCollectionGetByIdTabla
+		private TList<SilosAlternativos> _silosAlternativosCollectionGetByIdTabla;
+
+		[System.ComponentModel.Bindable(false)]
+		public virtual TList<SilosAlternativos> SilosAlternativosCollectionGetByIdTabla
+		{
+			// Plain storage with no loading, as on GPPesadaEntrada; stays null until assigned.
+			get { return _silosAlternativosCollectionGetByIdTabla; }
+			set { _silosAlternativosCollectionGetByIdTabla = value; }
+		}
+		#endregion
 	}
 }

@@ -16,6 +16,14 @@ namespace Obvobex.Altrix.Model
 		#endregion
 		
 		#region Custom Properties
+		/// <summary>
+		/// Values of EstadoEnvioMail (see EstadoEnvioMail) a send leaves on the line.
+		/// </summary>
+		public enum EstadosEnvioMail
+		{
+			Enviado = (int)Obvobex.Altrix.Model.EstadoEnvioMail.Enviado,
+			Error = (int)Obvobex.Altrix.Model.EstadoEnvioMail.EnviadoConErrores
+		}
 		#endregion
 		
 		#region Custom Methods

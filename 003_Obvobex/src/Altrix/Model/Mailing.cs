@@ -7,7 +7,7 @@ using System.Linq.Expressions;
 namespace Obvobex.Altrix.Model
 {
     /// <summary>
-    /// Adds nothing of its own; all state and behaviour come from MailingBase.
+    /// All state and behaviour come from MailingBase; this adds the names of the mailing states.
     /// </summary>
     [Serializable]
     [CLSCompliant(true)]
@@ -16,6 +16,15 @@ namespace Obvobex.Altrix.Model
         public Mailing()
             : base()
         {
+        }
+
+        /// <summary>
+        /// Values of EstadoMailing (see EstadoMailing): a draft is still to be sent.
+        /// </summary>
+        public enum EstadosMailing
+        {
+            Borrador = (int)Obvobex.Altrix.Model.EstadoMailing.PendienteEnviar,
+            Enviado = (int)Obvobex.Altrix.Model.EstadoMailing.Enviado
         }
     }
 }

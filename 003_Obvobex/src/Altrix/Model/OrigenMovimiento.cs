@@ -35,6 +35,8 @@ namespace Obvobex.Altrix.Model
         SGAInventario=20,
         SGADevolucion=21,
         SGAAltaBajaManual=22,
-        SGAOrdenReetiquetado=23
+        SGAOrdenReetiquetado=23,
+        // Loading of a customer delivery note (its movements are read back with origin 0).
+        CargaDescarga=AlbaranCliente
     }
 }

@@ -187,6 +187,25 @@ namespace Obvobex.Altrix.Model
 		{
 			return FindAll(column.ToString(), value);
 		}
+
+		/// <summary>
+		/// The first entity of each distinct value of the property, in list order.
+		/// </summary>
+		public virtual TList<T> FindAllDistinct(string propertyName)
+		{
+			TList<T> result = new TList<T>();
+			ArrayList values = new ArrayList();
+			foreach (T item in this)
+			{
+				object value = GetValue(item, propertyName);
+				if (!values.Contains(value))
+				{
+					values.Add(value);
+					result.Add(item);
+				}
+			}
+			return result;
+		}
 		#endregion
 
 		#region Copy

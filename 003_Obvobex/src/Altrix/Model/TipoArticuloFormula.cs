@@ -8,5 +8,8 @@ namespace Obvobex.Altrix.Model{
     {
         Consumo = 0,
         Generado = -1,
+        // Names the services use: a product line of the formula is consumed, a generated one produced.
+        Producto = Consumo,
+        ProductoGenerado = Generado,
     };
 }

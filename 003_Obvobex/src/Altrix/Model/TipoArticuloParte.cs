@@ -8,5 +8,7 @@ namespace Obvobex.Altrix.Model{
     {
         Consumo = 0,
         Generado = 1,
+        // Received (consumed) article of a part.
+        Recepcion = Consumo,
     };
 }

@@ -8,5 +8,7 @@ namespace Obvobex.Altrix.Model{
     {
         Stock = 0,
         Producir = 1,
+        // A semi-finished article is produced, not taken from stock.
+        Semiterminado = Producir,
     };
 }

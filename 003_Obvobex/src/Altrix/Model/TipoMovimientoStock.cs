@@ -15,6 +15,13 @@ namespace Obvobex.Altrix.Model
 	public class TipoMovimientoStock : TipoMovimientoStockBase
 	{
 		#region Constants
+
+		/// <summary>
+		/// Direction of a movement (MovimientoStock.TipoMovimiento, see the TipoMovimiento enum).
+		/// </summary>
+		public const int Entrada = (int)TipoMovimiento.Entrada;
+		public const int Entrar = (int)TipoMovimiento.Entrada;
+		public const int Salir = (int)TipoMovimiento.Salida;
 	
 		/// <summary>
 		/// Tipo movimiento de stock: Dosificación.

@@ -12,6 +12,13 @@ public enum TratamientoIVA
 	Sujeto = 1,
 	SujetoConRecargo = 2,
 	Intrastat = 3,
-	Exportacion = 4
+	Exportacion = 4,
+	// Names the services use for the treatments above.
+	SinIVA = Exento,
+	NoSujeto = Exento,
+	Normal = Sujeto,
+	Recargo = SujetoConRecargo,
+	ConREyIVA = SujetoConRecargo,
+	REConRecargoDeEquivalencia = SujetoConRecargo
 }
 }

@@ -26,6 +26,14 @@ namespace Obvobex.Altrix.Model
 	[CLSCompliant(true)]
 	public abstract class GPConfiguracionBase : EntityBase, IGPConfiguracion, IEntityId<GPConfiguracionKey>, System.ICloneable, ICloneableEx, IEditableObject, IComponent, INotifyPropertyChanged
 	{
+		/// <summary>
+		/// Values of ExpedicionesStock: VarianteFormula keeps the lots of each formula apart (value picked; none known).
+		/// </summary>
+		public enum StockPorFormula
+		{
+			VarianteFormula = 1
+		}
+
 	#region Variable Declarations
 		private GPConfiguracionEntityData entityData;
 		private GPConfiguracionEntityData _originalData; // Used for the GetOriginalEntity method

@@ -46,7 +46,7 @@ namespace Obvobex.Altrix.Services
                 FullDelete(entity.IdIncidencia);
                 scope.Complete();
             }
-            ScriptManager.Execute("_Incidencia_AfterFullDelete", new Data.Bases.CommandEventArgs { CurrentEntity = entity });
+            ScriptManager.Execute("_Incidencia_AfterFullDelete", new Data.CommandEventArgs { CurrentEntity = entity });
             return true;
         }
 
@@ -350,12 +350,12 @@ namespace Obvobex.Altrix.Services
 
         public bool TieneTareasCorreccion(long idIncidencia)
         {
-            return OTMService.Instance.TieneTareas(idIncidencia, (int)TipoAccionIncidencia.Correccion);
+            return OTMService.Instance.TieneTareas(idIncidencia, (int)TipoTareaMantenimiento.Correccion);
         }
 
         public bool TieneTareasCorrectivas(long idIncidencia)
         {
-            return OTMService.Instance.TieneTareas(idIncidencia, (int)TipoAccionIncidencia.Correctiva);
+            return OTMService.Instance.TieneTareas(idIncidencia, (int)TipoTareaMantenimiento.AccionCorrectiva);
         }
 
         public bool TieneElementosObligatoriosCierre(long idIncidencia)
@@ -425,7 +425,7 @@ namespace Obvobex.Altrix.Services
 
             if (nueva.IdPlantillaIncidencia.HasValue)
             {
-                plantilla = AxCache.GetEntity<PlantillaIncidencia>(PlantillaIncidenciaColumn.IdPlantillaIncidencia.Name, nueva.IdPlantillaIncidencia.Value, false);
+                plantilla = AxCache.GetEntity<PlantillaIncidencia>(PlantillaIncidenciaColumn.IdPlantillaIncidencia.ToString(), nueva.IdPlantillaIncidencia.Value, false);
                 PlantillaIncidenciaService.Instance.CompletaAsunto(nueva, plantilla);
             }
 
@@ -548,7 +548,7 @@ namespace Obvobex.Altrix.Services
 
             // Tables whose name contains "Lote" are keyed by IdLote instead of their primary key
             // column.
-            string keyName = tabla.Tabla.Contains("Lote") ? LoteColumn.IdLote.Name : tabla.GetPrimaryKey().LineaIndiceCollection[0].Campo;
+            string keyName = tabla.Tabla.Contains("Lote") ? LoteColumn.IdLote.ToString() : tabla.GetPrimaryKey().LineaIndiceCollection[0].Campo;
             var pi = EntityUtil.GetProperty(arg, keyName);
             if (pi != null)
             {
@@ -595,13 +595,13 @@ namespace Obvobex.Altrix.Services
             {
                 linea.ImputacionCoste = true;
                 if(!linea.Unidades.HasValue)
-                    EntityUtil.CopyEntityValues(arg, linea, LineaIncidenciaColumn.Unidades.Name);
+                    EntityUtil.CopyEntityValues(arg, linea, LineaIncidenciaColumn.Unidades.ToString());
                 if (!linea.PrecioCoste.HasValue)
-                    EntityUtil.CopyEntityValues(arg, linea, LineaIncidenciaColumn.PrecioCoste.Name);
+                    EntityUtil.CopyEntityValues(arg, linea, LineaIncidenciaColumn.PrecioCoste.ToString());
                 if (string.IsNullOrEmpty(linea.IdUnidadBase))
-                    EntityUtil.CopyEntityValues(arg, linea, LineaIncidenciaColumn.IdUnidadBase.Name);
+                    EntityUtil.CopyEntityValues(arg, linea, LineaIncidenciaColumn.IdUnidadBase.ToString());
                 if (string.IsNullOrEmpty(linea.IdUnidadPrecio))
-                    EntityUtil.CopyEntityValues(arg, linea, LineaIncidenciaColumn.IdUnidadPrecio.Name);
+                    EntityUtil.CopyEntityValues(arg, linea, LineaIncidenciaColumn.IdUnidadPrecio.ToString());
                 // When no base unit is known it takes the price unit, or "U" if that is missing
                 // too, and an empty price unit then takes the base unit, so both are always set.
                 if (string.IsNullOrEmpty(linea.IdUnidadBase))
