@@ -65,12 +65,12 @@ namespace Obvobex.Altrix.Services
         {
             // Matches only semi-finished consumption lines that point to a formula of their own,
             // for one parent formula.
-            return (TList<LineaFormula>)Search(String.Format("TipoConsumo={0} AND IdSysFormulaArticulo IS NOT NULL AND IdSysFormula='{1}'", TipoConsumo.Semiterminado, idSysFormula), null);
+            return (TList<LineaFormula>)Search(String.Format("TipoConsumo={0} AND IdSysFormulaArticulo IS NOT NULL AND IdSysFormula='{1}'", (int)TipoConsumo.Semiterminado, idSysFormula), null);
         }
 
         public TList<LineaFormula> GetSemiProcessedByIdLineaOperacionFormula(long idLineaOperacionFormula)
         {
-            return (TList<LineaFormula>)Search(String.Format("TipoConsumo={0} AND IdSysFormulaArticulo IS NOT NULL AND IdLineaOperacionFormula={1}", TipoConsumo.Semiterminado, idLineaOperacionFormula), null);
+            return (TList<LineaFormula>)Search(String.Format("TipoConsumo={0} AND IdSysFormulaArticulo IS NOT NULL AND IdLineaOperacionFormula={1}", (int)TipoConsumo.Semiterminado, idLineaOperacionFormula), null);
         }
 
         /// <summary>
