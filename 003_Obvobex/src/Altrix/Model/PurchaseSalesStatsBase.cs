@@ -555,6 +555,9 @@ namespace Obvobex.Altrix.Model {
             #pragma warning restore CS1591
             return equal;
         }
+        public virtual int CompareTo(object obj) {
+            throw new NotSupportedException("Method currently not Supported.");
+        }
         /// <summary>
         /// Not serialized, so subscribers are not carried into a serialized copy.
         /// </summary>
