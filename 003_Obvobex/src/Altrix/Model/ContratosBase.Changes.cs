@@ -5,36 +5,9 @@ using System.ComponentModel;
 
 namespace Obvobex.Altrix.Model
 {
-	// CancelChanges, AcceptChanges, table metadata and parent list of Contratos, written like those of the other entity bases: the
-	// accepted data is kept as _originalData, and cancelling goes back to it.
+	// Table metadata and parent list of Contratos, written like those of the other entity bases.
 	public abstract partial class ContratosBase
 	{
-		/// <summary>
-		/// Cancels the changes and restores the original values of this entity.
-		/// </summary>
-		public override void CancelChanges()
-		{
-			IEditableObject iEditable = this as IEditableObject;
-			iEditable.CancelEdit();
-
-			entityData = null;
-			if (_originalData != null)
-				entityData = _originalData.Clone() as ContratosEntityData;
-			else
-				entityData = new ContratosEntityData();
-		}
-
-		/// <summary>
-		/// Accepts the changes made to this object.
-		/// </summary>
-		public override void AcceptChanges()
-		{
-			base.AcceptChanges();
-
-			_originalData = null;
-			_originalData = entityData.Clone() as ContratosEntityData;
-		}
-
 		#region Table Metadata
 		[Browsable(false), System.Xml.Serialization.XmlIgnore]
 		public override string TableName
