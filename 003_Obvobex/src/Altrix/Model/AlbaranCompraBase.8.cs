@@ -6,7 +6,6 @@ using System.Data.Common;
 using Key				= Obvobex.Altrix.Model.AlbaranCompraKey;
 using EntityData		= Obvobex.Altrix.Model.AlbaranCompraBase.AlbaranCompraEntityData;
 using Column			= Obvobex.Altrix.Model.AlbaranCompraColumn;
-using IPrimaryKeyFilter	= Obvobex.Altrix.Model.IAlbaranCompraPrimaryKeyFilter;
 using DAL				= Obvobex.Altrix.Model;
 
 #endregion
