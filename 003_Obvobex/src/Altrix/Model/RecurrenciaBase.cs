@@ -21,20 +21,11 @@ namespace Obvobex.Altrix.Model
 	[CLSCompliant(true)]
 	[DataObject]
 	[Serializable]
-	public abstract class RecurrenciaBase : EntityBase, IRecurrencia
+	public abstract partial class RecurrenciaBase : EntityBase, IRecurrencia
 	{
 		#region Variable Declarations
-		/// <summary>
-		/// Holds only the entity state; there are no column values.
-		/// </summary>
 		private RecurrenciaEntityData entityData;
-		/// <summary>
-		/// Never assigned here, so OriginalData stays null.
-		/// </summary>
 		private RecurrenciaEntityData _originalData; 
-		/// <summary>
-		/// Set to null in the constructor and never given a value here.
-		/// </summary>
 		private RecurrenciaEntityData backupData;
 		
 		/// <summary>
@@ -89,7 +80,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		[Serializable]
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public class RecurrenciaEntityData : System.ICloneable
+		public partial class RecurrenciaEntityData : System.ICloneable
 		{
 			#region Variable Declarations
 
@@ -107,11 +98,9 @@ namespace Obvobex.Altrix.Model
 			/// <returns>A clone of the current entity.</returns>
 			public object Clone()
 			{
-				// Only EntityState is copied, because there is no other data.
-				RecurrenciaEntityData newData = new RecurrenciaEntityData();
-			
-
-				newData.EntityState = this.EntityState;
+				RecurrenciaEntityData newData = (RecurrenciaEntityData)MemberwiseClone();
+				if (_ApunteCollection != null)
+					newData._ApunteCollection = (TList<Apunte>)RecurrenciaBase.MakeCopyOf(_ApunteCollection);
 				
 				return newData;
 			}

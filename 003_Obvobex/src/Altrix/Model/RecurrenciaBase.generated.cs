@@ -11,17 +11,13 @@ using Obvobex.Altrix.Model.Validation;
 namespace Obvobex.Altrix.Model
 {
 	/// <summary>
-	/// An entity class that represents a single row in the 'Recurrencia' table.
-	/// Built from the columns of <see cref="RecurrenciaColumn"/> and the members of <see cref="IRecurrencia"/>,
+	/// The columns and entity members of <see cref="RecurrenciaBase"/> that its slice RecurrenciaBase.cs
+	/// lacks, built from the columns of <see cref="RecurrenciaColumn"/> and the members of <see cref="IRecurrencia"/>,
 	/// in the form of its sibling entity bases.
 	/// </summary>
-	[Serializable, CLSCompliant(true)]
 	public abstract partial class RecurrenciaBase : EntityBase, IRecurrencia, IEntity
 	{
 		#region Variable Declarations
-		private RecurrenciaEntityData entityData;
-		private RecurrenciaEntityData _originalData;
-		private RecurrenciaEntityData backupData;
 		private string entityTrackingKey;
 		private bool inTxn = false;
 
@@ -31,20 +27,6 @@ namespace Obvobex.Altrix.Model
 
 		#region Events
 		public static event EntityEventHandler AfterAddValidationRules;
-
-		[field:NonSerialized]
-		public event RecurrenciaEventHandler ColumnChanging;
-
-		[field:NonSerialized]
-		public event RecurrenciaEventHandler ColumnChanged;
-		#endregion
-
-		#region Constructors
-		public RecurrenciaBase()
-		{
-			entityData = new RecurrenciaEntityData();
-			backupData = null;
-		}
 		#endregion
 
 		#region Entity Properties
@@ -352,8 +334,7 @@ namespace Obvobex.Altrix.Model
 		#endregion
 
 		#region RecurrenciaEntityData class
-		[Serializable, EditorBrowsable(EditorBrowsableState.Never)]
-		public class RecurrenciaEntityData : System.ICloneable, ICloneableEx
+		public partial class RecurrenciaEntityData : ICloneableEx
 		{
 			public long IdRecurrencia;
 			public long OriginalIdRecurrencia;
@@ -376,14 +357,6 @@ namespace Obvobex.Altrix.Model
 				set { _ApunteCollection = value; }
 			}
 
-			public System.Object Clone()
-			{
-				RecurrenciaEntityData copy = (RecurrenciaEntityData)MemberwiseClone();
-				if (_ApunteCollection != null)
-					copy._ApunteCollection = (TList<Apunte>)RecurrenciaBase.MakeCopyOf(_ApunteCollection);
-				return copy;
-			}
-
 			public System.Object Clone(IDictionary existingCopies)
 			{
 				if (existingCopies == null)
@@ -393,14 +366,6 @@ namespace Obvobex.Altrix.Model
 					copy._ApunteCollection = (TList<Apunte>)RecurrenciaBase.MakeCopyOf(_ApunteCollection, existingCopies);
 				return copy;
 			}
-
-			[Browsable(false), XmlIgnore]
-			public EntityState EntityState
-			{
-				get { return currentEntityState; }
-				set { currentEntityState = value; }
-			}
-			private EntityState currentEntityState = EntityState.Added;
 		}
 		#endregion
 
@@ -430,12 +395,6 @@ namespace Obvobex.Altrix.Model
 		}
 
 		#region Helper Methods
-		[Browsable(false)]
-		public RecurrenciaEntityData OriginalData
-		{
-			get { return _originalData; }
-		}
-
 		public override void CancelChanges()
 		{
 			IEditableObject iEditable = this as IEditableObject;
