@@ -149,6 +149,41 @@ namespace Obvobex.Altrix.Tests
 			Assert.Equal(new[] { 0 }, changed.ToArray());
 		}
 
+		// A maintenance task shows its lines split into work and material; a work line removed
+		// and one added through the work list reach the task's full line list on synchronising.
+		[Fact]
+		public void TareaMantenimientoSyncsItsWorkLinesBack()
+		{
+			TList<LineaTareaMantenimiento> lineas = new TList<LineaTareaMantenimiento>();
+			lineas.Add(Linea(1, IdTipoRecurso.Trabajo));
+			lineas.Add(Linea(2, IdTipoRecurso.Material));
+			TareaMantenimiento tarea = new TareaMantenimiento();
+			tarea.LineaTareaMantenimientoCollection = lineas;
+
+			TList<LineaTareaMantenimiento> trabajo = tarea.TrabajoCollection;
+			Assert.Equal(1, trabajo[0].IdLineaTareaMantenimiento);
+			trabajo.RemoveEntity(0);
+			LineaTareaMantenimiento nueva = new LineaTareaMantenimiento();
+			nueva.IdLineaTareaMantenimiento = 3;
+			trabajo.Add(nueva);
+			tarea.SincronizaCollections();
+
+			TList<LineaTareaMantenimiento> todas = tarea.LineaTareaMantenimientoCollection;
+			Assert.Equal(2, todas.Count);
+			Assert.Equal(2, todas[0].IdLineaTareaMantenimiento);
+			Assert.Same(nueva, todas[1]);
+			Assert.Equal(1, todas.IsDeletedCount);
+		}
+
+		private static LineaTareaMantenimiento Linea(long id, IdTipoRecurso tipo)
+		{
+			LineaTareaMantenimiento linea = new LineaTareaMantenimiento();
+			linea.IdLineaTareaMantenimiento = id;
+			linea.IdTipoRecurso = (int)tipo;
+			linea.AcceptChanges();
+			return linea;
+		}
+
 		private static string[] Names(IList<AccionFormativa> list)
 		{
 			List<string> names = new List<string>();
