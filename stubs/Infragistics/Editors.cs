@@ -114,6 +114,15 @@ namespace Infragistics.Win.UltraWinEditors
 	}
 	public delegate void BeforeEditorButtonDropDownEventHandler(object sender, BeforeEditorButtonDropDownEventArgs e);
 
+	/// <summary>A value typed into an editor that its list does not hold.</summary>
+	public class ValidationErrorEventArgs : EventArgs
+	{
+		public ValidationErrorEventArgs(string invalidText) { InvalidText = invalidText; }
+		public string InvalidText { get; private set; }
+		public bool RetainFocus { get; set; }
+	}
+	public delegate void ValidationErrorEventHandler(object sender, ValidationErrorEventArgs e);
+
 	/// <summary>An embeddable editor bound to a stand-in editor control.</summary>
 	internal class ControlEditor : EditorWithText
 	{
@@ -313,8 +322,18 @@ namespace Infragistics.Win.UltraWinEditors
 			Combo.TextChanged += delegate { if (!filling) OnTextChanged(EventArgs.Empty); };
 			Combo.DropDown += delegate { OnBeforeDropDown(new CancelEventArgs()); };
 			Combo.DropDownClosed += delegate { OnAfterCloseUp(EventArgs.Empty); };
+			Combo.Validating += delegate (object s, CancelEventArgs e)
+			{
+				// Typed text that matches no item: ItemNotInList decides whether the focus stays.
+				if (Combo.SelectedIndex >= 0 || Combo.Text.Length == 0 || ItemNotInList == null) return;
+				ValidationErrorEventArgs v = new ValidationErrorEventArgs(Combo.Text);
+				ItemNotInList(this, v);
+				e.Cancel = v.RetainFocus;
+			};
 			Height = Combo.PreferredHeight;
 		}
+
+		public event ValidationErrorEventHandler ItemNotInList;
 
 		public event EventHandler SelectionChanged;
 		public event CancelEventHandler BeforeDropDown;

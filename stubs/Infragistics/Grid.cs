@@ -87,7 +87,7 @@ namespace Infragistics.Win.UltraWinGrid
 		public DefaultableBoolean AllowColSizing { get; set; }
 		public DefaultableBoolean RowSelectors { get; set; }
 		public DefaultableBoolean GroupByColumnsHidden { get; set; }
-		public DefaultableBoolean SupportDataErrorInfo { get; set; }
+		public SupportDataErrorInfo SupportDataErrorInfo { get; set; }
 		public UIElementBorderStyle BorderStyleCell { get; set; }
 		public UIElementBorderStyle BorderStyleRow { get; set; }
 		public UIElementBorderStyle BorderStyleHeader { get; set; }
@@ -435,7 +435,7 @@ namespace Infragistics.Win.UltraWinGrid
 		public MergedCellStyle MergedCellStyle { get; set; }
 		public AutoCompleteMode AutoCompleteMode { get; set; }
 		public int FieldLen { get; set; }
-		public EmbeddableElementDisplayStyle CellDisplayStyle { get; set; }
+		public CellDisplayStyle CellDisplayStyle { get; set; }
 		public DefaultableBoolean CellMultiLine { get; set; }
 		public string ColumnChooserCaption { get; set; }
 		public FilterOperandStyle FilterOperandStyle { get; set; }
@@ -455,6 +455,7 @@ namespace Infragistics.Win.UltraWinGrid
 
 		public void PerformAutoResize() { PerformAutoResize(PerformAutoSizeType.VisibleRows); }
 		public void PerformAutoResize(PerformAutoSizeType type) { if (band != null && band.layout != null && band.layout.grid != null) band.layout.grid.AutoResize(this); }
+		public void PerformAutoResize(PerformAutoSizeType type, bool includeHeader) { PerformAutoResize(type); }
 		public int CalculateAutoResizeWidth(PerformAutoSizeType type, bool includeHeader) { return Width; }
 
 		internal object GetValue(object item)
@@ -467,6 +468,8 @@ namespace Infragistics.Win.UltraWinGrid
 	}
 
 	public enum PerformAutoSizeType { None, VisibleRows, AllRowsInBand }
+	public enum SupportDataErrorInfo { Default, None, RowsOnly, CellsOnly, RowsAndCells }
+	public enum CellDisplayStyle { Default, FormattedText, FullEditorDisplay, PlainText }
 
 	public class UltraGridGroup
 	{

@@ -58,6 +58,7 @@ namespace Infragistics.Win.UltraWinGrid
 		public string GetCellText(UltraGridColumn column) { return Cells[column].Text; }
 		public UltraGridRow GetChild(ChildRow child) { return GetChild(child, null); }
 		public UltraGridRow GetChild(ChildRow child, UltraGridBand band) { foreach (UltraGridChildBand c in ChildBands) if ((band == null || c.Band == band) && c.Rows.Count > 0) return child == ChildRow.First ? c.Rows[0] : c.Rows[c.Rows.Count - 1]; return null; }
+		public UltraGridRow GetSibling(SiblingRow sibling, bool spanBands, bool spanParents) { return GetSibling(sibling); }
 		public UltraGridRow GetSibling(SiblingRow sibling) { if (grid == null) return null; int i = Index; int j = sibling == SiblingRow.First ? 0 : sibling == SiblingRow.Last ? grid.Rows.Count - 1 : sibling == SiblingRow.Next ? i + 1 : i - 1; return j >= 0 && j < grid.Rows.Count ? grid.Rows[j] : null; }
 		public bool HasChild() { return HasChild(null); }
 		public bool HasChild(UltraGridBand band) { return GetChild(ChildRow.First, band) != null; }
@@ -511,6 +512,9 @@ namespace Infragistics.Win.UltraWinGrid
 				layout.Override.CellAppearance.ApplyTo(view.DefaultCellStyle, Font);
 				layout.Override.SelectedRowAppearance.ApplyTo(view.DefaultCellStyle, null);
 				view.RowHeadersVisible = layout.Override.RowSelectors != DefaultableBoolean.False;
+				SupportDataErrorInfo errors = layout.Override.SupportDataErrorInfo;
+				view.ShowCellErrors = errors == SupportDataErrorInfo.CellsOnly || errors == SupportDataErrorInfo.RowsAndCells;
+				view.ShowRowErrors = errors == SupportDataErrorInfo.RowsOnly || errors == SupportDataErrorInfo.RowsAndCells;
 				view.ColumnHeadersVisible = band.ColHeadersVisible;
 				view.ReadOnly = layout.Resolve(o => o.AllowUpdate, band) == DefaultableBoolean.False;
 				AllowAddNew add = band.Override.AllowAddNew != AllowAddNew.Default ? band.Override.AllowAddNew : layout.Override.AllowAddNew;
@@ -1013,6 +1017,7 @@ namespace Infragistics.Win.UltraWinGrid
 			combo.TextChanged += delegate { if (!setting) OnTextChanged(EventArgs.Empty); };
 			combo.DropDownClosed += delegate { OnAfterCloseUp(EventArgs.Empty); };
 			combo.KeyDown += delegate (object s, KeyEventArgs e) { OnKeyDown(e); };
+			combo.MouseUp += delegate (object s, MouseEventArgs e) { OnMouseUp(e); };
 			combo.Enter += delegate { OnEnter(EventArgs.Empty); };
 			combo.Leave += delegate { OnLeave(EventArgs.Empty); };
 		}
@@ -1111,6 +1116,10 @@ namespace Infragistics.Win.UltraWinGrid
 		protected virtual void OnEditorButtonClick(Infragistics.Win.UltraWinEditors.EditorButtonEventArgs e) { if (EditorButtonClick != null) EditorButtonClick(this, e); }
 
 		public void PerformAction(UltraComboAction action) { combo.DroppedDown = action != UltraComboAction.CloseDropdown; }
+		/// <summary>The edit portion (the combo box's text), none in a drop-down list.</summary>
+		protected ComboBox Textbox { get { return combo.DropDownStyle == ComboBoxStyle.DropDownList ? null : combo; } }
+		/// <summary>Raises BeforeDropDown as opening the list would, without opening it.</summary>
+		protected void FireBeforeDropDown() { OnBeforeDropDown(new CancelEventArgs()); }
 		public void ToggleDropdown() { combo.DroppedDown = !combo.DroppedDown; }
 		public void SelectAll() { combo.SelectAll(); }
 		internal void RowsChanged() { if (combo.DroppedDown) FillItems(); }

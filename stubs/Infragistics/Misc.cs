@@ -35,7 +35,7 @@ namespace Infragistics.Win.Misc
 	public enum AnimationStyle { None, Fade, Scroll, FadeAndScroll, SlideInOut }
 	public enum DesktopAlertLinkType { Caption, Text, Footer, FooterText = Footer }
 	public enum MultipleWindowDisplayStyle { Tiled, Cascade, RightUp, Fixed }
-	public enum ExpandableGroupBoxExpansionIndicator { Default, Left, Right, None }
+	public enum GroupBoxExpansionIndicator { Default, Near, Far, None }
 
 	/// <summary>A button with an Infragistics appearance.</summary>
 	public class UltraButton : Button
@@ -76,6 +76,9 @@ namespace Infragistics.Win.Misc
 				TextAlign = a;
 			}
 		}
+		public void ResetAppearance() { Appearance = new Infragistics.Win.Appearance(); }
+		/// <summary>Space between the border and the text: width at the left and right, height at the top and bottom.</summary>
+		public new Size Padding { get { return new Size(base.Padding.Left, base.Padding.Top); } set { base.Padding = new System.Windows.Forms.Padding(value.Width, value.Height, value.Width, value.Height); } }
 		public Infragistics.Win.AppearanceBase HotTrackAppearance { get; set; } = new Infragistics.Win.Appearance();
 		public UIElementBorderStyle BorderStyleOuter { get; set; }
 		public UIElementBorderStyle BorderStyleInner { get; set; }
@@ -98,7 +101,7 @@ namespace Infragistics.Win.Misc
 		public Infragistics.Win.AppearanceBase Appearance { get; set; } = new Infragistics.Win.Appearance();
 		public Infragistics.Win.AppearanceBase ContentAreaAppearance { get; set; } = new Infragistics.Win.Appearance();
 		public Infragistics.Win.AppearanceBase HeaderAppearance { get; set; } = new Infragistics.Win.Appearance();
-		public GroupBoxViewStyle ViewStyle { get; set; }
+		public virtual GroupBoxViewStyle ViewStyle { get; set; }
 		public GroupBoxHeaderPosition HeaderPosition { get; set; }
 		public GroupBoxBorderStyle BorderStyle { get; set; }
 		public bool UseAppStyling { get; set; }
@@ -134,7 +137,7 @@ namespace Infragistics.Win.Misc
 		public event CancelEventHandler ExpandedStateChanging;
 		public UltraExpandableGroupBoxPanel Panel { get { foreach (Control c in Controls) if (c is UltraExpandableGroupBoxPanel) return (UltraExpandableGroupBoxPanel)c; UltraExpandableGroupBoxPanel p = new UltraExpandableGroupBoxPanel(); p.Dock = DockStyle.Fill; Controls.Add(p); return p; } }
 		public Size ExpandedSize { get { return expandedSize.IsEmpty ? Size : expandedSize; } set { expandedSize = value; } }
-		public ExpandableGroupBoxExpansionIndicator ExpansionIndicator { get; set; }
+		public GroupBoxExpansionIndicator ExpansionIndicator { get; set; }
 		public bool Expanded
 		{
 			get { return expanded; }
@@ -215,8 +218,9 @@ namespace Infragistics.Win.Misc
 		public DesktopAlertLinkType LinkType { get; private set; }
 		public bool CloseWindow { get; set; }
 		public string LinkRef { get; set; }
-		public LinkLabelLinkClickedEventArgs LinkClickedArgs { get; internal set; }
+		public Infragistics.Win.FormattedLinkLabel.LinkClickedEventArgs LinkClickedArgs { get; internal set; }
 	}
+
 	public delegate void DesktopAlertLinkClickedHandler(object sender, DesktopAlertLinkClickedEventArgs e);
 
 	/// <summary>Shows small notice windows at the bottom right of the screen, closing by themselves.</summary>
@@ -288,9 +292,21 @@ namespace Infragistics.Win.Misc
 		{
 			DesktopAlertLinkClickedEventArgs e = new DesktopAlertLinkClickedEventArgs(info, type);
 			e.CloseWindow = true;
+			e.LinkClickedArgs = new Infragistics.Win.FormattedLinkLabel.LinkClickedEventArgs(e.LinkRef);
 			if (DesktopAlertLinkClicked != null) DesktopAlertLinkClicked(this, e);
 			if (e.CloseWindow) f.Close();
 		}
+	}
+}
+
+namespace Infragistics.Win.FormattedLinkLabel
+{
+	/// <summary>The link of a clicked alert text; the alert's texts carry no link target, so nothing is opened.</summary>
+	public class LinkClickedEventArgs : System.EventArgs
+	{
+		public LinkClickedEventArgs(string linkRef) { LinkRef = linkRef; }
+		public string LinkRef { get; private set; }
+		public bool OpenLink { get; set; } = true;
 	}
 }
 

@@ -150,11 +150,17 @@ namespace Infragistics.Win.UltraWinSchedule
 
 	public class Month
 	{
-		public Month(int year, int month) { Year = year; MonthNumber = month; }
-		public int Year { get; private set; }
+		public Month(int year, int month) { Year = new Year(year); MonthNumber = month; }
+		public Year Year { get; private set; }
 		public int MonthNumber { get; private set; }
-		public Day FirstDay { get { return new Day(null, new DateTime(Year, MonthNumber, 1)); } }
-		public int DaysInMonth { get { return DateTime.DaysInMonth(Year, MonthNumber); } }
+		public Day FirstDay { get { return new Day(null, new DateTime(Year.YearNumber, MonthNumber, 1)); } }
+		public int DaysInMonth { get { return DateTime.DaysInMonth(Year.YearNumber, MonthNumber); } }
+	}
+
+	public class Year
+	{
+		public Year(int yearNumber) { YearNumber = yearNumber; }
+		public int YearNumber { get; private set; }
 	}
 
 	public class TimeSlot
@@ -218,7 +224,8 @@ namespace Infragistics.Win.UltraWinSchedule
 		public DateTime MinDate { get; set; } = new DateTime(1900, 1, 1);
 		public DateTime MaxDate { get; set; } = new DateTime(2100, 12, 31);
 		public object DataBindingsForAppointments { get; set; }
-		public object DataBindingsForOwners { get; set; }
+		public OwnersDataBinding DataBindingsForOwners { get { if (ownersBinding == null) ownersBinding = new OwnersDataBinding(this); return ownersBinding; } }
+		private OwnersDataBinding ownersBinding;
 		public bool Initializing { get; private set; }
 		public Day ActiveDay { get { return new Day(this, activeDay); } set { ActivateDay(value == null ? DateTime.Today : value.Date); } }
 
@@ -243,6 +250,41 @@ namespace Infragistics.Win.UltraWinSchedule
 		internal void Changed() { if (DataChanged != null && !Initializing) DataChanged(this, EventArgs.Empty); }
 	}
 
+	/// <summary>Fills the owners from a bound list: one owner per item, key, name and visibility read from the named members.</summary>
+	public class OwnersDataBinding
+	{
+		private readonly UltraCalendarInfo info;
+		internal OwnersDataBinding(UltraCalendarInfo info) { this.info = info; }
+		public string EmailAddressMember { get; set; }
+		public string KeyMember { get; set; }
+		public string NameMember { get; set; }
+		public string VisibleMember { get; set; }
+		public void SetDataBinding(object dataSource, string dataMember)
+		{
+			info.Owners.Clear();
+			IList list = ListBindingHelper.GetList(dataSource, dataMember) as IList;
+			if (list == null) return;
+			foreach (object item in list)
+			{
+				PropertyDescriptorCollection props = TypeDescriptor.GetProperties(item);
+				object key = Read(props, item, KeyMember);
+				Owner o = info.Owners.Add(Convert.ToString(key), Convert.ToString(Read(props, item, NameMember)));
+				o.DataKey = key;
+				object visible = Read(props, item, VisibleMember);
+				if (visible is bool) o.Visible = (bool)visible;
+			}
+		}
+		private static object Read(PropertyDescriptorCollection props, object item, string member)
+		{
+			PropertyDescriptor p = string.IsNullOrEmpty(member) ? null : props.Find(member, true);
+			return p == null ? null : p.GetValue(item);
+		}
+	}
+
+	/// <summary>The looks that ResetDateLooks clears.</summary>
+	[Flags]
+	public enum LookObjects { Default = 1, Holidays = 2 }
+
 	public class DayLook
 	{
 		public Infragistics.Win.AppearanceBase Appearance { get; set; } = new Infragistics.Win.Appearance();
@@ -266,6 +308,7 @@ namespace Infragistics.Win.UltraWinSchedule
 		public DayLook GetDayLook(DateTime date) { return GetDayLook(date, true); }
 		public DayLook GetDayLook(DateTime date, bool create) { DayLook l; if (!dayLooks.TryGetValue(date.Date, out l) && create) dayLooks[date.Date] = l = new DayLook(); return l; }
 		public void ResetDateLooks() { dayLooks.Clear(); }
+		public void ResetDateLooks(LookObjects looks) { dayLooks.Clear(); }
 		public void ResetSelectedDayAppearance() { SelectedDayAppearance = new Infragistics.Win.Appearance(); }
 		public void Reset() { dayLooks.Clear(); Appearances.Clear(); }
 		internal Color BackFor(DateTime date) { DayLook l; if (dayLooks.TryGetValue(date.Date, out l) && !l.Appearance.BackColor.IsEmpty) return l.Appearance.BackColor; return Color.Empty; }
@@ -451,16 +494,23 @@ namespace Infragistics.Win.UltraWinSchedule
 	{
 		internal VisibleWeek(DateTime start) { FirstDate = start; }
 		public DateTime FirstDate { get; private set; }
+		public DateTime LastDate { get { return FirstDate.AddDays(6); } }
 	}
 
 	public class VisibleMonth
 	{
 		internal VisibleMonth(DateTime first) { Month = new Month(first.Year, first.Month); }
 		public Month Month { get; private set; }
-		public List<VisibleWeek> Weeks { get { List<VisibleWeek> l = new List<VisibleWeek>(); DateTime f = new DateTime(Month.Year, Month.MonthNumber, 1); DateTime s = f.AddDays(-(((int)f.DayOfWeek + 6) % 7)); for (DateTime d = s; d < f.AddMonths(1); d = d.AddDays(7)) l.Add(new VisibleWeek(d)); return l; } }
+		public VisibleWeek[] Weeks { get { List<VisibleWeek> l = new List<VisibleWeek>(); DateTime f = new DateTime(Month.Year.YearNumber, Month.MonthNumber, 1); DateTime s = f.AddDays(-(((int)f.DayOfWeek + 6) % 7)); for (DateTime d = s; d < f.AddMonths(1); d = d.AddDays(7)) l.Add(new VisibleWeek(d)); return l.ToArray(); } }
 	}
 
-	public class VisibleMonthsCollection : List<VisibleMonth> { }
+	/// <summary>The shown months, in rows of the view's month columns.</summary>
+	public class VisibleMonthsCollection : List<VisibleMonth>
+	{
+		private readonly int columns;
+		internal VisibleMonthsCollection(int columns) { this.columns = Math.Max(1, columns); }
+		public VisibleMonth this[int row, int column] { get { return this[row * columns + column]; } }
+	}
 
 	/// <summary>Several months side by side (a MonthCalendar); selecting days sets the info's selection.</summary>
 	public class UltraMonthViewMulti : MonthCalendar, ISupportInitialize
@@ -479,8 +529,8 @@ namespace Infragistics.Win.UltraWinSchedule
 		public bool UseAppStyling { get; set; }
 		public DefaultableBoolean UseOsThemes { get; set; }
 		public UIElementBorderStyle BorderStyle { get; set; }
-		public VisibleMonthsCollection VisibleMonths { get { VisibleMonthsCollection c = new VisibleMonthsCollection(); SelectionRange r = GetDisplayRange(true); for (DateTime d = new DateTime(r.Start.Year, r.Start.Month, 1); d <= r.End; d = d.AddMonths(1)) c.Add(new VisibleMonth(d)); return c; } }
-		public Month FirstMonth { get { DateTime d = GetDisplayRange(true).Start; return new Month(d.Year, d.Month); } set { if (value != null) SetDate(new DateTime(value.Year, value.MonthNumber, 1)); } }
+		public VisibleMonthsCollection VisibleMonths { get { VisibleMonthsCollection c = new VisibleMonthsCollection(CalendarDimensions.Width); SelectionRange r = GetDisplayRange(true); for (DateTime d = new DateTime(r.Start.Year, r.Start.Month, 1); d <= r.End; d = d.AddMonths(1)) c.Add(new VisibleMonth(d)); return c; } }
+		public Month FirstMonth { get { DateTime d = GetDisplayRange(true).Start; return new Month(d.Year, d.Month); } set { if (value != null) SetDate(new DateTime(value.Year.YearNumber, value.MonthNumber, 1)); } }
 		public event EventHandler AfterMonthScroll;
 		public void BeginInit() { }
 		public void EndInit() { }
@@ -498,6 +548,7 @@ namespace Infragistics.Win.UltraWinSchedule
 		public UltraCalendarInfo CalendarInfo { get; set; }
 		public UltraCalendarLook CalendarLook { get; set; }
 		public void Reset() { PrintStyle = SchedulePrintStyle.Daily; PrintRangeStart = DateTime.Today; PrintRangeEnd = DateTime.Today.AddDays(7); }
+		public void Reset(bool resetPageSettings) { Reset(); if (resetPageSettings) DefaultPageSettings = new PageSettings(PrinterSettings); }
 		public SchedulePrintStyle PrintStyle { get; set; }
 		public TriFoldLayoutStyle TriFoldLayoutStyle { get; set; }
 		public TriFoldSectionStyle TriFoldStyleLeft { get; set; }

@@ -491,7 +491,7 @@ namespace Infragistics.Win.UltraWinToolbars
 		public int DesignerFlags { get; set; }
 		public bool RuntimeCustomizationOptions { get; set; }
 		public AppearancesCollection Appearances { get; } = new AppearancesCollection();
-		public ToolBase ActiveTool { get; private set; }
+		public ToolBase ActiveTool { get; set; }
 		public bool IsUpdating { get { return updating > 0; } }
 		public MenuDisplayStyle MenuSettings { get; set; }
 

@@ -14,6 +14,7 @@ namespace Infragistics.Win.UltraWinTree
 {
 	public enum AllowAutoDragExpand { Default, ExpandOnDragHover, ExpandOnDragHoverWhenExpansionIndicatorVisible, OnSourceExpandable, OnTargetExpandable, WithinScrollBorders, Never }
 	public enum AutoFitColumns { None, ResizeAllColumns, ExtendLastColumn }
+	public enum AllowCellEdit { Default, Disabled, ReadOnly, Full }
 	public enum CellClickAction { Default, ActivateCell, EditCell, EditNFullEdit, SelectNodeOnly, RowSelect }
 	public enum ColumnAutoSizeMode { Default, None, Header, VisibleNodes, AllNodes, AllNodesWithDescendants }
 	public enum NodeStyle { Default, Standard, CheckBox, CheckBoxTriState, OptionButton, Synchronized }
@@ -69,14 +70,14 @@ namespace Infragistics.Win.UltraWinTree
 		public bool Visible { get; set; } = true;
 		public int Width { get; set; } = 100;
 		public DefaultableBoolean CellWrapText { get; set; }
-		public bool IsChaptered { get { return false; } }
+		public bool IsChaptered { get; set; }
 		public UltraTreeNodeColumnLayoutInfo LayoutInfo { get; } = new UltraTreeNodeColumnLayoutInfo();
 		public bool IsBound { get; internal set; }
 		public Control EditorControl { get; set; }
 		public EmbeddableEditorBase Editor { get; set; }
 		public ColumnAutoSizeMode AutoSizeMode { get; set; }
 		public AppearanceBase CellAppearance { get; set; } = new Appearance();
-		public DefaultableBoolean AllowCellEdit { get; set; }
+		public AllowCellEdit AllowCellEdit { get; set; }
 		public Nullable Nullable { get; set; }
 		public string Format { get; set; }
 		public UltraTreeColumnSet ColumnSet { get; internal set; }
@@ -223,7 +224,7 @@ namespace Infragistics.Win.UltraWinTree
 			{
 				if (checkedState == value) return;
 				UltraTree tree = Control;
-				if (tree != null) { BeforeCheckEventArgs b = new BeforeCheckEventArgs(this, value); tree.RaiseBeforeCheck(b); if (b.Cancel) return; }
+				if (tree != null) { BeforeCheckEventArgs b = new BeforeCheckEventArgs(this, value); tree.RaiseBeforeCheck(b); if (b.Cancel) return; value = b.NewValue; if (checkedState == value) return; }
 				checkedState = value;
 				base.Checked = value == CheckState.Checked;
 				if (tree != null) tree.RaiseAfterCheck(new NodeEventArgs(this));
@@ -595,7 +596,7 @@ namespace Infragistics.Win.UltraWinTree
 	public class BeforeCheckEventArgs : CancelableNodeEventArgs
 	{
 		public BeforeCheckEventArgs(UltraTreeNode node, CheckState newValue) : base(node) { NewValue = newValue; }
-		public CheckState NewValue { get; private set; }
+		public CheckState NewValue { get; set; }
 	}
 	public delegate void BeforeCheckEventHandler(object sender, BeforeCheckEventArgs e);
 

@@ -146,6 +146,22 @@ namespace Infragistics.Win
 		public Appearance(string key, int id) { Key = key; }
 	}
 
+	/// <summary>Colors of the Office 2003 (blue) look.</summary>
+	public static class Office2003Colors
+	{
+		public static Color OutlookNavPaneLabelItemGradientLight { get { return Color.FromArgb(227, 239, 255); } }
+		public static Color OutlookNavPaneLabelItemGradientDark { get { return Color.FromArgb(123, 164, 224); } }
+	}
+
+	/// <summary>Colors of the Visual Studio 2005 look.</summary>
+	public class VisualStudio2005ColorTable
+	{
+		private static readonly VisualStudio2005ColorTable colors = new VisualStudio2005ColorTable();
+		public static VisualStudio2005ColorTable Colors { get { return colors; } }
+		public Color ToolboxItemAreaGradientLight { get { return Color.FromArgb(247, 247, 243); } }
+		public Color ToolboxItemAreaGradientDark { get { return Color.FromArgb(221, 219, 203); } }
+	}
+
 	/// <summary>A keyed list of appearances (the layouts' and controls' Appearances).</summary>
 	public class AppearancesCollection : IEnumerable
 	{

@@ -116,6 +116,7 @@ namespace Infragistics.Win
 		public UIElement GetDescendant(Type type) { foreach (UIElement c in children) { if (type.IsInstanceOfType(c)) return c; UIElement d = c.GetDescendant(type); if (d != null) return d; } return null; }
 		public UIElement ElementFromPoint(Point p) { foreach (UIElement c in children) if (c.Rect.Contains(p)) return c.ElementFromPoint(p) ?? c; return Rect.Contains(p) ? this : null; }
 		public void Invalidate() { if (control != null) control.Invalidate(Rect); }
+		public void Invalidate(bool invalidateChildren) { if (control != null) control.Invalidate(Rect, invalidateChildren); }
 		public void DirtyChildElements() { Invalidate(); }
 		internal void Click() { if (ElementClick != null) ElementClick(this, new UIElementEventArgs(this)); foreach (UIElement c in children.ToArray()) { } }
 		protected virtual void InitializeDefaultAppearance(ref AppearanceData appearanceData, ref AppearancePropFlags requestedProps) { }
@@ -351,5 +352,11 @@ namespace Infragistics.Win
 		public DefaultableBoolean UseOsThemes { get; set; }
 		public string StyleSetName { get; set; }
 		public string StyleLibraryName { get; set; }
+		/// <summary>Moves the focus to the next (or previous) control in the tab order of the form.</summary>
+		public bool SetFocusToNextControl(bool forward)
+		{
+			Control top = TopLevelControl ?? Parent;
+			return top != null && top.SelectNextControl(this, forward, true, true, true);
+		}
 	}
 }
