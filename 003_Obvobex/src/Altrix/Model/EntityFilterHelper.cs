@@ -32,5 +32,28 @@ namespace Obvobex.Altrix.Model
 				type = property.PropertyType;
 			}
 		}
+
+		/// <summary>
+		/// The property names the expression's comparisons name, each once, in the order they appear.
+		/// </summary>
+		public static string[] GetFilterFields(Expression expression)
+		{
+			System.Collections.Generic.List<string> fields = new System.Collections.Generic.List<string>();
+			AddFilterFields(expression, fields);
+			return fields.ToArray();
+		}
+
+		private static void AddFilterFields(Expression expression, System.Collections.Generic.List<string> fields)
+		{
+			if (expression == null)
+				return;
+			if (expression.IsCondition)
+			{
+				AddFilterFields(expression.Left, fields);
+				AddFilterFields(expression.Right, fields);
+			}
+			else if (!string.IsNullOrEmpty(expression.PropertyName) && !fields.Contains(expression.PropertyName))
+				fields.Add(expression.PropertyName);
+		}
 	}
 }

@@ -60,6 +60,10 @@ namespace Obvobex.Altrix.Model
 			set { if (_version == value) return; _version = value; _isDirty = true; OnPropertyChanged("Version"); }
 		}
 
+		/// <summary>Object information callers associate with the row (as ReportsView's Tag); raises no event.</summary>
+		[Browsable(false)]
+		public virtual object Tag { get; set; }
+
 		/// <summary>True when a property changed since the row was read.</summary>
 		[Browsable(false)]
 		public bool IsDirty
