@@ -1954,8 +1954,8 @@ namespace Obvobex.Altrix.Common.Controls {
     #endregion
     #region UI
     public void MarkAsDirty() {
-      if (Current != null && Current.EntityState == EntityState.None) {
-        Current.EntityState = EntityState.Modified;
+      if (Current != null && Current.EntityState == EntityState.Unchanged) {
+        Current.EntityState = EntityState.Changed;
         UpdateTitleInternal();
       }
     }
@@ -2558,14 +2558,14 @@ namespace Obvobex.Altrix.Common.Controls {
       if (item.IsNew && bsList.Contains(item))
         bsList.Remove(item);
       else
-        item.EntityState = EntityState.None;
+        item.EntityState = EntityState.Unchanged;
 
       UpdateTitleInternal();
 
       // With UpSave, a cancelled detail also cancels the dirty parent, because detail and parent
       // are saved together.
-      if (upSave && parentView != null && parentView.Current != null && parentView.Current.EntityState != EntityState.None) {
-        parentView.Current.EntityState = EntityState.None;
+      if (upSave && parentView != null && parentView.Current != null && parentView.Current.EntityState != EntityState.Unchanged) {
+        parentView.Current.EntityState = EntityState.Unchanged;
         parentView.UpdateTitleInternal();
         parentView.InternalCancelEdit(parentView.Current);
       }

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Infragistics.Win.UltraWinToolTip;
 using Obvobex.Altrix.Common.Properties;
 using System.Drawing.Imaging;
 using System.Drawing;

@@ -15,7 +15,6 @@ using Obvobex.Altrix.Core;
 using Obvobex.Altrix.Model;
 
 using Infragistics.Win;
-using Infragistics.Win.ValueEditors;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinEditors.UltraWinCalc;
 using Obvobex.Altrix.Common.UI.Views;

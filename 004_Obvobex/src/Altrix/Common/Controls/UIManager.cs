@@ -36,7 +36,7 @@ namespace Obvobex.Altrix.Common.Controls
             SetStyle();
             // Registration is by method name; Dispose unregisters the same name, so renaming
             // OnCultureChanged must change both strings.
-            EventManager.RegisterMethod(this, "OnCultureChanged");
+            Altrix.Core.Events.EventManager.RegisterMethod(this, "OnCultureChanged");
         }
 
         public UIManager(Control view, int idMenu)
@@ -45,6 +45,16 @@ namespace Obvobex.Altrix.Common.Controls
             // Runs after the view constructor, so docking and style are already set when the tools
             // are loaded.
             this.LoadUIElements(idMenu);
+        }
+
+        /// <summary>
+        /// Docks into the view with one toolbar of its own, for the view's tools, with large images.
+        /// </summary>
+        public UIManager(Control view, ToolbarButtonStyle buttonStyle)
+            : this(view)
+        {
+            UltraToolbar toolbar = this.Toolbars.AddToolbar(view.Name);
+            toolbar.Settings.UseLargeImages = DefaultableBoolean.True;
         }
 
         /// <summary>
@@ -262,7 +272,7 @@ namespace Obvobex.Altrix.Common.Controls
             if (disposing)
             {
                 this.ToolClicked = null;
-                EventManager.UnRegisterMethod(this, "OnCultureChanged");
+                Altrix.Core.Events.EventManager.UnRegisterMethod(this, "OnCultureChanged");
                 if (this.builderService != null)
                 {
                     this.builderService.Dispose();

@@ -175,7 +175,7 @@ namespace Obvobex.Altrix.Common.Services
 				((ComboBoxTool)toolBase).DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
 				break;
 			default:
-				toolBase = ((!extensionSite.Register) ? new ButtonTool(text) : new PopupMenuTool(text));
+				toolBase = ((!extensionSite.Register) ? (ToolBase)new ButtonTool(text) : new PopupMenuTool(text));
 				break;
 			}
 

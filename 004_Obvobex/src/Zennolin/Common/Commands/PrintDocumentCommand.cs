@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using Obvobex.Altrix.Common.UI.Views;
-using Infragistics.Win.UltraWinPrintPreviewDialog;
 
 namespace Obvobex.Altrix.Common.Commands
 {

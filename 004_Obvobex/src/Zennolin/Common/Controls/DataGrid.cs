@@ -19,7 +19,6 @@ using Obvobex.Altrix.Core.Services;
 using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Services;
 using Infragistics.Win;
-using Infragistics.Win.CalcEngine;
 using Infragistics.Win.Misc;
 using Infragistics.Win.Printing;
 using Infragistics.Win.UltraWinGrid;
