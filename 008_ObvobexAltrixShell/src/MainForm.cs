@@ -58,7 +58,7 @@ namespace Obvobex.Altrix.Shell
 			this.explorerBar = new UltraExplorerBar();
 			this.explorerBar.Dock = DockStyle.Fill;
 			this.navigationPanel.Controls.Add(this.explorerBar);
-			Splitter navigationSplitter = new Splitter();
+			System.Windows.Forms.Splitter navigationSplitter = new System.Windows.Forms.Splitter();
 			navigationSplitter.Dock = DockStyle.Left;
 
 			this.taskPanelHost = new Panel();
