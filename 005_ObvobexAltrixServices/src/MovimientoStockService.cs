@@ -98,7 +98,7 @@ namespace Obvobex.Altrix.Services
                     // defined minimum stock.
                     if (articulo != null && articulo.RespuestaARoturaStock != 0 && articulo.StockMinimo != null)
                     {
-                        DataSet stocks = StockService.Instance.GetStockQuantity(idArticulo);
+                        DataSet stocks = StockService.Instance.GetStockQuantity(idArticulo, null, null, null);
                         // When there are no stock rows, SUM gives NULL, which is treated as 0.
                         decimal stockActual = QueryService.ExecuteScalar<decimal?>(
                             $@"SELECT SUM(dbo.GetQuantity(Stock, Stock.IdUnidadBase, Articulos.IdUnidadBase)) Stock

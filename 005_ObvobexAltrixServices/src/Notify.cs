@@ -86,7 +86,7 @@ namespace Obvobex.Altrix.Services
 
         public static void Info(string to, string subject, string message, string commandName)
         {
-            Send(to, subject, message, TipoNotificacion.Info, ModoNotificacion.Plain, commandName);
+            Send(to, subject, message, TipoNotificacion.Informativo, ModoNotificacion.Defecto, commandName);
         }
 
         public static void Warn(string message)
@@ -106,7 +106,7 @@ namespace Obvobex.Altrix.Services
 
         public static void Warn(string to, string subject, string message, string commandName)
         {
-            Send(to, subject, message, TipoNotificacion.Warning, ModoNotificacion.Plain, commandName);
+            Send(to, subject, message, TipoNotificacion.Alerta, ModoNotificacion.Defecto, commandName);
         }
 
         public static void Error(string message)
@@ -126,7 +126,7 @@ namespace Obvobex.Altrix.Services
 
         public static void Error(string to, string subject, string message, string commandName)
         {
-            Send(to, subject, message, TipoNotificacion.Error, ModoNotificacion.Plain, commandName);
+            Send(to, subject, message, TipoNotificacion.Error, ModoNotificacion.Defecto, commandName);
         }
 
         public static void Send(string message)
@@ -146,7 +146,7 @@ namespace Obvobex.Altrix.Services
 
         public static void Send(string from, string to, string message)
         {
-            Send(from, to, null, message, TipoNotificacion.Info);
+            Send(from, to, null, message, TipoNotificacion.Informativo);
         }
 
         public static void Send(string to, string subject, string message, TipoNotificacion tipo)
@@ -156,7 +156,7 @@ namespace Obvobex.Altrix.Services
 
         public static void Send(string from, string to, string subject, string message, TipoNotificacion tipo)
         {
-            Send(from, to, subject, message, tipo, ModoNotificacion.Plain);
+            Send(from, to, subject, message, tipo, ModoNotificacion.Defecto);
         }
 
         public static void Send(string to, string subject, string message, TipoNotificacion tipo, ModoNotificacion modo)

@@ -1303,7 +1303,7 @@ namespace Obvobex.Altrix.Services
         #region SilosAlternativos
 		public Model.TList<Model.SilosAlternativos> GetSilosAlternativosCollectionGetByIdOF(string IdOF)
 		{
-			return SilosAlternativosService.Instance.GetByIdTabla((int) GP.STabla.OFS).FindAll(Model.SilosAlternativosColumn.Codigo, IdOF);			
+			return SilosAlternativosService.Instance.GetByIdTabla((int) GP.STabla.OFS).FindAll(Model.SilosAlternativosColumn.IdDocumento, IdOF);			
 		}
 
 		#endregion

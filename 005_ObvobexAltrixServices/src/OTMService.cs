@@ -257,7 +257,7 @@ namespace Obvobex.Altrix.Services
                 {
                     throw new Exception(string.Format("No puede cambiar una {0} que ha generado {1}", "tarea programada", "órdenes de trabajo"));
                 }
-                if (entity.TipoRecurrencia == (int)TipoRecurrencia.Monthly || entity.TipoRecurrencia == (int)TipoRecurrencia.Occurrence)
+                if (entity.TipoRecurrencia == (int)TipoRecurrencia.Exception || entity.TipoRecurrencia == (int)TipoRecurrencia.Ocurrence)
                 {
                     throw new Exception(string.Format("No puede hacer programaciones de {1} creada a partir de una {0}", "tarea programada", "órdenes de trabajo"));
                 }
@@ -265,28 +265,28 @@ namespace Obvobex.Altrix.Services
 
             if (entity.EsSerie)
             {
-                entity.TipoRecurrencia = (int)TipoRecurrencia.Serie;
+                entity.TipoRecurrencia = (int)TipoRecurrencia.Master;
             }
             else if (entity.EstadoOT == (int)EstadoOT.Descartada)
             {
-                entity.TipoRecurrencia = (int)TipoRecurrencia.Occurrence;
+                entity.TipoRecurrencia = (int)TipoRecurrencia.Ocurrence;
             }
-            else if (entity.TipoRecurrencia == (int)TipoRecurrencia.Serie)
+            else if (entity.TipoRecurrencia == (int)TipoRecurrencia.Master)
             {
-                entity.TipoRecurrencia = (int)TipoRecurrencia.NoRepetitiva;
+                entity.TipoRecurrencia = (int)TipoRecurrencia.NotRecurring;
             }
-            else if ((entity.TipoRecurrencia == (int)TipoRecurrencia.Monthly) && IsFechaRecurrencia(entity, entity.FechaInicio.GetValueOrDefault()))
+            else if ((entity.TipoRecurrencia == (int)TipoRecurrencia.Exception) && IsFechaRecurrencia(entity, entity.FechaInicio.GetValueOrDefault()))
             {
-                entity.TipoRecurrencia = (int)TipoRecurrencia.Occurrence;
+                entity.TipoRecurrencia = (int)TipoRecurrencia.Ocurrence;
             }
-            else if ((entity.TipoRecurrencia == (int)TipoRecurrencia.Occurrence) && !IsFechaRecurrencia(entity, entity.FechaInicio.GetValueOrDefault()))
+            else if ((entity.TipoRecurrencia == (int)TipoRecurrencia.Ocurrence) && !IsFechaRecurrencia(entity, entity.FechaInicio.GetValueOrDefault()))
             {
-                entity.TipoRecurrencia = (int)TipoRecurrencia.Monthly;
+                entity.TipoRecurrencia = (int)TipoRecurrencia.Exception;
             }
 
             if (!entity.EsSerie && entity.DuranteElDia == true)
             {
-                if (entity.EstadoOT == (int)EstadoOT.EnCurso || (entity.EstadoOT == (int)EstadoOT.Completada) || (entity.EstadoOT == (int)EstadoOT.PendienteRevision))
+                if (entity.EstadoOT == (int)EstadoOT.EnCurso || (entity.EstadoOT == (int)EstadoOT.Finalizada) || (entity.EstadoOT == (int)EstadoOT.PendienteRevision))
                 {
                     entity.DuranteElDia = false;
                 }
@@ -335,8 +335,8 @@ namespace Obvobex.Altrix.Services
             nueva.IsNew = true;
             nueva.IdOTMSerie = nueva.IdOTM;
             nueva.EsSerie = false;
-            nueva.TipoRecurrencia = (int)TipoRecurrencia.Monthly;
-            nueva.FechaInicioRecurrencia = (tarea.Programaciones.Count == 1) && tarea.Programaciones[0].Laborable ? tarea.FechaInicio : tarea.FechaInicioRecurrencia;
+            nueva.TipoRecurrencia = (int)TipoRecurrencia.Exception;
+            nueva.FechaInicioRecurrencia = (tarea.Programaciones.Count == 1) && ((Programacion)tarea.Programaciones[0]).Laborable ? tarea.FechaInicio : tarea.FechaInicioRecurrencia;
             nueva.FechaInicio = newDate;
             nueva.FechaFin = newDate.Value.AddHours((double)tarea.Duracion);
             nueva.OTMCollectionGetByIdOTMSerie.Clear();
@@ -357,7 +357,7 @@ namespace Obvobex.Altrix.Services
             OTM tarea = null;
             tarea = GetByIdOTM(idOTM);
 
-            if ((tarea != null) && (tarea.TipoRecurrencia == (int)TipoRecurrencia.Serie))
+            if ((tarea != null) && (tarea.TipoRecurrencia == (int)TipoRecurrencia.Master))
             {
                 tarea.FechaInicioRecurrencia = fechaRecurrencia;
                 if (idLineaOTM.HasValue)
@@ -381,7 +381,7 @@ namespace Obvobex.Altrix.Services
             nueva.IdProgramacionProgramacionCollection_From_ProgramacionOTM = programacions;
             nueva.FechaInicioRecurrencia = progamacion != null ? progamacion.Laborable ? fecha : fechaProgramada : fechaProgramada;
             nueva.FechaInicio = fecha;
-            nueva.TipoRecurrencia = (int)TipoRecurrencia.Occurrence;
+            nueva.TipoRecurrencia = (int)TipoRecurrencia.Ocurrence;
             nueva.MargenValido = source.MargenValido;
             nueva.IdUnidadBase = source.IdUnidadBase;
 
@@ -493,7 +493,7 @@ namespace Obvobex.Altrix.Services
         {
             if (!(original is OTM)) return null;
             OTM nueva = GeneraOcurrencia(original as OTM, inicio, fechaProgramada);
-            nueva.TipoRecurrencia = (int)TipoRecurrencia.Serie;
+            nueva.TipoRecurrencia = (int)TipoRecurrencia.Master;
 
             return nueva;
         }
@@ -518,7 +518,7 @@ namespace Obvobex.Altrix.Services
             OTMQuery filter = new OTMQuery();
 
             filter.AppendEquals(OTMColumn.IdOTMSerie, idSerie.ToString());
-            filter.AppendEquals(OTMColumn.TipoRecurrencia, ((int)TipoRecurrencia.Monthly).ToString());
+            filter.AppendEquals(OTMColumn.TipoRecurrencia, ((int)TipoRecurrencia.Exception).ToString());
             if (!string.IsNullOrEmpty(idDepartamento))
             {
                 filter.BeginGroup(SqlUtil.AND);
@@ -526,7 +526,7 @@ namespace Obvobex.Altrix.Services
                 // Sin independizar la tarea porque la tarea todavía incluye al departamento por lo que aquí no entran.
                 filter.AppendInQuery("OR", OTMColumn.IdOTM, 
                     string.Format(@"SELECT l.IdOTM FROM LineaOTM l inner join OTM o ON o.IdOTM = l.IdOTM
-WHERE l.IdDepartamento='{0}' AND IdOTMSerie={1} AND TipoRecurrencia={2:d}", EscapeSql(idDepartamento), idSerie, TipoRecurrencia.Monthly));
+WHERE l.IdDepartamento='{0}' AND IdOTMSerie={1} AND TipoRecurrencia={2:d}", EscapeSql(idDepartamento), idSerie, TipoRecurrencia.Exception));
                 filter.EndGroup();
             }
             if (inicio != null)
@@ -551,7 +551,7 @@ WHERE l.IdDepartamento='{0}' AND IdOTMSerie={1} AND TipoRecurrencia={2:d}", Esca
             bool migrar = false;
             bool encurso = false;
             bool planificada = false;
-            if (entity.EstadoOT == (int)EstadoOT.Completada && !entity.IsNew && entity.IsPropertyChanged(OTMColumn.PorcentajeCompletado))
+            if (entity.EstadoOT == (int)EstadoOT.Finalizada && !entity.IsNew && entity.IsPropertyChanged(OTMColumn.PorcentajeCompletado))
             {
                 migrar = true;
             }
@@ -564,12 +564,12 @@ WHERE l.IdDepartamento='{0}' AND IdOTMSerie={1} AND TipoRecurrencia={2:d}", Esca
             {
                 if (migrar)
                 {
-                    item.EstadoLineaOTM = (int)EstadoLineaOTM.Completada;
+                    item.EstadoLineaOTM = (int)EstadoLineaOTM.Finalizada;
                     continue;
                 }
                 if (item.IdTipoRecurso == (int)TipoRecurso.Persona)
                 {
-                    planificada |= item.EstadoLineaOTM == (int)EstadoLineaOTM.Planificada;
+                    planificada |= item.EstadoLineaOTM == (int)EstadoLineaOTM.Pendiente;
                     encurso |= item.EstadoLineaOTM == (int)EstadoLineaOTM.EnCurso;
                 }
             }
@@ -832,11 +832,11 @@ order by o.Nodepath, o.Orden, o.IdOTM";
                     entity.IdIncidenciaSource = IncidenciaService.Instance.GetByIdIncidencia(entity.IdIncidencia.Value);
                 if (entity.IdTipoTratamientoSource == null)
                     entity.IdTipoTratamientoSource = TipoTratamientoService.Instance.GetByIdTipoTratamiento(entity.IdTipoTratamiento.Value);
-                if (entity.IdTipoTratamientoSource.TipoTareaMantenimiento == (int)TipoTareaMantenimiento.Revision)
+                if (entity.IdTipoTratamientoSource.TipoTareaMantenimiento == (int)TipoTareaMantenimiento.Preventiva)
                 {
                     return entity.IdIncidenciaSource.EstadoIncidencia == (int)EstadoIncidencia.DesaprobadaDefinitivo;
                 }
-                else if (entity.IdTipoTratamientoSource.TipoTareaMantenimiento == (int)TipoTareaMantenimiento.Reparacion)
+                else if (entity.IdTipoTratamientoSource.TipoTareaMantenimiento == (int)TipoTareaMantenimiento.AccionCorrectiva)
                 {
                     return entity.IdIncidenciaSource.EstadoAccionCorrectiva == (int)EstadoAccionCorrectiva.DesaprobadaNO;
                 }
@@ -850,7 +850,7 @@ order by o.Nodepath, o.Orden, o.IdOTM";
             if (otm == null) return null;
 
             string queryRaiz = @"select lineaotm.idotm, lineaotm.idempleado, lineaotm.idcargo, lineaotm.idcategoriaprofesional, idotmdependencias, tarea from otm " +
-                               @" left join lineaotm on otm.idotm = lineaotm.idotm where idproyecto = '" + EscapeSql(otm.IdProyecto) + "' and estadoot <> '" + (int)EstadoOT.Completada + "' and idotmdependencias like '%;" + otm.IdOTM + ";%' or idotmdependencias like '" + otm.IdOTM + ";%' or idotmdependencias like '%;" + otm.IdOTM + "' or idotmdependencias like '%" + otm.IdOTM + "%'";
+                               @" left join lineaotm on otm.idotm = lineaotm.idotm where idproyecto = '" + EscapeSql(otm.IdProyecto) + "' and estadoot <> '" + (int)EstadoOT.Finalizada + "' and idotmdependencias like '%;" + otm.IdOTM + ";%' or idotmdependencias like '" + otm.IdOTM + ";%' or idotmdependencias like '%;" + otm.IdOTM + "' or idotmdependencias like '%" + otm.IdOTM + "%'";
 
             DataSet ds = ConnectionScope.Current.DataProvider.ExecuteDataSet(CommandType.Text, queryRaiz);
 
@@ -974,7 +974,7 @@ lineaotm inner join organizacionactivo oa on oa.idnode = lineaotm.idnode
             var filter = new OTMQuery();
             filter.AppendGreaterThanOrEqual(OTMColumn.FechaInicio, start.ToString());
             filter.AppendLessThanOrEqual(OTMColumn.FechaInicio, end.ToString());
-            filter.AppendEquals(OTMColumn.TipoRecurrencia, TipoRecurrencia.NoRepetitiva.ToString("d"));
+            filter.AppendEquals(OTMColumn.TipoRecurrencia, TipoRecurrencia.NotRecurring.ToString("d"));
             filter.AppendIsNull(OTMColumn.IdOTMSerie);
             // La tarea fija no tiene que estar desacoplada
             filter.BeginGroup();
@@ -1012,7 +1012,7 @@ WHERE nodoroot.IdNode={0}", idNodo));
 	IdOTMSerie IS NULL
 )
 and (convert(nvarchar(8),fechainicio,112)>={0:yyyyMMdd} and convert(nvarchar(8),fechainicio,112)<={1:yyyyMMdd})
-", start, end, (int)TipoRecurrencia.Monthly);
+", start, end, (int)TipoRecurrencia.Exception);
             DataSet ds = ConsultaService.Instance.Execute(cons, filter);
             return ds;
         }
@@ -1035,7 +1035,7 @@ WHERE IdTipoRecurso = 0 AND EsSerie = 0 AND
 AND (
     (convert( char(8), FechaInicio, 112) >= {0:yyyyMMdd} AND convert( char(8), FechaInicio, 112) <= {1:yyyyMMdd}) OR
     EstadoOT={3}
-)", start, end, (int)TipoRecurrencia.Monthly, (int)EstadoOT.Incompleta);
+)", start, end, (int)TipoRecurrencia.Exception, (int)EstadoOT.Incompleta);
             DataSet ds = QueryService.ExecuteQuery(query, filter);
  
             return ds;
@@ -1147,7 +1147,7 @@ AND (
 
         public TList<OTM> ObtieneOcurrencias(DateTime inicio, DateTime fin, long? idTarea, int? idActivo, int? idNode, bool nodeRecursive, string filter)
         {
-            string strFilter = string.Format(@"IdOTMSerie IS NOT NULL AND TipoRecurrencia={2} AND FechaInicio BETWEEN '{0:yyyyMMdd 00:00:00}' AND '{1:yyyyMMdd 23:59:59}'", inicio, fin, (int)TipoRecurrencia.Occurrence);
+            string strFilter = string.Format(@"IdOTMSerie IS NOT NULL AND TipoRecurrencia={2} AND FechaInicio BETWEEN '{0:yyyyMMdd 00:00:00}' AND '{1:yyyyMMdd 23:59:59}'", inicio, fin, (int)TipoRecurrencia.Ocurrence);
             if (idTarea != null)
             {
                 strFilter += " AND coalesce(idotmserie,idotm)=" + idTarea;
@@ -1176,7 +1176,7 @@ WHERE nodoroot.IdNode={0})", idNode);
 
         public TList<OTM> ObtieneExcepciones(DateTime inicio, DateTime fin, string filter)
         {
-            string strFilter = string.Format(@"IdOTMSerie IS NOT NULL AND TipoRecurrencia={2} AND FechaInicio BETWEEN '{0:yyyyMMdd 00:00:00}' AND '{1:yyyyMMdd 23:59:59}'", inicio, fin, (int)TipoRecurrencia.Monthly);
+            string strFilter = string.Format(@"IdOTMSerie IS NOT NULL AND TipoRecurrencia={2} AND FechaInicio BETWEEN '{0:yyyyMMdd 00:00:00}' AND '{1:yyyyMMdd 23:59:59}'", inicio, fin, (int)TipoRecurrencia.Exception);
             if (!string.IsNullOrEmpty(filter))
             {
                 strFilter = "(" + strFilter + ") AND (" + filter.ToLower().Replace("idtarea", "coalesce(idotmserie,idotm)") + ")";
@@ -1243,7 +1243,7 @@ WHERE nodoroot.IdNode={0})", idNode);
             {
                 tarea.IdActivo = idActivo;
                 tarea.IdActivoSource = a;
-                tarea.EntityState = EntityState.NoChanged;
+                tarea.EntityState = EntityState.Unchanged;
                 bool add = departamentos == null;
                 if (!add)
                 {
@@ -1288,7 +1288,7 @@ WHERE nodoroot.IdNode={0}", idNodo));
                 filter.AppendEquals(OTMColumn.EsSerie, "1");
                 if (!showLocked)
                 {
-                    filter.AppendEquals(OTMColumn.Bloqueada, "0");
+                    filter.AppendEquals(OTMColumn.Bloqueado, "0");
                 }
             }
 
@@ -1301,7 +1301,7 @@ WHERE nodoroot.IdNode={0}", idNodo));
             foreach (OTM tarea in list)
             {
                 tarea.IdNodeSource = a ?? (tarea.IdNode.HasValue? OrganizacionActivoService.Instance.GetByIdNode(tarea.IdNode.Value) : null);
-                tarea.EntityState = EntityState.NoChanged;
+                tarea.EntityState = EntityState.Unchanged;
                 result.AddRange(ObtieneTareas(tarea, inicio, fin));
             }
             return result;
@@ -1462,6 +1462,11 @@ fechaValida.ToString("yyyyMMdd")));
             }
 
             return result;
+        }
+
+        public List<ITask> ObtieneTareas(OTM tarea, DateTime inicio, DateTime fin)
+        {
+            return ObtieneTareas(tarea, inicio, fin, false, false, null, null, null);
         }
 
         public List<ITask> ObtieneTareas(OTM tarea, DateTime inicio, DateTime fin, bool aviso, bool retraso, decimal? margenValido, string idUnidadBase, int? idProgramacion)
@@ -2004,12 +2009,12 @@ FROM lineaotm l inner join otm t on t.idotm=l.idotm ORDER BY l.IdOTM", filtroOTM
                 throw new Exception("Debe indicar una órden de trabajo válida");
             }
 
-            if (otm.IdOTMSerie == null && otm.TipoRecurrencia != (int)TipoRecurrencia.NoRepetitiva)
+            if (otm.IdOTMSerie == null && otm.TipoRecurrencia != (int)TipoRecurrencia.NotRecurring)
             {
                 otmToSave = OTMService.Instance.CreateException(otm);
             }
 
-            if (otm.EstadoOT == (int)EstadoOT.Completada || otm.EstadoOT == (int)EstadoOT.Descartada)
+            if (otm.EstadoOT == (int)EstadoOT.Finalizada || otm.EstadoOT == (int)EstadoOT.Descartada)
             {
                 throw new Exception("No se puede descartar una OT ya finalizada o descartada");
             }
@@ -2043,7 +2048,7 @@ FROM lineaotm l inner join otm t on t.idotm=l.idotm ORDER BY l.IdOTM", filtroOTM
             tareas = ObtieneTareas(initialDate, finalDate, idEmpleado, null, idDepartamento,false);
             foreach (ITask task in tareas)
             {
-                if (task.TipoRecurrencia != (int)TipoRecurrencia.Monthly)
+                if (task.TipoRecurrencia != (int)TipoRecurrencia.Exception)
                 {
                     TList<OTM> excepciones = ObtieneOcurrencias(initialDate, finalDate, task.IdTarea);
                        

@@ -319,7 +319,7 @@ WHERE IdTabla=29 AND IdEmpleado = '{0}'", (idEmpleado ?? string.Empty).Replace("
 
             newOferta.FechaFinContrato = null;
             newOferta.FechaInicioContrato = null;
-            newOferta.EstadoOferta = (int)(EstadoOferta.Pendiente);
+            newOferta.EstadoOferta = (int)(EstadoOferta.PendienteRespuesta);
             newOferta.InicioNoPago = null;
             newOferta.FinNoPago = null;
 

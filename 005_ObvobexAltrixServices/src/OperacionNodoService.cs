@@ -34,10 +34,10 @@ namespace Obvobex.Altrix.Services
 			if (!idCentroTrabajo.HasValue)
 				return GetByIdOperacion(idOperacion);
 			OperacionNodoQuery _q = new OperacionNodoQuery();
-			_q.Append(OperacionNodoColumn.IdOperacion, idOperacion.ToString(), true);
+			_q.Append(OperacionNodoColumn.IdOperacion, idOperacion.ToString());
 			// For example, idOperacion 5 with work center 3 yields the operation-5 rows whose
-			// IdNodo appears in a CentroTrabajoNodo row with IdCentroTrabajo 3.
-			_q.AppendInQuery(OperacionNodoColumn.IdNodo, "SELECT IdNode FROM CentroTrabajoNodo WHERE IdCentroTrabajo = " + idCentroTrabajo.Value.ToString());
+			// IdNode appears in a CentroTrabajoNodo row with IdCentroTrabajo 3.
+			_q.AppendInQuery(OperacionNodoColumn.IdNode, "SELECT IdNode FROM CentroTrabajoNodo WHERE IdCentroTrabajo = " + idCentroTrabajo.Value.ToString());
 			return Find(_q);
 		}
 		

@@ -332,7 +332,7 @@ namespace Obvobex.Altrix.Services
 		{
 		     // The where clause is placed verbatim in the filter expression; it is not parsed or
 		     // checked here, so callers must build it only from values they control.
-		     IFilterParameterCollection parameters = new SqlFilterParameterCollection();
+		     SqlFilterParameterCollection parameters = new SqlFilterParameterCollection();
             parameters.FilterExpression = whereClause;
             // A null orderBy leaves the row order to the provider.
             return this.Find(parameters, orderBy);

@@ -2,6 +2,7 @@ using System;
 
 namespace Obvobex.Altrix.Services
 {
+    using Obvobex.Altrix.Model;
     using Obvobex.Altrix.Services.Utilities;
 
 

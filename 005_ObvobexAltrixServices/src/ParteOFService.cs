@@ -1216,7 +1216,7 @@ where p.IdParteOF=" + entity.IdParteOF.ToString());
             // that article and lot. Returns null when there is none.
             return QueryService.ExecuteScalar<DateTime?>(string.Format(@"select MIN(p.FechaFinOperacion) FechaFabricacion
 from ParteOF p inner join lineaparteof l on l.idparteof=p.idparteof
-where TipoArticuloParte = {0:d} AND l.IdArticulo='{1}' and l.IdLote='{2}'", TipoArticuloParte.Producto, SqlQuote(idArticulo), SqlQuote(idLote)));
+where TipoArticuloParte = {0:d} AND l.IdArticulo='{1}' and l.IdLote='{2}'", TipoArticuloParte.Generado, SqlQuote(idArticulo), SqlQuote(idLote)));
         }
         #endregion
 

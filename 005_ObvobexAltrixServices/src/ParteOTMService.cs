@@ -620,7 +620,7 @@ namespace Obvobex.Altrix.Services
             {
 				// Only single tasks, or series with recurrence, get an exception occurrence. A
 				// work line that the original does not have is copied into it.
-				if ((processData.OrdenTrabajo.TipoRecurrencia == (int)TipoRecurrenciaTarea.Unica) || (processData.OrdenTrabajo.EsSerie && processData.OrdenTrabajo.TipoRecurrencia == (int)TipoRecurrenciaTarea.Recurrente)) //Fichaje sobre loatarea o fichaje sobre serie de tareas
+				if ((processData.OrdenTrabajo.TipoRecurrencia == (int)TipoRecurrencia.NotRecurring) || (processData.OrdenTrabajo.EsSerie && processData.OrdenTrabajo.TipoRecurrencia == (int)TipoRecurrencia.Master)) //Fichaje sobre loatarea o fichaje sobre serie de tareas
 				{
 					long? idLinea = null;
 					if (trabajo != null)
@@ -726,11 +726,11 @@ namespace Obvobex.Altrix.Services
             if (entity.IdTipoTratamientoSource == null)
                 entity.IdTipoTratamientoSource = TipoTratamientoService.Instance.GetByIdTipoTratamiento(entity.IdTipoTratamiento.Value);
 
-            if (entity.IdTipoTratamientoSource.TipoTareaMantenimiento == (int)TipoTareaMantenimiento.Preventivo)
+            if (entity.IdTipoTratamientoSource.TipoTareaMantenimiento == (int)TipoTareaMantenimiento.Preventiva)
             {
                 return entity.IdIncidenciaSource.EstadoIncidencia == (int)EstadoIncidencia.Finalizada;
             }
-            else if (entity.IdTipoTratamientoSource.TipoTareaMantenimiento == (int)TipoTareaMantenimiento.Correctivo)
+            else if (entity.IdTipoTratamientoSource.TipoTareaMantenimiento == (int)TipoTareaMantenimiento.AccionCorrectiva)
             {
                 return entity.IdIncidenciaSource.EstadoAccionCorrectiva == (int)EstadoAccionCorrectiva.Finalizada;
             }

@@ -265,9 +265,9 @@ namespace Obvobex.Altrix.Services
                 // responsible untouched.
                 return;
             }
-            if (entity.IsNew && entity.EstadoAutorizacion != (int)EstadoAutorizacion.Pendiente)                            
+            if (entity.IsNew && entity.EstadoAutorizacion != (int)EstadoAutorizacion.PdteAutorizacion)                            
                 return;
-            if (entity.EstadoAutorizacion != (int)EstadoAutorizacion.Pendiente)
+            if (entity.EstadoAutorizacion != (int)EstadoAutorizacion.PdteAutorizacion)
                 return;
      
             // Only pending orders reach here. The previous authorization is cleared before the
@@ -337,7 +337,7 @@ namespace Obvobex.Altrix.Services
                 sumatorio += linea.BaseImponible;
 
                 //Control de líneas servidas
-                if (linea.EstadoLineaPedido == (int)EstadoLineaPedido.Parcial)
+                if (linea.EstadoLineaPedido == (int)EstadoLineaPedido.ParcialmenteServido)
                     hayparcial = true;
                 else if (linea.EstadoLineaPedido == (int)EstadoLineaPedido.Servido)
                     ncompletas++;
@@ -361,7 +361,7 @@ namespace Obvobex.Altrix.Services
             pedido.IdSysContrato = (lcontrato != null)? lcontrato.IdSysContrato : null;
            
             //Desglose de IVA
-            if (pedido.TratamientoIVA != (int)TratamientoFiscal.Exento)
+            if (pedido.TratamientoIVA != (int)TratamientoIVA.Exento)
                 sumatorioiva = new Utilities.DesgloseIVADocumento(pedido).TotalIVA;
 
             pedido.ImporteIVA = sumatorioiva;
@@ -378,7 +378,7 @@ namespace Obvobex.Altrix.Services
             else if (ncompletas == pedido.NumLineas && ncompletas > 0)
                 pedido.EstadoPedido = (int)EstadoPedido.Servido;
             else
-                pedido.EstadoPedido = (int)EstadoPedido.Pendiente;
+                pedido.EstadoPedido = (int)EstadoPedido.Aceptado;
         }
 
         public void UpdateOrder(Albaranes albaran)
@@ -408,7 +408,7 @@ namespace Obvobex.Altrix.Services
                     {
                         if (linA.IdSysPedido != null && !ordersIds.Contains((long)linA.IdSysPedido) && 
                             p.IdSysPedido == linA.IdSysPedido &&
-                            p.EstadoPesada != (int)EstadoPesada.Servido)
+                            p.EstadoPesada != (int)EstadoPesada.Finalizada)
                             ordersIds.Add((long)linA.IdSysPedido);
                     }
                 }
@@ -431,9 +431,9 @@ namespace Obvobex.Altrix.Services
 			// Comprobamos si el contrato está informado y es válido
             if (processData.Contrato == null)
                 throw new Exception(Properties.Resources.exc_ContractNotInformed);
-            if (processData.Contrato.EstadoContrato != (int)EstadoContrato.Abierto)
+            if (processData.Contrato.EstadoContrato != (int)EstadoContrato.Activo)
                 throw new Exception(Properties.Resources.exc_ContractPending);
-            if (processData.Contrato.EstadoContrato == (int)EstadoContrato.Servido)
+            if (processData.Contrato.EstadoContrato == (int)EstadoContrato.Finalizado)
                 throw new Exception(Properties.Resources.exc_ContractFinished);
 
 

@@ -124,7 +124,7 @@ WHERE IdTabla=48 AND IdEmpleado = '{0}'", EscapeSql(idEmpleado)));
             EntityUtil.CopyEntityValues(proyecto, nuevo);
             nuevo.IdProyecto = proyectoId;
 
-            nuevo.EstadoProyecto = (int)EstadoProyecto.Estimado;
+            nuevo.EstadoProyecto = (int)EstadoProyecto.NoIniciado;
             if (!string.IsNullOrEmpty(nombre))
             {
                 nuevo.Proyecto = nombre;
@@ -191,7 +191,7 @@ WHERE IdTabla=48 AND IdEmpleado = '{0}'", EscapeSql(idEmpleado)));
 
         public Proyecto GeneraProyecto(Ofertas oferta)
         {
-            if (oferta.EstadoOferta == (int)EstadoOfertas.Denegada)
+            if (oferta.EstadoOferta == (int)EstadoOferta.Denegada)
             {
                 throw new Exception("No se puede generar un proyecto de una oferta denegada!");
             }
@@ -351,7 +351,7 @@ WHERE IdTabla=48 AND IdEmpleado = '{0}'", EscapeSql(idEmpleado)));
                 string.Format("coalesce(convert(char(8), linea.FechaFin, 112), '{0:yyyyMMdd}') >=", inicio));
 
             string projectFilter = projectsOnly ? ( showFinalizedProjects ? "proyecto.EstadoProyecto IS NOT NULL" :
-                                    "proyecto.EstadoProyecto <= " + ((int)EstadoProyecto.Iniciado).ToString() ) 
+                                    "proyecto.EstadoProyecto <= " + ((int)EstadoProyecto.EnCurso).ToString() ) 
                                    : string.Empty;
 
             string onFilter = string.Empty;
@@ -466,7 +466,7 @@ WHERE IdTabla=48 AND IdEmpleado = '{0}'", EscapeSql(idEmpleado)));
                 string.Format("coalesce(convert(char(8), linea.FechaFin, 112), '{0:yyyyMMdd}') >=", inicio));
 
             string projectFilter = projectsOnly ? ( showFinalizedProjects ? "proyecto.EstadoProyecto IS NOT NULL" :
-                                    "proyecto.EstadoProyecto <= " + ((int)EstadoProyecto.Iniciado).ToString() ) 
+                                    "proyecto.EstadoProyecto <= " + ((int)EstadoProyecto.EnCurso).ToString() ) 
                                    : string.Empty;
 
             string onFilter = string.Empty;
@@ -698,7 +698,7 @@ ORDER BY FechaInicio
             }
             else
             {
-                filter += string.Format(" AND p.EstadoProyecto <= {0}", ((int)EstadoProyecto.Iniciado).ToString());
+                filter += string.Format(" AND p.EstadoProyecto <= {0}", ((int)EstadoProyecto.EnCurso).ToString());
             }
             if (!string.IsNullOrEmpty(idResponsable))
             {

@@ -93,7 +93,7 @@ namespace Obvobex.Altrix.Services
             Tarifa tarifa = null;
             if (!string.IsNullOrEmpty(linea.IdEmpleado))
             {
-                long? idTarifaEmpleado = QueryService.ExecuteScalar<long?>(EmpleadosTable.TableName,
+                long? idTarifaEmpleado = QueryService.ExecuteScalar<long?>("Empleados",
                                                                  EmpleadosColumn.IdTarifa.ToString(),
                                                                  linea.IdEmpleado);
 
@@ -221,7 +221,7 @@ SELECT TOP 1 IdTarifa FROM Tarifa WHERE IdCategoriaProfesional = '{0}'",
             // not touched.
             for (int i = 0; !string.IsNullOrEmpty(s) && (i < ids.Length); i++)
             {
-                var idArticulo = QueryService.ExecuteScalar<string>(ArticulosTable.TableName, ArticulosColumn.IdArticulo.ToString(), ids[i]);
+                var idArticulo = QueryService.ExecuteScalar<string>("Articulos", ArticulosColumn.IdArticulo.ToString(), ids[i]);
                 if (!string.IsNullOrEmpty(idArticulo))
                 {
                     modArt = tModificada.Find(TarifaArticuloColumn.IdArticulo, ids[i]);

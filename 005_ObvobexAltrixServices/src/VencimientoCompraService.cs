@@ -140,10 +140,10 @@ LEFT JOIN
             // Any overpayment also counts as complete. This check does not look at the linked
             // collection, unlike the list query.
             if (totalPagos >= vencimiento.ImporteVencimiento)
-                return Obvobex.Altrix.Model.EstadoVencimiento.Completo;
+                return Obvobex.Altrix.Model.EstadoVencimiento.Cobrado;
             if (vencimiento.FechaVencimiento < DateTime.Now)
                 return Obvobex.Altrix.Model.EstadoVencimiento.Vencido;
-            return Obvobex.Altrix.Model.EstadoVencimiento.Abierto;
+            return Obvobex.Altrix.Model.EstadoVencimiento.Pendiente;
         }
 
         public Obvobex.Altrix.Model.EstadoVencimiento? GetEstadoVencimiento(long idVencimiento)

@@ -26,7 +26,11 @@ namespace Obvobex.Altrix.Model
 		/// <summary>
 		/// Cerrada y satisfactoria.
 		/// </summary>
-		CerradaySatisfactoria
+		CerradaySatisfactoria,
+		/// <summary>
+		/// Desaprobada (not known from the code: the next number).
+		/// </summary>
+		DesaprobadaNO
 	}
 	
 	/// <summary>
@@ -361,7 +365,11 @@ namespace Obvobex.Altrix.Model
 		/// <summary>
 		/// Cerrada y satisfactoria.
 		/// </summary>
-		CerradaySatisfactoria
+		CerradaySatisfactoria,
+		/// <summary>
+		/// Desaprobada definitivamente (not known from the code: the next number).
+		/// </summary>
+		DesaprobadaDefinitivo
 	}
 
 	/// <summary>
@@ -713,7 +721,11 @@ namespace Obvobex.Altrix.Model
 		/// <summary>
 		/// Pendiente de revision.
 		/// </summary>
-		PendienteRevision = 3
+		PendienteRevision = 3,
+		/// <summary>
+		/// Incompleta (not known from the code: the next number).
+		/// </summary>
+		Incompleta = 4
 	}
 
 	/// <summary>

@@ -12,7 +12,9 @@ namespace Obvobex.Altrix.Model
 		Impagado = 1,
 		Cobrado = 2,
 		PendienteCobro = 3,
-		Remesado = 4
+		Remesado = 4,
+		// Overdue; not known from the code: the next number.
+		Vencido = 5
 	}//End of enum
 	#endregion EstadoVencimiento
 }//End of namespace

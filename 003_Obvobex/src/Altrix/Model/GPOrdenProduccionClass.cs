@@ -23,5 +23,16 @@ namespace Obvobex.Altrix.Model
 		{
 		}
 		#endregion
+
+		private TList<PackMedicadoOF> packMedicadoOFCollection = new TList<PackMedicadoOF>();
+
+		/// <summary>
+		/// Packs of the order, loaded by OFService from PackMedicadoOF.
+		/// </summary>
+		public TList<PackMedicadoOF> PackMedicadoOFCollection
+		{
+			get { return packMedicadoOFCollection; }
+			set { packMedicadoOFCollection = value; }
+		}
 	}
 }

@@ -10,6 +10,11 @@ namespace Obvobex.Altrix.Model {
     [CLSCompliant(true)]
     public class Tabla : TablaBase
     {
+		/// <summary>
+		/// IdTabla of Pedidos.
+		/// </summary>
+		public const int Pedido = 311;
+
         private bool hasCustomFields;
 		private bool? localizable;
 		private string sysObjectField = null;

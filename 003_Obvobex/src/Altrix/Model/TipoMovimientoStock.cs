@@ -46,6 +46,16 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public const int Mermas = 6000;
 		
+		/// <summary>
+		/// Direction of a movement (MovimientoStock.TipoMovimiento): entrada.
+		/// </summary>
+		public const int Entrada = (int)TipoMovimiento.Entrada;
+		
+		/// <summary>
+		/// Direction of a movement (MovimientoStock.TipoMovimiento): salida.
+		/// </summary>
+		public const int Salida = (int)TipoMovimiento.Salida;
+		
 
 		#endregion Constants
 		

@@ -1202,6 +1202,16 @@ namespace Obvobex.Altrix.Model
 		{
 		}
 		#endregion Constructors
+
+		/// <summary>
+		/// States of an RPA (EstadoRPA); not known from the code: plain numbers.
+		/// </summary>
+		public enum ERPAState
+		{
+			Pendiente = 0,
+			Activo = 1,
+			Anulado = 2
+		}
 	}
 	#endregion RPA Class
 

@@ -53,7 +53,7 @@ namespace Obvobex.Altrix.Services
 
                     if (idTabla == (int)TablasDetectoras.OrganizacionActivo)
                     {
-                        Int32? idTipoActivo = QueryService.ExecuteScalar<Int32?>(View.OrganizacionActivo, OrganizacionActivo.Columns.IdTipoActivo, idDocument);
+                        Int32? idTipoActivo = QueryService.ExecuteScalar<Int32?>("OrganizacionActivo", "IdTipoActivo", idDocument);
                         // When the node has no asset type, the asset-type branch is left out.
                         if (idTipoActivo.HasValue)
                         {
@@ -63,7 +63,7 @@ namespace Obvobex.Altrix.Services
                             filtroBusqueda.EndGroup();
                         }
 
-                        Int32? idActivo = QueryService.ExecuteScalar<Int32?>(View.OrganizacionActivo, OrganizacionActivo.Columns.IdActivo, idDocument);
+                        Int32? idActivo = QueryService.ExecuteScalar<Int32?>("OrganizacionActivo", "IdActivo", idDocument);
                         if (idActivo.HasValue)
                         {
                             filtroBusqueda.BeginGroup(SqlUtil.OR);

@@ -594,7 +594,7 @@ where Stock > 0 ");
             {
                 //Si no hemos encontrado nada en la misma entrada, vemos si hay algo en LineaParteOF
                 string query = string.Format(@"SELECT TOP 1 IdLote FROM LineaParteOF WHERE IdArticulo = '{2}' AND IdLote != '{0}' and TipoArticuloParte={1:d}",
-                                                LotsHelper.UnknownLote, (int)TipoArticuloParte.Entrada, EscapeSqlLiteral(current.IdArticulo));
+                                                LotsHelper.UnknownLote, (int)TipoArticuloParte.Consumo, EscapeSqlLiteral(current.IdArticulo));
                 string queryRes = QueryService.ExecuteScalar<string>(query);
                 if (!string.IsNullOrEmpty(queryRes))
                     idLote = queryRes;

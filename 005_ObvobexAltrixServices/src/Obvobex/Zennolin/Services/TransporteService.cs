@@ -18,6 +18,15 @@ namespace Obvobex.Altrix.Services
         #endregion
 
         public static string UnloadersWarnGroup = "Aviso pendientes contratar descargadores";
+
+        /// <summary>
+        /// States of a transport order (Transporte.EstadoTransporte) by the values of <see cref="EstadoTransporte"/>.
+        /// </summary>
+        public enum ESTADO_OT
+        {
+            EN_CURSO = EstadoTransporte.EnCurso,
+            RECEPCIONADO = EstadoTransporte.Finalizada
+        }
         
         #region Constructors
         public TransporteService() : base() { }
@@ -184,7 +193,7 @@ namespace Obvobex.Altrix.Services
             }
 
             MovimientoStockService movService = new MovimientoStockService();
-            movService.DeleteByDocument((int)DocMovimientoStock.ORDEN_TRANSPORTE, transporte.IdTransporte);
+            movService.DeleteByDocument((int)OrigenMovimiento.OrdenTransporte, transporte.IdTransporte);
         }
 
         private void GeneraMovimientoStock(Transporte transporte)
