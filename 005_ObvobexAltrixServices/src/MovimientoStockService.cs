@@ -1570,7 +1570,7 @@ where Stock.IdArticulo=MovimientoStock.IdArticulo and Stock.IdSysAlmacen=Movimie
 			List<ILoteStock> result = new List<ILoteStock>();
 			// Only movements of the merma type for this document and origin are returned, narrowed
 			// to one transaction when one is given.
-			TList<MovimientoStock> lMoves = Search(string.Format("idDocumento='{0}' and idTipoMoVimientoStock={1} and origenmovimiento={2}{3}", new object[] 
+			TList<MovimientoStock> lMoves = Find(string.Format("idDocumento='{0}' and idTipoMoVimientoStock={1} and origenmovimiento={2}{3}", new object[] 
 				{ EscapeSql(idDocumento), (int)TipoMovimientoStockEspecial.MermaProduccionNoPropia,
 					origenMovimiento, !idTransaccion.HasValue ? string.Empty :  
 				 " and IdTransaccion=" + idTransaccion.Value.ToString() })) as TList<MovimientoStock>;

@@ -669,7 +669,7 @@ namespace Obvobex.Altrix.Services
                 SqlNetTiersProvider provider;
 				transactionManager = HandleTransactionAndProviderSetup(transactionManager, out needTransaction, out provider);
                 // This overload deletes by id only; no entity instance is loaded here.
-                result = provider.ParametroParteOFProvider.Delete(transactionManager, _idParametroParteOF);
+                result = provider.ParametroParteOFProvider.Delete(transactionManager, new ParametroParteOFKey(_idParametroParteOF));
 				HandleTransactionCommit(transactionManager, needTransaction);
 			}
 			catch (Exception ex) 

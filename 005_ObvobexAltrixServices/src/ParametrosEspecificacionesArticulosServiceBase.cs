@@ -202,7 +202,7 @@ namespace Obvobex.Altrix.Services
 		///<inheritDoc/>
 		public virtual void Cancel(object entity)
 		{
-			(AppService).CancelInstance(entity);
+			AppService.CancelInstance(entity);
 		}
 		
 		///<inheritDoc/>

@@ -108,9 +108,9 @@ namespace Obvobex.Altrix.Services
                 if (entity.IdParametroMantenimiento.HasValue && !string.IsNullOrEmpty(entity.Lectura))
                 {
                     // The reading is stored in the parameter history only for a new report or when
-                    // IdUnidadADT changed. Editing only Lectura or FechaFin on an existing report
+                    // IdUnidadBase changed. Editing only Lectura or FechaFin on an existing report
                     // leaves the history untouched.
-                    if (entity.IsNew || entity.IsPropertyChanged(ParteOTMColumn.IdUnidadADT))
+                    if (entity.IsNew || entity.IsPropertyChanged(ParteOTMColumn.IdUnidadBase))
                     {
                         HistoricoParametro histoParametro = HistoricoParametroService.Instance.GetByIdParametroMantenimientoFecha(entity.IdParametroMantenimiento.Value, entity.FechaFin);
                         if (histoParametro == null)
@@ -130,13 +130,13 @@ namespace Obvobex.Altrix.Services
                 EliminaMovimientosStock(entity);
                 // Pending units are lowered by the units reported and never go below zero. For
                 // example, 10 pending and 4 reported leaves 6, while 10 pending and 12 reported
-                // leaves 0. A finished line forces 0. When IdParametroMantenimientoADT changed on
+                // leaves 0. A finished line forces 0. When IdParametroMantenimiento changed on
                 // an existing report, the value is left as it is.
                 if (entity.LOTFinalizada)
                 {
                     entity.UnidadesPendientes = 0;
                 }
-                else if (entity.IsNew || !entity.IsPropertyChanged(ParteOTMColumn.IdParametroMantenimientoADT))
+                else if (entity.IsNew || !entity.IsPropertyChanged(ParteOTMColumn.IdParametroMantenimiento))
                 {
                     //Con el parte de OT intentamos restar la cantidad de la tarea inicial y dejamos las unidades pendientes a cero si se ha pasado 
                     //de la cantidad de la tarea
@@ -319,7 +319,7 @@ namespace Obvobex.Altrix.Services
         {
             if (idPlantilla.HasValue)
             {
-                mrw.Send(to, "Se ha actualizado un parte de trabajo", idPlantilla.Value, parte, tarea, empleado);
+                mrw.Send(to, "Se ha actualizado un parte de trabajo", idPlantilla.Value, new object[] { parte, tarea, empleado });
             }
             else
             {

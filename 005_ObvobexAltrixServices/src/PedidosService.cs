@@ -724,7 +724,7 @@ OR
             
             // The dates are compared as zero-padded yyyyMM strings, so a text comparison follows
             // date order, for example 202303 >= 202301.
-            return Search(String.Format(where, idSysContrato, from.ToString("yyyyMM")));
+            return Find(String.Format(where, idSysContrato, from.ToString("yyyyMM")));
         }
 
         public void FinalizarEstadoPedido(long idSysPedido, int estado){           

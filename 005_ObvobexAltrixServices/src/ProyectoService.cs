@@ -68,7 +68,7 @@ namespace Obvobex.Altrix.Services
                 TList<Comisionista> comisionistas = ComisionistaService.Instance.GetByIdTablaIdDocumento(Constants.Tables.Proyecto, entity.IdProyecto);
                 foreach (Comisionista comisionista in comisionistas)
                 {
-                    comisionista.ImporteComision = new DesgloseComision().CalculaComision(comisionista, entity);
+                    comisionista.ImporteComision = new DesgloseComision().CalculaComision(comisionista, (IComisionable)entity);
                     entity.ImporteComision += comisionista.ImporteComision;
                     ComisionistaService.Instance.Save(comisionista);
                 }

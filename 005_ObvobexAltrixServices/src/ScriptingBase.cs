@@ -1,6 +1,7 @@
 using System;
 
 using Obvobex.Altrix.Core;
+using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Data.Bases;
 using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Services.Utilities;

@@ -940,7 +940,7 @@ namespace Obvobex.Altrix.Services
 		{
 			// Hands the object to AppService.CancelInstance without any type check, so any object
 			// is accepted here.
-			base.AppService.CancelInstance(entity);
+			AppService.CancelInstance(entity);
 		}
 		#endregion CancelChanges
     }

@@ -42,7 +42,7 @@ namespace Obvobex.Altrix.Services
 		{
 			// This removes the target's rights of every kind and always returns true, even when
 			// nothing matched.
-			Delete(Search("IdTarget = " + idTarget));
+			Delete(Find("IdTarget = " + idTarget));
 
 			return true;
 		}
@@ -151,7 +151,7 @@ namespace Obvobex.Altrix.Services
 
 		public virtual Model.TList<Obvobex.Altrix.Model.Seguridad> GetByTipoObjeto(int tipoObjeto)
 		{
-			return Search(String.Format("{0} = {1}",  SeguridadColumn.TipoObjeto, tipoObjeto));
+			return Find(String.Format("{0} = {1}",  SeguridadColumn.TipoObjeto, tipoObjeto));
 		}
 
 		public virtual Model.TList<Obvobex.Altrix.Model.Seguridad> GetByTipoObjetoIdTarget(int tipoObjeto, long? idTarget)
@@ -163,7 +163,7 @@ namespace Obvobex.Altrix.Services
 			if (idTarget.HasValue)
 				filter.AppendFormat(" AND {0} = {1}", SeguridadColumn.IdTarget, idTarget);
 
-			return Search(filter.ToString());
+			return Find(filter.ToString());
 		}
 
 		public virtual Model.TList<Obvobex.Altrix.Model.Seguridad> GetByTipoObjetoIdObjeto(int tipoObjeto, long idObjeto)
@@ -172,7 +172,7 @@ namespace Obvobex.Altrix.Services
 			filter.AppendFormat("{0} = {1}", SeguridadColumn.TipoObjeto, tipoObjeto);
 			filter.AppendFormat(" AND {0} = {1}", SeguridadColumn.IdObjeto, idObjeto);
 
-			return Search(filter.ToString());
+			return Find(filter.ToString());
 		}
 
         /// <summary>

@@ -35,6 +35,14 @@ namespace Obvobex.Altrix.Services
 		#endregion
 
 		#region Methods and Functions
+
+		/// <summary>
+		/// Deep-loads the children of the given types of a <see cref="Tabla"/>, loaded or not.
+		/// </summary>
+		public void ForceDeepLoad(Tabla entity, params Type[] childTypes)
+		{
+			DeepLoad(entity, false, DeepLoadType.IncludeChildren, childTypes);
+		}
 				
 		#region Delete
 		/// <summary>

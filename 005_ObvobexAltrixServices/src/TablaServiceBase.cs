@@ -673,8 +673,8 @@ namespace Obvobex.Altrix.Services
 			{
 				SqlNetTiersProvider provider;
 				transactionManager = HandleTransactionAndProviderSetup(transactionManager, out forceReturn, out provider);
-				// The id and the stamp are both passed to the provider for the delete.
-				retval = provider.TablaProvider.Delete(transactionManager, _idTabla, _idSysStamp);
+				// The provider deletes by key; the stamp is not checked.
+				retval = provider.TablaProvider.Delete(transactionManager, new TablaKey(_idTabla));
 				HandleTransactionCommit(transactionManager, forceReturn);
 			}
 			catch(Exception ex)

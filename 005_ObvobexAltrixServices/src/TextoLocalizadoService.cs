@@ -29,7 +29,7 @@ namespace Obvobex.Altrix.Services
             object o = EntityUtil.GetPropertyValue(item, "IdSysObject");
             TextoLocalizadoQuery q = new TextoLocalizadoQuery(true);
             if (o == null)
-                q.AppendEquals(TextoLocalizadoColumn.EntityTrackingKey, item.EntityTrackingKey);
+                q.AppendEquals(TextoLocalizadoColumn.IdSysKey, item.EntityTrackingKey);
             else
                 q.AppendEquals(TextoLocalizadoColumn.IdSysObject, o.ToString());
             return this.Find(q);

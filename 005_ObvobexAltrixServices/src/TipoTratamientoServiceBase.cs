@@ -376,7 +376,7 @@ namespace Obvobex.Altrix.Services
 				
 				// The bool result is never read in this overload; the caller only gets the
 				// collection back and cannot tell success from a swallowed failure.
-				result = _provider.TipoTratamientoProvider.Insert(transactionManager, entityCollection);
+				result = _provider.TipoTratamientoProvider.Insert(transactionManager, entityCollection) > 0;
 				ISyncService syncSrvc = AltrixApp.Services.Get<ISyncService>();
 				if (syncSrvc != null)
 					syncSrvc.Sync(inserted, "Insert");
@@ -456,7 +456,7 @@ namespace Obvobex.Altrix.Services
 					inserted.Add(item);
 				}
 
-				result = _provider.TipoTratamientoProvider.Update(transactionManager, entityCollection);
+				result = _provider.TipoTratamientoProvider.Update(transactionManager, entityCollection) > 0;
 				ISyncService syncSrvc = AltrixApp.Services.Get<ISyncService>();
 				if (syncSrvc != null)
 					syncSrvc.Sync(inserted, "Update");
@@ -610,7 +610,7 @@ namespace Obvobex.Altrix.Services
 				}
 				// The snapshot in "inserted" is taken before the delete, so the entity references
 				// passed to Sync are the ones that were just removed.
-				result = _provider.TipoTratamientoProvider.Delete(transactionManager, entityCollection);
+				result = _provider.TipoTratamientoProvider.Delete(transactionManager, entityCollection) > 0;
 				ISyncService syncSrvc = AltrixApp.Services.Get<ISyncService>();
 				if (syncSrvc != null)
 					syncSrvc.Sync(inserted, "Delete");

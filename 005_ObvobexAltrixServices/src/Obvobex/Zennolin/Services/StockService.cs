@@ -423,7 +423,7 @@ where Stock > 0 ");
                 var item = movimientos[i];
 
                 Stock stock = null;
-                if (item.TipoMovimiento == TipoMovimiento.Salida)
+                if (item.TipoMovimiento == (int)TipoMovimiento.Salida)
                 {
                     stock = result.Find
                     (
@@ -458,7 +458,7 @@ where Stock > 0 ");
                 }
 
                 decimal cuantity = ConversionUnidadesService.GetQuantity(item.Unidades, item.IdUnidadBase, stock.IdUnidadBase);
-                if (item.TipoMovimiento == TipoMovimiento.Salida)
+                if (item.TipoMovimiento == (int)TipoMovimiento.Salida)
                 {
                     if (stock.Stock > decimal.Zero && stock.Stock < cuantity)
                     {
@@ -696,7 +696,7 @@ where IdArticulo = '{2}' AND IdLote != '{0}' and TipoMovimiento={1:d}",
 
         public TList<Stock> GetOrderedStock(int idSysAlmacen, bool siloAgrupado)
         {
-            return GetOrderedStock(null, idSysAlmacen, null, default(DateTime?), 1, siloAgrupado, false);
+            return GetOrderedStock((string)null, idSysAlmacen, null, default(DateTime?), 1, siloAgrupado, false);
         }
 
         public TList<Stock> GetOrderedStock(long idSysArticulo, int idSysAlmacen, bool siloAgrupado)
@@ -790,7 +790,7 @@ where IdArticulo = '{2}' AND IdLote != '{0}' and TipoMovimiento={1:d}",
                 }
 
                 decimal cuantity = ConversionUnidadesService.GetQuantity(item.Unidades, item.IdUnidadBase, stock.IdUnidadBase);
-                if (item.TipoMovimiento == TipoMovimiento.Salida)
+                if (item.TipoMovimiento == (int)TipoMovimiento.Salida)
                 {
                     if (stock.Stock > decimal.Zero && stock.Stock < cuantity)
                     {

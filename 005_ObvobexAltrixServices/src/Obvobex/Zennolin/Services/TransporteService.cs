@@ -385,7 +385,7 @@ namespace Obvobex.Altrix.Services
         {
             if (transporte.IdDomicilioOrigen != null)
             {
-                transporte.IdDomicilioOrigenSource = DomiciliosService.Instance.GetByIdDomicilio((long)transporte.IdDomicilioOrigen);
+                transporte.IdDomicilioOrigenSource = DomiciliosService.Instance.GetByIdDomicilio((int)transporte.IdDomicilioOrigen);
                 EntityUtil.CopyEntityValues(transporte.IdDomicilioOrigenSource, transporte, new string[]
                                                                            {
                                                                                "Direccion",
@@ -398,7 +398,7 @@ namespace Obvobex.Altrix.Services
 
             if (transporte.IdDomicilioDestino != null)
             {
-                transporte.IdDomicilioDestinoSource = DomiciliosService.Instance.GetByIdDomicilio((long)transporte.IdDomicilioDestino);
+                transporte.IdDomicilioDestinoSource = DomiciliosService.Instance.GetByIdDomicilio((int)transporte.IdDomicilioDestino);
                 EntityUtil.CopyEntityValues(transporte.IdDomicilioDestinoSource, transporte, new string[]
                                                                            {
                                                                                "Direccion=DireccionEnvio",
