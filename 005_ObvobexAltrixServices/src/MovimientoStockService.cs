@@ -98,7 +98,7 @@ namespace Obvobex.Altrix.Services
                     // defined minimum stock.
                     if (articulo != null && articulo.RespuestaARoturaStock != 0 && articulo.StockMinimo != null)
                     {
-                        DataSet stocks = StockService.Instance.GetStockQuantity(idArticulo);
+                        DataSet stocks = StockService.Instance.GetStockQuantity(idArticulo, null, null, null);
                         // When there are no stock rows, SUM gives NULL, which is treated as 0.
                         decimal stockActual = QueryService.ExecuteScalar<decimal?>(
                             $@"SELECT SUM(dbo.GetQuantity(Stock, Stock.IdUnidadBase, Articulos.IdUnidadBase)) Stock
@@ -1570,7 +1570,7 @@ where Stock.IdArticulo=MovimientoStock.IdArticulo and Stock.IdSysAlmacen=Movimie
 			List<ILoteStock> result = new List<ILoteStock>();
 			// Only movements of the merma type for this document and origin are returned, narrowed
 			// to one transaction when one is given.
-			TList<MovimientoStock> lMoves = Search(string.Format("idDocumento='{0}' and idTipoMoVimientoStock={1} and origenmovimiento={2}{3}", new object[] 
+			TList<MovimientoStock> lMoves = Find(string.Format("idDocumento='{0}' and idTipoMoVimientoStock={1} and origenmovimiento={2}{3}", new object[] 
 				{ EscapeSql(idDocumento), (int)TipoMovimientoStockEspecial.MermaProduccionNoPropia,
 					origenMovimiento, !idTransaccion.HasValue ? string.Empty :  
 				 " and IdTransaccion=" + idTransaccion.Value.ToString() })) as TList<MovimientoStock>;

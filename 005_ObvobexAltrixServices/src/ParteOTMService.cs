@@ -108,9 +108,9 @@ namespace Obvobex.Altrix.Services
                 if (entity.IdParametroMantenimiento.HasValue && !string.IsNullOrEmpty(entity.Lectura))
                 {
                     // The reading is stored in the parameter history only for a new report or when
-                    // IdUnidadADT changed. Editing only Lectura or FechaFin on an existing report
+                    // IdUnidadBase changed. Editing only Lectura or FechaFin on an existing report
                     // leaves the history untouched.
-                    if (entity.IsNew || entity.IsPropertyChanged(ParteOTMColumn.IdUnidadADT))
+                    if (entity.IsNew || entity.IsPropertyChanged(ParteOTMColumn.IdUnidadBase))
                     {
                         HistoricoParametro histoParametro = HistoricoParametroService.Instance.GetByIdParametroMantenimientoFecha(entity.IdParametroMantenimiento.Value, entity.FechaFin);
                         if (histoParametro == null)
@@ -130,13 +130,13 @@ namespace Obvobex.Altrix.Services
                 EliminaMovimientosStock(entity);
                 // Pending units are lowered by the units reported and never go below zero. For
                 // example, 10 pending and 4 reported leaves 6, while 10 pending and 12 reported
-                // leaves 0. A finished line forces 0. When IdParametroMantenimientoADT changed on
+                // leaves 0. A finished line forces 0. When IdParametroMantenimiento changed on
                 // an existing report, the value is left as it is.
                 if (entity.LOTFinalizada)
                 {
                     entity.UnidadesPendientes = 0;
                 }
-                else if (entity.IsNew || !entity.IsPropertyChanged(ParteOTMColumn.IdParametroMantenimientoADT))
+                else if (entity.IsNew || !entity.IsPropertyChanged(ParteOTMColumn.IdParametroMantenimiento))
                 {
                     //Con el parte de OT intentamos restar la cantidad de la tarea inicial y dejamos las unidades pendientes a cero si se ha pasado 
                     //de la cantidad de la tarea
@@ -319,7 +319,7 @@ namespace Obvobex.Altrix.Services
         {
             if (idPlantilla.HasValue)
             {
-                mrw.Send(to, "Se ha actualizado un parte de trabajo", idPlantilla.Value, parte, tarea, empleado);
+                mrw.Send(to, "Se ha actualizado un parte de trabajo", idPlantilla.Value, new object[] { parte, tarea, empleado });
             }
             else
             {
@@ -620,7 +620,7 @@ namespace Obvobex.Altrix.Services
             {
 				// Only single tasks, or series with recurrence, get an exception occurrence. A
 				// work line that the original does not have is copied into it.
-				if ((processData.OrdenTrabajo.TipoRecurrencia == (int)TipoRecurrenciaTarea.Unica) || (processData.OrdenTrabajo.EsSerie && processData.OrdenTrabajo.TipoRecurrencia == (int)TipoRecurrenciaTarea.Recurrente)) //Fichaje sobre loatarea o fichaje sobre serie de tareas
+				if ((processData.OrdenTrabajo.TipoRecurrencia == (int)TipoRecurrencia.NotRecurring) || (processData.OrdenTrabajo.EsSerie && processData.OrdenTrabajo.TipoRecurrencia == (int)TipoRecurrencia.Master)) //Fichaje sobre loatarea o fichaje sobre serie de tareas
 				{
 					long? idLinea = null;
 					if (trabajo != null)
@@ -726,11 +726,11 @@ namespace Obvobex.Altrix.Services
             if (entity.IdTipoTratamientoSource == null)
                 entity.IdTipoTratamientoSource = TipoTratamientoService.Instance.GetByIdTipoTratamiento(entity.IdTipoTratamiento.Value);
 
-            if (entity.IdTipoTratamientoSource.TipoTareaMantenimiento == (int)TipoTareaMantenimiento.Preventivo)
+            if (entity.IdTipoTratamientoSource.TipoTareaMantenimiento == (int)TipoTareaMantenimiento.Preventiva)
             {
                 return entity.IdIncidenciaSource.EstadoIncidencia == (int)EstadoIncidencia.Finalizada;
             }
-            else if (entity.IdTipoTratamientoSource.TipoTareaMantenimiento == (int)TipoTareaMantenimiento.Correctivo)
+            else if (entity.IdTipoTratamientoSource.TipoTareaMantenimiento == (int)TipoTareaMantenimiento.AccionCorrectiva)
             {
                 return entity.IdIncidenciaSource.EstadoAccionCorrectiva == (int)EstadoAccionCorrectiva.Finalizada;
             }

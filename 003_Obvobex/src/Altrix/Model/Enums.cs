@@ -27,6 +27,10 @@ namespace Obvobex.Altrix.Model
 		/// Cerrada y satisfactoria.
 		/// </summary>
 		CerradaySatisfactoria,
+		/// <summary>
+		/// Desaprobada (not known from the code: the next number).
+		/// </summary>
+		DesaprobadaNO,
 		/// <summary>Names the services use for the states above.</summary>
 		Abierta = PendienteDefinir,
 		Enviado = Encurso,
@@ -366,6 +370,10 @@ namespace Obvobex.Altrix.Model
 		/// Cerrada y satisfactoria.
 		/// </summary>
 		CerradaySatisfactoria,
+		/// <summary>
+		/// Desaprobada definitivamente (not known from the code: the next number).
+		/// </summary>
+		DesaprobadaDefinitivo,
 		/// <summary>Names the services use for the states above (closed without actions: none needed).</summary>
 		Abierta = Pendientedefinirla,
 		EnSeguimiento = Encurso,
@@ -737,7 +745,11 @@ namespace Obvobex.Altrix.Model
 		/// <summary>
 		/// Pendiente de revision.
 		/// </summary>
-		PendienteRevision = 3
+		PendienteRevision = 3,
+		/// <summary>
+		/// Incompleta (not known from the code: the next number).
+		/// </summary>
+		Incompleta = 4
 	}
 
 	/// <summary>
