@@ -134,7 +134,7 @@ namespace Obvobex.Altrix.Common.Core.Services
 		/// <param name="message">Texto del mensaje</param>
 		public void Alert(String to, String message) {
 			
-			Alert(to, null, message, TipoNotificacion.Message);
+			Alert(to, null, message, TipoNotificacion.Informativo);
 		}
 
 		/// <summary>
@@ -146,7 +146,7 @@ namespace Obvobex.Altrix.Common.Core.Services
 		/// <param name="tipo">Tipo de mensaje</param>
 		public void Alert(String to, String subject, String message, TipoNotificacion tipo)
 		{
-			Alert(to, subject, message, tipo, ModoNotificacion.Web);
+			Alert(to, subject, message, tipo, ModoNotificacion.Defecto);
 		}
 
 		/// <summary>
