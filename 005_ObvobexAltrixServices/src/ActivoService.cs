@@ -170,15 +170,15 @@ namespace Obvobex.Altrix.Services
             ent.Unidades = 1;
             if(entradaSalida)
             {
-                ent.TipoMovimiento = TipoMovimiento.Entrada; //Entrada
+                ent.TipoMovimiento = (int)TipoMovimiento.Entrada; //Entrada
                 ent.IdTipoMovimientoStock = 5;//Entrada a stock
             }
             else
             {
-                ent.TipoMovimiento = TipoMovimiento.Salida; //Salida
+                ent.TipoMovimiento = (int)TipoMovimiento.Salida; //Salida
                 ent.IdTipoMovimientoStock = 4;//Salida
             }
-            ent.OrigenMovimiento = OrigenMovimientoStock.ActivoStock;
+            ent.OrigenMovimiento = (int)OrigenMovimientoStock.ActivoStock;
             // The asset id is used as the document, transaction and unique id, so all movements
             // for one asset share the same identifiers.
             ent.IdTransaccion = activo.IdActivo;

@@ -188,7 +188,7 @@ namespace Obvobex.Altrix.Services
                     {//recuperamos las mermas de los lotes
                         foreach (var linea in entity.LineaAlbaranCompraCollection)
                         {
-                            mermasList.AddRange(MovimientoStockService.Instance.GetMermas(linea.IdDocument, (int)DocType.AlbaranCompra, linea.IdLineaAlbaran));
+                            mermasList.AddRange(MovimientoStockService.Instance.GetMermas(linea.IdDocument, (int)OrigenMovimiento.AlbaranProveedor, linea.IdLineaAlbaran));
                         }
 
                      
@@ -213,7 +213,7 @@ namespace Obvobex.Altrix.Services
                         // Shrinkage is re-attached to the first line, or to the header when there
                         // are no lines. It is dated at the unload time, or at the note date when
                         // there is none.
-                        MovimientoStockService.Instance.SaveMermas(mermasList, entity.LineaAlbaranCompraCollection.Count > 0 ? (IDocumentId)entity.LineaAlbaranCompraCollection[0] : (IDocumentId)entity, entity.FechaHoraDescarga ?? entity.FechaAlbaran, DocType.AlbaranCompra);
+                        MovimientoStockService.Instance.SaveMermas(mermasList, entity.LineaAlbaranCompraCollection.Count > 0 ? (IDocumentId)entity.LineaAlbaranCompraCollection[0] : (IDocumentId)entity, entity.FechaHoraDescarga ?? entity.FechaAlbaran, (int)OrigenMovimiento.AlbaranProveedor);
                     }
 
                     tr.Complete();                   
@@ -395,7 +395,7 @@ namespace Obvobex.Altrix.Services
             // The order is unfinished while the weighing is not marked complete, and a null counts
             // as not complete.
             if (lineaAlbaranCompra != null)
-                of.EstadoOF = (lineaAlbaranCompra.PesadaCompleta == null || (bool)lineaAlbaranCompra.PesadaCompleta == false) ? (int)EstadoOF.NoFinalizado : (int)EstadoOF.Finalizado;
+                of.EstadoOF = (lineaAlbaranCompra.PesadaCompleta == null || (bool)lineaAlbaranCompra.PesadaCompleta == false) ? (int)EstadoOF.EnCurso : (int)EstadoOF.Finalizada;
 
             OFService.Instance.Save(of);
 
@@ -423,7 +423,7 @@ namespace Obvobex.Altrix.Services
             }
 
             lof.IdParteOF = pof.IdParteOF;
-            lof.TipoArticuloParte = (int)TipoArticulo.MateriaPrima;
+            lof.TipoArticuloParte = (int)TipoArticuloParte.Consumo;
             lof.IdUnidadBase = pof.IdUnidadBase;
             lof.IdUnidadPrecio = pof.IdUnidadPrecio;
             lof.IdTipoMovimientoStock = 3003;
@@ -638,7 +638,7 @@ namespace Obvobex.Altrix.Services
 
 
             // A note for an exempt entity keeps its tax at zero.
-            if (albaran.TratamientoIVA != (int)TratamientoIvaDocumento.TipoEntidadExenta)
+            if (albaran.TratamientoIVA != (int)TratamientoIVA.Exento)
             {
 
                 impuestos = new DesgloseIVADocumento(albaran).TotalIVA;
@@ -687,7 +687,7 @@ namespace Obvobex.Altrix.Services
             using (AxTransaction tr = new AxTransaction(albaran, albaran.LineaAlbaranCompraCollection)) { 
                 foreach (LineaAlbaranCompra linea in lineas)
                 {
-                    MovimientoStockService.Instance.DeleteByDocumentItem((int)DocType.AlbaranCompra, linea.IdDocument, linea.IdDocumentItem);
+                    MovimientoStockService.Instance.DeleteByDocumentItem((int)OrigenMovimiento.AlbaranProveedor, linea.IdDocument, linea.IdDocumentItem);
                 }
                 tr.Complete();
             }
@@ -720,7 +720,7 @@ namespace Obvobex.Altrix.Services
 
         public TList<AlbaranCompra> ObtieneAlbaranCompraFacturables(string IdProveedor)
         {
-            string strWhere = string.Format("{0}={1}", AlbaranCompraColumn.EstadoAlbaranCompra.ToString(), (int)EstadoAlbaranCompra.Validado);
+            string strWhere = string.Format("{0}={1}", AlbaranCompraColumn.EstadoAlbaranCompra.ToString(), (int)EstadoAlbaranCompra.Facturable);
 
             if (!string.IsNullOrEmpty(IdProveedor))
             {
@@ -772,7 +772,7 @@ namespace Obvobex.Altrix.Services
 (cast(year(FechaAlbaran) as nvarchar(4)) + replicate('0', 2 - len( cast(month(FechaAlbaran) as nvarchar(2)) ) ) + cast(month(FechaAlbaran) as nvarchar(2))
 >= '{1}') 
 ";
-            return Search(string.Format(strWhere, idSysContrato, from.ToString("yyyyMM")), null);
+            return (TList<AlbaranCompra>)Search(string.Format(strWhere, idSysContrato, from.ToString("yyyyMM")), null);
         }
 
         /// <summary>
@@ -803,7 +803,7 @@ namespace Obvobex.Altrix.Services
                 throw new Exception(Resources.exc_ContractNotInformed);
             }
 
-            if (processData.Contrato.EstadoContrato == (int)EstadoContratoCompra.Finalizado)
+            if (processData.Contrato.EstadoContrato == (int)EstadoContrato.Finalizado)
             {
                 throw new Exception(Resources.exc_ContractFinished);
             }
@@ -962,13 +962,13 @@ namespace Obvobex.Altrix.Services
         {
             // Only orders not started or partly served can be received. The check for fully served
             // that follows can never fire once this one passes.
-            if (processData.Pedido.EstadoPedido != (int)EstadoPedidoCompra.NoIniciado
-                && processData.Pedido.EstadoPedido != (int)EstadoPedidoCompra.ServidoParcial)
+            if (processData.Pedido.EstadoPedido != (int)EstadoPedido.Aceptado
+                && processData.Pedido.EstadoPedido != (int)EstadoPedido.ParcialmenteServido)
             {
                 throw new Exception(Resources.exc_OrderNotOk);
             }
 
-            if (processData.Pedido.EstadoPedido == (int)EstadoPedidoCompra.Servido)
+            if (processData.Pedido.EstadoPedido == (int)EstadoPedido.Servido)
             {
                 throw new Exception(Resources.exc_OrderServed);
             }
@@ -1030,13 +1030,13 @@ namespace Obvobex.Altrix.Services
 
         public AlbaranCompra GeneratePurchaseDeliveryNoteFromOrder(PurchaseOrderToDeliveryNoteLineData processData)
         {
-            if (processData.Pedido.EstadoPedido != (int)EstadoPedidoCompra.NoIniciado
-                && processData.Pedido.EstadoPedido != (int)EstadoPedidoCompra.ServidoParcial)
+            if (processData.Pedido.EstadoPedido != (int)EstadoPedido.Aceptado
+                && processData.Pedido.EstadoPedido != (int)EstadoPedido.ParcialmenteServido)
             {
                 throw new Exception(Resources.exc_OrderNotOk);
             }
 
-            if (processData.Pedido.EstadoPedido == (int)EstadoPedidoCompra.Servido)
+            if (processData.Pedido.EstadoPedido == (int)EstadoPedido.Servido)
             {
                 throw new Exception(Resources.exc_OrderServed);
             }
@@ -1415,7 +1415,7 @@ namespace Obvobex.Altrix.Services
                 // 2 - Recogemos la factura correspondiente a los datos en caso de existir, si no la creamos
                 factura = FacturaCompraService.Instance.ObtieneFacturaCompra(idProveedor, fecha, fechaRecepcion, serieProveedor, idFacturaProveedor, numEntrada, null);
                 // Carriage cannot be added to an invoice that is already posted.
-                if (factura.EstadoFactura == (int)EstadoFacturaCompra.Contabilizada)
+                if (factura.EstadoFactura == (int)EstadoFactura.Contabilizada)
                 {
                     throw new Exception(string.Format("La factura {0} con referencia de proveedor {1} ya está contabilizada.", factura.IdFactura, factura.IdFacturaProveedor));
                 }
@@ -1515,7 +1515,7 @@ namespace Obvobex.Altrix.Services
             if (genInfo.Partes[0].IdSysEmpresa != null)
             {
                 long idSysEmpresa = ((long)genInfo.Partes[0].IdSysEmpresa);
-                probeedoresGenerico = ProveedorService.Instance.Search("IdSysEmpresa=" + idSysEmpresa.ToString(), null);
+                probeedoresGenerico = (TList<Proveedor>)ProveedorService.Instance.Search("IdSysEmpresa=" + idSysEmpresa.ToString(), null);
             }
 
             if (probeedoresGenerico == null || probeedoresGenerico.Count == 0)

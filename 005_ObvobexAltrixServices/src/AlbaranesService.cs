@@ -24,7 +24,7 @@ namespace Obvobex.Altrix.Services
         public override bool Delete(Albaranes entity)
         {
             // Invoiced notes cannot be deleted.
-            if (entity.EstadoAlbaran == (int)enumEstadoAlbaran.Facturado)
+            if (entity.EstadoAlbaran == (int)EstadoAlbaran.Facturado)
             {
                 throw new Exception(Properties.Resources.exc_CantRemoveInvoicedDelivery);
             }
@@ -39,9 +39,9 @@ namespace Obvobex.Altrix.Services
                 UpdateLoadOrders(entity);
                 FullDelete(entity.IdSysAlbaran, entity.IdDocument);
 
-                ScriptManager.Execute("_Albaranes_AfterFullDelete", new Data.Bases.CommandEventArgs() { CurrentEntity = entity });
+                ScriptManager.Execute("_Albaranes_AfterFullDelete", new Data.CommandEventArgs() { CurrentEntity = entity });
 
-                ItemsDelegacionService.Instance.Delete((int)enumTabla.Albaranes, entity.IdSysAlbaran.ToString());
+                ItemsDelegacionService.Instance.Delete(TableID.Albaranes, entity.IdSysAlbaran.ToString());
                 foreach (LineasAlbaranes lin in entity.LineasAlbaranesCollection)
                 {
                     ItemsDelegacionService.Instance.Delete(lin.IdTabla, lin.IdLineaAlbaran.ToString());
@@ -172,16 +172,16 @@ namespace Obvobex.Altrix.Services
                     }
 
 
-                    if (entity.EstadoAlbaran == (int)enumEstadoAlbaran.ParaFacturar)
+                    if (entity.EstadoAlbaran == (int)EstadoAlbaran.Servido)
                     {
                         //tipo de expedición
                         if (entity.TipoExpedicion != "C" || "EXW".Equals(entity.IdIncoterm) || "FCA".Equals(entity.IdIncoterm))
                         {
-                            entity.EstadoAlbaran = (int)enumEstadoAlbaran.Validado;
+                            entity.EstadoAlbaran = (int)EstadoAlbaran.Facturable;
                         }
                     }
 
-                    if (entity.EstadoAlbaran != (int)enumEstadoAlbaran.Facturado)
+                    if (entity.EstadoAlbaran != (int)EstadoAlbaran.Facturado)
                     {
                         List<ILoteStock> listMermas = new List<ILoteStock>(); 
                         // Se busca una única vez las mermas del albarán después de haberlo validado por completo
@@ -212,7 +212,7 @@ namespace Obvobex.Altrix.Services
 
                     // An invoiced note keeps its stock movements and its contract, order and
                     // plastic-tax updates untouched. Only the header and lines are saved.
-                    if (entity.EstadoAlbaran != (int)enumEstadoAlbaran.Facturado)
+                    if (entity.EstadoAlbaran != (int)EstadoAlbaran.Facturado)
                     {
                         UpdateDeliveryNote(entity);
                         GeneraMovimientoStock(entity, true);
@@ -222,7 +222,7 @@ namespace Obvobex.Altrix.Services
                     {
                         // Losses are attached to the first line when there is one, otherwise to
                         // the note itself as the document reference.
-                        MovimientoStockService.Instance.SaveMermas(item, entity.LineasAlbaranesCollection.Count>0 ? entity.LineasAlbaranesCollection[0] : entity as IDocumentId, entity.FechaAlbaran, (int)enumTablaAlmacen.VentasAbonosAlmacen);
+                        MovimientoStockService.Instance.SaveMermas(item, entity.LineasAlbaranesCollection.Count>0 ? entity.LineasAlbaranesCollection[0] : entity as IDocumentId, entity.FechaAlbaran, (int)OrigenMovimiento.AlbaranCliente);
                     }
                         
 
@@ -276,12 +276,12 @@ namespace Obvobex.Altrix.Services
                     }
 
 
-                    if (entity.EstadoAlbaran == (int)enumEstadoAlbaran.ParaFacturar)
+                    if (entity.EstadoAlbaran == (int)EstadoAlbaran.Servido)
                     {
                         //tipo de expedición
                         if (entity.TipoExpedicion != "C" || "EXW".Equals(entity.IdIncoterm) || "FCA".Equals(entity.IdIncoterm))
                         {
-                            entity.EstadoAlbaran = (int)enumEstadoAlbaran.Validado;
+                            entity.EstadoAlbaran = (int)EstadoAlbaran.Facturable;
                         }
                     }
                     
@@ -290,7 +290,7 @@ namespace Obvobex.Altrix.Services
 
                     DeepSave(entity, Data.DeepSaveType.IncludeChildren, typeof(TList<LineasAlbaranes>), typeof(TList<LoteLineaAlbaran>));
 
-                    if (entity.EstadoAlbaran != (int)enumEstadoAlbaran.Facturado)
+                    if (entity.EstadoAlbaran != (int)EstadoAlbaran.Facturado)
                     {
                         UpdateDeliveryNote(entity);
                     }
@@ -340,7 +340,7 @@ namespace Obvobex.Altrix.Services
 
         private void SetRPA(Albaranes entity)
         {
-            if (entity.SujetoRPAExport != (int)enumSujetoRPA.Sujeto)
+            if (entity.SujetoRPAExport != (int)SujetoRPAExport.Sujeto)
             {
                 entity.FechaDUA = entity.FechaDUA == null ? null : entity.FechaDUA;
                 entity.IdRPA = entity.IdRPA == null ? null : entity.IdRPA;
@@ -384,7 +384,7 @@ namespace Obvobex.Altrix.Services
 
         private void ActualizaPrecios(Albaranes albaran)
         {
-            if (albaran == null || albaran.EstadoAlbaran == (int)enumEstadoAlbaran.Facturado)
+            if (albaran == null || albaran.EstadoAlbaran == (int)EstadoAlbaran.Facturado)
             {
                 return;
             }
@@ -472,7 +472,7 @@ namespace Obvobex.Altrix.Services
                     {
                         // si el albarán está facturado, no permito modificar ciertos campos de la línea:
                         // estado línea, entregado, cantidad, precio venta y dtos. líneas
-                        if (albaran.EstadoAlbaran == (int)enumEstadoAlbaran.Facturado)
+                        if (albaran.EstadoAlbaran == (int)EstadoAlbaran.Facturado)
                         {
                             // si es nueva, es que estoy añadiendo lineas después de facturar
                             if (linea.IsNew)
@@ -480,11 +480,10 @@ namespace Obvobex.Altrix.Services
                                 throw new Exception(Properties.Resources.exc_CantModifyInvoicedDelivery);
                             }
                             // si no es nueva es que he modificado alguno de los campos y no se permite
-                            else if (linea.IsPropertyChanged(LineasAlbaranesColumn.Entregado)
-                                || linea.IsPropertyChanged(LineasAlbaranesColumn.EstadoLinea)
+                            else if (linea.IsPropertyChanged(LineasAlbaranesColumn.EstadoEntrega)
                                 || linea.IsPropertyChanged(LineasAlbaranesColumn.Unidades)
                                 || linea.IsPropertyChanged(LineasAlbaranesColumn.PrecioVenta)
-                                || linea.IsPropertyChanged(LineasAlbaranesColumn.ImporteDescuentoLinea))
+                                || linea.IsPropertyChanged(LineasAlbaranesColumn.ImporteDtoVentas))
                             {
                                 throw new Exception(Properties.Resources.exc_CantModifyInvoicedDelivery);
                             }
@@ -625,7 +624,7 @@ namespace Obvobex.Altrix.Services
             }
 
             // cálculos IVA y recargo para cada tramo de IVA
-            if (albaran.TratamientoIVA != (int)Enumerados.enumTratamientoIVA.Nulo)
+            if (albaran.TratamientoIVA != (int)TratamientoIVA.Exento)
             {
                 Utilities.DesgloseIVADocumento desgloseDoc = new Utilities.DesgloseIVADocumento(albaran);
                 ivaDoc = desgloseDoc.TotalIVA;
@@ -710,7 +709,7 @@ namespace Obvobex.Altrix.Services
 
             // A note whose stored state was Pendiente never generated movements, so there is
             // nothing to delete.
-            if (albaran.OriginalData.EstadoAlbaran == (int)enumEstadoAlbaran.Pendiente)
+            if (albaran.OriginalData.EstadoAlbaran == (int)EstadoAlbaran.Programado)
             {
                 return;
             }
@@ -728,7 +727,7 @@ namespace Obvobex.Altrix.Services
             {
                 foreach (LineasAlbaranes linea in lineas)
                 {
-                    MovimientoStockService.Instance.DeleteByDocumentItem((int)enumTablaAlmacen.VentasAbonosAlmacen,
+                    MovimientoStockService.Instance.DeleteByDocumentItem((int)OrigenMovimiento.AlbaranCliente,
                         albaran.IdDocument, linea.IdDocumentItem);
                 }
 
@@ -739,7 +738,7 @@ namespace Obvobex.Altrix.Services
         private void GeneraMovimientoStock(Albaranes albaran, bool validado)
         {
             // Pending notes never produce stock movements.
-            if (albaran == null || albaran.EstadoAlbaran == (int)enumEstadoAlbaran.Pendiente)
+            if (albaran == null || albaran.EstadoAlbaran == (int)EstadoAlbaran.Programado)
             {
                 return;
             }
@@ -819,7 +818,7 @@ namespace Obvobex.Altrix.Services
         /// <returns>TList de Albaranes</returns>
         public TList<Albaranes> ObtieneAlbaranesFacturables(GenerateInvoiceInfo generateInvoiceInfo)
         {
-            string filtro = string.Format("EstadoAlbaran={0}", (int)Enumerados.enumEstadoAlbaran.Validado);
+            string filtro = string.Format("EstadoAlbaran={0}", (int)EstadoAlbaran.Facturable);
 
             if (!string.IsNullOrEmpty(generateInvoiceInfo.IdCliente))
             {
@@ -858,7 +857,7 @@ namespace Obvobex.Altrix.Services
         /// <returns>TList de Albaranes</returns>
         public TList<Albaranes> ObtieneAlbaranesFacturables(string idCliente)
         {
-            string filtro = string.Format("EstadoAlbaran={0}", (int)Enumerados.enumEstadoAlbaran.Validado);
+            string filtro = string.Format("EstadoAlbaran={0}", (int)EstadoAlbaran.Facturable);
 
             if (!string.IsNullOrEmpty(idCliente))
             {
@@ -963,7 +962,7 @@ namespace Obvobex.Altrix.Services
                 throw new Exception(Services.Properties.Resources.exc_ContractNotInformed);
             }
 
-            if (processData.Contrato.EstadoContrato == (int)enumEstadoContrato.Terminado)
+            if (processData.Contrato.EstadoContrato == (int)EstadoContrato.Finalizado)
             {
                 throw new Exception(Services.Properties.Resources.exc_ContractFinished);
             }
@@ -1151,12 +1150,12 @@ namespace Obvobex.Altrix.Services
             }
 
             // Only pending or partly served orders may be delivered.
-            if (processData.Pedido.EstadoPedido != (int)enumEstadoPedido.Pendiente && processData.Pedido.EstadoPedido != (int)enumEstadoPedido.Parcial)
+            if (processData.Pedido.EstadoPedido != (int)EstadoPedido.Aceptado && processData.Pedido.EstadoPedido != (int)EstadoPedido.ParcialmenteServido)
             {
                 throw new Exception(Properties.Resources.msg_s_OrderNotOk);
             }
 
-            if (processData.Pedido.EstadoPedido == (int)enumEstadoPedido.Servido)
+            if (processData.Pedido.EstadoPedido == (int)EstadoPedido.Servido)
             {
                 throw new Exception(Properties.Resources.msg_s_OrderServed);
             }
@@ -1282,12 +1281,12 @@ namespace Obvobex.Altrix.Services
 
         public Albaranes GenerateDeliveryNoteFromOrder(OrderToDeliveryNoteLineData processData)
         {
-            if (processData.Pedido.EstadoPedido != (int)enumEstadoPedido.Pendiente && processData.Pedido.EstadoPedido != (int)enumEstadoPedido.Parcial)
+            if (processData.Pedido.EstadoPedido != (int)EstadoPedido.Aceptado && processData.Pedido.EstadoPedido != (int)EstadoPedido.ParcialmenteServido)
             {
                 throw new Exception(Properties.Resources.msg_s_OrderNotOk);
             }
 
-            if (processData.Pedido.EstadoPedido == (int)enumEstadoPedido.Servido)
+            if (processData.Pedido.EstadoPedido == (int)EstadoPedido.Servido)
             {
                 throw new Exception(Properties.Resources.msg_s_OrderServed);
             }           
@@ -1443,7 +1442,7 @@ namespace Obvobex.Altrix.Services
 
                 // The note is set ready for invoicing before saving, and the save may still turn
                 // it into Validado.
-                albaran.EstadoAlbaran = (int)enumEstadoAlbaran.ParaFacturar;
+                albaran.EstadoAlbaran = (int)EstadoAlbaran.Servido;
                 
                 this.Save(albaran);
             }
@@ -1510,7 +1509,7 @@ OR
 
             // The month is passed as yyyyMM, and zero padding keeps string comparison in month
             // order.
-            return (TList<Albaranes>)Search(string.Format(filtro, idSysContrato, from.ToString("yyyyMM")));
+            return (TList<Albaranes>)Search(string.Format(filtro, idSysContrato, from.ToString("yyyyMM")), null);
         }
 
         public Albaranes GenerateDeliveryNoteFromWOReport(Model.FormMappers.GenerarParteAlbaranData genInfo)
@@ -1527,7 +1526,7 @@ OR
                 long idSysEmpresa = genInfo.Partes[0].IdSysEmpresa.Value;
                 // The customer is taken from the first work report's company. With several
                 // customers, the first is used.
-                clientes = ClientesService.Instance.Search("IdSysEmpresa=" + idSysEmpresa) as TList<Clientes>;
+                clientes = ClientesService.Instance.Search("IdSysEmpresa=" + idSysEmpresa, null) as TList<Clientes>;
             }
 
             if (clientes == null || clientes.Count == 0)

@@ -45,6 +45,63 @@ namespace Obvobex.Altrix.Services
 			return ret;
 		}
 
+		public virtual TList<Albaranes> GetByIdSysContrato(System.Int64? _idSysContrato)
+		{
+			TList<Albaranes> ret = null;
+			TransactionManager transactionManager = null;
+			SqlNetTiersProvider provider = null;
+			try
+			{
+				transactionManager = HandleTransactionAndProviderSetup(transactionManager, out provider);
+				ret = provider.AlbaranesProvider.GetByIdSysContrato(transactionManager, _idSysContrato);
+			}
+			catch(Exception ex)
+			{
+				HandleTransactionRollback(transactionManager);
+				if(DomainUtil.HandleException(ex, layerExceptionPolicy)) throw;
+			}
+			return ret;
+		}
+
+		public virtual TList<Albaranes> GetByIdSysFactura(System.Int64? _idSysFactura)
+		{
+			TList<Albaranes> ret = null;
+			TransactionManager transactionManager = null;
+			SqlNetTiersProvider provider = null;
+			try
+			{
+				transactionManager = HandleTransactionAndProviderSetup(transactionManager, out provider);
+				ret = provider.AlbaranesProvider.GetByIdSysFactura(transactionManager, _idSysFactura);
+			}
+			catch(Exception ex)
+			{
+				HandleTransactionRollback(transactionManager);
+				if(DomainUtil.HandleException(ex, layerExceptionPolicy)) throw;
+			}
+			return ret;
+		}
+
+		/// <summary>
+		/// Wraps the _Albaranes_FullDelete stored procedure.
+		/// </summary>
+		public virtual void FullDelete(System.Int64? idSysAlbaran, System.String idDocumento)
+		{
+			bool hasTransaction = false;
+			TransactionManager transactionManager = null;
+			try
+			{
+				SqlNetTiersProvider provider;
+				transactionManager = HandleTransactionAndProviderSetup(transactionManager, out hasTransaction, out provider);
+				provider.AlbaranesProvider.FullDelete(transactionManager, idSysAlbaran, idDocumento);
+				HandleTransactionCommit(transactionManager, hasTransaction);
+			}
+			catch(Exception ex)
+			{
+				HandleTransactionRollback(transactionManager);
+				if(DomainUtil.HandleException(ex, layerExceptionPolicy)) throw;
+			}
+		}
+
 		public virtual TList<Albaranes> GetByIdCliente(System.String _idCliente)
 		{
 			TList<Albaranes> ret = null;
@@ -365,7 +422,7 @@ namespace Obvobex.Altrix.Services
 			{
 				SqlNetTiersProvider provider;
 				transactionManager = HandleTransactionAndProviderSetup(transactionManager, out hasTransaction, out provider);
-				ret = provider.AlbaranesProvider.Delete(transactionManager, _idSysAlbaran);
+				ret = provider.AlbaranesProvider.Delete(transactionManager, new AlbaranesKey(_idSysAlbaran));
 				HandleTransactionCommit(transactionManager, hasTransaction);
 			}
 			catch(Exception ex)

@@ -49,9 +49,9 @@ namespace Obvobex.Altrix.Services
                 // The change flags must be read before base.Save, which can reset the entity's
                 // change tracking; a new entity counts as unchanged for every field, so it never
                 // pushes values to the master item.
-                bool cambioDescuentoVentas = !entity.IsNew && entity.IsPropertyChanged(ArticuloEmpresaColumn.DescuentoVentas);
+                bool cambioDescuentoVentas = !entity.IsNew && entity.IsPropertyChanged(ArticuloEmpresaColumn.DtoVentas);
                 bool cambioPrecioCoste = !entity.IsNew && entity.IsPropertyChanged(ArticuloEmpresaColumn.PrecioCoste);
-                bool cambioPrecioVenta = !entity.IsNew && entity.IsPropertyChanged(ArticuloEmpresaColumn.PrecioVentaCalculado);
+                bool cambioPrecioVenta = !entity.IsNew && entity.IsPropertyChanged(ArticuloEmpresaColumn.PrecioVenta);
                 bool cambioMoneda = !entity.IsNew && entity.IsPropertyChanged(ArticuloEmpresaColumn.IdMoneda);
                 bool cambioUnidadPrecio = !entity.IsNew && entity.IsPropertyChanged(ArticuloEmpresaColumn.IdUnidadPrecio);
                 bool cambioIVAIncluido = !entity.IsNew && entity.IsPropertyChanged(ArticuloEmpresaColumn.IVAIncluido);

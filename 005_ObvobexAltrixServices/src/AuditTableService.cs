@@ -67,12 +67,12 @@ namespace Obvobex.Altrix.Services
         public TList<AuditTable> GetHistory(string entidad, string entityTracking)
         {
             AuditTableQuery query = new AuditTableQuery();
-            query.AppendEquals(AuditTableColumn.TablaNombre, entidad);
+            query.AppendEquals(AuditTableColumn.Entidad, entidad);
             if (!string.IsNullOrEmpty(entityTracking))
             {
                 // Removes the "entity|" prefix, e.g. "Cliente|15" becomes "15" for entidad
                 // "Cliente"; every occurrence is removed, not only a leading one.
-                query.AppendEquals(AuditTableColumn.EntidadIdentificador, entityTracking.Replace($"{entidad}|", ""));
+                query.AppendEquals(AuditTableColumn.EntityTracking, entityTracking.Replace($"{entidad}|", ""));
             }
             // History is sorted by Fecha in ascending order, since no direction is given.
             return Find(query, "Fecha");

@@ -29,7 +29,7 @@ namespace Obvobex.Altrix.Services
                 new EmpresasService().Delete(entity);
                 
                 bool res = base.Delete(entity);
-                TextoDocumentoService.Instance.DeleteByDocument(TemplateModel.Clientes, entity.IdCliente, null);
+                TextoDocumentoService.Instance.DeleteByDocument(entity.DocType, entity.IdCliente, null);
 
                 tr.Complete();
                 return res;
@@ -51,7 +51,7 @@ namespace Obvobex.Altrix.Services
                     {
                         // Genero comentario si modifico datos de riesgo
                         StringBuilder commMsg = new StringBuilder();
-                        if (entity.IsPropertyChanged(ClientesColumn.SujetoAtr))
+                        if (entity.IsPropertyChanged(ClientesColumn.SujetoAtradius))
                         {
                             if (entity.SujetoAtradius)
                                 commMsg.Append("Se ha activado el campo Sujeto Atradius para venta de polvo");
@@ -61,22 +61,22 @@ namespace Obvobex.Altrix.Services
                         if (entity.IsPropertyChanged(ClientesColumn.IdAtradius))
                             commMsg.AppendFormat("{2}IdAtradius de {0} a {1}", entity.OriginalData.IdAtradius, entity.IdAtradius, commMsg.Length > 0 ? ", " : string.Empty);
 
-                        if (entity.IsPropertyChanged(ClientesColumn.LimiteCesceSolicitado))
+                        if (entity.IsPropertyChanged(ClientesColumn.LimiteCESCESolicitado))
                             commMsg.AppendFormat("{2}Límite solicitado de {0} a {1} para venta de polvo", entity.OriginalData.LimiteCESCESolicitado, entity.LimiteCESCESolicitado, commMsg.Length > 0 ? ", " : string.Empty);
 
-                        if (entity.IsPropertyChanged(ClientesColumn.LimiteCesceConcedido))
+                        if (entity.IsPropertyChanged(ClientesColumn.LimiteCESCEConcedido))
                             commMsg.AppendFormat("{2}Límite concedido de {0} a {1} para venta de polvo", entity.OriginalData.LimiteCESCEConcedido, entity.LimiteCESCEConcedido, commMsg.Length > 0 ? ", " : string.Empty);
 
                         if (entity.IsPropertyChanged(ClientesColumn.LimiteCreditoInterno))
                             commMsg.AppendFormat("{2}Límite de crédito interno de {0} a {1} para venta de polvo", entity.OriginalData.LimiteCreditoInterno, entity.LimiteCreditoInterno, commMsg.Length > 0 ? ", " : string.Empty);
 
-                        if (entity.IsPropertyChanged(ClientesColumn.LimiteCesceSolicitadoSec))
+                        if (entity.IsPropertyChanged(ClientesColumn.LimiteCESCESolicitadoVM))
                             commMsg.AppendFormat("{2}Límite solicitado de {0} a {1} para venta de manteca", entity.OriginalData.LimiteCESCESolicitado, entity.LimiteCESCESolicitado, commMsg.Length > 0 ? ", " : string.Empty);
 
-                        if (entity.IsPropertyChanged(ClientesColumn.LimiteCesceConcedidoSec))
+                        if (entity.IsPropertyChanged(ClientesColumn.LimiteCESCEConcedidoVM))
                             commMsg.AppendFormat("{2}Límite concedido de {0} a {1} para venta de manteca", entity.OriginalData.LimiteCESCEConcedido, entity.LimiteCESCEConcedido, commMsg.Length > 0 ? ", " : string.Empty);
 
-                        if (entity.IsPropertyChanged(ClientesColumn.LimiteCreditoInternoSec))
+                        if (entity.IsPropertyChanged(ClientesColumn.LimiteCreditoInternoVM))
                             commMsg.AppendFormat("{2}Límite de crédito interno de {0} a {1} para venta de manteca", entity.OriginalData.LimiteCreditoInterno, entity.LimiteCreditoInterno, commMsg.Length > 0 ? ", " : string.Empty);
 
                         if (commMsg.Length > 0)
@@ -98,7 +98,7 @@ namespace Obvobex.Altrix.Services
                     try
                     {
                         // INTEGRACION ERP
-                        AltrixIntegracionUtility.InformaCliente(entity);
+                        ERPIntegration.InformaCliente(entity);
                     }
                     catch (Exception ex)
                     {

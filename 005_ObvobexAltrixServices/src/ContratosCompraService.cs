@@ -309,7 +309,6 @@ namespace Obvobex.Altrix.Services
         {
             ContratosCompraQuery filter = new ContratosCompraQuery();
             filter.AppendEquals(ContratosCompraColumn.EstadoContrato, (0).ToString());
-            filter.AppendEquals(ContratosCompraColumn.Borrado, "false");
             if (!string.IsNullOrEmpty(idProveedor))
             {
                 // se ha especificado un proveedor
@@ -464,7 +463,7 @@ namespace Obvobex.Altrix.Services
                 foreach (LineasPedidosCompra linPedido in linea.LineasPedidosCompraCollection)
                 {
                     if (!pedidos.Contains(linPedido.EntityTrackingKey)) pedidos.Add(linPedido.EntityTrackingKey);
-                    cantidadPedida += linPedido.Unidades.GetQuantity(linPedido.IdUnidadBase, linea.IdUnidadBase);
+                    cantidadPedida += ConversionUnidadesService.GetQuantity(linPedido.Unidades, linPedido.IdUnidadBase, linea.IdUnidadBase);
                 }
                 linea.CantidadPedida = cantidadPedida;
                 // Pending can be negative when more has been ordered than contracted.
@@ -573,7 +572,7 @@ namespace Obvobex.Altrix.Services
                 contrato.IdProveedorSource = ProveedorService.Instance.GetByIdProveedor(contrato.IdProveedor);
             // The weight passed is the sum of the units over all lines of the contract.
             Estimacion result = EstimacionSrv.CreaEstimacion(linea, GetTotalWeight(contrato),
-                PeriodoRecurrencia.Month,
+                (int)PeriodoRecurrencia.Mensualmente,
                 null,
                 fechaInicio,
                 fechaFinal,
@@ -833,8 +832,8 @@ namespace Obvobex.Altrix.Services
                 return 0;
             }
             long idSysEmpresa = QueryService.ExecuteScalar<long>("Proveedor", "IdSysEmpresa", idProveedor);
-            decimal cantidadLinea = lineaUnidades.GetQuantity(lineaIdUnidadBase, lineaContrato.IdUnidadBase);
-            decimal precioLinea = precio.GetPrice(lineaIdUnidadPrecio, lineaContrato.IdUnidadPrecio);
+            decimal cantidadLinea = ConversionUnidadesService.GetQuantity(lineaUnidades, lineaIdUnidadBase, lineaContrato.IdUnidadBase);
+            decimal precioLinea = ConversionUnidadesService.GetPrice(precio, lineaIdUnidadPrecio, lineaContrato.IdUnidadPrecio);
 
             // A parent without children gets a fresh copy as the target. root stays null, so the
             // "estimation not found" message is added below.
@@ -1081,7 +1080,7 @@ namespace Obvobex.Altrix.Services
                     if (!albaranes.Contains(linAlbaran.EntityTrackingKey)) albaranes.Add(linAlbaran.EntityTrackingKey);
                     // Quantities are converted to the contract line's base unit before summing,
                     // because notes may be recorded in other units.
-                    cantidad += linAlbaran.Unidades.GetQuantity(linAlbaran.IdUnidadBase, linea.IdUnidadBase);
+                    cantidad += ConversionUnidadesService.GetQuantity(linAlbaran.Unidades, linAlbaran.IdUnidadBase, linea.IdUnidadBase);
                 }
                 linea.CantidadEntregada = cantidad;
                 linea.CantidadPendienteEntregar = linea.Unidades - cantidad;
@@ -1266,7 +1265,7 @@ namespace Obvobex.Altrix.Services
             if (!EstimacionService.Instance.IsInPeriod(keyEstimacion, fechaEntrega))
                 EstimacionService.Instance.AmpliaPeriodoEstimacion(keyEstimacion, fechaEntrega);
 
-            decimal quantity = unidadesEntrega.GetQuantity(lineaIdUnidadBase, linea.IdUnidadBase);
+            decimal quantity = ConversionUnidadesService.GetQuantity(unidadesEntrega, lineaIdUnidadBase, linea.IdUnidadBase);
             // Zero quantities and items without an estimation entry leave the estimate untouched.
             if (quantity == 0) return;
             Estimacion estimacionLE = this.FindEstimacionLE(keyEstimacion.EstimacionCollection, idArticulo, idSysEmpresa);
@@ -1556,7 +1555,7 @@ AND LineaEstimacion.UnidadesEstimadas != 0";
             DataSet overdue = QueryService.ExecuteQuery(string.Format(query,
                 contrato.DocType,
                 EscapeSql(contrato.IdDocument),
-                Periodicity.GetPeriodoFormat(PeriodoRecurrencia.Month, DateTime.Today)));
+                Periodicity.GetPeriodoFormat((int)PeriodoRecurrencia.Mensualmente, DateTime.Today)));
             return overdue.Tables[0].Rows.Count > 0;
         }
 
@@ -1630,7 +1629,7 @@ AND LineaEstimacion.UnidadesEstimadas != 0";
 
             #region Obtención de entidades relacionadas
             TList<RepresentanteDocumento> representanteDocumentoCollection = RepresentanteDocumentoService.Instance.Copy(contratoCompra, contratoCompraCopia);
-            TList<CentroCosteDocumento> centroCosteDocumentoCollection = CentroCosteDocumentoService.Instance.Copy(contratoCompra, contratoCompraCopia);
+            TList<CentroCosteDocumento> centroCosteDocumentoCollection = CentroCosteDocumentoService.Instance.Copy((ICostCenterDocument)contratoCompra, contratoCompraCopia);
             TList<Comisionista> comisionistaCollection = ComisionistaService.Instance.Copy(contratoCompra, contratoCompraCopia);
             TextoDocumentoService.Instance.CopyAllTexts(contratoCompra, contratoCompraCopia);
             #endregion

@@ -109,7 +109,7 @@ namespace Obvobex.Altrix.Services
 					if (entity.IsNew)
 					{
 						if (entity.IdSysOferta.HasValue)
-							OfertasService.Instance.CambiaEstado(entity.IdSysOferta.Value, EstadoOferta.PedidoRegistrado);
+							OfertasService.Instance.CambiaEstado(entity.IdSysOferta.Value, EstadoOferta.Aceptada);
 					}
 
 					UpdateAsignacion(entity);
@@ -408,8 +408,8 @@ WHERE IdTabla=48 AND IdEmpleado = '{0}'", EscapeSql(idEmpleado)));
 		public TList<Contratos> GetActiveContracts(string idCliente)
 		{
 			ContratosQuery query = new ContratosQuery(true); // sorted
-			query.AppendEquals(ContratosColumn.EstadoContrato, ((int)EstadoContrato.EnCurso).ToString());
-			query.AppendEquals(ContratosColumn.ContratoEntrega, "false");
+			query.AppendEquals(ContratosColumn.EstadoContrato, ((int)EstadoContrato.Activo).ToString());
+			query.AppendEquals(ContratosColumn.EntregaUnica, "false");
 
 			if (!string.IsNullOrEmpty(idCliente))
 				query.AppendEquals(ContratosColumn.IdCliente, idCliente);
@@ -561,7 +561,7 @@ WHERE IdTabla=48 AND IdEmpleado = '{0}'", EscapeSql(idEmpleado)));
 				TList<ItemsDelegacion> items = ItemsDelegacionService.Instance.Copy(lineaOferta, lineaContrato);
 				ItemsDelegacionService.Instance.Save(items);
 
-				if (contrato.IdSysCentroProductivo == (int)Planificacion.CentroProductivoIdSys.Produccion)
+				if (contrato.IdSysCentroProductivo == (int)enumTablasCentroProductivo.Instalacion)
 					EntityUtil.SetAnyPropertyValue(lineaContrato, "CentroProductivoLineaValidado", true, true);
 			}
 
@@ -578,7 +578,7 @@ WHERE IdTabla=48 AND IdEmpleado = '{0}'", EscapeSql(idEmpleado)));
 			}
 
 			TList<RepresentanteDocumento> repDoc = RepresentanteDocumentoService.Instance.Copy(oferta, contrato);
-			TList<CentroCosteDocumento> cosDoc = CentroCosteDocumentoService.Instance.Copy(oferta, contrato);
+			TList<CentroCosteDocumento> cosDoc = CentroCosteDocumentoService.Instance.Copy((ICostCenterDocument)oferta, contrato);
 			TList<Comisionista> comDoc = ComisionistaService.Instance.Copy(oferta, contrato);
 			App_Code.Utilities.Utils.CopySostenibilidadValues(oferta, contrato);
 
@@ -616,7 +616,7 @@ WHERE IdTabla=48 AND IdEmpleado = '{0}'", EscapeSql(idEmpleado)));
 			copiaContrato.EjercicioContrato = AltrixContext.Current.Ejercicio;
 			AppService.SetDefaultValue(copiaContrato, "IdContrato");
 			AppService.SetDefaultValue(copiaContrato, "IdSysContrato");
-			copiaContrato.EstadoContrato = (int)EstadoContrato.EnCurso;
+			copiaContrato.EstadoContrato = (int)EstadoContrato.Activo;
 
 			copiaContrato.NumAlbaranes = 0;
 			copiaContrato.NumPedidos = 0;
@@ -648,13 +648,13 @@ WHERE IdTabla=48 AND IdEmpleado = '{0}'", EscapeSql(idEmpleado)));
 			{
 				AppService.SetDefaultValue(factContrato, "IdFacturacionContrato");
 				factContrato.IdSysContrato = copiaContrato.IdSysContrato;
-				factContrato.EstadoFacturaEstimada = (int)EstadoFacturaEstimada.Pte;
+				factContrato.EstadoFacturaEstimada = (int)EstadoFacturaEstimada.Facturable;
 				factContrato.IdSysFactura = null;
 				factContrato.IsNew = true;
 			}
 
 			TList<RepresentanteDocumento> repDoc = RepresentanteDocumentoService.Instance.Copy(contrato, copiaContrato);
-			TList<CentroCosteDocumento> cosDoc = CentroCosteDocumentoService.Instance.Copy(contrato, copiaContrato);
+			TList<CentroCosteDocumento> cosDoc = CentroCosteDocumentoService.Instance.Copy((ICostCenterDocument)contrato, copiaContrato);
 			TList<Comisionista> comDoc = ComisionistaService.Instance.Copy(contrato, copiaContrato);
 
 			TextoDocumentoService.Instance.CopyAllTexts(contrato, copiaContrato);
@@ -730,7 +730,7 @@ WHERE IdTabla=48 AND IdEmpleado = '{0}'", EscapeSql(idEmpleado)));
 
 			Estimacion estimacion = EstimacionSrv.CreaEstimacion(linea,
 				GetTotalWeight(contrato),
-				(int)Estimaciones.Repartible,
+				(int)PeriodoRecurrencia.Mensualmente,
 				null,
 				fechaIni, fechaFin,
 				linea.IdUnidadBase,
@@ -1290,7 +1290,7 @@ where tipodocumento = '{0}' and iddocumento = '{1}' and idestimacionpadre is not
 and cast(year(fecha) as nvarchar(4)) + replicate( '0',2- len(cast(month(fecha) as nvarchar(2)))) + cast(month(fecha) as nvarchar(2)) < {2}
 AND LineaEstimacion.UnidadesEstimadas != 0";
 
-			DataSet ds = QueryService.ExecuteQuery(string.Format(formato, EscapeSql(contrato.DocType), EscapeSql(contrato.IdDocument), Model.Utilities.Periodicity.GetPeriodoFormat((int)Model.Utilities.PeriodicityType.Mensual, DateTime.Today)));
+			DataSet ds = QueryService.ExecuteQuery(string.Format(formato, EscapeSql(contrato.DocType), EscapeSql(contrato.IdDocument), Model.Utilities.Periodicity.GetPeriodoFormat((int)PeriodoRecurrencia.Mensualmente, DateTime.Today)));
 			return ds.Tables[0].Rows.Count > 0;
 		}
 		public bool ActualizaEstimacionContrato(Contratos contrato)
@@ -1403,7 +1403,7 @@ AND LineaEstimacion.UnidadesEstimadas != 0";
 		}
 		public void ActualizaEntregasEstimacionContrato(Contratos contrato, bool created)
 		{
-			if (contrato.EstadoEstimacion == (int)EstadoEstimacionContrato.Incorrecta)
+			if (contrato.EstadoEstimacion == (int)EstadoEstimacion.NoNecesaria)
 			{
 				// No se puede hacer ningun calculo para este contrato.
 				return;
@@ -1693,7 +1693,7 @@ AND LineaEstimacion.UnidadesEstimadas != 0";
 			if (!string.IsNullOrEmpty(idAgente))
 				builder.AppendEquals("Agentes.IdRepresentante", idAgente);
 			if (activos)
-				builder.AppendEquals("c.EstadoContrato", ((int)EstadoContrato.EnCurso).ToString());
+				builder.AppendEquals("c.EstadoContrato", ((int)EstadoContrato.Activo).ToString());
 
 			DataSet dsDatos = ConsultaService.Instance.Execute(idQuery, builder.ToString());
 

@@ -63,7 +63,7 @@ namespace Obvobex.Altrix.Services
 					// inserts it. The cast requires the column to hold a boxed int.
 					if ((int)view["Existe"] == 1)
 					{
-						_coste.EntityState = EntityState.Updated; 
+						_coste.EntityState = EntityState.Changed; 
 					}
 					Save(_coste);
 					// Marks the row as stored, so a later edit of the same row in this table

@@ -52,7 +52,7 @@ namespace Obvobex.Altrix.Services
             // Keeps only the items whose Codigo equals the department id passed as a string. The
             // comparison is against the text, so the caller must pass the id in the same form it
             // is stored in.
-            TList<NotificacionesItems> items = NotificacionesItemsService.Instance.GetByIdTabla(tablaCodigo).FindAll(NotificacionesItemsColumn.Codigo, IdDepartamento);
+            TList<NotificacionesItems> items = NotificacionesItemsService.Instance.GetByIdTabla(tablaCodigo).FindAll(NotificacionesItemsColumn.IdDocumento, IdDepartamento);
 
             return items;
         }

@@ -74,7 +74,7 @@ namespace Obvobex.Altrix.Services
             using (var t = new AxTransaction())
             {
                 // Borra la referencia en la línea de medicado/albarán (si la hubiera)
-                if (entity.IdTipoOfficeDoc == (long)TipoDocumento.CertificadoAnalisisDi)
+                if (entity.IdTipoOfficeDoc == (long)IdTipoOfficeDoc.CertificadoAnalisis)
                 {
                     // Single quotes in the id are doubled so that the id stays one SQL string
                     // literal.

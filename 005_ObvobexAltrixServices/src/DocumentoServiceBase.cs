@@ -888,7 +888,7 @@ namespace Obvobex.Altrix.Services
 		public virtual Documento DeepLoadByIdDocumento(int _idDocumento, bool deep, DeepLoadType deepLoadType, params Type[] childTypes)
 		{
 			// This value is read but never used afterward.
-			bool hasTransaction = this.ConnectionScope.Current.HasTransaction;
+			bool hasTransaction = ConnectionScope.Current.HasTransaction;
 		
 			// The lookup runs in its own setup through GetByIdDocumento before the deep load runs.
 			Documento retval = GetByIdDocumento(_idDocumento);

@@ -158,7 +158,7 @@ namespace Obvobex.Altrix.Services
             // Without a leading space, the IdDocumento condition is appended directly after the
             // type literal.
             if (hasDocument) where += string.Format("AND IdDocumento = '{0}'", EscapeSql(idDocumento));
-            TList<Estimacion> coll = this.Search(where);
+            TList<Estimacion> coll = (TList<Estimacion>)this.Search(where);
 
             return coll;
         }
@@ -186,7 +186,7 @@ namespace Obvobex.Altrix.Services
                 where += " AND IdDocumento IN (SELECT CONVERT(VARCHAR, IdContrato) + '/' + CONVERT(VARCHAR, EjercicioContrato) FROM Contratos" + (idCliente != null ? " WHERE IdCliente = '" + EscapeSql(idCliente) + "'" : "") + ")";
             }
 
-            TList<Estimacion> coll = this.Search(where);
+            TList<Estimacion> coll = (TList<Estimacion>)this.Search(where);
 
             return coll;
         }
@@ -263,7 +263,7 @@ namespace Obvobex.Altrix.Services
             else
                 str.AppendFormat(" = {0}", idDocumentoItem.Value);
 
-            TList<Estimacion> coll = this.Search(str.ToString());
+            TList<Estimacion> coll = (TList<Estimacion>)this.Search(str.ToString());
 
             return coll;
 
@@ -330,7 +330,7 @@ namespace Obvobex.Altrix.Services
         public TList<Estimacion> GetRootEstimacion(string where)
         {
             // An empty filter leaves only the root condition; otherwise it is joined with AND.
-            TList<Estimacion> coll = this.Search(string.Format("{0} IS NULL {1} {2}",
+            TList<Estimacion> coll = (TList<Estimacion>)this.Search(string.Format("{0} IS NULL {1} {2}",
                 EstimacionColumn.IdEstimacionPadre.ToString(),
                 !string.IsNullOrEmpty(where) ? SqlUtil.AND : string.Empty,
                 !string.IsNullOrEmpty(where) ? where : string.Empty));
@@ -1505,7 +1505,7 @@ WHERE IdSysEstimacion IN
             result.IdSysEstimacion = 0;
             result.LineaEstimacionCollection.Clear();
             result.EstimacionCollection.Clear();
-            result.EntityState = Obvobex.Altrix.Model.EntityState.New;
+            result.EntityState = Obvobex.Altrix.Model.EntityState.Added;
             return result;
         }
         #endregion
@@ -1651,7 +1651,7 @@ left join revisionpresupuesto r on r.idpresupuesto = p.idpresupuesto and revisio
             result.IdItemEstimable = idFamilia;
             result.UnidadesEstimadas = unidades;
             result.Precio = precio;
-            result.PeriodoRecurrencia = (int)PeriodoRecurrencia.Anyo;
+            result.PeriodoRecurrencia = (int)PeriodoRecurrencia.Anualmente;
             result.TipoPropiedad = (int)enumTipoPropiedad.Catalogos;
             result.IdDominioUnidad = 0;
             result.IdUnidadBase = "t";
@@ -1915,8 +1915,8 @@ left join revisionpresupuesto r on r.idpresupuesto = p.idpresupuesto and revisio
                 presupuesto.Presupuesto = string.Format("Planning {0}", ejercicio);
                 presupuesto.DescripcionPresupuesto = string.Format("Objetivos comerciales para el año fiscal {0}", ejercicio);
 
-                presupuesto.PeriodoPresupuesto = (int)PeriodoRecurrencia.Anyo;
-                presupuesto.PeriodoRecurrencia = (int)PeriodoRecurrencia.Anyo;
+                presupuesto.PeriodoPresupuesto = (int)PeriodoRecurrencia.Anualmente;
+                presupuesto.PeriodoRecurrencia = (int)PeriodoRecurrencia.Anualmente;
                 presupuesto.TipoPropiedad = (int)enumTipoPropiedad.Catalogos;
                 presupuesto.IdDominioUnidad = 0;
                 presupuesto.AdmiteRevision = true;
@@ -2071,7 +2071,7 @@ FROM LineaEstimacion
 
         private void OrderEstimationDataTableColumns(DataTable table)
         {
-            OrderEstimationDataTableColumns(table, PeriodoRecurrencia.Mensual);
+            OrderEstimationDataTableColumns(table, PeriodoRecurrencia.Mensualmente);
         }
         private void OrderEstimationDataTableColumns(DataTable table, PeriodoRecurrencia periodo)
         {
@@ -2251,7 +2251,7 @@ LEFT JOIN Clientes ON Clientes.IdSysEmpresa = Estimacion.IdSysEmpresa
 LEFT JOIN
 (
 SELECT ", PivotIdRootColumn, PivotIdClientColumn, PivotQuantityColumn);
-            if (recurrencia == PeriodoRecurrencia.Semanal)
+            if (recurrencia == PeriodoRecurrencia.Semanalmente)
             {
                 sql += @"
 Cast(Year(Fecha) as nvarchar(4)) + REPLICATE('0', 2 - LEN(Cast(datepart(ww,fecha) as nvarchar(2)))) + Cast(datepart(ww,fecha) as nvarchar(2))";
@@ -2260,7 +2260,7 @@ Cast(Year(Fecha) as nvarchar(4)) + REPLICATE('0', 2 - LEN(Cast(datepart(ww,fecha
             {
                 // Period keys are yyyyMMdd for daily, yyyyMM for monthly and yyyy otherwise.
                 // Weekly uses the year followed by the zero-padded week number.
-                sql += string.Format(@"convert(nvarchar({0}), Fecha, 112) ", recurrencia == PeriodoRecurrencia.Mensual ? 6 : (recurrencia == PeriodoRecurrencia.Diario ? 8 : 4));
+                sql += string.Format(@"convert(nvarchar({0}), Fecha, 112) ", recurrencia == PeriodoRecurrencia.Mensualmente ? 6 : (recurrencia == PeriodoRecurrencia.Diario ? 8 : 4));
             }
             sql += string.Format(@"
 {0}, LineaEstimacion.* 
@@ -2367,7 +2367,7 @@ FROM LineaEstimacion
             where += " AND CONVERT(NVARCHAR(8),Estimacion.FechaFinEstimacion,112) = '" + forecast.FechaFinPresupuesto.ToString("yyyyMMdd") + "'";
 
             
-            TList<Estimacion> coll = this.Search(where);
+            TList<Estimacion> coll = (TList<Estimacion>)this.Search(where);
             // A deep load of children and lines is needed so that the copy includes the whole
             // hierarchy.
             this.DeepLoad(coll, true, DeepLoadType.IncludeChildren, typeof(TList<Estimacion>), typeof(TList<LineaEstimacion>));
@@ -2499,7 +2499,7 @@ FROM LineaEstimacion
             result.IdItemEstimable = idArticulo;
             result.UnidadesEstimadas = unidades;
             result.Precio = precio;
-            result.PeriodoRecurrencia = (int)PeriodoRecurrencia.Anyo;
+            result.PeriodoRecurrencia = (int)PeriodoRecurrencia.Anualmente;
             result.TipoPropiedad = (int)enumTipoPropiedad.Catalogos;
             result.IdDominioUnidad = 0;
             result.IdUnidadBase = "t";
@@ -2726,7 +2726,7 @@ FROM LineaEstimacion
             else
                 str.AppendFormat(" = {0}", idDocumentoItem.Value);
 
-            TList<Estimacion> coll = this.Search(str.ToString());
+            TList<Estimacion> coll = (TList<Estimacion>)this.Search(str.ToString());
 
             return coll;
         }

@@ -37,7 +37,7 @@ namespace Obvobex.Altrix.Services
         public override bool Delete(FacturaCompra entity)
         {
             // Counted invoices cannot be deleted. The check runs before any transaction is opened.
-            if (entity.EstadoFactura == Altrix.Model.EstadoFactura.Counted)
+            if (entity.EstadoFactura == (int)Altrix.Model.EstadoFactura.Contabilizada)
             {
                 throw new Exception(Resources.exc_CantRemoveCountedInvoice);
             }
@@ -210,7 +210,7 @@ namespace Obvobex.Altrix.Services
                 foreach (AlbaranCompra albaran in albaranes)
                 {
                     // Si el albaran está estado a pediente, no se puede hacer
-                    if (albaran.EstadoAlbaranCompra == EstadoAlbaran.Delivered)
+                    if (albaran.EstadoAlbaranCompra == (int)EstadoAlbaranCompra.Facturable)
                     {
                         // Comprobamos si el nº de factura de proveedor existe, si existe no podemos generar la factura y mostramos un warning.
                         if (!ValidarFacturaProveedor(albaran.IdProveedor, generateInvoiceInfo.SerieProveedor, generateInvoiceInfo.IdFacturaProveedor, default(long?)))
@@ -238,7 +238,7 @@ namespace Obvobex.Altrix.Services
                             albaranesSinFactura = albaranes.FindAll(delegate(AlbaranCompra match)
                             {
                                 return match.IdProveedor.Equals(albaran.IdProveedor) &&
-                                       match.EstadoAlbaranCompra == EstadoAlbaran.Delivered;
+                                       match.EstadoAlbaranCompra == (int)EstadoAlbaranCompra.Facturable;
                             });
 
                             // Generamos la factura para todos los albaranes facturables del proveedor
@@ -440,7 +440,7 @@ namespace Obvobex.Altrix.Services
                 albaran.EjercicioFactura = default(Int32?);
                 albaran.IdFactura = null;
                 albaran.IdSysFactura = default(long?);
-                albaran.EstadoAlbaranCompra = EstadoAlbaran.Delivered; // Entregado
+                albaran.EstadoAlbaranCompra = (int)EstadoAlbaranCompra.Facturable; // Entregado
                 albaran.Bloqueado = false;
                 albaran.RemoveDeleteMark();
                 AlbaranCompraService.Instance.DeepSave(albaran);
@@ -461,7 +461,7 @@ namespace Obvobex.Altrix.Services
                 albaran.IdSysFactura = factura.IdSysFactura;
                 // Marking the note Invoiced is what excludes it from later invoicing runs, which
                 // only pick Delivered notes.
-                albaran.EstadoAlbaranCompra = EstadoAlbaran.Invoiced; // Facturado
+                albaran.EstadoAlbaranCompra = (int)EstadoAlbaranCompra.Facturado; // Facturado
                 albaran.Bloqueado = true;
 
                 // Base and withholding amounts are converted with each note's own exchange factor.
@@ -519,7 +519,7 @@ namespace Obvobex.Altrix.Services
             // RECALCULO IMPORTES DE FACTURA
 
             // CALCULAMOS DESGLOSE IVA
-            if (factura.TratamientoIVA != TratamientoIVA.Inclusive)
+            if (factura.TratamientoIVA != (int)TratamientoIVA.Exento)
             {
                 factura.ImporteIVA = new DesgloseIVADocumento(factura).TotalIVA;
                 factura.ImporteIVAEuro = new DesgloseIVADocumento(factura, true).TotalIVA;
@@ -608,7 +608,7 @@ namespace Obvobex.Altrix.Services
             // ImporteTotal itself.
             return (factura.IsPropertyChanged(FacturaCompraColumn.DiaPago1) || factura.IsPropertyChanged(FacturaCompraColumn.DiaPago2) ||
                 factura.IsPropertyChanged(FacturaCompraColumn.DiasPrimerPago) || factura.IsPropertyChanged(FacturaCompraColumn.DiasSiguientesPagos) ||
-                factura.IsPropertyChanged(FacturaCompraColumn.ImporteTotal) || factura.IsPropertyChanged(FacturaCompraColumn.IdSysFormaPago) ||
+                factura.IsPropertyChanged(FacturaCompraColumn.ImporteTotal) || factura.IsPropertyChanged(FacturaCompraColumn.IdFormaPago) ||
                 factura.IsPropertyChanged(FacturaCompraColumn.InicioNoPago) || factura.IsPropertyChanged(FacturaCompraColumn.NumeroPagos) ||
                 factura.IsPropertyChanged(FacturaCompraColumn.FinNoPago) || factura.IsPropertyChanged(FacturaCompraColumn.VencimientoNatural));
         }
@@ -628,7 +628,7 @@ namespace Obvobex.Altrix.Services
         {
             // Per-contract mode invoices on the instalment's own date. Per-article mode invoices
             // on today's date.
-            if (AltrixContext.Current.Config.ModoFacturacionCompraEstimada == ModoFacturacionCompraEstimadaEnum.PorContrato)
+            if (AltrixContext.Current.Config.ModoFacturacionCompraEstimada == (int)Configuracion.ModoFacturacionEstimadaEnum.PorContrato)
             {
                 return GeneraFacturaPorContrato(serieProveedor, idFacturaProveedor, estimatedInvoice.FechaFactura, idSerie, estimatedInvoice);
             }
@@ -650,11 +650,11 @@ namespace Obvobex.Altrix.Services
             }
             // Non-billable or already invoiced instalments are rejected before anything is
             // created.
-            if (estimatedInvoice.EstadoFacturaEstimada == EstadoFacturaEstimada.NonBillable)
+            if (estimatedInvoice.EstadoFacturaEstimada == (int)EstadoFacturaEstimada.NoFacturable)
             {
                 throw new Exception("Este plazo no es facturable");
             }
-            if (estimatedInvoice.EstadoFacturaEstimada == EstadoFacturaEstimada.Invoiced)
+            if (estimatedInvoice.EstadoFacturaEstimada == (int)EstadoFacturaEstimada.Facturada)
             {
                 throw new Exception("Este plazo ya está facturado");
             }
@@ -731,11 +731,11 @@ namespace Obvobex.Altrix.Services
             {
                 throw new Exception("No se ha informado ninguna factura");
             }
-            if (estimatedInvoice.EstadoFacturaEstimada == EstadoFacturaEstimada.NonBillable)
+            if (estimatedInvoice.EstadoFacturaEstimada == (int)EstadoFacturaEstimada.NoFacturable)
             {
                 throw new Exception("Este plazo no es facturable");
             }
-            if (estimatedInvoice.EstadoFacturaEstimada == EstadoFacturaEstimada.Invoiced)
+            if (estimatedInvoice.EstadoFacturaEstimada == (int)EstadoFacturaEstimada.Facturada)
             {
                 throw new Exception("Este plazo ya está facturado");
             }

@@ -42,9 +42,9 @@ namespace Obvobex.Altrix.Services
            // unlinking an invoice reopens the entry. Any other state without an invoice is kept as
            // it is.
            if (entity.IdSysFactura.HasValue)
-            entity.EstadoFacturaEstimada = EstadoFacturaEstimada.FacturaEmitida;
-           else if (entity.EstadoFacturaEstimada == EstadoFacturaEstimada.FacturaEmitida)
-            entity.EstadoFacturaEstimada = EstadoFacturaEstimada.PendienteDeFacturar;
+            entity.EstadoFacturaEstimada = (int)EstadoFacturaEstimada.Facturada;
+           else if (entity.EstadoFacturaEstimada == (int)EstadoFacturaEstimada.Facturada)
+            entity.EstadoFacturaEstimada = (int)EstadoFacturaEstimada.Facturable;
                                           
            // The state must be settled before the base save runs, because the base save is what
            // writes the entity and notifies the sync service.

@@ -439,7 +439,7 @@ namespace Obvobex.Altrix.Services
 				isSuccess = entityProvider.FamSubFamReglasParametrosProvider.Insert(tm, entity);
 				// The sync service is optional. When none is registered, the call is skipped. Sync
 				// runs before commit, so a sync exception rolls back the insert.
-				AltrixApp.Services.Get<Obvobex.Altrix.Core.Services.ISyncService>()?.Sync(entity, opertype: "Insert");
+				AltrixApp.Services.Get<Obvobex.Altrix.Core.Services.ISyncService>()?.Sync(entity, method: "Insert");
                 // Commit must come after sync so that both succeed or both are undone together.
                 HandleTransactionCommit(tm, isNewTransaction);
 			}
@@ -518,7 +518,7 @@ namespace Obvobex.Altrix.Services
                 tm = this.HandleTransactionAndProviderSetup(null, out isNewTransaction, out entityProvider);
 				isSuccess = entityProvider.FamSubFamReglasParametrosProvider.Update(tm, entity);
 				// Sync runs before commit, so a sync failure also undoes the update.
-				AltrixApp.Services.Get<Obvobex.Altrix.Core.Services.ISyncService>()?.Sync(entity, opertype: "Update");
+				AltrixApp.Services.Get<Obvobex.Altrix.Core.Services.ISyncService>()?.Sync(entity, method: "Update");
               	HandleTransactionCommit(tm, isNewTransaction);
         	}
 			catch(Exception exc)
@@ -592,7 +592,7 @@ namespace Obvobex.Altrix.Services
 			entityProvider.FamSubFamReglasParametrosProvider.Save(tm, entity);
 			// The sync operation is always tagged "Update", whatever the entity's state was before
 			// the save.
-			AltrixApp.Services.Get<Obvobex.Altrix.Core.Services.ISyncService>()?.Sync(entity, opertype: "Update");
+			AltrixApp.Services.Get<Obvobex.Altrix.Core.Services.ISyncService>()?.Sync(entity, method: "Update");
           	HandleTransactionCommit(tm, isSuccess);
 		}
 		catch(Exception exc)
@@ -665,7 +665,7 @@ namespace Obvobex.Altrix.Services
 				isSuccess = provider.FamSubFamReglasParametrosProvider.Delete(tm, entity);
 				// The entity is synced as "Delete" before commit, so a sync failure restores the
 				// row.
-				AltrixApp.Services.Get<Obvobex.Altrix.Core.Services.ISyncService>()?.Sync(entity, opertype: "Delete");
+				AltrixApp.Services.Get<Obvobex.Altrix.Core.Services.ISyncService>()?.Sync(entity, method: "Delete");
               	HandleTransactionCommit(tm, isNewTransaction);
 			}
 			catch(Exception exc)

@@ -560,7 +560,7 @@ namespace Obvobex.Altrix.Services
                 // A line is a leaf when it has no positive formula ID or is consumed internally.
                 // Any other line is replaced by its children. A non-leaf line with no children
                 // contributes nothing.
-                if (item.IdSysFormula <= 0 || item.TipoConsumo == (int)TipoConsumo.Interno)
+                if (item.IdSysFormula <= 0 || item.TipoConsumo == (int)TipoConsumo.Stock)
                 {
                     lineas.Add(item);
                 }
@@ -653,7 +653,7 @@ namespace Obvobex.Altrix.Services
             {
                 // Only production-consumed sub-formulas add their operations. Internally consumed
                 // sub-formulas are left out.
-                if (subline.IdSysFormulaArticulo != null && subline.TipoConsumo == (int)TipoConsumo.Produccion)
+                if (subline.IdSysFormulaArticulo != null && subline.TipoConsumo == (int)TipoConsumo.Producir)
                 {
                     allOperations.AddRange(this.GetAllOperations(subline));
                 }
@@ -782,7 +782,7 @@ namespace Obvobex.Altrix.Services
                     {
                         // Only a stock entry that came from a production report can name the order
                         // whose formula produced the batch.
-                        return match.TipoMovimiento == (int)TipoMovimientoAlmacen.Entrada && match.OrigenMovimiento == (int)OrigenMovimiento.PartesProduccion;
+                        return match.TipoMovimiento == (int)TipoMovimiento.Entrada && match.OrigenMovimiento == (int)OrigenMovimiento.Produccion;
                     });
 
                     // Si tiene origen producción debemos tener el IdParteOF
@@ -1470,7 +1470,7 @@ where idoperacion = 90003
                                         INNER JOIN Formula f on f.IdSysFormula = lf.idsysformula
                                         INNER JOIN gparticulo artdes on artdes.codigo = lf.idarticulo
                                         WHERE lf.idoperacion = {0}
-                                        AND f.IdSysFormula = {1}", (int)TipoOperacion.Granulacion, idSysFormula);
+                                        AND f.IdSysFormula = {1}", (int)GPOperaciones.Granulacion1, idSysFormula);
 
             return QueryService.ExecuteQuery(query);
         }

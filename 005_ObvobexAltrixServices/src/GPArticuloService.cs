@@ -200,7 +200,7 @@ namespace Obvobex.Altrix.Services
                     };
 
                 articulo = AppService.Create<Articulos>(defaultValues);
-                articulo.TipoArticulo = (int)TipoArticulo.Producto;
+                articulo.TipoArticulo = (int)TipoArticulo.Material;
                 articulo.TratamientoLote = true;
 
                 articulo.PeriodoVida = entity.PeriodoVida;
@@ -224,7 +224,7 @@ namespace Obvobex.Altrix.Services
 
 
             // Rewritten on every save, so reactivating the product also reactivates the article.
-            articulo.SituacionArticulo = entity.Desactivado ? (int)Obvobex.Altrix.Model.SituacionArticulo.Desactivado : (int)Obvobex.Altrix.Model.SituacionArticulo.Activo;
+            articulo.SituacionArticulo = entity.Desactivado ? (int)Obvobex.Altrix.Model.SituacionArticulo.Obsoleto : (int)Obvobex.Altrix.Model.SituacionArticulo.Activo;
             // Only the listed fields are copied; every other field of the article is left as it
             // is.
             EntityUtil.CopyEntityValues(entity, articulo,
@@ -393,7 +393,7 @@ namespace Obvobex.Altrix.Services
 
                     // The modification date moves only when the ingredients of the addition
                     // operation changed. Edits that touch only parameters leave it as it was.
-                    if (FormulaService.Instance.ModificadosIngredientesOperacion(formula, (int)TipoOperacion.Adicion))
+                    if (FormulaService.Instance.ModificadosIngredientesOperacion(formula, (int)GPOperaciones.Dosificacion))
                         formula.FechaModificacion = DateTime.Now;
 
                     //recorrer el changeset para aumentar la formula y bajarla anotar que hay cambios
@@ -455,7 +455,7 @@ namespace Obvobex.Altrix.Services
         public bool ContieneMelaza(long idSysFormula, int idTratamiento)
         {
             string filter = string.Format(" IdSysFormula={0} AND IdTratamiento={1}", idSysFormula, idTratamiento.ToString());
-            DataSet ds = ConsultaService.Instance.Execute((int)ConsultaBase.GPArticulo_ComposicionReceta, filter);
+            DataSet ds = ConsultaService.Instance.Execute((int)ConsultasID.INGREDIENTES_FORMULA, filter);
             if (ds.Tables[0].Rows.Count > 0)
                 return true;
             else
@@ -589,13 +589,13 @@ namespace Obvobex.Altrix.Services
         {
             DataSet ds;
 
-            ds = ConsultaService.Instance.Execute((int)ConsultaBase.GPArticulo_ComposicionReceta, filter);
+            ds = ConsultaService.Instance.Execute((int)ConsultasID.INGREDIENTES_FORMULA, filter);
             composicion = ds.Tables[0];
 
-            ds = ConsultaService.Instance.Execute((int)ConsultaBase.GPArticulo_ParametrosReceta, filterParameter);
+            ds = ConsultaService.Instance.Execute((int)ConsultasID.PARAMETROS_FORMULA, filterParameter);
             parametros = ds.Tables[0];
 
-            ds = ConsultaService.Instance.Execute((int)ConsultaBase.GPArticulo_ParametrosLineasReceta, filterParameter);
+            ds = ConsultaService.Instance.Execute((int)ConsultasID.PARAMETROS_INGRE_FORMULA, filterParameter);
             parametrosComposicion = ds.Tables[0];
 
             return true;
@@ -610,13 +610,13 @@ namespace Obvobex.Altrix.Services
             if (idNode == null)
                 return GetCompositionInternal(filter, filterParameter, out composicion, out parametros, out parametrosComposicion);
             
-            var ds = ConsultaService.Instance.ExecuteWithParameters((int)ConsultaBase.GPArticulo_ComposicionRecetaByNode, filter, idNode);
+            var ds = ConsultaService.Instance.ExecuteWithParameters((int)ConsultasID.INGREDIENTES_FORMULA_BY_NODO, filter, idNode);
             composicion = ds.Tables[0];
 
-            ds = ConsultaService.Instance.Execute((int)ConsultaBase.GPArticulo_ParametrosReceta, filterParameter);
+            ds = ConsultaService.Instance.Execute((int)ConsultasID.PARAMETROS_FORMULA, filterParameter);
             parametros = ds.Tables[0];
 
-            ds = ConsultaService.Instance.Execute((int)ConsultaBase.GPArticulo_ParametrosLineasReceta, filterParameter);
+            ds = ConsultaService.Instance.Execute((int)ConsultasID.PARAMETROS_INGRE_FORMULA, filterParameter);
             parametrosComposicion = ds.Tables[0];
 
             return true;
@@ -1700,7 +1700,7 @@ WHERE a.Medicado=1 and f.IdArticulo='{0}'", EscapeSqlValue(codigo))) ?? 0) > 0)
 
             foreach (GPDetalleOperacionEnsaque item in lotesEnsacados)
             {
-                if (item.IdSysArticulo != null && item.TipoDetalleEnsaque == (int)TipoDetalleEnsaque.GPArticulo)
+                if (item.IdSysArticulo != null && item.TipoDetalleEnsaque == (int)TipoDetalleEnsaque.Producido)
                 {
                     Stock lote = new Stock();
                     lote.IdArticulo = this.GetIdArticulo((long)item.IdSysArticulo);
@@ -1813,7 +1813,7 @@ where a.EnDosificacion=1 and  a.codigo = '" + EscapeSqlValue(idArticulo) + "'";
             Dictionary<string, decimal> retVal = new Dictionary<string, decimal>();
             foreach (LineaParteOF ingr in ingredientes)
             {
-                if (ingr.TipoArticuloParte == (int)TipoArticuloParte.Ingrediente)
+                if (ingr.TipoArticuloParte == (int)TipoArticuloParte.Consumo)
                 {
                     Dictionary<string, decimal> hijo = GetComposicion(ingr.IdArticulo, ingr.IdLote, lotes);
 
@@ -1893,7 +1893,7 @@ where a.EnDosificacion=1 and  a.codigo = '" + EscapeSqlValue(idArticulo) + "'";
         {
             IList rootNodes = OrganizacionArticuloService.Instance.GetForGPArticulo();
 
-            TList<OrganizacionArticulo> retVal = (TList<OrganizacionArticulo>)rootNodes.BuildFastFromOrderedData("IdNode", "IdParentNode", "OrganizacionArticuloCollection");
+            TList<OrganizacionArticulo> retVal = (TList<OrganizacionArticulo>)HierarchyBuilder.BuildFastFromOrderedData(rootNodes, "IdNode", "IdParentNode", "OrganizacionArticuloCollection");
             return retVal;
         }
         #endregion Methods used in combobox filterings
@@ -2058,7 +2058,7 @@ WHERE l.IdSysFormula = {0} and l.IdOperacion = {1:d}", idFormulaDefault, GPOpera
             {
                 if (row["IdSysFormula"] != DBNull.Value)
                 {
-                    if (((int)row["IdOperacion"] == (int)GPOperaciones.AdicionProd) || !operacion.HasValue || ((int)row["IdOperacion"] == operacion))
+                    if (((int)row["IdOperacion"] == (int)GPOperaciones.Dosificacion) || !operacion.HasValue || ((int)row["IdOperacion"] == operacion))
                     {
                         if (idSysArticuloFormula == null)
                         {

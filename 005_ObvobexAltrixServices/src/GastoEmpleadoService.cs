@@ -104,7 +104,7 @@ namespace Obvobex.Altrix.Services
             // Quotes in the employee id are doubled so it stays inside the SQL string literal.
             TList<GastoEmpleado> lista = Search(string.Format("IdEmpleado ='{0}' AND EstadoGasto = {1:D} AND convert(nvarchar(6), FechaGasto, 112)='{2}'"
                                 , idEmpleado == null ? null : idEmpleado.Replace("'", "''")
-                                , EstadoGasto.Pendiente
+                                , EstadoGasto.Pdtedarcomprobantes
                                 , mes.ToString("yyyyMM")), null) as TList<GastoEmpleado>;
 
             // An empty month is reported as an error instead of silently doing nothing.
@@ -145,39 +145,39 @@ namespace Obvobex.Altrix.Services
 
             switch (estadoGasto)
             {
-                case EstadoGasto.Pendiente:
+                case EstadoGasto.Pdtedarcomprobantes:
                     if (aprueba)
                     {
-                        eg = EstadoGasto.Aprobado;
+                        eg = EstadoGasto.Pdteabonaraempleado;
                     }
                     else
                     {
                         eg = EstadoGasto.Rechazado;
                     }
                     break;
-                case EstadoGasto.Aprobado:
+                case EstadoGasto.Pdteabonaraempleado:
                     if (aprueba)
                     {
-                        eg = EstadoGasto.Liquidado;
+                        eg = EstadoGasto.Abonado;
                         // Only the approved-to-settled step stamps the settlement date; every
                         // other transition writes NULL, so reverting a settlement clears it.
                         fecha = "'" + DateTime.Now.ToString("yyyyMMdd HH:mm") + "'";
                     }
                     else
                     {
-                        eg = EstadoGasto.Pendiente;
+                        eg = EstadoGasto.Pdtedarcomprobantes;
                     }
                     break;
-                case EstadoGasto.Liquidado:
+                case EstadoGasto.Abonado:
                     if (!aprueba)
                     {
-                        eg = EstadoGasto.Aprobado;
+                        eg = EstadoGasto.Pdteabonaraempleado;
                     }
                     break;
                 case EstadoGasto.Rechazado:
                     if (aprueba)
                     {
-                        eg = EstadoGasto.Pendiente;
+                        eg = EstadoGasto.Pdtedarcomprobantes;
                     }
                     break;
                 default:

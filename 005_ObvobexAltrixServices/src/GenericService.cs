@@ -276,7 +276,7 @@ namespace Obvobex.Altrix.Services
 
         public System.Type GetEntityType()
         {
-            Model.Repository.Table table = AltrixContext.Current.Repository.Tables[this.tableName];
+            Tabla table = AltrixContext.Current.Repository.Tables[this.tableName];
             if (table == null) return null;
             return table.GetNetType();
         }

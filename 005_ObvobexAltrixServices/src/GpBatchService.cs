@@ -150,9 +150,9 @@ namespace Obvobex.Altrix.Services
                 of.FechaInicio = entity.FechaInicio;
             }
 
-            if (of.EstadoOF == (Int32)EstadosOF.Pendiente)
+            if (of.EstadoOF == (Int32)EstadoOF.Planificada)
             {
-                of.EstadoOF = (Int32)EstadosOF.EnCurso;
+                of.EstadoOF = (Int32)EstadoOF.EnCurso;
             }
 
             if (lineaOp != null)
@@ -163,9 +163,9 @@ namespace Obvobex.Altrix.Services
                     lineaOp.FechaInicioOperacion = entity.FechaInicio;
                 }
 
-                if (lineaOp.EstadoOperacion == (Int32)EstadosOperacionesOF.Pendiente)
+                if (lineaOp.EstadoOperacion == (Int32)EstadoOperacion.Pendiente)
                 {
-                    lineaOp.EstadoOperacion = (Int32)EstadosOperacionesOF.EnCurso;
+                    lineaOp.EstadoOperacion = (Int32)EstadoOperacion.EnCurso;
                 }
             }
             
@@ -185,13 +185,13 @@ namespace Obvobex.Altrix.Services
                 // numBatches 3 >= 3.
                 if (entity.FechaFin != null && numBatches >= numLotes)
                 {
-                    of.EstadoOF = (int)EstadosOF.Finalizada;
+                    of.EstadoOF = (int)EstadoOF.Finalizada;
                     of.FechaFin = entity.FechaFin;
 
                     //Operacion actual de la OF
                     if (lineaOp != null)
                     {
-                        lineaOp.EstadoOperacion = (Int32)EstadosOperacionesOF.Completado;
+                        lineaOp.EstadoOperacion = (Int32)EstadoOperacion.Finalizada;
                         lineaOp.FechaFinOperacion = entity.FechaFin;
                     }
                 }
@@ -280,12 +280,12 @@ namespace Obvobex.Altrix.Services
                                 ERPIntegration.InformaProduccion(line);
                             continue;
                         case 2:
-                            if (line.TipoArticuloParte != (int)TiposArticuloParte.Generado)
+                            if (line.TipoArticuloParte != (int)TipoArticuloParte.Generado)
                                 continue;
                             ERPIntegration.InformaProduccion(line);
                             continue;
                         case 3:
-                            if (line.IsNew || line.TipoArticuloParte == (int)TiposArticuloParte.Generado)
+                            if (line.IsNew || line.TipoArticuloParte == (int)TipoArticuloParte.Generado)
                             {
                                 ERPIntegration.InformaProduccion(line);
                             }
@@ -369,7 +369,7 @@ namespace Obvobex.Altrix.Services
                     lineaConsumo.IdArticulo = GPArticuloService.Instance.GetIdArticulo(detail.IdSysArticulo);
                     lineaConsumo.IdLote = detail.IdLote;
                     lineaConsumo.Unidades = detail.Unidades;
-                    lineaConsumo.TipoArticuloParte = (int)TiposArticuloParte.Consumido;
+                    lineaConsumo.TipoArticuloParte = (int)TipoArticuloParte.Consumo;
                     // A detail with no store falls back to its silo.
                     lineaConsumo.IdSysAlmacen = detail.IdSysAlmacen ?? detail.IdSysSilo;
                     lineaConsumo.IdTipoMovimientoStock = 3000;
@@ -413,7 +413,7 @@ namespace Obvobex.Altrix.Services
             if (force || entity.FechaFin != null)
             {
                 //Genero el producto
-                produccion = parte.LineaParteOFCollection.Find("TipoArticuloParte", (int)TiposArticuloParte.Generado);
+                produccion = parte.LineaParteOFCollection.Find("TipoArticuloParte", (int)TipoArticuloParte.Generado);
                 
                 if (produccion == null)
                 {
@@ -421,7 +421,7 @@ namespace Obvobex.Altrix.Services
 
                     EntityUtil.CopyEntityValues(parte, produccion);
 
-                    produccion.TipoArticuloParte = (int)TiposArticuloParte.Generado;
+                    produccion.TipoArticuloParte = (int)TipoArticuloParte.Generado;
                     produccion.IdUnidadBase = "kg";
                     produccion.IdTipoMovimientoStock = 3000;
                     produccion.IdSysFormula = entity.IdSysFormula;
@@ -599,16 +599,16 @@ namespace Obvobex.Altrix.Services
                     line.ParametroLineaOFCollection = ParametroLineaOFService.Instance.GetByIdLineaOF(line.IdLineaOF);
                 }
 
-                ParametroLineaOF pTratamiento = line.ParametroLineaOFCollection.Find(ParametroLineaOFColumn.IdParametroTipoParametroOF, (int)TiposParametroOF.TratamientoMaterial);
+                ParametroLineaOF pTratamiento = line.ParametroLineaOFCollection.Find(ParametroLineaOFColumn.IdParametroProduccion, (int)GPParametros.TratamientoDosificacion);
 
                 // Materials that are not stored in a silo, are added by hand, or have a treatment
                 // with no doser skip the silo lookup. They use the default store only when the
                 // article has no stock records at all.
                 if (pTratamiento != null
-                    && (pTratamiento.ValorParametro == TiposTratamientoMaterialArticulo.NO_METE_SILO.ToString("D")
-                        || pTratamiento.ValorParametro == TiposTratamientoMaterialArticulo.Manual.ToString("D")
-                        || pTratamiento.ValorParametro == TiposTratamientoMaterialArticulo.Manual_APESAR.ToString("D")
-                        || GPTratamientoService.Instance.GetByIdTratamiento(int.Parse(pTratamiento.ValorParametro)).ClaseTratamientoDosificador == (int)ClaseTratamientosDosificador.NoDosificador))
+                    && (pTratamiento.ValorParametro == GPTratamientoDosificacion.Asumido.ToString("D")
+                        || pTratamiento.ValorParametro == GPTratamientoDosificacion.Manual.ToString("D")
+                        || pTratamiento.ValorParametro == GPTratamientoDosificacion.DosiMan.ToString("D")
+                        || GPTratamientoService.Instance.GetByIdTratamiento(int.Parse(pTratamiento.ValorParametro)).ClaseTratamientoDosificador == (int)ClaseTratamientoDosificador.Manual))
                 {
                     if (StockService.Instance.GetByIdArticulo(line.IdArticulo).Count == 0)
                     {
@@ -1531,7 +1531,7 @@ where Medicado=1 and o.idof="+batch.IdOF).GetValueOrDefault(false);
             // lot. It throws when there is none.
             LineaOF lineaOf = LineaOFService.Instance.GetByIdOF(gpBatch.IdOF).Find(delegate (Model.LineaOF match)
             {
-                return match.TipoArticuloFormula == (int)TiposArticuloFormula.KilosTotales && match.IdArticulo == palet.IdArticulo && match.IdLote == palet.IdLote;
+                return match.TipoArticuloFormula == (int)TipoArticuloFormula.Generado && match.IdArticulo == palet.IdArticulo && match.IdLote == palet.IdLote;
             });
 
             if (lineaOf == null)

@@ -12,6 +12,15 @@ namespace Obvobex.Altrix.Model
     [CLSCompliant(true)]
     public class Configuracion : ConfiguracionBase
     {
+        /// <summary>
+        /// How estimated invoices are made (ModoFacturacionEstimada, ModoFacturacionCompraEstimada); the
+        /// default 0 invoices per article. No data gives the number: picked one.
+        /// </summary>
+        public enum ModoFacturacionEstimadaEnum
+        {
+            PorContrato = 1
+        }
+
         public Configuracion()
             : base()
         {

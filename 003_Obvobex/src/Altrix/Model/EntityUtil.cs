@@ -313,7 +313,7 @@ namespace Obvobex.Altrix.Model
 		/// Copies only the named fields: "Field" copies a field to the one of the same name,
 		/// "SourceField=TargetField" to another; no fields copy nothing.
 		/// </summary>
-		public static void CopyEntityValues(object source, object target, string[] fields)
+		public static void CopyEntityValues(object source, object target, params string[] fields)
 		{
 			if (source == null || target == null || fields == null)
 				return;

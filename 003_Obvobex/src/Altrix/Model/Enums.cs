@@ -53,7 +53,11 @@ namespace Obvobex.Altrix.Model
 		/// <summary>
 		/// No facturable.
 		/// </summary>
-		NoFacturable
+		NoFacturable,
+		/// <summary>
+		/// Evidenciado por ticket (fecha del ticket); no data gives its number: the next one.
+		/// </summary>
+		EvidenciadoTicket
 	}
 
 	/// <summary>

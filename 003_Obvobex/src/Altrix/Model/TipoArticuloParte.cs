@@ -8,5 +8,7 @@ namespace Obvobex.Altrix.Model{
     {
         Consumo = 0,
         Generado = 1,
+        // Model liquid of a production part; no data gives its number: picked one.
+        LiquidoModelo = 2,
     };
 }

@@ -17,6 +17,16 @@ namespace Obvobex.Altrix.Model
 		/// Starts as an empty array, not null; the setter compares by reference, not content.
 		/// </summary>
 		private byte[] _idsysstamporiginal = new byte[0];
+
+		/// <summary>
+		/// Which date an invoice made from delivery notes takes; no data gives the numbers: picked ones.
+		/// </summary>
+		public enum TipoUltimaFechaEnum
+		{
+			PrimerAlbaran = 0,
+			UltimoAlbaran = 1,
+			Hoy = 2
+		}
 		#region Constructors
 			/// <summary>
 			/// Initializes a new instance of the <see cref="Albaranes"/> class.

@@ -423,7 +423,7 @@ namespace Obvobex.Altrix.Services.Factory.Utilities
                 {
                     // Lines of product type are reported as consumption; all other types are
                     // reported as generated output.
-                    if (linea.TipoArticuloParte == TipoArticuloGenericoEnum.Producto)
+                    if (linea.TipoArticuloParte == (int)TipoArticuloParte.Consumo)
                         // Es un consumo, no filtramos por si tiene formulaciones ya que los padres nos llegaran igualmente 
                         // pero los hijos nos llegaran si son consumo interno.
                         InformaConsumoInterno(linea);

@@ -31,13 +31,13 @@ namespace Obvobex.Altrix.Services
         {
             if (entity.IdSysFactura != null)
             {
-                entity.EstadoFacturaEstimada = (int)Constantes.EstadosFacturaEstimada.Generada;
+                entity.EstadoFacturaEstimada = (int)EstadoFacturaEstimada.Facturada;
             }
             else
             {
-                if (entity.EstadoFacturaEstimada == (int)Constantes.EstadosFacturaEstimada.Generada)
+                if (entity.EstadoFacturaEstimada == (int)EstadoFacturaEstimada.Facturada)
                 {
-                    entity.EstadoFacturaEstimada = (int)Constantes.EstadosFacturaEstimada.Estimada;
+                    entity.EstadoFacturaEstimada = (int)EstadoFacturaEstimada.Facturable;
                 }
             }
 

@@ -205,36 +205,36 @@ WHERE IdTabla=52 AND IdEmpleado = '{0}'", EscapeSql(idEmpleado)));
                     // Only notes still in the ABloquear state are invoiced. A note grouped into an
                     // earlier invoice in this loop was set to Facturado by GeneraFactura, so it is
                     // skipped on later passes and is not invoiced twice.
-                    if (albaran.EstadoAlbaran == (byte)Albaranes.EstadosEnum.ABloquear)
+                    if (albaran.EstadoAlbaran == (byte)EstadoAlbaran.Facturable)
                     {
                         AlbaranesService.Instance.Save(albaran);
                         bool agruparAlbaranes = QueryService.ExecuteScalar<bool?>("Clientes", "AgruparAlbaranes", albaran.IdCliente).GetValueOrDefault(false);
 						// A customer with no grouping type set is grouped per customer.
-						int tipoAgrupacionAlbaranes = QueryService.ExecuteScalar<int?>("Clientes", "TipoAgrupacionAlbaran", albaran.IdCliente).GetValueOrDefault((int)Clientes.TipoAgrupacionAlbaranEnum.Cliente);
+						int tipoAgrupacionAlbaranes = QueryService.ExecuteScalar<int?>("Clientes", "TipoAgrupacionAlbaran", albaran.IdCliente).GetValueOrDefault((int)TipoAgrupacionAlbaran.PorCliente);
 
 						// With SinAgrupacion, each delivery note gets its own invoice.
-						if (tipoAgrupacionAlbaranes == (int)Clientes.TipoAgrupacionAlbaranEnum.SinAgrupacion)
+						if (tipoAgrupacionAlbaranes == (int)TipoAgrupacionAlbaran.SinAgrupacion)
                         {
                             factura = GeneraFactura(generateInvoiceInfo.IdSerieFacturacion, albaran, generateInvoiceInfo.TipoFecha, generateInvoiceInfo.FechaFactura, ultimaFecha);
                         }
                         else
                         {
                             TList<Albaranes> filterAlbaranes = null;
-							if (tipoAgrupacionAlbaranes == (int)Clientes.TipoAgrupacionAlbaranEnum.Cliente)
+							if (tipoAgrupacionAlbaranes == (int)TipoAgrupacionAlbaran.PorCliente)
 							{
 								// Per-customer grouping puts together every pending note of the
 								// same customer in the same currency, so notes in another currency
 								// end up on a separate invoice.
-								filterAlbaranes = albaranes.FindAll(match => match.IdCliente.Equals(albaran.IdCliente) && match.EstadoAlbaran == (byte)Albaranes.EstadosEnum.ABloquear
+								filterAlbaranes = albaranes.FindAll(match => match.IdCliente.Equals(albaran.IdCliente) && match.EstadoAlbaran == (byte)EstadoAlbaran.Facturable
 									&& match.IdMoneda == albaran.IdMoneda);
 							}
 							
-							if (tipoAgrupacionAlbaranes == (int)Clientes.TipoAgrupacionAlbaranEnum.ClienteDestino)
+							if (tipoAgrupacionAlbaranes == (int)TipoAgrupacionAlbaran.PorDireccion)
 							{
 								// Per-destination grouping also needs the same destination
 								// customer and the same delivery address. Two null addresses count
 								// as equal.
-								filterAlbaranes = albaranes.FindAll(match => match.IdCliente.Equals(albaran.IdCliente) && match.EstadoAlbaran == (byte)Albaranes.EstadosEnum.ABloquear
+								filterAlbaranes = albaranes.FindAll(match => match.IdCliente.Equals(albaran.IdCliente) && match.EstadoAlbaran == (byte)EstadoAlbaran.Facturable
 									&& match.IdClienteDestino == albaran.IdClienteDestino && ((match.DireccionEnvio == null && albaran.DireccionEnvio == null) || 
 									(match.DireccionEnvio != null && match.DireccionEnvio.Equals(albaran.DireccionEnvio)))
 									&& match.IdMoneda == albaran.IdMoneda);
@@ -304,7 +304,7 @@ WHERE IdTabla=52 AND IdEmpleado = '{0}'", EscapeSql(idEmpleado)));
                 return null;
             
             // A note that is already invoiced is rejected rather than moved to a second invoice.
-            if (albaran.EstadoAlbaran == (byte)Albaranes.EstadosEnum.Facturado)
+            if (albaran.EstadoAlbaran == (byte)EstadoAlbaran.Facturado)
                 throw new Exception(Resources.exc_DeliveryAlreadyInvoiced);
 
             TList<Albaranes> albaranes = new TList<Albaranes>();
@@ -409,7 +409,7 @@ WHERE IdTabla=52 AND IdEmpleado = '{0}'", EscapeSql(idEmpleado)));
                 alb.EjercicioFactura = factura.EjercicioFactura;
                 alb.IdFactura = factura.IdFactura;
                 alb.IdSysFactura = factura.IdSysFactura;
-                alb.EstadoAlbaran = (byte)Albaranes.EstadosEnum.Facturado;
+                alb.EstadoAlbaran = (byte)EstadoAlbaran.Facturado;
 
                 // Only the first destination customer found is kept. Any other one raises a
                 // warning, and the transaction type is taken from that first destination.
@@ -476,7 +476,7 @@ WHERE IdTabla=52 AND IdEmpleado = '{0}'", EscapeSql(idEmpleado)));
 
 				// The cost centre shares of every note, including the first one, are collected
 				// here and weighted against the invoice total at the end.
-				CentroCosteDocumentoService.Instance.Add(alb, factura, centroCostes);
+				CentroCosteDocumentoService.Instance.Add((ICostCenterDocument)alb, factura, centroCostes);
 			}
 
 			// Añadimos el tipo de transacción
@@ -486,7 +486,7 @@ WHERE IdTabla=52 AND IdEmpleado = '{0}'", EscapeSql(idEmpleado)));
             factura.AlbaranesCollection = albaranes;
             // VAT is computed only when the invoice has VAT treatment. Otherwise ImporteIVA keeps
             // whatever it had.
-            if (factura.TratamientoIVA != (byte)TratamientoIVA.Ninguno)
+            if (factura.TratamientoIVA != (byte)TratamientoIVA.Exento)
             {
                 factura.ImporteIVA = new DesgloseIVADocumento(factura).TotalIVA;
 				factura.ImporteIVAEuro = new DesgloseIVADocumento(factura, true).TotalIVA;
@@ -620,7 +620,7 @@ WHERE IdTabla=52 AND IdEmpleado = '{0}'", EscapeSql(idEmpleado)));
                 albaran.EjercicioFactura = null;
                 albaran.IdFactura = null;
                 albaran.IdSysFactura = null;
-                albaran.EstadoAlbaran = (byte)Albaranes.EstadosEnum.ABloquear;
+                albaran.EstadoAlbaran = (byte)EstadoAlbaran.Facturable;
                 albaran.Bloqueado = false;
                 albaran.RemoveDeleteMark();
                 AlbaranesService.Instance.DeepSave(albaran);
@@ -634,7 +634,7 @@ WHERE IdTabla=52 AND IdEmpleado = '{0}'", EscapeSql(idEmpleado)));
                 alb.EjercicioFactura = factura.EjercicioFactura;
                 alb.IdFactura = factura.IdFactura;
                 alb.IdSysFactura = factura.IdSysFactura;
-                alb.EstadoAlbaran = (byte)Albaranes.EstadosEnum.Facturado;
+                alb.EstadoAlbaran = (byte)EstadoAlbaran.Facturado;
                 alb.Bloqueado = true;
 
                 // The base and the withholding base are converted with the note's own exchange
@@ -652,7 +652,7 @@ WHERE IdTabla=52 AND IdEmpleado = '{0}'", EscapeSql(idEmpleado)));
             albaranes.DeletedItems.Clear();
 
             factura.AlbaranesCollection = albaranes;
-            if (factura.TratamientoIVA != (byte)TratamientoIVA.Ninguno)
+            if (factura.TratamientoIVA != (byte)TratamientoIVA.Exento)
             {
                 factura.ImporteIVA = new DesgloseIVADocumento(factura).TotalIVA;
                 factura.ImporteIVAEuro = new DesgloseIVADocumento(factura, true).TotalIVA;
@@ -761,7 +761,7 @@ WHERE IdTabla=52 AND IdEmpleado = '{0}'", EscapeSql(idEmpleado)));
             
             albaran.FechaAlbaran = estimatedInvoice.FechaFactura;
 
-            TList<CentroCosteDocumento> centroCostes = CentroCosteDocumentoService.Instance.Copy(contrato, albaran);
+            TList<CentroCosteDocumento> centroCostes = CentroCosteDocumentoService.Instance.Copy((ICostCenterDocument)contrato, albaran);
 
             var lineasContratos = LineasContratosService.Instance.GetByIdSysContrato(contrato.IdSysContrato);
             foreach (var lineaContrato in lineasContratos)
@@ -832,7 +832,7 @@ WHERE IdTabla=52 AND IdEmpleado = '{0}'", EscapeSql(idEmpleado)));
             EntityUtil.CopyEntityValues(estimatedInvoice, albaran);
             albaran.ObservacionesFactura = string.Format("{1}{0}{2}", Environment.NewLine, estimatedInvoice.CondicionFactura, estimatedInvoice.ObservacionesFactura);
 
-            var centroCostes = CentroCosteDocumentoService.Instance.Copy(contrato, albaran);
+            var centroCostes = CentroCosteDocumentoService.Instance.Copy((ICostCenterDocument)contrato, albaran);
 
             var lineaAlbaran = AppService.Create<LineasAlbaranes>();
             EntityUtil.CopyEntityValues(albaran, lineaAlbaran);
@@ -917,7 +917,7 @@ WHERE IdTabla=52 AND IdEmpleado = '{0}'", EscapeSql(idEmpleado)));
 				return;
 
 			// An invoice that is already posted to accounting cannot be recalculated.
-			if (factura.EstadoFactura == (Int32)Facturas.EstadosEnum.Contabilizada)
+			if (factura.EstadoFactura == (Int32)EstadoFactura.Contabilizada)
 				throw new Exception(Resources.exc_CantCalculateCountedInvoice);
 			
 			TransactionManager tm = null;
@@ -970,7 +970,7 @@ WHERE IdTabla=52 AND IdEmpleado = '{0}'", EscapeSql(idEmpleado)));
 					}
 				}
 
-				if (factura.TratamientoIVA != (byte)TratamientoIVA.Ninguno)
+				if (factura.TratamientoIVA != (byte)TratamientoIVA.Exento)
 				{
 					factura.ImporteIVA = new DesgloseIVADocumento(factura).TotalIVA;
 					factura.ImporteIVAEuro = new DesgloseIVADocumento(factura, true).TotalIVA;
@@ -1036,7 +1036,7 @@ WHERE IdTabla=52 AND IdEmpleado = '{0}'", EscapeSql(idEmpleado)));
             DateTime fechaVencimiento = factura.FechaFactura;
 
             // Según el ContarPago debe iniciar la fecha de pago en otra parte que no sea en la FechaFactura
-            if (factura.ContarPago == (byte)ContarPago.DesdeLaCargaDelBuque)
+            if (factura.ContarPago == (byte)ContarPago.FechaBL)
             {
                 // Buscamos la fecha de carga del buque en los albaranes de la factura, y si no se encuentra, es la misma fecha de la FechaFactura
                 TList<Albaranes> albaranes = factura.AlbaranesCollection;
@@ -1049,7 +1049,7 @@ WHERE IdTabla=52 AND IdEmpleado = '{0}'", EscapeSql(idEmpleado)));
                     if (alb.FechaBillOfLading != null)
                         fechaVencimiento = alb.FechaBillOfLading.Value;
             }
-            else if (factura.ContarPago == (byte)ContarPago.DesdeUltimoDiaDelMes)
+            else if (factura.ContarPago == (byte)ContarPago.FechaFindeMes)
             {
                 // Poner como fecha base el último día del mes
                 fechaVencimiento = factura.FechaFactura.AddMonths(1).AddDays(-factura.FechaFactura.Day);
@@ -1592,7 +1592,7 @@ WHERE IdTabla=52 AND IdEmpleado = '{0}'", EscapeSql(idEmpleado)));
 				query.AppendEquals(string.Empty, "Contratos.IdRepresentante", idRepresentante);
 				query.AppendEquals(SqlUtil.OR, "Contratos.IdRepresentante2", idRepresentante);
 				query.AppendInQuery(SqlUtil.OR, "Contratos.IdSysContrato", string.Format(@"SELECT CAST(IdDocumento as bigint) IdDocumento FROM RepresentanteDocumento WHERE IdTabla={0} AND IdRepresentante='{1}'",
-					(Int32)TablasSistema.Contratos, EscapeSql(idRepresentante)));
+					(Int32)TableID.Contratos, EscapeSql(idRepresentante)));
 				query.EndGroup();
 			}
 
@@ -1605,7 +1605,7 @@ WHERE IdTabla=52 AND IdEmpleado = '{0}'", EscapeSql(idEmpleado)));
 			dt.TableName = "DayView";
 			ds.Tables.Add(dt);
 
-			dt.FixedFields = new[] { ContratosColumn.IdSysContrato.ToString(), ContratosColumn.IdCliente.ToString(), ClientesColumn.RazonSocial.ToString(), ContratosColumn.IdContrato.ToString(), ProyectoColumn.IdProyecto.ToString(), ProyectoColumn.Proyecto.ToString(), ProyectoColumn.FechaInicio.ToString(), ProyectoColumn.Responsable.ToString() };
+			dt.FixedFields = new[] { ContratosColumn.IdSysContrato.ToString(), ContratosColumn.IdCliente.ToString(), ClientesColumn.RazonSocial.ToString(), ContratosColumn.IdContrato.ToString(), ProyectoColumn.IdProyecto.ToString(), ProyectoColumn.Proyecto.ToString(), ProyectoColumn.FechaInicio.ToString(), ProyectoColumn.IdResponsableProyecto.ToString() };
 			// FoundRow adds up amounts that fall in the same month of a contract, giving the
 			// monthly total.
 			dt.MergeValues(ds.Tables[0], ContratosColumn.IdSysContrato.ToString(), FacturasColumn.FechaFactura.ToString(), FacturasColumn.ImporteTotal.ToString(), "Datos", true, FoundRow);
@@ -1752,7 +1752,7 @@ WHERE IdTabla=52 AND IdEmpleado = '{0}'", EscapeSql(idEmpleado)));
 			DataSet ds = ConsultaService.Instance.Execute((int)ConsultasFacturas.ClientePagoPlanning, query.ToString());
 
 			DateRangeDataTable<decimal> dt = new DateRangeDataTable<decimal>();
-			dt.FixedFields = new[] { VencimientoColumn.IdVencimiento.ToString(), VencimientoColumn.IdSysFactura.ToString(), VencimientoColumn.IdSysContrato.ToString(), VencimientoColumn.IdCliente.ToString(), ClientesColumn.RazonSocial.ToString(), ProyectoColumn.IdProyecto.ToString() };
+			dt.FixedFields = new[] { VencimientoColumn.IdVencimiento.ToString(), VencimientoColumn.IdSysFactura.ToString(), ContratosColumn.IdSysContrato.ToString(), VencimientoColumn.IdCliente.ToString(), ClientesColumn.RazonSocial.ToString(), ProyectoColumn.IdProyecto.ToString() };
 
 			dt.MergeValues(ds.Tables[1], VencimientoColumn.IdVencimiento.ToString(), VencimientoColumn.FechaVencimiento.ToString(), VencimientoColumn.ImporteVencimiento.ToString(), "ImporteCobrado", true);
 
@@ -1790,8 +1790,8 @@ WHERE IdTabla=52 AND IdEmpleado = '{0}'", EscapeSql(idEmpleado)));
 							fakeKey--;
 							dt.AddRow(new object[] { fakeKey }, 
 								new object[] { fakeKey,
-									row[VencimientoColumn.IdSysFactura.ToString()] == System.DBNull.Value ? fakeKey : row[VencimientoColumn.IdSysFactura.ToString()].ToString(),
-									row[VencimientoColumn.IdSysContrato.ToString()] == System.DBNull.Value ? fakeKey : row[VencimientoColumn.IdSysContrato.ToString()].ToString(), 
+									row[VencimientoColumn.IdSysFactura.ToString()] == System.DBNull.Value ? (object)fakeKey : row[VencimientoColumn.IdSysFactura.ToString()].ToString(),
+									row[ContratosColumn.IdSysContrato.ToString()] == System.DBNull.Value ? (object)fakeKey : row[ContratosColumn.IdSysContrato.ToString()].ToString(), 
 									row[VencimientoColumn.IdCliente.ToString()].ToString(),
 									row[ClientesColumn.RazonSocial.ToString()], 
 									row[ProyectoColumn.IdProyecto.ToString()], }, pago.FechaVencimiento, pago.ImporteVencimiento, null);
