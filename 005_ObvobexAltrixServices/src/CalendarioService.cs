@@ -162,7 +162,7 @@ namespace Obvobex.Altrix.Services
         public TList<Calendario> ObtieneCalendariosProduccion()
         {
             var query = new CalendarioQuery();
-            query.AppendIsNotNull(CalendarioColumn.IdProyecto);
+            query.AppendInQuery(CalendarioColumn.IdCalendario, "SELECT IdCalendario FROM Proyecto WHERE IdCalendario IS NOT NULL");
             return this.Find(query);
         }
 

@@ -82,12 +82,10 @@ namespace Obvobex.Altrix.Services
             using (var t = new AxTransaction(entity))
             {
 
-                // Stock movements are rebuilt only when the terminal, container or declaration
-                // number of an existing declaration changes; a new declaration gets none here.
+                // Stock movements are rebuilt only when the declaration number of an existing
+                // declaration changes; a new declaration gets none here.
                 bool duaChanged = !entity.IsNew && (
-                    entity.IsPropertyChanged(DUAColumn.SysTerminal)
-                    || entity.IsPropertyChanged(DUAColumn.Contenedor)
-                    || entity.IsPropertyChanged(DUAColumn.DUA));
+                    entity.IsPropertyChanged(DUAColumn.DUA));
                 // Stock movements are keyed by the declaration number, so when that number changes
                 // the old movements have to be found under the value it had before the edit.
                 bool duaNumberChanged = !entity.IsNew && entity.IsPropertyChanged(DUAColumn.DUA);

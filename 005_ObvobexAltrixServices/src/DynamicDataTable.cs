@@ -94,5 +94,16 @@ namespace Obvobex.Altrix.Services
 
 			this.initializing = wasInitializing;
 		}
+
+		/// <summary>
+		/// Puts the row fields of <paramref name="table"/> that this table does not key on in the rows
+		/// of this table with the same key, as <see cref="AddTable(object, string[], string[], string)"/>
+		/// does with value fields.
+		/// </summary>
+		public void AddTableRowFields(PivotDataTable table, string suffix)
+		{
+			if (table != null)
+				AddTable(table, null, table.RowFields.ToArray(), suffix);
+		}
 	}
 }

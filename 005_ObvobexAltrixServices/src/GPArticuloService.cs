@@ -969,7 +969,7 @@ namespace Obvobex.Altrix.Services
                 retVal = base.Delete(entity);
                 if (retVal)
                 {
-                    retVal = ArticulosService.Instance.Delete(entity.IdSysArticulo);
+                    retVal = ArticulosService.Instance.Delete(ArticulosService.Instance.GetIdArticulo(entity.IdSysArticulo));
                 }
                 tran.Complete();
             
@@ -1226,14 +1226,14 @@ where a.EnDosificacion=1 and  a.codigo = '{0}'", EscapeSqlValue(idArticulo));
         }
 
         /// <summary>
-        /// An empty list means not medicated. Any movement flagged CumpleGmpPrincipio means
+        /// An empty list means not medicated. Any movement flagged Medicado means
         /// medicated.
         /// </summary>
         private bool EsArticuloMedicado(TList<MovimientoStock> movimientos)
         {
             if (movimientos.Count == 0) return false;
 
-            MovimientoStock movimientoAñadir = movimientos.Find(MovimientoStockColumn.CumpleGmpPrincipio, true);
+            MovimientoStock movimientoAñadir = movimientos.Find(MovimientoStockColumn.Medicado, true);
             if (movimientoAñadir != null) return true;
 
             MovimientoStock movimiento = movimientos[0];

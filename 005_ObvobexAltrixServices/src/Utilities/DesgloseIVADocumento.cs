@@ -117,7 +117,7 @@ namespace Obvobex.Altrix.Services.Utilities
             if (!tratamientoIVA.HasValue)
                 tratamientoIVA = factura.TratamientoIVA;
 
-            if (tratamientoIVA.Value == (int)FacturasTraits.TratamientoIVA.NoAplicable)
+            if (tratamientoIVA.Value == (int)TratamientoIVA.Exento)
                 return;
 
             // Invoice bases come from its delivery notes' lines; the notes are loaded when the
@@ -138,7 +138,7 @@ namespace Obvobex.Altrix.Services.Utilities
             if (!tratamientoIVA.HasValue)
                 tratamientoIVA = factura.TratamientoIVA;
 
-            if (tratamientoIVA.Value == (int)FacturasTraits.TratamientoIVA.NoAplicable)
+            if (tratamientoIVA.Value == (int)TratamientoIVA.Exento)
                 return;
 
             TList<AlbaranCompra> albaranes = factura.AlbaranCompraCollection;
@@ -159,7 +159,7 @@ namespace Obvobex.Altrix.Services.Utilities
 
             // A missing treatment is taken as Recargo, so only an explicit NoAplicable skips the
             // document.
-            if (tratamientoIVA.GetValueOrDefault((int)AlbaranesTraits.TratamientoIVA.Recargo) == (int)AlbaranesTraits.TratamientoIVA.NoAplicable)
+            if (tratamientoIVA.GetValueOrDefault((int)TratamientoIVA.SujetoConRecargo) == (int)TratamientoIVA.Exento)
                 return;
 
             foreach (object item in document.Items)
@@ -191,7 +191,7 @@ namespace Obvobex.Altrix.Services.Utilities
             if (!tratamientoIVA.HasValue)
                 tratamientoIVA = albaran.TratamientoIVA;
 
-            if (tratamientoIVA.Value == (int)AlbaranesTraits.TratamientoIVA.NoAplicable)
+            if (tratamientoIVA.Value == (int)TratamientoIVA.Exento)
                 return;
 
             TList<LineasAlbaranes> lineasAlbaran = albaran.LineasAlbaranesCollection;
@@ -207,7 +207,7 @@ namespace Obvobex.Altrix.Services.Utilities
             if (!tratamientoIVA.HasValue)
                 tratamientoIVA = albaran.TratamientoIVA;
 
-            if (tratamientoIVA.Value == (int)AlbaranesTraits.TratamientoIVA.NoAplicable)
+            if (tratamientoIVA.Value == (int)TratamientoIVA.Exento)
                 return;
 
             TList<LineaAlbaranCompra> lineasAlbaran = albaran.LineaAlbaranCompraCollection;
@@ -264,7 +264,7 @@ namespace Obvobex.Altrix.Services.Utilities
 				decimal cuotaIva, cuotaRecargo;
                 // The surcharge is only charged under Recargo treatment, which is also assumed
                 // when no treatment is known; otherwise the quota is forced to zero.
-                bool consideraRecargo = (this.tratamientoIVA.GetValueOrDefault((int)AlbaranesTraits.TratamientoIVA.Recargo) == (int)AlbaranesTraits.TratamientoIVA.Recargo);
+                bool consideraRecargo = (this.tratamientoIVA.GetValueOrDefault((int)TratamientoIVA.SujetoConRecargo) == (int)TratamientoIVA.SujetoConRecargo);
 				decimal cr = consideraRecargo ? item.Recargo : 0;
                 
 				Service.CalculaIVA(item.BaseImponible, item.IVA, cr, false, out cuotaIva, out cuotaRecargo);
