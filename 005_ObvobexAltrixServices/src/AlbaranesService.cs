@@ -707,7 +707,7 @@ namespace Obvobex.Altrix.Services
                 return;
             }
 
-            // A note whose stored state was Pendiente never generated movements, so there is
+            // A note whose stored state was Programado never generated movements, so there is
             // nothing to delete.
             if (albaran.OriginalData.EstadoAlbaran == (int)EstadoAlbaran.Programado)
             {
@@ -1441,7 +1441,7 @@ namespace Obvobex.Altrix.Services
                 }
 
                 // The note is set ready for invoicing before saving, and the save may still turn
-                // it into Validado.
+                // it into Facturable.
                 albaran.EstadoAlbaran = (int)EstadoAlbaran.Servido;
                 
                 this.Save(albaran);
