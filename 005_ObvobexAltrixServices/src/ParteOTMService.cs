@@ -449,7 +449,7 @@ namespace Obvobex.Altrix.Services
                 return;
 
             MovimientoStockService mss = new MovimientoStockService();
-            mss.DeleteByDocument((int)TipoDocumento.ParteOT, parte.IdDocument);
+            mss.DeleteByDocument((int)OrigenMovimiento.ParteOTM, parte.IdDocument);
         }
 
         /// <summary>

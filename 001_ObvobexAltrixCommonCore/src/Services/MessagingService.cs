@@ -2,6 +2,7 @@ using System;
 using System.Threading;
 using System.Net.Mail;
 using Obvobex.Altrix.Core;
+using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Core.Services;
 using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Services;

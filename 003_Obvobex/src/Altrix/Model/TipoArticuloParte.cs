@@ -10,5 +10,7 @@ namespace Obvobex.Altrix.Model{
         Generado = 1,
         // Received (consumed) article of a part.
         Recepcion = Consumo,
+        // Model liquid of a production part; no data gives its number: picked one.
+        LiquidoModelo = 2,
     };
 }
