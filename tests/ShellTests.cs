@@ -1,6 +1,3 @@
-// Waits for the start to be in the build: 008_ObvobexAltrixShell compiles only once Common (004/007)
-// and everything below it compile (see README.md, "Start"); until then these tests stay out.
-#if SHELL_IN_BUILD
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinToolbars;
 using Obvobex.Altrix.Common;
@@ -75,4 +72,3 @@ namespace Obvobex.Altrix.Tests
 		}
 	}
 }
-#endif

@@ -6,7 +6,7 @@ CREATE TABLE [CommandLink] (
 	[Shortcut] NVARCHAR(20) COLLATE NOCASE,
 	[CommandLinkState] INT NOT NULL,
 	[CommandName] NVARCHAR(512) COLLATE NOCASE,
-	[SafeNameInternal] BIT,
+	[SafeNameInternal] BIT NOT NULL DEFAULT 0,
 	[Modulo] NVARCHAR(50) COLLATE NOCASE,
 	[IdModulo] INT,
 	[Version] NVARCHAR(15) COLLATE NOCASE,

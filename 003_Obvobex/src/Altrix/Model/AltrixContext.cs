@@ -11,7 +11,8 @@ namespace Obvobex.Altrix.Model
 	[Serializable]
 	public class AltrixContext
 	{
-		private static AltrixContext current;
+		// Before the first session the program already has a context: no company, no user.
+		private static AltrixContext current = new AltrixContext();
 		private static AltrixContext defaultContext;
 
 		/// <summary>
