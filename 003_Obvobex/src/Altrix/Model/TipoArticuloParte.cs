@@ -8,5 +8,9 @@ namespace Obvobex.Altrix.Model{
     {
         Consumo = 0,
         Generado = 1,
+        // Received (consumed) article of a part.
+        Recepcion = Consumo,
+        // Model liquid of a production part; no data gives its number: picked one.
+        LiquidoModelo = 2,
     };
 }

@@ -1,30 +1,24 @@
-using System;
-using System.Collections.Generic;
-
 namespace Obvobex.Altrix.Model.Manufacturing
 {
 	/// <summary>
-	/// The signals a manufacturing control shows (IManufacturingConfigurableControl.ConfigInfo) and,
-	/// for each one, the limits whose crossing raises an alarm (ISignalsServer).
+	/// Configuration of a signal provider (IManufacturingConfigurableControl.ConfigInfo) and its
+	/// signals. Written from its callers: the signal servers' alarm texts read a signal's id,
+	/// description and limits.
 	/// </summary>
-	[Serializable]
 	public class SignalProviderInfo
 	{
-		/// <summary>One signal: a process parameter (GPParametro.IdParametroGP) and its limits.</summary>
-		[Serializable]
 		public class SignalInfo
 		{
+			/// <summary>
+			/// The GPParametro (IdParametroGP) the signal reads.
+			/// </summary>
 			public int IdSignal { get; set; }
+
 			public string Description { get; set; }
-			public decimal? MaxLimit { get; set; }
-			public decimal? MinLimit { get; set; }
-		}
 
-		private List<SignalInfo> signals = new List<SignalInfo>();
+			public decimal MaxLimit { get; set; }
 
-		public List<SignalInfo> Signals
-		{
-			get { return signals; }
+			public decimal MinLimit { get; set; }
 		}
 	}
 }
