@@ -355,8 +355,8 @@ namespace Obvobex.Altrix.Data.Bases
 				// The primary key is cast directly, so a DBNull value in this column throws. The
 				// two foreign keys below map DBNull to null instead.
 				c.IdSysCentroProductivoDelegacion = (System.Int32)reader[(int)CentrosProductivosDelegacionColumn.IdSysCentroProductivoDelegacion - 1];
-				c.IdSysCentroProductivo = (reader.IsDBNull(((int)CentrosProductivosDelegacionColumn.IdSysCentroProductivo)))?null:(System.Int32?)reader[(int)CentrosProductivosDelegacionColumn.IdSysCentroProductivo - 1];
-				c.IdSysDelegacion = (reader.IsDBNull(((int)CentrosProductivosDelegacionColumn.IdSysDelegacion)))?null:(System.Int32?)reader[(int)CentrosProductivosDelegacionColumn.IdSysDelegacion - 1];
+				c.IdSysCentroProductivo = (reader.IsDBNull(((int)CentrosProductivosDelegacionColumn.IdSysCentroProductivo - 1)))?null:(System.Int32?)reader[(int)CentrosProductivosDelegacionColumn.IdSysCentroProductivo - 1];
+				c.IdSysDelegacion = (reader.IsDBNull(((int)CentrosProductivosDelegacionColumn.IdSysDelegacion - 1)))?null:(System.Int32?)reader[(int)CentrosProductivosDelegacionColumn.IdSysDelegacion - 1];
 				
 				if (customFields != null)
 				{ 
@@ -391,8 +391,8 @@ namespace Obvobex.Altrix.Data.Bases
 				return;
 			
 			entity.IdSysCentroProductivoDelegacion = (System.Int32)reader[(int)CentrosProductivosDelegacionColumn.IdSysCentroProductivoDelegacion - 1];
-			entity.IdSysCentroProductivo = (reader.IsDBNull(((int)CentrosProductivosDelegacionColumn.IdSysCentroProductivo)))?null:(System.Int32?)reader[(int)CentrosProductivosDelegacionColumn.IdSysCentroProductivo - 1];
-			entity.IdSysDelegacion = (reader.IsDBNull(((int)CentrosProductivosDelegacionColumn.IdSysDelegacion)))?null:(System.Int32?)reader[(int)CentrosProductivosDelegacionColumn.IdSysDelegacion - 1];
+			entity.IdSysCentroProductivo = (reader.IsDBNull(((int)CentrosProductivosDelegacionColumn.IdSysCentroProductivo - 1)))?null:(System.Int32?)reader[(int)CentrosProductivosDelegacionColumn.IdSysCentroProductivo - 1];
+			entity.IdSysDelegacion = (reader.IsDBNull(((int)CentrosProductivosDelegacionColumn.IdSysDelegacion - 1)))?null:(System.Int32?)reader[(int)CentrosProductivosDelegacionColumn.IdSysDelegacion - 1];
 			
 			entity.AcceptChanges();
 		}

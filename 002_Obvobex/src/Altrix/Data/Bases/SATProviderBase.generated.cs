@@ -531,19 +531,19 @@ namespace Obvobex.Altrix.Data.Bases
                 // their columns in exactly that enum order.
                 c.IdSAT = (System.Int32)reader[(int)SATColumn.IdSAT - 1];
                 c.OriginalIdSAT = c.IdSAT;
-                c.IdContacto = (reader.IsDBNull(((int)SATColumn.IdContacto)))?null:(System.Int64?)reader[(int)SATColumn.IdContacto - 1];
+                c.IdContacto = (reader.IsDBNull(((int)SATColumn.IdContacto - 1)))?null:(System.Int64?)reader[(int)SATColumn.IdContacto - 1];
                 // FechaIncidencia, TiempoTotal and EstadoIncidencia are cast without a null check;
                 // a database null in any of them throws InvalidCastException.
                 c.FechaIncidencia = (System.DateTime)reader[(int)SATColumn.FechaIncidencia - 1];
-                c.IdEstadoSAT = (reader.IsDBNull(((int)SATColumn.IdEstadoSAT)))?null:(System.String)reader[(int)SATColumn.IdEstadoSAT - 1];
-                c.IdAreaSAT = (reader.IsDBNull(((int)SATColumn.IdAreaSAT)))?null:(System.String)reader[(int)SATColumn.IdAreaSAT - 1];
-                c.RecibidaPor = (reader.IsDBNull(((int)SATColumn.RecibidaPor)))?null:(System.String)reader[(int)SATColumn.RecibidaPor - 1];
+                c.IdEstadoSAT = (reader.IsDBNull(((int)SATColumn.IdEstadoSAT - 1)))?null:(System.String)reader[(int)SATColumn.IdEstadoSAT - 1];
+                c.IdAreaSAT = (reader.IsDBNull(((int)SATColumn.IdAreaSAT - 1)))?null:(System.String)reader[(int)SATColumn.IdAreaSAT - 1];
+                c.RecibidaPor = (reader.IsDBNull(((int)SATColumn.RecibidaPor - 1)))?null:(System.String)reader[(int)SATColumn.RecibidaPor - 1];
                 c.TiempoTotal = (System.Decimal)reader[(int)SATColumn.TiempoTotal - 1];
-                c.TituloSAT = (reader.IsDBNull(((int)SATColumn.TituloSAT)))?null:(System.String)reader[(int)SATColumn.TituloSAT - 1];
-                c.DescripcionSAT = (reader.IsDBNull(((int)SATColumn.DescripcionSAT)))?null:(System.String)reader[(int)SATColumn.DescripcionSAT - 1];
-                c.FechaFinIncidencia = (reader.IsDBNull(((int)SATColumn.FechaFinIncidencia)))?null:(System.DateTime?)reader[(int)SATColumn.FechaFinIncidencia - 1];
+                c.TituloSAT = (reader.IsDBNull(((int)SATColumn.TituloSAT - 1)))?null:(System.String)reader[(int)SATColumn.TituloSAT - 1];
+                c.DescripcionSAT = (reader.IsDBNull(((int)SATColumn.DescripcionSAT - 1)))?null:(System.String)reader[(int)SATColumn.DescripcionSAT - 1];
+                c.FechaFinIncidencia = (reader.IsDBNull(((int)SATColumn.FechaFinIncidencia - 1)))?null:(System.DateTime?)reader[(int)SATColumn.FechaFinIncidencia - 1];
                 c.EstadoIncidencia = (System.Int32)reader[(int)SATColumn.EstadoIncidencia - 1];
-                c.IdSysEmpresa = (reader.IsDBNull(((int)SATColumn.IdSysEmpresa)))?null:(System.Int64?)reader[(int)SATColumn.IdSysEmpresa - 1];
+                c.IdSysEmpresa = (reader.IsDBNull(((int)SATColumn.IdSysEmpresa - 1)))?null:(System.Int64?)reader[(int)SATColumn.IdSysEmpresa - 1];
 				// fill custom properties
 				if (customFields != null)
 				{
@@ -580,17 +580,17 @@ namespace Obvobex.Altrix.Data.Bases
 			// The original key is read by column name here, unlike the other fields, so it works
 			// even if the ordinal layout differs.
 			entity.OriginalIdSAT = (System.Int32)reader["IdSAT"];
-			entity.IdContacto = (reader.IsDBNull(((int)SATColumn.IdContacto)))?null:(System.Int64?)reader[(int)SATColumn.IdContacto - 1];
+			entity.IdContacto = (reader.IsDBNull(((int)SATColumn.IdContacto - 1)))?null:(System.Int64?)reader[(int)SATColumn.IdContacto - 1];
 			entity.FechaIncidencia = (System.DateTime)reader[(int)SATColumn.FechaIncidencia - 1];
-			entity.IdEstadoSAT = (reader.IsDBNull(((int)SATColumn.IdEstadoSAT)))?null:(System.String)reader[(int)SATColumn.IdEstadoSAT - 1];
-			entity.IdAreaSAT = (reader.IsDBNull(((int)SATColumn.IdAreaSAT)))?null:(System.String)reader[(int)SATColumn.IdAreaSAT - 1];
-			entity.RecibidaPor = (reader.IsDBNull(((int)SATColumn.RecibidaPor)))?null:(System.String)reader[(int)SATColumn.RecibidaPor - 1];
+			entity.IdEstadoSAT = (reader.IsDBNull(((int)SATColumn.IdEstadoSAT - 1)))?null:(System.String)reader[(int)SATColumn.IdEstadoSAT - 1];
+			entity.IdAreaSAT = (reader.IsDBNull(((int)SATColumn.IdAreaSAT - 1)))?null:(System.String)reader[(int)SATColumn.IdAreaSAT - 1];
+			entity.RecibidaPor = (reader.IsDBNull(((int)SATColumn.RecibidaPor - 1)))?null:(System.String)reader[(int)SATColumn.RecibidaPor - 1];
 			entity.TiempoTotal = (System.Decimal)reader[(int)SATColumn.TiempoTotal - 1];
-			entity.TituloSAT = (reader.IsDBNull(((int)SATColumn.TituloSAT)))?null:(System.String)reader[(int)SATColumn.TituloSAT - 1];
-			entity.DescripcionSAT = (reader.IsDBNull(((int)SATColumn.DescripcionSAT)))?null:(System.String)reader[(int)SATColumn.DescripcionSAT - 1];
-			entity.FechaFinIncidencia = (reader.IsDBNull(((int)SATColumn.FechaFinIncidencia)))?null:(System.DateTime?)reader[(int)SATColumn.FechaFinIncidencia - 1];
+			entity.TituloSAT = (reader.IsDBNull(((int)SATColumn.TituloSAT - 1)))?null:(System.String)reader[(int)SATColumn.TituloSAT - 1];
+			entity.DescripcionSAT = (reader.IsDBNull(((int)SATColumn.DescripcionSAT - 1)))?null:(System.String)reader[(int)SATColumn.DescripcionSAT - 1];
+			entity.FechaFinIncidencia = (reader.IsDBNull(((int)SATColumn.FechaFinIncidencia - 1)))?null:(System.DateTime?)reader[(int)SATColumn.FechaFinIncidencia - 1];
 			entity.EstadoIncidencia = (System.Int32)reader[(int)SATColumn.EstadoIncidencia - 1];
-			entity.IdSysEmpresa = (reader.IsDBNull(((int)SATColumn.IdSysEmpresa)))?null:(System.Int64?)reader[(int)SATColumn.IdSysEmpresa - 1];
+			entity.IdSysEmpresa = (reader.IsDBNull(((int)SATColumn.IdSysEmpresa - 1)))?null:(System.Int64?)reader[(int)SATColumn.IdSysEmpresa - 1];
 			entity.AcceptChanges();
 		}
 

@@ -507,13 +507,13 @@ namespace Obvobex.Altrix.Data.Bases
 				// Nullable columns are tested with IsDBNull first because casting DBNull.Value to
 				// string or to a nullable value type throws; a database null therefore becomes a
 				// C# null.
-				c.ProximaAccion = (reader.IsDBNull(((int)SeguimientoCampanyaEmpresaColumn.ProximaAccion)))?null:(System.String)reader[(int)SeguimientoCampanyaEmpresaColumn.ProximaAccion - 1];
-				c.ProximaAccionFecha = (reader.IsDBNull(((int)SeguimientoCampanyaEmpresaColumn.ProximaAccionFecha)))?null:(System.DateTime?)reader[(int)SeguimientoCampanyaEmpresaColumn.ProximaAccionFecha - 1];
-				c.ObservacionesDescarte = (reader.IsDBNull(((int)SeguimientoCampanyaEmpresaColumn.ObservacionesDescarte)))?null:(System.String)reader[(int)SeguimientoCampanyaEmpresaColumn.ObservacionesDescarte - 1];
+				c.ProximaAccion = (reader.IsDBNull(((int)SeguimientoCampanyaEmpresaColumn.ProximaAccion - 1)))?null:(System.String)reader[(int)SeguimientoCampanyaEmpresaColumn.ProximaAccion - 1];
+				c.ProximaAccionFecha = (reader.IsDBNull(((int)SeguimientoCampanyaEmpresaColumn.ProximaAccionFecha - 1)))?null:(System.DateTime?)reader[(int)SeguimientoCampanyaEmpresaColumn.ProximaAccionFecha - 1];
+				c.ObservacionesDescarte = (reader.IsDBNull(((int)SeguimientoCampanyaEmpresaColumn.ObservacionesDescarte - 1)))?null:(System.String)reader[(int)SeguimientoCampanyaEmpresaColumn.ObservacionesDescarte - 1];
 				c.Descartado = (System.Boolean)reader[(int)SeguimientoCampanyaEmpresaColumn.Descartado - 1];
-				c.IdEstadoCampanyaEmpresa = (reader.IsDBNull(((int)SeguimientoCampanyaEmpresaColumn.IdEstadoCampanyaEmpresa)))?null:(System.Int64?)reader[(int)SeguimientoCampanyaEmpresaColumn.IdEstadoCampanyaEmpresa - 1];
-				c.IdMotivoDescarte = (reader.IsDBNull(((int)SeguimientoCampanyaEmpresaColumn.IdMotivoDescarte)))?null:(System.Int32?)reader[(int)SeguimientoCampanyaEmpresaColumn.IdMotivoDescarte - 1];
-				c.IdResponsableEmpresaCampanya = (reader.IsDBNull(((int)SeguimientoCampanyaEmpresaColumn.IdResponsableEmpresaCampanya)))?null:(System.String)reader[(int)SeguimientoCampanyaEmpresaColumn.IdResponsableEmpresaCampanya - 1];
+				c.IdEstadoCampanyaEmpresa = (reader.IsDBNull(((int)SeguimientoCampanyaEmpresaColumn.IdEstadoCampanyaEmpresa - 1)))?null:(System.Int64?)reader[(int)SeguimientoCampanyaEmpresaColumn.IdEstadoCampanyaEmpresa - 1];
+				c.IdMotivoDescarte = (reader.IsDBNull(((int)SeguimientoCampanyaEmpresaColumn.IdMotivoDescarte - 1)))?null:(System.Int32?)reader[(int)SeguimientoCampanyaEmpresaColumn.IdMotivoDescarte - 1];
+				c.IdResponsableEmpresaCampanya = (reader.IsDBNull(((int)SeguimientoCampanyaEmpresaColumn.IdResponsableEmpresaCampanya - 1)))?null:(System.String)reader[(int)SeguimientoCampanyaEmpresaColumn.IdResponsableEmpresaCampanya - 1];
 				// Custom fields are read by column name rather than position, so every field
 				// returned by GetCustomFields must also appear in the result set or GetOrdinal
 				// throws IndexOutOfRangeException.
@@ -551,13 +551,13 @@ namespace Obvobex.Altrix.Data.Bases
 			entity.OriginalIdSeguimientoCampanyaEmpresa = (System.Int64)reader["IdSeguimientoCampanyaEmpresa"];
 			entity.IdCampanyaComercial = (System.String)reader[(int)SeguimientoCampanyaEmpresaColumn.IdCampanyaComercial - 1];
 			entity.IdSysEmpresa = (System.Int64)reader[(int)SeguimientoCampanyaEmpresaColumn.IdSysEmpresa - 1];
-			entity.ProximaAccion = (reader.IsDBNull(((int)SeguimientoCampanyaEmpresaColumn.ProximaAccion)))?null:(System.String)reader[(int)SeguimientoCampanyaEmpresaColumn.ProximaAccion - 1];
-			entity.ProximaAccionFecha = (reader.IsDBNull(((int)SeguimientoCampanyaEmpresaColumn.ProximaAccionFecha)))?null:(System.DateTime?)reader[(int)SeguimientoCampanyaEmpresaColumn.ProximaAccionFecha - 1];
-			entity.ObservacionesDescarte = (reader.IsDBNull(((int)SeguimientoCampanyaEmpresaColumn.ObservacionesDescarte)))?null:(System.String)reader[(int)SeguimientoCampanyaEmpresaColumn.ObservacionesDescarte - 1];
+			entity.ProximaAccion = (reader.IsDBNull(((int)SeguimientoCampanyaEmpresaColumn.ProximaAccion - 1)))?null:(System.String)reader[(int)SeguimientoCampanyaEmpresaColumn.ProximaAccion - 1];
+			entity.ProximaAccionFecha = (reader.IsDBNull(((int)SeguimientoCampanyaEmpresaColumn.ProximaAccionFecha - 1)))?null:(System.DateTime?)reader[(int)SeguimientoCampanyaEmpresaColumn.ProximaAccionFecha - 1];
+			entity.ObservacionesDescarte = (reader.IsDBNull(((int)SeguimientoCampanyaEmpresaColumn.ObservacionesDescarte - 1)))?null:(System.String)reader[(int)SeguimientoCampanyaEmpresaColumn.ObservacionesDescarte - 1];
 			entity.Descartado = (System.Boolean)reader[(int)SeguimientoCampanyaEmpresaColumn.Descartado - 1];
-			entity.IdEstadoCampanyaEmpresa = (reader.IsDBNull(((int)SeguimientoCampanyaEmpresaColumn.IdEstadoCampanyaEmpresa)))?null:(System.Int64?)reader[(int)SeguimientoCampanyaEmpresaColumn.IdEstadoCampanyaEmpresa - 1];
-			entity.IdMotivoDescarte = (reader.IsDBNull(((int)SeguimientoCampanyaEmpresaColumn.IdMotivoDescarte)))?null:(System.Int32?)reader[(int)SeguimientoCampanyaEmpresaColumn.IdMotivoDescarte - 1];
-			entity.IdResponsableEmpresaCampanya = (reader.IsDBNull(((int)SeguimientoCampanyaEmpresaColumn.IdResponsableEmpresaCampanya)))?null:(System.String)reader[(int)SeguimientoCampanyaEmpresaColumn.IdResponsableEmpresaCampanya - 1];
+			entity.IdEstadoCampanyaEmpresa = (reader.IsDBNull(((int)SeguimientoCampanyaEmpresaColumn.IdEstadoCampanyaEmpresa - 1)))?null:(System.Int64?)reader[(int)SeguimientoCampanyaEmpresaColumn.IdEstadoCampanyaEmpresa - 1];
+			entity.IdMotivoDescarte = (reader.IsDBNull(((int)SeguimientoCampanyaEmpresaColumn.IdMotivoDescarte - 1)))?null:(System.Int32?)reader[(int)SeguimientoCampanyaEmpresaColumn.IdMotivoDescarte - 1];
+			entity.IdResponsableEmpresaCampanya = (reader.IsDBNull(((int)SeguimientoCampanyaEmpresaColumn.IdResponsableEmpresaCampanya - 1)))?null:(System.String)reader[(int)SeguimientoCampanyaEmpresaColumn.IdResponsableEmpresaCampanya - 1];
 
 			entity.AcceptChanges();
 		}
