@@ -326,6 +326,11 @@ namespace Obvobex.Altrix.Model
 					sourceField = field.Substring(0, eq).Trim();
 					targetField = field.Substring(eq + 1).Trim();
 				}
+				// A field the source or the target does not have is left out (OFService copies a
+				// formula line's Descripcion, a property neither line has).
+				if ((GetProperty(source, sourceField) == null && TypeDescriptor.GetProperties(source)[sourceField] == null && sourceField.IndexOf(SplitEntityChar) < 0)
+					|| (GetProperty(target, targetField) == null && TypeDescriptor.GetProperties(target)[targetField] == null))
+					continue;
 				SetPropertyValue(target, targetField, GetPropertyValue(source, sourceField));
 			}
 		}
