@@ -53,6 +53,8 @@ namespace Obvobex.Altrix.Tests
 			MainForm main = Shell;
 			lock (startLock)
 			{
+				// The providers as the start leaves them (other tests load their own).
+				AppService.ClearProviders();
 				AppEmpresa empresa = new AppEmpresaService().GetEmpresasActivas()[0];
 				Assert.True(AltrixPrincipal.Login("admin", "admin", empresa));
 				try
