@@ -43,9 +43,16 @@ namespace Obvobex.Altrix.Model
 		}
 
 		/// <summary>
-		/// Whether the collection has been filled from the database; callers load it when it is not.
+		/// Whether the collection has been filled (loaded, or given its items in memory); callers
+		/// load it when it is not, so the lines of a document being built are not replaced.
 		/// </summary>
-		public bool IsLoaded { get; set; }
+		public bool IsLoaded
+		{
+			get { return isLoaded || Count > 0; }
+			set { isLoaded = value; }
+		}
+
+		private bool isLoaded;
 
 		/// <summary>
 		/// The number of entities taken out of the list that a save has to delete.
