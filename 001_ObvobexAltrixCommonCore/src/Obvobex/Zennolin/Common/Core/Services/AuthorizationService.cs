@@ -330,7 +330,7 @@ namespace Obvobex.Altrix.Common.Core.Services
             {
                 return true;
             }
-            return CanRead(tabla.IdTabla, idUser);
+            return CanRead((long)tabla.IdTabla, idUser);
         }
 
         public bool CanRead(string table)
@@ -429,7 +429,7 @@ namespace Obvobex.Altrix.Common.Core.Services
             {
                 return true;
             }
-            return CanAdd(tabla.IdTabla, idUser);
+            return CanAdd((long)tabla.IdTabla, idUser);
         }
 
         public bool CanAdd(string table)
@@ -528,7 +528,7 @@ namespace Obvobex.Altrix.Common.Core.Services
             {
                 return true;
             }
-            return CanUpdate(tabla.IdTabla, idUser);
+            return CanUpdate((long)tabla.IdTabla, idUser);
         }
 
         public bool CanUpdate(string table)
@@ -627,7 +627,7 @@ namespace Obvobex.Altrix.Common.Core.Services
             {
                 return true;
             }
-            return CanDelete(tabla.IdTabla, idUser);
+            return CanDelete((long)tabla.IdTabla, idUser);
         }
 
         public bool CanDelete(string table)
@@ -726,7 +726,7 @@ namespace Obvobex.Altrix.Common.Core.Services
             {
                 return string.Empty;
             }
-            return AuthorizationFilter(tabla.IdTabla, idUser);
+            return AuthorizationFilter((long)tabla.IdTabla, idUser);
         }
 
         public string AuthorizationFilter(string table)
