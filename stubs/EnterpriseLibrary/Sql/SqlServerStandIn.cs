@@ -806,7 +806,8 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.Sql
 
 		/// <summary>
 		/// The database's own functions that the program's SQL calls (dbo. already gone or not),
-		/// written out as SQL: unit conversion as ConversionUnidadesService and DominioUnidadService do it.
+		/// written out as SQL: unit conversion as ConversionUnidadesService and DominioUnidadService do it,
+		/// the fiscal year of a date.
 		/// </summary>
 		private static readonly Dictionary<string, Func<string[], string>> Functions = new Dictionary<string, Func<string[], string>>(StringComparer.OrdinalIgnoreCase)
 		{
@@ -815,6 +816,9 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.Sql
 			{ "GetUnidadReferenciaPrecio", delegate(string[] a) { return a.Length != 1 ? null : ReferenceUnit(a[0], "IdUnidadReferenciaPrecio"); } },
 			{ "GetUnidadReferenciaBase", delegate(string[] a) { return a.Length != 1 ? null : ReferenceUnit(a[0], "IdUnidadReferenciaBase"); } },
 			{ "GetPriceQuantity", delegate(string[] a) { return a.Length != 2 ? null : Quantity(new string[] { a[0], a[1], ReferenceUnit(a[1], "IdUnidadReferenciaPrecio") }); } },
+			// GetTaxYear('yyyyMMdd'): the fiscal year the date falls in, as _EjercicioFiscal_GetByDate finds it
+			{ "GetTaxYear", delegate(string[] a) { return a.Length != 1 ? null : "(SELECT ef_.[EjercicioFiscal] FROM [EjercicioFiscal] ef_ WHERE date(substr(" + a[0] + ", 1, 4) || '-' || substr(" + a[0]
+				+ ", 5, 2) || '-' || substr(" + a[0] + ", 7, 2)) BETWEEN date(ef_.[FechaInicioEjercicio]) AND date(ef_.[FechaFinEjercicio]) ORDER BY ef_.[EjercicioFiscal] LIMIT 1)"; } },
 		};
 
 		/// <summary>GetQuantity(value, from, to): value times the factor of the row from -> to, if any.</summary>
@@ -862,7 +866,7 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.Sql
 		private static readonly Regex Top = new Regex(@"\bSELECT\s+(DISTINCT\s+)?TOP\s*\(?\s*(\d+)\s*\)?\s*", RegexOptions.IgnoreCase);
 
 		/// <summary>
-		/// T-SQL to SQLite, as far as the program's own SQL needs: dbo. prefixes, NOLOCK hints,
+		/// T-SQL to SQLite, as far as the program's own SQL needs: dbo. / [dbo]. prefixes, NOLOCK hints,
 		/// GETDATE, ISNULL, LEN, SCOPE_IDENTITY, CONVERT(CHAR(8), date, 112), N'...' strings, + next
 		/// to a string, DELETE without FROM, SELECT TOP n. Strings, [names] and comments are left as
 		/// they are.
@@ -874,6 +878,8 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.Sql
 			for (int i = 0; i < segments.Count; i++)
 			{
 				if (segments[i].Key) masked.Append(segments[i].Value);
+				// [dbo] as a schema prefix ([dbo].GetTaxYear(...)) goes like dbo. does
+				else if (string.Equals(segments[i].Value, "[dbo]", StringComparison.OrdinalIgnoreCase)) masked.Append("dbo");
 				else if (segments[i].Value.StartsWith("'")) masked.Append('\u0001').Append(i).Append('\u0002');
 				else masked.Append('\u0003').Append(i).Append('\u0004');
 			}
