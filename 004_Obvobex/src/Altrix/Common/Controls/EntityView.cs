@@ -3148,8 +3148,9 @@ namespace Obvobex.Altrix.Common.Controls {
       // Only top-level views force a full collection, so closing a screen with many child views
       // does not trigger one per child.
       if (parentView == null) {
+        // No GC.WaitForFullGCComplete: it waits only on a registered full-GC notification (none
+        // is registered) and Mono does not implement it.
         GC.Collect();
-        GC.WaitForFullGCComplete();
         GC.Collect();
       }
 

@@ -32,8 +32,7 @@ namespace Obvobex.Altrix.Common.Controls
 
         public ExtendedPropertyGrid()
         {
-            // The inner controls are located by type name, so docComment must be found here or the
-            // SizeChanged hookup below throws.
+            // The inner controls are located by type name.
             foreach (Control control in this.Controls)
             {
                 Type type = control.GetType();
@@ -59,8 +58,9 @@ namespace Obvobex.Altrix.Common.Controls
             }
 
             // Any size change not flagged as internal is reported as a user resize of the
-            // description area.
-            docComment.SizeChanged += new EventHandler(HandleDocCommentSizeChanged);
+            // description area. Mono's PropertyGrid has no DocComment control.
+            if (docComment != null)
+                docComment.SizeChanged += new EventHandler(HandleDocCommentSizeChanged);
         }
 
         void inControl_KeyPress(object sender, KeyPressEventArgs e)

@@ -1,0 +1,147 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Infragistics.Win.UltraWinGrid;
+using Infragistics.Win.UltraWinToolbars;
+using NPOI.HSSF.UserModel;
+using Obvobex.Altrix.Common.Controls;
+using Obvobex.Altrix.Common.Core.Security;
+using Obvobex.Altrix.Common.Services;
+using Obvobex.Altrix.Common.UI.Views;
+using Obvobex.Altrix.Core;
+using Obvobex.Altrix.Core.Services;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Services;
+using Obvobex.Altrix.Shell;
+using Xunit;
+
+namespace Obvobex.Altrix.Tests
+{
+	/// <summary>
+	/// Jobs 46-48 on the started program (ShellTests.Shell): commands by their URIs, the grid, and
+	/// the form designer's services as Common.Module registers them.
+	/// </summary>
+	public class ViewTestsControls
+	{
+		// Job 46: Language (its dialog answered with en-US) retexts the menus, MessageViewer shows
+		// and hides the messages view, Logout ends the session.
+		[Fact]
+		public void CommandsRunFromTheirUris()
+		{
+			MainForm main = ShellTests.Shell;
+			main.Show();
+			AppEmpresa empresa = new AppEmpresaService().GetEmpresasActivas()[0];
+			Assert.True(AltrixPrincipal.Login("admin", "admin", empresa));
+			try
+			{
+				IViewsService views = AltrixApp.Services.Get<IViewsService>();
+				AltrixApp.ExecuteCommand("sys://MessageViewerCommand");
+				Assert.NotNull(views.Get(typeof(MessageView)));
+				AltrixApp.ExecuteCommand("sys://MessageViewerCommand");
+				Assert.Null(views.Get(typeof(MessageView)));
+
+				Timer answer = new Timer { Interval = 100 };
+				answer.Tick += delegate
+				{
+					Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal);
+					ListBox idiomas = dialog == null ? null : dialog.Controls.OfType<SelectLanguageView>().Single().Controls.OfType<ListBox>().Single();
+					if (idiomas == null)
+						return;
+					answer.Stop();
+					idiomas.SelectedItem = idiomas.Items.Cast<System.Globalization.CultureInfo>().Single(c => c.Name == "en-US");
+					dialog.DialogResult = DialogResult.OK;
+				};
+				answer.Start();
+				AltrixApp.ExecuteCommand("sys://Language");
+				Application.DoEvents();
+				Assert.Equal("en-US", AltrixApp.Services.Get<IResourcesService>().CurrentCulture);
+				ToolBase archivo = (ToolBase)AltrixApp.Services.Get<IUIBuilderService>().UIElements[11];
+				Assert.Equal("File", archivo.SharedProps.Caption);
+
+				AltrixApp.ExecuteCommand("sys://LogoutCommand");
+				Assert.False(AltrixApp.Context.IsAuthenticated);
+			}
+			finally
+			{
+				AltrixPrincipal.Logout();
+			}
+		}
+
+		// Job 47: a DataGrid bound to entities sums a column and exports its rows to an XLS file.
+		[Fact]
+		public void DataGridSumsAndExportsToExcel()
+		{
+			TList<TipoIVA> tipos = new TList<TipoIVA>();
+			tipos.Add(TipoIVA.CreateTipoIVA("G", "General", 21m, 5.2m, null, null, null, null, false));
+			tipos.Add(TipoIVA.CreateTipoIVA("R", "Reducido", 10m, 1.4m, null, null, null, null, false));
+			string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".xls");
+			using (Form form = new Form())
+			{
+				Common.Controls.DataGrid grid = new Common.Controls.DataGrid();
+				form.Controls.Add(grid);
+				form.Show();
+				grid.DataSource = tipos;
+				Application.DoEvents();
+				UltraGridBand band = grid.DisplayLayout.Bands[0];
+				SummarySettings suma = band.Summaries.Add(SummaryType.Sum, band.Columns["IVA"]);
+				Assert.Equal(31m, suma.Calculate(grid.Rows));
+
+				grid.ExportToExcel(file, false);
+			}
+			try
+			{
+				using (FileStream stream = File.OpenRead(file))
+				{
+					NPOI.SS.UserModel.ISheet sheet = new HSSFWorkbook(stream).GetSheetAt(0);
+					Assert.Equal(2, sheet.LastRowNum);
+					Assert.Contains(sheet.GetRow(2).Cells, c => c.ToString() == "Reducido");
+				}
+			}
+			finally
+			{
+				File.Delete(file);
+			}
+		}
+
+		// Job 48: the designer's toolbox lists the program's controls by name, takes the controls of
+		// another assembly, and each form kind hosts them.
+		[Fact]
+		public void DesignerToolboxControlsGoOnEachFormKind()
+		{
+			MainForm main = ShellTests.Shell;
+			AppEmpresa empresa = new AppEmpresaService().GetEmpresasActivas()[0];
+			Assert.True(AltrixPrincipal.Login("admin", "admin", empresa));
+			try
+			{
+				IToolboxDesignerItemsService toolbox = AltrixApp.Services.Get<IToolboxDesignerItemsService>();
+				toolbox.AddAssembly(typeof(MainForm).Assembly.Location);
+				List<Type> items = toolbox.Items;
+				Assert.Contains(typeof(MainForm), items);
+				Assert.Equal(items.Select(t => t.Name).OrderBy(n => n), items.Select(t => t.Name));
+
+				IFormsDesignerService forms = AltrixApp.Services.Get<IFormsDesignerService>();
+				Assert.Equal("Query", forms.FormsDescription[7]);
+				// Controls go on the form, other components in the designer's component tray.
+				using (Control view = (Control)Activator.CreateInstance(forms.FormsType[1]))
+				using (System.ComponentModel.Container tray = new System.ComponentModel.Container())
+				{
+					foreach (Type type in items.Where(t => !typeof(Form).IsAssignableFrom(t)))
+					{
+						System.ComponentModel.IComponent component = (System.ComponentModel.IComponent)Activator.CreateInstance(type);
+						if (component is Control)
+							view.Controls.Add((Control)component);
+						else
+							tray.Add(component);
+					}
+					Assert.Equal(items.Count(t => !typeof(Form).IsAssignableFrom(t)), view.Controls.Count + tray.Components.Count);
+				}
+			}
+			finally
+			{
+				AltrixPrincipal.Logout();
+			}
+		}
+	}
+}
