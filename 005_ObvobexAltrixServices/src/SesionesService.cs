@@ -46,11 +46,13 @@ namespace Obvobex.Altrix.Services
 			{
 				// These values are added only while the global variable is empty. After the first
 				// session they are reused, not read from the files again.
-				AltrixApp.Variables.Add("ShellVersion", FileVersionInfo.GetVersionInfo(Assembly.GetExecutingAssembly().Location).ProductVersion);
+				AltrixApp.Variables["ShellVersion"] = FileVersionInfo.GetVersionInfo(Assembly.GetExecutingAssembly().Location).ProductVersion;
 			}
 			if (string.IsNullOrEmpty(AppService.GetGlobalVariable("{app:ClientName}")))
 			{
-				AltrixApp.Variables.Add("ClientName", FileVersionInfo.GetVersionInfo(System.Diagnostics.Process.GetCurrentProcess().MainModule.FileName).ProductName);
+				// Set, not added: under Mono the main module is mono itself, whose empty product name
+				// leaves the variable empty, so the next session comes here again.
+				AltrixApp.Variables["ClientName"] = FileVersionInfo.GetVersionInfo(System.Diagnostics.Process.GetCurrentProcess().MainModule.FileName).ProductName;
 			}
 			// Version and name are read back from the globals, so every session in this process
 			// records the same values.
