@@ -29,7 +29,7 @@ namespace Obvobex.Altrix.Services
 		protected static readonly string layerExceptionPolicy = "NoneExceptionPolicy";
 
 		/// <summary>
-		/// False: a read opens no transaction of its own (ValidateOrCreateTransaction(noTranByDefault)).
+		/// False: the reads pass it to ValidateOrCreateTransaction and so open no transaction of their own.
 		/// </summary>
 		protected static readonly bool noTranByDefault = false;
 

@@ -57,7 +57,11 @@ namespace Obvobex.Altrix.Data
 			return ValidateOrCreateTransaction(true);
 		}
 
-		/// <summary>The open transaction of the scope; a new one only when createTransaction is true.</summary>
+		/// <summary>
+		/// The open transaction of the scope; a new one only when createTransaction is true (the
+		/// services' reads pass their noTranByDefault, false, and run without one when the scope
+		/// holds none; writes and AxTransaction ask for one).
+		/// </summary>
 		public static TransactionManager ValidateOrCreateTransaction(bool createTransaction)
 		{
 			if (!Current.HasTransaction && createTransaction)
