@@ -50,8 +50,6 @@ namespace Obvobex.Altrix.Services
 			}
 			if (string.IsNullOrEmpty(AppService.GetGlobalVariable("{app:ClientName}")))
 			{
-				// Set, not added: under Mono the main module is mono itself, whose empty product name
-				// leaves the variable empty, so the next session comes here again.
 				AltrixApp.Variables["ClientName"] = FileVersionInfo.GetVersionInfo(System.Diagnostics.Process.GetCurrentProcess().MainModule.FileName).ProductName;
 			}
 			// Version and name are read back from the globals, so every session in this process
