@@ -69,7 +69,8 @@ namespace Obvobex.Altrix.Tests
 			}
 		}
 
-		// Job 47: a DataGrid bound to entities sums a column and exports its rows to an XLS file.
+		// Job 47: a DataGrid bound to entities sums a column, filters its rows and exports the rows
+		// left to an XLS file.
 		[Fact]
 		public void DataGridSumsAndExportsToExcel()
 		{
@@ -88,6 +89,9 @@ namespace Obvobex.Altrix.Tests
 				SummarySettings suma = band.Summaries.Add(SummaryType.Sum, band.Columns["IVA"]);
 				Assert.Equal(31m, suma.Calculate(grid.Rows));
 
+				grid.SetFilterCondition(0, "TipoIVA", FilterComparisionOperator.Equals, "General");
+				Application.DoEvents();
+				Assert.Equal(1, grid.Rows.VisibleRowCount);
 				grid.ExportToExcel(file, false);
 			}
 			try
@@ -95,8 +99,8 @@ namespace Obvobex.Altrix.Tests
 				using (FileStream stream = File.OpenRead(file))
 				{
 					NPOI.SS.UserModel.ISheet sheet = new HSSFWorkbook(stream).GetSheetAt(0);
-					Assert.Equal(2, sheet.LastRowNum);
-					Assert.Contains(sheet.GetRow(2).Cells, c => c.ToString() == "Reducido");
+					Assert.Equal(1, sheet.LastRowNum);
+					Assert.Contains(sheet.GetRow(1).Cells, c => c.ToString() == "General");
 				}
 			}
 			finally

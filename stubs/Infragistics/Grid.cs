@@ -533,16 +533,19 @@ namespace Infragistics.Win.UltraWinGrid
 
 	public class FilterConditionsCollection : List<FilterCondition>
 	{
-		public FilterCondition Add(FilterComparisionOperator op, object value) { FilterCondition c = new FilterCondition(op, value); base.Add(c); return c; }
+		internal UltraGridColumn column;
+		public FilterCondition Add(FilterComparisionOperator op, object value) { FilterCondition c = new FilterCondition(op, value); base.Add(c); Apply(); return c; }
+		// As in Infragistics, the grid's rows follow a condition set from code at once.
+		internal void Apply() { if (column != null && column.Band != null && column.Band.Layout != null && column.Band.Layout.grid != null) column.Band.Layout.grid.ApplyFilters(); }
 	}
 
 	public class ColumnFilter
 	{
-		public ColumnFilter(UltraGridColumn column) { Column = column; }
+		public ColumnFilter(UltraGridColumn column) { Column = column; FilterConditions.column = column; }
 		public UltraGridColumn Column { get; private set; }
 		public FilterConditionsCollection FilterConditions { get; } = new FilterConditionsCollection();
 		public FilterLogicalOperator LogicalOperator { get; set; }
-		public void ClearFilterConditions() { FilterConditions.Clear(); }
+		public void ClearFilterConditions() { FilterConditions.Clear(); FilterConditions.Apply(); }
 
 		public bool Matches(object item)
 		{
