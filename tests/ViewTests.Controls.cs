@@ -46,12 +46,13 @@ namespace Obvobex.Altrix.Tests
 				answer.Tick += delegate
 				{
 					Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal);
-					ListBox idiomas = dialog == null ? null : dialog.Controls.OfType<SelectLanguageView>().Single().Controls.OfType<ListBox>().Single();
-					if (idiomas == null)
+					if (dialog == null)
 						return;
 					answer.Stop();
+					SelectLanguageView view = dialog.Controls.OfType<SelectLanguageView>().Single();
+					ListBox idiomas = view.Controls.OfType<ListBox>().Single();
 					idiomas.SelectedItem = idiomas.Items.Cast<System.Globalization.CultureInfo>().Single(c => c.Name == "en-US");
-					dialog.DialogResult = DialogResult.OK;
+					view.Controls.OfType<FlowLayoutPanel>().Single().Controls.OfType<Button>().Single(b => b.Text == "Aceptar").PerformClick();
 				};
 				answer.Start();
 				AltrixApp.ExecuteCommand("sys://Language");

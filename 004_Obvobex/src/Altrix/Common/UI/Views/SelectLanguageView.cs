@@ -21,8 +21,22 @@ namespace Obvobex.Altrix.Common.UI.Views
                 if (string.Equals(culture.Name, resourcesService.CurrentCulture, System.StringComparison.OrdinalIgnoreCase))
                     this.lstIdiomas.SelectedIndex = index;
             }
+            // The dialog that hosts the view closes with the button's result (OK applies the language).
+            FlowLayoutPanel botones = new FlowLayoutPanel();
+            botones.Dock = DockStyle.Bottom;
+            botones.FlowDirection = FlowDirection.RightToLeft;
+            botones.Height = 32;
+            Button btnCancelar = new Button();
+            btnCancelar.Text = "Cancelar";
+            btnCancelar.DialogResult = DialogResult.Cancel;
+            Button btnAceptar = new Button();
+            btnAceptar.Text = "Aceptar";
+            btnAceptar.DialogResult = DialogResult.OK;
+            botones.Controls.Add(btnCancelar);
+            botones.Controls.Add(btnAceptar);
             this.Controls.Add(this.lstIdiomas);
-            this.Size = new System.Drawing.Size(240, 120);
+            this.Controls.Add(botones);
+            this.Size = new System.Drawing.Size(240, 150);
         }
 
         /// <summary>
