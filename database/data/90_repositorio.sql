@@ -8708,3 +8708,13 @@ INSERT INTO [LineaIndice] ([IdLineaIndice], [IdIndice], [IdLineaTabla], [Descend
 (5307, 449, 5307, 0, 0),
 (5315, 450, 5315, 0, 0),
 (5325, 451, 5325, 0, 0);
+
+-- The keys of the documents that are no IDENTITY get their value on creation (AppService.Create,
+-- SetDefaultValues): the next number of a series named after the key, which SeriesService creates
+-- on first use.
+UPDATE [LineaTabla] SET [ValorPorDefecto] = '{serie:' || [Campo] || '}'
+WHERE [IdLineaTabla] IN (SELECT lt.[IdLineaTabla] FROM [LineaTabla] lt INNER JOIN [Tabla] t ON t.[IdTabla] = lt.[IdTabla]
+	WHERE t.[Tabla] || '.' || lt.[Campo] IN ('Contratos.IdSysContrato', 'LineasContratos.IdLineaContrato', 'Pedidos.IdSysPedido',
+	'LineasPedidos.IdLineaPedido', 'Albaranes.IdSysAlbaran', 'LineasAlbaranes.IdLineaAlbaran', 'Facturas.IdSysFactura',
+	'Vencimiento.IdVencimiento', 'OF.IdOF', 'LineaOperacionOF.IdLineaOperacionOF', 'LineaOF.IdLineaOF', 'OTM.IdOTM',
+	'ParteOTM.IdParteOT', 'LineaParteOTM.IdLineaParteOT', 'Estimacion.IdSysEstimacion', 'LineaEstimacion.IdLineaEstimacion'));

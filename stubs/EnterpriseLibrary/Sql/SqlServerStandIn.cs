@@ -86,7 +86,7 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.Sql
 					using (SqliteTransaction transaction = connection.BeginTransaction())
 					{
 						foreach (string script in SortedFiles(Path.Combine(scripts, "tables")))
-							Run(connection, transaction, File.ReadAllText(script), script);
+							Run(connection, transaction, DecimalStoredAsReal.Replace(File.ReadAllText(script), "$1 REAL"), script);
 						CreateTriggers(connection, transaction);
 						foreach (string script in SortedFiles(Path.Combine(scripts, "data")))
 							Run(connection, transaction, File.ReadAllText(script), script);
@@ -102,6 +102,13 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.Sql
 				}
 			}
 		}
+
+		/// <summary>
+		/// A DECIMAL or MONEY column keeps whole numbers as REAL too ("DECIMAL REAL(18, 6)": SQLite's
+		/// REAL affinity, the first word still gives the type), so a SUM or other expression over it
+		/// gives a REAL, read as decimal as SQL Server gives it, not an integer.
+		/// </summary>
+		private static readonly Regex DecimalStoredAsReal = new Regex(@"(?<=\]\s+)(DECIMAL|NUMERIC|MONEY|SMALLMONEY)\b");
 
 		private static string[] SortedFiles(string folder)
 		{
