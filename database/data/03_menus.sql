@@ -2,16 +2,16 @@
 -- Modules register, the main menu bar (under the toolbars manager the shell registers as element 1)
 -- with its tools, and their texts in Recursos.
 INSERT INTO [GUI] ([IdGUI], [GUI]) VALUES (0, 'Altrix');
-INSERT INTO [CommandLink] ([IdCommandLink], [CommandLink], [IdResource], [CommandLinkState], [CommandName], [Version], [Internal]) VALUES (1, 'cmdSalir', 'cmdSalir', 0, 'sys://Exit', '1', 1);
-INSERT INTO [CommandLink] ([IdCommandLink], [CommandLink], [IdResource], [CommandLinkState], [CommandName], [Version], [Internal]) VALUES (2, 'cmdCerrarSesion', 'cmdCerrarSesion', 0, 'sys://LogoutCommand', '1', 1);
-INSERT INTO [CommandLink] ([IdCommandLink], [CommandLink], [IdResource], [CommandLinkState], [CommandName], [Version], [Internal]) VALUES (3, 'cmdIniciarSesion', 'cmdIniciarSesion', 0, 'sys://LoginCommand', '1', 1);
-INSERT INTO [CommandLink] ([IdCommandLink], [CommandLink], [IdResource], [CommandLinkState], [CommandName], [Version], [Internal]) VALUES (4, 'cmdImprimir', 'cmdImprimir', 0, 'sys://Print', '1', 1);
-INSERT INTO [CommandLink] ([IdCommandLink], [CommandLink], [IdResource], [CommandLinkState], [CommandName], [Version], [Internal]) VALUES (5, 'cmdIdioma', 'cmdIdioma', 0, 'sys://Language', '1', 1);
-INSERT INTO [CommandLink] ([IdCommandLink], [CommandLink], [IdResource], [CommandLinkState], [CommandName], [Version], [Internal]) VALUES (6, 'cmdImpresora', 'cmdImpresora', 0, 'sys://DefaultPrinterCommand', '1', 1);
-INSERT INTO [CommandLink] ([IdCommandLink], [CommandLink], [IdResource], [CommandLinkState], [CommandName], [Version], [Internal]) VALUES (7, 'cmdCambiarClave', 'cmdCambiarClave', 0, 'sys://ChangePasswordCommand', '1', 1);
-INSERT INTO [CommandLink] ([IdCommandLink], [CommandLink], [IdResource], [CommandLinkState], [CommandName], [Version], [Internal]) VALUES (8, 'cmdMensajes', 'cmdMensajes', 0, 'sys://MessageViewerCommand', '1', 1);
-INSERT INTO [CommandLink] ([IdCommandLink], [CommandLink], [IdResource], [CommandLinkState], [CommandName], [Version], [Internal]) VALUES (9, 'cmdConfigurar', 'cmdConfigurar', 0, 'sys://Configurar', '1', 1);
-INSERT INTO [CommandLink] ([IdCommandLink], [CommandLink], [IdResource], [CommandLinkState], [CommandName], [Version], [Internal]) VALUES (10, 'cmdAyuda', 'cmdAyuda', 0, 'sys://HelpCommand', '1', 1);
+INSERT INTO [CommandLink] ([IdCommandLink], [CommandLink], [IdResource], [CommandLinkState], [CommandName], [Version], [SafeNameInternal], [Internal]) VALUES (1, 'cmdSalir', 'cmdSalir', 0, 'sys://Exit', '1', 1, 1);
+INSERT INTO [CommandLink] ([IdCommandLink], [CommandLink], [IdResource], [CommandLinkState], [CommandName], [Version], [SafeNameInternal], [Internal]) VALUES (2, 'cmdCerrarSesion', 'cmdCerrarSesion', 0, 'sys://LogoutCommand', '1', 1, 1);
+INSERT INTO [CommandLink] ([IdCommandLink], [CommandLink], [IdResource], [CommandLinkState], [CommandName], [Version], [SafeNameInternal], [Internal]) VALUES (3, 'cmdIniciarSesion', 'cmdIniciarSesion', 0, 'sys://LoginCommand', '1', 1, 1);
+INSERT INTO [CommandLink] ([IdCommandLink], [CommandLink], [IdResource], [CommandLinkState], [CommandName], [Version], [SafeNameInternal], [Internal]) VALUES (4, 'cmdImprimir', 'cmdImprimir', 0, 'sys://Print', '1', 1, 1);
+INSERT INTO [CommandLink] ([IdCommandLink], [CommandLink], [IdResource], [CommandLinkState], [CommandName], [Version], [SafeNameInternal], [Internal]) VALUES (5, 'cmdIdioma', 'cmdIdioma', 0, 'sys://Language', '1', 1, 1);
+INSERT INTO [CommandLink] ([IdCommandLink], [CommandLink], [IdResource], [CommandLinkState], [CommandName], [Version], [SafeNameInternal], [Internal]) VALUES (6, 'cmdImpresora', 'cmdImpresora', 0, 'sys://DefaultPrinterCommand', '1', 1, 1);
+INSERT INTO [CommandLink] ([IdCommandLink], [CommandLink], [IdResource], [CommandLinkState], [CommandName], [Version], [SafeNameInternal], [Internal]) VALUES (7, 'cmdCambiarClave', 'cmdCambiarClave', 0, 'sys://ChangePasswordCommand', '1', 1, 1);
+INSERT INTO [CommandLink] ([IdCommandLink], [CommandLink], [IdResource], [CommandLinkState], [CommandName], [Version], [SafeNameInternal], [Internal]) VALUES (8, 'cmdMensajes', 'cmdMensajes', 0, 'sys://MessageViewerCommand', '1', 1, 1);
+INSERT INTO [CommandLink] ([IdCommandLink], [CommandLink], [IdResource], [CommandLinkState], [CommandName], [Version], [SafeNameInternal], [Internal]) VALUES (9, 'cmdConfigurar', 'cmdConfigurar', 0, 'sys://Configurar', '1', 1, 1);
+INSERT INTO [CommandLink] ([IdCommandLink], [CommandLink], [IdResource], [CommandLinkState], [CommandName], [Version], [SafeNameInternal], [Internal]) VALUES (10, 'cmdAyuda', 'cmdAyuda', 0, 'sys://HelpCommand', '1', 1, 1);
 INSERT INTO [UIElement] ([IdGUI], [IdUI], [ParentIdUI], [Orden], [IdResource], [BeginGroup], [Register], [UIElementType], [Visible], [IdSysInternal]) VALUES (0, 1, 0, 0, 'ToolbarsManager', 0, 1, 0, 1, 1);
 INSERT INTO [UIElement] ([IdGUI], [IdUI], [ParentIdUI], [Orden], [IdResource], [BeginGroup], [Register], [UIElementType], [Visible], [IdSysInternal]) VALUES (0, 2, 0, 0, 'ExplorerBar', 0, 1, 1, 1, 1);
 INSERT INTO [UIElement] ([IdGUI], [IdUI], [ParentIdUI], [Orden], [IdResource], [BeginGroup], [Register], [UIElementType], [Visible], [IdSysInternal]) VALUES (0, 10, 1, 0, 'Menu', 0, 1, 10, 1, 1);
