@@ -28,7 +28,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public static AltrixContext Default
 		{
-			get { return defaultContext ?? current; }
+			get { return defaultContext ?? current ?? (defaultContext = new AltrixContext()); }
 			set { defaultContext = value; }
 		}
 
