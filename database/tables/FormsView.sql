@@ -1,8 +1,3 @@
-CREATE TABLE [FormsView] (
-	[IdFormulario] NVARCHAR(10) COLLATE NOCASE NOT NULL,
-	[Formulario] NVARCHAR(100) COLLATE NOCASE,
-	[Compilado] BIT NOT NULL,
-	[TypeName] NVARCHAR(200) COLLATE NOCASE,
-	[Descripcion] NVARCHAR(255) COLLATE NOCASE,
-	[Version] NVARCHAR(15) COLLATE NOCASE
-);
+CREATE VIEW [FormsView] AS
+SELECT [IdFormulario], [Formulario], [Compilado], [TypeName], [Descripcion], [Version]
+FROM [Formularios];
