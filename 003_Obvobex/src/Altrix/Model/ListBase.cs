@@ -75,6 +75,23 @@ namespace Obvobex.Altrix.Model
 			return Find(column.ToString(), value);
 		}
 
+		/// <summary>
+		/// Searching through IBindingList, as a BindingSource bound to the list finds a row
+		/// (EntityView.Find).
+		/// </summary>
+		protected override bool SupportsSearchingCore
+		{
+			get { return true; }
+		}
+
+		protected override int FindCore(PropertyDescriptor prop, object key)
+		{
+			for (int i = 0; i < Count; i++)
+				if (ValueEquals(prop.GetValue(this[i]), key))
+					return i;
+			return -1;
+		}
+
 		public virtual int FindIndex(Predicate<T> match)
 		{
 			for (int i = 0; i < Count; i++)
