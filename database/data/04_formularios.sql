@@ -12,7 +12,17 @@ public override void Execute(string eventName, object value)
     grid.Dock = System.Windows.Forms.DockStyle.Fill;
     grid.AllowUserToAddRows = false;
     grid.AllowUserToDeleteRows = false;
-    grid.DataSource = view.BindingSource;
+    grid.AutoGenerateColumns = false;
+    foreach (string field in new string[] { "IdIdioma", "Idioma" })
+    {
+        System.Windows.Forms.DataGridViewTextBoxColumn column = new System.Windows.Forms.DataGridViewTextBoxColumn();
+        column.DataPropertyName = field;
+        column.HeaderText = field;
+        grid.Columns.Add(column);
+    }
+    // bound again to each new list: bound while the list is still the entity type, the grid of Mono
+    // would keep reading the columns at the property positions of that list
+    view.DataSourceChanged += delegate { grid.DataSource = null; grid.DataSource = view.BindingSource; };
     view.Controls.Add(grid);
 }', 0);
 INSERT INTO [Trigger] ([IdTrigger], [Nombre], [Bloqueado], [IdSysInternal]) VALUES (1, 'Formularios', 0, 0);
