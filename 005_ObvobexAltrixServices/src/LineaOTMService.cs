@@ -320,7 +320,7 @@ Left Join Prioridad pr on pr.IdPrioridad = OTM.IdPrioridad";
             // IS NULL when empty.
             string query = string.Format(@"
                 delete lineaotm from lineaotm l inner join otm on otm.idotm = l.idotm WHERE
-                IdOTMSerie={0} AND TipoRecurrencia = {1} AND IdEmpleado ", resource.IdOTM, (int)TipoRecurrencia.Serie);
+                IdOTMSerie={0} AND TipoRecurrencia = {1} AND IdEmpleado ", resource.IdOTM, (int)TipoRecurrencia.Master);
 
             if (string.IsNullOrEmpty(resource.IdEmpleado))
             {

@@ -29,7 +29,8 @@ namespace Obvobex.Altrix.Services
 		protected static readonly string layerExceptionPolicy = "NoneExceptionPolicy";
 
 		/// <summary>
-		/// False: the reads pass it to ValidateOrCreateTransaction and so open no transaction of their own.
+		/// False: the generated reads, which pass it to ConnectionScope.ValidateOrCreateTransaction,
+		/// open no transaction of their own (a write opens one, see HandleTransactionAndProviderSetup).
 		/// </summary>
 		protected static readonly bool noTranByDefault = false;
 

@@ -1,6 +1,7 @@
 using Obvobex.Altrix.Services;
 using Obvobex.Altrix.Core.Services;
 using Obvobex.Altrix.Core;
+using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Common.Core.Utilities;
 

@@ -53,6 +53,11 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public const int Mermas = 6000;
 		
+		/// <summary>
+		/// Direction of a movement (MovimientoStock.TipoMovimiento): salida.
+		/// </summary>
+		public const int Salida = (int)TipoMovimiento.Salida;
+		
 
 		#endregion Constants
 		

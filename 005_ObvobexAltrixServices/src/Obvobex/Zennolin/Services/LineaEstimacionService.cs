@@ -55,7 +55,7 @@ namespace Obvobex.Altrix.Services
 
 		public DataSet GetForForecastByTipoDocumentoIdDocumentoItem(string tipoDocumento, string idDocumento, long? idDocumentoItem)
 		{
-			return GetForForecastByTipoDocumentoIdDocumentoItem(tipoDocumento, idDocumento, idDocumentoItem, PeriodoRecurrencia.Mensual);
+			return GetForForecastByTipoDocumentoIdDocumentoItem(tipoDocumento, idDocumento, idDocumentoItem, PeriodoRecurrencia.Mensualmente);
 		}
 		public DataSet GetForForecastByTipoDocumentoIdDocumentoItem(string tipoDocumento, string idDocumento, long? idDocumentoItem, PeriodoRecurrencia recurrencia)
 		{
@@ -67,7 +67,7 @@ namespace Obvobex.Altrix.Services
           // For daily recurrence no conversion is emitted and the raw le.Fecha column is selected
           // under the same name.
           if( recurrencia != PeriodoRecurrencia.Diario )
-            query.AppendFormat( "convert(nvarchar({0}), le.Fecha, 112) ", recurrencia == PeriodoRecurrencia.Mensual ? 6 : ( recurrencia == PeriodoRecurrencia.Semanal ? 8 : 4 ) );
+            query.AppendFormat( "convert(nvarchar({0}), le.Fecha, 112) ", recurrencia == PeriodoRecurrencia.Mensualmente ? 6 : ( recurrencia == PeriodoRecurrencia.Semanalmente ? 8 : 4 ) );
           query.Append( "Fecha, le.UnidadesEstimadas, le.UnidadesConsolidadas from estimacion e inner join lineaestimacion le on le.idsysestimacion = e.idsysestimacion" );
           query.AppendFormat( " WHERE TipoDocumento = '{0}' AND IdDocumento = '{1}' AND IdDocumentoItem ", EscapeSql( tipoDocumento ), EscapeSql( idDocumento ) );
           if( idDocumentoItem.HasValue )
