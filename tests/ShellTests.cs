@@ -1,5 +1,8 @@
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinToolbars;
+using Infragistics.Win.UltraWinTree;
+using Obvobex.Altrix.Common.Commands;
+using Obvobex.Altrix.Common.Controls;
 using Obvobex.Altrix.Common;
 using Obvobex.Altrix.Common.Core.Security;
 using Obvobex.Altrix.Common.Services;
@@ -65,6 +68,42 @@ namespace Obvobex.Altrix.Tests
 					UltraToolbarsManager manager = (UltraToolbarsManager)builder.UIElements[MainForm.ToolbarsElement];
 					Assert.Same(manager, archivo.ToolbarsManager);
 					Assert.Same(main, manager.DockWithinContainer);
+				}
+				finally
+				{
+					AltrixPrincipal.Logout();
+				}
+			}
+		}
+
+		// Job 38 from the menu: the navigation entry Maestros > Idiomas opens form 900 (database/data/04_formularios.sql).
+		[Fact]
+		public void TheIdiomasEntryOpensARecordScreenWhereARowIsAddedSavedFoundAndDeleted()
+		{
+			MainForm main = Shell;
+			lock (startLock)
+			{
+				AppService.ClearProviders();
+				AppEmpresa empresa = new AppEmpresaService().GetEmpresasActivas()[0];
+				Assert.True(AltrixPrincipal.Login("admin", "admin", empresa));
+				try
+				{
+					main.Show();
+					// what a double click on the entry's tree node runs
+					UICommand command = AltrixApp.Commands.GetCommand<UICommand>("cmdIdiomas");
+					Assert.IsType<UltraTreeNode>(command.Instances[0].Instance);
+					command.Instances[0].Execute();
+					EntityView view = (EntityView)AltrixUI.Shell.Documents.GetDocument("900");
+					Assert.Equal(typeof(Idiomas), view.Entity);
+					Idiomas idioma = (Idiomas)view.AddNew();
+					idioma.IdIdioma = "ZZ";
+					idioma.Idioma = "Zulu";
+					Assert.True(view.Save());
+					view.Refrescar();
+					Assert.True(view.Find("IdIdioma", "ZZ") >= 0);
+					Assert.Equal("Zulu", ((Idiomas)view.Current).Idioma);
+					new IdiomasService().Delete((Idiomas)view.Current);
+					AltrixUI.Shell.Documents.CloseAll();
 				}
 				finally
 				{
