@@ -101,7 +101,7 @@ namespace Infragistics.Win.UltraWinToolbars
 		internal void SharedChanged()
 		{
 			ToolBase r = root ?? this;
-			if (r.manager != null) foreach (ToolBase t in r.manager.AllInstances(r.Key)) foreach (ToolStripItem i in t.items) t.SyncItem(i);
+			if (r.manager != null) foreach (ToolBase t in r.manager.AllInstances(r.Key)) foreach (ToolStripItem i in t.items) if (!i.IsDisposed) t.SyncItem(i);
 		}
 
 		internal virtual void SyncItem(ToolStripItem item)
