@@ -666,6 +666,7 @@ namespace Infragistics.Win.UltraWinGrid
 		{
 			get
 			{
+				if (leavingCell != null) return leavingCell;
 				DataGridViewCell c = view.CurrentCell;
 				return c == null ? null : CellAt(c.RowIndex, c.ColumnIndex);
 			}
@@ -842,12 +843,19 @@ namespace Infragistics.Win.UltraWinGrid
 		}
 
 		private UltraGridCell lastCell;
+		private UltraGridCell leavingCell;
 		private void View_CurrentCellChanged(object sender, EventArgs e)
 		{
 			if (building) return;
 			UltraGridCell cell = ActiveCell;
-			if (lastCell != null && (cell == null || lastCell.Row != cell.Row)) { CancelEventArgs c = new CancelEventArgs(); OnBeforeRowDeactivate(c); }
-			if (lastCell != null) OnBeforeCellDeactivate(new CancelEventArgs());
+			// the Before*Deactivate events see the cell being left as the active one, as in the grid
+			leavingCell = lastCell;
+			try
+			{
+				if (lastCell != null && (cell == null || lastCell.Row != cell.Row)) { CancelEventArgs c = new CancelEventArgs(); OnBeforeRowDeactivate(c); }
+				if (lastCell != null) OnBeforeCellDeactivate(new CancelEventArgs());
+			}
+			finally { leavingCell = null; }
 			if (cell != null)
 			{
 				OnBeforeCellActivate(new CancelableCellEventArgs(cell));

@@ -1,0 +1,110 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using Obvobex.Altrix.Common.Controls.Wizard;
+using Obvobex.Altrix.Common.Core.Security;
+using Obvobex.Altrix.Common.Services;
+using Obvobex.Altrix.Common.UI.Views;
+using Obvobex.Altrix.Core;
+using Obvobex.Altrix.Core.Services;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Services;
+using Xunit;
+
+namespace Obvobex.Altrix.Tests
+{
+	/// <summary>
+	/// Pick lists, filters and reports (jobs 39-41) on the started program, logged in as the
+	/// administrator; the modal dialogs are answered from a timer on their message loop.
+	/// </summary>
+	public class ViewTests_Lists
+	{
+		private static void AsAdministrator(Action action)
+		{
+			Assert.NotNull(ShellTests.Shell);
+			Assert.True(AltrixPrincipal.Login("admin", "admin", new AppEmpresaService().GetEmpresasActivas()[0]));
+			// the program's one UI thread keeps the UI culture its first login chose; a test may run on another thread
+			Thread.CurrentThread.CurrentUICulture = AltrixApp.Services.Get<IResourcesService>().Culture;
+			try { action(); }
+			finally { AltrixPrincipal.Logout(); }
+		}
+
+		/// <summary>Runs answer on the first visible T once it shows; a failure cancels the dialog.</summary>
+		private static Func<Exception> WhenShown<T>(Action<T> answer) where T : Form
+		{
+			Exception error = null;
+			System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
+			timer.Tick += delegate
+			{
+				T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+				if (form == null) return;
+				timer.Dispose();
+				try { answer(form); }
+				catch (Exception e) { error = e; form.DialogResult = DialogResult.Cancel; }
+			};
+			timer.Start();
+			return () => error;
+		}
+
+		private static string ExportFile(string name)
+		{
+			return Path.Combine(Path.GetTempPath(), name + Guid.NewGuid().ToString("N"));
+		}
+
+		[Fact]
+		public void PickListShowsTheTableRowsAndReturnsTheChosenRow()
+		{
+			AsAdministrator(delegate
+			{
+				int rows = 0;
+				Func<Exception> error = WhenShown<ListForm>(list =>
+				{
+					rows = list.Grid.Rows.Count;
+					list.Grid.ActiveRow = list.Grid.Rows[1];
+					((IButtonControl)list.AcceptButton).PerformClick();
+				});
+				IListForm chosen = AltrixApp.Services.Get<IListFormService>().ExecuteByTable("Paises");
+				Assert.Null(error());
+				Assert.Equal(3, rows);
+				Assert.Equal("FR", ((ListForm)chosen).Get("IdPais"));
+			});
+		}
+
+		[Fact]
+		public void ReportGroupFilterWizardFiltersTheExportedReport()
+		{
+			AsAdministrator(delegate
+			{
+				string file = ExportFile("grupo");
+				Func<Exception> error = WhenShown<WizardSheet>(sheet =>
+				{
+					FilterWizardStepView step = sheet.Pages.OfType<FilterWizardStepView>().Single();
+					step.SetFilterFieldValues("IdPais", "FR", "PT");
+					sheet.Wizard.Finish();
+				});
+				AltrixApp.ExecuteCommand("sys://ReportGroupCommand?id=Paises&preview=false&export=html&open=false&appenddate=false&exportfile=" + file);
+				Assert.Null(error());
+				string html = File.ReadAllText(file + ".html");
+				Assert.Contains("Francia", html);
+				Assert.Contains("Portugal", html);
+				Assert.DoesNotContain("España", html);
+			});
+		}
+
+		[Fact]
+		public void ReportCommandExportsTheReportWithItsData()
+		{
+			AsAdministrator(delegate
+			{
+				string file = ExportFile("informe");
+				AltrixApp.ExecuteCommand("sys://ReportCommand?id=1&preview=false&export=word&open=false&appenddate=false&exportfile=" + file);
+				string rtf = File.ReadAllText(file + ".doc");
+				Assert.StartsWith("{\\rtf", rtf);
+				Assert.Contains("Francia", rtf);
+				Assert.Contains("Portugal", rtf);
+			});
+		}
+	}
+}
