@@ -73,6 +73,22 @@ namespace Obvobex.Altrix.Tests
 		}
 
 		[Fact]
+		public void TreePickListShowsTheArticleClassification()
+		{
+			AsAdministrator(delegate
+			{
+				Func<Exception> error = WhenShown<TreeForm>(tree =>
+				{
+					tree.Tree.ActiveNode = tree.Tree.Nodes[0].Nodes[1];
+					((IButtonControl)tree.AcceptButton).PerformClick();
+				});
+				IListForm chosen = AltrixApp.Services.Get<IListFormService>().ExecuteByTable("OrganizacionArticulo");
+				Assert.Null(error());
+				Assert.Equal("Piensos de arranque", chosen.Get("Nombre"));
+			});
+		}
+
+		[Fact]
 		public void ReportGroupFilterWizardFiltersTheExportedReport()
 		{
 			AsAdministrator(delegate

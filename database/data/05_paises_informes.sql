@@ -13,3 +13,7 @@ INSERT INTO [Informes] ([IdReport], [Report], [Descripcion], [Consulta], [Report
 </Sections>
 </ActiveReportsLayout>' AS BLOB));
 INSERT INTO [ReportsView] ([IdReport], [Report], [Descripcion], [ReportGroup], [Consulta], [FilterFields]) VALUES (1, 'Países', 'Lista de países', 'Paises', 'SELECT IdPais, Pais FROM Paises', 'IdPais');
+-- An article classification (OrganizacionArticulo) for the tree pick list: a root and two branches.
+INSERT INTO [OrganizacionArticulo] ([IdNode], [IdParentNode], [Orden], [NodePath], [NodeDepth], [Descripcion]) VALUES (1, NULL, 0, '\1\', 0, 'Piensos');
+INSERT INTO [OrganizacionArticulo] ([IdNode], [IdParentNode], [Orden], [NodePath], [NodeDepth], [Descripcion]) VALUES (2, 1, 0, '\1\2\', 1, 'Piensos de engorde');
+INSERT INTO [OrganizacionArticulo] ([IdNode], [IdParentNode], [Orden], [NodePath], [NodeDepth], [Descripcion]) VALUES (3, 1, 1, '\1\3\', 1, 'Piensos de arranque');

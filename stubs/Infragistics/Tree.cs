@@ -360,7 +360,11 @@ namespace Infragistics.Win.UltraWinTree
 		public AppearanceBase Appearance { get; set; } = new Appearance();
 		public AppearanceBase FindNodesAppearance { get; set; } = new Appearance();
 		public new UIElementBorderStyle BorderStyle { get; set; }
-		public UltraTreeNode ActiveNode { get { return SelectedNode as UltraTreeNode; } set { SelectedNode = value; } }
+		public UltraTreeNode ActiveNode { get { return IsHandleCreated || keptActiveNode == null ? SelectedNode as UltraTreeNode : keptActiveNode; } set { SelectedNode = value; } }
+		// the active node outlives the window (Mono's TreeView forgets its selection with the handle)
+		private UltraTreeNode keptActiveNode;
+		protected override void OnHandleDestroyed(EventArgs e) { keptActiveNode = SelectedNode as UltraTreeNode; base.OnHandleDestroyed(e); }
+		protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); keptActiveNode = null; }
 		public UltraTreeNodeCell ActiveCell { get { return null; } }
 		public SelectedNodesCollection SelectedNodes { get { return selected; } }
 		public ViewStyle ViewStyle { get { return viewStyle; } set { viewStyle = value; } }

@@ -907,19 +907,19 @@ namespace Obvobex.Altrix.Data.Bases
 				// Entity events are suppressed while the fields are filled, then AcceptChanges
 				// marks the loaded entity as unchanged.
 				c.SuppressEntityEvents = true;
-							c.IdNode = (System.Int32)reader[(int)Obvobex.Altrix.Model.OrganizacionArticuloColumn.IdNode];
+							c.IdNode = (System.Int32)reader[(int)Obvobex.Altrix.Model.OrganizacionArticuloColumn.IdNode - 1];
 							// OriginalIdNode is set from the loaded key so that later updates can
 							// find this row.
 							c.OriginalIdNode = c.IdNode;
-							c.IdParentNode = (reader.IsDBNull(((int)Obvobex.Altrix.Model.OrganizacionArticuloColumn.IdParentNode)))?null:(System.Int32?)reader[(int)Obvobex.Altrix.Model.OrganizacionArticuloColumn.IdParentNode];
-							c.Orden = (System.Int32)reader[(int)Obvobex.Altrix.Model.OrganizacionArticuloColumn.Orden];
-							c.NodePath = (System.String)reader[(int)Obvobex.Altrix.Model.OrganizacionArticuloColumn.NodePath];
-							c.NodeDepth = (System.Int32)reader[(int)Obvobex.Altrix.Model.OrganizacionArticuloColumn.NodeDepth];
-							c.IdArticulo = (reader.IsDBNull((int)Obvobex.Altrix.Model.OrganizacionArticuloColumn.IdArticulo))?null:(System.String)reader[(int)Obvobex.Altrix.Model.OrganizacionArticuloColumn.IdArticulo];
-							c.Descripcion = (reader.IsDBNull((int)Obvobex.Altrix.Model.OrganizacionArticuloColumn.Descripcion))?null:(System.String)reader[(int)Obvobex.Altrix.Model.OrganizacionArticuloColumn.Descripcion];
-							c.IdFamilia = (reader.IsDBNull((int)Obvobex.Altrix.Model.OrganizacionArticuloColumn.IdFamilia))?null:(System.String)reader[(int)Obvobex.Altrix.Model.OrganizacionArticuloColumn.IdFamilia];
-							c.IdSubFamilia = (reader.IsDBNull((int)Obvobex.Altrix.Model.OrganizacionArticuloColumn.IdSubFamilia))?null:(System.String)reader[(int)Obvobex.Altrix.Model.OrganizacionArticuloColumn.IdSubFamilia];
-							c.IdDepartamento = (reader.IsDBNull((int)Obvobex.Altrix.Model.OrganizacionArticuloColumn.IdDepartamento))?null:(System.String)reader[(int)Obvobex.Altrix.Model.OrganizacionArticuloColumn.IdDepartamento];
+							c.IdParentNode = (reader.IsDBNull(((int)Obvobex.Altrix.Model.OrganizacionArticuloColumn.IdParentNode - 1)))?null:(System.Int32?)reader[(int)Obvobex.Altrix.Model.OrganizacionArticuloColumn.IdParentNode - 1];
+							c.Orden = (System.Int32)reader[(int)Obvobex.Altrix.Model.OrganizacionArticuloColumn.Orden - 1];
+							c.NodePath = (System.String)reader[(int)Obvobex.Altrix.Model.OrganizacionArticuloColumn.NodePath - 1];
+							c.NodeDepth = (System.Int32)reader[(int)Obvobex.Altrix.Model.OrganizacionArticuloColumn.NodeDepth - 1];
+							c.IdArticulo = (reader.IsDBNull((int)Obvobex.Altrix.Model.OrganizacionArticuloColumn.IdArticulo - 1))?null:(System.String)reader[(int)Obvobex.Altrix.Model.OrganizacionArticuloColumn.IdArticulo - 1];
+							c.Descripcion = (reader.IsDBNull((int)Obvobex.Altrix.Model.OrganizacionArticuloColumn.Descripcion - 1))?null:(System.String)reader[(int)Obvobex.Altrix.Model.OrganizacionArticuloColumn.Descripcion - 1];
+							c.IdFamilia = (reader.IsDBNull((int)Obvobex.Altrix.Model.OrganizacionArticuloColumn.IdFamilia - 1))?null:(System.String)reader[(int)Obvobex.Altrix.Model.OrganizacionArticuloColumn.IdFamilia - 1];
+							c.IdSubFamilia = (reader.IsDBNull((int)Obvobex.Altrix.Model.OrganizacionArticuloColumn.IdSubFamilia - 1))?null:(System.String)reader[(int)Obvobex.Altrix.Model.OrganizacionArticuloColumn.IdSubFamilia - 1];
+							c.IdDepartamento = (reader.IsDBNull((int)Obvobex.Altrix.Model.OrganizacionArticuloColumn.IdDepartamento - 1))?null:(System.String)reader[(int)Obvobex.Altrix.Model.OrganizacionArticuloColumn.IdDepartamento - 1];
 					// fill custom properties
 					if (customFields != null)
 					{
@@ -952,17 +952,17 @@ namespace Obvobex.Altrix.Data.Bases
 			if (!reader.Read())
 				return;
 			
-					entity.IdNode = (System.Int32)reader[((int)Obvobex.Altrix.Model.OrganizacionArticuloColumn.IdNode)];
+					entity.IdNode = (System.Int32)reader[((int)Obvobex.Altrix.Model.OrganizacionArticuloColumn.IdNode - 1)];
 					entity.OriginalIdNode = (System.Int32)reader["IdNode"];
-																entity.IdParentNode = (reader.IsDBNull(((int)Obvobex.Altrix.Model.OrganizacionArticuloColumn.IdParentNode)))?null:(System.Int32?)reader[((int)Obvobex.Altrix.Model.OrganizacionArticuloColumn.IdParentNode)];
-																entity.Orden = (System.Int32)reader[((int)Obvobex.Altrix.Model.OrganizacionArticuloColumn.Orden)];
-																entity.NodePath = (System.String)reader[((int)Obvobex.Altrix.Model.OrganizacionArticuloColumn.NodePath)];
-																entity.NodeDepth = (System.Int32)reader[((int)Obvobex.Altrix.Model.OrganizacionArticuloColumn.NodeDepth)];
-																entity.IdArticulo = (reader.IsDBNull(((int)Obvobex.Altrix.Model.OrganizacionArticuloColumn.IdArticulo)))?null:(System.String)reader[((int)Obvobex.Altrix.Model.OrganizacionArticuloColumn.IdArticulo)];
-																entity.Descripcion = (reader.IsDBNull(((int)Obvobex.Altrix.Model.OrganizacionArticuloColumn.Descripcion)))?null:(System.String)reader[((int)Obvobex.Altrix.Model.OrganizacionArticuloColumn.Descripcion)];
-																entity.IdFamilia = (reader.IsDBNull(((int)Obvobex.Altrix.Model.OrganizacionArticuloColumn.IdFamilia)))?null:(System.String)reader[((int)Obvobex.Altrix.Model.OrganizacionArticuloColumn.IdFamilia)];
-																entity.IdSubFamilia = (reader.IsDBNull(((int)Obvobex.Altrix.Model.OrganizacionArticuloColumn.IdSubFamilia)))?null:(System.String)reader[((int)Obvobex.Altrix.Model.OrganizacionArticuloColumn.IdSubFamilia)];
-																entity.IdDepartamento = (reader.IsDBNull(((int)Obvobex.Altrix.Model.OrganizacionArticuloColumn.IdDepartamento)))?null:(System.String)reader[((int)Obvobex.Altrix.Model.OrganizacionArticuloColumn.IdDepartamento)];
+																entity.IdParentNode = (reader.IsDBNull(((int)Obvobex.Altrix.Model.OrganizacionArticuloColumn.IdParentNode - 1)))?null:(System.Int32?)reader[((int)Obvobex.Altrix.Model.OrganizacionArticuloColumn.IdParentNode - 1)];
+																entity.Orden = (System.Int32)reader[((int)Obvobex.Altrix.Model.OrganizacionArticuloColumn.Orden - 1)];
+																entity.NodePath = (System.String)reader[((int)Obvobex.Altrix.Model.OrganizacionArticuloColumn.NodePath - 1)];
+																entity.NodeDepth = (System.Int32)reader[((int)Obvobex.Altrix.Model.OrganizacionArticuloColumn.NodeDepth - 1)];
+																entity.IdArticulo = (reader.IsDBNull(((int)Obvobex.Altrix.Model.OrganizacionArticuloColumn.IdArticulo - 1)))?null:(System.String)reader[((int)Obvobex.Altrix.Model.OrganizacionArticuloColumn.IdArticulo - 1)];
+																entity.Descripcion = (reader.IsDBNull(((int)Obvobex.Altrix.Model.OrganizacionArticuloColumn.Descripcion - 1)))?null:(System.String)reader[((int)Obvobex.Altrix.Model.OrganizacionArticuloColumn.Descripcion - 1)];
+																entity.IdFamilia = (reader.IsDBNull(((int)Obvobex.Altrix.Model.OrganizacionArticuloColumn.IdFamilia - 1)))?null:(System.String)reader[((int)Obvobex.Altrix.Model.OrganizacionArticuloColumn.IdFamilia - 1)];
+																entity.IdSubFamilia = (reader.IsDBNull(((int)Obvobex.Altrix.Model.OrganizacionArticuloColumn.IdSubFamilia - 1)))?null:(System.String)reader[((int)Obvobex.Altrix.Model.OrganizacionArticuloColumn.IdSubFamilia - 1)];
+																entity.IdDepartamento = (reader.IsDBNull(((int)Obvobex.Altrix.Model.OrganizacionArticuloColumn.IdDepartamento - 1)))?null:(System.String)reader[((int)Obvobex.Altrix.Model.OrganizacionArticuloColumn.IdDepartamento - 1)];
 						entity.AcceptChanges();
 		}
 		
