@@ -17,3 +17,24 @@ INSERT INTO [ReportsView] ([IdReport], [Report], [Descripcion], [ReportGroup], [
 INSERT INTO [OrganizacionArticulo] ([IdNode], [IdParentNode], [Orden], [NodePath], [NodeDepth], [Descripcion]) VALUES (1, NULL, 0, '\1\', 0, 'Piensos');
 INSERT INTO [OrganizacionArticulo] ([IdNode], [IdParentNode], [Orden], [NodePath], [NodeDepth], [Descripcion]) VALUES (2, 1, 0, '\1\2\', 1, 'Piensos de engorde');
 INSERT INTO [OrganizacionArticulo] ([IdNode], [IdParentNode], [Orden], [NodePath], [NodeDepth], [Descripcion]) VALUES (3, 1, 1, '\1\3\', 1, 'Piensos de arranque');
+-- Herramientas > Informe de países: the report group, as the menu runs it (the filter wizard asks
+-- for IdPais, then the report shows as a document).
+INSERT INTO [CommandLink] ([IdCommandLink], [CommandLink], [IdResource], [CommandLinkState], [CommandName], [Version], [Internal]) VALUES (391, 'cmdInformePaises', 'cmdInformePaises', 0, 'sys://ReportGroupCommand?id=Paises', '1', 0);
+INSERT INTO [UIElement] ([IdGUI], [IdUI], [ParentIdUI], [Orden], [IdResource], [IdCommandLink], [BeginGroup], [Register], [UIElementType], [Visible], [IdSysInternal]) VALUES (0, 391, 12, 10, 'cmdInformePaises', 391, 1, 0, 11, 1, 0);
+INSERT INTO [Recursos] ([IdResource], [IdCulture], [Descripcion]) VALUES ('cmdInformePaises', 'es-ES', 'Informe de países');
+INSERT INTO [Recursos] ([IdResource], [IdCulture], [Descripcion]) VALUES ('cmdInformePaises', 'en-US', 'Countries report');
+-- The report viewer's toolbar (ReportViewer loads GUI 6 into its UIManager, element 1): the tools it
+-- handles by key, export to PDF (1091), Excel (1092) and Word (1093), send by mail (3001), refresh (3138).
+INSERT INTO [GUI] ([IdGUI], [GUI]) VALUES (6, 'Visor de informes');
+INSERT INTO [UIElement] ([IdGUI], [IdUI], [ParentIdUI], [Orden], [IdResource], [BeginGroup], [Register], [UIElementType], [Visible], [IdSysInternal]) VALUES (6, 1090, 1, 0, 'tbInforme', 0, 1, 10, 1, 1);
+INSERT INTO [UIElement] ([IdGUI], [IdUI], [ParentIdUI], [Orden], [IdResource], [BeginGroup], [Register], [UIElementType], [Visible], [IdSysInternal]) VALUES (6, 1091, 1090, 0, 'cmdExportarPDF', 0, 0, 11, 1, 1);
+INSERT INTO [UIElement] ([IdGUI], [IdUI], [ParentIdUI], [Orden], [IdResource], [BeginGroup], [Register], [UIElementType], [Visible], [IdSysInternal]) VALUES (6, 1092, 1090, 1, 'cmdExportarExcel', 0, 0, 11, 1, 1);
+INSERT INTO [UIElement] ([IdGUI], [IdUI], [ParentIdUI], [Orden], [IdResource], [BeginGroup], [Register], [UIElementType], [Visible], [IdSysInternal]) VALUES (6, 1093, 1090, 2, 'cmdExportarWord', 0, 0, 11, 1, 1);
+INSERT INTO [UIElement] ([IdGUI], [IdUI], [ParentIdUI], [Orden], [IdResource], [BeginGroup], [Register], [UIElementType], [Visible], [IdSysInternal]) VALUES (6, 3001, 1090, 3, 'cmdEnviarCorreo', 1, 0, 11, 1, 1);
+INSERT INTO [UIElement] ([IdGUI], [IdUI], [ParentIdUI], [Orden], [IdResource], [BeginGroup], [Register], [UIElementType], [Visible], [IdSysInternal]) VALUES (6, 3138, 1090, 4, 'cmdRefrescar', 1, 0, 11, 1, 1);
+INSERT INTO [Recursos] ([IdResource], [IdCulture], [Descripcion]) VALUES ('tbInforme', 'es-ES', 'Informe');
+INSERT INTO [Recursos] ([IdResource], [IdCulture], [Descripcion]) VALUES ('cmdExportarPDF', 'es-ES', 'Exportar a PDF');
+INSERT INTO [Recursos] ([IdResource], [IdCulture], [Descripcion]) VALUES ('cmdExportarExcel', 'es-ES', 'Exportar a Excel');
+INSERT INTO [Recursos] ([IdResource], [IdCulture], [Descripcion]) VALUES ('cmdExportarWord', 'es-ES', 'Exportar a Word');
+INSERT INTO [Recursos] ([IdResource], [IdCulture], [Descripcion]) VALUES ('cmdEnviarCorreo', 'es-ES', 'Enviar por correo');
+INSERT INTO [Recursos] ([IdResource], [IdCulture], [Descripcion]) VALUES ('cmdRefrescar', 'es-ES', 'Refrescar');

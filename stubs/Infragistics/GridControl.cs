@@ -1075,8 +1075,10 @@ namespace Infragistics.Win.UltraWinGrid
 			{
 				if (Equals(this.value, value)) return;
 				this.value = value;
-				setting = true;
 				UltraGridRow r = Rows.FirstOrDefault(x => Equals(ValueOf(x), value) || (value != null && ValueOf(x) != null && ValueOf(x).ToString() == value.ToString()));
+				// the list's items are made on the first drop-down; a value chosen before that needs them
+				if (r != null && combo.Items.Count != Rows.Count) FillItems();
+				setting = true;
 				combo.SelectedIndex = r == null ? -1 : Rows.IndexOf(r);
 				if (r == null) combo.Text = value == null || value is DBNull ? (NullText ?? "") : value.ToString();
 				setting = false;
