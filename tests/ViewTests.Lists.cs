@@ -9,26 +9,25 @@ using Obvobex.Altrix.Common.Services;
 using Obvobex.Altrix.Common.UI.Views;
 using Obvobex.Altrix.Core;
 using Obvobex.Altrix.Core.Services;
+using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Model;
-using Obvobex.Altrix.Services;
 using Xunit;
 
 namespace Obvobex.Altrix.Tests
 {
 	/// <summary>
 	/// Pick lists, filters and reports (jobs 39-41) on the started program, logged in as the
-	/// administrator; the modal dialogs are answered from a timer on their message loop.
+	/// administrator (AltrixSession, as the session tests); the modal dialogs are answered from a timer on their message loop.
 	/// </summary>
 	public class ViewTests_Lists
 	{
 		private static void AsAdministrator(Action action)
 		{
-			Assert.NotNull(ShellTests.Shell);
-			Assert.True(AltrixPrincipal.Login("admin", "admin", new AppEmpresaService().GetEmpresasActivas()[0]));
+			AltrixSession.LogIn();
 			// the program's one UI thread keeps the UI culture its first login chose; a test may run on another thread
 			Thread.CurrentThread.CurrentUICulture = AltrixApp.Services.Get<IResourcesService>().Culture;
 			try { action(); }
-			finally { AltrixPrincipal.Logout(); }
+			finally { AltrixPrincipal.Logout(); ConnectionScope.Clear(); }
 		}
 
 		/// <summary>Runs answer on the first visible T once it shows; a failure cancels the dialog.</summary>
