@@ -666,6 +666,7 @@ namespace Infragistics.Win.UltraWinGrid
 		{
 			get
 			{
+				if (leavingCell != null) return leavingCell;
 				DataGridViewCell c = view.CurrentCell;
 				return c == null ? null : CellAt(c.RowIndex, c.ColumnIndex);
 			}
@@ -842,12 +843,19 @@ namespace Infragistics.Win.UltraWinGrid
 		}
 
 		private UltraGridCell lastCell;
+		private UltraGridCell leavingCell;
 		private void View_CurrentCellChanged(object sender, EventArgs e)
 		{
 			if (building) return;
 			UltraGridCell cell = ActiveCell;
-			if (lastCell != null && (cell == null || lastCell.Row != cell.Row)) { CancelEventArgs c = new CancelEventArgs(); OnBeforeRowDeactivate(c); }
-			if (lastCell != null) OnBeforeCellDeactivate(new CancelEventArgs());
+			// the Before*Deactivate events see the cell being left as the active one, as in the grid
+			leavingCell = lastCell;
+			try
+			{
+				if (lastCell != null && (cell == null || lastCell.Row != cell.Row)) { CancelEventArgs c = new CancelEventArgs(); OnBeforeRowDeactivate(c); }
+				if (lastCell != null) OnBeforeCellDeactivate(new CancelEventArgs());
+			}
+			finally { leavingCell = null; }
 			if (cell != null)
 			{
 				OnBeforeCellActivate(new CancelableCellEventArgs(cell));
@@ -1067,8 +1075,10 @@ namespace Infragistics.Win.UltraWinGrid
 			{
 				if (Equals(this.value, value)) return;
 				this.value = value;
-				setting = true;
 				UltraGridRow r = Rows.FirstOrDefault(x => Equals(ValueOf(x), value) || (value != null && ValueOf(x) != null && ValueOf(x).ToString() == value.ToString()));
+				// the list's items are made on the first drop-down; a value chosen before that needs them
+				if (r != null && combo.Items.Count != Rows.Count) FillItems();
+				setting = true;
 				combo.SelectedIndex = r == null ? -1 : Rows.IndexOf(r);
 				if (r == null) combo.Text = value == null || value is DBNull ? (NullText ?? "") : value.ToString();
 				setting = false;
