@@ -32,6 +32,7 @@ namespace Obvobex.Altrix.Tests
 		{
 			MainForm main = ShellTests.Shell;
 			main.Show();
+			AppService.ClearProviders();
 			AppEmpresa empresa = new AppEmpresaService().GetEmpresasActivas()[0];
 			Assert.True(AltrixPrincipal.Login("admin", "admin", empresa));
 			try
@@ -116,6 +117,7 @@ namespace Obvobex.Altrix.Tests
 		public void DesignerToolboxControlsGoOnEachFormKind()
 		{
 			MainForm main = ShellTests.Shell;
+			AppService.ClearProviders();
 			AppEmpresa empresa = new AppEmpresaService().GetEmpresasActivas()[0];
 			Assert.True(AltrixPrincipal.Login("admin", "admin", empresa));
 			try

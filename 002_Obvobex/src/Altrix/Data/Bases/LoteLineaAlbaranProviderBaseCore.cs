@@ -462,19 +462,19 @@ namespace Obvobex.Altrix.Data.Bases
 				// Columns are read by the ordinal of the LoteLineaAlbaranColumn enum, so the
 				// procedure's column order must match the enum order exactly; a reordered column
 				// gives a wrong value or an invalid cast.
-				c.IdLineaAlbaran = (System.Int64)reader[(int)Obvobex.Altrix.Model.LoteLineaAlbaranColumn.IdLineaAlbaran];
-				c.IdLote = (System.String)reader[(int)Obvobex.Altrix.Model.LoteLineaAlbaranColumn.IdLote];
+				c.IdLineaAlbaran = (System.Int64)reader[(int)Obvobex.Altrix.Model.LoteLineaAlbaranColumn.IdLineaAlbaran - 1];
+				c.IdLote = (System.String)reader[(int)Obvobex.Altrix.Model.LoteLineaAlbaranColumn.IdLote - 1];
 				// Non-nullable columns are cast directly, so a NULL there throws
 				// InvalidCastException. Only ObservacionesLote, IdDocCertificadoAnalisis and
 				// IdSysAlmacen are checked for DBNull.
-				c.Unidades = (System.Decimal)reader[(int)Obvobex.Altrix.Model.LoteLineaAlbaranColumn.Unidades];
-				c.Aviso = (System.Boolean)reader[(int)Obvobex.Altrix.Model.LoteLineaAlbaranColumn.Aviso];
-				c.ObservacionesLote = (reader.IsDBNull(((int)Obvobex.Altrix.Model.LoteLineaAlbaranColumn.ObservacionesLote)))?null:(System.String)reader[(int)Obvobex.Altrix.Model.LoteLineaAlbaranColumn.ObservacionesLote];
-				c.IdDocCertificadoAnalisis = (reader.IsDBNull(((int)Obvobex.Altrix.Model.LoteLineaAlbaranColumn.IdDocCertificadoAnalisis)))?null:(System.String)reader[(int)Obvobex.Altrix.Model.LoteLineaAlbaranColumn.IdDocCertificadoAnalisis];
-				c.PrecioCoste = (System.Decimal)reader[(int)Obvobex.Altrix.Model.LoteLineaAlbaranColumn.PrecioCoste];
-				c.IdSysAlmacen = (reader.IsDBNull(((int)Obvobex.Altrix.Model.LoteLineaAlbaranColumn.IdSysAlmacen)))?null:(System.Int32?)reader[(int)Obvobex.Altrix.Model.LoteLineaAlbaranColumn.IdSysAlmacen];
-				c.Medicado = (System.Boolean)reader[(int)Obvobex.Altrix.Model.LoteLineaAlbaranColumn.Medicado];
-				c.IdLoteLineaAlbaran = (System.Int64)reader[(int)Obvobex.Altrix.Model.LoteLineaAlbaranColumn.IdLoteLineaAlbaran];
+				c.Unidades = (System.Decimal)reader[(int)Obvobex.Altrix.Model.LoteLineaAlbaranColumn.Unidades - 1];
+				c.Aviso = (System.Boolean)reader[(int)Obvobex.Altrix.Model.LoteLineaAlbaranColumn.Aviso - 1];
+				c.ObservacionesLote = (reader.IsDBNull(((int)Obvobex.Altrix.Model.LoteLineaAlbaranColumn.ObservacionesLote - 1)))?null:(System.String)reader[(int)Obvobex.Altrix.Model.LoteLineaAlbaranColumn.ObservacionesLote - 1];
+				c.IdDocCertificadoAnalisis = (reader.IsDBNull(((int)Obvobex.Altrix.Model.LoteLineaAlbaranColumn.IdDocCertificadoAnalisis - 1)))?null:(System.String)reader[(int)Obvobex.Altrix.Model.LoteLineaAlbaranColumn.IdDocCertificadoAnalisis - 1];
+				c.PrecioCoste = (System.Decimal)reader[(int)Obvobex.Altrix.Model.LoteLineaAlbaranColumn.PrecioCoste - 1];
+				c.IdSysAlmacen = (reader.IsDBNull(((int)Obvobex.Altrix.Model.LoteLineaAlbaranColumn.IdSysAlmacen - 1)))?null:(System.Int32?)reader[(int)Obvobex.Altrix.Model.LoteLineaAlbaranColumn.IdSysAlmacen - 1];
+				c.Medicado = (System.Boolean)reader[(int)Obvobex.Altrix.Model.LoteLineaAlbaranColumn.Medicado - 1];
+				c.IdLoteLineaAlbaran = (System.Int64)reader[(int)Obvobex.Altrix.Model.LoteLineaAlbaranColumn.IdLoteLineaAlbaran - 1];
 			// Custom field values are stored as read, so a NULL arrives as DBNull.Value and not as
 			// null.
 			if(columnMetadata != null)
@@ -509,16 +509,16 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			// Reads by ordinal, so the same column-order rule as Fill applies. Custom fields are
 			// not refreshed here.
-			entity.IdLineaAlbaran = (System.Int64)reader[(int)Obvobex.Altrix.Model.LoteLineaAlbaranColumn.IdLineaAlbaran];
-			entity.IdLote = (System.String)reader[(int)Obvobex.Altrix.Model.LoteLineaAlbaranColumn.IdLote];
-			entity.Unidades = (System.Decimal)reader[(int)Obvobex.Altrix.Model.LoteLineaAlbaranColumn.Unidades];
-			entity.Aviso = (System.Boolean)reader[(int)Obvobex.Altrix.Model.LoteLineaAlbaranColumn.Aviso];
-			entity.ObservacionesLote = (reader.IsDBNull(((int)Obvobex.Altrix.Model.LoteLineaAlbaranColumn.ObservacionesLote)))?null:(System.String)reader[(int)Obvobex.Altrix.Model.LoteLineaAlbaranColumn.ObservacionesLote];
-			entity.IdDocCertificadoAnalisis = (reader.IsDBNull(((int)Obvobex.Altrix.Model.LoteLineaAlbaranColumn.IdDocCertificadoAnalisis)))?null:(System.String)reader[(int)Obvobex.Altrix.Model.LoteLineaAlbaranColumn.IdDocCertificadoAnalisis];
-			entity.PrecioCoste = (System.Decimal)reader[(int)Obvobex.Altrix.Model.LoteLineaAlbaranColumn.PrecioCoste];
-			entity.IdSysAlmacen = (reader.IsDBNull(((int)Obvobex.Altrix.Model.LoteLineaAlbaranColumn.IdSysAlmacen)))?null:(System.Int32?)reader[(int)Obvobex.Altrix.Model.LoteLineaAlbaranColumn.IdSysAlmacen];
-			entity.Medicado = (System.Boolean)reader[(int)Obvobex.Altrix.Model.LoteLineaAlbaranColumn.Medicado];
-			entity.IdLoteLineaAlbaran = (System.Int64)reader[(int)Obvobex.Altrix.Model.LoteLineaAlbaranColumn.IdLoteLineaAlbaran];
+			entity.IdLineaAlbaran = (System.Int64)reader[(int)Obvobex.Altrix.Model.LoteLineaAlbaranColumn.IdLineaAlbaran - 1];
+			entity.IdLote = (System.String)reader[(int)Obvobex.Altrix.Model.LoteLineaAlbaranColumn.IdLote - 1];
+			entity.Unidades = (System.Decimal)reader[(int)Obvobex.Altrix.Model.LoteLineaAlbaranColumn.Unidades - 1];
+			entity.Aviso = (System.Boolean)reader[(int)Obvobex.Altrix.Model.LoteLineaAlbaranColumn.Aviso - 1];
+			entity.ObservacionesLote = (reader.IsDBNull(((int)Obvobex.Altrix.Model.LoteLineaAlbaranColumn.ObservacionesLote - 1)))?null:(System.String)reader[(int)Obvobex.Altrix.Model.LoteLineaAlbaranColumn.ObservacionesLote - 1];
+			entity.IdDocCertificadoAnalisis = (reader.IsDBNull(((int)Obvobex.Altrix.Model.LoteLineaAlbaranColumn.IdDocCertificadoAnalisis - 1)))?null:(System.String)reader[(int)Obvobex.Altrix.Model.LoteLineaAlbaranColumn.IdDocCertificadoAnalisis - 1];
+			entity.PrecioCoste = (System.Decimal)reader[(int)Obvobex.Altrix.Model.LoteLineaAlbaranColumn.PrecioCoste - 1];
+			entity.IdSysAlmacen = (reader.IsDBNull(((int)Obvobex.Altrix.Model.LoteLineaAlbaranColumn.IdSysAlmacen - 1)))?null:(System.Int32?)reader[(int)Obvobex.Altrix.Model.LoteLineaAlbaranColumn.IdSysAlmacen - 1];
+			entity.Medicado = (System.Boolean)reader[(int)Obvobex.Altrix.Model.LoteLineaAlbaranColumn.Medicado - 1];
+			entity.IdLoteLineaAlbaran = (System.Int64)reader[(int)Obvobex.Altrix.Model.LoteLineaAlbaranColumn.IdLoteLineaAlbaran - 1];
 			// Only the first row is used; any further rows in the reader stay unread.
 			entity.AcceptChanges();
 		}
