@@ -215,7 +215,6 @@ namespace Obvobex.Altrix.Common.Services
             if (listForm == null)
             {
                 GC.Collect();
-                GC.WaitForFullGCComplete();
                 GC.Collect();
             }
             return listForm;

@@ -317,7 +317,6 @@ namespace Obvobex.Altrix.Common.UI.Views
 			T val = this.tree.Current == null ? default(T) : (T)EntityUtil.GetPropertyValue(this.tree.Current, cellName);
             this.Dispose();
             System.GC.Collect();
-            System.GC.WaitForFullGCComplete();
             System.GC.Collect();
 
 			return val;
