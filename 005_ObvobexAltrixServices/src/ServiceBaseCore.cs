@@ -29,7 +29,7 @@ namespace Obvobex.Altrix.Services
 		protected static readonly string layerExceptionPolicy = "NoneExceptionPolicy";
 
 		/// <summary>
-		/// False: a write opens its own transaction when the scope holds none.
+		/// False: the generated reads that pass it to ValidateOrCreateTransaction open no transaction.
 		/// </summary>
 		protected static readonly bool noTranByDefault = false;
 
@@ -63,7 +63,7 @@ namespace Obvobex.Altrix.Services
 				return transactionManager;
 			}
 			isBorrowedTransaction = ConnectionScope.Current.HasTransaction;
-			transactionManager = ConnectionScope.ValidateOrCreateTransaction(noTranByDefault);
+			transactionManager = ConnectionScope.ValidateOrCreateTransaction();
 			dataProvider = ConnectionScope.Current.DataProvider;
 			return transactionManager;
 		}

@@ -301,7 +301,8 @@ namespace Infragistics.Win.UltraWinGrid
 		public UltraGridLayout Layout { get { return layout; } }
 		public ColumnsCollection Columns { get { return columns; } }
 		public SummarySettingsCollection Summaries { get { return summaries; } }
-		public ColumnFiltersCollection ColumnFilters { get; } = new ColumnFiltersCollection();
+		public ColumnFiltersCollection ColumnFilters { get { columnFilters.band = this; return columnFilters; } }
+		private readonly ColumnFiltersCollection columnFilters = new ColumnFiltersCollection();
 		public SortedColumnsCollection SortedColumns { get { sorted.band = this; return sorted; } }
 		private readonly SortedColumnsCollection sorted = new SortedColumnsCollection();
 		public GroupsCollection Groups { get; } = new GroupsCollection();
@@ -563,7 +564,8 @@ namespace Infragistics.Win.UltraWinGrid
 		private readonly Dictionary<string, ColumnFilter> items = new Dictionary<string, ColumnFilter>();
 		public FilterLogicalOperator LogicalOperator { get; set; }
 		public ColumnFilter this[UltraGridColumn column] { get { ColumnFilter f; if (!items.TryGetValue(column.Key, out f)) items[column.Key] = f = new ColumnFilter(column); return f; } }
-		public ColumnFilter this[string key] { get { ColumnFilter f; items.TryGetValue(key, out f); return f; } }
+		internal UltraGridBand band;
+		public ColumnFilter this[string key] { get { ColumnFilter f; if (!items.TryGetValue(key, out f) && band != null && band.Columns.Exists(key)) f = this[band.Columns[key]]; return f; } }
 		public int Count { get { return items.Count; } }
 		public void ClearAllFilters() { foreach (ColumnFilter f in items.Values) f.ClearFilterConditions(); }
 		public bool Matches(object item)

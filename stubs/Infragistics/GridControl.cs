@@ -474,6 +474,7 @@ namespace Infragistics.Win.UltraWinGrid
 				layout.Bands[0].Bind(manager.GetItemProperties());
 				RefreshView();
 			}
+			else if (e.ListChangedType == ListChangedType.ItemAdded || e.ListChangedType == ListChangedType.ItemDeleted) RebuildRows();
 		}
 
 		/// <summary>Builds the DataGridView's columns from band 0's columns.</summary>
@@ -662,10 +663,12 @@ namespace Infragistics.Win.UltraWinGrid
 			}
 		}
 
+		private UltraGridCell leaving;
 		public UltraGridCell ActiveCell
 		{
 			get
 			{
+				if (leaving != null) return leaving;
 				DataGridViewCell c = view.CurrentCell;
 				return c == null ? null : CellAt(c.RowIndex, c.ColumnIndex);
 			}
@@ -847,7 +850,8 @@ namespace Infragistics.Win.UltraWinGrid
 			if (building) return;
 			UltraGridCell cell = ActiveCell;
 			if (lastCell != null && (cell == null || lastCell.Row != cell.Row)) { CancelEventArgs c = new CancelEventArgs(); OnBeforeRowDeactivate(c); }
-			if (lastCell != null) OnBeforeCellDeactivate(new CancelEventArgs());
+			// the cell being left stays the active one while it is deactivated
+			if (lastCell != null) { leaving = lastCell; try { OnBeforeCellDeactivate(new CancelEventArgs()); } finally { leaving = null; } }
 			if (cell != null)
 			{
 				OnBeforeCellActivate(new CancelableCellEventArgs(cell));

@@ -554,6 +554,8 @@ namespace Infragistics.Win.UltraWinToolbars
 			foreach (ToolBase t in AllTools()) t.items.Clear();
 			foreach (UltraToolbar tb in toolbars)
 			{
+				// A designer fills a toolbar before the manager holds its root tools: its instances join them here.
+				foreach (ToolBase t in tb.Tools) if (t.root == null && tools.Exists(t.Key) && tools[t.Key] != t) { t.root = tools[t.Key]; t.manager = this; }
 				UltraToolbarsDockArea area = Area(tb.DockedPosition);
 				if (tb.strip == null || tb.strip.IsDisposed)
 				{

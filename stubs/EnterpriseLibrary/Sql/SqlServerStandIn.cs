@@ -39,7 +39,8 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.Sql
 			string file = Path.GetFullPath(Path.Combine(folder, catalog + ".db"));
 			if (!File.Exists(file))
 				CreateCatalog(file);
-			return "Data Source=" + file + ";Version=3;";
+			// Mono.Data.Sqlite sets the journal mode on every open (Delete unless told): keep the catalog's WAL
+			return "Data Source=" + file + ";Version=3;Journal Mode=WAL;";
 		}
 
 		private static string Value(DbConnectionStringBuilder builder, params string[] keys)

@@ -54,13 +54,16 @@ namespace Obvobex.Altrix.Data
 		/// <summary>The open transaction of the scope, or a new one.</summary>
 		public static TransactionManager ValidateOrCreateTransaction()
 		{
-			return ValidateOrCreateTransaction(false);
+			return ValidateOrCreateTransaction(true);
 		}
 
-		/// <summary>The open transaction of the scope; a new one only when noTranByDefault is false.</summary>
-		public static TransactionManager ValidateOrCreateTransaction(bool noTranByDefault)
+		/// <summary>
+		/// The open transaction of the scope; a new one only when createTransaction is true (AxTransaction
+		/// passes true; the services' reads pass their noTranByDefault, false, and run without one).
+		/// </summary>
+		public static TransactionManager ValidateOrCreateTransaction(bool createTransaction)
 		{
-			if (!Current.HasTransaction && !noTranByDefault)
+			if (!Current.HasTransaction && createTransaction)
 				return CreateTransaction();
 			return Current.HasTransaction ? Current.TransactionManager : null;
 		}

@@ -60,10 +60,15 @@ namespace Obvobex.Altrix.Common.Commands
 				ctrl.Invoke(internalMessageReceived, e.Notificaciones);
 		}
 
+		/// <summary>
+		/// A view made here already reads the new messages itself; they are added only to one that was open.
+		/// </summary>
 		private void MessageReceivedExec(TList<Notificacion> notificaciones)
 		{
+			bool open = messageView != null;
 			Show();
-			messageView.Add(notificaciones);
+			if (open)
+				messageView.Add(notificaciones);
 		}
 
 		[EventSubscriber("event://OnUserChanged", IsBackground=false)]

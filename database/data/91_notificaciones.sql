@@ -1,0 +1,5 @@
+-- Default values of the notifications (Notify.Send creates them through AppService.Create): a number
+-- from the series Notificacion, the date they are sent and, when no sender is given, the user.
+UPDATE [LineaTabla] SET [ValorPorDefecto] = '{serie:Notificacion}' WHERE [IdTabla] = 262 AND [Campo] = 'IdNotificacion';
+UPDATE [LineaTabla] SET [ValorPorDefecto] = '{now}' WHERE [IdTabla] = 262 AND [Campo] = 'Fecha';
+UPDATE [LineaTabla] SET [ValorPorDefecto] = '{idusuario}' WHERE [IdTabla] = 262 AND [Campo] = 'De';

@@ -1,0 +1,84 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using Obvobex.Altrix.Common;
+using Obvobex.Altrix.Common.Controls;
+using Obvobex.Altrix.Common.Core.Security;
+using DataGrid = Obvobex.Altrix.Common.Controls.DataGrid;
+using Obvobex.Altrix.Common.UI.Views;
+using Obvobex.Altrix.Core;
+using Obvobex.Altrix.Core.Services;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Services;
+using Infragistics.Win.UltraWinGrid;
+using Infragistics.Win.UltraWinToolbars;
+using Xunit;
+
+namespace Obvobex.Altrix.Tests
+{
+	/// <summary>
+	/// Jobs 42-45 on the started program (ShellTests.Shell), logged in as the administrator.
+	/// </summary>
+	public class ViewTestsMessages
+	{
+		private static void LoggedIn(Action test)
+		{
+			ShellTests.Shell.ToString();
+			lock (ShellTests.Shell)
+			{
+				Assert.True(AltrixPrincipal.Login("admin", "admin", new AppEmpresaService().GetEmpresasActivas()[0]));
+				ShellTests.Shell.Show();
+				try { test(); }
+				finally { ShellTests.Shell.Hide(); AltrixPrincipal.Logout(); }
+			}
+		}
+
+		/// <summary>Runs the action answering the message boxes it shows with the given result.</summary>
+		private static void Answering(DialogResult answer, Action action)
+		{
+			Timer timer = new Timer { Interval = 100 };
+			timer.Tick += delegate
+			{
+				foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+					f.DialogResult = answer;
+			};
+			timer.Start();
+			try { action(); }
+			finally { timer.Dispose(); }
+		}
+
+		/// <summary>Clicks the tool of the view's toolbar.</summary>
+		private static void Click(Control view, string key)
+		{
+			UltraToolbarsDockArea[] areas = view.Controls.OfType<UltraToolbarsDockArea>().ToArray();
+			string caption = areas.First(a => a.ToolbarsManager != null).ToolbarsManager.Tools[key].SharedProps.Caption;
+			areas.SelectMany(a => a.Controls.OfType<ToolStrip>()).SelectMany(s => s.Items.Cast<ToolStripItem>()).First(i => i.Text == caption).PerformClick();
+		}
+
+		[Fact]
+		public void MessagesArriveWithADesktopAlertAndAreReadDeletedAndPurged()
+		{
+			LoggedIn(delegate
+			{
+				IMessagingService messaging = AltrixApp.Services.Get<IMessagingService>();
+				// A message to be read in a dialog opens the inbox, which shows it and marks it read
+				Notify.Send("jefe", "admin", "Pedido 7 servido", "Revisar el albarán", TipoNotificacion.Informativo, ModoNotificacion.Dialogo);
+				Answering(DialogResult.OK, messaging.Refresh);
+				MessageView view = (MessageView)AltrixUI.Shell.Views.Get(typeof(MessageView));
+				DataGrid grid = view.Controls.OfType<DataGrid>().Single();
+				UltraGridRow row = grid.Rows.Single(r => ((MensajeAdapter)r.ListObject).Subject == "Pedido 7 servido");
+				long id = ((MensajeAdapter)row.ListObject).Id;
+				Assert.NotNull(EstadoNotificacionService.Instance.GetByIdNotificacionIdUsuario(id, "admin").FechaLectura);
+				// The next one, with the inbox open, raises a desktop alert
+				Notify.Send("jefe", "admin", "Pedido 8 servido", "Revisar", TipoNotificacion.Alerta);
+				messaging.Refresh();
+				Assert.Contains(Application.OpenForms.Cast<Form>(), f => f.Text.Contains("Pedido 8 servido"));
+				row.Selected = true;
+				Answering(DialogResult.Yes, () => Click(view, "Clear"));
+				Assert.NotNull(EstadoNotificacionService.Instance.GetByIdNotificacionIdUsuario(id, "admin").FechaBorrado);
+				Answering(DialogResult.Yes, () => Click(view, "Purge"));
+				Assert.Null(NotificacionService.Instance.GetByIdNotificacion(id));
+			});
+		}
+	}
+}
