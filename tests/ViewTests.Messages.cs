@@ -3,6 +3,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Obvobex.Altrix.Common;
 using Obvobex.Altrix.Common.Controls;
+using Obvobex.Altrix.Common.Services;
 using Obvobex.Altrix.Common.Core.Security;
 using DataGrid = Obvobex.Altrix.Common.Controls.DataGrid;
 using Obvobex.Altrix.Common.UI.Views;
@@ -78,6 +79,23 @@ namespace Obvobex.Altrix.Tests
 				Assert.NotNull(EstadoNotificacionService.Instance.GetByIdNotificacionIdUsuario(id, "admin").FechaBorrado);
 				Answering(DialogResult.Yes, () => Click(view, "Purge"));
 				Assert.Null(NotificacionService.Instance.GetByIdNotificacion(id));
+			});
+		}
+
+		[Fact]
+		public void UserAndMachineSettingsAreSavedAndReadBackAfterARestart()
+		{
+			LoggedIn(delegate
+			{
+				ISettingsService settings = AltrixApp.Services.Get<ISettingsService>();
+				settings.Set("UltimoInforme", "Ventas por cliente");
+				settings.SetLocal("DefaultPrinter", "PDF");
+				settings.SaveObject("Estilos.dat", new[] { "Rojo", "Negrita" });
+				ISettingsService restarted = new SettingsService();
+				Assert.Equal("Ventas por cliente", restarted.Get<string>("UltimoInforme"));
+				Assert.Null(restarted.Get<string>("otro", "UltimoInforme"));
+				Assert.Equal("PDF", restarted.GetLocal<string>("DefaultPrinter"));
+				Assert.Equal(new[] { "Rojo", "Negrita" }, restarted.GetObject<string[]>("Estilos.dat"));
 			});
 		}
 	}

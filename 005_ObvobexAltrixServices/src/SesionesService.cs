@@ -44,13 +44,13 @@ namespace Obvobex.Altrix.Services
 			//Solo se rellena una sola vez al iniciar aplicación
 			if (string.IsNullOrEmpty(AppService.GetGlobalVariable("{app:ShellVersion}")))
 			{
-				// These values are added only while the global variable is empty. After the first
-				// session they are reused, not read from the files again.
-				AltrixApp.Variables.Add("ShellVersion", FileVersionInfo.GetVersionInfo(Assembly.GetExecutingAssembly().Location).ProductVersion);
+				// These values are set only while the global variable is empty (a file with no
+				// version or product name, as mono's own under Mono, leaves it empty for the next session).
+				AltrixApp.Variables["ShellVersion"] = FileVersionInfo.GetVersionInfo(Assembly.GetExecutingAssembly().Location).ProductVersion;
 			}
 			if (string.IsNullOrEmpty(AppService.GetGlobalVariable("{app:ClientName}")))
 			{
-				AltrixApp.Variables.Add("ClientName", FileVersionInfo.GetVersionInfo(System.Diagnostics.Process.GetCurrentProcess().MainModule.FileName).ProductName);
+				AltrixApp.Variables["ClientName"] = FileVersionInfo.GetVersionInfo(System.Diagnostics.Process.GetCurrentProcess().MainModule.FileName).ProductName;
 			}
 			// Version and name are read back from the globals, so every session in this process
 			// records the same values.
