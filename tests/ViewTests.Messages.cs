@@ -1,4 +1,8 @@
 using System;
+using System.Diagnostics;
+using System.IO;
+using System.Net.Mail;
+
 using System.Linq;
 using System.Windows.Forms;
 using Obvobex.Altrix.Common;
@@ -48,12 +52,12 @@ namespace Obvobex.Altrix.Tests
 			finally { timer.Dispose(); }
 		}
 
-		/// <summary>Clicks the tool of the view's toolbar.</summary>
-		private static void Click(Control view, string key)
+		/// <summary>Clicks the tool of the view's toolbar with the caption of the resource.</summary>
+		private static void Click(Control view, string resource)
 		{
-			UltraToolbarsDockArea[] areas = view.Controls.OfType<UltraToolbarsDockArea>().ToArray();
-			string caption = areas.First(a => a.ToolbarsManager != null).ToolbarsManager.Tools[key].SharedProps.Caption;
-			areas.SelectMany(a => a.Controls.OfType<ToolStrip>()).SelectMany(s => s.Items.Cast<ToolStripItem>()).First(i => i.Text == caption).PerformClick();
+			string caption = AltrixApp.Services.Get<IResourcesService>().GetString(resource);
+			view.Controls.OfType<UltraToolbarsDockArea>().SelectMany(a => a.Controls.OfType<ToolStrip>())
+				.SelectMany(s => s.Items.Cast<ToolStripItem>()).First(i => i.Text == caption).PerformClick();
 		}
 
 		[Fact]
@@ -75,9 +79,9 @@ namespace Obvobex.Altrix.Tests
 				messaging.Refresh();
 				Assert.Contains(Application.OpenForms.Cast<Form>(), f => f.Text.Contains("Pedido 8 servido"));
 				row.Selected = true;
-				Answering(DialogResult.Yes, () => Click(view, "Clear"));
+				Answering(DialogResult.Yes, () => Click(view, "ClearAlert"));
 				Assert.NotNull(EstadoNotificacionService.Instance.GetByIdNotificacionIdUsuario(id, "admin").FechaBorrado);
-				Answering(DialogResult.Yes, () => Click(view, "Purge"));
+				Answering(DialogResult.Yes, () => Click(view, "PurgeAlerts"));
 				Assert.Null(NotificacionService.Instance.GetByIdNotificacion(id));
 			});
 		}
@@ -96,6 +100,33 @@ namespace Obvobex.Altrix.Tests
 				Assert.Null(restarted.Get<string>("otro", "UltimoInforme"));
 				Assert.Equal("PDF", restarted.GetLocal<string>("DefaultPrinter"));
 				Assert.Equal(new[] { "Rojo", "Negrita" }, restarted.GetObject<string[]>("Estilos.dat"));
+			});
+		}
+
+		[Fact]
+		public void AMailComposedInMailViewReachesTheSmtpServer()
+		{
+			LoggedIn(delegate
+			{
+				int port = new Random().Next(20000, 30000);
+				AltrixContext.Current.Config.SMTPPort = port;
+				ProcessStartInfo start = new ProcessStartInfo("/usr/bin/python3", "-m aiosmtpd -n -l 127.0.0.1:" + port) { UseShellExecute = false, RedirectStandardOutput = true };
+				using (Process smtp = Process.Start(start))
+				using (Form window = new Form())
+				{
+					try
+					{
+						System.Threading.Thread.Sleep(1500);
+						AltrixApp.Services.Get<IAppService>().ComposeMessage(window, "ana@example.com", null, "Factura 12", "Adjunta la factura", new Attachment(new MemoryStream(new byte[] { 1 }), "F12.pdf"));
+						window.Show();
+						Click(window.Controls.OfType<MailView>().Single(), "Send");
+						Assert.False(window.Visible);
+					}
+					finally { smtp.Kill(); }
+					string received = smtp.StandardOutput.ReadToEnd();
+					Assert.Contains("Subject: Factura 12", received);
+					Assert.Contains("F12.pdf", received);
+				}
 			});
 		}
 	}

@@ -20,6 +20,15 @@ namespace Obvobex.Altrix.Common.UI.Views
             InitializeComponent();
             uiManager = new UIManager(this, ToolbarButtonStyle.GlassButtonTextOnImage);
             uiManager.Toolbars[0].Settings.FillEntireRow = Infragistics.Win.DefaultableBoolean.True;
+            // The view's tools: ToolClicked names each one by its tag, its caption comes from the resources
+            foreach (string key in new string[] { "Send", "Attach" })
+            {
+                Infragistics.Win.UltraWinToolbars.ButtonTool tool = new Infragistics.Win.UltraWinToolbars.ButtonTool(key);
+                tool.SharedProps.Tag = key;
+                tool.SharedProps.Caption = AltrixApp.Services.Get<IResourcesService>().GetString(key);
+                uiManager.Tools.Add(tool);
+                uiManager.Toolbars[0].Tools.AddTool(key);
+            }
             uiManager.ToolClicked += OnToolClick;
         }
 
@@ -31,8 +40,8 @@ namespace Obvobex.Altrix.Common.UI.Views
             txtSubject.Text = subject;
             txtBody.Text = body;
             // Copies the caller's array into a list so later picks add to the list, not the array;
-            // a null array throws here.
-            this.attachments = new List<Attachment>(attachments);
+            // ComposeMessage(to, subject, body) passes none.
+            this.attachments = new List<Attachment>(attachments ?? new Attachment[0]);
             ActualizaTextoAdjuntos();
         }
 
