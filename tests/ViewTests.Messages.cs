@@ -129,5 +129,22 @@ namespace Obvobex.Altrix.Tests
 				}
 			});
 		}
+
+		[Fact]
+		public void ADashboardOpensWithTheItemsOfItsSavedLayout()
+		{
+			LoggedIn(delegate
+			{
+				PortalLayoutModel model = new PortalLayoutModel { Columns = 2, Rows = 1 };
+				model.Items.Add(new PortalLayoutModel.PortalItemLayoutModel { Title = "Notas", TypeName = "Obvobex.Altrix.Common.UI.Views.TextView, Obvobex.Altrix.Common", Width = 200, Height = 150, ColumnSpan = 1, RowSpan = 1 });
+				SettingService.Instance.Serialize(new Setting { Nombre = "Dashboard", Descripcion = "Ventas" }, model);
+				Answering(DialogResult.OK, () => AltrixUI.ExecuteCommand("sys://ViewCommand?type=Obvobex.Altrix.Common.UI.Views.PortalView,Obvobex.Altrix.Common&item=Ventas&location=DockedTop"));
+				Application.DoEvents();
+				PortalView view = (PortalView)AltrixUI.Shell.Views.Get(typeof(PortalView));
+				PortalItemView item = view.Controls.OfType<PortalLayout>().Single().Controls.OfType<PortalItemView>().Single();
+				Assert.Equal("Notas", item.Title);
+				Assert.IsType<TextView>(item.Control);
+			});
+		}
 	}
 }

@@ -1012,6 +1012,8 @@ namespace Infragistics.Win.UltraWinGrid
 			combo.Dock = DockStyle.Fill;
 			combo.DropDownStyle = ComboBoxStyle.DropDown;
 			combo.BindingContext = new BindingContext();
+			// its rows are there before it is placed on a form (e.g. in a toolbar)
+			BindingContext = new BindingContext();
 			Controls.Add(combo);
 			combo.BringToFront();
 			view.Visible = false;
@@ -1056,7 +1058,18 @@ namespace Infragistics.Win.UltraWinGrid
 		public event EventHandler AfterCloseUp;
 		public event Infragistics.Win.UltraWinEditors.EditorButtonEventHandler EditorButtonClick;
 
-		public override string Text { get { return combo == null ? base.Text : combo.Text; } set { if (combo == null) base.Text = value; else { setting = true; combo.Text = value; setting = false; } } }
+		public override string Text
+		{
+			get { return combo == null ? base.Text : combo.Text; }
+			set
+			{
+				if (combo == null) { base.Text = value; return; }
+				setting = true; combo.Text = value; setting = false;
+				// a text that is an item's selects its row, as typing it does
+				UltraGridRow match = string.IsNullOrEmpty(value) ? null : Rows.FirstOrDefault(r => string.Equals(DisplayOf(r), value, StringComparison.CurrentCultureIgnoreCase));
+				if (match != null) Value = ValueOf(match);
+			}
+		}
 
 		public UltraGridRow SelectedRow
 		{
@@ -1071,6 +1084,7 @@ namespace Infragistics.Win.UltraWinGrid
 			{
 				if (Equals(this.value, value)) return;
 				this.value = value;
+				if (combo.Items.Count != Rows.Count) FillItems();
 				setting = true;
 				UltraGridRow r = Rows.FirstOrDefault(x => Equals(ValueOf(x), value) || (value != null && ValueOf(x) != null && ValueOf(x).ToString() == value.ToString()));
 				combo.SelectedIndex = r == null ? -1 : Rows.IndexOf(r);

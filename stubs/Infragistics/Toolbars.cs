@@ -423,8 +423,8 @@ namespace Infragistics.Win.UltraWinToolbars
 		public UltraToolbar this[string key] { get { UltraToolbar t = items.Find(x => x.Key == key); if (t == null) throw new KeyNotFoundException("Toolbar not found: " + key); return t; } }
 		public bool Exists(string key) { return items.Exists(x => x.Key == key); }
 		public UltraToolbar AddToolbar(string key) { UltraToolbar t = new UltraToolbar(key); Add(t); return t; }
-		public void Add(UltraToolbar toolbar) { toolbar.manager = manager; items.Add(toolbar); manager.Changed(); }
-		public void AddRange(UltraToolbar[] toolbars) { foreach (UltraToolbar t in toolbars) { t.manager = manager; items.Add(t); } manager.Changed(); }
+		public void Add(UltraToolbar toolbar) { toolbar.manager = manager; items.Add(toolbar); manager.AdoptTools(toolbar, true); manager.Changed(); }
+		public void AddRange(UltraToolbar[] toolbars) { foreach (UltraToolbar t in toolbars) { t.manager = manager; items.Add(t); manager.AdoptTools(t, true); } manager.Changed(); }
 		public void Remove(UltraToolbar toolbar) { items.Remove(toolbar); manager.Changed(); }
 		public void Clear() { items.Clear(); manager.Changed(); }
 		public IEnumerator<UltraToolbar> GetEnumerator() { return items.ToList().GetEnumerator(); }
@@ -554,8 +554,7 @@ namespace Infragistics.Win.UltraWinToolbars
 			foreach (ToolBase t in AllTools()) t.items.Clear();
 			foreach (UltraToolbar tb in toolbars)
 			{
-				// A designer fills a toolbar before the manager holds its root tools: its instances join them here.
-				foreach (ToolBase t in tb.Tools) if (t.root == null && tools.Exists(t.Key) && tools[t.Key] != t) { t.root = tools[t.Key]; t.manager = this; }
+				AdoptTools(tb);
 				UltraToolbarsDockArea area = Area(tb.DockedPosition);
 				if (tb.strip == null || tb.strip.IsDisposed)
 				{
@@ -571,6 +570,22 @@ namespace Infragistics.Win.UltraWinToolbars
 				tb.strip.Visible = tb.Visible;
 			}
 			foreach (KeyValuePair<Control, string> p in contextMenus.ToList()) SetContextMenuUltra(p.Key, p.Value);
+		}
+
+		/// <summary>
+		/// A toolbar filled before it joined the manager: its tools join the manager's root tools of
+		/// their key (a designer adds those after, so this waits for EndInit), or become root tools themselves.
+		/// </summary>
+		internal void AdoptTools(UltraToolbar tb, bool joining = false)
+		{
+			if (joining && updating > 0) return;
+			foreach (ToolBase t in tb.Tools)
+			{
+				if (t.root != null) continue;
+				if (!tools.Exists(t.Key)) tools.AddInstance(t);
+				else if (tools[t.Key] != t) t.root = tools[t.Key];
+				t.manager = this;
+			}
 		}
 
 		private IEnumerable<ToolBase> AllTools()
