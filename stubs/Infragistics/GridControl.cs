@@ -467,6 +467,14 @@ namespace Infragistics.Win.UltraWinGrid
 			if (dataSource != null && (manager == null || BindingContext == null || BindingContext[dataSource, dataMember] != manager)) SetDataBinding(dataSource, dataMember);
 		}
 
+		// Under Mono a grid may see no BindingContextChanged after its view is placed (a second
+		// inbox view did not): a source set before that is bound when the grid is created
+		protected override void OnCreateControl()
+		{
+			base.OnCreateControl();
+			if (dataSource != null && manager == null && BindingContext != null) SetDataBinding(dataSource, dataMember);
+		}
+
 		private void Manager_ListChanged(object sender, ListChangedEventArgs e)
 		{
 			if (e.ListChangedType == ListChangedType.PropertyDescriptorAdded || e.ListChangedType == ListChangedType.PropertyDescriptorDeleted || e.ListChangedType == ListChangedType.PropertyDescriptorChanged)
@@ -474,6 +482,7 @@ namespace Infragistics.Win.UltraWinGrid
 				layout.Bands[0].Bind(manager.GetItemProperties());
 				RefreshView();
 			}
+			else if (e.ListChangedType == ListChangedType.ItemAdded || e.ListChangedType == ListChangedType.ItemDeleted) RebuildRows();
 		}
 
 		/// <summary>Builds the DataGridView's columns from band 0's columns.</summary>
@@ -1016,6 +1025,8 @@ namespace Infragistics.Win.UltraWinGrid
 			combo.Dock = DockStyle.Fill;
 			combo.DropDownStyle = ComboBoxStyle.DropDown;
 			combo.BindingContext = new BindingContext();
+			// its rows are there before it is placed on a form (e.g. in a toolbar)
+			BindingContext = new BindingContext();
 			Controls.Add(combo);
 			combo.BringToFront();
 			view.Visible = false;
@@ -1060,7 +1071,18 @@ namespace Infragistics.Win.UltraWinGrid
 		public event EventHandler AfterCloseUp;
 		public event Infragistics.Win.UltraWinEditors.EditorButtonEventHandler EditorButtonClick;
 
-		public override string Text { get { return combo == null ? base.Text : combo.Text; } set { if (combo == null) base.Text = value; else { setting = true; combo.Text = value; setting = false; } } }
+		public override string Text
+		{
+			get { return combo == null ? base.Text : combo.Text; }
+			set
+			{
+				if (combo == null) { base.Text = value; return; }
+				setting = true; combo.Text = value; setting = false;
+				// a text that is an item's selects its row, as typing it does
+				UltraGridRow match = string.IsNullOrEmpty(value) ? null : Rows.FirstOrDefault(r => string.Equals(DisplayOf(r), value, StringComparison.CurrentCultureIgnoreCase));
+				if (match != null) Value = ValueOf(match);
+			}
+		}
 
 		public UltraGridRow SelectedRow
 		{

@@ -1,0 +1,148 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Net.Mail;
+using System.Windows.Forms;
+using Obvobex.Altrix.Common;
+using Obvobex.Altrix.Common.Controls;
+using Obvobex.Altrix.Common.Services;
+using Obvobex.Altrix.Common.Core.Security;
+using DataGrid = Obvobex.Altrix.Common.Controls.DataGrid;
+using Obvobex.Altrix.Common.UI.Views;
+using Obvobex.Altrix.Core;
+using Obvobex.Altrix.Core.Services;
+using Obvobex.Altrix.Data;
+using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Services;
+using Infragistics.Win.UltraWinGrid;
+using Infragistics.Win.UltraWinToolbars;
+using Xunit;
+
+namespace Obvobex.Altrix.Tests
+{
+	/// <summary>
+	/// Jobs 42, 43 and 45 on the started program (ShellTests.Shell), logged in as the administrator.
+	/// </summary>
+	public class ViewTestsMessages
+	{
+		private static void LoggedIn(Action test)
+		{
+			AltrixSession.LogIn();
+			// views that earlier sessions hid (e.g. the inbox, on logout) go first
+			AltrixUI.Shell.Views.CloseAll();
+			ShellTests.Shell.Show();
+			try { test(); }
+			finally { AltrixUI.Shell.Views.CloseAll(); ShellTests.Shell.Hide(); AltrixPrincipal.Logout(); ConnectionScope.Clear(); }
+		}
+
+		/// <summary>Runs the action answering the message boxes it shows with the given result.</summary>
+		private static void Answering(DialogResult answer, Action action)
+		{
+			Timer timer = new Timer { Interval = 100 };
+			timer.Tick += delegate
+			{
+				foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+					f.DialogResult = answer;
+			};
+			timer.Start();
+			try { action(); }
+			finally { timer.Dispose(); }
+		}
+
+		/// <summary>Clicks the tool of the view's toolbar with the caption of the resource.</summary>
+		private static void Click(Control view, string resource)
+		{
+			string caption = AltrixApp.Services.Get<IResourcesService>().GetString(resource);
+			view.Controls.OfType<UltraToolbarsDockArea>().SelectMany(a => a.Controls.OfType<ToolStrip>())
+				.SelectMany(s => s.Items.Cast<ToolStripItem>()).First(i => i.Text == caption).PerformClick();
+		}
+
+		[Fact]
+		public void MessagesArriveWithADesktopAlertAndAreReadDeletedAndPurged()
+		{
+			LoggedIn(delegate
+			{
+				IMessagingService messaging = AltrixApp.Services.Get<IMessagingService>();
+				// A message to be read in a dialog opens the inbox, which shows it and marks it read
+				Notify.Send("jefe", "admin", "Pedido 7 servido", "Revisar el albarán", TipoNotificacion.Informativo, ModoNotificacion.Dialogo);
+				Answering(DialogResult.OK, messaging.Refresh);
+				MessageView view = (MessageView)AltrixUI.Shell.Views.Get(typeof(MessageView));
+				DataGrid grid = view.Controls.OfType<DataGrid>().Single();
+				UltraGridRow row = grid.Rows.Single(r => ((MensajeAdapter)r.ListObject).Subject == "Pedido 7 servido");
+				long id = ((MensajeAdapter)row.ListObject).Id;
+				Assert.NotNull(EstadoNotificacionService.Instance.GetByIdNotificacionIdUsuario(id, "admin").FechaLectura);
+				// The next one, with the inbox open, raises a desktop alert
+				Notify.Send("jefe", "admin", "Pedido 8 servido", "Revisar", TipoNotificacion.Alerta);
+				messaging.Refresh();
+				Assert.Contains(Application.OpenForms.Cast<Form>(), f => f.Text.Contains("Pedido 8 servido"));
+				row.Selected = true;
+				Answering(DialogResult.Yes, () => Click(view, "ClearAlert"));
+				Assert.NotNull(EstadoNotificacionService.Instance.GetByIdNotificacionIdUsuario(id, "admin").FechaBorrado);
+				Answering(DialogResult.Yes, () => Click(view, "PurgeAlerts"));
+				Assert.Null(NotificacionService.Instance.GetByIdNotificacion(id));
+			});
+		}
+
+		[Fact]
+		public void UserAndMachineSettingsAreSavedAndReadBackAfterARestart()
+		{
+			LoggedIn(delegate
+			{
+				ISettingsService settings = AltrixApp.Services.Get<ISettingsService>();
+				settings.Set("UltimoInforme", "Ventas por cliente");
+				settings.SetLocal("DefaultPrinter", "PDF");
+				settings.SaveObject("Estilos.dat", new[] { "Rojo", "Negrita" });
+				ISettingsService restarted = new SettingsService();
+				Assert.Equal("Ventas por cliente", restarted.Get<string>("UltimoInforme"));
+				Assert.Null(restarted.Get<string>("otro", "UltimoInforme"));
+				Assert.Equal("PDF", restarted.GetLocal<string>("DefaultPrinter"));
+				Assert.Equal(new[] { "Rojo", "Negrita" }, restarted.GetObject<string[]>("Estilos.dat"));
+			});
+		}
+
+		[Fact]
+		public void AMailComposedInMailViewReachesTheSmtpServer()
+		{
+			LoggedIn(delegate
+			{
+				int port = AltrixSession.FreePort();
+				AltrixContext.Current.Config.SMTPPort = port;
+				ProcessStartInfo start = new ProcessStartInfo("/usr/bin/python3", "-m aiosmtpd -n -l 127.0.0.1:" + port) { UseShellExecute = false, RedirectStandardOutput = true };
+				using (Process smtp = Process.Start(start))
+				using (Form window = new Form())
+				{
+					try
+					{
+						System.Threading.Thread.Sleep(1500);
+						AltrixApp.Services.Get<IAppService>().ComposeMessage(window, "ana@example.com", null, "Factura 12", "Adjunta la factura", new Attachment(new MemoryStream(new byte[] { 1 }), "F12.pdf"));
+						window.Show();
+						Click(window.Controls.OfType<MailView>().Single(), "Send");
+						Assert.False(window.Visible);
+					}
+					finally { smtp.Kill(); }
+					string received = smtp.StandardOutput.ReadToEnd();
+					Assert.Contains("Subject: Factura 12", received);
+					Assert.Contains("F12.pdf", received);
+				}
+			});
+		}
+
+		[Fact]
+		public void ADashboardOpensWithTheItemsOfItsSavedLayout()
+		{
+			LoggedIn(delegate
+			{
+				PortalLayoutModel model = new PortalLayoutModel { Columns = 2, Rows = 1 };
+				model.Items.Add(new PortalLayoutModel.PortalItemLayoutModel { Title = "Notas", TypeName = "Obvobex.Altrix.Common.UI.Views.TextView, Obvobex.Altrix.Common", Width = 200, Height = 150, ColumnSpan = 1, RowSpan = 1 });
+				SettingService.Instance.Serialize(new Setting { Nombre = "Dashboard", Descripcion = "Ventas" }, model);
+				Answering(DialogResult.OK, () => AltrixUI.ExecuteCommand("sys://ViewCommand?type=Obvobex.Altrix.Common.UI.Views.PortalView,Obvobex.Altrix.Common&item=Ventas&location=DockedTop"));
+				Application.DoEvents();
+				PortalView view = (PortalView)AltrixUI.Shell.Views.Get(typeof(PortalView));
+				PortalItemView item = view.Controls.OfType<PortalLayout>().Single().Controls.OfType<PortalItemView>().Single();
+				Assert.Equal("Notas", item.Title);
+				Assert.IsType<TextView>(item.Control);
+			});
+		}
+	}
+}
