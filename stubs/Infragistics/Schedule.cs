@@ -1,7 +1,7 @@
 // Stand-in for Infragistics.Win.UltraWinSchedule: the calendar info (appointments and owners),
 // the calendar look, and the views. The day, week and month views paint their days as boxes with
-// the appointments of each day in them (time, subject); clicking selects, double-clicking raises
-// the appointment edit event. The multi-month view is a Windows Forms MonthCalendar.
+// the appointments of each day in them (time, subject); clicking selects, dragging an appointment
+// to another day moves it, double-clicking raises the appointment edit event. The multi-month view is a Windows Forms MonthCalendar.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -321,6 +321,7 @@ namespace Infragistics.Win.UltraWinSchedule
 	public abstract class UltraScheduleControlBase : Control, ISupportInitialize
 	{
 		private UltraCalendarInfo info;
+		private Appointment dragged;
 		private readonly List<KeyValuePair<Rectangle, Appointment>> appointmentRects = new List<KeyValuePair<Rectangle, Appointment>>();
 		private readonly List<KeyValuePair<Rectangle, DateTime>> dayRects = new List<KeyValuePair<Rectangle, DateTime>>();
 
@@ -419,7 +420,23 @@ namespace Infragistics.Win.UltraWinSchedule
 			Day d = GetDayFromPoint(e.Location);
 			if ((ModifierKeys & Keys.Control) == 0) info.SelectedAppointments.Clear();
 			if (a != null) info.SelectedAppointments.Add(a);
+			dragged = e.Button == MouseButtons.Left && a != null && !a.Locked ? a : null;
 			if (d != null) { info.SelectedDateRanges.Clear(); info.SelectedDateRanges.Add(d.Date); info.ActivateDay(d.Date); }
+			Invalidate();
+		}
+
+		/// <summary>An appointment pressed on and let go over another day moves there, at its own time.</summary>
+		protected override void OnMouseUp(MouseEventArgs e)
+		{
+			base.OnMouseUp(e);
+			Appointment a = dragged;
+			dragged = null;
+			Day d = a == null ? null : GetDayFromPoint(e.Location);
+			if (d == null || d.Date == a.StartDateTime.Date) return;
+			a.Move(d.Date + a.StartDateTime.TimeOfDay);
+			List<Appointment> moved = new List<Appointment> { a };
+			if (ActivitiesDragComplete != null) ActivitiesDragComplete(this, new ActivitiesDragCompleteEventArgs(moved));
+			if (AppointmentsDragComplete != null) AppointmentsDragComplete(this, new AppointmentsDragCompleteEventArgs(moved));
 			Invalidate();
 		}
 

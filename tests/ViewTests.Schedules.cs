@@ -1,0 +1,86 @@
+using System;
+using System.Drawing;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Infragistics.Win.UltraWinSchedule;
+using Obvobex.Altrix.Common;
+using Obvobex.Altrix.Common.Controls;
+using Obvobex.Altrix.Common.Core.Security;
+using Obvobex.Altrix.Core;
+using Obvobex.Altrix.Core.Services;
+using Obvobex.Altrix.Data;
+using Obvobex.Altrix.Services;
+using Xunit;
+
+namespace Obvobex.Altrix.Tests
+{
+	/// <summary>
+	/// Job 44 on the started program: the work-order calendar (form 901, an EntityScheduleView with
+	/// OTMMapper, database/data/06_calendario.sql) opened by its menu command.
+	/// </summary>
+	public class ViewTests_Schedules
+	{
+		private static T Find<T>(Control parent) where T : Control
+		{
+			foreach (Control child in parent.Controls)
+			{
+				T found = child as T ?? Find<T>(child);
+				if (found != null)
+					return found;
+			}
+			return null;
+		}
+
+		private static Point PointWhere(Control control, Func<Point, bool> match)
+		{
+			for (int y = 0; y < control.Height; y += 4)
+				for (int x = 0; x < control.Width; x += 4)
+					if (match(new Point(x, y)))
+						return new Point(x, y);
+			throw new InvalidOperationException("not on " + control.Name);
+		}
+
+		private static void Mouse(Control control, string handler, Point point)
+		{
+			typeof(Control).GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic)
+				.Invoke(control, new object[] { new MouseEventArgs(MouseButtons.Left, 1, point.X, point.Y, 0) });
+		}
+
+		// The order of March 2026 shows once the month is picked, and dragging it in the month view to
+		// another day saves its new start.
+		[Fact]
+		public void WorkOrderCalendarShowsTheOrderAndSavesItsMove()
+		{
+			ShellTests.Shell.Show();
+			AltrixSession.LogIn();
+			Thread.CurrentThread.CurrentUICulture = AltrixApp.Services.Get<IResourcesService>().Culture;
+			try
+			{
+				AltrixApp.ExecuteCommand("sys://FormCommand?id=901&text=Calendario&items=Órdenes de Trabajo");
+				EntityScheduleView view = (EntityScheduleView)AltrixUI.Shell.Documents.GetDocument("901");
+				Find<UltraMonthViewMulti>(view.Scheduler).SetDate(new DateTime(2026, 3, 10));
+				DateTime until = DateTime.Now.AddSeconds(20);
+				while (view.Calendar.Appointments.Count == 0 && DateTime.Now < until)
+					Application.DoEvents();
+				Appointment order = view.Calendar.Appointments.Single();
+				Assert.Equal("OT:1(Revisión caldera)", order.Subject);
+				Assert.True(order.Visible);
+
+				view.Scheduler.ViewType = ViewType.Month;
+				UltraMonthViewSingle month = Find<UltraMonthViewSingle>(view.Scheduler);
+				month.Refresh();
+				Mouse(month, "OnMouseDown", PointWhere(month, p => month.GetAppointmentFromPoint(p) == order));
+				Mouse(month, "OnMouseUp", PointWhere(month, p => month.GetDayFromPoint(p)?.Date == new DateTime(2026, 3, 12)));
+				Assert.Equal(new DateTime(2026, 3, 12, 9, 0, 0), OTMService.Instance.GetByIdOTM(1).FechaInicio);
+			}
+			finally
+			{
+				AltrixUI.Shell.Documents.CloseAll();
+				AltrixPrincipal.Logout();
+				ConnectionScope.Clear();
+			}
+		}
+	}
+}
