@@ -8,7 +8,9 @@ using Infragistics.Win.UltraWinSchedule;
 using Obvobex.Altrix.Common;
 using Obvobex.Altrix.Common.Controls;
 using Obvobex.Altrix.Common.Core.Security;
+using Obvobex.Altrix.Common.UI.ScheduleMappers;
 using Obvobex.Altrix.Core;
+using Obvobex.Altrix.Core.Commands;
 using Obvobex.Altrix.Core.Services;
 using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Services;
@@ -78,6 +80,24 @@ namespace Obvobex.Altrix.Tests
 			finally
 			{
 				AltrixUI.Shell.Documents.CloseAll();
+				AltrixPrincipal.Logout();
+				ConnectionScope.Clear();
+			}
+		}
+
+		// A calendar of one task (items "Órdenes de Trabajo,idtarea=1") without departments.
+		[Fact]
+		public void WorkOrderMapperLoadsTheOrdersOfOneTask()
+		{
+			AltrixSession.LogIn();
+			try
+			{
+				ISchedulerAppointmentMapping mapper = SchedulerMappersList.GetMappers(SchedulerMappersList.WorkOrdersName).Single();
+				mapper.Parameters = CommandParameters.Create("idtarea=1");
+				Assert.Equal("OT:1(Revisión caldera)", mapper.Load(new DateTime(2026, 3, 1), new DateTime(2026, 3, 31)).Single().Subject);
+			}
+			finally
+			{
 				AltrixPrincipal.Logout();
 				ConnectionScope.Clear();
 			}

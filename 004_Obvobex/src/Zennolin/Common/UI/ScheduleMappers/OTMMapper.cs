@@ -223,9 +223,11 @@ namespace Obvobex.Altrix.Common.UI.ScheduleMappers
                 long? idtarea = this.parameters.Get<long?>("idtarea");
                 if (idtarea.HasValue)
                 {
-                    // The filter is bracketed before the task condition is added; when filter is
-                    // null this yields "() AND ...".
-                    filter = "(" + filter + ") AND (coalesce(idotmserie,idotm)=" + idtarea.Value.ToString() + ")";
+                    // The filter, when there is one, is bracketed before the task condition is
+                    // added.
+                    if (!string.IsNullOrEmpty(filter))
+                        filter = "(" + filter + ") AND ";
+                    filter += "(coalesce(idotmserie,idotm)=" + idtarea.Value.ToString() + ")";
                 }
             }
 
