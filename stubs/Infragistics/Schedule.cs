@@ -1,7 +1,8 @@
 // Stand-in for Infragistics.Win.UltraWinSchedule: the calendar info (appointments and owners),
 // the calendar look, and the views. The day, week and month views paint their days as boxes with
 // the appointments of each day in them (time, subject); clicking selects, dragging an appointment
-// to another day moves it, double-clicking raises the appointment edit event. The multi-month view is a Windows Forms MonthCalendar.
+// to another day moves it, double-clicking raises the appointment edit event. The multi-month view
+// is a Windows Forms MonthCalendar.
 using System;
 using System.Collections;
 using System.Collections.Generic;
