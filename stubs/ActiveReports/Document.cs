@@ -27,10 +27,9 @@ namespace DataDynamics.ActiveReports.Document
 		public float Height { get; private set; }
 		public List<PageItem> Items { get; } = new List<PageItem>();
 
-		/// <summary>Draws the page with the graphics' units set to inches.</summary>
+		/// <summary>Draws the page into target, in the graphics' units.</summary>
 		public void Draw(Graphics g, RectangleF target)
 		{
-			g.PageUnit = GraphicsUnit.Pixel;
 			float sx = target.Width / Width, sy = target.Height / Height;
 			foreach (PageItem i in Items)
 			{
@@ -80,7 +79,11 @@ namespace DataDynamics.ActiveReports.Document
 				pd.PrintPage += (s, e) =>
 				{
 					Page p = Pages[index++];
-					e.Graphics.PageUnit = GraphicsUnit.Display;
+					// Hundredths of an inch made of points: on a printer Mono draws text in Display units
+					// at 100/72 of its place and size, and keeps one Graphics for all pages.
+					e.Graphics.ResetTransform();
+					e.Graphics.PageUnit = GraphicsUnit.Point;
+					e.Graphics.ScaleTransform(0.72f, 0.72f);
 					Pages[index - 1].Draw(e.Graphics, new RectangleF(0, 0, p.Width * 100f, p.Height * 100f));
 					e.HasMorePages = index < Pages.Count;
 				};

@@ -363,12 +363,20 @@ namespace Infragistics.Win.UltraWinGrid
 		protected override void OnPrintPage(PrintPageEventArgs e)
 		{
 			base.OnPrintPage(e);
+			// Hundredths of an inch made of points: on a printer Mono draws text in Display units
+			// at 100/72 of its place and size, and keeps one Graphics for all pages.
+			if (!PrintController.IsPreview)
+			{
+				e.Graphics.ResetTransform();
+				e.Graphics.PageUnit = GraphicsUnit.Point;
+				e.Graphics.ScaleTransform(0.72f, 0.72f);
+			}
 			if (Grid == null || Grid.DisplayLayout.Bands.Count == 0) return;
 			List<UltraGridColumn> cols = Grid.DisplayLayout.Bands[0].Columns.Where(c => !c.Hidden).OrderBy(c => c.Header.VisiblePosition).ToList();
 			List<UltraGridRow> rows = Grid.Rows.Where(r => !r.Hidden).ToList();
 			float total = Math.Max(1, cols.Sum(c => c.Width)), scale = e.MarginBounds.Width / total;
 			Font f = Grid.Font;
-			float y = e.MarginBounds.Top, lh = f.GetHeight(e.Graphics) + 2;
+			float y = e.MarginBounds.Top, lh = f.GetHeight(100f) + 2;
 			using (Font b = new Font(f, FontStyle.Bold))
 			{
 				float x = e.MarginBounds.Left;

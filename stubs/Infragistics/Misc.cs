@@ -5,6 +5,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using Infragistics.Win;
 
@@ -327,8 +328,20 @@ namespace Infragistics.Win.Printing
 	/// <summary>Stand-in for UltraPrintPreviewDialog: the Windows Forms print preview dialog.</summary>
 	public class UltraPrintPreviewDialog : PrintPreviewDialog
 	{
-		public UltraPrintPreviewDialog() { }
-		public UltraPrintPreviewDialog(IContainer container) { if (container != null) container.Add(this); }
+		public UltraPrintPreviewDialog()
+		{
+			// Mono's preview toolbar (a ToolBar; a ToolStrip in .NET) leaves its Print button undone and
+			// its preview leaves a preview controller on the document: the stand-in prints the document
+			// to the printer from that button, as the Infragistics dialog's Print button does.
+			foreach (ToolBar bar in Controls.OfType<ToolBar>())
+				bar.ButtonClick += (s, e) =>
+				{
+					if (bar.Buttons.IndexOf(e.Button) != 0) return;
+					Document.PrintController = new System.Drawing.Printing.StandardPrintController();
+					Document.Print();
+				};
+		}
+		public UltraPrintPreviewDialog(IContainer container) : this() { if (container != null) container.Add(this); }
 		public string Title { get { return Text; } set { Text = value; } }
 		public PreviewSettings PreviewSettings { get; } = new PreviewSettings();
 	}
