@@ -424,7 +424,7 @@ namespace Obvobex.Altrix.Services
 				return default(T);
 			}
 
-			return EntityUtil.GetPropertyValue<T>(item, propertyName);
+			return EntityUtil.GetPropertyValue<T>(item, propertyName, true);
 		}
 
 		private void CopyEntityValues(object source, object dest, params string[] mapping)

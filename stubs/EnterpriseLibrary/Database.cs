@@ -390,10 +390,16 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
 			while (reader.NextResult());
 		}
 
+		// A name that an earlier column of the result set has is numbered (IdSysAlmacen1, ...), as a
+		// DataAdapter names it, so the first column keeps the name.
 		private static string ColumnName(IDataReader reader, int i)
 		{
 			string column = reader.GetName(i);
-			return string.IsNullOrEmpty(column) ? "Column" + (i + 1) : column;
+			if (string.IsNullOrEmpty(column)) return "Column" + (i + 1);
+			int repeats = 0;
+			for (int j = 0; j < i; j++)
+				if (string.Equals(reader.GetName(j), column, StringComparison.OrdinalIgnoreCase)) repeats++;
+			return repeats == 0 ? column : column + repeats;
 		}
 
 		private static object ConvertTo(object value, Type type)

@@ -699,6 +699,8 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.Sql
 			Map(@"@@IDENTITY\b", "last_insert_rowid()"),
 			// CONVERT(CHAR(8), date, 112): the date as yyyymmdd, compared as a number
 			Map(@"\bCONVERT\s*\(\s*N?(?:VAR)?CHAR\s*\(\s*8\s*\)\s*,\s*((?:[^,()]|\([^()]*\))+?)\s*,\s*112\s*\)", "CAST(strftime('%Y%m%d', $1) AS INTEGER)"),
+			// CONVERT(NVARCHAR, date, 120): the date as yyyy-mm-dd hh:mi:ss
+			Map(@"\bCONVERT\s*\(\s*N?(?:VAR)?CHAR\s*(?:\(\s*\d+\s*\))?\s*,\s*((?:[^,()]|\([^()]*\))+?)\s*,\s*120\s*\)", "strftime('%Y-%m-%d %H:%M:%S', $1)"),
 		};
 
 		// Strings are masked as \u0001n\u0002, other non-code parts ([names], comments) as \u0003n\u0004.
@@ -789,15 +791,18 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.Sql
 
 		private static readonly Regex CultureDate = new Regex(@"^'\d{1,2}[/.-]\d{1,2}[/.-]\d{4}( \d{1,2}:\d{2}(:\d{2})?( ?[AaPp]\.? ?[Mm]\.?)?)?'$");
 		private static readonly Regex SortableDate = new Regex(@"^'(\d{4}-\d{2}-\d{2})T(\d{2}:\d{2}(:\d{2}(\.\d+)?)?)'$");
+		private static readonly Regex UnseparatedDateTime = new Regex(@"^'(\d{4})(\d{2})(\d{2}) (\d{2}:\d{2}(:\d{2})?)'$");
 
 		/// <summary>
-		/// A date written as text the way SQL Server reads it (in the current culture, or sortable
-		/// with a T) becomes the form dates are stored in, so it compares with them.
+		/// A date written as text the way SQL Server reads it (in the current culture, sortable
+		/// with a T, or yyyymmdd hh:mi:ss) becomes the form dates are stored in, so it compares with them.
 		/// </summary>
 		private static string DateLiteral(string literal)
 		{
 			Match sortable = SortableDate.Match(literal);
 			if (sortable.Success) return "'" + sortable.Groups[1].Value + " " + sortable.Groups[2].Value + "'";
+			Match unseparated = UnseparatedDateTime.Match(literal);
+			if (unseparated.Success) return "'" + unseparated.Groups[1].Value + "-" + unseparated.Groups[2].Value + "-" + unseparated.Groups[3].Value + " " + unseparated.Groups[4].Value + "'";
 			DateTime date;
 			if (CultureDate.IsMatch(literal) && DateTime.TryParse(literal.Trim('\''), CultureInfo.CurrentCulture, DateTimeStyles.None, out date))
 				return "'" + date.ToString(date.TimeOfDay == TimeSpan.Zero && literal.IndexOf(':') < 0 ? "yyyy-MM-dd" : "yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture) + "'";
