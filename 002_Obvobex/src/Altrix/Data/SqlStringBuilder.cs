@@ -267,9 +267,11 @@ namespace Obvobex.Altrix.Data
 
 		protected SqlStringBuilder AppendList(string junction, string column, string op, string[] values)
 		{
+			// Callers give the list as one comma-separated value ("3,7,9"): each item is one value.
 			List<string> items = new List<string>();
 			foreach (string value in values)
-				items.Add(FormatValue(column, value));
+				foreach (string item in value == null ? new string[] { null } : value.Split(','))
+					items.Add(FormatValue(column, item == null ? null : item.Trim()));
 			return AppendCondition(junction, string.Format("{0} {1} ({2})", FormatColumn(column), op, string.Join(", ", items.ToArray())));
 		}
 
