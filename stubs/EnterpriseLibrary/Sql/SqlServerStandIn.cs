@@ -880,7 +880,7 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.Sql
 
 		/// <summary>
 		/// T-SQL to SQLite, as far as the program's own SQL needs: dbo. / [dbo]. prefixes, NOLOCK hints,
-		/// GETDATE, ISNULL, LEN, SCOPE_IDENTITY, CONVERT(CHAR(8), date, 112), N'...' strings, + next
+		/// GETDATE, ISNULL, LEN, SCOPE_IDENTITY, CONVERT(CHAR(8), date, 112) and (NVARCHAR, date, 120), N'...' strings, + next
 		/// to a string, DELETE without FROM, SELECT TOP n. Strings, [names] and comments are left as
 		/// they are.
 		/// </summary>
