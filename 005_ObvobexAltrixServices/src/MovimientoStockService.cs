@@ -34,6 +34,7 @@ namespace Obvobex.Altrix.Services
 
         static MovimientoStockService()
         {
+            DataRepository.MovimientoStockProvider.DataRequested += MovimientoStockProvider_ControlStock;
         }
 
         public static MovimientoStockService Instance
@@ -102,7 +103,7 @@ namespace Obvobex.Altrix.Services
                         // When there are no stock rows, SUM gives NULL, which is treated as 0.
                         decimal stockActual = QueryService.ExecuteScalar<decimal?>(
                             $@"SELECT SUM(dbo.GetQuantity(Stock, Stock.IdUnidadBase, Articulos.IdUnidadBase)) Stock
-FROM Stock where Stock.IdArticulo='{EscapeSql(idArticulo)}'") ?? 0;
+FROM Stock INNER JOIN Articulos ON Articulos.IdArticulo = Stock.IdArticulo where Stock.IdArticulo='{EscapeSql(idArticulo)}'") ?? 0;
                         
                         // The warning goes out every time a stock update leaves the total below
                         // the minimum, both as a notice and as an e-mail with the same text.
