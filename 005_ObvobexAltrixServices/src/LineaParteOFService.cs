@@ -66,8 +66,8 @@ namespace Obvobex.Altrix.Services
                 ms.IdUnidadBase = linea.IdUnidadBase;
                 ms.IdLote = linea.IdLote;
                 ms.Unidades = units.HasValue ? units.Value : linea.Unidades;
-                // TipoArticuloParte 0 gives an Entrada; any other value gives a Salida.
-                ms.TipoMovimiento = (linea.TipoArticuloParte == 0) ? (int)TipoMovimiento.Entrada : (int)TipoMovimiento.Salida;
+                // A consumed article (TipoArticuloParte 0) leaves the stock; any other one enters it.
+                ms.TipoMovimiento = (linea.TipoArticuloParte == 0) ? (int)TipoMovimiento.Salida : (int)TipoMovimiento.Entrada;
                 ms.Precio = linea.PrecioCoste;
                 ms.IdUnidadPrecio = linea.IdUnidadPrecio;
                 ms.OrigenMovimiento = (int)OrigenMovimientoStock.ParteOF;
@@ -107,7 +107,7 @@ namespace Obvobex.Altrix.Services
                         ms.IdUnidadBase = paletlinea.IdUnidadBase;
                         ms.IdLote = linea.IdLote;
                         ms.Unidades = paletlinea.Unidades;
-                        ms.TipoMovimiento = (linea.TipoArticuloParte == 0) ? (int)TipoMovimiento.Entrada : (int)TipoMovimiento.Salida;
+                        ms.TipoMovimiento = (linea.TipoArticuloParte == 0) ? (int)TipoMovimiento.Salida : (int)TipoMovimiento.Entrada;
                         ms.Precio = linea.PrecioCoste;
                         ms.IdUnidadPrecio = linea.IdUnidadPrecio;
                         ms.OrigenMovimiento = (int)OrigenMovimientoStock.ParteOF;

@@ -8717,4 +8717,6 @@ WHERE [IdLineaTabla] IN (SELECT lt.[IdLineaTabla] FROM [LineaTabla] lt INNER JOI
 	WHERE t.[Tabla] || '.' || lt.[Campo] IN ('Contratos.IdSysContrato', 'LineasContratos.IdLineaContrato', 'Pedidos.IdSysPedido',
 	'LineasPedidos.IdLineaPedido', 'Albaranes.IdSysAlbaran', 'LineasAlbaranes.IdLineaAlbaran', 'Facturas.IdSysFactura',
 	'Vencimiento.IdVencimiento', 'OF.IdOF', 'LineaOperacionOF.IdLineaOperacionOF', 'LineaOF.IdLineaOF', 'OTM.IdOTM',
-	'ParteOTM.IdParteOT', 'LineaParteOTM.IdLineaParteOT', 'Estimacion.IdSysEstimacion', 'LineaEstimacion.IdLineaEstimacion'));
+	'ParteOTM.IdParteOT', 'LineaParteOTM.IdLineaParteOT', 'Estimacion.IdSysEstimacion', 'LineaEstimacion.IdLineaEstimacion',
+	'ParteOF.IdParteOF', 'LineaParteOF.IdLineaParteOF', 'Incidencia.IdIncidencia', 'LineaIncidencia.IdLineaIncidencia',
+	'MuestraCalidad.IdMuestraCC', 'Analitica.IdAnalitica', 'LineaAnalitica.IdLineaAnalitica'));

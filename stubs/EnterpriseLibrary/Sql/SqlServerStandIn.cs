@@ -815,7 +815,7 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.Sql
 		/// <summary>
 		/// The database's own functions that the program's SQL calls (dbo. already gone or not),
 		/// written out as SQL: unit conversion as ConversionUnidadesService and DominioUnidadService do it,
-		/// the fiscal year of a date.
+		/// currency to euro as MonedasService does it, the fiscal year of a date.
 		/// </summary>
 		private static readonly Dictionary<string, Func<string[], string>> Functions = new Dictionary<string, Func<string[], string>>(StringComparer.OrdinalIgnoreCase)
 		{
@@ -824,6 +824,8 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.Sql
 			{ "GetUnidadReferenciaPrecio", delegate(string[] a) { return a.Length != 1 ? null : ReferenceUnit(a[0], "IdUnidadReferenciaPrecio"); } },
 			{ "GetUnidadReferenciaBase", delegate(string[] a) { return a.Length != 1 ? null : ReferenceUnit(a[0], "IdUnidadReferenciaBase"); } },
 			{ "GetPriceQuantity", delegate(string[] a) { return a.Length != 2 ? null : Quantity(new string[] { a[0], a[1], ReferenceUnit(a[1], "IdUnidadReferenciaPrecio") }); } },
+			// ConvertCurrencyToEuro(value, currency): the value times the currency's rate to the euro, as MonedasService.ConvertToEuro
+			{ "ConvertCurrencyToEuro", delegate(string[] a) { return a.Length != 2 ? null : "((" + a[0] + ") * (SELECT mo_.[CambioMonedaEuro] FROM [Monedas] mo_ WHERE mo_.[IdMoneda] = (" + a[1] + ")))"; } },
 			// GetTaxYear('yyyyMMdd'): the fiscal year the date falls in, as _EjercicioFiscal_GetByDate finds it
 			{ "GetTaxYear", delegate(string[] a) { return a.Length != 1 ? null : "(SELECT ef_.[EjercicioFiscal] FROM [EjercicioFiscal] ef_ WHERE date(substr(" + a[0] + ", 1, 4) || '-' || substr(" + a[0]
 				+ ", 5, 2) || '-' || substr(" + a[0] + ", 7, 2)) BETWEEN date(ef_.[FechaInicioEjercicio]) AND date(ef_.[FechaFinEjercicio]) ORDER BY ef_.[EjercicioFiscal] LIMIT 1)"; } },
