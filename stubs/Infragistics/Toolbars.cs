@@ -425,8 +425,9 @@ namespace Infragistics.Win.UltraWinToolbars
 		public UltraToolbar AddToolbar(string key) { UltraToolbar t = new UltraToolbar(key); Add(t); return t; }
 		public void Add(UltraToolbar toolbar) { toolbar.manager = manager; items.Add(toolbar); manager.AdoptTools(toolbar, true); manager.Changed(); }
 		public void AddRange(UltraToolbar[] toolbars) { foreach (UltraToolbar t in toolbars) { t.manager = manager; items.Add(t); manager.AdoptTools(t, true); } manager.Changed(); }
-		public void Remove(UltraToolbar toolbar) { items.Remove(toolbar); manager.Changed(); }
-		public void Clear() { items.Clear(); manager.Changed(); }
+		// a toolbar taken out takes its strip off the form
+		public void Remove(UltraToolbar toolbar) { items.Remove(toolbar); if (toolbar.strip != null) toolbar.strip.Dispose(); manager.Changed(); }
+		public void Clear() { foreach (UltraToolbar t in items) if (t.strip != null) t.strip.Dispose(); items.Clear(); manager.Changed(); }
 		public IEnumerator<UltraToolbar> GetEnumerator() { return items.ToList().GetEnumerator(); }
 		IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
 	}
