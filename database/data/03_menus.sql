@@ -56,11 +56,15 @@ INSERT INTO [Recursos] ([IdResource], [IdCulture], [Descripcion]) VALUES ('mnuHe
 INSERT INTO [Recursos] ([IdResource], [IdCulture], [Descripcion]) VALUES ('mnuAyuda', 'es-ES', 'Ayuda');
 INSERT INTO [Recursos] ([IdResource], [IdCulture], [Descripcion]) VALUES ('mnuAyuda', 'en-US', 'Help');
 -- A navigation group under the explorer bar the shell registers as element 850 (ids above 850, as
--- elements come parents first by ParentIdUI) with the entry that opens form 900 (04_formularios.sql).
+-- elements come parents first by ParentIdUI) with the entries that open forms 900 and 902 (04_formularios.sql).
 INSERT INTO [CommandLink] ([IdCommandLink], [CommandLink], [IdResource], [CommandLinkState], [CommandName], [Version], [SafeNameInternal], [Internal]) VALUES (11, 'cmdIdiomas', 'cmdIdiomas', 0, 'sys://FormCommand?id=900&text=Idiomas', '1', 0, 0);
 INSERT INTO [UIElement] ([IdGUI], [IdUI], [ParentIdUI], [Orden], [IdResource], [BeginGroup], [Register], [UIElementType], [Visible], [IdSysInternal]) VALUES (0, 900, 850, 0, 'grpMaestros', 0, 1, 4, 1, 0);
 INSERT INTO [UIElement] ([IdGUI], [IdUI], [ParentIdUI], [Orden], [IdResource], [IdCommandLink], [BeginGroup], [Register], [UIElementType], [Visible], [IdSysInternal]) VALUES (0, 901, 900, 0, 'cmdIdiomas', 11, 0, 0, 6, 1, 0);
+INSERT INTO [CommandLink] ([IdCommandLink], [CommandLink], [IdResource], [CommandLinkState], [CommandName], [Version], [SafeNameInternal], [Internal]) VALUES (13, 'cmdGruposPaises', 'cmdGruposPaises', 0, 'sys://FormCommand?id=902&text=Grupos de países', '1', 0, 0);
+INSERT INTO [UIElement] ([IdGUI], [IdUI], [ParentIdUI], [Orden], [IdResource], [IdCommandLink], [BeginGroup], [Register], [UIElementType], [Visible], [IdSysInternal]) VALUES (0, 902, 900, 1, 'cmdGruposPaises', 13, 0, 0, 6, 1, 0);
 INSERT INTO [Recursos] ([IdResource], [IdCulture], [Descripcion]) VALUES ('grpMaestros', 'es-ES', 'Maestros');
 INSERT INTO [Recursos] ([IdResource], [IdCulture], [Descripcion]) VALUES ('grpMaestros', 'en-US', 'Master data');
 INSERT INTO [Recursos] ([IdResource], [IdCulture], [Descripcion]) VALUES ('cmdIdiomas', 'es-ES', 'Idiomas');
 INSERT INTO [Recursos] ([IdResource], [IdCulture], [Descripcion]) VALUES ('cmdIdiomas', 'en-US', 'Languages');
+INSERT INTO [Recursos] ([IdResource], [IdCulture], [Descripcion]) VALUES ('cmdGruposPaises', 'es-ES', 'Grupos de países');
+INSERT INTO [Recursos] ([IdResource], [IdCulture], [Descripcion]) VALUES ('cmdGruposPaises', 'en-US', 'Country groups');

@@ -27,3 +27,46 @@ public override void Execute(string eventName, object value)
 }', 0);
 INSERT INTO [Trigger] ([IdTrigger], [Nombre], [Bloqueado], [IdSysInternal]) VALUES (1, 'Formularios', 0, 0);
 INSERT INTO [LineaTrigger] ([IdLineaTrigger], [IdTrigger], [Token], [Evento], [IdScript], [Asincrono], [AbortOnException]) VALUES (1, 1, 0, '_form_900_beforeloading', 1, 0, 0);
+-- Forms 902 and 903, a header/lines screen: the country groups (GrupoPais) with the card field
+-- NombreGrupoPais (a TextField under field security) and, in a ChildForm, form 903, the group's
+-- countries (LineaGrupoPais), loaded and added by the relation field IdGrupoPais.
+INSERT INTO [Formularios] ([IdFormulario], [Formulario], [Compilado], [TypeName], [Entidad], [Descripcion], [TipoFormulario], [Version], [EsPersonalizado]) VALUES ('902', 'GruposPaises', 1, 'Obvobex.Altrix.Common.Controls.EntityView, Obvobex.Altrix.Common', 'GrupoPais', 'Grupos de países', 0, '1', 0);
+INSERT INTO [Formularios] ([IdFormulario], [Formulario], [Compilado], [TypeName], [Entidad], [Descripcion], [TipoFormulario], [Version], [EsPersonalizado]) VALUES ('903', 'LineasGrupoPais', 1, 'Obvobex.Altrix.Common.Controls.EntityView, Obvobex.Altrix.Common', 'LineaGrupoPais', 'Países del grupo', 0, '1', 0);
+INSERT INTO [Script] ([IdScript], [Nombre], [Descripcion], [CodeData], [IdSysInternal]) VALUES (3, 'FormularioGruposPaises', 'Formulario 902: cabecera GrupoPais (campo NombreGrupoPais) con sus líneas en el formulario hijo 903', '
+public override void Execute(string eventName, object value)
+{
+    EntityView view = (EntityView)value;
+    view.Entity = typeof(GrupoPais);
+    ChildForm lineas = new ChildForm();
+    lineas.FormID = "903";
+    lineas.RelationFields = new string[] { "IdGrupoPais" };
+    lineas.Dock = System.Windows.Forms.DockStyle.Fill;
+    view.Controls.Add(lineas);
+    // by its type name: scripts are compiled without the Infragistics assembly TextField derives from
+    System.Windows.Forms.Control nombre = (System.Windows.Forms.Control)Activator.CreateInstance(Type.GetType("Obvobex.Altrix.Common.Controls.TextField, Obvobex.Altrix.Common"));
+    ((IFieldBindingSecurity)nombre).ApplySecurity = true;
+    ((IFieldBinding)nombre).FieldName = "NombreGrupoPais";
+    nombre.Dock = System.Windows.Forms.DockStyle.Top;
+    view.Controls.Add(nombre);
+}', 0);
+INSERT INTO [Script] ([IdScript], [Nombre], [Descripcion], [CodeData], [IdSysInternal]) VALUES (4, 'FormularioLineasGrupoPais', 'Formulario 903: las líneas LineaGrupoPais en una lista', '
+public override void Execute(string eventName, object value)
+{
+    EntityView view = (EntityView)value;
+    view.Entity = typeof(LineaGrupoPais);
+    System.Windows.Forms.DataGridView grid = new System.Windows.Forms.DataGridView();
+    grid.Dock = System.Windows.Forms.DockStyle.Fill;
+    grid.AllowUserToAddRows = false;
+    grid.AutoGenerateColumns = false;
+    System.Windows.Forms.DataGridViewTextBoxColumn column = new System.Windows.Forms.DataGridViewTextBoxColumn();
+    column.DataPropertyName = "IdPais";
+    column.HeaderText = "IdPais";
+    grid.Columns.Add(column);
+    view.DataSourceChanged += delegate { grid.DataSource = null; grid.DataSource = view.BindingSource; };
+    view.Controls.Add(grid);
+}', 0);
+INSERT INTO [LineaTrigger] ([IdLineaTrigger], [IdTrigger], [Token], [Evento], [IdScript], [Asincrono], [AbortOnException]) VALUES (3, 1, 0, '_form_902_beforeloading', 3, 0, 0);
+INSERT INTO [LineaTrigger] ([IdLineaTrigger], [IdTrigger], [Token], [Evento], [IdScript], [Asincrono], [AbortOnException]) VALUES (4, 1, 0, '_form_903_beforeloading', 4, 0, 0);
+INSERT INTO [GrupoPais] ([IdGrupoPais], [NombreGrupoPais]) VALUES (1, 'Península ibérica');
+INSERT INTO [LineaGrupoPais] ([IdPais], [IdGrupoPais]) VALUES ('ES', 1);
+INSERT INTO [LineaGrupoPais] ([IdPais], [IdGrupoPais]) VALUES ('PT', 1);

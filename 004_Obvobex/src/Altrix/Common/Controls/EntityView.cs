@@ -612,6 +612,9 @@ namespace Obvobex.Altrix.Common.Controls {
             bsList.DataSource = null;
         }
         bsList.ResumeBinding();
+        // Mono's bindings do not read the new list's current item on resume (card fields stayed blank).
+        if (bsList.Position >= 0)
+          bsList.ResetCurrentItem();
 
         // An empty list raises no position change, so child views are refreshed explicitly here to
         // clear details that belonged to the previous data.
