@@ -3,6 +3,7 @@ using System.IO;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
+using Infragistics.Win.UltraWinGrid;
 using Obvobex.Altrix.Common.Controls.Wizard;
 using Obvobex.Altrix.Common.Core.Security;
 using Obvobex.Altrix.Common.Services;
@@ -68,6 +69,29 @@ namespace Obvobex.Altrix.Tests
 				Assert.Null(error());
 				Assert.Equal(3, rows);
 				Assert.Equal("FR", ((ListForm)chosen).Get("IdPais"));
+			});
+		}
+
+		// EditableListForm, as the program names it in the list form service: its grid takes edits.
+		[Fact]
+		public void EditableListEditsTheRowsItShows()
+		{
+			AsAdministrator(delegate
+			{
+				TList<Paises> paises = DataRepository.PaisesProvider.GetAll();
+				Func<Exception> error = WhenShown<EditableListForm>(list =>
+				{
+					list.Grid.ActiveCell = list.Grid.Rows[0].Cells["Pais"];
+					// an editable grid edits the cell it enters, as a click would: the user types into its editor
+					Assert.True(list.Grid.ActiveCell.IsInEditMode);
+					list.Grid.Controls.OfType<DataGridView>().Single().EditingControl.Text = "Spain";
+					list.Grid.PerformAction(UltraGridAction.ExitEditMode);
+					((IButtonControl)list.AcceptButton).PerformClick();
+				});
+				IListForm chosen = AltrixApp.Services.Get<IListFormService>().Execute("EditableListForm", "Países", paises, "IdPais;Pais");
+				Assert.Null(error());
+				Assert.Equal("Spain", chosen.Get("Pais"));
+				Assert.Equal("Spain", paises.Single(p => p.IdPais == chosen.Get("IdPais")).Pais);
 			});
 		}
 
