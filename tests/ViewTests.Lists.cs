@@ -1,9 +1,12 @@
 using System;
+using System.Collections.Generic;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
+using Obvobex.Altrix.Common;
 using Obvobex.Altrix.Common.Controls.Wizard;
 using Obvobex.Altrix.Common.Core.Security;
 using Obvobex.Altrix.Common.Services;
@@ -38,7 +41,7 @@ namespace Obvobex.Altrix.Tests
 			System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
 			timer.Tick += delegate
 			{
-				T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+				T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && f.Modal);
 				if (form == null) return;
 				timer.Dispose();
 				try { answer(form); }
@@ -144,6 +147,56 @@ namespace Obvobex.Altrix.Tests
 				Assert.Contains("Francia", rtf);
 				Assert.Contains("Portugal", rtf);
 			});
+		}
+
+		// Job 41: the report viewer's mail tool (3001, GUI 6) puts the report as a PDF in a new message
+		// (MailView, a modal dialog), sent to the SMTP server of the configuration.
+		[Fact]
+		public void ReportViewerSendsTheReportByMail()
+		{
+			AsAdministrator(delegate
+			{
+				int port = AltrixSession.FreePort();
+				AltrixContext.Current.Config.SMTPPort = port;
+				ProcessStartInfo start = new ProcessStartInfo("/usr/bin/python3", "-m aiosmtpd -n -l 127.0.0.1:" + port) { UseShellExecute = false, RedirectStandardOutput = true };
+				using (Process smtp = Process.Start(start))
+				{
+					try
+					{
+						Thread.Sleep(1500);
+						ShellTests.Shell.Show();
+						AltrixApp.ExecuteCommand("sys://ReportCommand?id=1");
+						ReportViewer viewer = Assert.IsType<ReportViewer>(AltrixUI.Shell.ActiveView);
+						Func<Exception> error = WhenShown<Form>(dialog =>
+						{
+							MailView mail = Descendants(dialog).OfType<MailView>().Single();
+							Descendants(mail).Single(c => c.Name == "txtTo").Text = "ana@example.com";
+							Tool(mail, "Send").PerformClick();
+						});
+						Tool(viewer, "cmdEnviarCorreo").PerformClick();
+						Assert.Null(error());
+					}
+					finally
+					{
+						smtp.Kill();
+						AltrixUI.Shell.Documents.CloseAll();
+					}
+					string received = smtp.StandardOutput.ReadToEnd();
+					Assert.Contains("To: ana@example.com", received);
+					Assert.Contains("application/pdf", received);
+				}
+			});
+		}
+
+		private static IEnumerable<Control> Descendants(Control control)
+		{
+			return control.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Descendants(c)));
+		}
+
+		private static ToolStripItem Tool(Control view, string resource)
+		{
+			string caption = AltrixApp.Services.Get<IResourcesService>().GetString(resource);
+			return Descendants(view).OfType<ToolStrip>().SelectMany(t => t.Items.Cast<ToolStripItem>()).First(i => i.Text == caption);
 		}
 	}
 }
