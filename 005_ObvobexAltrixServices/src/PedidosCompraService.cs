@@ -157,8 +157,7 @@ namespace Obvobex.Altrix.Services
                             }
                         }
                     }
-                    // Lines are excluded from this deep save; they are saved elsewhere.
-                    DeepSave(entity, DeepSaveType.ExcludeChildren, typeof(TList<LineasPedidosCompra>));
+                    DeepSave(entity, DeepSaveType.IncludeChildren, typeof(TList<LineasPedidosCompra>));
                     // Contract data is updated inside the same transaction, so a failure there
                     // rolls back the order save too.
                     UpdateContract(entity);

@@ -8719,4 +8719,6 @@ WHERE [IdLineaTabla] IN (SELECT lt.[IdLineaTabla] FROM [LineaTabla] lt INNER JOI
 	'Vencimiento.IdVencimiento', 'OF.IdOF', 'LineaOperacionOF.IdLineaOperacionOF', 'LineaOF.IdLineaOF', 'OTM.IdOTM',
 	'ParteOTM.IdParteOT', 'LineaParteOTM.IdLineaParteOT', 'Estimacion.IdSysEstimacion', 'LineaEstimacion.IdLineaEstimacion',
 	'ParteOF.IdParteOF', 'LineaParteOF.IdLineaParteOF', 'Incidencia.IdIncidencia', 'LineaIncidencia.IdLineaIncidencia',
-	'MuestraCalidad.IdMuestraCC', 'Analitica.IdAnalitica', 'LineaAnalitica.IdLineaAnalitica'));
+	'MuestraCalidad.IdMuestraCC', 'Analitica.IdAnalitica', 'LineaAnalitica.IdLineaAnalitica', 'PedidosCompra.IdSysPedido',
+	'LineasPedidosCompra.IdLineaPedido', 'AlbaranCompra.IdSysAlbaran', 'LineaAlbaranCompra.IdLineaAlbaran',
+	'FacturaCompra.IdSysFactura', 'VencimientoCompra.IdVencimiento'));

@@ -5,9 +5,10 @@ namespace Obvobex.Altrix.Model
 	/// </summary>
 	public enum MovimientosStockOrigen
 	{
-		// 1 to 5 follow the comment of MovimientoStockService.CalculaPrecioMedio ("= 1 Or 5 Or 2 Or 3 Or 4"), in the order of its test.
-		AjusteManual = 1,
-		ConsumoProduccion = 2,
+		// 1 to 5 follow the comment of MovimientoStockService.CalculaPrecioMedio ("= 1 Or 5 Or 2 Or 3 Or 4"), in the order of its test;
+		// a manual adjustment is OrigenMovimiento.Manual (1 is a purchase delivery note, whose type comes from its origin).
+		AjusteManual = (int)OrigenMovimiento.Manual,
+		ConsumoProduccion = 1,
 		EntradaOF = 3,
 		ParteProduccion = 4,
 		Devolucion = 5,
