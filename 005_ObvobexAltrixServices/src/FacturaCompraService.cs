@@ -75,7 +75,7 @@ namespace Obvobex.Altrix.Services
                     // are recalculated from them.
                     if (!entity.AlbaranCompraCollection.IsLoaded)
                     {
-                        DeepLoad(entity, false, DeepLoadType.ExcludeChildren, typeof(TList<AlbaranCompra>));
+                        DeepLoad(entity, false, DeepLoadType.IncludeChildren, typeof(TList<AlbaranCompra>));
                     }
                     if (!entity.VencimientoCompraCollection.IsLoaded)
                     {
