@@ -56,10 +56,8 @@ namespace Obvobex.Altrix.Tests
 			MainForm main = Shell;
 			lock (startLock)
 			{
-				// The providers as the start leaves them (other tests load their own).
-				AppService.ClearProviders();
-				AppEmpresa empresa = new AppEmpresaService().GetEmpresasActivas()[0];
-				Assert.True(AltrixPrincipal.Login("admin", "admin", empresa));
+				// Fresh catalogs and the providers as the start leaves them (other tests load their own)
+				AltrixSession.LogIn();
 				try
 				{
 					IUIBuilderService builder = AltrixApp.Services.Get<IUIBuilderService>();
@@ -83,9 +81,8 @@ namespace Obvobex.Altrix.Tests
 			MainForm main = Shell;
 			lock (startLock)
 			{
-				AppService.ClearProviders();
-				AppEmpresa empresa = new AppEmpresaService().GetEmpresasActivas()[0];
-				Assert.True(AltrixPrincipal.Login("admin", "admin", empresa));
+				// Fresh catalogs and the providers as the start leaves them (other tests load their own)
+				AltrixSession.LogIn();
 				try
 				{
 					main.Show();

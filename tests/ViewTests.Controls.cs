@@ -32,9 +32,8 @@ namespace Obvobex.Altrix.Tests
 		{
 			MainForm main = ShellTests.Shell;
 			main.Show();
-			AppService.ClearProviders();
-			AppEmpresa empresa = new AppEmpresaService().GetEmpresasActivas()[0];
-			Assert.True(AltrixPrincipal.Login("admin", "admin", empresa));
+			// Fresh catalogs and the providers as the start leaves them (other tests load their own)
+			AltrixSession.LogIn();
 			try
 			{
 				IViewsService views = AltrixApp.Services.Get<IViewsService>();
@@ -117,9 +116,8 @@ namespace Obvobex.Altrix.Tests
 		public void DesignerToolboxControlsGoOnEachFormKind()
 		{
 			MainForm main = ShellTests.Shell;
-			AppService.ClearProviders();
-			AppEmpresa empresa = new AppEmpresaService().GetEmpresasActivas()[0];
-			Assert.True(AltrixPrincipal.Login("admin", "admin", empresa));
+			// Fresh catalogs and the providers as the start leaves them (other tests load their own)
+			AltrixSession.LogIn();
 			try
 			{
 				IToolboxDesignerItemsService toolbox = AltrixApp.Services.Get<IToolboxDesignerItemsService>();
