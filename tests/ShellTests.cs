@@ -56,8 +56,10 @@ namespace Obvobex.Altrix.Tests
 			MainForm main = Shell;
 			lock (startLock)
 			{
-				// Fresh catalogs and the providers as the start leaves them (other tests load their own)
-				AltrixSession.LogIn();
+				// The providers as the start leaves them (other tests load their own).
+				AppService.ClearProviders();
+				AppEmpresa empresa = new AppEmpresaService().GetEmpresasActivas()[0];
+				Assert.True(AltrixPrincipal.Login("admin", "admin", empresa));
 				try
 				{
 					IUIBuilderService builder = AltrixApp.Services.Get<IUIBuilderService>();
@@ -81,8 +83,9 @@ namespace Obvobex.Altrix.Tests
 			MainForm main = Shell;
 			lock (startLock)
 			{
-				// Fresh catalogs and the providers as the start leaves them (other tests load their own)
-				AltrixSession.LogIn();
+				AppService.ClearProviders();
+				AppEmpresa empresa = new AppEmpresaService().GetEmpresasActivas()[0];
+				Assert.True(AltrixPrincipal.Login("admin", "admin", empresa));
 				try
 				{
 					main.Show();

@@ -32,8 +32,9 @@ namespace Obvobex.Altrix.Tests
 		{
 			MainForm main = ShellTests.Shell;
 			main.Show();
-			// Fresh catalogs and the providers as the start leaves them (other tests load their own)
-			AltrixSession.LogIn();
+			AppService.ClearProviders();
+			AppEmpresa empresa = new AppEmpresaService().GetEmpresasActivas()[0];
+			Assert.True(AltrixPrincipal.Login("admin", "admin", empresa));
 			try
 			{
 				IViewsService views = AltrixApp.Services.Get<IViewsService>();
@@ -116,8 +117,9 @@ namespace Obvobex.Altrix.Tests
 		public void DesignerToolboxControlsGoOnEachFormKind()
 		{
 			MainForm main = ShellTests.Shell;
-			// Fresh catalogs and the providers as the start leaves them (other tests load their own)
-			AltrixSession.LogIn();
+			AppService.ClearProviders();
+			AppEmpresa empresa = new AppEmpresaService().GetEmpresasActivas()[0];
+			Assert.True(AltrixPrincipal.Login("admin", "admin", empresa));
 			try
 			{
 				IToolboxDesignerItemsService toolbox = AltrixApp.Services.Get<IToolboxDesignerItemsService>();
