@@ -8716,9 +8716,16 @@ UPDATE [LineaTabla] SET [ValorPorDefecto] = '{serie:' || [Campo] || '}'
 WHERE [IdLineaTabla] IN (SELECT lt.[IdLineaTabla] FROM [LineaTabla] lt INNER JOIN [Tabla] t ON t.[IdTabla] = lt.[IdTabla]
 	WHERE t.[Tabla] || '.' || lt.[Campo] IN ('Contratos.IdSysContrato', 'LineasContratos.IdLineaContrato', 'Pedidos.IdSysPedido',
 	'LineasPedidos.IdLineaPedido', 'Albaranes.IdSysAlbaran', 'LineasAlbaranes.IdLineaAlbaran', 'Facturas.IdSysFactura',
-	'Vencimiento.IdVencimiento', 'OF.IdOF', 'LineaOperacionOF.IdLineaOperacionOF', 'LineaOF.IdLineaOF', 'OTM.IdOTM',
+	'Vencimiento.IdVencimiento', 'OF.IdOF', 'LineaOperacionOF.IdLineaOperacionOF', 'ParametroLineaOperacionOF.IdParametroLineaOperacionOF',
+	'LineaOF.IdLineaOF', 'OTM.IdOTM',
 	'ParteOTM.IdParteOT', 'LineaParteOTM.IdLineaParteOT', 'Estimacion.IdSysEstimacion', 'LineaEstimacion.IdLineaEstimacion',
 	'ParteOF.IdParteOF', 'LineaParteOF.IdLineaParteOF', 'Incidencia.IdIncidencia', 'LineaIncidencia.IdLineaIncidencia',
 	'MuestraCalidad.IdMuestraCC', 'Analitica.IdAnalitica', 'LineaAnalitica.IdLineaAnalitica', 'PedidosCompra.IdSysPedido',
 	'LineasPedidosCompra.IdLineaPedido', 'AlbaranCompra.IdSysAlbaran', 'LineaAlbaranCompra.IdLineaAlbaran',
 	'FacturaCompra.IdSysFactura', 'VencimientoCompra.IdVencimiento'));
+
+-- An order's lot (OF.IdLote, NOT NULL) is numbered from the series of the orders' lots
+-- (GPOrdenProduccionService.SERIELOTEOF), as OFService.Iniciar creates its order.
+UPDATE [LineaTabla] SET [ValorPorDefecto] = '{serie:GP_LOTEOF}'
+WHERE [IdLineaTabla] IN (SELECT lt.[IdLineaTabla] FROM [LineaTabla] lt INNER JOIN [Tabla] t ON t.[IdTabla] = lt.[IdTabla]
+	WHERE t.[Tabla] || '.' || lt.[Campo] IN ('OF.IdLote'));
