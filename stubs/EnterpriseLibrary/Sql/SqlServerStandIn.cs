@@ -479,7 +479,7 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.Sql
 		{
 			Match exec = Exec.Match(text);
 			if (!exec.Success)
-				return ToSqlite(text);
+				return QualifyJoinColumns(connection, transaction, ToSqlite(text));
 			string name = ProcedureName(exec.Groups[1].Value);
 			List<KeyValuePair<string, DbType>> declared = GetProcedureParameters(connection, name);
 			List<string> arguments = SplitArguments(exec.Groups[2].Value);
@@ -504,6 +504,31 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.Sql
 			foreach (KeyValuePair<string, DbParameter> argument in call)
 				parameters[argument.Key] = argument.Value;
 			return ProcedureSql(connection, transaction, name, call);
+		}
+
+		private static readonly Regex JoinOn = new Regex(@"\bJOIN\s+(\w+)(?:\s+(?:AS\s+)?(?!ON\b)(\w+))?\s+ON\s+(.*?)(?=\b(?:INNER|LEFT|RIGHT|FULL|CROSS|JOIN|WHERE|GROUP|ORDER|HAVING|UNION)\b|[();]|$)", RegexOptions.IgnoreCase | RegexOptions.Singleline);
+
+		/// <summary>
+		/// An unqualified name in a join's ON clause that is a column of the joined table is qualified
+		/// with it: SQL Server binds the names of an ON clause only to the tables joined so far, SQLite
+		/// to every table of the FROM clause (a later table with that column makes it ambiguous).
+		/// </summary>
+		private static string QualifyJoinColumns(SqliteConnection connection, SqliteTransaction transaction, string sql)
+		{
+			return JoinOn.Replace(sql, delegate(Match m)
+			{
+				string table = FindTable(connection, transaction, m.Groups[1].Value);
+				if (table == null) return m.Value;
+				List<Column> columns = GetColumns(connection, transaction, table);
+				string alias = m.Groups[2].Success ? m.Groups[2].Value : m.Groups[1].Value;
+				StringBuilder on = new StringBuilder();
+				foreach (KeyValuePair<bool, string> segment in Segments(m.Groups[3].Value))
+					on.Append(!segment.Key ? segment.Value : Regex.Replace(segment.Value, @"(?<![\w.@])[A-Za-z_]\w*(?![\w.]|\s*[.(])", delegate(Match name)
+					{
+						return columns.Exists(delegate(Column c) { return string.Equals(c.Name, name.Value, StringComparison.OrdinalIgnoreCase); }) ? alias + "." + name.Value : name.Value;
+					}));
+				return m.Value.Substring(0, m.Groups[3].Index - m.Index) + on + m.Value.Substring(m.Groups[3].Index - m.Index + m.Groups[3].Length);
+			});
 		}
 
 		private static List<string> SplitArguments(string text)
