@@ -37,10 +37,15 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.Sql
 			if (!Path.IsPathRooted(folder))
 				folder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, folder);
 			string file = Path.GetFullPath(Path.Combine(folder, catalog + ".db"));
-			if (!File.Exists(file))
-				CreateCatalog(file);
 			// Mono.Data.Sqlite sets the journal mode on every open (Delete unless told): keep the catalog's WAL
-			return "Data Source=" + file + ";Version=3;Journal Mode=WAL;";
+			string connectionString = "Data Source=" + file + ";Version=3;Journal Mode=WAL;";
+			if (!File.Exists(file))
+			{
+				CreateCatalog(file);
+				// a transaction this thread left open on a catalog of that name is on the deleted file
+				if (openTransactions != null) openTransactions.Remove(connectionString);
+			}
+			return connectionString;
 		}
 
 		private static string Value(DbConnectionStringBuilder builder, params string[] keys)
