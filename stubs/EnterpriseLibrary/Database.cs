@@ -356,6 +356,9 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
 				table.Locale = dataSet.Locale;
 				table.BeginLoadData();
 				object[] values = new object[reader.FieldCount];
+				string[] names = new string[reader.FieldCount];
+				for (int i = 0; i < names.Length; i++)
+					names[i] = ColumnName(reader, i);
 				bool first = true;
 				while (reader.Read())
 				{
@@ -365,7 +368,7 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
 						// A column the query computes takes the type of its first value.
 						for (int i = 0; i < reader.FieldCount; i++)
 						{
-							string column = ColumnName(reader, i);
+							string column = names[i];
 							Type type = reader.GetFieldType(i) ?? typeof(object);
 							if (values[i] != null && values[i] != DBNull.Value && values[i].GetType() != type) type = values[i].GetType();
 							if (!table.Columns.Contains(column)) table.Columns.Add(column, type);
@@ -375,14 +378,13 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
 					DataRow row = table.NewRow();
 					for (int i = 0; i < values.Length; i++)
 					{
-						string column = ColumnName(reader, i);
-						row[column] = ConvertTo(values[i], table.Columns[column].DataType);
+						row[names[i]] = ConvertTo(values[i], table.Columns[names[i]].DataType);
 					}
 					table.Rows.Add(row);
 				}
 				if (first)
 					for (int i = 0; i < reader.FieldCount; i++)
-						if (!table.Columns.Contains(ColumnName(reader, i))) table.Columns.Add(ColumnName(reader, i), reader.GetFieldType(i) ?? typeof(object));
+						if (!table.Columns.Contains(names[i])) table.Columns.Add(names[i], reader.GetFieldType(i) ?? typeof(object));
 				table.EndLoadData();
 				table.AcceptChanges();
 				index++;
