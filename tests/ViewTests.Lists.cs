@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Threading;
@@ -156,14 +155,10 @@ namespace Obvobex.Altrix.Tests
 		{
 			AsAdministrator(delegate
 			{
-				int port = AltrixSession.FreePort();
-				AltrixContext.Current.Config.SMTPPort = port;
-				ProcessStartInfo start = new ProcessStartInfo("/usr/bin/python3", "-m aiosmtpd -n -l 127.0.0.1:" + port) { UseShellExecute = false, RedirectStandardOutput = true };
-				using (Process smtp = Process.Start(start))
+				string received = AltrixSession.MailSentBy(delegate
 				{
 					try
 					{
-						Thread.Sleep(1500);
 						ShellTests.Shell.Show();
 						AltrixApp.ExecuteCommand("sys://ReportCommand?id=1");
 						ReportViewer viewer = Assert.IsType<ReportViewer>(AltrixUI.Shell.ActiveView);
@@ -178,13 +173,11 @@ namespace Obvobex.Altrix.Tests
 					}
 					finally
 					{
-						smtp.Kill();
 						AltrixUI.Shell.Documents.CloseAll();
 					}
-					string received = smtp.StandardOutput.ReadToEnd();
-					Assert.Contains("To: ana@example.com", received);
-					Assert.Contains("application/pdf", received);
-				}
+				});
+				Assert.Contains("To: ana@example.com", received);
+				Assert.Contains("application/pdf", received);
 			});
 		}
 

@@ -1,5 +1,4 @@
 using System;
-using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Net.Mail;
@@ -106,22 +105,15 @@ namespace Obvobex.Altrix.Tests
 		{
 			LoggedIn(delegate
 			{
-				int port = AltrixSession.FreePort();
-				AltrixContext.Current.Config.SMTPPort = port;
-				ProcessStartInfo start = new ProcessStartInfo("/usr/bin/python3", "-m aiosmtpd -n -l 127.0.0.1:" + port) { UseShellExecute = false, RedirectStandardOutput = true };
-				using (Process smtp = Process.Start(start))
 				using (Form window = new Form())
 				{
-					try
+					string received = AltrixSession.MailSentBy(delegate
 					{
-						System.Threading.Thread.Sleep(1500);
 						AltrixApp.Services.Get<IAppService>().ComposeMessage(window, "ana@example.com", null, "Factura 12", "Adjunta la factura", new Attachment(new MemoryStream(new byte[] { 1 }), "F12.pdf"));
 						window.Show();
 						Click(window.Controls.OfType<MailView>().Single(), "Send");
 						Assert.False(window.Visible);
-					}
-					finally { smtp.Kill(); }
-					string received = smtp.StandardOutput.ReadToEnd();
+					});
 					Assert.Contains("Subject: Factura 12", received);
 					Assert.Contains("F12.pdf", received);
 				}
