@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using Obvobex.Altrix.Common.UI.Views;
 using Obvobex.Altrix.Core;
 using Obvobex.Altrix.Data;
+using Obvobex.Altrix.Services.Factory.Core.Services;
 
 namespace Obvobex.Altrix.Shell
 {
@@ -35,7 +36,7 @@ namespace Obvobex.Altrix.Shell
 		}
 
 		/// <summary>
-		/// Variables, base de datos, módulos y ventana principal, en este orden: los módulos
+		/// Variables, base de datos, módulos, ERP y ventana principal, en este orden: los módulos
 		/// registran los servicios y comandos, y el inicio de sesión ya construye los menús en la
 		/// ventana principal.
 		/// </summary>
@@ -58,6 +59,8 @@ namespace Obvobex.Altrix.Shell
 
 			new Obvobex.Altrix.Common.Core.Module();
 			new Obvobex.Altrix.Common.Module();
+			// El ERP externo al que informan producción, pesadas y compras (GPConfiguracion.IntegracionERP).
+			AltrixApp.Services.Add<IERPMgtService>(new ERP.ERPMgtService());
 
 			MainForm shell = new MainForm();
 			AltrixApp.Start();
