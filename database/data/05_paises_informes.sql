@@ -1,7 +1,7 @@
 -- Countries for the pick lists (ListFormService.ExecuteByTable) and for the report "Países" (group
 -- Paises): its query, filter fields (IdPais, asked in the report group's filter wizard) and RPX layout,
 -- in Informes and in the ReportsView the report group reads.
-INSERT INTO [Paises] ([IdPais], [Pais], [Intrastat], [SujetoRPAImport], [SujetoRPAExport]) VALUES ('ES', 'España', 1, 0, 0);
+INSERT INTO [Paises] ([IdPais], [Pais], [Intrastat], [SujetoRPAImport], [SujetoRPAExport]) VALUES ('ES', 'España', 0, 0, 0);
 INSERT INTO [Paises] ([IdPais], [Pais], [Intrastat], [SujetoRPAImport], [SujetoRPAExport]) VALUES ('FR', 'Francia', 1, 0, 0);
 INSERT INTO [Paises] ([IdPais], [Pais], [Intrastat], [SujetoRPAImport], [SujetoRPAExport]) VALUES ('PT', 'Portugal', 1, 0, 0);
 INSERT INTO [Informes] ([IdReport], [Report], [Descripcion], [Consulta], [ReportGroup], [FilterFields], [ReportTemplate]) VALUES (1, 'Países', 'Lista de países', 'SELECT IdPais, Pais FROM Paises', 'Paises', 'IdPais', CAST('<ActiveReportsLayout Version="3.1" PrintWidth="9360">
@@ -17,6 +17,8 @@ INSERT INTO [ReportsView] ([IdReport], [Report], [Descripcion], [ReportGroup], [
 INSERT INTO [OrganizacionArticulo] ([IdNode], [IdParentNode], [Orden], [NodePath], [NodeDepth], [Descripcion]) VALUES (1, NULL, 0, '\1\', 0, 'Piensos');
 INSERT INTO [OrganizacionArticulo] ([IdNode], [IdParentNode], [Orden], [NodePath], [NodeDepth], [Descripcion]) VALUES (2, 1, 0, '\1\2\', 1, 'Piensos de engorde');
 INSERT INTO [OrganizacionArticulo] ([IdNode], [IdParentNode], [Orden], [NodePath], [NodeDepth], [Descripcion]) VALUES (3, 1, 1, '\1\3\', 1, 'Piensos de arranque');
+-- The nodes' key series (IdNode, LineaTabla's {serie:IdNode}) goes on from the shipped ones.
+INSERT INTO [Series] ([IdSerie], [Descripcion], [NumeroSerieInicial], [NumeroSerieFinal], [UltimoNumeroSerie], [IncrementoSerie], [IsNumeric], [CanRecover]) VALUES ('IdNode', 'Auto generated -> IdNode', '0', '999999999', '3', 1, 1, 1);
 -- Herramientas > Informe de países: the report group, as the menu runs it (the filter wizard asks
 -- for IdPais, then the report shows as a document).
 INSERT INTO [CommandLink] ([IdCommandLink], [CommandLink], [IdResource], [CommandLinkState], [CommandName], [Version], [Internal]) VALUES (391, 'cmdInformePaises', 'cmdInformePaises', 0, 'sys://ReportGroupCommand?id=Paises', '1', 0);

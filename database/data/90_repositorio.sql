@@ -8722,10 +8722,151 @@ WHERE [IdLineaTabla] IN (SELECT lt.[IdLineaTabla] FROM [LineaTabla] lt INNER JOI
 	'ParteOF.IdParteOF', 'LineaParteOF.IdLineaParteOF', 'Incidencia.IdIncidencia', 'LineaIncidencia.IdLineaIncidencia',
 	'MuestraCalidad.IdMuestraCC', 'Analitica.IdAnalitica', 'LineaAnalitica.IdLineaAnalitica', 'PedidosCompra.IdSysPedido',
 	'LineasPedidosCompra.IdLineaPedido', 'AlbaranCompra.IdSysAlbaran', 'LineaAlbaranCompra.IdLineaAlbaran',
-	'FacturaCompra.IdSysFactura', 'VencimientoCompra.IdVencimiento'));
+	'FacturaCompra.IdSysFactura', 'VencimientoCompra.IdVencimiento', 'Ofertas.IdSysOferta', 'LineasOfertas.IdLineaOferta',
+	'FacturacionOferta.IdFacturacionContrato', 'FacturacionContrato.IdFacturacionContrato', 'FacturacionContratoCompra.IdFacturacionContrato',
+	'ContratosCompra.IdSysContrato', 'LineasContratosCompra.IdLineaContrato', 'SeguimientoComercial.IdSeguimiento', 'Inventario.IdInventario',
+	'Palet.IdSysPalet', 'Contenedor.IdSysContenedor', 'LineaContenedor.IdLineaContenedor', 'Formula.IdSysFormula', 'LineaFormula.IdLineaFormula',
+	'LineaOperacionFormula.IdLineaOperacionFormula', 'HistoricoFormula.IdHistoricoFormula', 'HistoricoLineaFormula.IdHistoricoLineaFormula',
+	'GPReceta.IdReceta', 'GPPremezclaReceta.IdPremezclaReceta', 'GPBatch.IdBatch', 'GPDetalleBatch.IdDetalleBatch', 'GPOrdenProduccion.IdOP',
+	'GPComposicionOP.IdLineaOP', 'ParametroLineaOF.IdParametroLineaOF', 'GPOperacionGranulacion.IdGranulacion',
+	'GPDetalleGranulacion.IdDetalleGranulacion', 'GPOperacionEnsaque.IdEnsaque', 'GPDetalleOperacionEnsaque.IdDetalleEnsaque',
+	'GPPesadaSalida.IdSysPesada', 'GPDetallePesadaSalida.IdSysDetallePesada', 'LineaCosteIncidencia.IdLineaCosteIncidencia',
+	'NotificacionIncidencia.IdNotificacionIncidencia', 'LineaNotificacionIncidencia.IdLineaNotificacionIncidencia', 'Activo.IdActivo',
+	'OrganizacionActivo.IdNode', 'OrganizacionArticulo.IdNode', 'Archivo.IdArchivo', 'LineaMailing.IdLineaMailing',
+	'PlantillaAnalitica.IdPlantillaAnalitica', 'LineaPlantillaAnalitica.IdLineaPlantillaAnalitica', 'Presupuesto.IdPresupuesto',
+	'Programacion.IdProgramacion', 'Propiedad.IdPropiedad', 'PropiedadLote.IdPropiedadLote', 'Relacion.IdRelacion',
+	'LineaRelacion.IdLineaRelacion', 'LineaIndice.IdLineaIndice', 'PersonalizacionTabla.IdPersonalizacionTabla'));
 
 -- An order's lot (OF.IdLote, NOT NULL) is numbered from the series of the orders' lots
 -- (GPOrdenProduccionService.SERIELOTEOF), as OFService.Iniciar creates its order.
 UPDATE [LineaTabla] SET [ValorPorDefecto] = '{serie:GP_LOTEOF}'
 WHERE [IdLineaTabla] IN (SELECT lt.[IdLineaTabla] FROM [LineaTabla] lt INNER JOIN [Tabla] t ON t.[IdTabla] = lt.[IdTabla]
 	WHERE t.[Tabla] || '.' || lt.[Campo] IN ('OF.IdLote'));
+
+-- A document's own fiscal year (Ejercicio<Documento>, of the document and its lines) is the session's
+-- (AppService's {ejercicio}), which the documents' numbers and look-ups read.
+UPDATE [LineaTabla] SET [ValorPorDefecto] = '{ejercicio}'
+WHERE [IdLineaTabla] IN (SELECT lt.[IdLineaTabla] FROM [LineaTabla] lt INNER JOIN [Tabla] t ON t.[IdTabla] = lt.[IdTabla]
+	WHERE t.[Tabla] || '.' || lt.[Campo] IN ('Ofertas.EjercicioOferta', 'LineasOfertas.EjercicioOferta', 'Contratos.EjercicioContrato',
+	'LineasContratos.EjercicioContrato', 'Pedidos.EjercicioPedido', 'LineasPedidos.EjercicioPedido', 'Albaranes.EjercicioAlbaran',
+	'LineasAlbaranes.EjercicioAlbaran', 'Facturas.EjercicioFactura', 'ContratosCompra.EjercicioContrato', 'LineasContratosCompra.EjercicioContrato',
+	'PedidosCompra.EjercicioPedido', 'LineasPedidosCompra.EjercicioPedido', 'AlbaranCompra.EjercicioAlbaran', 'LineaAlbaranCompra.EjercicioAlbaran',
+	'FacturaCompra.EjercicioFactura'));
+
+-- Relations (Relacion, LineaRelacion), as LineaTablaService.CreaRelacion relates a new column: a column
+-- named as the one-column primary key of another table refers to it (of several such tables, the one
+-- whose name the column's table holds, else a purchase table for a purchase table, the shortest name);
+-- a key column refers to none. Relation and line take the number of the column's LineaTabla.
+WITH pk AS (SELECT i.[IdTabla], lt.[Campo], lt.[IdLineaTabla] FROM [Indice] i INNER JOIN [LineaIndice] li ON li.[IdIndice] = i.[IdIndice]
+	INNER JOIN [LineaTabla] lt ON lt.[IdLineaTabla] = li.[IdLineaTabla] WHERE i.[EsPrimaria] = 1 GROUP BY i.[IdIndice] HAVING COUNT(*) = 1),
+c AS (SELECT lt.[IdLineaTabla], pk.[IdLineaTabla] AS [IdLineaTablaForanea], CASE WHEN instr(t.[Tabla], f.[Tabla]) > 0 THEN 1000 + length(f.[Tabla])
+	ELSE (CASE WHEN (t.[Tabla] LIKE '%Compra%') = (f.[Tabla] LIKE '%Compra%') THEN 100 ELSE 0 END) - length(f.[Tabla]) END - f.[IdTabla] / 1000.0 AS [Orden]
+	FROM [LineaTabla] lt INNER JOIN [Tabla] t ON t.[IdTabla] = lt.[IdTabla] INNER JOIN pk ON pk.[Campo] = lt.[Campo] INNER JOIN [Tabla] f ON f.[IdTabla] = pk.[IdTabla]
+	WHERE pk.[IdTabla] <> lt.[IdTabla] AND lt.[IdLineaTabla] NOT IN (SELECT [IdLineaTabla] FROM pk))
+INSERT INTO [LineaRelacion] ([IdLineaRelacion], [IdRelacion], [IdLineaTablaForanea], [IdLineaTablaPrimaria], [EsPersonalizado])
+SELECT [IdLineaTabla], [IdLineaTabla], [IdLineaTablaForanea], [IdLineaTabla], 0 FROM c
+WHERE [Orden] = (SELECT MAX(o.[Orden]) FROM c o WHERE o.[IdLineaTabla] = c.[IdLineaTabla]);
+INSERT INTO [Relacion] ([IdRelacion], [Nombre], [IdTabla], [IdTablaForanea], [Version], [EsPersonalizado])
+SELECT lr.[IdRelacion], 'FK_' || t.[Tabla] || '_' || f.[Tabla] || '_' || p.[Campo], p.[IdTabla], f.[IdTabla], '1', 0 FROM [LineaRelacion] lr
+INNER JOIN [LineaTabla] p ON p.[IdLineaTabla] = lr.[IdLineaTablaPrimaria] INNER JOIN [Tabla] t ON t.[IdTabla] = p.[IdTabla]
+INNER JOIN [LineaTabla] fl ON fl.[IdLineaTabla] = lr.[IdLineaTablaForanea] INNER JOIN [Tabla] f ON f.[IdTabla] = fl.[IdTabla];
+
+-- The series of the keys above whose tables ship rows go on from their last number.
+INSERT INTO [Series] ([IdSerie], [Descripcion], [NumeroSerieInicial], [NumeroSerieFinal], [UltimoNumeroSerie], [IncrementoSerie], [IsNumeric], [CanRecover])
+SELECT 'IdRelacion', 'Auto generated -> IdRelacion', '0', '999999999', MAX([IdRelacion]), 1, 1, 1 FROM [Relacion] UNION ALL
+SELECT 'IdLineaRelacion', 'Auto generated -> IdLineaRelacion', '0', '999999999', MAX([IdLineaRelacion]), 1, 1, 1 FROM [LineaRelacion] UNION ALL
+SELECT 'IdLineaIndice', 'Auto generated -> IdLineaIndice', '0', '999999999', MAX([IdLineaIndice]), 1, 1, 1 FROM [LineaIndice];
+
+-- The display field of each table (CampoPorDefecto), which relation combos, pick lists and filters
+-- show: the column that names its rows; a table with none shows its key.
+WITH d ([Tabla], [Campo]) AS (VALUES
+	('AccionFormativa', 'DescripcionAccionFormativa'), ('AccionesSAT', 'DescripcionAccionSAT'), ('Activo', 'Activo'),
+	('AlbaranCompra', 'IdAlbaran'), ('Albaranes', 'IdAlbaran'), ('AlcanceAuditoria', 'Nombre'), ('Almacen', 'Almacen'),
+	('Analitica', 'DescripcionAnalitica'), ('AppEmpresa', 'Empresa'), ('AppModulo', 'Modulo'), ('Archivo', 'Nombre'),
+	('AreasSAT', 'AreaSAT'), ('ArticuloEmpresa', 'DescripcionArticulo'), ('Articulos', 'DescripcionArticulo'),
+	('AuditSchema', 'Descripcion'), ('AuditTable', 'AuditMethod'), ('Auditoria', 'Nombre'), ('AxType', 'TypeName'),
+	('AxTypeCategory', 'TypeCategory'), ('AyudaFormularios', 'DescripcionAyuda'), ('Bancos', 'Banco'),
+	('Calendario', 'Calendario'), ('CampanyaComercial', 'CampanyaComercial'), ('Campo', 'Campo'), ('Campos', 'Campo'),
+	('Cargos', 'Cargo'), ('CategoriaPropiedad', 'CategoriaPropiedad'), ('CategoriasAuditorias', 'Descripcion'),
+	('CategoriasParametrosEspecificaciones', 'CategoriaParametroEspecificacion'),
+	('CategoriasProfesionales', 'CategoriaProfesional'), ('CentroCoste', 'Nombre'), ('CentroTrabajo', 'CentroTrabajo'),
+	('CentrosProductivos', 'DescripcionCentroProductivo'), ('CheckList', 'CheckList'),
+	('ClasificacionCliente', 'ClasificacionCliente'), ('ClasificacionProveedor', 'ClasificacionProveedor'),
+	('Clientes', 'RazonSocial'), ('ComandoProgramado', 'Nombre'), ('ComentarioDiscusion', 'ComentarioDiscusion'),
+	('Comentarios', 'Comentario'), ('CommandLink', 'CommandLink'), ('Comunicaciones', 'Descripcion'),
+	('CondicionFactura', 'CondicionFactura'), ('Consulta', 'Nombre'), ('Contactos', 'Nombre'), ('Continente', 'Continente'),
+	('Contratos', 'IdContrato'), ('ContratosCompra', 'IdContrato'), ('CosteProyecto', 'Descripcion'),
+	('CuentasBancarias', 'CuentaBancaria'), ('DUA', 'DUA'), ('Delegaciones', 'NombreDelegacion'),
+	('Departamentos', 'Departamento'), ('Discusion', 'Discusion'), ('Documento', 'Nombre'), ('DocumentoOffice', 'Nombre'),
+	('Domicilios', 'NombreDomicilio'), ('DominioUnidad', 'DominioUnidad'), ('EPI', 'Nombre'), ('Empleados', 'Nombre'),
+	('Empresas', 'Empresa'), ('Envase', 'Envase'), ('Especies', 'Nombre'), ('EstadoAnalitica', 'EstadoAnalitica'),
+	('EstadoCampanyaEmpresa', 'EstadoCampanyaEmpresa'), ('EstadoProceso', 'Nombre'), ('EstadosSAT', 'DescripcionEstadoSAT'),
+	('FacturaCompra', 'IdFactura'), ('FacturacionEntreCentros', 'Descripcion'), ('Facturas', 'IdFactura'),
+	('FamiliaNC', 'Familia'), ('Familias', 'Familia'), ('FormaPagos', 'DescripcionFormaPago'),
+	('Formacion', 'DescripcionFormacion'), ('FormatoTexto', 'Nombre'), ('FormatoTextoParametro', 'FormatoTexto'),
+	('FormsView', 'Formulario'), ('Formula', 'DescripcionFormula'), ('Formularios', 'Formulario'), ('GPAlarm', 'Alarm'),
+	('GPArticulo', 'DescripcionArticulo'), ('GPArticuloVariante', 'DescripcionArticulo'), ('GPCamion', 'Descripcion'),
+	('GPConductor', 'Conductor'), ('GPDosificador', 'Dosificador'), ('GPEspecie', 'Nombre'), ('GPGranja', 'Granja'),
+	('GPParametro', 'Parametro'), ('GPPrincipioActivo', 'Nombre'), ('GPReceta', 'Descripcion'), ('GPSilo', 'Silo'),
+	('GPTipoArticulo', 'Nombre'), ('GPTipoDosificador', 'TipoDosificador'), ('GPTipoIncompatibilidad', 'Nombre'),
+	('GPTipoParrilla', 'Descripcion'), ('GPTratamiento', 'Tratamiento'), ('GPVeterinario', 'Nombre'), ('GUI', 'GUI'),
+	('GastoEmpleado', 'DescripcionGasto'), ('GrupoCampo', 'GrupoCampo'), ('GrupoComercial', 'GrupoComercial'),
+	('GrupoEmpresarial', 'NombreGrupoEmpresarial'), ('GrupoPais', 'NombreGrupoPais'), ('GrupoPropiedades', 'Nombre'),
+	('HijosEmpleado', 'Nombre'), ('Idiomas', 'Idioma'), ('Incidencia', 'DescripcionIncidencia'), ('Incoterm', 'Incoterm'),
+	('IndicadoresNC', 'IndicadorNC'), ('Indice', 'Nombre'), ('Informes', 'Descripcion'), ('Inventario', 'Inventario'),
+	('JobTareaMantenimiento', 'Tarea'), ('Jornada', 'Jornada'), ('LineaAdjuntoMailing', 'Nombre'),
+	('LineaAlbaranCompra', 'DescripcionArticulo'), ('LineaCosteIncidencia', 'Descripcion'),
+	('LineaGrupoPropiedades', 'Propiedad'), ('LineaIncidencia', 'Descripcion'), ('LineaPlantillaIncidencia', 'Descripcion'),
+	('LineaTransporte', 'DescripcionArticulo'), ('LineasAlbaranes', 'DescripcionArticulo'),
+	('LineasContratos', 'DescripcionArticulo'), ('LineasContratosCompra', 'DescripcionArticulo'),
+	('LineasOfertas', 'DescripcionArticulo'), ('LineasPedidos', 'DescripcionArticulo'),
+	('LineasPedidosCompra', 'DescripcionArticulo'), ('ListaDistribucion', 'Nombre'), ('Mailing', 'Mailing'),
+	('Monedas', 'Moneda'), ('MotivoCompra', 'MotivoCompra'), ('MotivoDescarte', 'MotivoDescarte'),
+	('MotivoMailing', 'MotivoMailing'), ('Muestra', 'Nombre'), ('MuestraCalidad', 'Nombre'), ('Municipios', 'Municipio'),
+	('NoConformidad', 'NoConformidad'), ('OTM', 'Tarea'), ('Ofertas', 'IdOferta'), ('Operacion', 'Operacion'),
+	('OrganizacionActivo', 'Nombre'), ('OrganizacionArticulo', 'Descripcion'), ('Origen', 'OrigenTorta'),
+	('Pack', 'Descripcion'), ('Paises', 'Pais'), ('Palet', 'Descripcion'), ('ParametroAplicacion', 'NombreParametro'),
+	('ParametroArticulo', 'NombreParametro'), ('ParametroCC', 'Parametro'), ('ParametroFormula', 'NombreParametro'),
+	('ParametroLineaFormula', 'NombreParametro'), ('ParametroLineaOF', 'NombreParametro'),
+	('ParametroLineaOperacionFormula', 'NombreParametro'), ('ParametroLineaOperacionOF', 'NombreParametro'),
+	('ParametroLote', 'NombrePropiedad'), ('ParametroMantenimiento', 'Parametro'), ('ParametroNodo', 'NombreParametro'),
+	('ParametroOF', 'NombreParametro'), ('ParametroOperacion', 'NombreParametro'), ('ParametroParteOF', 'NombreParametro'),
+	('ParametroProduccion', 'Parametro'), ('ParametroProduccionCliente', 'NombreParametro'),
+	('ParametroReceta', 'NombrePropiedad'), ('ParametroSCRAP', 'Parametro'), ('ParametroTabla', 'NombrePropiedad'),
+	('ParametrosEspecificaciones', 'ParametroEspecificacion'), ('ParteOTM', 'Tarea'), ('Pedidos', 'IdPedido'),
+	('PedidosCompra', 'IdPedido'), ('PersonalizacionTabla', 'Nombre'), ('Plan', 'Plan'),
+	('PlantillaAnalitica', 'PlantillaAnalitica'), ('PlantillaHTML', 'Nombre'), ('PlantillaIncidencia', 'Nombre'),
+	('PlantillaPresupuesto', 'DescripcionPlantillaPresupuesto'), ('Presupuesto', 'Presupuesto'),
+	('PrincipiosActivos', 'Nombre'), ('Prioridad', 'DescripcionPrioridad'),
+	('ProcedimientoCliente', 'DescripcionProcedimiento'), ('Programacion', 'Programacion'), ('Propiedad', 'Propiedad'),
+	('PropiedadLote', 'Propiedad'), ('PropiedadReceta', 'Propiedad'), ('PropiedadTabla', 'Propiedad'),
+	('PropuestaMejora', 'DescripcionPropuestaMejora'), ('Proveedor', 'RazonSocial'), ('Provincias', 'Provincia'),
+	('Proyecto', 'Proyecto'), ('PuestoTrabajo', 'PuestoTrabajo'), ('PuntoTrabajo', 'DescripcionPuntoTrabajo'), ('RPA', 'RPA'),
+	('Recursos', 'Descripcion'), ('Regiones', 'Region'), ('RegistroServidor', 'Nombre'), ('ReglaParametro', 'Nombre'),
+	('Relacion', 'Nombre'), ('ReportsView', 'Report'), ('Representantes', 'Representante'), ('Restriccion', 'Nombre'),
+	('RevisionPresupuesto', 'Revision'), ('Rol', 'Rol'), ('SAT', 'DescripcionSAT'),
+	('SGALineaPedidoEntrada', 'DescripcionArticulo'), ('SGALineaPedidoSalida', 'DescripcionArticulo'),
+	('SGAOrdenMovimiento', 'Descripcion'), ('SGAPedidoEntrada', 'RazonSocial'), ('SGAPedidoSalida', 'RazonSocial'),
+	('SGAReglas', 'Descripcion'), ('Script', 'Nombre'), ('Sectores', 'Sector'),
+	('SeguimientoComercial', 'DescripcionSeguimiento'), ('Series', 'Descripcion'), ('Sesiones', 'Nombre'),
+	('Setting', 'Nombre'), ('Subfamilias', 'SubFamilia'), ('SubfamiliasNC', 'SubFamilia'), ('Tabla', 'Tabla'),
+	('TagActivo', 'Tag'), ('TagEntidad', 'Tag'), ('Tarifa', 'Tarifa'), ('TextoDocumento', 'TextoDocumento'),
+	('TextoLocalizado', 'Texto'), ('TextosParametrosEspecificaciones', 'Texto'), ('TipoActivo', 'TipoActivo'),
+	('TipoAfectacion', 'Nombre'), ('TipoAlmacen', 'TipoAlmacen'), ('TipoAusencia', 'NombreTipoAusencia'),
+	('TipoCalidad', 'TipoCalidad'), ('TipoCentroTrabajo', 'TipoCentroTrabajo'), ('TipoCobro', 'TipoCobro'),
+	('TipoComision', 'DescripcionTipoComision'), ('TipoComunicacion', 'Descripcion'), ('TipoControlCalidad', 'Nombre'),
+	('TipoFestivo', 'TipoFestivo'), ('TipoFormacion', 'TipoFormacion'), ('TipoGravedad', 'TipoGravedad'),
+	('TipoIVA', 'TipoIVA'), ('TipoIncidencia', 'TipoIncidencia'), ('TipoIncidenciaProduccion', 'Nombre'),
+	('TipoMailing', 'TipoMailing'), ('TipoMovimientoStock', 'TipoMovimientoStock'), ('TipoMuestraCC', 'TipoMuestra'),
+	('TipoNoConformidad', 'TipoNoConformidad'), ('TipoOfficeDoc', 'TipoOfficeDoc'), ('TipoPago', 'TipoPago'),
+	('TipoParametro', 'TipoParametro'), ('TipoPlan', 'TipoPlan'), ('TipoPlantillaAnalitica', 'TipoPlantillaAnalitica'),
+	('TipoProcedimiento', 'DescripcionTipoProcedimiento'), ('TipoPropuesta', 'TipoPropuesta'),
+	('TipoProyecto', 'TipoProyecto'), ('TipoSeguimientoComercial', 'TipoSeguimiento'), ('TipoTarea', 'TipoTarea'),
+	('TipoTarifa', 'TipoTarifa'), ('TipoTransaccion', 'TipoTransaccion'), ('TipoTratamiento', 'TipoTratamiento'),
+	('Titulacion', 'Titulacion'), ('Transportistas', 'Transportista'), ('Trigger', 'Nombre'), ('Turno', 'Turno'),
+	('UT', 'Descripcion'), ('Ubicacion', 'Ubicacion'), ('Unidades', 'Unidad'), ('Usuarios', 'Nombre'), ('ValorCampo', 'Valor'),
+	('VisitaContacto', 'RazonSocial'), ('ZonaGeografica', 'ZonaGeografica'))
+UPDATE [Tabla] SET [CampoPorDefecto] = (SELECT d.[Campo] FROM d WHERE d.[Tabla] = [Tabla].[Tabla]);
+UPDATE [Tabla] SET [CampoPorDefecto] = (SELECT lt.[Campo] FROM [Indice] i INNER JOIN [LineaIndice] li ON li.[IdIndice] = i.[IdIndice]
+	INNER JOIN [LineaTabla] lt ON lt.[IdLineaTabla] = li.[IdLineaTabla] WHERE i.[IdTabla] = [Tabla].[IdTabla] AND i.[EsPrimaria] = 1 ORDER BY li.[IdLineaIndice] LIMIT 1)
+WHERE [CampoPorDefecto] IS NULL;
