@@ -16,6 +16,8 @@ using Obvobex.Altrix.Services.Utilities;
 using Obvobex.Altrix.Services.Message;
 using Obvobex.Altrix.Services.Properties;
 using Obvobex.Altrix.Core;
+using Obvobex.Altrix.Core.Events;
+using Obvobex.Altrix.Core.Utility;
 
 using Obvobex.Altrix.Data.Bases;
 
@@ -34,6 +36,17 @@ namespace Obvobex.Altrix.Services
 
         static MovimientoStockService()
         {
+            DataRepository.MovimientoStockProvider.DataRequested += MovimientoStockProvider_ControlStock;
+            EventManager.Register(typeof(MovimientoStockService));
+        }
+
+        /// <summary>
+        /// A new login makes new providers (DataRepository.Clear): the handler goes to the new one.
+        /// </summary>
+        [EventSubscriber("event://OnUserChanged", IsBackground = false)]
+        public static void OnUserChanged(object sender, string topic, DataEventArgs<string> e)
+        {
+            DataRepository.MovimientoStockProvider.DataRequested -= MovimientoStockProvider_ControlStock;
             DataRepository.MovimientoStockProvider.DataRequested += MovimientoStockProvider_ControlStock;
         }
 

@@ -4,6 +4,8 @@ using System.Data;
 using System.Text;
 using System.IO;
 using Obvobex.Altrix.Core;
+using Obvobex.Altrix.Core.Events;
+using Obvobex.Altrix.Core.Utility;
 using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Data.Bases;
@@ -29,6 +31,17 @@ namespace Obvobex.Altrix.Services
 
         static OTMService()
         {
+            DataRepository.OTMProvider.DataRequested += OTMProvider_ControlEstado_Parte;
+            EventManager.Register(typeof(OTMService));
+        }
+
+        /// <summary>
+        /// A new login makes new providers (DataRepository.Clear): the handler goes to the new one.
+        /// </summary>
+        [EventSubscriber("event://OnUserChanged", IsBackground = false)]
+        public static void OnUserChanged(object sender, string topic, DataEventArgs<string> e)
+        {
+            DataRepository.OTMProvider.DataRequested -= OTMProvider_ControlEstado_Parte;
             DataRepository.OTMProvider.DataRequested += OTMProvider_ControlEstado_Parte;
         }
 

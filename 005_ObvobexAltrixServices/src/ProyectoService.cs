@@ -134,14 +134,7 @@ WHERE IdTabla=48 AND IdEmpleado = '{0}'", EscapeSql(idEmpleado)));
             if (fechaInicio.HasValue)
             {
                 nuevo.FechaInicio = fechaInicio.Value;
-                if (nuevo.FechaInicio < proyecto.FechaInicio)
-                {
-                    span = proyecto.FechaInicio - nuevo.FechaInicio;
-                }
-                else
-                {
-                    span = nuevo.FechaInicio - proyecto.FechaInicio;
-                }
+                span = nuevo.FechaInicio - proyecto.FechaInicio;
             }
             if (fechaFin.HasValue)
             {

@@ -12,10 +12,12 @@ namespace Obvobex.Altrix.Model
 		EntradaOF = 3,
 		ParteProduccion = 4,
 		Devolucion = 5,
-		// Not known from the code: plain numbers.
-		Transferencia = 6,
+		// A transfer and a regularization carry the numbers OrigenMovimiento gives them (GPSiloService books
+		// them with MovimientoStock.ORIGEN_TRANSFERENCIA and ORIGEN_REGULARIZACION); a terminal's transfer,
+		// not known from the code, a plain number.
+		Transferencia = (int)OrigenMovimiento.TraspasoStock,
 		TransferenciaTerminal = 7,
-		AjusteRegularizacion = 8
+		AjusteRegularizacion = (int)OrigenMovimiento.Inventario
 	}
 
 	/// <summary>
