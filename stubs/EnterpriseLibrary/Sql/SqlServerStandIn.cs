@@ -137,8 +137,9 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.Sql
 
 		/// <summary>
 		/// SQL Server's IDENTITY and ROWVERSION columns: a column declared "INT IDENTITY" (or
-		/// "BIGINT IDENTITY") gets MAX+1 when inserted without a value; a ROWVERSION column gets a
-		/// new value on every insert and update.
+		/// "BIGINT IDENTITY") gets the next number of its table's sequence (kept in IdentitySequence,
+		/// never below the column's MAX) when inserted without a value, so a deleted row's number is
+		/// not given again; a ROWVERSION column gets a new value on every insert and update.
 		/// </summary>
 		private static void CreateTriggers(SqliteConnection connection, SqliteTransaction transaction)
 		{
@@ -150,13 +151,15 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.Sql
 				using (IDataReader reader = command.ExecuteReader())
 					while (reader.Read()) tables.Add(reader.GetString(0));
 			}
-			StringBuilder sql = new StringBuilder();
+			StringBuilder sql = new StringBuilder("CREATE TABLE [IdentitySequence] ([TableName] TEXT PRIMARY KEY, [LastValue] INTEGER NOT NULL);\n");
 			foreach (string table in tables)
 			{
 				foreach (Column column in GetColumns(connection, transaction, table))
 				{
 					if (column.Identity)
-						sql.AppendFormat("CREATE TRIGGER [{0}_{1}_identity] AFTER INSERT ON [{0}] WHEN NEW.[{1}] IS NULL BEGIN UPDATE [{0}] SET [{1}] = (SELECT IFNULL(MAX([{1}]), 0) + 1 FROM [{0}]) WHERE rowid = NEW.rowid; END;\n", table, column.Name);
+						sql.AppendFormat("CREATE TRIGGER [{0}_{1}_identity] AFTER INSERT ON [{0}] WHEN NEW.[{1}] IS NULL BEGIN "
+							+ "INSERT OR REPLACE INTO [IdentitySequence] ([TableName], [LastValue]) SELECT '{0}', MAX(IFNULL(MAX([{1}]), 0), IFNULL((SELECT [LastValue] FROM [IdentitySequence] WHERE [TableName] = '{0}'), 0)) + 1 FROM [{0}]; "
+							+ "UPDATE [{0}] SET [{1}] = (SELECT [LastValue] FROM [IdentitySequence] WHERE [TableName] = '{0}') WHERE rowid = NEW.rowid; END;\n", table, column.Name);
 					if (column.RowVersion)
 						sql.AppendFormat("CREATE TRIGGER [{0}_{1}_insert] AFTER INSERT ON [{0}] BEGIN UPDATE [{0}] SET [{1}] = randomblob(8) WHERE rowid = NEW.rowid; END;\n" +
 							"CREATE TRIGGER [{0}_{1}_update] AFTER UPDATE ON [{0}] BEGIN UPDATE [{0}] SET [{1}] = randomblob(8) WHERE rowid = NEW.rowid; END;\n", table, column.Name);
@@ -389,6 +392,7 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.Sql
 					List<string> set = new List<string>();
 					List<string> keys = new List<string>();
 					List<string> newKeys = new List<string>();
+					List<string> original = new List<string>();
 					Dictionary<string, string> given = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
 					foreach (DbParameter p in parameters.Values)
 					{
@@ -404,21 +408,20 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.Sql
 						{
 							keys.Add("[" + column.Name + "] = " + p.ParameterName);
 							newKeys.Add("[" + column.Name + "] = " + (given.ContainsKey(column.Name) ? given[column.Name] : p.ParameterName));
+							original.Add(column.Name);
 						}
 						else if (column != null && column.RowVersion)
 							keys.Add("[" + column.Name + "] = " + p.ParameterName);
 						else if (column != null && !column.Identity && given[column.Name] == p.ParameterName)
 							set.Add("[" + column.Name + "] = " + p.ParameterName);
 					}
-					if (newKeys.Count == 0)
-					{
-						foreach (Column column in columns)
-							if ((column.PrimaryKey || column.Identity) && given.ContainsKey(column.Name))
-							{
-								keys.Add("[" + column.Name + "] = " + given[column.Name]);
-								newKeys.Add("[" + column.Name + "] = " + given[column.Name]);
-							}
-					}
+					// a key column with no @Original<Key> (an IDENTITY part of the key) finds the row as itself
+					foreach (Column column in columns)
+						if ((column.PrimaryKey || column.Identity) && given.ContainsKey(column.Name) && !original.Contains(column.Name))
+						{
+							keys.Add("[" + column.Name + "] = " + given[column.Name]);
+							newKeys.Add("[" + column.Name + "] = " + given[column.Name]);
+						}
 					if (newKeys.Count == 0) throw new SqliteException("No key parameters for " + table + family);
 					if (set.Count == 0) sql.Append("SELECT 1 WHERE 0");
 					else sql.Append("UPDATE [").Append(table).Append("] SET ").Append(string.Join(", ", set.ToArray())).Append(" WHERE ").Append(string.Join(" AND ", keys.ToArray()));
@@ -731,12 +734,16 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.Sql
 			Map(@"\bCONVERT\s*\(\s*N?(?:VAR)?CHAR\s*\(\s*8\s*\)\s*,\s*((?:[^,()]|\([^()]*\))+?)\s*,\s*112\s*\)", "CAST(strftime('%Y%m%d', $1) AS INTEGER)"),
 			// CONVERT(NVARCHAR, date, 120): the date as yyyy-mm-dd hh:mi:ss
 			Map(@"\bCONVERT\s*\(\s*N?(?:VAR)?CHAR\s*(?:\(\s*\d+\s*\))?\s*,\s*((?:[^,()]|\([^()]*\))+?)\s*,\s*120\s*\)", "strftime('%Y-%m-%d %H:%M:%S', $1)"),
+			// CONVERT(NVARCHAR[(n)], value) without a style: the value as text
+			Map(@"\bCONVERT\s*\(\s*N?(?:VAR)?CHAR\s*(?:\(\s*(?:\d+|MAX)\s*\))?\s*,\s*((?:[^,()]|\([^()]*\))+?)\s*\)", "CAST($1 AS TEXT)"),
 		};
 
 		// Strings are masked as \u0001n\u0002, other non-code parts ([names], comments) as \u0003n\u0004.
 		private static readonly Regex DeleteWithoutFrom = new Regex(@"(^|;|\u0004)(\s*)DELETE\s+(?!FROM\b)", RegexOptions.IgnoreCase);
 		private static readonly Regex ConcatBefore = new Regex(@"\+(\s*)(?=\u0001)");
 		private static readonly Regex ConcatAfter = new Regex(@"(?<=\u0002)(\s*)\+");
+		// CAST(x AS NVARCHAR(n)) + ...: a string joined on, as SQL Server does after a cast to a string type
+		private static readonly Regex ConcatAfterCast = new Regex(@"(\bAS\s+(?:N?(?:VAR)?CHAR|TEXT)\s*(?:\(\s*(?:\d+|MAX)\s*\))?\s*\))(\s*)\+", RegexOptions.IgnoreCase);
 		private static readonly Regex UnicodePrefix = new Regex(@"(?<![\w\u0002\u0004])N(?=\u0001)", RegexOptions.IgnoreCase);
 		private static readonly Regex DeleteJoin = new Regex(@"^(\s*)DELETE\s+(\w+)\s+FROM\s+([^;]+)", RegexOptions.IgnoreCase);
 
@@ -850,7 +857,7 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.Sql
 		/// <summary>
 		/// The database's own functions that the program's SQL calls (dbo. already gone or not),
 		/// written out as SQL: unit conversion as ConversionUnidadesService and DominioUnidadService do it,
-		/// currency to euro as MonedasService does it, the fiscal year of a date.
+		/// currency conversion as MonedasService does it, the fiscal year of a date.
 		/// </summary>
 		private static readonly Dictionary<string, Func<string[], string>> Functions = new Dictionary<string, Func<string[], string>>(StringComparer.OrdinalIgnoreCase)
 		{
@@ -860,11 +867,23 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.Sql
 			{ "GetUnidadReferenciaBase", delegate(string[] a) { return a.Length != 1 ? null : ReferenceUnit(a[0], "IdUnidadReferenciaBase"); } },
 			{ "GetPriceQuantity", delegate(string[] a) { return a.Length != 2 ? null : Quantity(new string[] { a[0], a[1], ReferenceUnit(a[1], "IdUnidadReferenciaPrecio") }); } },
 			// ConvertCurrencyToEuro(value, currency): the value times the currency's rate to the euro, as MonedasService.ConvertToEuro
-			{ "ConvertCurrencyToEuro", delegate(string[] a) { return a.Length != 2 ? null : "((" + a[0] + ") * (SELECT mo_.[CambioMonedaEuro] FROM [Monedas] mo_ WHERE mo_.[IdMoneda] = (" + a[1] + ")))"; } },
+			{ "ConvertCurrencyToEuro", delegate(string[] a) { return a.Length != 2 ? null : "((" + a[0] + ") * " + RateToEuro(a[1]) + ")"; } },
+			// ConvertCurrency(value, from, to, factor): as MonedasService.Convert(value, from, to, factorCambioEuro)
+			{ "ConvertCurrency", delegate(string[] a) { return a.Length != 4 ? null : "(CASE WHEN (" + a[1] + ") IS NULL OR (" + a[2] + ") IS NULL OR (" + a[1] + ") = (" + a[2] + ") THEN (" + a[0]
+				+ ") WHEN (" + a[1] + ") = 'EUR' THEN 1.0 * (" + a[0] + ") / (" + a[3] + ") WHEN (" + a[2] + ") = 'EUR' THEN (" + a[0] + ") * (" + a[3] + ") ELSE 1.0 * (" + a[0] + ") * " + RateToEuro(a[1]) + " / (" + a[3] + ") END)"; } },
 			// GetTaxYear('yyyyMMdd'): the fiscal year the date falls in, as _EjercicioFiscal_GetByDate finds it
 			{ "GetTaxYear", delegate(string[] a) { return a.Length != 1 ? null : "(SELECT ef_.[EjercicioFiscal] FROM [EjercicioFiscal] ef_ WHERE date(substr(" + a[0] + ", 1, 4) || '-' || substr(" + a[0]
 				+ ", 5, 2) || '-' || substr(" + a[0] + ", 7, 2)) BETWEEN date(ef_.[FechaInicioEjercicio]) AND date(ef_.[FechaFinEjercicio]) ORDER BY ef_.[EjercicioFiscal] LIMIT 1)"; } },
 		};
+
+		/// <summary>
+		/// The currency's CambioMonedaEuro, read under names of its own so that a column the argument
+		/// names (IdMoneda of the caller's row) binds to the caller's row, not to Monedas.
+		/// </summary>
+		private static string RateToEuro(string currency)
+		{
+			return "(SELECT mo_.[cambio_] FROM (SELECT [IdMoneda] AS [moneda_], [CambioMonedaEuro] AS [cambio_] FROM [Monedas]) mo_ WHERE mo_.[moneda_] = (" + currency + "))";
+		}
 
 		/// <summary>GetQuantity(value, from, to): value times the factor of the row from -> to, if any.</summary>
 		private static string Quantity(string[] a)
@@ -912,8 +931,8 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.Sql
 
 		/// <summary>
 		/// T-SQL to SQLite, as far as the program's own SQL needs: dbo. / [dbo]. prefixes, NOLOCK hints,
-		/// GETDATE, ISNULL, LEN, SCOPE_IDENTITY, CONVERT(CHAR(8), date, 112) and (NVARCHAR, date, 120), N'...' strings, + next
-		/// to a string, DELETE without FROM, SELECT TOP n. Strings, [names] and comments are left as
+		/// GETDATE, ISNULL, LEN, SCOPE_IDENTITY, CONVERT(CHAR(8), date, 112), (NVARCHAR, date, 120) and (NVARCHAR, value),
+		/// N'...' strings, + next to a string or after a cast to one, DELETE without FROM, SELECT TOP n. Strings, [names] and comments are left as
 		/// they are.
 		/// </summary>
 		public static string ToSqlite(string sql)
@@ -940,6 +959,7 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.Sql
 			});
 			mapped = ConcatBefore.Replace(mapped, "||$1");
 			mapped = ConcatAfter.Replace(mapped, "$1||");
+			mapped = ConcatAfterCast.Replace(mapped, "$1$2||");
 			mapped = DeleteJoin.Replace(mapped, DeleteJoinSqlite);
 			mapped = UpdateFromSqlite(mapped);
 			mapped = DeleteWithoutFrom.Replace(mapped, "$1$2DELETE FROM ");
