@@ -7,11 +7,13 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinToolbars;
 using NPOI.HSSF.UserModel;
 using Obvobex.Altrix.Common.Controls;
+using Obvobex.Altrix.Common.Controls.Wizard;
 using Obvobex.Altrix.Common.Core.Security;
 using Obvobex.Altrix.Common.Services;
 using Obvobex.Altrix.Common.UI.Views;
 using Obvobex.Altrix.Core;
 using Obvobex.Altrix.Core.Services;
+using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Services;
 using Obvobex.Altrix.Shell;
@@ -149,6 +151,85 @@ namespace Obvobex.Altrix.Tests
 			{
 				AltrixPrincipal.Logout();
 			}
+		}
+
+		/// <summary>Runs answer on the first visible modal T once the action shows it, then cancels T; returns answer's error.</summary>
+		private static Exception WhenShown<T>(Action<T> answer, Action action) where T : Form
+		{
+			Exception error = null;
+			Timer timer = new Timer { Interval = 50 };
+			timer.Tick += delegate
+			{
+				T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && f.Modal);
+				if (form == null) return;
+				timer.Dispose();
+				try { answer(form); }
+				catch (Exception e) { error = e; }
+				form.DialogResult = DialogResult.Cancel;
+			};
+			timer.Start();
+			AltrixSession.LogIn();
+			try { action(); }
+			finally { AltrixPrincipal.Logout(); ConnectionScope.Clear(); }
+			return error;
+		}
+
+		// Herramientas > Informe de países: the wizard's banners show the texts of the resource names
+		// their designers give (Recursos, in the session's language).
+		[Fact]
+		public void ReportGroupWizardBannersShowTheirTexts()
+		{
+			string[] texts = null;
+			Exception error = WhenShown<WizardSheet>(sheet => texts = sheet.Pages.OfType<InternalWizardPage>().SelectMany(p => new[] { p.Banner.Title, p.Banner.Subtitle }).ToArray(),
+				() => AltrixApp.ExecuteCommand("sys://ReportGroupCommand?id=Paises"));
+			Assert.Null(error);
+			Assert.Equal(new[] { "Informes", "Selección del informe", "Configuración del filtro", "Asistente de filtro" }, texts);
+		}
+
+		// A CheckBoxField shows its bound field and writes the box's state back to it.
+		[Fact]
+		public void BoundCheckBoxFieldShowsAndWritesItsField()
+		{
+			TList<TipoIVA> tipos = new TList<TipoIVA>();
+			tipos.Add(TipoIVA.CreateTipoIVA("G", "General", 21m, 5.2m, null, null, null, null, true));
+			using (Form form = new Form())
+			{
+				CheckBoxField bloqueado = new CheckBoxField { FieldName = "Bloqueado", BindingSource = new BindingSource { DataSource = tipos } };
+				form.Controls.Add(bloqueado);
+				form.Show();
+				Assert.True(bloqueado.Checked);
+				bloqueado.Checked = false;
+				Assert.False(tipos[0].Bloqueado);
+			}
+		}
+
+		// A DataTree on the article classification, set up as a designed form sets it: a branch
+		// moved down (its MoveDown tool) shows in its new place and the branches' order is saved.
+		[Fact]
+		public void DataTreeBranchMovedDownFollowsItsListAndIsSaved()
+		{
+			AltrixSession.LogIn();
+			try
+			{
+				using (Form form = new Form())
+				{
+					DataTree tree = new DataTree { IsBindingList = true, Entity = typeof(OrganizacionArticulo) };
+					tree.NodeMapper.IdPropertyName = "IdNode";
+					tree.NodeMapper.IdParentPropertyName = "IdParentNode";
+					tree.NodeMapper.CollectionProperty = "OrganizacionArticuloCollection";
+					tree.NodeMapper.PositionPropertyName = "Orden";
+					tree.NodeMapper.PathPropertyName = "NodePath";
+					tree.NodeMapper.DepthPropertyName = "NodeDepth";
+					form.Controls.Add(tree);
+					form.Show();
+					tree.SelectMethod = "GetHierarchy()";
+					tree.Nodes[0].Expanded = true;
+					tree.MoveDown(tree.Nodes[0].Nodes[0]);
+					Assert.Equal(new long[] { 3, 2 }, tree.Nodes[0].Nodes.Select(n => Convert.ToInt64(((OrganizacionArticulo)n.ListObject).IdNode)));
+					Assert.Equal(1, AltrixSession.Scalar("SELECT Orden FROM OrganizacionArticulo WHERE IdNode = 2"));
+				}
+			}
+			finally { AltrixPrincipal.Logout(); ConnectionScope.Clear(); }
 		}
 	}
 }

@@ -1,6 +1,8 @@
 using System;
 using System.IO;
+using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Net.Mail;
 using System.Windows.Forms;
 using Obvobex.Altrix.Common;
@@ -81,6 +83,50 @@ namespace Obvobex.Altrix.Tests
 				Answering(DialogResult.Yes, () => Click(view, "PurgeAlerts"));
 				Assert.Null(NotificacionService.Instance.GetByIdNotificacion(id));
 			});
+		}
+
+		// The inbox's Mostrar tool opens the message on its record screen (form 398, in a wizard); a
+		// message with a command has a Ver button in its row, which runs the command.
+		[Fact]
+		public void InboxShowsAMessageOnItsScreenAndItsVerButtonRunsItsCommand()
+		{
+			LoggedIn(delegate
+			{
+				Notify.Send("jefe", "admin", "Pedido 9 servido", "Revisar el albarán", TipoNotificacion.Informativo, ModoNotificacion.Defecto, "sys://FormCommand?id=900");
+				AltrixApp.ExecuteCommand("sys://MessageViewerCommand");
+				MessageView view = (MessageView)AltrixUI.Shell.Views.Get(typeof(MessageView));
+				DataGrid grid = view.Controls.OfType<DataGrid>().Single();
+				UltraGridRow row = grid.Rows.Single();
+				long id = ((MensajeAdapter)row.ListObject).Id;
+				Notificacion shown = null;
+				Timer timer = new Timer { Interval = 50 };
+				timer.Tick += delegate
+				{
+					Form sheet = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.Visible);
+					if (sheet == null) return;
+					timer.Dispose();
+					EntityView screen = Descendants(sheet).OfType<EntityView>().Single();
+					while (screen.IsBusy)
+						Application.DoEvents();
+					shown = screen.Current as Notificacion;
+					sheet.DialogResult = DialogResult.Cancel;
+				};
+				timer.Start();
+				Click(view, "ShowAlert");
+				Assert.Equal(id, shown.IdNotificacion);
+				Assert.NotNull(EstadoNotificacionService.Instance.GetByIdNotificacionIdUsuario(id, "admin").FechaLectura);
+
+				DataGridView rows = grid.Controls.OfType<DataGridView>().Single();
+				Assert.IsType<DataGridViewButtonCell>(rows.Rows[row.ListIndex].Cells["Ver"]);
+				typeof(DataGridView).GetMethod("OnCellContentClick", BindingFlags.NonPublic | BindingFlags.Instance)
+					.Invoke(rows, new object[] { new DataGridViewCellEventArgs(rows.Columns["Ver"].Index, row.ListIndex) });
+				Assert.Equal("900", EntityView.ActiveView.Id);
+			});
+		}
+
+		private static IEnumerable<Control> Descendants(Control control)
+		{
+			return control.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Descendants(c)));
 		}
 
 		[Fact]

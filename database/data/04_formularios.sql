@@ -70,3 +70,26 @@ INSERT INTO [LineaTrigger] ([IdLineaTrigger], [IdTrigger], [Token], [Evento], [I
 INSERT INTO [GrupoPais] ([IdGrupoPais], [NombreGrupoPais]) VALUES (1, 'Península ibérica');
 INSERT INTO [LineaGrupoPais] ([IdPais], [IdGrupoPais]) VALUES ('ES', 1);
 INSERT INTO [LineaGrupoPais] ([IdPais], [IdGrupoPais]) VALUES ('PT', 1);
+-- Form 398, a message's record screen (Notificacion), which the inbox's Mostrar tool and a double
+-- click on a message open in a wizard (MessageView.VerMensaje: wizard, autoload, filter
+-- IdNotificacion): its fields, read only, by script 8; its title from the resource form://398.
+INSERT INTO [Formularios] ([IdFormulario], [Formulario], [Compilado], [TypeName], [Entidad], [Descripcion], [TipoFormulario], [Version], [EsPersonalizado]) VALUES ('398', 'Mensaje', 1, 'Obvobex.Altrix.Common.Controls.EntityView, Obvobex.Altrix.Common', 'Notificacion', 'Mensaje', 0, '1', 0);
+INSERT INTO [Script] ([IdScript], [Nombre], [Descripcion], [CodeData], [IdSysInternal]) VALUES (8, 'FormularioMensaje', 'Formulario 398: un mensaje (Notificacion) y sus campos, de solo lectura', '
+public override void Execute(string eventName, object value)
+{
+    EntityView view = (EntityView)value;
+    view.Entity = typeof(Notificacion);
+    view.Size = new System.Drawing.Size(500, 250);
+    // docked to the top in reverse order; by their type name, as in form 902
+    foreach (string field in new string[] { "Cuerpo", "Asunto", "Fecha", "Para", "De" })
+    {
+        System.Windows.Forms.Control campo = (System.Windows.Forms.Control)Activator.CreateInstance(Type.GetType("Obvobex.Altrix.Common.Controls.TextField, Obvobex.Altrix.Common"));
+        ((IFieldBinding)campo).FieldName = field;
+        campo.Dock = System.Windows.Forms.DockStyle.Top;
+        view.Controls.Add(campo);
+    }
+    view.ReadOnly = true;
+}', 0);
+INSERT INTO [LineaTrigger] ([IdLineaTrigger], [IdTrigger], [Token], [Evento], [IdScript], [Asincrono], [AbortOnException]) VALUES (7, 1, 0, '_form_398_beforeloading', 8, 0, 0);
+INSERT INTO [Recursos] ([IdResource], [IdCulture], [Descripcion]) VALUES ('form://398', 'es-ES', 'Mensaje');
+INSERT INTO [Recursos] ([IdResource], [IdCulture], [Descripcion]) VALUES ('form://398', 'en-US', 'Message');

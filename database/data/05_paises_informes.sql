@@ -38,3 +38,13 @@ INSERT INTO [Recursos] ([IdResource], [IdCulture], [Descripcion]) VALUES ('cmdEx
 INSERT INTO [Recursos] ([IdResource], [IdCulture], [Descripcion]) VALUES ('cmdExportarWord', 'es-ES', 'Exportar a Word');
 INSERT INTO [Recursos] ([IdResource], [IdCulture], [Descripcion]) VALUES ('cmdEnviarCorreo', 'es-ES', 'Enviar por correo');
 INSERT INTO [Recursos] ([IdResource], [IdCulture], [Descripcion]) VALUES ('cmdRefrescar', 'es-ES', 'Refrescar');
+-- The banners of the report group's wizard (ReportGroupView, FilterWizardStepView): their
+-- designers give resource names, which the Banner shows as these texts.
+INSERT INTO [Recursos] ([IdResource], [IdCulture], [Descripcion]) VALUES ('msg_t_ReportSelection', 'es-ES', 'Informes');
+INSERT INTO [Recursos] ([IdResource], [IdCulture], [Descripcion]) VALUES ('msg_t_ReportSelection', 'en-US', 'Reports');
+INSERT INTO [Recursos] ([IdResource], [IdCulture], [Descripcion]) VALUES ('msg_s_ReportSelection', 'es-ES', 'Selección del informe');
+INSERT INTO [Recursos] ([IdResource], [IdCulture], [Descripcion]) VALUES ('msg_s_ReportSelection', 'en-US', 'Report selection');
+INSERT INTO [Recursos] ([IdResource], [IdCulture], [Descripcion]) VALUES ('msg_t_FilterWizard', 'es-ES', 'Configuración del filtro');
+INSERT INTO [Recursos] ([IdResource], [IdCulture], [Descripcion]) VALUES ('msg_t_FilterWizard', 'en-US', 'Filter settings');
+INSERT INTO [Recursos] ([IdResource], [IdCulture], [Descripcion]) VALUES ('msg_s_FilterWizard', 'es-ES', 'Asistente de filtro');
+INSERT INTO [Recursos] ([IdResource], [IdCulture], [Descripcion]) VALUES ('msg_s_FilterWizard', 'en-US', 'Filter wizard');

@@ -488,6 +488,12 @@ namespace Infragistics.Win.UltraWinEditors
 		public bool UseAppStyling { get; set; }
 		public DefaultableBoolean UseOsThemes { get; set; }
 		public object Value { get { return CheckState == CheckState.Indeterminate ? null : (object)Checked; } set { if (value == null || value is DBNull) CheckState = CheckState.Indeterminate; else Checked = Convert.ToBoolean(value, CultureInfo.CurrentCulture); } }
+		/// <summary>The value a binding reads and writes (as Value); CheckedValueChanged tells the binding of a change
+		/// (Mono's CheckBox raises CheckStateChanged only when CheckState is set, CheckedChanged when Checked changes).</summary>
+		public object CheckedValue { get { return Value; } set { Value = value; } }
+		public event EventHandler CheckedValueChanged;
+		protected override void OnCheckedChanged(EventArgs e) { base.OnCheckedChanged(e); if (CheckedValueChanged != null) CheckedValueChanged(this, e); }
+		protected override void OnCheckStateChanged(EventArgs e) { base.OnCheckStateChanged(e); if (CheckedValueChanged != null) CheckedValueChanged(this, e); }
 	}
 
 	/// <summary>Radio buttons for its items; Value is the checked item's DataValue.</summary>

@@ -201,7 +201,19 @@ namespace Infragistics.Win.UltraWinGrid
 		public Control EditorControl { get; set; }
 		public Control EditorControlResolved { get { return EditorControl ?? Column.EditorControlResolved; } }
 		public EmbeddableEditorBase EditorResolved { get { return Column.Editor; } }
-		public ColumnStyle Style { get; set; }
+		/// <summary>The cell's own style: Button makes it a button cell in a column of another kind.</summary>
+		public ColumnStyle Style
+		{
+			get { return style; }
+			set
+			{
+				style = value;
+				DataGridViewCell vc = ViewCell;
+				if (vc == null || vc.OwningColumn is DataGridViewButtonColumn || (vc is DataGridViewButtonCell) == (value == ColumnStyle.Button)) return;
+				vc.OwningRow.Cells[vc.ColumnIndex] = value == ColumnStyle.Button ? new DataGridViewButtonCell() : (DataGridViewCell)vc.OwningColumn.CellTemplate.Clone();
+			}
+		}
+		private ColumnStyle style;
 		public bool IsDataCell { get { return Row.IsDataRow; } }
 		public bool IsFilterRowCell { get { return Row.IsFilterRow; } }
 		public bool IsActiveCell { get { return Row.grid != null && Row.grid.ActiveCell == this; } }
@@ -848,7 +860,7 @@ namespace Infragistics.Win.UltraWinGrid
 		private void View_CellContentClick(object sender, DataGridViewCellEventArgs e)
 		{
 			UltraGridCell c = CellAt(e.RowIndex, e.ColumnIndex);
-			if (c != null && view.Columns[e.ColumnIndex] is DataGridViewButtonColumn) OnClickCellButton(new CellEventArgs(c));
+			if (c != null && view[e.ColumnIndex, e.RowIndex] is DataGridViewButtonCell) OnClickCellButton(new CellEventArgs(c));
 		}
 
 		private UltraGridCell lastCell;

@@ -180,6 +180,7 @@ namespace Infragistics.Win.UltraWinTree
 		private CheckState checkedState;
 		internal readonly Dictionary<string, object> values = new Dictionary<string, object>();
 		internal bool childrenLoaded = true;
+		internal Action unbindChildren;
 
 		public UltraTreeNode() { nodes = new TreeNodesCollection(this, null); LeftImages.node = this; }
 		public UltraTreeNode(string key) : this() { Key = key; Name = key ?? ""; }
@@ -479,20 +480,22 @@ namespace Infragistics.Win.UltraWinTree
 
 		private void AddBoundNodes(TreeNodesCollection target, IList list, PropertyDescriptorCollection props, UltraGridLikeBand band)
 		{
-			for (int i = 0; i < list.Count; i++)
-			{
-				object item = list[i];
-				UltraTreeNode n = new UltraTreeNode();
-				n.ListObject = item;
-				n.ListIndex = i;
-				n.BandInfo = band;
-				n.Text = NodeText(item, props);
-				n.childrenLoaded = false;
-				target.Add(n);
-				if (HasChildLists(item)) n.Nodes.Add(new UltraTreeNode("\u0001placeholder"));
-				else n.childrenLoaded = true;
-				OnInitializeDataNode(new InitializeDataNodeEventArgs(n, false));
-			}
+			for (int i = 0; i < list.Count; i++) AddBoundNode(target, target.Count, list, i, props, band);
+		}
+
+		private void AddBoundNode(TreeNodesCollection target, int position, IList list, int i, PropertyDescriptorCollection props, UltraGridLikeBand band)
+		{
+			object item = list[i];
+			UltraTreeNode n = new UltraTreeNode();
+			n.ListObject = item;
+			n.ListIndex = i;
+			n.BandInfo = band;
+			n.Text = NodeText(item, props);
+			n.childrenLoaded = false;
+			target.Insert(position, n);
+			if (HasChildLists(item)) n.Nodes.Add(new UltraTreeNode("\u0001placeholder"));
+			else n.childrenLoaded = true;
+			OnInitializeDataNode(new InitializeDataNodeEventArgs(n, false));
 		}
 
 		private static bool HasChildLists(object item)
@@ -504,6 +507,8 @@ namespace Infragistics.Win.UltraWinTree
 
 		internal void LoadChildren(UltraTreeNode node)
 		{
+			if (node.unbindChildren != null) node.unbindChildren();
+			node.unbindChildren = null;
 			node.Nodes.Clear();
 			if (node.ListObject == null) return;
 			foreach (PropertyDescriptor p in TypeDescriptor.GetProperties(node.ListObject))
@@ -515,6 +520,21 @@ namespace Infragistics.Win.UltraWinTree
 				UltraGridLikeBand band = new UltraGridLikeBand();
 				band.Key = p.Name; band.Property = p;
 				AddBoundNodes(node.Nodes, l, props, band);
+				// the list's nodes follow it: an item removed or added removes or adds its node only (the
+				// other nodes stay), other changes load the children again
+				IBindingList bound = l as IBindingList;
+				if (bound == null) continue;
+				ListChangedEventHandler changed = delegate(object sender, ListChangedEventArgs e)
+				{
+					if (node.Control != this) { node.unbindChildren(); return; }
+					int first = node.Nodes.TakeWhile(n => n.BandInfo != band).Count();
+					if (e.ListChangedType == ListChangedType.ItemDeleted) node.Nodes.RemoveAt(first + e.NewIndex);
+					else if (e.ListChangedType == ListChangedType.ItemAdded) AddBoundNode(node.Nodes, first + e.NewIndex, l, e.NewIndex, props, band);
+					else if (e.ListChangedType != ListChangedType.ItemChanged) { LoadChildren(node); return; }
+					for (int i = first; i < node.Nodes.Count && node.Nodes[i].BandInfo == band; i++) node.Nodes[i].ListIndex = i - first;
+				};
+				bound.ListChanged += changed;
+				node.unbindChildren += delegate { bound.ListChanged -= changed; };
 			}
 		}
 
