@@ -204,9 +204,10 @@ namespace Obvobex.Altrix.Tests
 		}
 
 		// A DataTree on the article classification, set up as a designed form sets it: a branch
-		// moved down (its MoveDown tool) shows in its new place and the branches' order is saved.
+		// moved down (its MoveDown tool) or under the branch before it (IndentRight, onto a leaf)
+		// shows in its new place, and its order or parent is saved.
 		[Fact]
-		public void DataTreeBranchMovedDownFollowsItsListAndIsSaved()
+		public void DataTreeBranchMovedFollowsItsListAndIsSaved()
 		{
 			AltrixSession.LogIn();
 			try
@@ -227,6 +228,10 @@ namespace Obvobex.Altrix.Tests
 					tree.MoveDown(tree.Nodes[0].Nodes[0]);
 					Assert.Equal(new long[] { 3, 2 }, tree.Nodes[0].Nodes.Select(n => Convert.ToInt64(((OrganizacionArticulo)n.ListObject).IdNode)));
 					Assert.Equal(1, AltrixSession.Scalar("SELECT Orden FROM OrganizacionArticulo WHERE IdNode = 2"));
+					tree.ActiveNode = tree.Nodes[0].Nodes[1];
+					tree.IndentRight();
+					Assert.Equal(2L, Convert.ToInt64(((OrganizacionArticulo)tree.Nodes[0].Nodes.Single().Nodes.Single().ListObject).IdNode));
+					Assert.Equal(3, AltrixSession.Scalar("SELECT IdParentNode FROM OrganizacionArticulo WHERE IdNode = 2"));
 				}
 			}
 			finally { AltrixPrincipal.Logout(); ConnectionScope.Clear(); }

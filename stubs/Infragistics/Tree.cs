@@ -493,8 +493,8 @@ namespace Infragistics.Win.UltraWinTree
 			n.Text = NodeText(item, props);
 			n.childrenLoaded = false;
 			target.Insert(position, n);
+			// a leaf too loads its (empty) lists when expanded, so that an item added to them shows
 			if (HasChildLists(item)) n.Nodes.Add(new UltraTreeNode("\u0001placeholder"));
-			else n.childrenLoaded = true;
 			OnInitializeDataNode(new InitializeDataNodeEventArgs(n, false));
 		}
 
