@@ -88,9 +88,6 @@ namespace Obvobex.Altrix.Tests
 				ShellTests.Shell.Show();
 				AltrixApp.ExecuteCommand("sys://FormCommand?id=900");
 				EntityView view = (EntityView)AltrixUI.Shell.Documents.GetDocument("900");
-				// the rows load on a worker that shares the screen's connection scope
-				while (view.IsBusy)
-					Application.DoEvents();
 				view.ReportGroup = "Paises";
 				Assert.Same(view, AltrixUI.Shell.ActiveView);
 				Func<Exception> error = WhenShown(sheet => ((WizardSheet)sheet).Wizard.Finish());

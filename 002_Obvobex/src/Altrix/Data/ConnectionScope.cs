@@ -90,10 +90,11 @@ namespace Obvobex.Altrix.Data
 			current = null;
 		}
 
-		/// <summary>Makes the given scope the current thread's scope (a new one for null).</summary>
+		/// <summary>Makes a new scope on the given scope's provider the current thread's scope: a thread
+		/// shares no transaction with another (the provider's default for null).</summary>
 		public static ConnectionScope NewConnectionScope(ConnectionScope scope)
 		{
-			current = scope ?? new ConnectionScope();
+			current = new ConnectionScope { _dataProvider = scope == null ? null : scope._dataProvider };
 			return current;
 		}
 

@@ -467,6 +467,7 @@ namespace Obvobex.Altrix.Common.Controls {
                     fieldBinding.ReadOnly = true;
                     fieldBinding.State = FieldState.Disabled;
                     ((fieldBinding as System.Windows.Forms.Control).DataBindings[0]).Format += new ConvertEventHandler(ControlsManager_FormatMaskValue);
+                    ((fieldBinding as System.Windows.Forms.Control).DataBindings[0]).DataSourceUpdateMode = DataSourceUpdateMode.Never;
                     break;
                 case FieldBindingSecurity.Hidden:
                     if (fieldBinding is IFieldBindingSecurity)

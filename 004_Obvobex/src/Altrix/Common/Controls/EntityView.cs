@@ -2558,8 +2558,12 @@ namespace Obvobex.Altrix.Common.Controls {
       // Remove the item from the list 
       bsList.CancelEdit();
 
-      if (item.IsNew && bsList.Contains(item))
-        bsList.Remove(item);
+      // The new item is found by reference: Remove would take the first line equal by key.
+      int index = bsList.Count - 1;
+      while (index >= 0 && bsList[index] != item)
+        index--;
+      if (item.IsNew && index >= 0)
+        bsList.RemoveAt(index);
       else
         item.EntityState = EntityState.Unchanged;
 
@@ -2941,8 +2945,10 @@ namespace Obvobex.Altrix.Common.Controls {
         grid.PerformAction(Infragistics.Win.UltraWinGrid.UltraGridAction.ExitEditMode, false, false);
       }
 
-      if (ActiveControl != null) {
-        SelectNextControl(ActiveControl, true, false, false, true);
+      // The active control may be the editor's inner text box: the editor holding it writes its bindings.
+      for (Control control = ActiveControl; control != null && control != this; control = control.Parent) {
+        foreach (Binding binding in control.DataBindings)
+          binding.WriteValue();
       }
 
       bool valid = true;
