@@ -2,9 +2,12 @@ using System;
 using System.Data;
 using System.IO;
 using System.Linq;
+using Obvobex.Altrix.Common.Core.Security;
+using Obvobex.Altrix.Core;
 using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Data.Bases;
 using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Services;
 using Xunit;
 
 namespace Obvobex.Altrix.Model
@@ -243,6 +246,93 @@ namespace Obvobex.Altrix.Tests
 
 			DataRepository.MovimientoStockProvider.UpdateLineaPalet(2, false);
 			Assert.Equal(10m, DataRepository.LineaPaletProvider.GetByIdSysPalet(7).Single().Unidades);
+		}
+	}
+	/// <summary>
+	/// Issue 17: the data layer's jobs on a logged-in session (admin in DEMO, new catalogs).
+	/// </summary>
+	[Collection("AltrixApp")]
+	public class DataJobTests : LoggedInTests
+	{
+		// Find on a table with two custom fields reads them as GetAll does.
+		[Fact]
+		public void FindReadsTheCustomFields()
+		{
+			AltrixSession.Sql("ALTER TABLE Paises ADD [ZonaPais] NVARCHAR(20)");
+			AltrixSession.Sql("ALTER TABLE Paises ADD [RangoPais] INT");
+			AltrixSession.Sql("INSERT INTO Campo (IdCampo, Campo, TipoDato, Descripcion, Longitud, Decimales, Version, TipoCampo, EsPersonalizado) VALUES (9101, 'ZonaPais', 0, 'Zona', 20, 0, '1', 0, 1), (9102, 'RangoPais', 1, 'Rango', 8, 0, '1', 0, 1)");
+			AltrixSession.Sql("INSERT INTO LineaTabla (IdLineaTabla, IdTabla, IdCampo, Campo, PuedeSerNulo, EsIdentidad, EsHeredado, EsSerie, EsCalculado, EsRelacionado, EsObligatorio, Localizable, EsPersonalizado) VALUES (9101, 282, 9101, 'ZonaPais', 1, 0, 0, 0, 0, 0, 0, 0, 1), (9102, 282, 9102, 'RangoPais', 1, 0, 0, 0, 0, 0, 0, 0, 1)");
+			Assert.True(AltrixPrincipal.Login("admin", "admin", AltrixSession.Demo));
+
+			Paises pais = new Paises();
+			pais.IdPais = "ZZ";
+			pais.Pais = "Zeta";
+			pais.CustomFields["ZonaPais"] = "Norte";
+			pais.CustomFields["RangoPais"] = 3;
+			PaisesService.Instance.Insert(pais);
+
+			PaisesParameterBuilder filter = new PaisesParameterBuilder();
+			filter.AppendEquals(PaisesColumn.IdPais, "ZZ");
+			Assert.Equal("Norte", DataRepository.PaisesProvider.Find(filter).Single().CustomFields["ZonaPais"]);
+		}
+
+		// A BeforeDelete trigger line on Idiomas runs its script on the delete; the script's
+		// exception stops the delete.
+		[Fact]
+		public void DeleteTriggerOfTheTableRuns()
+		{
+			AltrixSession.Sql("INSERT INTO Script (IdScript, Nombre, CodeData, IdSysInternal) VALUES (901, 'NoBorrar', 'public override void Execute(string eventName, object value) { throw new System.InvalidOperationException(eventName); }', 0)");
+			AltrixSession.Sql("INSERT INTO [Trigger] (IdTrigger, Nombre, Bloqueado, IdSysInternal) VALUES (901, 'Idiomas', 0, 0)");
+			AltrixSession.Sql("INSERT INTO LineaTrigger (IdLineaTrigger, IdTrigger, IdTabla, Token, IdScript, Asincrono, AbortOnException) VALUES (901, 901, 189, 4, 901, 0, 1)");
+			Assert.True(AltrixPrincipal.Login("admin", "admin", AltrixSession.Demo));
+
+			Idiomas idioma = new Idiomas();
+			idioma.IdIdioma = "EO";
+			idioma.Idioma = "Esperanto";
+			IdiomasService.Instance.Insert(idioma);
+
+			Exception error = Assert.ThrowsAny<Exception>(() => IdiomasService.Instance.Delete(idioma));
+			Assert.Contains("_Idiomas_BeforeDelete_", error.ToString());
+			Assert.NotNull(IdiomasService.Instance.GetByIdIdioma("EO"));
+		}
+
+		// TriggerService.Save rebuilds the script bindings with the trigger's lines: the script of
+		// the saved trigger still runs.
+		[Fact]
+		public void SavedTriggerKeepsItsScripts()
+		{
+			AltrixSession.Sql("INSERT INTO Script (IdScript, Nombre, CodeData, IdSysInternal) VALUES (902, 'Marca', 'public override void Execute(string eventName, object value) { AltrixApp.Variables[\"UltimoScript\"] = eventName; }', 0)");
+			AltrixSession.Sql("INSERT INTO [Trigger] (IdTrigger, Nombre, Bloqueado, IdSysInternal) VALUES (902, 'Sectores', 0, 0)");
+			AltrixSession.Sql("INSERT INTO LineaTrigger (IdLineaTrigger, IdTrigger, IdTabla, Token, IdScript, Asincrono, AbortOnException) VALUES (902, 902, 371, 2, 902, 0, 1)");
+			Assert.True(AltrixPrincipal.Login("admin", "admin", AltrixSession.Demo));
+
+			Trigger trigger = TriggerService.Instance.GetByIdTrigger(902);
+			trigger.Nombre = "Sectores nuevos";
+			TriggerService.Instance.Save(trigger);
+			AltrixApp.Variables.Remove("UltimoScript");
+
+			Sectores sector = new Sectores();
+			sector.IdSector = "TRG";
+			sector.Sector = "Tras guardar";
+			SectoresService.Instance.Insert(sector);
+			Assert.Equal("_Sectores_AfterInsert_", AltrixApp.Variables["UltimoScript"]);
+		}
+
+		// A new group of countries deep-saves its new lines under its key and deep-loads them back.
+		[Fact]
+		public void CountryGroupSavesAndLoadsItsLines()
+		{
+			GrupoPais grupo = new GrupoPais();
+			grupo.IdGrupoPais = 7;
+			grupo.NombreGrupoPais = "Ibérica";
+			LineaGrupoPais linea = new LineaGrupoPais();
+			linea.IdPais = "PT";
+			grupo.LineaGrupoPaisCollection.Add(linea);
+			GrupoPaisService.Instance.DeepSave(grupo, DeepSaveType.IncludeChildren, typeof(TList<LineaGrupoPais>));
+
+			GrupoPais leido = GrupoPaisService.Instance.GetByIdGrupoPais(7);
+			GrupoPaisService.Instance.DeepLoad(leido, false, DeepLoadType.IncludeChildren, typeof(TList<LineaGrupoPais>));
+			Assert.Equal("PT", leido.LineaGrupoPaisCollection.Single().IdPais);
 		}
 	}
 }

@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Data;
 using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Model.Utilities;
@@ -300,6 +301,24 @@ namespace Obvobex.Altrix.Tests
 			Assert.Equal(10m, Convert.ToDecimal(c1[ColumnOf(pivot, "Ene")]));
 			Assert.Equal(20m, Convert.ToDecimal(c1[ColumnOf(pivot, "Feb")]));
 			Assert.Equal(DBNull.Value, c2[ColumnOf(pivot, "Feb")]);
+		}
+
+		// Job 22: FindAll and FindAllDistinct leave the found entities in their list: a change to
+		// one reaches that list, and RemoveEntity takes it out of that list.
+		[Fact]
+		public void FoundEntitiesStayInTheirList()
+		{
+			TList<AccionFormativa> list = new TList<AccionFormativa>();
+			list.Add(Saved(1, "Carretillas"));
+			list.Add(Saved(2, "Soldadura"));
+			int changed = -1;
+			list.ListChanged += delegate(object sender, ListChangedEventArgs e) { if (e.ListChangedType == ListChangedType.ItemChanged) changed = e.NewIndex; };
+
+			list.FindAll(AccionFormativaColumn.IdAccionFormativa, 2)[0].Nombre = "Soldadura TIG";
+			Assert.Equal(1, changed);
+			list.FindAllDistinct("Nombre")[0].RemoveEntity();
+			Assert.Equal(2, list[0].IdAccionFormativa);
+			Assert.Equal(1, list.Count);
 		}
 
 		private static string ColumnOf(DataTable table, string value)

@@ -176,12 +176,15 @@ namespace Obvobex.Altrix.Model
 		#endregion
 
 		#region Find
+		/// <summary>
+		/// The entities that match; they stay this list's (their ParentCollection is not changed).
+		/// </summary>
 		public virtual TList<T> FindAll(Predicate<T> match)
 		{
 			TList<T> result = new TList<T>();
 			foreach (T item in this)
 				if (match(item))
-					result.Add(item);
+					result.Items.Add(item);
 			return result;
 		}
 
@@ -196,7 +199,8 @@ namespace Obvobex.Altrix.Model
 		}
 
 		/// <summary>
-		/// The first entity of each distinct value of the property, in list order.
+		/// The first entity of each distinct value of the property, in list order; as with
+		/// FindAll they stay this list's.
 		/// </summary>
 		public virtual TList<T> FindAllDistinct(string propertyName)
 		{
@@ -208,7 +212,7 @@ namespace Obvobex.Altrix.Model
 				if (!values.Contains(value))
 				{
 					values.Add(value);
-					result.Add(item);
+					result.Items.Add(item);
 				}
 			}
 			return result;

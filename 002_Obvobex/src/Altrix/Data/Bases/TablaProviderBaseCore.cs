@@ -107,6 +107,7 @@ namespace Obvobex.Altrix.Data.Bases
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "Tabla_Delete");
 			database.AddInParameter(commandWrapper, "@IdTabla", DbType.Int32, key.IdTabla);
+			database.AddInParameter(commandWrapper, "@IdSysStamp", DbType.Binary, key.Entity != null ? key.Entity.IdSysStamp : new byte[0]);
 			OnDataRequesting(new CommandEventArgs(commandWrapper, "Delete"));
 			int results = 0;
 			if (transactionManager != null)

@@ -332,10 +332,7 @@ namespace Obvobex.Altrix.Data.Bases
 			#region LineaTriggerCollection
 
 
-			// The collection is fetched only when it is still null; an already loaded collection
-			// is kept as is and is not refreshed from the database.
-			if (CanDeepLoad(entity, "List<LineaTrigger>|LineaTriggerCollection", deepLoadType, innerList) 
-				&& entity.LineaTriggerCollection == null)
+			if (CanDeepLoad(entity, "List<LineaTrigger>|LineaTriggerCollection", deepLoadType, innerList))
 			{
 				entity.LineaTriggerCollection = DataRepository.LineaTriggerProvider.GetByIdTrigger(transactionManager, entity.IdTrigger);
 

@@ -417,8 +417,7 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			#region List<Paises>
 			// Many-To-Many : M:N - Many to Many
-			if (CanDeepLoad(entity, "List<Paises>|IdPaisPaisesCollection_From_LineaGrupoPais", deepLoadType, innerList) 
-				&& entity.IdPaisPaisesCollection_From_LineaGrupoPais == null)
+			if (CanDeepLoad(entity, "List<Paises>|IdPaisPaisesCollection_From_LineaGrupoPais", deepLoadType, innerList))
 			{
 				entity.IdPaisPaisesCollection_From_LineaGrupoPais = DataRepository.PaisesProvider.GetByIdGrupoPaisFromLineaGrupoPais(transactionManager, entity.IdGrupoPais);
 				
@@ -436,7 +435,7 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			#region List<LineaGrupoPais>
 			// RelationshipType.OneToMany
-			if (CanDeepLoad(entity, "List<LineaGrupoPais>|LineaGrupoPaisCollection", deepLoadType, innerList) && entity.LineaGrupoPaisCollection == null)
+			if (CanDeepLoad(entity, "List<LineaGrupoPais>|LineaGrupoPaisCollection", deepLoadType, innerList))
 			{
 				entity.LineaGrupoPaisCollection = DataRepository.LineaGrupoPaisProvider.GetByIdGrupoPais(transactionManager, entity.IdGrupoPais);
 
@@ -755,11 +754,15 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				foreach(LineaGrupoPais child in entity.LineaGrupoPaisCollection)
 				{
-					// Child keys are copied from their linked parent and country objects, so ids
-					// given during this save reach the line rows.
+					// Child keys are copied from their linked parent (else this group) and country objects,
+					// so ids given during this save reach the line rows.
 					if(child.IdGrupoPaisSource != null)
 					{
 						child.IdGrupoPais = child.IdGrupoPaisSource.IdGrupoPais;
+					}
+					else
+					{
+						child.IdGrupoPais = entity.IdGrupoPais;
 					}
 
 					if(child.IdPaisSource != null)
