@@ -6,7 +6,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.IO;
-using System.Reflection;
 using Newtonsoft.Json;
 using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Model.Manufacturing;
@@ -84,25 +83,13 @@ namespace ERP
 		private static Dictionary<string, object> Fill(Dictionary<string, object> record, IEntity entity)
 		{
 			record["Entity"] = entity.TableName;
-			object id = Property(entity, "EntityId");
+			object id = EntityUtil.GetPropertyValue(entity, "EntityId");
 			record["Key"] = id is IEntityKey ? ((IEntityKey)id).ToDictionary() : null;
 			Dictionary<string, object> values = new Dictionary<string, object>();
 			foreach (string column in entity.TableColumns)
-				values[column] = Property(entity, column);
+				values[column] = EntityUtil.GetPropertyValue(entity, column);
 			record["Values"] = values;
 			return record;
-		}
-
-		/// <summary>The value of the most derived public property of that name.</summary>
-		private static object Property(object entity, string name)
-		{
-			for (Type type = entity.GetType(); type != null; type = type.BaseType)
-			{
-				PropertyInfo property = type.GetProperty(name, BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly);
-				if (property != null)
-					return property.GetValue(entity, null);
-			}
-			return null;
 		}
 
 		private void Write(Dictionary<string, object> record)
