@@ -897,8 +897,8 @@ AND OTM.IdOTM =" + idOTM.ToString();
 		 left join 
 			(SELECT IdOTM, sum(
 				dbo.ConvertCurrencyToEuro(
-					unidades * dbo.GetQuantity(
-						preciocoste, IdUnidadPrecio, IdUnidadBase
+					unidades * preciocoste / dbo.GetQuantity(
+						1.0, IdUnidadPrecio, IdUnidadBase
 						),idmoneda
 					)
 				) importe from lineaotm group by idotm) l on l.idotm = otm.idotm
