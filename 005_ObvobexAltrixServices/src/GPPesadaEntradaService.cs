@@ -295,8 +295,8 @@ namespace Obvobex.Altrix.Services
 
             if (!noStock.Value)
             {
-                //Creamos la correspondiente linea de movimiento de stock
-                if (entity.PesoNeto.HasValue && entity.PesoNeto.Value != (entity.PesoOrigen ?? decimal.Zero))
+                //La diferencia con el peso origen pasa a la linea; su movimiento de stock lo crea el albaran al guardarse
+                if (entity.PesoNeto.HasValue && entity.PesoNeto.Value != (entity.PesoOrigen ?? entity.PesoNeto.Value))
                 {
                     Obvobex.Altrix.Model.MovimientoStock mov = Obvobex.Altrix.Services.AppService.Create<Obvobex.Altrix.Model.MovimientoStock>();
 
@@ -322,11 +322,9 @@ namespace Obvobex.Altrix.Services
                     Obvobex.Altrix.Model.IDocumentItem doc = lineaAlbaran;
                     if (doc != null) mov.IdTransaccion = doc.IdDocumentItem;
 
-                    MovimientoStockService.Instance.Save(mov);
-
                     // Unidades was set from PesoOrigen first, so adding the difference leaves the
                     // line at the net weight; with no source weight the line holds the net weight
-                    // and the movement adds nothing because it is skipped.
+                    // and this is skipped. AlbaranCompraService.Save books the line's stock once.
                     lineaAlbaran.Unidades += mov.Unidades;
                 }
             }
