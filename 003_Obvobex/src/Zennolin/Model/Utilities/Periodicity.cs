@@ -63,7 +63,7 @@ namespace Obvobex.Altrix.Model.Utilities
                     int semana;
                     CultureInfo culturaFecha = new System.Globalization.CultureInfo("es-ES", false);
                     semana = culturaFecha.Calendar.GetWeekOfYear(fecha, culturaFecha.DateTimeFormat.CalendarWeekRule, culturaFecha.DateTimeFormat.FirstDayOfWeek);
-                    periodoFormat = string.Format("{0:yyyy}{1:00}", fecha, semana);
+                    periodoFormat = string.Format("{0:yyyy}{1:00}", semana > 50 && fecha.Month == 1 ? fecha.AddYears(-1) : fecha, semana);
                     break;
                 default:
                     periodoFormat = fecha.ToString();
@@ -132,7 +132,7 @@ namespace Obvobex.Altrix.Model.Utilities
                     int semana;
                     CultureInfo culturaFecha = new System.Globalization.CultureInfo("es-ES", false);
                     semana = culturaFecha.Calendar.GetWeekOfYear(fecha, culturaFecha.DateTimeFormat.CalendarWeekRule, culturaFecha.DateTimeFormat.FirstDayOfWeek);
-                    name = string.Format("{0:yyyy}-{1:00}", fecha, semana);
+                    name = string.Format("{0:yyyy}-{1:00}", semana > 50 && fecha.Month == 1 ? fecha.AddYears(-1) : fecha, semana);
                     break;
                 default:
                     name = fecha.ToString();
