@@ -824,7 +824,7 @@ AND convert(nvarchar, FechaAlta, 120)>'{3:yyyy-MM-dd HH:mm:ss}' AND IdSysFormula
 				AddToken(filterSaldo, "ms.IdSysAlmacen = t.IdSysAlmacen", SqlUtil.AND);
 
 			if (queryInfo.ViewLotes)
-				AddToken(filterSaldo, "ms.IdLote = t.IdLote", SqlUtil.AND);
+				AddToken(filterSaldo, "(ms.IdLote = t.IdLote OR (ms.IdLote IS NULL AND t.IdLote IS NULL))", SqlUtil.AND);
 
 			if (queryInfo.ViewPales)
 				filterSaldo.Append((filterSaldo.Length > 0 ? " AND " : "") +
@@ -1034,7 +1034,7 @@ AND convert(nvarchar, FechaAlta, 120)>'{3:yyyy-MM-dd HH:mm:ss}' AND IdSysFormula
 				AddToken(filterSaldo, "ms.IdSysAlmacen = t.IdSysAlmacen", SqlUtil.AND);
 
 			if (queryInfo.ViewLotes)
-				AddToken(filterSaldo, "ms.IdLote = t.IdLote", SqlUtil.AND);
+				AddToken(filterSaldo, "(ms.IdLote = t.IdLote OR (ms.IdLote IS NULL AND t.IdLote IS NULL))", SqlUtil.AND);
 
 			if (queryInfo.ViewPales)
 				filterSaldo.Append((filterSaldo.Length > 0 ? " AND " : "") +

@@ -4,6 +4,7 @@
 // on the SQL Server stand-in (SQLite, see Sql/SqlServerStandIn.cs); a derived class says how a
 // command becomes the SQL that SQLite runs.
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Data.Common;
 
@@ -343,6 +344,8 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
 			}
 		}
 
+		private static readonly Type[] Numbers = { typeof(int), typeof(long), typeof(decimal) };
+
 		private static void Load(IDataReader reader, DataSet dataSet, string[] tableNames)
 		{
 			// One DataTable per result set, named "Table", "Table1", ... as a DataAdapter names them,
@@ -355,26 +358,28 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
 				DataTable table = dataSet.Tables.Contains(name) ? dataSet.Tables[name] : dataSet.Tables.Add(name);
 				table.Locale = dataSet.Locale;
 				table.BeginLoadData();
-				object[] values = new object[reader.FieldCount];
 				string[] names = new string[reader.FieldCount];
 				for (int i = 0; i < names.Length; i++)
 					names[i] = ColumnName(reader, i);
-				bool first = true;
+				List<object[]> rows = new List<object[]>();
 				while (reader.Read())
 				{
+					object[] values = new object[reader.FieldCount];
 					reader.GetValues(values);
-					if (first)
-					{
-						// A column the query computes takes the type of its first value.
-						for (int i = 0; i < reader.FieldCount; i++)
-						{
-							string column = names[i];
-							Type type = reader.GetFieldType(i) ?? typeof(object);
-							if (values[i] != null && values[i] != DBNull.Value && values[i].GetType() != type) type = values[i].GetType();
-							if (!table.Columns.Contains(column)) table.Columns.Add(column, type);
-						}
-						first = false;
-					}
+					rows.Add(values);
+				}
+				// A column the query computes takes the type of its first value, widened to Int64 or
+				// Decimal where a later row holds one, so every row's value fits.
+				for (int i = 0; i < names.Length; i++)
+				{
+					Type type = null;
+					foreach (object[] values in rows)
+						if (values[i] != null && values[i] != DBNull.Value && (type == null || Array.IndexOf(Numbers, type) >= 0 && Array.IndexOf(Numbers, values[i].GetType()) > Array.IndexOf(Numbers, type)))
+							type = values[i].GetType();
+					if (!table.Columns.Contains(names[i])) table.Columns.Add(names[i], type ?? reader.GetFieldType(i) ?? typeof(object));
+				}
+				foreach (object[] values in rows)
+				{
 					DataRow row = table.NewRow();
 					for (int i = 0; i < values.Length; i++)
 					{
@@ -382,9 +387,6 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
 					}
 					table.Rows.Add(row);
 				}
-				if (first)
-					for (int i = 0; i < reader.FieldCount; i++)
-						if (!table.Columns.Contains(names[i])) table.Columns.Add(names[i], reader.GetFieldType(i) ?? typeof(object));
 				table.EndLoadData();
 				table.AcceptChanges();
 				index++;
