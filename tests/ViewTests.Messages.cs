@@ -117,10 +117,21 @@ namespace Obvobex.Altrix.Tests
 				Assert.NotNull(EstadoNotificacionService.Instance.GetByIdNotificacionIdUsuario(id, "admin").FechaLectura);
 
 				DataGridView rows = grid.Controls.OfType<DataGridView>().Single();
-				Assert.IsType<DataGridViewButtonCell>(rows.Rows[row.ListIndex].Cells["Ver"]);
-				typeof(DataGridView).GetMethod("OnCellContentClick", BindingFlags.NonPublic | BindingFlags.Instance)
-					.Invoke(rows, new object[] { new DataGridViewCellEventArgs(rows.Columns["Ver"].Index, row.ListIndex) });
-				Assert.Equal("900", EntityView.ActiveView.Id);
+				Action<UltraGridRow, string> ver = delegate (UltraGridRow r, string form)
+				{
+					Assert.IsType<DataGridViewButtonCell>(rows.Rows[r.ListIndex].Cells["Ver"]);
+					typeof(DataGridView).GetMethod("OnCellContentClick", BindingFlags.NonPublic | BindingFlags.Instance)
+						.Invoke(rows, new object[] { new DataGridViewCellEventArgs(rows.Columns["Ver"].Index, r.ListIndex) });
+					Assert.Equal(form, EntityView.ActiveView.Id);
+				};
+				ver(row, "900");
+				// and so has a message that arrives while the inbox is open, and the next one
+				foreach (string form in new[] { "903", "900" })
+				{
+					Notify.Send("jefe", "admin", "Aviso " + form, "Revisar", TipoNotificacion.Informativo, ModoNotificacion.Defecto, "sys://FormCommand?id=" + form);
+					AltrixApp.Services.Get<IMessagingService>().Refresh();
+					ver(grid.Rows.Single(r => ((MensajeAdapter)r.ListObject).Subject == "Aviso " + form), form);
+				}
 			});
 		}
 

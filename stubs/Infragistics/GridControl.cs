@@ -378,7 +378,9 @@ namespace Infragistics.Win.UltraWinGrid
 			Controls.Add(view);
 			Controls.Add(summaryLine);
 			Size = new Size(300, 150);
-			view.DataBindingComplete += delegate { RebuildRows(); };
+			// the view binds to the list after the grid (when it is placed): the grid's handler goes after the
+			// view's again, so that a row added to the list has its cells when InitializeRow styles them
+			view.DataBindingComplete += delegate { if (manager != null) { manager.ListChanged -= Manager_ListChanged; manager.ListChanged += Manager_ListChanged; } RebuildRows(); };
 			view.CellBeginEdit += View_CellBeginEdit;
 			view.CellValueChanged += View_CellValueChanged;
 			view.CurrentCellDirtyStateChanged += View_CurrentCellDirtyStateChanged;
