@@ -1047,7 +1047,7 @@ namespace Infragistics.Win.UltraWinGrid
 			Height = combo.PreferredHeight;
 			combo.DropDown += Combo_DropDown;
 			combo.SelectedIndexChanged += Combo_SelectedIndexChanged;
-			combo.TextChanged += delegate { if (!setting) OnTextChanged(EventArgs.Empty); };
+			combo.TextChanged += delegate { if (!setting) { OnTextChanged(EventArgs.Empty); if (SelectedRow == null || DisplayOf(SelectedRow) != combo.Text) SelectItem(combo.Text); } };
 			combo.DropDownClosed += delegate { OnAfterCloseUp(EventArgs.Empty); };
 			combo.KeyDown += delegate (object s, KeyEventArgs e) { OnKeyDown(e); };
 			combo.MouseUp += delegate (object s, MouseEventArgs e) { OnMouseUp(e); };
@@ -1092,10 +1092,15 @@ namespace Infragistics.Win.UltraWinGrid
 			{
 				if (combo == null) { base.Text = value; return; }
 				setting = true; combo.Text = value; setting = false;
-				// a text that is an item's selects its row, as typing it does
-				UltraGridRow match = string.IsNullOrEmpty(value) ? null : Rows.FirstOrDefault(r => string.Equals(DisplayOf(r), value, StringComparison.CurrentCultureIgnoreCase));
-				if (match != null) Value = ValueOf(match);
+				SelectItem(value);
 			}
+		}
+
+		// a text that is an item's selects its row, set or typed (a row picked from the list is selected already)
+		private void SelectItem(string text)
+		{
+			UltraGridRow match = string.IsNullOrEmpty(text) ? null : Rows.FirstOrDefault(r => string.Equals(DisplayOf(r), text, StringComparison.CurrentCultureIgnoreCase));
+			if (match != null) Value = ValueOf(match);
 		}
 
 		public UltraGridRow SelectedRow
