@@ -378,7 +378,9 @@ namespace Infragistics.Win.UltraWinGrid
 			Controls.Add(view);
 			Controls.Add(summaryLine);
 			Size = new Size(300, 150);
-			view.DataBindingComplete += delegate { RebuildRows(); };
+			// the view binds to the list after the grid (when it is placed): the grid's handler goes after the
+			// view's again, so that a row added to the list has its cells when InitializeRow styles them
+			view.DataBindingComplete += delegate { if (manager != null) { manager.ListChanged -= Manager_ListChanged; manager.ListChanged += Manager_ListChanged; } RebuildRows(); };
 			view.CellBeginEdit += View_CellBeginEdit;
 			view.CellValueChanged += View_CellValueChanged;
 			view.CurrentCellDirtyStateChanged += View_CurrentCellDirtyStateChanged;
@@ -1045,7 +1047,7 @@ namespace Infragistics.Win.UltraWinGrid
 			Height = combo.PreferredHeight;
 			combo.DropDown += Combo_DropDown;
 			combo.SelectedIndexChanged += Combo_SelectedIndexChanged;
-			combo.TextChanged += delegate { if (!setting) OnTextChanged(EventArgs.Empty); };
+			combo.TextChanged += delegate { if (!setting) { OnTextChanged(EventArgs.Empty); if (SelectedRow == null || DisplayOf(SelectedRow) != combo.Text) SelectItem(combo.Text); } };
 			combo.DropDownClosed += delegate { OnAfterCloseUp(EventArgs.Empty); };
 			combo.KeyDown += delegate (object s, KeyEventArgs e) { OnKeyDown(e); };
 			combo.MouseUp += delegate (object s, MouseEventArgs e) { OnMouseUp(e); };
@@ -1090,10 +1092,15 @@ namespace Infragistics.Win.UltraWinGrid
 			{
 				if (combo == null) { base.Text = value; return; }
 				setting = true; combo.Text = value; setting = false;
-				// a text that is an item's selects its row, as typing it does
-				UltraGridRow match = string.IsNullOrEmpty(value) ? null : Rows.FirstOrDefault(r => string.Equals(DisplayOf(r), value, StringComparison.CurrentCultureIgnoreCase));
-				if (match != null) Value = ValueOf(match);
+				SelectItem(value);
 			}
+		}
+
+		// a text that is an item's selects its row, set or typed (a row picked from the list is selected already)
+		private void SelectItem(string text)
+		{
+			UltraGridRow match = string.IsNullOrEmpty(text) ? null : Rows.FirstOrDefault(r => string.Equals(DisplayOf(r), text, StringComparison.CurrentCultureIgnoreCase));
+			if (match != null) Value = ValueOf(match);
 		}
 
 		public UltraGridRow SelectedRow
