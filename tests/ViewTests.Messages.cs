@@ -16,6 +16,7 @@ using Obvobex.Altrix.Core.Services;
 using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Services;
+using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinToolbars;
 using Xunit;
@@ -166,21 +167,56 @@ namespace Obvobex.Altrix.Tests
 			});
 		}
 
+		// The layout with two items is saved by the three routes of its settings field (over the
+		// chosen one, under a new name, Add) and each saved layout opens again with both items.
 		[Fact]
 		public void ADashboardOpensWithTheItemsOfItsSavedLayout()
 		{
 			LoggedIn(delegate
 			{
 				PortalLayoutModel model = new PortalLayoutModel { Columns = 2, Rows = 1 };
-				model.Items.Add(new PortalLayoutModel.PortalItemLayoutModel { Title = "Notas", TypeName = "Obvobex.Altrix.Common.UI.Views.TextView, Obvobex.Altrix.Common", Width = 200, Height = 150, ColumnSpan = 1, RowSpan = 1 });
+				foreach (string title in new[] { "Notas", "Avisos" })
+					model.Items.Add(new PortalLayoutModel.PortalItemLayoutModel { Title = title, TypeName = "Obvobex.Altrix.Common.UI.Views.TextView, Obvobex.Altrix.Common", Width = 200, Height = 150, ColumnSpan = 1, RowSpan = 1 });
 				SettingService.Instance.Serialize(new Setting { Nombre = "Dashboard", Descripcion = "Ventas" }, model);
-				Answering(DialogResult.OK, () => AltrixUI.ExecuteCommand("sys://ViewCommand?type=Obvobex.Altrix.Common.UI.Views.PortalView,Obvobex.Altrix.Common&item=Ventas&location=DockedTop"));
-				Application.DoEvents();
-				PortalView view = (PortalView)AltrixUI.Shell.Views.Get(typeof(PortalView));
-				PortalItemView item = view.Controls.OfType<PortalLayout>().Single().Controls.OfType<PortalItemView>().Single();
-				Assert.Equal("Notas", item.Title);
-				Assert.IsType<TextView>(item.Control);
+				SettingsField settings = OpenDashboard("Ventas");
+				Press(settings, "Save");
+				settings = OpenDashboard("Ventas");
+				settings.Value = null;
+				settings.Text = "Compras";
+				Answering(DialogResult.Yes, () => Press(settings, "Save"));
+				settings = OpenDashboard("Compras");
+				Timer timer = new Timer { Interval = 100 };
+				timer.Tick += delegate
+				{
+					Form sheet = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.Visible);
+					if (sheet == null) return;
+					timer.Dispose();
+					Descendants(sheet).OfType<PropertySetInputView>().Single().PropertySet["Descripcion"] = "Stock";
+					sheet.DialogResult = DialogResult.OK;
+				};
+				timer.Start();
+				Press(settings, "Add");
+				OpenDashboard("Stock");
 			});
+		}
+
+		/// <summary>Opens the dashboard of the saved layout, checks its two items and returns its settings field.</summary>
+		private static SettingsField OpenDashboard(string name)
+		{
+			AltrixUI.Shell.Views.CloseAll();
+			Answering(DialogResult.OK, () => AltrixUI.ExecuteCommand("sys://ViewCommand?type=Obvobex.Altrix.Common.UI.Views.PortalView,Obvobex.Altrix.Common&item=" + name + "&location=DockedTop"));
+			Application.DoEvents();
+			PortalView view = (PortalView)AltrixUI.Shell.Views.Get(typeof(PortalView));
+			PortalItemView[] items = view.Controls.OfType<PortalLayout>().Single().Controls.OfType<PortalItemView>().ToArray();
+			Assert.Equal(new[] { "Notas", "Avisos" }, items.Select(i => i.Title));
+			Assert.All(items, i => Assert.IsType<TextView>(i.Control));
+			return (SettingsField)((ControlContainerTool)view.UIManager.Tools["Estilos"]).Control;
+		}
+
+		private static void Press(SettingsField field, string button)
+		{
+			typeof(SettingsField).GetMethod("OnEditorButtonClick", BindingFlags.NonPublic | BindingFlags.Instance)
+				.Invoke(field, new object[] { new EditorButtonEventArgs(field.ButtonsRight[button], field) });
 		}
 	}
 }

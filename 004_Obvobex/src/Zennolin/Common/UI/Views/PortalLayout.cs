@@ -169,7 +169,9 @@ namespace Obvobex.Altrix.Common.UI.Views
 				itemModel.Column = cell.Column;
 				itemModel.Row = cell.Row;
 
-				itemModel.Data = item.Control;
+				// Only a serializable control (e.g. QueryView, with its query and grid layout) is stored
+				// with the item; any other is made again from TypeName.
+				itemModel.Data = item.Control.GetType().IsSerializable ? item.Control : null;
 				Type controlType = item.Control.GetType();
 				// Saves the type as "FullName, AssemblyName", keeping only the text before the
 				// assembly's first comma, so the type can be resolved on reload.
@@ -194,8 +196,8 @@ namespace Obvobex.Altrix.Common.UI.Views
 			model.Items.Sort(model);
 			foreach (PortalLayoutModel.PortalItemLayoutModel item in model.Items)
 			{
-				// A model holding live controls reuses them. Otherwise a new control is created
-				// from TypeName, and types that cannot be resolved are dropped.
+				// A control stored with the item is used as it was read. Otherwise a new control is
+				// created from TypeName, and types that cannot be resolved are dropped.
 				Control control = item.Data as Control;
 				if (control == null)
 				{
