@@ -1123,7 +1123,7 @@ namespace Obvobex.Altrix.Services.Properties {
         }
         
         /// <summary>
-        ///   Busca una cadena traducida similar a Se ha modificado el {0}.
+        ///   Busca una cadena traducida similar a No se puede servir el pedido: no está aceptado ni parcialmente servido.
         /// </summary>
         internal static string msg_s_OrderNotOk {
             get {
