@@ -8731,7 +8731,7 @@ WHERE [IdLineaTabla] IN (SELECT lt.[IdLineaTabla] FROM [LineaTabla] lt INNER JOI
 	'GPReceta.IdReceta', 'GPPremezclaReceta.IdPremezclaReceta', 'GPBatch.IdBatch', 'GPDetalleBatch.IdDetalleBatch', 'GPOrdenProduccion.IdOP',
 	'GPComposicionOP.IdLineaOP', 'ParametroLineaOF.IdParametroLineaOF', 'GPOperacionGranulacion.IdGranulacion',
 	'GPDetalleGranulacion.IdDetalleGranulacion', 'GPOperacionEnsaque.IdEnsaque', 'GPDetalleOperacionEnsaque.IdDetalleEnsaque',
-	'GPPesadaEntrada.IdSysPesada', 'GPPesadaSalida.IdSysPesada', 'GPDetallePesadaSalida.IdSysDetallePesada', 'LineaCosteIncidencia.IdLineaCosteIncidencia',
+	'GPPesadaSalida.IdSysPesada', 'GPDetallePesadaSalida.IdSysDetallePesada', 'LineaCosteIncidencia.IdLineaCosteIncidencia',
 	'NotificacionIncidencia.IdNotificacionIncidencia', 'LineaNotificacionIncidencia.IdLineaNotificacionIncidencia', 'Activo.IdActivo',
 	'OrganizacionActivo.IdNode', 'OrganizacionArticulo.IdNode', 'Archivo.IdArchivo', 'LineaMailing.IdLineaMailing',
 	'PlantillaAnalitica.IdPlantillaAnalitica', 'LineaPlantillaAnalitica.IdLineaPlantillaAnalitica', 'Presupuesto.IdPresupuesto',
