@@ -7,6 +7,7 @@ using System.Net.Mail;
 using System.Windows.Forms;
 using Obvobex.Altrix.Common;
 using Obvobex.Altrix.Common.Controls;
+using Obvobex.Altrix.Common.Controls.Wizard;
 using Obvobex.Altrix.Common.Services;
 using Obvobex.Altrix.Common.Core.Security;
 using DataGrid = Obvobex.Altrix.Common.Controls.DataGrid;
@@ -85,8 +86,9 @@ namespace Obvobex.Altrix.Tests
 			});
 		}
 
-		// The inbox's Mostrar tool opens the message on its record screen (form 398, in a wizard); a
-		// message with a command has a Ver button in its row, which runs the command.
+		// The inbox's Mostrar tool opens the message on its record screen (form 398, in a wizard whose
+		// banner shows the form's title); a message with a command has a Ver button in its row, which
+		// runs the command.
 		[Fact]
 		public void InboxShowsAMessageOnItsScreenAndItsVerButtonRunsItsCommand()
 		{
@@ -99,6 +101,7 @@ namespace Obvobex.Altrix.Tests
 				UltraGridRow row = grid.Rows.Single();
 				long id = ((MensajeAdapter)row.ListObject).Id;
 				Notificacion shown = null;
+				string banner = null;
 				Timer timer = new Timer { Interval = 50 };
 				timer.Tick += delegate
 				{
@@ -109,11 +112,13 @@ namespace Obvobex.Altrix.Tests
 					while (screen.IsBusy)
 						Application.DoEvents();
 					shown = screen.Current as Notificacion;
+					banner = ((WizardSheet)sheet).Pages.OfType<InternalWizardPage>().Single().Banner.Title;
 					sheet.DialogResult = DialogResult.Cancel;
 				};
 				timer.Start();
 				Click(view, "ShowAlert");
 				Assert.Equal(id, shown.IdNotificacion);
+				Assert.Equal("Mensaje", banner);
 				Assert.NotNull(EstadoNotificacionService.Instance.GetByIdNotificacionIdUsuario(id, "admin").FechaLectura);
 
 				DataGridView rows = grid.Controls.OfType<DataGridView>().Single();

@@ -50,7 +50,7 @@ namespace Obvobex.Altrix.Shell.Services
 			if (dialogStyle == ShowDialogStyle.InWizard)
 			{
 				IWizardHeaderInfo header = control as IWizardHeaderInfo;
-				return this.ShowInWizard(title, header != null ? header.Title : title, header != null ? header.Subtitle : null, control);
+				return this.ShowInWizard(title, header != null && !string.IsNullOrEmpty(header.Title) ? header.Title : title, header != null ? header.Subtitle : null, control);
 			}
 			return this.ShowDialog(title, control);
 		}
