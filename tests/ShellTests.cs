@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.UltraWinTree;
@@ -95,10 +96,19 @@ namespace Obvobex.Altrix.Tests
 					command.Instances[0].Execute();
 					EntityView view = (EntityView)AltrixUI.Shell.Documents.GetDocument("900");
 					Assert.Equal(typeof(Idiomas), view.Entity);
-					Idiomas idioma = (Idiomas)view.AddNew();
-					idioma.IdIdioma = "ZZ";
-					idioma.Idioma = "Zulu";
-					Assert.True(view.Save());
+					// both cells typed in the script's list, the key last and still in edit when Guardar saves
+					DataGridView grid = view.Controls.OfType<DataGridView>().Single();
+					while (view.IsBusy)
+						Application.DoEvents();
+					view.AddNew();
+					for (int i = 0; i < 2; i++)
+					{
+						grid.CurrentCell = grid.Rows[view.BindingSource.Position].Cells[1 - i];
+						grid.BeginEdit(false);
+						grid.EditingControl.Text = new[] { "Zulu", "ZZ" }[i];
+					}
+					using (ViewTests_Forms.Answer(DialogResult.OK))
+						Assert.True(view.Save());
 					view.Refrescar();
 					Assert.True(view.Find("IdIdioma", "ZZ") >= 0);
 					Assert.Equal("Zulu", ((Idiomas)view.Current).Idioma);

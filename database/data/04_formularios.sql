@@ -7,6 +7,13 @@ INSERT INTO [Script] ([IdScript], [Nombre], [Descripcion], [CodeData], [IdSysInt
 public override void Execute(string eventName, object value)
 {
     EntityView view = (EntityView)value;
+    // Guardar (trigger line 8): the cell still in edit is committed before the view validates the row
+    if (eventName == "_form_900_validate")
+    {
+        foreach (System.Windows.Forms.Control control in view.Controls)
+            if (control is System.Windows.Forms.DataGridView) ((System.Windows.Forms.DataGridView)control).EndEdit();
+        return;
+    }
     view.Entity = typeof(Idiomas);
     System.Windows.Forms.DataGridView grid = new System.Windows.Forms.DataGridView();
     grid.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -27,6 +34,7 @@ public override void Execute(string eventName, object value)
 }', 0);
 INSERT INTO [Trigger] ([IdTrigger], [Nombre], [Bloqueado], [IdSysInternal]) VALUES (1, 'Formularios', 0, 0);
 INSERT INTO [LineaTrigger] ([IdLineaTrigger], [IdTrigger], [Token], [Evento], [IdScript], [Asincrono], [AbortOnException]) VALUES (1, 1, 0, '_form_900_beforeloading', 1, 0, 0);
+INSERT INTO [LineaTrigger] ([IdLineaTrigger], [IdTrigger], [Token], [Evento], [IdScript], [Asincrono], [AbortOnException]) VALUES (8, 1, 0, '_form_900_validate', 1, 0, 0);
 -- Forms 902 and 903, a header/lines screen: the country groups (GrupoPais) with the card field
 -- NombreGrupoPais (a TextField under field security) and, in a ChildForm, form 903, the group's
 -- countries (LineaGrupoPais), loaded and added by the relation field IdGrupoPais.
