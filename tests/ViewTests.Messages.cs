@@ -16,7 +16,6 @@ using Obvobex.Altrix.Core.Services;
 using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Services;
-using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinToolbars;
 using Xunit;
@@ -226,8 +225,7 @@ namespace Obvobex.Altrix.Tests
 
 		private static void Press(SettingsField field, string button)
 		{
-			typeof(SettingsField).GetMethod("OnEditorButtonClick", BindingFlags.NonPublic | BindingFlags.Instance)
-				.Invoke(field, new object[] { new EditorButtonEventArgs(field.ButtonsRight[button], field) });
+			field.PerformEditorButtonClick(field.ButtonsRight[button]);
 		}
 	}
 }

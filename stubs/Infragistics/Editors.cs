@@ -33,7 +33,7 @@ namespace Infragistics.Win.UltraWinEditors
 		public string ToolTipText { get; set; }
 		public UltraEditorBase Editor { get { return owner; } }
 		public event EditorButtonEventHandler Click;
-		internal bool RaiseClick() { if (Click == null) return false; Click(this, new EditorButtonEventArgs(this, owner)); return true; }
+		internal bool RaiseClick(object context) { if (Click == null) return false; Click(this, new EditorButtonEventArgs(this, context)); return true; }
 	}
 
 	public class EditorButton : EditorButtonBase
@@ -155,8 +155,8 @@ namespace Infragistics.Win.UltraWinEditors
 			Controls.Add(inner);
 			Controls.Add(left);
 			Controls.Add(right);
-			buttonsLeft.Changed += delegate { LayoutButtons(left, buttonsLeft); };
-			buttonsRight.Changed += delegate { LayoutButtons(right, buttonsRight); };
+			buttonsLeft.Changed += delegate { LayoutButtons(this, left, buttonsLeft, ButtonClicked); };
+			buttonsRight.Changed += delegate { LayoutButtons(this, right, buttonsRight, ButtonClicked); };
 			inner.Enter += delegate { if (!inEdit) { inEdit = true; OnAfterEnterEditMode(EventArgs.Empty); } };
 			inner.Leave += delegate { if (inEdit) { BeforeExitEditModeEventArgs b = new BeforeExitEditModeEventArgs(false, true); OnBeforeExitEditMode(b); inEdit = false; OnAfterExitEditMode(EventArgs.Empty); } };
 			inner.KeyDown += delegate (object s, KeyEventArgs e) { OnKeyDown(e); };
@@ -173,23 +173,24 @@ namespace Infragistics.Win.UltraWinEditors
 			Size = new Size(100, 21);
 		}
 
-		private void LayoutButtons(Panel panel, EditorButtonsCollection buttons)
+		/// <summary>Shows the buttons in the panel at a side of the owner (an editor or an UltraCombo); a click calls clicked.</summary>
+		internal static void LayoutButtons(Control owner, Panel panel, EditorButtonsCollection buttons, Action<EditorButtonBase> clicked)
 		{
 			panel.Controls.Clear();
 			int w = 0;
 			foreach (EditorButtonBase b in buttons.Reverse())
 			{
-				b.owner = this;
+				b.owner = owner as UltraEditorBase;
 				Button btn = new Button();
 				btn.Text = b.Text ?? "";
 				btn.Image = b.Appearance.Image as Image;
 				btn.Dock = DockStyle.Left;
-				btn.Width = b.Width > 0 ? b.Width : Math.Max(20, TextRenderer.MeasureText(btn.Text, Font).Width + 8);
+				btn.Width = b.Width > 0 ? b.Width : Math.Max(20, TextRenderer.MeasureText(btn.Text, owner.Font).Width + 8);
 				btn.Visible = b.Visible;
 				btn.Enabled = b.Enabled;
 				btn.TabStop = false;
 				EditorButtonBase eb = b;
-				btn.Click += delegate { ButtonClicked(eb); };
+				btn.Click += delegate { clicked(eb); };
 				b.button = btn;
 				panel.Controls.Add(btn);
 				if (b.Visible) w += btn.Width;
@@ -200,7 +201,7 @@ namespace Infragistics.Win.UltraWinEditors
 		private void ButtonClicked(EditorButtonBase b)
 		{
 			if (b is DropDownEditorButton) { ((DropDownEditorButton)b).DropDown(); return; }
-			b.RaiseClick();
+			b.RaiseClick(this);
 			OnEditorButtonClick(new EditorButtonEventArgs(b, this));
 		}
 

@@ -1030,6 +1030,7 @@ namespace Infragistics.Win.UltraWinGrid
 	public class UltraCombo : UltraGridBase
 	{
 		private readonly ComboBox combo;
+		private readonly Panel left = new Panel(), right = new Panel();
 		private object value;
 		private bool setting;
 
@@ -1043,11 +1044,17 @@ namespace Infragistics.Win.UltraWinGrid
 			BindingContext = new BindingContext();
 			Controls.Add(combo);
 			combo.BringToFront();
+			left.Dock = DockStyle.Left; left.Width = 0;
+			right.Dock = DockStyle.Right; right.Width = 0;
+			Controls.Add(left);
+			Controls.Add(right);
+			ButtonsLeft.Changed += delegate { Infragistics.Win.UltraWinEditors.UltraEditorBase.LayoutButtons(this, left, ButtonsLeft, ButtonClicked); };
+			ButtonsRight.Changed += delegate { Infragistics.Win.UltraWinEditors.UltraEditorBase.LayoutButtons(this, right, ButtonsRight, ButtonClicked); };
 			view.Visible = false;
 			Height = combo.PreferredHeight;
 			combo.DropDown += Combo_DropDown;
 			combo.SelectedIndexChanged += Combo_SelectedIndexChanged;
-			combo.TextChanged += delegate { if (!setting) { OnTextChanged(EventArgs.Empty); if (SelectedRow == null || DisplayOf(SelectedRow) != combo.Text) SelectItem(combo.Text); } };
+			combo.TextChanged += delegate { if (!setting) { OnTextChanged(EventArgs.Empty); if (SelectedRow == null || DisplayOf(SelectedRow) != combo.Text) { int caret = combo.SelectionStart; SelectItem(combo.Text); if (SelectedRow != null) combo.Select(caret, 0); } } };
 			combo.DropDownClosed += delegate { OnAfterCloseUp(EventArgs.Empty); };
 			combo.KeyDown += delegate (object s, KeyEventArgs e) { OnKeyDown(e); };
 			combo.MouseUp += delegate (object s, MouseEventArgs e) { OnMouseUp(e); };
@@ -1165,6 +1172,8 @@ namespace Infragistics.Win.UltraWinGrid
 		protected virtual void OnBeforeDropDown(CancelEventArgs e) { if (BeforeDropDown != null) BeforeDropDown(this, e); }
 		protected virtual void OnAfterCloseUp(EventArgs e) { if (AfterCloseUp != null) AfterCloseUp(this, e); }
 		protected virtual void OnEditorButtonClick(Infragistics.Win.UltraWinEditors.EditorButtonEventArgs e) { if (EditorButtonClick != null) EditorButtonClick(this, e); }
+		private void ButtonClicked(Infragistics.Win.UltraWinEditors.EditorButtonBase b) { b.RaiseClick(this); OnEditorButtonClick(new Infragistics.Win.UltraWinEditors.EditorButtonEventArgs(b, this)); }
+		public void PerformEditorButtonClick(Infragistics.Win.UltraWinEditors.EditorButtonBase button) { ButtonClicked(button); }
 
 		public void PerformAction(UltraComboAction action) { combo.DroppedDown = action != UltraComboAction.CloseDropdown; }
 		/// <summary>The edit portion (the combo box's text), none in a drop-down list.</summary>
