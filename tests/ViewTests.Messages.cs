@@ -199,6 +199,7 @@ namespace Obvobex.Altrix.Tests
 				settings.Value = null;
 				settings.Text = "Compras";
 				Answering(DialogResult.Yes, () => Press(settings, "Save"));
+				Shows(settings, "Compras");
 				settings = OpenDashboard("Compras");
 				Timer timer = new Timer { Interval = 100 };
 				timer.Tick += delegate
@@ -211,6 +212,7 @@ namespace Obvobex.Altrix.Tests
 				};
 				timer.Start();
 				Press(settings, "Add");
+				Shows(settings, "Stock");
 				OpenDashboard("Stock");
 			});
 		}
@@ -225,7 +227,17 @@ namespace Obvobex.Altrix.Tests
 			PortalItemView[] items = view.Controls.OfType<PortalLayout>().Single().Controls.OfType<PortalItemView>().ToArray();
 			Assert.Equal(new[] { "Notas", "Avisos" }, items.Select(i => i.Title));
 			Assert.All(items, i => Assert.IsType<TextView>(i.Control));
-			return (SettingsField)((ControlContainerTool)view.UIManager.Tools["Estilos"]).Control;
+			SettingsField settings = (SettingsField)((ControlContainerTool)view.UIManager.Tools["Estilos"]).Control;
+			Shows(settings, name);
+			return settings;
+		}
+
+		/// <summary>Checks that the field shows the setting's name (once its list is loaded) and that it can be deleted.</summary>
+		private static void Shows(SettingsField settings, string name)
+		{
+			for (int i = 0; i < 100 && settings.Text != name; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+			Assert.Equal(name, settings.Text);
+			Assert.True(settings.ButtonsRight["Delete"].Enabled);
 		}
 
 		private static void Press(SettingsField field, string button)

@@ -608,6 +608,7 @@ namespace Infragistics.Win.UltraWinGrid
 			foreach (UltraGridRow r in rows.items) OnInitializeRow(new InitializeRowEventArgs(r, false));
 			ApplyFilters();
 			RefreshSummaries();
+			if (this is UltraCombo) ((UltraCombo)this).RowsChanged();
 		}
 
 		internal UltraGridRow AddNewRow()
@@ -1054,7 +1055,7 @@ namespace Infragistics.Win.UltraWinGrid
 			Height = combo.PreferredHeight;
 			combo.DropDown += Combo_DropDown;
 			combo.SelectedIndexChanged += Combo_SelectedIndexChanged;
-			combo.TextChanged += delegate { if (!setting) { OnTextChanged(EventArgs.Empty); if (SelectedRow == null || DisplayOf(SelectedRow) != combo.Text) { int caret = combo.SelectionStart; SelectItem(combo.Text); if (SelectedRow != null) combo.Select(caret, 0); } } };
+			combo.TextChanged += delegate { OnTextChanged(EventArgs.Empty); if (!setting && (SelectedRow == null || DisplayOf(SelectedRow) != combo.Text)) { int caret = combo.SelectionStart; SelectItem(combo.Text); if (SelectedRow != null) combo.Select(caret, 0); } };
 			combo.DropDownClosed += delegate { OnAfterCloseUp(EventArgs.Empty); };
 			combo.KeyDown += delegate (object s, KeyEventArgs e) { OnKeyDown(e); };
 			combo.MouseUp += delegate (object s, MouseEventArgs e) { OnMouseUp(e); };
@@ -1098,8 +1099,8 @@ namespace Infragistics.Win.UltraWinGrid
 			set
 			{
 				if (combo == null) { base.Text = value; return; }
-				setting = true; combo.Text = value; setting = false;
 				SelectItem(value);
+				setting = true; combo.Text = value; setting = false;
 			}
 		}
 
@@ -1182,7 +1183,7 @@ namespace Infragistics.Win.UltraWinGrid
 		protected void FireBeforeDropDown() { OnBeforeDropDown(new CancelEventArgs()); }
 		public void ToggleDropdown() { combo.DroppedDown = !combo.DroppedDown; }
 		public void SelectAll() { combo.SelectAll(); }
-		internal void RowsChanged() { if (combo.DroppedDown) FillItems(); }
+		internal void RowsChanged() { if (combo.DroppedDown || (value != null && SelectedRow == null)) FillItems(); }
 	}
 
 	// --- event args and delegates ---

@@ -107,7 +107,7 @@ namespace Infragistics.Win.UltraWinToolbars
 		internal virtual void SyncItem(ToolStripItem item)
 		{
 			SharedProps p = SharedProps;
-			item.Text = CaptionResolved;
+			if (!(this is TaskPaneTool && item is ToolStripControlHost)) item.Text = CaptionResolved;
 			item.Visible = VisibleResolved;
 			item.Enabled = EnabledResolved;
 			item.ToolTipText = p.ToolTipText;
