@@ -298,34 +298,10 @@ namespace Obvobex.Altrix.Services
                 //La diferencia con el peso origen pasa a la linea; su movimiento de stock lo crea el albaran al guardarse
                 if (entity.PesoNeto.HasValue && entity.PesoNeto.Value != (entity.PesoOrigen ?? entity.PesoNeto.Value))
                 {
-                    Obvobex.Altrix.Model.MovimientoStock mov = Obvobex.Altrix.Services.AppService.Create<Obvobex.Altrix.Model.MovimientoStock>();
-
-                    mov.Unidades = entity.PesoNeto.Value - (entity.PesoOrigen ?? decimal.Zero);
-                    mov.IdSysAlmacen = entity.IdSysSiloDestino;
-                    mov.IdArticulo = GPArticuloService.Instance.GetByIdSysArticulo(entity.IdSysArticulo).Codigo;
-                    mov.IdLote = entity.IdLote;
-                    mov.IdUnidadBase = "kg";
-                    mov.IdSysFormula = entity.IdSysFormulaArticulo;
-                    mov.OrigenMovimiento = (byte)OrigenMovimientoStock.Interno;
-                    mov.IdTipoMovimientoStock = (int)TipoMovimiento.Entrada;
-
-                    // esto es asi SOLO cuando pesada entrada SIEMPRE crea albarán proveedor
-                    mov.FechaMovimiento = entity.FechaHoraSalida ?? entity.FechaHoraEntrada;
-
-                    mov.TipoMovimiento = (byte)TipoMovimiento.Entrada;
-                    mov.IdDocumento = lineaAlbaran.IdDocument;
-                    mov.IdUnico = lineaAlbaran.IdSysAlbaran == null ? lineaAlbaran.IdDocument : lineaAlbaran.IdSysAlbaran.ToString();
-
-                    //Controlamos el precio según la unidad del precio
-                    mov.Precio = lineaAlbaran.Precio;
-                    mov.IdUnidadPrecio = lineaAlbaran.IdUnidadPrecio;
-                    Obvobex.Altrix.Model.IDocumentItem doc = lineaAlbaran;
-                    if (doc != null) mov.IdTransaccion = doc.IdDocumentItem;
-
                     // Unidades was set from PesoOrigen first, so adding the difference leaves the
                     // line at the net weight; with no source weight the line holds the net weight
                     // and this is skipped. AlbaranCompraService.Save books the line's stock once.
-                    lineaAlbaran.Unidades += mov.Unidades;
+                    lineaAlbaran.Unidades += entity.PesoNeto.Value - entity.PesoOrigen.Value;
                 }
             }
             #endregion

@@ -595,6 +595,9 @@ namespace Infragistics.Win.UltraWinGrid
 			c.Width = vc.Width;
 		}
 
+		/// <summary>Called when the rows were built again.</summary>
+		internal virtual void RowsChanged() { }
+
 		/// <summary>Builds the row objects for the list's items and raises InitializeRow for each.</summary>
 		internal void RebuildRows()
 		{
@@ -608,7 +611,7 @@ namespace Infragistics.Win.UltraWinGrid
 			foreach (UltraGridRow r in rows.items) OnInitializeRow(new InitializeRowEventArgs(r, false));
 			ApplyFilters();
 			RefreshSummaries();
-			if (this is UltraCombo) ((UltraCombo)this).RowsChanged();
+			RowsChanged();
 		}
 
 		internal UltraGridRow AddNewRow()
@@ -1183,7 +1186,7 @@ namespace Infragistics.Win.UltraWinGrid
 		protected void FireBeforeDropDown() { OnBeforeDropDown(new CancelEventArgs()); }
 		public void ToggleDropdown() { combo.DroppedDown = !combo.DroppedDown; }
 		public void SelectAll() { combo.SelectAll(); }
-		internal void RowsChanged() { if (combo.DroppedDown || (value != null && SelectedRow == null)) FillItems(); }
+		internal override void RowsChanged() { if (combo.DroppedDown || (value != null && SelectedRow == null)) FillItems(); }
 	}
 
 	// --- event args and delegates ---

@@ -169,10 +169,10 @@ namespace Obvobex.Altrix.Common.UI.Views
 				itemModel.Column = cell.Column;
 				itemModel.Row = cell.Row;
 
+				Type controlType = item.Control.GetType();
 				// Only a serializable control (e.g. QueryView, with its query and grid layout) is stored
 				// with the item; any other is made again from TypeName.
-				itemModel.Data = item.Control.GetType().IsSerializable ? item.Control : null;
-				Type controlType = item.Control.GetType();
+				itemModel.Data = controlType.IsSerializable ? item.Control : null;
 				// Saves the type as "FullName, AssemblyName", keeping only the text before the
 				// assembly's first comma, so the type can be resolved on reload.
 				itemModel.TypeName = String.Format("{0}, {1}",
