@@ -85,6 +85,41 @@ namespace Obvobex.Altrix.Tests
 			}
 		}
 
+		// Issue 27: with no items the calendar runs every mapper; March 2026 shows the work report of the
+		// department's employee (query 64) and the campaign follow-up on its next action (query 65)
+		// beside the order.
+		[Fact]
+		public void CalendarWithEveryItemShowsReportsAndCampaigns()
+		{
+			ShellTests.Shell.Show();
+			AltrixSession.LogIn();
+			Thread.CurrentThread.CurrentUICulture = AltrixApp.Services.Get<IResourcesService>().Culture;
+			try
+			{
+				AltrixSession.Sql("INSERT INTO ParteOTM (IdParteOT, IdOTM, FechaInicio, FechaFin, Tarea, IdDepartamento, IdEmpleado, ImporteBruto, Unidades, IdUnidadBase, UnidadesPendientes, PrecioCoste, IdMoneda, ImporteBrutoTrabajo, IdUnidadPrecio, ResultadoParte, LOTFinalizada, RequiereRevision, EnGarantia, ImputacionCoste, Pernocta) VALUES (71, 1, '2026-03-11 12:00:00', '2026-03-11 13:00:00', 'Purgar radiadores', 'MANT', 'E1', 0, 1, 'H', 0, 0, 'EUR', 0, 'H', 0, 0, 0, 0, 0, 0)");
+				AltrixSession.Sql("INSERT INTO CampanyaComercial (IdCampanyaComercial, CampanyaComercial, FechaInicio) VALUES ('PRIM', 'Primavera', '2026-03-01')");
+				AltrixSession.Sql("INSERT INTO EstadoCampanyaEmpresa (IdEstadoCampanyaEmpresa, EstadoCampanyaEmpresa) VALUES (1, 'Contactado')");
+				AltrixSession.Sql("INSERT INTO Empresas (IdSysEmpresa, ClaseEmpresa, IdEmpresa, RazonSocial, NumTrabajadores, EsCliente, EsProveedor, EsRepresentante, EsTransportista, EsCompetencia) VALUES (901, 'CL', 'GN', 'Granja Norte SL', 0, 1, 0, 0, 0, 0)");
+				AltrixSession.Sql("INSERT INTO SeguimientoCampanyaEmpresa (IdSeguimientoCampanyaEmpresa, IdCampanyaComercial, IdSysEmpresa, ProximaAccion, ProximaAccionFecha, Descartado, IdEstadoCampanyaEmpresa) VALUES (81, 'PRIM', 901, 'Llamar', '2026-03-12', 0, 1)");
+
+				AltrixApp.ExecuteCommand("sys://FormCommand?id=901&text=Calendario");
+				EntityScheduleView view = (EntityScheduleView)AltrixUI.Shell.Documents.GetDocument("901");
+				Find<UltraMonthViewMulti>(view.Scheduler).SetDate(new DateTime(2026, 3, 10));
+				DateTime until = DateTime.Now.AddSeconds(20);
+				while (view.Calendar.Appointments.Count < 3 && DateTime.Now < until)
+					Application.DoEvents();
+				Assert.Equal(new[] { "Campaña: Primavera(Granja Norte SL)\nAccion: Llamar\nEstado: Contactado", "OT:1(Revisión caldera)", "POT:71 (Purgar radiadores)" },
+					view.Calendar.Appointments.Cast<Appointment>().Select(a => a.Subject).OrderBy(s => s, StringComparer.Ordinal));
+				Assert.True(view.Calendar.Appointments.Cast<Appointment>().All(a => a.Visible));
+			}
+			finally
+			{
+				AltrixUI.Shell.Documents.CloseAll();
+				AltrixPrincipal.Logout();
+				ConnectionScope.Clear();
+			}
+		}
+
 		// A calendar of one task (items "Órdenes de Trabajo,idtarea=1") without departments.
 		[Fact]
 		public void WorkOrderMapperLoadsTheOrdersOfOneTask()
