@@ -183,7 +183,8 @@ namespace Obvobex.Altrix.Tests
 		}
 
 		// The layout with two items is saved by the three routes of its settings field (over the
-		// chosen one, under a new name, Add) and each saved layout opens again with both items.
+		// chosen one, under a new name, Add), each saved layout opens again with both items, and a
+		// cleared dashboard gets a saved layout chosen in the field (docked, its toolbar in front).
 		[Fact]
 		public void ADashboardOpensWithTheItemsOfItsSavedLayout()
 		{
@@ -213,7 +214,13 @@ namespace Obvobex.Altrix.Tests
 				timer.Start();
 				Press(settings, "Add");
 				Shows(settings, "Stock");
-				OpenDashboard("Stock");
+				settings = OpenDashboard("Stock");
+				PortalLayout layout = AltrixUI.Shell.Views.Get(typeof(PortalView)).Controls.OfType<PortalLayout>().Single();
+				layout.Clear();
+				ComboBox list = Descendants(settings).OfType<ComboBox>().Single();
+				list.SelectedIndex = list.FindStringExact("Ventas");
+				Shows(settings, "Ventas");
+				Assert.Equal(2, layout.Controls.Count);
 			});
 		}
 
@@ -228,6 +235,8 @@ namespace Obvobex.Altrix.Tests
 			Assert.Equal(new[] { "Notas", "Avisos" }, items.Select(i => i.Title));
 			Assert.All(items, i => Assert.IsType<TextView>(i.Control));
 			SettingsField settings = (SettingsField)((ControlContainerTool)view.UIManager.Tools["Estilos"]).Control;
+			// a click on the field hits its toolbar, not the layout
+			Assert.IsType<UltraToolbarsDockArea>(view.GetChildAtPoint(view.PointToClient(settings.PointToScreen(new System.Drawing.Point(settings.Width / 2, settings.Height / 2)))));
 			Shows(settings, name);
 			return settings;
 		}

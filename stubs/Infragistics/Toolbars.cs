@@ -546,6 +546,8 @@ namespace Infragistics.Win.UltraWinToolbars
 			a.ToolbarsManager = null;
 			container.Controls.Add(a);
 			a.SendToBack();
+			// docked at the edge before the other docked controls, and in front of the undocked ones (a view's designed layout)
+			foreach (Control c in container.Controls.Cast<Control>().Where(c => c.Dock == DockStyle.None).ToList()) c.SendToBack();
 			return a;
 		}
 
