@@ -30,6 +30,10 @@ public override void Execute(string eventName, object value)
     // bound again to each new list: bound while the list is still the entity type, the grid of Mono
     // would keep reading the columns at the property positions of that list
     view.DataSourceChanged += delegate { grid.DataSource = null; grid.DataSource = view.BindingSource; };
+    // a change counts as it is typed, and Añadir or a click on another row asks to save it, as for the own grid of the view
+    EventHandler commit = delegate { grid.CommitEdit(System.Windows.Forms.DataGridViewDataErrorContexts.Commit); };
+    grid.EditingControlShowing += delegate(object sender, System.Windows.Forms.DataGridViewEditingControlShowingEventArgs e) { e.Control.TextChanged -= commit; e.Control.TextChanged += commit; };
+    grid.MouseDown += delegate(object sender, System.Windows.Forms.MouseEventArgs e) { int row = grid.HitTest(e.X, e.Y).RowIndex; if (row >= 0 && grid.CurrentCell != null && row != grid.CurrentCell.RowIndex) view.BeforeMove(); };
     view.Controls.Add(grid);
 }', 0);
 INSERT INTO [Trigger] ([IdTrigger], [Nombre], [Bloqueado], [IdSysInternal]) VALUES (1, 'Formularios', 0, 0);
