@@ -276,13 +276,26 @@ namespace Obvobex.Altrix.Model
 
 		/// <summary>
 		/// Copies the column values of one entity to another: every column of the source that the
-		/// target has as a writable property of a compatible type.
+		/// target has as a writable property of a compatible type. A grid's row (DataRowView) gives its
+		/// columns through its type descriptor; an empty cell leaves a non-nullable property as it is.
 		/// </summary>
 		public static void CopyEntityValues(object source, object target)
 		{
 			if (source == null || target == null)
 				return;
 			IEntity entity = source as IEntity;
+			ICustomTypeDescriptor row = source as ICustomTypeDescriptor;
+			if (entity == null && row != null)
+			{
+				foreach (PropertyDescriptor column in row.GetProperties())
+				{
+					PropertyInfo to = GetProperty(target, column.Name);
+					object value = column.GetValue(source);
+					if (to != null && to.CanWrite && !(value == DBNull.Value && to.PropertyType.IsValueType && Nullable.GetUnderlyingType(to.PropertyType) == null))
+						to.SetValue(target, ChangeType(value, to.PropertyType), null);
+				}
+				return;
+			}
 			string[] names;
 			if (entity != null)
 				names = entity.TableColumns;
