@@ -763,8 +763,8 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.Sql
 		private static bool TargetInFrom(string target, string from, out string table, out string alias)
 		{
 			table = alias = null;
-			Match byAlias = Regex.Match(from, @"(\w+)\s+(?:AS\s+)?" + Regex.Escape(target) + @"\b", RegexOptions.IgnoreCase);
-			Match named = Regex.Match(from, @"\b" + Regex.Escape(target) + @"\b(?:\s+(?:AS\s+)?(?!INNER\b|LEFT\b|RIGHT\b|JOIN\b|WHERE\b|ON\b|CROSS\b|FULL\b|OUTER\b)(\w+))?", RegexOptions.IgnoreCase);
+			Match byAlias = Regex.Match(from, @"(\w+)\s+(?:AS\s+)?" + Regex.Escape(target) + @"(?!\w)", RegexOptions.IgnoreCase);
+			Match named = Regex.Match(from, @"(?<!\w)" + Regex.Escape(target) + @"(?!\w)(?:\s+(?:AS\s+)?(?!INNER\b|LEFT\b|RIGHT\b|JOIN\b|WHERE\b|ON\b|CROSS\b|FULL\b|OUTER\b)(\w+))?", RegexOptions.IgnoreCase);
 			if (byAlias.Success && !Regex.IsMatch(byAlias.Groups[1].Value, "^(FROM|JOIN|ON|AND|OR|WHERE|INNER|LEFT|RIGHT|OUTER|CROSS|AS|SELECT)$", RegexOptions.IgnoreCase)) { table = byAlias.Groups[1].Value; alias = target; }
 			else if (named.Success) { table = target; alias = named.Groups[1].Success ? named.Groups[1].Value : target; }
 			return table != null;
@@ -785,7 +785,7 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.Sql
 			return -1;
 		}
 
-		private static readonly Regex UpdateTarget = new Regex(@"^(\s*)UPDATE\s+(\w+)\s+SET\s", RegexOptions.IgnoreCase);
+		private static readonly Regex UpdateTarget = new Regex(@"^(\s*)UPDATE\s+(\w+|\u0003\d+\u0004)\s+SET\s", RegexOptions.IgnoreCase);
 
 		/// <summary>
 		/// UPDATE target SET col = expr, ... FROM ... WHERE ... (one statement): each column takes its
@@ -945,7 +945,8 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.Sql
 				// [dbo] as a schema prefix ([dbo].GetTaxYear(...)) goes like dbo. does
 				else if (string.Equals(segments[i].Value, "[dbo]", StringComparison.OrdinalIgnoreCase)) masked.Append("dbo");
 				else if (segments[i].Value.StartsWith("'")) masked.Append('\u0001').Append(i).Append('\u0002');
-				else masked.Append('\u0003').Append(i).Append('\u0004');
+				// the same [name] twice is the same token, so an UPDATE target is found in its FROM
+				else masked.Append('\u0003').Append(segments.FindIndex(s => s.Value == segments[i].Value)).Append('\u0004');
 			}
 			string mapped = RewriteCalls(masked.ToString());
 			foreach (KeyValuePair<Regex, string> mapping in Mappings)
