@@ -43,7 +43,8 @@ namespace Obvobex.Altrix.Services
         private static AxCacheItem InternalAdd(string key, object value, int expire)
         {
             AxCacheItem item = new AxCacheItem(value, expire);
-            data.Add(key, item);
+            lock (data)
+                data[key] = item;
             return item;
         }
 
