@@ -9161,6 +9161,16 @@ INSERT INTO [Relacion] ([IdRelacion], [Nombre], [IdTabla], [IdTablaForanea], [Ve
 SELECT lr.[IdRelacion], 'FK_' || t.[Tabla] || '_' || f.[Tabla] || '_' || p.[Campo], p.[IdTabla], f.[IdTabla], '1', 0 FROM [LineaRelacion] lr
 INNER JOIN [LineaTabla] p ON p.[IdLineaTabla] = lr.[IdLineaTablaPrimaria] INNER JOIN [Tabla] t ON t.[IdTabla] = p.[IdTabla]
 INNER JOIN [LineaTabla] fl ON fl.[IdLineaTabla] = lr.[IdLineaTablaForanea] INNER JOIN [Tabla] f ON f.[IdTabla] = fl.[IdTabla];
+-- The model reads the customer or supplier of these columns by its IdSysEmpresa (GetByIdSysEmpresa) and the
+-- article by its IdSysObject (GetByIdSysObject), not by the table's key: their relations join that column.
+UPDATE [LineaRelacion] SET [IdLineaTablaForanea] = (SELECT k.[IdLineaTabla] FROM [LineaTabla] f INNER JOIN [LineaTabla] k
+	ON k.[IdTabla] = f.[IdTabla] AND k.[Campo] = CASE f.[Campo] WHEN 'IdArticulo' THEN 'IdSysObject' ELSE 'IdSysEmpresa' END
+	WHERE f.[IdLineaTabla] = [LineaRelacion].[IdLineaTablaForanea])
+WHERE [IdLineaRelacion] IN (SELECT lt.[IdLineaTabla] FROM [LineaTabla] lt INNER JOIN [Tabla] t ON t.[IdTabla] = lt.[IdTabla]
+	WHERE t.[Tabla] || '.' || lt.[Campo] IN ('GPPesadaEntrada.IdSysProveedor', 'GPGranja.IdSysCliente', 'GPPesadaPublica.IdSysCliente',
+	'GPPesadaSalida.IdSysCliente', 'GPReceta.IdSysCliente', 'ParametroProduccionCliente.IdSysCliente', 'ArticuloComposicionSCRAP.IdSysArticulo',
+	'Formula.IdSysArticulo', 'GPArticulo.IdSysArticulo', 'HistoricoFormula.IdSysArticulo', 'OrigenesTortaArticulos.IdSysArticulo',
+	'ArticuloComposicionSCRAP.IdSysArticuloSCRAP', 'ExtraPalletWeightSCRAP.IdSysArticuloSCRAP'));
 
 -- The series of the keys above whose tables ship rows go on from their last number.
 INSERT INTO [Series] ([IdSerie], [Descripcion], [NumeroSerieInicial], [NumeroSerieFinal], [UltimoNumeroSerie], [IncrementoSerie], [IsNumeric], [CanRecover])

@@ -159,6 +159,11 @@ namespace Obvobex.Altrix.Common.Controls
 
                 if (tabla != null)
                 {
+                    // The value is the column that the field's relation joins: the key, or the
+                    // column the model reads the row by (a customer's IdSysEmpresa).
+                    foreach (Relacion relacion in tabla.RelacionCollectionGetByIdTablaForanea)
+                        if (relacion.IdTablaSource == AltrixApp.Repository.Tables[tableName] && relacion.LineaRelacionCollection.Count == 1 && relacion.LineaRelacionCollection[0].CampoPrimario.Equals(fieldName, StringComparison.CurrentCultureIgnoreCase))
+                            ctl.FieldSettings.ValueField = relacion.LineaRelacionCollection[0].CampoForaneo;
                     ctl.FieldSettings.ForeignTable = tabla;
                 }
                 else
