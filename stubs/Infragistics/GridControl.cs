@@ -1107,11 +1107,13 @@ namespace Infragistics.Win.UltraWinGrid
 			}
 		}
 
-		// a text that is an item's selects its row, set or typed (a row picked from the list is selected already)
+		// a text that is an item's selects its row, set or typed (a row picked from the list is selected already);
+		// a text that is no item's leaves no item chosen (no value), and the text stays as shown
 		private void SelectItem(string text)
 		{
 			UltraGridRow match = string.IsNullOrEmpty(text) ? null : Rows.FirstOrDefault(r => string.Equals(DisplayOf(r), text, StringComparison.CurrentCultureIgnoreCase));
 			if (match != null) Value = ValueOf(match);
+			else if (value != null) { value = null; OnValueChanged(EventArgs.Empty); }
 		}
 
 		public UltraGridRow SelectedRow
