@@ -432,6 +432,15 @@ namespace Infragistics.Win.UltraWinToolbars
 		IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
 	}
 
+	/// <summary>
+	/// A toolbar's strip, whose items take a mouse move (their hover and tooltip) only with the pointer
+	/// over it: Mono follows a window shown under the pointer with a move there, also once it is elsewhere.
+	/// </summary>
+	internal class ToolbarStrip : ToolStrip
+	{
+		protected override void OnMouseMove(MouseEventArgs e) { if (ClientRectangle.Contains(PointToClient(MousePosition))) base.OnMouseMove(e); }
+	}
+
 	/// <summary>One side of the host where the toolbars of that side are shown.</summary>
 	public class UltraToolbarsDockArea : Panel
 	{
@@ -559,7 +568,7 @@ namespace Infragistics.Win.UltraWinToolbars
 				UltraToolbarsDockArea area = Area(tb.DockedPosition);
 				if (tb.strip == null || tb.strip.IsDisposed)
 				{
-					tb.strip = tb.IsMainMenuBar ? new MenuStrip() : new ToolStrip();
+					tb.strip = tb.IsMainMenuBar ? new MenuStrip() : (ToolStrip)new ToolbarStrip();
 					tb.strip.GripStyle = ToolStripGripStyle.Hidden;
 					tb.strip.Dock = DockStyle.Top;
 					if (tb.DockedPosition == DockedPosition.Left || tb.DockedPosition == DockedPosition.Right) { tb.strip.Dock = DockStyle.Left; tb.strip.LayoutStyle = ToolStripLayoutStyle.VerticalStackWithOverflow; }
