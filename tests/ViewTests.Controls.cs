@@ -175,15 +175,21 @@ namespace Obvobex.Altrix.Tests
 		}
 
 		// Herramientas > Informe de países: the wizard's banners show the texts of the resource names
-		// their designers give (Recursos, in the session's language).
+		// their designers give (Recursos, in the session's language), and its report list shows only
+		// the columns its designer's band lists (job 41).
 		[Fact]
 		public void ReportGroupWizardBannersShowTheirTexts()
 		{
-			string[] texts = null;
-			Exception error = WhenShown<WizardSheet>(sheet => texts = sheet.Pages.OfType<InternalWizardPage>().SelectMany(p => new[] { p.Banner.Title, p.Banner.Subtitle }).ToArray(),
-				() => AltrixApp.ExecuteCommand("sys://ReportGroupCommand?id=Paises"));
+			string[] texts = null, headers = null;
+			Exception error = WhenShown<WizardSheet>(sheet =>
+			{
+				texts = sheet.Pages.OfType<InternalWizardPage>().SelectMany(p => new[] { p.Banner.Title, p.Banner.Subtitle }).ToArray();
+				headers = sheet.Pages.OfType<ReportGroupView>().Single().Controls.Find("groupList", true).Single().Controls.OfType<DataGridView>().Single()
+					.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).Select(c => c.HeaderText).ToArray();
+			}, () => AltrixApp.ExecuteCommand("sys://ReportGroupCommand?id=Paises"));
 			Assert.Null(error);
 			Assert.Equal(new[] { "Informes", "Selección del informe", "Configuración del filtro", "Asistente de filtro" }, texts);
+			Assert.Equal(new[] { "Informe", "Descripción" }, headers);
 		}
 
 		// A CheckBoxField shows its bound field and writes the box's state back to it.

@@ -453,7 +453,8 @@ namespace Infragistics.Win.UltraWinGrid
 			this.dataMember = dataMember ?? "";
 			manager = null;
 			view.DataSource = null;
-			if (dataSource != null && BindingContext != null)
+			// a source set while the designer initializes the grid (before it adds its bands) is bound when the grid is placed or created
+			if (dataSource != null && !Initializing && BindingContext != null)
 			{
 				manager = (CurrencyManager)BindingContext[dataSource, this.dataMember];
 				manager.ListChanged += Manager_ListChanged;
