@@ -318,8 +318,13 @@ namespace Obvobex.Altrix.Services
 				object tag = tagField == null ? null : item[tagField];
 				if (foundRow != null)
 				{
+					// The tag goes with the cells that the handler wrote, or with the date's cell.
+					object[] before = row.ItemArray;
 					foundRow(row, date, value);
-					SetTag(row, date, tag);
+					bool written = false;
+					for (int i = 0; i < Columns.Count; i++)
+						if (!object.Equals(before[i], row[i])) { SetTag(row, Columns[i].ColumnName, tag); written = true; }
+					if (!written) SetTag(row, date, tag);
 				}
 				else
 					SetCell(row, name, value, tag);

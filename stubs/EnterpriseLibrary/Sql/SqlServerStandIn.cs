@@ -176,11 +176,19 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.Sql
 		[ThreadStatic]
 		private static Dictionary<string, WeakReference> openTransactions;
 
-		/// <summary>Remembers, for this thread, the transaction a command ran in.</summary>
+		/// <summary>
+		/// Remembers, for this thread, the transaction a command ran in. SQL Server makes a second
+		/// writer wait for the first; SQLite refuses a transaction that writes after it read and another
+		/// wrote meanwhile, so before its first command the transaction takes the write lock, waiting
+		/// for another writer as SQL Server does.
+		/// </summary>
 		public static void NoteTransaction(DbTransaction transaction)
 		{
 			if (transaction == null || transaction.Connection == null) return;
 			if (openTransactions == null) openTransactions = new Dictionary<string, WeakReference>();
+			WeakReference noted;
+			if (openTransactions.TryGetValue(transaction.Connection.ConnectionString, out noted) && noted.Target == transaction) return;
+			Run((SqliteConnection)transaction.Connection, (SqliteTransaction)transaction, "COMMIT; BEGIN IMMEDIATE;", "write lock");
 			openTransactions[transaction.Connection.ConnectionString] = new WeakReference(transaction);
 		}
 
