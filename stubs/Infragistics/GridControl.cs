@@ -1160,7 +1160,8 @@ namespace Infragistics.Win.UltraWinGrid
 		{
 			CancelEventArgs c = new CancelEventArgs();
 			OnBeforeDropDown(c);
-			if (c.Cancel) { combo.DroppedDown = false; return; }
+			// Mono raises DropDown before the list counts as dropped down, and takes the mouse after it: both are undone once it is done
+			if (c.Cancel) { combo.BeginInvoke((MethodInvoker)delegate { combo.DroppedDown = false; combo.Capture = false; }); return; }
 			FillItems();
 		}
 
