@@ -74,6 +74,35 @@ namespace Obvobex.Altrix.Tests
 			});
 		}
 
+		// Issue 32 (item 4): a relation field's pick window on a wide table (Proveedor has 74 columns) shows
+		// the columns that name a row (Tabla.ListaCamposPorDefecto): its code and its name.
+		[Fact]
+		public void RelationPickWindowShowsTheCodeAndNameOfAWideTable()
+		{
+			AsAdministrator(delegate
+			{
+				foreach (string[] relation in new[] { new[] { "IdProveedor", "PedidosCompra", "RazonSocial" }, new[] { "IdCliente", "Pedidos", "RazonSocial" }, new[] { "IdArticulo", "LineasPedidos", "DescripcionArticulo" } })
+				{
+					string[] shown = null;
+					Func<Exception> error = WhenShown<ListForm>(list =>
+					{
+						shown = list.Grid.DisplayLayout.Bands[0].Columns.Cast<UltraGridColumn>().Where(c => !c.Hidden).OrderBy(c => c.Header.VisiblePosition).Select(c => c.Key).ToArray();
+						list.DialogResult = DialogResult.Cancel;
+					});
+					using (Form form = new Form())
+					{
+						Common.Controls.RelationField field = Common.Controls.FieldControlFactory.CreateRelationControl(relation[0], relation[1], true);
+						form.Controls.Add(field);
+						form.Show();
+						field.Reload(false);
+						field.PerformAction(UltraComboAction.Dropdown);
+					}
+					Assert.Null(error());
+					Assert.Equal(new[] { relation[0], relation[2] }, shown);
+				}
+			});
+		}
+
 		// EditableListForm, as the program names it in the list form service: its grid takes edits.
 		[Fact]
 		public void EditableListEditsTheRowsItShows()

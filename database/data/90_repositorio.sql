@@ -9272,3 +9272,56 @@ UPDATE [Tabla] SET [CampoPorDefecto] = (SELECT d.[Campo] FROM d WHERE d.[Tabla] 
 UPDATE [Tabla] SET [CampoPorDefecto] = (SELECT lt.[Campo] FROM [Indice] i INNER JOIN [LineaIndice] li ON li.[IdIndice] = i.[IdIndice]
 	INNER JOIN [LineaTabla] lt ON lt.[IdLineaTabla] = li.[IdLineaTabla] WHERE i.[IdTabla] = [Tabla].[IdTabla] AND i.[EsPrimaria] = 1 ORDER BY li.[IdLineaIndice] LIMIT 1)
 WHERE [CampoPorDefecto] IS NULL;
+
+-- The columns of a pick list (ListaCamposPorDefecto, ';' between them) for the tables with more than 12
+-- columns that a relation points to: those that name a row, its code and its name (a document: its
+-- number, date and party; a line: its document, line and article).
+WITH l ([Tabla], [Campos]) AS (VALUES
+	('Activo', 'IdActivo;Activo'), ('AlbaranCompra', 'EjercicioAlbaran;IdAlbaran;FechaAlbaran;IdProveedor'),
+	('Albaranes', 'EjercicioAlbaran;IdAlbaran;FechaAlbaran;IdCliente'), ('Almacen', 'IdSysAlmacen;Almacen'),
+	('ArticuloEmpresa', 'IdArticuloEmpresa;DescripcionArticulo'), ('Articulos', 'IdArticulo;DescripcionArticulo'),
+	('Calendario', 'IdCalendario;Calendario'), ('Campo', 'IdCampo;Campo'), ('Clientes', 'IdCliente;RazonSocial'),
+	('CommandLink', 'IdCommandLink;CommandLink'), ('Contactos', 'IdContacto;Nombre;Apellidos'),
+	('Contratos', 'EjercicioContrato;IdContrato;FechaContrato;IdCliente'),
+	('ContratosCompra', 'EjercicioContrato;IdContrato;FechaContrato;IdProveedor'),
+	('CuentasBancarias', 'IdCuentaBancaria;CuentaBancaria'), ('Empleados', 'IdEmpleado;Nombre;Apellidos'),
+	('Empresas', 'IdEmpresa;Empresa'), ('Estimacion', 'IdSysEstimacion;IdDocumento;IdItemEstimable;FechaInicioEstimacion'),
+	('FacturacionContrato', 'IdFacturacionContrato;CondicionFactura;FechaFactura'),
+	('FacturaCompra', 'EjercicioFactura;IdFactura;FechaFactura;IdProveedor'),
+	('Facturas', 'EjercicioFactura;IdFactura;FechaFactura;IdCliente'), ('Formacion', 'IdFormacion;DescripcionFormacion'),
+	('FormaPagos', 'IdFormaPago;DescripcionFormaPago'), ('Formula', 'IdFormula;DescripcionFormula'),
+	('Formularios', 'IdFormulario;Formulario'), ('GPArticulo', 'Codigo;DescripcionArticulo'),
+	('GPBatch', 'IdBatch;IdOF;FechaInicio'), ('GPGranja', 'IdGranja;Granja'),
+	('GPLineaOrdenCarga', 'IdOrdenCarga;IdLineaOrdenCarga;FechaInicio'),
+	('GPOperacionEnsaque', 'IdEnsaque;IdOF;FechaInicio'), ('GPOperacionGranulacion', 'IdGranulacion;IdOF;FechaInicio'),
+	('GPOrdenProduccion', 'IdOP;IdOF;IdGPArticulo'), ('GPPesadaSalida', 'IdSysPesada;MatriculaVehiculo;FechaHoraEntrada'),
+	('GPReceta', 'IdReceta;NumReceta;Descripcion'), ('GPSilo', 'IdSilo;Silo'), ('GPVeterinario', 'IdVeterinario;Nombre'),
+	('HistoricoFormula', 'IdHistoricoFormula;IdFormula;DescripcionFormula'),
+	('Importacion', 'IdSysImportacion;IMP;FechaETA'), ('Incidencia', 'IdIncidencia;DescripcionIncidencia'),
+	('LineaAlbaranCompra', 'IdAlbaran;IdLineaAlbaran;DescripcionArticulo'),
+	('LineaFormula', 'IdFormula;IdLineaFormula;IdArticulo'), ('LineaIncidencia', 'IdLineaIncidencia;Descripcion'),
+	('LineaOF', 'IdOF;IdLineaOF;IdArticulo'), ('LineaOperacionOF', 'IdOF;IdLineaOperacionOF;IdOperacion'),
+	('LineaOTM', 'IdOTM;IdLineaOTM;Recurso'), ('LineaParteOF', 'IdParteOF;IdLineaParteOF;IdArticulo'),
+	('LineasAlbaranes', 'IdAlbaran;IdLineaAlbaran;DescripcionArticulo'),
+	('LineasContratos', 'IdContrato;IdLineaContrato;DescripcionArticulo'),
+	('LineasContratosCompra', 'IdContrato;IdLineaContrato;DescripcionArticulo'),
+	('LineasPedidos', 'IdPedido;IdLineaPedido;DescripcionArticulo'),
+	('LineasPedidosCompra', 'IdPedido;IdLineaPedido;DescripcionArticulo'), ('LineaTabla', 'IdLineaTabla;IdTabla;Campo'),
+	('Mailing', 'IdMailing;Mailing'), ('Muestra', 'IdMuestra;Nombre'), ('MuestraCalidad', 'IdMuestraCC;Nombre'),
+	('OF', 'IdOF;IdArticulo;FechaInicio'), ('Ofertas', 'EjercicioOferta;IdOferta;FechaOferta;IdCliente'),
+	('OrganizacionActivo', 'IdNode;Nombre'), ('OTM', 'IdOTM;Tarea'), ('Pack', 'IdPack;Descripcion'),
+	('Palet', 'IdPalet;Descripcion'), ('ParteOF', 'IdParteOF;IdOF;FechaInicioOperacion'), ('ParteOTM', 'IdParteOT;Tarea'),
+	('Pedidos', 'EjercicioPedido;IdPedido;FechaPedido;IdCliente'),
+	('PedidosCompra', 'EjercicioPedido;IdPedido;FechaPedido;IdProveedor'),
+	('PlantillaIncidencia', 'IdPlantillaIncidencia;Nombre'), ('Presupuesto', 'IdPresupuesto;Presupuesto'),
+	('Programacion', 'IdProgramacion;Programacion'), ('Proveedor', 'IdProveedor;RazonSocial'),
+	('Proyecto', 'IdProyecto;Proyecto'), ('Representantes', 'IdRepresentante;Representante'),
+	('Sesiones', 'IdSesion;Nombre;FechaInicioSesion'),
+	('SGALineaPedidoEntrada', 'IdPedidoEntrada;IdLineaPedidoEntrada;DescripcionArticulo'),
+	('SGALineaPedidoSalida', 'IdPedidoSalida;IdLineaPedidoSalida;DescripcionArticulo'),
+	('SGAOrdenReetiquetado', 'IdOrdenReetiquetado;IdArticuloOriginal;FechaCreacion'),
+	('SGAPedidoEntrada', 'IdPedidoEntrada;RazonSocial;FechaEntrada'),
+	('SGAPedidoSalida', 'IdPedidoSalida;RazonSocial;FechaSalida'), ('Tarifa', 'IdTarifa;Tarifa'),
+	('Transporte', 'IdTransporte;FechaOrden;IdTransportista'), ('Transportistas', 'IdTransportista;Transportista'),
+	('Usuarios', 'IdUsuario;Nombre'))
+UPDATE [Tabla] SET [ListaCamposPorDefecto] = (SELECT l.[Campos] FROM l WHERE l.[Tabla] = [Tabla].[Tabla]);
