@@ -7,15 +7,17 @@ INSERT INTO [Script] ([IdScript], [Nombre], [Descripcion], [CodeData], [IdSysInt
 public override void Execute(string eventName, object value)
 {
     EntityView view = (EntityView)value;
-    // Guardar (trigger line 8): the cell still in edit is committed before the view validates the row
+    // Guardar (trigger line 8): the cell still in edit is committed, and the edit of the row ended, before the view validates the row
     if (eventName == "_form_900_validate")
     {
         foreach (System.Windows.Forms.Control control in view.Controls)
             if (control is System.Windows.Forms.DataGridView) ((System.Windows.Forms.DataGridView)control).EndEdit();
+        view.BindingSource.EndEdit();
         return;
     }
     view.Entity = typeof(Idiomas);
-    System.Windows.Forms.DataGridView grid = new System.Windows.Forms.DataGridView();
+    Grid grid = new Grid();
+    grid.View = view;
     grid.Dock = System.Windows.Forms.DockStyle.Fill;
     grid.AllowUserToAddRows = false;
     grid.AllowUserToDeleteRows = false;
@@ -30,11 +32,27 @@ public override void Execute(string eventName, object value)
     // bound again to each new list: bound while the list is still the entity type, the grid of Mono
     // would keep reading the columns at the property positions of that list
     view.DataSourceChanged += delegate { grid.DataSource = null; grid.DataSource = view.BindingSource; };
-    // a change counts as it is typed, and Añadir or a click on another row asks to save it, as for the own grid of the view
+    // a change counts as it is typed, and Añadir or leaving the row (Grid below) asks to save it, as for the own grid of the view;
+    // the row begins its edit (IEditableObject) with that of its cell, which the grid of Mono does not, so that No shows its stored values again
     EventHandler commit = delegate { grid.CommitEdit(System.Windows.Forms.DataGridViewDataErrorContexts.Commit); };
     grid.EditingControlShowing += delegate(object sender, System.Windows.Forms.DataGridViewEditingControlShowingEventArgs e) { e.Control.TextChanged -= commit; e.Control.TextChanged += commit; };
-    grid.MouseDown += delegate(object sender, System.Windows.Forms.MouseEventArgs e) { int row = grid.HitTest(e.X, e.Y).RowIndex; if (row >= 0 && grid.CurrentCell != null && row != grid.CurrentCell.RowIndex) view.BeforeMove(); };
+    grid.CellBeginEdit += delegate(object sender, System.Windows.Forms.DataGridViewCellCancelEventArgs e) { ((System.ComponentModel.IEditableObject)grid.Rows[e.RowIndex].DataBoundItem).BeginEdit(); };
     view.Controls.Add(grid);
+}
+
+// Leaving the current row of the view, by mouse or keyboard, asks first (BeforeMove) and Cancel stays, as BeforeRowDeactivate does on
+// the own grid of the view: the grid of Mono raises no RowValidating, and a save in its RowLeave resets the list in the middle of the move.
+class Grid : System.Windows.Forms.DataGridView
+{
+    public EntityView View;
+
+    protected override bool SetCurrentCellAddressCore(int columnIndex, int rowIndex, bool setAnchorCellAddress, bool validateCurrentCell, bool throughMouseClick)
+    {
+        // the cell ends its edit first: after No, the move would write its text into the row again
+        if (CurrentCell != null && rowIndex != CurrentCell.RowIndex && Rows[CurrentCell.RowIndex].DataBoundItem == View.Current && EndEdit() && !View.BeforeMove())
+            return false;
+        return base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
+    }
 }', 0);
 INSERT INTO [Trigger] ([IdTrigger], [Nombre], [Bloqueado], [IdSysInternal]) VALUES (1, 'Formularios', 0, 0);
 INSERT INTO [LineaTrigger] ([IdLineaTrigger], [IdTrigger], [Token], [Evento], [IdScript], [Asincrono], [AbortOnException]) VALUES (1, 1, 0, '_form_900_beforeloading', 1, 0, 0);
