@@ -16,8 +16,8 @@ namespace Obvobex.Altrix.Data
 
 		public static RepositoryData LoadRepositoryData(SqlNetTiersProvider provider)
 		{
-			IDataReader reader = provider.ExecuteReader(CommandType.StoredProcedure, "LoadRepository");
-			return CreateRepositoryData(reader);
+			using (IDataReader reader = provider.ExecuteReader(CommandType.StoredProcedure, "LoadRepository"))
+				return CreateRepositoryData(reader);
 		}
 		
 		/// <summary>
