@@ -34,7 +34,7 @@ namespace Obvobex.Altrix.Tests
 		}
 
 		/// <summary>Runs answer on the first visible T once it shows; a failure cancels the dialog.</summary>
-		private static Func<Exception> WhenShown<T>(Action<T> answer) where T : Form
+		internal static Func<Exception> WhenShown<T>(Action<T> answer) where T : Form
 		{
 			Exception error = null;
 			System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
