@@ -94,6 +94,9 @@ namespace Obvobex.Altrix.Services
 				if (Columns.Contains(name)) continue;
 				DataColumn column = Columns.Add(name, ValueType);
 				column.ExtendedProperties["Date"] = day;
+				// The day goes before the first later day, so the days stay in date order.
+				foreach (DataColumn other in Columns)
+					if (other.ExtendedProperties["Date"] is DateTime && (DateTime)other.ExtendedProperties["Date"] > day) { column.SetOrdinal(other.Ordinal); break; }
 			}
 			if (start.Date < startDate) startDate = start.Date;
 			if (end.Date > endDate) endDate = end.Date;
