@@ -180,7 +180,8 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.Sql
 		/// Remembers, for this thread, the transaction a command ran in. SQL Server makes a second
 		/// writer wait for the first; SQLite refuses a transaction that writes after it read and another
 		/// wrote meanwhile, so before its first command the transaction takes the write lock, waiting
-		/// for another writer as SQL Server does.
+		/// for another writer as SQL Server does. A wait that runs out fails with the lock's error and
+		/// leaves the transaction begun (not locked), so that its rollback ends it.
 		/// </summary>
 		public static void NoteTransaction(DbTransaction transaction)
 		{
@@ -188,7 +189,8 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.Sql
 			if (openTransactions == null) openTransactions = new Dictionary<string, WeakReference>();
 			WeakReference noted;
 			if (openTransactions.TryGetValue(transaction.Connection.ConnectionString, out noted) && noted.Target == transaction) return;
-			Run((SqliteConnection)transaction.Connection, (SqliteTransaction)transaction, "COMMIT; BEGIN IMMEDIATE;", "write lock");
+			try { Run((SqliteConnection)transaction.Connection, (SqliteTransaction)transaction, "COMMIT; BEGIN IMMEDIATE;", "write lock"); }
+			catch { Run((SqliteConnection)transaction.Connection, (SqliteTransaction)transaction, "BEGIN;", "write lock"); throw; }
 			openTransactions[transaction.Connection.ConnectionString] = new WeakReference(transaction);
 		}
 

@@ -98,12 +98,16 @@ namespace Obvobex.Altrix.Data
 			return current;
 		}
 
-		/// <summary>Runs the callback on the thread pool with the caller's provider.</summary>
+		/// <summary>Runs the callback on the thread pool with the caller's provider, once the caller's open
+		/// transaction has ended (at most the command timeout), as on SQL Server a read waits for the rows
+		/// that an open transaction wrote.</summary>
 		public static void EnqueueOnThreadPool(WaitCallback callback, object state)
 		{
 			SqlNetTiersProvider provider = Current.DataProvider;
+			WaitHandle ended = Current.HasTransaction ? Current.TransactionManager.Ended : null;
 			ThreadPool.QueueUserWorkItem(delegate(object s)
 			{
+				if (ended != null) ended.WaitOne(provider.DefaultCommandTimeout * 1000);
 				Current.DataProvider = provider;
 				callback(s);
 			}, state);

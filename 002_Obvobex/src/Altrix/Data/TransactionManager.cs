@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Data.Common;
+using System.Threading;
 using Obvobex.Altrix.Data.SqlClient;
 
 namespace Obvobex.Altrix.Data
@@ -15,6 +16,7 @@ namespace Obvobex.Altrix.Data
 		private SqlDatabase _database;
 		private DbConnection _connection;
 		private DbTransaction _transaction;
+		private ManualResetEvent _ended;
 
 		/// <summary>
 		/// Creates a manager for the given connection string; no connection is opened until <see cref="BeginTransaction()"/>.
@@ -49,6 +51,12 @@ namespace Obvobex.Altrix.Data
 			get { return _transaction != null; }
 		}
 
+		/// <summary>Set once the transaction open now has ended (committed or rolled back).</summary>
+		public WaitHandle Ended
+		{
+			get { return _ended; }
+		}
+
 		/// <summary>Opens the connection and begins a ReadCommitted transaction.</summary>
 		public void BeginTransaction()
 		{
@@ -64,6 +72,7 @@ namespace Obvobex.Altrix.Data
 			_connection = _database.CreateConnection();
 			_connection.Open();
 			_transaction = _connection.BeginTransaction(isolationLevel);
+			_ended = new ManualResetEvent(false);
 		}
 
 		/// <summary>Commits the open transaction and closes the connection.</summary>
@@ -100,6 +109,7 @@ namespace Obvobex.Altrix.Data
 
 		private void Close()
 		{
+			_ended.Set();
 			_transaction.Dispose();
 			_transaction = null;
 			if (_connection != null)
