@@ -103,6 +103,48 @@ namespace Obvobex.Altrix.Tests
 			});
 		}
 
+		// Issue 35 (item 4): clicks on two column headers of a relation field's pick window sort its rows and change
+		// no item; a Buscar that matches no row hides every row, and Aceptar then sets nothing.
+		[Fact]
+		public void RelationPickWindowSortsItsRowsAsStoredAndABuscarMatchingNothingLeavesNoRow()
+		{
+			AsAdministrator(delegate
+			{
+				string[] stored = DataRepository.PaisesProvider.GetAll().OrderByDescending(p => p.Pais).Select(p => p.IdPais + " " + p.Pais).ToArray();
+				string[] sorted = null;
+				int shown = -1;
+				Func<Exception> error = WhenShown<ListForm>(list =>
+				{
+					DataGridView view = list.Grid.Controls.OfType<DataGridView>().Single();
+					foreach (string key in new[] { "IdPais", "Pais", "Pais" })
+					{
+						System.Drawing.Rectangle header = view.GetCellDisplayRectangle(view.Columns[key].Index, -1, false);
+						typeof(Control).GetMethod("OnMouseClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+							.Invoke(view, new object[] { new MouseEventArgs(MouseButtons.Left, 1, header.X + header.Width / 2, header.Y + header.Height / 2, 0) });
+					}
+					sorted = list.Grid.Rows.Select(r => r.Cells["IdPais"].Text + " " + r.Cells["Pais"].Text).ToArray();
+					Control search = Descendants(list).Single(c => c.Name == "txtSearch");
+					search.Text = "zzz";
+					typeof(Control).GetMethod("OnKeyUp", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(search, new object[] { new KeyEventArgs(Keys.Z) });
+					shown = list.Grid.Rows.VisibleRowCount;
+					((IButtonControl)list.AcceptButton).PerformClick();
+				});
+				using (Form form = new Form())
+				{
+					Common.Controls.RelationField field = Common.Controls.FieldControlFactory.CreateRelationControl("IdPais", "Provincias", true);
+					form.Controls.Add(field);
+					form.Show();
+					field.Reload(false);
+					field.Value = "FR";
+					field.PerformAction(UltraComboAction.Dropdown);
+					Assert.Null(error());
+					Assert.Equal(stored, sorted);
+					Assert.Equal(0, shown);
+					Assert.Equal("FR", field.Value);
+				}
+			});
+		}
+
 		// EditableListForm, as the program names it in the list form service: its grid takes edits.
 		[Fact]
 		public void EditableListEditsTheRowsItShows()

@@ -27,7 +27,7 @@ namespace Infragistics.Win.UltraWinGrid
 		public object ListObject { get { return listObject; } }
 		public int ListIndex { get { return listIndex; } }
 		public int Index { get { return grid == null ? -1 : grid.Rows.IndexOf(this); } }
-		public int VisibleIndex { get { return Index; } }
+		public int VisibleIndex { get { return grid == null || Hidden ? -1 : grid.Rows.GetFilteredInNonGroupByRows().ToList().IndexOf(this); } }
 		public UltraGridRow ParentRow { get; internal set; }
 		public bool IsDataRow { get { return !IsAddRow; } }
 		public bool IsAddRow { get; internal set; }
@@ -46,7 +46,19 @@ namespace Infragistics.Win.UltraWinGrid
 		public bool Expanded { get; set; }
 		public int Height { get; set; }
 		public Activation Activation { get; set; }
-		public bool Hidden { get { DataGridViewRow r = ViewRow; return r != null && !r.Visible; } set { DataGridViewRow r = ViewRow; if (r != null) try { r.Visible = !value; } catch (InvalidOperationException) { } } }
+		public bool Hidden
+		{
+			get { DataGridViewRow r = ViewRow; return r != null && !r.Visible; }
+			set
+			{
+				DataGridViewRow r = ViewRow;
+				if (r == null) return;
+				// Mono's grid will not hide the row at its list's position (the active row): the position moves off it
+				// first, and the grid's current cell to the next row shown or none (or it stays on this row, now hidden)
+				if (value && grid.manager != null && grid.manager.Position == listIndex) grid.manager.Position = listIndex + 1 < grid.manager.Count ? listIndex + 1 : listIndex - 1;
+				try { r.Visible = !value; } catch (InvalidOperationException) { }
+			}
+		}
 		public bool Selected { get { DataGridViewRow r = ViewRow; return r != null && r.Selected; } set { DataGridViewRow r = ViewRow; if (r != null) r.Selected = value; } }
 		public CellsCollection Cells { get { if (cells == null) cells = new CellsCollection(this); return cells; } }
 		public ChildBandsCollection ChildBands { get { return new ChildBandsCollection(this); } }
@@ -351,7 +363,7 @@ namespace Infragistics.Win.UltraWinGrid
 		private readonly RowsCollection rows;
 		private object dataSource;
 		private string dataMember = "";
-		private CurrencyManager manager;
+		internal CurrencyManager manager;
 		private int updating;
 		private bool building;
 		private readonly Dictionary<UltraGridColumn, DataGridViewColumn> viewColumns = new Dictionary<UltraGridColumn, DataGridViewColumn>();
@@ -1056,6 +1068,8 @@ namespace Infragistics.Win.UltraWinGrid
 			ButtonsLeft.Changed += delegate { Infragistics.Win.UltraWinEditors.UltraEditorBase.LayoutButtons(this, left, ButtonsLeft, ButtonClicked); };
 			ButtonsRight.Changed += delegate { Infragistics.Win.UltraWinEditors.UltraEditorBase.LayoutButtons(this, right, ButtonsRight, ButtonClicked); };
 			view.Visible = false;
+			// the hidden view's rows are never edited: a cell left in edit there wrote its text into the item a sort moved under it
+			view.CellBeginEdit += delegate (object s, DataGridViewCellCancelEventArgs e) { e.Cancel = true; };
 			Height = combo.PreferredHeight;
 			combo.DropDown += Combo_DropDown;
 			combo.SelectedIndexChanged += Combo_SelectedIndexChanged;
