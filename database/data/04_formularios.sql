@@ -93,6 +93,8 @@ public override void Execute(string eventName, object value)
     column.HeaderText = "IdPais";
     grid.Columns.Add(column);
     view.DataSourceChanged += delegate { grid.DataSource = null; grid.DataSource = view.BindingSource; };
+    // the group moved (after its question), the cell left in edit is cancelled: bound again, the list would take its text
+    view.BeforeMoving += delegate { grid.CancelEdit(); };
     view.Controls.Add(grid);
 }', 0);
 INSERT INTO [LineaTrigger] ([IdLineaTrigger], [IdTrigger], [Token], [Evento], [IdScript], [Asincrono], [AbortOnException]) VALUES (5, 1, 0, '_form_902_beforeloading', 6, 0, 0);
