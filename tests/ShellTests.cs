@@ -86,7 +86,7 @@ namespace Obvobex.Altrix.Tests
 			{
 				AppService.ClearProviders();
 				AppEmpresa empresa = new AppEmpresaService().GetEmpresasActivas()[0];
-				Assert.True(AltrixPrincipal.Login("admin", "admin", empresa));
+				AltrixSession.LogIn("admin", "admin", empresa);
 				try
 				{
 					main.Show();
