@@ -103,8 +103,29 @@ namespace Obvobex.Altrix.Tests
 			});
 		}
 
+		// A click on each column header of a pick window, as the user gives it
+		private static void ClickHeaders(ListForm list, params string[] keys)
+		{
+			DataGridView view = list.Grid.Controls.OfType<DataGridView>().Single();
+			foreach (string key in keys)
+			{
+				System.Drawing.Rectangle header = view.GetCellDisplayRectangle(view.Columns[key].Index, -1, false);
+				typeof(Control).GetMethod("OnMouseClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+					.Invoke(view, new object[] { new MouseEventArgs(MouseButtons.Left, 1, header.X + header.Width / 2, header.Y + header.Height / 2, 0) });
+			}
+		}
+
+		// Text typed into a pick window's Buscar box
+		private static void Search(ListForm list, string text)
+		{
+			Control search = Descendants(list).Single(c => c.Name == "txtSearch");
+			search.Text = text;
+			typeof(Control).GetMethod("OnKeyUp", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(search, new object[] { new KeyEventArgs(Keys.Z) });
+		}
+
 		// Issue 35 (item 4): clicks on two column headers of a relation field's pick window sort its rows and change
 		// no item; a Buscar that matches no row hides every row, and Aceptar then sets nothing.
+		// Issue 38 (item 1): the rows Buscar hid stay hidden after a sort, and Aceptar after a sort sets the chosen row.
 		[Fact]
 		public void RelationPickWindowSortsItsRowsAsStoredAndABuscarMatchingNothingLeavesNoRow()
 		{
@@ -115,18 +136,11 @@ namespace Obvobex.Altrix.Tests
 				int shown = -1;
 				Func<Exception> error = WhenShown<ListForm>(list =>
 				{
-					DataGridView view = list.Grid.Controls.OfType<DataGridView>().Single();
-					foreach (string key in new[] { "IdPais", "Pais", "Pais" })
-					{
-						System.Drawing.Rectangle header = view.GetCellDisplayRectangle(view.Columns[key].Index, -1, false);
-						typeof(Control).GetMethod("OnMouseClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-							.Invoke(view, new object[] { new MouseEventArgs(MouseButtons.Left, 1, header.X + header.Width / 2, header.Y + header.Height / 2, 0) });
-					}
+					ClickHeaders(list, "IdPais", "Pais", "Pais");
 					sorted = list.Grid.Rows.Select(r => r.Cells["IdPais"].Text + " " + r.Cells["Pais"].Text).ToArray();
-					Control search = Descendants(list).Single(c => c.Name == "txtSearch");
-					search.Text = "zzz";
-					typeof(Control).GetMethod("OnKeyUp", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(search, new object[] { new KeyEventArgs(Keys.Z) });
-					shown = list.Grid.Rows.VisibleRowCount;
+					Search(list, "zzz");
+					ClickHeaders(list, "IdPais");
+					shown = list.Grid.Controls.OfType<DataGridView>().Single().Rows.GetRowCount(DataGridViewElementStates.Visible);
 					((IButtonControl)list.AcceptButton).PerformClick();
 				});
 				using (Form form = new Form())
@@ -141,6 +155,45 @@ namespace Obvobex.Altrix.Tests
 					Assert.Equal(stored, sorted);
 					Assert.Equal(0, shown);
 					Assert.Equal("FR", field.Value);
+					error = WhenShown<ListForm>(list =>
+					{
+						ClickHeaders(list, "IdPais", "IdPais");
+						list.Grid.ActiveRow = list.Grid.Rows.Single(r => r.Cells["Pais"].Text == "Portugal");
+						((IButtonControl)list.AcceptButton).PerformClick();
+					});
+					Application.DoEvents();
+					field.PerformAction(UltraComboAction.Dropdown);
+					Assert.Null(error());
+					Assert.Equal("PT", field.Value);
+				}
+			});
+		}
+
+		// Issue 38 (item 2): a Buscar that matches nothing in a pick window of one row hides that row too, and
+		// Aceptar then sets nothing.
+		[Fact]
+		public void RelationPickWindowOfOneRowLeavesNoRowToABuscarMatchingNothing()
+		{
+			AsAdministrator(delegate
+			{
+				int shown = -1;
+				Func<Exception> error = WhenShown<ListForm>(list =>
+				{
+					Search(list, "zzz");
+					shown = list.Grid.Rows.VisibleRowCount;
+					((IButtonControl)list.AcceptButton).PerformClick();
+				});
+				using (Form form = new Form())
+				{
+					Common.Controls.RelationField field = Common.Controls.FieldControlFactory.CreateRelationControl("IdPais", "Provincias", true);
+					form.Controls.Add(field);
+					form.Show();
+					field.Reload(false);
+					field.Filter = "IdPais = 'FR'";
+					field.PerformAction(UltraComboAction.Dropdown);
+					Assert.Null(error());
+					Assert.Equal(0, shown);
+					Assert.Null(field.Value);
 				}
 			});
 		}

@@ -46,15 +46,18 @@ namespace Infragistics.Win.UltraWinGrid
 		public bool Expanded { get; set; }
 		public int Height { get; set; }
 		public Activation Activation { get; set; }
+		private bool hidden;
 		public bool Hidden
 		{
-			get { DataGridViewRow r = ViewRow; return r != null && !r.Visible; }
+			get { DataGridViewRow r = ViewRow; return r != null && (hidden || !r.Visible); }
 			set
 			{
 				DataGridViewRow r = ViewRow;
 				if (r == null) return;
+				hidden = value;
 				// Mono's grid will not hide the row at its list's position (the active row): the position moves off it
-				// first, and the grid's current cell to the next row shown or none (or it stays on this row, now hidden)
+				// first, and the grid's current cell to the next row shown or none; the only row of a list keeps the
+				// position, and the grid shows it, but it is hidden all the same (no visible index, not accepted)
 				if (value && grid.manager != null && grid.manager.Position == listIndex) grid.manager.Position = listIndex + 1 < grid.manager.Count ? listIndex + 1 : listIndex - 1;
 				try { r.Visible = !value; } catch (InvalidOperationException) { }
 			}
@@ -510,6 +513,14 @@ namespace Infragistics.Win.UltraWinGrid
 				RefreshView();
 			}
 			else if (e.ListChangedType == ListChangedType.ItemAdded || e.ListChangedType == ListChangedType.ItemDeleted) RebuildRows();
+			else if (e.ListChangedType == ListChangedType.Reset)
+			{
+				// a sort (a header click) puts the list's items in new places and the grid shows its rows again: each row
+				// is built again for the item now in its place, and the rows hidden (Buscar) stay hidden
+				List<object> hiddenItems = rows.items.Where(r => r.Hidden).Select(r => r.ListObject).ToList();
+				RebuildRows();
+				foreach (UltraGridRow r in rows.items) if (hiddenItems.Contains(r.ListObject)) r.Hidden = true;
+			}
 		}
 
 		/// <summary>Builds the DataGridView's columns from band 0's columns.</summary>
