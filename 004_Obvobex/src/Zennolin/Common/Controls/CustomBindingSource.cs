@@ -398,6 +398,9 @@ namespace Obvobex.Altrix.Common.Controls
 		/// <param name="e"></param>
 		protected override void OnListChanged(ListChangedEventArgs e)
 		{
+			// A new, shorter list: Mono's CurrencyManager passes its metadata change on with the position past the list's end
+			// (.NET's brings it inside first), and a DataGridView bound to it moves its current cell there; its Reset brings it inside.
+			if (e.ListChangedType == ListChangedType.PropertyDescriptorChanged && CurrencyManager != null && Position >= Count) CurrencyManager.Refresh();
  			base.OnListChanged(e);
 
 			// Property notifications follow RaiseListChangedEvents, the same as list events.
