@@ -83,6 +83,13 @@ INSERT INTO [Script] ([IdScript], [Nombre], [Descripcion], [CodeData], [IdSysInt
 public override void Execute(string eventName, object value)
 {
     EntityView view = (EntityView)value;
+    // Guardar (trigger line 9): the cell still in edit is committed before the view validates the line
+    if (eventName == "_form_903_validate")
+    {
+        foreach (System.Windows.Forms.Control control in view.Controls)
+            if (control is System.Windows.Forms.DataGridView) ((System.Windows.Forms.DataGridView)control).EndEdit();
+        return;
+    }
     view.Entity = typeof(LineaGrupoPais);
     System.Windows.Forms.DataGridView grid = new System.Windows.Forms.DataGridView();
     grid.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -99,6 +106,7 @@ public override void Execute(string eventName, object value)
 }', 0);
 INSERT INTO [LineaTrigger] ([IdLineaTrigger], [IdTrigger], [Token], [Evento], [IdScript], [Asincrono], [AbortOnException]) VALUES (5, 1, 0, '_form_902_beforeloading', 6, 0, 0);
 INSERT INTO [LineaTrigger] ([IdLineaTrigger], [IdTrigger], [Token], [Evento], [IdScript], [Asincrono], [AbortOnException]) VALUES (6, 1, 0, '_form_903_beforeloading', 7, 0, 0);
+INSERT INTO [LineaTrigger] ([IdLineaTrigger], [IdTrigger], [Token], [Evento], [IdScript], [Asincrono], [AbortOnException]) VALUES (9, 1, 0, '_form_903_validate', 7, 0, 0);
 INSERT INTO [GrupoPais] ([IdGrupoPais], [NombreGrupoPais]) VALUES (1, 'Península ibérica');
 INSERT INTO [LineaGrupoPais] ([IdPais], [IdGrupoPais]) VALUES ('ES', 1);
 INSERT INTO [LineaGrupoPais] ([IdPais], [IdGrupoPais]) VALUES ('PT', 1);
