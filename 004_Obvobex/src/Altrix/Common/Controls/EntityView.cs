@@ -2464,6 +2464,8 @@ namespace Obvobex.Altrix.Common.Controls {
         bool isInsert = Current != null && Current.IsNew && Table != null;
 
         if (InternalSave(bsList.Current)) {
+          // Saved, the record's edit ends: a change refused later (CancelEdit) goes back to the saved values.
+          bsList.EndEdit();
           // In a modal wizard, a successful save closes the dialog with OK and a cancel closes it
           // with Cancel.
           if (AutoAddNew == AutoAddNewOptions.CloseWizard && ParentForm != null && ParentForm.Modal) {
