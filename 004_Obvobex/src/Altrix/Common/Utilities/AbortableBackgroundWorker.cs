@@ -9,8 +9,9 @@ namespace Obvobex.Altrix.Common.Utilities
 
 		protected override void OnDoWork( DoWorkEventArgs e )
 		{
-			// The worker thread is captured so that Abort can reach it; it stays null until DoWork
-			// starts, so an earlier Abort does nothing.
+			// The worker thread is captured so that Abort can reach it; it is null until DoWork
+			// starts and again once it ends, so an earlier Abort does nothing and a later one (IsBusy
+			// lasts until the completion runs) does not abort the pool thread's next work.
 			workerThread = Thread.CurrentThread;
 			try
 			{
@@ -23,14 +24,16 @@ namespace Obvobex.Altrix.Common.Utilities
 				//We must set Cancel property to true!
 				Thread.ResetAbort(); //Prevents ThreadAbortException propagation
 			}
+			finally
+			{
+				workerThread = null;
+			}
 		}
 		public void Abort()
 		{
-			if ( workerThread != null )
-			{
-				workerThread.Abort();
-				workerThread = null;
-			}
+			Thread thread = Interlocked.Exchange( ref workerThread, null );
+			if ( thread != null )
+				thread.Abort();
 		}
 	}
 }
