@@ -37,8 +37,10 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.Sql
 			if (!Path.IsPathRooted(folder))
 				folder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, folder);
 			string file = Path.GetFullPath(Path.Combine(folder, catalog + ".db"));
-			// Mono.Data.Sqlite sets the journal mode on every open (Delete unless told): keep the catalog's WAL
-			string connectionString = "Data Source=" + file + ";Version=3;Journal Mode=WAL;";
+			// Mono.Data.Sqlite sets the journal mode on every open (Delete unless told): keep the catalog's WAL;
+			// an open of a catalog deleted meanwhile fails, as on SQL Server, and leaves no empty file that
+			// would pass for it
+			string connectionString = "Data Source=" + file + ";Version=3;Journal Mode=WAL;FailIfMissing=True;";
 			if (!File.Exists(file))
 			{
 				CreateCatalog(file);
