@@ -126,6 +126,7 @@ namespace Obvobex.Altrix.Tests
 		// Issue 35 (item 4): clicks on two column headers of a relation field's pick window sort its rows and change
 		// no item; a Buscar that matches no row hides every row, and Aceptar then sets nothing.
 		// Issue 38 (item 1): the rows Buscar hid stay hidden after a sort, and Aceptar after a sort sets the chosen row.
+		// Issue 41 (item 1): the field then shows the chosen row's name, and another value its own row's name.
 		[Fact]
 		public void RelationPickWindowSortsItsRowsAsStoredAndABuscarMatchingNothingLeavesNoRow()
 		{
@@ -165,6 +166,9 @@ namespace Obvobex.Altrix.Tests
 					field.PerformAction(UltraComboAction.Dropdown);
 					Assert.Null(error());
 					Assert.Equal("PT", field.Value);
+					Assert.Equal("Portugal", field.Text);
+					field.Value = "ES";
+					Assert.Equal("España", field.Text);
 				}
 			});
 		}

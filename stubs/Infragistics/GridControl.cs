@@ -1215,7 +1215,8 @@ namespace Infragistics.Win.UltraWinGrid
 		protected void FireBeforeDropDown() { OnBeforeDropDown(new CancelEventArgs()); }
 		public void ToggleDropdown() { combo.DroppedDown = !combo.DroppedDown; }
 		public void SelectAll() { combo.SelectAll(); }
-		internal override void RowsChanged() { if (combo.DroppedDown || (value != null && SelectedRow == null)) FillItems(); }
+		// the items made already are made again for the rows in their new places (a sort), so that each index names its row
+		internal override void RowsChanged() { if (combo.DroppedDown || combo.Items.Count > 0 || (value != null && SelectedRow == null)) FillItems(); }
 	}
 
 	// --- event args and delegates ---
