@@ -308,6 +308,8 @@ namespace Obvobex.Altrix.Common.Controls
                 // themes write only on validation.
                 binding = new Binding("Value", bindingSource, fieldName, true,
                     (ControlsManager.TemaVisual != TemaVisual.Comuns2007) ? DataSourceUpdateMode.OnValidation : DataSourceUpdateMode.OnPropertyChanged);
+                // An empty field writes null, as .NET's Binding does (Mono's writes back the DBNull it shows).
+                binding.Parse += delegate(object sender, ConvertEventArgs e) { if (e.Value is DBNull) e.Value = null; };
                 try
                 {
                     this.DataBindings.Add(binding);
