@@ -401,11 +401,21 @@ namespace Obvobex.Altrix.Common.Controls
 			// A new, shorter list: Mono's CurrencyManager passes its metadata change on with the position past the list's end
 			// (.NET's brings it inside first), and a DataGridView bound to it moves its current cell there; its Reset brings it inside.
 			if (e.ListChangedType == ListChangedType.PropertyDescriptorChanged && CurrencyManager != null && Position >= Count) CurrencyManager.Refresh();
+			int position = e.ListChangedType == ListChangedType.ItemDeleted ? Position : -1;
  			base.OnListChanged(e);
 
 			// Property notifications follow RaiseListChangedEvents, the same as list events.
 			if (!RaiseListChangedEvents)
 				return;
+
+			// A row deleted: Mono's DataGridView moves its current cell off the row before it takes the row out, and sets the position by
+			// the old row indexes in the list already shorter (the row after the one it shows); Mono's CurrencyManager may move the
+			// position without PositionChanged. The position goes to the row the grid shows (.NET's), and the navigator counts again.
+			if (position >= 0 && Count > 0)
+			{
+				position = position > e.NewIndex ? position - 1 : Math.Min(position, Count - 1);
+				if (Position != position) Position = position; else OnPositionChanged(EventArgs.Empty);
+			}
 
 			if (e.PropertyDescriptor != null)
 			{
