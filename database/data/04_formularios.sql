@@ -57,12 +57,12 @@ class Grid : System.Windows.Forms.DataGridView
 INSERT INTO [Trigger] ([IdTrigger], [Nombre], [Bloqueado], [IdSysInternal]) VALUES (1, 'Formularios', 0, 0);
 INSERT INTO [LineaTrigger] ([IdLineaTrigger], [IdTrigger], [Token], [Evento], [IdScript], [Asincrono], [AbortOnException]) VALUES (1, 1, 0, '_form_900_beforeloading', 1, 0, 0);
 INSERT INTO [LineaTrigger] ([IdLineaTrigger], [IdTrigger], [Token], [Evento], [IdScript], [Asincrono], [AbortOnException]) VALUES (8, 1, 0, '_form_900_validate', 1, 0, 0);
--- Forms 902 and 903, a header/lines screen: the country groups (GrupoPais) with the card field
--- NombreGrupoPais (a TextField under field security) and, in a ChildForm, form 903, the group's
+-- Forms 902 and 903, a header/lines screen: the country groups (GrupoPais) with the card fields
+-- IdGrupoPais and NombreGrupoPais (TextFields under field security) and, in a ChildForm, form 903, the group's
 -- countries (LineaGrupoPais), loaded and added by the relation field IdGrupoPais.
 INSERT INTO [Formularios] ([IdFormulario], [Formulario], [Compilado], [TypeName], [Entidad], [Descripcion], [TipoFormulario], [Version], [EsPersonalizado]) VALUES ('902', 'GruposPaises', 1, 'Obvobex.Altrix.Common.Controls.EntityView, Obvobex.Altrix.Common', 'GrupoPais', 'Grupos de países', 0, '1', 0);
 INSERT INTO [Formularios] ([IdFormulario], [Formulario], [Compilado], [TypeName], [Entidad], [Descripcion], [TipoFormulario], [Version], [EsPersonalizado]) VALUES ('903', 'LineasGrupoPais', 1, 'Obvobex.Altrix.Common.Controls.EntityView, Obvobex.Altrix.Common', 'LineaGrupoPais', 'Países del grupo', 0, '1', 0);
-INSERT INTO [Script] ([IdScript], [Nombre], [Descripcion], [CodeData], [IdSysInternal]) VALUES (6, 'FormularioGruposPaises', 'Formulario 902: cabecera GrupoPais (campo NombreGrupoPais) con sus líneas en el formulario hijo 903', '
+INSERT INTO [Script] ([IdScript], [Nombre], [Descripcion], [CodeData], [IdSysInternal]) VALUES (6, 'FormularioGruposPaises', 'Formulario 902: cabecera GrupoPais (campos IdGrupoPais y NombreGrupoPais) con sus líneas en el formulario hijo 903', '
 public override void Execute(string eventName, object value)
 {
     EntityView view = (EntityView)value;
@@ -72,12 +72,16 @@ public override void Execute(string eventName, object value)
     lineas.RelationFields = new string[] { "IdGrupoPais" };
     lineas.Dock = System.Windows.Forms.DockStyle.Fill;
     view.Controls.Add(lineas);
-    // by its type name: scripts are compiled without the Infragistics assembly TextField derives from
-    System.Windows.Forms.Control nombre = (System.Windows.Forms.Control)Activator.CreateInstance(Type.GetType("Obvobex.Altrix.Common.Controls.TextField, Obvobex.Altrix.Common"));
-    ((IFieldBindingSecurity)nombre).ApplySecurity = true;
-    ((IFieldBinding)nombre).FieldName = "NombreGrupoPais";
-    nombre.Dock = System.Windows.Forms.DockStyle.Top;
-    view.Controls.Add(nombre);
+    // by its type name: scripts are compiled without the Infragistics assembly TextField derives from;
+    // docked to the top in reverse order: the key (the provider stores a new group under the key it is given), then the name
+    foreach (string field in new string[] { "NombreGrupoPais", "IdGrupoPais" })
+    {
+        System.Windows.Forms.Control campo = (System.Windows.Forms.Control)Activator.CreateInstance(Type.GetType("Obvobex.Altrix.Common.Controls.TextField, Obvobex.Altrix.Common"));
+        ((IFieldBindingSecurity)campo).ApplySecurity = true;
+        ((IFieldBinding)campo).FieldName = field;
+        campo.Dock = System.Windows.Forms.DockStyle.Top;
+        view.Controls.Add(campo);
+    }
 }', 0);
 INSERT INTO [Script] ([IdScript], [Nombre], [Descripcion], [CodeData], [IdSysInternal]) VALUES (7, 'FormularioLineasGrupoPais', 'Formulario 903: las líneas LineaGrupoPais en una lista', '
 public override void Execute(string eventName, object value)
