@@ -2558,7 +2558,6 @@ namespace Obvobex.Altrix.Common.Controls {
       }
 
       // Remove the item from the list 
-      int position = bsList.Position;
       bsList.CancelEdit();
 
       // The new item is found by reference: Remove would take the first line equal by key.
@@ -2569,12 +2568,6 @@ namespace Obvobex.Altrix.Common.Controls {
         bsList.RemoveAt(index);
       else
         item.EntityState = EntityState.Unchanged;
-      // Mono's binding source leaves a removed last row without PositionChanged: the fields' states
-      // (a key editable only when adding) and the child views follow the row now current
-      if (bsList.Position != position) {
-        bsList.UpdateControlsState();
-        OnPositionChanged();
-      }
 
       UpdateTitleInternal();
 
