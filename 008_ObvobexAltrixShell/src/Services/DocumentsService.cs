@@ -75,17 +75,10 @@ namespace Obvobex.Altrix.Shell.Services
 				child.Close();
 		}
 
-		/// <summary>
-		/// En Mono, ShowDialog desactiva los demás formularios y Close no hace nada en uno desactivado:
-		/// bajo un diálogo (el del inicio de sesión) los documentos se cierran cuando éste se ha cerrado.
-		/// </summary>
 		public void CloseAll()
 		{
-			MethodInvoker close = delegate { foreach (Form child in this.shell.MdiChildren) child.Close(); };
-			if (this.shell.Enabled)
-				close();
-			else
-				this.shell.BeginInvoke(close);
+			foreach (Form child in this.shell.MdiChildren)
+				child.Close();
 		}
 
 		/// <summary>

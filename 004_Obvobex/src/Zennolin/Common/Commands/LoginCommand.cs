@@ -9,6 +9,11 @@ namespace Obvobex.Altrix.Common.Commands
 		/// </summary>
 		public override void Execute()
 		{
+			// The screens open close before the login, while they still write into their own
+			// company's catalog (a changed one asks first); one kept open keeps the session.
+			AltrixUI.Shell.Documents.CloseAll();
+			if (AltrixUI.Shell.ActiveView != null)
+				return;
 			LoginView loginView = new LoginView();
 			loginView.ShowDialog();
 			loginView.Dispose();
