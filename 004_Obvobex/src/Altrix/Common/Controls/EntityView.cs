@@ -1509,6 +1509,15 @@ namespace Obvobex.Altrix.Common.Controls {
     #endregion
 
     #region Funciones de la vista
+    // Mono keeps a field outside the view that refused the focus coming in (its validation failed) as the view's
+    // ActiveControl, and the focus coming in again would select that field and throw: it goes to the view's own first control.
+    protected override void WndProc(ref Message m) {
+      if (m.Msg == 0x0007 && ActiveControl != null && !Contains(ActiveControl))
+        SelectNextControl(null, true, true, true, false);
+      else
+        base.WndProc(ref m);
+    }
+
     protected override void OnEnter(EventArgs e) {
       base.OnEnter(e);
       if (!DesignMode) {
