@@ -225,9 +225,8 @@ namespace Obvobex.Altrix.Common.Controls
             }
             this.binding = new Binding("CheckedValue", this.bindingSource, this.fieldName, true, DataSourceUpdateMode.OnPropertyChanged);
             this.DataBindings.Add(binding);   
-            // The record's edit (IEditableObject) begins before the value is written, as in TextField, so that a change
-            // refused with No (CancelEdit) restores the stored values.
-            binding.Parse += delegate(object sender, ConvertEventArgs e) { IEditableObject item = ((Binding)sender).BindingManagerBase.Current as IEditableObject; if (item != null) item.BeginEdit(); };
+            // The record's edit begins before the value is written, as in TextField.
+            binding.Parse += TextField.BeginRecordEdit;
             // In bit mode the bound column is an int flag set, and this box shows only the bit at
             // position Bit.
             if(IsBitCheckBox)

@@ -221,9 +221,8 @@ namespace Obvobex.Altrix.Common.Controls
 			// captured at bind time.
 			this.binding = new Binding("Value", this.bindingSource, this.fieldName, true, DataSourceUpdateMode.OnValidation, DBNull.Value, this.FormatString);
 			this.DataBindings.Add(this.binding);
-			// The record's edit (IEditableObject) begins before the value is written, as in TextField, so that a change
-			// refused with No (CancelEdit) restores the stored values.
-			this.binding.Parse += delegate(object sender, ConvertEventArgs e) { IEditableObject item = ((Binding)sender).BindingManagerBase.Current as IEditableObject; if (item != null) item.BeginEdit(); };
+			// The record's edit begins before the value is written, as in TextField.
+			this.binding.Parse += TextField.BeginRecordEdit;
 
 			if (this.MaskInput != null && this.MaskInput.IndexOf("{time}") >= 0)
 			{

@@ -863,6 +863,16 @@ namespace Obvobex.Altrix.Common.Controls
             }
         }
 
+        /// <summary>
+        /// The record's edit (IEditableObject) begins before a binding writes the value, as .NET's Binding does and
+        /// Mono's does not, so that a change refused with No (CancelEdit) restores the stored values.
+        /// </summary>
+        internal static void BeginRecordEdit(object sender, ConvertEventArgs e)
+        {
+            IEditableObject item = ((Binding)sender).BindingManagerBase.Current as IEditableObject;
+            if (item != null) item.BeginEdit();
+        }
+
         private void ConfigureBinding(object bindingSource)
         {
             try {
@@ -876,9 +886,7 @@ namespace Obvobex.Altrix.Common.Controls
                 // OnValidation writes the value to the source only when the control validates.
                 binding = new Binding("Text", bindingSource, fieldName, true, DataSourceUpdateMode.OnValidation);
                 this.DataBindings.Add(binding);
-                // The record's edit (IEditableObject) begins before the value is written, as .NET's Binding does and
-                // Mono's does not, so that a change refused with No (CancelEdit) restores the stored values.
-                binding.Parse += delegate(object sender, ConvertEventArgs e) { IEditableObject item = ((Binding)sender).BindingManagerBase.Current as IEditableObject; if (item != null) item.BeginEdit(); };
+                binding.Parse += BeginRecordEdit;
 
                 if (fieldSettings.Field != null && fieldSettings.Field.IsNumeric()) {
 

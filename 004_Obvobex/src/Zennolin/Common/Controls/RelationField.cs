@@ -310,9 +310,8 @@ namespace Obvobex.Altrix.Common.Controls
                     (ControlsManager.TemaVisual != TemaVisual.Comuns2007) ? DataSourceUpdateMode.OnValidation : DataSourceUpdateMode.OnPropertyChanged);
                 // An empty field writes null, as .NET's Binding does (Mono's writes back the DBNull it shows).
                 binding.Parse += delegate(object sender, ConvertEventArgs e) { if (e.Value is DBNull) e.Value = null; };
-                // The record's edit (IEditableObject) begins before the value is written, as in TextField, so that a
-                // change refused with No (CancelEdit) restores the stored values.
-                binding.Parse += delegate(object sender, ConvertEventArgs e) { IEditableObject item = ((Binding)sender).BindingManagerBase.Current as IEditableObject; if (item != null) item.BeginEdit(); };
+                // The record's edit begins before the value is written, as in TextField.
+                binding.Parse += TextField.BeginRecordEdit;
                 try
                 {
                     this.DataBindings.Add(binding);
