@@ -2403,6 +2403,9 @@ namespace Obvobex.Altrix.Common.Controls {
             CancelEventArgs e = new CancelEventArgs();
             OnBeforeDelete(this, e);
             if (!e.Cancel) {
+              // A list's cell left in edit is cancelled first: Mono's grid would write its text into the line that takes the deleted one's place.
+              foreach (Control control in Controls)
+                if (control is DataGridView) ((DataGridView)control).CancelEdit();
 
               if (allowDeleteMultiple) {
                 foreach (var item in selectedList) {
