@@ -1093,7 +1093,7 @@ namespace Obvobex.Altrix.Model
 			// The hash XORs the hashes of all ten fields, with null strings hashed as empty, so it
 			// stays consistent with ValueEquals. Any field change changes the hash, so an entity
 			// placed in a hashed collection should not be edited while it is there.
-			return  IdEmpresa.GetHashCode() ^
+			return  ((IdEmpresa == null) ? string.Empty : IdEmpresa).GetHashCode() ^
 					(CIFDNI == null ? string.Empty : CIFDNI.ToString()).GetHashCode() ^
 					(Empresa == null ? string.Empty : Empresa.ToString()).GetHashCode() ^
 					(BaseDeDatos == null ? string.Empty : BaseDeDatos.ToString()).GetHashCode() ^

@@ -661,9 +661,9 @@ namespace Obvobex.Altrix.Model
 		public override int GetHashCode()
 		{ 
 			// Built from the mutable key, so the hash changes when either key part is edited. A
-			// null IdArticulo throws here. For example, IdArticulo "A" and IdEPI 3 give
-			// "A".GetHashCode() ^ 3.
-			return IdArticulo.GetHashCode() ^ IdEPI.GetHashCode();
+			// null IdArticulo hashes like an empty string. For example, IdArticulo "A" and IdEPI 3
+			// give "A".GetHashCode() ^ 3.
+			return ((IdArticulo == null) ? string.Empty : IdArticulo).GetHashCode() ^ IdEPI.GetHashCode();
 		}
 
 		/// <summary>

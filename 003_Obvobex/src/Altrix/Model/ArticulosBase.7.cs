@@ -19,7 +19,7 @@ namespace Obvobex.Altrix.Model
             // fields cancel each other, so collisions between different items are more likely than
             // with a multiplied combine.
             int hash = 0;
-            hash ^= IdArticulo.GetHashCode();
+            hash ^= ((IdArticulo == null) ? string.Empty : IdArticulo).GetHashCode();
             hash ^= IdSysObject.GetHashCode();
             // A null reference hashes the same as its ToString() text being empty, so a null field
             // and a field whose text is empty give the same contribution. Going through ToString()

@@ -876,7 +876,7 @@ namespace Obvobex.Altrix.Model
 		{
 			// The four values are combined with XOR, and a null Banco or SWIFT hashes like an
 			// empty string. Entities that are equal by value therefore hash alike.
-			return (IdBanco.GetHashCode())
+			return (((IdBanco == null) ? string.Empty : IdBanco).GetHashCode())
 					^ ((Banco == null ? String.Empty : Banco.ToString()).GetHashCode())
 					^ ((SWIFT == null ? String.Empty : SWIFT.ToString()).GetHashCode())
 					^ (Bloqueado.GetHashCode());

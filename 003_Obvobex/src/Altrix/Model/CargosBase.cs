@@ -1001,9 +1001,9 @@ namespace Obvobex.Altrix.Model
 		public override int GetHashCode()
 		{
 			// The hash uses every field, not just the key, so changing any field changes the hash;
-			// a Cargos kept in a hashed collection must not be edited while stored there. A null
-			// IdCargo throws here, while the other null strings hash like empty ones.
-			return (this.IdCargo.GetHashCode()^(this.Cargo == null ? String.Empty : this.Cargo.ToString()).GetHashCode()^(this.FormacionAcademica == null ? String.Empty : this.FormacionAcademica.ToString()).GetHashCode()^(this.ExperienciaLaboral == null ? String.Empty : this.ExperienciaLaboral.ToString()).GetHashCode()^(this.Idiomas == null ? String.Empty : this.Idiomas.ToString()).GetHashCode()^(this.Aptitudes == null ? String.Empty : this.Aptitudes.ToString()).GetHashCode()^(this.OtrosRequisitos == null ? String.Empty : this.OtrosRequisitos.ToString()).GetHashCode()^this.Bloqueado.GetHashCode()); 
+			// a Cargos kept in a hashed collection must not be edited while stored there. Null
+			// strings, IdCargo among them, hash like empty ones.
+			return (((this.IdCargo == null) ? string.Empty : this.IdCargo).GetHashCode()^(this.Cargo == null ? String.Empty : this.Cargo.ToString()).GetHashCode()^(this.FormacionAcademica == null ? String.Empty : this.FormacionAcademica.ToString()).GetHashCode()^(this.ExperienciaLaboral == null ? String.Empty : this.ExperienciaLaboral.ToString()).GetHashCode()^(this.Idiomas == null ? String.Empty : this.Idiomas.ToString()).GetHashCode()^(this.Aptitudes == null ? String.Empty : this.Aptitudes.ToString()).GetHashCode()^(this.OtrosRequisitos == null ? String.Empty : this.OtrosRequisitos.ToString()).GetHashCode()^this.Bloqueado.GetHashCode()); 
 		}
 	
 		/// <summary>

@@ -25,7 +25,7 @@ namespace Obvobex.Altrix.Model
 			// combine to 0, and the result matches a record where both are null. Collisions
 			// between records that differ only in such pairs are therefore likely. A property
 			// added to the entity only affects the hash if it is added to this chain as well.
-			return IdCliente.GetHashCode() ^
+			return ((IdCliente == null) ? string.Empty : IdCliente).GetHashCode() ^
 				IdSysEmpresa.GetHashCode() ^
 				 ( RazonSocial==null ? string.Empty : RazonSocial.ToString()).GetHashCode() ^
 				 ( CIFDNI==null ? string.Empty : CIFDNI.ToString()).GetHashCode() ^

@@ -617,8 +617,8 @@ namespace Obvobex.Altrix.Model
 		{
 
 			// Uses all three fields, including the non-key notes, so the hash changes whenever the
-			// notes change; a null IdProyecto throws here.
-			return IdContacto.GetHashCode()  ^ IdProyecto.GetHashCode()  ^ (ObservacionesContactoProyecto == null ?  string.Empty : ObservacionesContactoProyecto.ToString()).GetHashCode() ;
+			// notes change; a null IdProyecto hashes like an empty string.
+			return IdContacto.GetHashCode()  ^ ((IdProyecto == null) ? string.Empty : IdProyecto).GetHashCode()  ^ (ObservacionesContactoProyecto == null ?  string.Empty : ObservacionesContactoProyecto.ToString()).GetHashCode() ;
 			
 		}
 

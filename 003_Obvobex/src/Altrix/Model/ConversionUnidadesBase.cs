@@ -650,9 +650,9 @@ namespace Obvobex.Altrix.Model
 		/// </returns>
 		public override int GetHashCode()
 		{
-			// The hash uses the same three fields as ValueEquals, but both ids must be non-null or
-			// this throws.
-			return this.IdUnidadOrigen.GetHashCode() ^ this.IdUnidadDestino.GetHashCode() ^ this.FactorConversionUnidades.GetHashCode();
+			// The hash uses the same three fields as ValueEquals; a null id hashes like an empty
+			// string.
+			return ((this.IdUnidadOrigen == null) ? string.Empty : this.IdUnidadOrigen).GetHashCode() ^ ((this.IdUnidadDestino == null) ? string.Empty : this.IdUnidadDestino).GetHashCode() ^ this.FactorConversionUnidades.GetHashCode();
 		}
 
 		/// <summary>

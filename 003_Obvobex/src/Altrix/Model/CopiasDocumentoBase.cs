@@ -768,7 +768,7 @@ namespace Obvobex.Altrix.Model
         {
         	// The hash combines all five values, the same set ValueEquals compares. A null
         	// IdIdioma hashes as an empty string.
-        	return this.IdEmpresa.GetHashCode()^this.TipoDocumento.GetHashCode()^this.Copia.GetHashCode()^this.MonedaEmpresa.GetHashCode()^(this.IdIdioma==null?string.Empty:this.IdIdioma.ToString()).GetHashCode();
+        	return ((this.IdEmpresa == null) ? string.Empty : this.IdEmpresa).GetHashCode()^((this.TipoDocumento == null) ? string.Empty : this.TipoDocumento).GetHashCode()^this.Copia.GetHashCode()^this.MonedaEmpresa.GetHashCode()^(this.IdIdioma==null?string.Empty:this.IdIdioma.ToString()).GetHashCode();
 		}
 		
 		#region typed

@@ -1506,11 +1506,11 @@ namespace Obvobex.Altrix.Model
         /// <returns></returns>
         public override int GetHashCode()
         {
-	    	// IdDepartamento is hashed without a null check, so a null key throws, while the two
-	    	// nullable columns hash as the empty string when null. Related collections and the
-	    	// responsible employee take no part in the hash, matching ValueEquals.
+	    	// A null IdDepartamento hashes as the empty string, as do the two nullable columns
+	    	// when null. Related collections and the responsible employee take no part in the
+	    	// hash, matching ValueEquals.
 	    	return 
-				IdDepartamento.GetHashCode() ^ 
+				((IdDepartamento == null) ? string.Empty : IdDepartamento).GetHashCode() ^ 
 				(this.Departamento == null ? string.Empty : this.Departamento.ToString()).GetHashCode() ^ 
 				(this.IdResponsableDepartamento == null ? string.Empty : this.IdResponsableDepartamento.ToString()).GetHashCode();
         }

@@ -304,7 +304,7 @@ namespace Obvobex.Altrix.Model
 		protected override void AddValidationRules()
 		{
 			// Both ids must be non-null and at most 20 characters; a null id also makes
-			// GetHashCode and EntityTrackingKey throw.
+			// EntityTrackingKey throw.
 			ValidationRules.AddRule(CommonRules.NotNull, 
 				new ValidationRuleArgs("IdFamilia", "Id Familia"));
 				
@@ -719,9 +719,9 @@ namespace Obvobex.Altrix.Model
 		public override int GetHashCode()
 		{
 			// XOR of the two hashes is symmetric, so swapping the two id values gives the same
-			// hash; both ids must be non-null or this throws.
-			return this.IdFamilia.GetHashCode() ^ 
-			this.IdDepartamento.GetHashCode() ;
+			// hash; a null id hashes like an empty string.
+			return ((this.IdFamilia == null) ? string.Empty : this.IdFamilia).GetHashCode() ^ 
+			((this.IdDepartamento == null) ? string.Empty : this.IdDepartamento).GetHashCode() ;
 		}
 		
 		/// <summary>

@@ -804,10 +804,10 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public override int GetHashCode()
 		{
-			// Throws when IdFamiliaNC or Familia is null; the nullable columns are mapped to
+			// Throws when Familia is null; IdFamiliaNC and the nullable columns are mapped to
 			// string.Empty first. The hash is built from the same columns that ValueEquals
 			// compares.
-			int hash = this.IdFamiliaNC.GetHashCode() ^ this.Familia.GetHashCode() ^ ((Observaciones == null) ? string.Empty : this.Observaciones.ToString()).GetHashCode() ^ ((IdTipoAfectacion == null) ? string.Empty : this.IdTipoAfectacion.ToString()).GetHashCode();
+			int hash = ((this.IdFamiliaNC == null) ? string.Empty : this.IdFamiliaNC).GetHashCode() ^ this.Familia.GetHashCode() ^ ((Observaciones == null) ? string.Empty : this.Observaciones.ToString()).GetHashCode() ^ ((IdTipoAfectacion == null) ? string.Empty : this.IdTipoAfectacion.ToString()).GetHashCode();
 			return hash;
 		}
 		

@@ -802,7 +802,7 @@ namespace Obvobex.Altrix.Model
 			// The four fields are combined with XOR. Null Familia and IdArancelario hash as empty
 			// strings, so for example null and "" give the same hash while ValueEquals treats them
 			// as different.
-			return this.IdFamilia.GetHashCode() ^ 
+			return ((this.IdFamilia == null) ? string.Empty : this.IdFamilia).GetHashCode() ^ 
 				(this.Familia == null ? String.Empty : this.Familia.ToString()).GetHashCode() ^ 
 				(this.IdArancelario == null ? String.Empty : this.IdArancelario.ToString()).GetHashCode() ^ 
 				this.Bloqueado.GetHashCode();

@@ -671,7 +671,7 @@ namespace Obvobex.Altrix.Model
 			// Combines the same three columns that ValueEquals compares, so equal entities give
 			// equal hash codes.
 			return IdFormatoTexto.GetHashCode()
-				^IdParametroCC.GetHashCode()
+				^((IdParametroCC == null) ? string.Empty : IdParametroCC).GetHashCode()
 				^ FormatoTexto.GetHashCode();
 		}
 		

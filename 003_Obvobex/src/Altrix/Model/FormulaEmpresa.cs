@@ -913,10 +913,10 @@ namespace Obvobex.Altrix.Model
 
         public override int GetHashCode()
         {
-            // Throws if IdCliente is null; a null IdFormula hashes as the empty string.
+            // A null IdCliente or IdFormula hashes as the empty string.
             return (
                 IdSysFormula.GetHashCode() ^
-                IdCliente.GetHashCode() ^
+                ((IdCliente == null) ? string.Empty : IdCliente).GetHashCode() ^
                 (IdFormula == null ? string.Empty : IdFormula.ToString()).GetHashCode()
                 );
         }

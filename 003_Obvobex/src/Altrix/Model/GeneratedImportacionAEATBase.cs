@@ -804,9 +804,9 @@ namespace Obvobex.Altrix.Model
 		public override int GetHashCode()
 		{
 			// Every column is part of the hash, matching ValueEquals; a record used as a hash key
-			// must not be edited while stored, since any change moves its bucket. IdPais or
-			// IdArancelario being null throws here.
-			return Ejercicio.GetHashCode() ^ Mes.GetHashCode() ^ IdPais.GetHashCode() ^ IdArancelario.GetHashCode() ^ PesoImportacion.GetHashCode() ^ ValorImportacion.GetHashCode() ^ UnidadesImportacion.GetHashCode() ^ PesoExportacion.GetHashCode() ^ ValorExportacion.GetHashCode() ^ UnidadesExportacion.GetHashCode();
+			// must not be edited while stored, since any change moves its bucket. A null IdPais or
+			// IdArancelario hashes like an empty string.
+			return Ejercicio.GetHashCode() ^ Mes.GetHashCode() ^ ((IdPais == null) ? string.Empty : IdPais).GetHashCode() ^ ((IdArancelario == null) ? string.Empty : IdArancelario).GetHashCode() ^ PesoImportacion.GetHashCode() ^ ValorImportacion.GetHashCode() ^ UnidadesImportacion.GetHashCode() ^ PesoExportacion.GetHashCode() ^ ValorExportacion.GetHashCode() ^ UnidadesExportacion.GetHashCode();
 		}
 		
 		public virtual bool Equals(ImportacionAEATBase toObject)

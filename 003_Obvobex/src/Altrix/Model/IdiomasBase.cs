@@ -695,9 +695,9 @@ namespace Obvobex.Altrix.Model
 		/// <returns>The hash code as an <see cref="Int32"/>.</returns>
 		public override int GetHashCode()
 		{
-			// IdIdioma is dereferenced directly, so hashing an entity whose IdIdioma is null
-			// throws; a null Idioma hashes like an empty string.
-			return (this.IdIdioma.GetHashCode() ^ ((this.Idioma == null) ? String.Empty : this.Idioma.ToString()).GetHashCode());
+			// A null IdIdioma or Idioma hashes like an empty string, so a new entity whose
+			// IdIdioma is not set yet can be hashed.
+			return (((this.IdIdioma == null) ? string.Empty : this.IdIdioma).GetHashCode() ^ ((this.Idioma == null) ? String.Empty : this.Idioma.ToString()).GetHashCode());
 		}
 
 		/// <summary>

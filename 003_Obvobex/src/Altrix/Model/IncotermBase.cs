@@ -1145,11 +1145,11 @@ namespace Obvobex.Altrix.Model
 		/// <returns>A hashcode for this object.</returns>
 		public override int GetHashCode()
 		{
-			// IdIncoterm is used without a null check, so hashing an entity whose key is null
-			// throws NullReferenceException. A null Incoterm hashes the same as an empty one.
+			// A null IdIncoterm hashes like an empty string, so an entity whose key is not set
+			// yet can be hashed. A null Incoterm hashes the same as an empty one.
 			// Equal values give the same hash, as ValueEquals requires.
 			return
-			IdIncoterm.GetHashCode() ^ 
+			((IdIncoterm == null) ? string.Empty : IdIncoterm).GetHashCode() ^ 
 			(( this.Incoterm == null ) ? String.Empty : this.Incoterm.ToString()).GetHashCode() ^ 
 			ModalidadIncoterm.GetHashCode() ^ 
 			ConFOB.GetHashCode() ^ 

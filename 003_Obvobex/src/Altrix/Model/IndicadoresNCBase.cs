@@ -687,9 +687,9 @@ namespace Obvobex.Altrix.Model
 		/// <returns>A hash code for this instance, suitable for use in hashing algorithms and data structures like a hash table.</returns>
 		public override int GetHashCode()
 		{
-			// A null IdIndicadorNC or IndicadorNC makes this throw. For example, a new entity
-			// whose id has not been set yet cannot be hashed.
-			return this.IdIndicadorNC.GetHashCode() ^ this.IndicadorNC.GetHashCode();
+			// A null IndicadorNC makes this throw; a null IdIndicadorNC hashes like an empty
+			// string, so a new entity whose id has not been set yet can be hashed.
+			return ((this.IdIndicadorNC == null) ? string.Empty : this.IdIndicadorNC).GetHashCode() ^ this.IndicadorNC.GetHashCode();
 
 		}		
 		/// <summary>

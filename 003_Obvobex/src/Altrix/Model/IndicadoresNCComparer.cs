@@ -54,7 +54,7 @@ namespace Obvobex.Altrix.Model
 		/// <returns>The computed hash code.</returns>
 		public int GetHashCode(IndicadoresNC entity)
 		{
-			// The hash ignores the column, and the entity's own hash throws when either string is
+			// The hash ignores the column, and the entity's own hash throws when IndicadorNC is
 			// null.
 			return entity.GetHashCode();
 		}

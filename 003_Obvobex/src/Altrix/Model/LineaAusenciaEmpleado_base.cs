@@ -698,7 +698,7 @@ namespace Obvobex.Altrix.Model
 			// The column hashes are combined with XOR. Null optional columns hash as an empty
 			// string, so null and "" give the same hash, which stays consistent with ValueEquals
 			// treating two nulls as equal.
-			return this.IdEmpleado.GetHashCode()^this.FechaInicioAusencia.GetHashCode()^(this.FechaFinAusencia == null ? String.Empty : FechaFinAusencia.ToString()).GetHashCode()^((this.ObservacionesAusencia == null) ? String.Empty : this.ObservacionesAusencia.ToString()).GetHashCode()^((this.IdTipoAusencia == null) ? String.Empty : this.IdTipoAusencia.ToString()).GetHashCode();
+			return ((this.IdEmpleado == null) ? string.Empty : this.IdEmpleado).GetHashCode()^this.FechaInicioAusencia.GetHashCode()^(this.FechaFinAusencia == null ? String.Empty : FechaFinAusencia.ToString()).GetHashCode()^((this.ObservacionesAusencia == null) ? String.Empty : this.ObservacionesAusencia.ToString()).GetHashCode()^((this.IdTipoAusencia == null) ? String.Empty : this.IdTipoAusencia.ToString()).GetHashCode();
 		}
 		
 		public virtual bool Equals(LineaAusenciaEmpleadoBase toObject)

@@ -510,9 +510,9 @@ namespace Obvobex.Altrix.Model
 		
     	public override int GetHashCode()
 		    {
-			// Throws NullReferenceException when IdPais is null. The hash follows the key values,
+			// A null IdPais hashes like an empty string. The hash follows the key values,
 			// so changing them while the entity is in a hashed collection loses it there.
-			return IdPais.GetHashCode() ^ IdGrupoPais.GetHashCode();
+			return ((IdPais == null) ? string.Empty : IdPais).GetHashCode() ^ IdGrupoPais.GetHashCode();
 		    }
 		
 	    /// <summary>

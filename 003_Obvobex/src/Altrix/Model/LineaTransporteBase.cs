@@ -1098,9 +1098,9 @@ namespace Obvobex.Altrix.Model
 			// collection.
 			int hashcode = 0;
 			
-			// IdTransporte, IdArticulo and IdUnidadBase are hashed without a null check, so a null
-			// in any of them throws here.
-			hashcode ^= this.IdTransporte.GetHashCode();
+			// IdArticulo and IdUnidadBase are hashed without a null check, so a null in either
+			// of them throws here; a null IdTransporte hashes like an empty string.
+			hashcode ^= ((this.IdTransporte == null) ? string.Empty : this.IdTransporte).GetHashCode();
 			
 			hashcode ^= this.IdLineaTransporte.GetHashCode();
 			

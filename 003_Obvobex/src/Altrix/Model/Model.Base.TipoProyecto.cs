@@ -563,7 +563,7 @@ namespace Obvobex.Altrix.Model
 		{
 			// The hash XORs the hashes of the id and the name. A null name hashes as the empty
 			// string. Equal entities by ValueEquals produce the same value.
-			return this.IdTipoProyecto.GetHashCode() ^ (this.TipoProyecto == null ? string.Empty : this.TipoProyecto.ToString()).GetHashCode();
+			return ((this.IdTipoProyecto == null) ? string.Empty : this.IdTipoProyecto).GetHashCode() ^ (this.TipoProyecto == null ? string.Empty : this.TipoProyecto.ToString()).GetHashCode();
 		}
 
 		/// <summary>

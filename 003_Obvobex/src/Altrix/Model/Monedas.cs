@@ -1204,7 +1204,7 @@ namespace Obvobex.Altrix.Model
         {
 			// The hash combines all four columns with XOR. A null column is hashed as the empty
 			// string, so null and an empty Moneda give the same contribution.
-			return IdMoneda.GetHashCode()
+			return ((IdMoneda == null) ? string.Empty : IdMoneda).GetHashCode()
 				^ (Moneda == null ? String.Empty : Moneda.ToString()).GetHashCode()
 				^ (CambioEuroMoneda == null ? String.Empty : CambioEuroMoneda.ToString()).GetHashCode()
 				^ (CambioMonedaEuro == null ? String.Empty : CambioMonedaEuro.ToString()).GetHashCode();

@@ -658,10 +658,10 @@ namespace Obvobex.Altrix.Model
 		public override int GetHashCode()
 		{
 
-			// Hashes the same fields Equals compares; a null Municipio or Provincia throws here,
-			// while a null IdPais hashes as an empty string.
-			return this.Municipio.GetHashCode() ^
-				this.Provincia.GetHashCode() ^
+			// Hashes the same fields Equals compares; a null Municipio, Provincia or IdPais
+			// hashes as an empty string.
+			return ((this.Municipio == null) ? string.Empty : this.Municipio).GetHashCode() ^
+				((this.Provincia == null) ? string.Empty : this.Provincia).GetHashCode() ^
 				(this.IdPais == null ? string.Empty : this.IdPais.ToString()).GetHashCode();
 		}
 		

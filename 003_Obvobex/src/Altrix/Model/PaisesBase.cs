@@ -1493,7 +1493,7 @@ namespace Obvobex.Altrix.Model
 			// still tells them apart. The parts are combined with XOR, so for example two fields
 			// swapping equal hashes give the same result.
 			return 
-				this.IdPais.GetHashCode() ^ 
+				((this.IdPais == null) ? string.Empty : this.IdPais).GetHashCode() ^ 
 				(this.Pais == null ? string.Empty : this.Pais.ToString()).GetHashCode() ^ 
 				(this.PrefijoTelefono == null ? string.Empty : this.PrefijoTelefono.ToString()).GetHashCode() ^ 
 				(!this.DiferenciaHoraria.HasValue ? string.Empty : this.DiferenciaHoraria.ToString()).GetHashCode() ^ 

@@ -654,10 +654,10 @@ namespace Obvobex.Altrix.Model
 
 		public override int GetHashCode()
 		{
-			// IdPalet must not be null here or this throws; a null Palet hashes like an empty
+			// A null IdPalet or Palet hashes like an empty
 			// string, consistent with ValueEquals.
 			return 
-				this.IdPalet.GetHashCode() ^
+				((this.IdPalet == null) ? string.Empty : this.IdPalet).GetHashCode() ^
 				(this.Palet == null ? string.Empty :  this.Palet.ToString()).GetHashCode()
 				;
 		}

@@ -494,7 +494,7 @@ namespace Obvobex.Altrix.Model
 			// Combines both key parts with XOR, so entities that compare equal by key give equal
 			// hash codes.
 			return this.IdPlantillaAnalitica.GetHashCode() ^
-				this.IdArticulo.GetHashCode();
+				((this.IdArticulo == null) ? string.Empty : this.IdArticulo).GetHashCode();
 		}
 		
 		/// <summary>

@@ -1131,12 +1131,12 @@ namespace Obvobex.Altrix.Model
 		/// <returns>An <see cref="System.Int32"/> containing the hash code.</returns>
 		public override int GetHashCode()
 		{
-			// A null IdUsuario throws here. Because XOR treats all fields alike, two records whose
-			// booleans differ by a pair of swapped values can hash the same. That only costs
-			// collisions, since Equals still compares every field. The trailing 0 leaves the
-			// result unchanged.
+			// A null IdUsuario hashes like an empty string. Because XOR treats all fields alike,
+			// two records whose booleans differ by a pair of swapped values can hash the same. That
+			// only costs collisions, since Equals still compares every field. The trailing 0 leaves
+			// the result unchanged.
 			return
-				IdUsuario.GetHashCode()^ 				TemaVisual.GetHashCode()^ 				PanelNavegacion.GetHashCode()^ 				MDIShell.GetHashCode()^ 				PanelNavegacionSingleClick.GetHashCode()^ 				ShowGridGroupBox.GetHashCode()^ 				ShowGridFixedColumns.GetHashCode()^ 				AllowGridCustomStyles.GetHashCode()^ 				ShowGridColumnChooser.GetHashCode()^ 				AllowTabCustomStyles.GetHashCode()^ 				ShowTextFieldDecorations.GetHashCode()^ 				ShowIncidentToolBar.GetHashCode()^ 				ShowPropertiesToolbar.GetHashCode()^ 				ShowGridFilterRow.GetHashCode()^ 			0;
+				((IdUsuario == null) ? string.Empty : IdUsuario).GetHashCode()^ 				TemaVisual.GetHashCode()^ 				PanelNavegacion.GetHashCode()^ 				MDIShell.GetHashCode()^ 				PanelNavegacionSingleClick.GetHashCode()^ 				ShowGridGroupBox.GetHashCode()^ 				ShowGridFixedColumns.GetHashCode()^ 				AllowGridCustomStyles.GetHashCode()^ 				ShowGridColumnChooser.GetHashCode()^ 				AllowTabCustomStyles.GetHashCode()^ 				ShowTextFieldDecorations.GetHashCode()^ 				ShowIncidentToolBar.GetHashCode()^ 				ShowPropertiesToolbar.GetHashCode()^ 				ShowGridFilterRow.GetHashCode()^ 			0;
 		}
 		
 		/// <summary>

@@ -700,7 +700,7 @@ namespace Obvobex.Altrix.Model
 			// Built from the same eight values ValueEquals compares, so equal entities give equal
 			// hash codes. Null optional values hash as the empty string.
 			return (
-				this.Matricula.GetHashCode() ^
+				((this.Matricula == null) ? string.Empty : this.Matricula).GetHashCode() ^
 				(this.IdDocumento == null ? String.Empty : this.IdDocumento.ToString()).GetHashCode() ^
 				(this.TipoDocumento == null ? String.Empty : this.TipoDocumento.ToString()).GetHashCode() ^
 				(!this.NumEtiqueta.HasValue ? String.Empty : this.NumEtiqueta.ToString()).GetHashCode() ^

@@ -644,9 +644,9 @@ namespace Obvobex.Altrix.Model
 		public override int GetHashCode() 
 		{
 			// Uses the current field values, so changing a field changes the hash; a changed
-			// entity can no longer be found in a hashed collection. Throws when IdArticulo is
-			// null.
-			return this.IdArticulo.GetHashCode() ^ this.IdNode.GetHashCode() ^ this.Orden.GetHashCode()  ;
+			// entity can no longer be found in a hashed collection. A null IdArticulo hashes like
+			// an empty string.
+			return ((this.IdArticulo == null) ? string.Empty : this.IdArticulo).GetHashCode() ^ this.IdNode.GetHashCode() ^ this.Orden.GetHashCode()  ;
 		}
 		
 		/// <summary>

@@ -1069,11 +1069,11 @@ EntityId.IdProcedimiento = value;
 		public override int GetHashCode()
 		{
 			// All eight fields are combined with XOR, matching the fields ValueEquals compares.
-			// IdCliente, IdTipoProcedimiento and IdResponsableProcedimiento are hashed without a
-			// null check and must be non-null. The three optional fields map null to an empty
+			// IdTipoProcedimiento and IdResponsableProcedimiento are hashed without a null check and
+			// must be non-null; a null IdCliente and the three optional fields map to an empty
 			// string first, so null and "" hash alike while still comparing unequal.
 			return 
-				this.IdCliente.GetHashCode() ^ 
+				((this.IdCliente == null) ? string.Empty : this.IdCliente).GetHashCode() ^ 
 				this.IdProcedimiento.GetHashCode() ^ 
 				this.FechaProcedimiento.GetHashCode() ^ 
 				this.IdTipoProcedimiento.GetHashCode() ^ 

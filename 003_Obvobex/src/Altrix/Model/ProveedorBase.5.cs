@@ -170,7 +170,7 @@ namespace Obvobex.Altrix.Model
             // alike. Nullable fields go through ToString, which yields "" for no value, so an
             // empty nullable hashes like an empty string.
             return
-                IdProveedor.GetHashCode() ^
+                ((IdProveedor == null) ? string.Empty : IdProveedor).GetHashCode() ^
                 (((RazonSocial == null) ? string.Empty : RazonSocial.ToString()).GetHashCode()) ^
                 (((CIFDNI == null) ? string.Empty : CIFDNI.ToString()).GetHashCode()) ^
                 IdSysEmpresa.GetHashCode() ^

@@ -572,10 +572,10 @@ namespace Obvobex.Altrix.Model
 		/// <returns>A hash code for the current Provincias.</returns>
 		public override int GetHashCode() 
 		{
-			// Throws when Provincia or IdPais is null; only IdProvincia is null-guarded. The hash
+			// A null Provincia, IdPais or IdProvincia hashes like an empty string. The hash
 			// uses values that can change, so an entity may be lost in a hash set after an edit.
-			return this.Provincia.GetHashCode()
-					^ this.IdPais.GetHashCode()
+			return ((this.Provincia == null) ? string.Empty : this.Provincia).GetHashCode()
+					^ ((this.IdPais == null) ? string.Empty : this.IdPais).GetHashCode()
 					^ ((this.IdProvincia == null) ? string.Empty : this.IdProvincia.ToString()).GetHashCode()
 					;
 		}

@@ -1031,9 +1031,9 @@ namespace Obvobex.Altrix.Model
 		public override int GetHashCode()
 		{
 			// The hash is an XOR of the value hashes, so it changes whenever a column changes. An
-			// entity edited while it is a hash key can no longer be found. A null id throws here;
-			// the other columns map null to empty.
-			return IdPuntoTrabajo.GetHashCode() ^ (NombrePuntoTrabajo == null ? String.Empty : NombrePuntoTrabajo.ToString()).GetHashCode() ^ (DescripcionPuntoTrabajo == null ? String.Empty : DescripcionPuntoTrabajo.ToString()).GetHashCode() ^ (ExtensionTelefono == null ? String.Empty : ExtensionTelefono.ToString()).GetHashCode();
+			// entity edited while it is a hash key can no longer be found. A null id and the other
+			// columns map null to empty.
+			return ((IdPuntoTrabajo == null) ? string.Empty : IdPuntoTrabajo).GetHashCode() ^ (NombrePuntoTrabajo == null ? String.Empty : NombrePuntoTrabajo.ToString()).GetHashCode() ^ (DescripcionPuntoTrabajo == null ? String.Empty : DescripcionPuntoTrabajo.ToString()).GetHashCode() ^ (ExtensionTelefono == null ? String.Empty : ExtensionTelefono.ToString()).GetHashCode();
 		}
 		
 		/// <summary>

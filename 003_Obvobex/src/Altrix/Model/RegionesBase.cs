@@ -689,9 +689,9 @@ namespace Obvobex.Altrix.Model
 
 		public override int GetHashCode()
         {
-			// Throws NullReferenceException when IdRegion is null; the hash changes whenever a
+			// A null IdRegion hashes like an empty string; the hash changes whenever a
 			// field changes, so do not mutate an entity while it is a hash key.
-			return (this.IdRegion.GetHashCode()^(this.Region == null ? string.Empty : this.Region.ToString()).GetHashCode()^(this.Descripcion == null ? string.Empty : this.Descripcion.ToString()).GetHashCode()			);
+			return (((this.IdRegion == null) ? string.Empty : this.IdRegion).GetHashCode()^(this.Region == null ? string.Empty : this.Region.ToString()).GetHashCode()^(this.Descripcion == null ? string.Empty : this.Descripcion.ToString()).GetHashCode()			);
         }
 
 		/// <summary>

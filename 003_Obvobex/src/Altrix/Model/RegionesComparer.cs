@@ -54,7 +54,7 @@ namespace Obvobex.Altrix.Model
 		/// <returns>An integer indicating whether the first object is greater than, equal to, or less than the second.</returns>
 		public int GetHashCode(Regiones entity)
 		{
-			// The hash covers all fields and throws on a null IdRegion, so it can disagree with
+			// The hash covers all fields, so it can disagree with
 			// Equals, which only looks at the selected column.
 			return entity.GetHashCode();
 		}

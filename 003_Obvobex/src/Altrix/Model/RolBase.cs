@@ -710,9 +710,9 @@ namespace Obvobex.Altrix.Model
 		/// <returns>A hash code for the current object.</returns>
 		public override int GetHashCode()
 		{
-			// Throws when IdRol is null, whereas Rol is guarded; the XOR of the field hashes
+			// A null IdRol or Rol hashes like an empty string; the XOR of the field hashes
 			// matches the fields compared in ValueEquals.
-			return this.IdRol.GetHashCode() ^
+			return ((this.IdRol == null) ? string.Empty : this.IdRol).GetHashCode() ^
 				((this.Rol == null) ? string.Empty : this.Rol.ToString()).GetHashCode() ^
 				this.IdSysObject.GetHashCode() ^
 				this.IdSysInternal.GetHashCode();

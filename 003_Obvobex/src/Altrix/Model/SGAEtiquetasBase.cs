@@ -971,10 +971,10 @@ namespace Obvobex.Altrix.Model
         /// <returns>An <see cref="Int32"/> hash code for this object.</returns>
 		public override int GetHashCode()
 		{
-		    // Matricula is hashed without a null check, so a record whose Matricula is null throws
-		    // here; every other string or nullable column falls back to the hash of an empty
-		    // string when null.
-		    return Matricula.GetHashCode()^((object)IdDocumento == null? string.Empty:IdDocumento.ToString()).GetHashCode()^((object)TipoDocumento == null? string.Empty:TipoDocumento.ToString()).GetHashCode()^((object)IdArticulo == null? string.Empty:IdArticulo.ToString()).GetHashCode()^((object)IdLote == null? string.Empty:IdLote.ToString()).GetHashCode()^((object)NumEtiqueta == null? string.Empty:NumEtiqueta.ToString()).GetHashCode()^FechaCreacion.GetHashCode()^((object)FechaLectura == null? string.Empty:FechaLectura.ToString()).GetHashCode()^((object)TipoEtiqueta == null? string.Empty:TipoEtiqueta.ToString()).GetHashCode()^((object)Impresora == null? string.Empty:Impresora.ToString()).GetHashCode()^ControlCalidad.GetHashCode();
+		    // A null Matricula, like every other string or nullable column, falls back to the
+		    // hash of an empty
+		    // string.
+		    return ((Matricula == null) ? string.Empty : Matricula).GetHashCode()^((object)IdDocumento == null? string.Empty:IdDocumento.ToString()).GetHashCode()^((object)TipoDocumento == null? string.Empty:TipoDocumento.ToString()).GetHashCode()^((object)IdArticulo == null? string.Empty:IdArticulo.ToString()).GetHashCode()^((object)IdLote == null? string.Empty:IdLote.ToString()).GetHashCode()^((object)NumEtiqueta == null? string.Empty:NumEtiqueta.ToString()).GetHashCode()^FechaCreacion.GetHashCode()^((object)FechaLectura == null? string.Empty:FechaLectura.ToString()).GetHashCode()^((object)TipoEtiqueta == null? string.Empty:TipoEtiqueta.ToString()).GetHashCode()^((object)Impresora == null? string.Empty:Impresora.ToString()).GetHashCode()^ControlCalidad.GetHashCode();
 		}
 		
 		/// <summary>

@@ -541,9 +541,9 @@ namespace Obvobex.Altrix.Model
 
 		public override int GetHashCode()
 		{
-			// IdSector must be non-null here; a null Sector hashes as the empty string, so null
+			// A null IdSector or Sector hashes as the empty string, so null
 			// and "" share a hash even though ValueEquals treats them as different.
-			return this.IdSector.GetHashCode() ^
+			return ((this.IdSector == null) ? string.Empty : this.IdSector).GetHashCode() ^
 			(( this.Sector == null ) ? string.Empty : this.Sector.ToString() ).GetHashCode();
 		}
  

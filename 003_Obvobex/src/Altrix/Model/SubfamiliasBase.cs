@@ -777,10 +777,10 @@ public override string TableName
 		public override int GetHashCode()
 		{
 			int hash = 0;
-			// IdSubFamilia and IdFamilia are hashed without a null check and throw if null; the
+			// IdFamilia is hashed without a null check and throws if null; IdSubFamilia and the
 			// optional fields hash null as an empty string, so null and "" collide, which is
 			// allowed because equal values must only share a hash.
-			hash = hash ^ this.IdSubFamilia.GetHashCode();
+			hash = hash ^ ((this.IdSubFamilia == null) ? string.Empty : this.IdSubFamilia).GetHashCode();
 			hash = hash ^ (SubFamilia == null ? String.Empty.GetHashCode() : SubFamilia.ToString().GetHashCode());
 			hash = hash ^ this.IdFamilia.GetHashCode();
 			// Hash depends on mutable fields, so changing a value while the entity is a key in a

@@ -707,11 +707,11 @@ namespace Obvobex.Altrix.Model
 		/// </summary> 
 		public override int GetHashCode()
 		{
-			// XOR of all five columns, which matches ValueEquals; null strings throw here. Equal
-			// columns cancel out, for example one hash XOR the same hash is 0.
+			// XOR of all five columns, which matches ValueEquals; a null IdArticulo hashes like an
+			// empty string. Equal columns cancel out, for example one hash XOR the same hash is 0.
 			int hash = 
 				IdTarifa.GetHashCode() ^
-				IdArticulo.GetHashCode() ^
+				((IdArticulo == null) ? string.Empty : IdArticulo).GetHashCode() ^
 				Precio.GetHashCode() ^
 				IdUnidadPrecio.GetHashCode() ^
 				IdMoneda.GetHashCode();

@@ -617,12 +617,12 @@ namespace Obvobex.Altrix.Model
 		public override int GetHashCode()
 		{
 			
-			// This throws if Campo, IdIdioma or IdSysKey is null; only Texto is null-guarded.
+			// Campo, IdIdioma, IdSysKey and Texto are null-guarded: null hashes like an empty string.
 			return IdSysObject.GetHashCode()
-				 ^ Campo.GetHashCode()
-				 ^ IdIdioma.GetHashCode()
+				 ^ ((Campo == null) ? string.Empty : Campo).GetHashCode()
+				 ^ ((IdIdioma == null) ? string.Empty : IdIdioma).GetHashCode()
 				 ^ (Texto == null ? String.Empty : Texto.ToString()).GetHashCode()
-				 ^ IdSysKey.GetHashCode();
+				 ^ ((IdSysKey == null) ? string.Empty : IdSysKey).GetHashCode();
 		}
 		
 		public virtual bool Equals(TextoLocalizadoBase toObject)

@@ -683,10 +683,9 @@ namespace Obvobex.Altrix.Model
 		/// </returns>
 		public override int GetHashCode()
 		{
-			// IdTipoAusencia must be non-null here, while a null name hashes like an empty string.
-			// Two entities that are equal by ValueEquals produce the same hash, since both compare
-			// the same three fields.
-			return	this.IdTipoAusencia.GetHashCode() ^ (this.NombreTipoAusencia == null ? string.Empty : this.NombreTipoAusencia.ToString()).GetHashCode() ^ this.Color.GetHashCode();
+			// A null IdTipoAusencia or name hashes like an empty string. Two entities that are equal
+			// by ValueEquals produce the same hash, since both compare the same three fields.
+			return	((this.IdTipoAusencia == null) ? string.Empty : this.IdTipoAusencia).GetHashCode() ^ (this.NombreTipoAusencia == null ? string.Empty : this.NombreTipoAusencia.ToString()).GetHashCode() ^ this.Color.GetHashCode();
 		}
 		
 		/// <summary>
@@ -1210,7 +1209,7 @@ namespace Obvobex.Altrix.Model
 		/// <returns></returns>
 		public int GetHashCode(TipoAusencia entity)
 		{
-			// Delegates to the entity's value-based hash, which throws if IdTipoAusencia is null.
+			// Delegates to the entity's value-based hash.
 			return entity.GetHashCode();
 		}
 

@@ -744,9 +744,9 @@ namespace Obvobex.Altrix.Model
 		
 		public override int GetHashCode()
 		{
-			// Throws if IdTipoComunicacion is null; a null description hashes the same as an empty
+			// A null IdTipoComunicacion or description hashes the same as an empty
 			// string.
-			return this.IdTipoComunicacion.GetHashCode() ^ (this.Descripcion == null ? string.Empty : this.Descripcion.ToString()).GetHashCode();
+			return ((this.IdTipoComunicacion == null) ? string.Empty : this.IdTipoComunicacion).GetHashCode() ^ (this.Descripcion == null ? string.Empty : this.Descripcion.ToString()).GetHashCode();
 		}
 
 		public virtual bool Equals(TipoComunicacionBase toObject)

@@ -1048,7 +1048,7 @@ OnColumnChanged(TipoIVAColumn.CuentaIVARepercutidoRE, entityData.CuentaIVAReperc
 			// through their string form, so a null and a value always hash differently unless the
 			// value prints as empty.
 			return
-				  IdTipoIVA.GetHashCode()
+				  ((IdTipoIVA == null) ? string.Empty : IdTipoIVA).GetHashCode()
 				^ (TipoIVA == null ? string.Empty : TipoIVA.ToString()).GetHashCode()
 				^ IVA.GetHashCode()
 				^ Recargo.GetHashCode()

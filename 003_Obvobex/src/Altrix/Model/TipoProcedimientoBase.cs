@@ -615,9 +615,9 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public override int GetHashCode()
 		{
-			// This throws when IdTipoProcedimiento is null. The hash also changes when either
+			// A null IdTipoProcedimiento hashes like an empty string. The hash also changes when either
 			// field is edited, so the entity should not be mutated while it sits in a hashed set.
-			return this.IdTipoProcedimiento.GetHashCode() ^
+			return ((this.IdTipoProcedimiento == null) ? string.Empty : this.IdTipoProcedimiento).GetHashCode() ^
 				(this.DescripcionTipoProcedimiento == null? string.Empty : this.DescripcionTipoProcedimiento.ToString()).GetHashCode();
 		}
 		

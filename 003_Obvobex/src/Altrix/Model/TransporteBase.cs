@@ -2336,7 +2336,7 @@ namespace Obvobex.Altrix.Model
 			// string. For example, IdAlbaran null and IdAlbaran "" give the same hash, while
 			// ValueEquals treats them as different. Nullable dates hash through their text form,
 			// so the hash depends on the current culture.
-			return this.IdTransporte.GetHashCode()
+			return ((this.IdTransporte == null) ? string.Empty : this.IdTransporte).GetHashCode()
  ^ this.FechaOrden.GetHashCode()
  ^ ((this.IdTransportista == null) ? string.Empty : this.IdTransportista.ToString()).GetHashCode()
  ^ ((!this.FechaHoraCarga.HasValue) ? string.Empty : this.FechaHoraCarga.ToString()).GetHashCode()

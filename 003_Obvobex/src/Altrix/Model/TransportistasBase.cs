@@ -1742,7 +1742,7 @@ namespace Obvobex.Altrix.Model
 		    // which hashing allows. The hash changes whenever a field changes, so an entity must
 		    // not be edited while it is a key in a hash table.
 		    return
-			  IdTransportista.GetHashCode() ^
+			  ((IdTransportista == null) ? string.Empty : IdTransportista).GetHashCode() ^
 			  ((Transportista == null) ? string.Empty : Transportista.ToString()).GetHashCode() ^
 			  IdSysObject.GetHashCode() ^
 			  ((MedioTransporte == null) ? string.Empty : MedioTransporte.ToString()).GetHashCode() ^

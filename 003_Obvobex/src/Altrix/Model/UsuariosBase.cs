@@ -2416,7 +2416,7 @@ namespace Obvobex.Altrix.Model
 			// Null fields are hashed as the empty string, so a missing value and the empty string
 			// add the same amount to the hash.
 			return
-				this.IdUsuario.GetHashCode()
+				((this.IdUsuario == null) ? string.Empty : this.IdUsuario).GetHashCode()
 		^ (((object)this.Password == null) ? string.Empty : this.Password.ToString()).GetHashCode()
 		^ ((!this.UltimoLogin.HasValue) ? string.Empty : this.UltimoLogin.ToString()).GetHashCode()
 		^ ((!this.CaducidadLogin.HasValue) ? string.Empty : this.CaducidadLogin.ToString()).GetHashCode()

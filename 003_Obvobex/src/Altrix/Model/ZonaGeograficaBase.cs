@@ -532,7 +532,7 @@ namespace Obvobex.Altrix.Model
 		{ 
 			// A null ZonaGeografica hashes as the empty string. Entities that ValueEquals finds
 			// equal share both values, so they also share a hash code.
-			return this.IdZonaGeografica.GetHashCode() ^
+			return ((this.IdZonaGeografica == null) ? string.Empty : this.IdZonaGeografica).GetHashCode() ^
 				(this.ZonaGeografica == null ? string.Empty : this.ZonaGeografica.ToString()).GetHashCode();
 		}
 

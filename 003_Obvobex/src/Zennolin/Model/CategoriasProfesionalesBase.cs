@@ -953,8 +953,8 @@ namespace Obvobex.Altrix.Model
 		public override int GetHashCode()
 		{
 			// Mixes the two column values with XOR, matching what ValueEquals compares; a null id
-			// is not handled here.
-			return this.IdCategoriaProfesional.GetHashCode() ^ (this.CategoriaProfesional==null? String.Empty : this.CategoriaProfesional.ToString()).GetHashCode();
+			// hashes like an empty string.
+			return ((this.IdCategoriaProfesional == null) ? string.Empty : this.IdCategoriaProfesional).GetHashCode() ^ (this.CategoriaProfesional==null? String.Empty : this.CategoriaProfesional.ToString()).GetHashCode();
 		}
 		#endregion
 

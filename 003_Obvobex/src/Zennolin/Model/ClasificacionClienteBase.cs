@@ -739,10 +739,9 @@ namespace Obvobex.Altrix.Model
 		/// <remarks>Returns a hash built from the combination IdClasificacionCliente and ClasificacionCliente.</remarks> 
 		public override int GetHashCode()
 		{
-			// This throws NullReferenceException when IdClasificacionCliente is null. The
-			// description is prefixed with an empty string so that a null description hashes like
-			// an empty one.
-			return IdClasificacionCliente.GetHashCode() 
+			// A null IdClasificacionCliente hashes like an empty string. The description is
+			// prefixed with an empty string so that a null description hashes like an empty one.
+			return ((IdClasificacionCliente == null) ? string.Empty : IdClasificacionCliente).GetHashCode() 
 				 ^ (string.Empty + this.ClasificacionCliente).GetHashCode() 
 				;
 		}

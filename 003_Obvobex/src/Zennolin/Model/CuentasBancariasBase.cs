@@ -1408,7 +1408,7 @@ namespace Obvobex.Altrix.Model
 				// hashes.
 				int HashCode = 0;
 
-				HashCode ^= this.IdCuentaBancaria.GetHashCode();
+				HashCode ^= ((this.IdCuentaBancaria == null) ? string.Empty : this.IdCuentaBancaria).GetHashCode();
 				HashCode ^= (this.CuentaBancaria == null ? string.Empty : this.CuentaBancaria.ToString()).GetHashCode();
 				HashCode ^= (this.IBAN == null ? string.Empty : this.IBAN.ToString()).GetHashCode();
 				HashCode ^= (this.IdBanco == null ? string.Empty : this.IdBanco.ToString()).GetHashCode();

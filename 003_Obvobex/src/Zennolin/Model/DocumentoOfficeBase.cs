@@ -880,8 +880,9 @@ namespace Obvobex.Altrix.Model
 		{
 			// Every column takes part in the hash, so changing any property changes the hash code;
 			// an entity kept in a hash-based set or as a dictionary key can no longer be found
-			// after it is edited. IdOfficeDoc and OfficeDocType must not be null here.
-			return this.IdOfficeDoc.GetHashCode() ^
+			// after it is edited. OfficeDocType must not be null here; a null IdOfficeDoc hashes
+			// like an empty string.
+			return ((this.IdOfficeDoc == null) ? string.Empty : this.IdOfficeDoc).GetHashCode() ^
 			(this.Nombre == null ? String.Empty : this.Nombre).GetHashCode() ^
 			(this.Descripcion == null ? String.Empty : this.Descripcion).GetHashCode() ^
 			(!this.IdConsulta.HasValue ? String.Empty : this.IdConsulta.ToString()).GetHashCode() ^

@@ -1458,9 +1458,8 @@ namespace Obvobex.Altrix.Model
 			// must not be edited while it is a key in a hash-based collection.
 			int hashCode = 0; 
 		
-			// IdProyecto is hashed directly with no null fallback. A null IdProyecto throws
-			// NullReferenceException here.
-			hashCode = hashCode ^ IdProyecto.GetHashCode();
+			// A null IdProyecto hashes like an empty string.
+			hashCode = hashCode ^ ((IdProyecto == null) ? string.Empty : IdProyecto).GetHashCode();
 			hashCode = hashCode ^ (Proyecto == null ? string.Empty.GetHashCode() : Proyecto.ToString().GetHashCode());
 			hashCode = hashCode ^ EstadoProyecto.GetHashCode();
 			hashCode = hashCode ^ FechaInicio.GetHashCode();

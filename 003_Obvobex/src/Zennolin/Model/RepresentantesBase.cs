@@ -2215,12 +2215,11 @@ namespace Obvobex.Altrix.Model
 		/// <returns>A hash code for the current <see cref="Object"/>.</returns>
 		public override int GetHashCode()
 		{ 
-			// This throws NullReferenceException when IdRepresentante is null, unlike the other
-			// string fields, which fall back to an empty string. Null and empty strings hash the
-			// same, yet ValueEquals treats them as different. The hash uses current, mutable
-			// values, so an entity edited while it sits in a hash set or dictionary can no longer
-			// be found there.
-			return IdRepresentante.GetHashCode()
+			// A null IdRepresentante, like the other string fields, falls back to an empty string.
+			// Null and empty strings hash the same, yet ValueEquals treats them as different. The
+			// hash uses current, mutable values, so an entity edited while it sits in a hash set or
+			// dictionary can no longer be found there.
+			return ((IdRepresentante == null) ? string.Empty : IdRepresentante).GetHashCode()
 				^ (Representante == null ? string.Empty : Representante.ToString()).GetHashCode()
 				^ IdSysEmpresa.GetHashCode()
 				^ (RazonSocial == null ? string.Empty : RazonSocial.ToString()).GetHashCode()

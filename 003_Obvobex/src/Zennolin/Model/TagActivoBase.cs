@@ -675,9 +675,9 @@ namespace Obvobex.Altrix.Model
 		///</returns>
 		public override int GetHashCode()
 		{
-			// Throws when Tag is null. Because the hash depends on editable fields, changing Tag
-			// or IdActivo while the entity is a hash key strands it.
-			return this.Tag.GetHashCode() ^ this.IdActivo.GetHashCode();
+			// A null Tag hashes like an empty string. Because the hash depends on editable fields,
+			// changing Tag or IdActivo while the entity is a hash key strands it.
+			return ((this.Tag == null) ? string.Empty : this.Tag).GetHashCode() ^ this.IdActivo.GetHashCode();
 		}
 		
 		///<summary>

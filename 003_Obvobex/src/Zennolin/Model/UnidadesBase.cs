@@ -3448,7 +3448,7 @@ namespace Obvobex.Altrix.Model
 		{
 			// The hash is an XOR of the field hashes, so it changes whenever a field changes. An
 			// entity used as a hash key must not be edited while it is stored.
-			return IdUnidadBase.GetHashCode() ^
+			return ((IdUnidadBase == null) ? string.Empty : IdUnidadBase).GetHashCode() ^
 				(Unidad == null ? string.Empty : Unidad.ToString()).GetHashCode() ^
 				(Abreviatura == null ? string.Empty : Abreviatura.ToString()).GetHashCode() ^
 				IdSysObject.GetHashCode() ^
