@@ -873,6 +873,17 @@ namespace Obvobex.Altrix.Common.Controls
             if (item != null) item.BeginEdit();
         }
 
+        /// <summary>
+        /// An empty text on a field whose value is null leaves it null: .NET's Binding writes no field that was not
+        /// edited, Mono's writes each one on leaving it, so an untouched empty code would be stored as ''.
+        /// </summary>
+        private static void ParseEmptyText(object sender, ConvertEventArgs e)
+        {
+            BindingManagerBase manager = ((Binding)sender).BindingManagerBase;
+            PropertyDescriptor property = manager.GetItemProperties().Find(((Binding)sender).BindingMemberInfo.BindingField, true);
+            if ("".Equals(e.Value) && property != null && property.GetValue(manager.Current) == null) e.Value = null;
+        }
+
         private void ConfigureBinding(object bindingSource)
         {
             try {
@@ -930,6 +941,7 @@ namespace Obvobex.Altrix.Common.Controls
                 if (formatString != null) {
                     binding.FormatString = formatString;
                 }
+                binding.Parse += ParseEmptyText;
             } catch (Exception ex) {
                 AltrixApp.Logger.Error(string.Format("Error in ConfigureBinding for Field {0} : {1}", FieldName, ex.Message), ex);
             }
