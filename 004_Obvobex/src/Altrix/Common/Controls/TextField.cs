@@ -879,9 +879,10 @@ namespace Obvobex.Altrix.Common.Controls
         /// </summary>
         private static void ParseEmptyText(object sender, ConvertEventArgs e)
         {
+            if (!"".Equals(e.Value)) return;
             BindingManagerBase manager = ((Binding)sender).BindingManagerBase;
             PropertyDescriptor property = manager.GetItemProperties().Find(((Binding)sender).BindingMemberInfo.BindingField, true);
-            if ("".Equals(e.Value) && property != null && property.GetValue(manager.Current) == null) e.Value = null;
+            if (property != null && property.GetValue(manager.Current) == null) e.Value = null;
         }
 
         private void ConfigureBinding(object bindingSource)
