@@ -8712,7 +8712,9 @@ INSERT INTO [LineaIndice] ([IdLineaIndice], [IdIndice], [IdLineaTabla], [Descend
 -- The keys of the documents that are no IDENTITY get their value on creation (AppService.Create,
 -- SetDefaultValues): the next number of a series named after the key, which SeriesService creates
 -- on first use. So does the order of a new bagging or production order (IdOF, of the orders' series),
--- by which GPOperacionEnsaqueService and GPOrdenProduccionService look up and create their order.
+-- by which GPOperacionEnsaqueService and GPOrdenProduccionService look up and create their order, and the
+-- IdSysEmpresa of a new supplier, customer or agent (the companies' series), by which EmpresasService.Save
+-- stores its company.
 UPDATE [LineaTabla] SET [ValorPorDefecto] = '{serie:' || [Campo] || '}'
 WHERE [IdLineaTabla] IN (SELECT lt.[IdLineaTabla] FROM [LineaTabla] lt INNER JOIN [Tabla] t ON t.[IdTabla] = lt.[IdTabla]
 	WHERE t.[Tabla] || '.' || lt.[Campo] IN ('Contratos.IdSysContrato', 'LineasContratos.IdLineaContrato', 'Pedidos.IdSysPedido',
@@ -8738,6 +8740,7 @@ WHERE [IdLineaTabla] IN (SELECT lt.[IdLineaTabla] FROM [LineaTabla] lt INNER JOI
 	'Programacion.IdProgramacion', 'Propiedad.IdPropiedad', 'PropiedadLote.IdPropiedadLote', 'Relacion.IdRelacion',
 	'LineaRelacion.IdLineaRelacion', 'LineaIndice.IdLineaIndice', 'PersonalizacionTabla.IdPersonalizacionTabla',
 	'GPOperacionEnsaque.IdOF', 'GPOrdenProduccion.IdOF', 'GPPesadaEntrada.IdSysPesada', 'Calendario.IdCalendario', 'Empresas.IdSysEmpresa',
+	'Proveedor.IdSysEmpresa', 'Clientes.IdSysEmpresa', 'Representantes.IdSysEmpresa',
 	'Indice.IdIndice', 'PlanFormacion.IdPlanFormacion', 'Proyecto.IdProyecto', 'Transporte.IdTransporte'));
 
 -- An order's lot (OF.IdLote, NOT NULL) is numbered from the series of the orders' lots
