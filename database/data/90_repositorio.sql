@@ -9175,8 +9175,10 @@ WHERE [IdLineaRelacion] IN (SELECT lt.[IdLineaTabla] FROM [LineaTabla] lt INNER 
 	'Formula.IdSysArticulo', 'GPArticulo.IdSysArticulo', 'HistoricoFormula.IdSysArticulo', 'OrigenesTortaArticulos.IdSysArticulo',
 	'ArticuloComposicionSCRAP.IdSysArticuloSCRAP', 'ExtraPalletWeightSCRAP.IdSysArticuloSCRAP'));
 
--- The series of the keys above whose tables ship rows go on from their last number.
+-- The series of the keys above whose tables ship rows go on from their last number; the companies' begins
+-- at 1, as 0 is the supplier or customer that a new document or weighing has not been given yet.
 INSERT INTO [Series] ([IdSerie], [Descripcion], [NumeroSerieInicial], [NumeroSerieFinal], [UltimoNumeroSerie], [IncrementoSerie], [IsNumeric], [CanRecover])
+SELECT 'IdSysEmpresa', 'Auto generated -> IdSysEmpresa', '0', '999999999', '0', 1, 1, 1 UNION ALL
 SELECT 'IdRelacion', 'Auto generated -> IdRelacion', '0', '999999999', MAX([IdRelacion]), 1, 1, 1 FROM [Relacion] UNION ALL
 SELECT 'IdLineaRelacion', 'Auto generated -> IdLineaRelacion', '0', '999999999', MAX([IdLineaRelacion]), 1, 1, 1 FROM [LineaRelacion] UNION ALL
 SELECT 'IdLineaIndice', 'Auto generated -> IdLineaIndice', '0', '999999999', MAX([IdLineaIndice]), 1, 1, 1 FROM [LineaIndice] UNION ALL
