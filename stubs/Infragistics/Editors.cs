@@ -429,8 +429,14 @@ namespace Infragistics.Win.UltraWinEditors
 			Picker.Format = DateTimePickerFormat.Short;
 			Picker.ShowCheckBox = false;
 			Picker.ValueChanged += delegate { if (!setting) { isNull = Picker.ShowCheckBox && !Picker.Checked; OnValueChanged(EventArgs.Empty); } };
+			// Mono's DateTimePicker raises no ValueChanged when a click or the space bar checks or unchecks its box
+			Picker.MouseDown += delegate { BoxChanged(); };
+			Picker.KeyPress += delegate { BoxChanged(); };
 			Height = Picker.PreferredHeight;
 		}
+
+		/// <summary>The box unchecked makes the value null, checked the date shown.</summary>
+		private void BoxChanged() { if (Picker.ShowCheckBox && Picker.Checked == isNull) { isNull = !isNull; OnValueChanged(EventArgs.Empty); } }
 
 		public bool Nullable { get { return Picker.ShowCheckBox; } set { Picker.ShowCheckBox = value; } }
 		public string MaskInput { get; set; }

@@ -220,6 +220,8 @@ namespace Obvobex.Altrix.Common.Controls
 			// Writes back on validation. DBNull.Value stands for an empty editor. FormatString is
 			// captured at bind time.
 			this.binding = new Binding("Value", this.bindingSource, this.fieldName, true, DataSourceUpdateMode.OnValidation, DBNull.Value, this.FormatString);
+			// An empty date is written as null, as .NET's Binding does for a Nullable<DateTime> field; Mono's would write DBNull.
+			this.binding.DataSourceNullValue = null;
 			this.DataBindings.Add(this.binding);
 			// The record's edit begins before the value is written, as in TextField.
 			this.binding.Parse += TextField.BeginRecordEdit;
