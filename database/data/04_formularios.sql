@@ -37,6 +37,8 @@ public override void Execute(string eventName, object value)
     EventHandler commit = delegate { grid.CommitEdit(System.Windows.Forms.DataGridViewDataErrorContexts.Commit); };
     grid.EditingControlShowing += delegate(object sender, System.Windows.Forms.DataGridViewEditingControlShowingEventArgs e) { e.Control.TextChanged -= commit; e.Control.TextChanged += commit; };
     grid.CellBeginEdit += delegate(object sender, System.Windows.Forms.DataGridViewCellCancelEventArgs e) { ((System.ComponentModel.IEditableObject)grid.Rows[e.RowIndex].DataBoundItem).BeginEdit(); };
+    // the changes of the row refused (No to the question of a move, Cancelar cambios), the cell left in edit is cancelled with them: the grid would write its text into the row again as it follows the move
+    view.BeforeCancel += delegate { grid.CancelEdit(); };
     view.Controls.Add(grid);
 }
 

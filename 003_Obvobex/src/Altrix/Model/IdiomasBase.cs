@@ -373,8 +373,10 @@ namespace Obvobex.Altrix.Model
 			if (inTxn)
 			{
 				// The edit snapshot replaces entityData wholesale, so EntityState, the original
-				// key and every child collection revert together with the two column values.
+				// key and every child collection revert together with the two column values; the
+				// key object, held outside entityData, is made again from it on its next use.
 				entityData = backupData;
+				_entityId = null;
 				backupData = null;
 				inTxn = false;
 

@@ -2406,6 +2406,8 @@ namespace Obvobex.Altrix.Common.Controls {
               // A list's cell left in edit is cancelled first: Mono's grid would write its text into the line that takes the deleted one's place.
               foreach (Control control in Controls)
                 if (control is DataGridView) ((DataGridView)control).CancelEdit();
+              // So is the line's own edit, which may hold the cell's text (form 900): the line is deleted by the key it holds. A new line's cancel would take it out of the list.
+              if (Current != null && !Current.IsNew) bsList.CancelEdit();
 
               if (allowDeleteMultiple) {
                 foreach (var item in selectedList) {
