@@ -215,7 +215,14 @@ namespace Obvobex.Altrix.Common.Core.Services
 
 		public System.Collections.IList GetUnreaded(string idUsuario)
 		{
-			return Get(idUsuario);
+			System.Collections.ArrayList unreaded = new System.Collections.ArrayList();
+			foreach (object item in Get(idUsuario)) {
+				Notificacion notificacion = item as Notificacion;
+				if (notificacion == null || !notificacion.FechaLectura.HasValue) {
+					unreaded.Add(item);
+				}
+			}
+			return unreaded;
 		}
 
 		
