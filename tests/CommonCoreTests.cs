@@ -50,6 +50,12 @@ namespace Obvobex.Altrix.Tests
 
             Assert.True(ticked);
             Assert.Equal(id.ToString(), command.TimerId);
+
+            int runs = 0, selfDisabled = 0;
+            selfDisabled = timers.Add(30, (s, e) => { Interlocked.Increment(ref runs); timers.Enable(selfDisabled, false); });
+            Thread.Sleep(300);
+            timers.Remove(selfDisabled);
+            Assert.Equal(1, runs);
         }
 
         [Fact]

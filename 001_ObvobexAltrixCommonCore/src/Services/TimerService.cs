@@ -154,6 +154,8 @@ namespace Obvobex.Altrix.Common.Core.Services
 
 			private System.Timers.Timer timer;
 
+			private volatile bool enabled;
+
 			protected TimerServiceItem(int interval)
 			{
 				// Not atomic, so two timers created on different threads at the same moment could
@@ -201,7 +203,7 @@ namespace Obvobex.Altrix.Common.Core.Services
 			public bool Enabled
 			{
 				get { return timer.Enabled; }
-				set { timer.Enabled = value; }
+				set { enabled = value; timer.Enabled = value; }
 			}
 
 			public double Interval
@@ -246,9 +248,13 @@ namespace Obvobex.Altrix.Common.Core.Services
 				{
 					AltrixApp.Logger.Error(ex.Message, ex);
 				}
-				// The timer is re-enabled even after a failure. If the item was disposed during
-				// the callback, timer is null here and this line throws.
-				timer.Enabled = true;
+				// The timer is re-enabled even after a failure, unless it was disabled during the
+				// run. If the item was disposed during the callback, timer is null here and this
+				// line throws.
+				if (enabled)
+				{
+					timer.Enabled = true;
+				}
 			}
 
 			public void Dispose()
