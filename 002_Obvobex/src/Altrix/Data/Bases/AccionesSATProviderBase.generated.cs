@@ -601,7 +601,14 @@ namespace Obvobex.Altrix.Data.Bases
 				}
 			}		
 			// write the data in the "dataTable"
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			// Changes are accepted only after WriteToServer returns, so if the copy throws, the
 			// entities remain marked Added.
 			foreach(Obvobex.Altrix.Model.AccionesSAT entity in entities)
