@@ -676,7 +676,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 		
 			// Write from the source to the destination.
-			bulkCopy.WriteToServer(table);
+			try
+			{
+				bulkCopy.WriteToServer(table);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 				
 			
 			// State is accepted only after WriteToServer returns. If the copy throws, the entities
