@@ -1458,7 +1458,14 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			// All selected rows go to the server in one WriteToServer call. If it throws, no
 			// entity has been marked as accepted yet.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// Update the changed
 			foreach (Obvobex.Altrix.Model.Activo entity in entities)
