@@ -608,7 +608,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 			
 			// write the data in the table to server
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// accept changes
 			foreach (AlbaranCompra entity in entities)
