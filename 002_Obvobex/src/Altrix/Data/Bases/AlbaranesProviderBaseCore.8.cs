@@ -697,7 +697,14 @@ namespace Obvobex.Altrix.Data.Bases
 
 			// Perform The Bulk Copy
 			// -----------------------------------------------------
-			copy.WriteToServer(table); 
+			try
+			{
+				copy.WriteToServer(table); 
+			}
+			finally
+			{
+				copy.Close();
+			}
 			
 			// AcceptChanges
 			// -----------------------------------------------------
