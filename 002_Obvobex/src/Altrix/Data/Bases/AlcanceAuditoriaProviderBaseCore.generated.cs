@@ -685,7 +685,14 @@ namespace Obvobex.Altrix.Data.Bases
 				}			}
 			// The whole table is sent in one call. If the call throws, the AcceptChanges loop is
 			// never reached and the entities keep their Added state.
-			bulkCopy.WriteToServer(workTable);
+			try
+			{
+				bulkCopy.WriteToServer(workTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// Changes are accepted only after the server write succeeds, so an entity is not
 			// marked as saved before its row has been written.
