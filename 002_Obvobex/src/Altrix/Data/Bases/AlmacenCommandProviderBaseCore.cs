@@ -654,7 +654,14 @@ namespace Obvobex.Altrix.Data.Bases
 
 			// If WriteToServer throws, the loop below never runs, so the entities keep their Added
 			// state and can be retried.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 
 			// Changes are accepted only after the copy succeeds, and only for the same Added
 			// entities that were written.
