@@ -628,7 +628,14 @@ namespace Obvobex.Altrix.Data.Bases
 					dataTable.Rows.Add(dataRow);
 				}
 			}
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			// AcceptChanges runs only after WriteToServer returns. If the copy throws, the
 			// entities stay in the Added state and can be sent again.
 			foreach(Obvobex.Altrix.Model.AlmacenNodo entity in entities)
