@@ -243,7 +243,15 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			// All new rows go in one call; with an empty list or no Added entities an empty table
 			// is sent and nothing is written.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				// Closes the connection only when the copy opened it itself.
+				bulkCopy.Close();
+			}
 			
 			// State is accepted only after WriteToServer returned, so if the copy throws, every
 			// entity is still Added and the list can be sent again.
