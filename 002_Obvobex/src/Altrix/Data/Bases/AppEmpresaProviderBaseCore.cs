@@ -666,7 +666,14 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			// The write runs before any entity is accepted, so if it throws, the entities keep
 			// their Added state and can be tried again.
-			bulkCopy.WriteToServer(userTable);
+			try
+			{
+				bulkCopy.WriteToServer(userTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			foreach (AppEmpresa entity in entities)
 			{
