@@ -500,7 +500,14 @@ namespace Obvobex.Altrix.Data.Bases
 
 			}
             // write the data in the "dataTable"
-            bulkCopy.WriteToServer(dataTable);			
+            try
+            {
+                bulkCopy.WriteToServer(dataTable);			
+            }
+            finally
+            {
+                bulkCopy.Close();
+            }
 
 			// The state is accepted only after WriteToServer succeeds. If the copy throws, the
 			// entities stay Added, so they can be retried.
