@@ -698,7 +698,11 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 			// AcceptChanges runs only after the write succeeds, so if WriteToServer throws, the
 			// entities stay in the Added state and can be retried.
-			bulkData.WriteToServer(data);
+			try {
+				bulkData.WriteToServer(data);
+			} finally {
+				bulkData.Close();
+			}
 			
 			foreach(Archivo entity in entities) {
 				if (entity.EntityState == EntityState.Added) {
