@@ -720,7 +720,14 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			#region Send to Database
 			
-			copy.WriteToServer(dataTable);
+			try
+			{
+				copy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				copy.Close();
+			}
 			
 			#endregion
 			
