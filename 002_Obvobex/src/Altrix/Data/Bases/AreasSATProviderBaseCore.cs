@@ -625,7 +625,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 			
 			//Write it to the destination
-			copy.WriteToServer(table);
+			try
+			{
+				copy.WriteToServer(table);
+			}
+			finally
+			{
+				((IDisposable)copy).Dispose();
+			}
 			
 			// Changes are accepted only after WriteToServer has returned, so if the copy throws,
 			// the entities stay in the Added state.
