@@ -703,7 +703,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 
 			// Perform the BulkCopy import
-			bulkCopy.WriteToServer(dt);
+			try
+			{
+				bulkCopy.WriteToServer(dt);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// Runs only after WriteToServer returns. If the copy throws, every entity stays in the
 			// Added state, so the same list can be sent again.
