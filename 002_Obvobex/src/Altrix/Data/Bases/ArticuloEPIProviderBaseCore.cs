@@ -657,7 +657,14 @@ namespace Obvobex.Altrix.Data.Bases
 				schema.Rows.Add(row);
 			}
 			
-			bulkCopy.WriteToServer(schema);
+			try
+			{
+				bulkCopy.WriteToServer(schema);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// Added entities are marked unchanged only after WriteToServer returns. If it throws,
 			// they stay Added and can be sent again.
