@@ -1315,7 +1315,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 			
 			// send the data to the server
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// mark the inserted entities as unchanged
 			foreach (Obvobex.Altrix.Model.ArticuloEmpresa entity in entities)
