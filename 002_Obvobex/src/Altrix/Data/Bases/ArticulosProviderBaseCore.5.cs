@@ -539,7 +539,14 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			// All collected rows are written in one operation. Without an open transaction, a
 			// failure part-way can leave earlier batches already committed.
-			sbc.WriteToServer(bulkData);
+			try
+			{
+				sbc.WriteToServer(bulkData);
+			}
+			finally
+			{
+				sbc.Close();
+			}
 			
 			
 
