@@ -691,7 +691,14 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			// If the write throws, the loop below never runs, so the entities stay in the Added
 			// state and can be sent again.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 
 			// State is reset only after the server accepted the whole table, and only for the rows
 			// that were actually sent.
