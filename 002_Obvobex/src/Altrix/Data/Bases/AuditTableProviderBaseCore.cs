@@ -743,7 +743,14 @@ namespace Obvobex.Altrix.Data.Bases
 			// Runs on the open transaction's connection when one is given, so the rows commit or
 			// roll back with it; otherwise SqlBulkCopy opens its own connection from
 			// ConnectionString.
-			bulkcopy.WriteToServer(bulkdata);
+			try
+			{
+				bulkcopy.WriteToServer(bulkdata);
+			}
+			finally
+			{
+				bulkcopy.Close();
+			}
 			
 			// AcceptChanges runs only after WriteToServer returns, so if the copy fails the
 			// entities keep the Added state and can be sent again.
