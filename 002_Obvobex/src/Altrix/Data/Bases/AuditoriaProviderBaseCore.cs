@@ -1089,7 +1089,14 @@ namespace Obvobex.Altrix.Data.Bases
 			// WriteToServer sends every added row in one batch; with CheckConstraints, one row
 			// that breaks a constraint fails the whole copy, and then no entity is marked as
 			// accepted.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// States are accepted only after the copy succeeds, so a failed write leaves the
 			// entities still marked as Added for a retry.
