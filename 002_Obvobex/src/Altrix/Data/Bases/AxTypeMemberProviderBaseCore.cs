@@ -760,7 +760,14 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			// If WriteToServer throws, the loop below never runs and the entities stay in the
 			// Added state.
-			sqlBulkCopy.WriteToServer(table);	
+			try
+			{
+				sqlBulkCopy.WriteToServer(table);	
+			}
+			finally
+			{
+				sqlBulkCopy.Close();
+			}
 			
 			foreach (AxTypeMember entity in entities)
 			{
