@@ -1405,7 +1405,14 @@ namespace Obvobex.Altrix.Data.Bases
 		
 			// Custom fields are not part of the DataTable, so a bulk insert leaves them at their
 			// database defaults.
-			sbc.WriteToServer(dt);
+			try
+			{
+				sbc.WriteToServer(dt);
+			}
+			finally
+			{
+				sbc.Close();
+			}
 
 			// Mark the bulk inserted entities as unchanged.
 			foreach (AxType c in entities)
