@@ -751,7 +751,10 @@ namespace Obvobex.Altrix.Data.Bases
 			// accept all changes
 			foreach (Obvobex.Altrix.Model.Bancos entity1 in entities)
 				if (entity1.EntityState == Obvobex.Altrix.Model.EntityState.Added)
+				{
+					entity1.OriginalIdBanco = entity1.IdBanco;
 					entity1.AcceptChanges();
+				}
 		}
 		#endregion
 		
