@@ -635,7 +635,14 @@ namespace Obvobex.Altrix.Data.Bases
 					dataTable.Rows.Add(row);
 				}
 			}
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 
 			// Only entities still in the Added state are marked unchanged, so the set matches the
 			// rows that were copied. This runs only after WriteToServer returns; if the copy
