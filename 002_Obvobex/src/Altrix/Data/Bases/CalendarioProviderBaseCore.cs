@@ -1669,7 +1669,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 			
 			// write the dataTable to the database
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// once inserted update the state of the entities
 			foreach (Calendario entity in entities)
