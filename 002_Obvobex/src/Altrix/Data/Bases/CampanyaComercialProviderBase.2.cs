@@ -572,7 +572,14 @@ namespace Obvobex.Altrix.Data.Bases
 				dataTable.Rows.Add(row);
 			}
 
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 
 			// States are accepted only after WriteToServer returns, so if the copy throws,
 			// entities stay Added and can be retried.
