@@ -683,7 +683,14 @@ namespace Obvobex.Altrix.Data.Bases
 
 			// The write happens before any entity is marked unchanged. If it throws, the entities
 			// stay Added and can be sent again.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			#region Release Added flag on all records in entities
 			// After a successful write, only the entities that were just copied have their Added
