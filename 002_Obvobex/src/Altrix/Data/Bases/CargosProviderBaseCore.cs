@@ -741,7 +741,14 @@ namespace Obvobex.Altrix.Data.Bases
 		}
 
 		// All selected rows are sent in one operation, with a 360-second timeout.
-		bulkCopy.WriteToServer(dataTable);
+		try
+		{
+			bulkCopy.WriteToServer(dataTable);
+		}
+		finally
+		{
+			bulkCopy.Close();
+		}
 		
 		// accept changes
 		foreach (Obvobex.Altrix.Model.Cargos entity in entities)
