@@ -456,7 +456,14 @@ namespace Obvobex.Altrix.Data.Bases
 				}
 			}
 			
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// The entities are marked as saved only after WriteToServer returns, so a failed copy
 			// leaves them in the Added state for a retry.
