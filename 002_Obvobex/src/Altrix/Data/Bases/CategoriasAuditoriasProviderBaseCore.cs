@@ -328,7 +328,16 @@ namespace Obvobex.Altrix.Data.Bases
 				dataTable.Rows.Add(row);
 			}		
 			
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				// Close releases a connection the bulk copy opened itself; a connection supplied
+				// by a transaction manager is left open.
+				bulkCopy.Close();
+			}
 			
 			// Changes are accepted only after WriteToServer returns, so if the copy throws, the
 			// entities stay in the Added state and can be retried.
