@@ -520,6 +520,9 @@ namespace Obvobex.Altrix.Data.Bases
 				bulkCopy = new System.Data.SqlClient.SqlBulkCopy(_connectionString, System.Data.SqlClient.SqlBulkCopyOptions.CheckConstraints);
 			}
 			
+			try
+			{
+			
 					// Set the timeout to a larger value so we don't timeout on large inserts
 				bulkCopy.BulkCopyTimeout = 360;
 				
@@ -578,6 +581,11 @@ namespace Obvobex.Altrix.Data.Bases
 					if (entity.EntityState == EntityState.Added)
 						entity.AcceptChanges();
 				}
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			#endregion
 		}
 	
