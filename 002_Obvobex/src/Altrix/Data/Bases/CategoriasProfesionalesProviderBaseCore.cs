@@ -918,8 +918,8 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			// A deleted parent is written only after its children have been saved or deleted, so
 			// rows that reference this category are dealt with before the category row itself is
-			// removed. With any other save type, a deleted parent is never saved here.
-			if (entity.IsDeleted && deepSaveType == DeepSaveType.IncludeChildren)
+			// removed. This applies with every save type.
+			if (entity.IsDeleted)
 			{
 				this.Save(transactionManager, entity);	// Save Parent After SubType	
 			}	
