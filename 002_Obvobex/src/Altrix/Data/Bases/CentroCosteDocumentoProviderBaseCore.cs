@@ -967,7 +967,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 			
 			// All rows go in a single WriteToServer call.
-			bulkCopy.WriteToServer(bulkData);
+			try
+			{
+				bulkCopy.WriteToServer(bulkData);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			// Entities are marked unchanged only after WriteToServer returns. If the copy throws,
 			// they stay Added and can be retried.
 			foreach (Obvobex.Altrix.Model.CentroCosteDocumento entity in entities)
