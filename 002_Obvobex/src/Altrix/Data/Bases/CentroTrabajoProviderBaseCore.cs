@@ -854,7 +854,16 @@ namespace Obvobex.Altrix.Data.Bases
 				}
 			}
 
-			bulkCopy.WriteToServer(ds);
+			try
+			{
+				bulkCopy.WriteToServer(ds);
+			}
+			finally
+			{
+				// Close releases only the connection the bulk copy opened itself; a connection
+				// supplied by the transaction manager stays open.
+				bulkCopy.Close();
+			}
 			
 
 			//
