@@ -640,7 +640,14 @@ namespace Obvobex.Altrix.Data.Bases
 					dataTable.Rows.Add(row);
 				}
 			}
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			// Entities are marked unchanged only after WriteToServer returns. If the copy throws,
 			// they all stay in the Added state.
 			foreach (Obvobex.Altrix.Model.CentrosProductivosDelegacion entity in entities)
