@@ -876,7 +876,14 @@ namespace Obvobex.Altrix.Data.Bases
 			#endregion
 			
 			// Write from the source to the destination.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			// AcceptChanges runs only after WriteToServer succeeds, so on failure the entities
 			// stay Added and can be retried.
 			foreach (CentrosProductivos entity in entities)
