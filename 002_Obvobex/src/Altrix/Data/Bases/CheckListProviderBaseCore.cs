@@ -790,7 +790,14 @@ namespace Obvobex.Altrix.Data.Bases
 
             // Entities are marked accepted only after WriteToServer returns, so a failed copy
             // leaves them still in the Added state.
-            bulkCopy.WriteToServer(dataTable);
+            try
+            {
+                bulkCopy.WriteToServer(dataTable);
+            }
+            finally
+            {
+                bulkCopy.Close();
+            }
 
             // accept changes for each row that was modified.
             foreach (CheckList currentEntity in entities)
