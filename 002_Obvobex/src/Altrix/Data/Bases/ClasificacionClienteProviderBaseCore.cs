@@ -544,7 +544,14 @@ public class ClasificacionClienteProviderBaseCore : EntityProviderBase<Obvobex.A
 			
 			// All added rows go to the server in one call. If it throws, the loop below never runs
 			// and the entities stay Added.
-			bulkCopy.WriteToServer(_internalDataTable);
+			try
+			{
+				bulkCopy.WriteToServer(_internalDataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// States are accepted only after the write succeeded, so a failed copy leaves the
 			// entities eligible for a retry.
