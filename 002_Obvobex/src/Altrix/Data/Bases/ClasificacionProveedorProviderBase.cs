@@ -545,7 +545,14 @@ namespace Obvobex.Altrix.Data.Bases
 				}
 			}
 			
-			sqlBulkCopy.WriteToServer(table);
+			try
+			{
+				sqlBulkCopy.WriteToServer(table);
+			}
+			finally
+			{
+				sqlBulkCopy.Close();
+			}
 			
 			// Changes are accepted only after WriteToServer returns. If the copy throws, the
 			// entities stay in the Added state.
