@@ -50,6 +50,8 @@ namespace Obvobex.Altrix.Data.Bases
 				bc = new SqlBulkCopy(_connectionString, SqlBulkCopyOptions.CheckConstraints);
 			}
 			
+			try
+			{
 			// The timeout is in seconds, so 360 gives the server six minutes to take the whole
 			// write before WriteToServer throws. A value of 0 would remove the limit.
 			bc.BulkCopyTimeout = 360;
@@ -596,6 +598,11 @@ namespace Obvobex.Altrix.Data.Bases
 					// which avoids inserting them twice.
 					entity.AcceptChanges();
 				}
+			}
+			}
+			finally
+			{
+				bc.Close();
 			}
 		}
 		#endregion
