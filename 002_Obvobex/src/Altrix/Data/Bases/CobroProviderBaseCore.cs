@@ -889,7 +889,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 			// All rows are sent in one WriteToServer call; if it throws, the entities keep their
 			// Added state because the loop below is not reached.
-			bulkcopy.WriteToServer(table);
+			try
+			{
+				bulkcopy.WriteToServer(table);
+			}
+			finally
+			{
+				bulkcopy.Close();
+			}
 			// Marks the copied entities as unchanged so a later Save does not insert them a second
 			// time.
 			foreach (Cobro entity in entities)
