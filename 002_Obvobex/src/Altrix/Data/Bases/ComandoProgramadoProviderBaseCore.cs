@@ -640,7 +640,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 	
 			// Write from the source to the destination.
-			bulkCopy.WriteToServer(schemaTable);
+			try
+			{
+				bulkCopy.WriteToServer(schemaTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// Added entities are marked unchanged only after WriteToServer returns. If the copy
 			// throws, every entity keeps its Added state.
