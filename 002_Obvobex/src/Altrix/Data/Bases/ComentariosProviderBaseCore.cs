@@ -706,7 +706,14 @@ namespace Obvobex.Altrix.Data.Bases
 
 			// All rows go in one WriteToServer call. If it throws, no entity is accepted, so every
 			// entity stays Added and can be retried.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// postprocessing
 			
