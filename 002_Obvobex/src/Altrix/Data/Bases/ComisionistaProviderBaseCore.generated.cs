@@ -873,7 +873,14 @@ namespace Obvobex.Altrix.Data.Bases
 	
 	        // Rows are written in one call; if it throws, none of the entities below are marked
 	        // unchanged.
-	        bulkCopy.WriteToServer(dataTable);
+	        try
+	        {
+	        	bulkCopy.WriteToServer(dataTable);
+	        }
+	        finally
+	        {
+	        	bulkCopy.Close();
+	        }
 			// Marks copied entities as unchanged only after the write succeeds, so a second call
 			// does not copy them again.
 			foreach(Obvobex.Altrix.Model.Comisionista entity in entities)
