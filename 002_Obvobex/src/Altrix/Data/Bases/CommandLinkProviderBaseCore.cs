@@ -597,7 +597,16 @@ namespace Obvobex.Altrix.Data.Bases
 
 			// If WriteToServer throws, no entity is accepted, so the list still shows the rows as
 			// Added.
-			bulkCopy.WriteToServer(dataTable);	
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				// Closing releases the copy and any connection it opened from the connection
+				// string; a connection supplied by the transaction manager stays open.
+				((IDisposable)bulkCopy).Dispose();
+			}
 
 			foreach (Obvobex.Altrix.Model.CommandLink entity in entities)
 			{
