@@ -661,7 +661,14 @@ namespace Obvobex.Altrix.Data.Bases
             }
             
 			// send it to the server for bulk processing
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
             
 			// accept the entities sent in
 			foreach(Obvobex.Altrix.Model.Comunicaciones entity in entities)
