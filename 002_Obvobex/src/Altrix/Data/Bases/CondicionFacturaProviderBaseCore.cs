@@ -502,9 +502,9 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			foreach (CondicionFactura entity in entities)
 			{
-				// Only entities in the Changed state are copied. Entities in any other state are
+				// Only entities in the Added state are copied. Entities in any other state are
 				// skipped both here and in the AcceptChanges pass below.
-				if (entity.EntityState == EntityState.Changed)
+				if (entity.EntityState == EntityState.Added)
 				{
 					dataRow = dataTable.NewRow();
 					dataRow["IdCondicionFactura"] = entity.IdCondicionFactura;
@@ -515,12 +515,19 @@ namespace Obvobex.Altrix.Data.Bases
 			} // foreach
 			
 			// AcceptChanges below runs only if this call returns. If the copy throws, every entity
-			// keeps its Changed state.
-			bulkCopy.WriteToServer(dataTable);
+			// keeps its Added state.
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			//Commit all updates in the DataSet.
 			foreach (CondicionFactura entity in entities)
-				if (entity.EntityState == EntityState.Changed)
+				if (entity.EntityState == EntityState.Added)
 					entity.AcceptChanges();
 					
 					
