@@ -610,7 +610,14 @@ namespace Obvobex.Altrix.Data.Bases
 					dataTable.Rows.Add(dataRow);
 				}
 			}
-			sqlBulkCopy.WriteToServer(dataTable);
+			try
+			{
+				sqlBulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				sqlBulkCopy.Close();
+			}
 			
 			foreach (Obvobex.Altrix.Model.ContactoProyecto entity in entities)
 			{
