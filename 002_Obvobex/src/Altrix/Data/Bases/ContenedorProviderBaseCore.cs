@@ -1066,7 +1066,14 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			// The entities are marked unchanged only after WriteToServer has returned. If the copy
 			// fails, every entity keeps its Added state and can be retried.
-			bulkCopy.WriteToServer(dummyDataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dummyDataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			foreach(Contenedor entity in entities)
 			{
 				switch (entity.EntityState)
