@@ -625,7 +625,14 @@ namespace Obvobex.Altrix.Data.Bases
 			// All collected rows go to the server in one bulk operation. If it throws, the loop
 			// below never runs, so every entity stays in the Added state and the same list can be
 			// passed in again.
-			bulkCopy.WriteToServer(dt);
+			try
+			{
+				bulkCopy.WriteToServer(dt);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// Entities are marked saved only after WriteToServer returns, and only those that were
 			// Added, which are exactly the ones copied above. Inside a caller's transaction this
