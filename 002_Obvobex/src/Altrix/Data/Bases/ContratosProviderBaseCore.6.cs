@@ -661,7 +661,14 @@ namespace Obvobex.Altrix.Data.Bases
 			// not reached, so every entity keeps its Added state and the whole batch can be
 			// retried. Inside a caller's transaction, whether the rows persist depends on how that
 			// transaction ends.
-			bulkCopy.WriteToServer(table);
+			try
+			{
+				bulkCopy.WriteToServer(table);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 
 			// Entity states are reset only after the write has succeeded. Doing this earlier would
 			// mark contracts as saved even when the insert failed.
