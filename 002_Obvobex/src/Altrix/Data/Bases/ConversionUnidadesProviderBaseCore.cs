@@ -615,7 +615,14 @@ namespace Obvobex.Altrix.Data.Bases
             #endregion
 
             // write the data in the "dataTable"
-            bulkCopy.WriteToServer(table);
+            try
+            {
+                bulkCopy.WriteToServer(table);
+            }
+            finally
+            {
+                bulkCopy.Close();
+            }
 			
 			#endregion
 
