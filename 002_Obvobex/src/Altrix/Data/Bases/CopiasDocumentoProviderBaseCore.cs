@@ -511,7 +511,14 @@ namespace Obvobex.Altrix.Data.Bases
 				}
 			}
 			//Write the rows in the DataTable to the destination table in SQL Server.
-			bulkcopy.WriteToServer(dataTable);
+			try
+			{
+				bulkcopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkcopy.Close();
+			}
 			
 			// States are accepted only after WriteToServer returns. If the copy throws, the
 			// entities stay Added and can be sent again.
