@@ -654,7 +654,14 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			// If WriteToServer throws, the loop below never runs, so no entity is marked clean and
 			// the whole list can be retried.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// AcceptChanges runs only after a successful copy, and only for the rows that were
 			// sent. Testing the Added state again picks exactly the rows that were written above.
