@@ -1170,7 +1170,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 
             // sends the data to the database here...
-            bulkCopy.WriteToServer(dataTable);
+            try
+            {
+                bulkCopy.WriteToServer(dataTable);
+            }
+            finally
+            {
+                bulkCopy.Close();
+            }
 
 			// Entities are marked unchanged only after WriteToServer returns. If it throws, they
 			// stay Added and can be sent again.
