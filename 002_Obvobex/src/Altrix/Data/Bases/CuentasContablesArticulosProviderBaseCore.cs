@@ -562,7 +562,14 @@ namespace Obvobex.Altrix.Data.Bases
                 }
             }
             // If WriteToServer throws, none of the entities are marked as accepted.
-            bulkCopy.WriteToServer(table);
+            try
+            {
+                bulkCopy.WriteToServer(table);
+            }
+            finally
+            {
+                bulkCopy.Close();
+            }
             foreach(CuentasContablesArticulos entity in entities)
             {
                 // Entities are marked unchanged only after the whole write has succeeded.
