@@ -670,7 +670,14 @@ c.SuppressEntityEvents = false;
 			
 			// Rows are written only here, in one call. An exception leaves every entity still
 			// marked Added, so the list can be sent again.
-			bulkCopy.WriteToServer(table);
+			try
+			{
+				bulkCopy.WriteToServer(table);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// Reset all the CuentasContablesGenericas objects so they can be reused...
 			foreach (CuentasContablesGenericas c2 in entities)
