@@ -776,7 +776,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 			
 			// Finally write to server
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			// Entities are marked unchanged only after WriteToServer returns. If the write throws,
 			// they stay Added and can be sent again.
 			foreach (DUA entity in entities)
