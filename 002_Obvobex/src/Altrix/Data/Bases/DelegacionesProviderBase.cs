@@ -554,7 +554,14 @@ namespace Obvobex.Altrix.Data.Bases
 
 			// If WriteToServer throws, the loop below never runs, and every entity stays in the
 			// Added state.
-			bulkCopy.WriteToServer(database);
+			try
+			{
+				bulkCopy.WriteToServer(database);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 		
 			// Added entities are marked unchanged only after the whole batch is written.
 			foreach(Obvobex.Altrix.Model.Delegaciones entity in entities)
