@@ -581,7 +581,7 @@ namespace Obvobex.Altrix.Data.Bases
             	// provider's DeepLoad, in the order transactionManager, collection, deep,
             	// deepLoadType, childTypes, innerList. That order must match the DeepLoadHandle
             	// signature or the call fails at run time.
-            	pair.Key.DynamicInvoke(pair.Value);
+            	pair.Key.DynamicInvoke((object[])pair.Value);
 			}
 
 			deepHandles = null;
@@ -735,7 +735,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 			
 			// Insert the data into the database 
-			bulkCopy.WriteToServer(data);
+			try
+			{
+				bulkCopy.WriteToServer(data);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// States are accepted only after WriteToServer returns. If the copy throws, every
 			// entity stays Added and the list can be sent again.
@@ -1698,7 +1705,7 @@ namespace Obvobex.Altrix.Data.Bases
             	// before children that point to it are inserted. If the parent is marked deleted,
             	// it is saved after this loop, so its children are removed before the parent row
             	// they refer to.
-            	pair.Key.DynamicInvoke(pair.Value);
+            	pair.Key.DynamicInvoke((object[])pair.Value);
 			}
 
 			// Save object if marked for deleted.  
