@@ -709,7 +709,14 @@ namespace Obvobex.Altrix.Data.Bases
 				}
 			}
 			// If the write throws, no entity is accepted and all stay marked as added.
-			bulkCopy.WriteToServer(dt);							
+			try
+			{
+				bulkCopy.WriteToServer(dt);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			// Only after a successful write are the copied entities marked unchanged, so a second
 			// bulk insert does not send them again.
 			foreach (DetalleMedicados entity in entities)
