@@ -931,7 +931,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 			
 			// Load DataTable into database
-			bulkCopy.WriteToServer(tbl);
+			try
+			{
+				bulkCopy.WriteToServer(tbl);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			foreach(Obvobex.Altrix.Model.DocumentoOffice entity in entities)
 			{
