@@ -716,7 +716,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 			
 			//give the bulkCopy access to the data
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// Set the item to 'unchanged' so that 
 			// no attempt to persist these items will be made when 'update' is called.
