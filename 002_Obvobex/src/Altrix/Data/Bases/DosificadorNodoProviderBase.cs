@@ -595,7 +595,14 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			// All selected rows are sent in one WriteToServer call. A constraint or key violation
 			// fails that call.
-			bulkCopy.WriteToServer(dt);
+			try
+			{
+				bulkCopy.WriteToServer(dt);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			#endregion
 			
 			// Reset backup private variables to current values.
