@@ -654,7 +654,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 			
 			// All selected rows are sent in one WriteToServer call with a 360-second timeout.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// AcceptChanges runs only after WriteToServer returns. If the copy throws, the
 			// entities stay Added and the same list can be sent again.
