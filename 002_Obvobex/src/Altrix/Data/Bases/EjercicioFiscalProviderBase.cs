@@ -565,7 +565,14 @@ namespace Obvobex.Altrix.Data.Bases
 				
 			// Entities are marked as saved only after the write succeeds. If WriteToServer throws,
 			// they keep their Added state and can be retried.
-			bulkCopy.WriteToServer(dt);
+			try
+			{
+				bulkCopy.WriteToServer(dt);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			enumerator = entities.GetEnumerator();
 			
