@@ -402,7 +402,14 @@ namespace Obvobex.Altrix.Data.Bases
 				}
 			}
 
-			sqlBulkCopy.WriteToServer(dataTable);
+			try
+			{
+				sqlBulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				sqlBulkCopy.Close();
+			}
 
 			// MarkAsOld
 			foreach (Empleados entity in entities)
