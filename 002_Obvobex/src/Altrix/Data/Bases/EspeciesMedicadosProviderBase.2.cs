@@ -702,7 +702,14 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			// All Added rows go to the server in one WriteToServer call; with an empty list or no
 			// Added entities the table has no rows.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// Entities are marked accepted only after WriteToServer returns, so if the copy throws
 			// they keep their Added state and can be sent again.
