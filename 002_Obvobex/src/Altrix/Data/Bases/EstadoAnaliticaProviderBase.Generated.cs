@@ -574,7 +574,14 @@ namespace Obvobex.Altrix.Data.Bases
 				
 			// The whole table is sent in one WriteToServer call. If it throws, the loop below does
 			// not run and the entities stay in the Added state.
-			sqlBulkCopy.WriteToServer(dataTable);
+			try
+			{
+				sqlBulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				sqlBulkCopy.Close();
+			}
 			#endregion
 
 			#region Accept Changes
