@@ -665,7 +665,14 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			// All selected rows go to the server in one call; if it fails, an exception leaves
 			// every entity in its Added state.
-			bulkInsert.WriteToServer(dataTable);
+			try
+			{
+				bulkInsert.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkInsert.Close();
+			}
 			
 			// Entities are marked unchanged only after the copy succeeded, so a failed copy can be
 			// retried with the same list.
