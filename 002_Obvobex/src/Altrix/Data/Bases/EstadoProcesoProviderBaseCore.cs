@@ -536,7 +536,14 @@ namespace Obvobex.Altrix.Data.Bases
 					table.Rows.Add(row);
 				}
 			}
-			bulkCopy.WriteToServer(table);
+			try
+			{
+				bulkCopy.WriteToServer(table);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			// States are accepted only after WriteToServer returns. If the copy throws, every
 			// entity keeps its Added state and can be retried.
 			foreach (EstadoProceso entity in entities)
