@@ -631,7 +631,14 @@ namespace Obvobex.Altrix.Data.Bases
                 }
 			}
                        
-            bulkCopy.WriteToServer(myDataTable);
+            try
+            {
+                bulkCopy.WriteToServer(myDataTable);
+            }
+            finally
+            {
+                bulkCopy.Close();
+            }
             
             // a separate loop for accepting changes related to the bulkCopy method
 		    foreach(ExpedicionBarco entity in entities) 
