@@ -933,7 +933,14 @@ namespace Obvobex.Altrix.Data.Bases
 
 			#endregion	
 		
-			bulkCopy.WriteToServer(table);
+			try
+			{
+				bulkCopy.WriteToServer(table);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 
 			// AcceptChanges runs only after WriteToServer returns. If the copy throws, the
 			// entities stay in the Added state and can be sent again.
