@@ -2267,7 +2267,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 			
 			// If the table has no rows, nothing is written.
-			copyObject.WriteToServer(table);
+			try
+			{
+				copyObject.WriteToServer(table);
+			}
+			finally
+			{
+				copyObject.Close();
+			}
 			// Entities are accepted only after the whole copy succeeds. If WriteToServer throws,
 			// every entity stays Added.
 			foreach (Facturas entity in entities)
