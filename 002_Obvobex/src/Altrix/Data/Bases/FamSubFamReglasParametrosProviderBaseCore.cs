@@ -734,7 +734,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 
 			// write the data in the "dataTable"
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// Entities are marked unchanged only after WriteToServer returns. If the copy throws,
 			// they all keep the Added state and can be retried.
