@@ -632,7 +632,14 @@ namespace Obvobex.Altrix.Data.Bases
 
 			// All rows go to the server in one call. If it throws, the loop below does not run, so
 			// every entity stays in the Added state.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			foreach (FamiliaNC entity in entities)
 			{
