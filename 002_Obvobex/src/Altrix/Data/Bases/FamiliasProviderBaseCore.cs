@@ -846,7 +846,14 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			// All selected rows are sent in one call. If it throws, the loop below never runs and
 			// the entities stay in the Added state.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// Accepting changes only after a successful write keeps a retry from skipping rows
 			// that were never stored. Once accepted, a second BulkInsert on the same list does not
