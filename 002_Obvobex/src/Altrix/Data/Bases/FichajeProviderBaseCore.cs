@@ -767,7 +767,14 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			// The whole set is sent in one WriteToServer call. If it fails, no entity has
 			// AcceptChanges run on it, so they all remain Added.
-			bc.WriteToServer(dt);
+			try
+			{
+				bc.WriteToServer(dt);
+			}
+			finally
+			{
+				bc.Close();
+			}
 			
 			foreach(Obvobex.Altrix.Model.Fichaje entity in entities)
 			{
