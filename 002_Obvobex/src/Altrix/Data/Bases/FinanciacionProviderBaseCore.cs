@@ -534,6 +534,8 @@ namespace Obvobex.Altrix.Data.Bases
 				copy = new SqlBulkCopy(_connectionString, SqlBulkCopyOptions.CheckConstraints);
 			}
 		
+			try
+			{
 			//bulk insert timeout
 			copy.BulkCopyTimeout = 360;
 		
@@ -591,6 +593,11 @@ namespace Obvobex.Altrix.Data.Bases
 				{
 					entity.AcceptChanges();
 				}
+			}
+			}
+			finally
+			{
+				copy.Close();
 			}
 		}
 		#endregion 
