@@ -844,7 +844,14 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			// All collected rows go to the server in one call. If it throws, no entity below is
 			// accepted and all stay Added, so a retry sends them again.
-			bulkCopy.WriteToServer(dt);
+			try
+			{
+				bulkCopy.WriteToServer(dt);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 
 			// Entities are accepted only after the write succeeds. The state check repeats the
 			// filter used when the rows were built.
