@@ -798,7 +798,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 			
 			// Write from the source to the destination
-			bulkCopy.WriteToServer(table);
+			try
+			{
+				bulkCopy.WriteToServer(table);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 
 			// Added entities are marked unchanged only after WriteToServer returns. If the copy
 			// throws, they stay Added and can be sent again.
