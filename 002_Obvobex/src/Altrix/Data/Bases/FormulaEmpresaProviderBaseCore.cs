@@ -769,7 +769,14 @@ namespace Obvobex.Altrix.Data.Bases
                     dataTable.Rows.Add(dataRow);
                 }
             }
-            sqlBulkCopy.WriteToServer(dataTable);
+            try
+            {
+                sqlBulkCopy.WriteToServer(dataTable);
+            }
+            finally
+            {
+                sqlBulkCopy.Close();
+            }
             // AcceptChanges runs only after WriteToServer returns. If the copy throws, every
             // entity keeps its Added state and can be sent again.
             foreach (FormulaEmpresa entity in entities)
