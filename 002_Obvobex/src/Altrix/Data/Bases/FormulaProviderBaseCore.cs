@@ -1794,7 +1794,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 			
 			// Perform the BulkInsert
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			
 			
@@ -2557,12 +2564,15 @@ namespace Obvobex.Altrix.Data.Bases
 				foreach(Obvobex.Altrix.Model.FormulaEmpresa child in entity.FormulaEmpresaCollection)
 				{
 
-					// FormulaEmpresa has no fallback to the root key. A child without
-					// IdSysFormulaSource keeps whatever IdSysFormula it already had, which a new
-					// child may not have set.
+					// A child without IdSysFormulaSource is attached to the root, as in the other
+					// collections.
 					if(child.IdSysFormulaSource != null)
 					{
 						child.IdSysFormula = child.IdSysFormulaSource.IdSysFormula;
+					}
+					else
+					{
+						child.IdSysFormula = entity.IdSysFormula;
 					}
 
 					// The customer key is refreshed from its Source as well, since FormulaEmpresa
