@@ -213,6 +213,8 @@ namespace Obvobex.Altrix.Data.Bases
 				bulkCopy = new SqlBulkCopy(_connectionString, SqlBulkCopyOptions.CheckConstraints);
 			}
 			
+			try
+			{
 			// Timeout is in seconds: 360 allows six minutes for the whole batch.
 			bulkCopy.BulkCopyTimeout = 360;
 			bulkCopy.DestinationTableName = "Formularios";
@@ -304,6 +306,11 @@ namespace Obvobex.Altrix.Data.Bases
 					continue;
 				
 				entity.AcceptChanges();
+			}
+			}
+			finally
+			{
+				bulkCopy.Close();
 			}
 		}
 
