@@ -503,7 +503,14 @@ namespace Obvobex.Altrix.Data.Bases
                     dt.Rows.Add(dr);
                 }
             }
-            bc.WriteToServer(dt);
+            try
+            {
+                bc.WriteToServer(dt);
+            }
+            finally
+            {
+                bc.Close();
+            }
 
             // Entities are marked unchanged only after WriteToServer returns. If the copy throws,
             // they stay in the Added state.
