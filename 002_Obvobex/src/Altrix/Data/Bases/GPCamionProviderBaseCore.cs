@@ -673,7 +673,14 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			// All rows go to the server in a single call. If it throws, the loop below does not
 			// run and the entities keep their Added state.
-			bulkData.WriteToServer(schemaTable);	
+			try
+			{
+				bulkData.WriteToServer(schemaTable);
+			}
+			finally
+			{
+				bulkData.Close();
+			}
 			
 			foreach (Obvobex.Altrix.Model.GPCamion entity in entities)
 			{
