@@ -607,7 +607,14 @@ namespace Obvobex.Altrix.Data.Bases
 				}
 			}
 			
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			foreach (Obvobex.Altrix.Model.GPComposicionOP entity in entities)
 			{
