@@ -1078,7 +1078,14 @@ namespace Obvobex.Altrix.Data.Bases
 
 			// All selected rows go in one copy. If it throws, the loop below does not run and the
 			// entities stay Added.
-			bulkCopy.WriteToServer(tbl);
+			try
+			{
+				bulkCopy.WriteToServer(tbl);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 
 			foreach (GPConductor entity in entities)
 			{
