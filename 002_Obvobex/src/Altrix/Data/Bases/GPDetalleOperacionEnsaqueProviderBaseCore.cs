@@ -814,6 +814,8 @@ namespace Obvobex.Altrix.Data.Bases
 				bulkCopy = new SqlBulkCopy(this.ConnectionString, SqlBulkCopyOptions.CheckConstraints);
 			}
 			
+			try
+			{
 			// The timeout is in seconds, so 360 gives the copy six minutes.
 			bulkCopy.BulkCopyTimeout = 360;
 			bulkCopy.DestinationTableName = "GPDetalleOperacionEnsaque";
@@ -879,6 +881,11 @@ namespace Obvobex.Altrix.Data.Bases
 
 				// All collected rows go in a single WriteToServer call.
 				bulkCopy.WriteToServer(table);
+			}
+			}
+			finally
+			{
+				bulkCopy.Close();
 			}
 			
 			// Entities are marked unchanged only after WriteToServer returns. If the copy throws,
