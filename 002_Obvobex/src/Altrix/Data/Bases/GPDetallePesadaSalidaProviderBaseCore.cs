@@ -679,7 +679,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 			// If WriteToServer throws, the second loop is never reached and the entities stay
 			// Added, so a retry sends them again.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// Entities are marked unchanged only after the whole batch has been written.
 			foreach (Obvobex.Altrix.Model.GPDetallePesadaSalida entity in entities)
