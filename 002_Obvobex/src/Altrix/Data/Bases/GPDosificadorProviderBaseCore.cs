@@ -1063,7 +1063,14 @@ namespace Obvobex.Altrix.Data.Bases
 			// CheckConstraints makes the server enforce check and foreign key constraints on this
 			// load. A violation fails the whole WriteToServer call, and no entity is marked
 			// accepted.
-			bulkCopy.WriteToServer(dt);
+			try
+			{
+				bulkCopy.WriteToServer(dt);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// Entities are marked accepted only after the server write succeeds, so a failed load
 			// leaves them still Added for a retry.
@@ -1332,11 +1339,15 @@ namespace Obvobex.Altrix.Data.Bases
 				// update each child parent id with the real parent id (mostly used on insert)
 				foreach (DosificadorNodo child in entity.DosificadorNodoCollection)
 				{
-					// Unlike the other collections, a child here with no source object keeps its
-					// own IdDosificador and is not given the root's key.
+					// As in the other collections, a child here with no source object is given
+					// the root's key.
 					if (child.IdDosificadorSource != null)
 					{
 						child.IdDosificador = child.IdDosificadorSource.IdDosificador;
+					}
+					else
+					{
+						child.IdDosificador = entity.IdDosificador;
 					}
 
 					// DosificadorNodo also carries a node key, so it is refreshed from its node
