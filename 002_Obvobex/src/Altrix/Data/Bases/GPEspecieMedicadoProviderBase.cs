@@ -703,7 +703,14 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			// All rows go in one call; if it fails, no entity has had AcceptChanges yet, so they
 			// all still show as Added.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 
 			//Once all entities are inserted, go through again and AcceptChanges
 			foreach (GPEspecieMedicado entity in entities)
