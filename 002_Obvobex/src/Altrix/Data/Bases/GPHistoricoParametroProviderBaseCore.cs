@@ -562,7 +562,14 @@ namespace Obvobex.Altrix.Data.Bases
 
 			// Custom fields are not part of the bulk table, so columns outside the four mapped
 			// ones get their server defaults.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 
 			// this will simply loop through each item and call AcceptChanged() method
 			foreach (GPHistoricoParametro entity in entities)
