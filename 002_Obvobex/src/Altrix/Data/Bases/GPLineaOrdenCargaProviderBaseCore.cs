@@ -1495,6 +1495,10 @@ namespace Obvobex.Altrix.Data.Bases
 				{
 					child.IdLineaOrdenCarga = child.IdLineaOrdenCargaSource.IdLineaOrdenCarga;
 				}
+				else
+				{
+					child.IdLineaOrdenCarga = entity.IdLineaOrdenCarga;
+				}
 				if(child.IdRecetaSource != null)
 				{
 					child.IdReceta = child.IdRecetaSource.IdReceta;
