@@ -675,7 +675,14 @@ namespace Obvobex.Altrix.Data.Bases
 			copier.ColumnMappings.Add("IdGPArticulo", "IdGPArticulo");
 
 			// perform the bulk insert operation
-			copier.WriteToServer(dt);
+			try
+			{
+				copier.WriteToServer(dt);
+			}
+			finally
+			{
+				copier.Close();
+			}
 			
 			
 			// Entities are marked as accepted only after WriteToServer returns. If the copy
@@ -907,12 +914,15 @@ namespace Obvobex.Altrix.Data.Bases
 				// update each child parent id with the real parent id (mostly used on insert)
 				foreach (Obvobex.Altrix.Model.GPEspecieMedicado child in entity.GPEspecieMedicadoCollection)
 				{
-					// Link rows without a loaded source object keep whatever IdSysArticulo and
-					// IdEspecie they already hold. Unlike compositions, they are not given this
-					// product's key.
+					// Link rows without a loaded article source are given this product's key, as
+					// compositions are. Without a loaded species source they keep their IdEspecie.
 					if(child.IdSysArticuloSource != null)
 					{
 						child.IdSysArticulo = child.IdSysArticuloSource.IdSysArticulo;
+					}
+					else
+					{
+						child.IdSysArticulo = entity.IdSysArticulo;
 					}
 					
 					if(child.IdEspecieSource != null)
