@@ -1341,7 +1341,14 @@ namespace Obvobex.Altrix.Data.Bases
 				row["IdLineaPedido"] = entity.IdLineaPedido == null ? DBNull.Value : (object)entity.IdLineaPedido;
 				table.Rows.Add(row);
 			}
-			bulkCopy.WriteToServer(table);
+			try
+			{
+				bulkCopy.WriteToServer(table);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// Entities are marked unchanged only after WriteToServer returns, so a failed copy
 			// leaves them Added and they can be retried.
