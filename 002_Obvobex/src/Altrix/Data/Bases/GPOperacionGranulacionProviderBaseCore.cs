@@ -1108,7 +1108,14 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			// All Added rows are sent in one WriteToServer call. If it throws, none of the
 			// entities below are marked as accepted.
-			bulk.WriteToServer(dataTable);			
+			try
+			{
+				bulk.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulk.Close();
+			}
 			
 			// The entities are marked accepted only after the copy succeeds, so a failed batch can
 			// be retried with the same list.
