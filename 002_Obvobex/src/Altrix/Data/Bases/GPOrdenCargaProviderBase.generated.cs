@@ -665,7 +665,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 
 			// perform the BulkCopy magic 
-			bc.WriteToServer(dataTable);
+			try
+			{
+				bc.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bc.Close();
+			}
 			// Only the entities that were copied are marked unchanged, and only after
 			// WriteToServer has returned without throwing.
 			foreach (Obvobex.Altrix.Model.GPOrdenCarga entity in entities)
