@@ -694,7 +694,14 @@ namespace Obvobex.Altrix.Data.Bases
 
 			// Everything goes in one WriteToServer call. If it fails, no entity is accepted,
 			// because AcceptChanges only runs afterwards.
-			bulkCopy.WriteToServer(dt);
+			try
+			{
+				bulkCopy.WriteToServer(dt);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
             
             // Entities become Unchanged only after a successful copy, so a retry after a failure
             // sends them again.
