@@ -755,7 +755,14 @@ namespace Obvobex.Altrix.Data.Bases
 
             // One write sends every added row; if it throws, no entity below is accepted and all
             // keep their Added state for a retry.
-            bulkCopy.WriteToServer(dataTable);
+            try
+            {
+                bulkCopy.WriteToServer(dataTable);
+            }
+            finally
+            {
+                bulkCopy.Close();
+            }
 
             // Once record is inserted into database, then only we should accept the changes.
             foreach (Obvobex.Altrix.Model.GPParametro entity in entities)
