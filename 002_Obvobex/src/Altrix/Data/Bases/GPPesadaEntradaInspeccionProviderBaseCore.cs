@@ -536,7 +536,14 @@ namespace Obvobex.Altrix.Data.Bases
 				
 			// Every Added row is sent in one call. If it throws, the loop below never runs, and
 			// all entities keep their Added state.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// Changes are accepted only after the write returns, so a failed copy leaves the
 			// entities ready to be retried.
