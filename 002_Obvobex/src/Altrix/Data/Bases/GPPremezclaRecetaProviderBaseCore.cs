@@ -405,7 +405,14 @@ namespace Obvobex.Altrix.Data.Bases
 				}
 			}
 
-			sqlBulkCopy.WriteToServer(dt);
+			try
+			{
+				sqlBulkCopy.WriteToServer(dt);
+			}
+			finally
+			{
+				sqlBulkCopy.Close();
+			}
 			foreach( GPPremezclaReceta entity in entities )
 			{
 				if(entity.EntityState == EntityState.Added)
