@@ -1448,7 +1448,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 			
 			// Custom fields are not part of the bulk copy; only the fixed columns are written.
-			bulkCopy.WriteToServer(table);
+			try
+			{
+				bulkCopy.WriteToServer(table);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 
 			// Entities are marked unchanged only after the copy succeeds; if WriteToServer throws
 			// they stay Added and can be retried.
