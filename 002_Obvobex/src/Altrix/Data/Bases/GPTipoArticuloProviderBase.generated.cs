@@ -668,7 +668,14 @@ namespace Obvobex.Altrix.Data.Bases
             }
             
             // An empty selection still calls WriteToServer with a table of zero rows.
-            bulk.WriteToServer(dt);
+            try
+            {
+                bulk.WriteToServer(dt);
+            }
+            finally
+            {
+                bulk.Close();
+            }
             
             // States are accepted only after the whole copy succeeds; if WriteToServer throws,
             // every entity stays Added and can be retried.
