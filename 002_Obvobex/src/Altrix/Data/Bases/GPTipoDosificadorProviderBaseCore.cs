@@ -494,7 +494,14 @@ namespace Obvobex.Altrix.Data.Bases
 				}				
 			}
 
-			bulkCopy.WriteToServer(dt);
+			try
+			{
+				bulkCopy.WriteToServer(dt);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// Changes are accepted only after WriteToServer returns, so if the copy throws, every
 			// entity stays in the Added state and can be sent again.
