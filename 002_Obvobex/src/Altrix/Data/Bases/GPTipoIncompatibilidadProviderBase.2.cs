@@ -498,7 +498,14 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			// Custom fields are not copied, so extra columns in the table must allow null or have
 			// defaults for the bulk insert to succeed.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// Entities are marked accepted only after WriteToServer returns, so a failed copy
 			// leaves them in the Added state and they can be tried again.
