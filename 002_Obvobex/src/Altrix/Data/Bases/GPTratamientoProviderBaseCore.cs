@@ -491,7 +491,14 @@ namespace Obvobex.Altrix.Data.Bases
 			bulkCopy.ColumnMappings.Add("Tratamiento", "Tratamiento");
 			bulkCopy.ColumnMappings.Add("Desactivado", "Desactivado");
 			bulkCopy.ColumnMappings.Add("ClaseTratamientoDosificador", "ClaseTratamientoDosificador");
-			bulkCopy.WriteToServer(table);
+			try
+			{
+				bulkCopy.WriteToServer(table);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
         	// AcceptChanges runs only after WriteToServer succeeds, so on failure the entities
         	// stay Added and can be retried.
         	foreach (Obvobex.Altrix.Model.GPTratamiento entity in entities)
