@@ -558,7 +558,14 @@ namespace Obvobex.Altrix.Data.Bases
 
 			// If this write throws, the loop below never runs and every entity stays in the Added
 			// state, so the same list can be passed again.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 
 			foreach (Obvobex.Altrix.Model.GUI entity in entities)
 			{
