@@ -1358,7 +1358,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 			
 			// send the rows to the server
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// mark the inserted entities as unchanged
 			foreach (GastoEmpleado entity in entities)
