@@ -524,6 +524,8 @@ namespace Obvobex.Altrix.Data.Bases
 				sqlBulkCopy = new SqlBulkCopy(this._connectionString, SqlBulkCopyOptions.CheckConstraints);
 			}
 
+			try
+			{
 			// Timeout in seconds: 360 gives six minutes before the copy is aborted.
 			sqlBulkCopy.BulkCopyTimeout = 360;
 
@@ -573,6 +575,11 @@ namespace Obvobex.Altrix.Data.Bases
 				{
 					entity.AcceptChanges();
 				}
+			}
+			}
+			finally
+			{
+				sqlBulkCopy.Close();
 			}
 		}
 		#endregion
