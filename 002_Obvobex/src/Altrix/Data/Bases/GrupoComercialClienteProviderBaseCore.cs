@@ -698,7 +698,15 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			// If WriteToServer throws, the second loop never runs, so no entity is marked
 			// accepted.
-			bulk.WriteToServer(dataTable);
+			try
+			{
+				bulk.WriteToServer(dataTable);
+			}
+			finally
+			{
+				// Close releases the connection only when the bulk copy opened it itself.
+				bulk.Close();
+			}
 			
 			//Reset changes on entities
 			foreach (GrupoComercialCliente entity in entities)
