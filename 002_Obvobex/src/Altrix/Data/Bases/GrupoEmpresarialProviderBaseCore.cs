@@ -555,7 +555,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 
 			// Perform the BulkInsert
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 
 			// Accept the modifications
 			foreach(GrupoEmpresarial entity in entities)
