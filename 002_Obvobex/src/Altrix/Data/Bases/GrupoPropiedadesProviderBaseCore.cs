@@ -615,7 +615,14 @@ namespace Obvobex.Altrix.Data.Bases
 
 			// Nothing is written to the server until this point, and entities are marked as saved
 			// only after the copy returns. A failed copy leaves them all Added.
-			sbc.WriteToServer(dataTable);
+			try
+			{
+				sbc.WriteToServer(dataTable);
+			}
+			finally
+			{
+				((IDisposable)sbc).Dispose();
+			}
 			// The entity list is walked a second time because AcceptChanges changes EntityState.
 			// Marking entities inside the first loop would change which ones the copy sends.
 			foreach (GrupoPropiedades entity in entities)
