@@ -859,7 +859,14 @@ namespace Obvobex.Altrix.Data.Bases
 					
 					// The whole table is sent in one call. If it throws, no entity reaches
 					// AcceptChanges and all of them stay Added for a retry.
-					bulkCopy.WriteToServer(table);
+					try
+					{
+						bulkCopy.WriteToServer(table);
+					}
+					finally
+					{
+						bulkCopy.Close();
+					}
 					
 					// Accept changes
 					foreach (HistoricoActivoNodo entity in entities)
