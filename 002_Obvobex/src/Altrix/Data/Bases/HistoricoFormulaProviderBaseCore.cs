@@ -969,7 +969,14 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			// All rows go to the server in a single WriteToServer call. If it throws, no entity
 			// has had AcceptChanges called, so the whole list remains in the Added state.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			foreach (HistoricoFormula entity in entities)
 			{
