@@ -1056,6 +1056,8 @@ namespace Obvobex.Altrix.Data.Bases
 				// during the copy, which it does not do by default.
 				bulkCopy = new SqlBulkCopy(_connectionString, SqlBulkCopyOptions.CheckConstraints);				
 			}
+			try
+			{
 			// The timeout is in seconds, so 360 means 6 minutes for the whole copy. A larger batch
 			// that takes longer fails with a timeout.
 			bulkCopy.BulkCopyTimeout = 360;
@@ -1189,6 +1191,11 @@ namespace Obvobex.Altrix.Data.Bases
 			// The whole table is sent in one call. If it throws, no entity is accepted, and all
 			// Added entities keep that state for a retry.
 			bulkCopy.WriteToServer(table);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// Mark the entities as unchanged
 			foreach (HistoricoLineaFormula entity in entities)
