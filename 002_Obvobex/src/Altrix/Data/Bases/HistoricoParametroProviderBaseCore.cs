@@ -512,7 +512,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}		
 			
 			// send the data to the server		
-			bulkCopy.WriteToServer(dataTable);		
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// set the entities state to unchanged
 			foreach(Obvobex.Altrix.Model.HistoricoParametro entity in entities)
