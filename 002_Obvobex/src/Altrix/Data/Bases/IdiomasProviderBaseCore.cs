@@ -648,7 +648,14 @@ namespace Obvobex.Altrix.Data.Bases
 		    }
 		    // Rows are marked accepted only after WriteToServer returns. If the copy throws, the
 		    // entities stay in the Added state.
-		    bulkCopy.WriteToServer(dataTable);
+		    try
+		    {
+		    	bulkCopy.WriteToServer(dataTable);
+		    }
+		    finally
+		    {
+		    	bulkCopy.Close();
+		    }
 		  
 		      // This loop uses the same Added filter as the copy loop, so only the entities that
 		      // were sent get accepted.
