@@ -656,7 +656,14 @@ namespace Obvobex.Altrix.Data.Bases
 
 			// Custom fields are not part of this table, so bulk-loaded rows get whatever the
 			// database assigns to those columns.
-			copy.WriteToServer(dataTable);
+			try
+			{
+				copy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				copy.Close();
+			}
 			
 			// Changes are accepted only after the server write returns; if WriteToServer throws,
 			// every entity stays in the Added state and can be retried.
