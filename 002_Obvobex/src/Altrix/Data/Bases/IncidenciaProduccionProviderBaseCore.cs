@@ -754,7 +754,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 			
 			// send the data to the server
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// update the entities state
 			foreach (Obvobex.Altrix.Model.IncidenciaProduccion entity in entities)
