@@ -599,7 +599,14 @@ bulkCopy.ColumnMappings.Add("ConTransporteCompras", @"ConTransporteCompras");
 bulkCopy.ColumnMappings.Add("ConSeguroCompras", @"ConSeguroCompras");
 			#endregion 
 			
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// AcceptChanges is called only after WriteToServer returns. If the copy throws, the
 			// entities keep their Added state and can be sent again.
