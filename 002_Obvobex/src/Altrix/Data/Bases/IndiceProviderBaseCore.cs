@@ -645,7 +645,15 @@ namespace Obvobex.Altrix.Data.Bases
 			}		
 			
 			// send the data to the server		
-			bulkCopy.WriteToServer(dataTable);		
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);		
+			}
+			finally
+			{
+				// Closing releases only a connection the bulk copy opened itself; a transaction's connection stays open.
+				bulkCopy.Close();
+			}
 			
 			// update back the state
 			foreach (Obvobex.Altrix.Model.Indice entity in entities)
