@@ -554,7 +554,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 			// All rows are sent in one WriteToServer call, so the 360 second timeout covers the
 			// whole batch.
-			bulkCopy.WriteToServer(bulkTable);
+			try
+			{
+				bulkCopy.WriteToServer(bulkTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// Change state is accepted only after the server write returns, so a failed copy
 			// leaves every entity still marked as Added and the batch can be retried.
