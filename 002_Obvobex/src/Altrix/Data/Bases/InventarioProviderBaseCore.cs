@@ -606,7 +606,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}
             // One WriteToServer call sends every row; if it throws, no entity is marked as
             // accepted.
-            BulkCopy.WriteToServer(dt);
+            try
+            {
+                BulkCopy.WriteToServer(dt);
+            }
+            finally
+            {
+                BulkCopy.Close();
+            }
 
             // Entities are marked unchanged only after the server write succeeds.
             foreach (var entity in entities)
