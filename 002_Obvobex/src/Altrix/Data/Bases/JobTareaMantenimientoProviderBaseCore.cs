@@ -760,7 +760,14 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			// Everything is sent in one call. If it fails, no entity has been accepted yet, so
 			// every Added record keeps its Added state and can be retried.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				((IDisposable)bulkCopy).Dispose();
+			}
 
 			foreach(JobTareaMantenimiento entity in entities)
 			{
