@@ -714,7 +714,14 @@ namespace Obvobex.Altrix.Data.Bases
 
 			// If this call throws, the loop below is not reached, so the entities stay in the
 			// Added state.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			foreach(Jornada entity in entities)
 			{
