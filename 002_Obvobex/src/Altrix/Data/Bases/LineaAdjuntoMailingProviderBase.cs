@@ -546,7 +546,14 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			// WriteToServer sends every staged row in one operation. An exception here leaves all
 			// entities in their unsaved state.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			foreach (LineaAdjuntoMailing entity in entities)
 			{
 				// accept all changes after save
