@@ -685,7 +685,14 @@ namespace Obvobex.Altrix.Data.Bases
 			} // foreach
 			// All rows are sent in one WriteToServer call. If it throws, the loop below does not
 			// run and every entity stays in the Added state.
-			bulkCopy.WriteToServer(table);
+			try
+			{
+				bulkCopy.WriteToServer(table);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// AcceptChanges runs only after a successful write, so marking entities as unchanged
 			// reflects rows that are really in the table.
