@@ -603,7 +603,14 @@ namespace Obvobex.Altrix.Data.Bases
 				}
 			}
 			// Custom fields are not part of the bulk copy and are not written by it.
-			bulkCopy.WriteToServer(table);
+			try
+			{
+				bulkCopy.WriteToServer(table);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// Entities are marked unchanged only after WriteToServer succeeds. If the copy throws,
 			// they stay Added.
