@@ -938,7 +938,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 			
 			// Perform the BulkCopy
-			bulkCopy.WriteToServer(schema);
+			try
+			{
+				bulkCopy.WriteToServer(schema);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// Now that the Bulk copy is done Accept Entity Changes
 			foreach (LineaCompuesto entity in entities)
