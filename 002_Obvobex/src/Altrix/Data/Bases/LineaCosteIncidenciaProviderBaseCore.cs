@@ -1189,7 +1189,14 @@ namespace Obvobex.Altrix.Data.Bases
 			// Rows are written with CheckConstraints on, so foreign key and check constraints are
 			// enforced during the copy. A single violating row fails the whole write before any
 			// entity is marked accepted.
-			bulkStatementCopy.WriteToServer(dataTable);	
+			try
+			{
+				bulkStatementCopy.WriteToServer(dataTable);	
+			}
+			finally
+			{
+				bulkStatementCopy.Close();
+			}
 			
 			// accept the changes
 			foreach (Obvobex.Altrix.Model.LineaCosteIncidencia entity in entities)
