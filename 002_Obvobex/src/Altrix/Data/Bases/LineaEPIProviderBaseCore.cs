@@ -748,7 +748,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 	
 			// write to server
-			myBulkCopy.WriteToServer(schemaTable);
+			try
+			{
+				myBulkCopy.WriteToServer(schemaTable);
+			}
+			finally
+			{
+				myBulkCopy.Close();
+			}
 			// Added entities are accepted only after WriteToServer returns. If the write throws,
 			// they keep the Added state and can be sent again.
 			foreach(LineaEPI entity in entities)
