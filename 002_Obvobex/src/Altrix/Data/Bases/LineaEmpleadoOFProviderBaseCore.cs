@@ -999,7 +999,14 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			// All added rows go in one call. If it throws, the loop below does not run, so the
 			// entities stay in the Added state and can be sent again.
-			bulkCopy.WriteToServer(dataTable);		
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// loop through the LineaEmpleadoOF collection to accept all the changes
 			//  on the collection now that the rows have been persisted to the database.
