@@ -1050,7 +1050,14 @@ namespace Obvobex.Altrix.Data.Bases
 
 			// All rows go to the server in one call. If it throws, no entity has been accepted yet
 			// and all of them stay in the Added state.
-			sqlBulkCopy.WriteToServer(dataTable);
+			try
+			{
+				sqlBulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				sqlBulkCopy.Close();
+			}
 			
 			// Entities are accepted only after the write succeeds, and under the same Added
 			// filter, so exactly the rows that were copied become unchanged.
