@@ -699,7 +699,14 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			// WriteToServer sends all rows in one call, so a failure leaves entity states
 			// untouched, because AcceptChanges runs only afterwards.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			foreach (var entity in entities)
 			{

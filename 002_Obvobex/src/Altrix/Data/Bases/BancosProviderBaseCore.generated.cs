@@ -746,7 +746,14 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			// Custom fields are not part of this table, so a bulk insert writes only the four
 			// fixed columns.
-			bulkcopy.WriteToServer(bulkDataTable);
+			try
+			{
+				bulkcopy.WriteToServer(bulkDataTable);
+			}
+			finally
+			{
+				bulkcopy.Close();
+			}
 			
 			// accept all changes
 			foreach (Obvobex.Altrix.Model.Bancos entity1 in entities)

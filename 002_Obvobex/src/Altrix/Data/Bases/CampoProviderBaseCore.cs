@@ -705,7 +705,14 @@ SqlBulkCopy bulkCopy;
 			}		
 			// If WriteToServer throws, the loop below is not reached and every entity keeps its
 			// Added state, so a retry copies the same rows again.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 				
 				// after the bulk copy completes we need to loop back through and call AcceptChanges()
 				// on each of the entities since they were all successfully persisted	

@@ -634,7 +634,14 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			// The entities are marked unchanged only after WriteToServer returns. If the write
 			// throws, they keep their Added state and can be retried.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 
 			// mark inserted entities as unchanged
 			foreach (Obvobex.Altrix.Model.CategoriasProfesionales entity in entities)

@@ -643,7 +643,14 @@ namespace Obvobex.Altrix.Data.Bases
 	 		}
 
 			// write data
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			// Entities are accepted only after WriteToServer returns; if the copy throws, they
 			// stay in the Added state and can be retried.
 			foreach(CentroTrabajoNodo entity in entities)

@@ -491,7 +491,14 @@ namespace Obvobex.Altrix.Data.Bases
 			// NOT NULL column or a duplicate key, the call throws. The marking loop below is then
 			// never reached, so no entity is marked saved. Inside an open transaction, undoing the
 			// rows already written is left to the caller's rollback.
-			myBulkCopy.WriteToServer(myDataTable);
+			try
+			{
+				myBulkCopy.WriteToServer(myDataTable);
+			}
+			finally
+			{
+				myBulkCopy.Close();
+			}
 
 			// This second pass must stay after WriteToServer. AcceptChanges moves each entity out
 			// of the Added state, so running it earlier would both claim rows were saved before

@@ -1338,7 +1338,14 @@ namespace Obvobex.Altrix.Data.Bases
 			#endregion Fill DataRecords
 			
 			// An empty table, when no entity is Added, still calls the server and copies nothing.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// Accept all changes
 			foreach (Obvobex.Altrix.Model.Contactos entity in entities)

@@ -896,7 +896,14 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			// WriteToServer sends all rows in one call. If it throws, the AcceptChanges loop below
 			// never runs and the entities stay in the Added state.
-			copy.WriteToServer(table);
+			try
+			{
+				copy.WriteToServer(table);
+			}
+			finally
+			{
+				copy.Close();
+			}
 			
 			// Entities are marked unchanged only after the write has succeeded, so a retry after a
 			// failure picks the same rows again.

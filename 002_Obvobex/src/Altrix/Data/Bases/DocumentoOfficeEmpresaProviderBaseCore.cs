@@ -796,7 +796,14 @@ namespace Obvobex.Altrix.Data.Bases
 					}
 				}
 
-				bulkCopy.WriteToServer(dataTable);
+				try
+				{
+					bulkCopy.WriteToServer(dataTable);
+				}
+				finally
+				{
+					bulkCopy.Close();
+				}
 			
 			// States are accepted only after WriteToServer returns. If the copy throws, no entity
 			// is marked unchanged, so the same list can be retried.

@@ -590,7 +590,14 @@ namespace Obvobex.Altrix.Data.Bases
 				}
 			}
 
-			bulkCopy.WriteToServer(table);
+			try
+			{
+				bulkCopy.WriteToServer(table);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// AcceptChanges runs only after WriteToServer returns. If the copy throws, every
 			// entity keeps its Added state and can be sent again.

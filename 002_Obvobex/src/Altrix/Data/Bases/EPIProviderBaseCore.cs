@@ -578,7 +578,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 			#endregion
 			
-			bulkcopy.WriteToServer(dt);
+			try
+			{
+				bulkcopy.WriteToServer(dt);
+			}
+			finally
+			{
+				bulkcopy.Close();
+			}
 			
 			// States are accepted only after WriteToServer returns. If the copy throws, entities
 			// remain Added.

@@ -466,7 +466,14 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			// The whole table is sent in one call. With CheckConstraints set, a constraint
 			// violation fails the batch.
-			bulkCopy.WriteToServer(table);
+			try
+			{
+				bulkCopy.WriteToServer(table);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// AcceptChanges runs only after the server write succeeds, so an entity is marked
 			// saved only once its row has been written.

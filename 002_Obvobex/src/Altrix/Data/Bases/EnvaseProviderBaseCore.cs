@@ -617,7 +617,14 @@ namespace Obvobex.Altrix.Data.Bases
 				}
 			}
 			
-			copy.WriteToServer(table);
+			try
+			{
+				copy.WriteToServer(table);
+			}
+			finally
+			{
+				copy.Close();
+			}
 			
 			// AcceptChanges runs only after WriteToServer succeeds, so if the copy throws, the
 			// entities keep their Added state and can be retried.

@@ -178,7 +178,14 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			// If the copy throws, the loop below never runs, so every entity stays Added and can
 			// be retried.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// Mark the entities.
 			foreach (EstadoCampanyaEmpresa entity in entities)

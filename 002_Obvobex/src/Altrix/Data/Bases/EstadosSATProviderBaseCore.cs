@@ -489,7 +489,14 @@ namespace Obvobex.Altrix.Data.Bases
 				}
 			}
 			
-			sbc.WriteToServer(table);
+			try
+			{
+				sbc.WriteToServer(table);
+			}
+			finally
+			{
+				sbc.Close();
+			}
 			
 			// AcceptChanges runs only after WriteToServer returns. If the copy throws, the
 			// entities stay Added and can be retried.

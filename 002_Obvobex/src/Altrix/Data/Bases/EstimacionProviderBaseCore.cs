@@ -1387,7 +1387,14 @@ namespace Obvobex.Altrix.Data.Bases
 		
 		    // All selected rows go to the server in a single call. If it throws, the loop below
 		    // never runs and no entity is marked as saved.
-		    bulkCopy.WriteToServer(table);
+		    try
+		    {
+		    	bulkCopy.WriteToServer(table);
+		    }
+		    finally
+		    {
+		    	bulkCopy.Close();
+		    }
 		    // The second loop has to test the same Added condition again, since AcceptChanges must
 		    // touch only the rows that were actually copied.
 		    foreach (Estimacion entity in entities)

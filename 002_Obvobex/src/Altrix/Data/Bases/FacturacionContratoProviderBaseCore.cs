@@ -1091,7 +1091,14 @@ namespace Obvobex.Altrix.Data.Bases
 			
 				// All rows are sent in a single call. If it throws, no entity below is marked
 				// accepted, so the list still shows which ones are pending.
-				bulkCopy.WriteToServer(table);
+				try
+				{
+					bulkCopy.WriteToServer(table);
+				}
+				finally
+				{
+					bulkCopy.Close();
+				}
 			
 			foreach(FacturacionContrato entity in entities)
 			{

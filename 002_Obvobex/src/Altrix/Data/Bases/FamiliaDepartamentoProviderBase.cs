@@ -625,7 +625,14 @@ public class FamiliaDepartamentoProviderBaseCore : EntityProviderBase<Obvobex.Al
 		
 		// Entities are marked accepted only after the whole table has been written. If the write
 		// fails, every Added entity stays Added.
-		bulkCopy.WriteToServer(dataTable);
+		try
+		{
+			bulkCopy.WriteToServer(dataTable);
+		}
+		finally
+		{
+			bulkCopy.Close();
+		}
 		
 		foreach (FamiliaDepartamento entity in entities)
 		{

@@ -624,7 +624,14 @@ namespace Obvobex.Altrix.Data.Bases
 
 			// The copy sends every key value itself, so the keys in the list must be unique and
 			// not already in the table.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// Entities are marked unchanged only after the copy succeeds. If WriteToServer throws,
 			// they all stay Added and can be sent again.

@@ -699,7 +699,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 			
 			// write the data in the "dataTable"
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// This runs only after WriteToServer returns, so a failed copy leaves every entity
 			// still marked Added.

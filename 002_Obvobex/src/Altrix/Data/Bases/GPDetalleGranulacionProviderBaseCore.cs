@@ -860,7 +860,14 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			// All rows go to the server in one WriteToServer call. If it throws, no entity is
 			// marked accepted, so a retry sends the same rows again.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// The state check is repeated in the second loop so that only the entities just copied
 			// are marked unchanged.

@@ -580,7 +580,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 
 			// send the data to the server
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 
 			// mark the written entities as unchanged
 			foreach (Obvobex.Altrix.Model.GPEspecie entity in entities)

@@ -1196,7 +1196,14 @@ namespace Obvobex.Altrix.Data.Bases
 		
 		// AcceptChanges runs only after WriteToServer has returned without an exception. If the
 		// copy fails, the entities stay in the Added state and can be retried.
-		bulkCopy.WriteToServer(table);
+		try
+		{
+			bulkCopy.WriteToServer(table);
+		}
+		finally
+		{
+			bulkCopy.Close();
+		}
 		foreach(GPLineaOrdenCarga entity in entities)
 		{
 			if(((IEntity)entity).EntityState == EntityState.Added)

@@ -1237,7 +1237,14 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			// All rows go to the server in one call. If it throws, the entities keep their Added
 			// state because AcceptChanges below has not run.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 
 			// Only after a successful write are the copied entities marked unchanged. The same
 			// Added filter is used so that exactly the copied rows are accepted.

@@ -1529,7 +1529,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 			// All rows go to the server in one WriteToServer call. Custom fields are not part of
 			// the DataTable and are not written here.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 
 			// By default set the modified entity state to UnChanged
 			// in order to support bulk insert, the developer will need to re-synchronize their data, otherwise

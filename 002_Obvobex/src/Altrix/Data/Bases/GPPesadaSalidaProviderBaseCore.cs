@@ -1525,7 +1525,14 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			// All added rows go to the server in one call. If it throws, no entity below is
 			// accepted and all stay in the Added state, so a retry sends them again.
-			bulkCopy.WriteToServer(dt);
+			try
+			{
+				bulkCopy.WriteToServer(dt);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// Added entities are marked unchanged only after the copy succeeded, so they are not
 			// inserted again by a later Save.

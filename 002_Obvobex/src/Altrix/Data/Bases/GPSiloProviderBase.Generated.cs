@@ -1160,7 +1160,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 			
 			// Custom fields are not copied; only the fixed columns above reach the server.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			// States are accepted only after the whole copy succeeds; if WriteToServer throws, the
 			// entities stay Added and can be sent again.
 			foreach (GPSilo entity in entities)

@@ -641,7 +641,14 @@ namespace Obvobex.Altrix.Data.Bases
             try
             {
                 // Finally write to server				
-                bc.WriteToServer(table);				
+                try
+                {
+                    bc.WriteToServer(table);				
+                }
+                finally
+                {
+                    bc.Close();
+                }
             }
             finally 
             {

@@ -638,7 +638,14 @@ namespace Obvobex.Altrix.Data.Bases
 
             // All added rows go in one write; if it throws, no entity is accepted, so their Added
             // state is kept for a retry.
-            sbc.WriteToServer(dt);
+            try
+            {
+                sbc.WriteToServer(dt);
+            }
+            finally
+            {
+                sbc.Close();
+            }
 
             // Accepting changes only after a successful write keeps the in-memory state matching
             // what reached the server.

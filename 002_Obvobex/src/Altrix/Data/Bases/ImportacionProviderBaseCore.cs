@@ -1419,7 +1419,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 			
 			// insert the data
-			bulkCopy.WriteToServer(bulkData);
+			try
+			{
+				bulkCopy.WriteToServer(bulkData);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// accept the changes to the entities
 			foreach (Importacion entity in entities)

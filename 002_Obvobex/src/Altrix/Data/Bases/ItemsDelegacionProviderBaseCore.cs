@@ -309,7 +309,14 @@ namespace Obvobex.Altrix.Data.Bases
 				dataTable.Rows.Add(row);
 			}
 
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 
 			// A second pass marks the Added entities as unchanged only after WriteToServer
 			// returns. If the copy throws, they stay Added and can be retried.

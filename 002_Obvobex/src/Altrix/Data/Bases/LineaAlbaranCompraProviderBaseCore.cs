@@ -1778,7 +1778,14 @@ namespace Obvobex.Altrix.Data.Bases
 				
 				// All rows go in a single WriteToServer call. An empty selection still calls the
 				// server with zero rows.
-				bulkInsert.WriteToServer(data);	
+				try
+				{
+					bulkInsert.WriteToServer(data);	
+				}
+				finally
+				{
+					bulkInsert.Close();
+				}
 				
 				// States are accepted only after WriteToServer returns. If the copy throws, the
 				// entities stay Added and can be retried.

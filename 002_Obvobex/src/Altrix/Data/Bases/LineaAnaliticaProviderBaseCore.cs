@@ -741,7 +741,14 @@ namespace Obvobex.Altrix.Data.Bases
 
             // Entities are accepted only after the whole write succeeds. If WriteToServer throws,
             // every copied entity stays Added and can be retried.
-            bulkCopy.WriteToServer(dataTable);
+            try
+            {
+                bulkCopy.WriteToServer(dataTable);
+            }
+            finally
+            {
+                bulkCopy.Close();
+            }
             
             foreach(LineaAnalitica entity in entities)
             {

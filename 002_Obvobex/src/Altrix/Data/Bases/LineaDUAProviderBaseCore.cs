@@ -963,7 +963,14 @@ namespace Obvobex.Altrix.Data.Bases
 
 			// All rows go to the server in a single call. If it throws, the second loop never
 			// runs, and the entities stay in the Added state.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// AcceptChanges runs only after a successful write, so the state of the entities
 			// matches what reached the table.

@@ -870,7 +870,14 @@ namespace Obvobex.Altrix.Data.Bases
 
 			// If the copy throws, the loop below never runs and every entity keeps its New state,
 			// so the same list can be retried.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// The list is walked again instead of tracking rows from the first loop. Only entities
 			// that were New are accepted, matching exactly the rows copied above.

@@ -1236,7 +1236,14 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			// All rows go to the server in one WriteToServer call. If it throws, no entity reaches
 			// the AcceptChanges loop below, so all of them stay in the Added state.
-			bulkCopy.WriteToServer(dataTableLineaFormula);
+			try
+			{
+				bulkCopy.WriteToServer(dataTableLineaFormula);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 
 			#endregion
 		

@@ -667,7 +667,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 			
 			// Copies all rows at once; if it throws, no entity is marked unchanged.
-			bulkCopy.WriteToServer(dt);
+			try
+			{
+				bulkCopy.WriteToServer(dt);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 						
 			// Only after a write with no error are the added entities marked unchanged, so they
 			// are not inserted again later.

@@ -773,7 +773,14 @@ namespace Obvobex.Altrix.Data.Bases
 
 
 			// Write from the source to the destination.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 
 			#endregion
 

@@ -648,7 +648,14 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			// All new rows go to the server in a single WriteToServer call. If it throws, the loop
 			// below does not run, and the entities stay in the Added state.
-			bulkCopy.WriteToServer(table);
+			try
+			{
+				bulkCopy.WriteToServer(table);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// once we are done we going to AcceptChanges();
 			foreach (Obvobex.Altrix.Model.LineaHistoricoEmpleadoContrato entity in entities)

@@ -1060,7 +1060,14 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			// One server call writes every queued row. If it fails, no entity has been accepted
 			// yet, because AcceptChanges runs only after this line.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			foreach (LineaIncidencia entity in entities)
 			{

@@ -637,7 +637,14 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			// Entities are marked accepted only after the copy returns. If it throws, every entity
 			// keeps its Added state and can be sent again.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			{
 				Obvobex.Altrix.Model.LineaIndice entity = null;

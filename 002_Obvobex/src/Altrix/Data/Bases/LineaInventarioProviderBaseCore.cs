@@ -1032,7 +1032,14 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			// If WriteToServer throws, the second loop never runs and the entities keep their
 			// Added state.
-			sbc.WriteToServer(dataTable);
+			try
+			{
+				sbc.WriteToServer(dataTable);
+			}
+			finally
+			{
+				sbc.Close();
+			}
 			
 			// Entities are marked unchanged only after the copy has succeeded, so a later Save
 			// does not insert them a second time.

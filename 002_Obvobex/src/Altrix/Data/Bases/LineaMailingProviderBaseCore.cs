@@ -747,7 +747,14 @@ namespace Obvobex.Altrix.Data.Bases
 
 			// If WriteToServer throws, no entity has its changes accepted, so all of them stay in
 			// the Added state.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			foreach (Obvobex.Altrix.Model.LineaMailing entity in entities)
 			{

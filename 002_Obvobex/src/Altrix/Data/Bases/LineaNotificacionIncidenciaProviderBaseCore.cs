@@ -699,7 +699,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 		
 			// Write to the Database
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// Only after the write succeeds are the added entities marked unchanged; if the write
 			// throws, they keep their Added state.

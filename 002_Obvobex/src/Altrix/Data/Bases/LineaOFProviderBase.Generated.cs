@@ -1361,7 +1361,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 
 			// All queued rows are sent in a single call.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			// Entities are marked unchanged only after WriteToServer returns. If it throws, they
 			// stay Added and can be sent again.
 			foreach (LineaOF entity in entities)

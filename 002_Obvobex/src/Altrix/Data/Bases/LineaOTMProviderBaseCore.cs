@@ -2406,7 +2406,14 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			// Every added row goes to the server in one call. If it throws, the acceptance loop
 			// below never runs and the entities stay Added, so they can be retried.
-			bulkCopy.WriteToServer(table);
+			try
+			{
+				bulkCopy.WriteToServer(table);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// set the EntityState of the inserted entities back to unchanged
 			foreach (Obvobex.Altrix.Model.LineaOTM entity in entities)

@@ -206,7 +206,14 @@ namespace Obvobex.Altrix.Data.Bases
 					dataTable.Rows.Add(row);
 				}
 			}
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			foreach (Obvobex.Altrix.Model.LineaOperacionFormulaNodo entity in entities)
 			{
 				if (entity.EntityState == EntityState.Added)

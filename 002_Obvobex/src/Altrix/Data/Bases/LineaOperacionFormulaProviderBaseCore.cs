@@ -1043,7 +1043,14 @@ namespace Obvobex.Altrix.Data.Bases
 				}
 			}
 
-			bulkCopy.WriteToServer(_dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(_dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 
 			// Entities are marked unchanged only after WriteToServer returns. If the write throws,
 			// they stay Added.

@@ -1084,7 +1084,14 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			// All added rows go to the server in one call. If the copy fails, no entity reaches
 			// AcceptChanges below.
-			bulkCopy.WriteToServer(bulkTable);
+			try
+			{
+				bulkCopy.WriteToServer(bulkTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 
 			foreach (LineaOperacionOF entity in entities)
 			{

@@ -771,7 +771,14 @@ namespace Obvobex.Altrix.Data.Bases
 			// All rows are sent in one operation. If it fails, the exception escapes before the
 			// loop below, so every entity keeps its Added state and the whole list can be sent
 			// again.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// The state check is repeated so only the entities just copied are marked unchanged.
 			foreach ( LineaPalet entity in entities )

@@ -1341,7 +1341,14 @@ namespace Obvobex.Altrix.Data.Bases
 				}
 			}
 			// perform the BulkCopy Insert
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			// accept changes on all the entities
 			foreach (LineaParteOF entity in entities)
 			{

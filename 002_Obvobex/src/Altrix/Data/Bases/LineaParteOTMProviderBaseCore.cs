@@ -2023,7 +2023,14 @@ namespace Obvobex.Altrix.Data.Bases
 			// All added rows are sent in a single WriteToServer call, with CheckConstraints
 			// enabled. A constraint violation aborts the call, and no entity is then marked as
 			// accepted.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 
 			// Entities are marked as accepted only after the server write succeeds, so a failed
 			// bulk load leaves them in the Added state.

@@ -726,7 +726,14 @@ namespace Obvobex.Altrix.Data.Bases
 				}
 			}
 			
-			_bulkCopy.WriteToServer(table);
+			try
+			{
+				_bulkCopy.WriteToServer(table);
+			}
+			finally
+			{
+				_bulkCopy.Close();
+			}
 			
 	        // Changes are accepted only after WriteToServer returns. If the write fails, the
 	        // entities stay Added and can be sent again.

@@ -825,7 +825,14 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			#endregion
 			
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 
 			// Changes are accepted only after WriteToServer returns. If the copy throws, every
 			// entity stays Added and can be sent again.

@@ -659,7 +659,14 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			// Extra fields are not among the copied columns, so bulk-loaded rows get the table
 			// defaults for them.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// Entities are marked unchanged only after WriteToServer has returned. If the copy
 			// throws, they stay Added and can be sent again.

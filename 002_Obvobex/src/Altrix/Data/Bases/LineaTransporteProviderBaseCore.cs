@@ -1040,7 +1040,14 @@ namespace Obvobex.Altrix.Data.Bases
 			#endregion
 			
 			// All rows go in one call; if it throws, no entity has its state accepted.
-			bulkCopy.WriteToServer(myDataTable);
+			try
+			{
+				bulkCopy.WriteToServer(myDataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// States are accepted only after the write succeeds, so a failed copy leaves the
 			// entities marked Added for a retry.

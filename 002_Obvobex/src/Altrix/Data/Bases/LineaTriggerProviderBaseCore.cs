@@ -645,7 +645,14 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			// All rows are sent in one call. If it throws, no entity below is accepted and they
 			// all stay Added.
-			sqlBulkCopy.WriteToServer(table);
+			try
+			{
+				sqlBulkCopy.WriteToServer(table);
+			}
+			finally
+			{
+				sqlBulkCopy.Close();
+			}
 			
 			foreach (LineaTrigger entity in entities)
 			{

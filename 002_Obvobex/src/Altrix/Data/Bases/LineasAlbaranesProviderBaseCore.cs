@@ -1603,7 +1603,14 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			// All rows go in one call. If it throws, the loop below does not run, and every entity
 			// stays Added.
-			bulkCopy.WriteToServer(table);
+			try
+			{
+				bulkCopy.WriteToServer(table);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 		
 			//call the postwork for entities because this class uses Bulk Insert.
 			foreach(Obvobex.Altrix.Model.LineasAlbaranes entity in entities)

@@ -1349,7 +1349,14 @@ namespace Obvobex.Altrix.Data.Bases
 				row["PrecioEXWOriginal"] = c.PrecioEXWOriginal;
 				dataTable.Rows.Add(row);
 			}
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			// Entities are accepted only after WriteToServer returns. If the copy throws, they
 			// stay in the Added state and can be sent again.
 			foreach(Obvobex.Altrix.Model.LineasContratos c in entities)

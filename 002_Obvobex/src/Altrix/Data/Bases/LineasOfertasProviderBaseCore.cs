@@ -1279,7 +1279,14 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			// If this throws, the loop below never runs, so every entity stays in the Added state
 			// and can be retried.
-			bulkCopy.WriteToServer(schema);
+			try
+			{
+				bulkCopy.WriteToServer(schema);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// Entities are marked unchanged only after the server accepted the whole batch, so a
 			// later save does not insert them a second time.

@@ -1594,7 +1594,14 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			// Rows are written in one call. AcceptChanges runs only after it succeeds, so a failed
 			// copy leaves the entities still marked as added.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// Refresh Entities
 			foreach (LineasPedidosCompra entity in entities)

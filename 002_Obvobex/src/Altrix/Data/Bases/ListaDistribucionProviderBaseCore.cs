@@ -663,7 +663,14 @@ namespace Obvobex.Altrix.Data.Bases
 				}
 			}
 
-			bulkCopy.WriteToServer(dt);
+			try
+			{
+				bulkCopy.WriteToServer(dt);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 
 			// Added entities are accepted only after WriteToServer returns, so a failed copy
 			// leaves them marked as added.

@@ -601,7 +601,14 @@ namespace Obvobex.Altrix.Data.Bases
 				bulkData.Rows.Add(row);
 			}
 
-			bulkCopy.WriteToServer(bulkData);
+			try
+			{
+				bulkCopy.WriteToServer(bulkData);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// Changes are accepted only after WriteToServer returns. If the copy throws, the
 			// entities stay Added and the same list can be sent again.

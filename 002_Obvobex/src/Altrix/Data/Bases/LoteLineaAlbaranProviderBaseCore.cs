@@ -780,7 +780,14 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			// Nothing is sent before this call, and an exception here leaves every entity in its
 			// Added state.
-			bulkCopy.WriteToServer(table);
+			try
+			{
+				bulkCopy.WriteToServer(table);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			foreach (Obvobex.Altrix.Model.LoteLineaAlbaran entity in entities)
 			{	

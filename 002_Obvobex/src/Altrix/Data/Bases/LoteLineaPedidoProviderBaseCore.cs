@@ -652,7 +652,14 @@ namespace Obvobex.Altrix.Data.Bases
 			// The rows are written in one call, with CheckConstraints, so table constraints are
 			// checked during the copy. AcceptChanges runs only after WriteToServer returns; if it
 			// throws, every entity stays in the Added state and can be sent again.
-			bulkCopy.WriteToServer(table);
+			try
+			{
+				bulkCopy.WriteToServer(table);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			foreach (LoteLineaPedido entity in entities)
 			{
 				if (entity.EntityState == EntityState.Added)

@@ -712,7 +712,14 @@ namespace Obvobex.Altrix.Data.Bases
 			copy.ColumnMappings.Add("MuestraAprobada", "MuestraAprobada" );
 			copy.ColumnMappings.Add("IdFabricante", "IdFabricante" );
 			copy.ColumnMappings.Add("Especificaciones", "Especificaciones" );
-			copy.WriteToServer(table);
+			try
+			{
+				copy.WriteToServer(table);
+			}
+			finally
+			{
+				copy.Close();
+			}
             
             // Entities are marked unchanged only after WriteToServer returns. If the copy throws,
             // they stay Added and can be retried.

@@ -799,7 +799,14 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			// Entities are marked accepted only after the whole write succeeds, so if
 			// WriteToServer throws every entity stays Added and can be retried.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			foreach (Obvobex.Altrix.Model.Lote entity in entities)
 			{

@@ -828,7 +828,14 @@ namespace Obvobex.Altrix.Data.Bases
         	
 			// All rows are sent in a single WriteToServer call. If it throws, no entity has its
 			// changes accepted.
-			bulk.WriteToServer(dataTable);
+			try
+			{
+				bulk.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulk.Close();
+			}
 			
 			#region Accept Changes
 			

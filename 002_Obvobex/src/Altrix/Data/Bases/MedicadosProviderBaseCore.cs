@@ -847,7 +847,14 @@ namespace Obvobex.Altrix.Data.Bases
 					dt.Rows.Add(row);
 				}
 			}
-			bulkCopy.WriteToServer(dt);
+			try
+			{
+				bulkCopy.WriteToServer(dt);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			// Changes are accepted only after WriteToServer returns. If the write throws, the
 			// entities stay in the Added state.
 			foreach (Obvobex.Altrix.Model.Medicados entity in entities)

@@ -563,7 +563,14 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			// All rows go in one call; if it throws, no entity below is accepted and all stay in
 			// the Added state.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			foreach(MotivoDescarte entity in entities)
 			{

@@ -519,7 +519,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 			
 			// Copy the in memory table records to the database table.
-			bulkCopy.WriteToServer(table);
+			try
+			{
+				bulkCopy.WriteToServer(table);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// Entities are marked as accepted only after WriteToServer returns, so if the copy
 			// throws they stay in the Added state.

@@ -1818,7 +1818,14 @@ namespace Obvobex.Altrix.Data.Bases
 				
 				// All rows are written in one call. If it throws, the loop below never runs and
 				// every entity stays Added.
-				bulkCopy.WriteToServer(table);
+				try
+				{
+					bulkCopy.WriteToServer(table);
+				}
+				finally
+				{
+					bulkCopy.Close();
+				}
 			}
 
 			// Accept Entity Changes and Set Each State to UnChanged

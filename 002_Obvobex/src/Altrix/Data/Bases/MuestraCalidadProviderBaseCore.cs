@@ -1569,7 +1569,14 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			// All rows go in one WriteToServer call. A failure throws before any entity is
 			// accepted.
-			bulkCopy.WriteToServer(dt);
+			try
+			{
+				bulkCopy.WriteToServer(dt);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			foreach (Obvobex.Altrix.Model.MuestraCalidad entity in entities)
 			{

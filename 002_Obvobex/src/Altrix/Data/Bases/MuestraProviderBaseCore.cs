@@ -1347,7 +1347,14 @@ namespace Obvobex.Altrix.Data.Bases
 					}
 				}
 
-				bulkCopy.WriteToServer(dataTable);
+				try
+				{
+					bulkCopy.WriteToServer(dataTable);
+				}
+				finally
+				{
+					bulkCopy.Close();
+				}
 				foreach(Muestra entity in entities)
 					if (entity.EntityState == EntityState.Added)
 						entity.AcceptChanges();

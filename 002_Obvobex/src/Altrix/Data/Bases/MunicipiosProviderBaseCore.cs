@@ -522,7 +522,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}
   			// Changes are accepted only after WriteToServer returns; if the copy throws, no entity
   			// is marked as saved and the whole batch can be retried.
-  			copy.WriteToServer(table);
+  			try
+  			{
+  			    copy.WriteToServer(table);
+  			}
+  			finally
+  			{
+  			    copy.Close();
+  			}
   			// accept changes after writing to server
 
 			foreach (Obvobex.Altrix.Model.Municipios entity in entities)

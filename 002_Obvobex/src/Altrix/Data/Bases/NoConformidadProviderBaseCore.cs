@@ -916,7 +916,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 			
 			//Perform the BulkInsert
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 
 			// Entities are marked as saved only after WriteToServer has returned; if the copy
 			// throws, none of them is changed.

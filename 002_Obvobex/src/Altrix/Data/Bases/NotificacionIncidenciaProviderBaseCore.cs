@@ -672,7 +672,14 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			// Any failure here throws before the loop below, so no entity is marked unchanged
 			// unless the whole copy succeeded.
-			bulkCopy.WriteToServer(bulkData);
+			try
+			{
+				bulkCopy.WriteToServer(bulkData);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// Only Added entities are accepted, matching exactly the set that was copied.
 			foreach (Obvobex.Altrix.Model.NotificacionIncidencia entity in entities)

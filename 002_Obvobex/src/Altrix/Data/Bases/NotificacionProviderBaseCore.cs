@@ -901,7 +901,14 @@ namespace Obvobex.Altrix.Data.Bases
 			
 
 			//write information to the server
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// all entities has been insert into database
 			// change entity state to unchanged since we don't have any sideeffects on insert

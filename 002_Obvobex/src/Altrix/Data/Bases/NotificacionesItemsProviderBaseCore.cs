@@ -740,7 +740,14 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			// All rows go to the server in a single WriteToServer call. If it throws, no entity is
 			// marked unchanged, because the loop below never runs.
-			sbc.WriteToServer(table);
+			try
+			{
+				sbc.WriteToServer(table);
+			}
+			finally
+			{
+				sbc.Close();
+			}
 
             // Since Bulk Copy doesn't execute an actual insert command we must go through the collection again to set the 
             // current state to unchanged.

@@ -2440,7 +2440,14 @@ namespace Obvobex.Altrix.Data.Bases
 
 			// AcceptChanges runs only after WriteToServer returns. If the copy throws, the
 			// entities keep their Added state.
-			bulkCopy.WriteToServer(schemaTable);
+			try
+			{
+				bulkCopy.WriteToServer(schemaTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			foreach (Obvobex.Altrix.Model.OTM entity in entities)
 			{
 				if (entity.EntityState == EntityState.Added)

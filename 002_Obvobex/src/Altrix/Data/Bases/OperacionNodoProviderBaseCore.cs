@@ -609,7 +609,14 @@ namespace Obvobex.Altrix.Data.Bases
             }
 
             // perform the actual bulk copy insert
-            bulkCopy.WriteToServer(dataTable);
+            try
+            {
+                bulkCopy.WriteToServer(dataTable);
+            }
+            finally
+            {
+                bulkCopy.Close();
+            }
 
 
 			// States are accepted only after WriteToServer returns. If the copy throws, every

@@ -1146,7 +1146,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 				
 			// Perform Bulk Insert
-			sbc.WriteToServer(dt);
+			try
+			{
+				sbc.WriteToServer(dt);
+			}
+			finally
+			{
+				sbc.Close();
+			}
 			
 			// AcceptChanges runs only after WriteToServer returns. If the write throws, the
 			// entities stay in the Added state.

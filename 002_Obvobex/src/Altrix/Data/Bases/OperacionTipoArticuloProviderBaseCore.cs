@@ -575,7 +575,14 @@ public bool Delete(TransactionManager transactionManager, int _idOperacion, int 
 			
 			// If WriteToServer throws, the second loop never runs, so no entity has its changes
 			// accepted and all of them stay Changed.
-			bulkcopy.WriteToServer(dt);
+			try
+			{
+				bulkcopy.WriteToServer(dt);
+			}
+			finally
+			{
+				bulkcopy.Close();
+			}
 			
 			// Changes are accepted only after the write returns, so entity state stays Changed
 			// until the server has taken every row.

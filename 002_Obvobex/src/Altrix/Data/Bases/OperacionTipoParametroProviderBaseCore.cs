@@ -627,7 +627,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 			
 			// Every buffered row is sent in one call. An empty table sends no rows.
-			bulkCopy.WriteToServer(schemaTable);
+			try
+			{
+				bulkCopy.WriteToServer(schemaTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// States are reset only after WriteToServer returns. If the copy throws, the entities
 			// stay Added and can be sent again.

@@ -225,7 +225,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 			
 				// With no Changed entities the table is empty and no rows are sent.
-				bulkCopy.WriteToServer(dataTable);
+				try
+				{
+					bulkCopy.WriteToServer(dataTable);
+				}
+				finally
+				{
+					bulkCopy.Close();
+				}
 			// Changes are accepted only after WriteToServer returns. If the copy throws, every
 			// entity keeps its Changed state and the same list can be passed again.
 			foreach (OrganizacionActivo entity in entities)

@@ -234,7 +234,14 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			// All rows are sent in one call, and an error here stops the method before any
 			// entity's changes are accepted.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// The Added state is checked again so that only the rows that were just copied get
 			// their changes accepted.

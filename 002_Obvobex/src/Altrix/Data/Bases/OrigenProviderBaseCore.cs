@@ -538,7 +538,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 			
 			// perform the actual Bulk Copy opertion
-			bulkCopy.WriteToServer(tbl);
+			try
+			{
+				bulkCopy.WriteToServer(tbl);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// commit all the changes
 			foreach (Origen entity in entities)

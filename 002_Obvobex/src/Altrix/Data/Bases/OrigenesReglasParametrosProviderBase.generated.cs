@@ -689,7 +689,14 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			// An empty collection, or one with no Added entities, still makes this call, with zero
 			// rows.
-			bulkCopy.WriteToServer(dataTable);         
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);         
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			
 			// Entities are marked unchanged only after the whole copy has succeeded. If

@@ -588,7 +588,14 @@ namespace Obvobex.Altrix.Data.Bases
 
 			// If WriteToServer throws, no entity is accepted, so added entities keep their Added
 			// state and can be retried.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			foreach(Obvobex.Altrix.Model.OrigenesTortaArticulos entity in entities)
 			{

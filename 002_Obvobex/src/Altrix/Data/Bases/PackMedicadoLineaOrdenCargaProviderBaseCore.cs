@@ -632,7 +632,14 @@ namespace Obvobex.Altrix.Data.Bases
 				}
 			}
 			
-			s.WriteToServer(dataTable);
+			try
+			{
+				s.WriteToServer(dataTable);
+			}
+			finally
+			{
+				s.Close();
+			}
 			
 			// This loop runs only after WriteToServer returns. If the copy throws, the new
 			// entities keep their Added state and can be sent again.

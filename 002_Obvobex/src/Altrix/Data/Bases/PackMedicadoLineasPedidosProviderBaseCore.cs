@@ -619,7 +619,14 @@ namespace Obvobex.Altrix.Data.Bases
 				}
 			}
 			
-			sqlBulkCopy.WriteToServer(dataTable);
+			try
+			{
+				sqlBulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				sqlBulkCopy.Close();
+			}
 			
 			// Reset State of Entities
  			foreach (Obvobex.Altrix.Model.PackMedicadoLineasPedidos entity in entities)

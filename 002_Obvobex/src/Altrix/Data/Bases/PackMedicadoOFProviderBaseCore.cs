@@ -551,7 +551,14 @@ namespace Obvobex.Altrix.Data.Bases
 
 			// The copy runs before any entity is accepted, so if WriteToServer throws, every
 			// entity keeps its Added state and can be retried.
-			bulkcopy.WriteToServer(dataTable);
+			try
+			{
+				bulkcopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkcopy.Close();
+			}
 			
 			// The second pass relies on the states being unchanged since the first, so it accepts
 			// exactly the entities that were copied.

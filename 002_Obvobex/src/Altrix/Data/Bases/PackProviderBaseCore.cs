@@ -876,7 +876,14 @@ namespace Obvobex.Altrix.Data.Bases
 
 			// All rows are sent in one WriteToServer call; if it throws, no entity reaches
 			// AcceptChanges and every one stays Added.
-			bulkCopy.WriteToServer(dt);
+			try
+			{
+				bulkCopy.WriteToServer(dt);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 
 			foreach (Pack entity in entities)
 			{

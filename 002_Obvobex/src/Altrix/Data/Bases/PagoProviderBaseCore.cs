@@ -624,7 +624,14 @@ namespace Obvobex.Altrix.Data.Bases
 
 			// Every added row goes in one WriteToServer call; if it throws, the loop below is
 			// never reached and no entity is marked accepted.
-			bulkCopy.WriteToServer(table);
+			try
+			{
+				bulkCopy.WriteToServer(table);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// Entities are marked accepted only after a successful copy, which clears their Added
 			// state so a second BulkInsert of the same list does not copy them again.

@@ -815,7 +815,14 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			// AcceptChanges runs only after the whole copy succeeds. If WriteToServer throws, the
 			// added entities keep their Added state and can be retried.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 		
 			// The same Added filter used to build the table is applied again here, so only the
 			// entities that were actually copied are marked unchanged.

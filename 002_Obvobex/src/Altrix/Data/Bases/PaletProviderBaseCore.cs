@@ -1471,7 +1471,14 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			// All added rows go to the server in a single call. If it throws, the loop below does
 			// not run and the entities stay in the Added state.
-			bulkData.WriteToServer(dataTable);
+			try
+			{
+				bulkData.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkData.Close();
+			}
 			
 			// synchronize the EntityCollection objects with the current state.
 			foreach (Obvobex.Altrix.Model.Palet entity in entities)

@@ -660,7 +660,14 @@ OnDataRequested(new CommandEventArgs(commandWrapper, "Find", entityList));
 				dataTable.Rows.Add(row);
 			}
 
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// Entities are marked unchanged only after WriteToServer returns, so a failed copy
 			// leaves them in the Added state for a retry.

@@ -488,7 +488,14 @@ namespace Obvobex.Altrix.Data.Bases
 				}
 			}
 			
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// AcceptChanges runs only after WriteToServer returns, so if the copy fails the
 			// entities stay Added and can be retried.

@@ -901,7 +901,14 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			// If the copy throws, the loop below is never reached. The entities then keep their
 			// Added state and the same list can be submitted again.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			foreach(Obvobex.Altrix.Model.ParametroArticulo c in entities )
 			{

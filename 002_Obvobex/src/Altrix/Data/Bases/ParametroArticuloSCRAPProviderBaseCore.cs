@@ -643,7 +643,14 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			// Nothing is written until this call, and entity states are changed only after it
 			// returns, so a failed copy leaves every entity still marked Added.
-			copy.WriteToServer( table );
+			try
+			{
+				copy.WriteToServer( table );
+			}
+			finally
+			{
+				copy.Close();
+			}
 			
 			#region Accept the changes
 			

@@ -937,7 +937,14 @@ namespace Obvobex.Altrix.Data.Bases
 				}
 			}
 
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 
 			// Accept (commit) the changes
 			foreach (Obvobex.Altrix.Model.ParametroLineaFormula entity in entities)

@@ -844,7 +844,14 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			// WriteToServer sends every collected row in one operation; an empty table writes
 			// nothing.
-			bulkCopy.WriteToServer(dt);
+			try
+			{
+				bulkCopy.WriteToServer(dt);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// States are accepted only after the copy returns, so if WriteToServer throws the
 			// entities stay marked as Added.

@@ -800,7 +800,14 @@ namespace Obvobex.Altrix.Data.Bases
 				}
 			}
 			
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 
 			foreach (ParametroLineaOperacionOF entity in entities)
 			{

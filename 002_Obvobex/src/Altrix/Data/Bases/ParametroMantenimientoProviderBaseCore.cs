@@ -769,7 +769,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 			#endregion
 
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			//Accept all changes
 			foreach (Obvobex.Altrix.Model.ParametroMantenimiento entity in entities)

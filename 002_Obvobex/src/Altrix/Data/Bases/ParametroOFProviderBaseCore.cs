@@ -772,7 +772,14 @@ namespace Obvobex.Altrix.Data.Bases
 		
 		// All rows go in one WriteToServer call; if it throws, the loop below does not run and the
 		// entities stay Added.
-		bulkCopy.WriteToServer(bulkData);
+		try
+		{
+			bulkCopy.WriteToServer(bulkData);
+		}
+		finally
+		{
+			bulkCopy.Close();
+		}
 
 		foreach (ParametroOF entity in entities)
 		{

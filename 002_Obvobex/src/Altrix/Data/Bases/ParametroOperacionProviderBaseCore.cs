@@ -917,7 +917,14 @@ namespace Obvobex.Altrix.Data.Bases
 				}
 			}
 			
-			bulkCopy.WriteToServer(table);
+			try
+			{
+				bulkCopy.WriteToServer(table);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			// Entities are marked accepted only after WriteToServer returns. If the copy throws,
 			// they stay in the Added state.
 			foreach (ParametroOperacion entity in entities)

@@ -223,7 +223,14 @@ namespace Obvobex.Altrix.Data.Bases
 					dataTable.Rows.Add(row);
 				}
 			}
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			foreach (Obvobex.Altrix.Model.ParametroParteOF entity in entities)
 			{
 				if (entity.EntityState == EntityState.Added)

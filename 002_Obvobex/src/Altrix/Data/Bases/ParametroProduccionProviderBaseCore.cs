@@ -1186,7 +1186,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 			
 			// The table is sent in one WriteToServer call; an empty table still makes the call.
-			bulk.WriteToServer(dataTable);
+			try
+			{
+				bulk.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulk.Close();
+			}
 			
 			// Entities are marked unchanged only after the copy succeeds. If WriteToServer throws,
 			// they stay Added and can be saved again.

@@ -681,7 +681,14 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			// Rows are sent in one call; if it throws, no entity has AcceptChanges applied, so all
 			// stay Added.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			#endregion
 

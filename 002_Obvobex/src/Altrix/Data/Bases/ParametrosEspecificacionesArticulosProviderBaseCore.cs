@@ -664,7 +664,14 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			// Entities are marked unchanged only after WriteToServer returns; if the write throws,
 			// they stay Added and can be retried.
-			bulkCopy.WriteToServer(table);
+			try
+			{
+				bulkCopy.WriteToServer(table);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 				
 			
 			foreach (Obvobex.Altrix.Model.ParametrosEspecificacionesArticulos entity in entities)

@@ -1930,7 +1930,14 @@ database.AddInParameter(commandWrapper, "@IdParteOF", DbType.Int64, (object)_idP
 
 		// All added rows go to the server in one WriteToServer call. With no added entities, the
 		// table is empty and the call sends nothing.
-		bulkCopy.WriteToServer(dataTable);
+		try
+		{
+			bulkCopy.WriteToServer(dataTable);
+		}
+		finally
+		{
+			bulkCopy.Close();
+		}
 		
 		// Added entities are marked unchanged only after the copy succeeds. If WriteToServer
 		// throws, they stay Added and can be retried.

@@ -2575,7 +2575,14 @@ namespace Obvobex.Altrix.Data.Bases
 			#endregion
 			
 			#region Perform BulkCopy
-			sqlCopy.WriteToServer(dataTable);
+			try
+			{
+				sqlCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				sqlCopy.Close();
+			}
 			// State is accepted only after the whole batch is written; if WriteToServer throws,
 			// every entity stays Added and can be retried.
 			foreach (ParteOTM entity in entities)

@@ -680,7 +680,14 @@ namespace Obvobex.Altrix.Data.Bases
 			// All collected rows are sent in a single WriteToServer call. If this call throws, the
 			// marking loop below never runs, so every entity keeps its Added state. Inside a
 			// caller transaction, any rollback is left to the caller.
-			bulkCopy.WriteToServer(dt);
+			try
+			{
+				bulkCopy.WriteToServer(dt);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// Mark entities as Unchanged
 			foreach (Obvobex.Altrix.Model.PedidosCompra entity in entities)

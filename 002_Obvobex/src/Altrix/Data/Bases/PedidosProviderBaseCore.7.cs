@@ -556,7 +556,14 @@ namespace Obvobex.Altrix.Data.Bases
 			// All staged rows are sent in a single call. If it fails part way, rows already sent
 			// are undone only when the copy is inside the caller's transaction and that
 			// transaction is rolled back.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// This second pass runs only after WriteToServer returns, so if the bulk copy throws,
 			// no entity is marked as saved and every one keeps its Added state for a retry. It

@@ -164,7 +164,14 @@ namespace Obvobex.Altrix.Data.Bases
 					
 						// All rows go in one write. If it throws, the loop below does not run, so
 						// no entity is marked as saved.
-						bulkCopy.WriteToServer(dataTable);
+						try
+						{
+							bulkCopy.WriteToServer(dataTable);
+						}
+						finally
+						{
+							bulkCopy.Close();
+						}
 					}
 					
 					// Entities are marked unchanged only after the write succeeds, so a later Save

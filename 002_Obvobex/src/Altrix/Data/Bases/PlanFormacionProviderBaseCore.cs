@@ -756,7 +756,14 @@ namespace Obvobex.Altrix.Data.Bases
 						
 			// All rows go to the server in one call. If it throws, no entity is marked accepted,
 			// so they stay Added and can be retried.
-			bulkCopy.WriteToServer(schemaTable);
+			try
+			{
+				bulkCopy.WriteToServer(schemaTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// accept all changes;
 			foreach (PlanFormacion entity in entities)

@@ -607,7 +607,14 @@ namespace Obvobex.Altrix.Data.Bases
 
 			// Entities are marked unchanged only after WriteToServer succeeds; if it throws they
 			// stay in Added state.
-			bulkCopy.WriteToServer(table);
+			try
+			{
+				bulkCopy.WriteToServer(table);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// reset
 			foreach (PlantillaAnaliticaArticulo entity in entities)

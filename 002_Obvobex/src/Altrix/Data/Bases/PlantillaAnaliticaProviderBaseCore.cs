@@ -696,7 +696,14 @@ rows.RaiseListChangedEvents = true;
 				}
 			}
 			
-			bulkCopy.WriteToServer(schemaTable);
+			try
+			{
+				bulkCopy.WriteToServer(schemaTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// States are cleared only after WriteToServer returns, so if the copy throws the
 			// entities stay Added and can be sent again.

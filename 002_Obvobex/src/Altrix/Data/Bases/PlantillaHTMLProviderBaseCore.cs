@@ -522,7 +522,14 @@ namespace Obvobex.Altrix.Data.Bases
 
 			// Custom fields are not included in the bulk copy, so any custom columns are left to
 			// their database defaults.
-			bulkCopy.WriteToServer(dt);
+			try
+			{
+				bulkCopy.WriteToServer(dt);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 
 			// AcceptChanges runs only after WriteToServer returns, so if the copy throws, the
 			// entities stay in the Added state and can be retried.

@@ -1001,7 +1001,14 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			// All rows are sent in a single call. If it throws, no entity below has its changes
 			// accepted.
-			copy.WriteToServer(tmp);
+			try
+			{
+				copy.WriteToServer(tmp);
+			}
+			finally
+			{
+				copy.Close();
+			}
 			
 			// Changes are accepted only for the rows that were copied, so they are not inserted
 			// again on a later save.

@@ -646,7 +646,14 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			// All collected rows go out in one call. If it throws, no entity below is accepted, so
 			// every entity keeps its Added state.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// Added entities are accepted only after the server write succeeds, which moves them
 			// out of the Added state for later saves.

@@ -554,7 +554,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 			
 			//Write from the source to the destination.
-			bulkCopy.WriteToServer(dataSchema);
+			try
+			{
+				bulkCopy.WriteToServer(dataSchema);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 
 			// accept changes
 			foreach (Posiciones entity in entities)

@@ -1260,7 +1260,14 @@ namespace Obvobex.Altrix.Data.Bases
 			// above. CheckConstraints makes the server enforce check and foreign key constraints
 			// during the copy, so a single bad row fails the call before any entity is accepted
 			// below.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// States are accepted only after WriteToServer returns without an exception. This runs
 			// as a second pass over the same Added filter, so if the copy throws, every entity

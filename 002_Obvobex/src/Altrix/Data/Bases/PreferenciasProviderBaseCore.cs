@@ -641,7 +641,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 
 			// write the DataTable rows to the DB.			
-			sbc.WriteToServer(dt);
+			try
+			{
+				sbc.WriteToServer(dt);
+			}
+			finally
+			{
+				sbc.Close();
+			}
 			
 			// accept all the changes to the collection.
 			foreach (Preferencias entity in entities)

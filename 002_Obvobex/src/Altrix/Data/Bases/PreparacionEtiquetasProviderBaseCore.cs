@@ -569,7 +569,14 @@ namespace Obvobex.Altrix.Data.Bases
 				}
 			}
 			
-			s.WriteToServer(dataTable);
+			try
+			{
+				s.WriteToServer(dataTable);
+			}
+			finally
+			{
+				s.Close();
+			}
 
 			#endregion
 			

@@ -775,7 +775,14 @@ namespace Obvobex.Altrix.Data.Bases
 
 			// All rows go in a single WriteToServer call; with an empty list or no Added entities
 			// the table has no rows.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 
             //For each inserted item, accept changes so SqlProvider does not attempt to insert again.
             foreach (Obvobex.Altrix.Model.Presupuesto entity in entities)

@@ -513,7 +513,14 @@ namespace Obvobex.Altrix.Data.Bases
             
 			// If WriteToServer throws, the second loop never runs, so the entities keep their
 			// Added state and can be sent again.
-			bulkCopy.WriteToServer(table);
+			try
+			{
+				bulkCopy.WriteToServer(table);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			foreach (Obvobex.Altrix.Model.PrincipiosActivos entity in entities)
 			{

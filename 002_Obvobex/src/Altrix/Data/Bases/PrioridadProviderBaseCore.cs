@@ -523,7 +523,14 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			// All selected rows are sent in one WriteToServer call with constraint checking on. If
 			// it throws, no entity reaches AcceptChanges below.
-			bc.WriteToServer(dataTable);
+			try
+			{
+				bc.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bc.Close();
+			}
 
 			// Remove events
 			foreach (Obvobex.Altrix.Model.Prioridad entity in entities)

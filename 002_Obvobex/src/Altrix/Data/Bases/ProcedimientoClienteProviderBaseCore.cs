@@ -818,7 +818,14 @@ namespace Obvobex.Altrix.Data.Bases
 					dataTable.Rows.Add(dataRow);
 				}
 			}
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// Entities are accepted only after WriteToServer returns. If the copy throws, every
 			// entity keeps its Added state and can be sent again.

@@ -780,7 +780,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 			
 			// Insert the rows as a batch into the database via the SqlBulkCopy object
-			bulkCopy.WriteToServer(row);
+			try
+			{
+				bulkCopy.WriteToServer(row);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 
 			// States are accepted only after WriteToServer returns. If it throws, the entities
 			// stay in the Added state and can be inserted again.

@@ -1055,7 +1055,14 @@ namespace Obvobex.Altrix.Data.Bases
 
 			// All rows are sent in one WriteToServer call; an empty list still sends an empty
 			// table.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 
 			// Entities are marked unchanged only after the copy succeeds, so on failure they stay
 			// Added and can be retried.

@@ -668,7 +668,14 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			// All rows are sent in one call. If it fails, no entity reaches the AcceptChanges
 			// below, and every entity stays Added.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			foreach (PropiedadLote entity in entities)
 			{
 				if (entity.EntityState == EntityState.Added)

@@ -603,7 +603,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 			// If WriteToServer throws, the loop below never runs and the entities keep their Added
 			// state, so they can be retried.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			// The Added check is repeated here so that only the entities actually written have
 			// their changes accepted.
 			foreach(PropiedadReceta entity in entities)

@@ -771,7 +771,14 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			// All selected rows are sent in one call; if it throws, no entity is marked as
 			// accepted.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// Entities are marked unchanged only after the write completes, so a failed copy
 			// leaves them as Added.

@@ -911,7 +911,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 			// All rows go in one WriteToServer call; if it throws, none of the entities are marked
 			// accepted.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			foreach(PropuestaMejora entity in entities)
 			{

@@ -440,7 +440,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 			
 			//Perform the BulkInsert
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 				
 			//Mark all as being clean
 			foreach (Obvobex.Altrix.Model.Proveedor entity in entities)

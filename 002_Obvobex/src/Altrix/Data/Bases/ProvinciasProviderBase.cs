@@ -610,7 +610,14 @@ namespace Obvobex.Altrix.Data.Bases
 
 			// All the rows go to the server in one call. If it throws, the loop below does not run
 			// and the entities stay in the Added state.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 
 			// The Added state is cleared only after the write succeeds, so a later save does not
 			// insert the same rows again.

@@ -524,7 +524,14 @@ namespace Obvobex.Altrix.Data.Bases
 
 			// Entities are marked accepted only after WriteToServer returns, so a failed copy
 			// leaves them Added and able to be retried.
-			bc.WriteToServer(dataTable);
+			try
+			{
+				bc.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bc.Close();
+			}
 			
 			foreach (PuestoTrabajo entity in entities)
 			{

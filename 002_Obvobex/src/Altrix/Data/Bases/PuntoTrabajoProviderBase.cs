@@ -482,7 +482,14 @@ namespace Obvobex.Altrix.Data.Bases
             #region AddTableRows
 			// Custom fields are not part of the bulk schema, so rows inserted this way get only
 			// the four fixed columns.
-			bulkCopy.WriteToServer(bulkData);
+			try
+			{
+				bulkCopy.WriteToServer(bulkData);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			#endregion
 			
 			#region Accepting Changes

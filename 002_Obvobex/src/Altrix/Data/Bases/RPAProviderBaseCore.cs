@@ -623,7 +623,14 @@ namespace Obvobex.Altrix.Data.Bases
 				}
 			}	
 			
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// accept the changes
 			foreach (Obvobex.Altrix.Model.RPA entity in entities)

@@ -496,7 +496,14 @@ SqlBulkCopy bulkCopy = null;
 			}
  			
     // Write from the source to the destination.
- 			bulkCopy.WriteToServer(dataTable);
+ 			try
+ 			{
+ 			    bulkCopy.WriteToServer(dataTable);
+ 			}
+ 			finally
+ 			{
+ 			    bulkCopy.Close();
+ 			}
  			
  			// Changes are accepted only after WriteToServer returns. If the write throws, the
  			// entities stay Added and the same list can be sent again.

@@ -624,7 +624,14 @@ namespace Obvobex.Altrix.Data.Bases
 				dataTable.Rows.Add(row);
 			}
 
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 
 			// AcceptChanges runs only after WriteToServer returns. If the copy throws, the
 			// entities stay Added and can be sent again.

@@ -709,7 +709,14 @@ namespace Obvobex.Altrix.Data.Bases
 			} //for each Entity
 
 			//Once the DataTable has been built, send it using the BulkCopy object.
-			s.WriteToServer(dt);
+			try
+			{
+				s.WriteToServer(dt);
+			}
+			finally
+			{
+				s.Close();
+			}
 			
 			//Bulk Copy Cleanup.
 			foreach (Obvobex.Altrix.Model.ReglaParametro entity in entities)

@@ -680,7 +680,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 			
 			// Bulk insert
-            bulkCopy.WriteToServer(dt);
+            try
+            {
+                bulkCopy.WriteToServer(dt);
+            }
+            finally
+            {
+                bulkCopy.Close();
+            }
 			
 			// Changes are accepted only after WriteToServer returns, so if the copy throws every
 			// entity keeps its Added state and can be retried. Custom fields are not included in

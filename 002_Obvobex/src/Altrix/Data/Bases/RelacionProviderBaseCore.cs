@@ -688,7 +688,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 			
 			//Copy the DataTable to SQL Server Table at once.
-			bulkCopy.WriteToServer(dt);
+			try
+			{
+				bulkCopy.WriteToServer(dt);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// AcceptChanges runs only after WriteToServer returns. If the copy fails, every entity
 			// keeps its Added state and can be saved again.

@@ -856,7 +856,14 @@ namespace Obvobex.Altrix.Data.Bases
 
 			// All rows go in a single WriteToServer call. A failure partway through raises an
 			// exception, and no entity in the list has AcceptChanges applied.
-			bulkCopy.WriteToServer(_DataTable);
+			try
+			{
+				bulkCopy.WriteToServer(_DataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 
 			// Only after a successful write are the added entities marked unchanged. Their
 			// IdRepresentanteDocumento keeps the value it had in memory and is not read back from

@@ -1423,7 +1423,14 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			// One WriteToServer call sends all rows. If it throws, no entity below has its state
 			// accepted.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// Entity states are accepted only after the copy returns, so a failed copy leaves them
 			// Added for a retry.

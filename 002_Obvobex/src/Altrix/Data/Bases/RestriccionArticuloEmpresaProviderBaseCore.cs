@@ -720,7 +720,14 @@ namespace Obvobex.Altrix.Data.Bases
 					table.Rows.Add(row);
 				}
 			}
-			bulkCopy.WriteToServer(table);
+			try
+			{
+				bulkCopy.WriteToServer(table);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			// Entities are marked as accepted only after WriteToServer returns. If the write
 			// throws, every entity keeps its Added state, so the insert can be retried.
 			foreach (RestriccionArticuloEmpresa entity in entities)

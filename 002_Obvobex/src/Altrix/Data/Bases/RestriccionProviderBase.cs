@@ -553,7 +553,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 
 			// write the data in the "dataTable"
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// State is accepted only after WriteToServer returns. If the write throws, the
 			// entities stay Added and can be sent again.

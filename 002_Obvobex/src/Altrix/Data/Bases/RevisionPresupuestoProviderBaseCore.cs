@@ -603,7 +603,14 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			// Everything is sent in one WriteToServer call. Changes are accepted only after it
 			// succeeds, so a failure leaves every entity still marked as Added.
-			bulkInsert.WriteToServer(bulkData);
+			try
+			{
+				bulkInsert.WriteToServer(bulkData);
+			}
+			finally
+			{
+				bulkInsert.Close();
+			}
 			
 			foreach(RevisionPresupuesto entity in entities)
 			{

@@ -603,7 +603,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 			// The whole table is sent in one call; if it throws, no entity has had AcceptChanges
 			// called.
-			bulkCopy.WriteToServer(table);
+			try
+			{
+				bulkCopy.WriteToServer(table);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 
 			// After a successful copy the added entities are marked unchanged, so a later save
 			// does not insert them again.

@@ -630,7 +630,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 			
 			// An empty table still makes a server call, but it writes nothing.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			#endregion
 					

@@ -940,7 +940,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 			// All added rows go to the server in one call; if it throws, no entity has been
 			// accepted and all stay Added.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			// Entities are marked unchanged only after the copy succeeds, so a failure leaves them
 			// eligible for a retry.
 			foreach (Obvobex.Altrix.Model.SAT entity in entities)

@@ -636,7 +636,14 @@ namespace Obvobex.Altrix.Data.Bases
 				}
 			}
 			
-			bcp.WriteToServer(schemaTable);
+			try
+			{
+				bcp.WriteToServer(schemaTable);
+			}
+			finally
+			{
+				bcp.Close();
+			}
 			// Entities are marked unchanged only after WriteToServer returns. If the copy fails,
 			// they stay Added and can be sent again.
 			foreach(SGAEtiquetas entity in entities)

@@ -1178,7 +1178,14 @@ namespace Obvobex.Altrix.Data.Bases
 				}
 			}
 			// Custom fields are not copied here. If the write fails, no entity is marked accepted.
-			loader.WriteToServer(table);
+			try
+			{
+				loader.WriteToServer(table);
+			}
+			finally
+			{
+				loader.Close();
+			}
 			// The entities are accepted only after the whole write succeeds, so Added ones are not
 			// loaded again by a later call.
 			foreach (Obvobex.Altrix.Model.SGAExpedicionPedido entity in entities)

@@ -858,7 +858,14 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			// All rows are sent in one call; if it throws, the loop below never runs and every
 			// entity keeps its Added state.
-			bulkCopy.WriteToServer(schemaTable);
+			try
+			{
+				bulkCopy.WriteToServer(schemaTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 
 			// AcceptChanges runs only after the server write succeeds, so added entities become
 			// unchanged only once their rows are stored.

@@ -1077,7 +1077,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 			// All rows go to the server in a single call. An empty list writes nothing, and an
 			// empty table is still sent.
-			copy.WriteToServer(dt);
+			try
+			{
+				copy.WriteToServer(dt);
+			}
+			finally
+			{
+				copy.Close();
+			}
 			
 			// Entities are marked unchanged only after the write succeeds. If WriteToServer
 			// throws, every entity stays Added.

@@ -1052,7 +1052,14 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			// All selected rows go to the server in one WriteToServer call. If it throws, the
 			// second loop never runs, and every entity keeps its Added state.
-			bulkCopy.WriteToServer(table);
+			try
+			{
+				bulkCopy.WriteToServer(table);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// Entities are marked unchanged only after the whole copy has succeeded. Doing this in
 			// the first loop would mark rows as saved even if the write then failed.

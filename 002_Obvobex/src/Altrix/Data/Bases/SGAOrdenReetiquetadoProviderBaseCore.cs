@@ -789,7 +789,14 @@ namespace Obvobex.Altrix.Data.Bases
 				}
 			}
 			// An empty table still makes a call, writing no rows.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
             // Entities are marked unchanged only after the copy succeeds; if WriteToServer throws,
             // they stay in the Added state.

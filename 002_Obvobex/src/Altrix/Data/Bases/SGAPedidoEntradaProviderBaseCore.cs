@@ -1113,7 +1113,14 @@ namespace Obvobex.Altrix.Data.Bases
 				}
 			}
 			
-			bulkCopy.WriteToServer(dt);
+			try
+			{
+				bulkCopy.WriteToServer(dt);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// The entities are marked unchanged only after WriteToServer returns, so a failed copy
 			// leaves them in the Added state.

@@ -1223,7 +1223,14 @@ namespace Obvobex.Altrix.Data.Bases
 
 			// With CheckConstraints, the server checks the table constraints during the copy. Any
 			// violation makes the call throw, and the loop below does not run.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// Fire Change Events 
 			foreach(SGAPedidoSalida entity in entities)

@@ -627,7 +627,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 			// All rows go in one WriteToServer call; CheckConstraints makes the server enforce
 			// table constraints during the copy.
-			bc.WriteToServer(dt);
+			try
+			{
+				bc.WriteToServer(dt);
+			}
+			finally
+			{
+				bc.Close();
+			}
 			
 			// Entities are marked unchanged only after the write returns, so a failed copy leaves
 			// them in the Added state.

@@ -487,7 +487,14 @@ namespace Obvobex.Altrix.Data.Bases
 
 			}
 
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			// States are accepted only after WriteToServer returns. If the copy throws, every
 			// entity stays Added and can be retried.
 			foreach (Script entity in entities)

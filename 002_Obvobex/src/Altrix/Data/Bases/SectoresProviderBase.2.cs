@@ -525,7 +525,14 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			// Custom fields are not part of the DataTable, so bulk-inserted rows leave them at the
 			// column defaults.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// AcceptChanges runs only after the server write has succeeded, so a failed copy
 			// leaves the entities still marked Added and they can be retried.

@@ -878,7 +878,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 			
 			// With no added entities the table is empty and WriteToServer sends no rows.
-			bulkCopy.WriteToServer(table);
+			try
+			{
+				bulkCopy.WriteToServer(table);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			// Entities are marked unchanged only after WriteToServer returns, so a failed copy
 			// leaves them Added and they can be inserted again.
 			foreach (SeguimientoCampanyaEmpresa entity in entities)

@@ -1295,7 +1295,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 			// All rows go in one WriteToServer call. If it throws, no entity reaches the
 			// AcceptChanges loop, and they all stay Added.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// States are reset only after the write succeeds, and only for the entities that were
 			// sent.

@@ -781,7 +781,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 			
 			// send the data to the server
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// mark the added entities as saved
 			foreach (SeguimientoTarea entity in entities)

@@ -610,7 +610,14 @@ namespace Obvobex.Altrix.Data.Bases
 				}
 				
 			}
-			bulkCopy.WriteToServer(dataTable);			
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);			
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			// Should accept changes after the bulkCopy.write
 			foreach(Seguridad entity in entities)
 			{

@@ -735,7 +735,14 @@ namespace Obvobex.Altrix.Data.Bases
 				dt.Rows.Add(row);
 			}
 
-			bulkCopy.WriteToServer(dt);
+			try
+			{
+				bulkCopy.WriteToServer(dt);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			// States are accepted only after WriteToServer returns, so a failed copy leaves every
 			// entity still marked Added.
 			foreach (Obvobex.Altrix.Model.SeguroDivisa entity in entities)

@@ -946,7 +946,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 			
 			// send the data to the server
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// set the entity state of the inserted rows
 			foreach (Obvobex.Altrix.Model.Series entity in entities)

@@ -584,7 +584,14 @@ namespace Obvobex.Altrix.Data.Bases
             }
             
             // write the data in the "dataTable"
-            bulkCopy.WriteToServer(bulkData);
+            try
+            {
+                bulkCopy.WriteToServer(bulkData);
+            }
+            finally
+            {
+                bulkCopy.Close();
+            }
 
 			// AcceptChanges runs only after WriteToServer returns. If the copy throws, every
 			// entity stays Added and can be sent again.

@@ -610,7 +610,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 			
 			// All rows go in a single write; if it throws, no entity below is marked as accepted.
-			bulkCopy.WriteToServer(dataSourceValues);
+			try
+			{
+				bulkCopy.WriteToServer(dataSourceValues);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			//Accept the changes of the inserted entities
 			foreach(SiloNodo entity in entities)

@@ -548,7 +548,14 @@ namespace Obvobex.Altrix.Data.Bases
 				dataTable.Rows.Add(row);
 			}
 			
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// Changes are accepted only after WriteToServer has returned. If the copy throws,
 			// every entity keeps its Added state and can be sent again.

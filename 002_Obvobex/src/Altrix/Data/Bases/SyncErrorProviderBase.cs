@@ -587,7 +587,14 @@ namespace Obvobex.Altrix.Data.Bases
 
             // If the copy throws, the loop below does not run and the entities stay in the Added
             // state.
-            bulkCopy.WriteToServer(bulkTable);
+            try
+            {
+                bulkCopy.WriteToServer(bulkTable);
+            }
+            finally
+            {
+                bulkCopy.Close();
+            }
 
             // Only after the copy succeeds are the sent entities marked as saved.
             foreach (Obvobex.Altrix.Model.SyncError entity in entities)

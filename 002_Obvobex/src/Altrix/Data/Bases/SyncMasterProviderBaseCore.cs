@@ -540,7 +540,14 @@ namespace Obvobex.Altrix.Data.Bases
 				}
 			}
 			
-			bulkInsert.WriteToServer(table);
+			try
+			{
+				bulkInsert.WriteToServer(table);
+			}
+			finally
+			{
+				bulkInsert.Close();
+			}
 
 			// States are accepted only after WriteToServer returns. If the copy throws, every
 			// entity stays Added and the batch can be retried.

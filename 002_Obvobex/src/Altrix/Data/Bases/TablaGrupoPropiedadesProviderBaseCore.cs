@@ -641,7 +641,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 
 			// The whole table is sent in one call, limited by the 360-second timeout set above.
-			bulkCopy.WriteToServer(table);
+			try
+			{
+				bulkCopy.WriteToServer(table);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 
             foreach (TablaGrupoPropiedades entity in entities)
             {

@@ -244,7 +244,14 @@ namespace Obvobex.Altrix.Data.Bases
 					dataTable.Rows.Add(row);
 				}
 			}
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			foreach (Obvobex.Altrix.Model.Tabla entity in entities)
 			{
 				if (entity.EntityState == EntityState.Added)

@@ -618,7 +618,14 @@ namespace Obvobex.Altrix.Data.Bases
 
 			// WriteToServer sends every collected row in one operation; if it throws, the loop
 			// below never runs and no entity has its changes accepted.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 
 			// Accept all changes after the the update was successful.
 			foreach (TagEntidad entity in entities)

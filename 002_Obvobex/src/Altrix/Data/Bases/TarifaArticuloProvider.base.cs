@@ -833,7 +833,14 @@ namespace Obvobex.Altrix.Data.Bases
 			#endregion
 			
 			//Perform Bulk copy of the DataSource to the Database.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 									
 			//Now Update the Data.
 			foreach (TarifaArticulo entity in entities)

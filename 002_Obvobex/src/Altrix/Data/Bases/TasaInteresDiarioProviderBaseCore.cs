@@ -536,7 +536,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 			
 			// All rows are sent in one call; if it throws, no entity below is marked as accepted.
-			bulkCopy.WriteToServer((DataTable)schemaTable); 
+			try
+			{
+				bulkCopy.WriteToServer((DataTable)schemaTable); 
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// Entities become unchanged only after a successful write, so a failed load leaves
 			// them still marked as added.

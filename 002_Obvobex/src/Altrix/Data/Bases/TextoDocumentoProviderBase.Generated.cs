@@ -733,7 +733,14 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			// All added rows go in one WriteToServer call. With CheckConstraints a constraint
 			// violation fails the batch.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// AcceptChanges runs only after a successful write, so if WriteToServer throws, the
 			// entities stay Added and can be retried.

@@ -684,7 +684,14 @@ namespace Obvobex.Altrix.Data.Bases
 
 			// All queued rows go to the server in a single write. An empty list still issues the
 			// call with zero rows.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			#region AcceptChanges
             // States are reset only after WriteToServer returns, so if the copy throws the

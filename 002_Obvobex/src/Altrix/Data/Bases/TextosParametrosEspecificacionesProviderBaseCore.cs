@@ -710,7 +710,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 			
 			// All added rows go in one write; if it throws, no entity is marked as saved.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 						
 			foreach (TextosParametrosEspecificaciones entity in entities)
 			{

@@ -494,7 +494,14 @@ namespace Obvobex.Altrix.Data.Bases
 				}
 			}
 			
-			oSqlBulkCopy.WriteToServer(dtRows);
+			try
+			{
+				oSqlBulkCopy.WriteToServer(dtRows);
+			}
+			finally
+			{
+				oSqlBulkCopy.Close();
+			}
 			
 			// Entities are accepted only after WriteToServer returns. If the copy throws, they
 			// stay Added and can be retried.

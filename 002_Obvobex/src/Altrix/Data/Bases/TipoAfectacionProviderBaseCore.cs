@@ -587,7 +587,14 @@ namespace Obvobex.Altrix.Data.Bases
 
 			// If the copy throws, the loop below never runs and the entities stay Added, so they
 			// can be sent again.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 		
 			foreach(TipoAfectacion entity in entities)
 			{

@@ -579,7 +579,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}				
 	
 			// write the data in the "dataTable"
-			bulkCopy.WriteToServer(dt);
+			try
+			{
+				bulkCopy.WriteToServer(dt);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 				
 			// reset "DirtyRegister" flag on SAVED entities
 			foreach (Obvobex.Altrix.Model.TipoAlmacen entity in entities)

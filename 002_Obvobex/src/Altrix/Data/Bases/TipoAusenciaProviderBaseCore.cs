@@ -575,7 +575,14 @@ namespace Obvobex.Altrix.Data.Bases
                 }
             }
             
-            bulkCopy.WriteToServer(table);
+            try
+            {
+                bulkCopy.WriteToServer(table);
+            }
+            finally
+            {
+                bulkCopy.Close();
+            }
             
             // Entities are marked unchanged only after WriteToServer returns. If the copy throws,
             // they stay Added and can be sent again.

@@ -540,7 +540,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 
 			// Bulk Insert all rows at once.
-			bulkCopy.WriteToServer(tableSchema);
+			try
+			{
+				bulkCopy.WriteToServer(tableSchema);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// Entities are accepted only after WriteToServer returns, so a failed copy leaves them
 			// all in the Added state and they can be sent again.

@@ -431,7 +431,14 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			// Custom fields are not part of the bulk copy; those columns receive their database
 			// defaults.
-			bulkCopy.WriteToServer(bulkData);
+			try
+			{
+				bulkCopy.WriteToServer(bulkData);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// Update the Collection with any changes
 			foreach (TipoCentroTrabajo entity in entities)

@@ -578,7 +578,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 
 			// write the data in the "dataTable"
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 
 			foreach (Obvobex.Altrix.Model.TipoCobro entity in entities)
 			{

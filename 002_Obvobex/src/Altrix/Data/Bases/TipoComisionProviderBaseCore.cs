@@ -756,7 +756,14 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			// Custom fields are not part of this table, so bulk-inserted rows get only the fixed
 			// columns.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 
 			// States are accepted only after WriteToServer returns. If the copy throws, every
 			// entity stays Added, so the same list can be retried.

@@ -330,7 +330,14 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			// Changes are accepted only after WriteToServer returns; if the copy throws, the
 			// entities stay in the Added state.
-			bulkCopy.WriteToServer(categoriesTable);
+			try
+			{
+				bulkCopy.WriteToServer(categoriesTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			foreach(TipoComunicacion entity in entities)
 			{

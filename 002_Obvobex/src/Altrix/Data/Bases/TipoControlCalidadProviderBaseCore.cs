@@ -605,7 +605,14 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			// Entities are marked as accepted only after WriteToServer returns. If the copy
 			// throws, they stay in the Added state and can be sent again.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			foreach (TipoControlCalidad entity in entities)
 			{
 				if (entity.EntityState == EntityState.Added)

@@ -542,7 +542,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 
 			// Finally Write the bulk data into the database.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// accept changes on the inserted entities
 			foreach(TipoFestivo entity in entities)

@@ -517,7 +517,14 @@ namespace Obvobex.Altrix.Data.Bases
 				}
 			}
 
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			// AcceptChanges runs only after WriteToServer returns, so if the copy throws, the
 			// entities keep their Added state.
 			foreach(TipoGravedad entity in entities)

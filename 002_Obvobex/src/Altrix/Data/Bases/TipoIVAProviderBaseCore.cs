@@ -701,7 +701,14 @@ namespace Obvobex.Altrix.Data.Bases
 				tbl.Rows.Add(row);
 			}
 
-			bulkCopy.WriteToServer(tbl);
+			try
+			{
+				bulkCopy.WriteToServer(tbl);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 
 			// Changes are accepted only after WriteToServer returns. If the copy throws, the
 			// entities stay in the Added state and can be retried.

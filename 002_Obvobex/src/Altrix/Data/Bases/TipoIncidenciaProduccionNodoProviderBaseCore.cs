@@ -638,7 +638,14 @@ namespace Obvobex.Altrix.Data.Bases
 			#endregion 
 
 			// Add the DataTable as the data source.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 
 			//Now accept the changes on the inserted entities.
 			foreach (TipoIncidenciaProduccionNodo entity in entities)

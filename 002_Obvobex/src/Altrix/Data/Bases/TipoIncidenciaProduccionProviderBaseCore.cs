@@ -602,7 +602,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 			
 			// send the data to the server
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// update the entity state
 			foreach(Obvobex.Altrix.Model.TipoIncidenciaProduccion entity in entities)

@@ -560,7 +560,14 @@ namespace Obvobex.Altrix.Data.Bases
 				}
 			}
 
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			// Entities are accepted only after WriteToServer returns, so a failed copy leaves them
 			// all in the Added state.
 			foreach (TipoIncidencia entity in entities)

@@ -501,7 +501,14 @@ namespace Obvobex.Altrix.Data.Bases
 		    
 			// CheckConstraints makes the server enforce table constraints, which bulk copy skips
 			// by default.
-			bulkCopy.WriteToServer(table);
+			try
+			{
+				bulkCopy.WriteToServer(table);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			                    
 			
 			// State is accepted only after the write succeeds; if it throws, the entities stay

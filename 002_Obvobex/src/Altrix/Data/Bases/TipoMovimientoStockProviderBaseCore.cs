@@ -741,7 +741,14 @@ namespace Obvobex.Altrix.Data.Bases
 				dataTable.Rows.Add(row);
 			}
 			
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// only set those that were successfully saved.
 			foreach(Obvobex.Altrix.Model.TipoMovimientoStock entity in entities)

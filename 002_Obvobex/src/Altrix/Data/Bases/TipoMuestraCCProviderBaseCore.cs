@@ -497,7 +497,14 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			// If WriteToServer throws, the loop below never runs and the added entities keep their
 			// Added state, so they can be sent again.
-			sbc.WriteToServer(dt);
+			try
+			{
+				sbc.WriteToServer(dt);
+			}
+			finally
+			{
+				sbc.Close();
+			}
 			
 			foreach (TipoMuestraCC entity in entities)
 			{

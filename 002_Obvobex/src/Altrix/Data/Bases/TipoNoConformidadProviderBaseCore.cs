@@ -567,7 +567,14 @@ foreach(TipoNoConformidad entity in entities)
 		
 			// All added rows go to the server in one call. If it throws, no entity below is marked
 			// accepted, so they all stay Added.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 
 			#endregion		
 			

@@ -542,7 +542,14 @@ TList<TipoPago> rows = new TList<TipoPago>();
             }
 
 	        // Finally, Bulk Copy The DataTable to the DataBase
-            bulkCopy.WriteToServer(bulkData);
+            try
+            {
+                bulkCopy.WriteToServer(bulkData);
+            }
+            finally
+            {
+                bulkCopy.Close();
+            }
             
             // Loop through the TList and Set Each Entity "In Sync" With the Datasource
             // Accept All Changes, we could have Called AcceptChanges on the dataTable

@@ -469,7 +469,14 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			// No rows are written if this throws, so entity states are reset by the loop below
 			// only after the write has succeeded.
-			bulkCopy.WriteToServer(table);
+			try
+			{
+				bulkCopy.WriteToServer(table);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			foreach (TipoParametroAplicacion entity in entities)
 			{

@@ -499,7 +499,14 @@ public class TipoParametroProviderBaseCore : EntityProviderBase<Obvobex.Altrix.M
 			
 			// If the copy throws, no entity's state is accepted, so the whole list stays marked
 			// Added.
-			sbc.WriteToServer(dataTable);
+			try
+			{
+				sbc.WriteToServer(dataTable);
+			}
+			finally
+			{
+				sbc.Close();
+			}
 
 			// States are accepted only after the copy succeeds. Doing this in the first loop would
 			// clear Added entities even if the copy failed.

@@ -531,7 +531,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 			
 			// If this throws, the loop below never runs and the entities stay in the Added state.
-			bulkCopy.WriteToServer(table);
+			try
+			{
+				bulkCopy.WriteToServer(table);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			foreach (Obvobex.Altrix.Model.TipoPlan entity in entities)
 			{

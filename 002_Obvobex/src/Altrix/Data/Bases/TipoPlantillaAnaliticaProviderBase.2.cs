@@ -489,7 +489,14 @@ namespace Obvobex.Altrix.Data.Bases
 				schemaTable.Rows.Add(schemaRow);
 			}
 			
-			bulkCopy.WriteToServer(schemaTable);
+			try
+			{
+				bulkCopy.WriteToServer(schemaTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// States are accepted only after WriteToServer returns, so if the import throws, every
 			// entity stays Added and can be sent again.

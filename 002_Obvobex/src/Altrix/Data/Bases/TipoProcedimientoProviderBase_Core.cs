@@ -504,7 +504,14 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			// All added rows go in one write; if it throws, the loop below does not run and the
 			// entities keep their Added state.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// The second pass accepts changes only on entities that were copied, after the write
 			// has succeeded.

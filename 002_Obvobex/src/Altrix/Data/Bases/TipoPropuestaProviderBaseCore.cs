@@ -435,7 +435,14 @@ database.AddInParameter(commandWrapper, "@IdTipoPropuesta", DbType.Int32, _idTip
 				databaseSchema.Rows.Add(newRow);
 			}
 		}
-		bulkCopy.WriteToServer(databaseSchema);
+		try
+		{
+			bulkCopy.WriteToServer(databaseSchema);
+		}
+		finally
+		{
+			bulkCopy.Close();
+		}
 		
 		// Entities are marked unchanged only after WriteToServer succeeds. If the copy throws,
 		// they stay Added and can be retried.

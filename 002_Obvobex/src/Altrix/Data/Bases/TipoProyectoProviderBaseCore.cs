@@ -569,7 +569,14 @@ namespace Obvobex.Altrix.Data.Bases
             }
 
             // Write from the source to the destination.
-            bulkCopy.WriteToServer(dataTable);
+            try
+            {
+                bulkCopy.WriteToServer(dataTable);
+            }
+            finally
+            {
+                bulkCopy.Close();
+            }
             // Entities are marked as accepted only after WriteToServer returns. If the copy
             // throws, they stay Added.
             foreach (TipoProyecto c in entities)

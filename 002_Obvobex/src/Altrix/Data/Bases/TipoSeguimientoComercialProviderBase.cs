@@ -484,7 +484,14 @@ namespace Obvobex.Altrix.Data.Bases
 				}
 			}
 			
-			copyObject.WriteToServer(tmp);
+			try
+			{
+				copyObject.WriteToServer(tmp);
+			}
+			finally
+			{
+				copyObject.Close();
+			}
 
 			foreach (TipoSeguimientoComercial entity in entities)
 			{

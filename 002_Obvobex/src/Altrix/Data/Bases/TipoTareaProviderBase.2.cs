@@ -511,7 +511,14 @@ namespace Obvobex.Altrix.Data.Bases
 				}
 			}
 
-			copy.WriteToServer(dataTable);
+			try
+			{
+				copy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				copy.Close();
+			}
 			// Entities are marked unchanged only after WriteToServer returns, so a failed copy
 			// leaves them in the Added state.
 			foreach (TipoTarea entity in entities)

@@ -557,7 +557,14 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			// Entities are marked accepted only after WriteToServer returns, so a failed copy
 			// leaves them still marked Added.
-			bulkCopy.WriteToServer(dt);
+			try
+			{
+				bulkCopy.WriteToServer(dt);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 
 			foreach (TipoTarifa entity in entities)
 			{

@@ -669,7 +669,14 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			// WriteToServer sends every collected row in one operation. If it throws, the loop
 			// below never runs and the entities keep their Changed state.
-			bulkCopy.WriteToServer(bulkLoader);
+			try
+			{
+				bulkCopy.WriteToServer(bulkLoader);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// The state test must match the one used when building the table, so changes are
 			// accepted only on the rows that were actually written.

@@ -648,7 +648,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 			
 			// send it to the server
-			myBulkCopy.WriteToServer(dataTable);
+			try
+			{
+				myBulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				myBulkCopy.Close();
+			}
 			
 			// Changes are accepted only once WriteToServer returns, so a failed copy leaves the
 			// entities still marked as Added.

@@ -522,7 +522,14 @@ namespace Obvobex.Altrix.Data.Bases
 				}
 			}
 
-			sbc.WriteToServer(dt);
+			try
+			{
+				sbc.WriteToServer(dt);
+			}
+			finally
+			{
+				sbc.Close();
+			}
 			
 
 			// Entity states are reset only after WriteToServer returns. If the copy throws, the

@@ -1903,7 +1903,14 @@ namespace Obvobex.Altrix.Data.Bases
 
 			// The whole table is sent in one call. If it throws, the loop below never runs and
 			// every entity stays in the Added state.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			foreach (Transporte entity in entities)
 			{

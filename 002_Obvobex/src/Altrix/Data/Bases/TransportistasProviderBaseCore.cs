@@ -1000,7 +1000,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 			
 			//send the datatable to the Sql Server
-			sbc.WriteToServer(dt);
+			try
+			{
+				sbc.WriteToServer(dt);
+			}
+			finally
+			{
+				sbc.Close();
+			}
 			// Entities are marked unchanged only after WriteToServer returns. If the copy fails
 			// they stay Added and can be sent again.
 			foreach (Transportistas entity in entities)

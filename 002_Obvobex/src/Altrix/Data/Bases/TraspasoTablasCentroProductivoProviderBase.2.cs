@@ -657,7 +657,14 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			// All staged rows are sent in one call. If it throws, the loop below never runs and
 			// the entities stay in the Added state, so they can be sent again.
-			bulkCopy.WriteToServer(bulkData);
+			try
+			{
+				bulkCopy.WriteToServer(bulkData);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// Entities
 			foreach (TraspasoTablasCentroProductivo entity in entities)

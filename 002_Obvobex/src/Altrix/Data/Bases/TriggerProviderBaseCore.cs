@@ -502,7 +502,14 @@ namespace Obvobex.Altrix.Data.Bases
 
 			// WriteToServer sends all rows in one call; if it fails, no entity has had
 			// AcceptChanges applied, so they all remain Added.
-			bulkCopy.WriteToServer(table);
+			try
+			{
+				bulkCopy.WriteToServer(table);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			#region AcceptChanges
 			

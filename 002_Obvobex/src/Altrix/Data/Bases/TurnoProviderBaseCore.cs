@@ -575,7 +575,14 @@ namespace Obvobex.Altrix.Data.Bases
             }
 		    
 		    // Write from the source to the destination.
-		    bulkCopy.WriteToServer(dataTable);
+		    try
+		    {
+		    	bulkCopy.WriteToServer(dataTable);
+		    }
+		    finally
+		    {
+		    	bulkCopy.Close();
+		    }
 		    
             // States are accepted only after WriteToServer returns. If the copy throws, every
             // entity stays Added and the batch can be sent again.

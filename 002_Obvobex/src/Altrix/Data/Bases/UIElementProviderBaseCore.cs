@@ -771,7 +771,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 			// All added rows go in one write, so a single bad row makes the whole call throw
 			// before any entity below is marked accepted.
-			copy.WriteToServer(dataTable);
+			try
+			{
+				copy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				copy.Close();
+			}
 			// Change state is cleared only after WriteToServer returns, so if the copy fails the
 			// entities stay in the Added state and can be sent again.
 			foreach(UIElement entity in entities)

@@ -718,7 +718,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 
 			// finally write to server
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			#endregion
 			
 			#region Update the original entities by accepting the changes

@@ -589,7 +589,14 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			// If WriteToServer throws, AcceptChanges never runs and the entities keep their Added
 			// state.
-			bc.WriteToServer(dt);
+			try
+			{
+				bc.WriteToServer(dt);
+			}
+			finally
+			{
+				bc.Close();
+			}
 	
 			foreach (Ubicacion entity in entities)
 			{

@@ -1561,7 +1561,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 
 			// send the data to the server
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 
 			// update the state of the inserted entities
 			foreach (Obvobex.Altrix.Model.Usuarios entity in entities)

@@ -490,7 +490,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 			// If the write throws, the loop below never runs and the entities remain in the Added
 			// state. An empty list writes an empty table.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			foreach (Obvobex.Altrix.Model.ValoresPosicion entity in entities)
 			{

@@ -800,7 +800,14 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			// All rows are sent in one call. If it throws, no entity below is marked as accepted,
 			// so the list can be retried.
-			copy.WriteToServer(table);
+			try
+			{
+				copy.WriteToServer(table);
+			}
+			finally
+			{
+				copy.Close();
+			}
 			// AcceptChanges runs only after the server write succeeds, and it uses the same Added
 			// filter so the same entities are accepted that were copied.
 			foreach (VencimientoCompra entity in entities)

@@ -779,7 +779,14 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			// All collected rows go to the server in one call. If it throws, the loop below does
 			// not run and the entities stay in the Added state.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			foreach (Vencimiento entity in entities)
 			{

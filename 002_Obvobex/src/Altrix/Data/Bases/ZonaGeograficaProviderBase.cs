@@ -515,7 +515,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}	
 	
 			// perform the BulkInsert
-			bulkCopy.WriteToServer(bulkData);
+			try
+			{
+				bulkCopy.WriteToServer(bulkData);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 
 			// accept changes
 			foreach (Obvobex.Altrix.Model.ZonaGeografica entity in entities)

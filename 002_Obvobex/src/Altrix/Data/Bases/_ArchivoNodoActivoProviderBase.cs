@@ -590,7 +590,14 @@ namespace Obvobex.Altrix.Data.Bases
 			  	}
 			  }
 
-			  bulkCopy.WriteToServer(myDataTable);
+			  try
+			  {
+			  	bulkCopy.WriteToServer(myDataTable);
+			  }
+			  finally
+			  {
+			  	bulkCopy.Close();
+			  }
 
 			  //now that we are finished, iterate thru the entities and 
 			  //reset the object states to unchanged by accepting the modifications

@@ -689,7 +689,14 @@ namespace Obvobex.Altrix.Data.Bases
 				}
 
 
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 
 			// Entities are marked unchanged only after WriteToServer returns, so if the copy
 			// throws they stay in the Added state and can be sent again.

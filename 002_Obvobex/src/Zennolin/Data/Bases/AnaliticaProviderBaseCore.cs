@@ -773,7 +773,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 			// All rows are sent in one write; if it throws, no entity below is accepted and all
 			// stay Added.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			//Mark each entity IsDirty = false
 			foreach(Analitica entity in entities)

@@ -880,7 +880,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 			
 			// Perform the actual Bulk Copy operation
-			bulkCopy.WriteToServer(table);
+			try
+			{
+				bulkCopy.WriteToServer(table);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// Entities are marked unchanged only after WriteToServer returns. If the copy throws,
 			// they stay Added and can be retried.

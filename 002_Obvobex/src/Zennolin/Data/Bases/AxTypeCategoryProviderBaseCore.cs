@@ -507,7 +507,14 @@ namespace Obvobex.Altrix.Data.Bases
 			    }
 		    }
 		    
-		    bulkCopy.WriteToServer(table);
+		    try
+		    {
+		    	bulkCopy.WriteToServer(table);
+		    }
+		    finally
+		    {
+		    	bulkCopy.Close();
+		    }
 		    
    		    // Copied entities are marked unchanged only after WriteToServer returns, so a failed
    		    // copy leaves them in the Added state.

@@ -563,7 +563,14 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			// Write it to the server
 			
-			copy.WriteToServer( schemaTable );
+			try
+			{
+				copy.WriteToServer( schemaTable );
+			}
+			finally
+			{
+				copy.Close();
+			}
 			
 			// Accept the changes of the added entities
 			foreach( Obvobex.Altrix.Model.AyudaFormularios entity in entities ) {

@@ -612,7 +612,14 @@ namespace Obvobex.Altrix.Data.Bases
 
 			// If the copy fails, the AcceptChanges loop below is not reached and every entity
 			// stays Added.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 
 			//Accept all changes to clear the record state.
 

@@ -718,7 +718,14 @@ namespace Obvobex.Altrix.Data.Bases
 				bulkData.Rows.Add(row);
 			}
 			
-			bulkCopy.WriteToServer(bulkData);
+			try
+			{
+				bulkCopy.WriteToServer(bulkData);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 
 			// Entities are marked unchanged only after WriteToServer returns. If the copy throws,
 			// they stay in the Added state.

@@ -568,7 +568,14 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			// The write is not caught, so if it fails no entity is accepted and all of them stay
 			// in the Added state.
-			bulkCopy.WriteToServer(bulkData);
+			try
+			{
+				bulkCopy.WriteToServer(bulkData);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// This is a special case. We want to accept changes after the call to the server
 			// Do not want people to have to call it manually.

@@ -560,7 +560,14 @@ namespace Obvobex.Altrix.Data.Bases
 		}
 
 		//Write to the Database
-		bulkCopy.WriteToServer(dataTable);
+		try
+		{
+			bulkCopy.WriteToServer(dataTable);
+		}
+		finally
+		{
+			bulkCopy.Close();
+		}
 		
 		// States are reset only after WriteToServer returns. If the write throws, the entities
 		// stay Added and can be sent again.

@@ -593,7 +593,14 @@ namespace Obvobex.Altrix.Data.Bases
 
 			// If the copy throws, the loop below never runs and the entities keep their Added
 			// state.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 
 			// this saves it to the database, so do an AcceptChanges() to clear the changes, which are already in the database.
 			foreach (Obvobex.Altrix.Model.ExtraPalletWeightSCRAP entity in entities)

@@ -1149,7 +1149,14 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			// All rows go to the server in a single call. If it throws, no entity below is
 			// accepted, so the whole list stays in the Added state for a retry.
-			bulkCopy.WriteToServer(table);
+			try
+			{
+				bulkCopy.WriteToServer(table);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			foreach (FacturacionContratoCompra entity in entities)
 			{

@@ -783,7 +783,14 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			// WriteToServer runs before any entity is accepted, so if it throws, every entity
 			// keeps its Added state and the batch can be retried.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// Accepting changes afterwards clears the Added state; doing it in the first loop
 			// would mark rows as saved before the copy had succeeded.

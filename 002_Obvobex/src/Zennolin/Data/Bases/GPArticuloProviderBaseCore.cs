@@ -1752,7 +1752,14 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			
 			//Write the DataReader to the server
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// States are accepted only after the write succeeds; if WriteToServer throws, the
 			// entities stay Added and can be sent again.

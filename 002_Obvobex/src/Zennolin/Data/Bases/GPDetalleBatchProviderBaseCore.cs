@@ -1001,7 +1001,14 @@ namespace Obvobex.Altrix.Data.Bases
 
             // All collected rows are sent in one WriteToServer call. If it throws, no entity below
             // is accepted and they all stay Added.
-            bulkCopy.WriteToServer(dataTable);
+            try
+            {
+                bulkCopy.WriteToServer(dataTable);
+            }
+            finally
+            {
+                bulkCopy.Close();
+            }
             
             // Only after a successful copy are the added entities marked unchanged, so a repeated
             // call does not insert them twice.

@@ -887,7 +887,14 @@ namespace  Obvobex.Altrix.Data.Bases
             
             // If WriteToServer throws, no entity gets AcceptChanges, so all of them stay Added and
             // can be tried again.
-            bc.WriteToServer(dataTable);
+            try
+            {
+                bc.WriteToServer(dataTable);
+            }
+            finally
+            {
+                bc.Close();
+            }
             
             foreach (GPGranja entity in entities)
             {

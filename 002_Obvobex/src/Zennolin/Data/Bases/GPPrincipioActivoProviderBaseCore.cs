@@ -507,7 +507,14 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			// Added entities are accepted only after the write returns; if it throws, they stay
 			// Added and can be retried.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			foreach (Obvobex.Altrix.Model.GPPrincipioActivo c in entities)
 			{

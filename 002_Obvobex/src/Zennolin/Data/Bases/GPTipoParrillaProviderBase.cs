@@ -482,7 +482,14 @@ namespace Obvobex.Altrix.Data.Bases
             		// Entities are accepted only after WriteToServer returns. If the copy throws,
             		// every entity keeps its Added state and the list can be retried. The bulk
             		// copy object is not closed in this method.
-            		bulkCopy.WriteToServer(table);
+            		try
+            		{
+            		    bulkCopy.WriteToServer(table);
+            		}
+            		finally
+            		{
+            		    bulkCopy.Close();
+            		}
             
 						
 			foreach(GPTipoParrilla entity in entities )

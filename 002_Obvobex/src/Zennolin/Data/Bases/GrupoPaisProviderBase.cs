@@ -595,7 +595,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 			
 			// write the data in the "dataTable"
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 
 			// The entities are marked unchanged only after WriteToServer returns. If the copy
 			// throws, they stay Added and can be retried.

@@ -693,7 +693,14 @@ namespace Obvobex.Altrix.Data.Bases
 			} // end foreach
 			
 			// Write from the source to the destination.
-			bulkCopy.WriteToServer(table);
+			try
+			{
+				bulkCopy.WriteToServer(table);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// now reset the state of the entities added to their original values
 			foreach (Obvobex.Altrix.Model.LineaAusenciaEmpleado entity in entities)

@@ -639,7 +639,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 			
 			// Bulk Insert into Temp Table
-			bulkcopy.WriteToServer(schemaTable);
+			try
+			{
+				bulkcopy.WriteToServer(schemaTable);
+			}
+			finally
+			{
+				bulkcopy.Close();
+			}
 			
 			// accepts all changes after the insert transaction committed.
 			foreach(LineaGrupoPais entity in entities)

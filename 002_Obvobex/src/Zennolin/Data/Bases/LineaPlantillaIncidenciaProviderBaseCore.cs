@@ -1059,7 +1059,14 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			// If the copy fails, the exception propagates before AcceptChanges, so the entities
 			// remain in the Added state and can be retried.
-			bulkCopy.WriteToServer(tmp);
+			try
+			{
+				bulkCopy.WriteToServer(tmp);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			foreach(Obvobex.Altrix.Model.LineaPlantillaIncidencia entity in entities)
 			{

@@ -2001,7 +2001,14 @@ namespace Obvobex.Altrix.Data.Bases
 				
 			// All added rows are sent in one WriteToServer call. If it fails, no entity is marked
 			// accepted by the loop below.
-			bulkCopy.WriteToServer(dt);
+			try
+			{
+				bulkCopy.WriteToServer(dt);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			// Entities are accepted only after the copy succeeds, so a failed copy leaves them in
 			// the Added state for a retry.
 			foreach(LineasContratosCompra entity in entities)

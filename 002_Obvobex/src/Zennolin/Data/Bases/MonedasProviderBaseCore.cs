@@ -1150,7 +1150,14 @@ namespace Obvobex.Altrix.Data.Bases
 
             // All rows go in one call. If it throws, no entity below is accepted, and all of them
             // stay Added.
-            copy.WriteToServer(dt);
+            try
+            {
+                copy.WriteToServer(dt);
+            }
+            finally
+            {
+                copy.Close();
+            }
 
 			//Call AcceptChanges
 			foreach (Obvobex.Altrix.Model.Monedas entity in entities)

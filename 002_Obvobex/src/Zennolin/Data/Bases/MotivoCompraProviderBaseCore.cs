@@ -376,7 +376,14 @@ namespace Obvobex.Altrix.Data.Bases
 		    
 		    // If this throws, no entity has had AcceptChanges called, so every added entity is
 		    // still in the Added state.
-		    bulkCopy.WriteToServer(dt);
+		    try
+		    {
+		    	bulkCopy.WriteToServer(dt);
+		    }
+		    finally
+		    {
+		    	bulkCopy.Close();
+		    }
 		    
 		    //Accept Changes
 		    foreach (MotivoCompra entity in entities)

@@ -769,7 +769,14 @@ namespace Obvobex.Altrix.Data.Bases
 			#endregion
 			
 			// Write the rows of the table to the server
-			bulkCopy.WriteToServer(table);
+			try
+			{
+				bulkCopy.WriteToServer(table);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			#region Accept Changes for all confirmed entities
 			// AcceptChanges runs only after WriteToServer has returned. If the copy throws, every

@@ -1384,7 +1384,14 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			// All rows go to the server in one call. If it throws, the loop below does not run and
 			// the entities stay Added.
-			bulkCopy.WriteToServer(table);
+			try
+			{
+				bulkCopy.WriteToServer(table);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// This second pass accepts changes only after the copy succeeded. Accepting them in
 			// the first loop would mark entities saved even when the write fails.

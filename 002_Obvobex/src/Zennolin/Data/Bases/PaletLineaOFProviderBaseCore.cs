@@ -528,7 +528,14 @@ namespace Obvobex.Altrix.Data.Bases
 				}
 			}
 
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 
 			// Entities are marked unchanged only after WriteToServer returns. If the copy throws,
 			// they stay Added and can be retried.

@@ -702,7 +702,14 @@ public class ParametroNodoProviderBaseCore : EntityProviderBase<Obvobex.Altrix.M
 		
 			// All rows go in one WriteToServer call. If it throws, the loop below never runs and
 			// the entities keep their Added state.
-			sqlBulkCopy.WriteToServer(table);
+			try
+			{
+				sqlBulkCopy.WriteToServer(table);
+			}
+			finally
+			{
+				sqlBulkCopy.Close();
+			}
 			
 			#region AcceptChanges
 			//Obvobex.Altrix.Model.TList is a business object

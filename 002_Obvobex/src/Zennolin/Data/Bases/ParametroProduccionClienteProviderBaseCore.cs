@@ -897,7 +897,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 			
 			//Perform the actual Bulk Copy
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			foreach (ParametroProduccionCliente entity in entities)
 			{

@@ -592,7 +592,14 @@ namespace Obvobex.Altrix.Data.Bases
 					dtSchema.Rows.Add(row);
 				}
 				
-				bulkCopy.WriteToServer(dtSchema);
+				try
+				{
+					bulkCopy.WriteToServer(dtSchema);
+				}
+				finally
+				{
+					bulkCopy.Close();
+				}
 			}
 		
 			// AcceptChanges runs only after WriteToServer returns, so an exception during the copy

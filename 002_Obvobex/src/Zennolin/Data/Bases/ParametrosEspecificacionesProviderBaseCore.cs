@@ -699,7 +699,14 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			// All rows go to the server in one call. Entity states are accepted only after it
 			// returns, so if the write throws, every entity stays Added and can be retried.
-			sqlBulkCopy.WriteToServer(dataTable);
+			try
+			{
+				sqlBulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				sqlBulkCopy.Close();
+			}
 			foreach (ParametrosEspecificaciones entity in entities)
 			{
 				if(entity.EntityState==EntityState.Added)

@@ -853,7 +853,14 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			// All added rows go to the server in one WriteToServer call, and the entities are
 			// marked accepted only afterwards, so a failed copy leaves them still Added.
-			sqlBulkCopy.WriteToServer(dataTable);
+			try
+			{
+				sqlBulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				sqlBulkCopy.Close();
+			}
 			
 			foreach (Plan entity in entities)
 			{

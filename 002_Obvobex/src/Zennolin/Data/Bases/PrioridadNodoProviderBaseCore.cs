@@ -217,7 +217,14 @@ namespace Obvobex.Altrix.Data.Bases
 			} // foreach
             
             // write the data in the "dataTable"
-			bulkCopy.WriteToServer(dt);
+			try
+			{
+				bulkCopy.WriteToServer(dt);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// Entities are marked accepted only after WriteToServer has returned. If the copy
 			// throws, they keep their Added state and can be sent again.

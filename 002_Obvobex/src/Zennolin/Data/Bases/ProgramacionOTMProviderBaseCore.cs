@@ -662,7 +662,14 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			// An empty table, or a list with no added entities, still calls the server but writes
 			// no rows.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// States are accepted only after the write succeeds. If WriteToServer throws, every
 			// entity stays Added and can be sent again.

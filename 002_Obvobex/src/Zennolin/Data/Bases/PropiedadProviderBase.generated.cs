@@ -649,7 +649,14 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			// Entities are accepted only after the write returns. If it throws, every entity stays
 			// Added and can be retried.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			foreach (Propiedad entity in entities)
 			{
 				if (entity.EntityState == EntityState.Added)

@@ -1814,7 +1814,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 			
 			// write the dataTable
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			#region AcceptChanges
 			

@@ -1111,7 +1111,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}//fin foreach
 			
 			// send the data to the server		
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// update back the state
 			foreach(Obvobex.Altrix.Model.SGALineaPedidoSalida entity in entities)

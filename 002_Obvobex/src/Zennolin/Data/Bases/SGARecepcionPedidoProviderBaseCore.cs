@@ -1298,7 +1298,14 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			// With CheckConstraints the server checks table constraints during the copy, so a row
 			// that breaks one fails the write instead of being loaded silently.
-			bulkCopy.WriteToServer(dataTable1);		
+			try
+			{
+				bulkCopy.WriteToServer(dataTable1);		
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			// AcceptChanges runs only after WriteToServer returns, so if the copy throws, every
 			// entity keeps its Changed state and the same list can be sent again.
 			foreach (SGARecepcionPedido entity in entities)

@@ -823,7 +823,14 @@ namespace Obvobex.Altrix.Data.Bases
 				}
 			}
 
-			bulkCopy.WriteToServer(dt);
+			try
+			{
+				bulkCopy.WriteToServer(dt);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 
 			// State is accepted only after WriteToServer returns, so a failed copy leaves the
 			// entities still marked Added.

@@ -736,7 +736,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 			// All rows are sent in one WriteToServer call. If it throws, none of the entities
 			// below are accepted, and they stay in the Added state.
-			sqlbc.WriteToServer(dt);
+			try
+			{
+				sqlbc.WriteToServer(dt);
+			}
+			finally
+			{
+				sqlbc.Close();
+			}
 			// The second pass runs only after the copy succeeded. It marks exactly the entities
 			// that were sent as unchanged.
 			foreach (Setting entity in entities)

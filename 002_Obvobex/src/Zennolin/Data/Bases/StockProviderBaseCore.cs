@@ -1205,7 +1205,14 @@ namespace Obvobex.Altrix.Data.Bases
 				}  
 			}
 
-            bulkCopy.WriteToServer(table);
+            try
+            {
+                bulkCopy.WriteToServer(table);
+            }
+            finally
+            {
+                bulkCopy.Close();
+            }
 			
 			// States are accepted only after WriteToServer returns; if the copy throws, every
 			// entity keeps its Added state and can be sent again.

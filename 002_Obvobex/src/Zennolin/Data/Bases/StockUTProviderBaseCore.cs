@@ -965,7 +965,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 			
 			// write DataTable to Database
-			bulkCopy.WriteToServer(workingTable);
+			try
+			{
+				bulkCopy.WriteToServer(workingTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// AcceptChanges runs only after WriteToServer returns, so if the copy throws, the
 			// entities stay in the Added state and the same list can be submitted again.

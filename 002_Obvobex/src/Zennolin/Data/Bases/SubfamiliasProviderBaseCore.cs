@@ -726,7 +726,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 		
 			// Send it to the server for bulk execution
-			bulkInsert.WriteToServer(dataTable);
+			try
+			{
+				bulkInsert.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkInsert.Close();
+			}
 
 			// Accept Change
 			foreach (Subfamilias entity in entities)

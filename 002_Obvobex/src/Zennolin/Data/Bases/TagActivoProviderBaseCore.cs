@@ -475,7 +475,14 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			// Custom fields are not mapped, so a bulk load writes only the tag and asset id
 			// columns.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// States are accepted only after the server write returns, so if the copy throws the
 			// entities stay marked as added and can be retried.

@@ -559,7 +559,14 @@ namespace Obvobex.Altrix.Data.Bases
 
 			// All added rows go to the server in one call; AcceptChanges runs only afterwards, so
 			// if the copy throws the entities stay in the Added state.
-			bulkCopy.WriteToServer(table);
+			try
+			{
+				bulkCopy.WriteToServer(table);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			// The Added state is tested again because AcceptChanges is what leaves that state, so
 			// this loop must stay after WriteToServer.
 			foreach(TipoFormacion entity in entities) 

@@ -532,7 +532,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 			
 			// write the data in the "dataTable"
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			// States are reset only after WriteToServer returns. If the copy throws, the entities
 			// stay Added and can be retried.
 			foreach (TipoOfficeDoc entity in entities)

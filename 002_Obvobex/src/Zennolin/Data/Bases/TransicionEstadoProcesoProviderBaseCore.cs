@@ -497,7 +497,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 			
 			// If the copy throws, nothing below runs and the entities stay in the Added state.
-			bulkCopy.WriteToServer(table);
+			try
+			{
+				bulkCopy.WriteToServer(table);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// Accept changes
 			foreach (Obvobex.Altrix.Model.TransicionEstadoProceso e in entities)

@@ -808,7 +808,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 
 			// All added rows go to the server in one operation.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// Added entities are marked unchanged only after the copy succeeds. If WriteToServer
 			// throws, they stay Added.
