@@ -760,6 +760,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdAccionFormativa = entity.IdAccionFormativa;
 					entity.AcceptChanges();
 				}
 			}

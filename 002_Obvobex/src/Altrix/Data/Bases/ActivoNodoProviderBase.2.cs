@@ -692,6 +692,8 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdActivo = entity.IdActivo;
+					entity.OriginalIdNode = entity.IdNode;
 					entity.AcceptChanges();
 				}
 			}

@@ -1474,6 +1474,7 @@ namespace Obvobex.Altrix.Data.Bases
 				// pass relies on their state not having changed since the first loop.
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdActivo = entity.IdActivo;
 					entity.AcceptChanges();
 				}
 			}

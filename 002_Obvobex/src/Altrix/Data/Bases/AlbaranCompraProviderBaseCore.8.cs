@@ -626,7 +626,10 @@ namespace Obvobex.Altrix.Data.Bases
 				// AcceptChanges itself moves an entity out of Added, and only the rows that were
 				// just sent should be marked saved.
 				if (entity.EntityState == EntityState.Added) 
+				{
+					entity.OriginalIdSysAlbaran = entity.IdSysAlbaran;
 					entity.AcceptChanges();
+				}
 			}
 		}
 		

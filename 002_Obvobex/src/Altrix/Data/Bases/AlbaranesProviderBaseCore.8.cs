@@ -718,6 +718,7 @@ namespace Obvobex.Altrix.Data.Bases
 				{
 					// AcceptChanges is called per entity, and only for those that were Added
 					// before the copy.
+					entity.OriginalIdSysAlbaran = entity.IdSysAlbaran;
 					entity.AcceptChanges();
 				}
 			}

@@ -700,6 +700,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdAlcanceAuditoria = entity.IdAlcanceAuditoria;
 					entity.AcceptChanges();
 				}
 			}

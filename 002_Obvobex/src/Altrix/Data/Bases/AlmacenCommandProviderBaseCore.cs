@@ -669,6 +669,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdSysAlmacenCommand = entity.IdSysAlmacenCommand;
 					entity.AcceptChanges();
 				}
 			}

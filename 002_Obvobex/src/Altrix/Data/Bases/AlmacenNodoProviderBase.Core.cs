@@ -642,6 +642,8 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if( entity.EntityState == EntityState.Added )
 				{
+					entity.OriginalIdNode = entity.IdNode;
+					entity.OriginalIdSysAlmacen = entity.IdSysAlmacen;
 					entity.AcceptChanges();
 				}
 			}

@@ -259,6 +259,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if(entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdSysAlmacen = entity.IdSysAlmacen;
 					entity.AcceptChanges();
 				}
 			}

@@ -679,6 +679,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if(entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdEmpresa = entity.IdEmpresa;
 					entity.AcceptChanges();
 				}
 			}

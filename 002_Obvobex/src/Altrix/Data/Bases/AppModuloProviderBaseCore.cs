@@ -516,6 +516,7 @@ namespace Obvobex.Altrix.Data.Bases
 				if (entity.EntityState != EntityState.Added)
 					continue;
 
+				entity.OriginalIdModulo = entity.IdModulo;
 				entity.AcceptChanges();
 			}
 		

@@ -706,6 +706,7 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			foreach(Archivo entity in entities) {
 				if (entity.EntityState == EntityState.Added) {
+					entity.OriginalIdArchivo = entity.IdArchivo;
 					entity.AcceptChanges();
 				}
 			}

@@ -738,6 +738,8 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 			    if (entity.EntityState == EntityState.Added)
 			    {			    
+					entity.OriginalIdActivo = entity.IdActivo;
+					entity.OriginalIdArchivo = entity.IdArchivo;
 					entity.AcceptChanges();
 				}
 				

@@ -640,6 +640,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdAreaSAT = entity.IdAreaSAT;
 					entity.AcceptChanges();
 				}
 			}

@@ -718,6 +718,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdArticuloComposicionSCRAP = entity.IdArticuloComposicionSCRAP;
 					entity.AcceptChanges();
 				}
 			}

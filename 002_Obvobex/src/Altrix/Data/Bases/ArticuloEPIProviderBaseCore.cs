@@ -672,6 +672,8 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (entity.EntityState == EntityState.Added)
 				{
+			    	entity.OriginalIdArticulo = entity.IdArticulo;
+			    	entity.OriginalIdEPI = entity.IdEPI;
 			    	entity.AcceptChanges();
 				}
 			}

@@ -1330,6 +1330,7 @@ namespace Obvobex.Altrix.Data.Bases
 				if (entity.EntityState != EntityState.Added)
 					continue;
 				
+				entity.OriginalIdSysArticuloEmpresa = entity.IdSysArticuloEmpresa;
 				entity.AcceptChanges();
 			}
 		}

@@ -558,6 +558,7 @@ namespace Obvobex.Altrix.Data.Bases
 				{
 					// AcceptChanges marks the entity as saved, so a later save of the same list
 					// does not insert it a second time.
+					entity.OriginalIdArticulo = entity.IdArticulo;
 					entity.AcceptChanges();
 				}
 			}

@@ -1104,6 +1104,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdAuditoria = entity.IdAuditoria;
 					entity.AcceptChanges();
 				}
 			}

@@ -775,6 +775,7 @@ namespace Obvobex.Altrix.Data.Bases
 				{
 					// Only the entities that were copied are marked unchanged. Other states are
 					// left alone.
+					entity.OriginalIdSysAxTypeMember = entity.IdSysAxTypeMember;
 					entity.AcceptChanges();
 				}
 			}

@@ -1421,6 +1421,7 @@ namespace Obvobex.Altrix.Data.Bases
 				// throws, they keep the Added state and can be retried.
 				if (c.EntityState == EntityState.Added)
 				{
+					c.OriginalIdSysAxType = c.IdSysAxType;
 					c.AcceptChanges();
 				}
 			}

@@ -651,6 +651,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdLineaContenedor = entity.IdLineaContenedor;
 					entity.AcceptChanges();
 				}
 			}

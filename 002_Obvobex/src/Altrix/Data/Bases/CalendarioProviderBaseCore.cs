@@ -1686,6 +1686,7 @@ namespace Obvobex.Altrix.Data.Bases
 				if (entity.EntityState == EntityState.Added)
 				{
 					// set the EntityState so that if Update is called a Insert does not happen again!
+					entity.OriginalIdCalendario = entity.IdCalendario;
 					entity.AcceptChanges();
 				}
 			}

@@ -586,7 +586,10 @@ namespace Obvobex.Altrix.Data.Bases
 			foreach(CampanyaComercial entity in entities)
 			{
 				if (entity.EntityState == EntityState.Added)
+				{
+					entity.OriginalIdCampanyaComercial = entity.IdCampanyaComercial;
 					entity.AcceptChanges();
+				}
 			}
 		}
 		#endregion

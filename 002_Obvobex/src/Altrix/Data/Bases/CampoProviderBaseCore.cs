@@ -722,6 +722,7 @@ SqlBulkCopy bulkCopy;
 					// back here, so these entities keep whatever stamp they already held.
 					if (c.EntityState == EntityState.Added)
 					{
+						c.OriginalIdCampo = c.IdCampo;
 						c.AcceptChanges();
 					}
 				}

@@ -699,6 +699,8 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if(dataRow.EntityState == EntityState.Added)
 				{
+					dataRow.OriginalCampo = dataRow.Campo;
+					dataRow.OriginalIdSysRelObject = dataRow.IdSysRelObject;
 					dataRow.AcceptChanges();
 				} // end if
 			} // end foreach

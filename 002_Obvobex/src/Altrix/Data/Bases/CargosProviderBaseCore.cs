@@ -757,6 +757,7 @@ namespace Obvobex.Altrix.Data.Bases
 			// entities stay Added and can be retried.
 			if (entity.EntityState == EntityState.Added)
 			{
+				entity.OriginalIdCargo = entity.IdCargo;
 				entity.AcceptChanges();
 			}
 		}

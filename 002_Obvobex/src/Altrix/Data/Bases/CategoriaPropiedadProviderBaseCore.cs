@@ -471,6 +471,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if( entity.EntityState == EntityState.Added )
 				{
+					entity.OriginalIdCategoriaPropiedad = entity.IdCategoriaPropiedad;
 					entity.AcceptChanges();
 				}
 			}

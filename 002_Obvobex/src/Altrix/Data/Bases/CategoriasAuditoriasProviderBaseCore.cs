@@ -346,6 +346,7 @@ namespace Obvobex.Altrix.Data.Bases
 				if (entity.EntityState != Obvobex.Altrix.Model.EntityState.Added)
 					continue;
 			
+				entity.OriginalIdCategoriaAuditoria = entity.IdCategoriaAuditoria;
 				entity.AcceptChanges();
 			}
 		}

@@ -579,7 +579,10 @@ namespace Obvobex.Altrix.Data.Bases
 										
 					// accept changes in IsDirty Items
 					if (entity.EntityState == EntityState.Added)
+					{
+						entity.OriginalIdCategoriaParametroEspecificacion = entity.IdCategoriaParametroEspecificacion;
 						entity.AcceptChanges();
+					}
 				}
 			}
 			finally

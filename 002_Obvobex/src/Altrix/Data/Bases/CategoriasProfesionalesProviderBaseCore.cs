@@ -650,6 +650,7 @@ namespace Obvobex.Altrix.Data.Bases
 				// in the list are left as they were.
 				if(entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdCategoriaProfesional = entity.IdCategoriaProfesional;
 					entity.AcceptChanges();
 				}
 			}

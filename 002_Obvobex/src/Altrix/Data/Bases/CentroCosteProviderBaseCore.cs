@@ -562,6 +562,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
                 if (c3.EntityState == Obvobex.Altrix.Model.EntityState.Added)
                 {
+                    c3.OriginalIdCentroCoste = c3.IdCentroCoste;
                     c3.AcceptChanges();
                 }
             }

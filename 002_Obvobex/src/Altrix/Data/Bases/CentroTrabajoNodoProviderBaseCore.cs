@@ -656,6 +656,8 @@ namespace Obvobex.Altrix.Data.Bases
 			foreach(CentroTrabajoNodo entity in entities)
 			{
                 if (entity.EntityState == EntityState.Added){
+                    entity.OriginalIdCentroTrabajo = entity.IdCentroTrabajo;
+                    entity.OriginalIdNode = entity.IdNode;
                     entity.AcceptChanges();
 			    }
 	 		}

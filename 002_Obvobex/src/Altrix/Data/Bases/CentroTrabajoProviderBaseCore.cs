@@ -874,6 +874,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdCentroTrabajo = entity.IdCentroTrabajo;
 					entity.AcceptChanges();
 				}
 			}

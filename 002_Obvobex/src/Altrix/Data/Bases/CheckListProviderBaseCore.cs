@@ -804,6 +804,7 @@ namespace Obvobex.Altrix.Data.Bases
             {
                 if (currentEntity.EntityState == EntityState.Added)
                 {                    
+                    currentEntity.OriginalIdCheckList = currentEntity.IdCheckList;
                     currentEntity.AcceptChanges();
                 }
             }

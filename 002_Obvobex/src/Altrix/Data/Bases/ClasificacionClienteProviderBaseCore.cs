@@ -559,6 +559,7 @@ public class ClasificacionClienteProviderBaseCore : EntityProviderBase<Obvobex.A
 			{
 				if (c.EntityState == Obvobex.Altrix.Model.EntityState.Added)
 				{
+					c.OriginalIdClasificacionCliente = c.IdClasificacionCliente;
 					c.AcceptChanges();
 				}
 			}

@@ -560,6 +560,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdClasificacionProveedor = entity.IdClasificacionProveedor;
 					entity.AcceptChanges();
 				}
 			}

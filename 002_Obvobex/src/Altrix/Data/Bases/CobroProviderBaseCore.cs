@@ -903,6 +903,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdSysCobro = entity.IdSysCobro;
 					entity.AcceptChanges();
 				}
 			}

@@ -655,6 +655,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdComandoProgramado = entity.IdComandoProgramado;
 					entity.AcceptChanges();
 				}
 			}

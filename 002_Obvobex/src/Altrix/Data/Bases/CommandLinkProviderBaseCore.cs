@@ -613,7 +613,10 @@ namespace Obvobex.Altrix.Data.Bases
 				// States are accepted only after the whole copy succeeds, so a later Save does not
 				// insert the same rows again.
 				if (entity.EntityState == EntityState.Added)
+				{
+					entity.OriginalIdCommandLink = entity.IdCommandLink;
 					entity.AcceptChanges();
+				}
 			}
 		}
 		

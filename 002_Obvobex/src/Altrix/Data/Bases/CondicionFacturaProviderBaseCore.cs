@@ -528,7 +528,10 @@ namespace Obvobex.Altrix.Data.Bases
 			//Commit all updates in the DataSet.
 			foreach (CondicionFactura entity in entities)
 				if (entity.EntityState == EntityState.Added)
+				{
+					entity.OriginalIdCondicionFactura = entity.IdCondicionFactura;
 					entity.AcceptChanges();
+				}
 					
 					
 		}

@@ -510,6 +510,7 @@ namespace Obvobex.Altrix.Data.Bases
 				// neither inserted nor touched.
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdConfiguracion = entity.IdConfiguracion;
 					entity.AcceptChanges();
 				}
 			}

@@ -622,7 +622,11 @@ namespace Obvobex.Altrix.Data.Bases
 			foreach (Obvobex.Altrix.Model.ContactoProyecto entity in entities)
 			{
 				if (entity.EntityState == EntityState.Added)
+				{
+				entity.OriginalIdContacto = entity.IdContacto;
+				entity.OriginalIdProyecto = entity.IdProyecto;
 				entity.AcceptChanges();
+				}
 			}
 			
 		}

@@ -1353,6 +1353,7 @@ namespace Obvobex.Altrix.Data.Bases
 				if (entity.EntityState == EntityState.Added)
 				{
 					// OriginalIdContacto is not set here, unlike in Insert.
+					entity.OriginalIdContacto = entity.IdContacto;
 					entity.AcceptChanges();
 				}
 			}

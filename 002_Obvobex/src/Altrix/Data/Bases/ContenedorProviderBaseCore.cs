@@ -1079,6 +1079,7 @@ namespace Obvobex.Altrix.Data.Bases
 				switch (entity.EntityState)
 				{
                     case EntityState.Added:
+						entity.OriginalIdSysContenedor = entity.IdSysContenedor;
 						entity.AcceptChanges(); 
 					    break;
 				}

@@ -534,6 +534,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdContinente = entity.IdContinente;
 					entity.AcceptChanges();
 				}
 			}

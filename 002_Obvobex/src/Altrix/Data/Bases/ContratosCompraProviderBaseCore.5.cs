@@ -643,6 +643,7 @@ namespace Obvobex.Altrix.Data.Bases
 				{
 					// AcceptChanges moves the entity out of the Added state, so a later call with
 					// the same list skips it instead of inserting it twice.
+					entity.OriginalIdSysContrato = entity.IdSysContrato;
 					entity.AcceptChanges();
 				}
 			}

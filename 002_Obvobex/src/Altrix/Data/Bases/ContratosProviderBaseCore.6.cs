@@ -680,6 +680,7 @@ namespace Obvobex.Altrix.Data.Bases
 				{
 					// After this call the entity no longer counts as Added, so a second call with
 					// the same collection does not insert it again.
+					entity.OriginalIdSysContrato = entity.IdSysContrato;
 					entity.AcceptChanges();
 				}
 			}			

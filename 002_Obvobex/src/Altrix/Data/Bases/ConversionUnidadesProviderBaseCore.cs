@@ -633,6 +633,8 @@ namespace Obvobex.Altrix.Data.Bases
             {
                 if(entity.EntityState == EntityState.Added)
                 {
+                    entity.OriginalIdUnidadDestino = entity.IdUnidadDestino;
+                    entity.OriginalIdUnidadOrigen = entity.IdUnidadOrigen;
                     entity.AcceptChanges();
                 }
             }

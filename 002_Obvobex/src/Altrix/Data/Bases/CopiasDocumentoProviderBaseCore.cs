@@ -526,6 +526,9 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalCopia = entity.Copia;
+					entity.OriginalIdEmpresa = entity.IdEmpresa;
+					entity.OriginalTipoDocumento = entity.TipoDocumento;
 					entity.AcceptChanges();
 				}
 			}

@@ -669,6 +669,8 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if(entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalEjercicio = entity.Ejercicio;
+					entity.OriginalIdArticulo = entity.IdArticulo;
 					entity.AcceptChanges();
 				}
 			}

@@ -1184,7 +1184,10 @@ namespace Obvobex.Altrix.Data.Bases
 			foreach(CosteProyecto entity in entities)
 			{	
 				if (entity.EntityState == EntityState.Added)
+				{
+					entity.OriginalIdCosteProyecto = entity.IdCosteProyecto;
 					entity.AcceptChanges();
+				}
 			}
         }
 		#endregion

@@ -793,6 +793,7 @@ namespace Obvobex.Altrix.Data.Bases
 					continue;
 				}
 				// Accept the Changes
+				entity.OriginalIdSysDUA = entity.IdSysDUA;
 				entity.AcceptChanges();
 			}
 		}

@@ -911,6 +911,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (c.EntityState == EntityState.Added)
 				{
+					c.OriginalIdCuentaBancaria = c.IdCuentaBancaria;
 					c.AcceptChanges();
 				}
 			}

@@ -750,6 +750,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdDepartamento = entity.IdDepartamento;
 					entity.AcceptChanges();
 				}
 			}

@@ -723,6 +723,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdLineaMedicado = entity.IdLineaMedicado;
 					entity.AcceptChanges();
 				}
 			}

@@ -811,6 +811,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (EntityState.Added == entity.EntityState)
 				{
+					entity.OriginalIdSysOfficeDocEmpresa = entity.IdSysOfficeDocEmpresa;
 					entity.AcceptChanges();
 				}
 			}

@@ -946,6 +946,7 @@ namespace Obvobex.Altrix.Data.Bases
 				// entities stay Added and can be retried.
 				if (entity.EntityState != EntityState.Added) continue;
 				{
+					entity.OriginalIdOfficeDoc = entity.IdOfficeDoc;
 					entity.AcceptChanges();
 				}
 			}// foreach

@@ -1077,6 +1077,7 @@ namespace Obvobex.Altrix.Data.Bases
 				if (entity.EntityState != EntityState.Added)
 					continue;
 			
+				entity.OriginalIdDomicilio = entity.IdDomicilio;
 				entity.AcceptChanges();
 			}
 		}

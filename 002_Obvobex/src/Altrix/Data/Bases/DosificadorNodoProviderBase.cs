@@ -613,6 +613,8 @@ namespace Obvobex.Altrix.Data.Bases
 				// throws, this loop is never reached and the entities stay in the Added state.
 				if (entity.EntityState == EntityState.Added)
 				{
+						entity.OriginalIdDosificador = entity.IdDosificador;
+						entity.OriginalIdNode = entity.IdNode;
 						entity.AcceptChanges();
 				}
 			}

@@ -605,6 +605,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdEPICargo = entity.IdEPICargo;
 					entity.AcceptChanges();
 				}
 			}

@@ -593,6 +593,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdEPI = entity.IdEPI;
 					entity.AcceptChanges();
 				}
 			}

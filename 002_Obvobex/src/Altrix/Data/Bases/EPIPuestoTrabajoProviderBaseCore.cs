@@ -669,6 +669,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{				
 				if (entity.EntityState == Model.EntityState.Added )
 				{
+					entity.OriginalIdEPIPuestoTrabajo = entity.IdEPIPuestoTrabajo;
 					entity.AcceptChanges();
 				}
 			}

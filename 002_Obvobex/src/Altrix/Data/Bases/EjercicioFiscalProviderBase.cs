@@ -582,6 +582,7 @@ namespace Obvobex.Altrix.Data.Bases
                 if (entity.EntityState != EntityState.Added)
                     continue;
 
+				entity.OriginalEjercicioFiscal = entity.EjercicioFiscal;
 				entity.AcceptChanges();
 			}
 		}

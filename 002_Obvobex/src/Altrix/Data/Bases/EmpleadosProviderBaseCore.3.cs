@@ -416,6 +416,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 		        if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdEmpleado = entity.IdEmpleado;
 					entity.AcceptChanges();
 				}
 			}

@@ -481,6 +481,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdSysEmpresa = entity.IdSysEmpresa;
 					entity.AcceptChanges();
 				}
 			}

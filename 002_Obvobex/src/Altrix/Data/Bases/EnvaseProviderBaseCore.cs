@@ -632,6 +632,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdEnvase = entity.IdEnvase;
 					entity.AcceptChanges();
 				}
 			

@@ -717,6 +717,8 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (c.EntityState == EntityState.Added)
 				{
+					c.OriginalIdEspecie = c.IdEspecie;
+					c.OriginalIdSysArticulo = c.IdSysArticulo;
 					c.AcceptChanges();
 				}
 			}

@@ -604,6 +604,7 @@ sbc.ColumnMappings.Add("Desactivado","Desactivado");
 					// throws, they stay in the Added state.
 					if (entity.EntityState == EntityState.Added)
 					{		      
+ 						entity.OriginalIdEspecie = entity.IdEspecie;
  						entity.AcceptChanges();
 					}
 				}

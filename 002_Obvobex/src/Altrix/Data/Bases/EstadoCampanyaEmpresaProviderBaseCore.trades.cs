@@ -194,6 +194,7 @@ namespace Obvobex.Altrix.Data.Bases
 				// write.
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdEstadoCampanyaEmpresa = entity.IdEstadoCampanyaEmpresa;
 					entity.AcceptChanges();
 				}
 			}

@@ -680,6 +680,8 @@ namespace Obvobex.Altrix.Data.Bases
 			{				
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdNotificacion = entity.IdNotificacion;
+					entity.OriginalIdUsuario = entity.IdUsuario;
 					entity.AcceptChanges();
 				}				
 			}

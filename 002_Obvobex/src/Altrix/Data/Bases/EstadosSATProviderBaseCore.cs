@@ -504,6 +504,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdEstadoSAT = entity.IdEstadoSAT;
 					entity.AcceptChanges();
 				}
 			}

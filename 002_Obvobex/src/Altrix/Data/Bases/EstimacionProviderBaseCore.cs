@@ -1406,6 +1406,7 @@ namespace Obvobex.Altrix.Data.Bases
 				
 				// Without this, the copied entities would still count as Added, and a later Save
 				// would insert them a second time.
+				entity.OriginalIdSysEstimacion = entity.IdSysEstimacion;
 				entity.AcceptChanges(); // so that each record isn't in scope as changed	
 			}		
 		} // end BulkInsert

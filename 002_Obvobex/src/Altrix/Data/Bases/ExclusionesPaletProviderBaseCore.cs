@@ -680,6 +680,7 @@ namespace Obvobex.Altrix.Data.Bases
 			
 				// State is reset only after WriteToServer returns; if the copy throws, the
 				// entities stay Added and can be sent again.
+				entity.OriginalIdExclusionPalet = entity.IdExclusionPalet;
 				entity.AcceptChanges();
 			}
 		}

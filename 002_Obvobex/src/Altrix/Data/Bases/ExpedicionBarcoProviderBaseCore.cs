@@ -645,6 +645,7 @@ namespace Obvobex.Altrix.Data.Bases
             {
                 if (entity.EntityState == EntityState.Added)
                 {
+                    entity.OriginalIdExpedicionBarco = entity.IdExpedicionBarco;
                     entity.AcceptChanges();
                 }
             }

@@ -2014,6 +2014,7 @@ namespace Obvobex.Altrix.Data.Bases
 				
 				// Server-generated values such as a new stamp are not read back, so the entity
 				// keeps whatever stamp it had before the copy.
+				entity.OriginalIdSysFactura = entity.IdSysFactura;
 				entity.AcceptChanges();
 			}
 		}

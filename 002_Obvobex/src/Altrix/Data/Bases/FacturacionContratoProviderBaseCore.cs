@@ -1106,6 +1106,7 @@ namespace Obvobex.Altrix.Data.Bases
 				{
 					// Runs only after a successful write, turning each added entity into an
 					// unchanged one. Server-generated stamps are not read back here.
+					entity.OriginalIdFacturacionContrato = entity.IdFacturacionContrato;
 					entity.AcceptChanges();
     			}
 			}

@@ -782,7 +782,10 @@ namespace Obvobex.Altrix.Data.Bases
 			foreach(FacturacionEntreCentros entity in entities)
 			{
 				if (entity.EntityState == EntityState.Added)
+				{
+					entity.OriginalIdLineaFacturaEntreCentros = entity.IdLineaFacturaEntreCentros;
 					entity.AcceptChanges();
+				}
 			}
 		}
 				

@@ -948,6 +948,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if(entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdFacturacionContrato = entity.IdFacturacionContrato;
 					entity.AcceptChanges();
 				}
 			}

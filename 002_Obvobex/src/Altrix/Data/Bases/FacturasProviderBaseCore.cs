@@ -2283,6 +2283,7 @@ namespace Obvobex.Altrix.Data.Bases
 				// are marked unchanged.
 				if ( entity.EntityState == Obvobex.Altrix.Model.EntityState.Added)
 				{		
+                    entity.OriginalIdSysFactura = entity.IdSysFactura;
                     entity.AcceptChanges();
 				}
 			}

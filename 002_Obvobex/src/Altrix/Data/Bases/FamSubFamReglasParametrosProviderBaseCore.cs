@@ -749,6 +749,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (entity.EntityState == EntityState.Added)
 				{					
+					entity.OriginalIdFamiliaSubFamiliaReglaParametro = entity.IdFamiliaSubFamiliaReglaParametro;
 					entity.AcceptChanges();
 				}
 			}

@@ -638,6 +638,8 @@ public class FamiliaDepartamentoProviderBaseCore : EntityProviderBase<Obvobex.Al
 		{
 			if (entity.EntityState == EntityState.Added)
 			{
+				entity.OriginalIdDepartamento = entity.IdDepartamento;
+				entity.OriginalIdFamilia = entity.IdFamilia;
 				entity.AcceptChanges();
 			}
 		}

@@ -647,6 +647,7 @@ namespace Obvobex.Altrix.Data.Bases
 				{
 					// Only after a successful write are the copied entities marked unchanged, so a
 					// repeated Save will not insert them twice.
+					entity.OriginalIdFamiliaNC = entity.IdFamiliaNC;
 					entity.AcceptChanges();
 				}
 			}

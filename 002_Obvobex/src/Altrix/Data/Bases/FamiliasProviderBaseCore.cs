@@ -862,6 +862,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdFamilia = entity.IdFamilia;
 					entity.AcceptChanges();
 				}
 			}

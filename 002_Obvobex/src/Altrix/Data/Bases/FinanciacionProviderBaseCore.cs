@@ -591,6 +591,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdFinanciacion = entity.IdFinanciacion;
 					entity.AcceptChanges();
 				}
 			}

@@ -860,6 +860,7 @@ namespace Obvobex.Altrix.Data.Bases
 				if (entity.EntityState == EntityState.Added){
 					// AcceptChanges moves each copied entity out of Added. Passing the list to
 					// BulkInsert again does not insert it twice.
+					entity.OriginalIdFormaPago = entity.IdFormaPago;
 					entity.AcceptChanges();
 				}
 			}

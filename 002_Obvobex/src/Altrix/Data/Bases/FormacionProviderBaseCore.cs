@@ -897,6 +897,7 @@ namespace Obvobex.Altrix.Data.Bases
 				
 				// This runs only after WriteToServer returns. If the copy throws, every entity
 				// keeps its Added state and can be sent again.
+				entity.OriginalIdFormacion = entity.IdFormacion;
 				entity.AcceptChanges();
 			}
 		}

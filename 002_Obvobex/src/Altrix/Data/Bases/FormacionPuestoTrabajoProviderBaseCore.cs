@@ -639,6 +639,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if(entity.EntityState == EntityState.Added)
 				{   
+					entity.OriginalIdFormacionPuestoTrabajo = entity.IdFormacionPuestoTrabajo;
 					entity.AcceptChanges();
 				}
 			}

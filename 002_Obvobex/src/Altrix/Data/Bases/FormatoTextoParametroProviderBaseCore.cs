@@ -714,6 +714,8 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (entities[i].EntityState == EntityState.Added)
 				{
+					entities[i].OriginalIdFormatoTexto = entities[i].IdFormatoTexto;
+					entities[i].OriginalIdParametroCC = entities[i].IdParametroCC;
 					entities[i].AcceptChanges();
 				}
 			}

@@ -813,6 +813,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdFormatoTexto = entity.IdFormatoTexto;
 					entity.AcceptChanges();
 				}
 			}

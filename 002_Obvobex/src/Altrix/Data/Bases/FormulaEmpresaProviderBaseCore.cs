@@ -783,6 +783,8 @@ namespace Obvobex.Altrix.Data.Bases
             {
                 if (entity.EntityState == EntityState.Added)
                 {
+                    entity.OriginalIdCliente = entity.IdCliente;
+                    entity.OriginalIdSysFormula = entity.IdSysFormula;
                     entity.AcceptChanges();
                 }
             }

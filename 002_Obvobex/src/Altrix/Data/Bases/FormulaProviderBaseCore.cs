@@ -1810,6 +1810,7 @@ namespace Obvobex.Altrix.Data.Bases
 				if (entity.EntityState != EntityState.Added) continue;
 				// AcceptChanges marks each written entity as unchanged, so a later Save does not
 				// insert it a second time.
+				entity.OriginalIdSysFormula = entity.IdSysFormula;
 				entity.AcceptChanges();
 			}
 		}

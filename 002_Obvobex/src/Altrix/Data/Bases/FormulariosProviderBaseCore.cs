@@ -305,6 +305,7 @@ namespace Obvobex.Altrix.Data.Bases
 				if (entity.EntityState != EntityState.Added)
 					continue;
 				
+				entity.OriginalIdFormulario = entity.IdFormulario;
 				entity.AcceptChanges();
 			}
 			}

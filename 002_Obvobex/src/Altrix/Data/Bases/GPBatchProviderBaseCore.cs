@@ -898,6 +898,7 @@ namespace Obvobex.Altrix.Data.Bases
 				if (entity.EntityState != EntityState.Added)
 					continue;
 			
+				entity.OriginalIdBatch = entity.IdBatch;
 				entity.AcceptChanges();
 			}
 		}

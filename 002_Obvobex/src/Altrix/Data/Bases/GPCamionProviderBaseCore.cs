@@ -688,6 +688,7 @@ namespace Obvobex.Altrix.Data.Bases
 				// first loop's condition so that both loops select the same set.
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdSysCamion = entity.IdSysCamion;
 					entity.AcceptChanges();													   
 				}
 			}

@@ -620,6 +620,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdLineaOP = entity.IdLineaOP;
 					entity.AcceptChanges();
 				}
 			}

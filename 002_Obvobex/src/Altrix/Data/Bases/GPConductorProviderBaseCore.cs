@@ -1093,6 +1093,7 @@ namespace Obvobex.Altrix.Data.Bases
 				{
 					// After a successful copy the added entities become unchanged, so a later Save
 					// does not insert them again.
+					entity.OriginalIdSysConductor = entity.IdSysConductor;
 					entity.AcceptChanges();
 				}
 			}

@@ -875,6 +875,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (entity.EntityState == Obvobex.Altrix.Model.EntityState.Added)
 				{
+					entity.OriginalIdDetalleGranulacion = entity.IdDetalleGranulacion;
 					entity.AcceptChanges();
 				}
 			}

@@ -894,6 +894,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if(entity.EntityState != EntityState.Added) continue;
 			
+				entity.OriginalIdDetalleEnsaque = entity.IdDetalleEnsaque;
 				entity.AcceptChanges();
 			}
 		}

@@ -693,6 +693,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if(entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdSysDetallePesada = entity.IdSysDetallePesada;
 					entity.AcceptChanges();
 				}
 			}

@@ -1078,6 +1078,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdDosificador = entity.IdDosificador;
 					entity.AcceptChanges();
 				}
 			}

@@ -722,6 +722,8 @@ namespace Obvobex.Altrix.Data.Bases
 					continue;
 				}
 				
+				entity.OriginalIdEspecie = entity.IdEspecie;
+				entity.OriginalIdSysArticulo = entity.IdSysArticulo;
 				entity.AcceptChanges();
 			}
 		}

@@ -598,6 +598,7 @@ namespace Obvobex.Altrix.Data.Bases
 				if (entity.EntityState != EntityState.Added)
 					continue;
 
+				entity.OriginalIdEspecie = entity.IdEspecie;
 				entity.AcceptChanges();
 			}
 		}

@@ -789,6 +789,7 @@ namespace Obvobex.Altrix.Data.Bases
 					// AcceptChanges runs only after WriteToServer has returned, so if the copy
 					// throws, every entity keeps its Added state and the same list can be sent
 					// again.
+					entity.OriginalIdIncompatibilidad = entity.IdIncompatibilidad;
 					entity.AcceptChanges();
 				}
 			}

@@ -1208,6 +1208,7 @@ namespace Obvobex.Altrix.Data.Bases
 		{
 			if(((IEntity)entity).EntityState == EntityState.Added)
 			{
+				entity.OriginalIdLineaOrdenCarga = entity.IdLineaOrdenCarga;
 				((IEntity)entity).AcceptChanges();
 			}
 		}

@@ -1356,6 +1356,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (entity.EntityState == Obvobex.Altrix.Model.EntityState.Added)
 				{
+					entity.OriginalIdEnsaque = entity.IdEnsaque;
 					entity.AcceptChanges();
 				}
 			}

@@ -1123,6 +1123,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdGranulacion = entity.IdGranulacion;
 					entity.AcceptChanges();
 				}
 			}			

@@ -680,6 +680,7 @@ namespace Obvobex.Altrix.Data.Bases
 				if (entity.EntityState == EntityState.Added)
 				{
 					// commit the data changes
+					entity.OriginalIdOrdenCarga = entity.IdOrdenCarga;
 					entity.AcceptChanges();
 				}
 			}

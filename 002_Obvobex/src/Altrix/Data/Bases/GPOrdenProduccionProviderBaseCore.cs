@@ -1252,6 +1252,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdOP = entity.IdOP;
 					entity.AcceptChanges();
 				}
 			}

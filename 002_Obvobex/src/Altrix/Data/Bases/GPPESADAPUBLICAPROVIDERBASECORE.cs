@@ -709,6 +709,7 @@ namespace Obvobex.Altrix.Data.Bases
             {
 				if(entity.EntityState == EntityState.Added)
 				{
+				    entity.OriginalIdSysPesada = entity.IdSysPesada;
 				    entity.AcceptChanges();
 				}
 			}

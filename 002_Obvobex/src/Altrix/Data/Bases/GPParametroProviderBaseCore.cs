@@ -769,6 +769,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdParametroGP = entity.IdParametroGP;
 					entity.AcceptChanges();
 				}
 			}

@@ -552,6 +552,7 @@ namespace Obvobex.Altrix.Data.Bases
 				if (entity.EntityState != EntityState.Added) continue;
 				
 				// accept the changes
+				entity.OriginalIdSysPesada = entity.IdSysPesada;
 				entity.AcceptChanges();
 			}
 		}

@@ -1547,6 +1547,7 @@ namespace Obvobex.Altrix.Data.Bases
 				// unchanged, so a later Save does not try to insert them a second time.
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdSysPesada = entity.IdSysPesada;
 					entity.AcceptChanges();
 				}
 			}			

@@ -1540,6 +1540,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
                 if (entity.EntityState == EntityState.Added)
                 {
+                    entity.OriginalIdSysPesada = entity.IdSysPesada;
                     entity.AcceptChanges();
                 }
 			}

@@ -417,6 +417,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if(entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdPremezclaReceta = entity.IdPremezclaReceta;
 					entity.AcceptChanges();
 				}
 			}

@@ -1463,6 +1463,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdReceta = entity.IdReceta;
 					entity.AcceptChanges();
 				}
 			}

@@ -1174,6 +1174,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdSysSilo = entity.IdSysSilo;
 					entity.AcceptChanges();
 				}
 			}

@@ -683,6 +683,7 @@ namespace Obvobex.Altrix.Data.Bases
             {
             	if (entity.EntityState == EntityState.Added)
             	{
+					entity.OriginalIdTipoArticulo = entity.IdTipoArticulo;
 					entity.AcceptChanges();
             	}
 			}

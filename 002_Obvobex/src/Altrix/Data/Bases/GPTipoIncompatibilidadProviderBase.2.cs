@@ -513,6 +513,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdTipoIncompatibilidad = entity.IdTipoIncompatibilidad;
 					entity.AcceptChanges();
 				}
 			}		

@@ -507,6 +507,7 @@ namespace Obvobex.Altrix.Data.Bases
 				{
 					continue;
 				}
+				entity.OriginalIdTratamiento = entity.IdTratamiento;
 				entity.AcceptChanges();
 			}
 		}

@@ -610,6 +610,7 @@ namespace Obvobex.Altrix.Data.Bases
 						continue;
 					}
 					
+				entity.OriginalIdVeterinario = entity.IdVeterinario;
 				entity.AcceptChanges();
 			}
 		}

@@ -574,6 +574,7 @@ namespace Obvobex.Altrix.Data.Bases
 
 				// Accepting changes here marks the written entities as unchanged so a later Save
 				// does not insert them a second time.
+				entity.OriginalIdGUI = entity.IdGUI;
 				entity.AcceptChanges();
 			}
 		}

@@ -1374,6 +1374,7 @@ namespace Obvobex.Altrix.Data.Bases
 				// every entity still marked as Added, so the copy can be retried.
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdGastoEmpleado = entity.IdGastoEmpleado;
 					entity.AcceptChanges();
 				}
 			}

@@ -573,6 +573,7 @@ namespace Obvobex.Altrix.Data.Bases
 				// The state is checked again so only the entities that were copied get accepted.
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdGrupoCampo = entity.IdGrupoCampo;
 					entity.AcceptChanges();
 				}
 			}

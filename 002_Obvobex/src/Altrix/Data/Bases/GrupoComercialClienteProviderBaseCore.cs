@@ -713,6 +713,8 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdCliente = entity.IdCliente;
+					entity.OriginalIdGrupoComercial = entity.IdGrupoComercial;
 					entity.AcceptChanges();
 				}
 			}

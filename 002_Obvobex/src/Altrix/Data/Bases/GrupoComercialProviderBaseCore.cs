@@ -666,7 +666,10 @@ namespace Obvobex.Altrix.Data.Bases
 				// copied are marked unchanged. An exception from WriteToServer stops before this
 				// loop, leaving every entity in its Added state.
 				if (entity.EntityState != EntityState.Added) continue;  // only new records were inserted
+				{
+    			entity.OriginalIdGrupoComercial = entity.IdGrupoComercial;
     			entity.AcceptChanges();
+				}
             }
 			
 			#endregion

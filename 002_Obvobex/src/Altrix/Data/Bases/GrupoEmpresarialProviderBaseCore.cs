@@ -571,6 +571,7 @@ namespace Obvobex.Altrix.Data.Bases
 				// entities stay Added.
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdGrupoEmpresarial = entity.IdGrupoEmpresarial;
 					entity.AcceptChanges();
 				}
 			}

@@ -630,6 +630,7 @@ namespace Obvobex.Altrix.Data.Bases
 				if (entity.EntityState != EntityState.Added)
 					continue;
 
+				entity.OriginalIdGrupoPropiedades = entity.IdGrupoPropiedades;
 				entity.AcceptChanges();
 			}
 		}

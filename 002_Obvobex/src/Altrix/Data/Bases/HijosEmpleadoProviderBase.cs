@@ -594,6 +594,7 @@ namespace Obvobex.Altrix.Data.Bases
 				{
 					// accept changes here to make sure that an entity in the cache does not get saved again if  
 					// the client calls update again			
+					entity.OriginalIdHijoEmpleado = entity.IdHijoEmpleado;
 					entity.AcceptChanges();
 				}
 			}

@@ -984,6 +984,7 @@ namespace Obvobex.Altrix.Data.Bases
 					continue;
 				// The Added state is cleared only after a successful write. The same filter is
 				// applied as above, so only the rows that were actually sent are accepted.
+				entity.OriginalIdHistoricoFormula = entity.IdHistoricoFormula;
 				entity.AcceptChanges();
 			}
 		}

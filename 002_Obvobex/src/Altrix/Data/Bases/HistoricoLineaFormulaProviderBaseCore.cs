@@ -1206,6 +1206,7 @@ namespace Obvobex.Altrix.Data.Bases
 				{
 					// The original key is not set here, unlike Insert. After a bulk insert it
 					// keeps whatever value the entity already had.
+					entity.OriginalIdHistoricoLineaFormula = entity.IdHistoricoLineaFormula;
 					entity.AcceptChanges();
 				}
 			}

@@ -529,6 +529,8 @@ namespace Obvobex.Altrix.Data.Bases
 				if (entity.EntityState != Obvobex.Altrix.Model.EntityState.Added)
 					continue;
 			
+				entity.OriginalFecha = entity.Fecha;
+				entity.OriginalIdParametroMantenimiento = entity.IdParametroMantenimiento;
 				entity.AcceptChanges();
 			}
 		}

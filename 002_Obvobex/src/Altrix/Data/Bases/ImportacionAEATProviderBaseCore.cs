@@ -671,6 +671,10 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalEjercicio = entity.Ejercicio;
+					entity.OriginalIdArancelario = entity.IdArancelario;
+					entity.OriginalIdPais = entity.IdPais;
+					entity.OriginalMes = entity.Mes;
 					entity.AcceptChanges();
 				}			
 			}

@@ -1434,7 +1434,10 @@ namespace Obvobex.Altrix.Data.Bases
 				// Entities are marked unchanged only after WriteToServer returns. If the copy
 				// throws, they all stay Added.
 				if (entity.EntityState == EntityState.Added)
+				{
+					entity.OriginalIdSysImportacion = entity.IdSysImportacion;
 					entity.AcceptChanges();
+				}
 			}
 		}
 		#endregion

@@ -1788,6 +1788,7 @@ namespace Obvobex.Altrix.Data.Bases
 					// their Added state.
 					if (entity.EntityState == EntityState.Added)
 					{
+						entity.OriginalIdIncidencia = entity.IdIncidencia;
 						entity.AcceptChanges();
 					}
 				}

@@ -614,6 +614,7 @@ bulkCopy.ColumnMappings.Add("ConSeguroCompras", @"ConSeguroCompras");
 			{
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdIncoterm = entity.IdIncoterm;
 					entity.AcceptChanges();
 				}
 			}

@@ -546,6 +546,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdIndicadorNC = entity.IdIndicadorNC;
 					entity.AcceptChanges();
 				}
 			}

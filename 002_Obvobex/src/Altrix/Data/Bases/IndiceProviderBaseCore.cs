@@ -661,6 +661,7 @@ namespace Obvobex.Altrix.Data.Bases
 				if (entity.EntityState != EntityState.Added)
 					continue;
 			
+				entity.OriginalIdIndice = entity.IdIndice;
 				entity.AcceptChanges();
 			}
 		}

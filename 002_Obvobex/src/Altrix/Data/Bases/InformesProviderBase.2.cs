@@ -570,6 +570,7 @@ namespace Obvobex.Altrix.Data.Bases
 				if (myInformes.EntityState == EntityState.Added)
 				{
 					// Indicates that the entity have been persisted.
+					myInformes.OriginalIdReport = myInformes.IdReport;
 					myInformes.AcceptChanges();
 				}
 			}

@@ -776,6 +776,9 @@ namespace Obvobex.Altrix.Data.Bases
 					// The states are accepted only after the server write has succeeded. The list
 					// is walked a second time because any failure must leave every entity
 					// unaccepted.
+					entity.OriginalFechaInicioTarea = entity.FechaInicioTarea;
+					entity.OriginalIdJob = entity.IdJob;
+					entity.OriginalIdTarea = entity.IdTarea;
 					entity.AcceptChanges();
 				}
 			}

@@ -559,6 +559,7 @@ namespace Obvobex.Altrix.Data.Bases
 				// accept all changes after save
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdLineaAdjuntoMailing = entity.IdLineaAdjuntoMailing;
 					entity.AcceptChanges();
 				}
 			}

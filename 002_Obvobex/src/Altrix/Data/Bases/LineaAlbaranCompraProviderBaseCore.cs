@@ -1793,6 +1793,7 @@ namespace Obvobex.Altrix.Data.Bases
 				{
 					if (entity.EntityState == EntityState.Added)
 					{
+							entity.OriginalIdLineaAlbaran = entity.IdLineaAlbaran;
 							entity.AcceptChanges();
 					}
 				}

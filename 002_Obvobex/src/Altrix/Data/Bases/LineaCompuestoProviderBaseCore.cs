@@ -954,6 +954,7 @@ namespace Obvobex.Altrix.Data.Bases
 				// throws, every entity keeps its Added state and the list can be sent again.
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdLineaComponente = entity.IdLineaComponente;
 					entity.AcceptChanges();	
 				}
 			}

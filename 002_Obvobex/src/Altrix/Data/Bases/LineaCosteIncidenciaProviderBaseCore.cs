@@ -1205,6 +1205,7 @@ namespace Obvobex.Altrix.Data.Bases
 				// added entity stays Added, so a retry sends the same rows again.
 				if ( entity.EntityState == EntityState.Added )
 				{
+					entity.OriginalIdLineaCosteIncidencia = entity.IdLineaCosteIncidencia;
 					entity.AcceptChanges();
 				}
 			}

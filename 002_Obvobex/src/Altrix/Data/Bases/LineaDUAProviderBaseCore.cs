@@ -978,6 +978,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdSysDUA = entity.IdSysDUA;
 					entity.AcceptChanges();
 				}
 			}

@@ -887,6 +887,7 @@ namespace Obvobex.Altrix.Data.Bases
 				{
 					continue; // Skip updated and deleted rows
 				}
+                entity.OriginalIdLineaDesarrolloEmpleado = entity.IdLineaDesarrolloEmpleado;
                 entity.AcceptChanges();
 			}			
 		}

@@ -762,6 +762,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdLineaEPI = entity.IdLineaEPI;
 					entity.AcceptChanges();
 				}
 			}

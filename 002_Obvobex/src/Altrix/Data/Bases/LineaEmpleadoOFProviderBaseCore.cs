@@ -1015,6 +1015,7 @@ namespace Obvobex.Altrix.Data.Bases
 				{
 					// Entities are accepted only after the server write returns, so the in-memory
 					// state changes only once the rows are stored.
+					entity.OriginalIdLineaEmpleadoOF = entity.IdLineaEmpleadoOF;
 					entity.AcceptChanges();
 				}
 		}

@@ -1067,6 +1067,7 @@ namespace Obvobex.Altrix.Data.Bases
 				{
 					continue;
 				}
+				entity.OriginalIdLineaEmpleadoParteOF = entity.IdLineaEmpleadoParteOF;
 				entity.AcceptChanges();
 			}
 		}

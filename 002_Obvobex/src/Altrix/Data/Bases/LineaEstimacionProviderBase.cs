@@ -653,6 +653,7 @@ namespace Obvobex.Altrix.Data.Bases
 				if (entity.EntityState != EntityState.Added)
 					continue;
 				
+				entity.OriginalIdLineaEstimacion = entity.IdLineaEstimacion;
 				entity.AcceptChanges();
 			}
 		}

@@ -1253,6 +1253,7 @@ namespace Obvobex.Altrix.Data.Bases
 				// written, so the other entities keep their pending state.
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdLineaFormula = entity.IdLineaFormula;
 					entity.AcceptChanges();
 				}
 			}

@@ -682,6 +682,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdLineaGrupoCampo = entity.IdLineaGrupoCampo;
 					entity.AcceptChanges();
 				}
 			}			

@@ -790,6 +790,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdLineaGrupoPropiedades = entity.IdLineaGrupoPropiedades;
 					entity.AcceptChanges();
 				}
 			}

@@ -664,6 +664,7 @@ namespace Obvobex.Altrix.Data.Bases
 				// entities that were copied are marked unchanged.
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdHistoricoEmpleado = entity.IdHistoricoEmpleado;
 					entity.AcceptChanges();
 				}
 			}

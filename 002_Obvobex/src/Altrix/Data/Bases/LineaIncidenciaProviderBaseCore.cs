@@ -1076,6 +1076,7 @@ namespace Obvobex.Altrix.Data.Bases
 				
 				// Accepting changes after the write stops a later save from inserting the same
 				// rows a second time.
+				entity.OriginalIdLineaIncidencia = entity.IdLineaIncidencia;
 				entity.AcceptChanges();
 			}
 		}

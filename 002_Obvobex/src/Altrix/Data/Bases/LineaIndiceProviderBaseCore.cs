@@ -656,6 +656,7 @@ namespace Obvobex.Altrix.Data.Bases
 					if (entities[i].EntityState == Obvobex.Altrix.Model.EntityState.Added)
 					{
 						entity = entities[i];
+						entity.OriginalIdLineaIndice = entity.IdLineaIndice;
 						entity.AcceptChanges();
 					}
 				}

@@ -1047,6 +1047,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if(entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdInventario = entity.IdInventario;
 					entity.AcceptChanges();				
 				}
 			}

@@ -762,6 +762,7 @@ namespace Obvobex.Altrix.Data.Bases
 				// the same Added filter as above.
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdLineaMailing = entity.IdLineaMailing;
 					entity.AcceptChanges();
 				}
 			}

@@ -714,6 +714,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdLineaNotificacionIncidencia = entity.IdLineaNotificacionIncidencia;
 					entity.AcceptChanges();
 				}
 			}

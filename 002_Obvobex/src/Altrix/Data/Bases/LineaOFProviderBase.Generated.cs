@@ -1376,6 +1376,7 @@ namespace Obvobex.Altrix.Data.Bases
 				if (entity.EntityState == EntityState.Added)
 				{
 
+					entity.OriginalIdLineaOF = entity.IdLineaOF;
 					entity.AcceptChanges();
 				}
 			}

@@ -217,7 +217,11 @@ namespace Obvobex.Altrix.Data.Bases
 			foreach (Obvobex.Altrix.Model.LineaOperacionFormulaNodo entity in entities)
 			{
 				if (entity.EntityState == EntityState.Added)
+				{
+					entity.OriginalIdLineaOperacionFormula = entity.IdLineaOperacionFormula;
+					entity.OriginalIdNode = entity.IdNode;
 					entity.AcceptChanges();
+				}
 			}
 		}
 

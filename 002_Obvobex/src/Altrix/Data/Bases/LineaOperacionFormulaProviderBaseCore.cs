@@ -1057,7 +1057,10 @@ namespace Obvobex.Altrix.Data.Bases
 			foreach (Obvobex.Altrix.Model.LineaOperacionFormula c in entities)
 			{
 				if (c.EntityState == Obvobex.Altrix.Model.EntityState.Added)
+				{
+					c.OriginalIdLineaOperacionFormula = c.IdLineaOperacionFormula;
 					c.AcceptChanges();
+				}
 			}
 		}
 		

@@ -1099,6 +1099,7 @@ namespace Obvobex.Altrix.Data.Bases
 				{
 					// Entities are marked unchanged only after the whole copy has succeeded.
 					// Custom fields are not part of the bulk table.
+					entity.OriginalIdLineaOperacionOF = entity.IdLineaOperacionOF;
 					entity.AcceptChanges();
 				} //if
 			} // foreach

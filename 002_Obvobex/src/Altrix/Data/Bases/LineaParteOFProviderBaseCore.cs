@@ -1356,6 +1356,7 @@ namespace Obvobex.Altrix.Data.Bases
 				// throws, every entity stays in the Added state and can be retried.
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdLineaParteOF = entity.IdLineaParteOF;
 					entity.AcceptChanges();
 				}
 			}

@@ -2038,6 +2038,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (entity.EntityState == EntityState.Added)
 				{						
+					entity.OriginalIdLineaParteOT = entity.IdLineaParteOT;
 					entity.AcceptChanges();
 				}
 			}

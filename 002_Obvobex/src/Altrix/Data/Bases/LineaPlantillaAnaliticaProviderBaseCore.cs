@@ -821,6 +821,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (entity.EntityState == Obvobex.Altrix.Model.EntityState.Added)
 				{
+					entity.OriginalIdLineaPlantillaAnalitica = entity.IdLineaPlantillaAnalitica;
 					entity.AcceptChanges();
 				}
 			}

@@ -741,6 +741,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if(c.EntityState == EntityState.Added)
 				{
+					c.OriginalIdLineaRelacion = c.IdLineaRelacion;
 					c.AcceptChanges();
 				}
 			}

@@ -840,6 +840,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdLineaTabla = entity.IdLineaTabla;
 					entity.AcceptChanges();
 				}
 			}

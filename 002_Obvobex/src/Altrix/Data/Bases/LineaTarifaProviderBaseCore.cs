@@ -674,6 +674,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (entity.EntityState != EntityState.Added) continue;
 				
+				entity.OriginalIdLineaTarifa = entity.IdLineaTarifa;
 				entity.AcceptChanges();
 			}
 		}

@@ -1055,6 +1055,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if(entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdTransporte = entity.IdTransporte;
 					entity.AcceptChanges();
 				}
 			}

@@ -660,6 +660,7 @@ namespace Obvobex.Altrix.Data.Bases
 				// loop in step with the one that built the rows.
 				if (entity.EntityState != EntityState.Added) continue;
 		
+				entity.OriginalIdLineaTrigger = entity.IdLineaTrigger;
 				entity.AcceptChanges();
 			}
 	    }

@@ -1620,6 +1620,7 @@ namespace Obvobex.Altrix.Data.Bases
 				{
 					// Added entities are accepted only after the copy succeeds. The state is
 					// checked again because the first loop left it unchanged.
+					entity.OriginalIdLineaAlbaran = entity.IdLineaAlbaran;
 					entity.AcceptChanges();
 				}
 			}//end if (post-work)

@@ -1367,6 +1367,7 @@ namespace Obvobex.Altrix.Data.Bases
 				}
 				// Rows that were copied are marked unchanged, so saving them again does not insert
 				// them twice.
+				c.OriginalIdLineaContrato = c.IdLineaContrato;
 				c.AcceptChanges();
 			}
 		}

@@ -1294,6 +1294,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdLineaOferta = entity.IdLineaOferta;
 					entity.AcceptChanges();
 				}
 			}

@@ -1608,6 +1608,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdLineaPedido = entity.IdLineaPedido;
 					entity.AcceptChanges();
 				}
 			}

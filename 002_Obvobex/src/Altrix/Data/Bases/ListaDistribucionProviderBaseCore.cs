@@ -678,6 +678,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdListaDistribucion = entity.IdListaDistribucion;
 					entity.AcceptChanges();
 				}
 			}

@@ -664,6 +664,8 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdLineaPedido = entity.IdLineaPedido;
+					entity.OriginalIdLote = entity.IdLote;
 					entity.AcceptChanges();
 				}
 			}

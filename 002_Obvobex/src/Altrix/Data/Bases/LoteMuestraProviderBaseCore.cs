@@ -727,6 +727,8 @@ namespace Obvobex.Altrix.Data.Bases
             {
                 if(entity.EntityState == EntityState.Added)
                 {
+                    entity.OriginalIdLote = entity.IdLote;
+                    entity.OriginalIdMuestra = entity.IdMuestra;
                     entity.AcceptChanges();
                 }
             }

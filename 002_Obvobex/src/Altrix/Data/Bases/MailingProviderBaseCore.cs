@@ -844,6 +844,7 @@ namespace Obvobex.Altrix.Data.Bases
 				// Only the entities that were sent are marked unchanged.
 				if (entity.EntityState == Obvobex.Altrix.Model.EntityState.Added)
 				{
+					entity.OriginalIdMailing = entity.IdMailing;
 					entity.AcceptChanges();
 				}
 			}

@@ -861,6 +861,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdSysArticulo = entity.IdSysArticulo;
 					entity.AcceptChanges();
 				}
 			}

@@ -534,6 +534,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdMotivoMailing = entity.IdMotivoMailing;
 					entity.AcceptChanges();
 				}
 			}

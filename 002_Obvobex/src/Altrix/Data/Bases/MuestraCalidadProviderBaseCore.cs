@@ -1583,6 +1583,7 @@ namespace Obvobex.Altrix.Data.Bases
 				// The state is read again here, so only the entities just written are accepted.
 				// This relies on nothing changing the states between the two loops.
 				if(entity.EntityState != Obvobex.Altrix.Model.EntityState.Added) continue;
+				entity.OriginalIdMuestraCC = entity.IdMuestraCC;
 				entity.AcceptChanges();
 			}
 		}

@@ -1357,7 +1357,10 @@ namespace Obvobex.Altrix.Data.Bases
 				}
 				foreach(Muestra entity in entities)
 					if (entity.EntityState == EntityState.Added)
+					{
+						entity.OriginalIdMuestra = entity.IdMuestra;
 						entity.AcceptChanges();
+					}
 			}
 	
 		#endregion

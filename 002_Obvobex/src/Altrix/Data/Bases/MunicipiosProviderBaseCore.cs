@@ -537,6 +537,8 @@ namespace Obvobex.Altrix.Data.Bases
 				// The state filter is the same as above, so exactly the rows that were sent are
 				// the ones marked unchanged.
 				if (entity.EntityState != Obvobex.Altrix.Model.EntityState.Added) continue;
+				entity.OriginalMunicipio = entity.Municipio;
+				entity.OriginalProvincia = entity.Provincia;
 				entity.AcceptChanges();
 			}
 		}

@@ -931,6 +931,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if(entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdNoConformidad = entity.IdNoConformidad;
 					entity.AcceptChanges();
 				}
 			}

@@ -686,6 +686,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdNotificacionIncidencia = entity.IdNotificacionIncidencia;
 					entity.AcceptChanges();
 				}
 			}

@@ -918,6 +918,7 @@ namespace Obvobex.Altrix.Data.Bases
 				// entity stays Added.
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdNotificacion = entity.IdNotificacion;
 					entity.AcceptChanges();
 				}
 			}

@@ -2452,6 +2452,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdOTM = entity.IdOTM;
 					entity.AcceptChanges();
 				}
 			}

@@ -626,6 +626,8 @@ namespace Obvobex.Altrix.Data.Bases
 				if (c.EntityState != Obvobex.Altrix.Model.EntityState.Added)
 					continue;
 
+				c.OriginalIdNode = c.IdNode;
+				c.OriginalIdOperacion = c.IdOperacion;
 				c.AcceptChanges();
 			}					
 		}

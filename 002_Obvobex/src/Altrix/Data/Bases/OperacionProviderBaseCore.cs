@@ -1163,6 +1163,7 @@ namespace Obvobex.Altrix.Data.Bases
 				{
 					// The same Added filter is used here, so only the rows just written are marked
 					// unchanged.
+					e.OriginalIdOperacion = e.IdOperacion;
 					e.AcceptChanges();
 				}	
 			}

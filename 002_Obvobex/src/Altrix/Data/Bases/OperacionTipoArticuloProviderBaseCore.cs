@@ -593,6 +593,8 @@ public bool Delete(TransactionManager transactionManager, int _idOperacion, int 
 					continue;
 				
 				// accept the changes
+				entity.OriginalIdOperacion = entity.IdOperacion;
+				entity.OriginalIdTipoArticulo = entity.IdTipoArticulo;
 				entity.AcceptChanges();
 			}
 		}

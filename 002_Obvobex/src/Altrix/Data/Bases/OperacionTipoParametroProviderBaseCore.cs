@@ -642,6 +642,8 @@ namespace Obvobex.Altrix.Data.Bases
 			{			
 				if (entity.EntityState == EntityState.Added)
 				{
+                   	entity.OriginalIdOperacion = entity.IdOperacion;
+                   	entity.OriginalIdTipoParametro = entity.IdTipoParametro;
                    	entity.AcceptChanges();
 				}
 			}

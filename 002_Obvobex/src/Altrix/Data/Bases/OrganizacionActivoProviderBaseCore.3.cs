@@ -239,6 +239,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (entity.EntityState == EntityState.Changed)
 				{
+					entity.OriginalIdNode = entity.IdNode;
 					entity.AcceptChanges();
 				}
 			}		} // end BulkInsert

@@ -250,6 +250,7 @@ namespace Obvobex.Altrix.Data.Bases
 				if (entity.EntityState != EntityState.Added)
 					continue;
 				
+				entity.OriginalIdNode = entity.IdNode;
 				entity.AcceptChanges();
 			}
 		}

@@ -554,6 +554,7 @@ namespace Obvobex.Altrix.Data.Bases
 				// the entities marked Added and they can be retried.
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdOrigenTorta = entity.IdOrigenTorta;
 					entity.AcceptChanges();
 				}
 			}

@@ -705,6 +705,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdOrigenReglaParametro = entity.IdOrigenReglaParametro;
 					entity.AcceptChanges();
 				}
 			}

@@ -601,6 +601,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdOrigenArticulo = entity.IdOrigenArticulo;
 					entity.AcceptChanges();
 				}
 			}

@@ -647,6 +647,8 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (entity.EntityState == Altrix.Model.EntityState.Added)
 				{
+					entity.OriginalIdLineaOrdenCarga = entity.IdLineaOrdenCarga;
+					entity.OriginalIdReceta = entity.IdReceta;
 					entity.AcceptChanges();
 				}
 			}

@@ -635,6 +635,8 @@ namespace Obvobex.Altrix.Data.Bases
  				// entities stay marked as Added and can be retried.
  				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdLineaPedido = entity.IdLineaPedido;
+					entity.OriginalIdReceta = entity.IdReceta;
 					entity.AcceptChanges();		
 				}
 			}

@@ -567,6 +567,8 @@ namespace Obvobex.Altrix.Data.Bases
 				// only accept changes of inserted rows
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdOF = entity.IdOF;
+					entity.OriginalIdReceta = entity.IdReceta;
 					entity.AcceptChanges();
 				}				
 			}

@@ -890,6 +890,7 @@ namespace Obvobex.Altrix.Data.Bases
 				// The same Added filter as above is applied again, so only the rows just copied
 				// are marked unchanged.
 				if (entity.EntityState != EntityState.Added) continue;
+				entity.OriginalIdPack = entity.IdPack;
 				entity.AcceptChanges();
 			}
 		}

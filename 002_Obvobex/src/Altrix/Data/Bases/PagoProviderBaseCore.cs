@@ -638,7 +638,10 @@ namespace Obvobex.Altrix.Data.Bases
 			foreach (Obvobex.Altrix.Model.Pago entity in entities)
 			{
 				if (entity.EntityState == EntityState.Added)
+				{
+					entity.OriginalIdSysPago = entity.IdSysPago;
 					entity.AcceptChanges();
+				}
 			}
 		}
 #endregion

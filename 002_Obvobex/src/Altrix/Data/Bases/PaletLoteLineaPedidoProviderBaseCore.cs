@@ -829,6 +829,9 @@ namespace Obvobex.Altrix.Data.Bases
 			foreach (Obvobex.Altrix.Model.PaletLoteLineaPedido entity in entities)
 			{
 				if (entity.EntityState != EntityState.Added) continue;
+				entity.OriginalIdLineaPedido = entity.IdLineaPedido;
+				entity.OriginalIdLote = entity.IdLote;
+				entity.OriginalIdSysPalet = entity.IdSysPalet;
 				entity.AcceptChanges();			
 			}
 		

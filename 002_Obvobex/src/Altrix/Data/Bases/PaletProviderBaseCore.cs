@@ -1487,6 +1487,7 @@ namespace Obvobex.Altrix.Data.Bases
 				if (entity.EntityState == EntityState.Added) 
 				{
 					// The primary key values may have changed here.
+					entity.OriginalIdSysPalet = entity.IdSysPalet;
 					entity.AcceptChanges();
 				}
 			}

@@ -675,6 +675,7 @@ OnDataRequested(new CommandEventArgs(commandWrapper, "Find", entityList));
 			{
 				if (entity.EntityState == Obvobex.Altrix.Model.EntityState.Added)
 				{
+					entity.OriginalIdArticuloClienteParametroEspecificacion = entity.IdArticuloClienteParametroEspecificacion;
 					entity.AcceptChanges();
 				}
 			}

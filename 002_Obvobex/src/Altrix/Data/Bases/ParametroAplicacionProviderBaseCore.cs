@@ -502,7 +502,10 @@ namespace Obvobex.Altrix.Data.Bases
 			foreach (Obvobex.Altrix.Model.ParametroAplicacion entity in entities)
 			{
 				if (entity.EntityState == Obvobex.Altrix.Model.EntityState.Added)
+				{
+					entity.OriginalIdParametroAplicacion = entity.IdParametroAplicacion;
 					entity.AcceptChanges();
+				}
 			}
 		}
 	

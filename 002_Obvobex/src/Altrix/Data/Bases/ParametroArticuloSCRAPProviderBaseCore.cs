@@ -660,7 +660,9 @@ namespace Obvobex.Altrix.Data.Bases
 				// Only the entities that were copied are accepted; the others keep their pending
 				// state.
 				if (entity.EntityState == EntityState.Added)
-				{					entity.AcceptChanges();
+				{
+					entity.OriginalIdParametroArticuloSCRAP = entity.IdParametroArticuloSCRAP;
+					entity.AcceptChanges();
 				}
 			}
 			#endregion

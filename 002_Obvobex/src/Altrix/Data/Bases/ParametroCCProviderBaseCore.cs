@@ -1131,7 +1131,10 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				// accept changes made to object after successful insert.
 				if (entity.EntityState == EntityState.Added)
+				{
+					entity.OriginalIdParametroCC = entity.IdParametroCC;
 					entity.AcceptChanges();
+				}
 			}
 		}
 

@@ -857,7 +857,10 @@ namespace Obvobex.Altrix.Data.Bases
 			// entities stay marked as Added.
 			foreach (ParametroLineaOF entity in entities)
 				if (entity.EntityState == EntityState.Added)
+				{
+					entity.OriginalIdParametroLineaOF = entity.IdParametroLineaOF;
 					entity.AcceptChanges();
+				}
 			
 			#endregion
 			

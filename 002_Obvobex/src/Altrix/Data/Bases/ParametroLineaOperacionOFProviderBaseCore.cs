@@ -813,6 +813,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if ((entity.EntityState == EntityState.Added))
 				{
+					entity.OriginalIdParametroLineaOperacionOF = entity.IdParametroLineaOperacionOF;
 					entity.AcceptChanges();			
 				}
 			}

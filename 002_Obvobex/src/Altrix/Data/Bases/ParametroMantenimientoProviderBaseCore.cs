@@ -785,6 +785,7 @@ namespace Obvobex.Altrix.Data.Bases
 	            // leaves them in the Added state and they can be retried.
 	            if (entity.EntityState == EntityState.Added)
 	            {
+					entity.OriginalIdParametroMantenimiento = entity.IdParametroMantenimiento;
 					entity.AcceptChanges();
 				}
 			}	

@@ -1202,6 +1202,7 @@ namespace Obvobex.Altrix.Data.Bases
 				if (entity.EntityState == EntityState.Added)
 				{
 					// now the mark the objects as being unchanged by accepting the changes
+					entity.OriginalIdParametroProduccion = entity.IdParametroProduccion;
 					entity.AcceptChanges();
 				}
 			}

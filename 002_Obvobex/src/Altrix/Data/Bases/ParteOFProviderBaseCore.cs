@@ -1945,6 +1945,7 @@ database.AddInParameter(commandWrapper, "@IdParteOF", DbType.Int64, (object)_idP
 		{
 			if (entity.EntityState == EntityState.Added)
 			{
+				entity.OriginalIdParteOF = entity.IdParteOF;
 				entity.AcceptChanges();
 			}
 		}

@@ -2589,6 +2589,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (entity.EntityState == EntityState.Added)
 				{ 
+					entity.OriginalIdParteOT = entity.IdParteOT;
 					entity.AcceptChanges();
 				}
 			}

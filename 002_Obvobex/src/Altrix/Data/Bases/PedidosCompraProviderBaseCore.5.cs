@@ -699,6 +699,7 @@ namespace Obvobex.Altrix.Data.Bases
 					// AcceptChanges takes the entity out of the Added state. Later saves then do
 					// not try to insert the same order again, and a second call to this method
 					// skips it.
+					entity.OriginalIdSysPedido = entity.IdSysPedido;
 					entity.AcceptChanges();
 				}
 			}

@@ -574,6 +574,7 @@ namespace Obvobex.Altrix.Data.Bases
 					if (entity.EntityState == EntityState.Added)
 					{
 						// accepts chages
+						entity.OriginalIdSysPedido = entity.IdSysPedido;
 						entity.AcceptChanges();
 					}
 			}

@@ -181,6 +181,7 @@ namespace Obvobex.Altrix.Data.Bases
 						PersonalizacionTabla entity = entities[i];
 						if (entity.EntityState == EntityState.Added)
 						{
+							entity.OriginalIdPersonalizacionTabla = entity.IdPersonalizacionTabla;
 							entity.AcceptChanges();
 						}
 					}	

@@ -773,6 +773,7 @@ namespace Obvobex.Altrix.Data.Bases
 				if (entity.EntityState != EntityState.Added)
 					continue;
 				//reset entity's state
+				entity.OriginalIdPlanFormacion = entity.IdPlanFormacion;
 				entity.AcceptChanges();
 			}
 			

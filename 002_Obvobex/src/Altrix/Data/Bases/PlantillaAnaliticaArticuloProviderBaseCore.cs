@@ -621,6 +621,8 @@ namespace Obvobex.Altrix.Data.Bases
 			{	
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdArticulo = entity.IdArticulo;
+					entity.OriginalIdPlantillaAnalitica = entity.IdPlantillaAnalitica;
 					entity.AcceptChanges();
 				}
 			}

@@ -711,6 +711,7 @@ rows.RaiseListChangedEvents = true;
 			{
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdPlantillaAnalitica = entity.IdPlantillaAnalitica;
 					entity.AcceptChanges();
 				}
 			}

@@ -537,6 +537,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if ( c.EntityState == Entlib.EntityState.Added )
 				{
+					c.OriginalIdPlantillaHTML = c.IdPlantillaHTML;
 					c.AcceptChanges();
 				}
 			}

@@ -1015,7 +1015,10 @@ namespace Obvobex.Altrix.Data.Bases
 			foreach (PlantillaIncidencia entity in entities)
 			{
 				if (entity.EntityState == EntityState.Added)
+				{
+					entity.OriginalIdPlantillaIncidencia = entity.IdPlantillaIncidencia;
 					entity.AcceptChanges();
+				}
 			}
 		}
 		#endregion

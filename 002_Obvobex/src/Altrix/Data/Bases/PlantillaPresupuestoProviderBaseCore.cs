@@ -661,6 +661,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if(entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdPlantillaPresupuesto = entity.IdPlantillaPresupuesto;
 					entity.AcceptChanges();
 				}
 			}

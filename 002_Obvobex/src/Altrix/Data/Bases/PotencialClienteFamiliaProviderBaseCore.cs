@@ -759,7 +759,11 @@ namespace Obvobex.Altrix.Data.Bases
 				foreach(Obvobex.Altrix.Model.PotencialClienteFamilia e in entities)
 				{
 					if (e.EntityState == EntityState.Added)
+					{
+						e.OriginalIdCliente = e.IdCliente;
+						e.OriginalIdFamilia = e.IdFamilia;
 						e.AcceptChanges();
+					}
 				}
 			}
 		}	

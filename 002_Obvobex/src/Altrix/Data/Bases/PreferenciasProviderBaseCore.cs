@@ -657,6 +657,7 @@ namespace Obvobex.Altrix.Data.Bases
 				// the entities stay Added and can be written again.
 				if (entity.EntityState == Obvobex.Altrix.Model.EntityState.Added)
 				{									
+					entity.OriginalIdUsuario = entity.IdUsuario;
 					entity.AcceptChanges();	
 				}
 			}

@@ -791,6 +791,7 @@ namespace Obvobex.Altrix.Data.Bases
                 {
                     // Custom fields are not part of the bulk copy; only the fixed columns are
                     // written.
+                    entity.OriginalIdPresupuesto = entity.IdPresupuesto;
                     entity.AcceptChanges();                
                 }
             }

@@ -526,6 +526,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if(entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdPrincipioActivo = entity.IdPrincipioActivo;
 					entity.AcceptChanges();
 				}
 			}

@@ -833,6 +833,8 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if(entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdCliente = entity.IdCliente;
+					entity.OriginalIdProcedimiento = entity.IdProcedimiento;
 					entity.AcceptChanges();
 				}
 			}

@@ -797,6 +797,8 @@ namespace Obvobex.Altrix.Data.Bases
 				{
 					// The entity's state is recorded after the rows are written, so the same
 					// entity is not copied a second time.
+					entity.OriginalIdComandoProgramado = entity.IdComandoProgramado;
+					entity.OriginalIdProgramacion = entity.IdProgramacion;
 					entity.AcceptChanges();
 				}
 			}

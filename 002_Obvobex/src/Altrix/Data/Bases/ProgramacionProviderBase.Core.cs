@@ -1072,6 +1072,7 @@ namespace Obvobex.Altrix.Data.Bases
 				{
 					continue;
 				}
+				entity.OriginalIdProgramacion = entity.IdProgramacion;
 				entity.AcceptChanges();
 			}
 		}

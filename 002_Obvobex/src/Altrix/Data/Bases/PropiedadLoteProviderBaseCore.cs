@@ -683,6 +683,7 @@ namespace Obvobex.Altrix.Data.Bases
 					// After bulk insert all the primary keys are lost, doing an AcceptChanges
 					// ensures that inserting an entity after a bulk insert will work. Otherwise
 					// the insert won't work because the entity still is marked as EntityState.Added.
+					entity.OriginalIdPropiedadLote = entity.IdPropiedadLote;
 					entity.AcceptChanges();
 				}
 			}

@@ -786,6 +786,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 			    if (entity.EntityState == EntityState.Added)
 			    {
+					entity.OriginalIdPropiedadTabla = entity.IdPropiedadTabla;
 					entity.AcceptChanges();
 				}
 			}

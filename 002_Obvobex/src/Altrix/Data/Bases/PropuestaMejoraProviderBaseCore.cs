@@ -926,6 +926,7 @@ namespace Obvobex.Altrix.Data.Bases
 				// state, so a second BulkInsert call does not copy them again.
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdPropuestaMejora = entity.IdPropuestaMejora;
 					entity.AcceptChanges();
 				}
 			}

@@ -459,6 +459,7 @@ namespace Obvobex.Altrix.Data.Bases
 					// This runs only after WriteToServer has returned; if the copy throws, no
 					// entity is accepted, so a failed load leaves every added entity still marked
 					// as Added.
+					entity.OriginalIdProveedor = entity.IdProveedor;
 					entity.AcceptChanges();
 				}
 			}

@@ -625,6 +625,8 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdPais = entity.IdPais;
+					entity.OriginalProvincia = entity.Provincia;
 					entity.AcceptChanges();
 				}
 			}

@@ -537,6 +537,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (entity.EntityState == EntityState.Added) 
 				{
+					entity.OriginalIdPuestoTrabajo = entity.IdPuestoTrabajo;
 					entity.AcceptChanges();
 				}
 			}

@@ -501,6 +501,7 @@ namespace Obvobex.Altrix.Data.Bases
 				// the entities stay Added and can be retried.
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdPuntoTrabajo = entity.IdPuntoTrabajo;
 					entity.AcceptChanges();
 				}
 			}

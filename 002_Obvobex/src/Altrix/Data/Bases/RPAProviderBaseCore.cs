@@ -636,7 +636,10 @@ namespace Obvobex.Altrix.Data.Bases
 			foreach (Obvobex.Altrix.Model.RPA entity in entities)
 			{
 				if (entity.EntityState == EntityState.Added)
+				{
+					entity.OriginalIdRPA = entity.IdRPA;
 					entity.AcceptChanges();
+				}
 			}
 		}
 

@@ -511,6 +511,8 @@ SqlBulkCopy bulkCopy = null;
  			{
  				if (entity.EntityState == Model.EntityState.Added)
  				{
+ 				 	entity.OriginalIdCulture = entity.IdCulture;
+ 				 	entity.OriginalIdResource = entity.IdResource;
  				 	entity.AcceptChanges();
  				 }
  			}

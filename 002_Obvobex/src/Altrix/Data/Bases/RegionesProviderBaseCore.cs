@@ -548,6 +548,7 @@ namespace Obvobex.Altrix.Data.Bases
 				// entities stay Added and can be sent again.
 				if (c.EntityState == EntityState.Added)
 				{
+					c.OriginalIdRegion = c.IdRegion;
 					c.AcceptChanges();
 				}
 			}

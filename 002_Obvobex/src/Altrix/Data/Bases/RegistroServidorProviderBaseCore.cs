@@ -640,6 +640,7 @@ namespace Obvobex.Altrix.Data.Bases
 				if (entity.EntityState != EntityState.Added)
 					continue;
 
+				entity.OriginalIdRegistroServidor = entity.IdRegistroServidor;
 				entity.AcceptChanges();
 			}
 		}

@@ -725,6 +725,7 @@ namespace Obvobex.Altrix.Data.Bases
 				if (entity.EntityState == EntityState.Added)
 				{
 					// Set the status to unchanged
+					entity.OriginalIdReglaParametro = entity.IdReglaParametro;
 					entity.AcceptChanges();
 				}
 			}

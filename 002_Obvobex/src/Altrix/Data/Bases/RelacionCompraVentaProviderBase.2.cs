@@ -697,6 +697,9 @@ namespace Obvobex.Altrix.Data.Bases
 				// Accept Changes
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdSysAlbaranCompra = entity.IdSysAlbaranCompra;
+					entity.OriginalIdSysAlbaranVenta = entity.IdSysAlbaranVenta;
+					entity.OriginalTipoRelacionCompraVenta = entity.TipoRelacionCompraVenta;
 					entity.AcceptChanges();
 				}
 			}

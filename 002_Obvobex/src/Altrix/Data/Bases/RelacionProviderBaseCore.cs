@@ -707,6 +707,7 @@ namespace Obvobex.Altrix.Data.Bases
 					// these entities are not written by this method.
 					continue;
 				}
+				entity.OriginalIdRelacion = entity.IdRelacion;
 				entity.AcceptChanges();
 			}
 		}

@@ -1437,7 +1437,10 @@ namespace Obvobex.Altrix.Data.Bases
 			foreach (Representantes entity in entities)
 			{
 				if (entity.EntityState == Obvobex.Altrix.Model.EntityState.Added)
+				{
+					entity.OriginalIdRepresentante = entity.IdRepresentante;
 					entity.AcceptChanges();
+				}
 			}
 		}
 		

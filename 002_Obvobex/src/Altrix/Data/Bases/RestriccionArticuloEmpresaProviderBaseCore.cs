@@ -734,6 +734,9 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdArticulo = entity.IdArticulo;
+					entity.OriginalIdRestriccion = entity.IdRestriccion;
+					entity.OriginalIdSysEmpresa = entity.IdSysEmpresa;
 					entity.AcceptChanges();
 				}
 			}

@@ -568,6 +568,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdRestriccion = entity.IdRestriccion;
 					entity.AcceptChanges();
 				}
 			}

@@ -618,6 +618,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdRol = entity.IdRol;
 					entity.AcceptChanges();
 				}
 			}

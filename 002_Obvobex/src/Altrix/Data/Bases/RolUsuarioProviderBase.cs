@@ -650,6 +650,8 @@ namespace Obvobex.Altrix.Data.Bases
 				// entity keeps its Added state and the whole batch can be retried.
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdRol = entity.IdRol;
+					entity.OriginalIdUsuario = entity.IdUsuario;
 					entity.AcceptChanges();
 				}
 			}			

@@ -954,6 +954,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if(entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdSAT = entity.IdSAT;
 					entity.AcceptChanges();
 				}
 			}

@@ -650,6 +650,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if(entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalMatricula = entity.Matricula;
 					entity.AcceptChanges();
 				}
 			}

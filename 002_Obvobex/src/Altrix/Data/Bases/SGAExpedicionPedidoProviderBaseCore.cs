@@ -1192,6 +1192,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdExpedicionPedido = entity.IdExpedicionPedido;
 					entity.AcceptChanges();
 				}
 			}

@@ -871,7 +871,10 @@ namespace Obvobex.Altrix.Data.Bases
 			// unchanged only once their rows are stored.
 			foreach (Obvobex.Altrix.Model.SGALineaOrdenReetiquetado entity in entities)
 			if (entity.EntityState == EntityState.Added)
+			{
+				entity.OriginalIdLineaOrdenReetiquetado = entity.IdLineaOrdenReetiquetado;
 				entity.AcceptChanges();
+			}
 		}
 		#endregion 
 		

@@ -1092,6 +1092,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdLineaPedidoEntrada = entity.IdLineaPedidoEntrada;
 					entity.AcceptChanges();
 				}
 			}

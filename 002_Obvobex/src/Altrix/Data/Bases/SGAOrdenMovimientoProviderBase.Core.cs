@@ -1070,6 +1070,7 @@ namespace Obvobex.Altrix.Data.Bases
 					continue;
 				}
 				
+				entity.OriginalIdOrdenMovimiento = entity.IdOrdenMovimiento;
 				entity.AcceptChanges();
 			}
 		}

@@ -804,6 +804,7 @@ namespace Obvobex.Altrix.Data.Bases
             {
                 if (c.EntityState == EntityState.Added)
                 {
+                    c.OriginalIdOrdenReetiquetado = c.IdOrdenReetiquetado;
                     c.AcceptChanges();
                 }
             }			

@@ -1128,6 +1128,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdPedidoEntrada = entity.IdPedidoEntrada;
 					entity.AcceptChanges();
 				}
 			}

@@ -1239,6 +1239,7 @@ namespace Obvobex.Altrix.Data.Bases
 				// WriteToServer returns, so on failure every Added entity stays Added.
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdPedidoSalida = entity.IdPedidoSalida;
 					entity.AcceptChanges();
 				}
 			}

@@ -641,7 +641,11 @@ namespace Obvobex.Altrix.Data.Bases
 			foreach ( SGAReglasAlmacen entity in entities)
 			{
 				if (entity.EntityState == EntityState.Added)
+				{
+					entity.OriginalIdRegla = entity.IdRegla;
+					entity.OriginalIdSysAlmacen = entity.IdSysAlmacen;
 					entity.AcceptChanges();
+				}
 			}
 		}
 		

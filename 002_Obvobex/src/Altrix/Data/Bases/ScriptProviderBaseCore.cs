@@ -501,6 +501,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdScript = entity.IdScript;
 					entity.AcceptChanges();
 				}
 			}			

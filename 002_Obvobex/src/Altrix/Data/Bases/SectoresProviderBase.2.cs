@@ -540,6 +540,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdSector = entity.IdSector;
 					entity.AcceptChanges();
 				}
 			}

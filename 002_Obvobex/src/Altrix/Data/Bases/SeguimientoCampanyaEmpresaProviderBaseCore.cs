@@ -891,7 +891,10 @@ namespace Obvobex.Altrix.Data.Bases
 			foreach (SeguimientoCampanyaEmpresa entity in entities)
 			{
 				if(entity.EntityState == EntityState.Added)
+				{
+					entity.OriginalIdSeguimientoCampanyaEmpresa = entity.IdSeguimientoCampanyaEmpresa;
 					entity.AcceptChanges();
+				}
 			}
 		}	
 		

@@ -1310,6 +1310,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdSeguimiento = entity.IdSeguimiento;
 					entity.AcceptChanges();
 				}
 			}

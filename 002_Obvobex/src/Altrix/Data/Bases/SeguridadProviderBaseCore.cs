@@ -623,6 +623,9 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdObjeto = entity.IdObjeto;
+					entity.OriginalIdTarget = entity.IdTarget;
+					entity.OriginalTipoObjeto = entity.TipoObjeto;
 					entity.AcceptChanges();
 				}
 				

@@ -748,6 +748,7 @@ namespace Obvobex.Altrix.Data.Bases
 			foreach (Obvobex.Altrix.Model.SeguroDivisa entity in entities)
 			{
 				if (entity.EntityState != EntityState.Added) continue;
+				entity.OriginalIdSysSeguroDivisa = entity.IdSysSeguroDivisa;
 				entity.AcceptChanges();
 			}
 		}

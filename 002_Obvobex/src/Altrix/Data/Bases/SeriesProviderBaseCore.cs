@@ -962,6 +962,7 @@ namespace Obvobex.Altrix.Data.Bases
 				if (entity.EntityState != EntityState.Added)
 					continue;
 				
+				entity.OriginalIdSerie = entity.IdSerie;
 				entity.AcceptChanges();
 			}
 		}

@@ -625,6 +625,8 @@ namespace Obvobex.Altrix.Data.Bases
 				//Check if the entity is only for insert
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdNode = entity.IdNode;
+					entity.OriginalIdSysAlmacen = entity.IdSysAlmacen;
 					entity.AcceptChanges();
 				}					
 			}			

@@ -738,6 +738,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if(c.EntityState == Altrix.Model.EntityState.Added)
 				{
+					c.OriginalIdSysSiloAlternativo = c.IdSysSiloAlternativo;
 					c.AcceptChanges();
 				}
 			}

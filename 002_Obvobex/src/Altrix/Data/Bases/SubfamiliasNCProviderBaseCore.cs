@@ -564,6 +564,7 @@ namespace Obvobex.Altrix.Data.Bases
 				if (entity.EntityState != EntityState.Added)
 					continue;
 				
+				entity.OriginalIdSubFamiliaNC = entity.IdSubFamiliaNC;
 				entity.AcceptChanges();
 			}
 		}

@@ -656,6 +656,8 @@ namespace Obvobex.Altrix.Data.Bases
                 // entity stays Added and the list can be sent again.
                 if (entity.EntityState == EntityState.Added)
                 {
+                    entity.OriginalIdGrupoPropiedades = entity.IdGrupoPropiedades;
+                    entity.OriginalIdTabla = entity.IdTabla;
                     entity.AcceptChanges();
                 }
             }

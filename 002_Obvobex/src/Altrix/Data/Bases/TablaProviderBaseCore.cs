@@ -255,7 +255,10 @@ namespace Obvobex.Altrix.Data.Bases
 			foreach (Obvobex.Altrix.Model.Tabla entity in entities)
 			{
 				if (entity.EntityState == EntityState.Added)
+				{
+					entity.OriginalIdTabla = entity.IdTabla;
 					entity.AcceptChanges();
+				}
 			}
 		}
 

@@ -850,6 +850,8 @@ namespace Obvobex.Altrix.Data.Bases
 				 // throws, they all stay Added.
 				 if(entity.EntityState == EntityState.Added)
 				 {
+				 	entity.OriginalIdArticulo = entity.IdArticulo;
+				 	entity.OriginalIdTarifa = entity.IdTarifa;
 				 	entity.AcceptChanges();
 				 }
 			}

@@ -1550,6 +1550,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (entity.EntityState != EntityState.Added) continue;
 				
+				entity.OriginalIdTarifa = entity.IdTarifa;
 				entity.AcceptChanges();
 			}
 		}

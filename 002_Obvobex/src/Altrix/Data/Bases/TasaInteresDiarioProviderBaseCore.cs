@@ -551,6 +551,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdTasaInteresDiario = entity.IdTasaInteresDiario;
 					entity.AcceptChanges();
 				}
 			}

@@ -701,6 +701,9 @@ namespace Obvobex.Altrix.Data.Bases
 				if (entity.EntityState == EntityState.Added)
 				{				
 					// reset entity's state
+					entity.OriginalCampo = entity.Campo;
+					entity.OriginalIdIdioma = entity.IdIdioma;
+					entity.OriginalIdSysKey = entity.IdSysKey;
 					entity.AcceptChanges();
 				}
 			}

@@ -725,6 +725,7 @@ namespace Obvobex.Altrix.Data.Bases
 				{
 					// Marked as unchanged only after the write succeeded, so a retry after a
 					// failure sends the same rows again.
+					entity.OriginalIdTextoParametroEspecificacion = entity.IdTextoParametroEspecificacion;
 					entity.AcceptChanges();
 				}
 			}

@@ -509,6 +509,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if(entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdTipoActivo = entity.IdTipoActivo;
 					entity.AcceptChanges();
 				}
 			}

@@ -602,6 +602,7 @@ namespace Obvobex.Altrix.Data.Bases
 				// Added state together.
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdTipoAfectacion = entity.IdTipoAfectacion;
 					entity.AcceptChanges();
 				}
 			}

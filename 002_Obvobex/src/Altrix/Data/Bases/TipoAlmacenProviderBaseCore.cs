@@ -595,6 +595,7 @@ namespace Obvobex.Altrix.Data.Bases
 				// every entity still marked Added and ready to retry.
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdTipoAlmacen = entity.IdTipoAlmacen;
 					entity.AcceptChanges();
 				}
 			}

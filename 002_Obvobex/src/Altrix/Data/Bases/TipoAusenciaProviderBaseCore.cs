@@ -590,6 +590,7 @@ namespace Obvobex.Altrix.Data.Bases
             {
                 if (e.EntityState == EntityState.Added)
                 {
+                    e.OriginalIdTipoAusencia = e.IdTipoAusencia;
                     e.AcceptChanges();
                 }
             }

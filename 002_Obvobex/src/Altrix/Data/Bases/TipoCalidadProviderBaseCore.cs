@@ -555,6 +555,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdTipoCalidad = entity.IdTipoCalidad;
 					entity.AcceptChanges();
 				}
 			}

@@ -447,6 +447,7 @@ namespace Obvobex.Altrix.Data.Bases
 				// entities keep their Added state so they can be retried.
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdTipoCentroTabajo = entity.IdTipoCentroTabajo;
 					entity.AcceptChanges();
 				}
 			}

@@ -593,6 +593,7 @@ namespace Obvobex.Altrix.Data.Bases
 				{
 					// Rows written by the copy become unchanged, so a later save does not insert
 					// them again.
+					entity.OriginalIdTipoCobro = entity.IdTipoCobro;
 					entity.AcceptChanges();
 				}
 			}

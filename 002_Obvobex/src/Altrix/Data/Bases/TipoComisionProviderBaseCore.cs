@@ -771,6 +771,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalTipoComision = entity.TipoComision;
 					entity.AcceptChanges();
 				}
 			}

@@ -343,6 +343,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdTipoComunicacion = entity.IdTipoComunicacion;
 					entity.AcceptChanges();
 				}
 			}

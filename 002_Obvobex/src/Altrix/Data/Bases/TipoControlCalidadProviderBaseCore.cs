@@ -617,6 +617,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdTipoControlCalidad = entity.IdTipoControlCalidad;
 					entity.AcceptChanges();
 				}
 			}

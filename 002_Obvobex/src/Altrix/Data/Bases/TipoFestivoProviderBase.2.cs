@@ -558,6 +558,7 @@ namespace Obvobex.Altrix.Data.Bases
 				// accepted.
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdTipoFestivo = entity.IdTipoFestivo;
 					entity.AcceptChanges();
 				}
 			}

@@ -531,6 +531,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdTipoGravedad = entity.IdTipoGravedad;
 					entity.AcceptChanges();
 				}
 			}

@@ -716,6 +716,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (entity.EntityState != EntityState.Added) continue;
 
+				entity.OriginalIdTipoIVA = entity.IdTipoIVA;
 				entity.AcceptChanges();
 			}
 		}

@@ -574,6 +574,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdTipoIncidencia = entity.IdTipoIncidencia;
 					entity.AcceptChanges();
 				}
 			}

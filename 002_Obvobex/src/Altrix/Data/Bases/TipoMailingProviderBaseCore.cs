@@ -517,6 +517,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{	
 				if (entity.EntityState == EntityState.Added) 
 				{
+					entity.OriginalIdTipoMailing = entity.IdTipoMailing;
 					entity.AcceptChanges();
 				}
 			}

@@ -759,6 +759,7 @@ namespace Obvobex.Altrix.Data.Bases
 				if (entity.EntityState != EntityState.Added)
 					continue;
 
+				entity.OriginalIdTipoMovimientoStock = entity.IdTipoMovimientoStock;
 				entity.AcceptChanges();
 			}
 		}

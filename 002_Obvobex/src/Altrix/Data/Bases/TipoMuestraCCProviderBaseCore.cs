@@ -510,6 +510,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdTipoMuestraCC = entity.IdTipoMuestraCC;
 					entity.AcceptChanges();
 				}
 			}

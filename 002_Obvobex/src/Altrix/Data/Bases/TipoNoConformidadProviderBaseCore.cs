@@ -588,6 +588,7 @@ foreach(TipoNoConformidad entity in entities)
 			{
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdTipoNoConformidad = entity.IdTipoNoConformidad;
 					entity.AcceptChanges();
 				}
 			}

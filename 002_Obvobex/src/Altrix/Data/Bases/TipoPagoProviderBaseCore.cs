@@ -559,6 +559,7 @@ TList<TipoPago> rows = new TList<TipoPago>();
                 // keep their pending changes.
                 if (entity.EntityState == EntityState.Added)
                 {
+                    entity.OriginalIdTipoPago = entity.IdTipoPago;
                     entity.AcceptChanges();
                 }
             }

@@ -514,6 +514,7 @@ public class TipoParametroProviderBaseCore : EntityProviderBase<Obvobex.Altrix.M
 			{
                 if (entity.EntityState == EntityState.Added)
                 {
+                    entity.OriginalIdTipoParametro = entity.IdTipoParametro;
                     entity.AcceptChanges();
                 }
 			}

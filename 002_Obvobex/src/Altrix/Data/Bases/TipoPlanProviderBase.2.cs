@@ -546,6 +546,7 @@ namespace Obvobex.Altrix.Data.Bases
 				{
 					// Only entities that were copied are marked unchanged, matching the filter
 					// used when the rows were built.
+					entity.OriginalIdTipoPlan = entity.IdTipoPlan;
 					entity.AcceptChanges();
 				}
 			}

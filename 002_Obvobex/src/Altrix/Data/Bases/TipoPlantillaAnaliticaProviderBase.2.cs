@@ -504,6 +504,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (entity.EntityState != EntityState.Added)
 					continue;
+				entity.OriginalIdTipoPlantillaAnalitica = entity.IdTipoPlantillaAnalitica;
 				entity.AcceptChanges();
 			}
 		}

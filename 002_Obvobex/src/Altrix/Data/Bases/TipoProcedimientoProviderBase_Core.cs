@@ -520,6 +520,7 @@ namespace Obvobex.Altrix.Data.Bases
 				if (entity.EntityState != EntityState.Added)
 					continue;
 				
+				entity.OriginalIdTipoProcedimiento = entity.IdTipoProcedimiento;
 				entity.AcceptChanges();
 			}
 		}

@@ -450,6 +450,7 @@ database.AddInParameter(commandWrapper, "@IdTipoPropuesta", DbType.Int32, _idTip
 		{
 			if (entity.EntityState == EntityState.Added)
 			{
+				entity.OriginalIdTipoPropuesta = entity.IdTipoPropuesta;
 				entity.AcceptChanges();
 			}
 		}

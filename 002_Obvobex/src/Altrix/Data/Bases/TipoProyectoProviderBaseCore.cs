@@ -583,6 +583,7 @@ namespace Obvobex.Altrix.Data.Bases
             {
                 if (c.EntityState == EntityState.Added)
                 {
+                    c.OriginalIdTipoProyecto = c.IdTipoProyecto;
                     c.AcceptChanges();
                 }
             

@@ -497,6 +497,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdTipoSeguimiento = entity.IdTipoSeguimiento;
 					entity.AcceptChanges();
 				}
 			}

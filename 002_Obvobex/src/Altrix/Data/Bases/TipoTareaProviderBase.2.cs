@@ -525,6 +525,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdTipoTarea = entity.IdTipoTarea;
 					entity.AcceptChanges();
 				}
 			}

@@ -570,6 +570,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (entity.EntityState == EntityState.Added) 
 				{
+					entity.OriginalIdTipoTarifa = entity.IdTipoTarifa;
 					entity.AcceptChanges();
 				}
 			}

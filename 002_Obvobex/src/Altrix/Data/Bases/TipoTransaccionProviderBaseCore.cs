@@ -684,6 +684,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{	
 				if (entity.EntityState == Obvobex.Altrix.Model.EntityState.Changed)
 				{
+					entity.OriginalIdTipoTransaccion = entity.IdTipoTransaccion;
 					entity.AcceptChanges();
 				}
 			}

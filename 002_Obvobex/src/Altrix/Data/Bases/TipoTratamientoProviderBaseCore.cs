@@ -663,6 +663,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdTipoTratamiento = entity.IdTipoTratamiento;
 					entity.AcceptChanges();
 				}
 			}

@@ -538,6 +538,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{				
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdTitulacion = entity.IdTitulacion;
 					entity.AcceptChanges();
 				}
 			}

@@ -1918,6 +1918,7 @@ namespace Obvobex.Altrix.Data.Bases
 				// were copied get marked as saved.
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdTransporte = entity.IdTransporte;
 					entity.AcceptChanges();
 				}
 			}

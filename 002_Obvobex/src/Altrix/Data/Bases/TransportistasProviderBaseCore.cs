@@ -1015,6 +1015,7 @@ namespace Obvobex.Altrix.Data.Bases
 				// Only entities that were copied are accepted. Others keep their pending state.
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdTransportista = entity.IdTransportista;
 					entity.AcceptChanges();
 				}
 			}					

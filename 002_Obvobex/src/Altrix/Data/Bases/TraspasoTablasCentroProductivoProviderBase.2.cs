@@ -674,6 +674,8 @@ namespace Obvobex.Altrix.Data.Bases
 				if (entity.EntityState != EntityState.Added)
 					continue;
 					
+				entity.OriginalIdSysCentroProductivo = entity.IdSysCentroProductivo;
+				entity.OriginalIdTabla = entity.IdTabla;
 				entity.AcceptChanges();
 			}
 		}

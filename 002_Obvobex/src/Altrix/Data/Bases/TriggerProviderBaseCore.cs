@@ -520,6 +520,7 @@ namespace Obvobex.Altrix.Data.Bases
 					continue;
 				}
 				// Reset Original Key(s)
+				entity.OriginalIdTrigger = entity.IdTrigger;
 				entity.AcceptChanges();
 			}
 			

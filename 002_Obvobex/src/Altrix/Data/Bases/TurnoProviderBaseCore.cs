@@ -590,6 +590,7 @@ namespace Obvobex.Altrix.Data.Bases
             {
                 if ( entity.EntityState == EntityState.Added )
                 {
+                    entity.OriginalIdTurno = entity.IdTurno;
                     entity.AcceptChanges();
                 }
             }		    

@@ -785,6 +785,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if(entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdUI = entity.IdUI;
 					entity.AcceptChanges();
 				}
 			}

@@ -734,6 +734,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdUT = entity.IdUT;
 					entity.AcceptChanges();
 				}
 			}

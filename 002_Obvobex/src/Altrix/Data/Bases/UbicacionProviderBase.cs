@@ -602,6 +602,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdUbicacion = entity.IdUbicacion;
 					entity.AcceptChanges();
 				}
 			}

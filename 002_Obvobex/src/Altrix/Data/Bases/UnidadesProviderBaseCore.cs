@@ -180,6 +180,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (entity.EntityState == Obvobex.Altrix.Model.EntityState.Added)
 				{
+					entity.OriginalIdUnidadBase = entity.IdUnidadBase;
 					entity.AcceptChanges();
 				}
 			}

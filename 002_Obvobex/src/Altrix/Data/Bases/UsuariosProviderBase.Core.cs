@@ -1578,6 +1578,7 @@ namespace Obvobex.Altrix.Data.Bases
 
 				// Only the entities that were copied are marked unchanged. If WriteToServer
 				// throws, none of them is.
+				entity.OriginalIdUsuario = entity.IdUsuario;
 				entity.AcceptChanges();
 			}
 		}

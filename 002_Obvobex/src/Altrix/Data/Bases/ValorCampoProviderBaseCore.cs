@@ -559,6 +559,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdValorCampo = entity.IdValorCampo;
 					entity.AcceptChanges();
 				}
 			}

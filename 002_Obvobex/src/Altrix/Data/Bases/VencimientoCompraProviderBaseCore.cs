@@ -816,6 +816,7 @@ namespace Obvobex.Altrix.Data.Bases
 				{
 					continue;
 				}
+				entity.OriginalIdVencimiento = entity.IdVencimiento;
 				entity.AcceptChanges();
 			}
 		}	

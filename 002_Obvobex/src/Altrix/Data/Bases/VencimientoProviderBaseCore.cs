@@ -795,6 +795,7 @@ namespace Obvobex.Altrix.Data.Bases
 				
 				// Change tracking is reset only after the write succeeds, so a second call does
 				// not copy the same rows again.
+				entity.OriginalIdVencimiento = entity.IdVencimiento;
 				entity.AcceptChanges();
 			}
 		}

@@ -532,6 +532,7 @@ namespace Obvobex.Altrix.Data.Bases
 				if (entity.EntityState == EntityState.Added)
 				{
 					// accept changes
+					entity.OriginalIdZonaGeografica = entity.IdZonaGeografica;
 					entity.AcceptChanges();
 				}
 			}

@@ -608,6 +608,8 @@ namespace Obvobex.Altrix.Data.Bases
 			  	// stays Added so the batch can be retried.
 			  	if(entity.EntityState == EntityState.Added)
 			  	{
+					  entity.OriginalIdArchivo = entity.IdArchivo;
+					  entity.OriginalIdNode = entity.IdNode;
 					  entity.AcceptChanges();
 			  	}
 			  }

@@ -704,6 +704,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdAuditSchema = entity.IdAuditSchema;
 					entity.AcceptChanges();
 				}
 			}		

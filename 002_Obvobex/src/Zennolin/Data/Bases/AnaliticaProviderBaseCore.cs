@@ -789,6 +789,7 @@ namespace Obvobex.Altrix.Data.Bases
 				// rows were built.
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdAnalitica = entity.IdAnalitica;
 					entity.AcceptChanges();
 				}	
 			}

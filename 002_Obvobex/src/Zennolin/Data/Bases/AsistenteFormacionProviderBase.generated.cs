@@ -895,6 +895,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdAsistenteFormacion = entity.IdAsistenteFormacion;
 					entity.AcceptChanges();
 				}
 			}

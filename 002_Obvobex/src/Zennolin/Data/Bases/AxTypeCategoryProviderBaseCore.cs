@@ -520,7 +520,10 @@ namespace Obvobex.Altrix.Data.Bases
    		    // copy leaves them in the Added state.
    		    foreach (Obvobex.Altrix.Model.AxTypeCategory e in entities)
 			    if (e.EntityState == Obvobex.Altrix.Model.EntityState.Added)
+			    {
+   		        e.OriginalIdSysAxTypeCategory = e.IdSysAxTypeCategory;
    		        e.AcceptChanges();
+			    }
 		}
 		#endregion
 		

@@ -578,6 +578,7 @@ namespace Obvobex.Altrix.Data.Bases
 				// every entity stays Added and can be sent again.
 				if (entity.EntityState == EntityState.Added) {
 
+					entity.OriginalIdAyuda = entity.IdAyuda;
 					entity.AcceptChanges();
 				}
 			}

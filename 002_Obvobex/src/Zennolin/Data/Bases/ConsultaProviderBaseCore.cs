@@ -733,6 +733,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if(entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdConsulta = entity.IdConsulta;
 					entity.AcceptChanges();
 				}
 			}

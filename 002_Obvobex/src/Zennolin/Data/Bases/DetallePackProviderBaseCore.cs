@@ -659,6 +659,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if(entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdDetallePack = entity.IdDetallePack;
 					entity.AcceptChanges();
 				}
 			}

@@ -832,6 +832,7 @@ namespace Obvobex.Altrix.Data.Bases
 			foreach (Discusion entity in entities)
 			{
 				if (entity.EntityState != EntityState.Added) continue;
+				entity.OriginalIdDiscusion = entity.IdDiscusion;
 				entity.AcceptChanges();
 			}
 		}

@@ -609,6 +609,7 @@ namespace Obvobex.Altrix.Data.Bases
 				// pending state.
 				if (entity.EntityState == EntityState.Added)
 				{		
+					entity.OriginalIdExtraPalletWeightSCRAP = entity.IdExtraPalletWeightSCRAP;
 					entity.AcceptChanges();
 				}
 			}			

@@ -1164,6 +1164,7 @@ namespace Obvobex.Altrix.Data.Bases
 				{
 					// Entities are accepted only after the write succeeded. The check is repeated
 					// because the list may hold entities that were not copied.
+					entity.OriginalIdFacturacionContrato = entity.IdFacturacionContrato;
 					entity.AcceptChanges();
 				}
 			}

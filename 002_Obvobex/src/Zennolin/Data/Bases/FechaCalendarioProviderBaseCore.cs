@@ -798,6 +798,8 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (entity.EntityState == Obvobex.Altrix.Model.EntityState.Added)
 				{
+					entity.OriginalFecha = entity.Fecha;
+					entity.OriginalIdCalendario = entity.IdCalendario;
 					entity.AcceptChanges();
 				}
 			}

@@ -1769,6 +1769,7 @@ namespace Obvobex.Altrix.Data.Bases
 				// state.
 				if (entity.EntityState != EntityState.Added) { continue; }
 				
+				entity.OriginalIdSysArticulo = entity.IdSysArticulo;
 				entity.AcceptChanges();
 			}
 		}

@@ -612,6 +612,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if( entity.EntityState == EntityState.Added )
 				{
+					entity.OriginalIdGPConfiguracion = entity.IdGPConfiguracion;
 					entity.AcceptChanges();
 				}
 			}

@@ -1015,7 +1015,10 @@ namespace Obvobex.Altrix.Data.Bases
             foreach (GPDetalleBatch entity in entities)
             {
                 if (entity.EntityState == EntityState.Added)
+                {
+                    entity.OriginalIdDetalleBatch = entity.IdDetalleBatch;
                     entity.AcceptChanges();
+                }
             }
         }
 

@@ -902,6 +902,7 @@ namespace  Obvobex.Altrix.Data.Bases
                     continue;
 
                 // Entities are marked unchanged only after the whole table has been written.
+                entity.OriginalIdSysGranja = entity.IdSysGranja;
                 entity.AcceptChanges();
             }
 		}

@@ -520,6 +520,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (c.EntityState == EntityState.Added)
 				{
+					c.OriginalIdPrincipioActivo = c.IdPrincipioActivo;
 					c.AcceptChanges();
 				}
 			}

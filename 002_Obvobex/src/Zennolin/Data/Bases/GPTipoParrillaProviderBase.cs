@@ -496,6 +496,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if( entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdTipoParrilla = entity.IdTipoParrilla;
 					entity.AcceptChanges();
 				}
 			}			

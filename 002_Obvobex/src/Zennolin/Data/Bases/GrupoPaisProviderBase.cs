@@ -609,7 +609,10 @@ namespace Obvobex.Altrix.Data.Bases
 			foreach (GrupoPais entity in entities)
 			{
 				if (entity.EntityState == EntityState.Added)
+				{
+					entity.OriginalIdGrupoPais = entity.IdGrupoPais;
 					entity.AcceptChanges();
+				}
 			}	
 		}
 		#endregion	

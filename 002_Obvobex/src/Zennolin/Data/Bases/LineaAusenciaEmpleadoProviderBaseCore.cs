@@ -709,6 +709,8 @@ namespace Obvobex.Altrix.Data.Bases
 			    // entity stays Added and can be sent again.
 			    if (entity.EntityState == EntityState.Added)
 			    {
+			        entity.OriginalFechaInicioAusencia = entity.FechaInicioAusencia;
+			        entity.OriginalIdEmpleado = entity.IdEmpleado;
 			        entity.AcceptChanges();
 			    }
 			} // end foreach

@@ -656,6 +656,8 @@ namespace Obvobex.Altrix.Data.Bases
 				// same list copies nothing.
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdGrupoPais = entity.IdGrupoPais;
+					entity.OriginalIdPais = entity.IdPais;
 					entity.AcceptChanges();
 				}
 			}

@@ -1074,6 +1074,7 @@ namespace Obvobex.Altrix.Data.Bases
 				{
 					// The entities are marked unchanged only after a successful write, so they are
 					// not inserted again by a later save.
+					entity.OriginalIdLineaPlantillaIncidencia = entity.IdLineaPlantillaIncidencia;
 					entity.AcceptChanges();
 				}
 			}

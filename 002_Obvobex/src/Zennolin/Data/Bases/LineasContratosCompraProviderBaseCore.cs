@@ -2015,6 +2015,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdLineaContrato = entity.IdLineaContrato;
 					entity.AcceptChanges();
 				}
 			}

@@ -1166,6 +1166,7 @@ namespace Obvobex.Altrix.Data.Bases
 				// as new by a later save.
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdMoneda = entity.IdMoneda;
 					entity.AcceptChanges();
 				}
 			}

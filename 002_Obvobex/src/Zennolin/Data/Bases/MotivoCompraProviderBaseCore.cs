@@ -392,6 +392,7 @@ namespace Obvobex.Altrix.Data.Bases
 		        // marks entities as saved.
 		        if( entity.EntityState == EntityState.Added)
 		        {
+		            entity.OriginalIdMotivoCompra = entity.IdMotivoCompra;
 		            entity.AcceptChanges();
 		        } // end if
 		    } //end foreach

@@ -1300,6 +1300,7 @@ namespace Obvobex.Altrix.Data.Bases
 				if (entity.EntityState != EntityState.Added)
 					continue;
 				
+				entity.OriginalIdOF = entity.IdOF;
 				entity.AcceptChanges();
 			}
 		}

@@ -784,7 +784,10 @@ namespace Obvobex.Altrix.Data.Bases
 			foreach (Obvobex.Altrix.Model.ObjetoNoConformidad entity in entities)
 				if (entity.EntityState == EntityState.Added)
 					// Accept the changes of the inserted entity.
+				{
+					entity.OriginalIdObjetoNoConformidad = entity.IdObjetoNoConformidad;
 					entity.AcceptChanges();
+				}
 			#endregion
 		}	
 		#endregion 

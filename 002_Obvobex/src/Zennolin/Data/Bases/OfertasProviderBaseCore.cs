@@ -1528,6 +1528,7 @@ namespace Obvobex.Altrix.Data.Bases
 				if (entity.EntityState != EntityState.Added)
 					continue;
 				
+				entity.OriginalIdSysOferta = entity.IdSysOferta;
 				entity.AcceptChanges();
 			}
 		}

@@ -1401,6 +1401,7 @@ namespace Obvobex.Altrix.Data.Bases
 				{
 					continue;
 				}
+				c.OriginalIdPais = c.IdPais;
 				c.AcceptChanges();
 			}
 			

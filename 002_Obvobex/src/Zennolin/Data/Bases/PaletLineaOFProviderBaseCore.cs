@@ -543,6 +543,8 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdLineaParteOF = entity.IdLineaParteOF;
+					entity.OriginalIdSysPalet = entity.IdSysPalet;
 					entity.AcceptChanges();
 				}
 			}

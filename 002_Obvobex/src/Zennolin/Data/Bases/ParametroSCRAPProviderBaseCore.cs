@@ -608,6 +608,7 @@ namespace Obvobex.Altrix.Data.Bases
 			foreach (ParametroSCRAP entity in entities)
 			{
 				if (entity.EntityState != EntityState.Added) continue;
+				entity.OriginalIdParametroSCRAP = entity.IdParametroSCRAP;
 				entity.AcceptChanges();
 			}
 		}

@@ -711,6 +711,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if(entity.EntityState==EntityState.Added)
 				{
+					entity.OriginalIdParametroEspecificacion = entity.IdParametroEspecificacion;
 					entity.AcceptChanges();
 				}
 			}

@@ -866,6 +866,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 			    if (entity.EntityState == EntityState.Added)
 			    {
+			        entity.OriginalIdPlan = entity.IdPlan;
 			        entity.AcceptChanges();
 			    }
 			}

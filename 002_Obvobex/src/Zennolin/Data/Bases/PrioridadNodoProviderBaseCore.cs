@@ -232,6 +232,8 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdArticulo = entity.IdArticulo;
+					entity.OriginalIdNode = entity.IdNode;
 					entity.AcceptChanges();
 				} // if
 			}  // foreach

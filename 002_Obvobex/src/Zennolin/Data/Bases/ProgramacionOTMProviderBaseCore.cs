@@ -677,6 +677,8 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdOTM = entity.IdOTM;
+					entity.OriginalIdProgramacion = entity.IdProgramacion;
 					entity.AcceptChanges();
 				}
 			}				

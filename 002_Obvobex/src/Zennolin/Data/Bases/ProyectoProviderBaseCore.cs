@@ -1832,6 +1832,7 @@ namespace Obvobex.Altrix.Data.Bases
 				// entity stays Added and can be retried.
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdProyecto = entity.IdProyecto;
 					entity.AcceptChanges();
 				}
 			}

@@ -1128,6 +1128,7 @@ namespace Obvobex.Altrix.Data.Bases
 				if (entity.EntityState != EntityState.Added)
 					continue;
 			
+				entity.OriginalIdLineaPedidoSalida = entity.IdLineaPedidoSalida;
 				entity.AcceptChanges();
 			}//fin foreach
 		}//fin BulkInsert

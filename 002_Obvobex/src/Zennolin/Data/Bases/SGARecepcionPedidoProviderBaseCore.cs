@@ -1312,6 +1312,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (entity.EntityState == EntityState.Changed)
 				{
+					entity.OriginalIdRecepcionPedido = entity.IdRecepcionPedido;
 					entity.AcceptChanges();
 				}
 			}

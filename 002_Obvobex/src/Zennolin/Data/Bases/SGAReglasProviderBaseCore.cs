@@ -838,6 +838,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdRegla = entity.IdRegla;
 					entity.AcceptChanges();
 				}
 			}

@@ -740,6 +740,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdSubFamilia = entity.IdSubFamilia;
 					entity.AcceptChanges();
 				}
 			}

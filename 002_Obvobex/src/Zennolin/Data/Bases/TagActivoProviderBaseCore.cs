@@ -491,6 +491,8 @@ namespace Obvobex.Altrix.Data.Bases
 				if (entity.EntityState != EntityState.Added)
 					continue;
 				
+				entity.OriginalIdActivo = entity.IdActivo;
+				entity.OriginalTag = entity.Tag;
 				entity.AcceptChanges();
 			}
 		}

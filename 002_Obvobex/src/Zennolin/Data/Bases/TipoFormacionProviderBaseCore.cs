@@ -575,6 +575,7 @@ namespace Obvobex.Altrix.Data.Bases
 				{
 					continue;
 				}
+				entity.OriginalIdTipoFormacion = entity.IdTipoFormacion;
 				entity.AcceptChanges();
 			}
 		}

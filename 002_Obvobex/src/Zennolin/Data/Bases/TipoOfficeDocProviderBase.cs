@@ -546,6 +546,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (entity.EntityState == EntityState.Added)
 				{
+        			entity.OriginalIdTipoOfficeDoc = entity.IdTipoOfficeDoc;
         			entity.AcceptChanges();   // resets all IsDirty flags
         		}
 			}

@@ -823,6 +823,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdVisitaContacto = entity.IdVisitaContacto;
 					entity.AcceptChanges();
 				}
 			}
