@@ -562,8 +562,8 @@ public bool Delete(TransactionManager transactionManager, int _idOperacion, int 
 			
 			foreach (Obvobex.Altrix.Model.OperacionTipoArticulo entity in entities)					
 			{
-				// if this item has not been changed then don't bulk save it
-				if (entity.EntityState != EntityState.Changed)
+				// if this item is not new then don't bulk save it
+				if (entity.EntityState != EntityState.Added)
 					continue;
 				
 
@@ -574,7 +574,7 @@ public bool Delete(TransactionManager transactionManager, int _idOperacion, int 
 			}
 			
 			// If WriteToServer throws, the second loop never runs, so no entity has its changes
-			// accepted and all of them stay Changed.
+			// accepted and all of them stay Added.
 			try
 			{
 				bulkcopy.WriteToServer(dt);
@@ -584,12 +584,12 @@ public bool Delete(TransactionManager transactionManager, int _idOperacion, int 
 				bulkcopy.Close();
 			}
 			
-			// Changes are accepted only after the write returns, so entity state stays Changed
+			// Changes are accepted only after the write returns, so entity state stays Added
 			// until the server has taken every row.
 			foreach (Obvobex.Altrix.Model.OperacionTipoArticulo entity in entities)					
 			{
-				// if this item has not been changed then don't save it
-				if (entity.EntityState != EntityState.Changed)
+				// if this item is not new then don't save it
+				if (entity.EntityState != EntityState.Added)
 					continue;
 				
 				// accept the changes

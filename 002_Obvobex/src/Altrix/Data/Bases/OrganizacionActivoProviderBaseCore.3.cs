@@ -195,9 +195,9 @@ namespace Obvobex.Altrix.Data.Bases
 
 			foreach (OrganizacionActivo entity in entities)
 			{
-				// Only entities in the Changed state are copied. Entities in any other state are
+				// Only entities in the Added state are copied. Entities in any other state are
 				// neither written nor touched by the second loop, so their state stays as it was.
-				if (entity.EntityState == EntityState.Changed)
+				if (entity.EntityState == EntityState.Added)
 				{
 								DataRow row = dataTable.NewRow();
 								row["IdNode"] = entity.IdNode;
@@ -224,7 +224,7 @@ namespace Obvobex.Altrix.Data.Bases
 				}
 			}
 			
-				// With no Changed entities the table is empty and no rows are sent.
+				// With no Added entities the table is empty and no rows are sent.
 				try
 				{
 					bulkCopy.WriteToServer(dataTable);
@@ -234,10 +234,10 @@ namespace Obvobex.Altrix.Data.Bases
 					bulkCopy.Close();
 				}
 			// Changes are accepted only after WriteToServer returns. If the copy throws, every
-			// entity keeps its Changed state and the same list can be passed again.
+			// entity keeps its Added state and the same list can be passed again.
 			foreach (OrganizacionActivo entity in entities)
 			{
-				if (entity.EntityState == EntityState.Changed)
+				if (entity.EntityState == EntityState.Added)
 				{
 					entity.OriginalIdNode = entity.IdNode;
 					entity.AcceptChanges();

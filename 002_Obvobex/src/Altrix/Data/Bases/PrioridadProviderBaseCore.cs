@@ -506,9 +506,9 @@ namespace Obvobex.Altrix.Data.Bases
 			bc.ColumnMappings.Add("DescripcionPrioridad", "DescripcionPrioridad" );
 			foreach (Obvobex.Altrix.Model.Prioridad entity in entities)
 			{
-				// Only entities in the Changed state are copied. New or unchanged entities in the
+				// Only entities in the Added state are copied. Changed or unchanged entities in the
 				// collection are not bulk-inserted.
-				if (entity.EntityState == EntityState.Changed)	// Select only changed entities
+				if (entity.EntityState == EntityState.Added)	// Select only added entities
 				{
 					DataRow row = dataTable.NewRow();
 					row["IdPrioridad"] = entity.IdPrioridad;
@@ -537,7 +537,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				// Entities are re-selected by the same state test, so only the rows that were
 				// written get their changes accepted.
-				if (entity.EntityState == EntityState.Changed)	// Select only changed entities
+				if (entity.EntityState == EntityState.Added)	// Select only added entities
 				{
 					entity.AcceptChanges();
 				}

@@ -600,7 +600,7 @@ namespace Obvobex.Altrix.Data.Bases
 		/// <param name="entities">The entities.</param>
 		public override void BulkInsert(TransactionManager transactionManager, Obvobex.Altrix.Model.TList<Obvobex.Altrix.Model.TipoTransaccion> entities)
 		{
-			// This copies the Changed entities straight into the TipoTransaccion table, bypassing
+			// This copies the Added entities straight into the TipoTransaccion table, bypassing
 			// the insert procedure. Custom fields are not included.
 			SqlBulkCopy bulkCopy;
 			
@@ -652,10 +652,10 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			foreach (Obvobex.Altrix.Model.TipoTransaccion entity in entities)
 			{	
-				// Only entities in the Changed state are copied into the bulk table. Entities in
+				// Only entities in the Added state are copied into the bulk table. Entities in
 				// any other state are neither sent to the server nor have their changes accepted
 				// below.
-				if (entity.EntityState == Obvobex.Altrix.Model.EntityState.Changed)
+				if (entity.EntityState == Obvobex.Altrix.Model.EntityState.Added)
 				{
 					DataRow dataRow = bulkLoader.NewRow();
 					dataRow["IdTipoTransaccion"] = entity.IdTipoTransaccion;
@@ -668,7 +668,7 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 			
 			// WriteToServer sends every collected row in one operation. If it throws, the loop
-			// below never runs and the entities keep their Changed state.
+			// below never runs and the entities keep their Added state.
 			try
 			{
 				bulkCopy.WriteToServer(bulkLoader);
@@ -682,7 +682,7 @@ namespace Obvobex.Altrix.Data.Bases
 			// accepted only on the rows that were actually written.
 			foreach (Obvobex.Altrix.Model.TipoTransaccion entity in entities)
 			{	
-				if (entity.EntityState == Obvobex.Altrix.Model.EntityState.Changed)
+				if (entity.EntityState == Obvobex.Altrix.Model.EntityState.Added)
 				{
 					entity.OriginalIdTipoTransaccion = entity.IdTipoTransaccion;
 					entity.AcceptChanges();

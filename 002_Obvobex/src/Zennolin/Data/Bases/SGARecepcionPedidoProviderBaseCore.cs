@@ -1268,9 +1268,9 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			foreach (SGARecepcionPedido entity in entities)
 			{
-				// Only entities whose state is Changed are copied; entities in any other state are
+				// Only entities whose state is Added are copied; entities in any other state are
 				// left out of the table and keep their change tracking untouched.
-				if (entity.EntityState == EntityState.Changed)
+				if (entity.EntityState == EntityState.Added)
 				{
 					DataRow row = dataTable1.NewRow();
 					row["IdRecepcionPedido"] = entity.IdRecepcionPedido;
@@ -1307,10 +1307,10 @@ namespace Obvobex.Altrix.Data.Bases
 				bulkCopy.Close();
 			}
 			// AcceptChanges runs only after WriteToServer returns, so if the copy throws, every
-			// entity keeps its Changed state and the same list can be sent again.
+			// entity keeps its Added state and the same list can be sent again.
 			foreach (SGARecepcionPedido entity in entities)
 			{
-				if (entity.EntityState == EntityState.Changed)
+				if (entity.EntityState == EntityState.Added)
 				{
 					entity.OriginalIdRecepcionPedido = entity.IdRecepcionPedido;
 					entity.AcceptChanges();
