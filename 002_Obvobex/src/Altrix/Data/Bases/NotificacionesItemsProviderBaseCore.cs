@@ -544,7 +544,7 @@ namespace Obvobex.Altrix.Data.Bases
 			Dictionary<string, KeyValuePair<System.Delegate, object>> delegateCollection = new Dictionary<string, KeyValuePair<Delegate, object>>();
 			foreach (KeyValuePair<Delegate, object> kvp in delegateCollection.Values)
 			{
-				kvp.Key.DynamicInvoke(kvp.Value);
+				kvp.Key.DynamicInvoke((object[])kvp.Value);
 			}
 			delegateCollection = null;
 			#endregion
@@ -927,7 +927,7 @@ namespace Obvobex.Altrix.Data.Bases
 			Dictionary<string, KeyValuePair<System.Delegate, object>> delegateCollection = new Dictionary<string, KeyValuePair<Delegate, object>>();
 			foreach (KeyValuePair<Delegate, object> kvp in delegateCollection.Values)
 			{
-				kvp.Key.DynamicInvoke(kvp.Value);
+				kvp.Key.DynamicInvoke((object[])kvp.Value);
 			}
 			if (entity.IsDeleted)
 				this.Save(transactionManager, entity);

@@ -532,7 +532,7 @@ namespace Obvobex.Altrix.Data.Bases
 			// Queued handlers run in insertion order through DynamicInvoke, which wraps any
 			// exception they throw in a TargetInvocationException.
 			foreach (var pair in deepHandles.Values)
-				pair.Key.DynamicInvoke(pair.Value);
+				pair.Key.DynamicInvoke((object[])pair.Value);
 			
 			deepHandles = null;
 		}
@@ -1024,7 +1024,7 @@ namespace Obvobex.Altrix.Data.Bases
 			// Children are saved after the parent exists, so inserted revisions can reference a
 			// stored budget.
 			foreach (var pair in deepHandles.Values)
-				pair.Key.DynamicInvoke(pair.Value);
+				pair.Key.DynamicInvoke((object[])pair.Value);
 			
 			// A deleted budget is removed only after its revisions have been saved or deleted, so
 			// child rows are gone before the parent row that they reference.

@@ -395,7 +395,7 @@ namespace Obvobex.Altrix.Data.Bases
 
 			// The collection list is always empty here, so this loop loads nothing.
 			foreach (KeyValuePair<Delegate, object> pair in collectionLoadList.Values)
-				pair.Key.DynamicInvoke(pair.Value);
+				pair.Key.DynamicInvoke((object[])pair.Value);
 			collectionLoadList = null;
 		}
 		
@@ -424,7 +424,7 @@ namespace Obvobex.Altrix.Data.Bases
 			Dictionary<string, KeyValuePair<Delegate, object>> collectionSaveList = new Dictionary<string, KeyValuePair<Delegate, object>>();
 		
 			foreach (KeyValuePair<Delegate, object> pair in collectionSaveList.Values)
-				pair.Key.DynamicInvoke(pair.Value);
+				pair.Key.DynamicInvoke((object[])pair.Value);
 			collectionSaveList = null;;
 
 			#region Parent Properties
