@@ -1960,12 +1960,15 @@ namespace Obvobex.Altrix.Data.Bases
 				{		
 					foreach(Obvobex.Altrix.Model.ArchivosActivos obj in entity.ArchivosActivosCollection)
 					{
-						// Link rows get both keys only from their loaded sources. Rows with no
-						// IdActivoSource keep whatever IdActivo they already hold; they are not
-						// defaulted to the parent, unlike the other collections.
+						// Link rows get both keys from their loaded sources. A row with no IdActivoSource
+						// is given this parent's IdActivo, as in the other collections.
 						if(obj.IdActivoSource != null)
 						{
 							obj.IdActivo = obj.IdActivoSource.IdActivo;
+						}
+						else
+						{
+							obj.IdActivo = entity.IdActivo;
 						}
 						if(obj.IdArchivoSource != null)
 						{
@@ -2012,11 +2015,15 @@ namespace Obvobex.Altrix.Data.Bases
 				{		
 					foreach(Obvobex.Altrix.Model.ActivoNodo obj in entity.ActivoNodoCollection)
 					{
-						// Link rows get IdActivo and IdNode only from their loaded sources. Rows
-						// with no source keep the keys they already carry.
+						// Link rows get IdActivo and IdNode from their loaded sources; without
+						// IdActivoSource a row is given this parent's IdActivo.
 						if(obj.IdActivoSource != null)
 						{
 							obj.IdActivo = obj.IdActivoSource.IdActivo;
+						}
+						else
+						{
+							obj.IdActivo = entity.IdActivo;
 						}
 						if(obj.IdNodeSource != null)
 						{

@@ -419,12 +419,15 @@ namespace Obvobex.Altrix.Data.Bases
 				// loop through each item in AlmacenNodoCollection as AlmacenNodo
 				foreach(AlmacenNodo item in entity.AlmacenNodoCollection)
 				{ 
-					// Unlike most lists, AlmacenNodo has no fallback to entity.IdSysAlmacen.
-					// IdSysAlmacen is only copied when IdSysAlmacenSource is set, so an item
-					// without a Source keeps whatever key it already had.
+					// IdSysAlmacen is copied from IdSysAlmacenSource when it is set, and otherwise
+					// from this entity.
 					if (item.IdSysAlmacenSource != null)
 					{
 						item.IdSysAlmacen = item.IdSysAlmacenSource.IdSysAlmacen;
+					}
+					else
+					{
+						item.IdSysAlmacen = entity.IdSysAlmacen;
 					}
 					// IdNode comes from the node object when one is attached. OrganizacionActivo
 					// rows in IdNodeOrganizacionActivoCollection_From_AlmacenNodo were saved
@@ -883,11 +886,15 @@ namespace Obvobex.Altrix.Data.Bases
 				// loop through each item in SiloNodoCollection as SiloNodo
 				foreach(SiloNodo item in entity.SiloNodoCollection)
 				{ 
-					// SiloNodo behaves like AlmacenNodo: there is no fallback to this entity's
-					// key, and IdSysAlmacen changes only when IdSysAlmacenSource is set.
+					// SiloNodo behaves like AlmacenNodo: IdSysAlmacen comes from IdSysAlmacenSource
+					// when it is set, and otherwise from this entity.
 					if (item.IdSysAlmacenSource != null)
 					{
 						item.IdSysAlmacen = item.IdSysAlmacenSource.IdSysAlmacen;
+					}
+					else
+					{
+						item.IdSysAlmacen = entity.IdSysAlmacen;
 					}
 					// IdNode is taken from nodes saved earlier through
 					// IdNodeOrganizacionActivoCollection_From_SiloNodo when they are attached.
@@ -1038,12 +1045,16 @@ namespace Obvobex.Altrix.Data.Bases
 				// loop through each item in SGAReglasAlmacenCollection as SGAReglasAlmacen
 				foreach(SGAReglasAlmacen item in entity.SGAReglasAlmacenCollection)
 				{ 
-					// The rule junction rows have no fallback either: both keys are copied only
-					// from attached objects. IdRegla relies on the SGAReglas list having been
-					// saved above, before the deferred phase.
+					// The rule junction rows take IdSysAlmacen as above. IdRegla is copied only from
+					// the attached rule, and relies on the SGAReglas list having been saved above,
+					// before the deferred phase.
 					if (item.IdSysAlmacenSource != null)
 					{
 						item.IdSysAlmacen = item.IdSysAlmacenSource.IdSysAlmacen;
+					}
+					else
+					{
+						item.IdSysAlmacen = entity.IdSysAlmacen;
 					}
 					// A junction row whose rule object is missing keeps its existing IdRegla.
 					if (item.IdReglaSource != null)

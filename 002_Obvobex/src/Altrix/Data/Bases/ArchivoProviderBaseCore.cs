@@ -898,6 +898,10 @@ namespace Obvobex.Altrix.Data.Bases
 					{
 						child.IdArchivo = child.IdArchivoSource.IdArchivo;
 					}
+					else
+					{
+						child.IdArchivo = entity.IdArchivo;
+					}
 					if(child.IdNodeSource != null)
 					{
 						child.IdNode = child.IdNodeSource.IdNode;
@@ -924,6 +928,10 @@ namespace Obvobex.Altrix.Data.Bases
 					if(child.IdArchivoSource != null)
 					{
 						child.IdArchivo = child.IdArchivoSource.IdArchivo;
+					}
+					else
+					{
+						child.IdArchivo = entity.IdArchivo;
 					}
 					if(child.IdActivoSource != null)
 					{

@@ -739,8 +739,8 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			#region PrioridadNodoCollection
 			// PrioridadNodo is the join record behind a many-to-many relation. Both ends are
-			// copied only from their Source objects. There is no fallback to this article, so a
-			// row without IdArticuloSource keeps the IdArticulo it already has.
+			// copied from their Source objects; a row without IdArticuloSource is given this
+			// article's IdArticulo.
 			if (CanDeepSave(entity.PrioridadNodoCollection, "List<PrioridadNodo>|PrioridadNodoCollection", deepSaveType, innerList)) 
 			{
 				foreach(PrioridadNodo tmpEntity in entity.PrioridadNodoCollection)
@@ -748,6 +748,10 @@ namespace Obvobex.Altrix.Data.Bases
 					if(tmpEntity.IdArticuloSource != null)
 					{
 						tmpEntity.IdArticulo = tmpEntity.IdArticuloSource.IdArticulo;
+					}
+					else
+					{
+						tmpEntity.IdArticulo = entity.IdArticulo;
 					}
 					// The node end of the join is refreshed from IdNodeSource when that is set,
 					// and left unchanged otherwise.
@@ -973,7 +977,7 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			#region PlantillaAnaliticaArticuloCollection
 			// This is a join record for the analytic-template relation. As with PrioridadNodo,
-			// keys come only from Source objects and there is no fallback.
+			// keys come from Source objects, and IdArticulo falls back to this article.
 			if (CanDeepSave(entity.PlantillaAnaliticaArticuloCollection, "List<PlantillaAnaliticaArticulo>|PlantillaAnaliticaArticuloCollection", deepSaveType, innerList)) 
 			{
 				foreach(PlantillaAnaliticaArticulo tmpEntity in entity.PlantillaAnaliticaArticuloCollection)
@@ -981,6 +985,10 @@ namespace Obvobex.Altrix.Data.Bases
 					if(tmpEntity.IdArticuloSource != null)
 					{
 						tmpEntity.IdArticulo = tmpEntity.IdArticuloSource.IdArticulo;
+					}
+					else
+					{
+						tmpEntity.IdArticulo = entity.IdArticulo;
 					}
 					if(tmpEntity.IdPlantillaAnaliticaSource != null)
 					{
@@ -1404,8 +1412,8 @@ namespace Obvobex.Altrix.Data.Bases
 			#endregion 
 			
 			#region ArticuloEPICollection
-			// This is the join record behind the EPI many-to-many. Both ends are copied only from
-			// Source objects, and there is no fallback.
+			// This is the join record behind the EPI many-to-many. Both ends are copied from
+			// Source objects, and IdArticulo falls back to this article.
 			if (CanDeepSave(entity.ArticuloEPICollection, "List<ArticuloEPI>|ArticuloEPICollection", deepSaveType, innerList)) 
 			{
 				foreach(ArticuloEPI tmpEntity in entity.ArticuloEPICollection)
@@ -1413,6 +1421,10 @@ namespace Obvobex.Altrix.Data.Bases
 					if(tmpEntity.IdArticuloSource != null)
 					{
 						tmpEntity.IdArticulo = tmpEntity.IdArticuloSource.IdArticulo;
+					}
+					else
+					{
+						tmpEntity.IdArticulo = entity.IdArticulo;
 					}
 					if(tmpEntity.IdEPISource != null)
 					{
@@ -1810,8 +1822,8 @@ namespace Obvobex.Altrix.Data.Bases
 			#endregion 
 			
 			#region TarifaArticuloCollection
-			// This is the join record for tariffs. Both keys come only from Source objects, and
-			// there is no fallback.
+			// This is the join record for tariffs. Both keys come from Source objects, and
+			// IdArticulo falls back to this article.
 			if (CanDeepSave(entity.TarifaArticuloCollection, "List<TarifaArticulo>|TarifaArticuloCollection", deepSaveType, innerList)) 
 			{
 				foreach(TarifaArticulo tmpEntity in entity.TarifaArticuloCollection)
@@ -1819,6 +1831,10 @@ namespace Obvobex.Altrix.Data.Bases
 					if(tmpEntity.IdArticuloSource != null)
 					{
 						tmpEntity.IdArticulo = tmpEntity.IdArticuloSource.IdArticulo;
+					}
+					else
+					{
+						tmpEntity.IdArticulo = entity.IdArticulo;
 					}
 					if(tmpEntity.IdTarifaSource != null)
 					{

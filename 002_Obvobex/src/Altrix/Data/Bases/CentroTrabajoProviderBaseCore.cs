@@ -1157,8 +1157,7 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			#region CentroTrabajoNodoCollection
 			// Child keys are copied from the child's own Source references when those are set.
-			// Here there is no fallback to this entity's IdCentroTrabajo, so a child with a null
-			// IdCentroTrabajoSource keeps whatever key it already had.
+			// A child with a null IdCentroTrabajoSource is given this entity's IdCentroTrabajo.
 			if (CanDeepSave(entity.CentroTrabajoNodoCollection, "List<CentroTrabajoNodo>|CentroTrabajoNodoCollection", deepSaveType, innerList)) 
 			{
 				foreach(Obvobex.Altrix.Model.CentroTrabajoNodo child in entity.CentroTrabajoNodoCollection)
@@ -1166,6 +1165,10 @@ namespace Obvobex.Altrix.Data.Bases
 				if(child.IdCentroTrabajoSource != null)
 				{
 					child.IdCentroTrabajo = child.IdCentroTrabajoSource.IdCentroTrabajo;
+				}
+				else
+				{
+					child.IdCentroTrabajo = entity.IdCentroTrabajo;
 				}
 
 				if(child.IdNodeSource != null)

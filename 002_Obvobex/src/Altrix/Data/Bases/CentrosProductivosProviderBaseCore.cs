@@ -1277,9 +1277,12 @@ namespace Obvobex.Altrix.Data.Bases
 					{
 						tmpEntity.IdSysCentroProductivo = tmpEntity.IdSysCentroProductivoSource.IdSysCentroProductivo;
 					}
-					// The key is taken only from attached sources. Children without
-					// IdSysCentroProductivoSource keep whatever key they already hold, because
-					// this link also depends on IdTabla.
+					else
+					{
+						tmpEntity.IdSysCentroProductivo = entity.IdSysCentroProductivo;
+					}
+					// The key is taken from the attached source, or else from this entity; the link
+					// also depends on IdTabla.
 					if (tmpEntity.IdTablaSource != null)
 					{
 						tmpEntity.IdTabla = tmpEntity.IdTablaSource.IdTabla;

@@ -405,12 +405,15 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				foreach(Obvobex.Altrix.Model.PotencialClienteFamilia child in entity.PotencialClienteFamiliaCollection)
 				{
-					// For link-table rows only the keys from source objects are copied; a row with
-					// no customer source keeps whatever customer key it already had and does not
-					// get this customer's key.
+					// For link-table rows the keys are copied from source objects; a row with no
+					// customer source is given this customer's key.
 					if(child.IdClienteSource != null)
 					{
 						child.IdCliente = child.IdClienteSource.IdCliente;
+					}
+					else
+					{
+						child.IdCliente = entity.IdCliente;
 					}
 
 					if(child.IdFamiliaSource != null)
@@ -519,6 +522,10 @@ namespace Obvobex.Altrix.Data.Bases
 					if(child.IdClienteSource != null)
 					{
 						child.IdCliente = child.IdClienteSource.IdCliente;
+					}
+					else
+					{
+						child.IdCliente = entity.IdCliente;
 					}
 
 					if(child.IdGrupoComercialSource != null)
@@ -832,6 +839,10 @@ namespace Obvobex.Altrix.Data.Bases
 					if(child.IdClienteSource != null)
 					{
 						child.IdCliente = child.IdClienteSource.IdCliente;
+					}
+					else
+					{
+						child.IdCliente = entity.IdCliente;
 					}
 
 					if(child.IdSysFormulaSource != null)

@@ -847,6 +847,10 @@ namespace Obvobex.Altrix.Data.Bases
 					{
 						child.IdComandoProgramado = child.IdComandoProgramadoSource.IdComandoProgramado;
 					}
+					else
+					{
+						child.IdComandoProgramado = entity.IdComandoProgramado;
+					}
 					
 					if(child.IdProgramacionSource != null)
 					{

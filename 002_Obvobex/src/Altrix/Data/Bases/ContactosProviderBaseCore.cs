@@ -1713,13 +1713,17 @@ namespace Obvobex.Altrix.Data.Bases
 			#region ContactoProyectoCollection
 			if (CanDeepSave(entity.ContactoProyectoCollection, "List<ContactoProyecto>|ContactoProyectoCollection", deepSaveType, innerList)) 
 			{
-				// Link rows take their keys only from their sources; without a source they keep
-				// the IdContacto and IdProyecto they already hold.
+				// Link rows take their keys from their sources; without a contact source they
+				// are given this contact's IdContacto.
 				foreach(Obvobex.Altrix.Model.ContactoProyecto tmpLineaTabla in entity.ContactoProyectoCollection)
 				{
 					if(tmpLineaTabla.IdContactoSource != null)
 					{
 						tmpLineaTabla.IdContacto = tmpLineaTabla.IdContactoSource.IdContacto;
+					}
+					else
+					{
+						tmpLineaTabla.IdContacto = entity.IdContacto;
 					}
  
 					if(tmpLineaTabla.IdProyectoSource != null)

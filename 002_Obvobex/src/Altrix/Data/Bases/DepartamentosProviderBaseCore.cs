@@ -1523,12 +1523,15 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				foreach(Obvobex.Altrix.Model.FamiliaDepartamento child in entity.FamiliaDepartamentoCollection)
 				{	
-					// The link rows take both keys only from their source references. Unlike the
-					// other collections, there is no fallback to this department's key. A link row
-					// without IdDepartamentoSource keeps the IdDepartamento it already holds.
+					// As in the other collections, a link row without IdDepartamentoSource is given
+					// this department's key.
 					if (child.IdDepartamentoSource != null)
 					{
 						child.IdDepartamento = child.IdDepartamentoSource.IdDepartamento;
+					}
+					else
+					{
+						child.IdDepartamento = entity.IdDepartamento;
 					}
 					// The family key is copied from IdFamiliaSource when present, so a family
 					// saved earlier in this call passes its key to the link row.

@@ -778,9 +778,12 @@ namespace Obvobex.Altrix.Data.Bases
 					{
 						tmpEntity.IdEPI = tmpEntity.IdEPISource.IdEPI;
 					}
-					// ArticuloEPI rows have no fallback to the parent. IdEPI and IdArticulo change
-					// only when the matching source object is set, and otherwise keep their
-					// current values.
+					else
+					{
+						tmpEntity.IdEPI = entity.IdEPI;
+					}
+					// IdEPI and IdArticulo change when the matching source object is set; without
+					// an EPI source the row is given this EPI's key.
 					if(tmpEntity.IdArticuloSource != null)
 					{
 						tmpEntity.IdArticulo = tmpEntity.IdArticuloSource.IdArticulo;

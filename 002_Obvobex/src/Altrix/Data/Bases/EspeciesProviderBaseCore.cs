@@ -781,6 +781,10 @@ deepHandles.Add("IdSysArticuloMedicadosCollection_From_EspeciesMedicados",
 					{
 						tmpEspeciesMedicados.IdEspecie = tmpEspeciesMedicados.IdEspecieSource.IdEspecie;
 					}
+					else
+					{
+						tmpEspeciesMedicados.IdEspecie = entity.IdEspecie;
+					}
 					
 					if (tmpEspeciesMedicados.IdSysArticuloSource != null)
 					{

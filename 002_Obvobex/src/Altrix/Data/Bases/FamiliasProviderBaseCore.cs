@@ -1089,11 +1089,15 @@ namespace Obvobex.Altrix.Data.Bases
 				// update each child parent id with the real parent id
 				foreach (PotencialClienteFamilia child in entity.PotencialClienteFamiliaCollection)
 				{
-					// For junction rows the keys are taken only from attached source entities.
-					// Rows without a source keep whatever key they already hold.
+					// For junction rows the keys are taken from attached source entities; a row
+					// without a family source is given this family's key.
 					if (child.IdFamiliaSource != null)
 					{
 						child.IdFamilia = child.IdFamiliaSource.IdFamilia;
+					}
+					else
+					{
+						child.IdFamilia = entity.IdFamilia;
 					}
 
 					if (child.IdClienteSource != null)
@@ -1225,6 +1229,10 @@ namespace Obvobex.Altrix.Data.Bases
 					if (child.IdFamiliaSource != null)
 					{
 						child.IdFamilia = child.IdFamiliaSource.IdFamilia;
+					}
+					else
+					{
+						child.IdFamilia = entity.IdFamilia;
 					}
 
 					if (child.IdDepartamentoSource != null)

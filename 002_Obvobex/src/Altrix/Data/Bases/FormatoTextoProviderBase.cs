@@ -531,6 +531,10 @@ namespace Obvobex.Altrix.Data.Bases
 						{
 							childEntity.IdFormatoTexto = childEntity.IdFormatoTextoSource.IdFormatoTexto;
 						}
+						else
+						{
+							childEntity.IdFormatoTexto = entity.IdFormatoTexto;
+						}
 						if(childEntity.IdParametroCCSource != null)
 						{
 							childEntity.IdParametroCC = childEntity.IdParametroCCSource.IdParametroCC;

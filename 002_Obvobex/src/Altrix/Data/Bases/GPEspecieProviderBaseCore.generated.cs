@@ -805,13 +805,17 @@ namespace Obvobex.Altrix.Data.Bases
 			#region List<GPEspecieMedicado>
 			if (CanDeepSave(entity.GPEspecieMedicadoCollection, "List<GPEspecieMedicado>|GPEspecieMedicadoCollection", deepSaveType, innerList)) 
 			{
-				// Junction rows copy both keys only from their source objects. A row without a
-				// source keeps whatever IdEspecie and IdSysArticulo it already holds.
+				// Junction rows copy both keys from their source objects. A row without a species
+				// source is given this species' IdEspecie.
 				foreach(Obvobex.Altrix.Model.GPEspecieMedicado item in entity.GPEspecieMedicadoCollection)
 				{
 					if (item.IdEspecieSource != null)
 					{
 						item.IdEspecie = item.IdEspecieSource.IdEspecie;
+					}
+					else
+					{
+						item.IdEspecie = entity.IdEspecie;
 					}
 					
 					if (item.IdSysArticuloSource != null)

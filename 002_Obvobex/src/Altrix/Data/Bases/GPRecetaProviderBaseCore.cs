@@ -1788,11 +1788,15 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				foreach(Obvobex.Altrix.Model.PackMedicadoLineaOrdenCarga child in entity.PackMedicadoLineaOrdenCargaCollection)
 				{
-					// In link-table collections the keys are copied only from set source objects;
-					// a child with none keeps its own key.
+					// In link-table collections the keys are copied from set source objects; a child
+					// with no recipe source is given this recipe's key.
 					if(child.IdRecetaSource != null)
 					{
 						child.IdReceta = child.IdRecetaSource.IdReceta;
+					}
+					else
+					{
+						child.IdReceta = entity.IdReceta;
 					}
 
 					if(child.IdLineaOrdenCargaSource != null)
@@ -1845,6 +1849,10 @@ namespace Obvobex.Altrix.Data.Bases
 					{
 						child.IdReceta = child.IdRecetaSource.IdReceta;
 					}
+					else
+					{
+						child.IdReceta = entity.IdReceta;
+					}
 
 					if(child.IdOFSource != null)
 					{
@@ -1895,6 +1903,10 @@ namespace Obvobex.Altrix.Data.Bases
 					if(child.IdRecetaSource != null)
 					{
 						child.IdReceta = child.IdRecetaSource.IdReceta;
+					}
+					else
+					{
+						child.IdReceta = entity.IdReceta;
 					}
 
 					if(child.IdLineaPedidoSource != null)

@@ -911,11 +911,15 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				foreach(Obvobex.Altrix.Model.OperacionTipoArticulo item in entity.OperacionTipoArticuloCollection)
 				{
-					// Link rows take both keys from their loaded source objects; without a source
-					// the existing key is kept.
+					// Link rows take both keys from their loaded source objects; without a type
+					// source the row is given this type's key.
 					if(item.IdTipoArticuloSource != null)
 					{
 						item.IdTipoArticulo = item.IdTipoArticuloSource.IdTipoArticulo;
+					}
+					else
+					{
+						item.IdTipoArticulo = entity.IdTipoArticulo;
 					}
 					if(item.IdOperacionSource != null)
 					{

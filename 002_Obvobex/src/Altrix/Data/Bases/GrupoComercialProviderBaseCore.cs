@@ -830,6 +830,10 @@ namespace Obvobex.Altrix.Data.Bases
 						{
 							item.IdGrupoComercial = item.IdGrupoComercialSource.IdGrupoComercial;
 						}
+						else
+						{
+							item.IdGrupoComercial = entity.IdGrupoComercial;
+						}
 						
 						if(item.IdClienteSource != null)
 						{

@@ -846,10 +846,14 @@ namespace Obvobex.Altrix.Data.Bases
 				{
 					// Children linked to a parent object take the parent's current key, which
 					// matters after an insert has assigned or changed it. Children with no source
-					// object keep whatever IdGrupoPropiedades they already had.
+					// object are given this entity's IdGrupoPropiedades.
 					if (child.IdGrupoPropiedadesSource != null)
 					{
 						child.IdGrupoPropiedades = child.IdGrupoPropiedadesSource.IdGrupoPropiedades;
+					}
+					else
+					{
+						child.IdGrupoPropiedades = entity.IdGrupoPropiedades;
 					}
 					
 					if (child.IdTablaSource != null)

@@ -1317,10 +1317,14 @@ namespace Obvobex.Altrix.Data.Bases
 				foreach(Obvobex.Altrix.Model.LineaOperacionFormulaNodo obj in entity.LineaOperacionFormulaNodoCollection)
 				{
 					// Node links take their keys from their own source objects when those are set.
-					// Otherwise the existing values are kept.
+					// Otherwise the line key is this entity's and the node key is kept.
 					if(obj.IdLineaOperacionFormulaSource != null)
 					{
 						obj.IdLineaOperacionFormula = obj.IdLineaOperacionFormulaSource.IdLineaOperacionFormula;
+					}
+					else
+					{
+						obj.IdLineaOperacionFormula = entity.IdLineaOperacionFormula;
 					}
 					if(obj.IdNodeSource != null)
 					{

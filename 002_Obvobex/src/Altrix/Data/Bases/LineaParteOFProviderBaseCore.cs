@@ -1637,11 +1637,14 @@ namespace Obvobex.Altrix.Data.Bases
 				foreach(Obvobex.Altrix.Model.PaletLineaOF tmpEntity in entity.PaletLineaOFCollection)
 				{
 					// Each link row takes its keys from its attached line and pallet when those
-					// are present. Rows without an attached line keep the line key they already
-					// hold.
+					// are present. Rows without an attached line are given this line's key.
 					if(tmpEntity.IdLineaParteOFSource != null)
 					{
 						tmpEntity.IdLineaParteOF = tmpEntity.IdLineaParteOFSource.IdLineaParteOF;
+					}
+					else
+					{
+						tmpEntity.IdLineaParteOF = entity.IdLineaParteOF;
 					}
 					if(tmpEntity.IdSysPaletSource != null)
 					{

@@ -639,11 +639,15 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				foreach(EspeciesMedicados child in entity.EspeciesMedicadosCollection)
 				{
-					// Keys are copied only from sources that are set. There is no fallback to the
-					// entity's own key here.
+					// Keys are copied from sources that are set; without one, IdSysArticulo falls
+					// back to the entity's own key.
 					if(child.IdSysArticuloSource != null)
 					{
 						child.IdSysArticulo = child.IdSysArticuloSource.IdSysArticulo;
+					}
+					else
+					{
+						child.IdSysArticulo = entity.IdSysArticulo;
 					}
 
 					if(child.IdEspecieSource != null)

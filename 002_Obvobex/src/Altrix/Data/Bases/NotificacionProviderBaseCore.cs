@@ -1124,11 +1124,15 @@ namespace Obvobex.Altrix.Data.Bases
 				{
 				
 						// Each child takes its key values from its source references when those
-						// are set. A parent inserted just above then passes its current
-						// IdNotificacion down before the children are saved.
+						// are set, and otherwise this notification's IdNotificacion. A parent inserted
+						// just above then passes its current IdNotificacion down before the children are saved.
 						if(child.IdNotificacionSource != null)
 						{
 							child.IdNotificacion = child.IdNotificacionSource.IdNotificacion;
+						}
+						else
+						{
+							child.IdNotificacion = entity.IdNotificacion;
 						}
 						
 						// The user key is copied the same way, but only when the child holds a

@@ -2873,12 +2873,16 @@ namespace Obvobex.Altrix.Data.Bases
 			if (CanDeepSave(entity.ProgramacionOTMCollection, "List<ProgramacionOTM>|ProgramacionOTMCollection", deepSaveType, innerList))
 			{
 				// Both key columns of each link row are taken from attached source objects when
-				// present. Rows without a source keep their existing values.
+				// present. Without a source, IdOTM is this entity's and IdProgramacion is kept.
 				foreach(ProgramacionOTM child in entity.ProgramacionOTMCollection)
 				{
 					if (child.IdOTMSource != null)
 					{
 						child.IdOTM = child.IdOTMSource.IdOTM;
+					}
+					else
+					{
+						child.IdOTM = entity.IdOTM;
 					}
 
 					if (child.IdProgramacionSource != null)

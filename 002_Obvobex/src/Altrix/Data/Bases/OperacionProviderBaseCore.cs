@@ -1450,14 +1450,17 @@ namespace Obvobex.Altrix.Data.Bases
 			#region OperacionTipoArticuloCollection
 			if (CanDeepSave(entity.OperacionTipoArticuloCollection, "List<OperacionTipoArticulo>|OperacionTipoArticuloCollection", deepSaveType, innerList))
 			{
-				// Junction rows take both keys only from their attached sources, with no fallback
-				// to this entity. A row with no IdOperacionSource keeps whatever IdOperacion it
-				// already has.
+				// Junction rows take both keys from their attached sources. A row with no
+				// IdOperacionSource is given this entity's IdOperacion.
 				foreach(OperacionTipoArticulo child in entity.OperacionTipoArticuloCollection)
 				{
 					if(child.IdOperacionSource != null)
 					{
 						child.IdOperacion = child.IdOperacionSource.IdOperacion;
+					}
+					else
+					{
+						child.IdOperacion = entity.IdOperacion;
 					}
 
 					if(child.IdTipoArticuloSource != null)
@@ -1560,11 +1563,15 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				foreach(OperacionTipoParametro child in entity.OperacionTipoParametroCollection)
 				{
-					// Junction rows take both keys only from their attached sources, with no
-					// fallback to this entity.
+					// Junction rows take both keys from their attached sources; IdOperacion falls
+					// back to this entity.
 					if(child.IdOperacionSource != null)
 					{
 						child.IdOperacion = child.IdOperacionSource.IdOperacion;
+					}
+					else
+					{
+						child.IdOperacion = entity.IdOperacion;
 					}
 
 					if(child.IdTipoParametroSource != null)
@@ -1693,12 +1700,15 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				foreach(OperacionNodo child in entity.OperacionNodoCollection)
 				{
-					// Junction rows take both keys only from their attached sources, with no
-					// fallback to this entity. A row with no IdOperacionSource keeps whatever
-					// IdOperacion it already has.
+					// Junction rows take both keys from their attached sources. A row with no
+					// IdOperacionSource is given this entity's IdOperacion.
 					if(child.IdOperacionSource != null)
 					{
 						child.IdOperacion = child.IdOperacionSource.IdOperacion;
+					}
+					else
+					{
+						child.IdOperacion = entity.IdOperacion;
 					}
 
 					if(child.IdNodeSource != null)

@@ -339,12 +339,15 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				foreach(ArchivoNodoActivo tmpEntity in entity.ArchivoNodoActivoCollection)
 				{
-					// In this junction list an item without IdNodeSource keeps its current IdNode
-					// and does not fall back to this node's key. The same holds for IdArchivo when
-					// IdArchivoSource is null.
+					// In this junction list an item without IdNodeSource is given this node's key.
+					// IdArchivo is kept when IdArchivoSource is null.
 					if(tmpEntity.IdNodeSource != null)
 					{
 					    tmpEntity.IdNode = tmpEntity.IdNodeSource.IdNode;
+					}
+					else
+					{
+					    tmpEntity.IdNode = entity.IdNode;
 					}
 					
 					// The other end of the link is copied the same way, only when its source
@@ -368,11 +371,15 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				foreach(OperacionNodo tmpEntity in entity.OperacionNodoCollection)
 				{
-					// The IdNode of an item is only overwritten from an attached IdNodeSource;
-					// there is no fallback to entity.IdNode in this list.
+					// The IdNode of an item is taken from an attached IdNodeSource, or else from
+					// entity.IdNode.
 					if(tmpEntity.IdNodeSource != null)
 					{
 					    tmpEntity.IdNode = tmpEntity.IdNodeSource.IdNode;
+					}
+					else
+					{
+					    tmpEntity.IdNode = entity.IdNode;
 					}
 					
 					if(tmpEntity.IdOperacionSource != null)
@@ -438,11 +445,15 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				foreach(AlmacenNodo tmpEntity in entity.AlmacenNodoCollection)
 				{
-					// Junction rows: an item keeps both IdNode and IdSysAlmacen unless the
-					// matching source object is attached.
+					// Junction rows: IdNode falls back to this node's key, and IdSysAlmacen is kept
+					// unless its source object is attached.
 					if(tmpEntity.IdNodeSource != null)
 					{
 					    tmpEntity.IdNode = tmpEntity.IdNodeSource.IdNode;
+					}
+					else
+					{
+					    tmpEntity.IdNode = entity.IdNode;
 					}
 					
 					if(tmpEntity.IdSysAlmacenSource != null)
@@ -486,11 +497,14 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				foreach(SiloNodo tmpEntity in entity.SiloNodoCollection)
 				{
-					// Same rule as AlmacenNodoCollection: no fallback to this node's key for
-					// IdNode.
+					// Same rule as AlmacenNodoCollection: IdNode falls back to this node's key.
 					if(tmpEntity.IdNodeSource != null)
 					{
 					    tmpEntity.IdNode = tmpEntity.IdNodeSource.IdNode;
+					}
+					else
+					{
+					    tmpEntity.IdNode = entity.IdNode;
 					}
 					
 					if(tmpEntity.IdSysAlmacenSource != null)
@@ -512,11 +526,15 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				foreach(ActivoNodo tmpEntity in entity.ActivoNodoCollection)
 				{
-					// Junction rows: IdNode and IdActivo are copied only from attached sources;
-					// otherwise the existing values are kept.
+					// Junction rows: IdNode and IdActivo are copied from attached sources; IdNode
+					// falls back to this node's key.
 					if(tmpEntity.IdNodeSource != null)
 					{
 					    tmpEntity.IdNode = tmpEntity.IdNodeSource.IdNode;
+					}
+					else
+					{
+					    tmpEntity.IdNode = entity.IdNode;
 					}
 					
 					if(tmpEntity.IdActivoSource != null)
@@ -538,11 +556,15 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				foreach(CentroTrabajoNodo tmpEntity in entity.CentroTrabajoNodoCollection)
 				{
-					// Junction rows: IdNode and IdCentroTrabajo are copied only from attached
-					// sources.
+					// Junction rows: IdNode and IdCentroTrabajo are copied from attached sources;
+					// IdNode falls back to this node's key.
 					if(tmpEntity.IdNodeSource != null)
 					{
 					    tmpEntity.IdNode = tmpEntity.IdNodeSource.IdNode;
+					}
+					else
+					{
+					    tmpEntity.IdNode = entity.IdNode;
 					}
 					
 					if(tmpEntity.IdCentroTrabajoSource != null)
@@ -630,11 +652,15 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				foreach(LineaOperacionFormulaNodo tmpEntity in entity.LineaOperacionFormulaNodoCollection)
 				{
-					// Junction rows: IdNode and IdLineaOperacionFormula are copied only from
-					// attached sources.
+					// Junction rows: IdNode and IdLineaOperacionFormula are copied from attached
+					// sources; IdNode falls back to this node's key.
 					if(tmpEntity.IdNodeSource != null)
 					{
 					    tmpEntity.IdNode = tmpEntity.IdNodeSource.IdNode;
+					}
+					else
+					{
+					    tmpEntity.IdNode = entity.IdNode;
 					}
 					
 					if(tmpEntity.IdLineaOperacionFormulaSource != null)
@@ -1032,11 +1058,15 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				foreach(DosificadorNodo tmpEntity in entity.DosificadorNodoCollection)
 				{
-					// Junction rows: IdNode and IdDosificador are copied only from attached
-					// sources.
+					// Junction rows: IdNode and IdDosificador are copied from attached sources;
+					// IdNode falls back to this node's key.
 					if(tmpEntity.IdNodeSource != null)
 					{
 					    tmpEntity.IdNode = tmpEntity.IdNodeSource.IdNode;
+					}
+					else
+					{
+					    tmpEntity.IdNode = entity.IdNode;
 					}
 					
 					if(tmpEntity.IdDosificadorSource != null)
@@ -1083,10 +1113,15 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				foreach(PrioridadNodo tmpEntity in entity.PrioridadNodoCollection)
 				{
-					// Junction rows: IdNode and IdArticulo are copied only from attached sources.
+					// Junction rows: IdNode and IdArticulo are copied from attached sources; IdNode
+					// falls back to this node's key.
 					if(tmpEntity.IdNodeSource != null)
 					{
 					    tmpEntity.IdNode = tmpEntity.IdNodeSource.IdNode;
+					}
+					else
+					{
+					    tmpEntity.IdNode = entity.IdNode;
 					}
 					
 					if(tmpEntity.IdArticuloSource != null)

@@ -1431,12 +1431,15 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				foreach(FormatoTextoParametro child in entity.FormatoTextoParametroCollection)
 				{
-					// Unlike the other collections, a link row without an attached source keeps
-					// whatever IdParametroCC and IdFormatoTexto it already holds, with no fallback
-					// to this entity's key.
+					// As in the other collections, a link row without an attached source is given
+					// this entity's IdParametroCC.
 					if(child.IdParametroCCSource != null)
 					{
 						child.IdParametroCC = child.IdParametroCCSource.IdParametroCC;
+					}
+					else
+					{
+						child.IdParametroCC = entity.IdParametroCC;
 					}
 
 					if(child.IdFormatoTextoSource != null)

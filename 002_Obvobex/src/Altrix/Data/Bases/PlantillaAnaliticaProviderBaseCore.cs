@@ -929,13 +929,17 @@ rows.RaiseListChangedEvents = true;
 			// RelationshipType.OneToMany
 			if (CanDeepSave(entity.PlantillaAnaliticaArticuloCollection, "List<PlantillaAnaliticaArticulo>|PlantillaAnaliticaArticuloCollection", deepSaveType, innerList)) 
 			{
-				// Link rows get their keys only from attached objects; a row with no attached
-				// template keeps the identifier it already has.
+				// Link rows get their keys from attached objects; a row with no attached
+				// template is given this template's identifier.
 				foreach(PlantillaAnaliticaArticulo child in entity.PlantillaAnaliticaArticuloCollection)
 				{
 					if(child.IdPlantillaAnaliticaSource != null)
 					{
 						child.IdPlantillaAnalitica = child.IdPlantillaAnaliticaSource.IdPlantillaAnalitica;
+					}
+					else
+					{
+						child.IdPlantillaAnalitica = entity.IdPlantillaAnalitica;
 					}
 
 					if(child.IdArticuloSource != null)

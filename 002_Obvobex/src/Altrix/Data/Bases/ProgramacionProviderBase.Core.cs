@@ -1305,6 +1305,10 @@ namespace Obvobex.Altrix.Data.Bases
 					{
 						child.IdProgramacion = child.IdProgramacionSource.IdProgramacion;
 					}
+					else
+					{
+						child.IdProgramacion = entity.IdProgramacion;
+					}
 					if(child.IdOTMSource != null)
 					{
 						child.IdOTM = child.IdOTMSource.IdOTM;
@@ -1329,6 +1333,10 @@ namespace Obvobex.Altrix.Data.Bases
 					if(child.IdProgramacionSource != null)
 					{
 						child.IdProgramacion = child.IdProgramacionSource.IdProgramacion;
+					}
+					else
+					{
+						child.IdProgramacion = entity.IdProgramacion;
 					}
 					if(child.IdComandoProgramadoSource != null)
 					{

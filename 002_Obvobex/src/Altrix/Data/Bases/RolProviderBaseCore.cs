@@ -794,6 +794,10 @@ namespace Obvobex.Altrix.Data.Bases
 					{
 						child.IdRol = child.IdRolSource.IdRol;
 					}
+					else
+					{
+						child.IdRol = entity.IdRol;
+					}
 					if (child.IdUsuarioSource != null)
 					{
 						child.IdUsuario = child.IdUsuarioSource.IdUsuario;

@@ -1978,12 +1978,15 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				foreach (TarifaArticulo child in entity.TarifaArticuloCollection)
 				{
-					// Link rows take their keys only from attached sources. Without a source, the
-					// existing IdTarifa and IdArticulo are left untouched instead of being
-					// overwritten with the root's key.
+					// Link rows take their keys from attached sources. Without a tariff source,
+					// IdTarifa is given the root's key.
 					if(child.IdTarifaSource != null)
 					{
 						child.IdTarifa = child.IdTarifaSource.IdTarifa;
+					}
+					else
+					{
+						child.IdTarifa = entity.IdTarifa;
 					}
 					
 					if(child.IdArticuloSource != null)

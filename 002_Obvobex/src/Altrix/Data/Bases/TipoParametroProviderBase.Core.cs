@@ -662,11 +662,14 @@ public class TipoParametroProviderBaseCore : EntityProviderBase<Obvobex.Altrix.M
 			{
 				foreach (Obvobex.Altrix.Model.OperacionTipoParametro child in entity.OperacionTipoParametroCollection)
 				{
-				// This collection has no fallback to the parent's key: a child with no
-				// IdTipoParametroSource keeps whatever IdTipoParametro it already holds.
+				// A child with no IdTipoParametroSource is given the parent's IdTipoParametro.
 				if (child.IdTipoParametroSource != null)
 				{
 					child.IdTipoParametro = child.IdTipoParametroSource.IdTipoParametro ;
+				}
+				else
+				{
+					child.IdTipoParametro = entity.IdTipoParametro;
 				}
 
 

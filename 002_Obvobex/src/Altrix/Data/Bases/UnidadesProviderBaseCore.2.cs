@@ -1277,9 +1277,8 @@ namespace Obvobex.Altrix.Data.Bases
 			#endregion 
 			
 			#region ConversionUnidadesCollectionGetByIdUnidadDestino
-			// A conversion has both an origin and a destination unit. Each key is refreshed only
-			// from its own linked unit, and there is no fallback to this unit. A key with no
-			// linked unit keeps its current value.
+			// A conversion has both an origin and a destination unit. Each key is refreshed
+			// from its own linked unit; the destination key falls back to this unit.
 			if (CanDeepSave(entity.ConversionUnidadesCollectionGetByIdUnidadDestino, "List<ConversionUnidades>|ConversionUnidadesCollectionGetByIdUnidadDestino", deepSaveType, innerList)) 
 			{
 				foreach(ConversionUnidades tmpEntity in entity.ConversionUnidadesCollectionGetByIdUnidadDestino)
@@ -1287,6 +1286,10 @@ namespace Obvobex.Altrix.Data.Bases
 					if(tmpEntity.IdUnidadDestinoSource != null)
 					{
 						tmpEntity.IdUnidadDestino = tmpEntity.IdUnidadDestinoSource.IdUnidadBase;
+					}
+					else
+					{
+						tmpEntity.IdUnidadDestino = entity.IdUnidadBase;
 					}
 					// This check is separate from the destination check, not an else branch, so
 					// both keys can be refreshed for the same item.
@@ -1685,8 +1688,8 @@ namespace Obvobex.Altrix.Data.Bases
 			#endregion 
 			
 			#region ConversionUnidadesCollectionGetByIdUnidadOrigen
-			// Same rule as the destination-side conversions: each key is refreshed only from its
-			// own linked unit, with no fallback to this unit.
+			// Same rule as the destination-side conversions: each key is refreshed from its
+			// own linked unit, and the origin key falls back to this unit.
 			if (CanDeepSave(entity.ConversionUnidadesCollectionGetByIdUnidadOrigen, "List<ConversionUnidades>|ConversionUnidadesCollectionGetByIdUnidadOrigen", deepSaveType, innerList)) 
 			{
 				foreach(ConversionUnidades tmpEntity in entity.ConversionUnidadesCollectionGetByIdUnidadOrigen)
@@ -1700,6 +1703,10 @@ namespace Obvobex.Altrix.Data.Bases
 					if(tmpEntity.IdUnidadOrigenSource != null)
 					{
 						tmpEntity.IdUnidadOrigen = tmpEntity.IdUnidadOrigenSource.IdUnidadBase;
+					}
+					else
+					{
+						tmpEntity.IdUnidadOrigen = entity.IdUnidadBase;
 					}
 				}
 				

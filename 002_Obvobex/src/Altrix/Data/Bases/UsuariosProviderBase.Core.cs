@@ -2440,10 +2440,12 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				foreach (Obvobex.Altrix.Model.RolUsuario child in entity.RolUsuarioCollection)
 				{
-					// Join rows fall back to no default. IdUsuario and IdRol are changed only when
-					// their source objects are attached.
+					// Join rows take IdUsuario from the user source, or else this user; IdRol is
+					// changed only when its source object is attached.
 					if (child.IdUsuarioSource != null)
 						child.IdUsuario = child.IdUsuarioSource.IdUsuario;
+					else
+						child.IdUsuario = entity.IdUsuario;
 
 					if (child.IdRolSource != null)
 						child.IdRol = child.IdRolSource.IdRol;
@@ -2461,10 +2463,12 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				foreach (Obvobex.Altrix.Model.EstadoNotificacion child in entity.EstadoNotificacionCollection)
 				{
-					// Like RolUsuario, both keys here come only from attached source objects, with
-					// no fallback to this user.
+					// Like RolUsuario, IdUsuario falls back to this user, and IdNotificacion comes
+					// only from an attached source object.
 					if (child.IdUsuarioSource != null)
 						child.IdUsuario = child.IdUsuarioSource.IdUsuario;
+					else
+						child.IdUsuario = entity.IdUsuario;
 
 					if (child.IdNotificacionSource != null)
 						child.IdNotificacion = child.IdNotificacionSource.IdNotificacion;

@@ -1980,11 +1980,15 @@ namespace Obvobex.Altrix.Data.Bases
 				{
 					foreach(PackMedicadoOF child in entity.PackMedicadoOFCollection)
 					{
-						// Children of this collection receive this OF's id only through their
-						// source reference; without one, their current id is kept as it is.
+						// Children of this collection receive this OF's id through their source
+						// reference, or else directly from this OF.
 						if (child.IdOFSource != null)
 						{
 							child.IdOF = child.IdOFSource.IdOF;
+						}
+						else
+						{
+							child.IdOF = entity.IdOF;
 						}
 						
 						if (child.IdRecetaSource != null)

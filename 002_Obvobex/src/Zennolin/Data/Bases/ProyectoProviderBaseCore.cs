@@ -2358,12 +2358,16 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				foreach (ContactoProyecto child in entity.ContactoProyectoCollection)
 				{
-					// ContactoProyecto children keep their IdProyecto unless a source project is
-					// attached. Unlike the other collections, the root key is not copied in.
-					// IdContacto is likewise refreshed from the attached contact.
+					// ContactoProyecto children take IdProyecto from a source project, or else from
+					// the root, as in the other collections. IdContacto is refreshed from the
+					// attached contact.
 					if (child.IdProyectoSource != null)
 					{
 						child.IdProyecto = child.IdProyectoSource.IdProyecto;
+					}
+					else
+					{
+						child.IdProyecto = entity.IdProyecto;
 					}
 					
 					if (child.IdContactoSource != null)

@@ -1051,6 +1051,10 @@ namespace Obvobex.Altrix.Data.Bases
 					{
 						child.IdRegla = child.IdReglaSource.IdRegla;
 					}
+					else
+					{
+						child.IdRegla = entity.IdRegla;
+					}
 					if (child.IdSysAlmacenSource != null)
 					{
 						child.IdSysAlmacen = child.IdSysAlmacenSource.IdSysAlmacen;
