@@ -162,6 +162,18 @@ namespace Obvobex.Altrix.Tests
 			TipoCentroTrabajo loaded = DataRepository.TipoCentroTrabajoProvider.GetByIdTipoCentroTabajo(null, "TALLER");
 			DataRepository.TipoCentroTrabajoProvider.DeepLoad(null, loaded, true, DeepLoadType.IncludeChildren, typeof(TList<CentroTrabajo>));
 			Assert.Equal("Taller norte", loaded.CentroTrabajoCollection.Single().CentroTrabajo);
+
+			// A department hands its queued child save and load their stored arguments.
+			Departamentos departamento = new Departamentos();
+			departamento.IdDepartamento = "CAL";
+			FamiliaDepartamento enlace = new FamiliaDepartamento();
+			enlace.IdFamilia = "F1";
+			enlace.IdDepartamento = "CAL";
+			departamento.FamiliaDepartamentoCollection.Add(enlace);
+			DataRepository.DepartamentosProvider.DeepSave(null, departamento, DeepSaveType.IncludeChildren, typeof(TList<FamiliaDepartamento>));
+			Departamentos leido = DataRepository.DepartamentosProvider.GetByIdDepartamento(null, "CAL");
+			DataRepository.DepartamentosProvider.DeepLoad(null, leido, true, DeepLoadType.IncludeChildren, typeof(TList<FamiliaDepartamento>));
+			Assert.Equal("F1", leido.FamiliaDepartamentoCollection.Single().IdFamilia);
 		}
 
 		// Job 18: LoadRepository fills RepositoryData, and the Repository finds tables and fields in it.
