@@ -1458,7 +1458,14 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			// All selected rows go to the server in one WriteToServer call. If it throws, no
 			// entity has been marked as accepted yet.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// Update the changed
 			foreach (Obvobex.Altrix.Model.Activo entity in entities)
@@ -1467,6 +1474,7 @@ namespace Obvobex.Altrix.Data.Bases
 				// pass relies on their state not having changed since the first loop.
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdActivo = entity.IdActivo;
 					entity.AcceptChanges();
 				}
 			}
@@ -1952,12 +1960,15 @@ namespace Obvobex.Altrix.Data.Bases
 				{		
 					foreach(Obvobex.Altrix.Model.ArchivosActivos obj in entity.ArchivosActivosCollection)
 					{
-						// Link rows get both keys only from their loaded sources. Rows with no
-						// IdActivoSource keep whatever IdActivo they already hold; they are not
-						// defaulted to the parent, unlike the other collections.
+						// Link rows get both keys from their loaded sources. A row with no IdActivoSource
+						// is given this parent's IdActivo, as in the other collections.
 						if(obj.IdActivoSource != null)
 						{
 							obj.IdActivo = obj.IdActivoSource.IdActivo;
+						}
+						else
+						{
+							obj.IdActivo = entity.IdActivo;
 						}
 						if(obj.IdArchivoSource != null)
 						{
@@ -2004,11 +2015,15 @@ namespace Obvobex.Altrix.Data.Bases
 				{		
 					foreach(Obvobex.Altrix.Model.ActivoNodo obj in entity.ActivoNodoCollection)
 					{
-						// Link rows get IdActivo and IdNode only from their loaded sources. Rows
-						// with no source keep the keys they already carry.
+						// Link rows get IdActivo and IdNode from their loaded sources; without
+						// IdActivoSource a row is given this parent's IdActivo.
 						if(obj.IdActivoSource != null)
 						{
 							obj.IdActivo = obj.IdActivoSource.IdActivo;
+						}
+						else
+						{
+							obj.IdActivo = entity.IdActivo;
 						}
 						if(obj.IdNodeSource != null)
 						{

@@ -608,7 +608,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 			
 			// write the data in the table to server
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// accept changes
 			foreach (AlbaranCompra entity in entities)
@@ -619,7 +626,10 @@ namespace Obvobex.Altrix.Data.Bases
 				// AcceptChanges itself moves an entity out of Added, and only the rows that were
 				// just sent should be marked saved.
 				if (entity.EntityState == EntityState.Added) 
+				{
+					entity.OriginalIdSysAlbaran = entity.IdSysAlbaran;
 					entity.AcceptChanges();
+				}
 			}
 		}
 		

@@ -697,7 +697,14 @@ namespace Obvobex.Altrix.Data.Bases
 
 			// Perform The Bulk Copy
 			// -----------------------------------------------------
-			copy.WriteToServer(table); 
+			try
+			{
+				copy.WriteToServer(table); 
+			}
+			finally
+			{
+				copy.Close();
+			}
 			
 			// AcceptChanges
 			// -----------------------------------------------------
@@ -711,6 +718,7 @@ namespace Obvobex.Altrix.Data.Bases
 				{
 					// AcceptChanges is called per entity, and only for those that were Added
 					// before the copy.
+					entity.OriginalIdSysAlbaran = entity.IdSysAlbaran;
 					entity.AcceptChanges();
 				}
 			}

@@ -698,10 +698,15 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 			// AcceptChanges runs only after the write succeeds, so if WriteToServer throws, the
 			// entities stay in the Added state and can be retried.
-			bulkData.WriteToServer(data);
+			try {
+				bulkData.WriteToServer(data);
+			} finally {
+				bulkData.Close();
+			}
 			
 			foreach(Archivo entity in entities) {
 				if (entity.EntityState == EntityState.Added) {
+					entity.OriginalIdArchivo = entity.IdArchivo;
 					entity.AcceptChanges();
 				}
 			}
@@ -893,6 +898,10 @@ namespace Obvobex.Altrix.Data.Bases
 					{
 						child.IdArchivo = child.IdArchivoSource.IdArchivo;
 					}
+					else
+					{
+						child.IdArchivo = entity.IdArchivo;
+					}
 					if(child.IdNodeSource != null)
 					{
 						child.IdNode = child.IdNodeSource.IdNode;
@@ -919,6 +928,10 @@ namespace Obvobex.Altrix.Data.Bases
 					if(child.IdArchivoSource != null)
 					{
 						child.IdArchivo = child.IdArchivoSource.IdArchivo;
+					}
+					else
+					{
+						child.IdArchivo = entity.IdArchivo;
 					}
 					if(child.IdActivoSource != null)
 					{

@@ -720,7 +720,14 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			#region Send to Database
 			
-			copy.WriteToServer(dataTable);
+			try
+			{
+				copy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				copy.Close();
+			}
 			
 			#endregion
 			
@@ -731,6 +738,8 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 			    if (entity.EntityState == EntityState.Added)
 			    {			    
+					entity.OriginalIdActivo = entity.IdActivo;
+					entity.OriginalIdArchivo = entity.IdArchivo;
 					entity.AcceptChanges();
 				}
 				

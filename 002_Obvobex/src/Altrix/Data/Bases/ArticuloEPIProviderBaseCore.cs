@@ -657,7 +657,14 @@ namespace Obvobex.Altrix.Data.Bases
 				schema.Rows.Add(row);
 			}
 			
-			bulkCopy.WriteToServer(schema);
+			try
+			{
+				bulkCopy.WriteToServer(schema);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// Added entities are marked unchanged only after WriteToServer returns. If it throws,
 			// they stay Added and can be sent again.
@@ -665,6 +672,8 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (entity.EntityState == EntityState.Added)
 				{
+			    	entity.OriginalIdArticulo = entity.IdArticulo;
+			    	entity.OriginalIdEPI = entity.IdEPI;
 			    	entity.AcceptChanges();
 				}
 			}

@@ -1315,7 +1315,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 			
 			// send the data to the server
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// mark the inserted entities as unchanged
 			foreach (Obvobex.Altrix.Model.ArticuloEmpresa entity in entities)
@@ -1323,6 +1330,7 @@ namespace Obvobex.Altrix.Data.Bases
 				if (entity.EntityState != EntityState.Added)
 					continue;
 				
+				entity.OriginalIdSysArticuloEmpresa = entity.IdSysArticuloEmpresa;
 				entity.AcceptChanges();
 			}
 		}

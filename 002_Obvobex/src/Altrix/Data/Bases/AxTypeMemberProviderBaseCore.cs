@@ -760,7 +760,14 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			// If WriteToServer throws, the loop below never runs and the entities stay in the
 			// Added state.
-			sqlBulkCopy.WriteToServer(table);	
+			try
+			{
+				sqlBulkCopy.WriteToServer(table);	
+			}
+			finally
+			{
+				sqlBulkCopy.Close();
+			}
 			
 			foreach (AxTypeMember entity in entities)
 			{
@@ -768,6 +775,7 @@ namespace Obvobex.Altrix.Data.Bases
 				{
 					// Only the entities that were copied are marked unchanged. Other states are
 					// left alone.
+					entity.OriginalIdSysAxTypeMember = entity.IdSysAxTypeMember;
 					entity.AcceptChanges();
 				}
 			}

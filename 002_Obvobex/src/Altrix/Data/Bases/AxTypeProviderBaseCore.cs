@@ -1405,7 +1405,14 @@ namespace Obvobex.Altrix.Data.Bases
 		
 			// Custom fields are not part of the DataTable, so a bulk insert leaves them at their
 			// database defaults.
-			sbc.WriteToServer(dt);
+			try
+			{
+				sbc.WriteToServer(dt);
+			}
+			finally
+			{
+				sbc.Close();
+			}
 
 			// Mark the bulk inserted entities as unchanged.
 			foreach (AxType c in entities)
@@ -1414,6 +1421,7 @@ namespace Obvobex.Altrix.Data.Bases
 				// throws, they keep the Added state and can be retried.
 				if (c.EntityState == EntityState.Added)
 				{
+					c.OriginalIdSysAxType = c.IdSysAxType;
 					c.AcceptChanges();
 				}
 			}

@@ -1669,7 +1669,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 			
 			// write the dataTable to the database
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// once inserted update the state of the entities
 			foreach (Calendario entity in entities)
@@ -1679,6 +1686,7 @@ namespace Obvobex.Altrix.Data.Bases
 				if (entity.EntityState == EntityState.Added)
 				{
 					// set the EntityState so that if Update is called a Insert does not happen again!
+					entity.OriginalIdCalendario = entity.IdCalendario;
 					entity.AcceptChanges();
 				}
 			}

@@ -572,14 +572,24 @@ namespace Obvobex.Altrix.Data.Bases
 				dataTable.Rows.Add(row);
 			}
 
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 
 			// States are accepted only after WriteToServer returns, so if the copy throws,
 			// entities stay Added and can be retried.
 			foreach(CampanyaComercial entity in entities)
 			{
 				if (entity.EntityState == EntityState.Added)
+				{
+					entity.OriginalIdCampanyaComercial = entity.IdCampanyaComercial;
 					entity.AcceptChanges();
+				}
 			}
 		}
 		#endregion

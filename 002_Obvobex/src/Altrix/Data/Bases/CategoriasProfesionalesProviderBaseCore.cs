@@ -634,7 +634,14 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			// The entities are marked unchanged only after WriteToServer returns. If the write
 			// throws, they keep their Added state and can be retried.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 
 			// mark inserted entities as unchanged
 			foreach (Obvobex.Altrix.Model.CategoriasProfesionales entity in entities)
@@ -643,6 +650,7 @@ namespace Obvobex.Altrix.Data.Bases
 				// in the list are left as they were.
 				if(entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdCategoriaProfesional = entity.IdCategoriaProfesional;
 					entity.AcceptChanges();
 				}
 			}
@@ -918,8 +926,8 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			// A deleted parent is written only after its children have been saved or deleted, so
 			// rows that reference this category are dealt with before the category row itself is
-			// removed. With any other save type, a deleted parent is never saved here.
-			if (entity.IsDeleted && deepSaveType == DeepSaveType.IncludeChildren)
+			// removed. This applies with every save type.
+			if (entity.IsDeleted)
 			{
 				this.Save(transactionManager, entity);	// Save Parent After SubType	
 			}	

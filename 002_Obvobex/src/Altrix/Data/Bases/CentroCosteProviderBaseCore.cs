@@ -547,7 +547,14 @@ namespace Obvobex.Altrix.Data.Bases
                 }
             }
 			
-			bulkCopy.WriteToServer(dt);
+			try
+			{
+				bulkCopy.WriteToServer(dt);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// Added entities are accepted only after WriteToServer returns, so a failed copy
 			// leaves them still marked Added.
@@ -555,6 +562,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
                 if (c3.EntityState == Obvobex.Altrix.Model.EntityState.Added)
                 {
+                    c3.OriginalIdCentroCoste = c3.IdCentroCoste;
                     c3.AcceptChanges();
                 }
             }

@@ -545,7 +545,14 @@ namespace Obvobex.Altrix.Data.Bases
 				}
 			}
 			
-			sqlBulkCopy.WriteToServer(table);
+			try
+			{
+				sqlBulkCopy.WriteToServer(table);
+			}
+			finally
+			{
+				sqlBulkCopy.Close();
+			}
 			
 			// Changes are accepted only after WriteToServer returns. If the copy throws, the
 			// entities stay in the Added state.
@@ -553,6 +560,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdClasificacionProveedor = entity.IdClasificacionProveedor;
 					entity.AcceptChanges();
 				}
 			}

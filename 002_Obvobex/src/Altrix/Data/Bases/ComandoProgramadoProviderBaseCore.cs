@@ -640,7 +640,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 	
 			// Write from the source to the destination.
-			bulkCopy.WriteToServer(schemaTable);
+			try
+			{
+				bulkCopy.WriteToServer(schemaTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// Added entities are marked unchanged only after WriteToServer returns. If the copy
 			// throws, every entity keeps its Added state.
@@ -648,6 +655,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdComandoProgramado = entity.IdComandoProgramado;
 					entity.AcceptChanges();
 				}
 			}
@@ -838,6 +846,10 @@ namespace Obvobex.Altrix.Data.Bases
 					if(child.IdComandoProgramadoSource != null)
 					{
 						child.IdComandoProgramado = child.IdComandoProgramadoSource.IdComandoProgramado;
+					}
+					else
+					{
+						child.IdComandoProgramado = entity.IdComandoProgramado;
 					}
 					
 					if(child.IdProgramacionSource != null)

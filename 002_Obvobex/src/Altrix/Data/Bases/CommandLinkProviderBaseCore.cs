@@ -597,14 +597,26 @@ namespace Obvobex.Altrix.Data.Bases
 
 			// If WriteToServer throws, no entity is accepted, so the list still shows the rows as
 			// Added.
-			bulkCopy.WriteToServer(dataTable);	
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				// Closing releases the copy and any connection it opened from the connection
+				// string; a connection supplied by the transaction manager stays open.
+				((IDisposable)bulkCopy).Dispose();
+			}
 
 			foreach (Obvobex.Altrix.Model.CommandLink entity in entities)
 			{
 				// States are accepted only after the whole copy succeeds, so a later Save does not
 				// insert the same rows again.
 				if (entity.EntityState == EntityState.Added)
+				{
+					entity.OriginalIdCommandLink = entity.IdCommandLink;
 					entity.AcceptChanges();
+				}
 			}
 		}
 		

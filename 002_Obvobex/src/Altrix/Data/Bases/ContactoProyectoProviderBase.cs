@@ -610,12 +610,23 @@ namespace Obvobex.Altrix.Data.Bases
 					dataTable.Rows.Add(dataRow);
 				}
 			}
-			sqlBulkCopy.WriteToServer(dataTable);
+			try
+			{
+				sqlBulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				sqlBulkCopy.Close();
+			}
 			
 			foreach (Obvobex.Altrix.Model.ContactoProyecto entity in entities)
 			{
 				if (entity.EntityState == EntityState.Added)
+				{
+				entity.OriginalIdContacto = entity.IdContacto;
+				entity.OriginalIdProyecto = entity.IdProyecto;
 				entity.AcceptChanges();
+				}
 			}
 			
 		}

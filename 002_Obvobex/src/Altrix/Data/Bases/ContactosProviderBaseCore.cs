@@ -1338,7 +1338,14 @@ namespace Obvobex.Altrix.Data.Bases
 			#endregion Fill DataRecords
 			
 			// An empty table, when no entity is Added, still calls the server and copies nothing.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// Accept all changes
 			foreach (Obvobex.Altrix.Model.Contactos entity in entities)
@@ -1346,6 +1353,7 @@ namespace Obvobex.Altrix.Data.Bases
 				if (entity.EntityState == EntityState.Added)
 				{
 					// OriginalIdContacto is not set here, unlike in Insert.
+					entity.OriginalIdContacto = entity.IdContacto;
 					entity.AcceptChanges();
 				}
 			}
@@ -1705,13 +1713,17 @@ namespace Obvobex.Altrix.Data.Bases
 			#region ContactoProyectoCollection
 			if (CanDeepSave(entity.ContactoProyectoCollection, "List<ContactoProyecto>|ContactoProyectoCollection", deepSaveType, innerList)) 
 			{
-				// Link rows take their keys only from their sources; without a source they keep
-				// the IdContacto and IdProyecto they already hold.
+				// Link rows take their keys from their sources; without a contact source they
+				// are given this contact's IdContacto.
 				foreach(Obvobex.Altrix.Model.ContactoProyecto tmpLineaTabla in entity.ContactoProyectoCollection)
 				{
 					if(tmpLineaTabla.IdContactoSource != null)
 					{
 						tmpLineaTabla.IdContacto = tmpLineaTabla.IdContactoSource.IdContacto;
+					}
+					else
+					{
+						tmpLineaTabla.IdContacto = entity.IdContacto;
 					}
  
 					if(tmpLineaTabla.IdProyectoSource != null)

@@ -1066,12 +1066,20 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			// The entities are marked unchanged only after WriteToServer has returned. If the copy
 			// fails, every entity keeps its Added state and can be retried.
-			bulkCopy.WriteToServer(dummyDataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dummyDataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			foreach(Contenedor entity in entities)
 			{
 				switch (entity.EntityState)
 				{
                     case EntityState.Added:
+						entity.OriginalIdSysContenedor = entity.IdSysContenedor;
 						entity.AcceptChanges(); 
 					    break;
 				}

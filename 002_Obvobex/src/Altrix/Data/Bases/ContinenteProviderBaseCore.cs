@@ -518,7 +518,14 @@ namespace Obvobex.Altrix.Data.Bases
 				}
 			}
 
-			bulkCopy.WriteToServer(table);
+			try
+			{
+				bulkCopy.WriteToServer(table);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			#endregion
 
 			// Entities are marked unchanged only after WriteToServer returns, so a failed copy
@@ -527,6 +534,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdContinente = entity.IdContinente;
 					entity.AcceptChanges();
 				}
 			}

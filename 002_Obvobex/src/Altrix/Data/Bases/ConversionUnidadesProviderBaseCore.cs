@@ -615,7 +615,14 @@ namespace Obvobex.Altrix.Data.Bases
             #endregion
 
             // write the data in the "dataTable"
-            bulkCopy.WriteToServer(table);
+            try
+            {
+                bulkCopy.WriteToServer(table);
+            }
+            finally
+            {
+                bulkCopy.Close();
+            }
 			
 			#endregion
 
@@ -626,6 +633,8 @@ namespace Obvobex.Altrix.Data.Bases
             {
                 if(entity.EntityState == EntityState.Added)
                 {
+                    entity.OriginalIdUnidadDestino = entity.IdUnidadDestino;
+                    entity.OriginalIdUnidadOrigen = entity.IdUnidadOrigen;
                     entity.AcceptChanges();
                 }
             }

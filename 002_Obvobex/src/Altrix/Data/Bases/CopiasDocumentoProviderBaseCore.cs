@@ -511,7 +511,14 @@ namespace Obvobex.Altrix.Data.Bases
 				}
 			}
 			//Write the rows in the DataTable to the destination table in SQL Server.
-			bulkcopy.WriteToServer(dataTable);
+			try
+			{
+				bulkcopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkcopy.Close();
+			}
 			
 			// States are accepted only after WriteToServer returns. If the copy throws, the
 			// entities stay Added and can be sent again.
@@ -519,6 +526,9 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalCopia = entity.Copia;
+					entity.OriginalIdEmpresa = entity.IdEmpresa;
+					entity.OriginalTipoDocumento = entity.TipoDocumento;
 					entity.AcceptChanges();
 				}
 			}

@@ -776,7 +776,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 			
 			// Finally write to server
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			// Entities are marked unchanged only after WriteToServer returns. If the write throws,
 			// they stay Added and can be sent again.
 			foreach (DUA entity in entities)
@@ -786,6 +793,7 @@ namespace Obvobex.Altrix.Data.Bases
 					continue;
 				}
 				// Accept the Changes
+				entity.OriginalIdSysDUA = entity.IdSysDUA;
 				entity.AcceptChanges();
 			}
 		}

@@ -581,7 +581,7 @@ namespace Obvobex.Altrix.Data.Bases
             	// provider's DeepLoad, in the order transactionManager, collection, deep,
             	// deepLoadType, childTypes, innerList. That order must match the DeepLoadHandle
             	// signature or the call fails at run time.
-            	pair.Key.DynamicInvoke(pair.Value);
+            	pair.Key.DynamicInvoke((object[])pair.Value);
 			}
 
 			deepHandles = null;
@@ -735,7 +735,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 			
 			// Insert the data into the database 
-			bulkCopy.WriteToServer(data);
+			try
+			{
+				bulkCopy.WriteToServer(data);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// States are accepted only after WriteToServer returns. If the copy throws, every
 			// entity stays Added and the list can be sent again.
@@ -743,6 +750,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdDepartamento = entity.IdDepartamento;
 					entity.AcceptChanges();
 				}
 			}
@@ -1515,12 +1523,15 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				foreach(Obvobex.Altrix.Model.FamiliaDepartamento child in entity.FamiliaDepartamentoCollection)
 				{	
-					// The link rows take both keys only from their source references. Unlike the
-					// other collections, there is no fallback to this department's key. A link row
-					// without IdDepartamentoSource keeps the IdDepartamento it already holds.
+					// As in the other collections, a link row without IdDepartamentoSource is given
+					// this department's key.
 					if (child.IdDepartamentoSource != null)
 					{
 						child.IdDepartamento = child.IdDepartamentoSource.IdDepartamento;
+					}
+					else
+					{
+						child.IdDepartamento = entity.IdDepartamento;
 					}
 					// The family key is copied from IdFamiliaSource when present, so a family
 					// saved earlier in this call passes its key to the link row.
@@ -1698,7 +1709,7 @@ namespace Obvobex.Altrix.Data.Bases
             	// before children that point to it are inserted. If the parent is marked deleted,
             	// it is saved after this loop, so its children are removed before the parent row
             	// they refer to.
-            	pair.Key.DynamicInvoke(pair.Value);
+            	pair.Key.DynamicInvoke((object[])pair.Value);
 			}
 
 			// Save object if marked for deleted.  

@@ -931,7 +931,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 			
 			// Load DataTable into database
-			bulkCopy.WriteToServer(tbl);
+			try
+			{
+				bulkCopy.WriteToServer(tbl);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			foreach(Obvobex.Altrix.Model.DocumentoOffice entity in entities)
 			{
@@ -939,6 +946,7 @@ namespace Obvobex.Altrix.Data.Bases
 				// entities stay Added and can be retried.
 				if (entity.EntityState != EntityState.Added) continue;
 				{
+					entity.OriginalIdOfficeDoc = entity.IdOfficeDoc;
 					entity.AcceptChanges();
 				}
 			}// foreach

@@ -595,7 +595,14 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			// All selected rows are sent in one WriteToServer call. A constraint or key violation
 			// fails that call.
-			bulkCopy.WriteToServer(dt);
+			try
+			{
+				bulkCopy.WriteToServer(dt);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			#endregion
 			
 			// Reset backup private variables to current values.
@@ -606,6 +613,8 @@ namespace Obvobex.Altrix.Data.Bases
 				// throws, this loop is never reached and the entities stay in the Added state.
 				if (entity.EntityState == EntityState.Added)
 				{
+						entity.OriginalIdDosificador = entity.IdDosificador;
+						entity.OriginalIdNode = entity.IdNode;
 						entity.AcceptChanges();
 				}
 			}

@@ -578,7 +578,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 			#endregion
 			
-			bulkcopy.WriteToServer(dt);
+			try
+			{
+				bulkcopy.WriteToServer(dt);
+			}
+			finally
+			{
+				bulkcopy.Close();
+			}
 			
 			// States are accepted only after WriteToServer returns. If the copy throws, entities
 			// remain Added.
@@ -586,6 +593,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdEPI = entity.IdEPI;
 					entity.AcceptChanges();
 				}
 			}
@@ -770,9 +778,12 @@ namespace Obvobex.Altrix.Data.Bases
 					{
 						tmpEntity.IdEPI = tmpEntity.IdEPISource.IdEPI;
 					}
-					// ArticuloEPI rows have no fallback to the parent. IdEPI and IdArticulo change
-					// only when the matching source object is set, and otherwise keep their
-					// current values.
+					else
+					{
+						tmpEntity.IdEPI = entity.IdEPI;
+					}
+					// IdEPI and IdArticulo change when the matching source object is set; without
+					// an EPI source the row is given this EPI's key.
 					if(tmpEntity.IdArticuloSource != null)
 					{
 						tmpEntity.IdArticulo = tmpEntity.IdArticuloSource.IdArticulo;

@@ -565,7 +565,14 @@ namespace Obvobex.Altrix.Data.Bases
 				
 			// Entities are marked as saved only after the write succeeds. If WriteToServer throws,
 			// they keep their Added state and can be retried.
-			bulkCopy.WriteToServer(dt);
+			try
+			{
+				bulkCopy.WriteToServer(dt);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			enumerator = entities.GetEnumerator();
 			
@@ -575,6 +582,7 @@ namespace Obvobex.Altrix.Data.Bases
                 if (entity.EntityState != EntityState.Added)
                     continue;
 
+				entity.OriginalEjercicioFiscal = entity.EjercicioFiscal;
 				entity.AcceptChanges();
 			}
 		}

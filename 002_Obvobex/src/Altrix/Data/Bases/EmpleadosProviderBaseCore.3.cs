@@ -402,13 +402,21 @@ namespace Obvobex.Altrix.Data.Bases
 				}
 			}
 
-			sqlBulkCopy.WriteToServer(dataTable);
+			try
+			{
+				sqlBulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				sqlBulkCopy.Close();
+			}
 
 			// MarkAsOld
 			foreach (Empleados entity in entities)
 			{
 		        if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdEmpleado = entity.IdEmpleado;
 					entity.AcceptChanges();
 				}
 			}

@@ -604,6 +604,7 @@ sbc.ColumnMappings.Add("Desactivado","Desactivado");
 					// throws, they stay in the Added state.
 					if (entity.EntityState == EntityState.Added)
 					{		      
+ 						entity.OriginalIdEspecie = entity.IdEspecie;
  						entity.AcceptChanges();
 					}
 				}
@@ -779,6 +780,10 @@ deepHandles.Add("IdSysArticuloMedicadosCollection_From_EspeciesMedicados",
 					if (tmpEspeciesMedicados.IdEspecieSource != null)
 					{
 						tmpEspeciesMedicados.IdEspecie = tmpEspeciesMedicados.IdEspecieSource.IdEspecie;
+					}
+					else
+					{
+						tmpEspeciesMedicados.IdEspecie = entity.IdEspecie;
 					}
 					
 					if (tmpEspeciesMedicados.IdSysArticuloSource != null)

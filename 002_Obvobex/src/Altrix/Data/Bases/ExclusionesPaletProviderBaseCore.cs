@@ -663,7 +663,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}		
 			
 			// send the data to the server		
-			bulkCopy.WriteToServer(dataTable);		
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// update back the state
 			foreach(Obvobex.Altrix.Model.ExclusionesPalet entity in entities)
@@ -673,6 +680,7 @@ namespace Obvobex.Altrix.Data.Bases
 			
 				// State is reset only after WriteToServer returns; if the copy throws, the
 				// entities stay Added and can be sent again.
+				entity.OriginalIdExclusionPalet = entity.IdExclusionPalet;
 				entity.AcceptChanges();
 			}
 		}

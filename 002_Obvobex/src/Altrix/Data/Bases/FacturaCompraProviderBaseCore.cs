@@ -1994,7 +1994,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 			
 			// send the data to the server
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// mark the added entities as unchanged
 			foreach (Obvobex.Altrix.Model.FacturaCompra entity in entities)
@@ -2007,6 +2014,7 @@ namespace Obvobex.Altrix.Data.Bases
 				
 				// Server-generated values such as a new stamp are not read back, so the entity
 				// keeps whatever stamp it had before the copy.
+				entity.OriginalIdSysFactura = entity.IdSysFactura;
 				entity.AcceptChanges();
 			}
 		}

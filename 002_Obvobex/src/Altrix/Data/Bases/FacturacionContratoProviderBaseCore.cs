@@ -1091,7 +1091,14 @@ namespace Obvobex.Altrix.Data.Bases
 			
 				// All rows are sent in a single call. If it throws, no entity below is marked
 				// accepted, so the list still shows which ones are pending.
-				bulkCopy.WriteToServer(table);
+				try
+				{
+					bulkCopy.WriteToServer(table);
+				}
+				finally
+				{
+					bulkCopy.Close();
+				}
 			
 			foreach(FacturacionContrato entity in entities)
 			{
@@ -1099,6 +1106,7 @@ namespace Obvobex.Altrix.Data.Bases
 				{
 					// Runs only after a successful write, turning each added entity into an
 					// unchanged one. Server-generated stamps are not read back here.
+					entity.OriginalIdFacturacionContrato = entity.IdFacturacionContrato;
 					entity.AcceptChanges();
     			}
 			}

@@ -768,14 +768,24 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 			
 			// load all the data at once
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// States are accepted only after WriteToServer returns. If the copy throws, every
 			// entity stays Added and can be retried.
 			foreach(FacturacionEntreCentros entity in entities)
 			{
 				if (entity.EntityState == EntityState.Added)
+				{
+					entity.OriginalIdLineaFacturaEntreCentros = entity.IdLineaFacturaEntreCentros;
 					entity.AcceptChanges();
+				}
 			}
 		}
 				

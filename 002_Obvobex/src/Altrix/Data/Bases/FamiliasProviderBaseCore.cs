@@ -846,7 +846,14 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			// All selected rows are sent in one call. If it throws, the loop below never runs and
 			// the entities stay in the Added state.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// Accepting changes only after a successful write keeps a retry from skipping rows
 			// that were never stored. Once accepted, a second BulkInsert on the same list does not
@@ -855,6 +862,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdFamilia = entity.IdFamilia;
 					entity.AcceptChanges();
 				}
 			}
@@ -1081,11 +1089,15 @@ namespace Obvobex.Altrix.Data.Bases
 				// update each child parent id with the real parent id
 				foreach (PotencialClienteFamilia child in entity.PotencialClienteFamiliaCollection)
 				{
-					// For junction rows the keys are taken only from attached source entities.
-					// Rows without a source keep whatever key they already hold.
+					// For junction rows the keys are taken from attached source entities; a row
+					// without a family source is given this family's key.
 					if (child.IdFamiliaSource != null)
 					{
 						child.IdFamilia = child.IdFamiliaSource.IdFamilia;
+					}
+					else
+					{
+						child.IdFamilia = entity.IdFamilia;
 					}
 
 					if (child.IdClienteSource != null)
@@ -1217,6 +1229,10 @@ namespace Obvobex.Altrix.Data.Bases
 					if (child.IdFamiliaSource != null)
 					{
 						child.IdFamilia = child.IdFamiliaSource.IdFamilia;
+					}
+					else
+					{
+						child.IdFamilia = entity.IdFamilia;
 					}
 
 					if (child.IdDepartamentoSource != null)

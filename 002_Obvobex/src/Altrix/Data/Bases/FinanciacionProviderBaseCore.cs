@@ -534,6 +534,8 @@ namespace Obvobex.Altrix.Data.Bases
 				copy = new SqlBulkCopy(_connectionString, SqlBulkCopyOptions.CheckConstraints);
 			}
 		
+			try
+			{
 			//bulk insert timeout
 			copy.BulkCopyTimeout = 360;
 		
@@ -589,8 +591,14 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdFinanciacion = entity.IdFinanciacion;
 					entity.AcceptChanges();
 				}
+			}
+			}
+			finally
+			{
+				copy.Close();
 			}
 		}
 		#endregion 

@@ -878,7 +878,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 			
 			// send the data to the server
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// update back the state
 			foreach (Obvobex.Altrix.Model.Formacion entity in entities)
@@ -890,6 +897,7 @@ namespace Obvobex.Altrix.Data.Bases
 				
 				// This runs only after WriteToServer returns. If the copy throws, every entity
 				// keeps its Added state and can be sent again.
+				entity.OriginalIdFormacion = entity.IdFormacion;
 				entity.AcceptChanges();
 			}
 		}

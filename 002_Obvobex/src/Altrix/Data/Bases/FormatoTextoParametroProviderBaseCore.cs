@@ -699,7 +699,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 			
 			// write the data in the "dataTable"
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// This runs only after WriteToServer returns, so a failed copy leaves every entity
 			// still marked Added.
@@ -707,6 +714,8 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (entities[i].EntityState == EntityState.Added)
 				{
+					entities[i].OriginalIdFormatoTexto = entities[i].IdFormatoTexto;
+					entities[i].OriginalIdParametroCC = entities[i].IdParametroCC;
 					entities[i].AcceptChanges();
 				}
 			}

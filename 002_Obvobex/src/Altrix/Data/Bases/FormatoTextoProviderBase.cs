@@ -531,6 +531,10 @@ namespace Obvobex.Altrix.Data.Bases
 						{
 							childEntity.IdFormatoTexto = childEntity.IdFormatoTextoSource.IdFormatoTexto;
 						}
+						else
+						{
+							childEntity.IdFormatoTexto = entity.IdFormatoTexto;
+						}
 						if(childEntity.IdParametroCCSource != null)
 						{
 							childEntity.IdParametroCC = childEntity.IdParametroCCSource.IdParametroCC;
@@ -798,7 +802,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 			
 			// Write from the source to the destination
-			bulkCopy.WriteToServer(table);
+			try
+			{
+				bulkCopy.WriteToServer(table);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 
 			// Added entities are marked unchanged only after WriteToServer returns. If the copy
 			// throws, they stay Added and can be sent again.
@@ -806,6 +817,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdFormatoTexto = entity.IdFormatoTexto;
 					entity.AcceptChanges();
 				}
 			}

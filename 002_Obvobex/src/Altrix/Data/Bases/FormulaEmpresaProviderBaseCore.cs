@@ -769,13 +769,22 @@ namespace Obvobex.Altrix.Data.Bases
                     dataTable.Rows.Add(dataRow);
                 }
             }
-            sqlBulkCopy.WriteToServer(dataTable);
+            try
+            {
+                sqlBulkCopy.WriteToServer(dataTable);
+            }
+            finally
+            {
+                sqlBulkCopy.Close();
+            }
             // AcceptChanges runs only after WriteToServer returns. If the copy throws, every
             // entity keeps its Added state and can be sent again.
             foreach (FormulaEmpresa entity in entities)
             {
                 if (entity.EntityState == EntityState.Added)
                 {
+                    entity.OriginalIdCliente = entity.IdCliente;
+                    entity.OriginalIdSysFormula = entity.IdSysFormula;
                     entity.AcceptChanges();
                 }
             }

@@ -213,6 +213,8 @@ namespace Obvobex.Altrix.Data.Bases
 				bulkCopy = new SqlBulkCopy(_connectionString, SqlBulkCopyOptions.CheckConstraints);
 			}
 			
+			try
+			{
 			// Timeout is in seconds: 360 allows six minutes for the whole batch.
 			bulkCopy.BulkCopyTimeout = 360;
 			bulkCopy.DestinationTableName = "Formularios";
@@ -303,7 +305,13 @@ namespace Obvobex.Altrix.Data.Bases
 				if (entity.EntityState != EntityState.Added)
 					continue;
 				
+				entity.OriginalIdFormulario = entity.IdFormulario;
 				entity.AcceptChanges();
+			}
+			}
+			finally
+			{
+				bulkCopy.Close();
 			}
 		}
 

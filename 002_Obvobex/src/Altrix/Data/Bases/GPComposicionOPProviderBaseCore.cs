@@ -607,12 +607,20 @@ namespace Obvobex.Altrix.Data.Bases
 				}
 			}
 			
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			foreach (Obvobex.Altrix.Model.GPComposicionOP entity in entities)
 			{
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdLineaOP = entity.IdLineaOP;
 					entity.AcceptChanges();
 				}
 			}

@@ -814,6 +814,8 @@ namespace Obvobex.Altrix.Data.Bases
 				bulkCopy = new SqlBulkCopy(this.ConnectionString, SqlBulkCopyOptions.CheckConstraints);
 			}
 			
+			try
+			{
 			// The timeout is in seconds, so 360 gives the copy six minutes.
 			bulkCopy.BulkCopyTimeout = 360;
 			bulkCopy.DestinationTableName = "GPDetalleOperacionEnsaque";
@@ -880,6 +882,11 @@ namespace Obvobex.Altrix.Data.Bases
 				// All collected rows go in a single WriteToServer call.
 				bulkCopy.WriteToServer(table);
 			}
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// Entities are marked unchanged only after WriteToServer returns. If the copy throws,
 			// every entity stays Added and can be retried.
@@ -887,6 +894,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if(entity.EntityState != EntityState.Added) continue;
 			
+				entity.OriginalIdDetalleEnsaque = entity.IdDetalleEnsaque;
 				entity.AcceptChanges();
 			}
 		}

@@ -679,13 +679,21 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 			// If WriteToServer throws, the second loop is never reached and the entities stay
 			// Added, so a retry sends them again.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// Entities are marked unchanged only after the whole batch has been written.
 			foreach (Obvobex.Altrix.Model.GPDetallePesadaSalida entity in entities)
 			{
 				if(entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdSysDetallePesada = entity.IdSysDetallePesada;
 					entity.AcceptChanges();
 				}
 			}

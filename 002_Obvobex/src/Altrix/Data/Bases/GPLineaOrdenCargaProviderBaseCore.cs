@@ -1196,11 +1196,19 @@ namespace Obvobex.Altrix.Data.Bases
 		
 		// AcceptChanges runs only after WriteToServer has returned without an exception. If the
 		// copy fails, the entities stay in the Added state and can be retried.
-		bulkCopy.WriteToServer(table);
+		try
+		{
+			bulkCopy.WriteToServer(table);
+		}
+		finally
+		{
+			bulkCopy.Close();
+		}
 		foreach(GPLineaOrdenCarga entity in entities)
 		{
 			if(((IEntity)entity).EntityState == EntityState.Added)
 			{
+				entity.OriginalIdLineaOrdenCarga = entity.IdLineaOrdenCarga;
 				((IEntity)entity).AcceptChanges();
 			}
 		}
@@ -1494,6 +1502,10 @@ namespace Obvobex.Altrix.Data.Bases
 				if(child.IdLineaOrdenCargaSource != null)
 				{
 					child.IdLineaOrdenCarga = child.IdLineaOrdenCargaSource.IdLineaOrdenCarga;
+				}
+				else
+				{
+					child.IdLineaOrdenCarga = entity.IdLineaOrdenCarga;
 				}
 				if(child.IdRecetaSource != null)
 				{

@@ -1448,7 +1448,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 			
 			// Custom fields are not part of the bulk copy; only the fixed columns are written.
-			bulkCopy.WriteToServer(table);
+			try
+			{
+				bulkCopy.WriteToServer(table);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 
 			// Entities are marked unchanged only after the copy succeeds; if WriteToServer throws
 			// they stay Added and can be retried.
@@ -1456,6 +1463,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdReceta = entity.IdReceta;
 					entity.AcceptChanges();
 				}
 			}
@@ -1780,11 +1788,15 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				foreach(Obvobex.Altrix.Model.PackMedicadoLineaOrdenCarga child in entity.PackMedicadoLineaOrdenCargaCollection)
 				{
-					// In link-table collections the keys are copied only from set source objects;
-					// a child with none keeps its own key.
+					// In link-table collections the keys are copied from set source objects; a child
+					// with no recipe source is given this recipe's key.
 					if(child.IdRecetaSource != null)
 					{
 						child.IdReceta = child.IdRecetaSource.IdReceta;
+					}
+					else
+					{
+						child.IdReceta = entity.IdReceta;
 					}
 
 					if(child.IdLineaOrdenCargaSource != null)
@@ -1837,6 +1849,10 @@ namespace Obvobex.Altrix.Data.Bases
 					{
 						child.IdReceta = child.IdRecetaSource.IdReceta;
 					}
+					else
+					{
+						child.IdReceta = entity.IdReceta;
+					}
 
 					if(child.IdOFSource != null)
 					{
@@ -1887,6 +1903,10 @@ namespace Obvobex.Altrix.Data.Bases
 					if(child.IdRecetaSource != null)
 					{
 						child.IdReceta = child.IdRecetaSource.IdReceta;
+					}
+					else
+					{
+						child.IdReceta = entity.IdReceta;
 					}
 
 					if(child.IdLineaPedidoSource != null)

@@ -668,7 +668,14 @@ namespace Obvobex.Altrix.Data.Bases
             }
             
             // An empty selection still calls WriteToServer with a table of zero rows.
-            bulk.WriteToServer(dt);
+            try
+            {
+                bulk.WriteToServer(dt);
+            }
+            finally
+            {
+                bulk.Close();
+            }
             
             // States are accepted only after the whole copy succeeds; if WriteToServer throws,
             // every entity stays Added and can be retried.
@@ -676,6 +683,7 @@ namespace Obvobex.Altrix.Data.Bases
             {
             	if (entity.EntityState == EntityState.Added)
             	{
+					entity.OriginalIdTipoArticulo = entity.IdTipoArticulo;
 					entity.AcceptChanges();
             	}
 			}
@@ -903,11 +911,15 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				foreach(Obvobex.Altrix.Model.OperacionTipoArticulo item in entity.OperacionTipoArticuloCollection)
 				{
-					// Link rows take both keys from their loaded source objects; without a source
-					// the existing key is kept.
+					// Link rows take both keys from their loaded source objects; without a type
+					// source the row is given this type's key.
 					if(item.IdTipoArticuloSource != null)
 					{
 						item.IdTipoArticulo = item.IdTipoArticuloSource.IdTipoArticulo;
+					}
+					else
+					{
+						item.IdTipoArticulo = entity.IdTipoArticulo;
 					}
 					if(item.IdOperacionSource != null)
 					{

@@ -1358,7 +1358,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 			
 			// send the rows to the server
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// mark the inserted entities as unchanged
 			foreach (GastoEmpleado entity in entities)
@@ -1367,6 +1374,7 @@ namespace Obvobex.Altrix.Data.Bases
 				// every entity still marked as Added, so the copy can be retried.
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdGastoEmpleado = entity.IdGastoEmpleado;
 					entity.AcceptChanges();
 				}
 			}

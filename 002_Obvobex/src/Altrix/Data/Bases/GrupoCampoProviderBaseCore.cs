@@ -524,6 +524,8 @@ namespace Obvobex.Altrix.Data.Bases
 				sqlBulkCopy = new SqlBulkCopy(this._connectionString, SqlBulkCopyOptions.CheckConstraints);
 			}
 
+			try
+			{
 			// Timeout in seconds: 360 gives six minutes before the copy is aborted.
 			sqlBulkCopy.BulkCopyTimeout = 360;
 
@@ -571,8 +573,14 @@ namespace Obvobex.Altrix.Data.Bases
 				// The state is checked again so only the entities that were copied get accepted.
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdGrupoCampo = entity.IdGrupoCampo;
 					entity.AcceptChanges();
 				}
+			}
+			}
+			finally
+			{
+				sqlBulkCopy.Close();
 			}
 		}
 		#endregion

@@ -641,7 +641,14 @@ namespace Obvobex.Altrix.Data.Bases
             try
             {
                 // Finally write to server				
-                bc.WriteToServer(table);				
+                try
+                {
+                    bc.WriteToServer(table);				
+                }
+                finally
+                {
+                    bc.Close();
+                }
             }
             finally 
             {
@@ -659,7 +666,10 @@ namespace Obvobex.Altrix.Data.Bases
 				// copied are marked unchanged. An exception from WriteToServer stops before this
 				// loop, leaving every entity in its Added state.
 				if (entity.EntityState != EntityState.Added) continue;  // only new records were inserted
+				{
+    			entity.OriginalIdGrupoComercial = entity.IdGrupoComercial;
     			entity.AcceptChanges();
+				}
             }
 			
 			#endregion
@@ -819,6 +829,10 @@ namespace Obvobex.Altrix.Data.Bases
 						if(item.IdGrupoComercialSource != null)
 						{
 							item.IdGrupoComercial = item.IdGrupoComercialSource.IdGrupoComercial;
+						}
+						else
+						{
+							item.IdGrupoComercial = entity.IdGrupoComercial;
 						}
 						
 						if(item.IdClienteSource != null)

@@ -555,7 +555,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 
 			// Perform the BulkInsert
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 
 			// Accept the modifications
 			foreach(GrupoEmpresarial entity in entities)
@@ -564,6 +571,7 @@ namespace Obvobex.Altrix.Data.Bases
 				// entities stay Added.
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdGrupoEmpresarial = entity.IdGrupoEmpresarial;
 					entity.AcceptChanges();
 				}
 			}

@@ -615,7 +615,14 @@ namespace Obvobex.Altrix.Data.Bases
 
 			// Nothing is written to the server until this point, and entities are marked as saved
 			// only after the copy returns. A failed copy leaves them all Added.
-			sbc.WriteToServer(dataTable);
+			try
+			{
+				sbc.WriteToServer(dataTable);
+			}
+			finally
+			{
+				((IDisposable)sbc).Dispose();
+			}
 			// The entity list is walked a second time because AcceptChanges changes EntityState.
 			// Marking entities inside the first loop would change which ones the copy sends.
 			foreach (GrupoPropiedades entity in entities)
@@ -623,6 +630,7 @@ namespace Obvobex.Altrix.Data.Bases
 				if (entity.EntityState != EntityState.Added)
 					continue;
 
+				entity.OriginalIdGrupoPropiedades = entity.IdGrupoPropiedades;
 				entity.AcceptChanges();
 			}
 		}
@@ -838,10 +846,14 @@ namespace Obvobex.Altrix.Data.Bases
 				{
 					// Children linked to a parent object take the parent's current key, which
 					// matters after an insert has assigned or changed it. Children with no source
-					// object keep whatever IdGrupoPropiedades they already had.
+					// object are given this entity's IdGrupoPropiedades.
 					if (child.IdGrupoPropiedadesSource != null)
 					{
 						child.IdGrupoPropiedades = child.IdGrupoPropiedadesSource.IdGrupoPropiedades;
+					}
+					else
+					{
+						child.IdGrupoPropiedades = entity.IdGrupoPropiedades;
 					}
 					
 					if (child.IdTablaSource != null)

@@ -577,7 +577,14 @@ namespace Obvobex.Altrix.Data.Bases
 				}
 			}
 			
-			bulkCopy.WriteToServer( dataTable );
+			try
+			{
+				bulkCopy.WriteToServer( dataTable );
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// Changes are accepted only after WriteToServer returns. If the copy throws, the
 			// entities stay marked as Added.
@@ -587,6 +594,7 @@ namespace Obvobex.Altrix.Data.Bases
 				{
 					// accept changes here to make sure that an entity in the cache does not get saved again if  
 					// the client calls update again			
+					entity.OriginalIdHijoEmpleado = entity.IdHijoEmpleado;
 					entity.AcceptChanges();
 				}
 			}

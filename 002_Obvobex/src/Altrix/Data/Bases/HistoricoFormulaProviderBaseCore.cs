@@ -969,7 +969,14 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			// All rows go to the server in a single WriteToServer call. If it throws, no entity
 			// has had AcceptChanges called, so the whole list remains in the Added state.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			foreach (HistoricoFormula entity in entities)
 			{
@@ -977,6 +984,7 @@ namespace Obvobex.Altrix.Data.Bases
 					continue;
 				// The Added state is cleared only after a successful write. The same filter is
 				// applied as above, so only the rows that were actually sent are accepted.
+				entity.OriginalIdHistoricoFormula = entity.IdHistoricoFormula;
 				entity.AcceptChanges();
 			}
 		}

@@ -512,7 +512,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}		
 			
 			// send the data to the server		
-			bulkCopy.WriteToServer(dataTable);		
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// set the entities state to unchanged
 			foreach(Obvobex.Altrix.Model.HistoricoParametro entity in entities)
@@ -522,6 +529,8 @@ namespace Obvobex.Altrix.Data.Bases
 				if (entity.EntityState != Obvobex.Altrix.Model.EntityState.Added)
 					continue;
 			
+				entity.OriginalFecha = entity.Fecha;
+				entity.OriginalIdParametroMantenimiento = entity.IdParametroMantenimiento;
 				entity.AcceptChanges();
 			}
 		}

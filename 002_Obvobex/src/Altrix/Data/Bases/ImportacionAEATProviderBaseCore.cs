@@ -656,7 +656,14 @@ namespace Obvobex.Altrix.Data.Bases
 
 			// Custom fields are not part of this table, so bulk-loaded rows get whatever the
 			// database assigns to those columns.
-			copy.WriteToServer(dataTable);
+			try
+			{
+				copy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				copy.Close();
+			}
 			
 			// Changes are accepted only after the server write returns; if WriteToServer throws,
 			// every entity stays in the Added state and can be retried.
@@ -664,6 +671,10 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalEjercicio = entity.Ejercicio;
+					entity.OriginalIdArancelario = entity.IdArancelario;
+					entity.OriginalIdPais = entity.IdPais;
+					entity.OriginalMes = entity.Mes;
 					entity.AcceptChanges();
 				}			
 			}

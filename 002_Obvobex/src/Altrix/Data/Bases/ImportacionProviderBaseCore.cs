@@ -1419,7 +1419,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 			
 			// insert the data
-			bulkCopy.WriteToServer(bulkData);
+			try
+			{
+				bulkCopy.WriteToServer(bulkData);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// accept the changes to the entities
 			foreach (Importacion entity in entities)
@@ -1427,7 +1434,10 @@ namespace Obvobex.Altrix.Data.Bases
 				// Entities are marked unchanged only after WriteToServer returns. If the copy
 				// throws, they all stay Added.
 				if (entity.EntityState == EntityState.Added)
+				{
+					entity.OriginalIdSysImportacion = entity.IdSysImportacion;
 					entity.AcceptChanges();
+				}
 			}
 		}
 		#endregion

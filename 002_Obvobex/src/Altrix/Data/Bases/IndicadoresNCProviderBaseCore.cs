@@ -531,7 +531,14 @@ namespace Obvobex.Altrix.Data.Bases
 					dataTable.Rows.Add(row);
 				}
 			}
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// Entities are marked unchanged only after WriteToServer returns. If the copy throws,
 			// they keep the Added state and can be retried.
@@ -539,6 +546,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdIndicadorNC = entity.IdIndicadorNC;
 					entity.AcceptChanges();
 				}
 			}

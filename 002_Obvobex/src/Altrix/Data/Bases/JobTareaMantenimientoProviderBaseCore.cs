@@ -760,7 +760,14 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			// Everything is sent in one call. If it fails, no entity has been accepted yet, so
 			// every Added record keeps its Added state and can be retried.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				((IDisposable)bulkCopy).Dispose();
+			}
 
 			foreach(JobTareaMantenimiento entity in entities)
 			{
@@ -769,6 +776,9 @@ namespace Obvobex.Altrix.Data.Bases
 					// The states are accepted only after the server write has succeeded. The list
 					// is walked a second time because any failure must leave every entity
 					// unaccepted.
+					entity.OriginalFechaInicioTarea = entity.FechaInicioTarea;
+					entity.OriginalIdJob = entity.IdJob;
+					entity.OriginalIdTarea = entity.IdTarea;
 					entity.AcceptChanges();
 				}
 			}

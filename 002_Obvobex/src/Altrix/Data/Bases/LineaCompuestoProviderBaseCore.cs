@@ -938,7 +938,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 			
 			// Perform the BulkCopy
-			bulkCopy.WriteToServer(schema);
+			try
+			{
+				bulkCopy.WriteToServer(schema);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// Now that the Bulk copy is done Accept Entity Changes
 			foreach (LineaCompuesto entity in entities)
@@ -947,6 +954,7 @@ namespace Obvobex.Altrix.Data.Bases
 				// throws, every entity keeps its Added state and the list can be sent again.
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdLineaComponente = entity.IdLineaComponente;
 					entity.AcceptChanges();	
 				}
 			}

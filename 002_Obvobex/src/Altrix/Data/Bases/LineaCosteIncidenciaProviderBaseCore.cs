@@ -1189,7 +1189,14 @@ namespace Obvobex.Altrix.Data.Bases
 			// Rows are written with CheckConstraints on, so foreign key and check constraints are
 			// enforced during the copy. A single violating row fails the whole write before any
 			// entity is marked accepted.
-			bulkStatementCopy.WriteToServer(dataTable);	
+			try
+			{
+				bulkStatementCopy.WriteToServer(dataTable);	
+			}
+			finally
+			{
+				bulkStatementCopy.Close();
+			}
 			
 			// accept the changes
 			foreach (Obvobex.Altrix.Model.LineaCosteIncidencia entity in entities)
@@ -1198,6 +1205,7 @@ namespace Obvobex.Altrix.Data.Bases
 				// added entity stays Added, so a retry sends the same rows again.
 				if ( entity.EntityState == EntityState.Added )
 				{
+					entity.OriginalIdLineaCosteIncidencia = entity.IdLineaCosteIncidencia;
 					entity.AcceptChanges();
 				}
 			}

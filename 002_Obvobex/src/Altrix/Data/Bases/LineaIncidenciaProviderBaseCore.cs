@@ -1060,7 +1060,14 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			// One server call writes every queued row. If it fails, no entity has been accepted
 			// yet, because AcceptChanges runs only after this line.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			foreach (LineaIncidencia entity in entities)
 			{
@@ -1069,6 +1076,7 @@ namespace Obvobex.Altrix.Data.Bases
 				
 				// Accepting changes after the write stops a later save from inserting the same
 				// rows a second time.
+				entity.OriginalIdLineaIncidencia = entity.IdLineaIncidencia;
 				entity.AcceptChanges();
 			}
 		}

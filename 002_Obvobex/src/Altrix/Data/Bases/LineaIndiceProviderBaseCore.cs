@@ -637,7 +637,14 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			// Entities are marked accepted only after the copy returns. If it throws, every entity
 			// keeps its Added state and can be sent again.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			{
 				Obvobex.Altrix.Model.LineaIndice entity = null;
@@ -649,6 +656,7 @@ namespace Obvobex.Altrix.Data.Bases
 					if (entities[i].EntityState == Obvobex.Altrix.Model.EntityState.Added)
 					{
 						entity = entities[i];
+						entity.OriginalIdLineaIndice = entity.IdLineaIndice;
 						entity.AcceptChanges();
 					}
 				}

@@ -1361,7 +1361,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 
 			// All queued rows are sent in a single call.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			// Entities are marked unchanged only after WriteToServer returns. If it throws, they
 			// stay Added and can be sent again.
 			foreach (LineaOF entity in entities)
@@ -1369,6 +1376,7 @@ namespace Obvobex.Altrix.Data.Bases
 				if (entity.EntityState == EntityState.Added)
 				{
 
+					entity.OriginalIdLineaOF = entity.IdLineaOF;
 					entity.AcceptChanges();
 				}
 			}

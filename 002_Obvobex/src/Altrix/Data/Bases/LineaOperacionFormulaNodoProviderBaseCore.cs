@@ -206,11 +206,22 @@ namespace Obvobex.Altrix.Data.Bases
 					dataTable.Rows.Add(row);
 				}
 			}
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			foreach (Obvobex.Altrix.Model.LineaOperacionFormulaNodo entity in entities)
 			{
 				if (entity.EntityState == EntityState.Added)
+				{
+					entity.OriginalIdLineaOperacionFormula = entity.IdLineaOperacionFormula;
+					entity.OriginalIdNode = entity.IdNode;
 					entity.AcceptChanges();
+				}
 			}
 		}
 

@@ -1043,14 +1043,24 @@ namespace Obvobex.Altrix.Data.Bases
 				}
 			}
 
-			bulkCopy.WriteToServer(_dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(_dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 
 			// Entities are marked unchanged only after WriteToServer returns. If the write throws,
 			// they stay Added.
 			foreach (Obvobex.Altrix.Model.LineaOperacionFormula c in entities)
 			{
 				if (c.EntityState == Obvobex.Altrix.Model.EntityState.Added)
+				{
+					c.OriginalIdLineaOperacionFormula = c.IdLineaOperacionFormula;
 					c.AcceptChanges();
+				}
 			}
 		}
 		
@@ -1307,10 +1317,14 @@ namespace Obvobex.Altrix.Data.Bases
 				foreach(Obvobex.Altrix.Model.LineaOperacionFormulaNodo obj in entity.LineaOperacionFormulaNodoCollection)
 				{
 					// Node links take their keys from their own source objects when those are set.
-					// Otherwise the existing values are kept.
+					// Otherwise the line key is this entity's and the node key is kept.
 					if(obj.IdLineaOperacionFormulaSource != null)
 					{
 						obj.IdLineaOperacionFormula = obj.IdLineaOperacionFormulaSource.IdLineaOperacionFormula;
+					}
+					else
+					{
+						obj.IdLineaOperacionFormula = entity.IdLineaOperacionFormula;
 					}
 					if(obj.IdNodeSource != null)
 					{

@@ -1084,7 +1084,14 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			// All added rows go to the server in one call. If the copy fails, no entity reaches
 			// AcceptChanges below.
-			bulkCopy.WriteToServer(bulkTable);
+			try
+			{
+				bulkCopy.WriteToServer(bulkTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 
 			foreach (LineaOperacionOF entity in entities)
 			{
@@ -1092,6 +1099,7 @@ namespace Obvobex.Altrix.Data.Bases
 				{
 					// Entities are marked unchanged only after the whole copy has succeeded.
 					// Custom fields are not part of the bulk table.
+					entity.OriginalIdLineaOperacionOF = entity.IdLineaOperacionOF;
 					entity.AcceptChanges();
 				} //if
 			} // foreach

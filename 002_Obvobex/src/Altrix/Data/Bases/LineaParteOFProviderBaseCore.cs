@@ -1341,7 +1341,14 @@ namespace Obvobex.Altrix.Data.Bases
 				}
 			}
 			// perform the BulkCopy Insert
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			// accept changes on all the entities
 			foreach (LineaParteOF entity in entities)
 			{
@@ -1349,6 +1356,7 @@ namespace Obvobex.Altrix.Data.Bases
 				// throws, every entity stays in the Added state and can be retried.
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdLineaParteOF = entity.IdLineaParteOF;
 					entity.AcceptChanges();
 				}
 			}
@@ -1629,11 +1637,14 @@ namespace Obvobex.Altrix.Data.Bases
 				foreach(Obvobex.Altrix.Model.PaletLineaOF tmpEntity in entity.PaletLineaOFCollection)
 				{
 					// Each link row takes its keys from its attached line and pallet when those
-					// are present. Rows without an attached line keep the line key they already
-					// hold.
+					// are present. Rows without an attached line are given this line's key.
 					if(tmpEntity.IdLineaParteOFSource != null)
 					{
 						tmpEntity.IdLineaParteOF = tmpEntity.IdLineaParteOFSource.IdLineaParteOF;
+					}
+					else
+					{
+						tmpEntity.IdLineaParteOF = entity.IdLineaParteOF;
 					}
 					if(tmpEntity.IdSysPaletSource != null)
 					{

@@ -806,7 +806,14 @@ namespace Obvobex.Altrix.Data.Bases
 				}
 			}
 			#endregion
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// Entities are marked unchanged only after WriteToServer returns. If the copy throws,
 			// they stay Added and can be retried.
@@ -814,6 +821,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (entity.EntityState == Obvobex.Altrix.Model.EntityState.Added)
 				{
+					entity.OriginalIdLineaPlantillaAnalitica = entity.IdLineaPlantillaAnalitica;
 					entity.AcceptChanges();
 				}
 			}

@@ -726,7 +726,14 @@ namespace Obvobex.Altrix.Data.Bases
 				}
 			}
 			
-			_bulkCopy.WriteToServer(table);
+			try
+			{
+				_bulkCopy.WriteToServer(table);
+			}
+			finally
+			{
+				_bulkCopy.Close();
+			}
 			
 	        // Changes are accepted only after WriteToServer returns. If the write fails, the
 	        // entities stay Added and can be sent again.
@@ -734,6 +741,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if(c.EntityState == EntityState.Added)
 				{
+					c.OriginalIdLineaRelacion = c.IdLineaRelacion;
 					c.AcceptChanges();
 				}
 			}

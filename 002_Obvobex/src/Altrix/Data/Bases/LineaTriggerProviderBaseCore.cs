@@ -645,7 +645,14 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			// All rows are sent in one call. If it throws, no entity below is accepted and they
 			// all stay Added.
-			sqlBulkCopy.WriteToServer(table);
+			try
+			{
+				sqlBulkCopy.WriteToServer(table);
+			}
+			finally
+			{
+				sqlBulkCopy.Close();
+			}
 			
 			foreach (LineaTrigger entity in entities)
 			{
@@ -653,6 +660,7 @@ namespace Obvobex.Altrix.Data.Bases
 				// loop in step with the one that built the rows.
 				if (entity.EntityState != EntityState.Added) continue;
 		
+				entity.OriginalIdLineaTrigger = entity.IdLineaTrigger;
 				entity.AcceptChanges();
 			}
 	    }

@@ -1603,7 +1603,14 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			// All rows go in one call. If it throws, the loop below does not run, and every entity
 			// stays Added.
-			bulkCopy.WriteToServer(table);
+			try
+			{
+				bulkCopy.WriteToServer(table);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 		
 			//call the postwork for entities because this class uses Bulk Insert.
 			foreach(Obvobex.Altrix.Model.LineasAlbaranes entity in entities)
@@ -1613,6 +1620,7 @@ namespace Obvobex.Altrix.Data.Bases
 				{
 					// Added entities are accepted only after the copy succeeds. The state is
 					// checked again because the first loop left it unchanged.
+					entity.OriginalIdLineaAlbaran = entity.IdLineaAlbaran;
 					entity.AcceptChanges();
 				}
 			}//end if (post-work)

@@ -1349,7 +1349,14 @@ namespace Obvobex.Altrix.Data.Bases
 				row["PrecioEXWOriginal"] = c.PrecioEXWOriginal;
 				dataTable.Rows.Add(row);
 			}
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			// Entities are accepted only after WriteToServer returns. If the copy throws, they
 			// stay in the Added state and can be sent again.
 			foreach(Obvobex.Altrix.Model.LineasContratos c in entities)
@@ -1360,6 +1367,7 @@ namespace Obvobex.Altrix.Data.Bases
 				}
 				// Rows that were copied are marked unchanged, so saving them again does not insert
 				// them twice.
+				c.OriginalIdLineaContrato = c.IdLineaContrato;
 				c.AcceptChanges();
 			}
 		}

@@ -828,7 +828,14 @@ namespace Obvobex.Altrix.Data.Bases
         	
 			// All rows are sent in a single WriteToServer call. If it throws, no entity has its
 			// changes accepted.
-			bulk.WriteToServer(dataTable);
+			try
+			{
+				bulk.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulk.Close();
+			}
 			
 			#region Accept Changes
 			
@@ -837,6 +844,7 @@ namespace Obvobex.Altrix.Data.Bases
 				// Only the entities that were sent are marked unchanged.
 				if (entity.EntityState == Obvobex.Altrix.Model.EntityState.Added)
 				{
+					entity.OriginalIdMailing = entity.IdMailing;
 					entity.AcceptChanges();
 				}
 			}

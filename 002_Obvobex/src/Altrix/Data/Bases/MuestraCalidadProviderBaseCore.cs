@@ -1569,13 +1569,21 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			// All rows go in one WriteToServer call. A failure throws before any entity is
 			// accepted.
-			bulkCopy.WriteToServer(dt);
+			try
+			{
+				bulkCopy.WriteToServer(dt);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			foreach (Obvobex.Altrix.Model.MuestraCalidad entity in entities)
 			{
 				// The state is read again here, so only the entities just written are accepted.
 				// This relies on nothing changing the states between the two loops.
 				if(entity.EntityState != Obvobex.Altrix.Model.EntityState.Added) continue;
+				entity.OriginalIdMuestraCC = entity.IdMuestraCC;
 				entity.AcceptChanges();
 			}
 		}

@@ -1347,10 +1347,20 @@ namespace Obvobex.Altrix.Data.Bases
 					}
 				}
 
-				bulkCopy.WriteToServer(dataTable);
+				try
+				{
+					bulkCopy.WriteToServer(dataTable);
+				}
+				finally
+				{
+					bulkCopy.Close();
+				}
 				foreach(Muestra entity in entities)
 					if (entity.EntityState == EntityState.Added)
+					{
+						entity.OriginalIdMuestra = entity.IdMuestra;
 						entity.AcceptChanges();
+					}
 			}
 	
 		#endregion

@@ -522,7 +522,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}
   			// Changes are accepted only after WriteToServer returns; if the copy throws, no entity
   			// is marked as saved and the whole batch can be retried.
-  			copy.WriteToServer(table);
+  			try
+  			{
+  			    copy.WriteToServer(table);
+  			}
+  			finally
+  			{
+  			    copy.Close();
+  			}
   			// accept changes after writing to server
 
 			foreach (Obvobex.Altrix.Model.Municipios entity in entities)
@@ -530,6 +537,8 @@ namespace Obvobex.Altrix.Data.Bases
 				// The state filter is the same as above, so exactly the rows that were sent are
 				// the ones marked unchanged.
 				if (entity.EntityState != Obvobex.Altrix.Model.EntityState.Added) continue;
+				entity.OriginalMunicipio = entity.Municipio;
+				entity.OriginalProvincia = entity.Provincia;
 				entity.AcceptChanges();
 			}
 		}

@@ -901,7 +901,14 @@ namespace Obvobex.Altrix.Data.Bases
 			
 
 			//write information to the server
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// all entities has been insert into database
 			// change entity state to unchanged since we don't have any sideeffects on insert
@@ -911,6 +918,7 @@ namespace Obvobex.Altrix.Data.Bases
 				// entity stays Added.
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdNotificacion = entity.IdNotificacion;
 					entity.AcceptChanges();
 				}
 			}
@@ -1116,11 +1124,15 @@ namespace Obvobex.Altrix.Data.Bases
 				{
 				
 						// Each child takes its key values from its source references when those
-						// are set. A parent inserted just above then passes its current
-						// IdNotificacion down before the children are saved.
+						// are set, and otherwise this notification's IdNotificacion. A parent inserted
+						// just above then passes its current IdNotificacion down before the children are saved.
 						if(child.IdNotificacionSource != null)
 						{
 							child.IdNotificacion = child.IdNotificacionSource.IdNotificacion;
+						}
+						else
+						{
+							child.IdNotificacion = entity.IdNotificacion;
 						}
 						
 						// The user key is copied the same way, but only when the child holds a

@@ -609,7 +609,14 @@ namespace Obvobex.Altrix.Data.Bases
             }
 
             // perform the actual bulk copy insert
-            bulkCopy.WriteToServer(dataTable);
+            try
+            {
+                bulkCopy.WriteToServer(dataTable);
+            }
+            finally
+            {
+                bulkCopy.Close();
+            }
 
 
 			// States are accepted only after WriteToServer returns. If the copy throws, every
@@ -619,6 +626,8 @@ namespace Obvobex.Altrix.Data.Bases
 				if (c.EntityState != Obvobex.Altrix.Model.EntityState.Added)
 					continue;
 
+				c.OriginalIdNode = c.IdNode;
+				c.OriginalIdOperacion = c.IdOperacion;
 				c.AcceptChanges();
 			}					
 		}

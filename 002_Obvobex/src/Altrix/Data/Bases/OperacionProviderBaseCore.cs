@@ -1146,7 +1146,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 				
 			// Perform Bulk Insert
-			sbc.WriteToServer(dt);
+			try
+			{
+				sbc.WriteToServer(dt);
+			}
+			finally
+			{
+				sbc.Close();
+			}
 			
 			// AcceptChanges runs only after WriteToServer returns. If the write throws, the
 			// entities stay in the Added state.
@@ -1156,6 +1163,7 @@ namespace Obvobex.Altrix.Data.Bases
 				{
 					// The same Added filter is used here, so only the rows just written are marked
 					// unchanged.
+					e.OriginalIdOperacion = e.IdOperacion;
 					e.AcceptChanges();
 				}	
 			}
@@ -1442,14 +1450,17 @@ namespace Obvobex.Altrix.Data.Bases
 			#region OperacionTipoArticuloCollection
 			if (CanDeepSave(entity.OperacionTipoArticuloCollection, "List<OperacionTipoArticulo>|OperacionTipoArticuloCollection", deepSaveType, innerList))
 			{
-				// Junction rows take both keys only from their attached sources, with no fallback
-				// to this entity. A row with no IdOperacionSource keeps whatever IdOperacion it
-				// already has.
+				// Junction rows take both keys from their attached sources. A row with no
+				// IdOperacionSource is given this entity's IdOperacion.
 				foreach(OperacionTipoArticulo child in entity.OperacionTipoArticuloCollection)
 				{
 					if(child.IdOperacionSource != null)
 					{
 						child.IdOperacion = child.IdOperacionSource.IdOperacion;
+					}
+					else
+					{
+						child.IdOperacion = entity.IdOperacion;
 					}
 
 					if(child.IdTipoArticuloSource != null)
@@ -1552,11 +1563,15 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				foreach(OperacionTipoParametro child in entity.OperacionTipoParametroCollection)
 				{
-					// Junction rows take both keys only from their attached sources, with no
-					// fallback to this entity.
+					// Junction rows take both keys from their attached sources; IdOperacion falls
+					// back to this entity.
 					if(child.IdOperacionSource != null)
 					{
 						child.IdOperacion = child.IdOperacionSource.IdOperacion;
+					}
+					else
+					{
+						child.IdOperacion = entity.IdOperacion;
 					}
 
 					if(child.IdTipoParametroSource != null)
@@ -1685,12 +1700,15 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				foreach(OperacionNodo child in entity.OperacionNodoCollection)
 				{
-					// Junction rows take both keys only from their attached sources, with no
-					// fallback to this entity. A row with no IdOperacionSource keeps whatever
-					// IdOperacion it already has.
+					// Junction rows take both keys from their attached sources. A row with no
+					// IdOperacionSource is given this entity's IdOperacion.
 					if(child.IdOperacionSource != null)
 					{
 						child.IdOperacion = child.IdOperacionSource.IdOperacion;
+					}
+					else
+					{
+						child.IdOperacion = entity.IdOperacion;
 					}
 
 					if(child.IdNodeSource != null)

@@ -538,7 +538,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 			
 			// perform the actual Bulk Copy opertion
-			bulkCopy.WriteToServer(tbl);
+			try
+			{
+				bulkCopy.WriteToServer(tbl);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// commit all the changes
 			foreach (Origen entity in entities)
@@ -547,6 +554,7 @@ namespace Obvobex.Altrix.Data.Bases
 				// the entities marked Added and they can be retried.
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdOrigenTorta = entity.IdOrigenTorta;
 					entity.AcceptChanges();
 				}
 			}

@@ -619,7 +619,14 @@ namespace Obvobex.Altrix.Data.Bases
 				}
 			}
 			
-			sqlBulkCopy.WriteToServer(dataTable);
+			try
+			{
+				sqlBulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				sqlBulkCopy.Close();
+			}
 			
 			// Reset State of Entities
  			foreach (Obvobex.Altrix.Model.PackMedicadoLineasPedidos entity in entities)
@@ -628,6 +635,8 @@ namespace Obvobex.Altrix.Data.Bases
  				// entities stay marked as Added and can be retried.
  				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdLineaPedido = entity.IdLineaPedido;
+					entity.OriginalIdReceta = entity.IdReceta;
 					entity.AcceptChanges();		
 				}
 			}

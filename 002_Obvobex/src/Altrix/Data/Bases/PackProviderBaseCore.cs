@@ -876,13 +876,21 @@ namespace Obvobex.Altrix.Data.Bases
 
 			// All rows are sent in one WriteToServer call; if it throws, no entity reaches
 			// AcceptChanges and every one stays Added.
-			bulkCopy.WriteToServer(dt);
+			try
+			{
+				bulkCopy.WriteToServer(dt);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 
 			foreach (Pack entity in entities)
 			{
 				// The same Added filter as above is applied again, so only the rows just copied
 				// are marked unchanged.
 				if (entity.EntityState != EntityState.Added) continue;
+				entity.OriginalIdPack = entity.IdPack;
 				entity.AcceptChanges();
 			}
 		}

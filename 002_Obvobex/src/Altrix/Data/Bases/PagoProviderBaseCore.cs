@@ -624,14 +624,24 @@ namespace Obvobex.Altrix.Data.Bases
 
 			// Every added row goes in one WriteToServer call; if it throws, the loop below is
 			// never reached and no entity is marked accepted.
-			bulkCopy.WriteToServer(table);
+			try
+			{
+				bulkCopy.WriteToServer(table);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// Entities are marked accepted only after a successful copy, which clears their Added
 			// state so a second BulkInsert of the same list does not copy them again.
 			foreach (Obvobex.Altrix.Model.Pago entity in entities)
 			{
 				if (entity.EntityState == EntityState.Added)
+				{
+					entity.OriginalIdSysPago = entity.IdSysPago;
 					entity.AcceptChanges();
+				}
 			}
 		}
 #endregion

@@ -488,14 +488,24 @@ namespace Obvobex.Altrix.Data.Bases
 				}
 			}
 			
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// AcceptChanges runs only after WriteToServer returns, so if the copy fails the
 			// entities stay Added and can be retried.
 			foreach (Obvobex.Altrix.Model.ParametroAplicacion entity in entities)
 			{
 				if (entity.EntityState == Obvobex.Altrix.Model.EntityState.Added)
+				{
+					entity.OriginalIdParametroAplicacion = entity.IdParametroAplicacion;
 					entity.AcceptChanges();
+				}
 			}
 		}
 	

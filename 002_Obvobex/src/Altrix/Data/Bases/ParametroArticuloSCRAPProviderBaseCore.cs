@@ -643,7 +643,14 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			// Nothing is written until this call, and entity states are changed only after it
 			// returns, so a failed copy leaves every entity still marked Added.
-			copy.WriteToServer( table );
+			try
+			{
+				copy.WriteToServer( table );
+			}
+			finally
+			{
+				copy.Close();
+			}
 			
 			#region Accept the changes
 			
@@ -653,7 +660,9 @@ namespace Obvobex.Altrix.Data.Bases
 				// Only the entities that were copied are accepted; the others keep their pending
 				// state.
 				if (entity.EntityState == EntityState.Added)
-				{					entity.AcceptChanges();
+				{
+					entity.OriginalIdParametroArticuloSCRAP = entity.IdParametroArticuloSCRAP;
+					entity.AcceptChanges();
 				}
 			}
 			#endregion

@@ -1116,7 +1116,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 			
 			// write the data in the "dataTable"
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 
 			// Entities are accepted only after WriteToServer returns. If it throws, all of them
 			// stay Added and can be retried.
@@ -1124,7 +1131,10 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				// accept changes made to object after successful insert.
 				if (entity.EntityState == EntityState.Added)
+				{
+					entity.OriginalIdParametroCC = entity.IdParametroCC;
 					entity.AcceptChanges();
+				}
 			}
 		}
 
@@ -1421,12 +1431,15 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				foreach(FormatoTextoParametro child in entity.FormatoTextoParametroCollection)
 				{
-					// Unlike the other collections, a link row without an attached source keeps
-					// whatever IdParametroCC and IdFormatoTexto it already holds, with no fallback
-					// to this entity's key.
+					// As in the other collections, a link row without an attached source is given
+					// this entity's IdParametroCC.
 					if(child.IdParametroCCSource != null)
 					{
 						child.IdParametroCC = child.IdParametroCCSource.IdParametroCC;
+					}
+					else
+					{
+						child.IdParametroCC = entity.IdParametroCC;
 					}
 
 					if(child.IdFormatoTextoSource != null)

@@ -844,13 +844,23 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			// WriteToServer sends every collected row in one operation; an empty table writes
 			// nothing.
-			bulkCopy.WriteToServer(dt);
+			try
+			{
+				bulkCopy.WriteToServer(dt);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// States are accepted only after the copy returns, so if WriteToServer throws the
 			// entities stay marked as Added.
 			foreach (ParametroLineaOF entity in entities)
 				if (entity.EntityState == EntityState.Added)
+				{
+					entity.OriginalIdParametroLineaOF = entity.IdParametroLineaOF;
 					entity.AcceptChanges();
+				}
 			
 			#endregion
 			

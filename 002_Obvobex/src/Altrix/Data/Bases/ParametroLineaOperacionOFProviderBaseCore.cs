@@ -800,12 +800,20 @@ namespace Obvobex.Altrix.Data.Bases
 				}
 			}
 			
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 
 			foreach (ParametroLineaOperacionOF entity in entities)
 			{
 				if ((entity.EntityState == EntityState.Added))
 				{
+					entity.OriginalIdParametroLineaOperacionOF = entity.IdParametroLineaOperacionOF;
 					entity.AcceptChanges();			
 				}
 			}

@@ -769,7 +769,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 			#endregion
 
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			//Accept all changes
 			foreach (Obvobex.Altrix.Model.ParametroMantenimiento entity in entities)
@@ -778,6 +785,7 @@ namespace Obvobex.Altrix.Data.Bases
 	            // leaves them in the Added state and they can be retried.
 	            if (entity.EntityState == EntityState.Added)
 	            {
+					entity.OriginalIdParametroMantenimiento = entity.IdParametroMantenimiento;
 					entity.AcceptChanges();
 				}
 			}	

@@ -2575,13 +2575,21 @@ namespace Obvobex.Altrix.Data.Bases
 			#endregion
 			
 			#region Perform BulkCopy
-			sqlCopy.WriteToServer(dataTable);
+			try
+			{
+				sqlCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				sqlCopy.Close();
+			}
 			// State is accepted only after the whole batch is written; if WriteToServer throws,
 			// every entity stays Added and can be retried.
 			foreach (ParteOTM entity in entities)
 			{
 				if (entity.EntityState == EntityState.Added)
 				{ 
+					entity.OriginalIdParteOT = entity.IdParteOT;
 					entity.AcceptChanges();
 				}
 			}

@@ -646,7 +646,14 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			// All collected rows go out in one call. If it throws, no entity below is accepted, so
 			// every entity keeps its Added state.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// Added entities are accepted only after the server write succeeds, which moves them
 			// out of the Added state for later saves.
@@ -654,6 +661,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if(entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdPlantillaPresupuesto = entity.IdPlantillaPresupuesto;
 					entity.AcceptChanges();
 				}
 			}

@@ -641,7 +641,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 
 			// write the DataTable rows to the DB.			
-			sbc.WriteToServer(dt);
+			try
+			{
+				sbc.WriteToServer(dt);
+			}
+			finally
+			{
+				sbc.Close();
+			}
 			
 			// accept all the changes to the collection.
 			foreach (Preferencias entity in entities)
@@ -650,6 +657,7 @@ namespace Obvobex.Altrix.Data.Bases
 				// the entities stay Added and can be written again.
 				if (entity.EntityState == Obvobex.Altrix.Model.EntityState.Added)
 				{									
+					entity.OriginalIdUsuario = entity.IdUsuario;
 					entity.AcceptChanges();	
 				}
 			}

@@ -569,7 +569,14 @@ namespace Obvobex.Altrix.Data.Bases
 				}
 			}
 			
-			s.WriteToServer(dataTable);
+			try
+			{
+				s.WriteToServer(dataTable);
+			}
+			finally
+			{
+				s.Close();
+			}
 
 			#endregion
 			
@@ -581,6 +588,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalMatricula = entity.Matricula;
 					entity.AcceptChanges();
 				}
 			}

@@ -532,7 +532,7 @@ namespace Obvobex.Altrix.Data.Bases
 			// Queued handlers run in insertion order through DynamicInvoke, which wraps any
 			// exception they throw in a TargetInvocationException.
 			foreach (var pair in deepHandles.Values)
-				pair.Key.DynamicInvoke(pair.Value);
+				pair.Key.DynamicInvoke((object[])pair.Value);
 			
 			deepHandles = null;
 		}
@@ -775,7 +775,14 @@ namespace Obvobex.Altrix.Data.Bases
 
 			// All rows go in a single WriteToServer call; with an empty list or no Added entities
 			// the table has no rows.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 
             //For each inserted item, accept changes so SqlProvider does not attempt to insert again.
             foreach (Obvobex.Altrix.Model.Presupuesto entity in entities)
@@ -784,6 +791,7 @@ namespace Obvobex.Altrix.Data.Bases
                 {
                     // Custom fields are not part of the bulk copy; only the fixed columns are
                     // written.
+                    entity.OriginalIdPresupuesto = entity.IdPresupuesto;
                     entity.AcceptChanges();                
                 }
             }
@@ -1016,7 +1024,7 @@ namespace Obvobex.Altrix.Data.Bases
 			// Children are saved after the parent exists, so inserted revisions can reference a
 			// stored budget.
 			foreach (var pair in deepHandles.Values)
-				pair.Key.DynamicInvoke(pair.Value);
+				pair.Key.DynamicInvoke((object[])pair.Value);
 			
 			// A deleted budget is removed only after its revisions have been saved or deleted, so
 			// child rows are gone before the parent row that they reference.

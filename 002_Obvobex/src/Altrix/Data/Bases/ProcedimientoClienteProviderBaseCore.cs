@@ -818,7 +818,14 @@ namespace Obvobex.Altrix.Data.Bases
 					dataTable.Rows.Add(dataRow);
 				}
 			}
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// Entities are accepted only after WriteToServer returns. If the copy throws, every
 			// entity keeps its Added state and can be sent again.
@@ -826,6 +833,8 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if(entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdCliente = entity.IdCliente;
+					entity.OriginalIdProcedimiento = entity.IdProcedimiento;
 					entity.AcceptChanges();
 				}
 			}

@@ -1055,7 +1055,14 @@ namespace Obvobex.Altrix.Data.Bases
 
 			// All rows are sent in one WriteToServer call; an empty list still sends an empty
 			// table.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 
 			// Entities are marked unchanged only after the copy succeeds, so on failure they stay
 			// Added and can be retried.
@@ -1065,6 +1072,7 @@ namespace Obvobex.Altrix.Data.Bases
 				{
 					continue;
 				}
+				entity.OriginalIdProgramacion = entity.IdProgramacion;
 				entity.AcceptChanges();
 			}
 		}
@@ -1297,6 +1305,10 @@ namespace Obvobex.Altrix.Data.Bases
 					{
 						child.IdProgramacion = child.IdProgramacionSource.IdProgramacion;
 					}
+					else
+					{
+						child.IdProgramacion = entity.IdProgramacion;
+					}
 					if(child.IdOTMSource != null)
 					{
 						child.IdOTM = child.IdOTMSource.IdOTM;
@@ -1321,6 +1333,10 @@ namespace Obvobex.Altrix.Data.Bases
 					if(child.IdProgramacionSource != null)
 					{
 						child.IdProgramacion = child.IdProgramacionSource.IdProgramacion;
+					}
+					else
+					{
+						child.IdProgramacion = entity.IdProgramacion;
 					}
 					if(child.IdComandoProgramadoSource != null)
 					{

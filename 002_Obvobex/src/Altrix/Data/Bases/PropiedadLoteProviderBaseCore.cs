@@ -668,7 +668,14 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			// All rows are sent in one call. If it fails, no entity reaches the AcceptChanges
 			// below, and every entity stays Added.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			foreach (PropiedadLote entity in entities)
 			{
 				if (entity.EntityState == EntityState.Added)
@@ -676,6 +683,7 @@ namespace Obvobex.Altrix.Data.Bases
 					// After bulk insert all the primary keys are lost, doing an AcceptChanges
 					// ensures that inserting an entity after a bulk insert will work. Otherwise
 					// the insert won't work because the entity still is marked as EntityState.Added.
+					entity.OriginalIdPropiedadLote = entity.IdPropiedadLote;
 					entity.AcceptChanges();
 				}
 			}

@@ -911,7 +911,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 			// All rows go in one WriteToServer call; if it throws, none of the entities are marked
 			// accepted.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			foreach(PropuestaMejora entity in entities)
 			{
@@ -919,6 +926,7 @@ namespace Obvobex.Altrix.Data.Bases
 				// state, so a second BulkInsert call does not copy them again.
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdPropuestaMejora = entity.IdPropuestaMejora;
 					entity.AcceptChanges();
 				}
 			}

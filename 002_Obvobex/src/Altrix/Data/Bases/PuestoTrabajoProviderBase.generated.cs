@@ -524,12 +524,20 @@ namespace Obvobex.Altrix.Data.Bases
 
 			// Entities are marked accepted only after WriteToServer returns, so a failed copy
 			// leaves them Added and able to be retried.
-			bc.WriteToServer(dataTable);
+			try
+			{
+				bc.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bc.Close();
+			}
 			
 			foreach (PuestoTrabajo entity in entities)
 			{
 				if (entity.EntityState == EntityState.Added) 
 				{
+					entity.OriginalIdPuestoTrabajo = entity.IdPuestoTrabajo;
 					entity.AcceptChanges();
 				}
 			}

@@ -482,7 +482,14 @@ namespace Obvobex.Altrix.Data.Bases
             #region AddTableRows
 			// Custom fields are not part of the bulk schema, so rows inserted this way get only
 			// the four fixed columns.
-			bulkCopy.WriteToServer(bulkData);
+			try
+			{
+				bulkCopy.WriteToServer(bulkData);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			#endregion
 			
 			#region Accepting Changes
@@ -494,6 +501,7 @@ namespace Obvobex.Altrix.Data.Bases
 				// the entities stay Added and can be retried.
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdPuntoTrabajo = entity.IdPuntoTrabajo;
 					entity.AcceptChanges();
 				}
 			}

@@ -623,13 +623,23 @@ namespace Obvobex.Altrix.Data.Bases
 				}
 			}	
 			
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// accept the changes
 			foreach (Obvobex.Altrix.Model.RPA entity in entities)
 			{
 				if (entity.EntityState == EntityState.Added)
+				{
+					entity.OriginalIdRPA = entity.IdRPA;
 					entity.AcceptChanges();
+				}
 			}
 		}
 

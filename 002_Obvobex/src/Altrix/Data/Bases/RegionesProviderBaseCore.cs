@@ -532,7 +532,14 @@ namespace Obvobex.Altrix.Data.Bases
 				}
 			}
 			
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// Commit all changes.
 			foreach(Obvobex.Altrix.Model.Regiones c in entities)
@@ -541,6 +548,7 @@ namespace Obvobex.Altrix.Data.Bases
 				// entities stay Added and can be sent again.
 				if (c.EntityState == EntityState.Added)
 				{
+					c.OriginalIdRegion = c.IdRegion;
 					c.AcceptChanges();
 				}
 			}

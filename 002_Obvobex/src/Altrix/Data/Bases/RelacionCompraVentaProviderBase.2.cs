@@ -680,7 +680,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 			
 			// Bulk insert
-            bulkCopy.WriteToServer(dt);
+            try
+            {
+                bulkCopy.WriteToServer(dt);
+            }
+            finally
+            {
+                bulkCopy.Close();
+            }
 			
 			// Changes are accepted only after WriteToServer returns, so if the copy throws every
 			// entity keeps its Added state and can be retried. Custom fields are not included in
@@ -690,6 +697,9 @@ namespace Obvobex.Altrix.Data.Bases
 				// Accept Changes
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdSysAlbaranCompra = entity.IdSysAlbaranCompra;
+					entity.OriginalIdSysAlbaranVenta = entity.IdSysAlbaranVenta;
+					entity.OriginalTipoRelacionCompraVenta = entity.TipoRelacionCompraVenta;
 					entity.AcceptChanges();
 				}
 			}

@@ -688,7 +688,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 			
 			//Copy the DataTable to SQL Server Table at once.
-			bulkCopy.WriteToServer(dt);
+			try
+			{
+				bulkCopy.WriteToServer(dt);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// AcceptChanges runs only after WriteToServer returns. If the copy fails, every entity
 			// keeps its Added state and can be saved again.
@@ -700,6 +707,7 @@ namespace Obvobex.Altrix.Data.Bases
 					// these entities are not written by this method.
 					continue;
 				}
+				entity.OriginalIdRelacion = entity.IdRelacion;
 				entity.AcceptChanges();
 			}
 		}

@@ -1423,14 +1423,24 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			// One WriteToServer call sends all rows. If it throws, no entity below has its state
 			// accepted.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// Entity states are accepted only after the copy returns, so a failed copy leaves them
 			// Added for a retry.
 			foreach (Representantes entity in entities)
 			{
 				if (entity.EntityState == Obvobex.Altrix.Model.EntityState.Added)
+				{
+					entity.OriginalIdRepresentante = entity.IdRepresentante;
 					entity.AcceptChanges();
+				}
 			}
 		}
 		

@@ -603,7 +603,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 			// The whole table is sent in one call; if it throws, no entity has had AcceptChanges
 			// called.
-			bulkCopy.WriteToServer(table);
+			try
+			{
+				bulkCopy.WriteToServer(table);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 
 			// After a successful copy the added entities are marked unchanged, so a later save
 			// does not insert them again.
@@ -611,6 +618,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdRol = entity.IdRol;
 					entity.AcceptChanges();
 				}
 			}
@@ -785,6 +793,10 @@ namespace Obvobex.Altrix.Data.Bases
 					if (child.IdRolSource != null)
 					{
 						child.IdRol = child.IdRolSource.IdRol;
+					}
+					else
+					{
+						child.IdRol = entity.IdRol;
 					}
 					if (child.IdUsuarioSource != null)
 					{

@@ -630,7 +630,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 			
 			// An empty table still makes a server call, but it writes nothing.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			#endregion
 					
@@ -643,6 +650,8 @@ namespace Obvobex.Altrix.Data.Bases
 				// entity keeps its Added state and the whole batch can be retried.
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdRol = entity.IdRol;
+					entity.OriginalIdUsuario = entity.IdUsuario;
 					entity.AcceptChanges();
 				}
 			}			

@@ -636,13 +636,21 @@ namespace Obvobex.Altrix.Data.Bases
 				}
 			}
 			
-			bcp.WriteToServer(schemaTable);
+			try
+			{
+				bcp.WriteToServer(schemaTable);
+			}
+			finally
+			{
+				bcp.Close();
+			}
 			// Entities are marked unchanged only after WriteToServer returns. If the copy fails,
 			// they stay Added and can be sent again.
 			foreach(SGAEtiquetas entity in entities)
 			{
 				if(entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalMatricula = entity.Matricula;
 					entity.AcceptChanges();
 				}
 			}

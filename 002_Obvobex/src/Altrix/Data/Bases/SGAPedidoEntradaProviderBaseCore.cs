@@ -1113,7 +1113,14 @@ namespace Obvobex.Altrix.Data.Bases
 				}
 			}
 			
-			bulkCopy.WriteToServer(dt);
+			try
+			{
+				bulkCopy.WriteToServer(dt);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// The entities are marked unchanged only after WriteToServer returns, so a failed copy
 			// leaves them in the Added state.
@@ -1121,6 +1128,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdPedidoEntrada = entity.IdPedidoEntrada;
 					entity.AcceptChanges();
 				}
 			}

@@ -1223,7 +1223,14 @@ namespace Obvobex.Altrix.Data.Bases
 
 			// With CheckConstraints, the server checks the table constraints during the copy. Any
 			// violation makes the call throw, and the loop below does not run.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// Fire Change Events 
 			foreach(SGAPedidoSalida entity in entities)
@@ -1232,6 +1239,7 @@ namespace Obvobex.Altrix.Data.Bases
 				// WriteToServer returns, so on failure every Added entity stays Added.
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdPedidoSalida = entity.IdPedidoSalida;
 					entity.AcceptChanges();
 				}
 			}

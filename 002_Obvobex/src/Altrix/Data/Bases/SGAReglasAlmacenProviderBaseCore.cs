@@ -627,14 +627,25 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 			// All rows go in one WriteToServer call; CheckConstraints makes the server enforce
 			// table constraints during the copy.
-			bc.WriteToServer(dt);
+			try
+			{
+				bc.WriteToServer(dt);
+			}
+			finally
+			{
+				bc.Close();
+			}
 			
 			// Entities are marked unchanged only after the write returns, so a failed copy leaves
 			// them in the Added state.
 			foreach ( SGAReglasAlmacen entity in entities)
 			{
 				if (entity.EntityState == EntityState.Added)
+				{
+					entity.OriginalIdRegla = entity.IdRegla;
+					entity.OriginalIdSysAlmacen = entity.IdSysAlmacen;
 					entity.AcceptChanges();
+				}
 			}
 		}
 		

@@ -487,13 +487,21 @@ namespace Obvobex.Altrix.Data.Bases
 
 			}
 
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			// States are accepted only after WriteToServer returns. If the copy throws, every
 			// entity stays Added and can be retried.
 			foreach (Script entity in entities)
 			{
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdScript = entity.IdScript;
 					entity.AcceptChanges();
 				}
 			}			

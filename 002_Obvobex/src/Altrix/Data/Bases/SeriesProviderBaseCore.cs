@@ -946,7 +946,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 			
 			// send the data to the server
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// set the entity state of the inserted rows
 			foreach (Obvobex.Altrix.Model.Series entity in entities)
@@ -955,6 +962,7 @@ namespace Obvobex.Altrix.Data.Bases
 				if (entity.EntityState != EntityState.Added)
 					continue;
 				
+				entity.OriginalIdSerie = entity.IdSerie;
 				entity.AcceptChanges();
 			}
 		}

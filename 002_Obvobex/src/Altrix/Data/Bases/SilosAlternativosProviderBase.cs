@@ -723,7 +723,14 @@ namespace Obvobex.Altrix.Data.Bases
 				}
 			}
 			
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// Entities are marked unchanged only after WriteToServer returns. If the copy throws,
 			// they stay in the Added state.
@@ -731,6 +738,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if(c.EntityState == Altrix.Model.EntityState.Added)
 				{
+					c.OriginalIdSysSiloAlternativo = c.IdSysSiloAlternativo;
 					c.AcceptChanges();
 				}
 			}

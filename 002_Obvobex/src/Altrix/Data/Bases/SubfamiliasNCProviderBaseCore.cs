@@ -548,7 +548,14 @@ namespace Obvobex.Altrix.Data.Bases
 				dataTable.Rows.Add(row);
 			}
 			
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// Changes are accepted only after WriteToServer has returned. If the copy throws,
 			// every entity keeps its Added state and can be sent again.
@@ -557,6 +564,7 @@ namespace Obvobex.Altrix.Data.Bases
 				if (entity.EntityState != EntityState.Added)
 					continue;
 				
+				entity.OriginalIdSubFamiliaNC = entity.IdSubFamiliaNC;
 				entity.AcceptChanges();
 			}
 		}

@@ -641,7 +641,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 
 			// The whole table is sent in one call, limited by the 360-second timeout set above.
-			bulkCopy.WriteToServer(table);
+			try
+			{
+				bulkCopy.WriteToServer(table);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 
             foreach (TablaGrupoPropiedades entity in entities)
             {
@@ -649,6 +656,8 @@ namespace Obvobex.Altrix.Data.Bases
                 // entity stays Added and the list can be sent again.
                 if (entity.EntityState == EntityState.Added)
                 {
+                    entity.OriginalIdGrupoPropiedades = entity.IdGrupoPropiedades;
+                    entity.OriginalIdTabla = entity.IdTabla;
                     entity.AcceptChanges();
                 }
             }

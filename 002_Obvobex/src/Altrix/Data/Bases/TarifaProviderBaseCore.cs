@@ -1535,7 +1535,14 @@ namespace Obvobex.Altrix.Data.Bases
 				dataTable.Rows.Add(row);
 			}
 			
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// AcceptChanges runs only after WriteToServer returns. If the copy throws, the added
 			// entities keep their Added state and can be inserted again.
@@ -1543,6 +1550,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (entity.EntityState != EntityState.Added) continue;
 				
+				entity.OriginalIdTarifa = entity.IdTarifa;
 				entity.AcceptChanges();
 			}
 		}
@@ -1970,12 +1978,15 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				foreach (TarifaArticulo child in entity.TarifaArticuloCollection)
 				{
-					// Link rows take their keys only from attached sources. Without a source, the
-					// existing IdTarifa and IdArticulo are left untouched instead of being
-					// overwritten with the root's key.
+					// Link rows take their keys from attached sources. Without a tariff source,
+					// IdTarifa is given the root's key.
 					if(child.IdTarifaSource != null)
 					{
 						child.IdTarifa = child.IdTarifaSource.IdTarifa;
+					}
+					else
+					{
+						child.IdTarifa = entity.IdTarifa;
 					}
 					
 					if(child.IdArticuloSource != null)

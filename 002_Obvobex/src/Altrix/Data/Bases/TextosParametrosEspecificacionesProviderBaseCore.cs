@@ -710,7 +710,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 			
 			// All added rows go in one write; if it throws, no entity is marked as saved.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 						
 			foreach (TextosParametrosEspecificaciones entity in entities)
 			{
@@ -718,6 +725,7 @@ namespace Obvobex.Altrix.Data.Bases
 				{
 					// Marked as unchanged only after the write succeeded, so a retry after a
 					// failure sends the same rows again.
+					entity.OriginalIdTextoParametroEspecificacion = entity.IdTextoParametroEspecificacion;
 					entity.AcceptChanges();
 				}
 			}

@@ -494,7 +494,14 @@ namespace Obvobex.Altrix.Data.Bases
 				}
 			}
 			
-			oSqlBulkCopy.WriteToServer(dtRows);
+			try
+			{
+				oSqlBulkCopy.WriteToServer(dtRows);
+			}
+			finally
+			{
+				oSqlBulkCopy.Close();
+			}
 			
 			// Entities are accepted only after WriteToServer returns. If the copy throws, they
 			// stay Added and can be retried.
@@ -502,6 +509,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if(entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdTipoActivo = entity.IdTipoActivo;
 					entity.AcceptChanges();
 				}
 			}

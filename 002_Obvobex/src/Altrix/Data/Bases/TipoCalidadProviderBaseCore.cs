@@ -540,7 +540,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 
 			// Bulk Insert all rows at once.
-			bulkCopy.WriteToServer(tableSchema);
+			try
+			{
+				bulkCopy.WriteToServer(tableSchema);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// Entities are accepted only after WriteToServer returns, so a failed copy leaves them
 			// all in the Added state and they can be sent again.
@@ -548,6 +555,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdTipoCalidad = entity.IdTipoCalidad;
 					entity.AcceptChanges();
 				}
 			}

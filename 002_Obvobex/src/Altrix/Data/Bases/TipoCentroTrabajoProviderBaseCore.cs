@@ -431,7 +431,14 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			// Custom fields are not part of the bulk copy; those columns receive their database
 			// defaults.
-			bulkCopy.WriteToServer(bulkData);
+			try
+			{
+				bulkCopy.WriteToServer(bulkData);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// Update the Collection with any changes
 			foreach (TipoCentroTrabajo entity in entities)
@@ -440,6 +447,7 @@ namespace Obvobex.Altrix.Data.Bases
 				// entities keep their Added state so they can be retried.
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdTipoCentroTabajo = entity.IdTipoCentroTabajo;
 					entity.AcceptChanges();
 				}
 			}

@@ -578,7 +578,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 
 			// write the data in the "dataTable"
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 
 			foreach (Obvobex.Altrix.Model.TipoCobro entity in entities)
 			{
@@ -586,6 +593,7 @@ namespace Obvobex.Altrix.Data.Bases
 				{
 					// Rows written by the copy become unchanged, so a later save does not insert
 					// them again.
+					entity.OriginalIdTipoCobro = entity.IdTipoCobro;
 					entity.AcceptChanges();
 				}
 			}

@@ -330,12 +330,20 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			// Changes are accepted only after WriteToServer returns; if the copy throws, the
 			// entities stay in the Added state.
-			bulkCopy.WriteToServer(categoriesTable);
+			try
+			{
+				bulkCopy.WriteToServer(categoriesTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			foreach(TipoComunicacion entity in entities)
 			{
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdTipoComunicacion = entity.IdTipoComunicacion;
 					entity.AcceptChanges();
 				}
 			}

@@ -701,7 +701,14 @@ namespace Obvobex.Altrix.Data.Bases
 				tbl.Rows.Add(row);
 			}
 
-			bulkCopy.WriteToServer(tbl);
+			try
+			{
+				bulkCopy.WriteToServer(tbl);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 
 			// Changes are accepted only after WriteToServer returns. If the copy throws, the
 			// entities stay in the Added state and can be retried.
@@ -709,6 +716,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (entity.EntityState != EntityState.Added) continue;
 
+				entity.OriginalIdTipoIVA = entity.IdTipoIVA;
 				entity.AcceptChanges();
 			}
 		}

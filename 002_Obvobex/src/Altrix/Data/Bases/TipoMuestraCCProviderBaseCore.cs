@@ -497,12 +497,20 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			// If WriteToServer throws, the loop below never runs and the added entities keep their
 			// Added state, so they can be sent again.
-			sbc.WriteToServer(dt);
+			try
+			{
+				sbc.WriteToServer(dt);
+			}
+			finally
+			{
+				sbc.Close();
+			}
 			
 			foreach (TipoMuestraCC entity in entities)
 			{
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdTipoMuestraCC = entity.IdTipoMuestraCC;
 					entity.AcceptChanges();
 				}
 			}

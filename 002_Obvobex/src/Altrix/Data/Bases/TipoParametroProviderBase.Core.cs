@@ -499,7 +499,14 @@ public class TipoParametroProviderBaseCore : EntityProviderBase<Obvobex.Altrix.M
 			
 			// If the copy throws, no entity's state is accepted, so the whole list stays marked
 			// Added.
-			sbc.WriteToServer(dataTable);
+			try
+			{
+				sbc.WriteToServer(dataTable);
+			}
+			finally
+			{
+				sbc.Close();
+			}
 
 			// States are accepted only after the copy succeeds. Doing this in the first loop would
 			// clear Added entities even if the copy failed.
@@ -507,6 +514,7 @@ public class TipoParametroProviderBaseCore : EntityProviderBase<Obvobex.Altrix.M
 			{
                 if (entity.EntityState == EntityState.Added)
                 {
+                    entity.OriginalIdTipoParametro = entity.IdTipoParametro;
                     entity.AcceptChanges();
                 }
 			}
@@ -654,11 +662,14 @@ public class TipoParametroProviderBaseCore : EntityProviderBase<Obvobex.Altrix.M
 			{
 				foreach (Obvobex.Altrix.Model.OperacionTipoParametro child in entity.OperacionTipoParametroCollection)
 				{
-				// This collection has no fallback to the parent's key: a child with no
-				// IdTipoParametroSource keeps whatever IdTipoParametro it already holds.
+				// A child with no IdTipoParametroSource is given the parent's IdTipoParametro.
 				if (child.IdTipoParametroSource != null)
 				{
 					child.IdTipoParametro = child.IdTipoParametroSource.IdTipoParametro ;
+				}
+				else
+				{
+					child.IdTipoParametro = entity.IdTipoParametro;
 				}
 
 

@@ -569,13 +569,21 @@ namespace Obvobex.Altrix.Data.Bases
             }
 
             // Write from the source to the destination.
-            bulkCopy.WriteToServer(dataTable);
+            try
+            {
+                bulkCopy.WriteToServer(dataTable);
+            }
+            finally
+            {
+                bulkCopy.Close();
+            }
             // Entities are marked as accepted only after WriteToServer returns. If the copy
             // throws, they stay Added.
             foreach (TipoProyecto c in entities)
             {
                 if (c.EntityState == EntityState.Added)
                 {
+                    c.OriginalIdTipoProyecto = c.IdTipoProyecto;
                     c.AcceptChanges();
                 }
             

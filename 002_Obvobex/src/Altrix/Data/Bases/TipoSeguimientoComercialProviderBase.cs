@@ -484,12 +484,20 @@ namespace Obvobex.Altrix.Data.Bases
 				}
 			}
 			
-			copyObject.WriteToServer(tmp);
+			try
+			{
+				copyObject.WriteToServer(tmp);
+			}
+			finally
+			{
+				copyObject.Close();
+			}
 
 			foreach (TipoSeguimientoComercial entity in entities)
 			{
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdTipoSeguimiento = entity.IdTipoSeguimiento;
 					entity.AcceptChanges();
 				}
 			}

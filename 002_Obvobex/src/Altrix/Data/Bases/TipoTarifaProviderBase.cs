@@ -557,12 +557,20 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			// Entities are marked accepted only after WriteToServer returns, so a failed copy
 			// leaves them still marked Added.
-			bulkCopy.WriteToServer(dt);
+			try
+			{
+				bulkCopy.WriteToServer(dt);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 
 			foreach (TipoTarifa entity in entities)
 			{
 				if (entity.EntityState == EntityState.Added) 
 				{
+					entity.OriginalIdTipoTarifa = entity.IdTipoTarifa;
 					entity.AcceptChanges();
 				}
 			}

@@ -1903,7 +1903,14 @@ namespace Obvobex.Altrix.Data.Bases
 
 			// The whole table is sent in one call. If it throws, the loop below never runs and
 			// every entity stays in the Added state.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			foreach (Transporte entity in entities)
 			{
@@ -1911,6 +1918,7 @@ namespace Obvobex.Altrix.Data.Bases
 				// were copied get marked as saved.
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdTransporte = entity.IdTransporte;
 					entity.AcceptChanges();
 				}
 			}

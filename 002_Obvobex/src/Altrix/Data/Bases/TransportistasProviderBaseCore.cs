@@ -1000,7 +1000,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 			
 			//send the datatable to the Sql Server
-			sbc.WriteToServer(dt);
+			try
+			{
+				sbc.WriteToServer(dt);
+			}
+			finally
+			{
+				sbc.Close();
+			}
 			// Entities are marked unchanged only after WriteToServer returns. If the copy fails
 			// they stay Added and can be sent again.
 			foreach (Transportistas entity in entities)
@@ -1008,6 +1015,7 @@ namespace Obvobex.Altrix.Data.Bases
 				// Only entities that were copied are accepted. Others keep their pending state.
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdTransportista = entity.IdTransportista;
 					entity.AcceptChanges();
 				}
 			}					

@@ -718,7 +718,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 
 			// finally write to server
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			#endregion
 			
 			#region Update the original entities by accepting the changes
@@ -727,6 +734,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdUT = entity.IdUT;
 					entity.AcceptChanges();
 				}
 			}

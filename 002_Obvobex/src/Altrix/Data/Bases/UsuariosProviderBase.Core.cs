@@ -1561,7 +1561,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 
 			// send the data to the server
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 
 			// update the state of the inserted entities
 			foreach (Obvobex.Altrix.Model.Usuarios entity in entities)
@@ -1571,6 +1578,7 @@ namespace Obvobex.Altrix.Data.Bases
 
 				// Only the entities that were copied are marked unchanged. If WriteToServer
 				// throws, none of them is.
+				entity.OriginalIdUsuario = entity.IdUsuario;
 				entity.AcceptChanges();
 			}
 		}
@@ -2432,10 +2440,12 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				foreach (Obvobex.Altrix.Model.RolUsuario child in entity.RolUsuarioCollection)
 				{
-					// Join rows fall back to no default. IdUsuario and IdRol are changed only when
-					// their source objects are attached.
+					// Join rows take IdUsuario from the user source, or else this user; IdRol is
+					// changed only when its source object is attached.
 					if (child.IdUsuarioSource != null)
 						child.IdUsuario = child.IdUsuarioSource.IdUsuario;
+					else
+						child.IdUsuario = entity.IdUsuario;
 
 					if (child.IdRolSource != null)
 						child.IdRol = child.IdRolSource.IdRol;
@@ -2453,10 +2463,12 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				foreach (Obvobex.Altrix.Model.EstadoNotificacion child in entity.EstadoNotificacionCollection)
 				{
-					// Like RolUsuario, both keys here come only from attached source objects, with
-					// no fallback to this user.
+					// Like RolUsuario, IdUsuario falls back to this user, and IdNotificacion comes
+					// only from an attached source object.
 					if (child.IdUsuarioSource != null)
 						child.IdUsuario = child.IdUsuarioSource.IdUsuario;
+					else
+						child.IdUsuario = entity.IdUsuario;
 
 					if (child.IdNotificacionSource != null)
 						child.IdNotificacion = child.IdNotificacionSource.IdNotificacion;

@@ -779,7 +779,14 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			// All collected rows go to the server in one call. If it throws, the loop below does
 			// not run and the entities stay in the Added state.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			foreach (Vencimiento entity in entities)
 			{
@@ -788,6 +795,7 @@ namespace Obvobex.Altrix.Data.Bases
 				
 				// Change tracking is reset only after the write succeeds, so a second call does
 				// not copy the same rows again.
+				entity.OriginalIdVencimiento = entity.IdVencimiento;
 				entity.AcceptChanges();
 			}
 		}

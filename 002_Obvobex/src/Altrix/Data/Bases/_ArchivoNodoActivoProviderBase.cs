@@ -590,7 +590,14 @@ namespace Obvobex.Altrix.Data.Bases
 			  	}
 			  }
 
-			  bulkCopy.WriteToServer(myDataTable);
+			  try
+			  {
+			  	bulkCopy.WriteToServer(myDataTable);
+			  }
+			  finally
+			  {
+			  	bulkCopy.Close();
+			  }
 
 			  //now that we are finished, iterate thru the entities and 
 			  //reset the object states to unchanged by accepting the modifications
@@ -601,6 +608,8 @@ namespace Obvobex.Altrix.Data.Bases
 			  	// stays Added so the batch can be retried.
 			  	if(entity.EntityState == EntityState.Added)
 			  	{
+					  entity.OriginalIdArchivo = entity.IdArchivo;
+					  entity.OriginalIdNode = entity.IdNode;
 					  entity.AcceptChanges();
 			  	}
 			  }

@@ -507,13 +507,23 @@ namespace Obvobex.Altrix.Data.Bases
 			    }
 		    }
 		    
-		    bulkCopy.WriteToServer(table);
+		    try
+		    {
+		    	bulkCopy.WriteToServer(table);
+		    }
+		    finally
+		    {
+		    	bulkCopy.Close();
+		    }
 		    
    		    // Copied entities are marked unchanged only after WriteToServer returns, so a failed
    		    // copy leaves them in the Added state.
    		    foreach (Obvobex.Altrix.Model.AxTypeCategory e in entities)
 			    if (e.EntityState == Obvobex.Altrix.Model.EntityState.Added)
+			    {
+   		        e.OriginalIdSysAxTypeCategory = e.IdSysAxTypeCategory;
    		        e.AcceptChanges();
+			    }
 		}
 		#endregion
 		

@@ -563,7 +563,14 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			// Write it to the server
 			
-			copy.WriteToServer( schemaTable );
+			try
+			{
+				copy.WriteToServer( schemaTable );
+			}
+			finally
+			{
+				copy.Close();
+			}
 			
 			// Accept the changes of the added entities
 			foreach( Obvobex.Altrix.Model.AyudaFormularios entity in entities ) {
@@ -571,6 +578,7 @@ namespace Obvobex.Altrix.Data.Bases
 				// every entity stays Added and can be sent again.
 				if (entity.EntityState == EntityState.Added) {
 
+					entity.OriginalIdAyuda = entity.IdAyuda;
 					entity.AcceptChanges();
 				}
 			}

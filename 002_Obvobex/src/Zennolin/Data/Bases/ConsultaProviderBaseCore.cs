@@ -718,7 +718,14 @@ namespace Obvobex.Altrix.Data.Bases
 				bulkData.Rows.Add(row);
 			}
 			
-			bulkCopy.WriteToServer(bulkData);
+			try
+			{
+				bulkCopy.WriteToServer(bulkData);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 
 			// Entities are marked unchanged only after WriteToServer returns. If the copy throws,
 			// they stay in the Added state.
@@ -726,6 +733,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if(entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdConsulta = entity.IdConsulta;
 					entity.AcceptChanges();
 				}
 			}

@@ -1149,7 +1149,14 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			// All rows go to the server in a single call. If it throws, no entity below is
 			// accepted, so the whole list stays in the Added state for a retry.
-			bulkCopy.WriteToServer(table);
+			try
+			{
+				bulkCopy.WriteToServer(table);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			foreach (FacturacionContratoCompra entity in entities)
 			{
@@ -1157,6 +1164,7 @@ namespace Obvobex.Altrix.Data.Bases
 				{
 					// Entities are accepted only after the write succeeded. The check is repeated
 					// because the list may hold entities that were not copied.
+					entity.OriginalIdFacturacionContrato = entity.IdFacturacionContrato;
 					entity.AcceptChanges();
 				}
 			}

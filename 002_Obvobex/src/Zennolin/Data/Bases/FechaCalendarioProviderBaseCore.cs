@@ -783,7 +783,14 @@ namespace Obvobex.Altrix.Data.Bases
 			
 			// WriteToServer runs before any entity is accepted, so if it throws, every entity
 			// keeps its Added state and the batch can be retried.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// Accepting changes afterwards clears the Added state; doing it in the first loop
 			// would mark rows as saved before the copy had succeeded.
@@ -791,6 +798,8 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (entity.EntityState == Obvobex.Altrix.Model.EntityState.Added)
 				{
+					entity.OriginalFecha = entity.Fecha;
+					entity.OriginalIdCalendario = entity.IdCalendario;
 					entity.AcceptChanges();
 				}
 			}

@@ -597,7 +597,14 @@ namespace Obvobex.Altrix.Data.Bases
 				}
 			}
 
-			bulkCopy.WriteToServer(table);
+			try
+			{
+				bulkCopy.WriteToServer(table);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 
 			// Entities are marked unchanged only after WriteToServer returns. If the copy throws,
 			// they keep their Added state and can be retried.
@@ -605,6 +612,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if( entity.EntityState == EntityState.Added )
 				{
+					entity.OriginalIdGPConfiguracion = entity.IdGPConfiguracion;
 					entity.AcceptChanges();
 				}
 			}

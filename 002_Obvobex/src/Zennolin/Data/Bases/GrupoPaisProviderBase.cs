@@ -595,14 +595,24 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 			
 			// write the data in the "dataTable"
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 
 			// The entities are marked unchanged only after WriteToServer returns. If the copy
 			// throws, they stay Added and can be retried.
 			foreach (GrupoPais entity in entities)
 			{
 				if (entity.EntityState == EntityState.Added)
+				{
+					entity.OriginalIdGrupoPais = entity.IdGrupoPais;
 					entity.AcceptChanges();
+				}
 			}	
 		}
 		#endregion	

@@ -1285,7 +1285,14 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 			
 			// send the data to the server
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// mark the inserted entities as unchanged
 			foreach (Obvobex.Altrix.Model.OF entity in entities)
@@ -1293,6 +1300,7 @@ namespace Obvobex.Altrix.Data.Bases
 				if (entity.EntityState != EntityState.Added)
 					continue;
 				
+				entity.OriginalIdOF = entity.IdOF;
 				entity.AcceptChanges();
 			}
 		}
@@ -1972,11 +1980,15 @@ namespace Obvobex.Altrix.Data.Bases
 				{
 					foreach(PackMedicadoOF child in entity.PackMedicadoOFCollection)
 					{
-						// Children of this collection receive this OF's id only through their
-						// source reference; without one, their current id is kept as it is.
+						// Children of this collection receive this OF's id through their source
+						// reference, or else directly from this OF.
 						if (child.IdOFSource != null)
 						{
 							child.IdOF = child.IdOFSource.IdOF;
+						}
+						else
+						{
+							child.IdOF = entity.IdOF;
 						}
 						
 						if (child.IdRecetaSource != null)

@@ -528,7 +528,14 @@ namespace Obvobex.Altrix.Data.Bases
 				}
 			}
 
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 
 			// Entities are marked unchanged only after WriteToServer returns. If the copy throws,
 			// they stay Added and can be retried.
@@ -536,6 +543,8 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdLineaParteOF = entity.IdLineaParteOF;
+					entity.OriginalIdSysPalet = entity.IdSysPalet;
 					entity.AcceptChanges();
 				}
 			}

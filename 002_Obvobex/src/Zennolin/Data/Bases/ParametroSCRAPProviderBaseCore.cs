@@ -592,7 +592,14 @@ namespace Obvobex.Altrix.Data.Bases
 					dtSchema.Rows.Add(row);
 				}
 				
-				bulkCopy.WriteToServer(dtSchema);
+				try
+				{
+					bulkCopy.WriteToServer(dtSchema);
+				}
+				finally
+				{
+					bulkCopy.Close();
+				}
 			}
 		
 			// AcceptChanges runs only after WriteToServer returns, so an exception during the copy
@@ -601,6 +608,7 @@ namespace Obvobex.Altrix.Data.Bases
 			foreach (ParametroSCRAP entity in entities)
 			{
 				if (entity.EntityState != EntityState.Added) continue;
+				entity.OriginalIdParametroSCRAP = entity.IdParametroSCRAP;
 				entity.AcceptChanges();
 			}
 		}

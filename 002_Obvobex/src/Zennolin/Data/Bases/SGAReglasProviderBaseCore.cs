@@ -823,7 +823,14 @@ namespace Obvobex.Altrix.Data.Bases
 				}
 			}
 
-			bulkCopy.WriteToServer(dt);
+			try
+			{
+				bulkCopy.WriteToServer(dt);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 
 			// State is accepted only after WriteToServer returns, so a failed copy leaves the
 			// entities still marked Added.
@@ -831,6 +838,7 @@ namespace Obvobex.Altrix.Data.Bases
 			{
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdRegla = entity.IdRegla;
 					entity.AcceptChanges();
 				}
 			}
@@ -1042,6 +1050,10 @@ namespace Obvobex.Altrix.Data.Bases
 					if (child.IdReglaSource != null)
 					{
 						child.IdRegla = child.IdReglaSource.IdRegla;
+					}
+					else
+					{
+						child.IdRegla = entity.IdRegla;
 					}
 					if (child.IdSysAlmacenSource != null)
 					{

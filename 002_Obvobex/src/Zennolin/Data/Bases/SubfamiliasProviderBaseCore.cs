@@ -726,13 +726,21 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 		
 			// Send it to the server for bulk execution
-			bulkInsert.WriteToServer(dataTable);
+			try
+			{
+				bulkInsert.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkInsert.Close();
+			}
 
 			// Accept Change
 			foreach (Subfamilias entity in entities)
 			{
 				if (entity.EntityState == EntityState.Added)
 				{
+					entity.OriginalIdSubFamilia = entity.IdSubFamilia;
 					entity.AcceptChanges();
 				}
 			}
