@@ -215,14 +215,7 @@ namespace Obvobex.Altrix.Common.Core.Services
 
 		public System.Collections.IList GetUnreaded(string idUsuario)
 		{
-			System.Collections.ArrayList unreaded = new System.Collections.ArrayList();
-			foreach (object item in Get(idUsuario)) {
-				Notificacion notificacion = item as Notificacion;
-				if (notificacion == null || !notificacion.FechaLectura.HasValue) {
-					unreaded.Add(item);
-				}
-			}
-			return unreaded;
+			return NotificacionService.Instance.GetWithStatus(idUsuario, DateTime.Now).FindAll(delegate(Notificacion notificacion) { return !notificacion.FechaLectura.HasValue; });
 		}
 
 		
