@@ -692,22 +692,22 @@ namespace Obvobex.Altrix.Data.Bases
 			#endregion
 
 			
+			// Call the different DeepSave handles.
+			foreach (KeyValuePair<Delegate, object> pair in deepHandles.Values)
+			{
+				// Child saves run after the parent has been inserted and before a deleted parent is removed.
+				pair.Key.DynamicInvoke(pair.Value as object[]);
+			}
+			deepHandles = null;
+			
 			// Save top level object in order to guarantee insert,
 			// the case where the entity does not exist in the db but 
 			// one or more child nodes do, causing integrity errors.
 			if (entity.IsDeleted == true)
 			{
-				// A deleted parent is removed here, before the child handles run below.
+				// A deleted parent is removed here, after the child handles have run above.
 				Save(transactionManager, entity);
 			}
-			
-			// Call the different DeepSave handles.
-			foreach (KeyValuePair<Delegate, object> pair in deepHandles.Values)
-			{
-				// Child saves run last, after the parent has been inserted or deleted.
-				pair.Key.DynamicInvoke(pair.Value as object[]);
-			}
-			deepHandles = null;
 			
 			// The result is true whenever the entity is not null; the outcome of each save is not
 			// reflected.
