@@ -577,8 +577,8 @@ namespace Obvobex.Altrix.Data.Bases
 			#region Save Medicados
 			
 			// A non-deleted entity is saved here, before its child collections, so the children
-			// reference an existing row. A deleted entity is saved later, after the child keys
-			// have been set.
+			// reference an existing row. A deleted entity is saved later, after the queued child
+			// deep saves have run.
 			if (!entity.IsDeleted) Save(transactionManager, entity);
 			#endregion 
 
@@ -666,12 +666,6 @@ namespace Obvobex.Altrix.Data.Bases
 				}
 			}
 			#endregion 
-			#region Save Medicados
-			
-			// The delete of the entity runs before the queued child deep saves are invoked.
-			if (entity.IsDeleted) Save(transactionManager, entity);
-			#endregion 
-		
 			#region Deep save by Delegates, processed
 		
 			// Process all collected delegates
@@ -682,6 +676,11 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 			deepHandles = null;
 			#endregion		
+			#region Save Medicados
+			
+			// The delete of the entity runs after the queued child deep saves are invoked.
+			if (entity.IsDeleted) Save(transactionManager, entity);
+			#endregion 
 			return true; 
 		}
 		#endregion

@@ -709,11 +709,6 @@ namespace Obvobex.Altrix.Data.Bases
 			if (entity == null)
 				return false;
 
-			// A deleted root is removed first. Its children are then handled below with the root's
-			// key.
-			if (entity.IsDeleted)
-				this.Save(transactionManager, entity); //base class call is good here
-
 			Dictionary<string, KeyValuePair<Delegate, object>> deepHandles = new Dictionary<string, KeyValuePair<Delegate, object>>();
 			
 			#region List<RestriccionArticuloEmpresa>
@@ -760,6 +755,10 @@ namespace Obvobex.Altrix.Data.Bases
 			} // for
 
 			deepHandles = null;
+			
+			// A deleted root is removed last, after its children have been handled with its key.
+			if (entity.IsDeleted)
+				this.Save(transactionManager, entity); //base class call is good here
 			
 			// Returns true whenever the entity is not null. Results from the individual saves are
 			// not reported.

@@ -725,13 +725,6 @@ TList<TipoPago> rows = new TList<TipoPago>();
 			}
 
 			bool retVal = false;
-			// A deleted parent is saved (deleted) before its children are processed. A live parent
-			// is saved at line 692, after its children have taken its key.
-			if (entity.IsDeleted) 
-			{
-				retVal = Save(transactionManager, entity) != null;
-			}
-
 			Dictionary<string, KeyValuePair<Delegate, object>> deepHandles = new Dictionary<string, KeyValuePair<Delegate, object>>();
 			#region PagoCollection
 			if (CanDeepSave(entity.PagoCollection, "List<Pago>|PagoCollection", deepSaveType, innerList))
@@ -781,6 +774,13 @@ TList<TipoPago> rows = new TList<TipoPago>();
 			}//end if
 			
 			deepHandles = null;
+			
+			// A deleted parent is saved (deleted) after its children are processed. A live parent
+			// is saved above, after its children have taken its key.
+			if (entity.IsDeleted) 
+			{
+				retVal = Save(transactionManager, entity) != null;
+			}
 			
 			return retVal;
 		}

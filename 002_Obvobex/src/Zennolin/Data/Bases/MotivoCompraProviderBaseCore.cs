@@ -697,18 +697,16 @@ namespace Obvobex.Altrix.Data.Bases
 			}
 			#endregion 
 			
-			// A deleted parent is saved only here, after its lines have been queued. Because the
-			// queued child saves run after this point, a deleted parent is removed before its
-			// lines are processed. Child rows that still reference it can make the delete fail if
-			// the database enforces that reference.
-			if (entity.IsDeleted) Save(transactionManager, entity);	
-			
 			// Recursive Save hierarchy for Entity::MotivoCompra,Obvobex.Altrix.Data.Bases.MotivoCompraProviderBase.LineasPedidosCompraCollection
 			foreach (KeyValuePair<Delegate, object> pair in deepHandles.Values)
 			{
 				pair.Key.DynamicInvoke(pair.Value as object[]);
 			} //foreach
 			deepHandles.Clear();			
+	
+			// A deleted parent is saved only here, after its lines have been processed, so no
+			// line still refers to it when it is removed.
+			if (entity.IsDeleted) Save(transactionManager, entity);	
 	
 			return true;
 		}
