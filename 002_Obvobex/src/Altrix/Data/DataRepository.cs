@@ -114,14 +114,14 @@ namespace Obvobex.Altrix.Data
 					// Do this again to make sure _provider is still null
 					if (_provider == null)
 					{
-						_provider = new SqlNetTiersProvider();
+						SqlNetTiersProvider provider = new SqlNetTiersProvider();
 						// No extra configuration is passed, so the provider relies only on the
 						// given name and connection string name.
-						_provider.Initialize(DefaultProviderName, DefaultProviderConnectionStringName, null);
+						provider.Initialize(DefaultProviderName, DefaultProviderConnectionStringName, null);
 								// Registers the new default in the Providers collection as well.
 								// The nested lock on SyncRoot inside LoadProvider is allowed
 								// because Monitor locks are reentrant on the same thread.
-								LoadProvider(_provider, true);
+								LoadProvider(provider, true);
 											}
 				}
 			}
