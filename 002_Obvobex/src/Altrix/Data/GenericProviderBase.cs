@@ -269,6 +269,12 @@ namespace Obvobex.Altrix.Data
 			if (hasReturningParameters && result == 0 )
 				throw new DBConcurrencyException("Concurrency exception");
 
+			if (result == 0)
+			{
+				OnDataRequested(new CommandEventArgs(cmd, "Update", entity));
+				return false;
+			}
+
 			// Original key values are refreshed only after a successful execution. The next update
 			// then finds the row by its new key. A failed call leaves them untouched.
 			foreach (LineaTabla item in entity.Table.LineaTablaCollection)
