@@ -527,6 +527,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public bool IsPropertyChanged(CamposColumn column)
 		{
+			if(_originalData == null) return true;
 			switch(column)
 			{
 				case CamposColumn.Campo:
@@ -544,6 +545,7 @@ namespace Obvobex.Altrix.Model
 		
 		public bool HasDataChanged()
 		{
+			if(_originalData == null) return true;
 			bool hasDataChanged = false;
             hasDataChanged = hasDataChanged || ( entityData.Campo != _originalData.Campo );
             hasDataChanged = hasDataChanged || ( entityData.IdSysRelObject != _originalData.IdSysRelObject );
