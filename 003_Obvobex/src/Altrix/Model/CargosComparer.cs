@@ -11,7 +11,7 @@ namespace Obvobex.Altrix.Model
 	public class CargosComparer : IComparer<Cargos>
 	{
 		/// <summary>
-		/// Left at the enum's default member when the parameterless constructor is used, so sorting
+		/// Set to the enum's first defined member when the parameterless constructor is used, so sorting
 		/// then goes by that column.
 		/// </summary>
 		CargosColumn whichComparison;
@@ -21,6 +21,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public CargosComparer()
 		{
+			whichComparison = (CargosColumn)System.Enum.GetValues(typeof(CargosColumn)).GetValue(0);
 		}
 		
 		/// <summary>
