@@ -10,7 +10,7 @@ namespace Obvobex.Altrix.Model
 		#region IComparer<CentroCosteDocumento> Members
 
 		/// <summary>
-		/// The default is the enum's zero value, so the parameterless constructor compares on that
+		/// The default is the enum's first defined value, so the parameterless constructor compares on that
 		/// column.
 		/// </summary>
 		CentroCosteDocumentoColumn whichComparison;
@@ -18,7 +18,10 @@ namespace Obvobex.Altrix.Model
 		/// <summary>
 		/// Default Constructor
 		/// </summary>
-		public CentroCosteDocumentoComparer(){}
+		public CentroCosteDocumentoComparer()
+		{
+			whichComparison = (CentroCosteDocumentoColumn)System.Enum.GetValues(typeof(CentroCosteDocumentoColumn)).GetValue(0);
+		}
 
 		/// <summary>
 		/// Constructor that indicates which column to compare
