@@ -2127,6 +2127,8 @@ namespace Obvobex.Altrix.Model
 		/// <returns>A boolean.</returns>
 		public bool IsPropertyChanged(CentrosProductivosColumn column)
 		{
+			if (this._originalData == null)
+				return true;
 			switch ( column )
 			{
 				case CentrosProductivosColumn.IdSysCentroProductivo:
@@ -2157,6 +2159,8 @@ namespace Obvobex.Altrix.Model
 		/// <returns>A boolean.</returns>
 		public bool HasDataChanged()
 		{
+			if (this._originalData == null)
+				return true;
 			
 			bool changed = false;
 			// Every column is checked and none is skipped early. The result is true if any single
