@@ -16,7 +16,9 @@ namespace Obvobex.Altrix.Model
 		/// Initializes an instance of the <see cref="ComandoProgramadoComparer"/> class.
 		/// </summary>
 		public ComandoProgramadoComparer()
-		{}
+		{
+			this.whichComparison = (ComandoProgramadoColumn)System.Enum.GetValues(typeof(ComandoProgramadoColumn)).GetValue(0);
+		}
 
 		/// <summary>
 		/// Initializes an instance of the <see cref="ComandoProgramadoComparer"/> class.
