@@ -1,4 +1,5 @@
 #region Using Directives
+using System;
 using System.Collections;
 using System.Collections.Generic;
 using Obvobex.Altrix.Model;
@@ -21,7 +22,10 @@ namespace Obvobex.Altrix.Model
 		/// <summary>
 		/// Initializes a new instance of the <see cref="ConsultaComparer"/> class.
 		/// </summary>
-		public ConsultaComparer(){}
+		public ConsultaComparer()
+		{
+			this.whichComparison = (ConsultaColumn)Enum.GetValues(typeof(ConsultaColumn)).GetValue(0);
+		}
 
         /// <summary>
         /// Initializes a new instance of the <see cref="ConsultaComparer"/> class.
@@ -29,7 +33,7 @@ namespace Obvobex.Altrix.Model
         /// <param name="column">The column to compare by.</param>
 		public ConsultaComparer(ConsultaColumn column)
 		{
-			// The default constructor leaves the column at the enum's default member.
+			// The default constructor uses the enum's first defined member.
 			this.whichComparison = column;
 		}
 
