@@ -818,11 +818,13 @@ namespace Obvobex.Altrix.Model
 		/// <returns><c>True</c> if changed; otherwise <c>false</c>.</returns>
 		public bool IsPropertyChanged(ContenedorColumn column)
 		{
+			if (_originalData == null)
+				return true;
 			switch (column)
 			{
 				case ContenedorColumn.IdSysContenedor:
-					// _originalData is only set by AcceptChanges, so calling this before any
-					// AcceptChanges has nothing to compare against.
+					// _originalData is only set by AcceptChanges, so before any AcceptChanges
+					// every column counts as changed.
 					return entityData.IdSysContenedor != _originalData.IdSysContenedor;
 				case ContenedorColumn.CodigoContainer:
 					return entityData.CodigoContainer != _originalData.CodigoContainer;
@@ -851,6 +853,8 @@ namespace Obvobex.Altrix.Model
 		/// <returns><c>True</c> if changed; otherwise <c>false</c>.</returns>
 		public bool HasDataChanged()
 		{
+			if (_originalData == null)
+				return true;
 			bool retVal = false;
 			// Each line keeps true once any earlier column differs; the result is true if at least
 			// one of the nine columns moved away from the accepted snapshot.
