@@ -20,6 +20,7 @@ namespace Obvobex.Altrix.Model
 		
 		public ContenedorComparer()
 		{
+			this.whichComparison = (ContenedorColumn)System.Enum.GetValues(typeof(ContenedorColumn)).GetValue(0);
 		}
 		
 		public ContenedorComparer(ContenedorColumn column)
