@@ -77,7 +77,7 @@ namespace Obvobex.Altrix.Model
 			{
 				Repository rep = AltrixContext.Current.Repository;
 				Tabla tbl = rep.Tables[type.Name];
-				return tbl.CustomFieldsCollection;
+				return tbl != null ? tbl.CustomFieldsCollection : null;
 			}
 			else
 				return null;
@@ -105,7 +105,7 @@ namespace Obvobex.Altrix.Model
 			if (HasCustomTypeDescriptor(objectType))
 			{
 				// Unlike GetTypeDescriptor, this builds a new descriptor on every call.
-				EntityTypeDescriptor etd= new EntityTypeDescriptor(objectType, null, typeDescriptorProviders[objectType].GetTypeDescriptor(objectType, null));
+				EntityTypeDescriptor etd= new EntityTypeDescriptor(objectType, null, typeDescriptorProviders[objectType].baseProvider.GetTypeDescriptor(objectType, null));
 				return etd;
 			}
 			else
