@@ -27,8 +27,8 @@ namespace Obvobex.Altrix.Model
 		private DelegacionesBase.DelegacionesEntityData entityData;
 		
 		/// <summary>
-		/// Null until AcceptChanges runs; IsPropertyChanged and HasDataChanged read it without a
-		/// null check.
+		/// Null until AcceptChanges runs; until then IsPropertyChanged and HasDataChanged report
+		/// a change.
 		/// </summary>
 		private DelegacionesBase.DelegacionesEntityData _originalData = null;
 		
@@ -948,6 +948,7 @@ namespace Obvobex.Altrix.Model
 		/// <seealso cref="AcceptChanges"/>		
 		public bool IsPropertyChanged(DelegacionesColumn column)
 		{
+			if (this._originalData == null) return true;
 			switch (column)
 			{
 				case DelegacionesColumn.IdSysDelegacion : return this.entityData.IdSysDelegacion != this._originalData.IdSysDelegacion;
@@ -965,6 +966,7 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool retValue = false;
+			if (this._originalData == null) return true;
 			
 			retValue = retValue || this.entityData.IdSysDelegacion != this._originalData.IdSysDelegacion;
 			retValue = retValue || this.entityData.IdDelegacion != this._originalData.IdDelegacion;
