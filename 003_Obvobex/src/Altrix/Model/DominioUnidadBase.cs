@@ -569,6 +569,7 @@ public abstract class DominioUnidadBase : EntityBase, IDominioUnidad, IEntityId<
 	public bool HasDataChanged()
 	{
 		bool EntityDataChanged = false;
+		if (_originalData == null) return true;
 		
 		// This uses short-circuit OR, so once one field differs the later comparisons are skipped.
 		EntityDataChanged = EntityDataChanged || !(this.entityData.IdDominioUnidad == _originalData.IdDominioUnidad);
