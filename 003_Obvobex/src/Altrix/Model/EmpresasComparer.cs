@@ -10,9 +10,12 @@ namespace Obvobex.Altrix.Model
 		private EmpresasColumn whichComparison;
 
 		/// <summary>
-		/// Without a column, the enum's default value picks the sort property.
+		/// Without a column, the enum's first member picks the sort property.
 		/// </summary>
-		public EmpresasComparer() { }
+		public EmpresasComparer()
+		{
+			whichComparison = (EmpresasColumn)System.Enum.GetValues(typeof(EmpresasColumn)).GetValue(0);
+		}
 
 		public EmpresasComparer(EmpresasColumn column)
 		{
