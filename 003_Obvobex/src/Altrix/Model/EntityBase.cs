@@ -119,7 +119,7 @@ namespace Obvobex.Altrix.Model
         /// </summary>
         public void CancelChanges()
         {
-            foreach(String key in Keys)
+            foreach(String key in new ArrayList(Keys))
                 this[key] = null;
             // Keys missing from the original keep a null value instead of being removed.
             if(originalData != null)
@@ -144,7 +144,7 @@ namespace Obvobex.Altrix.Model
         {
             // With no snapshot, any non-null value counts as changed.
             Object originalValue = originalData == null ? null : originalData[propertyName];
-            return !(originalValue == this[propertyName]);
+            return !Object.Equals(originalValue, this[propertyName]);
         }
 
         /// <summary>
