@@ -693,6 +693,8 @@ namespace Obvobex.Altrix.Model
 		/// </remarks>
 		public bool IsPropertyChanged(EnvaseColumn column)
 		{
+			if (_originalData == null)
+				return true;
 			switch (column)
 			{
 				case EnvaseColumn.IdEnvase:
@@ -747,6 +749,8 @@ namespace Obvobex.Altrix.Model
 		/// <returns></returns>
 		public bool HasDataChanged()
 		{
+			if (_originalData == null)
+				return true;
 			bool retVal = false;
 
 			retVal = retVal || entityData.IdEnvase != _originalData.IdEnvase;
