@@ -633,7 +633,9 @@ namespace Obvobex.Altrix.Model
 		public bool IsPropertyChanged(EstadoAnaliticaColumn column)
 		{
 			// Every case reads _originalData, which is only set by AcceptChanges; before that,
-			// these comparisons have no original to read.
+			// every column counts as changed.
+			if (_originalData == null)
+				return true;
 			switch (column)
 			{
 				 	 	 				case EstadoAnaliticaColumn.IdEstadoAnalitica:
@@ -655,6 +657,8 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public bool HasDataChanged()
 		{
+			if (_originalData == null)
+				return true;
 			bool hasDataChanged = false;
 			 		
 		    // The comparisons short-circuit, so once one field differs the rest are not checked.
