@@ -910,6 +910,8 @@ namespace Obvobex.Altrix.Model
 		/// <param name="column">The column to validate.</param>
 		public bool IsPropertyChanged(FacturacionEntreCentrosColumn column)
 		{
+			if (this._originalData == null)
+				return true;
 			switch(column)
 			{
 				case FacturacionEntreCentrosColumn.IdLineaFacturaEntreCentros:
@@ -950,6 +952,8 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public bool HasDataChanged()
 		{
+			if (this._originalData == null)
+				return true;
 			bool _tmp = false;
 			_tmp |= (this.entityData.IdLineaFacturaEntreCentros != this._originalData.IdLineaFacturaEntreCentros);
 			_tmp |= (this.entityData.IdProyecto != this._originalData.IdProyecto);
