@@ -24,6 +24,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public FamiliaDepartamentoComparer()		
 		{
+			this.whichComparison = (FamiliaDepartamentoColumn)Enum.GetValues(typeof(FamiliaDepartamentoColumn)).GetValue(0);
 		}
 		
 		/// <summary>
@@ -34,7 +35,7 @@ namespace Obvobex.Altrix.Model
 		/// </param>
 		public FamiliaDepartamentoComparer(FamiliaDepartamentoColumn column)
         {
-			// The parameterless constructor leaves whichComparison at the enum's default member,
+			// The parameterless constructor sets whichComparison to the enum's first member,
 			// which is the column sorted on when none is given.
 			this.whichComparison = column;
 		}
