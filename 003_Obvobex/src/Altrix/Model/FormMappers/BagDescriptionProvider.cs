@@ -44,10 +44,10 @@ namespace Obvobex.Altrix.Model.FormMappers
 
         public override PropertyDescriptorCollection GetProperties()
         {
-            // Returns null when the instance is not an IBag, including type-level queries with no
-            // instance.
+            // Falls back to the base descriptor's properties when the instance is not an IBag,
+            // including type-level queries with no instance.
             if (bag != null) return bag.GetProperties();
-            else return null;
+            else return base.GetProperties();
         }
     }
 }
