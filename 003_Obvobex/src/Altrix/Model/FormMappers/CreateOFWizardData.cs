@@ -91,10 +91,10 @@ namespace Obvobex.Altrix.Model.FormMappers
                             duracion = (duracion.GetValueOrDefault(0) + (operacionFormula.TiempoTotalEstimadoHora));
                     }
 
-                // The hours are summed per formula batch and then scaled by UnidadesPorFormula.
+                // Formula operation hours are per formula batch and are scaled by UnidadesPorFormula.
                 // For example, 3 hours of operations with Unidades 500 and UnidadesFormula 100
-                // gives 15 hours.
-                return duracion.GetValueOrDefault(0)*UnidadesPorFormula;
+                // gives 15 hours. Wizard operation hours already cover the whole order.
+                return Operaciones.Count > 0 ? duracion.GetValueOrDefault(0) : duracion.GetValueOrDefault(0)*UnidadesPorFormula;
             }
 		}
 
@@ -994,6 +994,7 @@ namespace Obvobex.Altrix.Model.FormMappers
 			{
 				tiempoTotalEstimado = unidades * operacion.TiempoOperacion;
 				tiempoTotalEstimadoHora = unidades * operacion.TiempoOperacionHora;
+				operacion.TiempoTotalEstimado = null;
 			}
 
             public decimal FactorConversionUnidades
