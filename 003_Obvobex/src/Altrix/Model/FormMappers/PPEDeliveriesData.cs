@@ -16,13 +16,14 @@ namespace Obvobex.Altrix.Model.FormMappers
             {
                 if (mainEPI == value) return;
                 mainEPI = value;
-                // The event fires before Entregas is updated. Handlers still see the previous
-                // equipment's lines.
-                OnPropertyChanged("MainEPI");
                 // Entregas becomes the equipment's own collection, not a copy, so edits go
                 // straight to it.
                 if (mainEPI != null) Entregas = mainEPI.LineaEPICollection;
                 else Entregas = null;
+                // The events fire after Entregas is updated, so handlers see the new
+                // equipment's lines.
+                OnPropertyChanged("MainEPI");
+                OnPropertyChanged("Entregas");
             }
         }
 
