@@ -702,6 +702,8 @@ namespace Obvobex.Altrix.Model
 		/// <returns></returns>
 		public bool IsPropertyChanged(FormatoTextoColumn column)
 		{
+			if (this._originalData == null)
+				return true;
 			switch (column)
 			{
 				case FormatoTextoColumn.IdFormatoTexto:
@@ -722,6 +724,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool _Changed = false;
+			if (this._originalData == null)
+				return true;
 			
 			_Changed = (_Changed || !(this.entityData.IdFormatoTexto == this._originalData.IdFormatoTexto));
 			_Changed = (_Changed || this.entityData.Nombre != this._originalData.Nombre);
