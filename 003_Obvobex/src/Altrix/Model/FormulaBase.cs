@@ -1578,6 +1578,8 @@ namespace Obvobex.Altrix.Model
 			// Each case compares the current value with the value held at the last AcceptChanges.
 			// Setting a column back to its accepted value therefore reads as unchanged, even
 			// though EntityState stays Changed.
+			if (_originalData == null)
+				return true;
 			switch (column)
 			{
 				case FormulaColumn.IdSysFormula:
@@ -1636,7 +1638,7 @@ namespace Obvobex.Altrix.Model
 		{
 			// The OR chain stops at the first column that differs. For example, if IdFormula
 			// differs, the comparisons after it are not evaluated.
-			bool result = false;
+			bool result = (_originalData == null);
 			result = result || (entityData.IdSysFormula != _originalData.IdSysFormula);
 			result = result || (entityData.IdFormula != _originalData.IdFormula);
 			result = result || (entityData.IdArticulo != _originalData.IdArticulo);
