@@ -160,12 +160,12 @@ namespace Obvobex.Altrix.Model
                 else
                     return this.stockMinimo;
             }
-            // The no-change check compares only the local field, not the master's value. If the
-            // master was changed elsewhere, assigning the same value as the local copy returns
-            // early and does not update the master.
+            // When a master item is attached, the no-change check compares against the master's
+            // value rather than the local field.
             set
             {
-                if (this.stockMinimo == value)
+                if ((IdSysArticuloSource != null && IdSysArticuloSource.StockMinimo == value) ||
+                    (IdSysArticuloSource == null && this.stockMinimo == value))
                     return;
 
                 this.stockMinimo = value;
@@ -206,7 +206,8 @@ namespace Obvobex.Altrix.Model
             get { return IdSysArticuloSource != null ? IdSysArticuloSource.ControlStock : this.controlStock; }
             set 
             {
-                if (this.controlStock == value)
+                if ((IdSysArticuloSource != null && IdSysArticuloSource.ControlStock == value) ||
+                    (IdSysArticuloSource == null && this.controlStock == value))
                     return;
 
                 this.controlStock = value;
