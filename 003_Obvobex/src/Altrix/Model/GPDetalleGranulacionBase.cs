@@ -757,6 +757,8 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public bool IsPropertyChanged(GPDetalleGranulacionColumn column)
 		{
+			if (this._originalData == null)
+				return true;
 			switch(column)
 			{
 				case GPDetalleGranulacionColumn.IdDetalleGranulacion:
@@ -789,6 +791,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool result = false;
+			if (this._originalData == null)
+				return true;
 			result = result || !(this.entityData.IdDetalleGranulacion == this._originalData.IdDetalleGranulacion);			
 			result = result || !(this.entityData.IdGranulacion == this._originalData.IdGranulacion);			
 			result = result || !(this.entityData.IdSysArticulo == this._originalData.IdSysArticulo);			
