@@ -1095,6 +1095,8 @@ namespace Obvobex.Altrix.Model
 		///<returns><c>true</c> if the value has changed; otherwise, <c>false</c>.</returns>
 		public bool IsPropertyChanged(GPLineaOrdenCargaColumn column)
 		{
+			if (_originalData == null)
+				return true;
 			switch(column) 
 			{
 				case GPLineaOrdenCargaColumn.IdLineaOrdenCarga:
@@ -1137,6 +1139,8 @@ namespace Obvobex.Altrix.Model
 		/// <returns><c>true</c> if the data has changed; otherwise, <c>false</c>.</returns>
         public bool HasDataChanged()
         {
+			if (_originalData == null)
+				return true;
 			bool tmpResult = false;
 			tmpResult = tmpResult || !(entityData.IdLineaOrdenCarga == _originalData.IdLineaOrdenCarga);
 			tmpResult = tmpResult || !(entityData.IdOrdenCarga == _originalData.IdOrdenCarga);
