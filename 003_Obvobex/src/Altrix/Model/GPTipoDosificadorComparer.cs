@@ -16,6 +16,7 @@ namespace Obvobex.Altrix.Model
         #region Constructors
         public GPTipoDosificadorComparer()
         {
+            whichComparison = (GPTipoDosificadorColumn)System.Enum.GetValues(typeof(GPTipoDosificadorColumn)).GetValue(0);
         }
 
         public GPTipoDosificadorComparer(GPTipoDosificadorColumn column)
