@@ -20,7 +20,10 @@ namespace Obvobex.Altrix.Model
 /// <summary>
 /// Creates a new <see cref="GPTipoIncompatibilidadComparer"/> instance.
 /// </summary>
-public GPTipoIncompatibilidadComparer(){}
+public GPTipoIncompatibilidadComparer()
+{
+	this.whichComparison = (GPTipoIncompatibilidadColumn)Enum.GetValues(typeof(GPTipoIncompatibilidadColumn)).GetValue(0);
+}
 /// <summary>
 /// Creates a new <see cref="GPTipoIncompatibilidadComparer"/> instance.
 /// </summary>
