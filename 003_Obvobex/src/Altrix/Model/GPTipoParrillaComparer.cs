@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 
 namespace Obvobex.Altrix.Model
@@ -10,7 +11,7 @@ namespace Obvobex.Altrix.Model
 	public class GPTipoParrillaComparer : IComparer<GPTipoParrilla>
 	{
 		/// <summary>
-		/// Defaults to the enum's zero value when the parameterless constructor is used, so the
+		/// Defaults to the enum's first defined member when the parameterless constructor is used, so the
 		/// comparer always sorts by some column.
 		/// </summary>
 		private GPTipoParrillaColumn whichComparison;
@@ -20,6 +21,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public GPTipoParrillaComparer()
 		{
+			this.whichComparison = (GPTipoParrillaColumn)Enum.GetValues(typeof(GPTipoParrillaColumn)).GetValue(0);
 		}
 		
 		/// <summary>
