@@ -537,9 +537,9 @@ namespace Obvobex.Altrix.Model
 
 		public override int GetHashCode()
 		{
-			// Tratamiento may be null, in which case this throws; the hash also changes whenever a
+			// A null Tratamiento contributes zero; the hash also changes whenever a
 			// field is edited, so do not mutate entities held in hash sets.
-			return this.IdTratamiento.GetHashCode()^this.Tratamiento.GetHashCode()^this.Desactivado.GetHashCode()^this.ClaseTratamientoDosificador.GetHashCode();
+			return this.IdTratamiento.GetHashCode()^(this.Tratamiento == null ? 0 : this.Tratamiento.GetHashCode())^this.Desactivado.GetHashCode()^this.ClaseTratamientoDosificador.GetHashCode();
 		}
 		
 		/// <summary>
