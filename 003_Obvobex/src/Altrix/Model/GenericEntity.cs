@@ -224,9 +224,10 @@ namespace Obvobex.Altrix.Model
 		#region Clone
 		public object Clone()
 		{
-			// The runtime type must have a parameterless constructor. Only the custom field values
-			// and the state are copied.
+			// The runtime type must have a parameterless constructor. Only the table name, the
+			// custom field values and the state are copied.
 			GenericEntity entity= (GenericEntity)Activator.CreateInstance(this.GetType());
+			entity.tableName = this.tableName;
 			// Events are suppressed while the fields are copied.
 			entity.SuppressEntityEvents = true;
 			CopyFields(CustomFields, entity.CustomFields);
