@@ -1365,6 +1365,9 @@ namespace Obvobex.Altrix.Model
 		/// <returns>True if the value is different.</returns>
 		public bool IsPropertyChanged( HistoricoLineaFormulaColumn column )
 		{
+			// Without an accepted snapshot, nothing matches the database yet.
+			if (_originalData == null)
+				return true;
 			switch(column)
 			{	
 				case HistoricoLineaFormulaColumn.IdHistoricoLineaFormula:
@@ -1430,6 +1433,9 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool result = false;
+			// Without an accepted snapshot, nothing matches the database yet.
+			if (_originalData == null)
+				return true;
 			// Comparisons short-circuit once one column differs.
 			result = result || entityData.IdHistoricoLineaFormula != _originalData.IdHistoricoLineaFormula;
 			result = result || entityData.IdLineaFormula != _originalData.IdLineaFormula;
