@@ -20,6 +20,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public LineaContenedorComparer()
 		{
+			this.whichComparison = (LineaContenedorColumn)System.Enum.GetValues(typeof(LineaContenedorColumn)).GetValue(0);
 		}
 
 		/// <summary>
