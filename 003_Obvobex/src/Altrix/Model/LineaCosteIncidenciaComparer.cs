@@ -1,3 +1,4 @@
+using System;
 using System.Collections;
 using System.Collections.Generic;
 
@@ -21,6 +22,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public LineaCosteIncidenciaComparer()
 		{
+			this.whichComparison = (LineaCosteIncidenciaColumn)Enum.GetValues(typeof(LineaCosteIncidenciaColumn)).GetValue(0);
 		}
 
 		/// <summary>
