@@ -9,7 +9,7 @@ namespace Obvobex.Altrix.Model
 	public class LineaDesarrolloEmpleadoComparer : IComparer<LineaDesarrolloEmpleado>
 	{	
 		/// <summary>
-		/// With the default constructor this holds the enum's zero value, so sorting uses that
+		/// With the default constructor this holds the enum's first defined value, so sorting uses that
 		/// column.
 		/// </summary>
 		LineaDesarrolloEmpleadoColumn whichComparison;
@@ -19,6 +19,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public LineaDesarrolloEmpleadoComparer()
 		{
+			this.whichComparison = (LineaDesarrolloEmpleadoColumn)Enum.GetValues(typeof(LineaDesarrolloEmpleadoColumn)).GetValue(0);
 		}
 		
 		/// <summary>
