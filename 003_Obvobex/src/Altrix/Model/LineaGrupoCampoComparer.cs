@@ -11,7 +11,9 @@ namespace Obvobex.Altrix.Model
 		/// Initializes a new instance of the <see cref="LineaGrupoCampoComparer"/> class.
 		/// </summary>
 		public LineaGrupoCampoComparer()
-		{}
+		{
+			whichComparison = (LineaGrupoCampoColumn)System.Enum.GetValues(typeof(LineaGrupoCampoColumn)).GetValue(0);
+		}
 		
 		/// <summary>
 		/// Initializes a new instance of the <see cref="LineaGrupoCampoComparer"/> class.
@@ -21,7 +23,7 @@ namespace Obvobex.Altrix.Model
 			LineaGrupoCampoColumn column
 		)
 		{
-			// Without this constructor the comparison column is the enum's default member.
+			// Without this constructor the comparison column is the enum's first defined member.
 			whichComparison = column;
 		}
 		#endregion Constructors
