@@ -25,6 +25,7 @@ namespace Obvobex.Altrix.Model
 
         public LineaGrupoPaisComparer()
         {
+            this.whichComparison = (LineaGrupoPaisColumn)System.Enum.GetValues(typeof(LineaGrupoPaisColumn)).GetValue(0);
         }
 
         public LineaGrupoPaisComparer(LineaGrupoPaisColumn column)
