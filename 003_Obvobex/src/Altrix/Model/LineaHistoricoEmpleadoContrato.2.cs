@@ -43,11 +43,12 @@ namespace Obvobex.Altrix.Model
     
 		LineaHistoricoEmpleadoContratoColumn whichComparison;
 		/// <summary>
-		/// Without a column, comparison uses the enum's default value, the column whose value is
-		/// zero.
+		/// Without a column, comparison uses the enum's first column, the one with the lowest
+		/// value.
 		/// </summary>
 		public LineaHistoricoEmpleadoContratoComparer() 
 		{
+			this.whichComparison = (LineaHistoricoEmpleadoContratoColumn)Enum.GetValues(typeof(LineaHistoricoEmpleadoContratoColumn)).GetValue(0);
 		}
 		public LineaHistoricoEmpleadoContratoComparer(LineaHistoricoEmpleadoContratoColumn column)
 		{
