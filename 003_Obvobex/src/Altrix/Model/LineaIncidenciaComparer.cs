@@ -15,6 +15,7 @@ namespace Obvobex.Altrix.Model {
         /// Initializes a new instance of the <see cref="LineaIncidenciaComparer"/> class.
         /// </summary>
         public LineaIncidenciaComparer() {
+            this.whichComparison = (LineaIncidenciaColumn)System.Enum.GetValues(typeof(LineaIncidenciaColumn)).GetValue(0);
         }
 
         /// <summary>
