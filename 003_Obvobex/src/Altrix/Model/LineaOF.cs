@@ -159,8 +159,8 @@ namespace Obvobex.Altrix.Model
 		#endregion
 		
 		#region IItemLineDocument
-		public decimal Precio { get { return Precio; } set { } }
-		public string IdUnidadPrecio { get { return IdUnidadPrecio; } set { } }
+		public decimal Precio { get { return decimal.Zero; } set { } }
+		public string IdUnidadPrecio { get { return IdUnidadBase; } set { } }
 		#endregion
 	}
 }
