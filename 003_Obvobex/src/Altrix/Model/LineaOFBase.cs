@@ -1910,7 +1910,7 @@ namespace Obvobex.Altrix.Model
 			return this.IdLineaOF.GetHashCode()^
 			this.IdOF.GetHashCode()^
 			this.TipoArticuloFormula.GetHashCode()^
-			this.IdArticulo.GetHashCode()^
+			(this.IdArticulo==null ? String.Empty : this.IdArticulo.ToString()).GetHashCode()^
 			(this.IdLote==null ? String.Empty : this.IdLote.ToString()).GetHashCode()^
 			(this.IdUnidadBase==null ? String.Empty : this.IdUnidadBase.ToString()).GetHashCode()^
 			(this.ObservacionesLinea==null ? String.Empty : this.ObservacionesLinea.ToString()).GetHashCode()^
