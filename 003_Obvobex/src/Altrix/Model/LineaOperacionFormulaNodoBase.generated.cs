@@ -441,6 +441,8 @@ namespace Obvobex.Altrix.Model
 
 		public bool IsPropertyChanged(LineaOperacionFormulaNodoColumn column)
 		{
+			if (_originalData == null)
+				return true;
 			switch (column)
 			{
 				case LineaOperacionFormulaNodoColumn.IdLineaOperacionFormula:
@@ -454,6 +456,8 @@ namespace Obvobex.Altrix.Model
 
 		public bool HasDataChanged()
 		{
+			if (_originalData == null)
+				return true;
 			bool result = false;
 			result = result || entityData.IdLineaOperacionFormula != _originalData.IdLineaOperacionFormula;
 			result = result || entityData.IdNode != _originalData.IdNode;
