@@ -6,8 +6,8 @@ namespace Obvobex.Altrix.Model
 	public class LineaParteOFComparer : System.Collections.Generic.IComparer<LineaParteOF>
 	{
 		/// <summary>
-		/// With the default constructor this keeps the enum's default member, so sorting uses that
-		/// column until WhichComparison is set.
+		/// With the default constructor this starts at the enum's lowest defined member, so sorting
+		/// uses that column until WhichComparison is set.
 		/// </summary>
 		private LineaParteOFColumn whichComparison;
 
@@ -16,6 +16,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public LineaParteOFComparer()
 		{
+			this.whichComparison = (LineaParteOFColumn)System.Enum.GetValues(typeof(LineaParteOFColumn)).GetValue(0);
 		}
 		
 		/// <summary>
