@@ -15,6 +15,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public LineaRelacionComparer()
 		{
+			whichComparison = (LineaRelacionColumn)System.Enum.GetValues(typeof(LineaRelacionColumn)).GetValue(0);
 		}
 		
 		/// <summary>
