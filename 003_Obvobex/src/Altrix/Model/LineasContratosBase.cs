@@ -2739,6 +2739,9 @@ namespace Obvobex.Altrix.Model
 		/// <returns>true if the column property has changed; otherwise false.</returns>
 		public bool IsPropertyChanged(LineasContratosColumn column)
 		{
+			// Without a snapshot from AcceptChanges, every column counts as changed.
+			if (_originalData == null)
+				return true;
 			switch (column)
 			{
 				case LineasContratosColumn.EjercicioContrato:
@@ -2846,6 +2849,9 @@ namespace Obvobex.Altrix.Model
 		/// <returns>True if entity has changed, else false.</returns>
 		public bool HasDataChanged()
 		{
+			// Without a snapshot from AcceptChanges, the entity counts as changed.
+			if (_originalData == null)
+				return true;
 			bool hasChanged = false;
 			// |= evaluates every column without stopping early. The result is true if any column
 			// differs from the accepted snapshot.
