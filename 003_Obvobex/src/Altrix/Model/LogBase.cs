@@ -766,6 +766,7 @@ namespace Obvobex.Altrix.Model
 		{
 			// Compares current data with the last AcceptChanges snapshot. Columns not listed
 			// report false.
+			if (_originalData == null) return true;
 			switch(column)
 			{
 				case Obvobex.Altrix.Model.LogColumn.Id:
@@ -797,6 +798,7 @@ namespace Obvobex.Altrix.Model
 		/// <returns>true if the specified values have changed; otherwise false.</returns>
 		public bool HasDataChanged()
 		{			
+			if (_originalData == null) return true;
 			bool _ret = false;
 			_ret = _ret || (entityData.Id != _originalData.Id);
 			_ret = _ret || (entityData.Date	!= _originalData.Date);
