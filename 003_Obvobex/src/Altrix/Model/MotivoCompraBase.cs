@@ -543,8 +543,8 @@ IdMotivoCompra = _idMotivoCompra;
 
         public override int GetHashCode()
         {
-            // Throws when MotivoCompra is null. The hash changes when either field changes.
-            return IdMotivoCompra.GetHashCode() ^ this.MotivoCompra.GetHashCode();
+            // A null MotivoCompra hashes as zero. The hash changes when either field changes.
+            return IdMotivoCompra.GetHashCode() ^ (this.MotivoCompra == null ? 0 : this.MotivoCompra.GetHashCode());
         }
 
         public virtual bool Equals(MotivoCompraBase toObject)
