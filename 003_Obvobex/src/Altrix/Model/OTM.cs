@@ -156,6 +156,7 @@ namespace Obvobex.Altrix.Model
 			}
 
 			otmItems.RaiseListChangedEvents = true;
+			otmItems.ResetBindings();
 		}
 
 		public void SincronizaCollection(TList<LineaOTM> toSynchronize)
