@@ -861,6 +861,8 @@ namespace Obvobex.Altrix.Model
 		/// <returns>True if the property has changed, otherwise false.</returns>
 		public bool IsPropertyChanged(ParametroColumn column)
 		{
+			if (_originalData == null)
+				return true;
 			switch(column)
 			{
 				case ParametroColumn.IdParametro:
@@ -902,6 +904,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool _dataChanged = false;
+			if (_originalData == null)
+				return true;
 					
 			_dataChanged = _dataChanged || (entityData.IdParametro != _originalData.IdParametro);				
 			_dataChanged = _dataChanged || (entityData.Parametro != _originalData.Parametro);				
