@@ -10,7 +10,7 @@ namespace Obvobex.Altrix.Model
 	public class ParametroLineaOperacionFormulaComparer : System.Collections.Generic.IComparer<ParametroLineaOperacionFormula>	
 	{
 		/// <summary>
-		/// Defaults to the enum's default member when the parameterless constructor is used, so
+		/// Defaults to the enum's lowest-valued member when the parameterless constructor is used, so
 		/// sorting then uses that column.
 		/// </summary>
 		ParametroLineaOperacionFormulaColumn whichComparison;
@@ -21,6 +21,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public ParametroLineaOperacionFormulaComparer()
 		{
+			this.whichComparison = (ParametroLineaOperacionFormulaColumn)Enum.GetValues(typeof(ParametroLineaOperacionFormulaColumn)).GetValue(0);
 		}
 
 		/// <summary>
