@@ -8,12 +8,15 @@ namespace Obvobex.Altrix.Model
 	public class ParametroLineaOperacionOFComparer : IComparer<ParametroLineaOperacionOF>
 	{
 		/// <summary>
-		/// With the parameterless constructor this holds the enum's default member, so comparisons
+		/// With the parameterless constructor this holds the enum's first defined member, so comparisons
 		/// use that column.
 		/// </summary>
 		private ParametroLineaOperacionOFColumn whichComparison;
 
-		public ParametroLineaOperacionOFComparer() { }
+		public ParametroLineaOperacionOFComparer()
+		{
+			this.whichComparison = (ParametroLineaOperacionOFColumn)System.Enum.GetValues(typeof(ParametroLineaOperacionOFColumn)).GetValue(0);
+		}
 
 		/// <summary>
 		/// constructor that accepts the specific comparison
