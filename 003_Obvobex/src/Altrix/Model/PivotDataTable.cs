@@ -278,6 +278,8 @@ namespace Obvobex.Altrix.Model
             this.Rows.Clear();
             this.Columns.Clear();
             this.columnValues = new Dictionary<string, List<object>>();
+            this.rowsTree = new DTreeNode<object>();
+            this.rowTypes.Clear();
             if (this.dataSource == null)
                 return;
 
@@ -840,7 +842,7 @@ namespace Obvobex.Altrix.Model
         /// </summary>
         public void Add(DataColumnChangeEventArgs data)
         {
-            if (data.Column.DataType.IsEnum)
+            if (data.Column.DataType.IsEnum && data.ProposedValue != null && data.ProposedValue != DBNull.Value)
                 data.ProposedValue = Convert.ChangeType(data.ProposedValue, Enum.GetUnderlyingType(data.Column.DataType));
 
             base.Add(new PivotTableCellChanged(data.Row, data.Column, data.ProposedValue));
