@@ -16,10 +16,11 @@ namespace Obvobex.Altrix.Model
     {
         PlanColumn whichComparison;
         /// <summary>
-        /// WhichComparison stays at the enum's default member until it is set.
+        /// WhichComparison starts at the enum's lowest defined member until it is set.
         /// </summary>
         public PlanComparer()
         {
+            this.whichComparison = (PlanColumn)System.Enum.GetValues(typeof(PlanColumn)).GetValue(0);
         }
         public PlanComparer(PlanColumn column)
         {
