@@ -10,12 +10,13 @@ namespace Obvobex.Altrix.Model
     public class PlantillaAnaliticaComparer: IComparer<PlantillaAnalitica> {
 
        /// <summary>
-       /// Defaults to the enum's zero member when the parameterless constructor is used, so
+       /// Defaults to the enum's first defined member when the parameterless constructor is used, so
        /// comparisons then run on that column.
        /// </summary>
        private PlantillaAnaliticaColumn whichComparison;
 
        public PlantillaAnaliticaComparer() {
+          this.whichComparison = (PlantillaAnaliticaColumn)Enum.GetValues(typeof(PlantillaAnaliticaColumn)).GetValue(0);
        }
 
 	   public PlantillaAnaliticaComparer(PlantillaAnaliticaColumn column) {
