@@ -1049,6 +1049,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public bool HasDataChanged()
 		{
+			if (_originalData == null) return true;
 			bool hasChanged = false;
 			
 				if (!(hasChanged == true) && entityData.IdPrecioArticulo !=       _originalData.IdPrecioArticulo) hasChanged = true;
