@@ -22,6 +22,11 @@ namespace Obvobex.Altrix.Model
 			// field will not count as changes.
 			bool hasAnyDataChanged = false;
 			
+			if (this._originalData == null)
+			{
+				return true;
+			}
+			
 			// Reference-typed fields use !=, which for strings compares content. So "" and null
 			// count as different here, although GetHashCode treats them alike.
 			hasAnyDataChanged = hasAnyDataChanged || (this.entityData.IdProveedor != this._originalData.IdProveedor);
