@@ -9,7 +9,7 @@ namespace Obvobex.Altrix.Model
 	{
 		#region Private Members
 		/// <summary>
-		/// Defaults to the enum's zero value when the parameterless constructor is used, so Compare
+		/// Defaults to the enum's first defined value when the parameterless constructor is used, so Compare
 		/// still has a column to sort by.
 		/// </summary>
 		private RegionesColumn whichComparison;
@@ -19,7 +19,7 @@ namespace Obvobex.Altrix.Model
 		/// <summary>
 		/// Initializes a new instance of the <see cref="RegionesComparer"/> class.
 		/// </summary>
-		public RegionesComparer() { }
+		public RegionesComparer() { whichComparison = (RegionesColumn)System.Enum.GetValues(typeof(RegionesColumn)).GetValue(0); }
 		
 		/// <summary>
 		/// Initializes a new instance of the <see cref="RegionesComparer"/> class.
