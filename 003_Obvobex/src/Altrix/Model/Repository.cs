@@ -259,7 +259,7 @@ namespace Obvobex.Altrix.Model
 		public string[] GetListaCamposLocalizada(Tabla tabla, string[] listaCampos)
 		{
 			// Si el idioma de defecto de la base de datos no es el de la cultura, localizar campos
-			if (context.Config.IdIdiomaDefecto == context.Config.GetIdioma(context.Culture))
+			if (context == null || context.Config == null || context.Config.IdIdiomaDefecto == context.Config.GetIdioma(context.Culture))
 				return listaCampos;
 
 			if( !( listaCampos != null && listaCampos.GetLength(0) > 0 && context != null && context.Config != null ) )
