@@ -23,7 +23,10 @@ namespace Obvobex.Altrix.Model
 		/// <summary>
 		/// Create a new instance of ScriptComparer comparer class.
 		/// </summary>
-		public ScriptComparer(){}
+		public ScriptComparer()
+		{
+			whichComparison = (ScriptColumn)Enum.GetValues(typeof(ScriptColumn)).GetValue(0);
+		}
 		
 		/// <summary>
 		/// Create a new instance of ScriptComparer comparer class
