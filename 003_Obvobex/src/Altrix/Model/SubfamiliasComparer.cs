@@ -22,6 +22,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public SubfamiliasComparer()
 		{
+			this.whichComparison = (SubfamiliasColumn)Enum.GetValues(typeof(SubfamiliasColumn)).GetValue(0);
 		}
 
 
