@@ -269,7 +269,7 @@ namespace Obvobex.Altrix.Model {
 			// it try the custom assembly.
 			Type Current = Type.GetType("Obvobex.Altrix.Model."+this.Tabla);
 			if (Current == null)
-				return CustomAssembly.GetType("Obvobex.Altrix.Model." + this.Tabla);
+				return CustomAssembly == null ? null : CustomAssembly.GetType("Obvobex.Altrix.Model." + this.Tabla);
 
 			return Current;
 		}
