@@ -91,6 +91,7 @@ namespace Obvobex.Altrix.Model {
 				if (recurso.IdTipoRecurso == (int) idTipoRecurso)
 					sincroniza.Add(recurso);
 			sincroniza.RaiseListChangedEvents = true;
+			sincroniza.ResetBindings();
 		}
 
 		public void SincronizaCollection(TList<LineaTareaMantenimiento> toSynchronize) {
