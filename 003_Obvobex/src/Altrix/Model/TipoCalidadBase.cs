@@ -681,11 +681,13 @@ namespace Obvobex.Altrix.Model
 		/// </returns>
 		public bool IsPropertyChanged(TipoCalidadColumn column)
 		{
+			if (this._originalData == null)
+				return true;
 			switch (column)
 			{
 				case TipoCalidadColumn.IdTipoCalidad:
 					// _originalData is null until AcceptChanges is called, so this and
-					// HasDataChanged throw NullReferenceException before the first accept.
+					// HasDataChanged report a change before the first accept.
 					return this.entityData.IdTipoCalidad != this._originalData.IdTipoCalidad;
 				case TipoCalidadColumn.TipoCalidad:
 					return this.entityData.TipoCalidad != this._originalData.TipoCalidad;
@@ -705,6 +707,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool _hasDataChanged = false;			
+			if (this._originalData == null)
+				return true;
 			// All columns are compared; none stops early.
 			_hasDataChanged |= this.entityData.IdTipoCalidad != this._originalData.IdTipoCalidad;
 			_hasDataChanged |= this.entityData.TipoCalidad != this._originalData.TipoCalidad;
