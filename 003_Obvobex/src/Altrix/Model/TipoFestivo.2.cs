@@ -704,6 +704,10 @@ namespace Obvobex.Altrix.Model
         public bool IsPropertyChanged(TipoFestivoColumn column)
         {
 
+            // An entity never accepted has no snapshot, so each of its values counts as new.
+            if (_originalData == null)
+                return true;
+
             // Each case compares the current value with the last accepted snapshot; a column
             // without a case counts as unchanged.
             switch(column)
@@ -729,6 +733,10 @@ namespace Obvobex.Altrix.Model
         public bool HasDataChanged()
         {
 			bool retVal = false;
+			
+			// An entity never accepted has no snapshot, so its data counts as changed.
+			if (this._originalData == null)
+				return true;
 			
 			// True when any of the three columns differs from the snapshot taken at the last
 			// AcceptChanges.
