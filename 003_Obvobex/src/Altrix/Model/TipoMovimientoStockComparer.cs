@@ -8,8 +8,8 @@ namespace Obvobex.Altrix.Model
 	public class TipoMovimientoStockComparer : IComparer<TipoMovimientoStock>
 	{
 		/// <summary>
-		/// Defaults to the enum's zero value when the parameterless constructor is used, so Compare
-		/// then orders by whatever column that value names.
+		/// Defaults to the enum's lowest defined member when the parameterless constructor is used, so Compare
+		/// then orders by the column that member names.
 		/// </summary>
 		private TipoMovimientoStockColumn whichComparison;
 
@@ -18,6 +18,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public TipoMovimientoStockComparer()
 		{
+			whichComparison = (TipoMovimientoStockColumn)System.Enum.GetValues(typeof(TipoMovimientoStockColumn)).GetValue(0);
 		}
 
 		/// <summary>
