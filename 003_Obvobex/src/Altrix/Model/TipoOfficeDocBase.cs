@@ -728,6 +728,8 @@ namespace Obvobex.Altrix.Model
 		/// </returns>
 		public bool IsPropertyChanged(TipoOfficeDocColumn column)
 		{
+			if (this._originalData == null)
+				return true;
 			switch (column)
 			{
 				case TipoOfficeDocColumn.IdTipoOfficeDoc:
@@ -750,6 +752,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{	
 			bool _hasTableDataChanged = false;				
+			if (this._originalData == null)
+				return true;
 			_hasTableDataChanged = _hasTableDataChanged || (this.entityData.IdTipoOfficeDoc != this._originalData.IdTipoOfficeDoc);
 			_hasTableDataChanged = _hasTableDataChanged || (this.entityData.TipoOfficeDoc != this._originalData.TipoOfficeDoc);
 			_hasTableDataChanged = _hasTableDataChanged || (this.entityData.IdSysInternal != this._originalData.IdSysInternal);
