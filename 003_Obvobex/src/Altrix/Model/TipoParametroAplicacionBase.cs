@@ -548,6 +548,8 @@ namespace Obvobex.Altrix.Model
 		///</summary>
 		public bool IsPropertyChanged(TipoParametroAplicacionColumn column)
 		{
+			if (this._originalData == null)
+				return true;
 			// Compares against the snapshot from AcceptChanges. Columns not listed report false.
 			switch (column)
 			{
@@ -567,6 +569,8 @@ namespace Obvobex.Altrix.Model
         /// </summary>
 		public bool HasDataChanged()
 		{
+			if (this._originalData == null)
+				return true;
 			bool _hasDataChanged = false;
 			// Short-circuits once a difference is found. All three stored columns count, but the
 			// related object does not.
