@@ -25,7 +25,7 @@ namespace Obvobex.Altrix.Model
 		private TipoParametroBase.TipoParametroEntityData entityData;
 		/// <summary>
 		/// Snapshot taken by AcceptChanges; it stays null until then, so IsPropertyChanged and
-		/// HasDataChanged dereference null on an entity that has never been accepted.
+		/// HasDataChanged report a change on an entity that has never been accepted.
 		/// </summary>
 		private TipoParametroBase.TipoParametroEntityData _originalData;
 		/// <summary>
@@ -737,11 +737,13 @@ namespace Obvobex.Altrix.Model
 		/// </remarks>
 		public bool IsPropertyChanged(TipoParametroColumn column)
 		{
+			if (this._originalData == null)
+				return true;
 			switch (column)
 			{
 				case TipoParametroColumn.IdTipoParametro:
-					// Throws NullReferenceException if AcceptChanges has never been called,
-					// because _originalData is still null.
+					// _originalData is not null here, because the check above returns first
+					// when AcceptChanges has never been called.
 					return this.entityData.IdTipoParametro != this._originalData.IdTipoParametro;
 				case TipoParametroColumn.TipoParametro:
 					return this.entityData.TipoParametro != this._originalData.TipoParametro;
@@ -767,6 +769,8 @@ namespace Obvobex.Altrix.Model
 		{
 			// Compares only the scalar fields; changes inside child collections do not count.
 			bool hasDataChanged = false;
+			if (this._originalData == null)
+				return true;
 			
 			hasDataChanged = hasDataChanged || (entityData.IdTipoParametro != this._originalData.IdTipoParametro);
 			hasDataChanged = hasDataChanged || (entityData.TipoParametro != this._originalData.TipoParametro);
