@@ -24,6 +24,7 @@ namespace Obvobex.Altrix.Model
         /// </summary>
         public TipoPlantillaAnaliticaComparer()
         {
+            _whichComparison = (TipoPlantillaAnaliticaColumn)Enum.GetValues(typeof(TipoPlantillaAnaliticaColumn)).GetValue(0);
         }
 
         /// <summary>
