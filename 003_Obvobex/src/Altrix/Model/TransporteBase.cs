@@ -2247,6 +2247,10 @@ namespace Obvobex.Altrix.Model
 		{
 			bool result;
 
+			// With no original snapshot, the data has never been accepted and counts as changed.
+			if (_originalData == null)
+				return true;
+
 			// Each comparison uses the operator for its type. Strings compare by value and
 			// nullable values compare with lifted equality.
 			result = (this.entityData.IdTransporte != _originalData.IdTransporte);
