@@ -814,6 +814,8 @@ namespace Obvobex.Altrix.Model
 		/// <returns>Returns <c>true</c> if the specified property has changed; otherwise <c>false</c>.</returns>
 		public bool IsPropertyChanged( UbicacionColumn column )
 		{
+			if (this._originalData == null)
+				return true;
 			switch( column )
 			{
 				case UbicacionColumn.IdUbicacion:
@@ -839,6 +841,8 @@ namespace Obvobex.Altrix.Model
 		/// <returns>Returns <c>true</c> if any underlying attributes or updatable properties have been updated; otherwise <c>false</c>.</returns>
 		public bool HasDataChanged()
 		{
+			if (this._originalData == null)
+				return true;
 			bool hasDataChanged = false;
 			hasDataChanged |= !( this.entityData.IdUbicacion == this._originalData.IdUbicacion );
 			hasDataChanged |= !( this.entityData.Ubicacion == this._originalData.Ubicacion );
