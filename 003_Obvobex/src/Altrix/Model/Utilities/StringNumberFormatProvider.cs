@@ -98,7 +98,7 @@ namespace Obvobex.Altrix.Model.Utilities
         public static string ConvertirCadena(double dNumero, string moneda, System.Globalization.CultureInfo culture)
         {
             double dNumAux = 0;
-            char decimalSeparator = culture.NumberFormat.NumberDecimalSeparator[0];
+            char decimalSeparator = System.Threading.Thread.CurrentThread.CurrentCulture.NumberFormat.NumberDecimalSeparator[0];
 
             StringBuilder sb = new StringBuilder();
 
@@ -135,7 +135,7 @@ namespace Obvobex.Altrix.Model.Utilities
                     sb.Append(sNum + " millones ");
             }
 
-            if (dNumero > 999)
+            if (dNumero % 1000000 > 999)
             {
                 dNumAux = dNumero % 1000000;
                 string sNum = StringNumberFormatProvider.Numeros(dNumAux, 1000, decimalSeparator);
@@ -176,7 +176,10 @@ namespace Obvobex.Altrix.Model.Utilities
                 string sTemp = dTemp.ToString();
                 idx = int.Parse(sTemp[0].ToString());
 
-                sb.Append(StringNumberFormatProvider.sCentenas[idx]);
+                if (Math.Floor(d) == 100)
+                    sb.Append("cien");
+                else
+                    sb.Append(StringNumberFormatProvider.sCentenas[idx]);
                 sb.Append(" ");
             }
 
@@ -212,7 +215,7 @@ namespace Obvobex.Altrix.Model.Utilities
             else
             {
                 dTemp = d;
-                string sTemp = dTemp.ToString();
+                string sTemp = Math.Floor(dTemp).ToString();
                 // Two leading characters form a two-digit number unless the second is the decimal
                 // separator, e.g. 21.5 gives 21 and 7.25 gives 7. This relies on ToString printing
                 // that same separator.
