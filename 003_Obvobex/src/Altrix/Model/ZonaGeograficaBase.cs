@@ -432,9 +432,9 @@ namespace Obvobex.Altrix.Model
 			switch ( column )
 			{
 				case ZonaGeograficaColumn.IdZonaGeografica:
-					return entityData.IdZonaGeografica != _originalData.IdZonaGeografica;
+					return _originalData == null || entityData.IdZonaGeografica != _originalData.IdZonaGeografica;
 				case ZonaGeograficaColumn.ZonaGeografica:
-					return entityData.ZonaGeografica != _originalData.ZonaGeografica;
+					return _originalData == null || entityData.ZonaGeografica != _originalData.ZonaGeografica;
 			}
 			return false;
 		}
@@ -483,6 +483,7 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool hasChanged = false;
+			if (_originalData == null) return true;
 			// Compares against the AcceptChanges snapshot, not against OriginalIdZonaGeografica.
 			// Custom fields are not checked.
 			hasChanged = hasChanged || (entityData.IdZonaGeografica != _originalData.IdZonaGeografica);
