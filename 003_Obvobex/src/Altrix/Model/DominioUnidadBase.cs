@@ -544,6 +544,8 @@ public abstract class DominioUnidadBase : EntityBase, IDominioUnidad, IEntityId<
 
 	public bool IsPropertyChanged(DominioUnidadColumn column)
 	{
+		if (_originalData == null)
+			return true;
 		switch(column)
 		{
 			case DominioUnidadColumn.IdDominioUnidad:

@@ -1508,13 +1508,14 @@ namespace Obvobex.Altrix.Model
 		/// <returns>return true if is dirty</returns>
 		public bool IsPropertyChanged(GPGranjaColumn column)
 		{
+			if (this._originalData == null)
+				return true;
 			switch(column)
 			{
 				
 				case GPGranjaColumn.IdSysGranja:
-				  // IsPropertyChanged and HasDataChanged read _originalData without a null check,
-				  // so they throw NullReferenceException until AcceptChanges has stored a
-				  // snapshot. A freshly constructed entity has no snapshot.
+				  // IsPropertyChanged and HasDataChanged report a change until AcceptChanges has
+				  // stored a snapshot. A freshly constructed entity has no snapshot.
 				  return !(this.entityData.IdSysGranja == this._originalData.IdSysGranja);
 				case GPGranjaColumn.IdGranja:
 				  return !(this.entityData.IdGranja == this._originalData.IdGranja);
@@ -1561,6 +1562,8 @@ namespace Obvobex.Altrix.Model
 
 		public bool HasDataChanged()
 		{
+			if (this._originalData == null)
+				return true;
 			bool result;
 			// The flag starts from the key comparison, and each later step ORs in one more column.
 			// Any single differing field makes the whole result true.

@@ -487,11 +487,13 @@ namespace Obvobex.Altrix.Model
 
         public bool IsPropertyChanged(GPTratamientoColumn column) 
         {
+            if (_originalData == null)
+                return true;
             switch (column) 
             {
                 case GPTratamientoColumn.IdTratamiento:
                     // _originalData is null until AcceptChanges runs, so this and HasDataChanged
-                    // throw on an entity never accepted.
+                    // report a change on an entity never accepted.
                     return (entityData.IdTratamiento != _originalData.IdTratamiento);
                 case GPTratamientoColumn.Tratamiento:
                     return (entityData.Tratamiento != _originalData.Tratamiento);
@@ -505,6 +507,8 @@ namespace Obvobex.Altrix.Model
         }
 
         public bool HasDataChanged() {
+			if (_originalData == null)
+				return true;
 			bool hasChanged = false;
 			// Short-circuits after the first differing field.
 			hasChanged = hasChanged || (entityData.IdTratamiento != _originalData.IdTratamiento);

@@ -1750,6 +1750,8 @@ namespace Obvobex.Altrix.Model
 		/// <param name="column">The column to check.</param>     
 		public bool IsPropertyChanged(LineaOFColumn column)
 		{
+			if (_originalData == null)
+				return true;
 			// This compares the current column value with the value stored at the last
 			// AcceptChanges. An unknown column gives false.
 			switch(column)
@@ -1821,6 +1823,8 @@ namespace Obvobex.Altrix.Model
 		/// </returns>
 		public bool HasDataChanged()
 		{			
+			if (_originalData == null)
+				return true;
 			// Every column is compared, and any one difference makes the result true. Referenced
 			// entities and child collections are not part of the check.
 			bool result = false;

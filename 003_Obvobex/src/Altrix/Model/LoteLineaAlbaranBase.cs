@@ -745,8 +745,10 @@ namespace Obvobex.Altrix.Model
 		/// </returns>
 		public bool IsPropertyChanged(LoteLineaAlbaranColumn column)
 		{
+			if (_originalData == null)
+				return true;
 			// _originalData is null until AcceptChanges has run, so calling this on a
-			// never-accepted entity throws NullReferenceException. A column not listed here
+			// never-accepted entity reports a change. A column not listed here
 			// reports false.
 			switch (column)
 			{
@@ -793,7 +795,9 @@ namespace Obvobex.Altrix.Model
 		/// </returns>
 		public bool HasDataChanged()
 		{
-			// Same precondition as IsPropertyChanged: AcceptChanges must have run first. Related
+			if (_originalData == null)
+				return true;
+			// As in IsPropertyChanged, a never-accepted entity reports a change. Related
 			// source objects and EntityState are not compared.
 			bool result = false;
 			

@@ -500,11 +500,13 @@ IdMotivoCompra = _idMotivoCompra;
 		
 		public bool IsPropertyChanged(MotivoCompraColumn column)
 		{
+			if (_originalData == null)
+				return true;
 			switch (column)
 			{
 				case MotivoCompraColumn.IdMotivoCompra:
-					// Throws if AcceptChanges has never been called, because _originalData is
-					// still null.
+					// If AcceptChanges has never been called, the check above has already
+					// reported a change.
 					return !(entityData.IdMotivoCompra == _originalData.IdMotivoCompra);
 				case MotivoCompraColumn.MotivoCompra:
 					return entityData.MotivoCompra != _originalData.MotivoCompra;
@@ -513,8 +515,10 @@ IdMotivoCompra = _idMotivoCompra;
 		}
         public bool HasDataChanged()
         {
+            if (_originalData == null)
+                return true;
             bool result = false;
-			// Same rule: needs a snapshot from AcceptChanges first.
+			// Same rule: with no snapshot from AcceptChanges it reports a change.
 			result = result || !(entityData.IdMotivoCompra == _originalData.IdMotivoCompra);
 				result = result || this.entityData.MotivoCompra != this._originalData.MotivoCompra;
 						

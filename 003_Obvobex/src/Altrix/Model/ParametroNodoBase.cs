@@ -606,8 +606,9 @@ ObservacionesProduccion = _observacionesProduccion;
 		/// <returns>True is the value has changed, false if not</returns>
 		public bool IsPropertyChanged(ParametroNodoColumn column)
 		{
-			// This reads _originalData directly, so it throws if AcceptChanges has never been
-			// called.
+			if (_originalData == null)
+				return true;
+			// If AcceptChanges has never been called, the check above reports a change.
 			switch (column)
 			{
 				case ParametroNodoColumn.IdParametroNodo:
@@ -633,9 +634,11 @@ ObservacionesProduccion = _observacionesProduccion;
 		// returns true if data is different from original
 		public bool HasDataChanged()
 		{	
+			if (_originalData == null)
+				return true;
 			bool hasDataChanged = false;
 
-			// Like IsPropertyChanged, this throws if no original snapshot exists.
+			// Like IsPropertyChanged, this reports a change if no original snapshot exists.
 			hasDataChanged = hasDataChanged || (entityData.IdParametroNodo != _originalData.IdParametroNodo);
 			hasDataChanged = hasDataChanged || (entityData.IdParametroProduccion != _originalData.IdParametroProduccion);
 			hasDataChanged = hasDataChanged || (entityData.IdNode != _originalData.IdNode);

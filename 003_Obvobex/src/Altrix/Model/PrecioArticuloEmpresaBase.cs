@@ -1001,6 +1001,8 @@ namespace Obvobex.Altrix.Model
 		/// <returns>True - if the property has been modified <br/>False - if the proeprty hasn't been modifed</returns>
 		public bool IsPropertyChanged(PrecioArticuloEmpresaColumn column)
 		{
+			if (_originalData == null)
+				return true;
 			switch (column)
 			{
 				case PrecioArticuloEmpresaColumn.IdPrecioArticulo:

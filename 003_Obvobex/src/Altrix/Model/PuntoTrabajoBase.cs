@@ -958,8 +958,10 @@ namespace Obvobex.Altrix.Model
 		/// <returns>Returns a <see cref="Boolean"/> value indicating if the value of the specified <see cref="PuntoTrabajoColumn"/> has changed.</returns>
 		public bool IsPropertyChanged(PuntoTrabajoColumn column)
 		{
-    		// This needs a prior AcceptChanges. With no snapshot, _originalData is null and
-    		// reading it throws. An unlisted column reports no change.
+    		if (_originalData == null)
+    			return true;
+    		// With no snapshot from a prior AcceptChanges, the check above reports a change.
+    		// An unlisted column reports no change.
     		switch (column)
     		{ 			
                 case PuntoTrabajoColumn.IdPuntoTrabajo:
@@ -981,7 +983,9 @@ namespace Obvobex.Altrix.Model
         /// <returns>Returns a <see cref="Boolean"/> value indicating if the current data has changed from the original data, or not.</returns>
         public bool HasDataChanged()
         {
-            // This also needs a snapshot from AcceptChanges. Only the four scalar columns are
+            if (_originalData == null)
+                return true;
+            // This also reports a change with no snapshot from AcceptChanges. Only the four scalar columns are
             // compared; the employee list is not.
             bool hasDataChanged = false;
             

@@ -608,12 +608,14 @@ namespace Obvobex.Altrix.Model
         /// <returns>Returns <c>true</c> if the specified property has been modified.</returns>
         public bool IsPropertyChanged(TipoAusenciaColumn column)
         {
+			if (_originalData == null)
+				return true;
 			switch (column)
 			{
 				case TipoAusenciaColumn.IdTipoAusencia:
 					// Compares against the snapshot taken by AcceptChanges. _originalData is only
-					// assigned there and in no other place, so AcceptChanges must have run before
-					// this is called.
+					// assigned there and in no other place, so before AcceptChanges has run the
+					// check above reports a change.
 					return entityData.IdTipoAusencia != _originalData.IdTipoAusencia;
 				case TipoAusenciaColumn.NombreTipoAusencia:
 					return entityData.NombreTipoAusencia != _originalData.NombreTipoAusencia;
@@ -630,6 +632,8 @@ namespace Obvobex.Altrix.Model
         /// <returns>Returns <c>true</c> if this instance has changed; otherwise, <c>false</c>.</returns>
         public bool HasDataChanged()
         {
+			if (_originalData == null)
+				return true;
 			bool hasChanged = false;
             // Short-circuits on the first differing field. The related collection is not compared.
             hasChanged = hasChanged || entityData.IdTipoAusencia != _originalData.IdTipoAusencia;

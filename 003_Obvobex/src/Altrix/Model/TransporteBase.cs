@@ -2146,6 +2146,8 @@ namespace Obvobex.Altrix.Model
 		/// <returns>bool</returns>
 		public bool IsPropertyChanged(TransporteColumn column)
 		{
+			if (_originalData == null)
+				return true;
 			// Each case compares current data against the snapshot taken by AcceptChanges. A
 			// column not listed returns false.
 			switch(column)
