@@ -139,7 +139,8 @@ namespace Obvobex.Altrix.Model
             }
             set
             {
-                if (this.periodoVida == value)
+                if ((IdSysArticuloSource != null && IdSysArticuloSource.PeriodoVida == value) ||
+                    (IdSysArticuloSource == null && this.periodoVida == value))
                     return;
 
                 this.periodoVida = value;
@@ -188,7 +189,8 @@ namespace Obvobex.Altrix.Model
             }
             set
             {
-                if (this.stockMaximo == value)
+                if ((IdSysArticuloSource != null && IdSysArticuloSource.StockMaximo == value) ||
+                    (IdSysArticuloSource == null && this.stockMaximo == value))
                     return;
 
                 this.stockMaximo = value;
@@ -228,7 +230,8 @@ namespace Obvobex.Altrix.Model
                 // The local field is nullable, but the property is not. After the first assignment
                 // this comparison is a plain decimal equality, and the field never goes back to
                 // null through this setter.
-                if (this.precioVenta == value)
+                if ((IdSysArticuloSource != null && IdSysArticuloSource.PrecioVenta == value) ||
+                    (IdSysArticuloSource == null && this.precioVenta == value))
                     return;
 
                 this.precioVenta = value;
@@ -251,7 +254,8 @@ namespace Obvobex.Altrix.Model
             }
             set
             {
-                if (this.precioMedio == value)
+                if ((IdSysArticuloSource != null && IdSysArticuloSource.PrecioMedio == value) ||
+                    (IdSysArticuloSource == null && this.precioMedio == value))
                     return;
 
                 this.precioMedio = value;
@@ -270,7 +274,8 @@ namespace Obvobex.Altrix.Model
             get { return IdSysArticuloSource != null ? IdSysArticuloSource.PrecioCoste : (this.precioCoste ?? 0); }
             set
             {
-                if (this.precioCoste == value)
+                if ((IdSysArticuloSource != null && IdSysArticuloSource.PrecioCoste == value) ||
+                    (IdSysArticuloSource == null && this.precioCoste == value))
                     return;
 
                 this.precioCoste = value;
@@ -287,7 +292,8 @@ namespace Obvobex.Altrix.Model
             get { return IdSysArticuloSource != null ? IdSysArticuloSource.IdUnidadPrecio : this.idUnidadPrecio; }
             set 
             {
-                if (this.idUnidadPrecio == value)
+                if ((IdSysArticuloSource != null && IdSysArticuloSource.IdUnidadPrecio == value) ||
+                    (IdSysArticuloSource == null && this.idUnidadPrecio == value))
                     return;
 
                 this.idUnidadPrecio = value;
@@ -304,7 +310,8 @@ namespace Obvobex.Altrix.Model
             get { return IdSysArticuloSource != null ? IdSysArticuloSource.IdFamilia : this.idFamilia; }
             set 
             {
-                if (this.idFamilia == value)
+                if ((IdSysArticuloSource != null && IdSysArticuloSource.IdFamilia == value) ||
+                    (IdSysArticuloSource == null && this.idFamilia == value))
                     return;
 
                 this.idFamilia = value;
@@ -321,7 +328,8 @@ namespace Obvobex.Altrix.Model
             get { return IdSysArticuloSource != null ? IdSysArticuloSource.IdSubFamilia : this.idSubFamilia; }
             set 
             {
-                if (this.idSubFamilia == value)
+                if ((IdSysArticuloSource != null && IdSysArticuloSource.IdSubFamilia == value) ||
+                    (IdSysArticuloSource == null && this.idSubFamilia == value))
                     return;
 
                 this.idSubFamilia = value;
