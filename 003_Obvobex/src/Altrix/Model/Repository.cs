@@ -271,7 +271,7 @@ namespace Obvobex.Altrix.Model
 		public string GetCampoLocalizado(Tabla tabla, string campo)
 		{
 			// Si el idioma de defecto de la base de datos no es el de la cultura, localizar campos
-			if (context.Config.IdIdiomaDefecto == context.Config.GetIdioma(context.Culture))
+			if (context == null || context.Config == null || context.Config.IdIdiomaDefecto == context.Config.GetIdioma(context.Culture))
 				return campo;
 
 			return InternalGetCampoLocalizado(tabla, campo);
