@@ -142,6 +142,7 @@ namespace Obvobex.Altrix.Model
                     collection.Add(linea);
 
             collection.RaiseListChangedEvents = true;
+            collection.ResetBindings();
         }
 		
         /// <summary>
