@@ -222,6 +222,11 @@ namespace Obvobex.Altrix.Tests
 
 			Assert.True(generic.Delete(null, read));
 			Assert.Empty(generic.GetAll("NotaUsuario", null));
+
+			// An update that finds no row returns false and keeps the change pending.
+			read.CustomFields["TextoNotaUsuario"] = "otra";
+			Assert.False(generic.Update(null, read));
+			Assert.True(read.CustomFields.HasDataChanged());
 		}
 
 		// Job 20: a custom procedure (_Series_Increment) called by its provider returns the next number.

@@ -301,6 +301,36 @@ namespace Obvobex.Altrix.Tests
 			Assert.Equal(10m, Convert.ToDecimal(c1[ColumnOf(pivot, "Ene")]));
 			Assert.Equal(20m, Convert.ToDecimal(c1[ColumnOf(pivot, "Feb")]));
 			Assert.Equal(DBNull.Value, c2[ColumnOf(pivot, "Feb")]);
+
+			// A new source rebuilds the rows from scratch.
+			pivot.DataSource = new List<Venta> { ventas[0] };
+			Assert.Equal(10m, Convert.ToDecimal(pivot.Rows[0][ColumnOf(pivot, "Ene")]));
+		}
+
+		// Job 22: custom fields cancel back to their accepted values and an equal value set again is
+		// no change; an entity never accepted counts as changed.
+		[Fact]
+		public void CustomFieldsCancelAndNewEntitiesCountAsChanged()
+		{
+			FieldsList campos = new FieldsList();
+			campos["ZonaPais"] = "Norte";
+			campos["RangoPais"] = 3;
+			campos.AcceptChanges();
+			campos["RangoPais"] = 3;
+			Assert.False(campos.HasDataChanged());
+
+			campos["ZonaPais"] = "Sur";
+			campos.CancelChanges();
+			Assert.Equal("Norte", campos["ZonaPais"]);
+			Assert.True(new Delegaciones().HasDataChanged());
+		}
+
+		// Job 23: amounts in words say "cien" for a hundred, and a round million has no thousands.
+		[Fact]
+		public void NumbersInWords()
+		{
+			Assert.Equal("Cien", StringNumberFormatProvider.ConvertirCadena(100d).Trim());
+			Assert.Equal("Un Millón", StringNumberFormatProvider.ConvertirCadena(1000000d).Trim());
 		}
 
 		// Job 22: FindAll and FindAllDistinct leave the found entities in their list: a change to
