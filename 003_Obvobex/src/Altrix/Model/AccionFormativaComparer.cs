@@ -18,7 +18,7 @@ namespace Obvobex.Altrix.Model
 		/// <summary>
 		///  Constructor
 		/// </summary>
-		public AccionFormativaComparer() : base() {}
+		public AccionFormativaComparer() : base() {whichComparison = (AccionFormativaColumn)Enum.GetValues(typeof(AccionFormativaColumn)).GetValue(0);}
 		
 		
 		/// <summary>

@@ -191,6 +191,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public AccionesFormativasCargoEmpleadoComparer()
 		{
+			whichComparison = (AccionesFormativasCargoEmpleadoColumn)Enum.GetValues(typeof(AccionesFormativasCargoEmpleadoColumn)).GetValue(0);
 		}
 
 		/// <summary>

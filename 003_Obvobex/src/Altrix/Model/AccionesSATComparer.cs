@@ -17,7 +17,7 @@ namespace Obvobex.Altrix.Model
 		/// <summary>
 		///  Constructor
 		/// </summary>
-		public AccionesSATComparer() : base() {}
+		public AccionesSATComparer() : base() {whichComparison = (AccionesSATColumn)Enum.GetValues(typeof(AccionesSATColumn)).GetValue(0);}
 		
 		
 		/// <summary>

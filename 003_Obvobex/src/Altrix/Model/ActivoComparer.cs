@@ -11,10 +11,11 @@ namespace Obvobex.Altrix.Model
 	{
 		private ActivoColumn whichComparison;
 		/// <summary>
-		/// Without a column, sorting uses the default ActivoColumn value.
+		/// Without a column, sorting uses the first (lowest) defined ActivoColumn member.
 		/// </summary>
 		public ActivoComparer()
 		{
+			this.whichComparison = (ActivoColumn)System.Enum.GetValues(typeof(ActivoColumn)).GetValue(0);
 		}
 		
 		public ActivoComparer(ActivoColumn column)

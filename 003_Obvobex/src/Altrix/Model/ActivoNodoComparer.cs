@@ -10,7 +10,7 @@ namespace Obvobex.Altrix.Model
 		#region Private members
 
 		/// <summary>
-		/// With the parameterless constructor this holds the enum's zero value.
+		/// With the parameterless constructor this holds the enum's first (lowest) defined member.
 		/// </summary>
 		private ActivoNodoColumn whichComparison;
 		#endregion
@@ -19,6 +19,7 @@ namespace Obvobex.Altrix.Model
 
 		public ActivoNodoComparer()
 		{
+			this.whichComparison = (ActivoNodoColumn)System.Enum.GetValues(typeof(ActivoNodoColumn)).GetValue(0);
 		}
 
 		public ActivoNodoComparer(ActivoNodoColumn column)

@@ -18,6 +18,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public AlcanceAuditoriaComparer()
 		{
+			this.whichComparison = (AlcanceAuditoriaColumn)System.Enum.GetValues(typeof(AlcanceAuditoriaColumn)).GetValue(0);
 		}
 
 		/// <summary>

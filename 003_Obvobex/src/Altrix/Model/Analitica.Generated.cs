@@ -15,12 +15,13 @@ namespace Obvobex.Altrix.Model
     public class AnaliticaComparer : IComparer<Analitica>
     {
         /// <summary>
-        /// Left at the enum's default value when the parameterless constructor is used.
+        /// Left at the enum's first (lowest) defined member when the parameterless constructor is used.
         /// </summary>
         private AnaliticaColumn whichComparison;
         public AnaliticaComparer()
         {
             // Default constructor for an AnaliticaComparer
+            this.whichComparison = (AnaliticaColumn)Enum.GetValues(typeof(AnaliticaColumn)).GetValue(0);
         }
         public AnaliticaComparer(AnaliticaColumn column)
         {

@@ -17,6 +17,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public AppEmpresaComparer()
 		{
+			this.whichComparison = (AppEmpresaColumn)System.Enum.GetValues(typeof(AppEmpresaColumn)).GetValue(0);
 		}
 		
 		/// <summary>

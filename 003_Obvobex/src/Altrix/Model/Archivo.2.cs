@@ -34,9 +34,11 @@ namespace Obvobex.Altrix.Model {
 		private ArchivoColumn whichComparison;
 
 		/// <summary>
-		/// With no column given, sorting uses the enum's default (zero) member.
+		/// With no column given, sorting uses the enum's first (lowest) defined member.
 		/// </summary>
-		public ArchivoComparer() {}
+		public ArchivoComparer() {
+			whichComparison = (ArchivoColumn)System.Enum.GetValues(typeof(ArchivoColumn)).GetValue(0);
+		}
 		public ArchivoComparer(ArchivoColumn column) {
 			whichComparison = column;
 		}

@@ -12,7 +12,10 @@ namespace Obvobex.Altrix.Model
 		/// <summary>
 		///		Initializes a new instance of the <see cref="ArchivoNodoActivoComparer"/> class.
 		/// </summary>
-		public ArchivoNodoActivoComparer() { }
+		public ArchivoNodoActivoComparer()
+		{
+			this.whichComparison = (ArchivoNodoActivoColumn)System.Enum.GetValues(typeof(ArchivoNodoActivoColumn)).GetValue(0);
+		}
 		
 		/// <summary>
 		///		This version allows code to specify what property to use

@@ -79,8 +79,8 @@ namespace Obvobex.Altrix.Model
 	public class AreasSATComparer : IComparer<AreasSAT>
 	{
 		/// <summary>
-		/// Holds the default enum value when the parameterless constructor is used, so the comparer
-		/// then sorts on whichever column that value names.
+		/// Holds the enum's first (lowest) defined member when the parameterless constructor is used, so the comparer
+		/// then sorts on the column that member names.
 		/// </summary>
 		private AreasSATColumn whichComparison;
 
@@ -89,6 +89,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public AreasSATComparer()
 		{
+			this.whichComparison = (AreasSATColumn)Enum.GetValues(typeof(AreasSATColumn)).GetValue(0);
 		}
 
 		/// <summary>

@@ -21,14 +21,16 @@ namespace Obvobex.Altrix.Model
 		///<summary>
 		/// Initializes a new Instance of the <see cref="ArticuloComposicionSCRAPComparer"/> class.
 		///</summary>
-		public ArticuloComposicionSCRAPComparer(){}
+		public ArticuloComposicionSCRAPComparer() {
+			this.whichComparison = (ArticuloComposicionSCRAPColumn)Enum.GetValues(typeof(ArticuloComposicionSCRAPColumn)).GetValue(0);
+		}
 
 		///<summary>
 		/// Initializes a new Instance of the <see cref="ArticuloComposicionSCRAPComparer"/> class.
 		///</summary>
 		///<param name="column">A ArticuloComposicionSCRAPColumn instance.</param>
 		public ArticuloComposicionSCRAPComparer(ArticuloComposicionSCRAPColumn column) {
-			// The default constructor leaves the column at the enum's zero value.
+			// The default constructor leaves the column at the enum's first (lowest) defined member.
 			this.whichComparison = column;
 		}   
 		

@@ -83,7 +83,7 @@ namespace Obvobex.Altrix.Model
 		#region Private Fields
 
 		/// <summary>
-		/// Defaults to the enum's default member until a column is given.
+		/// Defaults to the enum's first (lowest) defined member until a column is given.
 		/// </summary>
 		private ArticuloEPIColumn whichComparison;
 		#endregion
@@ -95,6 +95,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public ArticuloEPIComparer()
 		{
+			this.whichComparison = (ArticuloEPIColumn)Enum.GetValues(typeof(ArticuloEPIColumn)).GetValue(0);
 		}
 		
 		/// <summary>

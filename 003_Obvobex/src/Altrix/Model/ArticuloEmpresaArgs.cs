@@ -70,7 +70,7 @@ namespace Obvobex.Altrix.Model
 	public class ArticuloEmpresaComparer : IComparer<ArticuloEmpresa>
 	{
 		/// <summary>
-		/// Defaults to the enum's zero value when the parameterless constructor is used, so such a
+		/// Defaults to the enum's first (lowest) defined member when the parameterless constructor is used, so such a
 		/// comparer sorts by that column until WhichComparison is set.
 		/// </summary>
 		private ArticuloEmpresaColumn whichComparison;
@@ -79,7 +79,9 @@ namespace Obvobex.Altrix.Model
 		///		Default constructor.
 		/// </summary>
 		public ArticuloEmpresaComparer()
-		{}
+		{
+			this.whichComparison = (ArticuloEmpresaColumn)Enum.GetValues(typeof(ArticuloEmpresaColumn)).GetValue(0);
+		}
 				
 		/// <summary>
 		/// Initializes a new instance of the <see cref="ArticuloEmpresaComparer"/> class.

@@ -84,7 +84,7 @@ namespace Obvobex.Altrix.Model
 		#region Private Fields
 
 		/// <summary>
-		/// The parameterless constructor leaves this at the enum's default member, so that column
+		/// The parameterless constructor leaves this at the enum's first (lowest) defined member, so that column
 		/// is used for ordering until WhichComparison is set.
 		/// </summary>
 		private AsistenteFormacionColumn whichComparison;
@@ -97,6 +97,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public AsistenteFormacionComparer()
 		{
+			this.whichComparison = (AsistenteFormacionColumn)Enum.GetValues(typeof(AsistenteFormacionColumn)).GetValue(0);
 		}
 		
 		/// <summary>

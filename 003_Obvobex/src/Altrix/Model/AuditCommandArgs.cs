@@ -69,7 +69,7 @@ namespace Obvobex.Altrix.Model
 	public class AuditCommandComparer : IComparer<AuditCommand>
 	{
 		/// <summary>
-		/// The parameterless constructor leaves this at the enum's zero value until WhichComparison
+		/// The parameterless constructor leaves this at the enum's first (lowest) defined member until WhichComparison
 		/// is set.
 		/// </summary>
 		private AuditCommandColumn whichComparison;
@@ -78,7 +78,9 @@ namespace Obvobex.Altrix.Model
 		///		Default constructor.
 		/// </summary>
 		public AuditCommandComparer()
-		{}
+		{
+			this.whichComparison = (AuditCommandColumn)Enum.GetValues(typeof(AuditCommandColumn)).GetValue(0);
+		}
 				
 		/// <summary>
 		/// Initializes a new instance of the <see cref="AuditCommandComparer"/> class.

@@ -1277,7 +1277,7 @@ namespace Obvobex.Altrix.Model
 	public class AuditSchemaComparer : System.Collections.Generic.IComparer<AuditSchema>
 	{
 		/// <summary>
-		/// With the default constructor this stays at the enum's default member, so the comparer
+		/// With the default constructor this stays at the enum's first (lowest) defined member, so the comparer
 		/// sorts by that column.
 		/// </summary>
 		AuditSchemaColumn whichComparison;
@@ -1286,7 +1286,7 @@ namespace Obvobex.Altrix.Model
 		/// Initializes an instance of the <see cref="AuditSchemaComparer"/> class.
 		/// </summary>
 		public AuditSchemaComparer() 
-		{}
+		{ whichComparison = (AuditSchemaColumn)Enum.GetValues(typeof(AuditSchemaColumn)).GetValue(0);}
 		
 		/// <summary>
 		/// Initializes an instance of the <see cref="AuditSchemaComparer"/> class.

@@ -1209,6 +1209,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public AxTypeCategoryComparer()
 		{
+			this.whichComparison = (AxTypeCategoryColumn)Enum.GetValues(typeof(AxTypeCategoryColumn)).GetValue(0);
 		}
 		
 		/// <summary>
@@ -1250,7 +1251,7 @@ namespace Obvobex.Altrix.Model
 		public int Compare(AxTypeCategory a, AxTypeCategory b)
 		{
 		    // The column is compared by its name. With the parameterless constructor, the column
-		    // is the enum's default value until WhichComparison is set.
+		    // is the enum's first (lowest) defined member until WhichComparison is set.
 		    EntityPropertyComparer comparer = new EntityPropertyComparer(this.whichComparison.ToString());
 		    return comparer.Compare(a, b);
 		}

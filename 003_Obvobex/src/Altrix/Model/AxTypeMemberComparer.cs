@@ -11,7 +11,9 @@ namespace Obvobex.Altrix.Model
 		
 		AxTypeMemberColumn whichComparison;
 	
-		public AxTypeMemberComparer(){}
+		public AxTypeMemberComparer() {
+			this.whichComparison = (AxTypeMemberColumn)System.Enum.GetValues(typeof(AxTypeMemberColumn)).GetValue(0);
+		}
 
 		public AxTypeMemberComparer(AxTypeMemberColumn column) {
 			this.whichComparison = column;

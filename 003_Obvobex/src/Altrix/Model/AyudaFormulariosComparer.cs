@@ -18,6 +18,7 @@ namespace Obvobex.Altrix.Model
 		public AyudaFormulariosComparer()
 		{
 		
+			whichComparison = (AyudaFormulariosColumn)System.Enum.GetValues(typeof(AyudaFormulariosColumn)).GetValue(0);
 		}
 		
 		/// <summary>
@@ -68,7 +69,7 @@ namespace Obvobex.Altrix.Model
 		public int Compare(AyudaFormularios a, AyudaFormularios b) 
 		{
 		    // Compares by the chosen column's property name; the default constructor leaves
-		    // whichComparison at the enum's zero value.
+		    // whichComparison at the enum's first (lowest) defined member.
 		    EntityPropertyComparer epc = new EntityPropertyComparer(this.whichComparison.ToString());
 			return epc.Compare(a, b);
 		}

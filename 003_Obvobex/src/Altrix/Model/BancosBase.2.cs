@@ -58,7 +58,10 @@ namespace Obvobex.Altrix.Model
 		/// <summary>
 		/// Constructor
 		/// </summary>
-		public BancosComparer() {}
+		public BancosComparer()
+		{
+			this.whichComparison = (BancosColumn)Enum.GetValues(typeof(BancosColumn)).GetValue(0);
+		}
 		/// <summary>
 		/// Constructor
 		/// </summary>

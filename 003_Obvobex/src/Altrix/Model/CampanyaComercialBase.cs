@@ -83,7 +83,10 @@ namespace Obvobex.Altrix.Model
 		/// <summary>
 		/// Constructs a new default <see cref="CampanyaComercialColumn"/>.
 		/// </summary>
-		public CampanyaComercialComparer():base() {}
+		public CampanyaComercialComparer():base()
+		{
+			this.whichComparison = (CampanyaComercialColumn)Enum.GetValues(typeof(CampanyaComercialColumn)).GetValue(0);
+		}
 		
 		/// <summary>
 		/// Constructs a <see cref="CampanyaComercialColumn"/> compare instance with the specified condition.

@@ -22,6 +22,7 @@ namespace Obvobex.Altrix.Model
 
 		public CampoComparer()
 		{
+			this.whichComparison = (CampoColumn)Enum.GetValues(typeof(CampoColumn)).GetValue(0);
 		}
 
 		public CampoComparer(CampoColumn column)

@@ -15,6 +15,7 @@ namespace Obvobex.Altrix.Model
         public CamposComparer()
         {
             // Default constructor for an CamposComparer
+            this.whichComparison = (CamposColumn)Enum.GetValues(typeof(CamposColumn)).GetValue(0);
         }
         public CamposComparer(CamposColumn column)
         {

@@ -11,7 +11,7 @@ namespace Obvobex.Altrix.Model
 	public class CategoriasAuditoriasComparer : System.Collections.Generic.IComparer<CategoriasAuditorias>
 	{
 		/// <summary>
-		/// With the parameterless constructor this holds the enum's default member, so the
+		/// With the parameterless constructor this holds the enum's first (lowest) defined member, so the
 		/// comparison uses that column.
 		/// </summary>
 		CategoriasAuditoriasColumn whichComparison;
@@ -19,6 +19,7 @@ namespace Obvobex.Altrix.Model
 	    #region Constructors
 		public CategoriasAuditoriasComparer()
 		{
+		   whichComparison = (CategoriasAuditoriasColumn)System.Enum.GetValues(typeof(CategoriasAuditoriasColumn)).GetValue(0);
 		}
 
 		public CategoriasAuditoriasComparer(CategoriasAuditoriasColumn column)

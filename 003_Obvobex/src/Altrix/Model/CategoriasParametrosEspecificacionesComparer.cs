@@ -14,7 +14,7 @@ namespace Obvobex.Altrix.Model
 		System.Collections.Generic.IComparer<CategoriasParametrosEspecificaciones>
 	{
 		/// <summary>
-		/// With the default constructor this holds the enum's zero value.
+		/// With the default constructor this holds the enum's first (lowest) defined member.
 		/// </summary>
 		CategoriasParametrosEspecificacionesColumn whichComparison;
 		
@@ -23,6 +23,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public CategoriasParametrosEspecificacionesComparer()
 		{
+			this.whichComparison = (CategoriasParametrosEspecificacionesColumn)System.Enum.GetValues(typeof(CategoriasParametrosEspecificacionesColumn)).GetValue(0);
 		}
 		
 		/// <summary>

@@ -8,8 +8,8 @@ namespace Obvobex.Altrix.Model
 	public class CentroTrabajoComparer : IComparer<CentroTrabajo>
 	{
 		/// <summary>
-		/// Defaults to the enum's zero value when the parameterless constructor is used, so Compare
-		/// then orders by whatever column that value names.
+		/// Defaults to the enum's first (lowest) defined member when the parameterless constructor is used, so Compare
+		/// then orders by the column that member names.
 		/// </summary>
 		private CentroTrabajoColumn whichComparison;
 
@@ -18,6 +18,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public CentroTrabajoComparer()
 		{
+			whichComparison = (CentroTrabajoColumn)System.Enum.GetValues(typeof(CentroTrabajoColumn)).GetValue(0);
 		}
 
 		/// <summary>

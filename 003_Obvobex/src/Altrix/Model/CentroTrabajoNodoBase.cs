@@ -75,7 +75,9 @@ namespace Obvobex.Altrix.Model
 		/// Default constructor.
 		/// </summary>
 		public CentroTrabajoNodoComparer() 
-		{}
+		{
+			this.whichComparison = (CentroTrabajoNodoColumn)Enum.GetValues(typeof(CentroTrabajoNodoColumn)).GetValue(0);
+		}
 		
         /// <summary>
         /// Preferred constructor.

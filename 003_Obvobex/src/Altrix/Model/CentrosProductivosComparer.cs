@@ -18,7 +18,10 @@ namespace Obvobex.Altrix.Model
 		/// <summary>
 		/// Create an instance of CentrosProductivosComparer class.
 		/// </summary>
-		public CentrosProductivosComparer(){}
+		public CentrosProductivosComparer()
+		{
+			this.whichComparison = (CentrosProductivosColumn)Enum.GetValues(typeof(CentrosProductivosColumn)).GetValue(0);
+		}
 		
 		/// <summary>
 		/// Create an instance of CentrosProductivosComparer class.
@@ -26,8 +29,8 @@ namespace Obvobex.Altrix.Model
 		/// <param name="column">The column which values to compare.</param>
  		public CentrosProductivosComparer(CentrosProductivosColumn column)
 		{
-			// Without this constructor the column stays at its default enum value, so sorting uses
-			// whatever property that default names.
+			// Without this constructor the column stays at the enum's first (lowest) defined member, so sorting uses
+			// the property that member names.
 			this.whichComparison = column;
 		}
 		#endregion

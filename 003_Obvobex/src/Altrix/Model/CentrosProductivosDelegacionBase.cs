@@ -1266,7 +1266,10 @@ namespace Obvobex.Altrix.Model
 		/// <summary>
 		/// Constructs a new instance of the CentrosProductivosDelegacionComparer class.
 		/// </summary>
-		public CentrosProductivosDelegacionComparer() {}
+		public CentrosProductivosDelegacionComparer()
+		{
+			this.whichComparison = (CentrosProductivosDelegacionColumn)Enum.GetValues(typeof(CentrosProductivosDelegacionColumn)).GetValue(0);
+		}
 		/// <summary>
 		/// Constructs a new instance of the CentrosProductivosDelegacionComparer class.
 		/// </summary>

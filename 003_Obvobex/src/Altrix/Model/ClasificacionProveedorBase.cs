@@ -90,6 +90,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public ClasificacionProveedorComparer()
 		{
+			whichComparison = (ClasificacionProveedorColumn)Enum.GetValues(typeof(ClasificacionProveedorColumn)).GetValue(0);
 		}
 		
 		/// <summary>

@@ -531,7 +531,7 @@ namespace Obvobex.Altrix.Model
 	public class ClientesComparer : System.Collections.Generic.IComparer<Clientes>	
 	{
 		/// <summary>
-		/// With the parameterless constructor this holds the ClientesColumn value 0 until
+		/// With the parameterless constructor this holds the first (lowest) defined ClientesColumn member until
 		/// WhichComparison is set.
 		/// </summary>
 		ClientesColumn whichComparison;		
@@ -541,6 +541,7 @@ namespace Obvobex.Altrix.Model
 		public ClientesComparer()
 		{
 
+			this.whichComparison = (ClientesColumn)Enum.GetValues(typeof(ClientesColumn)).GetValue(0);
 		}
 		/// <summary>
 		/// Initializes a new instance of the <see cref="ClientesComparer"/> class.

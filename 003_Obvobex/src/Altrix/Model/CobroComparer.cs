@@ -9,7 +9,7 @@ namespace Obvobex.Altrix.Model
 	public class CobroComparer : IComparer<Cobro>
 	{
 		/// <summary>
-		/// With the parameterless constructor this holds the enum's default member, so comparisons
+		/// With the parameterless constructor this holds the enum's first (lowest) defined member, so comparisons
 		/// use that column until it is set.
 		/// </summary>
 		private CobroColumn whichComparison;
@@ -17,7 +17,9 @@ namespace Obvobex.Altrix.Model
 		/// Initializes an instance of the <see cref="CobroComparer"/> class.
 		/// </summary>
 		public CobroComparer()
-		{}
+		{
+			this.whichComparison = (CobroColumn)System.Enum.GetValues(typeof(CobroColumn)).GetValue(0);
+		}
 
 		/// <summary>
 		/// Initializes an instance of the <see cref="CobroComparer"/> class.

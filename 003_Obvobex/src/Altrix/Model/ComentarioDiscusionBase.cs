@@ -95,6 +95,7 @@ namespace Obvobex.Altrix.Model
 		///	</summary>
 		public ComentarioDiscusionComparer()
 		{
+			whichComparison = (ComentarioDiscusionColumn)Enum.GetValues(typeof(ComentarioDiscusionColumn)).GetValue(0);
 		}
 
 		///	<summary>
@@ -138,7 +139,7 @@ namespace Obvobex.Altrix.Model
 		{
 			// A new property comparer is created on every call, using the column's enum name as
 			// the property name. The parameterless constructor leaves whichComparison at the
-			// enum's default member.
+			// enum's first (lowest) defined member.
 			Obvobex.Altrix.Model.EntityPropertyComparer comparer = new EntityPropertyComparer(whichComparison.ToString());
 			return comparer.Compare(a, b);
 		}

@@ -991,6 +991,7 @@ namespace Obvobex.Altrix.Model
 
 		public ComentariosComparer()
 		{
+			this.whichComparison = (ComentariosColumn)Enum.GetValues(typeof(ComentariosColumn)).GetValue(0);
 		}
 
 		public ComentariosComparer(ComentariosColumn column)

@@ -66,6 +66,7 @@ namespace Obvobex.Altrix.Model
 
 		public ComisionistaComparer()
 		{
+			this.whichComparison = (ComisionistaColumn)Enum.GetValues(typeof(ComisionistaColumn)).GetValue(0);
 		}
 
 		public ComisionistaComparer(ComisionistaColumn column)
@@ -94,7 +95,7 @@ namespace Obvobex.Altrix.Model
 		public int Compare(Comisionista a, Comisionista b)
 		{
 			// A new property comparer is built on every call, keyed by the column name; the
-			// default column is the enum's zero value when the parameterless constructor was used.
+			// default column is the enum's first (lowest) defined member when the parameterless constructor was used.
 			EntityPropertyComparer entityComparer = new EntityPropertyComparer(whichComparison.ToString());
 			return entityComparer.Compare(a, b);
 		}

@@ -97,7 +97,9 @@ namespace Obvobex.Altrix.Model
 		private ComunicacionesColumn whichComparison;
 
 		public ComunicacionesComparer()
-		{ }
+		{
+			whichComparison = (ComunicacionesColumn)Enum.GetValues(typeof(ComunicacionesColumn)).GetValue(0);
+		}
 		
 		public ComunicacionesComparer(ComunicacionesColumn column )
 		{

@@ -1342,7 +1342,9 @@ public static event EntityEventHandler AfterAddValidationRules;
 		/// Initializes a new instance of the <see cref="CondicionFacturaComparer"/> class.
 		/// </summary>
 		public CondicionFacturaComparer()
-		{}
+		{
+			whichComparison = (CondicionFacturaColumn)Enum.GetValues(typeof(CondicionFacturaColumn)).GetValue(0);
+		}
 		
 		/// <summary>
 		/// Initializes a new instance of the <see cref="CondicionFacturaComparer"/> class.

@@ -398,7 +398,7 @@ namespace Obvobex.Altrix.Model {
     public class ConfiguracionComparer : IComparer< Configuracion >
     {
 	    /// <summary>
-	    /// The default constructor leaves this at the enum's default member, so an unconfigured
+	    /// The default constructor leaves this at the enum's first (lowest) defined member, so an unconfigured
 	    /// comparer still compares by that column.
 	    /// </summary>
 	    private ConfiguracionColumn whichComparison;
@@ -406,6 +406,7 @@ namespace Obvobex.Altrix.Model {
 	    /// <summary/>
 	    public ConfiguracionComparer()
 	    {
+		    this.whichComparison = (ConfiguracionColumn)Enum.GetValues(typeof(ConfiguracionColumn)).GetValue(0);
 	    }
 
 	    /// <summary/>

@@ -10,12 +10,13 @@ namespace Obvobex.Altrix.Model
 	public class ContactoProyectoComparer : IComparer<ContactoProyecto>
 	{
 		/// <summary>
-		/// Holds the default enum value when no column is chosen.
+		/// Holds the enum's first (lowest) defined member when no column is chosen.
 		/// </summary>
 		ContactoProyectoColumn whichComparison;
 	
 		public ContactoProyectoComparer()
 		{
+			whichComparison = (ContactoProyectoColumn)System.Enum.GetValues(typeof(ContactoProyectoColumn)).GetValue(0);
 		}
 		
 		public ContactoProyectoComparer(ContactoProyectoColumn column)

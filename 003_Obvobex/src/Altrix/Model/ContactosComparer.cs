@@ -10,13 +10,14 @@ namespace Obvobex.Altrix.Model
 	public class ContactosComparer : IComparer<Contactos>
 	{
 		/// <summary>
-		/// Holds the default enum value until a column is chosen, so a comparer built with the
+		/// Holds the enum's first (lowest) defined member until a column is chosen, so a comparer built with the
 		/// parameterless constructor compares on that column's property.
 		/// </summary>
 		ContactosColumn whichComparison;
 	
 		public ContactosComparer()
 		{
+			whichComparison = (ContactosColumn)System.Enum.GetValues(typeof(ContactosColumn)).GetValue(0);
 		}
 		
 		public ContactosComparer(ContactosColumn column)

@@ -343,10 +343,13 @@ namespace Obvobex.Altrix.Model
 		private ContratosColumn whichComparison;
 
 		/// <summary>
-		/// With no column given, whichComparison keeps the enum's default value, and comparisons
+		/// With no column given, whichComparison keeps the enum's first (lowest) defined member, and comparisons
 		/// use that property.
 		/// </summary>
-		public ContratosComparer() {}
+		public ContratosComparer()
+		{
+			whichComparison = (ContratosColumn)Enum.GetValues(typeof(ContratosColumn)).GetValue(0);
+		}
 
 		public ContratosComparer(ContratosColumn column) 
 		{

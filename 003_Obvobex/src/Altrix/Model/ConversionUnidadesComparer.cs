@@ -18,6 +18,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public ConversionUnidadesComparer()
 		{
+			whichComparison = (ConversionUnidadesColumn)System.Enum.GetValues(typeof(ConversionUnidadesColumn)).GetValue(0);
 		}
 
 		/// <summary>
@@ -70,7 +71,7 @@ namespace Obvobex.Altrix.Model
 		///</returns>
 		public int Compare(ConversionUnidades a, ConversionUnidades b)
 		{
-			// The column enum name is used as the property name to compare. The default enum value
+			// The column enum name is used as the property name to compare. The enum's first (lowest) defined member
 			// applies when the parameterless constructor was used.
 			EntityPropertyComparer comparer = new EntityPropertyComparer(whichComparison.ToString());
 			return comparer.Compare(a, b);

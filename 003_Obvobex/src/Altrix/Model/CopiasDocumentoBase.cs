@@ -1246,7 +1246,10 @@ namespace Obvobex.Altrix.Model
         /// <summary>
         /// Initializes a new instance of the <see cref="CopiasDocumentoComparer"/> class.
         /// </summary>
-		public CopiasDocumentoComparer() {}
+		public CopiasDocumentoComparer()
+		{
+			this.whichComparison = (CopiasDocumentoColumn)Enum.GetValues(typeof(CopiasDocumentoColumn)).GetValue(0);
+		}
 
         /// <summary>
         /// Initializes a new instance of the <see cref="CopiasDocumentoComparer"/> class.

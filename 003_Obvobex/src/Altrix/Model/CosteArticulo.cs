@@ -1021,6 +1021,7 @@ namespace Obvobex.Altrix.Model
 		///</summary>
 		public CosteArticuloComparer()
 		{
+			this.whichComparison = (CosteArticuloColumn)Enum.GetValues(typeof(CosteArticuloColumn)).GetValue(0);
 		}
 
 		///<summary>

@@ -59,7 +59,7 @@ namespace Obvobex.Altrix.Model
 	public class CosteProyectoComparer : IComparer<CosteProyecto>
 	{
 		/// <summary>
-		/// Defaults to the enum's zero member when the parameterless constructor is used.
+		/// Defaults to the enum's first (lowest) defined member when the parameterless constructor is used.
 		/// </summary>
 		CosteProyectoColumn whichComparison;
 
@@ -68,6 +68,7 @@ namespace Obvobex.Altrix.Model
 		///</summary>
 		public CosteProyectoComparer()
 		{
+			this.whichComparison = (CosteProyectoColumn)Enum.GetValues(typeof(CosteProyectoColumn)).GetValue(0);
 		}
 
 		///<summary>

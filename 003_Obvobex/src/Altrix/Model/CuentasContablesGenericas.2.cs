@@ -18,7 +18,7 @@ namespace Obvobex.Altrix.Model
 	public class CuentasContablesGenericasComparer : IComparer<CuentasContablesGenericas>
 	{
 		/// <summary>
-		/// Defaults to the enum's zero value when the parameterless constructor is used.
+		/// Defaults to the enum's first (lowest) defined member when the parameterless constructor is used.
 		/// </summary>
 		CuentasContablesGenericasColumn whichComparison;
 		
@@ -27,7 +27,10 @@ namespace Obvobex.Altrix.Model
 		///<summary>
 		/// Initializes a new instance of the CuentasContablesGenericasComparer class.
 		///</summary>
-		public CuentasContablesGenericasComparer() {}
+		public CuentasContablesGenericasComparer()
+		{
+			this.whichComparison = (CuentasContablesGenericasColumn)Enum.GetValues(typeof(CuentasContablesGenericasColumn)).GetValue(0);
+		}
 		
 		/// <summary>
 		/// Initializes a new instance of the CuentasContablesGenericasComparer class.

@@ -68,6 +68,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public DUAComparer()
 		{
+			whichComparison = (DUAColumn)Enum.GetValues(typeof(DUAColumn)).GetValue(0);
 		}
 
 		/// <summary>
@@ -111,8 +112,8 @@ namespace Obvobex.Altrix.Model
 		/// <returns>An integer that indicates the relative values of a and b.</returns>
 		public int Compare(DUA a, DUA b)
 		{
-			// A comparer built with the parameterless constructor compares on the enum's default
-			// value, the first DUAColumn member.
+			// A comparer built with the parameterless constructor compares on the enum's first (lowest)
+			// defined member, the first DUAColumn member.
 			EntityPropertyComparer epc = new EntityPropertyComparer(whichComparison.ToString());
 			return epc.Compare(a, b);
 		}

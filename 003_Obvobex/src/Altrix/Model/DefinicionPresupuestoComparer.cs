@@ -14,9 +14,10 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public DefinicionPresupuestoComparer() 
 		{
+			whichComparison = (DefinicionPresupuestoColumn)Enum.GetValues(typeof(DefinicionPresupuestoColumn)).GetValue(0);
 		}
 		/// <summary>
-		/// With the parameterless constructor this stays at the enum default until WhichComparison
+		/// With the parameterless constructor this stays at the enum's first (lowest) defined member until WhichComparison
 		/// is set.
 		/// </summary>
 		private DefinicionPresupuestoColumn whichComparison;

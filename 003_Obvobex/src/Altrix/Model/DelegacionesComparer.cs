@@ -17,7 +17,10 @@ namespace Obvobex.Altrix.Model
 		/// <summary>
 		/// Initializes a new instance of the <see cref="DelegacionesComparer"/> class.
 		/// </summary>
-		public DelegacionesComparer(){}
+		public DelegacionesComparer()
+		{
+			this.whichComparison = (DelegacionesColumn)System.Enum.GetValues(typeof(DelegacionesColumn)).GetValue(0);
+		}
 		
 		/// <summary>
 		/// Initializes a new instance of the <see cref="DelegacionesComparer"/> class.
@@ -72,7 +75,7 @@ namespace Obvobex.Altrix.Model
 		/// <value>One of the <see cref="DelegacionesColumn"/> enumeration values. The default is the PK column.</value>
 		public DelegacionesColumn WhichComparison
 		{
-			// With the default constructor the column is the enum's default value.
+			// With the default constructor the column is the enum's first (lowest) defined member.
 			get{ return whichComparison; }
 			set{ whichComparison = value; }
 		}

@@ -40,10 +40,11 @@ namespace Obvobex.Altrix.Model
 		private DepartamentosColumn whichComparison;
 		
 		/// <summary>
-		/// Leaves the column at the enum's default value until WhichComparison is set.
+		/// Leaves the column at the enum's first (lowest) defined member until WhichComparison is set.
 		/// </summary>
 		public DepartamentosComparer()
 		{
+			whichComparison = (DepartamentosColumn)Enum.GetValues(typeof(DepartamentosColumn)).GetValue(0);
 		}
 		
 		public DepartamentosComparer(DepartamentosColumn column)

@@ -24,7 +24,10 @@ namespace Obvobex.Altrix.Model
 		/// <summary>
 		/// Initializes a new instance of the DetallePackComparer class.
 		/// </summary>
-		public DetallePackComparer() {}
+		public DetallePackComparer()
+		{
+			whichComparison = (DetallePackColumn)System.Enum.GetValues(typeof(DetallePackColumn)).GetValue(0);
+		}
 
 		/// <summary>
 		/// Initializes a new instance of the DetallePackComparer class.

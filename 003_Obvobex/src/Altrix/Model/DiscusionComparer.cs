@@ -24,7 +24,10 @@ namespace Obvobex.Altrix.Model
 		/// <summary>
 		/// Initializes a new instance of the DiscusionComparer class.
 		/// </summary>
-		public DiscusionComparer() {}
+		public DiscusionComparer()
+		{
+			whichComparison = (DiscusionColumn)System.Enum.GetValues(typeof(DiscusionColumn)).GetValue(0);
+		}
 
 		/// <summary>
 		/// Initializes a new instance of the DiscusionComparer class.

@@ -57,7 +57,7 @@ namespace Obvobex.Altrix.Model
 	public class DocumentoComparer : IComparer<Documento>
 	{
 		/// <summary>
-		/// Left unset by the parameterless constructor, this holds the enum's default value until
+		/// Set by the parameterless constructor, this holds the enum's first (lowest) defined member until
 		/// WhichComparison is assigned.
 		/// </summary>
 		private DocumentoColumn whichComparison;
@@ -68,6 +68,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public DocumentoComparer()
 		{ 
+			this.whichComparison = (DocumentoColumn)Enum.GetValues(typeof(DocumentoColumn)).GetValue(0);
 		}
 
 		/// <summary>

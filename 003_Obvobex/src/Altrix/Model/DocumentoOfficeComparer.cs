@@ -8,7 +8,7 @@ namespace Obvobex.Altrix.Model
     public class DocumentoOfficeComparer : IComparer<DocumentoOffice>
 	{
 		/// <summary>
-		/// Defaults to the enum's zero value when the parameterless constructor is used and
+		/// Defaults to the enum's first (lowest) defined member when the parameterless constructor is used and
 		/// WhichComparison is never set.
 		/// </summary>
 		DocumentoOfficeColumn	whichComparison;
@@ -16,7 +16,10 @@ namespace Obvobex.Altrix.Model
 		/// <summary>
 		/// Inicializa la clase. Debe asignar el valor a WhichComparison.
 		/// </summary>
-		public DocumentoOfficeComparer() {}
+		public DocumentoOfficeComparer()
+		{
+			whichComparison = (DocumentoOfficeColumn)System.Enum.GetValues(typeof(DocumentoOfficeColumn)).GetValue(0);
+		}
 		/// <summary>
 		/// Inicializa la clase ya sabiendo qué columna usará para comparar.
 		/// </summary>

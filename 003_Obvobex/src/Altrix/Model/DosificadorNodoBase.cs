@@ -235,6 +235,7 @@ namespace Obvobex.Altrix.Model
 
 		public DosificadorNodoComparer()
 		{	
+			whichComparison = (DosificadorNodoColumn)Enum.GetValues(typeof(DosificadorNodoColumn)).GetValue(0);
 		}
 
 		/// <summary>

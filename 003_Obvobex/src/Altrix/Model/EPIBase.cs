@@ -1495,7 +1495,10 @@ namespace Obvobex.Altrix.Model
 		/// <summary>
 		/// Initializes a new instance of the <see cref="EPIComparer"/> class.
 		/// </summary>
-		public EPIComparer(){}
+		public EPIComparer()
+		{
+			this.whichComparison = (EPIColumn)Enum.GetValues(typeof(EPIColumn)).GetValue(0);
+		}
 		
 		/// <summary>
 		/// Initializes a new instance of the <see cref="EPIComparer"/> class.
@@ -1503,7 +1506,7 @@ namespace Obvobex.Altrix.Model
 		/// <param name="column">One of the <see cref="EPIColumn"/> enumeration values.</param>		
 		public EPIComparer(EPIColumn column)
 		{
-			// The parameterless constructor leaves this at the enum's default value.
+			// The parameterless constructor leaves this at the enum's first (lowest) defined member.
 			this.whichComparison = column;
 		}
 		

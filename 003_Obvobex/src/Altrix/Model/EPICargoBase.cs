@@ -1214,7 +1214,10 @@ namespace Obvobex.Altrix.Model
 		/// <summary>
 		/// Initializes a new instance of the <see cref="EPICargoComparer"/> class.
 		/// </summary>
-		public EPICargoComparer() {}
+		public EPICargoComparer()
+		{
+			this.whichComparison = (EPICargoColumn)Enum.GetValues(typeof(EPICargoColumn)).GetValue(0);
+		}
 		
 		/// <summary>
 		/// Initializes a new instance of the <see cref="EPICargoComparer"/> class.
@@ -1257,7 +1260,7 @@ namespace Obvobex.Altrix.Model
 		public int Compare(EPICargo a, EPICargo b)
 		{
 			// Compares by the property whose name matches the column name. Without a column given,
-			// the enum default is used.
+			// the enum's first (lowest) defined member is used.
 			EntityPropertyComparer comparer = new EntityPropertyComparer(this.whichComparison.ToString());
 			return comparer.Compare(a, b);
 		}

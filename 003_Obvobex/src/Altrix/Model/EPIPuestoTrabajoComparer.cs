@@ -49,7 +49,7 @@ namespace Obvobex.Altrix.Model
     public class EPIPuestoTrabajoComparer : System.Collections.Generic.IComparer<EPIPuestoTrabajo>
     {
         /// <summary>
-        /// Defaults to the enum's zero member when the parameterless constructor is used.
+        /// Defaults to the enum's first (lowest) defined member when the parameterless constructor is used.
         /// </summary>
         private EPIPuestoTrabajoColumn whichComparison;
         
@@ -58,6 +58,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public EPIPuestoTrabajoComparer()
         {
+            whichComparison = (EPIPuestoTrabajoColumn)Enum.GetValues(typeof(EPIPuestoTrabajoColumn)).GetValue(0);
         }
 		
 		/// <summary>

@@ -386,7 +386,7 @@ namespace Obvobex.Altrix.Model
 		#region Variables
 	
 		/// <summary>
-		/// With the parameterless constructor this holds the enum default, so comparisons sort by
+		/// With the parameterless constructor this holds the enum's first (lowest) defined member, so comparisons sort by
 		/// the first EmpleadosColumn member until WhichComparison is set.
 		/// </summary>
 		private EmpleadosColumn whichComparison;		
@@ -396,7 +396,10 @@ namespace Obvobex.Altrix.Model
 		/// <summary>
 		/// 	Initializes a new instance of the EmpleadosComparer class.
 		/// </summary>
-		public EmpleadosComparer() {}
+		public EmpleadosComparer()
+		{
+			this.whichComparison = (EmpleadosColumn)Enum.GetValues(typeof(EmpleadosColumn)).GetValue(0);
+		}
 		
 		/// <summary>
 		/// 	Initializes a new instance of the EmpleadosComparer class.

@@ -15,7 +15,7 @@ namespace Obvobex.Altrix.Model
 	public class EnvaseComparer: IComparer<Envase>
 	{
     /// <summary>
-    /// Left at its enum default when the parameterless constructor is used, so sorting then goes by
+    /// Left at the enum's first (lowest) defined member when the parameterless constructor is used, so sorting then goes by
     /// the first EnvaseColumn member.
     /// </summary>
     private EnvaseColumn whichComparison;
@@ -26,6 +26,7 @@ namespace Obvobex.Altrix.Model
 		public EnvaseComparer()
 		{
 
+			whichComparison = (EnvaseColumn)System.Enum.GetValues(typeof(EnvaseColumn)).GetValue(0);
 		}
 
 		/// <summary>

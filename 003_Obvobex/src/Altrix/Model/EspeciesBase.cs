@@ -929,6 +929,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public EspeciesComparer()
 		{
+			this.whichComparison = (EspeciesColumn)Enum.GetValues(typeof(EspeciesColumn)).GetValue(0);
 		}
 		
 		/// <summary>
@@ -979,7 +980,7 @@ namespace Obvobex.Altrix.Model
 		public int Compare(Especies a, Especies b)
 		{
 			// The comparison goes by the property whose name matches the chosen column; the
-			// default column is the enum's zero value.
+			// default column is the enum's first (lowest) defined member.
 			var comparer =  new EntityPropertyComparer(this.whichComparison.ToString());
 			return comparer.Compare(a, b);
 		}

@@ -1022,7 +1022,9 @@ namespace Obvobex.Altrix.Model
 		/// using the default column for comparison.</para>
 		/// </summary>
 		public EspeciesMedicadosComparer()
-			{ }
+			{
+				whichComparison = (EspeciesMedicadosColumn)Enum.GetValues(typeof(EspeciesMedicadosColumn)).GetValue(0);
+			}
 				
 		/// <summary>
 		/// <para>Instantiates a new instance of the Comparer&lt;EspeciesMedicados&gt; 
@@ -1068,8 +1070,8 @@ namespace Obvobex.Altrix.Model
 		public int Compare(EspeciesMedicados a, EspeciesMedicados b)
 		{
 			// The column name is passed as a string to a property-based comparer, so the enum
-			// names must match the property names. The default comparer uses the enum's zero
-			// value.
+			// names must match the property names. The default comparer uses the enum's first (lowest)
+			// defined member.
 			EntityPropertyComparer entityPropertyComparer = new EntityPropertyComparer(whichComparison.ToString());
 			return entityPropertyComparer.Compare(a, b);
 		}

@@ -1163,7 +1163,9 @@ namespace Obvobex.Altrix.Model
 		/// 	Class constructor.</summary>
 		
 		public EstadoAnaliticaComparer()
-		{}
+		{
+			this.whichComparison = (EstadoAnaliticaColumn)Enum.GetValues(typeof(EstadoAnaliticaColumn)).GetValue(0);
+		}
 		
 		/// <summary>
 		/// 	Class constructor.</summary>

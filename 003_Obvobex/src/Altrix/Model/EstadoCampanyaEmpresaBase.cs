@@ -936,6 +936,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public EstadoCampanyaEmpresaComparer() 
 		{
+			this.whichComparison = (EstadoCampanyaEmpresaColumn)Enum.GetValues(typeof(EstadoCampanyaEmpresaColumn)).GetValue(0);
 		}
 
 		/// <summary>
@@ -975,8 +976,8 @@ namespace Obvobex.Altrix.Model
 		public int Compare(EstadoCampanyaEmpresa a, EstadoCampanyaEmpresa b)
 		{
 			// The enum name is used as the property name, so every enum member must match a
-			// property of the entity. A comparer built with no column uses the enum's default
-			// value.
+			// property of the entity. A comparer built with no column uses the enum's first (lowest)
+			// defined member.
 			EntityPropertyComparer comparer = new EntityPropertyComparer(this.whichComparison.ToString());
 			return comparer.Compare(a, b);
 		}

@@ -15,7 +15,7 @@ namespace Obvobex.Altrix.Model
 		#region Private Members
 
 		/// <summary>
-		/// With the parameterless constructor this keeps the enum's default value.
+		/// With the parameterless constructor this keeps the enum's first (lowest) defined member.
 		/// </summary>
 		private EstadoNotificacionColumn whichComparison;
 		#endregion
@@ -27,6 +27,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public EstadoNotificacionComparer()
 		{
+			this.whichComparison = (EstadoNotificacionColumn)System.Enum.GetValues(typeof(EstadoNotificacionColumn)).GetValue(0);
 		}
 
 		/// <summary>

@@ -13,10 +13,11 @@ namespace Obvobex.Altrix.Model
 		
 		#region Constructors
 		/// <summary>
-		/// With no column given, whichComparison keeps the enum's default value.
+		/// With no column given, whichComparison keeps the enum's first (lowest) defined member.
 		/// </summary>
 		public EstadoProcesoComparer()
 		{
+		   whichComparison = (EstadoProcesoColumn)System.Enum.GetValues(typeof(EstadoProcesoColumn)).GetValue(0);
 		}
 
 		public EstadoProcesoComparer(EstadoProcesoColumn column)

@@ -1122,6 +1122,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 	    public EstadosSATComparer()
 	    {
+	        whichComparison = (EstadosSATColumn)Enum.GetValues(typeof(EstadosSATColumn)).GetValue(0);
 	    }
 	    
 		/// <summary>

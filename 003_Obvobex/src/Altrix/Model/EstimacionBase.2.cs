@@ -84,6 +84,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 	    public EstimacionComparer()
 	    {
+	        whichComparison = (EstimacionColumn)Enum.GetValues(typeof(EstimacionColumn)).GetValue(0);
 	    }
 	    
 		/// <summary>
@@ -138,7 +139,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public EstimacionColumn WhichComparison 
 		{
-			// After the default constructor this holds the enum's zero-valued member until it is
+			// After the default constructor this holds the enum's first (lowest) defined member until it is
 			// set.
 			get{ return whichComparison; }
 			set{ whichComparison = value; }

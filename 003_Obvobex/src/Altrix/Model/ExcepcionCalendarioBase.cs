@@ -1091,6 +1091,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public ExcepcionCalendarioComparer()
 		{
+			whichComparison = (ExcepcionCalendarioColumn)Enum.GetValues(typeof(ExcepcionCalendarioColumn)).GetValue(0);
 		}
 		/// <summary>
 		/// Initializes a new instance of the ExcepcionCalendarioComparer class.
@@ -1127,7 +1128,7 @@ namespace Obvobex.Altrix.Model
 		public int Compare(ExcepcionCalendario a, ExcepcionCalendario b)
 		{
 			// The sort is by the property named exactly as the enum member; the default comparer
-			// uses the enum's default member.
+			// uses the enum's first (lowest) defined member.
 			EntityPropertyComparer comparer = new EntityPropertyComparer(whichComparison.ToString());
 			return comparer.Compare(a, b);
 		}

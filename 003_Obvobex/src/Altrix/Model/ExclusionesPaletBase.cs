@@ -1150,7 +1150,10 @@ Copy.OriginalIdExclusionPalet = this.OriginalIdExclusionPalet;
 		/// <summary>
 		/// Initializes a new instance of the comparer.
 		/// </summary>
-		public ExclusionesPaletComparer(){}
+		public ExclusionesPaletComparer()
+		{
+			whichComparison = (ExclusionesPaletColumn)Enum.GetValues(typeof(ExclusionesPaletColumn)).GetValue(0);
+		}
 
 		/// <summary>
 		/// Initializes a new instance of the comparer for the given column.
@@ -1182,7 +1185,7 @@ Copy.OriginalIdExclusionPalet = this.OriginalIdExclusionPalet;
 		public int Compare(ExclusionesPalet a, ExclusionesPalet b)
 		{
 			// Compares by the property named after the selected column; with the default
-			// constructor that is the enum's zero member.
+			// constructor that is the enum's first (lowest) defined member.
 			var operation = new EntityPropertyComparer(whichComparison.ToString());
 			return operation.Compare(a, b);
 		}

@@ -67,7 +67,9 @@ namespace Obvobex.Altrix.Model
 		/// Creates an instance of the ExpedicionBarcoComparer class.
 		/// </summary>
 		public ExpedicionBarcoComparer()
-		{}
+		{
+			this.whichComparison = (ExpedicionBarcoColumn)Enum.GetValues(typeof(ExpedicionBarcoColumn)).GetValue(0);
+		}
 		
 		/// <summary>
 		/// Creates an instance of the ExpedicionBarcoComparer class.

@@ -20,6 +20,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public ExtraPalletWeightSCRAPComparer()
 		{
+			this.whichComparison = (ExtraPalletWeightSCRAPColumn)System.Enum.GetValues(typeof(ExtraPalletWeightSCRAPColumn)).GetValue(0);
 		}
 
 		/// <summary>

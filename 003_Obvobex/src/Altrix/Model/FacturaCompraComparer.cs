@@ -9,7 +9,7 @@ namespace Obvobex.Altrix.Model
 	public class FacturaCompraComparer : IComparer<FacturaCompra>
 	{
 		/// <summary>
-		/// Left at the enum's default value when the parameterless constructor is used, so
+		/// Left at the enum's first (lowest) defined member when the parameterless constructor is used, so
 		/// comparisons then use that column.
 		/// </summary>
 		private FacturaCompraColumn whichComparison;
@@ -19,6 +19,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public FacturaCompraComparer()
 		{
+			this.whichComparison = (FacturaCompraColumn)System.Enum.GetValues(typeof(FacturaCompraColumn)).GetValue(0);
 		}
 		
 		/// <summary>

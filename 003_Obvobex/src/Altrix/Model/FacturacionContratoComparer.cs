@@ -10,7 +10,7 @@ namespace Obvobex.Altrix.Model
 	public class FacturacionContratoComparer : IComparer<FacturacionContrato>
 	{
 		/// <summary>
-		/// With the default constructor this keeps the enum's default member, so sorting uses that
+		/// With the default constructor this keeps the enum's first (lowest) defined member, so sorting uses that
 		/// column.
 		/// </summary>
 		private FacturacionContratoColumn whichComparison;
@@ -20,7 +20,9 @@ namespace Obvobex.Altrix.Model
 		/// Construye un comparador por defecto.
 		/// </summary>
 		public FacturacionContratoComparer()
-		{ }
+		{
+			this.whichComparison = (FacturacionContratoColumn)Enum.GetValues(typeof(FacturacionContratoColumn)).GetValue(0);
+		}
 
 		/// <summary>
 		/// Construye un comparador utilizando la columna de tipo FacturacionContratoColumn proporcionada.

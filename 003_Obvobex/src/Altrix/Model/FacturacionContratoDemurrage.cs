@@ -69,7 +69,7 @@ namespace Obvobex.Altrix.Model
 			set { this.whichComparison = value; }
 		}
 		/// <summary>
-		/// Defaults to the enum's zero member when the parameterless constructor is used and the
+		/// Defaults to the enum's first (lowest) defined member when the parameterless constructor is used and the
 		/// property is never set.
 		/// </summary>
 		FacturacionContratoCompraColumn whichComparison;
@@ -89,6 +89,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public FacturacionContratoCompraComparer()
 		{
+			this.whichComparison = (FacturacionContratoCompraColumn)Enum.GetValues(typeof(FacturacionContratoCompraColumn)).GetValue(0);
 		}
 
 		/// <summary>

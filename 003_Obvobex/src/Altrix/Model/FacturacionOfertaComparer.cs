@@ -15,6 +15,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public FacturacionOfertaComparer()
 		{
+			this.whichComparison = (FacturacionOfertaColumn)System.Enum.GetValues(typeof(FacturacionOfertaColumn)).GetValue(0);
 		}
 		
 		/// <summary>
@@ -23,7 +24,7 @@ namespace Obvobex.Altrix.Model
 		/// <param name="column">The column.</param>
 		public FacturacionOfertaComparer(FacturacionOfertaColumn column)
 		{
-			// Without this constructor the column stays at the enum's default member, so sorting
+			// Without this constructor the column stays at the enum's first (lowest) defined member, so sorting
 			// uses that column.
 			this.whichComparison = column;
 		}

@@ -15,6 +15,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public FamSubFamReglasParametrosComparer()
 		{
+			this.whichComparison = (FamSubFamReglasParametrosColumn)System.Enum.GetValues(typeof(FamSubFamReglasParametrosColumn)).GetValue(0);
 		}
 		
 		/// <summary>
@@ -23,7 +24,7 @@ namespace Obvobex.Altrix.Model
 		/// <param name="column">The column.</param>
 		public FamSubFamReglasParametrosComparer(FamSubFamReglasParametrosColumn column)
 		{
-			// With the parameterless constructor the column is the enum default until
+			// With the parameterless constructor the column is the enum's first (lowest) defined member until
 			// WhichComparison is set.
 			this.whichComparison = column;
 		}

@@ -15,7 +15,7 @@ namespace Obvobex.Altrix.Model
 	public class FamiliaNCComparer : IComparer<FamiliaNC>
 	{
 		/// <summary>
-		/// Without a column the default enum value IdFamiliaNC is used.
+		/// Without a column the enum's first (lowest) defined member, IdFamiliaNC, is used.
 		/// </summary>
 		private FamiliaNCColumn whichComparison;
 
@@ -24,6 +24,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public FamiliaNCComparer()
 		{
+			this.whichComparison = (FamiliaNCColumn)Enum.GetValues(typeof(FamiliaNCColumn)).GetValue(0);
 		}
 	
 		/// <summary>

@@ -49,6 +49,7 @@ namespace Obvobex.Altrix.Model
         /// Simple default comparer for Familias instances.
         /// </summary>
         public FamiliasComparer() {
+            whichComparison = (FamiliasColumn)Enum.GetValues(typeof(FamiliasColumn)).GetValue(0);
         }
         /// <summary>
         /// Customized comparer for Familias instances using a specified property for comparison.
@@ -78,7 +79,7 @@ namespace Obvobex.Altrix.Model
         public int Compare(Familias a, Familias b) {
             // The chosen column's enum name is passed as the property name, so each column name
             // must match a Familias property. The default constructor leaves the column at the
-            // enum's default value.
+            // enum's first (lowest) defined member.
             EntityPropertyComparer c = new EntityPropertyComparer(whichComparison.ToString());
             return c.Compare(a, b);
         }

@@ -68,7 +68,7 @@ namespace Obvobex.Altrix.Model
 			set { this.whichComparison = value; }
 		}
 		/// <summary>
-		/// Without the column constructor this holds the enum's zero member.
+		/// Without the column constructor this holds the enum's first (lowest) defined member.
 		/// </summary>
 		FechaCalendarioColumn whichComparison;
 
@@ -87,6 +87,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public FechaCalendarioComparer()
 		{
+			this.whichComparison = (FechaCalendarioColumn)Enum.GetValues(typeof(FechaCalendarioColumn)).GetValue(0);
 		}
 
 		/// <summary>

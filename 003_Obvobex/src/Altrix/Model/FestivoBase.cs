@@ -917,7 +917,10 @@ namespace Obvobex.Altrix.Model
 	public class FestivoComparer : System.Collections.Generic.IComparer<Festivo>
 	{
 		private FestivoColumn whichComparison;
-		public FestivoComparer(){}
+		public FestivoComparer()
+		{
+			this.whichComparison = (FestivoColumn)Enum.GetValues(typeof(FestivoColumn)).GetValue(0);
+		}
 		public FestivoComparer(FestivoColumn column)
 		{
 			this.whichComparison = column;

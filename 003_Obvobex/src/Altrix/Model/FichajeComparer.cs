@@ -6,7 +6,7 @@ namespace Obvobex.Altrix.Model
 {
 	private FichajeColumn whichComparison;
 	
-	public FichajeComparer(){}
+	public FichajeComparer(){this.whichComparison = (FichajeColumn)System.Enum.GetValues(typeof(FichajeColumn)).GetValue(0);}
 	public FichajeComparer(FichajeColumn column){this.whichComparison = column;}
 	
 	/// <summary>

@@ -18,6 +18,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public FinanciacionComparer()
 		{
+			whichComparison = (FinanciacionColumn)System.Enum.GetValues(typeof(FinanciacionColumn)).GetValue(0);
 		}
 
 
@@ -27,7 +28,7 @@ namespace Obvobex.Altrix.Model
 		/// <param name="column"> The FinanciacionColumn to compare.</param>
 		public FinanciacionComparer(FinanciacionColumn column)
 		{
-			// Without this constructor the comparison uses the enum's default member until
+			// Without this constructor the comparison uses the enum's first (lowest) defined member until
 			// WhichComparison is set.
 			whichComparison = column;
 		}

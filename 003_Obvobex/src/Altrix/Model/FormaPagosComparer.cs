@@ -26,6 +26,7 @@ namespace Obvobex.Altrix.Model
 		///</summary>
 		public FormaPagosComparer()
 		{			 
+			whichComparison = (FormaPagosColumn)System.Enum.GetValues(typeof(FormaPagosColumn)).GetValue(0);
 		}
 		
 		// <summary>

@@ -5,7 +5,7 @@ namespace Obvobex.Altrix.Model
 {
     /// <summary>
     /// Sorts Formacion records by the column held in WhichComparison; the parameterless constructor
-    /// leaves that at the enum's default member.
+    /// leaves that at the enum's first (lowest) defined member.
     /// </summary>
     public class FormacionComparer : IComparer<Formacion>
     {
@@ -16,6 +16,7 @@ namespace Obvobex.Altrix.Model
         #region Constructor
         public FormacionComparer()
         {
+            whichComparison = (FormacionColumn)System.Enum.GetValues(typeof(FormacionColumn)).GetValue(0);
         }
 
         public FormacionComparer(FormacionColumn column)

@@ -1041,6 +1041,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public FormacionPuestoTrabajoComparer()
 		{
+			whichComparison = (FormacionPuestoTrabajoColumn)Enum.GetValues(typeof(FormacionPuestoTrabajoColumn)).GetValue(0);
 		}
 		
 		/// <summary>
@@ -1068,8 +1069,8 @@ namespace Obvobex.Altrix.Model
 		public int Compare(FormacionPuestoTrabajo a, FormacionPuestoTrabajo b)
 		{
             // A new property comparer is built for each comparison, using the column's enum name
-            // as the property name. With the default constructor the column is the enum's zero
-            // value.
+            // as the property name. With the default constructor the column is the enum's first (lowest)
+            // defined member.
             EntityPropertyComparer comparer = new EntityPropertyComparer(whichComparison.ToString());
             return comparer.Compare(a, b);
 		}

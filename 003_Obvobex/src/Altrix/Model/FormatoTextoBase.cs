@@ -1166,6 +1166,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public FormatoTextoComparer()
 		{
+			this.whichComparison = (FormatoTextoColumn)Enum.GetValues(typeof(FormatoTextoColumn)).GetValue(0);
 		}
 
 		/// <summary>

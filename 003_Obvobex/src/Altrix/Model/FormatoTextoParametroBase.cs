@@ -1131,6 +1131,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public FormatoTextoParametroComparer()
 		{
+			whichComparison = (FormatoTextoParametroColumn)Enum.GetValues(typeof(FormatoTextoParametroColumn)).GetValue(0);
 		}
 
 		/// <summary>
@@ -1175,7 +1176,7 @@ namespace Obvobex.Altrix.Model
 			{					
 				default:
 					// Every column sorts through a property comparer looked up by the column's
-					// name. With no column given, the enum's default value is used.
+					// name. With no column given, the enum's first (lowest) defined member is used.
 					return (new EntityPropertyComparer(whichComparison.ToString())).Compare(a, b);
 			}
 		}

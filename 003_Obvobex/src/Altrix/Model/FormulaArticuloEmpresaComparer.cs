@@ -20,6 +20,7 @@ namespace Obvobex.Altrix.Model
   		#region Constructors
 		public FormulaArticuloEmpresaComparer()
 		{
+			whichComparison = (FormulaArticuloEmpresaColumn)System.Enum.GetValues(typeof(FormulaArticuloEmpresaColumn)).GetValue(0);
 		}
 
 		public FormulaArticuloEmpresaComparer(FormulaArticuloEmpresaColumn column)

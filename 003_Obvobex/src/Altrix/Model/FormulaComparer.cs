@@ -13,10 +13,11 @@ namespace Obvobex.Altrix.Model
         #region Constructors
 
         /// <summary>
-        /// WhichComparison stays at the enum's default until set.
+        /// WhichComparison stays at the enum's first (lowest) defined member until set.
         /// </summary>
         public FormulaComparer() 
         {
+            whichComparison = (FormulaColumn)System.Enum.GetValues(typeof(FormulaColumn)).GetValue(0);
         }
 
         public FormulaComparer(FormulaColumn column) 

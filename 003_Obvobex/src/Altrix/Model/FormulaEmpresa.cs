@@ -70,7 +70,9 @@ namespace Obvobex.Altrix.Model
         /// Creates an instance of the FormulaEmpresaComparer class.
         /// </summary>
         public FormulaEmpresaComparer()
-        { }
+        {
+            this.whichComparison = (FormulaEmpresaColumn)Enum.GetValues(typeof(FormulaEmpresaColumn)).GetValue(0);
+        }
 
         /// <summary>
         /// Creates an instance of the FormulaEmpresaComparer class.

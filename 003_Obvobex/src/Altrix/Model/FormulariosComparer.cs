@@ -11,12 +11,15 @@ namespace Obvobex.Altrix.Model
 	public class FormulariosComparer : System.Collections.Generic.IComparer<Formularios>
 	{
 		/// <summary>
-		/// Defaults to the enum's zero value, so a comparer built without a column sorts by that
+		/// Defaults to the enum's first (lowest) defined member, so a comparer built without a column sorts by that
 		/// column.
 		/// </summary>
 		private FormulariosColumn whichComparison = new FormulariosColumn();
 		
-		public FormulariosComparer(){}
+		public FormulariosComparer()
+		{
+			this.whichComparison = (FormulariosColumn)System.Enum.GetValues(typeof(FormulariosColumn)).GetValue(0);
+		}
 		public FormulariosComparer(FormulariosColumn column)
 		{
 			this.whichComparison = column;

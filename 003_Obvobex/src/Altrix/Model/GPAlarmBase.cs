@@ -62,11 +62,14 @@ namespace Obvobex.Altrix.Model
 	public class GPAlarmComparer : System.Collections.Generic.IComparer<GPAlarm>
 	{
 		/// <summary>
-		/// Defaults to the enum's zero value when no column is given.
+		/// Defaults to the enum's first (lowest) defined member when no column is given.
 		/// </summary>
 		private GPAlarmColumn whichComparison = new GPAlarmColumn();
 		
-		public GPAlarmComparer(){}
+		public GPAlarmComparer()
+		{
+			this.whichComparison = (GPAlarmColumn)Enum.GetValues(typeof(GPAlarmColumn)).GetValue(0);
+		}
 		public GPAlarmComparer(GPAlarmColumn column)
 		{
 			this.whichComparison = column;

@@ -18,6 +18,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public GPBatchComparer()
 		{
+			whichComparison = (GPBatchColumn)System.Enum.GetValues(typeof(GPBatchColumn)).GetValue(0);
 		}
 
 
@@ -27,7 +28,7 @@ namespace Obvobex.Altrix.Model
 		/// <param name="column"> The GPBatchColumn to compare.</param>
 		public GPBatchComparer(GPBatchColumn column)
 		{
-			// With the parameterless constructor this stays at the enum default until
+			// With the parameterless constructor this stays at the enum's first (lowest) defined member until
 			// WhichComparison is set.
 			whichComparison = column;
 		}

@@ -134,6 +134,7 @@ namespace Obvobex.Altrix.Model{
 		///</summary>
 		public GPCamionComparer()
 		{
+			whichComparison = (GPCamionColumn)Enum.GetValues(typeof(GPCamionColumn)).GetValue(0);
 		}
 				
 		///<summary>

@@ -1341,7 +1341,10 @@ namespace Obvobex.Altrix.Model
 		/// <summary>
 		/// Initializes a new instance of the <see cref="GPComposicionMedicadoComparer"/> class.
 		/// </summary>
-		public GPComposicionMedicadoComparer() {}
+		public GPComposicionMedicadoComparer()
+		{
+			this.whichComparison = (GPComposicionMedicadoColumn)Enum.GetValues(typeof(GPComposicionMedicadoColumn)).GetValue(0);
+		}
 
 		/// <summary>
 		/// Initializes a new instance of the <see cref="GPComposicionMedicadoComparer"/> class.

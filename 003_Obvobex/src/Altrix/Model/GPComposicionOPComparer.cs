@@ -17,7 +17,10 @@ namespace Obvobex.Altrix.Model
 		/// <summary>
 		/// Initializes a new instance of the <see cref="GPComposicionOPComparer"/> class.
 		/// </summary>
-		public GPComposicionOPComparer() {}
+		public GPComposicionOPComparer()
+		{
+			whichComparison = (GPComposicionOPColumn)System.Enum.GetValues(typeof(GPComposicionOPColumn)).GetValue(0);
+		}
 
 		/// <summary>
 		/// Initializes a new instance of the <see cref="GPComposicionOPComparer"/> class.

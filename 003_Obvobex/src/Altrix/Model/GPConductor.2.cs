@@ -65,6 +65,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public GPConductorComparer()
 		{
+			whichComparison = (GPConductorColumn)Enum.GetValues(typeof(GPConductorColumn)).GetValue(0);
 		}
 
 		/// <summary>
@@ -72,7 +73,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public GPConductorComparer(GPConductorColumn column)
 		{
-			// With the default constructor the column is the enum's default value, not an unset
+			// With the default constructor the column is the enum's first (lowest) defined member, not an unset
 			// state.
 			whichComparison = column;
 		}

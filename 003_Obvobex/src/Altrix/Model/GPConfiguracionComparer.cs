@@ -7,10 +7,11 @@ namespace Obvobex.Altrix.Model
 	{
 		private GPConfiguracionColumn _whichComparison;
 		/// <summary>
-		/// The column is left at the enum's default value.
+		/// The column is left at the enum's first (lowest) defined member.
 		/// </summary>
 		public GPConfiguracionComparer()
 		{
+			_whichComparison = (GPConfiguracionColumn)System.Enum.GetValues(typeof(GPConfiguracionColumn)).GetValue(0);
 		}
 		
 		public GPConfiguracionComparer(GPConfiguracionColumn column)

@@ -58,7 +58,7 @@ namespace Obvobex.Altrix.Model
 	public class GPDetalleBatchComparer : IComparer<GPDetalleBatch>
 	{
 		/// <summary>
-		/// Left at the enum's default when the parameterless constructor is used and
+		/// Left at the enum's first (lowest) defined member when the parameterless constructor is used and
 		/// WhichComparison is never set.
 		/// </summary>
 		private GPDetalleBatchColumn whichComparison;
@@ -68,6 +68,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public GPDetalleBatchComparer()
 		{
+			this.whichComparison = (GPDetalleBatchColumn)Enum.GetValues(typeof(GPDetalleBatchColumn)).GetValue(0);
 		}
 		/// <summary>
 		/// Initializes a new instance of the <see cref="GPDetalleBatchComparer"/> class. 

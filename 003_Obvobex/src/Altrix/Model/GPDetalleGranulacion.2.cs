@@ -55,15 +55,18 @@ namespace Obvobex.Altrix.Model
 	public class GPDetalleGranulacionComparer : IComparer<GPDetalleGranulacion>
 	{
 		/// <summary>
-		/// Left at the enum's default member when the parameterless constructor is used, so Compare
-		/// then sorts by whatever column that default names.
+		/// Left at the enum's first (lowest) defined member when the parameterless constructor is used, so Compare
+		/// then sorts by the column that member names.
 		/// </summary>
 		private GPDetalleGranulacionColumn whichComparison;
 		
 		/// <summary>
 		/// Initializes a new instance of the <c>GPDetalleGranulacionComparer</c> class.
 		/// </summary>		
-		public GPDetalleGranulacionComparer(){}
+		public GPDetalleGranulacionComparer()
+		{
+			whichComparison = (GPDetalleGranulacionColumn)Enum.GetValues(typeof(GPDetalleGranulacionColumn)).GetValue(0);
+		}
 		
 		/// <summary>
 		/// Initializes a new instance of the <c>GPDetalleGranulacionComparer</c> class.

@@ -59,7 +59,7 @@ namespace Obvobex.Altrix.Model
 	public class GPDetalleOperacionEnsaqueComparer : System.Collections.Generic.IComparer<GPDetalleOperacionEnsaque>
 	{
 		/// <summary>
-		/// Left at the enum's default value when the parameterless constructor is used, so the
+		/// Left at the enum's first (lowest) defined member when the parameterless constructor is used, so the
 		/// comparison runs on that column until WhichComparison is set.
 		/// </summary>
 		private GPDetalleOperacionEnsaqueColumn whichComparison;
@@ -69,6 +69,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public GPDetalleOperacionEnsaqueComparer()
 		{
+			whichComparison = (GPDetalleOperacionEnsaqueColumn)System.Enum.GetValues(typeof(GPDetalleOperacionEnsaqueColumn)).GetValue(0);
 		}
 		
 		/// <summary>

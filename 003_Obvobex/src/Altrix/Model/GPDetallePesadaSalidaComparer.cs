@@ -23,6 +23,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public GPDetallePesadaSalidaComparer()
 		{
+			this.whichComparison = (GPDetallePesadaSalidaColumn)Enum.GetValues(typeof(GPDetallePesadaSalidaColumn)).GetValue(0);
 		}
 		
 		/// <summary>
@@ -30,7 +31,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public GPDetallePesadaSalidaComparer(GPDetallePesadaSalidaColumn column)
 		{
-			// Without this constructor the column stays at the enum's default value.
+			// Without this constructor the column stays at the enum's first (lowest) defined member.
 			this.whichComparison = column;
 		}
 		#endregion

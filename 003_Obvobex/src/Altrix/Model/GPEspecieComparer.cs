@@ -9,7 +9,7 @@ namespace Obvobex.Altrix.Model
 		
 		private GPEspecieColumn whichComparison;
 		
-		public GPEspecieComparer() {}
+		public GPEspecieComparer() {this.whichComparison = (GPEspecieColumn)System.Enum.GetValues(typeof(GPEspecieColumn)).GetValue(0);}
 		
 		public GPEspecieComparer(GPEspecieColumn column) {this.whichComparison = column;}
 

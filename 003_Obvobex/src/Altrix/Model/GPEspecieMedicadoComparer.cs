@@ -28,7 +28,10 @@ namespace Obvobex.Altrix.Model
 		/// <summary>
 		///		Initializes a new instance of the <see cref="GPEspecieMedicadoComparer"/> class.
 		/// </summary>
-		public GPEspecieMedicadoComparer(){}
+		public GPEspecieMedicadoComparer()
+		{
+			this.whichComparison = (GPEspecieMedicadoColumn)System.Enum.GetValues(typeof(GPEspecieMedicadoColumn)).GetValue(0);
+		}
 		
 		/// <summary>
 		///		Initializes a new instance of the <see cref="GPEspecieMedicadoComparer"/> class.

@@ -17,7 +17,7 @@ namespace Obvobex.Altrix.Model
 	public class GPGranjaComparer : IComparer<GPGranja>
 	{
 		/// <summary>
-		/// A comparer built with no column uses the enum's default member.
+		/// A comparer built with no column uses the enum's first (lowest) defined member.
 		/// </summary>
 		private GPGranjaColumn whichComparison;
 		
@@ -26,6 +26,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>	
 		public GPGranjaComparer()
 		{
+			whichComparison = (GPGranjaColumn)Enum.GetValues(typeof(GPGranjaColumn)).GetValue(0);
 		}
 		
 		///  <summary>

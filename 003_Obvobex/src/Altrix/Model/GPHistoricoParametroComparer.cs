@@ -14,6 +14,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public GPHistoricoParametroComparer()
 		{
+			this.whichComparison = (GPHistoricoParametroColumn)System.Enum.GetValues(typeof(GPHistoricoParametroColumn)).GetValue(0);
 		}
 
 		/// <summary>
@@ -48,7 +49,7 @@ namespace Obvobex.Altrix.Model
 		public int Compare(GPHistoricoParametro a, GPHistoricoParametro b)
 		{
 			// Compares by the property whose name matches the enum member's name; the default
-			// comparer uses the enum's default member.
+			// comparer uses the enum's first (lowest) defined member.
 			EntityPropertyComparer epc = new EntityPropertyComparer(this.whichComparison.ToString());
 			return epc.Compare(a,b);
 		}

@@ -17,7 +17,9 @@ namespace Obvobex.Altrix.Model
 		/// Initializes a new instance of the <c>GPMedicadoComparer</c> class.
 		/// </summary>
 		public GPMedicadoComparer()
-		{}
+		{
+			whichComparison = (GPMedicadoColumn)System.Enum.GetValues(typeof(GPMedicadoColumn)).GetValue(0);
+		}
 
 		/// <summary>
 		/// Initializes a new instance of the <c>GPMedicadoComparer</c> class.

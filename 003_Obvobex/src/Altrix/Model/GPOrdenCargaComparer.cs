@@ -9,7 +9,7 @@ namespace Obvobex.Altrix.Model
 		
 		private GPOrdenCargaColumn whichComparison;
 		
-		public GPOrdenCargaComparer() {}
+		public GPOrdenCargaComparer() {this.whichComparison = (GPOrdenCargaColumn)System.Enum.GetValues(typeof(GPOrdenCargaColumn)).GetValue(0);}
 		
 		public GPOrdenCargaComparer(GPOrdenCargaColumn column) {this.whichComparison = column;}
 

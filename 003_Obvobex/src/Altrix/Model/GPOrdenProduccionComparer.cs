@@ -32,6 +32,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public GPOrdenProduccionComparer()
 		{
+			whichComparison = (GPOrdenProduccionColumn)System.Enum.GetValues(typeof(GPOrdenProduccionColumn)).GetValue(0);
 		}
 		
 		/// <summary>

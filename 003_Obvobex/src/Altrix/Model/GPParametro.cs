@@ -71,6 +71,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public GPParametroComparer() 
 		{
+			this.whichComparison = (GPParametroColumn)Enum.GetValues(typeof(GPParametroColumn)).GetValue(0);
 		}
 		
 		/// <summary>

@@ -16,7 +16,7 @@ namespace Obvobex.Altrix.Model
 	{
 		#region Private Variables
 		/// <summary>
-		/// Defaults to the enum's zero member when the parameterless constructor is used.
+		/// Defaults to the enum's first (lowest) defined member when the parameterless constructor is used.
 		/// </summary>
 		GPPesadaEntradaColumn whichComparison;
 		#endregion
@@ -28,6 +28,7 @@ namespace Obvobex.Altrix.Model
 		public GPPesadaEntradaComparer()
 		{
 			//Default constructor
+			this.whichComparison = (GPPesadaEntradaColumn)Enum.GetValues(typeof(GPPesadaEntradaColumn)).GetValue(0);
 		}
 		
 		/// <summary>

@@ -19,10 +19,11 @@ namespace Obvobex.Altrix.Model
 
 		#region Constructors
 		/// <summary>
-		/// With no column given, whichComparison keeps the enum's default value.
+		/// With no column given, whichComparison keeps the enum's first (lowest) defined member.
 		/// </summary>
 		public GPPesadaEntradaInspeccionComparer()
 		{
+			this.whichComparison = (GPPesadaEntradaInspeccionColumn)Enum.GetValues(typeof(GPPesadaEntradaInspeccionColumn)).GetValue(0);
 		}
 
 		public GPPesadaEntradaInspeccionComparer(GPPesadaEntradaInspeccionColumn column)

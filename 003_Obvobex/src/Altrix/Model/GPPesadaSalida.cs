@@ -43,6 +43,7 @@ namespace Obvobex.Altrix.Model
 		
 		public GPPesadaSalidaComparer()
 		{
+			this.whichComparison = (GPPesadaSalidaColumn)Enum.GetValues(typeof(GPPesadaSalidaColumn)).GetValue(0);
 		}
 		
 		public GPPesadaSalidaComparer(GPPesadaSalidaColumn column)

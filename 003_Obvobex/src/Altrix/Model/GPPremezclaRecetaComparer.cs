@@ -71,6 +71,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public GPPremezclaRecetaComparer() 
 		{
+			this.whichComparison = (GPPremezclaRecetaColumn)Enum.GetValues(typeof(GPPremezclaRecetaColumn)).GetValue(0);
 		}
 		
 		/// <summary>

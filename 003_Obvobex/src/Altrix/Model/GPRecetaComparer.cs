@@ -10,11 +10,12 @@ namespace Obvobex.Altrix.Model
 	{		
 		public GPRecetaComparer()
 		{
+			whichComparison = (GPRecetaColumn)System.Enum.GetValues(typeof(GPRecetaColumn)).GetValue(0);
 		}
 		
 
 		/// <summary>
-		/// The parameterless constructor leaves WhichComparison at the enum's default member, so
+		/// The parameterless constructor leaves WhichComparison at the enum's first (lowest) defined member, so
 		/// set it before comparing.
 		/// </summary>
 		public GPRecetaComparer( GPRecetaColumn column )

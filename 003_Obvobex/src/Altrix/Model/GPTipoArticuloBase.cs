@@ -1004,6 +1004,7 @@ namespace Obvobex.Altrix.Model
 		///	</summary>
 		public GPTipoArticuloComparer()
 		{
+            this.whichComparison = (GPTipoArticuloColumn)Enum.GetValues(typeof(GPTipoArticuloColumn)).GetValue(0);
 		}
 		
         /// <summary> 

@@ -20,6 +20,7 @@ namespace Obvobex.Altrix.Model
 		#region Constructors
 		public GPTratamientoComparer()
 		{
+			this.whichComparison = (GPTratamientoColumn)Enum.GetValues(typeof(GPTratamientoColumn)).GetValue(0);
 		}
 
 		public GPTratamientoComparer(GPTratamientoColumn column)

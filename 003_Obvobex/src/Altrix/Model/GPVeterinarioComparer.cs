@@ -10,7 +10,7 @@ namespace Obvobex.Altrix.Model
 	public class GPVeterinarioComparer : IComparer<GPVeterinario>
 	{
 		/// <summary>
-		/// Defaults to the enum's zero value when the parameterless constructor is used, so the
+		/// Defaults to the enum's first (lowest) defined member when the parameterless constructor is used, so the
 		/// comparer always sorts by some column.
 		/// </summary>
 		private GPVeterinarioColumn whichComparison;
@@ -20,6 +20,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public GPVeterinarioComparer()
 		{
+			this.whichComparison = (GPVeterinarioColumn)System.Enum.GetValues(typeof(GPVeterinarioColumn)).GetValue(0);
 		}
 		
 		/// <summary>

@@ -829,7 +829,10 @@ namespace Obvobex.Altrix.Model
 	{
 		GUIColumn whichComparison;
 
-		public GUIComparer() {}
+		public GUIComparer()
+		{
+			whichComparison = (GUIColumn)Enum.GetValues(typeof(GUIColumn)).GetValue(0);
+		}
 		
 		public GUIComparer(GUIColumn column) 
 		{

@@ -65,7 +65,7 @@ namespace Obvobex.Altrix.Model
 	public class OrganizacionActivoComparer : System.Collections.Generic.IComparer<OrganizacionActivo>
 	{
 		/// <summary>
-		/// With the default constructor this is the enum's zero value, so sorting uses that column.
+		/// With the default constructor this is the enum's first (lowest) defined member, so sorting uses that column.
 		/// </summary>
 		OrganizacionActivoColumn whichComparison;
 		
@@ -74,6 +74,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public OrganizacionActivoComparer()
 		{		
+			this.whichComparison = (OrganizacionActivoColumn)Enum.GetValues(typeof(OrganizacionActivoColumn)).GetValue(0);
 		}
 		/// <summary>
 		/// Constructs a new <see cref="OrganizacionActivoComparer"/>.

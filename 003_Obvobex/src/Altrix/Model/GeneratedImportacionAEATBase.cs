@@ -1177,10 +1177,13 @@ namespace Obvobex.Altrix.Model
 		#region Constructors
 		
 		/// <summary>
-		/// The column field keeps its default enum value, the first member, until WhichComparison
+		/// The column field keeps the enum's first (lowest) defined member until WhichComparison
 		/// is set.
 		/// </summary>
-		public ImportacionAEATComparer() { }
+		public ImportacionAEATComparer()
+		{
+			this.whichComparison = (ImportacionAEATColumn)Enum.GetValues(typeof(ImportacionAEATColumn)).GetValue(0);
+		}
 
 		public ImportacionAEATComparer(ImportacionAEATColumn column )
 		{

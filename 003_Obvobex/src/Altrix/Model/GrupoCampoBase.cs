@@ -795,6 +795,7 @@ namespace Obvobex.Altrix.Model
 	public class GrupoCampoComparer : System.Collections.Generic.IComparer<GrupoCampo>
 	{
 		public GrupoCampoComparer() {
+			this.whichComparison = (GrupoCampoColumn)Enum.GetValues(typeof(GrupoCampoColumn)).GetValue(0);
 		}
 		
 		public GrupoCampoComparer(GrupoCampoColumn column)

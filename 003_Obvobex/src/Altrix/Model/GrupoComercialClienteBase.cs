@@ -79,15 +79,18 @@ namespace Obvobex.Altrix.Model
 	public class GrupoComercialClienteComparer : IComparer<GrupoComercialCliente>
 	{
 		/// <summary>
-		/// Left at the enum's default member when the parameterless constructor is used, so Compare
-		/// then sorts by whatever column that default names.
+		/// Left at the enum's first (lowest) defined member when the parameterless constructor is used, so Compare
+		/// then sorts by the column that member names.
 		/// </summary>
 		private GrupoComercialClienteColumn whichComparison;
 		
 		/// <summary>
 		/// Initializes a new instance of the <c>GrupoComercialClienteComparer</c> class.
 		/// </summary>		
-		public GrupoComercialClienteComparer(){}
+		public GrupoComercialClienteComparer()
+		{
+			whichComparison = (GrupoComercialClienteColumn)Enum.GetValues(typeof(GrupoComercialClienteColumn)).GetValue(0);
+		}
 		
 		/// <summary>
 		/// Initializes a new instance of the <c>GrupoComercialClienteComparer</c> class.

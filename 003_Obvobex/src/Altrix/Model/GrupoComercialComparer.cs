@@ -23,6 +23,7 @@ namespace Obvobex.Altrix.Model
 	    /// </summary>	    
 	    public GrupoComercialComparer()
 	    {
+	        this.whichComparison = (GrupoComercialColumn)System.Enum.GetValues(typeof(GrupoComercialColumn)).GetValue(0);
 	    }
 
 	    /// <summary>
@@ -55,7 +56,7 @@ namespace Obvobex.Altrix.Model
 		public int Compare(GrupoComercial a, GrupoComercial b)
 		{
 	        // Compares by the property whose name matches the chosen column. Without a column the
-	        // enum default is used.
+	        // enum's first (lowest) defined member is used.
 	        EntityPropertyComparer e = new EntityPropertyComparer(this.whichComparison.ToString());
 
 			return e.Compare(a, b);

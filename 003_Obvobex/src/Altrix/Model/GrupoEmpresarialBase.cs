@@ -1006,6 +1006,7 @@ _tmp.IdRepresentante2 = this.IdRepresentante2;
 		/// <remarks>Useful when implementing a generic sort.</remarks>
 		public GrupoEmpresarialComparer()
 		{
+			whichComparison = (GrupoEmpresarialColumn)Enum.GetValues(typeof(GrupoEmpresarialColumn)).GetValue(0);
 		}
 
 		/// <summary>

@@ -1104,6 +1104,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public GrupoPaisComparer()
 		{
+			this.whichComparison = (GrupoPaisColumn)Enum.GetValues(typeof(GrupoPaisColumn)).GetValue(0);
 		}
 
 		/// <summary>
@@ -1150,7 +1151,7 @@ namespace Obvobex.Altrix.Model
 		{
 			// A new property comparer is built on every call, using the column enum's name as the
 			// property name; the parameterless constructor leaves the comparison on the enum's
-			// default value.
+			// first (lowest) defined member.
 			EntityPropertyComparer c = new EntityPropertyComparer(whichComparison.ToString());
 			return c.Compare(a,b);
 		}

@@ -1097,11 +1097,14 @@ namespace Obvobex.Altrix.Model
 	public class GrupoPropiedadesComparer : System.Collections.Generic.IComparer<GrupoPropiedades>
 	{
 		/// <summary>
-		/// Column whose property name drives the comparison; defaults to the enum's default member.
+		/// Column whose property name drives the comparison; defaults to the enum's first (lowest) defined member.
 		/// </summary>
 		private GrupoPropiedadesColumn whichComparison;
 
-		public GrupoPropiedadesComparer(){}
+		public GrupoPropiedadesComparer()
+		{
+			whichComparison = (GrupoPropiedadesColumn)Enum.GetValues(typeof(GrupoPropiedadesColumn)).GetValue(0);
+		}
 
 		public GrupoPropiedadesComparer(GrupoPropiedadesColumn column)
 		{

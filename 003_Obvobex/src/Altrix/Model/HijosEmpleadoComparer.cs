@@ -29,6 +29,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public HijosEmpleadoComparer()
 		{
+			whichComparison = (HijosEmpleadoColumn)System.Enum.GetValues(typeof(HijosEmpleadoColumn)).GetValue(0);
 		}
 		
 		/// <summary>

@@ -53,6 +53,7 @@ public class HistoricoFormulaComparer : System.Collections.Generic.IComparer<Obv
 
     public HistoricoFormulaComparer()
     {
+        this.whichComparison = (HistoricoFormulaColumn)System.Enum.GetValues(typeof(HistoricoFormulaColumn)).GetValue(0);
     }
 
     public HistoricoFormulaComparer(HistoricoFormulaColumn column)
@@ -81,7 +82,7 @@ public class HistoricoFormulaComparer : System.Collections.Generic.IComparer<Obv
     public int Compare(Obvobex.Altrix.Model.HistoricoFormula a, Obvobex.Altrix.Model.HistoricoFormula b)
     {
         // Compares by the property whose name is this column's ToString(); the default comparer
-        // uses the enum's zero value, so it sorts by the first column.
+        // uses the enum's first (lowest) defined member, so it sorts by the first column.
         Obvobex.Altrix.Model.EntityPropertyComparer c = new Obvobex.Altrix.Model.EntityPropertyComparer(this.whichComparison.ToString());
         return c.Compare(a, b);
     }

@@ -1079,6 +1079,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public HistoricoParametroComparer()
 		{
+			this.whichComparison = (HistoricoParametroColumn)Enum.GetValues(typeof(HistoricoParametroColumn)).GetValue(0);
 		}
 		
 		public HistoricoParametroComparer(HistoricoParametroColumn column)

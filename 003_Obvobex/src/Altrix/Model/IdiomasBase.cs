@@ -1416,6 +1416,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public IdiomasComparer()
 		{
+			this.whichComparison = (IdiomasColumn)Enum.GetValues(typeof(IdiomasColumn)).GetValue(0);
 		}
 		/// <summary>
 		/// Method to create a new instance of the <see cref="IdiomasComparer"/> class.
@@ -1461,7 +1462,7 @@ namespace Obvobex.Altrix.Model
 		public int Compare(Idiomas a, Idiomas b)
 		{                
 			// The comparer compares by the property whose name is the chosen column; the default
-			// column is the enum's zero value.
+			// column is the enum's first (lowest) defined member.
 			EntityPropertyComparer epc = new EntityPropertyComparer(this.whichComparison.ToString());
 			return epc.Compare(a, b);
 		}

@@ -17,7 +17,7 @@ namespace Obvobex.Altrix.Model
 	public class ImagesComparer : IComparer<Images>
 	{
 		/// <summary>
-		/// A comparer built with no column uses the enum's default member.
+		/// A comparer built with no column uses the enum's first (lowest) defined member.
 		/// </summary>
 		private ImagesColumn whichComparison;
 		
@@ -26,6 +26,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>	
 		public ImagesComparer()
 		{
+			whichComparison = (ImagesColumn)Enum.GetValues(typeof(ImagesColumn)).GetValue(0);
 		}
 		
 		///  <summary>

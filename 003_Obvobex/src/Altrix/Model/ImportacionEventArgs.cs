@@ -47,7 +47,7 @@ using System.Data.SqlClient;
 	
 	/// <summary>
 	/// Orders records by the property whose name matches the chosen column; with the default
-	/// constructor that is the column enum's default member.
+	/// constructor that is the column enum's first (lowest) defined member.
 	/// </summary>
 	public class ImportacionComparer : IComparer<Importacion>
 	{
@@ -55,6 +55,7 @@ using System.Data.SqlClient;
 
 		public ImportacionComparer()
 		{
+			whichComparison = (ImportacionColumn)Enum.GetValues(typeof(ImportacionColumn)).GetValue(0);
 		}
 
 		public ImportacionComparer(ImportacionColumn column) 

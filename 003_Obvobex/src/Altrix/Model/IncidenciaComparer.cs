@@ -6,7 +6,9 @@ namespace Obvobex.Altrix.Model {
 
 		private IncidenciaColumn whichComparison;
 
-		public IncidenciaComparer() {}
+		public IncidenciaComparer() {
+			this.whichComparison = (IncidenciaColumn)System.Enum.GetValues(typeof(IncidenciaColumn)).GetValue(0);
+		}
 
 		public IncidenciaComparer(IncidenciaColumn column) {
 			this.whichComparison = column;

@@ -65,6 +65,7 @@ namespace Obvobex.Altrix.Model
         /// </summary>
         public IncidenciaProduccionComparer()
 		{
+			this.whichComparison = (IncidenciaProduccionColumn)Enum.GetValues(typeof(IncidenciaProduccionColumn)).GetValue(0);
 		}
 
         /// <summary>
@@ -73,8 +74,8 @@ namespace Obvobex.Altrix.Model
         /// <param name="column">Especifica la comparación.</param>
 		public IncidenciaProduccionComparer(IncidenciaProduccionColumn column)
 		{
-			// Without this constructor whichComparison keeps the enum's default value, so a
-			// parameterless comparer sorts by whatever column that default names.
+			// Without this constructor whichComparison keeps the enum's first (lowest) defined member, so a
+			// parameterless comparer sorts by the column that member names.
 			this.whichComparison = column;
 		}
 		#region IEqualityComparer<IncidenciaProduccion> Members

@@ -23,6 +23,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public IndicadoresNCComparer()
 		{
+			this.whichComparison = (IndicadoresNCColumn)Enum.GetValues(typeof(IndicadoresNCColumn)).GetValue(0);
 		}
 		
 		/// <summary>

@@ -21,6 +21,7 @@ namespace Obvobex.Altrix.Model{
 		
 		public IndiceComparer()
 		{
+			whichComparison = (IndiceColumn)Enum.GetValues(typeof(IndiceColumn)).GetValue(0);
 		}
 
 		public IndiceComparer(IndiceColumn column)

@@ -21,6 +21,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public InformesComparer()
 		{
+			this.whichComparison = (InformesColumn)System.Enum.GetValues(typeof(InformesColumn)).GetValue(0);
 		}
 
 		/// <summary>

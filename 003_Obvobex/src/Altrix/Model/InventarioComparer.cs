@@ -21,6 +21,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public InventarioComparer()
 		{
+			this.whichComparison = (InventarioColumn)System.Enum.GetValues(typeof(InventarioColumn)).GetValue(0);
 		}
 
 		/// <summary>
@@ -30,7 +31,7 @@ namespace Obvobex.Altrix.Model
 		public InventarioComparer(InventarioColumn column)
 		{
 			// With no column given, the default is the first InventarioColumn member, since the
-			// field is never set otherwise.
+			// parameterless constructor sets it.
 			this.whichComparison = column;
 		}
 

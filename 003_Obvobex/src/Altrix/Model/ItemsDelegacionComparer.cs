@@ -6,7 +6,7 @@ namespace Obvobex.Altrix.Model
 	public class ItemsDelegacionComparer : System.Collections.Generic.IComparer<ItemsDelegacion>
 	{
 		/// <summary>
-		/// With the default constructor this keeps the enum's default member, so sorting uses that
+		/// With the default constructor this keeps the enum's first (lowest) defined member, so sorting uses that
 		/// column until WhichComparison is set.
 		/// </summary>
 		private ItemsDelegacionColumn whichComparison;
@@ -16,6 +16,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public ItemsDelegacionComparer()
 		{
+			this.whichComparison = (ItemsDelegacionColumn)System.Enum.GetValues(typeof(ItemsDelegacionColumn)).GetValue(0);
 		}
 		
 		/// <summary>

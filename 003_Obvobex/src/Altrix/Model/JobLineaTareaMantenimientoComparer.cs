@@ -5,13 +5,16 @@ namespace Obvobex.Altrix.Model
 	#region JobLineaTareaMantenimientoComparer
     /// <summary>
     /// Sorts by one column chosen through WhichComparison; the parameterless constructor uses the
-    /// enum's default value.
+    /// enum's first (lowest) defined member.
     /// </summary>
     public class JobLineaTareaMantenimientoComparer : System.Collections.Generic.IComparer<JobLineaTareaMantenimiento>
 	{		
 		JobLineaTareaMantenimientoColumn whichComparison;
 		
-    	public JobLineaTareaMantenimientoComparer() {}
+    	public JobLineaTareaMantenimientoComparer()
+		{
+			whichComparison = (JobLineaTareaMantenimientoColumn)System.Enum.GetValues(typeof(JobLineaTareaMantenimientoColumn)).GetValue(0);
+		}
     	
     	public JobLineaTareaMantenimientoComparer(JobLineaTareaMantenimientoColumn column)
 		{

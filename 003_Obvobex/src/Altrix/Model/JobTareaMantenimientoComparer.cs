@@ -16,7 +16,10 @@ namespace Obvobex.Altrix.Model
 		/// <summary>
 		/// Constructor de la clase <c>JobTareaMantenimientoComparer</c>
 		/// </summary>
-		public JobTareaMantenimientoComparer() {}
+		public JobTareaMantenimientoComparer()
+		{
+			whichComparison = (JobTareaMantenimientoColumn)System.Enum.GetValues(typeof(JobTareaMantenimientoColumn)).GetValue(0);
+		}
 		
 		/// <summary>
 		/// Constructor de la clase <c>JobTareaMantenimientoComparer</c>
@@ -24,7 +27,7 @@ namespace Obvobex.Altrix.Model
 		/// <param name="column">Una de las columnas del catálogo donde se hara la comparación de entidades</param>
 		public JobTareaMantenimientoComparer(JobTareaMantenimientoColumn column)
 		{
-			// The parameterless constructor leaves this at the enum's default member, so
+			// The parameterless constructor leaves this at the enum's first (lowest) defined member, so
 			// comparison then uses that column.
 			whichComparison = column;
 		}

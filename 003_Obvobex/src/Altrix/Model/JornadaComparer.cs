@@ -20,6 +20,7 @@ namespace Obvobex.Altrix.Model
 		public JornadaComparer()
 			: base()
 		{
+			this.whichComparison = (JornadaColumn)System.Enum.GetValues(typeof(JornadaColumn)).GetValue(0);
 		}
 
 		/// <summary>

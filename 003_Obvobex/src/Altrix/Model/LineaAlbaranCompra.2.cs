@@ -60,7 +60,7 @@ public class LineaAlbaranCompraEventArgs : EventArgs
 public class LineaAlbaranCompraComparer : System.Collections.Generic.IComparer<LineaAlbaranCompra>
 {
 	/// <summary>
-	/// Left unset, this holds the enum's default value, which decides the column used by the
+	/// Left unset, this holds the enum's first (lowest) defined member, which decides the column used by the
 	/// parameterless constructor.
 	/// </summary>
 	private LineaAlbaranCompraColumn whichComparison;
@@ -70,6 +70,7 @@ public class LineaAlbaranCompraComparer : System.Collections.Generic.IComparer<L
 	/// </summary>
 	public LineaAlbaranCompraComparer()
 	{
+		this.whichComparison = (LineaAlbaranCompraColumn)Enum.GetValues(typeof(LineaAlbaranCompraColumn)).GetValue(0);
 	}
 
 	/// <summary>

@@ -6,7 +6,7 @@ namespace Obvobex.Altrix.Model
 {
 	/// <summary>
 	/// Orders analytic lines by the property whose name matches the chosen column; the default
-	/// constructor leaves the column at the enum's default value.
+	/// constructor leaves the column at the enum's first (lowest) defined member.
 	/// </summary>
 	public class LineaAnaliticaComparer : IComparer<LineaAnalitica>
 	{
@@ -14,6 +14,7 @@ namespace Obvobex.Altrix.Model
 
 		public LineaAnaliticaComparer() 
 		{
+			this.whichComparison = (LineaAnaliticaColumn)System.Enum.GetValues(typeof(LineaAnaliticaColumn)).GetValue(0);
 		}
 
 		public LineaAnaliticaComparer(LineaAnaliticaColumn column)

@@ -1120,6 +1120,7 @@ namespace Obvobex.Altrix.Model
 		
 		public LineaAusenciaEmpleadoComparer()
 		{
+			this.whichComparison = (LineaAusenciaEmpleadoColumn)Enum.GetValues(typeof(LineaAusenciaEmpleadoColumn)).GetValue(0);
 		}
 
 		public LineaAusenciaEmpleadoComparer(LineaAusenciaEmpleadoColumn column)
@@ -1144,7 +1145,7 @@ namespace Obvobex.Altrix.Model
 		public int Compare(LineaAusenciaEmpleado a, LineaAusenciaEmpleado b)
 		{
 			// The comparison is by the property whose name matches the column value. The
-			// parameterless constructor compares by the enum's default member.
+			// parameterless constructor compares by the enum's first (lowest) defined member.
 			EntityPropertyComparer comparer = new EntityPropertyComparer(this.whichComparison.ToString());
 			return comparer.Compare(a, b);
 		}

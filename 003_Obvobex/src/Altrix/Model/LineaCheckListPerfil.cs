@@ -73,6 +73,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public LineaCheckListComparer()
 		{
+			this.whichComparison = (LineaCheckListColumn)Enum.GetValues(typeof(LineaCheckListColumn)).GetValue(0);
 		}
 
 		/// <summary>
@@ -81,7 +82,7 @@ namespace Obvobex.Altrix.Model
 		/// <param name="column"></param>
 		public LineaCheckListComparer(LineaCheckListColumn column)
 		{
-			// Without this constructor whichComparison keeps the enum's default value.
+			// Without this constructor whichComparison keeps the enum's first (lowest) defined member.
 			this.whichComparison = column;
 		}
 		

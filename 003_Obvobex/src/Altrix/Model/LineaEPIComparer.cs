@@ -14,6 +14,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public LineaEPIComparer()
 		{
+			whichComparison = (LineaEPIColumn)System.Enum.GetValues(typeof(LineaEPIColumn)).GetValue(0);
 		}
 		
 		/// <summary>
@@ -22,8 +23,8 @@ namespace Obvobex.Altrix.Model
 		/// <param name="column">LineaEPIColumn to use for comparison.</param>
 		public LineaEPIComparer(LineaEPIColumn column)
 		{
-			// With the parameterless constructor this stays at the enum's default value, so
-			// sorting uses whichever column that default is.
+			// With the parameterless constructor this stays at the enum's first (lowest) defined member, so
+			// sorting uses the column that member names.
 			whichComparison = column;
 		}
 		

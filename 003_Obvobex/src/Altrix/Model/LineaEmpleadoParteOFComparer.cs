@@ -12,14 +12,17 @@ namespace Obvobex.Altrix.Model
 		/// <summary>
 		/// Initializes a new instance of the <see cref="LineaEmpleadoParteOFComparer"/> class.
 		/// </summary>
-		public LineaEmpleadoParteOFComparer(){}
+		public LineaEmpleadoParteOFComparer()
+		{
+			whichComparison = (LineaEmpleadoParteOFColumn)System.Enum.GetValues(typeof(LineaEmpleadoParteOFColumn)).GetValue(0);
+		}
 		
 		/// <summary>
 		/// Initializes a new instance of the <see cref="LineaEmpleadoParteOFComparer"/> class.
 		/// </summary>
 		public LineaEmpleadoParteOFComparer( LineaEmpleadoParteOFColumn column )
 		{
-			// Without this constructor the comparison column is the enum's default member.
+			// Without this constructor the comparison column is the enum's first (lowest) defined member.
 			whichComparison = column;
 		}
 		

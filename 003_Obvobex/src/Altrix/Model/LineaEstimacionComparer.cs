@@ -18,6 +18,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public LineaEstimacionComparer()
 		{
+			whichComparison = (LineaEstimacionColumn)Enum.GetValues(typeof(LineaEstimacionColumn)).GetValue(0);
 		}
 
 		/// <summary>
@@ -65,7 +66,7 @@ namespace Obvobex.Altrix.Model
 		public int Compare(LineaEstimacion a, LineaEstimacion b)
 		{
 			// A new property comparer is built on each call; with the default constructor the
-			// column is the enum's zero value.
+			// column is the enum's first (lowest) defined member.
 			EntityPropertyComparer propertyComparer = new EntityPropertyComparer(whichComparison.ToString());
 			return propertyComparer.Compare(a, b);
 		}

@@ -18,6 +18,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public LineaFormulaComparer()
 		{
+			whichComparison = (LineaFormulaColumn)Enum.GetValues(typeof(LineaFormulaColumn)).GetValue(0);
 		}
 
 		/// <summary>
@@ -66,7 +67,7 @@ namespace Obvobex.Altrix.Model
 		public int Compare(LineaFormula a, LineaFormula b)
 		{
 			// A new property comparer is built on every call; with the default constructor the
-			// column is the enum's zero value.
+			// column is the enum's first (lowest) defined member.
 			EntityPropertyComparer propertyComparer = new EntityPropertyComparer(whichComparison.ToString());
 			return propertyComparer.Compare(a, b);
 		}

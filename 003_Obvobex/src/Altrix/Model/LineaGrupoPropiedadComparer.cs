@@ -5,13 +5,16 @@ namespace Obvobex.Altrix.Model
 	#region LineaGrupoPropiedadComparer
     /// <summary>
     /// Sorts by one column chosen through WhichComparison; the parameterless constructor uses the
-    /// enum's default value.
+    /// enum's first (lowest) defined member.
     /// </summary>
     public class LineaGrupoPropiedadComparer : System.Collections.Generic.IComparer<LineaGrupoPropiedad>
 	{		
 		LineaGrupoPropiedadColumn whichComparison;
 		
-    	public LineaGrupoPropiedadComparer() {}
+    	public LineaGrupoPropiedadComparer()
+		{
+			whichComparison = (LineaGrupoPropiedadColumn)System.Enum.GetValues(typeof(LineaGrupoPropiedadColumn)).GetValue(0);
+		}
     	
     	public LineaGrupoPropiedadComparer(LineaGrupoPropiedadColumn column)
 		{

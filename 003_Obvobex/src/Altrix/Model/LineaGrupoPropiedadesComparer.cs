@@ -14,11 +14,11 @@ namespace Obvobex.Altrix.Model {
 
 	#region Constructors
     public LineaGrupoPropiedadesComparer(){
-    		// Do nothing
+        this.whichComparison = (LineaGrupoPropiedadesColumn)System.Enum.GetValues(typeof(LineaGrupoPropiedadesColumn)).GetValue(0);
     } // End of Constructor
     		
     /// <summary>
-    /// With the parameterless constructor the field keeps its default enum value, so sorting uses
+    /// With the parameterless constructor the field keeps the enum's first (lowest) defined member, so sorting uses
     /// the column that value names.
     /// </summary>
     public LineaGrupoPropiedadesComparer(LineaGrupoPropiedadesColumn column){

@@ -13,12 +13,13 @@ namespace Obvobex.Altrix.Model
 	public class LineaIndiceComparer : IComparer<LineaIndice>
 	{
 		/// <summary>
-		/// The default constructor leaves this at the enum's zero value.
+		/// The default constructor leaves this at the enum's first (lowest) defined member.
 		/// </summary>
 		private LineaIndiceColumn whichComparison;
 
 		public LineaIndiceComparer()
 		{
+			whichComparison = (LineaIndiceColumn)System.Enum.GetValues(typeof(LineaIndiceColumn)).GetValue(0);
 		}
 		
 		public LineaIndiceComparer(LineaIndiceColumn column)

@@ -9,7 +9,7 @@ namespace Obvobex.Altrix.Model {
 	/// <seealso cref="Comparer{T}"/>
 	public class LineaInventarioComparer : IComparer<LineaInventario> {
 		/// <summary>
-		/// With the parameterless constructor this keeps the enum's default value until
+		/// With the parameterless constructor this keeps the enum's first (lowest) defined member until
 		/// WhichComparison is set.
 		/// </summary>
 		private LineaInventarioColumn whichComparison;
@@ -18,7 +18,9 @@ namespace Obvobex.Altrix.Model {
 		/// Initializes a new instance of the <see cref="LineaInventarioComparer" /> class.
 		/// Creates a new instance of the <see cref="LineaInventarioComparer" /> class.
 		/// </summary>
-		public LineaInventarioComparer () {}
+		public LineaInventarioComparer () {
+			this.whichComparison = (LineaInventarioColumn)System.Enum.GetValues(typeof(LineaInventarioColumn)).GetValue(0);
+		}
 
 		/// <summary>
 		/// Initializes a new instance of <see cref="LineaInventarioComparer"/>.

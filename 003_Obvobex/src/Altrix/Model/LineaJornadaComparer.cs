@@ -24,6 +24,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public LineaJornadaComparer()
 		{
+			this.whichComparison = (LineaJornadaColumn)System.Enum.GetValues(typeof(LineaJornadaColumn)).GetValue(0);
 		}
 
 		/// <summary>

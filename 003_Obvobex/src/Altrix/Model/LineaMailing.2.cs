@@ -44,7 +44,7 @@ namespace Obvobex.Altrix.Model
   public class LineaMailingComparer : IComparer<LineaMailing>
   {
     /// <summary>
-    /// Left unset by the default constructor, this holds the enum's zero value until
+    /// Set by the default constructor, this holds the enum's first (lowest) defined member until
     /// WhichComparison is assigned.
     /// </summary>
     LineaMailingColumn whichComparison;
@@ -52,7 +52,10 @@ namespace Obvobex.Altrix.Model
     /// <summary>
     /// Default constructor
     /// </summary>
-    public LineaMailingComparer() {}
+    public LineaMailingComparer()
+    {
+      this.whichComparison = (LineaMailingColumn)Enum.GetValues(typeof(LineaMailingColumn)).GetValue(0);
+    }
 
     /// <summary>
     /// Overloaded constructor to specify which column comparison to perform

@@ -6,7 +6,7 @@ namespace Obvobex.Altrix.Model
 {
 	/// <summary>
 	/// Orders notification lines by one column, chosen by name through EntityPropertyComparer; with
-	/// no column given, the enum's default value is used.
+	/// no column given, the enum's first (lowest) defined member is used.
 	/// </summary>
 	public class LineaNotificacionIncidenciaComparer : IComparer<LineaNotificacionIncidencia>
 	{
@@ -14,6 +14,7 @@ namespace Obvobex.Altrix.Model
 
 		public LineaNotificacionIncidenciaComparer()
 		{
+			this.whichComparison = (LineaNotificacionIncidenciaColumn)System.Enum.GetValues(typeof(LineaNotificacionIncidenciaColumn)).GetValue(0);
 		}
 
 		public LineaNotificacionIncidenciaComparer(LineaNotificacionIncidenciaColumn column)

@@ -30,13 +30,13 @@ namespace Obvobex.Altrix.Model
 		/// <summary>Default constructor</summary>
 		public LineaOFComparer()
 		{
-			// Do Nothing
+			whichComparison = (LineaOFColumn)Enum.GetValues(typeof(LineaOFColumn)).GetValue(0);
 		}
 		/// <summary>Constructor that uses a single column</summary>
 		public LineaOFComparer(LineaOFColumn column)
 		{
-			// Any column value is accepted; the default constructor leaves the enum at its zero
-			// member, so comparisons use that column until WhichComparison is set.
+			// Any column value is accepted; the default constructor leaves the enum at its first
+			// (lowest) defined member, so comparisons use that column until WhichComparison is set.
 			whichComparison = column;
 		}
 		#endregion Constructors

@@ -4,10 +4,11 @@ namespace Obvobex.Altrix.Model {
 	public class LineaOTMComparer: IComparer<LineaOTM>
 	{
 		/// <summary>
-		/// With no column given, WhichComparison keeps the enum's default member until set.
+		/// With no column given, WhichComparison keeps the enum's first (lowest) defined member until set.
 		/// </summary>
 		public LineaOTMComparer()
 		{
+			whichComparison = (LineaOTMColumn)System.Enum.GetValues(typeof(LineaOTMColumn)).GetValue(0);
 		}
 		
 		public LineaOTMComparer(LineaOTMColumn column)

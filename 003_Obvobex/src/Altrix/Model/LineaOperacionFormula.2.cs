@@ -41,13 +41,16 @@ namespace Obvobex.Altrix.Model
 	#region LineaOperacionFormulaComparer
 	/// <summary>
 	/// Orders formula operation lines by the single column held in WhichComparison; with the
-	/// parameterless constructor that is the enum's zero value.
+	/// parameterless constructor that is the enum's first (lowest) defined member.
 	/// </summary>
 	public class LineaOperacionFormulaComparer : System.Collections.Generic.IComparer<LineaOperacionFormula>
 	{
 		private LineaOperacionFormulaColumn whichComparison;
 
-		public LineaOperacionFormulaComparer() {}
+		public LineaOperacionFormulaComparer()
+		{
+			this.whichComparison = (LineaOperacionFormulaColumn)Enum.GetValues(typeof(LineaOperacionFormulaColumn)).GetValue(0);
+		}
 
 		public LineaOperacionFormulaComparer(LineaOperacionFormulaColumn column)
 		{

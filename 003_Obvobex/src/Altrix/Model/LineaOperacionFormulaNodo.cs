@@ -62,13 +62,16 @@ namespace Obvobex.Altrix.Model
 	#region LineaOperacionFormulaNodoComparer
 	/// <summary>
 	/// Orders nodes by the single column in WhichComparison; with the parameterless constructor
-	/// that is the enum's zero value.
+	/// that is the enum's first (lowest) defined member.
 	/// </summary>
 	public class LineaOperacionFormulaNodoComparer : System.Collections.Generic.IComparer<LineaOperacionFormulaNodo>
 	{
 		private LineaOperacionFormulaNodoColumn whichComparison;
 
-		public LineaOperacionFormulaNodoComparer() {}
+		public LineaOperacionFormulaNodoComparer()
+		{
+			this.whichComparison = (LineaOperacionFormulaNodoColumn)Enum.GetValues(typeof(LineaOperacionFormulaNodoColumn)).GetValue(0);
+		}
 
 		public LineaOperacionFormulaNodoComparer(LineaOperacionFormulaNodoColumn column)
 		{

@@ -16,6 +16,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public LineaOperacionOFComparer()
 		{
+			whichComparison = (LineaOperacionOFColumn)System.Enum.GetValues(typeof(LineaOperacionOFColumn)).GetValue(0);
 		}
 		
 		/// <summary>

@@ -10,10 +10,11 @@ namespace Obvobex.Altrix.Model
 		private LineaPaletColumn whichComparison;
 
 		/// <summary>
-		/// With no column given, the enum's default member is used.
+		/// With no column given, the enum's first (lowest) defined member is used.
 		/// </summary>
 		public LineaPaletComparer()
 		{
+			this.whichComparison = (LineaPaletColumn)System.Enum.GetValues(typeof(LineaPaletColumn)).GetValue(0);
 		}
 
 		public LineaPaletComparer(LineaPaletColumn column)

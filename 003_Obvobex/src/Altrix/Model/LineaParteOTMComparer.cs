@@ -16,9 +16,12 @@ namespace Obvobex.Altrix.Model
 	{
 		private LineaParteOTMColumn whichComparison;
 		/// <summary>
-		/// With the default constructor WhichComparison is the enum's zero value until set.
+		/// With the default constructor WhichComparison is the enum's first (lowest) defined member until set.
 		/// </summary>
-		public LineaParteOTMComparer() { }
+		public LineaParteOTMComparer()
+		{
+			this.whichComparison = (LineaParteOTMColumn)Enum.GetValues(typeof(LineaParteOTMColumn)).GetValue(0);
+		}
 		public LineaParteOTMComparer(LineaParteOTMColumn column)
 		{
 			this.whichComparison = column;

@@ -6,9 +6,12 @@ namespace Obvobex.Altrix.Model
     private LineaPlantillaAnaliticaColumn whichComparison;
 
     /// <summary>
-    /// With no column given, WhichComparison holds the enum's default value.
+    /// With no column given, WhichComparison holds the enum's first (lowest) defined member.
     /// </summary>
-    public LineaPlantillaAnaliticaComparer() {}
+    public LineaPlantillaAnaliticaComparer()
+    {
+      whichComparison = (LineaPlantillaAnaliticaColumn)System.Enum.GetValues(typeof(LineaPlantillaAnaliticaColumn)).GetValue(0);
+    }
     public LineaPlantillaAnaliticaComparer(LineaPlantillaAnaliticaColumn column)
     {
       whichComparison = column;

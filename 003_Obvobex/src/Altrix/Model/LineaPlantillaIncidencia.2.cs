@@ -29,10 +29,12 @@ namespace Obvobex.Altrix.Model {
     public class LineaPlantillaIncidenciaComparer : System.Collections.Generic.IComparer<LineaPlantillaIncidencia> {
         private LineaPlantillaIncidenciaColumn whichComparison;
         /// <summary>
-        /// With this constructor the comparison column stays at the enum's default value until
+        /// With this constructor the comparison column stays at the enum's first (lowest) defined member until
         /// WhichComparison is set.
         /// </summary>
-        public LineaPlantillaIncidenciaComparer () { }
+        public LineaPlantillaIncidenciaComparer () {
+            whichComparison = (LineaPlantillaIncidenciaColumn)System.Enum.GetValues(typeof(LineaPlantillaIncidenciaColumn)).GetValue(0);
+        }
         public LineaPlantillaIncidenciaComparer (LineaPlantillaIncidenciaColumn column) {
             whichComparison = column;
         }

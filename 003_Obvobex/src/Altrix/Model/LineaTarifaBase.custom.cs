@@ -15,7 +15,10 @@ namespace Obvobex.Altrix.Model
 		/// <summary>
 		/// Parameterless constructor for LineaTarifaComparer
 		/// </summary>
-		public  LineaTarifaComparer() { }
+		public  LineaTarifaComparer()
+		{
+			this.whichComparison = (LineaTarifaColumn)System.Enum.GetValues(typeof(LineaTarifaColumn)).GetValue(0);
+		}
 		
 		/// <summary>
 		/// Parameterized constructor for LineaTarifaComparer

@@ -9,11 +9,14 @@ namespace Obvobex.Altrix.Model
 			IComparer<LineaTransporte>
 		{
 			/// <summary>
-			/// With the parameterless constructor this holds the enum's default member, so Compare
+			/// With the parameterless constructor this holds the enum's first (lowest) defined member, so Compare
 			/// sorts on whichever column that is until WhichComparison is set.
 			/// </summary>
 			private LineaTransporteColumn whichComparison;
-			public LineaTransporteComparer() {}
+			public LineaTransporteComparer()
+			{
+				whichComparison = (LineaTransporteColumn)System.Enum.GetValues(typeof(LineaTransporteColumn)).GetValue(0);
+			}
 			public LineaTransporteComparer(LineaTransporteColumn column)
 			{
 				whichComparison = column;

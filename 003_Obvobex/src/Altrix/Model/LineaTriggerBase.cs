@@ -1102,6 +1102,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public LineaTriggerComparer()
 		{
+			this.whichComparison = (LineaTriggerColumn)Enum.GetValues(typeof(LineaTriggerColumn)).GetValue(0);
 		}
 		
 		/// <summary>
@@ -1136,7 +1137,7 @@ namespace Obvobex.Altrix.Model
 		public int Compare(LineaTrigger a, LineaTrigger b)
 		{
 			// The column name is used as the property name to compare. The default comparer, built
-			// without a column, compares on the enum's default member.
+			// without a column, compares on the enum's first (lowest) defined member.
 			EntityPropertyComparer gen = new EntityPropertyComparer(whichComparison.ToString());
 			return gen.Compare(a, b);
 		}

@@ -21,6 +21,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public LineasAlbaranesComparer()
 		{
+			this.whichComparison = (LineasAlbaranesColumn)System.Enum.GetValues(typeof(LineasAlbaranesColumn)).GetValue(0);
 		}
 
 		/// <summary>
@@ -29,7 +30,7 @@ namespace Obvobex.Altrix.Model
 		/// <param name="column">Columna a comparar.</param>
 		public LineasAlbaranesComparer(LineasAlbaranesColumn column)
 		{
-			// With the default constructor whichComparison keeps the enum default, so Compare
+			// With the default constructor whichComparison keeps the enum's first (lowest) defined member, so Compare
 			// sorts by that column unless WhichComparison is set.
 			this.whichComparison = column;
 		}

@@ -14,6 +14,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public LineasContratosComparer()
 		{
+			whichComparison = (LineasContratosColumn)System.Enum.GetValues(typeof(LineasContratosColumn)).GetValue(0);
 		}
 		
 		/// <summary>

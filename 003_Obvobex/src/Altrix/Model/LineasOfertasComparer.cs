@@ -10,14 +10,14 @@ namespace Obvobex.Altrix.Model
 	public class LineasOfertasComparer : IComparer<LineasOfertas>
 	{
 		/// <summary>
-		/// Without a column set, the enum's default member decides the sort order.
+		/// Without a column set, the enum's first (lowest) defined member decides the sort order.
 		/// </summary>
 		LineasOfertasColumn whichComparison;
 
 		/// <summary>
 		///		Constructor por defecto
 		/// </summary>
-		public LineasOfertasComparer() { }
+		public LineasOfertasComparer() { whichComparison = (LineasOfertasColumn)System.Enum.GetValues(typeof(LineasOfertasColumn)).GetValue(0); }
 
 		/// <summary>
 		///		Constructor especificando el nombre de la columna a ordenar

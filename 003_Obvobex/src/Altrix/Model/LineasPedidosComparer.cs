@@ -14,11 +14,12 @@ namespace Obvobex.Altrix.Model
 		LineasPedidosColumn whichComparison;
 	
 		/// <summary>
-		/// Without a column, whichComparison keeps the enum's default value, so that column is the
+		/// Without a column, whichComparison keeps the enum's first (lowest) defined member, so that column is the
 		/// one compared.
 		/// </summary>
 		public LineasPedidosComparer() : base()
 		{
+			this.whichComparison = (LineasPedidosColumn)Enum.GetValues(typeof(LineasPedidosColumn)).GetValue(0);
 		}
 		
 		public LineasPedidosComparer(LineasPedidosColumn column)

@@ -6,9 +6,10 @@ namespace Obvobex.Altrix.Model {
 		private LineasPedidosCompraColumn whichComparison;
 
 		/// <summary>
-		/// Without a column, whichComparison keeps the enum's default value.
+		/// Without a column, whichComparison keeps the enum's first (lowest) defined member.
 		/// </summary>
 		public LineasPedidosCompraComparer() {
+			this.whichComparison = (LineasPedidosCompraColumn)System.Enum.GetValues(typeof(LineasPedidosCompraColumn)).GetValue(0);
 		}
 
 		public LineasPedidosCompraComparer(LineasPedidosCompraColumn column) {

@@ -69,7 +69,10 @@ namespace Obvobex.Altrix.Model
         /// <summary>
         /// Constructor.
         /// </summary>
-        public ListaDistribucionComparer() { }
+        public ListaDistribucionComparer()
+        {
+            whichComparison = (ListaDistribucionColumn)Enum.GetValues(typeof(ListaDistribucionColumn)).GetValue(0);
+        }
 
         /// <summary>
         /// Constructor.
@@ -80,7 +83,7 @@ namespace Obvobex.Altrix.Model
         }
 
         /// <summary>
-        /// With the parameterless constructor this stays at the enum's default (zero) member until
+        /// With the parameterless constructor this stays at the enum's first (lowest) defined member until
         /// WhichComparison is set.
         /// </summary>
         private ListaDistribucionColumn whichComparison;

@@ -11,7 +11,7 @@ namespace Obvobex.Altrix.Model
 	public class LogComparer : IComparer<Log>
 	{
 		/// <summary>
-		/// Until a column is set this holds default(LogColumn), the enum's zero value.
+		/// Until a column is set this holds the enum's first (lowest) defined member.
 		/// </summary>
 		LogColumn whichComparison;
 		
@@ -20,6 +20,7 @@ namespace Obvobex.Altrix.Model
 		///</summary>
 		public LogComparer()
 		{
+			whichComparison = (LogColumn)System.Enum.GetValues(typeof(LogColumn)).GetValue(0);
 		}
 		
 		///<summary>

@@ -11,8 +11,8 @@ namespace Obvobex.Altrix.Model {
 	public class LoteLineaAlbaranComparer : IComparer<LoteLineaAlbaran> {
 		#region Attributes
 		/// <summary>
-		/// Left unset by the parameterless constructor, this holds the enum's default value, so
-		/// that instance compares by whichever column that value names.
+		/// Set by the parameterless constructor, this holds the enum's first (lowest) defined member, so
+		/// that instance compares by the column that member names.
 		/// </summary>
 		private LoteLineaAlbaranColumn whichComparison;
 		#endregion
@@ -20,7 +20,9 @@ namespace Obvobex.Altrix.Model {
 		/// <summary>
 		/// Constructor por defecto de la clase que compara por Clave.
 		/// </summary>
-		public LoteLineaAlbaranComparer() {}
+		public LoteLineaAlbaranComparer() {
+			this.whichComparison = (LoteLineaAlbaranColumn)System.Enum.GetValues(typeof(LoteLineaAlbaranColumn)).GetValue(0);
+		}
 		/// <summary>
 		/// Constructor de la clase que compara por Clave.
 		/// </summary>

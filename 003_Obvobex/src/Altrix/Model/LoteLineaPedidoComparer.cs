@@ -7,10 +7,11 @@ namespace Obvobex.Altrix.Model
 		private LoteLineaPedidoColumn whichComparison;
 
 		/// <summary>
-		/// Leaves the column at the enum default, so comparisons use its first member.
+		/// Leaves the column at the enum's first (lowest) defined member, so comparisons use its first member.
 		/// </summary>
 		public LoteLineaPedidoComparer()
 		{
+			whichComparison = (LoteLineaPedidoColumn)System.Enum.GetValues(typeof(LoteLineaPedidoColumn)).GetValue(0);
 		}
 
 		public LoteLineaPedidoComparer( LoteLineaPedidoColumn column )

@@ -9,7 +9,7 @@ namespace Obvobex.Altrix.Model
 	{
 
 		/// <summary>
-		/// With the parameterless constructor this keeps the enum's default value, so sorting uses
+		/// With the parameterless constructor this keeps the enum's first (lowest) defined member, so sorting uses
 		/// that column until WhichComparison is set.
 		/// </summary>
 		LoteMuestraColumn whichComparison;
@@ -18,6 +18,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public LoteMuestraComparer()
 		{
+			whichComparison = (LoteMuestraColumn)System.Enum.GetValues(typeof(LoteMuestraColumn)).GetValue(0);
 		}
 		
 		/// <summary>

@@ -44,7 +44,9 @@ namespace Obvobex.Altrix.Model
 		private MailingColumn whichComparison;
 		
 		public MailingComparer()
-		{}
+		{
+			whichComparison = (MailingColumn)Enum.GetValues(typeof(MailingColumn)).GetValue(0);
+		}
 
 		public MailingComparer(MailingColumn column)
 		{

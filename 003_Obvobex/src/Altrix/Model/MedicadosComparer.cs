@@ -10,10 +10,11 @@ namespace Obvobex.Altrix.Model
 	public class MedicadosComparer : IComparer<Medicados> {
 		#region Constructors
 		/// <summary>
-		/// Without a column, whichComparison keeps the enum's default value, and that member
+		/// Without a column, whichComparison keeps the enum's first (lowest) defined member, and that member
 		/// decides the sort.
 		/// </summary>
 		public MedicadosComparer() {
+			whichComparison = (MedicadosColumn)System.Enum.GetValues(typeof(MedicadosColumn)).GetValue(0);
 		}
 	
 		public MedicadosComparer(MedicadosColumn column) {

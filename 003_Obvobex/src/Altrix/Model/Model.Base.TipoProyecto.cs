@@ -941,7 +941,7 @@ namespace Obvobex.Altrix.Model
 	public class TipoProyectoComparer : System.Collections.Generic.IComparer<TipoProyecto>
 	{
 		/// <summary>
-		/// Without a column this holds the enum's default member, and that member is what gets
+		/// Without a column this holds the enum's first (lowest) defined member, and that member is what gets
 		/// compared.
 		/// </summary>
 		TipoProyectoColumn whichComparison;
@@ -951,6 +951,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public TipoProyectoComparer()
 		{
+			this.whichComparison = (TipoProyectoColumn)Enum.GetValues(typeof(TipoProyectoColumn)).GetValue(0);
 		}
 
 		/// <summary>

@@ -16,7 +16,7 @@ namespace Obvobex.Altrix.Model
 	public class MonedasComparer : IComparer<Monedas>
 	{
 		/// <summary>
-		/// With the parameterless constructor this holds the enum's default value until
+		/// With the parameterless constructor this holds the enum's first (lowest) defined member until
 		/// WhichComparison is set.
 		/// </summary>
 		private MonedasColumn whichComparison;
@@ -24,7 +24,10 @@ namespace Obvobex.Altrix.Model
 		/// <summary>
 		/// Create a new instance of MonedasComparer comparer class.
 		/// </summary>
-		public MonedasComparer(){}
+		public MonedasComparer()
+		{
+			whichComparison = (MonedasColumn)Enum.GetValues(typeof(MonedasColumn)).GetValue(0);
+		}
 		
 		/// <summary>
 		/// Create a new instance of MonedasComparer comparer class

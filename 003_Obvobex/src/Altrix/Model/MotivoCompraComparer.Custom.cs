@@ -17,6 +17,7 @@ namespace Obvobex.Altrix.Model
 		
 		public MotivoCompraComparer()
 		{
+			whichComparison = (MotivoCompraColumn)System.Enum.GetValues(typeof(MotivoCompraColumn)).GetValue(0);
 		}
 		
 		public MotivoCompraComparer(MotivoCompraColumn column)

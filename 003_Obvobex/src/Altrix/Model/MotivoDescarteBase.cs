@@ -887,7 +887,9 @@ namespace Obvobex.Altrix.Model
         /// Initializes a new instance of the <see cref="MotivoDescarteComparer"/> class.
         /// </summary>
         public MotivoDescarteComparer()
-        {}
+        {
+			whichComparison = (MotivoDescarteColumn)Enum.GetValues(typeof(MotivoDescarteColumn)).GetValue(0);
+        }
 
 		/// <summary>
 		/// Initializes a new instance of the <see cref="MotivoDescarteComparer"/> class.
@@ -928,7 +930,7 @@ namespace Obvobex.Altrix.Model
 		public int Compare(MotivoDescarte a, MotivoDescarte b)
 		{
 			// Compares through the property whose name matches the chosen column; the
-			// parameterless constructor leaves the column at the enum default.
+			// parameterless constructor leaves the column at the enum's first (lowest) defined member.
 			EntityPropertyComparer ComparisonObject = new EntityPropertyComparer( whichComparison.ToString() );
 			return ComparisonObject.Compare(a, b);
 		}

@@ -11,7 +11,7 @@ namespace Obvobex.Altrix.Model
 	{
 
 		/// <summary>
-		/// Left at the enum's default member when the parameterless constructor is used.
+		/// Left at the enum's first (lowest) defined member when the parameterless constructor is used.
 		/// </summary>
 		private MotivoMailingColumn whichComparison;
 
@@ -20,6 +20,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public MotivoMailingComparer()
 		{
+			this.whichComparison = (MotivoMailingColumn)System.Enum.GetValues(typeof(MotivoMailingColumn)).GetValue(0);
 		}
 
 		/// <summary>

@@ -75,7 +75,10 @@ namespace Obvobex.Altrix.Model
 		/// <summary>
 		/// Initializes a new instance.
 		/// </summary>
-		public MuestraComparer() { }
+		public MuestraComparer()
+		{
+			this.whichComparison = (MuestraColumn)Enum.GetValues(typeof(MuestraColumn)).GetValue(0);
+		}
 		
 		/// <summary>
 		/// Initializes a new instance with the <see cref="MuestraColumn"/> to compare.
@@ -116,7 +119,7 @@ namespace Obvobex.Altrix.Model
 		public MuestraColumn WhichComparison
 		{
 			get{ return whichComparison; }
-			// With the default constructor the column is the enum's zero value until this is set.
+			// With the default constructor the column is the enum's first (lowest) defined member until this is set.
 			set{ whichComparison = (MuestraColumn)value; }
 		}
 	}

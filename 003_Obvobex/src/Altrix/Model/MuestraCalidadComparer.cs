@@ -17,6 +17,7 @@ namespace Obvobex.Altrix.Model
 
         public MuestraCalidadComparer()
         {
+            this.whichComparison = (MuestraCalidadColumn)Enum.GetValues(typeof(MuestraCalidadColumn)).GetValue(0);
         }
 
         public MuestraCalidadComparer(MuestraCalidadColumn column)

@@ -11,13 +11,14 @@ namespace Obvobex.Altrix.Model
 	public class MunicipiosComparer : IComparer<Municipios>
 	{
 		/// <summary>
-		/// With the parameterless constructor this stays at the default enum member until
+		/// With the parameterless constructor this stays at the enum's first (lowest) defined member until
 		/// WhichComparison is set.
 		/// </summary>
 		private MunicipiosColumn whichComparison;
 
 		public MunicipiosComparer()
 		{
+			this.whichComparison = (MunicipiosColumn)System.Enum.GetValues(typeof(MunicipiosColumn)).GetValue(0);
 		}
 
 		public MunicipiosComparer(MunicipiosColumn column)

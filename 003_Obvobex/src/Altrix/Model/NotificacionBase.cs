@@ -92,6 +92,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public NotificacionComparer()
 		{			
+			whichComparison = (NotificacionColumn)Enum.GetValues(typeof(NotificacionColumn)).GetValue(0);
 		}
 
 		/// <summary>
@@ -161,7 +162,7 @@ namespace Obvobex.Altrix.Model
 		{
             // A new EntityPropertyComparer is built on every call, naming the property by the enum
             // member's text, so each NotificacionColumn member must match a Notificacion property
-            // name exactly. The default comparer compares by the column whose enum value is zero.
+            // name exactly. The default comparer compares by the enum's first (lowest) defined member.
             EntityPropertyComparer comparer = new EntityPropertyComparer(whichComparison.ToString());
             return comparer.Compare(a, b);			
 		}

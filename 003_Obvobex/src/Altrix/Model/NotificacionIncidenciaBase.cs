@@ -1152,14 +1152,17 @@ public NotificacionIncidenciaBase(long _idNotificacionIncidencia, long _idIncide
 	public class NotificacionIncidenciaComparer : System.Collections.Generic.IComparer<NotificacionIncidencia>
 	{	
 		/// <summary>
-		/// Defaults to the enum's zero value when the parameterless constructor is used.
+		/// Defaults to the enum's first (lowest) defined member when the parameterless constructor is used.
 		/// </summary>
 		private NotificacionIncidenciaColumn whichComparison;
 		
 		/// <summary>
 		/// Initializes a new instance of the NotificacionIncidenciaComparer class.
 		/// </summary>
-		public NotificacionIncidenciaComparer() { }
+		public NotificacionIncidenciaComparer()
+		{
+			this.whichComparison = (NotificacionIncidenciaColumn)Enum.GetValues(typeof(NotificacionIncidenciaColumn)).GetValue(0);
+		}
 		
 		/// <summary>
 		/// Initializes a new instance of the NotificacionIncidenciaComparer class.

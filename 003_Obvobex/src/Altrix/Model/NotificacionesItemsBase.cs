@@ -1063,6 +1063,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public NotificacionesItemsComparer()
 		{
+			this.whichComparison = (NotificacionesItemsColumn)Enum.GetValues(typeof(NotificacionesItemsColumn)).GetValue(0);
 		}
 
 		/// <summary>

@@ -11,10 +11,11 @@ namespace Obvobex.Altrix.Model
     private OFColumn whichComparison;
 
     /// <summary>
-    /// Leaves WhichComparison at the enum's default member until it is set.
+    /// Leaves WhichComparison at the enum's first (lowest) defined member until it is set.
     /// </summary>
     public OFComparer()
     {
+      whichComparison = (OFColumn)System.Enum.GetValues(typeof(OFColumn)).GetValue(0);
     }
 
     public OFComparer(OFColumn column)

@@ -8,6 +8,7 @@ namespace Obvobex.Altrix.Model
 	
 		public OTMComparer()
 		{
+			whichComparison = (OTMColumn)System.Enum.GetValues(typeof(OTMColumn)).GetValue(0);
 		}
 
 		public OTMComparer(OTMColumn column)

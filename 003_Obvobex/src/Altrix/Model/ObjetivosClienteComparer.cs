@@ -8,10 +8,11 @@ namespace Obvobex.Altrix.Model
 		private ObjetivosClienteColumn whichComparison;
 		
 		/// <summary>
-		/// Leaves whichComparison at the enum's default value.
+		/// Leaves whichComparison at the enum's first (lowest) defined member.
 		/// </summary>
 		public ObjetivosClienteComparer()
 		{
+			this.whichComparison = (ObjetivosClienteColumn)System.Enum.GetValues(typeof(ObjetivosClienteColumn)).GetValue(0);
 		}
 		
 		public ObjetivosClienteComparer(ObjetivosClienteColumn column)

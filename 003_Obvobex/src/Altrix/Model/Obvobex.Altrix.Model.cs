@@ -27,6 +27,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public ParametroParteOFComparer()
 		{
+			this.whichComparison = (ParametroParteOFColumn)Enum.GetValues(typeof(ParametroParteOFColumn)).GetValue(0);
 		}
 
 		/// <summary>
@@ -75,8 +76,8 @@ namespace Obvobex.Altrix.Model
 		{
 			// The column enum name is passed as the property name to compare, so each
 			// ParametroParteOFColumn member has to match a property of ParametroParteOF. A
-			// comparer built with the parameterless constructor compares by the enum's default
-			// member.
+			// comparer built with the parameterless constructor compares by the enum's first (lowest)
+			// defined member.
 			EntityPropertyComparer epc = new EntityPropertyComparer(this.whichComparison.ToString());
 			return epc.Compare(a, b);
 		}

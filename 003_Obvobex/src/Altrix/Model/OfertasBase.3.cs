@@ -199,14 +199,17 @@ namespace Obvobex.Altrix.Model
 		/// <summary>
 		/// Public constructor.
 		/// </summary>
-		public OfertasComparer() {}
+		public OfertasComparer()
+		{
+			this.whichComparison = (OfertasColumn)Enum.GetValues(typeof(OfertasColumn)).GetValue(0);
+		}
 		
 		/// <summary>
 		/// Public constructor.
 		/// </summary>
 		public OfertasComparer(OfertasColumn column)
 		{
-			// The parameterless constructor leaves this at the enum's default value, so such a
+			// The parameterless constructor leaves this at the enum's first (lowest) defined member, so such a
 			// comparer sorts by that column until WhichComparison is set.
 			this.whichComparison = column;
 		}

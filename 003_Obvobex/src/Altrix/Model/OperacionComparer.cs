@@ -15,6 +15,7 @@ namespace Obvobex.Altrix.Model
 		///</summary>
 		public OperacionComparer()
 		{
+			this.whichComparison = (OperacionColumn)System.Enum.GetValues(typeof(OperacionColumn)).GetValue(0);
 		}
 
 		///<summary>

@@ -954,7 +954,7 @@ namespace Obvobex.Altrix.Model
 	{
 		private OperacionNodoColumn whichComparison;
 		
-		public OperacionNodoComparer() { }
+		public OperacionNodoComparer() { whichComparison = (OperacionNodoColumn)Enum.GetValues(typeof(OperacionNodoColumn)).GetValue(0); }
 		
 		public OperacionNodoComparer(OperacionNodoColumn column) { whichComparison = column; }
 		
@@ -964,7 +964,7 @@ namespace Obvobex.Altrix.Model
 		
 		/// <summary>
 		/// A new EntityPropertyComparer is created for each comparison, keyed by the column's enum
-		/// name. A comparer built without a column uses the enum's default value.
+		/// name. A comparer built without a column uses the enum's first (lowest) defined member.
 		/// </summary>
 		public int Compare(OperacionNodo a, OperacionNodo b)
 		{

@@ -878,7 +878,10 @@ namespace Obvobex.Altrix.Model
 		/// <summary>
 		///  Constructs a new instance of the <see cref="OperacionTipoArticuloComparer"/> class. 
 		/// </summary>
-		public OperacionTipoArticuloComparer() {}
+		public OperacionTipoArticuloComparer()
+		{
+			this.whichComparison = (OperacionTipoArticuloColumn)Enum.GetValues(typeof(OperacionTipoArticuloColumn)).GetValue(0);
+		}
 
 		public OperacionTipoArticuloComparer(OperacionTipoArticuloColumn column)
 		{

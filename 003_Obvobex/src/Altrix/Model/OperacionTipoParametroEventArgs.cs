@@ -65,12 +65,14 @@ namespace Obvobex.Altrix.Model
 	public class OperacionTipoParametroComparer : IComparer<OperacionTipoParametro>
 	{
 		/// <summary>
-		/// Without the column constructor or setter this holds the enum's zero value, so the
+		/// Without the column constructor or setter this holds the enum's first (lowest) defined member, so the
 		/// default comparer sorts by that column.
 		/// </summary>
 		private OperacionTipoParametroColumn whichComparison;
 
-		public OperacionTipoParametroComparer() { }
+		public OperacionTipoParametroComparer() {
+			this.whichComparison = (OperacionTipoParametroColumn)Enum.GetValues(typeof(OperacionTipoParametroColumn)).GetValue(0);
+		}
 
 		public OperacionTipoParametroComparer (OperacionTipoParametroColumn column) {
 			this.whichComparison = column;

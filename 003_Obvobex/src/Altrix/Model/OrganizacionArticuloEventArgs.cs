@@ -65,12 +65,14 @@ namespace Obvobex.Altrix.Model
 	public class OrganizacionArticuloComparer : IComparer<OrganizacionArticulo>
 	{
 		/// <summary>
-		/// Without the column constructor or setter this holds the enum's zero value, so the
+		/// Without the column constructor or setter this holds the enum's first (lowest) defined member, so the
 		/// default comparer sorts by that column.
 		/// </summary>
 		private OrganizacionArticuloColumn whichComparison;
 
-		public OrganizacionArticuloComparer() { }
+		public OrganizacionArticuloComparer() {
+			this.whichComparison = (OrganizacionArticuloColumn)Enum.GetValues(typeof(OrganizacionArticuloColumn)).GetValue(0);
+		}
 
 		public OrganizacionArticuloComparer (OrganizacionArticuloColumn column) {
 			this.whichComparison = column;

@@ -11,7 +11,7 @@ namespace Obvobex.Altrix.Model
 	public class OrigenComparer : IComparer<Origen>
 	{
 		/// <summary>
-		/// Left at the enum's default member when the parameterless constructor is used, so sorting
+		/// Left at the enum's first (lowest) defined member when the parameterless constructor is used, so sorting
 		/// then goes by that column.
 		/// </summary>
 		OrigenColumn whichComparison;
@@ -21,6 +21,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public OrigenComparer()
 		{
+			whichComparison = (OrigenColumn)System.Enum.GetValues(typeof(OrigenColumn)).GetValue(0);
 		}
 		
 		/// <summary>

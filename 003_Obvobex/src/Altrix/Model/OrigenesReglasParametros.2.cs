@@ -1017,6 +1017,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 	  	public OrigenesReglasParametrosComparer()
 	    {
+	    	whichComparison = (Obvobex.Altrix.Model.OrigenesReglasParametrosColumn)Enum.GetValues(typeof(Obvobex.Altrix.Model.OrigenesReglasParametrosColumn)).GetValue(0);
 	    }
 	    
 	    /// <summary>
@@ -1060,7 +1061,7 @@ namespace Obvobex.Altrix.Model
 	    public int Compare(Obvobex.Altrix.Model.OrigenesReglasParametros a, Obvobex.Altrix.Model.OrigenesReglasParametros b)
 	    {
 	    	// Ordering is by the property whose name matches the selected column. A comparer built
-	    	// with no column uses the enum's default value.
+	    	// with no column uses the enum's first (lowest) defined member.
 	    	EntityPropertyComparer comparer = new EntityPropertyComparer(whichComparison.ToString());
 			return comparer.Compare(a, b);
 	    }

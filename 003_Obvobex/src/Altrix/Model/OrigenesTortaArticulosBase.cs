@@ -1156,6 +1156,7 @@ OnPropertyChanged("Porcentaje");
 		/// </summary>
 		public OrigenesTortaArticulosComparer() 
 		{		
+			whichComparison = (OrigenesTortaArticulosColumn)Enum.GetValues(typeof(OrigenesTortaArticulosColumn)).GetValue(0);
 		}
 		
 		public OrigenesTortaArticulosComparer(OrigenesTortaArticulosColumn column)

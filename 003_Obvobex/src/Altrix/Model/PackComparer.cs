@@ -15,6 +15,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public PackComparer()
 		{
+			whichComparison = (PackColumn)System.Enum.GetValues(typeof(PackColumn)).GetValue(0);
 		}
 
 		/// <summary>
@@ -22,7 +23,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>		
 		public PackComparer(PackColumn column)
 		{
-			// Without this constructor the comparison column is the enum's default value.
+			// Without this constructor the comparison column is the enum's first (lowest) defined member.
 			whichComparison = column;
 		}
 		

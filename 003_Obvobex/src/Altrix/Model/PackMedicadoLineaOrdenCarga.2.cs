@@ -862,6 +862,7 @@ namespace Obvobex.Altrix.Model
 	
 		public PackMedicadoLineaOrdenCargaComparer()
 		{
+			this.whichComparison = (PackMedicadoLineaOrdenCargaColumn)Enum.GetValues(typeof(PackMedicadoLineaOrdenCargaColumn)).GetValue(0);
 		}
 		
 		public PackMedicadoLineaOrdenCargaComparer(PackMedicadoLineaOrdenCargaColumn column)
@@ -882,7 +883,7 @@ namespace Obvobex.Altrix.Model
 		public int Compare(PackMedicadoLineaOrdenCarga a, PackMedicadoLineaOrdenCarga b)
 		{
 			// Compares by the property named after the chosen column; the parameterless
-			// constructor leaves the enum's default value.
+			// constructor leaves the enum's first (lowest) defined member.
 			EntityPropertyComparer _comparer = new EntityPropertyComparer(this.whichComparison.ToString());
 			return _comparer.Compare(a, b);
 		}

@@ -157,7 +157,7 @@ namespace Obvobex.Altrix.Model
 	public class PackMedicadoLineasPedidosComparer : System.Collections.Generic.IComparer<PackMedicadoLineasPedidos>
 	{
 		/// <summary>
-		/// Left unassigned by the default constructor, so it holds the enum's default member.
+		/// Set by the default constructor, so it holds the enum's first (lowest) defined member.
 		/// </summary>
 		private PackMedicadoLineasPedidosColumn whichComparison;
 		
@@ -166,6 +166,7 @@ namespace Obvobex.Altrix.Model
 		///</summary>
 		public PackMedicadoLineasPedidosComparer()
 		{
+			whichComparison = (PackMedicadoLineasPedidosColumn)Enum.GetValues(typeof(PackMedicadoLineasPedidosColumn)).GetValue(0);
 		}
 		
 		///<summary>

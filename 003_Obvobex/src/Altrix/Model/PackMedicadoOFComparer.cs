@@ -21,6 +21,7 @@ namespace Obvobex.Altrix.Model
 		
 		public PackMedicadoOFComparer()
 		{
+			this.whichComparison = (PackMedicadoOFColumn)Enum.GetValues(typeof(PackMedicadoOFColumn)).GetValue(0);
 		}
 
 		/// <summary>
@@ -44,7 +45,7 @@ namespace Obvobex.Altrix.Model
 		/// <returns></returns>
 		public int Compare(PackMedicadoOF a, PackMedicadoOF b)
 		{
-			// An unset column compares by the enum's default member; the column name is given to
+			// An unset column compares by the enum's first (lowest) defined member; the column name is given to
 			// EntityPropertyComparer as a property name.
 			EntityPropertyComparer comparer = new EntityPropertyComparer(whichComparison.ToString());
 			return comparer.Compare(a, b);

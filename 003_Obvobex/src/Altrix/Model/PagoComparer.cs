@@ -18,6 +18,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public PagoComparer()
 		{
+			this.whichComparison = (PagoColumn)System.Enum.GetValues(typeof(PagoColumn)).GetValue(0);
 		}
 
 		/// <summary>

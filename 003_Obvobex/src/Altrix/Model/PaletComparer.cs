@@ -11,10 +11,11 @@ namespace Obvobex.Altrix.Model
 		private PaletColumn whichComparison;
 		
 		/// <summary>
-		/// With no column given, the default PaletColumn member is used.
+		/// With no column given, the first (lowest) defined PaletColumn member is used.
 		/// </summary>
 		public PaletComparer()
 		{
+			this.whichComparison = (PaletColumn)System.Enum.GetValues(typeof(PaletColumn)).GetValue(0);
 		}
 		
 		/// <summary>

@@ -1233,6 +1233,7 @@ IdLineaParteOF.ToString()).Append("|").Append(IdSysPalet.ToString()).ToString();
 			public PaletLineaOFComparer()
 			{
 	
+				this.whichComparison = (PaletLineaOFColumn)Enum.GetValues(typeof(PaletLineaOFColumn)).GetValue(0);
 			}
 			
 			/// <summary>

@@ -1025,7 +1025,10 @@ namespace Obvobex.Altrix.Model
 		#endregion
 		
 		#region Constructors
-		public PaletLoteLineaPedidoComparer() {}
+		public PaletLoteLineaPedidoComparer()
+		{
+			this.whichComparison = (PaletLoteLineaPedidoColumn)Enum.GetValues(typeof(PaletLoteLineaPedidoColumn)).GetValue(0);
+		}
 		public PaletLoteLineaPedidoComparer(PaletLoteLineaPedidoColumn column)
 		{
 			this.whichComparison = column;
@@ -1055,7 +1058,7 @@ namespace Obvobex.Altrix.Model
 		public int Compare(PaletLoteLineaPedido a, PaletLoteLineaPedido b)
 		{
 			// The comparison goes by the property named after the selected column. A comparer
-			// built with the default constructor uses the enum's default value.
+			// built with the default constructor uses the enum's first (lowest) defined member.
 			EntityPropertyComparer comparerObj = new EntityPropertyComparer(this.whichComparison.ToString());
 			return comparerObj.Compare(a, b);
 		}

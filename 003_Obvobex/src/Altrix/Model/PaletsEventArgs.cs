@@ -63,11 +63,12 @@ namespace Obvobex.Altrix.Model
 	public class PaletsComparer : System.Collections.Generic.IComparer<Palets>
 	{
 		/// <summary>
-		/// With no column given, whichComparison keeps the enum's default value.
+		/// With no column given, whichComparison keeps the enum's first (lowest) defined member.
 		/// </summary>
 		public PaletsComparer() : base()
 		{
 			    			
+			this.whichComparison = (PaletsColumn)Enum.GetValues(typeof(PaletsColumn)).GetValue(0);
 		}
 		
 		public PaletsComparer(PaletsColumn column) 

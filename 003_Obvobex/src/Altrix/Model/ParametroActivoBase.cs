@@ -1069,6 +1069,7 @@ namespace Obvobex.Altrix.Model
 		///</summary>
 		public ParametroActivoComparer()
 		{
+			this.whichComparison = (ParametroActivoColumn)Enum.GetValues(typeof(ParametroActivoColumn)).GetValue(0);
 		}
 		
 		//=================================================================

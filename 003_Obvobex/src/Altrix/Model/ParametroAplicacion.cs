@@ -96,6 +96,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public ParametroAplicacionComparer()
 		{
+			this.whichComparison = (ParametroAplicacionColumn)Enum.GetValues(typeof(ParametroAplicacionColumn)).GetValue(0);
 		}
 		
 		/// <summary>
@@ -104,7 +105,7 @@ namespace Obvobex.Altrix.Model
 		/// <param name="column">The <see cref="ParametroAplicacionColumn"/> to sort by.</param>
 		public ParametroAplicacionComparer(ParametroAplicacionColumn column) 
 		{
-			// The parameterless constructor keeps the enum's default member as the sort column
+			// The parameterless constructor keeps the enum's first (lowest) defined member as the sort column
 			// until WhichComparison is set.
 			this.whichComparison = column;
 		}

@@ -75,6 +75,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public ParametroArticuloComparer()
 		{
+			this.whichComparison = (ParametroArticuloColumn)Enum.GetValues(typeof(ParametroArticuloColumn)).GetValue(0);
 		}
 		
 		/// <summary>
@@ -83,7 +84,7 @@ namespace Obvobex.Altrix.Model
 		/// <param name="column">The <see cref="ParametroArticuloColumn"/> to sort by.</param>
 		public ParametroArticuloComparer(ParametroArticuloColumn column) 
 		{
-			// The parameterless constructor leaves whichComparison at the enum's default member,
+			// The parameterless constructor leaves whichComparison at the enum's first (lowest) defined member,
 			// so set WhichComparison before sorting.
 			this.whichComparison = column;
 		}

@@ -15,6 +15,7 @@ namespace Obvobex.Altrix.Model
 		#region Constructors
         public ParametroComparer()
         {
+			this.whichComparison = (ParametroColumn)System.Enum.GetValues(typeof(ParametroColumn)).GetValue(0);
         }
 
 		public ParametroComparer(ParametroColumn column)

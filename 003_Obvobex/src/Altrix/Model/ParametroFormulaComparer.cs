@@ -19,7 +19,10 @@ namespace Obvobex.Altrix.Model
 		/// <summary>
 		/// <para>Default Constructor for ParametroFormulaComparer.</para>
 		/// </summary>
-		public ParametroFormulaComparer() { }
+		public ParametroFormulaComparer()
+		{
+			this.whichComparison = (ParametroFormulaColumn)System.Enum.GetValues(typeof(ParametroFormulaColumn)).GetValue(0);
+		}
 	
 		/// <summary>
 		/// <para>Constructor for ParametroFormulaComparer - takes a column value to compare on.</para>
@@ -28,7 +31,7 @@ namespace Obvobex.Altrix.Model
 
 		public ParametroFormulaComparer(ParametroFormulaColumn column)
 		{
-			// The default constructor leaves this at the enum's default value, so it compares on
+			// The default constructor leaves this at the enum's first (lowest) defined member, so it compares on
 			// that column.
 			this.whichComparison = column;
 		}

@@ -18,6 +18,7 @@ public class ParametroLineaFormulaComparer : IComparer<ParametroLineaFormula>
 	/// </summary>
 	public ParametroLineaFormulaComparer()
 	{
+		this.whichComparison = (ParametroLineaFormulaColumn)System.Enum.GetValues(typeof(ParametroLineaFormulaColumn)).GetValue(0);
 	}
 
 	/// <summary>
@@ -26,8 +27,8 @@ public class ParametroLineaFormulaComparer : IComparer<ParametroLineaFormula>
 	/// <param name="column"></param>
 	public ParametroLineaFormulaComparer(ParametroLineaFormulaColumn column)
 	{
-		// Without this, the parameterless constructor leaves the column at the enum's default
-		// value.
+		// Without this, the parameterless constructor leaves the column at the enum's first (lowest)
+		// defined member.
 		this.whichComparison = column;
 	}
 	

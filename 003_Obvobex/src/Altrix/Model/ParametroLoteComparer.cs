@@ -34,6 +34,7 @@ namespace Obvobex.Altrix.Model
 		#region Constructors
 		public ParametroLoteComparer()
 		{
+			whichComparison = (ParametroLoteColumn)Enum.GetValues(typeof(ParametroLoteColumn)).GetValue(0);
 		}
 		
 		public ParametroLoteComparer(ParametroLoteColumn column)

@@ -48,7 +48,10 @@ public class ParametroMantenimientoComparer : System.Collections.Generic.ICompar
 {
 	ParametroMantenimientoColumn whichComparison;
 
-	public ParametroMantenimientoComparer() { }
+	public ParametroMantenimientoComparer()
+	{
+		this.whichComparison = (ParametroMantenimientoColumn)Enum.GetValues(typeof(ParametroMantenimientoColumn)).GetValue(0);
+	}
 	public ParametroMantenimientoComparer(ParametroMantenimientoColumn column)
 	{
 		this.whichComparison = column;

@@ -13,7 +13,10 @@ namespace Obvobex.Altrix.Model
 	{
 		private ParametroNodoColumn whichComparison;
 
-		public ParametroNodoComparer() {}
+		public ParametroNodoComparer()
+		{
+			whichComparison = (ParametroNodoColumn)System.Enum.GetValues(typeof(ParametroNodoColumn)).GetValue(0);
+		}
 		
 		public ParametroNodoComparer(ParametroNodoColumn column)
 		{

@@ -1199,10 +1199,11 @@ namespace Obvobex.Altrix.Model
 		
 		public ParametroOFComparer()
 		{
+			this.whichComparison = (ParametroOFColumn)Enum.GetValues(typeof(ParametroOFColumn)).GetValue(0);
 		}
 		
 		/// <summary>
-		/// Without a column, the comparison uses the enum's default member.
+		/// Without a column, the comparison uses the enum's first (lowest) defined member.
 		/// </summary>
 		public ParametroOFComparer(ParametroOFColumn column)
 		{

@@ -8,6 +8,7 @@ namespace Obvobex.Altrix.Model
 
         public ParametroOperacionComparer()
         {
+            this.whichComparison = (ParametroOperacionColumn)System.Enum.GetValues(typeof(ParametroOperacionColumn)).GetValue(0);
         }
 
         public ParametroOperacionComparer(ParametroOperacionColumn column)

@@ -51,7 +51,10 @@ namespace Obvobex.Altrix.Model
 	{
 		ParametroProduccionColumn whichComparison;
 
-		public ParametroProduccionComparer() {}
+		public ParametroProduccionComparer()
+		{
+			whichComparison = (ParametroProduccionColumn)Enum.GetValues(typeof(ParametroProduccionColumn)).GetValue(0);
+		}
 		
 		public ParametroProduccionComparer(ParametroProduccionColumn column) 
 		{

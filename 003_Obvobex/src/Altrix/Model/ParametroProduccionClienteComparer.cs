@@ -7,11 +7,12 @@ namespace Obvobex.Altrix.Model
 	{
 		private ParametroProduccionClienteColumn whichComparison;
 		/// <summary>
-		/// WhichComparison keeps the enum's default member until set.
+		/// WhichComparison keeps the enum's first (lowest) defined member until set.
 		/// </summary>
 		public ParametroProduccionClienteComparer()
 		{
 
+			this.whichComparison = (ParametroProduccionClienteColumn)System.Enum.GetValues(typeof(ParametroProduccionClienteColumn)).GetValue(0);
 		}
 		public ParametroProduccionClienteComparer(ParametroProduccionClienteColumn column)
 		{

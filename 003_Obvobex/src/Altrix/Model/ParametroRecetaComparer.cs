@@ -16,7 +16,10 @@ namespace Obvobex.Altrix.Model
 		/// <summary>
 		/// Constructs a new instance of the ParametroRecetaComparer class.
 		/// </summary>
-		public ParametroRecetaComparer() { }
+		public ParametroRecetaComparer()
+		{
+			whichComparison = (ParametroRecetaColumn)System.Enum.GetValues(typeof(ParametroRecetaColumn)).GetValue(0);
+		}
 		
 		/// <summary>
 		/// Constructs a new instance of the ParametroRecetaComparer class.
@@ -25,7 +28,7 @@ namespace Obvobex.Altrix.Model
 		public ParametroRecetaComparer(ParametroRecetaColumn column)
 		{
 			// With the parameterless constructor the comparison defaults to IdParametroReceta
-			// (value 0).
+			// (the enum's first (lowest) defined member).
 			whichComparison = column;
 		}
 		#endregion

@@ -16,6 +16,7 @@ namespace Obvobex.Altrix.Model
 
 		public ParametroSCRAPComparer()
 		{
+			whichComparison = (ParametroSCRAPColumn)System.Enum.GetValues(typeof(ParametroSCRAPColumn)).GetValue(0);
 		}
 		
 		public ParametroSCRAPComparer(ParametroSCRAPColumn column)
@@ -48,7 +49,7 @@ namespace Obvobex.Altrix.Model
 		public int Compare(ParametroSCRAP a, ParametroSCRAP b)
 		{	
 			// A comparer is built for each call, by the column's name. The default constructor
-			// compares by the enum's zero value.
+			// compares by the enum's first (lowest) defined member.
 			EntityPropertyComparer epc = new EntityPropertyComparer(this.whichComparison.ToString());
 			return epc.Compare(a, b);
 		}

@@ -7,8 +7,8 @@ using Obvobex.Altrix.Model.Validation;
 namespace Obvobex.Altrix.Model
 {
     /// <summary>
-    /// Sorts by one column given by WhichComparison; with no argument it uses the enum's default
-    /// member.
+    /// Sorts by one column given by WhichComparison; with no argument it uses the enum's first (lowest)
+    /// defined member.
     /// </summary>
     public class ParametroTablaComparer : IComparer<ParametroTabla>
     {
@@ -16,6 +16,7 @@ namespace Obvobex.Altrix.Model
     
         public ParametroTablaComparer()
         {
+            this.whichComparison = (ParametroTablaColumn)System.Enum.GetValues(typeof(ParametroTablaColumn)).GetValue(0);
         }
 
         public ParametroTablaComparer(ParametroTablaColumn column)

@@ -14,6 +14,7 @@ namespace Obvobex.Altrix.Model
 		
 		public ParametrosEspecificacionesArticulosComparer() 
 		{ 
+			this.whichComparison = (ParametrosEspecificacionesArticulosColumn)System.Enum.GetValues(typeof(ParametrosEspecificacionesArticulosColumn)).GetValue(0);
 		} 
 		
 		public ParametrosEspecificacionesArticulosComparer(ParametrosEspecificacionesArticulosColumn column)

@@ -8,7 +8,7 @@ namespace Obvobex.Altrix.Model
 {
     /// <summary>
     /// Sorts by one column chosen through WhichComparison; the default constructor keeps the enum's
-    /// default member as the sort column.
+    /// first (lowest) defined member as the sort column.
     /// </summary>
     public class ParametrosEspecificacionesComparer : IComparer<ParametrosEspecificaciones>
     {
@@ -16,6 +16,7 @@ namespace Obvobex.Altrix.Model
     
         public ParametrosEspecificacionesComparer()
         {
+            this.whichComparison = (ParametrosEspecificacionesColumn)System.Enum.GetValues(typeof(ParametrosEspecificacionesColumn)).GetValue(0);
         }
 
         public ParametrosEspecificacionesComparer(ParametrosEspecificacionesColumn column)

@@ -6,7 +6,10 @@ namespace Obvobex.Altrix.Model
 	public class ParteOFComparer : IComparer<ParteOF>
 	{	
 		private ParteOFColumn whichComparison;
-		public ParteOFComparer() {}
+		public ParteOFComparer()
+		{
+			whichComparison = (ParteOFColumn)System.Enum.GetValues(typeof(ParteOFColumn)).GetValue(0);
+		}
 		public ParteOFComparer(ParteOFColumn column)
 		{
 			whichComparison = column;
@@ -29,7 +32,7 @@ namespace Obvobex.Altrix.Model
 		public int Compare(ParteOF a, ParteOF b)
 		{
 			// Compares by the property whose name matches the enum member name. The default
-			// constructor leaves the column at the enum's default member.
+			// constructor leaves the column at the enum's first (lowest) defined member.
 			EntityPropertyComparer comparer = new EntityPropertyComparer(whichComparison.ToString());
 			return comparer.Compare(a, b);
 		}

@@ -75,11 +75,14 @@ namespace Obvobex.Altrix.Model
 	{
 		/// <summary>
 		/// The column whose property name is handed to EntityPropertyComparer; the parameterless
-		/// constructor leaves it at the enum's default member.
+		/// constructor leaves it at the enum's first (lowest) defined member.
 		/// </summary>
 		private ParteOTMColumn whichComparison;
 
-		public ParteOTMComparer(){}
+		public ParteOTMComparer()
+		{
+			whichComparison = (ParteOTMColumn)Enum.GetValues(typeof(ParteOTMColumn)).GetValue(0);
+		}
 
 		public ParteOTMComparer(ParteOTMColumn column)
 		{

@@ -12,7 +12,7 @@ namespace Obvobex.Altrix.Model
 	{
 		#region -- Class DataMembers -----
 		/// <summary>
-		/// Without a column this keeps the enum default, None, and that name is what gets passed to
+		/// Without a column this keeps the enum's first (lowest) defined member, IdSysPedido, and that name is what gets passed to
 		/// the property comparer.
 		/// </summary>
 		PedidosColumn whichComparison;
@@ -21,7 +21,10 @@ namespace Obvobex.Altrix.Model
 		/// <summary>
 		/// Initializes a new instance of the <see cref="PedidosComparer"/> class.
 		/// </summary>
-		public PedidosComparer() { }
+		public PedidosComparer()
+		{
+			this.whichComparison = (PedidosColumn)Enum.GetValues(typeof(PedidosColumn)).GetValue(0);
+		}
 
 		/// <summary>
 		/// Initializes a new instance of the <see cref="PedidosComparer"/> class.

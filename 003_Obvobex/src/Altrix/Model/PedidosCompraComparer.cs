@@ -13,6 +13,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public PedidosCompraComparer()
 		{
+			this.whichComparison = (PedidosCompraColumn)System.Enum.GetValues(typeof(PedidosCompraColumn)).GetValue(0);
 		}
 	
 		/// <summary>
@@ -22,7 +23,7 @@ namespace Obvobex.Altrix.Model
 		/// <param name="column">Specifies which comparison to perform.</param>
 		public PedidosCompraComparer(PedidosCompraColumn column)
 		{
-			// Without this constructor, WhichComparison keeps the enum's default value, which
+			// Without this constructor, WhichComparison keeps the enum's first (lowest) defined member, which
 			// picks the column to compare.
 			this.whichComparison = column;
 		}

@@ -16,7 +16,10 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		private PlanFormacionColumn whichComparison;
 
-		public PlanFormacionComparer() {}
+		public PlanFormacionComparer()
+		{
+			whichComparison = (PlanFormacionColumn)System.Enum.GetValues(typeof(PlanFormacionColumn)).GetValue(0);
+		}
 
 		public PlanFormacionComparer(PlanFormacionColumn column)
 		{

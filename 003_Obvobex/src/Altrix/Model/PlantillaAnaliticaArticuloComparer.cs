@@ -6,7 +6,10 @@ namespace Obvobex.Altrix.Model
 	public class PlantillaAnaliticaArticuloComparer : IComparer<PlantillaAnaliticaArticulo>
 	{	
 		private PlantillaAnaliticaArticuloColumn whichComparison;
-		public PlantillaAnaliticaArticuloComparer() {}
+		public PlantillaAnaliticaArticuloComparer()
+		{
+			whichComparison = (PlantillaAnaliticaArticuloColumn)System.Enum.GetValues(typeof(PlantillaAnaliticaArticuloColumn)).GetValue(0);
+		}
 		public PlantillaAnaliticaArticuloComparer(PlantillaAnaliticaArticuloColumn column)
 		{
 			whichComparison = column;
@@ -29,7 +32,7 @@ namespace Obvobex.Altrix.Model
 		public int Compare(PlantillaAnaliticaArticulo a, PlantillaAnaliticaArticulo b)
 		{
 			// Compares by the property named like the enum member. The default constructor leaves
-			// the column at the enum's default member.
+			// the column at the enum's first (lowest) defined member.
 			EntityPropertyComparer comparer = new EntityPropertyComparer(whichComparison.ToString());
 			return comparer.Compare(a, b);
 		}

@@ -1045,6 +1045,7 @@ namespace Obvobex.Altrix.Model
 		///</summary>
 		public PlantillaHTMLComparer()
 		{
+			this.whichComparison = (PlantillaHTMLColumn)Enum.GetValues(typeof(PlantillaHTMLColumn)).GetValue(0);
 		}
 		
 		///<summary>
@@ -1089,7 +1090,7 @@ namespace Obvobex.Altrix.Model
 		{
 			// The enum member's name is used as the property name, so every member must match a
 			// property. A comparer made with the parameterless constructor compares by the enum's
-			// default member.
+			// first (lowest) defined member.
 			EntityPropertyComparer pc = new EntityPropertyComparer(this.whichComparison.ToString());
 			return pc.Compare( a, b );
 		}

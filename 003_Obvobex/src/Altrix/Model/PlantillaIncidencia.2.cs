@@ -61,7 +61,9 @@ namespace Obvobex.Altrix.Model
 		///	<summary>
 		///	Default constructor
 		///	</summary>
-		public	PlantillaIncidenciaComparer() {}
+		public	PlantillaIncidenciaComparer() {
+			this.whichComparison = (PlantillaIncidenciaColumn)System.Enum.GetValues(typeof(PlantillaIncidenciaColumn)).GetValue(0);
+		}
 		
 		///	<summary>
 		///	Constructor that takes a PlantillaIncidenciaColumn,
@@ -103,7 +105,7 @@ namespace Obvobex.Altrix.Model
 		{
 		    // The column name is passed as text, so each enum member's name must match a property
 		    // of PlantillaIncidencia. A comparer built with the default constructor compares by
-		    // the enum's zero value.
+		    // the enum's first (lowest) defined member.
 		    EntityPropertyComparer epc = new EntityPropertyComparer(whichComparison.ToString());
 			return epc.Compare(a, b);
 		}

@@ -96,6 +96,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public PlantillaPresupuestoComparer()
 		{
+			whichComparison = (PlantillaPresupuestoColumn)Enum.GetValues(typeof(PlantillaPresupuestoColumn)).GetValue(0);
 		}
 		
 		/// <summary>

@@ -17,7 +17,10 @@ namespace Obvobex.Altrix.Model
 		/// <summary>
 		/// 
 		/// </summary>
-		public PosicionesComparer() {}
+		public PosicionesComparer()
+		{
+		    whichComparison = (PosicionesColumn)System.Enum.GetValues(typeof(PosicionesColumn)).GetValue(0);
+		}
 		
 		/// <summary>
 		/// 

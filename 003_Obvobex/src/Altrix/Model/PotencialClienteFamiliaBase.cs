@@ -1304,6 +1304,7 @@ namespace Obvobex.Altrix.Model
         /// </summary>
 		public PotencialClienteFamiliaComparer()
 		{
+			_whichComparison = (PotencialClienteFamiliaColumn)Enum.GetValues(typeof(PotencialClienteFamiliaColumn)).GetValue(0);
 		}
 
         /// <summary>

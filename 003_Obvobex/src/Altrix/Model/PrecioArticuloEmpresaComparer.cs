@@ -10,7 +10,7 @@ namespace Obvobex.Altrix.Model
     public class PrecioArticuloEmpresaComparer : System.Collections.Generic.IComparer<global::Obvobex.Altrix.Model.PrecioArticuloEmpresa>
     {
         /// <summary>
-        /// With the parameterless constructor this holds the enum's zero value, so comparison uses
+        /// With the parameterless constructor this holds the enum's first (lowest) defined member, so comparison uses
         /// whichever column that is.
         /// </summary>
         private PrecioArticuloEmpresaColumn whichComparison;
@@ -18,7 +18,10 @@ namespace Obvobex.Altrix.Model
         /// <summary>
         ///  Initializes a new comparer class that can compare two <see cref="PrecioArticuloEmpresa"/> entities
         /// </summary>
-        public PrecioArticuloEmpresaComparer() { }
+        public PrecioArticuloEmpresaComparer()
+        {
+            this.whichComparison = (PrecioArticuloEmpresaColumn)Enum.GetValues(typeof(PrecioArticuloEmpresaColumn)).GetValue(0);
+        }
 
         /// <summary>
         ///  Initializes a new comparer class that can compare two <see cref="PrecioArticuloEmpresa"/> entities by one of the columns.

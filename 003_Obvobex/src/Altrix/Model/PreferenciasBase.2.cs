@@ -41,11 +41,14 @@ namespace Obvobex.Altrix.Model
   public class PreferenciasComparer : IComparer<Preferencias>
   {
     /// <summary>
-    /// Left at the enum's default member when the parameterless constructor is used.
+    /// Left at the enum's first (lowest) defined member when the parameterless constructor is used.
     /// </summary>
     private PreferenciasColumn whichComparison;
 
-    public PreferenciasComparer() { }
+    public PreferenciasComparer()
+    {
+      this.whichComparison = (PreferenciasColumn)Enum.GetValues(typeof(PreferenciasColumn)).GetValue(0);
+    }
 
     public PreferenciasComparer(
       PreferenciasColumn column)

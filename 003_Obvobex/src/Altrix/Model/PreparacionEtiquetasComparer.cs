@@ -6,7 +6,7 @@ namespace Obvobex.Altrix.Model
 {	
 	/// <summary>
 	/// Compares two PreparacionEtiquetas entities on the single column chosen in WhichComparison;
-	/// the parameterless constructor leaves that column at the enum's default member.
+	/// the parameterless constructor leaves that column at the enum's first (lowest) defined member.
 	/// </summary>
 	public class PreparacionEtiquetasComparer : IComparer<PreparacionEtiquetas>
 	{
@@ -14,6 +14,7 @@ namespace Obvobex.Altrix.Model
 		
 		public PreparacionEtiquetasComparer()
 		{
+			this.whichComparison = (PreparacionEtiquetasColumn)System.Enum.GetValues(typeof(PreparacionEtiquetasColumn)).GetValue(0);
 		}
 		
 		/// <param name="column">The column used for the comparison.</param>

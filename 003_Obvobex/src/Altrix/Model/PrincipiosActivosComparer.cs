@@ -20,6 +20,7 @@ namespace Obvobex.Altrix.Model
 		public PrincipiosActivosComparer()
 			: base()
 		{
+			this.whichComparison = (PrincipiosActivosColumn)System.Enum.GetValues(typeof(PrincipiosActivosColumn)).GetValue(0);
 		}
 
 		/// <summary>

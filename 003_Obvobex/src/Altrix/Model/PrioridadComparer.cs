@@ -9,7 +9,7 @@ namespace Obvobex.Altrix.Model
 	public class PrioridadComparer : IComparer<Prioridad>
 	{
 		/// <summary>
-		/// Zero is IdPrioridad, so the default comparer sorts by id.
+		/// IdPrioridad is the enum's first (lowest) defined member, so the default comparer sorts by id.
 		/// </summary>
 		private PrioridadColumn whichComparison = 0;
 		
@@ -17,7 +17,9 @@ namespace Obvobex.Altrix.Model
 		/// Initializes a new instance of the <see cref="PrioridadComparer"/> class.
 		/// </summary>
 		public PrioridadComparer()
-		{ }
+		{
+			this.whichComparison = (PrioridadColumn)System.Enum.GetValues(typeof(PrioridadColumn)).GetValue(0);
+		}
 		
 		/// <summary>
 		/// Initializes a new instance of the <see cref="PrioridadComparer"/> class.

@@ -10,14 +10,17 @@ namespace Obvobex.Altrix.Model
     public class PrioridadNodoComparer : System.Collections.Generic.IComparer<global::Obvobex.Altrix.Model.PrioridadNodo>
     {
         /// <summary>
-        /// The parameterless constructor leaves this at the enum's zero value.
+        /// The parameterless constructor leaves this at the enum's first (lowest) defined member.
         /// </summary>
         private PrioridadNodoColumn whichComparison;
 
         /// <summary>
         ///  Initializes a new comparer class that can compare two <see cref="PrioridadNodo"/> entities
         /// </summary>
-        public PrioridadNodoComparer() { }
+        public PrioridadNodoComparer()
+        {
+            this.whichComparison = (PrioridadNodoColumn)Enum.GetValues(typeof(PrioridadNodoColumn)).GetValue(0);
+        }
 
         /// <summary>
         ///  Initializes a new comparer class that can compare two <see cref="PrioridadNodo"/> entities by one of the columns.

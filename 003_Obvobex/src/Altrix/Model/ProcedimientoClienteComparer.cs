@@ -10,10 +10,11 @@ namespace Obvobex.Altrix.Model
 		ProcedimientoClienteColumn whichComparison;
 		
 		/// <summary>
-		/// WhichComparison keeps the enum's default value until it is set, so that column is the
+		/// WhichComparison keeps the enum's first (lowest) defined member until it is set, so that column is the
 		/// one compared.
 		/// </summary>
 		public ProcedimientoClienteComparer() {
+			this.whichComparison = (ProcedimientoClienteColumn)System.Enum.GetValues(typeof(ProcedimientoClienteColumn)).GetValue(0);
 		}
 		
 		public ProcedimientoClienteComparer(ProcedimientoClienteColumn column) {

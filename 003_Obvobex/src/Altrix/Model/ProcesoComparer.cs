@@ -15,6 +15,7 @@ namespace Obvobex.Altrix.Model
 		#region Constructors
         public ProcesoComparer()
         {
+			this.whichComparison = (ProcesoColumn)System.Enum.GetValues(typeof(ProcesoColumn)).GetValue(0);
         }
 
 		public ProcesoComparer(ProcesoColumn column)

@@ -9,7 +9,7 @@ namespace Obvobex.Altrix.Model
 	public class ProgramacionComparer : IComparer<Programacion>
 	{
 		/// <summary>
-		/// Zero is the first ProgramacionColumn member, so a comparer built with no column sorts by
+		/// The default is the first (lowest) defined ProgramacionColumn member, so a comparer built with no column sorts by
 		/// that column.
 		/// </summary>
 		private ProgramacionColumn whichComparison = 0;
@@ -18,7 +18,9 @@ namespace Obvobex.Altrix.Model
 		/// Initializes a new instance of the <see cref="ProgramacionComparer"/> class.
 		/// </summary>
 		public ProgramacionComparer()
-		{ }
+		{
+			this.whichComparison = (ProgramacionColumn)System.Enum.GetValues(typeof(ProgramacionColumn)).GetValue(0);
+		}
 		
 		/// <summary>
 		/// Initializes a new instance of the <see cref="ProgramacionComparer"/> class.

@@ -1158,6 +1158,7 @@ namespace Obvobex.Altrix.Model
 		///</summary>
 		public ProgramacionOTMComparer()
 		{
+			whichComparison = (ProgramacionOTMColumn)Enum.GetValues(typeof(ProgramacionOTMColumn)).GetValue(0);
 		}
 		
 		///<summary>
@@ -1203,7 +1204,7 @@ namespace Obvobex.Altrix.Model
 	        {
 		        // The column name is used as a property name, so the comparison goes through
 		        // reflection. A comparer built with the parameterless constructor uses the enum's
-		        // default member.
+		        // first (lowest) defined member.
 		        EntityPropertyComparer comparer = new EntityPropertyComparer(this.whichComparison.ToString());  
 		        return comparer.Compare(a, b);
 	        }

@@ -100,14 +100,17 @@ namespace Obvobex.Altrix.Model
 	public class PropiedadComparer : System.Collections.Generic.IComparer<Propiedad>
 	{
         /// <summary>
-        /// Zero selects the first PropiedadColumn member as the sort column.
+        /// The first (lowest) defined PropiedadColumn member is the default sort column.
         /// </summary>
         private PropiedadColumn whichComparison = 0;
 
 		///<summary>
 		///	Constructor.
 		///</summary>
-		public PropiedadComparer() { }
+		public PropiedadComparer()
+		{
+			this.whichComparison = (PropiedadColumn)Enum.GetValues(typeof(PropiedadColumn)).GetValue(0);
+		}
 
 		///<summary>
 		///Constructor.

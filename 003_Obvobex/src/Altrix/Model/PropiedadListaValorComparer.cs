@@ -14,7 +14,7 @@ namespace Obvobex.Altrix.Model
 	public class PropiedadListaValorComparer : IComparer<PropiedadListaValor>
 	{
 		/// <summary>
-		/// Defaults to the enum's zero value when the parameterless constructor is used.
+		/// Defaults to the enum's first (lowest) defined member when the parameterless constructor is used.
 		/// </summary>
 		PropiedadListaValorColumn whichComparison;
 
@@ -23,6 +23,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public PropiedadListaValorComparer()
 		{
+			whichComparison = (PropiedadListaValorColumn)Enum.GetValues(typeof(PropiedadListaValorColumn)).GetValue(0);
 		}
 
 		/// <summary>

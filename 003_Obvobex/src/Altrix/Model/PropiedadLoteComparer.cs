@@ -26,6 +26,7 @@ namespace Obvobex.Altrix.Model
 		///</summary>
 		public PropiedadLoteComparer()
 		{			 
+			whichComparison = (PropiedadLoteColumn)System.Enum.GetValues(typeof(PropiedadLoteColumn)).GetValue(0);
 		}
 		
 		// <summary>

@@ -23,7 +23,9 @@ namespace Obvobex.Altrix.Model
 		/// Initializes a new instance of the <see cref="PropiedadRecetaComparer"/> class.
 		/// </summary>
 		public PropiedadRecetaComparer()
-		{}
+		{
+			this.whichComparison = (PropiedadRecetaColumn)Enum.GetValues(typeof(PropiedadRecetaColumn)).GetValue(0);
+		}
 		
 			
 		/// <summary>

@@ -18,6 +18,7 @@ namespace Obvobex.Altrix.Model
 		
 		public PropuestaMejoraComparer()
 		{
+			whichComparison = (PropuestaMejoraColumn)System.Enum.GetValues(typeof(PropuestaMejoraColumn)).GetValue(0);
 		}
 		
 		public PropuestaMejoraComparer(PropuestaMejoraColumn column)
@@ -40,7 +41,7 @@ namespace Obvobex.Altrix.Model
 
 		/// <summary>
 		/// A new property comparer is built on every call, so changing WhichComparison takes effect
-		/// on the next comparison. The default column is the enum's zero value.
+		/// on the next comparison. The default column is the enum's first (lowest) defined member.
 		/// </summary>
 		public int Compare(PropuestaMejora a, PropuestaMejora b)
 		{

@@ -674,7 +674,7 @@ namespace Obvobex.Altrix.Model
 	public class ProveedorComparer : System.Collections.Generic.IComparer<Proveedor>
 	{
 		/// <summary>
-		/// With the parameterless constructor this keeps the enum's default value, so comparisons
+		/// With the parameterless constructor this keeps the enum's first (lowest) defined member, so comparisons
 		/// run on that column until WhichComparison is set.
 		/// </summary>
 		private ProveedorColumn whichComparison;
@@ -684,6 +684,7 @@ namespace Obvobex.Altrix.Model
 		///</summary>
 		public ProveedorComparer()
 		{
+			this.whichComparison = (ProveedorColumn)Enum.GetValues(typeof(ProveedorColumn)).GetValue(0);
 		}
 		
 		///<summary>

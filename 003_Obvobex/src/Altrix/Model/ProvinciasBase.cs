@@ -952,7 +952,10 @@ namespace Obvobex.Altrix.Model
 		/// <summary>
 		/// Constructor
 		/// </summary>
-		public ProvinciasComparer() {}
+		public ProvinciasComparer()
+		{
+			this.whichComparison = (ProvinciasColumn)Enum.GetValues(typeof(ProvinciasColumn)).GetValue(0);
+		}
 		/// <summary>
 		/// Constructor
 		/// </summary>

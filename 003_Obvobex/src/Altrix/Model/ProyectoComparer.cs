@@ -16,7 +16,10 @@ namespace Obvobex.Altrix.Model
 		/// <summary>
 		/// Constructs a new instance of the ProyectoComparer class.
 		/// </summary>
-		public ProyectoComparer() { }
+		public ProyectoComparer()
+		{
+			whichComparison = (ProyectoColumn)System.Enum.GetValues(typeof(ProyectoColumn)).GetValue(0);
+		}
 		
 		/// <summary>
 		/// Constructs a new instance of the ProyectoComparer class.
@@ -24,8 +27,8 @@ namespace Obvobex.Altrix.Model
 		/// <param name="column">An instance of <see cref='ProyectoColumn'/></param>
 		public ProyectoComparer(ProyectoColumn column)
 		{
-			// A comparer built with the parameterless constructor keeps the enum default, which
-			// sorts on Nombre (value 0).
+			// A comparer built with the parameterless constructor keeps the enum's first (lowest) defined member, which
+			// sorts on IdProyecto.
 			whichComparison = column;
 		}
 		#endregion

@@ -86,6 +86,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
         public PuntoTrabajoComparer()
 		{
+			whichComparison = (PuntoTrabajoColumn)Enum.GetValues(typeof(PuntoTrabajoColumn)).GetValue(0);
 		}
 		
 		/// <summary>

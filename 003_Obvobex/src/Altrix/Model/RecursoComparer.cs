@@ -9,13 +9,14 @@ namespace Obvobex.Altrix.Model
 	public class RecursoComparer : IComparer<Recurso>
 	{
 		/// <summary>
-		/// Defaults to the enum's zero value when the parameterless constructor is used, so sorting
-		/// then uses whatever column that value names.
+		/// Defaults to the enum's first (lowest) defined member when the parameterless constructor is used, so sorting
+		/// then uses the column that member names.
 		/// </summary>
 		private RecursoColumn whichComparison;
 
 		public RecursoComparer()
 		{
+			this.whichComparison = (RecursoColumn)System.Enum.GetValues(typeof(RecursoColumn)).GetValue(0);
 		}
 
 		public RecursoComparer(RecursoColumn column)

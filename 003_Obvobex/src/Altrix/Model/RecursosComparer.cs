@@ -14,6 +14,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public RecursosComparer()
 		{
+			whichComparison = (RecursosColumn)System.Enum.GetValues(typeof(RecursosColumn)).GetValue(0);
 		}
 
 		/// <summary>
@@ -22,7 +23,7 @@ namespace Obvobex.Altrix.Model
 		/// <param name="column">The column to sort on.</param>
 		public RecursosComparer(RecursosColumn column)
 		{
-			// Without a column given, this holds the enum's default member.
+			// Without a column given, this holds the enum's first (lowest) defined member.
 			whichComparison = column;
 		}
 

@@ -1348,6 +1348,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public RegistroServidorComparer()
 		{
+			this.whichComparison = (RegistroServidorColumn)Enum.GetValues(typeof(RegistroServidorColumn)).GetValue(0);
 		}
 
 		/// <summary>

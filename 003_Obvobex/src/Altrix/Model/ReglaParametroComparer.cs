@@ -8,7 +8,7 @@ namespace Obvobex.Altrix.Model
 	public class ReglaParametroComparer : IComparer<ReglaParametro>
 	{
 		/// <summary>
-		/// Without a column given, this holds the enum's default member, so comparison uses that
+		/// Without a column given, this holds the enum's first (lowest) defined member, so comparison uses that
 		/// column.
 		/// </summary>
 		private ReglaParametroColumn whichComparison;
@@ -18,6 +18,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public ReglaParametroComparer()
 		{
+			whichComparison = (ReglaParametroColumn)System.Enum.GetValues(typeof(ReglaParametroColumn)).GetValue(0);
 		}
 
 		/// <summary>

@@ -20,6 +20,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public RelacionComparer()
 		{
+			whichComparison = (RelacionColumn)Enum.GetValues(typeof(RelacionColumn)).GetValue(0);
 		}
 
 		

@@ -63,13 +63,13 @@ namespace Obvobex.Altrix.Model
 	public class RelacionCompraVentaComparer : System.Collections.Generic.IComparer<RelacionCompraVenta>
 	{
 		/// <summary>
-		/// The default constructor leaves this as 0, which matches no column of the enum.
+		/// The default constructor sets this to the enum's first (lowest) defined member.
 		/// </summary>
 		private RelacionCompraVentaColumn whichComparison;
 		/// <summary>
 		/// Default ctor
 		/// </summary>
-		public RelacionCompraVentaComparer(){}
+		public RelacionCompraVentaComparer(){ this.whichComparison = (RelacionCompraVentaColumn)Enum.GetValues(typeof(RelacionCompraVentaColumn)).GetValue(0); }
 		/// <summary>
 		/// Initializes a new instance comparing by the given column.
 		/// </summary>

@@ -56,7 +56,7 @@ namespace Obvobex.Altrix.Model
 	public class RepresentanteDocumentoComparer : IComparer<RepresentanteDocumento>
 	{
 		/// <summary>
-		/// The parameterless constructor leaves this at the enum's default value, so that column is
+		/// The parameterless constructor leaves this at the enum's first (lowest) defined member, so that column is
 		/// the one compared.
 		/// </summary>
 		RepresentanteDocumentoColumn whichComparison;   
@@ -66,6 +66,7 @@ namespace Obvobex.Altrix.Model
         /// </summary>
 		public RepresentanteDocumentoComparer()
 		{
+            whichComparison = (RepresentanteDocumentoColumn)Enum.GetValues(typeof(RepresentanteDocumentoColumn)).GetValue(0);
 		}
         
         /// <summary>

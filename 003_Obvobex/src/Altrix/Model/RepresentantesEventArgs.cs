@@ -66,6 +66,7 @@ namespace Obvobex.Altrix.Model
 		/// <remarks>Useful when implementing a generic sort.</remarks>
 		public RepresentantesComparer()
 		{
+			whichComparison = (RepresentantesColumn)Enum.GetValues(typeof(RepresentantesColumn)).GetValue(0);
 		}
 
 		/// <summary>

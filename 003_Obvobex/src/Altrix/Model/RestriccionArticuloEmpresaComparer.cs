@@ -12,7 +12,7 @@ namespace Obvobex.Altrix.Model
 		#region Private Instance Members
 		
 		/// <summary>
-		/// Defaults to the enum's zero value when the parameterless constructor is used, so a
+		/// Defaults to the enum's first (lowest) defined member when the parameterless constructor is used, so a
 		/// comparer built that way compares on whichever column has that value.
 		/// </summary>
 		private RestriccionArticuloEmpresaColumn whichComparison;
@@ -26,6 +26,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public RestriccionArticuloEmpresaComparer()
 		{
+			this.whichComparison = (RestriccionArticuloEmpresaColumn)System.Enum.GetValues(typeof(RestriccionArticuloEmpresaColumn)).GetValue(0);
 		}
 		
 		/// <summary>

@@ -1217,6 +1217,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public RestriccionComparer()
 		{
+			this.whichComparison = (RestriccionColumn)Enum.GetValues(typeof(RestriccionColumn)).GetValue(0);
 		}
 		
 		/// <summary>

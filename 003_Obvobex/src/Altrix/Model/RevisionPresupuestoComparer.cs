@@ -11,7 +11,7 @@ namespace Obvobex.Altrix.Model
 	public class RevisionPresupuestoComparer : IComparer<RevisionPresupuesto>
 	{
 		/// <summary>
-		/// Defaults to the enum's zero value when the parameterless constructor is used.
+		/// Defaults to the enum's first (lowest) defined member when the parameterless constructor is used.
 		/// </summary>
 		private RevisionPresupuestoColumn whichComparison;
 
@@ -21,6 +21,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public RevisionPresupuestoComparer()
 		{
+            whichComparison = (RevisionPresupuestoColumn)Enum.GetValues(typeof(RevisionPresupuestoColumn)).GetValue(0);
 		}
 		
 		/// <summary>

@@ -15,7 +15,7 @@ namespace Obvobex.Altrix.Model
 	public class RolComparer : System.Collections.Generic.IComparer<Rol>
 	{
 		/// <summary>
-		/// Left at the enum default when built with the parameterless constructor, so the first
+		/// Left at the enum's first (lowest) defined member when built with the parameterless constructor, so the first
 		/// column is compared unless WhichComparison is set.
 		/// </summary>
 		RolColumn whichComparison;		
@@ -25,6 +25,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public RolComparer()
 		{
+			this.whichComparison = (RolColumn)Enum.GetValues(typeof(RolColumn)).GetValue(0);
         }
 
 		/// <summary>

@@ -1150,6 +1150,7 @@ namespace Obvobex.Altrix.Model
 		
 		public RolUsuarioComparer()
 		{
+			this.whichComparison = (RolUsuarioColumn)Enum.GetValues(typeof(RolUsuarioColumn)).GetValue(0);
 		}
 		
 		public RolUsuarioComparer(RolUsuarioColumn column)
@@ -1174,7 +1175,7 @@ namespace Obvobex.Altrix.Model
 		
 		public int Compare(RolUsuario a, RolUsuario b)
 		{
-            // A comparer built with no column uses the enum's default value as the property name.
+            // A comparer built with no column uses the enum's first (lowest) defined member as the property name.
             EntityPropertyComparer comparer = new EntityPropertyComparer(this.whichComparison.ToString());
             return comparer.Compare(a, b);
 		}	

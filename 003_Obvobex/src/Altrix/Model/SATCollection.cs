@@ -44,6 +44,7 @@ namespace Obvobex.Altrix.Model
 
 		public SATComparer()
 		{
+			this.whichComparison = (SATColumn)System.Enum.GetValues(typeof(SATColumn)).GetValue(0);
 		}
 
 		public SATComparer(SATColumn column)
@@ -72,8 +73,8 @@ namespace Obvobex.Altrix.Model
 		public int Compare(SAT a, SAT b)
 		{
 			// A new property comparer is built on every call, naming the column by its enum name;
-			// a comparer made with the parameterless constructor compares by the enum's default
-			// value.
+			// a comparer made with the parameterless constructor compares by the enum's first (lowest)
+			// defined member.
 			EntityPropertyComparer comparer = new EntityPropertyComparer(this.whichComparison.ToString());
 			return comparer.Compare(a, b);
 		}

@@ -7,10 +7,11 @@ namespace Obvobex.Altrix.Model
 		private SGAEtiquetasColumn whichComparison;
 		
 		/// <summary>
-		/// Without a column, whichComparison keeps the enum's default value.
+		/// Without a column, whichComparison keeps the enum's first (lowest) defined member.
 		/// </summary>
 		public SGAEtiquetasComparer()
 		{
+			this.whichComparison = (SGAEtiquetasColumn)System.Enum.GetValues(typeof(SGAEtiquetasColumn)).GetValue(0);
 		}
 		
 		public SGAEtiquetasComparer(SGAEtiquetasColumn column)

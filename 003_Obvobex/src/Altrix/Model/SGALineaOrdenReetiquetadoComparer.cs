@@ -16,11 +16,13 @@ namespace Obvobex.Altrix.Model
 		#region " Constructors" 
 
 		/// <summary>
-		/// With no column given, whichComparison keeps the enum's default value, so sorting uses
+		/// With no column given, whichComparison keeps the enum's first (lowest) defined member, so sorting uses
 		/// that column.
 		/// </summary>
 		public SGALineaOrdenReetiquetadoComparer()
-		{}
+		{
+			this.whichComparison = (SGALineaOrdenReetiquetadoColumn)System.Enum.GetValues(typeof(SGALineaOrdenReetiquetadoColumn)).GetValue(0);
+		}
 
 		public SGALineaOrdenReetiquetadoComparer(SGALineaOrdenReetiquetadoColumn column)
 		{

@@ -5,13 +5,14 @@ namespace Obvobex.Altrix.Model
 	public class SGALineaPedidoEntradaComparer : IComparer<SGALineaPedidoEntrada>
 	{
 		/// <summary>
-		/// Left at the enum's default member when the parameterless constructor is used, so Compare
+		/// Left at the enum's first (lowest) defined member when the parameterless constructor is used, so Compare
 		/// then sorts by that column.
 		/// </summary>
 		private SGALineaPedidoEntradaColumn whichComparison;
 
 		public SGALineaPedidoEntradaComparer()
 		{
+			this.whichComparison = (SGALineaPedidoEntradaColumn)System.Enum.GetValues(typeof(SGALineaPedidoEntradaColumn)).GetValue(0);
 		}
 
 		public SGALineaPedidoEntradaComparer(SGALineaPedidoEntradaColumn column)

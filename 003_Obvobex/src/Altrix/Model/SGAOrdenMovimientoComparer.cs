@@ -18,6 +18,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public SGAOrdenMovimientoComparer() 
 		{
+			whichComparison = (SGAOrdenMovimientoColumn)System.Enum.GetValues(typeof(SGAOrdenMovimientoColumn)).GetValue(0);
 		}
 
 		/// <summary>
@@ -26,7 +27,7 @@ namespace Obvobex.Altrix.Model
 		/// <param name="column">Valor del enum SGAOrdenMovimientoColumn</param>
 		public SGAOrdenMovimientoComparer(SGAOrdenMovimientoColumn column)
 		{
-			// Without this, the comparison uses the enum's default member.
+			// Without this, the comparison uses the enum's first (lowest) defined member.
 			whichComparison = column;
 		}
 

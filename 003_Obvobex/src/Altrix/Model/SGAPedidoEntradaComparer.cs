@@ -17,6 +17,7 @@ namespace Obvobex.Altrix.Model
 		///</summary>
 		public SGAPedidoEntradaComparer()
 		{
+            this.whichComparison = (SGAPedidoEntradaColumn)System.Enum.GetValues(typeof(SGAPedidoEntradaColumn)).GetValue(0);
 		}
 		
 		///<summary>

@@ -14,10 +14,13 @@ namespace Obvobex.Altrix.Model
         private SGAPedidoSalidaColumn whichComparison;
 
         /// <summary>
-        /// Without a column, whichComparison keeps the enum's default value, so sorting uses
+        /// Without a column, whichComparison keeps the enum's first (lowest) defined member, so sorting uses
         /// whatever column that maps to.
         /// </summary>
-        public SGAPedidoSalidaComparer(){}
+        public SGAPedidoSalidaComparer()
+        {
+            this.whichComparison = (SGAPedidoSalidaColumn)System.Enum.GetValues(typeof(SGAPedidoSalidaColumn)).GetValue(0);
+        }
         public SGAPedidoSalidaComparer(SGAPedidoSalidaColumn column)
         {
             this.whichComparison = column;

@@ -14,7 +14,9 @@ namespace Obvobex.Altrix.Model
 		private SGAReglasAlmacenColumn whichComparison;
 		
 		public SGAReglasAlmacenComparer()
-		{}
+		{
+			whichComparison = (SGAReglasAlmacenColumn)System.Enum.GetValues(typeof(SGAReglasAlmacenColumn)).GetValue(0);
+		}
 		
 		//Basic Constructor.
 		public SGAReglasAlmacenComparer(SGAReglasAlmacenColumn column)
@@ -39,7 +41,7 @@ namespace Obvobex.Altrix.Model
 
 		public int Compare(SGAReglasAlmacen a, SGAReglasAlmacen b)
 		{
-			// Compares by the property whose name matches the enum member; the default enum value
+			// Compares by the property whose name matches the enum member; the enum's first (lowest) defined member
 			// is used if no column was set.
 			EntityPropertyComparer epc = new EntityPropertyComparer(whichComparison.ToString());
 			return epc.Compare(a,b);

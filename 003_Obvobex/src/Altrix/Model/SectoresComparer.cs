@@ -12,7 +12,10 @@ namespace Obvobex.Altrix.Model
 	{
 		private SectoresColumn whichComparison;
 		
-		public SectoresComparer() {}
+		public SectoresComparer()
+		{
+			this.whichComparison = (SectoresColumn)System.Enum.GetValues(typeof(SectoresColumn)).GetValue(0);
+		}
 
 		public SectoresComparer(SectoresColumn column)
 		{

@@ -7,10 +7,11 @@ namespace Obvobex.Altrix.Model
 
 		public SeguimientoCampanyaEmpresaComparer()
 		{
+			this.whichComparison = (SeguimientoCampanyaEmpresaColumn)System.Enum.GetValues(typeof(SeguimientoCampanyaEmpresaColumn)).GetValue(0);
 		}
 
 		/// <summary>
-		/// Without a column the comparer uses the enum's default value.
+		/// Without a column the comparer uses the enum's first (lowest) defined member.
 		/// </summary>
 		public SeguimientoCampanyaEmpresaComparer(SeguimientoCampanyaEmpresaColumn	column)
 		{

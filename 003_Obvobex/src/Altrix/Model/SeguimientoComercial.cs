@@ -78,6 +78,7 @@ namespace Obvobex.Altrix.Model
 		#region Constructors
 		public SeguimientoComercialComparer()
 		{
+			whichComparison = (SeguimientoComercialColumn)Enum.GetValues(typeof(SeguimientoComercialColumn)).GetValue(0);
 		}
 		
 		public SeguimientoComercialComparer(SeguimientoComercialColumn column)

@@ -58,7 +58,7 @@ namespace Obvobex.Altrix.Model
 	public class SeguroDivisaComparer : System.Collections.Generic.IComparer<SeguroDivisa>
 	{
 		/// <summary>
-		/// When no column is given, this holds the enum's default (zero) member, and that column is
+		/// When no column is given, this holds the enum's first (lowest) defined member, and that column is
 		/// the one compared.
 		/// </summary>
 		SeguroDivisaColumn whichComparison;
@@ -67,7 +67,9 @@ namespace Obvobex.Altrix.Model
 		/// Constructs a SeguroDivisaComparer instance with the default column set for comparison.
 		/// </summary>
 		public SeguroDivisaComparer()
-		{}
+		{
+			whichComparison = (SeguroDivisaColumn)Enum.GetValues(typeof(SeguroDivisaColumn)).GetValue(0);
+		}
 		
 		/// <summary>
 		/// Constructs a SeguroDivisaComparer instance with the specified comparison set.

@@ -58,7 +58,7 @@ namespace Obvobex.Altrix.Model
 	public class SeriesComparer : IComparer<Series>
 	{
 		/// <summary>
-		/// Without a value set, this holds the enum's default member.
+		/// Without a value set, this holds the enum's first (lowest) defined member.
 		/// </summary>
 		private SeriesColumn whichComparison;
 		
@@ -72,6 +72,7 @@ namespace Obvobex.Altrix.Model
 		/// </remarks>
 		public SeriesComparer()
 		{
+			whichComparison = (SeriesColumn)Enum.GetValues(typeof(SeriesColumn)).GetValue(0);
 		}
 
 		/// <summary>

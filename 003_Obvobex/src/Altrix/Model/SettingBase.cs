@@ -1247,7 +1247,9 @@ namespace Obvobex.Altrix.Model
 		/// Constructs a SettingComparer instance with the default column set for comparison.
 		/// </summary>
 		public SettingComparer()
-		{}
+		{
+			whichComparison = (SettingColumn)Enum.GetValues(typeof(SettingColumn)).GetValue(0);
+		}
 		
 		/// <summary>
 		/// Constructs a SettingComparer instance with the specified comparison set.

@@ -16,6 +16,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public SilosAlternativosComparer ()
 		{
+			whichComparison = (SilosAlternativosColumn)Enum.GetValues(typeof(SilosAlternativosColumn)).GetValue(0);
 		}
 
 		/// <summary>

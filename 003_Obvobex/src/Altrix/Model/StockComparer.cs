@@ -20,6 +20,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public StockComparer ()
 		{
+			whichComparison = (StockColumn)Enum.GetValues(typeof(StockColumn)).GetValue(0);
 		}
 
 		/// <summary>

@@ -17,6 +17,7 @@ namespace Obvobex.Altrix.Model
 
 		public StockUTComparer()
 		{	
+			this.whichComparison = (StockUTColumn)System.Enum.GetValues(typeof(StockUTColumn)).GetValue(0);
 		}
 
 		public StockUTComparer(StockUTColumn column)

@@ -9,13 +9,14 @@ namespace Obvobex.Altrix.Model
 	public class SubcuentasComparer : IComparer<Subcuentas>
 	{
 		/// <summary>
-		/// Defaults to the enum's zero member when the parameterless constructor is used, so set
+		/// Defaults to the enum's first (lowest) defined member when the parameterless constructor is used, so set
 		/// WhichComparison before sorting.
 		/// </summary>
 		private SubcuentasColumn whichComparison;  
   
 		public SubcuentasComparer() 
 		{
+			this.whichComparison = (SubcuentasColumn)System.Enum.GetValues(typeof(SubcuentasColumn)).GetValue(0);
 		}  
   
 		public SubcuentasComparer(SubcuentasColumn column)

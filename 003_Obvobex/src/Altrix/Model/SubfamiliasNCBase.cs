@@ -81,6 +81,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public SubfamiliasNCComparer()
 		{
+			whichComparison = (SubfamiliasNCColumn)Enum.GetValues(typeof(SubfamiliasNCColumn)).GetValue(0);
 		}
 
 		/// <summary>
@@ -121,7 +122,7 @@ namespace Obvobex.Altrix.Model
 		public int Compare(SubfamiliasNC a, SubfamiliasNC b)
 		{
 			// The column name chooses the property compared. With the parameterless constructor,
-			// the enum's default value is used.
+			// the enum's first (lowest) defined member is used.
 			EntityPropertyComparer comparer = new EntityPropertyComparer(whichComparison.ToString());
 			return comparer.Compare(a, b);
 		}

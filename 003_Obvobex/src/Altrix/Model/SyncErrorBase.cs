@@ -1175,6 +1175,7 @@ namespace Obvobex.Altrix.Model
 		///</summary>        
 		public SyncErrorComparer()
 		{
+		    whichComparison = (Obvobex.Altrix.Model.SyncErrorColumn)Enum.GetValues(typeof(Obvobex.Altrix.Model.SyncErrorColumn)).GetValue(0);
 		}
 
 		///<summary>

@@ -1359,7 +1359,10 @@ namespace Obvobex.Altrix.Model
 		/// <summary>
 		/// Initializes a new instance of the <see cref="SyncMasterComparer"/> class.
 		/// </summary>
-		public SyncMasterComparer(){}
+		public SyncMasterComparer()
+		{
+			this.whichComparison = (SyncMasterColumn)Enum.GetValues(typeof(SyncMasterColumn)).GetValue(0);
+		}
 		/// <summary>
 		/// Initializes a new instance of the <see cref="SyncMasterComparer"/> class.
 		/// </summary>

@@ -918,7 +918,7 @@ namespace Obvobex.Altrix.Model
 	{
 		TagEntidadColumn whichComparison;
 
-		public TagEntidadComparer() { }
+		public TagEntidadComparer() { whichComparison = (TagEntidadColumn)Enum.GetValues(typeof(TagEntidadColumn)).GetValue(0); }
 		public TagEntidadComparer(TagEntidadColumn column) { whichComparison = column; }
 		public bool Equals(TagEntidad a, TagEntidad b) { return this.Compare(a, b) == 0; }
 		public int GetHashCode(TagEntidad entity){ return entity.GetHashCode(); }

@@ -13,7 +13,9 @@ namespace Obvobex.Altrix.Model {
 		///	<summary>
 		///	Inicializa una nueva instancia de la clase <see cref="TareaComparer"/>.
 		///	</summary>
-		public TareaComparer() { }
+		public TareaComparer() {
+			this.whichComparison = (TareaColumn)System.Enum.GetValues(typeof(TareaColumn)).GetValue(0);
+		}
 
 		///	<summary>
 		///	Inicializa una nueva instancia de la clase <see cref="TareaComparer"/>.

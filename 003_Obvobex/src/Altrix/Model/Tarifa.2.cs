@@ -44,6 +44,7 @@ namespace Obvobex.Altrix.Model
 	{
 		public TarifaComparer()
 		{
+			this.whichComparison = (TarifaColumn)Enum.GetValues(typeof(TarifaColumn)).GetValue(0);
 		}
 
 		public TarifaComparer(TarifaColumn column)

@@ -13,10 +13,11 @@ namespace Obvobex.Altrix.Model
 		TarifaArticuloColumn whichComparison;
 		
 		/// <summary>
-		/// The column defaults to the enum's zero value.
+		/// The column defaults to the enum's first (lowest) defined member.
 		/// </summary>
 		public TarifaArticuloComparer()
 		{
+			whichComparison = (TarifaArticuloColumn)System.Enum.GetValues(typeof(TarifaArticuloColumn)).GetValue(0);
 		}
 
 		public TarifaArticuloComparer(TarifaArticuloColumn column)

@@ -1308,7 +1308,7 @@ namespace Obvobex.Altrix.Model
 	public class TasaInteresDiarioComparer : System.Collections.Generic.IComparer<TasaInteresDiario>
 	{
 		/// <summary>
-		/// Left at the enum default when the parameterless constructor is used.
+		/// Left at the enum's first (lowest) defined member when the parameterless constructor is used.
 		/// </summary>
 		TasaInteresDiarioColumn whichComparison;
 		
@@ -1317,6 +1317,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public TasaInteresDiarioComparer() 
 		{
+			whichComparison = (TasaInteresDiarioColumn)Enum.GetValues(typeof(TasaInteresDiarioColumn)).GetValue(0);
 		}
 		
 		/// <summary>

@@ -16,7 +16,7 @@ namespace Obvobex.Altrix.Model
 	public class TextoDocumentoComparer : System.Collections.Generic.IComparer<TextoDocumento>
 	{
 		/// <summary>
-		/// The parameterless constructor leaves this at the enum's default value, whatever column
+		/// The parameterless constructor leaves this at the enum's first (lowest) defined member, whatever column
 		/// that is.
 		/// </summary>
 		private TextoDocumentoColumn whichComparison;
@@ -26,7 +26,10 @@ namespace Obvobex.Altrix.Model
 		/// <summary>
 		/// Uses default comparison using primary key field.
 		/// </summary>		
-		public TextoDocumentoComparer() {}
+		public TextoDocumentoComparer()
+		{
+		   	whichComparison = (TextoDocumentoColumn)Enum.GetValues(typeof(TextoDocumentoColumn)).GetValue(0);
+		}
 
 		/// <summary>
 		/// Creates comparer with defined comparison field.

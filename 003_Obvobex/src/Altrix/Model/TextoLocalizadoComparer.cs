@@ -13,7 +13,9 @@ namespace Obvobex.Altrix.Model
 		private TextoLocalizadoColumn whichComparison;
 		
 		public TextoLocalizadoComparer()
-		{}
+		{
+			this.whichComparison = (TextoLocalizadoColumn)System.Enum.GetValues(typeof(TextoLocalizadoColumn)).GetValue(0);
+		}
 		
 		public TextoLocalizadoComparer(TextoLocalizadoColumn column) 
 		{
@@ -40,7 +42,7 @@ namespace Obvobex.Altrix.Model
 		public int Compare(TextoLocalizado a, TextoLocalizado b)
 		{
 			// The column's enum name is used as the property name to compare. With the default
-			// constructor, this is the enum's zero value.
+			// constructor, this is the enum's first (lowest) defined member.
 			EntityPropertyComparer epc = new EntityPropertyComparer(this.whichComparison.ToString());
 			return epc.Compare(a,b);
 		}

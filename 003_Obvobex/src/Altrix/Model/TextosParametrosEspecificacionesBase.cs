@@ -1122,6 +1122,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public TextosParametrosEspecificacionesComparer()
 		{
+			this.whichComparison = (TextosParametrosEspecificacionesColumn)Enum.GetValues(typeof(TextosParametrosEspecificacionesColumn)).GetValue(0);
 		}
 
 		/// <summary>

@@ -1186,7 +1186,10 @@ namespace Obvobex.Altrix.Model
 		///<summary>
 		/// Contructs a new instance of the TipoAusenciaComparer class.
 		///<summary>		
-		public TipoAusenciaComparer() {}
+		public TipoAusenciaComparer()
+		{
+			this.whichComparison = (TipoAusenciaColumn)Enum.GetValues(typeof(TipoAusenciaColumn)).GetValue(0);
+		}
 		///<summary>
 		/// Contructs a new instance of the TipoAusenciaComparer class.
 		///<summary>
@@ -1226,7 +1229,7 @@ namespace Obvobex.Altrix.Model
 		public int Compare(TipoAusencia a, TipoAusencia b)
 		{
 			// Compares by the property whose name matches the selected column. The default
-			// constructor leaves the column at the enum's zero value.
+			// constructor leaves the column at the enum's first (lowest) defined member.
 			EntityPropertyComparer comparer = new EntityPropertyComparer(whichComparison.ToString());
 			
 			return comparer.Compare(a, b);	

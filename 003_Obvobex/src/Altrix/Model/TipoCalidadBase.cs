@@ -1061,6 +1061,7 @@ namespace Obvobex.Altrix.Model
         public TipoCalidadComparer()
         {
             
+			this.whichComparison = (TipoCalidadColumn)Enum.GetValues(typeof(TipoCalidadColumn)).GetValue(0);
 		}
 
 		/// <summary>

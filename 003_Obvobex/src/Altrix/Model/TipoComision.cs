@@ -62,6 +62,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public TipoComisionComparer()
 		{
+			this.whichComparison = (TipoComisionColumn)Enum.GetValues(typeof(TipoComisionColumn)).GetValue(0);
 		}
 			
 		/// <summary>

@@ -990,6 +990,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public TipoComunicacionComparer()
 		{			
+			this.whichComparison = (TipoComunicacionColumn)Enum.GetValues(typeof(TipoComunicacionColumn)).GetValue(0);
 		}
 
 		/// <summary>

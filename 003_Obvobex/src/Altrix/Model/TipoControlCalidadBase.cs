@@ -1120,6 +1120,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public TipoControlCalidadComparer()
 		{
+			this.whichComparison = (TipoControlCalidadColumn)Enum.GetValues(typeof(TipoControlCalidadColumn)).GetValue(0);
 		}
 			
 		/// <summary>

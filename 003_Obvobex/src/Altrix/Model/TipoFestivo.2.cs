@@ -1181,6 +1181,7 @@ namespace Obvobex.Altrix.Model
 	    /// </summary>
 		public TipoFestivoComparer()
 		{
+		    this.whichComparison = (TipoFestivoColumn)Enum.GetValues(typeof(TipoFestivoColumn)).GetValue(0);
 		}
 
 		/// <summary>

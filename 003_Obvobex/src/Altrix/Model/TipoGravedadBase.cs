@@ -1145,7 +1145,10 @@ namespace Obvobex.Altrix.Model
 		/// <summary>
 		/// 	Initializes a new instance of the <see cref="TipoGravedadComparer"/> class.
 		/// </summary>
-		public TipoGravedadComparer() {}
+		public TipoGravedadComparer()
+		{
+			this.whichComparison = (TipoGravedadColumn)Enum.GetValues(typeof(TipoGravedadColumn)).GetValue(0);
+		}
 
 		/// <summary>
 		/// 	Initializes a new instance of the <see cref="TipoGravedadComparer"/> class.
@@ -1186,8 +1189,8 @@ namespace Obvobex.Altrix.Model
 		/// <returns>An integer value representing less than 0 (a is less than b), 0 (a equals b), or greater than 0 (a is greater than b).</returns>
 		public int Compare(TipoGravedad a, TipoGravedad b)
 		{
-			// With the parameterless constructor, the column compared is the enum's default
-			// member.
+			// With the parameterless constructor, the column compared is the enum's first (lowest)
+			// defined member.
 			EntityPropertyComparer e = new EntityPropertyComparer(whichComparison.ToString());
 			return e.Compare(a, b);
 		}

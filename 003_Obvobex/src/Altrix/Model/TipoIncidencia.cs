@@ -75,6 +75,7 @@ namespace Obvobex.Altrix.Model
 
 		public TipoIncidenciaComparer()
 		{
+			this.whichComparison = (TipoIncidenciaColumn)Enum.GetValues(typeof(TipoIncidenciaColumn)).GetValue(0);
 		}
 
 		public TipoIncidenciaComparer(TipoIncidenciaColumn column)

@@ -164,6 +164,7 @@ namespace Obvobex.Altrix.Model
 
 		public TipoIncidenciaProduccionComparer()
 		{
+			this.whichComparison = (TipoIncidenciaProduccionColumn)Enum.GetValues(typeof(TipoIncidenciaProduccionColumn)).GetValue(0);
 		}
 
 		public TipoIncidenciaProduccionComparer(TipoIncidenciaProduccionColumn column)

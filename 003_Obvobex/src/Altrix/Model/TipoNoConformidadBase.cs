@@ -1084,7 +1084,10 @@ namespace Obvobex.Altrix.Model
 		///<summary>
 		/// Default constructor
 		///</summary>
-        public TipoNoConformidadComparer() {}
+        public TipoNoConformidadComparer()
+        {
+            this.whichComparison = (TipoNoConformidadColumn)Enum.GetValues(typeof(TipoNoConformidadColumn)).GetValue(0);
+        }
 
 		///<summary>
 		/// Comparer constructor, takes the column to compare
@@ -1120,7 +1123,7 @@ namespace Obvobex.Altrix.Model
 		public int Compare(TipoNoConformidad a, TipoNoConformidad b)
 		{
             // Compares by the property whose name matches the column. The default constructor
-            // leaves the enum at its zero value.
+            // leaves the enum at its first (lowest) defined member.
             EntityPropertyComparer epc = new EntityPropertyComparer(this.whichComparison.ToString());
             return epc.Compare(a, b);
         }

@@ -1079,14 +1079,17 @@ namespace Obvobex.Altrix.Model
 		public class TipoOfficeDocComparer : System.Collections.Generic.IComparer<TipoOfficeDoc>
 		{
 			/// <summary>
-			/// The default comparer uses the enum's zero value as its column.
+			/// The default comparer uses the enum's first (lowest) defined member as its column.
 			/// </summary>
 			private TipoOfficeDocColumn whichComparison;
 			
 			/// <summary>
 			/// 	Initializes a new instance of the <see cref="TipoOfficeDocComparer"/> class.
 			/// </summary>
-			public TipoOfficeDocComparer(){}
+			public TipoOfficeDocComparer()
+			{
+				this.whichComparison = (TipoOfficeDocColumn)Enum.GetValues(typeof(TipoOfficeDocColumn)).GetValue(0);
+			}
 			/// <summary>
 			/// 	Initializes a new instance of the <see cref="TipoOfficeDocComparer"/> class.
 			/// </summary>

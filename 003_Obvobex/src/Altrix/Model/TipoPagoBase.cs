@@ -1202,6 +1202,7 @@ namespace Obvobex.Altrix.Model
 		///</summary>
 		public TipoPagoComparer()
 		{
+			whichComparison = (TipoPagoColumn)Enum.GetValues(typeof(TipoPagoColumn)).GetValue(0);
 		}
 		
 		///<summary>
@@ -1233,7 +1234,7 @@ namespace Obvobex.Altrix.Model
 		public int Compare(TipoPago a, TipoPago b)
 		{
 			// The enum name is used as the property name to compare. The default constructor
-			// leaves the enum's zero value.
+			// leaves the enum's first (lowest) defined member.
 			EntityPropertyComparer c = new EntityPropertyComparer(this.whichComparison.ToString());
 			return c.Compare(a, b);
 		}

@@ -1011,6 +1011,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public TipoParametroAplicacionComparer()
 		{
+			whichComparison = (TipoParametroAplicacionColumn)Enum.GetValues(typeof(TipoParametroAplicacionColumn)).GetValue(0);
 		}
 
 		/// <summary>
@@ -1018,7 +1019,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public TipoParametroAplicacionComparer(TipoParametroAplicacionColumn column)
 		{
-			// With the default constructor this field keeps the enum's default value.
+			// With the default constructor this field keeps the enum's first (lowest) defined member.
 			whichComparison = column;
 		}
 		

@@ -68,14 +68,17 @@ namespace Obvobex.Altrix.Model
 	{
 		
 		/// <summary>
-		/// When the default constructor is used, this stays at the enum's default value.
+		/// When the default constructor is used, this stays at the enum's first (lowest) defined member.
 		/// </summary>
 		TipoParametroColumn whichComparison;
 		
 		/// <summary>
 		/// The default constructor.
 		/// </summary>
-		public TipoParametroComparer() {}
+		public TipoParametroComparer()
+		{
+			whichComparison = (TipoParametroColumn)Enum.GetValues(typeof(TipoParametroColumn)).GetValue(0);
+		}
 
 		/// <summary>
 		/// Creates an instance using the provided <see cref="TipoParametroColumn"/> to 

@@ -1035,7 +1035,10 @@ namespace Obvobex.Altrix.Model
 		/// <summary>
 		/// Initializes a new instance of the <see cref="TipoProcedimientoComparer"/> class.
 		/// </summary>
-		public TipoProcedimientoComparer() {}
+		public TipoProcedimientoComparer()
+		{
+			this.whichComparison = (TipoProcedimientoColumn)Enum.GetValues(typeof(TipoProcedimientoColumn)).GetValue(0);
+		}
 		
 		/// <summary>
 		/// Initializes a new instance of the <see cref="TipoProcedimientoComparer"/> class.

@@ -25,6 +25,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public TipoProcesoComparer() 
 		{
+			this.whichComparison = (TipoProcesoColumn)Enum.GetValues(typeof(TipoProcesoColumn)).GetValue(0);
 		}
 		
 		/// <summary>

@@ -937,7 +937,9 @@ namespace Obvobex.Altrix.Model
 		/// Initializes a new instance.
 		/// </summary>
 		public TipoPropuestaComparer()
-		{}
+		{
+			this.whichComparison = (TipoPropuestaColumn)Enum.GetValues(typeof(TipoPropuestaColumn)).GetValue(0);
+		}
 
 		/// <summary>
 		/// Initializes a new instance with a comparison specifier.

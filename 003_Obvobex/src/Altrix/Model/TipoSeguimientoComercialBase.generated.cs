@@ -1254,6 +1254,7 @@ namespace Obvobex.Altrix.Model
 		    /// </summary>
             public TipoSeguimientoComercialComparer()
             {
+				this.whichComparison = (TipoSeguimientoComercialColumn)Enum.GetValues(typeof(TipoSeguimientoComercialColumn)).GetValue(0);
             }
             
 		    /// <summary>

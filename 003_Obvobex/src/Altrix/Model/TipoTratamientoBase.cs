@@ -1422,6 +1422,7 @@ namespace Obvobex.Altrix.Model
 		public TipoTratamientoComparer()
 		{
 			
+			whichComparison = (TipoTratamientoColumn)Enum.GetValues(typeof(TipoTratamientoColumn)).GetValue(0);
 		}
 		
 		/// <summary>
@@ -1468,7 +1469,7 @@ namespace Obvobex.Altrix.Model
 		public int Compare(TipoTratamiento a, TipoTratamiento b)
 		{
 			// Sorting is done by the property whose name equals the enum member name. The default
-			// constructor leaves the enum at its default member.
+			// constructor leaves the enum at its first (lowest) defined member.
 			EntityPropertyComparer comparer = new EntityPropertyComparer(whichComparison.ToString());
 			
 			return comparer.Compare(a, b);

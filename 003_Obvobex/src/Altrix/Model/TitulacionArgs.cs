@@ -80,6 +80,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public TitulacionComparer()
 		{
+		   this.whichComparison = (TitulacionColumn)Enum.GetValues(typeof(TitulacionColumn)).GetValue(0);
 		}
 	
 		/// <summary>

@@ -28,7 +28,10 @@ namespace Obvobex.Altrix.Model
 		#endregion
 		
 		#region Constructors:
-		public TransicionEstadoProcesoComparer(){}
+		public TransicionEstadoProcesoComparer()
+		{
+			this.whichComparison = (TransicionEstadoProcesoColumn)Enum.GetValues(typeof(TransicionEstadoProcesoColumn)).GetValue(0);
+		}
 		public TransicionEstadoProcesoComparer(TransicionEstadoProcesoColumn column)
 		{
 			this.whichComparison = column;

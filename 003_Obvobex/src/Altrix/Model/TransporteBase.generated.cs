@@ -206,7 +206,7 @@ namespace Obvobex.Altrix.Model
 		{
 				    
 			/// <summary>
-			/// Left unset by the default constructor, this holds the enum's zero value, so that
+			/// Set by the default constructor, this holds the enum's first (lowest) defined member, so that
 			/// column is the one compared until WhichComparison is set.
 			/// </summary>
 			TransporteColumn whichComparison;
@@ -215,6 +215,7 @@ namespace Obvobex.Altrix.Model
 		    /// </summary>
             public TransporteComparer()
             {
+				this.whichComparison = (TransporteColumn)Enum.GetValues(typeof(TransporteColumn)).GetValue(0);
             }
             
 		    /// <summary>

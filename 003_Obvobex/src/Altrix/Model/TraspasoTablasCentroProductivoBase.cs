@@ -1084,6 +1084,7 @@ public static TraspasoTablasCentroProductivo CreateTraspasoTablasCentroProductiv
 		/// </summary>
 		public TraspasoTablasCentroProductivoComparer()
 		{
+			this.whichComparison = (TraspasoTablasCentroProductivoColumn)Enum.GetValues(typeof(TraspasoTablasCentroProductivoColumn)).GetValue(0);
 		}
 			 
 		/// <summary>

@@ -16,7 +16,7 @@ namespace Obvobex.Altrix.Model
 	public class TriggerComparer : IComparer<Trigger>
 	{
 		/// <summary>
-		/// Defaults to the enum's zero value when the parameterless constructor is used.
+		/// Defaults to the enum's first (lowest) defined member when the parameterless constructor is used.
 		/// </summary>
 		private TriggerColumn whichComparison;
 		
@@ -27,6 +27,7 @@ namespace Obvobex.Altrix.Model
 		public TriggerComparer()
 		{
 			
+			whichComparison = (TriggerColumn)Enum.GetValues(typeof(TriggerColumn)).GetValue(0);
 		}
 		
 		/// <summary>

@@ -59,7 +59,7 @@ namespace Obvobex.Altrix.Model
 	/// <summary>
 	/// Orders Turno entities by one column. The column name is handed as a string to
 	/// EntityPropertyComparer. The parameterless constructor leaves the column at the enum's
-	/// default value.
+	/// first (lowest) defined member.
 	/// </summary>
 	public class TurnoComparer : System.Collections.Generic.IComparer<Turno>
 	{
@@ -68,7 +68,10 @@ namespace Obvobex.Altrix.Model
 		#endregion
 
 		#region Constructors
-		public TurnoComparer() {}
+		public TurnoComparer()
+		{
+			whichComparison = (TurnoColumn)Enum.GetValues(typeof(TurnoColumn)).GetValue(0);
+		}
         public TurnoComparer(TurnoColumn column)
 		{
 			whichComparison = column;

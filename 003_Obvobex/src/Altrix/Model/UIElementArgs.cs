@@ -69,7 +69,7 @@ public class UIElementComparer : IComparer<UIElement>
 	#region Variable Declarations
 	
 	/// <summary>
-	/// Defaults to the enum's zero value when the parameterless constructor is used.
+	/// Defaults to the enum's first (lowest) defined member when the parameterless constructor is used.
 	/// </summary>
 	private UIElementColumn whichComparison;	// denotes which comparison is being made
 
@@ -82,6 +82,7 @@ public class UIElementComparer : IComparer<UIElement>
 	/// </summary>
 	public UIElementComparer()
 	{
+		this.whichComparison = (UIElementColumn)Enum.GetValues(typeof(UIElementColumn)).GetValue(0);
 	}
 		
 	/// <summary>

@@ -18,6 +18,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public UTComparer()
 		{
+			this.whichComparison = (UTColumn)System.Enum.GetValues(typeof(UTColumn)).GetValue(0);
 		}
 
 		/// <summary>

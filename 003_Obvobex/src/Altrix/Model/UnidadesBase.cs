@@ -82,6 +82,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
         public UnidadesComparer()
 		{
+			whichComparison = (UnidadesColumn)Enum.GetValues(typeof(UnidadesColumn)).GetValue(0);
 		}
 		
 		/// <summary>
@@ -131,7 +132,7 @@ namespace Obvobex.Altrix.Model
 		public int Compare(Unidades a, Unidades b)
 		{
 			// A new comparer is built on every call, keyed by the enum member's name. With the
-			// parameterless constructor, that is the enum's default member until WhichComparison
+			// parameterless constructor, that is the enum's first (lowest) defined member until WhichComparison
 			// is set.
 			EntityPropertyComparer propertyComparer = new EntityPropertyComparer(whichComparison.ToString());
 			return propertyComparer.Compare(a, b);

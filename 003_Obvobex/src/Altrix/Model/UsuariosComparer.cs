@@ -10,6 +10,7 @@ namespace Obvobex.Altrix.Model
 
 		public UsuariosComparer()
 		{
+			this.whichComparison = (UsuariosColumn)System.Enum.GetValues(typeof(UsuariosColumn)).GetValue(0);
 		}
 
 		public UsuariosComparer(UsuariosColumn column)

@@ -1152,6 +1152,7 @@ namespace Obvobex.Altrix.Model
 		public ValoresPosicionComparer()
 		{
 			// By default, sorts on the primary key.
+			whichComparison = (ValoresPosicionColumn)Enum.GetValues(typeof(ValoresPosicionColumn)).GetValue(0);
 		}
 		public ValoresPosicionComparer(ValoresPosicionColumn column)
 		{

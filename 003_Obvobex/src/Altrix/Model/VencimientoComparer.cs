@@ -12,10 +12,11 @@ namespace Obvobex.Altrix.Model {
 		#region Constructors
 
 		public VencimientoComparer() {
+			this.whichComparison = (VencimientoColumn)System.Enum.GetValues(typeof(VencimientoColumn)).GetValue(0);
 		}
 
 		public VencimientoComparer(VencimientoColumn column) {
-			// The parameterless constructor leaves the enum at its default member.
+			// The parameterless constructor leaves the enum at its first (lowest) defined member.
 			this.whichComparison = column;
 		}
 		#endregion

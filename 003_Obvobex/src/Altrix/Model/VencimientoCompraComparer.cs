@@ -20,6 +20,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public VencimientoCompraComparer()
 		{
+			this.whichComparison = (VencimientoCompraColumn)System.Enum.GetValues(typeof(VencimientoCompraColumn)).GetValue(0);
 		}
 		
 		/// <summary>
@@ -27,7 +28,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public VencimientoCompraComparer(VencimientoCompraColumn column)
 		{
-			// A column never set here stays at the enum's default value, so the parameterless
+			// A column never set here stays at the enum's first (lowest) defined member, so the parameterless
 			// constructor compares by that column.
 			this.whichComparison = column;
 		}

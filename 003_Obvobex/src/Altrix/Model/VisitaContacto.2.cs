@@ -63,7 +63,7 @@ namespace Obvobex.Altrix.Model
 	public class VisitaContactoComparer : System.Collections.Generic.IComparer<VisitaContacto>
 	{
 		/// <summary>
-		/// Defaults to the enum's zero member when the parameterless constructor is used.
+		/// Defaults to the enum's first (lowest) defined member when the parameterless constructor is used.
 		/// </summary>
 		VisitaContactoColumn whichComparison;
 		
@@ -71,7 +71,9 @@ namespace Obvobex.Altrix.Model
 		/// 	Class constructor.</summary>
 		
 		public VisitaContactoComparer()
-		{}
+		{
+			this.whichComparison = (VisitaContactoColumn)Enum.GetValues(typeof(VisitaContactoColumn)).GetValue(0);
+		}
 		
 		/// <summary>
 		/// 	Class constructor.</summary>

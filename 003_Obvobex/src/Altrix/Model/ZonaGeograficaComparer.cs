@@ -19,11 +19,12 @@ namespace Obvobex.Altrix.Model
 
 		#region Constructors
 		/// <summary>
-		/// WhichComparison keeps the enum's default value until it is set.
+		/// WhichComparison keeps the enum's first (lowest) defined member until it is set.
 		/// </summary>
 		public ZonaGeograficaComparer()
 		{
 		
+			this.whichComparison = (ZonaGeograficaColumn)System.Enum.GetValues(typeof(ZonaGeograficaColumn)).GetValue(0);
 		}
 		
 		public ZonaGeograficaComparer(ZonaGeograficaColumn column)

@@ -701,8 +701,8 @@
 		public class AlbaranCompraComparer : System.Collections.Generic.IComparer<AlbaranCompra>
 		{		
 			/// <summary>
-			/// When the parameterless constructor is used, this field keeps the enum's default
-			/// value, the member whose value is 0. Compare then orders by that column.
+			/// When the parameterless constructor is used, this field keeps the enum's first (lowest)
+			/// defined member. Compare then orders by that column.
 			/// </summary>
 			AlbaranCompraColumn whichComparison;
 			
@@ -712,6 +712,7 @@
 			/// <remarks>Currently, it is unused.</remarks>
 			public AlbaranCompraComparer()
 			{
+				whichComparison = (AlbaranCompraColumn)Enum.GetValues(typeof(AlbaranCompraColumn)).GetValue(0);
 			}
 
 			/// <summary>

@@ -1031,6 +1031,7 @@ namespace Obvobex.Altrix.Model
 		///</summary>
 		public AlmacenCommandComparer()
 		{
+			this.whichComparison = (AlmacenCommandColumn)Enum.GetValues(typeof(AlmacenCommandColumn)).GetValue(0);
 		}
 		
 		///<summary>
@@ -1075,7 +1076,7 @@ namespace Obvobex.Altrix.Model
 		{
 			// A comparer is built on each call, using the name of the chosen column as the
 			// property to compare. With the parameterless constructor, that column is the enum's
-			// default value.
+			// first (lowest) defined member.
 			EntityPropertyComparer comparer = new EntityPropertyComparer(this.whichComparison.ToString());
 			return comparer.Compare(a, b);
 		}

@@ -1078,7 +1078,10 @@ namespace Obvobex.Altrix.Model
 		/// <summary>
 		/// Initializes a new instance of the <see cref="AppModuloComparer"/> class.
         /// </summary>
-        public AppModuloComparer() { }
+        public AppModuloComparer()
+		{
+			this.whichComparison = (AppModuloColumn)Enum.GetValues(typeof(AppModuloColumn)).GetValue(0);
+		}
 		/// <summary>
 		/// Initializes a new instance of the <see cref="AppModuloComparer"/> class.
 		/// </summary>
@@ -1132,7 +1135,7 @@ namespace Obvobex.Altrix.Model
         public int Compare(AppModulo a, AppModulo b)
         {
 			// The comparison is by the column's name as text. A comparer made with the default
-			// constructor uses the enum's default member.
+			// constructor uses the enum's first (lowest) defined member.
 			EntityPropertyComparer epc = new EntityPropertyComparer(this.whichComparison.ToString());
 			return epc.Compare(a, b);
         }

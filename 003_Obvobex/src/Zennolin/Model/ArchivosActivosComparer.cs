@@ -15,14 +15,17 @@ namespace Obvobex.Altrix.Model
 	public class ArchivosActivosComparer : IComparer<ArchivosActivos> 
 	{
 		/// <summary>
-		/// Defaults to the enum's zero member when the parameterless constructor is used.
+		/// Defaults to the enum's first (lowest) defined member when the parameterless constructor is used.
 		/// </summary>
 		private ArchivosActivosColumn whichComparison;
 		
 		/// <summary>
 		/// Initializes a new instance of the <see cref="ArchivosActivosComparer"/> class.
 		/// </summary>
-		public ArchivosActivosComparer() {}
+		public ArchivosActivosComparer()
+		{
+			this.whichComparison = (ArchivosActivosColumn)Enum.GetValues(typeof(ArchivosActivosColumn)).GetValue(0);
+		}
 
 		/// <summary>
 		/// Initializes a new instance of the <see cref="ArchivosActivosComparer"/> class.

@@ -9,7 +9,7 @@ namespace Obvobex.Altrix.Model
 	public class ArticulosComparer : IComparer< Articulos >
 	{
 		/// <summary>
-		/// With the parameterless constructor this keeps the enum's default (zero) member until
+		/// With the parameterless constructor this keeps the enum's first (lowest) defined member until
 		/// WhichComparison is set.
 		/// </summary>
 		private ArticulosColumn whichComparison;
@@ -18,6 +18,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public ArticulosComparer()
 		{
+			this.whichComparison = (ArticulosColumn)System.Enum.GetValues(typeof(ArticulosColumn)).GetValue(0);
 		} // ctor
 
 		/// <summary>

@@ -14,6 +14,7 @@ namespace Obvobex.Altrix.Model
 
 		public AuditTableComparer()
 		{
+			this.whichComparison = (AuditTableColumn)System.Enum.GetValues(typeof(AuditTableColumn)).GetValue(0);
 		}
 
 		public AuditTableComparer(AuditTableColumn column)

@@ -7,7 +7,10 @@ namespace Obvobex.Altrix.Model
     {
 	    private AxTypeColumn whichComparison;
 
-	    public AxTypeComparer() { }
+	    public AxTypeComparer()
+	    {
+		    this.whichComparison = (AxTypeColumn)System.Enum.GetValues(typeof(AxTypeColumn)).GetValue(0);
+	    }
 
 	    public AxTypeComparer(AxTypeColumn column)
 	    {

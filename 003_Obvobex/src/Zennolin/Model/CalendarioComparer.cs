@@ -21,7 +21,10 @@ namespace Obvobex.Altrix.Model
 		/// <summary>
 		/// Creates a new CalendarioComparer.
 		/// </summary>
-		public CalendarioComparer() {}
+		public CalendarioComparer()
+		{
+			whichComparison = (CalendarioColumn)System.Enum.GetValues(typeof(CalendarioColumn)).GetValue(0);
+		}
 		
 		/// <summary>
 		/// Creates a new CalendarioComparer whose Compare methods will use the supplied CalendarioColumn.

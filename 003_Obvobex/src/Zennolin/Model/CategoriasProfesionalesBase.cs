@@ -1075,6 +1075,7 @@ namespace Obvobex.Altrix.Model
 	
 		public CategoriasProfesionalesComparer()
 		{
+			this.whichComparison = (CategoriasProfesionalesColumn)Enum.GetValues(typeof(CategoriasProfesionalesColumn)).GetValue(0);
 		}
 
 		public CategoriasProfesionalesComparer(CategoriasProfesionalesColumn column)

@@ -20,7 +20,10 @@ namespace Obvobex.Altrix.Model
 		/// <summary>
 		/// Creates a new CheckListComparer.
 		/// </summary>
-		public CheckListComparer() {}
+		public CheckListComparer()
+		{
+			whichComparison = (CheckListColumn)System.Enum.GetValues(typeof(CheckListColumn)).GetValue(0);
+		}
 		
 		/// <summary>
 		/// Creates a new CheckListComparer whose Compare methods will use the supplied CheckListColumn.

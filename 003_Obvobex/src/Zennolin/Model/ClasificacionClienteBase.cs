@@ -1056,6 +1056,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public ClasificacionClienteComparer() 
 		{
+			this.whichComparison = (ClasificacionClienteColumn)Enum.GetValues(typeof(ClasificacionClienteColumn)).GetValue(0);
 		}
 		
 		/// <summary>

@@ -13,6 +13,7 @@ namespace Obvobex.Altrix.Model
 		public ContratosCompraComparer()
 		{
 
+			whichComparison = (ContratosCompraColumn)System.Enum.GetValues(typeof(ContratosCompraColumn)).GetValue(0);
 		}
 		
 		public ContratosCompraComparer(ContratosCompraColumn column)

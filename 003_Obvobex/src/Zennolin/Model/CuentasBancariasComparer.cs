@@ -8,7 +8,7 @@ namespace Obvobex.Altrix.Model
 	public class CuentasBancariasComparer : IComparer<CuentasBancarias>
 	{
         /// <summary>
-        /// Defaults to the enum's zero member when built with the parameterless constructor.
+        /// Defaults to the enum's first (lowest) defined member when built with the parameterless constructor.
         /// </summary>
         private CuentasBancariasColumn whichComparison;
 
@@ -17,6 +17,7 @@ namespace Obvobex.Altrix.Model
         /// </summary>
         public CuentasBancariasComparer()
         {
+			whichComparison = (CuentasBancariasColumn)System.Enum.GetValues(typeof(CuentasBancariasColumn)).GetValue(0);
         }
 
         /// <summary>

@@ -11,9 +11,12 @@ namespace Obvobex.Altrix.Model
 
 		#region constructors
 		/// <summary>
-		/// With no column given, the comparer uses the default value of the column enum.
+		/// With no column given, the comparer uses the first (lowest) defined member of the column enum.
 		/// </summary>
-		public CuentasContablesArticulosComparer(){}
+		public CuentasContablesArticulosComparer()
+		{
+			whichComparison = (CuentasContablesArticulosColumn)System.Enum.GetValues(typeof(CuentasContablesArticulosColumn)).GetValue(0);
+		}
 		public CuentasContablesArticulosComparer(CuentasContablesArticulosColumn column) 
 		{
 			whichComparison = column;

@@ -85,7 +85,7 @@ namespace Obvobex.Altrix.Model
 		#region Private Member Declarations
 
 		/// <summary>
-		/// With the parameterless constructor this stays at the enum's default value until
+		/// With the parameterless constructor this stays at the enum's first (lowest) defined member until
 		/// WhichComparison is set.
 		/// </summary>
 		DepartamentoAfectadoColumn whichComparison;
@@ -99,6 +99,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public DepartamentoAfectadoComparer() : base()
 		{
+			whichComparison = (DepartamentoAfectadoColumn)Enum.GetValues(typeof(DepartamentoAfectadoColumn)).GetValue(0);
 		}
 
 		/// <summary>

@@ -1046,7 +1046,10 @@ copy.SuppressEntityEvents = false;
 			/// <remarks>
 			/// Sorts by the first property ascending.
 			/// </remarks>
-			public DetalleMedicadosComparer() { }
+			public DetalleMedicadosComparer()
+			{
+				this.whichComparison = (DetalleMedicadosColumn)Enum.GetValues(typeof(DetalleMedicadosColumn)).GetValue(0);
+			}
 
 			/// <summary>
 			/// Constructor using a specific column for comparison

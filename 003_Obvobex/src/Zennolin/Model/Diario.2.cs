@@ -65,7 +65,7 @@ namespace Obvobex.Altrix.Model
 	{
 		#region members
 		/// <summary>
-		/// The parameterless constructor leaves this at the enum's default value 0, which is PKId.
+		/// The parameterless constructor leaves this at the enum's first (lowest) defined member, PKId.
 		/// </summary>
 		private DiarioColumn whichComparison;
 		#endregion
@@ -75,6 +75,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public DiarioComparer()
 		{
+			this.whichComparison = (DiarioColumn)Enum.GetValues(typeof(DiarioColumn)).GetValue(0);
 		}
 		/// <summary>
 		/// Initializes a new instance of the <see cref="DiarioComparer"/> class given

@@ -1345,6 +1345,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public DocumentoOfficeEmpresaComparer()
 		{
+			this.whichComparison = (DocumentoOfficeEmpresaColumn)Enum.GetValues(typeof(DocumentoOfficeEmpresaColumn)).GetValue(0);
 		}
 		
 		/// <summary>
@@ -1381,7 +1382,7 @@ namespace Obvobex.Altrix.Model
 		public int Compare(DocumentoOfficeEmpresa a, DocumentoOfficeEmpresa b)
 		{
 			// The column name picks the property to compare; the default constructor leaves the
-			// enum at its zero value.
+			// enum at its first (lowest) defined member.
 			EntityPropertyComparer comparer = new EntityPropertyComparer(this.whichComparison.ToString());
 			return comparer.Compare(a, b);
 		}

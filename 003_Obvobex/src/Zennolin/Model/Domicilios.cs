@@ -65,10 +65,11 @@ namespace Obvobex.Altrix.Model
 		#region Constructors
 		
 		/// <summary>
-		/// Without a column, the default value of DomiciliosColumn is used for comparing.
+		/// Without a column, the first (lowest) defined member of DomiciliosColumn is used for comparing.
 		/// </summary>
 		public DomiciliosComparer()
 		{
+			whichComparison = (DomiciliosColumn)Enum.GetValues(typeof(DomiciliosColumn)).GetValue(0);
 		}
 		
 		public DomiciliosComparer( DomiciliosColumn column )

@@ -905,6 +905,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public EjercicioFiscalComparer()
 		{
+			this.whichComparison = (EjercicioFiscalColumn)Enum.GetValues(typeof(EjercicioFiscalColumn)).GetValue(0);
 		}
 		/// <summary>
 		/// Initializes a new instance of the <c>EjercicioFiscalComparer</c> class.
@@ -951,7 +952,7 @@ namespace Obvobex.Altrix.Model
 		public int Compare(EjercicioFiscal a, EjercicioFiscal b)
 		{
 			// Compares by the property whose name matches the enum member; the default comparer
-			// uses the enum's zero member.
+			// uses the enum's first (lowest) defined member.
 			EntityPropertyComparer comparer = new EntityPropertyComparer(this.whichComparison.ToString());
 			return comparer.Compare(a, b);
 		}

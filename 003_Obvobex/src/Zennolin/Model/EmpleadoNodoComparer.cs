@@ -17,7 +17,10 @@ namespace Obvobex.Altrix.Model
 		/// <summary>
 		/// Default constructor.
 		/// </summary>
-		public EmpleadoNodoComparer() {}
+		public EmpleadoNodoComparer()
+		{
+			this.whichComparison = (EmpleadoNodoColumn)System.Enum.GetValues(typeof(EmpleadoNodoColumn)).GetValue(0);
+		}
 
 		/// <summary>
 		/// Localized constructor that indicates which property to compare 

@@ -4,7 +4,7 @@ namespace Obvobex.Altrix.Model
 {
 	/// <summary>
 	/// Ordering is by the single property named by WhichComparison; a comparer built without a
-	/// column uses the enum's default member.
+	/// column uses the enum's first (lowest) defined member.
 	/// </summary>
 	public class FacturasComparer : IComparer<Facturas>
 	{
@@ -12,6 +12,7 @@ namespace Obvobex.Altrix.Model
 		
 		public FacturasComparer()
 		{
+			this.whichComparison = (FacturasColumn)System.Enum.GetValues(typeof(FacturasColumn)).GetValue(0);
 		}
 		public FacturasComparer(FacturasColumn column)
 		{

@@ -44,7 +44,10 @@ namespace Obvobex.Altrix.Model
   {
 		private GPArticuloColumn whichComparison;
 
-		public GPArticuloComparer() {}
+		public GPArticuloComparer()
+		{
+			whichComparison = (GPArticuloColumn)Enum.GetValues(typeof(GPArticuloColumn)).GetValue(0);
+		}
 
 		public GPArticuloComparer(GPArticuloColumn column)
 		{

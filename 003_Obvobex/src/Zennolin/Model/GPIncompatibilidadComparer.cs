@@ -21,7 +21,10 @@ namespace Obvobex.Altrix.Model
 		/// <summary>
 		/// Initializes a new instance of the <see cref="GPIncompatibilidadComparer"/> class
 		/// </summary>
-		public GPIncompatibilidadComparer(){}
+		public GPIncompatibilidadComparer()
+		{
+			whichComparison = (GPIncompatibilidadColumn)System.Enum.GetValues(typeof(GPIncompatibilidadColumn)).GetValue(0);
+		}
 
 		/// <summary>
 		/// Initializes a new instance of the <see cref="GPIncompatibilidadComparer"/> class

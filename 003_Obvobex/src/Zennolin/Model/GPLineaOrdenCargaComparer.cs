@@ -9,7 +9,10 @@ namespace Obvobex.Altrix.Model
     {
 		#region Constructors
 
-		public GPLineaOrdenCargaComparer(){}
+		public GPLineaOrdenCargaComparer()
+		{
+			whichComparison = (GPLineaOrdenCargaColumn)System.Enum.GetValues(typeof(GPLineaOrdenCargaColumn)).GetValue(0);
+		}
 
 		public GPLineaOrdenCargaComparer(GPLineaOrdenCargaColumn column)
 		{
@@ -59,7 +62,7 @@ namespace Obvobex.Altrix.Model
 		#region Private Members
 
 		/// <summary>
-		/// Defaults to the enum's zero value when the parameterless constructor is used.
+		/// Defaults to the enum's first (lowest) defined member when the parameterless constructor is used.
 		/// </summary>
 		private GPLineaOrdenCargaColumn whichComparison;
 

@@ -12,13 +12,14 @@ namespace Obvobex.Altrix.Model
 	{
 	
 		/// <summary>
-		/// With the parameterless constructor this keeps the enum's default value until
+		/// With the parameterless constructor this keeps the enum's first (lowest) defined member until
 		/// WhichComparison is set.
 		/// </summary>
 		private GPOperacionEnsaqueColumn whichComparison;
         
 		public GPOperacionEnsaqueComparer()
 		{
+			this.whichComparison = (GPOperacionEnsaqueColumn)System.Enum.GetValues(typeof(GPOperacionEnsaqueColumn)).GetValue(0);
 		}
 		public GPOperacionEnsaqueComparer(GPOperacionEnsaqueColumn column) 
 		{

@@ -48,9 +48,12 @@ namespace Obvobex.Altrix.Model
 		private GPOperacionGranulacionColumn whichComparison;
 		
 		/// <summary>
-		/// Without a column, WhichComparison keeps the enum's default value.
+		/// Without a column, WhichComparison keeps the enum's first (lowest) defined member.
 		/// </summary>
-		public GPOperacionGranulacionComparer() { }
+		public GPOperacionGranulacionComparer()
+		{
+			this.whichComparison = (GPOperacionGranulacionColumn)System.Enum.GetValues(typeof(GPOperacionGranulacionColumn)).GetValue(0);
+		}
 
 		public GPOperacionGranulacionComparer(GPOperacionGranulacionColumn column)
 		{

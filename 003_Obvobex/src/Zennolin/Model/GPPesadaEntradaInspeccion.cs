@@ -41,11 +41,14 @@ namespace Obvobex.Altrix.Model
 	public class GPPesadaPublicaComparer : System.Collections.Generic.IComparer<GPPesadaPublica>
 	{
 		/// <summary>
-		/// Left at the enum's default member when the parameterless constructor is used.
+		/// Left at the enum's first (lowest) defined member when the parameterless constructor is used.
 		/// </summary>
 		private GPPesadaPublicaColumn whichComparison;
 
-		public GPPesadaPublicaComparer() {}
+		public GPPesadaPublicaComparer()
+		{
+			this.whichComparison = (GPPesadaPublicaColumn)Enum.GetValues(typeof(GPPesadaPublicaColumn)).GetValue(0);
+		}
 
 		public GPPesadaPublicaComparer(GPPesadaPublicaColumn column) 
 		{

@@ -1136,6 +1136,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public GPPrincipioActivoComparer()
 		{
+			this.whichComparison = (GPPrincipioActivoColumn)Enum.GetValues(typeof(GPPrincipioActivoColumn)).GetValue(0);
 		}
 		
 		/// <summary>
@@ -1171,7 +1172,7 @@ namespace Obvobex.Altrix.Model
 		/// <returns>A signed number indicating the relative values of this instance and value.</returns>
 		public int Compare(GPPrincipioActivo a, GPPrincipioActivo b)
 		{
-			// If no column was given, the enum's default value is used. Comparison is by the name
+			// If no column was given, the enum's first (lowest) defined member is used. Comparison is by the name
 			// of that property.
 			EntityPropertyComparer ec = new EntityPropertyComparer(whichComparison.ToString());
 			return ec.Compare(a, b);

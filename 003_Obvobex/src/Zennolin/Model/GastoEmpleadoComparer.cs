@@ -21,7 +21,10 @@ namespace Obvobex.Altrix.Model
 		/// <summary>
 		/// Initializes a new instance of the <see cref="GastoEmpleadoComparer"/> class
 		/// </summary>
-		public GastoEmpleadoComparer(){}
+		public GastoEmpleadoComparer()
+		{
+			whichComparison = (GastoEmpleadoColumn)System.Enum.GetValues(typeof(GastoEmpleadoColumn)).GetValue(0);
+		}
 
 		/// <summary>
 		/// Initializes a new instance of the <see cref="GastoEmpleadoComparer"/> class

@@ -48,9 +48,12 @@ namespace Obvobex.Altrix.Model
 		private HistoricoActivoNodoColumn whichComparison;
 		
 		/// <summary>
-		/// Without a column, WhichComparison keeps the enum's default value.
+		/// Without a column, WhichComparison keeps the enum's first (lowest) defined member.
 		/// </summary>
-		public HistoricoActivoNodoComparer() { }
+		public HistoricoActivoNodoComparer()
+		{
+			this.whichComparison = (HistoricoActivoNodoColumn)System.Enum.GetValues(typeof(HistoricoActivoNodoColumn)).GetValue(0);
+		}
 
 		public HistoricoActivoNodoComparer(HistoricoActivoNodoColumn column)
 		{

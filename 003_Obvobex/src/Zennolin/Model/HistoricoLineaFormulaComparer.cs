@@ -18,7 +18,9 @@ namespace Obvobex.Altrix.Model
         /// Default constructor.
         /// </summary>
         public HistoricoLineaFormulaComparer()
-		{}
+		{
+            this.whichComparison = (HistoricoLineaFormulaColumn)Enum.GetValues(typeof(HistoricoLineaFormulaColumn)).GetValue(0);
+		}
 
         /// <summary>
         /// Constructor.
@@ -26,7 +28,7 @@ namespace Obvobex.Altrix.Model
         /// <param name="column">An instance of <see cref="HistoricoLineaFormulaColumn" />.</param>
         public HistoricoLineaFormulaComparer(HistoricoLineaFormulaColumn column)
 		{
-            // Without this constructor the column stays at the enum's default value, which then
+            // Without this constructor the column stays at the enum's first (lowest) defined member, which then
             // picks the property compared.
             this.whichComparison = column;
         }

@@ -27,7 +27,10 @@ namespace Obvobex.Altrix.Model
 		/// <summary>
 		/// Constructor for sort a generic collection
 		/// </summary>
-		public IncotermComparer() {}
+		public IncotermComparer()
+		{
+			this.whichComparison = (IncotermColumn)Enum.GetValues(typeof(IncotermColumn)).GetValue(0);
+		}
 
 		/// <summary>
 		/// Constructor for sort a generic collection

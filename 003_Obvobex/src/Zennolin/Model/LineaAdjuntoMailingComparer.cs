@@ -15,7 +15,7 @@ namespace Obvobex.Altrix.Model
 	public class LineaAdjuntoMailingComparer : IComparer<LineaAdjuntoMailing>
 	{
 		/// <summary>
-		/// Without the column constructor this keeps the enum's default (zero) value.
+		/// Without the column constructor this keeps the enum's first (lowest) defined member.
 		/// </summary>
 		LineaAdjuntoMailingColumn whichComparison;
 	
@@ -25,6 +25,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public LineaAdjuntoMailingComparer()
 		{
+			whichComparison = (LineaAdjuntoMailingColumn)System.Enum.GetValues(typeof(LineaAdjuntoMailingColumn)).GetValue(0);
 		}
 		
 		/// <summary>

@@ -15,7 +15,7 @@ namespace Obvobex.Altrix.Model
 	public class LineaAlbaranCompraInspeccionComparer : IComparer<LineaAlbaranCompraInspeccion>
 	{
 		/// <summary>
-		/// Without the column constructor this keeps the enum's default (zero) value, and that
+		/// Without the column constructor this keeps the enum's first (lowest) defined member, and that
 		/// value's name is what Compare sorts by.
 		/// </summary>
 		LineaAlbaranCompraInspeccionColumn whichComparison;
@@ -26,6 +26,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public LineaAlbaranCompraInspeccionComparer()
 		{
+			whichComparison = (LineaAlbaranCompraInspeccionColumn)System.Enum.GetValues(typeof(LineaAlbaranCompraInspeccionColumn)).GetValue(0);
 		}
 		
 		/// <summary>

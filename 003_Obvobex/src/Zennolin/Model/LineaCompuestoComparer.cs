@@ -36,6 +36,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public LineaCompuestoComparer()
 		{
+			this.whichComparison = (LineaCompuestoColumn)Enum.GetValues(typeof(LineaCompuestoColumn)).GetValue(0);
 		}
 
 

@@ -8,7 +8,7 @@ namespace Obvobex.Altrix.Model
 	public class LineaDUAComparer: IComparer<LineaDUA>
 	{
 		/// <summary>
-		/// With the parameterless constructor this holds the enum's default member until
+		/// With the parameterless constructor this holds the enum's first (lowest) defined member until
 		/// WhichComparison is set.
 		/// </summary>
 		LineaDUAColumn whichComparison;
@@ -19,6 +19,7 @@ namespace Obvobex.Altrix.Model
 		public LineaDUAComparer()
 		{
 			
+			whichComparison = (LineaDUAColumn)System.Enum.GetValues(typeof(LineaDUAColumn)).GetValue(0);
 		}
 
 		/// <summary>

@@ -16,14 +16,17 @@ namespace Obvobex.Altrix.Model
 	   	/// <summary>
 		/// Initializes a new instance of the LineaEmpleadoOFComparer class.
 		/// </summary>
-	   	public LineaEmpleadoOFComparer() {}
+	   	public LineaEmpleadoOFComparer()
+	   	{
+            whichComparison = (LineaEmpleadoOFColumn)System.Enum.GetValues(typeof(LineaEmpleadoOFColumn)).GetValue(0);
+	   	}
 
 	   	/// <summary>
 		/// Initializes a new instance of the LineaEmpleadoOFComparer class.
 		/// </summary>
 	   	public LineaEmpleadoOFComparer(LineaEmpleadoOFColumn column)
 	   	{
-            // Without this constructor the field keeps the enum's default member, so a
+            // Without this constructor the field keeps the enum's first (lowest) defined member, so a
             // parameterless comparer sorts on that column.
             whichComparison = column;
 	   	}

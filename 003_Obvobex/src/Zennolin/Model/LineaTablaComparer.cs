@@ -9,7 +9,7 @@ namespace Obvobex.Altrix.Model
   public class LineaTablaComparer : IComparer<LineaTabla>
   {
     /// <summary>
-    /// With the default constructor this holds the enum's zero value, so sorting uses that column
+    /// With the default constructor this holds the enum's first (lowest) defined member, so sorting uses that column
     /// until WhichComparison is set.
     /// </summary>
     LineaTablaColumn whichComparison;
@@ -17,7 +17,10 @@ namespace Obvobex.Altrix.Model
     /// <summary>
     /// Comparador por defecto
     /// </summary>
-    public LineaTablaComparer() { }
+    public LineaTablaComparer()
+    {
+      whichComparison = (LineaTablaColumn)System.Enum.GetValues(typeof(LineaTablaColumn)).GetValue(0);
+    }
 
     /// <summary>
     /// Comparador que admite definir la columna para hacer comparaciones

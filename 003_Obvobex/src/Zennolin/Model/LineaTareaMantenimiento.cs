@@ -61,10 +61,11 @@ namespace Obvobex.Altrix.Model
     {
         /// <summary>
         /// Default constructor for this comparer.
-        /// The column to compare keeps the default value of the <see cref="LineaTareaMantenimientoColumn">LineaTareaMantenimientoColumn</see> enumeration.
+        /// The column to compare keeps the first (lowest) defined member of the <see cref="LineaTareaMantenimientoColumn">LineaTareaMantenimientoColumn</see> enumeration.
         /// </summary>
         public LineaTareaMantenimientoComparer()
         {
+            whichComparison = (LineaTareaMantenimientoColumn)Enum.GetValues(typeof(LineaTareaMantenimientoColumn)).GetValue(0);
         }
 
         /// <summary>
@@ -147,7 +148,7 @@ namespace Obvobex.Altrix.Model
             }
         }
         /// <summary>
-        /// With the default constructor this holds the enum's zero value, so comparisons use
+        /// With the default constructor this holds the enum's first (lowest) defined member, so comparisons use
         /// whichever column that maps to.
         /// </summary>
         private LineaTareaMantenimientoColumn whichComparison;

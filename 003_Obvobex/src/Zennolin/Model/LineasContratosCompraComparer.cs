@@ -10,9 +10,12 @@ public class LineasContratosCompraComparer : IComparer<LineasContratosCompra>
 
     #region Contructors
     /// <summary>
-    /// With no column given, the comparison uses the enum's default value.
+    /// With no column given, the comparison uses the enum's first (lowest) defined member.
     /// </summary>
-    public LineasContratosCompraComparer() {}
+    public LineasContratosCompraComparer()
+    {
+        whichComparison = (LineasContratosCompraColumn)System.Enum.GetValues(typeof(LineasContratosCompraColumn)).GetValue(0);
+    }
     
     public LineasContratosCompraComparer(LineasContratosCompraColumn column)
     {

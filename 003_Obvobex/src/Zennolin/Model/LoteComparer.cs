@@ -13,6 +13,7 @@ namespace Obvobex.Altrix.Model
 		///</summary>
 		public LoteComparer()
 		{
+			whichComparison = (LoteColumn)System.Enum.GetValues(typeof(LoteColumn)).GetValue(0);
 		}
 		
 		///<summary>

@@ -12,7 +12,7 @@ namespace Obvobex.Altrix.Model
     public class ObjetoNoConformidadComparer : IComparer<ObjetoNoConformidad>
     {
       /// <summary>
-      /// With the parameterless constructor this holds the enum's default value, which may not name
+      /// With the parameterless constructor this holds the enum's first (lowest) defined member, which names
       /// a real column.
       /// </summary>
       private ObjetoNoConformidadColumn whichComparison;
@@ -20,7 +20,10 @@ namespace Obvobex.Altrix.Model
       /// <summary>
         /// Initializes a new instance of the <see cref="ObjetoNoConformidadComparer"/> class.
         /// </summary>
-        public ObjetoNoConformidadComparer() {}
+        public ObjetoNoConformidadComparer()
+        {
+          this.whichComparison = (ObjetoNoConformidadColumn)System.Enum.GetValues(typeof(ObjetoNoConformidadColumn)).GetValue(0);
+        }
       
       /// <summary>
         /// Initializes a new instance of the <see cref="ObjetoNoConformidadComparer"/> class.

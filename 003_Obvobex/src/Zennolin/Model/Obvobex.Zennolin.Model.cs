@@ -77,6 +77,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public DominioUnidadComparer()
 		{
+			whichComparison = (DominioUnidadColumn)Enum.GetValues(typeof(DominioUnidadColumn)).GetValue(0);
 		}
 
 		/// <summary>
@@ -120,7 +121,7 @@ namespace Obvobex.Altrix.Model
 		public int Compare(DominioUnidad a, DominioUnidad b)
 		{
 			// Compares by the property whose name matches the enum member's name. With the default
-			// constructor this is the enum's zero value.
+			// constructor this is the enum's first (lowest) defined member.
 			var compare = new EntityPropertyComparer(this.whichComparison.ToString());
 			return compare.Compare(a, b);
 		}
@@ -1316,6 +1317,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public TipoTarifaComparer()
 		{
+			whichComparison = (TipoTarifaColumn)Enum.GetValues(typeof(TipoTarifaColumn)).GetValue(0);
 		}
 
 		/// <summary>
@@ -1360,7 +1362,7 @@ namespace Obvobex.Altrix.Model
 		public int Compare(TipoTarifa a, TipoTarifa b)
 		{
 			// Compares by the property whose name matches the enum member's name. With the default
-			// constructor this is the enum's zero value.
+			// constructor this is the enum's first (lowest) defined member.
 			var compare = new EntityPropertyComparer(this.whichComparison.ToString());
 			return compare.Compare(a, b);
 		}

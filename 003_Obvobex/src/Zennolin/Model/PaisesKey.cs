@@ -77,6 +77,7 @@ namespace Obvobex.Altrix.Model
 	
 		public PaisesComparer()
 		{
+			this.whichComparison = (PaisesColumn)Enum.GetValues(typeof(PaisesColumn)).GetValue(0);
 		}
 
 		public PaisesComparer(PaisesColumn column)
@@ -105,7 +106,7 @@ namespace Obvobex.Altrix.Model
 		#region IComparer<Paises> Members
 
 		/// <summary>
-		/// A default-constructed comparer compares on the enum's default column; set
+		/// A default-constructed comparer compares on the enum's first (lowest) defined member; set
 		/// WhichComparison to pick another.
 		/// </summary>
 		public int Compare(Paises a, Paises b)

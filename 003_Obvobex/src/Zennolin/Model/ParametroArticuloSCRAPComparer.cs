@@ -16,7 +16,7 @@ namespace Obvobex.Altrix.Model
 	public class ParametroArticuloSCRAPComparer : System.Collections.Generic.IComparer<ParametroArticuloSCRAP>
 	{
 		/// <summary>
-		/// With the parameterless constructor this stays at the enum's zero member until
+		/// With the parameterless constructor this stays at the enum's first (lowest) defined member until
 		/// WhichComparison is set.
 		/// </summary>
 		private ParametroArticuloSCRAPColumn whichComparison;
@@ -26,6 +26,7 @@ namespace Obvobex.Altrix.Model
 		///</summary>		
 		public ParametroArticuloSCRAPComparer() 
 		{
+			this.whichComparison = (ParametroArticuloSCRAPColumn)Enum.GetValues(typeof(ParametroArticuloSCRAPColumn)).GetValue(0);
 		}
 
 		///<summary>

@@ -58,8 +58,8 @@ namespace Obvobex.Altrix.Model
 	public class ParametroCCComparer : System.Collections.Generic.IComparer<ParametroCC>
 	{
 		/// <summary>
-		/// Left at the enum default when the parameterless constructor is used, so sorting then
-		/// uses the enum's zero member.
+		/// Left at the enum's first (lowest) defined member when the parameterless constructor is used, so sorting then
+		/// uses the enum's first (lowest) defined member.
 		/// </summary>
 		private ParametroCCColumn whichComparison;
 
@@ -68,6 +68,7 @@ namespace Obvobex.Altrix.Model
 		///</summary>		
 		public ParametroCCComparer() 
 		{
+			this.whichComparison = (ParametroCCColumn)Enum.GetValues(typeof(ParametroCCColumn)).GetValue(0);
 		}
 
 		///<summary>

@@ -12,6 +12,7 @@ namespace Obvobex.Altrix.Model
 		
 		public ParametroLineaOFComparer()
 		{
+		    this.whichComparison = (Obvobex.Altrix.Model.ParametroLineaOFColumn)System.Enum.GetValues(typeof(Obvobex.Altrix.Model.ParametroLineaOFColumn)).GetValue(0);
 		}
 		
 		public ParametroLineaOFComparer(Obvobex.Altrix.Model.ParametroLineaOFColumn column)

@@ -979,6 +979,7 @@ namespace Obvobex.Altrix.Model
 		
 		public ProgramacionComandoComparer()
 		{
+			this.whichComparison = (ProgramacionComandoColumn)Enum.GetValues(typeof(ProgramacionComandoColumn)).GetValue(0);
 		}
 
 		public ProgramacionComandoComparer(ProgramacionComandoColumn column)
@@ -1014,7 +1015,7 @@ namespace Obvobex.Altrix.Model
 		public int Compare(ProgramacionComando a, ProgramacionComando b)
 		{
 			// Compares by the property named after the chosen column; the default column is the
-			// enum's zero value.
+			// enum's first (lowest) defined member.
 			EntityPropertyComparer entityComparer = new EntityPropertyComparer(whichComparison.ToString());
 			return entityComparer.Compare(a, b);
 		}

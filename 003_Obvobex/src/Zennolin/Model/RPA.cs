@@ -1277,6 +1277,7 @@ namespace Obvobex.Altrix.Model
 		///</summary>
 		public RPAComparer()
 		{
+			this.whichComparison = (RPAColumn)Enum.GetValues(typeof(RPAColumn)).GetValue(0);
 		}
 	
 		///<summary>

@@ -30,10 +30,11 @@ namespace Obvobex.Altrix.Model {
 		private SGAExpedicionPedidoColumn whichComparison;
 
 		/// <summary>
-		/// With no column given, the comparison uses the enum's default value.
+		/// With no column given, the comparison uses the enum's first (lowest) defined member.
 		/// </summary>
 		public SGAExpedicionPedidoComparer()
 		{
+			this.whichComparison = (SGAExpedicionPedidoColumn)Enum.GetValues(typeof(SGAExpedicionPedidoColumn)).GetValue(0);
 		}
  
 		public SGAExpedicionPedidoComparer(SGAExpedicionPedidoColumn column)

@@ -9,7 +9,7 @@ namespace Obvobex.Altrix.Model
 	public class SGALineaPedidoSalidaComparer : IComparer<SGALineaPedidoSalida>
 	{
 		/// <summary>
-		/// With the parameterless constructor this holds the enum's default member until
+		/// With the parameterless constructor this holds the enum's first (lowest) defined member until
 		/// WhichComparison is set.
 		/// </summary>
 		SGALineaPedidoSalidaColumn whichComparison;
@@ -18,6 +18,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public SGALineaPedidoSalidaComparer()
 		{
+			this.whichComparison = (SGALineaPedidoSalidaColumn)System.Enum.GetValues(typeof(SGALineaPedidoSalidaColumn)).GetValue(0);
 		}
 
 		/// <summary>

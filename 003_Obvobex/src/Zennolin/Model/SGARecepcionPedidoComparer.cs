@@ -9,13 +9,14 @@ namespace Obvobex.Altrix.Model
 	public class SGARecepcionPedidoComparer : IComparer<SGARecepcionPedido>
 	{
 		/// <summary>
-		/// Left unset by the parameterless constructor, this holds the enum's default member, so
+		/// Set by the parameterless constructor, this holds the enum's first (lowest) defined member, so
 		/// that field is compared until WhichComparison is assigned.
 		/// </summary>
 		private SGARecepcionPedidoColumn whichComparison;
 
 		public SGARecepcionPedidoComparer()
 		{
+			whichComparison = (SGARecepcionPedidoColumn)System.Enum.GetValues(typeof(SGARecepcionPedidoColumn)).GetValue(0);
 		}
 
 		public SGARecepcionPedidoComparer(SGARecepcionPedidoColumn column)

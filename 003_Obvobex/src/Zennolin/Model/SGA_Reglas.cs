@@ -31,7 +31,9 @@ namespace Obvobex.Altrix.Model {
 
         private SGAReglasColumn whichComparison;
 
-        public SGAReglasComparer() { }
+        public SGAReglasComparer() {
+            whichComparison = (SGAReglasColumn)Enum.GetValues(typeof(SGAReglasColumn)).GetValue(0);
+        }
 
         public SGAReglasComparer(SGAReglasColumn column) {
             whichComparison = column;

@@ -8,12 +8,13 @@ namespace Obvobex.Altrix.Model
 	public class SeguimientoTareaComparer : IComparer<SeguimientoTarea>
 	{
 		/// <summary>
-		/// Defaults to the enum's zero member when the parameterless constructor is used.
+		/// Defaults to the enum's first (lowest) defined member when the parameterless constructor is used.
 		/// </summary>
 		private SeguimientoTareaColumn whichComparison;
 		
 		public SeguimientoTareaComparer()
 		{
+			this.whichComparison = (SeguimientoTareaColumn)System.Enum.GetValues(typeof(SeguimientoTareaColumn)).GetValue(0);
 		}
 		
 		public SeguimientoTareaComparer(SeguimientoTareaColumn column)

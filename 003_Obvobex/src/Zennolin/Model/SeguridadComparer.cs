@@ -13,6 +13,7 @@ namespace Obvobex.Altrix.Model
 		///</summary>
 		public SeguridadComparer()
 		{
+			whichComparison = (SeguridadColumn)System.Enum.GetValues(typeof(SeguridadColumn)).GetValue(0);
 		}
 		
 		///<summary>

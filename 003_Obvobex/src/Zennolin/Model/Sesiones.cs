@@ -25,6 +25,7 @@ namespace Obvobex.Altrix.Model
 		///</summary>
 		public SesionesComparer()
 		{
+			this.whichComparison = (SesionesColumn)Enum.GetValues(typeof(SesionesColumn)).GetValue(0);
 		}
 	
 		///<summary>

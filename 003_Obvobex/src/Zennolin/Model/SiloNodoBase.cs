@@ -880,6 +880,7 @@ public class SiloNodoComparer : System.Collections.Generic.IComparer<SiloNodo>
 
 	public SiloNodoComparer()
 	{
+		this.whichComparison = (SiloNodoColumn)Enum.GetValues(typeof(SiloNodoColumn)).GetValue(0);
 	}
 
 	public SiloNodoComparer(SiloNodoColumn column)
@@ -902,8 +903,8 @@ public class SiloNodoComparer : System.Collections.Generic.IComparer<SiloNodo>
 
 	public Int32 Compare(SiloNodo a, SiloNodo b)
 	{
-		// With the parameterless constructor, the comparison uses the default SiloNodoColumn
-		// value.
+		// With the parameterless constructor, the comparison uses the first (lowest) defined SiloNodoColumn
+		// member.
 		EntityPropertyComparer epc = new EntityPropertyComparer(this.whichComparison.ToString());
 		return epc.Compare(a, b);
 	}

@@ -9,7 +9,7 @@ namespace Obvobex.Altrix.Model
 	public class TablaComparer : IComparer<Tabla>
 	{
 		/// <summary>
-		/// Defaults to the enum's zero member when the parameterless constructor is used, so
+		/// Defaults to the enum's first (lowest) defined member when the parameterless constructor is used, so
 		/// Compare still runs against that column.
 		/// </summary>
 		private TablaColumn whichComparison;
@@ -19,6 +19,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public TablaComparer()
 		{
+			this.whichComparison = (TablaColumn)System.Enum.GetValues(typeof(TablaColumn)).GetValue(0);
 		}
 
 		/// <summary>

@@ -9,7 +9,7 @@ namespace Obvobex.Altrix.Model
 	public class TablaGrupoPropiedadesComparer : IComparer<TablaGrupoPropiedades>
 	{
 		/// <summary>
-		/// Defaults to the enum's zero member when the parameterless constructor is used.
+		/// Defaults to the enum's first (lowest) defined member when the parameterless constructor is used.
 		/// </summary>
 		private TablaGrupoPropiedadesColumn whichComparison;
 
@@ -18,6 +18,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public TablaGrupoPropiedadesComparer()
 		{
+			this.whichComparison = (TablaGrupoPropiedadesColumn)System.Enum.GetValues(typeof(TablaGrupoPropiedadesColumn)).GetValue(0);
 		}
 
 		/// <summary>

@@ -14,7 +14,7 @@ namespace Obvobex.Altrix.Model
 	public class TagActivoComparer : IComparer<TagActivo>
 	{
 		/// <summary>
-		/// Keeps the enum's default member until one is given.
+		/// Keeps the enum's first (lowest) defined member until one is given.
 		/// </summary>
 		TagActivoColumn whichComparison;
 		/// <summary>
@@ -22,6 +22,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public TagActivoComparer()
 		{
+			this.whichComparison = (TagActivoColumn)System.Enum.GetValues(typeof(TagActivoColumn)).GetValue(0);
 		}
 		
 		/// <summary>

@@ -58,6 +58,7 @@ namespace Obvobex.Altrix.Model
 		///</summary>
 		public TareaMantenimientoComparer()
 		{
+			this.whichComparison = (TareaMantenimientoColumn)Enum.GetValues(typeof(TareaMantenimientoColumn)).GetValue(0);
 		}
 
 		/// <summary>
@@ -65,7 +66,7 @@ namespace Obvobex.Altrix.Model
 		///</summary>
 		public TareaMantenimientoComparer(TareaMantenimientoColumn column)
 		{
-			// When no column is given, whichComparison keeps the enum's default value, so a
+			// When no column is given, whichComparison keeps the enum's first (lowest) defined member, so a
 			// comparer built by the default constructor sorts on that member.
 			this.whichComparison = column;
 		}

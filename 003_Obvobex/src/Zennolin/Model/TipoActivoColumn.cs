@@ -24,7 +24,10 @@ namespace Obvobex.Altrix.Model
 		/// <summary>
 		/// Constructor for sort a generic collection
 		/// </summary>
-		public TipoActivoComparer() {}
+		public TipoActivoComparer()
+		{
+			this.whichComparison = (TipoActivoColumn)Enum.GetValues(typeof(TipoActivoColumn)).GetValue(0);
+		}
 
 		/// <summary>
 		/// Constructor for sort a generic collection

@@ -8,7 +8,7 @@ namespace Obvobex.Altrix.Model
 	public class TipoAfectacionComparer : IComparer<TipoAfectacion>
 	{
         /// <summary>
-        /// Defaults to the enum's zero member when built with the parameterless constructor.
+        /// Defaults to the enum's first (lowest) defined member when built with the parameterless constructor.
         /// </summary>
         private TipoAfectacionColumn whichComparison;
 
@@ -17,6 +17,7 @@ namespace Obvobex.Altrix.Model
         /// </summary>
         public TipoAfectacionComparer()
         {
+			whichComparison = (TipoAfectacionColumn)System.Enum.GetValues(typeof(TipoAfectacionColumn)).GetValue(0);
         }
 
         /// <summary>

@@ -13,6 +13,7 @@ namespace Obvobex.Altrix.Model
 	
 		public TipoAlmacenComparer()
 		{
+			this.whichComparison = (TipoAlmacenColumn)System.Enum.GetValues(typeof(TipoAlmacenColumn)).GetValue(0);
 		}
 		
 		public TipoAlmacenComparer(TipoAlmacenColumn column)

@@ -76,6 +76,7 @@ namespace Obvobex.Altrix.Model
 		///</summary>
 		public TipoCampoComparer()
 		{
+			this.whichComparison = (TipoCampoColumn)Enum.GetValues(typeof(TipoCampoColumn)).GetValue(0);
 		}
 
 		/// <summary>
@@ -83,7 +84,7 @@ namespace Obvobex.Altrix.Model
 		///</summary>
 		public TipoCampoComparer(TipoCampoColumn column)
 		{
-			// The default constructor leaves the enum's default member as the sort column.
+			// The default constructor leaves the enum's first (lowest) defined member as the sort column.
 			this.whichComparison = column;
 		}
 

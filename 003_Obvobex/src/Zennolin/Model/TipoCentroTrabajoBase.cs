@@ -82,6 +82,7 @@ namespace Obvobex.Altrix.Model
         /// </summary>
 		public TipoCentroTrabajoComparer()
 		{		
+			this.whichComparison = (TipoCentroTrabajoColumn)Enum.GetValues(typeof(TipoCentroTrabajoColumn)).GetValue(0);
 		}
 
         /// <summary>

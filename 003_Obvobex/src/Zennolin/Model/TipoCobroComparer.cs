@@ -10,7 +10,10 @@ namespace Obvobex.Altrix.Model
 	{
 		TipoCobroColumn whichComparison;
 	
-		public TipoCobroComparer(){}
+		public TipoCobroComparer()
+		{
+			this.whichComparison = (TipoCobroColumn)System.Enum.GetValues(typeof(TipoCobroColumn)).GetValue(0);
+		}
 		
 		public TipoCobroComparer(TipoCobroColumn column)
 		{

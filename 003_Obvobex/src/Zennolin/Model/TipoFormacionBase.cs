@@ -1094,6 +1094,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>	
 		public TipoFormacionComparer()
 		{
+			this.whichComparison = (TipoFormacionColumn)Enum.GetValues(typeof(TipoFormacionColumn)).GetValue(0);
 		}
 		
 		/// <summary>

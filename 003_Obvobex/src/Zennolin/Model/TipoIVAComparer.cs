@@ -13,11 +13,12 @@ namespace Obvobex.Altrix.Model
 	
 		public TipoIVAComparer()
 		{
+			this.whichComparison = (TipoIVAColumn)System.Enum.GetValues(typeof(TipoIVAColumn)).GetValue(0);
 		}
 		
 		public TipoIVAComparer(TipoIVAColumn column)
 		{
-			// Without this, whichComparison keeps the enum default.
+			// Without this, whichComparison keeps the enum's first (lowest) defined member.
 			this.whichComparison = column;
 		}
 	

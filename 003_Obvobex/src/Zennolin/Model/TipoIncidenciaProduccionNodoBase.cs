@@ -85,6 +85,7 @@ public class TipoIncidenciaProduccionNodoEventArgs: System.EventArgs
         
         public TipoIncidenciaProduccionNodoComparer()
         {
+            this.whichComparison = (TipoIncidenciaProduccionNodoColumn)Enum.GetValues(typeof(TipoIncidenciaProduccionNodoColumn)).GetValue(0);
         }
         
         public TipoIncidenciaProduccionNodoComparer(TipoIncidenciaProduccionNodoColumn column)
@@ -110,7 +111,7 @@ public class TipoIncidenciaProduccionNodoEventArgs: System.EventArgs
         {
             // The column enum's name is used as the property name to compare, so names in the enum
             // have to match property names. A comparer made without a column uses the enum's
-            // default value.
+            // first (lowest) defined member.
             EntityPropertyComparer c = new EntityPropertyComparer(this.whichComparison.ToString());
             return c.Compare(a,b);
         }

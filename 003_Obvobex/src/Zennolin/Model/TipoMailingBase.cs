@@ -1156,6 +1156,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public TipoMailingComparer()
 		{
+			this.whichComparison = (TipoMailingColumn)Enum.GetValues(typeof(TipoMailingColumn)).GetValue(0);
 		}
 	
 		/// <summary>

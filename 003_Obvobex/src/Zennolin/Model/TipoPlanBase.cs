@@ -932,6 +932,7 @@ namespace Obvobex.Altrix.Model {
 		public TipoPlanComparer()
 		{
 
+			this.whichComparison = (TipoPlanColumn)Enum.GetValues(typeof(TipoPlanColumn)).GetValue(0);
 		}
 
 		public TipoPlanComparer(TipoPlanColumn column)

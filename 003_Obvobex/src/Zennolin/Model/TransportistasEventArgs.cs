@@ -52,8 +52,8 @@ namespace Obvobex.Altrix.Model
     public class TransportistasComparer : System.Collections.Generic.IComparer<Transportistas>
     {
         /// <summary>
-        /// Left at the enum default when the parameterless constructor is used, so sorting then
-        /// uses whichever column that default names.
+        /// Left at the enum's first (lowest) defined member when the parameterless constructor is used, so sorting then
+        /// uses the column that member names.
         /// </summary>
         private TransportistasColumn whichComparison;
 	
@@ -62,6 +62,7 @@ namespace Obvobex.Altrix.Model
         /// </summary>
         public TransportistasComparer()
         {
+            this.whichComparison = (TransportistasColumn)Enum.GetValues(typeof(TransportistasColumn)).GetValue(0);
         }
         
         /// <summary>

@@ -7,10 +7,11 @@ namespace Obvobex.Altrix.Model
 		private ValorCampoColumn _whichComparison;
 
 		/// <summary>
-		/// The default constructor leaves the column at the enum's default member.
+		/// The default constructor leaves the column at the enum's first (lowest) defined member.
 		/// </summary>
 		public ValorCampoComparer()
 		{
+			_whichComparison = (ValorCampoColumn)System.Enum.GetValues(typeof(ValorCampoColumn)).GetValue(0);
 		}
 
 		public ValorCampoComparer( ValorCampoColumn column)

@@ -1195,7 +1195,10 @@ IdContinente
         /// 	Constructs an instance of ContinenteComparer with
 		///		default behavior for value comparisons
         /// </summary>
-        public ContinenteComparer() { }
+        public ContinenteComparer()
+        {
+            whichComparison = (ContinenteColumn)Enum.GetValues(typeof(ContinenteColumn)).GetValue(0);
+        }
 
         /// <summary>
         /// 	Constructs an instance of ContinenteComparer and

@@ -69,7 +69,10 @@ namespace Obvobex.Altrix.Model
         /// 	Constructs an instance of PresupuestoComparer with
 		///		default behavior for value comparisons
         /// </summary>
-        public PresupuestoComparer() { }
+        public PresupuestoComparer()
+        {
+            whichComparison = (PresupuestoColumn)Enum.GetValues(typeof(PresupuestoColumn)).GetValue(0);
+        }
 
         /// <summary>
         /// 	Constructs an instance of PresupuestoComparer and
