@@ -965,7 +965,7 @@ namespace Obvobex.Altrix.Model
 			// null base type give the same hash contribution.
 			return
 				this.IdSysAxType.GetHashCode() ^ 
-				this.TypeName.GetHashCode() ^ 
+				(this.TypeName==null?string.Empty:this.TypeName.ToString()).GetHashCode() ^ 
 				(this.TypeDescription==null?string.Empty:this.TypeDescription.ToString()).GetHashCode() ^ 
 				this.IdSysInternal.GetHashCode() ^ 
 				(!this.IdSysAxTypeCategory.HasValue?string.Empty:this.IdSysAxTypeCategory.ToString()).GetHashCode() ^ 

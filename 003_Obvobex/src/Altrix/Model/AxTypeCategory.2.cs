@@ -697,7 +697,7 @@ namespace Obvobex.Altrix.Model
 			// changes the hash, so an entity should not be edited while it is a key in a hashed
 			// collection.
 			return this.IdSysAxTypeCategory.GetHashCode() ^
-						 this.TypeCategory.GetHashCode() ;
+						 (this.TypeCategory == null ? 0 : this.TypeCategory.GetHashCode()) ;
 		}
 
 		#region IComparable Members

@@ -835,10 +835,10 @@ namespace Obvobex.Altrix.Model
 		{
 			// Changing any of these fields changes the hash, so an entity edited while it sits as
 			// a key in a hash-based collection can no longer be found there. MemberName is hashed
-			// directly and has no null guard, unlike MemberDescription and ValorPorDefecto.
+			// like MemberDescription and ValorPorDefecto, a null one as the empty string.
 			return (
 				this.IdSysAxTypeMember.GetHashCode()
-				 ^ this.MemberName.GetHashCode()
+				 ^ ((this.MemberName == null) ? string.Empty : this.MemberName.ToString()).GetHashCode()
 				 ^ ((this.MemberDescription == null) ? string.Empty : this.MemberDescription.ToString()).GetHashCode()
 				 ^ this.IdSysAxType.GetHashCode()
 				 ^ ((this.ValorPorDefecto == null) ? string.Empty : this.ValorPorDefecto.ToString()).GetHashCode()

@@ -846,11 +846,11 @@ namespace Obvobex.Altrix.Model
 		public override int GetHashCode()
 		{
 			// Uses every column, matching ValueEquals, so equal entities hash the same; a null
-			// string column throws here.
+			// string column contributes zero.
 			return this.IdAyuda.GetHashCode()
-		 ^ this.TituloAyuda.GetHashCode()
-		 ^ this.DescripcionAyuda.GetHashCode()
-		 ^ this.IdFormulario.GetHashCode();
+		 ^ (this.TituloAyuda == null ? 0 : this.TituloAyuda.GetHashCode())
+		 ^ (this.DescripcionAyuda == null ? 0 : this.DescripcionAyuda.GetHashCode())
+		 ^ (this.IdFormulario == null ? 0 : this.IdFormulario.GetHashCode());
 		}
 
 		/// <summary>

@@ -949,9 +949,8 @@ namespace Obvobex.Altrix.Model
 		/// <returns>A hash code for the current object.</returns>
 		public override int GetHashCode()
 		{
-			// Throws if IdUsuario or CommandName is null, because only CommandLabel is
-			// null-guarded.
-			return IdAuditCommand.GetHashCode()^Fecha.GetHashCode()^IdSesion.GetHashCode()^IdUsuario.GetHashCode()^CommandName.GetHashCode()^(this.CommandLabel == null ? string.Empty : this.CommandLabel.ToString()).GetHashCode();
+			// A null IdUsuario, CommandName or CommandLabel hashes like an empty string.
+			return IdAuditCommand.GetHashCode()^Fecha.GetHashCode()^IdSesion.GetHashCode()^(this.IdUsuario == null ? string.Empty : this.IdUsuario.ToString()).GetHashCode()^(this.CommandName == null ? string.Empty : this.CommandName.ToString()).GetHashCode()^(this.CommandLabel == null ? string.Empty : this.CommandLabel.ToString()).GetHashCode();
 		}
 			
 		/// <summary>

@@ -877,10 +877,10 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		override public int GetHashCode()
 		{
-			// CampanyaComercial is used without a null check and throws if null; a null
-			// IdCampanyaComercial hashes like an empty string. The hash is built from mutable values,
+			// A null CampanyaComercial or IdCampanyaComercial hashes like an empty string. The
+			// hash is built from mutable values,
 			// so it changes after an edit, and an entity used as a dictionary key is lost.
-			return ((IdCampanyaComercial == null) ? string.Empty : IdCampanyaComercial).GetHashCode() ^ CampanyaComercial.GetHashCode() ^ (DescripcionCampanya == null ? String.Empty : DescripcionCampanya.ToString()).GetHashCode() ^ FechaInicio.GetHashCode() ^ (! FechaFin.HasValue ? String.Empty : FechaFin.ToString()).GetHashCode() ^ (ObservacionesCampanya == null ? String.Empty : ObservacionesCampanya.ToString()).GetHashCode();
+			return ((IdCampanyaComercial == null) ? string.Empty : IdCampanyaComercial).GetHashCode() ^ (CampanyaComercial == null ? String.Empty : CampanyaComercial.ToString()).GetHashCode() ^ (DescripcionCampanya == null ? String.Empty : DescripcionCampanya.ToString()).GetHashCode() ^ FechaInicio.GetHashCode() ^ (! FechaFin.HasValue ? String.Empty : FechaFin.ToString()).GetHashCode() ^ (ObservacionesCampanya == null ? String.Empty : ObservacionesCampanya.ToString()).GetHashCode();
 		}
 		
 		/// <summary>

@@ -1071,7 +1071,7 @@ namespace Obvobex.Altrix.Model
 			// give the same result.
 			return 
 				IdCampo.GetHashCode() ^
-				this.Campo.GetHashCode() ^
+				(Campo == null ? String.Empty : Campo.ToString()).GetHashCode() ^
 				this.TipoDato.GetHashCode() ^
 				(Descripcion == null ? String.Empty : Descripcion.ToString()).GetHashCode() ^
 				Longitud.GetHashCode() ^
@@ -1079,8 +1079,8 @@ namespace Obvobex.Altrix.Model
 				(ValorPorDefecto == null ? String.Empty : ValorPorDefecto.ToString()).GetHashCode() ^
 				(Sinonimo == null ? String.Empty : Sinonimo.ToString()).GetHashCode() ^
 				(!IdModulo.HasValue ? String.Empty : IdModulo.ToString()).GetHashCode() ^
-				Version.GetHashCode() ^
-				IdSysStamp.GetHashCode() ^
+				(Version == null ? String.Empty : Version.ToString()).GetHashCode() ^
+				(IdSysStamp == null ? 0 : IdSysStamp.GetHashCode()) ^
 				TipoCampo.GetHashCode() ^
 				EsPersonalizado.GetHashCode();
 		}

@@ -533,10 +533,10 @@ namespace Obvobex.Altrix.Model
 
 		public override int GetHashCode()
 		{
-			// Throws NullReferenceException when the name is null. Two entities equal under
+			// A null name contributes zero to the hash. Two entities equal under
 			// ValueEquals have the same id and name and therefore the same hash.
 			return this.IdCategoriaPropiedad.GetHashCode()^
-			this.CategoriaPropiedad.GetHashCode();
+			(this.CategoriaPropiedad == null ? 0 : this.CategoriaPropiedad.GetHashCode());
 		}
 
 		/// <summary>

@@ -668,7 +668,7 @@ namespace Obvobex.Altrix.Model
 			// ValueEquals compares.
 			hash = hash ^ this.IdCategoriaAuditoria.GetHashCode();
 			if (this.Descripcion != null)
-				hash = hash ^ this.Descripcion.GetHashCode();
+				hash = hash ^ (this.Descripcion == null ? 0 : this.Descripcion.GetHashCode());
 			
 			return hash;
 		}

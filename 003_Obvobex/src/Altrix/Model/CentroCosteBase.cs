@@ -674,9 +674,9 @@ namespace Obvobex.Altrix.Model
 		
 		public override int GetHashCode()
 		{
-			// Uses the same fields as ValueEquals; a null Nombre throws here, and the hash changes
+			// Uses the same fields as ValueEquals; a null Nombre hashes as empty, and the hash changes
 			// whenever a field is edited.
-			return ( this.IdCentroCoste.GetHashCode() ^ this.Nombre.GetHashCode() ^ ( this.Observaciones == null ? String.Empty : this.Observaciones.ToString()).GetHashCode() );
+			return ( this.IdCentroCoste.GetHashCode() ^ ( this.Nombre == null ? String.Empty : this.Nombre.ToString()).GetHashCode() ^ ( this.Observaciones == null ? String.Empty : this.Observaciones.ToString()).GetHashCode() );
 		}
 
 		public virtual bool Equals(CentroCosteBase toObject)

@@ -31,8 +31,7 @@ namespace Obvobex.Altrix.Model {
 			public int IdCentroCoste = 0;
 			public int IdTabla = 0;
 			/// <summary>
-			/// Starts empty rather than null. This matters because GetHashCode calls
-			/// IdDocumento.GetHashCode() with no null check.
+			/// Starts empty rather than null.
 			/// </summary>
 			public string IdDocumento = string.Empty;
 			public decimal PorcentajePropiedad = 0.0M;
@@ -796,7 +795,7 @@ namespace Obvobex.Altrix.Model {
 		{
 			// Hashes every column, so editing any field changes the hash. An entity used as a key
 			// in a hash table must not be changed while it is there.
-			return (this.IdCentroCosteDocumento.GetHashCode() ^ this.IdCentroCoste.GetHashCode() ^ this.IdTabla.GetHashCode() ^ this.IdDocumento.GetHashCode() ^ this.PorcentajePropiedad.GetHashCode() ^ (this.Observaciones == null?string.Empty:this.Observaciones.ToString()).GetHashCode() ^ this.ImporteAsignado.GetHashCode());
+			return (this.IdCentroCosteDocumento.GetHashCode() ^ this.IdCentroCoste.GetHashCode() ^ this.IdTabla.GetHashCode() ^ (this.IdDocumento == null?string.Empty:this.IdDocumento.ToString()).GetHashCode() ^ this.PorcentajePropiedad.GetHashCode() ^ (this.Observaciones == null?string.Empty:this.Observaciones.ToString()).GetHashCode() ^ this.ImporteAsignado.GetHashCode());
 		}
 
 		public virtual bool Equals(CentroCosteDocumentoBase toObject)

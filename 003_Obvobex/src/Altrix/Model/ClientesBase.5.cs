@@ -16,7 +16,7 @@ namespace Obvobex.Altrix.Model
 			// The hash is built by XORing one hash per field, so it depends on every field listed,
 			// including IdSysStamp. Changing any of these properties changes the hash. A record
 			// used as a key in a dictionary or hash set will no longer be found after it is
-			// modified. A null reference or nullable field is hashed as if it were an empty
+			// modified. A null string or nullable field is hashed as if it were an empty
 			// string. Null and "" therefore give the same contribution, and no field can throw a
 			// NullReferenceException here. Nullable value fields are hashed through their ToString
 			// text, so a DiasPrimerPago of 30 hashes as the string "30" and not as the integer.
@@ -96,7 +96,7 @@ namespace Obvobex.Altrix.Model
 				TipoComision.GetHashCode() ^
 				 ( IdContinente==null ? string.Empty : IdContinente.ToString()).GetHashCode() ^
 				 ( IdDomicilioEnvio==null ? string.Empty : IdDomicilioEnvio.ToString()).GetHashCode() ^
-				IdSysStamp.GetHashCode() ^
+				( IdSysStamp==null ? 0 : IdSysStamp.GetHashCode()) ^
 				 ( IdAtradius==null ? string.Empty : IdAtradius.ToString()).GetHashCode() ^
 				SujetoAtradius.GetHashCode() ^
 				OcultarEnPlanning.GetHashCode() ^

@@ -776,8 +776,8 @@ namespace Obvobex.Altrix.Model
 		/// <returns>A 32-bit signed integer hash code.</returns>
 		public override int GetHashCode()
 		{
-			// Throws if CommandName or Nombre is null; equal values always give an equal hash.
-			return this.IdComandoProgramado.GetHashCode() ^ this.CommandName.GetHashCode() ^ this.Nombre.GetHashCode() ^ this.Desactivado.GetHashCode();
+			// A null CommandName or Nombre contributes zero; equal values always give an equal hash.
+			return this.IdComandoProgramado.GetHashCode() ^ (this.CommandName == null ? 0 : this.CommandName.GetHashCode()) ^ (this.Nombre == null ? 0 : this.Nombre.GetHashCode()) ^ this.Desactivado.GetHashCode();
 		}
 		#endregion
 

@@ -1154,7 +1154,7 @@ namespace Obvobex.Altrix.Model
 			// Every field goes into the hash. Changing any property, for example while the entity
 			// sits in a Hashtable or HashSet, changes its hash code there. The nullable
 			// IdEmpleadoCreador is mapped to an empty string before hashing.
-			return this.IdComentarioDiscusion.GetHashCode() ^ this.IdDiscusion.GetHashCode() ^ this.FechaComentario.GetHashCode() ^ this.ComentarioDiscusion.GetHashCode() ^ this.IdUsuarioCreador.GetHashCode() ^ (this.IdEmpleadoCreador != null ? IdEmpleadoCreador.ToString() : string.Empty).GetHashCode();
+			return this.IdComentarioDiscusion.GetHashCode() ^ this.IdDiscusion.GetHashCode() ^ this.FechaComentario.GetHashCode() ^ (this.ComentarioDiscusion == null ? 0 : this.ComentarioDiscusion.GetHashCode()) ^ (this.IdUsuarioCreador == null ? 0 : this.IdUsuarioCreador.GetHashCode()) ^ (this.IdEmpleadoCreador != null ? IdEmpleadoCreador.ToString() : string.Empty).GetHashCode();
 		}
 
 		/// <summary>

@@ -960,7 +960,7 @@ namespace Obvobex.Altrix.Model
             // Nullable and possibly null members are hashed through their string form, with null
             // mapped to an empty string. Fields that compare equal in ValueEquals give equal
             // hashes.
-            return this.IdComisionista.GetHashCode() ^ this.IdTabla.GetHashCode() ^ this.IdDocumento.GetHashCode() ^ (this.IdTabla2 == null ? string.Empty : this.IdTabla2.ToString()).GetHashCode() ^ this.IdDocumento2.GetHashCode() ^ this.TipoComision.GetHashCode() ^ this.FactorComision.GetHashCode() ^ this.ImporteComision.GetHashCode() ^ (this.IdMonedaComision == null ? string.Empty : this.IdMonedaComision.ToString()).GetHashCode();
+            return this.IdComisionista.GetHashCode() ^ this.IdTabla.GetHashCode() ^ (this.IdDocumento == null ? string.Empty : this.IdDocumento.ToString()).GetHashCode() ^ (this.IdTabla2 == null ? string.Empty : this.IdTabla2.ToString()).GetHashCode() ^ (this.IdDocumento2 == null ? string.Empty : this.IdDocumento2.ToString()).GetHashCode() ^ this.TipoComision.GetHashCode() ^ this.FactorComision.GetHashCode() ^ this.ImporteComision.GetHashCode() ^ (this.IdMonedaComision == null ? string.Empty : this.IdMonedaComision.ToString()).GetHashCode();
         }
 
 		/// <summary>

@@ -907,12 +907,12 @@ namespace Obvobex.Altrix.Model
 		/// <returns>The hash code.</returns>
 		public override int GetHashCode()
 		{
-			// CodigoContainer and CodigoPrecintoContainer are hashed directly and throw if null;
-			// the nullable columns are first turned into empty strings.
+			// CodigoContainer, CodigoPrecintoContainer and the nullable columns are first turned
+			// into empty strings when null.
 			return
 				this.IdSysContenedor.GetHashCode() ^
-				this.CodigoContainer.GetHashCode() ^
-				this.CodigoPrecintoContainer.GetHashCode() ^
+				(this.CodigoContainer == null ? string.Empty : this.CodigoContainer.ToString()).GetHashCode() ^
+				(this.CodigoPrecintoContainer == null ? string.Empty : this.CodigoPrecintoContainer.ToString()).GetHashCode() ^
 				(!this.Capacidad.HasValue ? string.Empty : this.Capacidad.ToString()).GetHashCode() ^
 				this.Descargado.GetHashCode() ^
 				this.Despachado.GetHashCode() ^

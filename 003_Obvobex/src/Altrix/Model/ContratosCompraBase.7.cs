@@ -54,10 +54,10 @@ namespace Obvobex.Altrix.Model {
             // consistent as long as equal values always produce equal hashes.
             int hashCode =
 				this.EjercicioContrato.GetHashCode() ^
-				this.IdContrato.GetHashCode() ^
+				(this.IdContrato == null ? string.Empty : this.IdContrato.ToString()).GetHashCode() ^
 				this.IdSysContrato.GetHashCode() ^
 				this.FechaContrato.GetHashCode() ^
-				this.IdProveedor.GetHashCode() ^
+				(this.IdProveedor == null ? string.Empty : this.IdProveedor.ToString()).GetHashCode() ^
 				(IdContratoDelProveedor == null ? string.Empty : this.IdContratoDelProveedor.ToString()).GetHashCode() ^
 				this.Bloqueado.GetHashCode() ^
 				(this.FechaInicioContrato == null ? string.Empty : this.FechaInicioContrato.ToString()).GetHashCode() ^
@@ -74,7 +74,7 @@ namespace Obvobex.Altrix.Model {
 				(this.TextoIntroductorioContrato == null ? string.Empty : this.TextoIntroductorioContrato.ToString()).GetHashCode() ^
 				(this.TextoCierreContrato == null ? string.Empty : this.TextoCierreContrato.ToString()).GetHashCode() ^
 				(this.ObservacionesContrato == null ? string.Empty : this.ObservacionesContrato.ToString()).GetHashCode() ^
-				this.IdMoneda.GetHashCode() ^
+				(this.IdMoneda == null ? string.Empty : this.IdMoneda.ToString()).GetHashCode() ^
 				this.EstadoContrato.GetHashCode() ^
 				this.BaseImponible.GetHashCode() ^
 				this.ImporteIVA.GetHashCode() ^
@@ -185,7 +185,7 @@ namespace Obvobex.Altrix.Model {
 				(this.IdPaisProcedencia == null ? string.Empty : this.IdPaisProcedencia.ToString()).GetHashCode() ^
 				this.EstadoEstimacion.GetHashCode() ^
 				(this.IdOfertaDelProveedor == null ? string.Empty : this.IdOfertaDelProveedor.ToString()).GetHashCode() ^
-				this.IdSysStamp.GetHashCode() ^
+				(this.IdSysStamp == null ? 0 : this.IdSysStamp.GetHashCode()) ^
 				(this.IdMonedaComision == null ? string.Empty : this.IdMonedaComision.ToString()).GetHashCode()
 ;
 

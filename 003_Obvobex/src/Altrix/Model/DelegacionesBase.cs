@@ -936,7 +936,7 @@ namespace Obvobex.Altrix.Model
 		{
 			// XORs all fields, in line with ValueEquals; a change to any field changes the hash,
 			// so a stored entity must not be edited while it sits in a hash table.
-			return (this.IdSysDelegacion.GetHashCode() ^ this.IdDelegacion.GetHashCode() ^ ((this.NombreDelegacion == null) ? String.Empty : this.NombreDelegacion.ToString()).GetHashCode());
+			return (this.IdSysDelegacion.GetHashCode() ^ ((this.IdDelegacion == null) ? String.Empty : this.IdDelegacion.ToString()).GetHashCode() ^ ((this.NombreDelegacion == null) ? String.Empty : this.NombreDelegacion.ToString()).GetHashCode());
 		}
 		#endregion
 		

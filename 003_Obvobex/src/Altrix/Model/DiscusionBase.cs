@@ -1253,8 +1253,8 @@ namespace Obvobex.Altrix.Model{
 		{
 			// Built from every column with XOR, so it changes whenever a column changes. An entity
 			// used as a dictionary or hash-set key must not be edited while stored there.
-			// Discusion, IdDocumento and IdUsuarioCreador are read without a null check.
-			return (this.IdDiscusion.GetHashCode() ^ this.FechaAlta.GetHashCode() ^ this.Discusion.GetHashCode() ^ (this.DescripcionDiscusion == null ? string.Empty : this.DescripcionDiscusion.ToString()).GetHashCode() ^ this.IdTabla.GetHashCode() ^ this.IdDocumento.GetHashCode() ^ this.IdUsuarioCreador.GetHashCode() ^ (this.IdEmpleadoCreador == null ? string.Empty : this.IdEmpleadoCreador.ToString()).GetHashCode());
+			// A null Discusion, IdDocumento or IdUsuarioCreador hashes like an empty string.
+			return (this.IdDiscusion.GetHashCode() ^ this.FechaAlta.GetHashCode() ^ (this.Discusion == null ? string.Empty : this.Discusion.ToString()).GetHashCode() ^ (this.DescripcionDiscusion == null ? string.Empty : this.DescripcionDiscusion.ToString()).GetHashCode() ^ this.IdTabla.GetHashCode() ^ (this.IdDocumento == null ? string.Empty : this.IdDocumento.ToString()).GetHashCode() ^ (this.IdUsuarioCreador == null ? string.Empty : this.IdUsuarioCreador.ToString()).GetHashCode() ^ (this.IdEmpleadoCreador == null ? string.Empty : this.IdEmpleadoCreador.ToString()).GetHashCode());
 		}
 		#endregion
 			

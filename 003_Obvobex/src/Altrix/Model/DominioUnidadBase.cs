@@ -611,7 +611,7 @@ public abstract class DominioUnidadBase : EntityBase, IDominioUnidad, IEntityId<
 	{
 		// Null reference ids hash as the empty string, so two entities that differ only in a null
 		// versus empty reference id share a hash code while Equals still tells them apart.
-		return IdDominioUnidad.GetHashCode() ^ DominioUnidad.GetHashCode() ^ (IdUnidadReferenciaBase == null ? string.Empty : IdUnidadReferenciaBase.ToString()).GetHashCode() ^ (IdUnidadReferenciaPrecio == null ? string.Empty : IdUnidadReferenciaPrecio.ToString()).GetHashCode() ^ Nombre.GetHashCode();
+		return IdDominioUnidad.GetHashCode() ^ (DominioUnidad == null ? string.Empty : DominioUnidad.ToString()).GetHashCode() ^ (IdUnidadReferenciaBase == null ? string.Empty : IdUnidadReferenciaBase.ToString()).GetHashCode() ^ (IdUnidadReferenciaPrecio == null ? string.Empty : IdUnidadReferenciaPrecio.ToString()).GetHashCode() ^ (Nombre == null ? string.Empty : Nombre.ToString()).GetHashCode();
 	}
 
 	public virtual bool Equals(DominioUnidadBase toObject)

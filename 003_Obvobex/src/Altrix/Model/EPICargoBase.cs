@@ -728,8 +728,8 @@ namespace Obvobex.Altrix.Model
 		public override int GetHashCode()
 		{
 		    // Combines the same fields that ValueEquals compares, so equal entities hash alike.
-		    // Throws if IdCargo is null, because only the two optional strings are null-guarded.
-		    return  this.IdCargo.GetHashCode() 	^  this.IdEPI.GetHashCode() 	^  this.EsObligatorio.GetHashCode() 	^  ((this.FrecuenciaRenovacion == null)?string.Empty:this.FrecuenciaRenovacion.ToString()).GetHashCode() 	^  ((this.Observaciones == null)?string.Empty:this.Observaciones.ToString()).GetHashCode() 	^  this.IdEPICargo.GetHashCode();
+		    // A null IdCargo hashes like an empty string, as do the two optional strings.
+		    return  ((this.IdCargo == null)?string.Empty:this.IdCargo.ToString()).GetHashCode() 	^  this.IdEPI.GetHashCode() 	^  this.EsObligatorio.GetHashCode() 	^  ((this.FrecuenciaRenovacion == null)?string.Empty:this.FrecuenciaRenovacion.ToString()).GetHashCode() 	^  ((this.Observaciones == null)?string.Empty:this.Observaciones.ToString()).GetHashCode() 	^  this.IdEPICargo.GetHashCode();
 		}
 		
 		

@@ -855,7 +855,7 @@ namespace Obvobex.Altrix.Model
 			// the hash changes when any of them changes.
 			return  (this.IdEPIPuestoTrabajo.GetHashCode()) ^
 				(this.IdEPI.GetHashCode()) ^
-				(this.IdPuestoTrabajo.GetHashCode());
+				((this.IdPuestoTrabajo == null ? 0 : this.IdPuestoTrabajo.GetHashCode()));
 		}
 		
 		/// <summary>

@@ -1608,10 +1608,10 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public override int GetHashCode()
 		{
-			// ClaseEmpresa and IdEmpresa are hashed without a null check; their data-bag defaults
+			// A null ClaseEmpresa or IdEmpresa hashes like an empty string; their data-bag defaults
 			// are empty strings, and both have NotNull validation rules.
-			return this.ClaseEmpresa.GetHashCode()
-			^ this.IdEmpresa.GetHashCode()
+			return ((this.ClaseEmpresa == null) ? string.Empty : this.ClaseEmpresa.ToString()).GetHashCode()
+			^ ((this.IdEmpresa == null) ? string.Empty : this.IdEmpresa.ToString()).GetHashCode()
 			^ ((this.CIFDNI == null) ? string.Empty : this.CIFDNI.ToString()).GetHashCode()
 			^ ((this.Empresa == null) ? string.Empty : this.Empresa.ToString()).GetHashCode()
 			^ ((this.IdTipoEmpresa == null) ? string.Empty : this.IdTipoEmpresa.ToString()).GetHashCode()

@@ -563,7 +563,7 @@ namespace Obvobex.Altrix.Model
 		{
 			// Built from the same three fields that ValueEquals compares, so entities that are
 			// equal give the same hash.
-			return IdEspecie.GetHashCode() ^ Nombre.GetHashCode() ^ Desactivado.GetHashCode();		
+			return IdEspecie.GetHashCode() ^ (Nombre == null ? 0 : Nombre.GetHashCode()) ^ Desactivado.GetHashCode();		
 		}
 
 		#endregion

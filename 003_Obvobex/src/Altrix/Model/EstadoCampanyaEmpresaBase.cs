@@ -626,7 +626,7 @@ namespace Obvobex.Altrix.Model
 			// null description hashes like an empty string.
 			return IdEstadoCampanyaEmpresa.GetHashCode() ^ 
 			((DescripcionEstadoCampanyaEmpresa == null ? String.Empty : DescripcionEstadoCampanyaEmpresa.ToString()).GetHashCode()) ^ 
-			EstadoCampanyaEmpresa.GetHashCode();
+			((EstadoCampanyaEmpresa == null ? String.Empty : EstadoCampanyaEmpresa.ToString()).GetHashCode());
 		}
 
 		/// <summary>

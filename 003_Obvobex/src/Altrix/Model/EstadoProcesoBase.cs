@@ -720,10 +720,10 @@ namespace Obvobex.Altrix.Model
 		
 		public override int GetHashCode()
 		{
-			// Codigo and Nombre are called without a null check, so this throws if either is null.
+			// A null Codigo or Nombre hashes like an empty string.
 			// Equal objects give equal hashes, because every field used here is also compared in
 			// ValueEquals.
-			return Id.GetHashCode()^(this.Proceso == null ? String.Empty:this.Proceso.ToString()).GetHashCode()^Codigo.GetHashCode()^Nombre.GetHashCode()^(this.Color == null ? String.Empty:this.Color.ToString()).GetHashCode();		
+			return Id.GetHashCode()^(this.Proceso == null ? String.Empty:this.Proceso.ToString()).GetHashCode()^(this.Codigo == null ? String.Empty:this.Codigo.ToString()).GetHashCode()^(this.Nombre == null ? String.Empty:this.Nombre.ToString()).GetHashCode()^(this.Color == null ? String.Empty:this.Color.ToString()).GetHashCode();		
 		}
 		
 		public virtual bool Equals(EstadoProcesoBase toObject)

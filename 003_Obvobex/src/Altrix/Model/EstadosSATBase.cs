@@ -663,7 +663,7 @@ namespace Obvobex.Altrix.Model
 		{
 			// The hash XORs the same two fields that ValueEquals compares, so equal entities give
 			// equal hashes.
-			return ((IdEstadoSAT == null) ? string.Empty : IdEstadoSAT).GetHashCode() ^ DescripcionEstadoSAT.GetHashCode();
+			return ((IdEstadoSAT == null) ? string.Empty : IdEstadoSAT).GetHashCode() ^ ((DescripcionEstadoSAT == null) ? string.Empty : DescripcionEstadoSAT).GetHashCode();
 		}
 			
 		/// <summary>

@@ -694,8 +694,8 @@ Copy.OriginalIdExclusionPalet = this.OriginalIdExclusionPalet;
 		public override int GetHashCode()
 		{
 			// Must agree with ValueEquals: it hashes the same four columns, and a null pallet id
-			// hashes as an empty string. IdCliente or IdLote set to null would throw here.
-			return IdExclusionPalet.GetHashCode() ^ IdCliente.GetHashCode() ^ IdLote.GetHashCode() ^ (IdSysPalet.HasValue ? IdSysPalet.ToString() : String.Empty).GetHashCode();
+			// hashes as an empty string. IdCliente or IdLote set to null contributes zero.
+			return IdExclusionPalet.GetHashCode() ^ (IdCliente == null ? 0 : IdCliente.GetHashCode()) ^ (IdLote == null ? 0 : IdLote.GetHashCode()) ^ (IdSysPalet.HasValue ? IdSysPalet.ToString() : String.Empty).GetHashCode();
 		}
 		#region ValueEquals
 		/// <summary>

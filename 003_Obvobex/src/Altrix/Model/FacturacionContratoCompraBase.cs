@@ -1387,7 +1387,7 @@ namespace Obvobex.Altrix.Model
 					(this.NumeroPagos.HasValue ? this.NumeroPagos.ToString() : string.Empty).GetHashCode() ^
 					((this.IdArticuloFacturaEstimada == null) ? string.Empty : this.IdArticuloFacturaEstimada.ToString()).GetHashCode() ^
 					this.EstadoFacturaEstimada.GetHashCode() ^
-					this.IdSysStamp.GetHashCode() ^
+					((this.IdSysStamp == null) ? 0 : this.IdSysStamp.GetHashCode()) ^
 					(this.IdFacturacionContratoVenta.HasValue ? this.IdFacturacionContratoVenta.ToString() : string.Empty).GetHashCode();
 		}
 

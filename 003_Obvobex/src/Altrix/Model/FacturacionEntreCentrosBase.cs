@@ -1015,7 +1015,7 @@ namespace Obvobex.Altrix.Model
 			// The hash combines every column with XOR, so it changes whenever any column changes.
 			// An entity used as a dictionary key or in a hash set must not be edited while stored
 			// there. Nulls in Descripcion and FechaPago hash as an empty string.
-			return this.IdLineaFacturaEntreCentros.GetHashCode() ^ this.IdProyecto.GetHashCode() ^ this.IdCentroCoste.GetHashCode() ^ (this.Descripcion == null ? string.Empty : this.Descripcion.ToString()).GetHashCode() ^ this.EstadoFacturaEntreCentros.GetHashCode() ^ this.FechaFactura.GetHashCode() ^ this.ImporteTotal.GetHashCode() ^ (!this.FechaPago.HasValue ? string.Empty : this.FechaPago.ToString()).GetHashCode();
+			return this.IdLineaFacturaEntreCentros.GetHashCode() ^ (this.IdProyecto == null ? string.Empty : this.IdProyecto.ToString()).GetHashCode() ^ this.IdCentroCoste.GetHashCode() ^ (this.Descripcion == null ? string.Empty : this.Descripcion.ToString()).GetHashCode() ^ this.EstadoFacturaEntreCentros.GetHashCode() ^ this.FechaFactura.GetHashCode() ^ this.ImporteTotal.GetHashCode() ^ (!this.FechaPago.HasValue ? string.Empty : this.FechaPago.ToString()).GetHashCode();
 		}
 
 		/// <summary>

@@ -804,10 +804,10 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public override int GetHashCode()
 		{
-			// Throws when Familia is null; IdFamiliaNC and the nullable columns are mapped to
+			// A null Familia, IdFamiliaNC or nullable column is mapped to
 			// string.Empty first. The hash is built from the same columns that ValueEquals
 			// compares.
-			int hash = ((this.IdFamiliaNC == null) ? string.Empty : this.IdFamiliaNC).GetHashCode() ^ this.Familia.GetHashCode() ^ ((Observaciones == null) ? string.Empty : this.Observaciones.ToString()).GetHashCode() ^ ((IdTipoAfectacion == null) ? string.Empty : this.IdTipoAfectacion.ToString()).GetHashCode();
+			int hash = ((this.IdFamiliaNC == null) ? string.Empty : this.IdFamiliaNC).GetHashCode() ^ ((Familia == null) ? string.Empty : this.Familia.ToString()).GetHashCode() ^ ((Observaciones == null) ? string.Empty : this.Observaciones.ToString()).GetHashCode() ^ ((IdTipoAfectacion == null) ? string.Empty : this.IdTipoAfectacion.ToString()).GetHashCode();
 			return hash;
 		}
 		

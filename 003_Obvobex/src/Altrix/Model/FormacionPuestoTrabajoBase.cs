@@ -654,9 +654,9 @@ namespace Obvobex.Altrix.Model
 		public override int GetHashCode()
 		{
 			// The hash XORs all five column values, so it changes whenever a column is edited. An
-			// entity edited while stored as a hashtable key will no longer be found. This call
-			// also throws if either string column has been set to null.
-			return this.IdFormacionPuestoTrabajo.GetHashCode() ^ this.IdAccionFormativa.GetHashCode() ^ this.IdPuestoTrabajo.GetHashCode() ^ this.UnidadPeriodicidadFormacionPuestoTrabajo.GetHashCode() ^ this.IdUnidadPeriodicidadFormacionPuestoTrabajo.GetHashCode();
+			// entity edited while stored as a hashtable key will no longer be found. A string
+			// column set to null contributes zero.
+			return this.IdFormacionPuestoTrabajo.GetHashCode() ^ this.IdAccionFormativa.GetHashCode() ^ (this.IdPuestoTrabajo == null ? 0 : this.IdPuestoTrabajo.GetHashCode()) ^ this.UnidadPeriodicidadFormacionPuestoTrabajo.GetHashCode() ^ (this.IdUnidadPeriodicidadFormacionPuestoTrabajo == null ? 0 : this.IdUnidadPeriodicidadFormacionPuestoTrabajo.GetHashCode());
 		}
 		
 		/// <summary>

@@ -672,7 +672,7 @@ namespace Obvobex.Altrix.Model
 			// equal hash codes.
 			return IdFormatoTexto.GetHashCode()
 				^((IdParametroCC == null) ? string.Empty : IdParametroCC).GetHashCode()
-				^ FormatoTexto.GetHashCode();
+				^ ((FormatoTexto == null) ? string.Empty : FormatoTexto).GetHashCode();
 		}
 		
 		/// <summary>		

@@ -864,9 +864,8 @@ namespace Obvobex.Altrix.Model
 		
 		public override int GetHashCode()
 		{
-			// Alarm is dereferenced without a null check, so a null Alarm throws here. Null
-			// optional fields hash as an empty string.
-			return IdSysAlarm.GetHashCode() ^ Alarm.GetHashCode() ^ DateTimeAlarm.GetHashCode() ^ ((DateTimeResponse == null) ? string.Empty : DateTimeResponse.ToString()).GetHashCode() ^ ((AlarmResponse == null) ? string.Empty : AlarmResponse.ToString()).GetHashCode();
+			// A null Alarm and null optional fields hash as an empty string.
+			return IdSysAlarm.GetHashCode() ^ ((Alarm == null) ? string.Empty : Alarm.ToString()).GetHashCode() ^ DateTimeAlarm.GetHashCode() ^ ((DateTimeResponse == null) ? string.Empty : DateTimeResponse.ToString()).GetHashCode() ^ ((AlarmResponse == null) ? string.Empty : AlarmResponse.ToString()).GetHashCode();
  		}
 		
 		

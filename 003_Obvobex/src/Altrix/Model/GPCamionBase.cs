@@ -653,10 +653,10 @@ namespace Obvobex.Altrix.Model
 		///</summary>
 		public override int GetHashCode()
 		{
-			// IdCamion and MatriculaVehiculo must be non-null or this throws, unlike Descripcion
-			// and IdSysConductor. Fields can change, so the hash of a stored entity can change
+			// A null IdCamion, MatriculaVehiculo, Descripcion or IdSysConductor hashes like an
+			// empty string. Fields can change, so the hash of a stored entity can change
 			// too.
-			return (this.IdSysCamion.GetHashCode() ^ this.IdCamion.GetHashCode() ^ this.MatriculaVehiculo.GetHashCode() ^ ((this.Descripcion == null) ? string.Empty : this.Descripcion.ToString()).GetHashCode() ^ this.TipoCamion.GetHashCode() ^ ((this.IdSysConductor == null) ? string.Empty : this.IdSysConductor.ToString()).GetHashCode() ^ this.Desactivado.GetHashCode());
+			return (this.IdSysCamion.GetHashCode() ^ ((this.IdCamion == null) ? string.Empty : this.IdCamion.ToString()).GetHashCode() ^ ((this.MatriculaVehiculo == null) ? string.Empty : this.MatriculaVehiculo.ToString()).GetHashCode() ^ ((this.Descripcion == null) ? string.Empty : this.Descripcion.ToString()).GetHashCode() ^ this.TipoCamion.GetHashCode() ^ ((this.IdSysConductor == null) ? string.Empty : this.IdSysConductor.ToString()).GetHashCode() ^ this.Desactivado.GetHashCode());
 		}
 
 		///<summary>

@@ -808,8 +808,8 @@ public abstract class GPConductorBase : EntityBase, IGPConductor, IEntityId<GPCo
 		public override int GetHashCode()
 		{
 			return this.IdSysConductor.GetHashCode()
-			^ this.IdConductor.GetHashCode()
-			^ this.Conductor.GetHashCode()
+			^ (this.IdConductor == null ? string.Empty : this.IdConductor.ToString()).GetHashCode()
+			^ (this.Conductor == null ? string.Empty : this.Conductor.ToString()).GetHashCode()
 			^ (!this.PIN.HasValue ? string.Empty : this.PIN.ToString()).GetHashCode()
 			^ (this.IdTransportista == null ? string.Empty : this.IdTransportista.ToString()).GetHashCode()
 			^ this.Desactivado.GetHashCode()

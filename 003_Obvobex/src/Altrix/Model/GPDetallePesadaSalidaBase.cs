@@ -797,7 +797,7 @@ namespace Obvobex.Altrix.Model
 		{
 			// Nullable columns hash through their string form, with null treated as the empty
 			// string.
-			return this.IdSysDetallePesada.GetHashCode() ^ this.IdSysPesada.GetHashCode() ^ this.IdSysArticulo.GetHashCode() ^ this.IdLote.GetHashCode() ^ this.Unidades.GetHashCode() ^ (this.IdGPArticulo == null ? string.Empty : this.IdGPArticulo.ToString()).GetHashCode() ^ (this.IdSysSilo == null ? string.Empty : this.IdSysSilo.ToString()).GetHashCode() ^ (this.IdSysFormula == null ? string.Empty : this.IdSysFormula.ToString()).GetHashCode();
+			return this.IdSysDetallePesada.GetHashCode() ^ this.IdSysPesada.GetHashCode() ^ this.IdSysArticulo.GetHashCode() ^ (this.IdLote == null ? string.Empty : this.IdLote.ToString()).GetHashCode() ^ this.Unidades.GetHashCode() ^ (this.IdGPArticulo == null ? string.Empty : this.IdGPArticulo.ToString()).GetHashCode() ^ (this.IdSysSilo == null ? string.Empty : this.IdSysSilo.ToString()).GetHashCode() ^ (this.IdSysFormula == null ? string.Empty : this.IdSysFormula.ToString()).GetHashCode();
 		}
 				
 		public virtual bool Equals(GPDetallePesadaSalidaBase toObject)

@@ -896,10 +896,10 @@ namespace Obvobex.Altrix.Model
 		{
 			// The hash is built from all the value fields, to match ValueEquals. It changes
 			// whenever any field is edited, so an entity should not be mutated while it sits in a
-			// hashed set or used as a dictionary key. NumRegistro has no null guard, so a null
-			// NumRegistro throws here.
+			// hashed set or used as a dictionary key. A null NumRegistro hashes like an empty
+			// string.
 			return 	this.IdSysArticulo.GetHashCode() ^ 
-					this.NumRegistro.GetHashCode() ^ 
+					(this.NumRegistro == null? string.Empty.GetHashCode(): this.NumRegistro.ToString().GetHashCode()) ^ 
 					(this.Laboratorio == null? string.Empty.GetHashCode(): this.Laboratorio.ToString().GetHashCode()) ^ 
 					(this.Indicaciones == null? string.Empty.GetHashCode(): this.Indicaciones.ToString().GetHashCode()) ^ 
 					(this.Contraindicaciones == null? string.Empty.GetHashCode(): this.Contraindicaciones.ToString().GetHashCode()) ^ 

@@ -2884,10 +2884,10 @@ namespace Obvobex.Altrix.Model
 			// Two fields that hold the same value cancel each other out in the combined hash.
 			return 
 				IdSysPesada.GetHashCode() ^ 
-				MatriculaVehiculo.GetHashCode() ^ 
+				(MatriculaVehiculo == null ? string.Empty : MatriculaVehiculo.ToString()).GetHashCode() ^ 
 				IdSysProveedor.GetHashCode() ^ 
 				IdSysArticulo.GetHashCode() ^ 
-				IdLote.GetHashCode() ^ 
+				(IdLote == null ? string.Empty : IdLote.ToString()).GetHashCode() ^ 
 				(PesoBruto == null ? string.Empty : PesoBruto.ToString()).GetHashCode() ^ 
 				(PesoNeto == null ? string.Empty : PesoNeto.ToString()).GetHashCode() ^ 
 				(Tara == null ? string.Empty : Tara.ToString()).GetHashCode() ^ 

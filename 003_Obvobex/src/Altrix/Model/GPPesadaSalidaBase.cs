@@ -2010,7 +2010,7 @@ namespace Obvobex.Altrix.Model
 			// text form, and a null one contributes the hash of an empty string. Records whose
 			// column values match, as Equals defines it, get the same hash.
 			return this.IdSysPesada.GetHashCode() ^ 
-					this.MatriculaVehiculo.GetHashCode() ^ 
+					((this.MatriculaVehiculo == null) ? string.Empty : this.MatriculaVehiculo.ToString()).GetHashCode() ^ 
 					this.IdSysCliente.GetHashCode() ^ 
 					((this.IdSysGranja == null) ? string.Empty : this.IdSysGranja.ToString()).GetHashCode() ^ 
 					((this.IdSysPedido == null) ? string.Empty : this.IdSysPedido.ToString()).GetHashCode() ^ 

@@ -1884,11 +1884,11 @@ namespace Obvobex.Altrix.Model
 		{
 			// The hash is the XOR of the hash codes of all the columns. A nullable column with no
 			// value hashes like an empty string, and one with a value hashes its text. For
-			// IdDosificador 7 that is the hash of "7". Silo must not be null here. Because the
+			// IdDosificador 7 that is the hash of "7". A null Silo contributes zero. Because the
 			// hash depends on mutable columns, a silo used as a dictionary key changes its hash
 			// when any column is set.
 			return 	IdSysSilo.GetHashCode() ^			
-			Silo.GetHashCode() ^			
+			(Silo == null ? 0 : Silo.GetHashCode()) ^			
 			(!IdDosificador.HasValue?string.Empty:IdDosificador.ToString()).GetHashCode() ^			
 			(!IdSysArticulo.HasValue?string.Empty:IdSysArticulo.ToString()).GetHashCode() ^			
 			Prioridad.GetHashCode() ^			

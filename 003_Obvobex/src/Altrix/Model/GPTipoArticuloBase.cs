@@ -616,9 +616,9 @@ namespace Obvobex.Altrix.Model
 
         public override int GetHashCode()
         {
-            // Throws if Nombre or Abreviatura is null. The hash follows mutable fields, so it
+            // A null Nombre or Abreviatura contributes zero. The hash follows mutable fields, so it
             // changes after an edit while the entity sits in a hash set.
-            return IdTipoArticulo.GetHashCode() ^ Nombre.GetHashCode() ^ Abreviatura.GetHashCode();
+            return IdTipoArticulo.GetHashCode() ^ (Nombre == null ? 0 : Nombre.GetHashCode()) ^ (Abreviatura == null ? 0 : Abreviatura.GetHashCode());
         }
         
 		public virtual bool Equals(GPTipoArticuloBase toObject)

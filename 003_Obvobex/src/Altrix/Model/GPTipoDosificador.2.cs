@@ -562,11 +562,11 @@ namespace Obvobex.Altrix.Model
         /// </summary>
         public override int GetHashCode()
         {
-            // Throws when TipoDosificador is null. Both id and name are mutable, so a changed
+            // A null TipoDosificador contributes zero. Both id and name are mutable, so a changed
             // entity can be lost in hashed collections.
             return
 				this.IdTipoDosificador.GetHashCode() ^
-				this.TipoDosificador.GetHashCode();
+				(this.TipoDosificador == null ? 0 : this.TipoDosificador.GetHashCode());
         }
 
         /// <summary>

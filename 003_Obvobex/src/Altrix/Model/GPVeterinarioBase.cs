@@ -1015,9 +1015,9 @@ namespace Obvobex.Altrix.Model
 			// The fields are combined with XOR. Nullable fields hash as the empty string when
 			// null, so null and "" give the same hash.
 			return this.IdVeterinario.GetHashCode()^ 
-				this.NumColegiado.GetHashCode()^ 
-				this.Nombre.GetHashCode()^ 
-				this.Direccion.GetHashCode()^ 
+				(this.NumColegiado == null ? String.Empty : this.NumColegiado.ToString()).GetHashCode()^ 
+				(this.Nombre == null ? String.Empty : this.Nombre.ToString()).GetHashCode()^ 
+				(this.Direccion == null ? String.Empty : this.Direccion.ToString()).GetHashCode()^ 
 				(this.Municipio == null ? String.Empty : this.Municipio.ToString()).GetHashCode()^ 
 				(this.CodigoPostal == null ? String.Empty : this.CodigoPostal.ToString()).GetHashCode()^ 
 				(this.Provincia == null ? String.Empty : this.Provincia.ToString()).GetHashCode()^ 

@@ -494,8 +494,8 @@ namespace Obvobex.Altrix.Model
 
 		public override int GetHashCode()
 		{
-			// Mixes the id and the name; it throws if GrupoCampo is null, which the setter allows.
-			return this.IdGrupoCampo.GetHashCode()^this.GrupoCampo.GetHashCode();
+			// Mixes the id and the name; a null GrupoCampo, which the setter allows, adds zero.
+			return this.IdGrupoCampo.GetHashCode()^(this.GrupoCampo == null ? 0 : this.GrupoCampo.GetHashCode());
 		}
 
 		public virtual bool Equals(GrupoCampoBase toObject)

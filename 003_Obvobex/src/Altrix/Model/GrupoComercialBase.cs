@@ -889,9 +889,9 @@ namespace Obvobex.Altrix.Model
         /// </returns>
         public override int GetHashCode()
         {
-            // Throws when GrupoComercial is null. A null representative hashes the same as an
+            // A null GrupoComercial or representative hashes the same as an
             // empty string, so those two differ only in ValueEquals.
-            return IdGrupoComercial.GetHashCode() ^GrupoComercial.GetHashCode() ^(IdRepresentante2 == null ? string.Empty : IdRepresentante2.ToString()).GetHashCode();
+            return IdGrupoComercial.GetHashCode() ^(GrupoComercial == null ? string.Empty : GrupoComercial.ToString()).GetHashCode() ^(IdRepresentante2 == null ? string.Empty : IdRepresentante2.ToString()).GetHashCode();
         }
 
 		/// <summary>

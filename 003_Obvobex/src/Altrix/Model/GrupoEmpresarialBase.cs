@@ -569,10 +569,10 @@ ValidationRules.AddRule(new Obvobex.Altrix.Model.Validation.ValidationRuleHandle
 		///</returns>
 		public override int GetHashCode()
 		{
-			// Throws when NombreGrupoEmpresarial is null; a null IdGrupoEmpresarial hashes like an
+			// A null NombreGrupoEmpresarial or IdGrupoEmpresarial hashes like an
 			// empty string. Because the hash reads mutable fields, an entity stored in a hash set or
 			// as a dictionary key is lost once it is edited.
-			return			((this.IdGrupoEmpresarial == null) ? string.Empty : this.IdGrupoEmpresarial).GetHashCode() ^ 			this.NombreGrupoEmpresarial.GetHashCode() ^ 			(this.IdRepresentante2 == null ? String.Empty : this.IdRepresentante2.ToString()).GetHashCode();
+			return			((this.IdGrupoEmpresarial == null) ? string.Empty : this.IdGrupoEmpresarial).GetHashCode() ^ 			(this.NombreGrupoEmpresarial == null ? String.Empty : this.NombreGrupoEmpresarial.ToString()).GetHashCode() ^ 			(this.IdRepresentante2 == null ? String.Empty : this.IdRepresentante2.ToString()).GetHashCode();
 
 		}
 		

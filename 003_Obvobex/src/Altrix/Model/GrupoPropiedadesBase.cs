@@ -622,10 +622,10 @@ namespace Obvobex.Altrix.Model
 		///	</summary>
 		public override int GetHashCode()
 		{
-			// Combines the three values with XOR; a null Descripcion hashes as the empty string.
-			// Nombre is not checked for null.
+			// Combines the three values with XOR; a null Nombre or Descripcion hashes as the empty
+			// string.
 			return this.IdGrupoPropiedades.GetHashCode() ^
-					this.Nombre.GetHashCode() ^
+					((this.Nombre == null) ? string.Empty : this.Nombre.ToString()).GetHashCode() ^
 					((this.Descripcion == null) ? string.Empty : this.Descripcion.ToString()).GetHashCode();
 		}
 

@@ -713,8 +713,8 @@ namespace Obvobex.Altrix.Model
 			// Column hashes are combined with XOR, so equal rows hash alike; null Nombre and
 			// FechaNacimiento hash as the empty string.
 			hashCode ^= IdHijoEmpleado.GetHashCode();
-			// IdEmpleado is hashed directly, so a null value throws here.
-			hashCode ^= IdEmpleado.GetHashCode();
+			// A null IdEmpleado hashes like an empty string.
+			hashCode ^= ((IdEmpleado == null) ? string.Empty.GetHashCode() : IdEmpleado.ToString().GetHashCode());
 			hashCode ^= (Nombre == default(string)) ? string.Empty.GetHashCode() : Nombre.ToString().GetHashCode();
 			hashCode ^= (FechaNacimiento == null) ? string.Empty.GetHashCode() : FechaNacimiento.ToString().GetHashCode();
 		    return hashCode;

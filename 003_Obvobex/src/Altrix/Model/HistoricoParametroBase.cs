@@ -611,9 +611,8 @@ namespace Obvobex.Altrix.Model
 		/// <returns>A hash code for this instance, suitable for use in hashing algorithms and data structures like a hash table. </returns>
 		public override int GetHashCode()
 		{
-			// Lectura is hashed without a null check, so a null Lectura throws here even though
-			// the other strings are guarded.
-			return IdParametroMantenimiento.GetHashCode()^Fecha.GetHashCode()^Lectura.GetHashCode()^((IdUsuarioLectura == null) ? string.Empty : IdUsuarioLectura.ToString()).GetHashCode()^((Observaciones == null) ? string.Empty : Observaciones.ToString()).GetHashCode();
+			// A null Lectura hashes like an empty string, as the other strings do.
+			return IdParametroMantenimiento.GetHashCode()^Fecha.GetHashCode()^((Lectura == null) ? string.Empty : Lectura.ToString()).GetHashCode()^((IdUsuarioLectura == null) ? string.Empty : IdUsuarioLectura.ToString()).GetHashCode()^((Observaciones == null) ? string.Empty : Observaciones.ToString()).GetHashCode();
 		}
 		
 		/// <summary>

@@ -1166,13 +1166,12 @@ namespace Obvobex.Altrix.Model
 		/// <returns>the hashcode for this.</returns>
 		public override int GetHashCode()
 		{
-			// IMP is hashed without a null check, so a null IMP makes GetHashCode throw
-			// NullReferenceException; the other nullable fields are first mapped to string.Empty
+			// IMP and the other nullable fields are first mapped from null to string.Empty
 			// before hashing. Because every field is XORed, two records with the same values in
 			// different fields can collide, and a change to any field changes the hash, so an
 			// entity must not be mutated while it is a key in a hash-based collection.
 			return 
-				this.IMP.GetHashCode() ^ 
+				(this.IMP == null ? string.Empty : this.IMP.ToString()).GetHashCode() ^ 
 				(this.Observaciones == null ? string.Empty : this.Observaciones.ToString()).GetHashCode() ^ 
 				(this.AgenteAduana == null ? string.Empty : this.AgenteAduana.ToString()).GetHashCode() ^ 
 				(this.NombreBarco == null ? string.Empty : this.NombreBarco.ToString()).GetHashCode() ^ 

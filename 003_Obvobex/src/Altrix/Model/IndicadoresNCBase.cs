@@ -687,9 +687,9 @@ namespace Obvobex.Altrix.Model
 		/// <returns>A hash code for this instance, suitable for use in hashing algorithms and data structures like a hash table.</returns>
 		public override int GetHashCode()
 		{
-			// A null IndicadorNC makes this throw; a null IdIndicadorNC hashes like an empty
+			// A null IndicadorNC or IdIndicadorNC hashes like an empty
 			// string, so a new entity whose id has not been set yet can be hashed.
-			return ((this.IdIndicadorNC == null) ? string.Empty : this.IdIndicadorNC).GetHashCode() ^ this.IndicadorNC.GetHashCode();
+			return ((this.IdIndicadorNC == null) ? string.Empty : this.IdIndicadorNC).GetHashCode() ^ ((this.IndicadorNC == null) ? string.Empty : this.IndicadorNC).GetHashCode();
 
 		}		
 		/// <summary>

@@ -860,16 +860,16 @@ OnColumnChanging(IndiceColumn.EsPersonalizado, entityData.EsPersonalizado);
         /// </summary>
         public override int GetHashCode()
         {
-			// Nombre and Version are read without a null check, so a null value makes this throw;
-			// Descripcion is mapped to an empty string first.
+			// A null Nombre, Version or Descripcion is mapped to an empty string first, and a null
+			// IdSysStamp adds zero.
 			return 		IdIndice.GetHashCode() ^ 
 			IdTabla.GetHashCode() ^ 
-			Nombre.GetHashCode() ^ 
+			(Nombre == null ? string.Empty : Nombre.ToString()).GetHashCode() ^ 
 			(Descripcion == null ? string.Empty : Descripcion.ToString()).GetHashCode() ^ 
 			EsPrimaria.GetHashCode() ^ 
 			EsUnica.GetHashCode() ^ 
-			Version.GetHashCode() ^ 
-			IdSysStamp.GetHashCode() ^ 
+			(Version == null ? string.Empty : Version.ToString()).GetHashCode() ^ 
+			(IdSysStamp == null ? 0 : IdSysStamp.GetHashCode()) ^ 
 			EsPersonalizado.GetHashCode();
         }
         

@@ -1059,8 +1059,8 @@ namespace Obvobex.Altrix.Model
 		public override int GetHashCode()
 		{ 
 			// Uses the same fields as ValueEquals, so equal entities hash alike; a null
-			// IdDocumento throws, and editing a field changes the hash while it is stored.
-			return this.IdSysItemDelegacion.GetHashCode() ^ this.IdSysDelegacion.GetHashCode() ^ this.IdTabla.GetHashCode() ^ this.IdDocumento.GetHashCode() ^ (!this.IdSysCentroProductivo.HasValue ? String.Empty : this.IdSysCentroProductivo.ToString()).GetHashCode() ^ (!this.Porcentaje.HasValue ? String.Empty : this.Porcentaje.ToString()).GetHashCode(); 
+			// IdDocumento adds zero, and editing a field changes the hash while it is stored.
+			return this.IdSysItemDelegacion.GetHashCode() ^ this.IdSysDelegacion.GetHashCode() ^ this.IdTabla.GetHashCode() ^ (this.IdDocumento == null ? 0 : this.IdDocumento.GetHashCode()) ^ (!this.IdSysCentroProductivo.HasValue ? String.Empty : this.IdSysCentroProductivo.ToString()).GetHashCode() ^ (!this.Porcentaje.HasValue ? String.Empty : this.Porcentaje.ToString()).GetHashCode(); 
 		}
 		#endregion
 		

@@ -2233,11 +2233,11 @@ namespace Obvobex.Altrix.Model
 		{
 			// Built from every mutable field, so the hash changes whenever a value changes. A line
 			// used as a key in a Hashtable or Dictionary must not be edited while it is stored
-			// there. Non-nullable strings call GetHashCode directly, so a null IdAlbaran or
-			// IdArticulo throws here. Nullable values hash through ToString, which varies with the
+			// there. A null IdAlbaran or IdArticulo hashes like an empty string. Nullable values
+			// hash through ToString, which varies with the
 			// current culture.
 			return EjercicioAlbaran.GetHashCode() ^ 
-				IdAlbaran.GetHashCode() ^ 
+				((IdAlbaran == null) ? string.Empty : IdAlbaran.ToString()).GetHashCode() ^ 
 				IdLineaAlbaran.GetHashCode() ^ 
 				((EjercicioContrato == null) ? string.Empty : EjercicioContrato.ToString()).GetHashCode() ^ 
 				((IdContrato == null) ? string.Empty : IdContrato.ToString()).GetHashCode() ^ 
@@ -2245,7 +2245,7 @@ namespace Obvobex.Altrix.Model
 				((IdPedido == null) ? string.Empty : IdPedido.ToString()).GetHashCode() ^ 
 				((IdLineaContrato == null) ? string.Empty : IdLineaContrato.ToString()).GetHashCode() ^ 
 				((IdLineaPedido == null) ? string.Empty : IdLineaPedido.ToString()).GetHashCode() ^ 
-				IdArticulo.GetHashCode() ^ 
+				((IdArticulo == null) ? string.Empty : IdArticulo.ToString()).GetHashCode() ^ 
 				((DescripcionArticulo == null) ? string.Empty : DescripcionArticulo.ToString()).GetHashCode() ^ 
 				Unidades.GetHashCode() ^ 
 				PrecioCoste.GetHashCode() ^ 

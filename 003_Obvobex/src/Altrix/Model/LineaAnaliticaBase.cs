@@ -767,7 +767,7 @@ namespace Obvobex.Altrix.Model
                 ^ (IdUsuario == null ? string.Empty : IdUsuario.ToString()).GetHashCode() 
                 ^ (Observaciones == null ? string.Empty : Observaciones.ToString()).GetHashCode() 
                 ^ (IdUnidadBase == null ? string.Empty : IdUnidadBase.ToString()).GetHashCode() 
-                ^ IdParametroCC.GetHashCode() 
+                ^ (IdParametroCC == null ? string.Empty : IdParametroCC.ToString()).GetHashCode() 
                 ^ (ValorPropiedad == null ? string.Empty : ValorPropiedad.ToString()).GetHashCode() 
                 ^ Bloqueado.GetHashCode();
         } 

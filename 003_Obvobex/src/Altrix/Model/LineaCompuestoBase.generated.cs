@@ -1023,11 +1023,11 @@ namespace Obvobex.Altrix.Model
         {
 			// The hash is the XOR of every field, so it changes whenever a field changes; an
 			// entity edited while used as a hashtable key can no longer be found there. IdArticulo
-			// and IdArticuloComponente are hashed without a null guard.
+			// and IdArticuloComponente hash like an empty string when null.
 			return
 				this.IdLineaComponente.GetHashCode() ^
-				this.IdArticulo.GetHashCode() ^
-				this.IdArticuloComponente.GetHashCode() ^
+				((IdArticulo == null)?string.Empty:IdArticulo.ToString()).GetHashCode() ^
+				((IdArticuloComponente == null)?string.Empty:IdArticuloComponente.ToString()).GetHashCode() ^
 				this.Unidades.GetHashCode() ^
  				((IdUnidadBase == null)?string.Empty:IdUnidadBase.ToString()).GetHashCode() ^
 				this.PrecioCoste.GetHashCode() ^

@@ -878,9 +878,9 @@ namespace Obvobex.Altrix.Model
 		/// <returns>The hash code.</returns>
 		public override int GetHashCode()
 		{
-			// Throws if IdArticulo or IdUnidadBase is null. Because the hash uses mutable fields,
+			// A null IdArticulo or IdUnidadBase contributes zero. Because the hash uses mutable fields,
 			// an entity changes bucket after edits while stored in a hash set.
-			return this.IdLineaContenedor.GetHashCode() ^ this.IdSysContenedor.GetHashCode() ^ this.Unidades.GetHashCode() ^ this.IdArticulo.GetHashCode() ^ this.IdUnidadBase.GetHashCode() ^ this.Paletizado.GetHashCode();
+			return this.IdLineaContenedor.GetHashCode() ^ this.IdSysContenedor.GetHashCode() ^ this.Unidades.GetHashCode() ^ (this.IdArticulo == null ? 0 : this.IdArticulo.GetHashCode()) ^ (this.IdUnidadBase == null ? 0 : this.IdUnidadBase.GetHashCode()) ^ this.Paletizado.GetHashCode();
 		}
 
 		public virtual bool Equals(LineaContenedorBase toObject)

@@ -1079,12 +1079,12 @@ namespace Obvobex.Altrix.Model
 		public override int GetHashCode()
 		{
 			// The hash XORs the hashes of all columns. Nullable values are hashed through their
-			// string form, or the empty string when missing. IdEmpleado is hashed directly, so a
-			// null IdEmpleado throws here. Because the hash follows the values, changing a column
+			// string form, or the empty string when missing, and so is a null IdEmpleado.
+			// Because the hash follows the values, changing a column
 			// changes the hash while the entity sits in a hashed collection.
 			int returnValue = 0;
 			returnValue ^= IdLineaDesarrolloEmpleado.GetHashCode();
-			returnValue ^= IdEmpleado.GetHashCode();
+			returnValue ^= ((IdEmpleado == null) ? string.Empty : IdEmpleado.ToString()).GetHashCode();
 			// A date is hashed through ToString, which depends on the current culture. Equal
 			// values still hash the same within one process.
 			returnValue ^= ((FechaInicio.HasValue) ? FechaInicio.ToString() : string.Empty).GetHashCode();

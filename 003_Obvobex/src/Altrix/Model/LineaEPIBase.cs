@@ -919,8 +919,8 @@ namespace Obvobex.Altrix.Model
 		{
 			// The hash mixes every column, so it changes whenever any property changes; an entity
 			// used as a key in a hash-based collection must not be edited while stored there.
-			// IdEmpleado is hashed directly and throws if it is null.
-			return this.IdLineaEPI.GetHashCode() ^ this.IdEPI.GetHashCode() ^ this.IdEmpleado.GetHashCode() ^ (this.IdArticuloEPI == null ? String.Empty : this.IdArticuloEPI.ToString()).GetHashCode() ^ (this.FechaEntrega == null ? String.Empty : this.FechaEntrega.ToString()).GetHashCode() ^ this.CertificadoFirmado.GetHashCode() ^ (this.FechaDevolucion == null ? String.Empty : this.FechaDevolucion.ToString()).GetHashCode() ^ (this.Observaciones == null ? String.Empty : this.Observaciones.ToString()).GetHashCode() ^ (this.IdEntregaEPI == null ? String.Empty : this.IdEntregaEPI.ToString()).GetHashCode() ^ this.EstadoEPIEmpleado.GetHashCode();
+			// A null IdEmpleado hashes like an empty string.
+			return this.IdLineaEPI.GetHashCode() ^ this.IdEPI.GetHashCode() ^ (this.IdEmpleado == null ? String.Empty : this.IdEmpleado.ToString()).GetHashCode() ^ (this.IdArticuloEPI == null ? String.Empty : this.IdArticuloEPI.ToString()).GetHashCode() ^ (this.FechaEntrega == null ? String.Empty : this.FechaEntrega.ToString()).GetHashCode() ^ this.CertificadoFirmado.GetHashCode() ^ (this.FechaDevolucion == null ? String.Empty : this.FechaDevolucion.ToString()).GetHashCode() ^ (this.Observaciones == null ? String.Empty : this.Observaciones.ToString()).GetHashCode() ^ (this.IdEntregaEPI == null ? String.Empty : this.IdEntregaEPI.ToString()).GetHashCode() ^ this.EstadoEPIEmpleado.GetHashCode();
 		}
 		
 		/// <summary>

@@ -854,7 +854,7 @@ namespace Obvobex.Altrix.Model
 			// XOR of the field hashes. A null ValorPorDefecto hashes like an empty string, and a
 			// null category does too, so those pairs collide. Equals still tells them apart.
 			return IdLineaGrupoPropiedades.GetHashCode() ^
-				Propiedad.GetHashCode() ^
+				((Propiedad == null) ? string.Empty : Propiedad.ToString()).GetHashCode() ^
 				IdSysAxType.GetHashCode() ^
 				((ValorPorDefecto == null) ? string.Empty : ValorPorDefecto.ToString()).GetHashCode() ^
 				IdGrupoPropiedades.GetHashCode() ^

@@ -699,7 +699,7 @@ namespace Obvobex.Altrix.Model
 			// Hashing the stamp uses the array reference, which matches the reference comparison
 			// in ValueEquals. Descendente and EsPersonalizado hash to 1 or 0, so they only flip
 			// the lowest bit.
-			return IdLineaIndice.GetHashCode() ^ IdIndice.GetHashCode() ^ IdLineaTabla.GetHashCode() ^ Descendente.GetHashCode() ^ IdSysStamp.GetHashCode() ^ EsPersonalizado.GetHashCode();
+			return IdLineaIndice.GetHashCode() ^ IdIndice.GetHashCode() ^ IdLineaTabla.GetHashCode() ^ Descendente.GetHashCode() ^ (IdSysStamp == null ? 0 : IdSysStamp.GetHashCode()) ^ EsPersonalizado.GetHashCode();
 		}
 		
 		/// <summary>

@@ -921,13 +921,12 @@ namespace Obvobex.Altrix.Model
 		public override int GetHashCode()
 		{
 			// Null nullable and string columns hash as the empty string, so a null and an empty
-			// ObservacionesLinea or ErrorEnvioMail produce the same hash. EMail is hashed directly
-			// and throws if it is null.
+			// ObservacionesLinea, ErrorEnvioMail or EMail produce the same hash.
 			return (this.IdLineaMailing.GetHashCode()^
 				this.IdMailing.GetHashCode()^
 				(!this.IdSysEmpresa.HasValue ? string.Empty : this.IdSysEmpresa.ToString()).GetHashCode()^
 				(!this.IdContacto.HasValue ? string.Empty : this.IdContacto.ToString()).GetHashCode()^
-				this.EMail.GetHashCode()^
+				(this.EMail == null ? string.Empty : this.EMail.ToString()).GetHashCode()^
 				this.MailLeido.GetHashCode()^
 				(!this.FechaLecturaMail.HasValue ? string.Empty : this.FechaLecturaMail.ToString()).GetHashCode()^
 				(this.ObservacionesLinea == null ? string.Empty : this.ObservacionesLinea.ToString()).GetHashCode()^

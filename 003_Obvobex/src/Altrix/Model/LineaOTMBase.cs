@@ -2289,7 +2289,7 @@ namespace Obvobex.Altrix.Model
 			^ this.IdLineaOTM.GetHashCode()
 			^ this.IdTipoRecurso.GetHashCode()
 			^ this.Unidades.GetHashCode()
-			^ this.IdUnidadBase.GetHashCode()
+			^ (this.IdUnidadBase == null ? String.Empty : this.IdUnidadBase.ToString()).GetHashCode()
 			^ this.PrecioCoste.GetHashCode()
 			^ (this.ObservacionesLinea == null ? String.Empty : this.ObservacionesLinea.ToString()).GetHashCode()
 			^ (this.IdArticulo == null ? String.Empty : this.IdArticulo.ToString()).GetHashCode()

@@ -914,10 +914,10 @@ using Obvobex.Altrix.Model.Validation;
 			// the null handling in ValueEquals.
 			return (this.IdLineaPalet.GetHashCode() ^ 
 				this.IdSysPalet.GetHashCode() ^ 
-				this.IdArticulo.GetHashCode() ^ 
+				(this.IdArticulo == null ? string.Empty : this.IdArticulo.ToString()).GetHashCode() ^ 
 				(this.IdLote == null ? string.Empty : this.IdLote.ToString()).GetHashCode() ^ 
 				this.Unidades.GetHashCode() ^ 
-				this.IdUnidadBase.GetHashCode() ^ 
+				(this.IdUnidadBase == null ? string.Empty : this.IdUnidadBase.ToString()).GetHashCode() ^ 
 				this.FechaAlta.GetHashCode() ^ 
 				this.UnidadInicial.GetHashCode() ^ 
 				this.Bultos.GetHashCode() ^ 

@@ -973,9 +973,9 @@ namespace Obvobex.Altrix.Model
         {
             // The hash XORs every value field, so it changes whenever a field is edited. An entity
             // used as a hash key must therefore not be modified while stored. IdParametroCC is
-            // hashed without a null guard, unlike ValorPropiedad and IdUnidadBase.
+            // null-guarded like ValorPropiedad and IdUnidadBase; a null one adds zero.
             return this.IdLineaPlantillaAnalitica.GetHashCode() ^
-            this.IdParametroCC.GetHashCode() ^
+            (this.IdParametroCC == null ? 0 : this.IdParametroCC.GetHashCode()) ^
             (((object)this.ValorPropiedad == null) ?  string.Empty : this.ValorPropiedad.ToString()).GetHashCode() ^
             (((object)this.IdUnidadBase == null) ?  string.Empty : this.IdUnidadBase.ToString()).GetHashCode() ^
             this.IdSysAxType.GetHashCode() ^

@@ -673,7 +673,7 @@ namespace Obvobex.Altrix.Model
 		{
 			// Includes mutable columns, so the hash changes after an edit. A changed entity can no
 			// longer be found in a hash set it was added to.
-			return (IdLineaRelacion.GetHashCode() ^ IdRelacion.GetHashCode() ^ IdLineaTablaForanea.GetHashCode() ^ IdLineaTablaPrimaria.GetHashCode() ^ IdSysStamp.GetHashCode() ^ EsPersonalizado.GetHashCode());
+			return (IdLineaRelacion.GetHashCode() ^ IdRelacion.GetHashCode() ^ IdLineaTablaForanea.GetHashCode() ^ IdLineaTablaPrimaria.GetHashCode() ^ (IdSysStamp == null ? 0 : IdSysStamp.GetHashCode()) ^ EsPersonalizado.GetHashCode());
 		}
 
 		public virtual bool Equals( LineaRelacionBase toObject )

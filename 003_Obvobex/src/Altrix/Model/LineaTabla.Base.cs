@@ -1242,7 +1242,7 @@ namespace Obvobex.Altrix.Model
 				this.EsRelacionado.GetHashCode()^
 				this.EsObligatorio.GetHashCode()^
 				(this.Ayuda == null ? string.Empty : Ayuda.ToString()).GetHashCode()^
-				this.IdSysStamp.GetHashCode()^
+				(this.IdSysStamp == null ? 0 : IdSysStamp.GetHashCode())^
 				this.Localizable.GetHashCode()^
 				this.EsPersonalizado.GetHashCode();
 

@@ -1098,19 +1098,18 @@ namespace Obvobex.Altrix.Model
 			// collection.
 			int hashcode = 0;
 			
-			// IdArticulo and IdUnidadBase are hashed without a null check, so a null in either
-			// of them throws here; a null IdTransporte hashes like an empty string.
+			// A null IdArticulo, IdUnidadBase or IdTransporte hashes like an empty string.
 			hashcode ^= ((this.IdTransporte == null) ? string.Empty : this.IdTransporte).GetHashCode();
 			
 			hashcode ^= this.IdLineaTransporte.GetHashCode();
 			
-			hashcode ^= this.IdArticulo.GetHashCode();
+			hashcode ^= (this.IdArticulo == null ? string.Empty.GetHashCode() : this.IdArticulo.ToString().GetHashCode());
 			
 			hashcode ^= this.DescripcionArticulo == null ? string.Empty.GetHashCode() : this.DescripcionArticulo.ToString().GetHashCode();
 			
 			hashcode ^= this.Unidades.GetHashCode();
 			
-			hashcode ^= this.IdUnidadBase.GetHashCode();
+			hashcode ^= (this.IdUnidadBase == null ? string.Empty.GetHashCode() : this.IdUnidadBase.ToString().GetHashCode());
 			
 			hashcode ^= this.IdLote == null ? string.Empty.GetHashCode() : this.IdLote.ToString().GetHashCode();
 			

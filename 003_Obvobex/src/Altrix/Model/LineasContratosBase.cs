@@ -2941,9 +2941,9 @@ namespace Obvobex.Altrix.Model
 			// values hash through their string form, and an empty value hashes as an empty string.
 			int _hashCode = 
 				this.EjercicioContrato.GetHashCode() ^
-				this.IdContrato.GetHashCode() ^
+				((this.IdContrato == null ? string.Empty : this.IdContrato.ToString()).GetHashCode()) ^
 				this.IdLineaContrato.GetHashCode() ^
-				this.IdArticulo.GetHashCode() ^
+				((this.IdArticulo == null ? string.Empty : this.IdArticulo.ToString()).GetHashCode()) ^
 				((this.DescripcionArticulo == null ? string.Empty : this.DescripcionArticulo.ToString()).GetHashCode()) ^
 				this.Unidades.GetHashCode() ^
 				this.PrecioVenta.GetHashCode() ^

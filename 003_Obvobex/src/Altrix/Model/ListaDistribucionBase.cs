@@ -850,8 +850,8 @@ namespace Obvobex.Altrix.Model
 		{
 			// Null strings and empty nullable ids are hashed as the empty string; so a null EMail
 			// hashes like an empty EMail, though ValueEquals treats them as different. Nombre is
-			// hashed directly, so it must not be null here.
-			return (this.IdListaDistribucion.GetHashCode()^this.Nombre.GetHashCode()^ ((this.EMail == null) ? (string.Empty) : (this.EMail.ToString ())).GetHashCode() ^ ((!this.IdSysRelObject.HasValue) ? (string.Empty) : (this.IdSysRelObject.ToString ())).GetHashCode() ^ this.TipoElementoDistribucion.GetHashCode() ^ ((!this.IdListaDistribucionPadre.HasValue) ? (string.Empty) : (this.IdListaDistribucionPadre.ToString ())).GetHashCode() ^ ((this.Observaciones == null) ? (string.Empty) : (this.Observaciones.ToString ())).GetHashCode() ^ this.IdSysInternal.GetHashCode());
+			// treated the same way.
+			return (this.IdListaDistribucion.GetHashCode()^((this.Nombre == null) ? (string.Empty) : (this.Nombre.ToString ())).GetHashCode()^ ((this.EMail == null) ? (string.Empty) : (this.EMail.ToString ())).GetHashCode() ^ ((!this.IdSysRelObject.HasValue) ? (string.Empty) : (this.IdSysRelObject.ToString ())).GetHashCode() ^ this.TipoElementoDistribucion.GetHashCode() ^ ((!this.IdListaDistribucionPadre.HasValue) ? (string.Empty) : (this.IdListaDistribucionPadre.ToString ())).GetHashCode() ^ ((this.Observaciones == null) ? (string.Empty) : (this.Observaciones.ToString ())).GetHashCode() ^ this.IdSysInternal.GetHashCode());
 			
 		}
 

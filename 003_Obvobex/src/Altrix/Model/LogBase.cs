@@ -928,12 +928,12 @@ namespace Obvobex.Altrix.Model
 			return 
 				Id.GetHashCode() ^
 				Date.GetHashCode() ^
-				Thread.GetHashCode() ^
-				Level.GetHashCode() ^
-				Logger.GetHashCode() ^
+				((Thread == null) ? string.Empty : Thread.ToString()).GetHashCode() ^
+				((Level == null) ? string.Empty : Level.ToString()).GetHashCode() ^
+				((Logger == null) ? string.Empty : Logger.ToString()).GetHashCode() ^
 				((Database == null) ? string.Empty : Database.ToString()).GetHashCode() ^
 				((User == null) ? string.Empty : User.ToString()).GetHashCode() ^
-				Message.GetHashCode() ^
+				((Message == null) ? string.Empty : Message.ToString()).GetHashCode() ^
 				((Exception == null) ? string.Empty : Exception.ToString()).GetHashCode() ^
 				0;		
 		}		

@@ -864,11 +864,11 @@ namespace Obvobex.Altrix.Model
 		public override int GetHashCode()
 		{
 			// The hash is built from mutable fields, so changing a property while the entity is a
-			// key in a hash table makes it unreachable. IdLote is hashed directly and throws on
-			// null.
+			// key in a hash table makes it unreachable. A null IdLote hashes like an empty
+			// string.
 			return
 				IdLineaAlbaran.GetHashCode() ^
-				IdLote.GetHashCode() ^
+				(IdLote == null ? String.Empty : IdLote.ToString()).GetHashCode() ^
 				Unidades.GetHashCode() ^
 				Aviso.GetHashCode() ^
 				(ObservacionesLote == null ? String.Empty : ObservacionesLote.ToString()).GetHashCode() ^

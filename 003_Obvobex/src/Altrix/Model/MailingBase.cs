@@ -1184,8 +1184,8 @@ namespace Obvobex.Altrix.Model
 		
 		/// <summary>
 		/// XOR of the per-field hashes, built from the same columns ValueEquals compares, so
-		/// instances that are equal hash alike. Mailing, AsuntoMail and CuerpoMail are hashed
-		/// without a null guard, so a null in any of them throws here. The hash changes whenever a
+		/// instances that are equal hash alike. A null Mailing, AsuntoMail or CuerpoMail hashes
+		/// like an empty string. The hash changes whenever a
 		/// column changes, so an instance must not be edited while it is a key in a hash-based
 		/// collection.
 		/// </summary>
@@ -1194,13 +1194,13 @@ namespace Obvobex.Altrix.Model
 			return
 				this.IdMailing.GetHashCode() ^
 				this.FechaMailing.GetHashCode() ^
-				this.Mailing.GetHashCode() ^
+				(this.Mailing == null ? string.Empty : this.Mailing.ToString()).GetHashCode() ^
 				(this.Descripcion == null ? string.Empty : this.Descripcion).GetHashCode() ^
 				(this.ObservacionesMailing == null ? string.Empty : this.ObservacionesMailing).GetHashCode() ^
 				this.EstadoMailing.GetHashCode() ^
 				(this.FechaEnvio == null ? string.Empty : this.FechaEnvio.ToString()).GetHashCode() ^
-				this.AsuntoMail.GetHashCode() ^
-				this.CuerpoMail.GetHashCode() ^
+				(this.AsuntoMail == null ? string.Empty : this.AsuntoMail.ToString()).GetHashCode() ^
+				(this.CuerpoMail == null ? string.Empty : this.CuerpoMail.ToString()).GetHashCode() ^
 				(this.IdIdioma == null ? string.Empty : this.IdIdioma).GetHashCode() ^
 				(this.IdMotivoMailing == null ? string.Empty : this.IdMotivoMailing.ToString()).GetHashCode() ^
 				(this.IdTipoMailing == null ? string.Empty : this.IdTipoMailing.ToString()).GetHashCode() ^

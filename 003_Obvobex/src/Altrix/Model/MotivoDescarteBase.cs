@@ -608,10 +608,10 @@ namespace Obvobex.Altrix.Model
         /// <returns></returns>
         public override int GetHashCode()
         {
-            // Calls GetHashCode on MotivoDescarte, so it throws when the description is null; the
+            // A null MotivoDescarte (the description) contributes zero; the
             // ^ 0 leaves the value unchanged.
             return 	this.IdMotivoDescarte.GetHashCode() ^
-					this.MotivoDescarte.GetHashCode() ^
+					(this.MotivoDescarte == null ? 0 : this.MotivoDescarte.GetHashCode()) ^
 					 0;
         }
 

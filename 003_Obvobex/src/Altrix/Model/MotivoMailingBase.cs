@@ -712,9 +712,9 @@ namespace Obvobex.Altrix.Model
 		/// <returns>A 32-bit signed integer hash code.</returns>
 		public override int GetHashCode()
 		{
-			// Throws when MotivoMailing is null. The hash changes when either field changes, so an
+			// A null MotivoMailing contributes zero. The hash changes when either field changes, so an
 			// entity used as a hash key must not be edited while it is stored.
-			return IdMotivoMailing.GetHashCode()^MotivoMailing.GetHashCode();
+			return IdMotivoMailing.GetHashCode()^(MotivoMailing == null ? 0 : MotivoMailing.GetHashCode());
 		}
 		
 		/// <summary>

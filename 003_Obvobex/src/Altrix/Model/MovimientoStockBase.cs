@@ -1323,16 +1323,16 @@ namespace Obvobex.Altrix.Model
 				this.IdMovimientoStock.GetHashCode() ^ 
 				this.FechaMovimiento.GetHashCode() ^ 
 				(this.IdTransaccion == null ? string.Empty : this.IdTransaccion.ToString()).GetHashCode() ^ 
-				this.IdArticulo.GetHashCode() ^ 
+				(this.IdArticulo == null ? string.Empty : this.IdArticulo.ToString()).GetHashCode() ^ 
 				(this.IdLote == null ? string.Empty : this.IdLote.ToString()).GetHashCode() ^ 
-				this.IdUnidadBase.GetHashCode() ^ 
+				(this.IdUnidadBase == null ? string.Empty : this.IdUnidadBase.ToString()).GetHashCode() ^ 
 				this.OrigenMovimiento.GetHashCode() ^ 
 				(this.IdDocumento == null ? string.Empty : this.IdDocumento.ToString()).GetHashCode() ^ 
 				this.TipoMovimiento.GetHashCode() ^ 
 				this.Unidades.GetHashCode() ^ 
 				this.Precio.GetHashCode() ^ 
 				(this.Observaciones == null ? string.Empty : this.Observaciones.ToString()).GetHashCode() ^ 
-				this.IdUnidadBase2.GetHashCode() ^ 
+				(this.IdUnidadBase2 == null ? string.Empty : this.IdUnidadBase2.ToString()).GetHashCode() ^ 
 				this.Unidades2.GetHashCode() ^ 
 				(this.IdTipoMovimientoStock == null ? string.Empty : this.IdTipoMovimientoStock.ToString()).GetHashCode() ^ 
 				(this.IdUnidadPrecio == null ? string.Empty : this.IdUnidadPrecio.ToString()).GetHashCode() ^ 

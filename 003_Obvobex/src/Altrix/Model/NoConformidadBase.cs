@@ -1038,7 +1038,7 @@ namespace Obvobex.Altrix.Model
 			// All eight fields are XORed together; a null code hashes like an empty string.
 			// Editing any field changes the hash, so the entity should not be edited while it is a
 			// key in a hash-based collection.
-			return IdNoConformidad.GetHashCode() ^ this.NoConformidad.GetHashCode() ^ ((IdFamiliaNC == null ? string.Empty : IdFamiliaNC.ToString())).GetHashCode() ^ ((Observaciones == null ? string.Empty : Observaciones.ToString())).GetHashCode() ^ ((IdSubFamiliaNC == null ? string.Empty : IdSubFamiliaNC.ToString())).GetHashCode() ^ ((IdIndicadorNC == null ? string.Empty : IdIndicadorNC.ToString())).GetHashCode() ^ ((IdIndicadorNCProveedor == null ? string.Empty : IdIndicadorNCProveedor.ToString())).GetHashCode() ^ ((IdIndicadorNCInternas == null ? string.Empty : IdIndicadorNCInternas.ToString())).GetHashCode() ;
+			return IdNoConformidad.GetHashCode() ^ ((NoConformidad == null ? string.Empty : NoConformidad.ToString())).GetHashCode() ^ ((IdFamiliaNC == null ? string.Empty : IdFamiliaNC.ToString())).GetHashCode() ^ ((Observaciones == null ? string.Empty : Observaciones.ToString())).GetHashCode() ^ ((IdSubFamiliaNC == null ? string.Empty : IdSubFamiliaNC.ToString())).GetHashCode() ^ ((IdIndicadorNC == null ? string.Empty : IdIndicadorNC.ToString())).GetHashCode() ^ ((IdIndicadorNCProveedor == null ? string.Empty : IdIndicadorNCProveedor.ToString())).GetHashCode() ^ ((IdIndicadorNCInternas == null ? string.Empty : IdIndicadorNCInternas.ToString())).GetHashCode() ;
 		}
 
 		/// <summary>

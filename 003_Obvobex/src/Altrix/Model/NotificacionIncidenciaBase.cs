@@ -845,9 +845,8 @@ public NotificacionIncidenciaBase(long _idNotificacionIncidencia, long _idIncide
 		
 		public override int GetHashCode()
 		{
-			// Throws NullReferenceException if either string is null, although the setters accept
-			// null.
-			return this.IdNotificacionIncidencia.GetHashCode() ^ this.IdIncidencia.GetHashCode() ^ this.FechaAlta.GetHashCode() ^ this.NotificadoPor.GetHashCode() ^ this.DescripcionAfectacion.GetHashCode() ^ this.EstadoEnvio.GetHashCode() ;
+			// Either string contributes zero when null, which the setters accept.
+			return this.IdNotificacionIncidencia.GetHashCode() ^ this.IdIncidencia.GetHashCode() ^ this.FechaAlta.GetHashCode() ^ (this.NotificadoPor == null ? 0 : this.NotificadoPor.GetHashCode()) ^ (this.DescripcionAfectacion == null ? 0 : this.DescripcionAfectacion.GetHashCode()) ^ this.EstadoEnvio.GetHashCode() ;
 		}		
 
 		/// <summary>

@@ -2977,7 +2977,7 @@ namespace Obvobex.Altrix.Model
 					this.Orden.GetHashCode() ^ 
 					((this.NodePath == null) ? string.Empty : this.NodePath.ToString()).GetHashCode() ^ 
 					this.NodeDepth.GetHashCode() ^ 
-					this.Nombre.GetHashCode() ^ 
+					((this.Nombre == null) ? string.Empty : this.Nombre.ToString()).GetHashCode() ^ 
 					((this.Descripcion == null) ? string.Empty : this.Descripcion.ToString()).GetHashCode() ^ 
 					this.IdTipoActivo.GetHashCode() ^ 
 					((this.IdActivo == null) ? string.Empty : this.IdActivo.ToString()).GetHashCode() ^ 

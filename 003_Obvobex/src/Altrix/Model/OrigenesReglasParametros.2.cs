@@ -605,10 +605,10 @@ namespace Obvobex.Altrix.Model
 		public override int GetHashCode()
 		{
 			// XOR of the three field hashes matches ValueEquals, so equal entities hash alike.
-			// IdOrigenTorta must not be null here, or GetHashCode fails.
+			// A null IdOrigenTorta contributes zero.
 			return this.IdOrigenReglaParametro.GetHashCode() ^ 
 					this.IdReglaParametro.GetHashCode() ^ 
-					this.IdOrigenTorta.GetHashCode()
+					(this.IdOrigenTorta == null ? 0 : this.IdOrigenTorta.GetHashCode())
 			; 
 		}
 		

@@ -458,7 +458,7 @@ OnPropertyChanged("Porcentaje");
             // Built from the same four columns that ValueEquals compares, so equal entities hash
             // alike; changing a column changes the hash, so do not edit an entity while it is a
             // key in a hash table.
-            return this.IdOrigenArticulo.GetHashCode() ^ this.IdOrigenTorta.GetHashCode() ^ this.IdSysArticulo.GetHashCode() ^ this.Porcentaje.GetHashCode();
+            return this.IdOrigenArticulo.GetHashCode() ^ (this.IdOrigenTorta == null ? 0 : this.IdOrigenTorta.GetHashCode()) ^ this.IdSysArticulo.GetHashCode() ^ this.Porcentaje.GetHashCode();
         }
         
         /// <summary>

@@ -1908,9 +1908,9 @@ public abstract class PaletBase : EntityBase, IPalet, System.IComparable, System
 		// The hash XORs one value per column, so it changes whenever any column changes. Do not
 		// use a Palet as a dictionary or hashtable key while it can still be edited. A null
 		// reference column or a null nullable column is hashed as the empty string. As a result, a
-		// null IdArticulo and an empty IdArticulo give the same contribution. IdPalet is hashed
-		// directly, with no null guard.
-		return	this.IdPalet.GetHashCode() ^
+		// null IdArticulo and an empty IdArticulo give the same contribution, and the same holds
+		// for IdPalet.
+		return	((this.IdPalet == null ? string.Empty : this.IdPalet.ToString()).GetHashCode()) ^
 				this.FechaAlta.GetHashCode() ^
 				this.Bultos.GetHashCode() ^
 				this.UnidadesPorBulto.GetHashCode() ^

@@ -829,10 +829,10 @@ namespace Obvobex.Altrix.Model
         /// <returns>A hash code for the current Object.</returns>
 		public override int GetHashCode()
 		{
-            // This throws if NombreParametro or ValorParametro is null. A null type id hashes like
+            // A null NombreParametro, ValorParametro or type id hashes like
             // an empty string. The hash changes whenever a field changes, so do not mutate an
             // entity while it is a key in a hashed collection.
-            return this.IdParametroAplicacion.GetHashCode() ^ this.NombreParametro.GetHashCode() ^ this.ValorParametro.GetHashCode() ^ (this.IdTipoParametroAplicacion == null ? string.Empty : this.IdTipoParametroAplicacion.ToString()).GetHashCode();
+            return this.IdParametroAplicacion.GetHashCode() ^ (this.NombreParametro == null ? string.Empty : this.NombreParametro.ToString()).GetHashCode() ^ (this.ValorParametro == null ? string.Empty : this.ValorParametro.ToString()).GetHashCode() ^ (this.IdTipoParametroAplicacion == null ? string.Empty : this.IdTipoParametroAplicacion.ToString()).GetHashCode();
         }
 
         /// <summary>

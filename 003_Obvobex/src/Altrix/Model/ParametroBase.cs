@@ -981,7 +981,7 @@ namespace Obvobex.Altrix.Model
 				Automatico.GetHashCode() ^
 				(PLC == null ? string.Empty : PLC.ToString()).GetHashCode() ^
 				Valor.GetHashCode() ^
-				IdUnidadBase.GetHashCode() ^
+				(IdUnidadBase == null ? string.Empty : IdUnidadBase.ToString()).GetHashCode() ^
 				(IdNode == null ? string.Empty : IdNode.ToString()).GetHashCode();
 		}
 		

@@ -868,7 +868,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public override int GetHashCode() {
 			return  IdParametroMantenimiento.GetHashCode()
-							^ IdParametroCC.GetHashCode()
+							^ (IdParametroCC == null ? string.Empty : IdParametroCC.ToString()).GetHashCode()
 							^ IdNode.ToString().GetHashCode()
 							^ Automatico.GetHashCode()
 							^ PLC.ToString().GetHashCode()

@@ -800,8 +800,8 @@ namespace Obvobex.Altrix.Model
 		{
 			// Mixes all eight values, so the hash changes whenever any field is edited. An entity
 			// used as a dictionary or hashtable key (as in the copy map) must not be edited while
-			// stored there. Parametro must not be null here, or the call throws.
-			return this.IdParametroProduccion.GetHashCode()^ this.Parametro.GetHashCode()^ (this.DescripcionParametro == null ? string.Empty : this.DescripcionParametro.ToString()).GetHashCode()^ this.IdSysAxType.GetHashCode()^ (!this.IdTipoParametro.HasValue ? string.Empty : this.IdTipoParametro.ToString()).GetHashCode()^ this.IdSysInternal.GetHashCode()^ (this.ValorMaximo == null ? string.Empty : this.ValorMaximo.ToString()).GetHashCode()^ (this.ValorMinimo == null ? string.Empty : this.ValorMinimo.ToString()).GetHashCode();
+			// stored there. A null Parametro hashes like an empty string.
+			return this.IdParametroProduccion.GetHashCode()^ (this.Parametro == null ? string.Empty : this.Parametro.ToString()).GetHashCode()^ (this.DescripcionParametro == null ? string.Empty : this.DescripcionParametro.ToString()).GetHashCode()^ this.IdSysAxType.GetHashCode()^ (!this.IdTipoParametro.HasValue ? string.Empty : this.IdTipoParametro.ToString()).GetHashCode()^ this.IdSysInternal.GetHashCode()^ (this.ValorMaximo == null ? string.Empty : this.ValorMaximo.ToString()).GetHashCode()^ (this.ValorMinimo == null ? string.Empty : this.ValorMinimo.ToString()).GetHashCode();
 		}
 		
 		public virtual bool Equals(ParametroProduccionBase toObject)

@@ -763,7 +763,7 @@ namespace Obvobex.Altrix.Model
 				IdParametroTabla.GetHashCode() ^
 				IdPropiedadTabla.GetHashCode() ^
 				(this.NombrePropiedad == null ? string.Empty : this.NombrePropiedad.ToString()).GetHashCode() ^
-				IdIdentificadorTabla.GetHashCode() ^
+				(this.IdIdentificadorTabla == null ? string.Empty : this.IdIdentificadorTabla.ToString()).GetHashCode() ^
 				(this.ValorParametro == null ? string.Empty : this.ValorParametro.ToString()).GetHashCode();
 		}
 		#endregion GetHashCode Method

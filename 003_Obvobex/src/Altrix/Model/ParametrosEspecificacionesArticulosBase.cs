@@ -844,7 +844,7 @@ namespace Obvobex.Altrix.Model
 			return 
 					IdArticuloParametroEspecificacion.GetHashCode() 
 					^
-					IdArticulo.GetHashCode() 
+					(IdArticulo == null ? string.Empty : IdArticulo.ToString()).GetHashCode() 
 					^
 					IdParametroEspecificacion.GetHashCode() 
 					^

@@ -58,14 +58,14 @@ namespace Obvobex.Altrix.Model
 			return
 				IdSysPedido.GetHashCode() ^
 				EjercicioPedido.GetHashCode() ^
-				IdPedido.GetHashCode() ^
+				(IdPedido == null ? string.Empty : IdPedido.ToString()).GetHashCode() ^
 				(EjercicioContrato == null ? string.Empty : EjercicioContrato.ToString()).GetHashCode() ^
 				(IdContrato == null ? string.Empty : IdContrato.ToString()).GetHashCode() ^
 				(EjercicioOferta == null ? string.Empty : EjercicioOferta.ToString()).GetHashCode() ^
 				(IdOferta == null ? string.Empty : IdOferta.ToString()).GetHashCode() ^
 				FechaPedido.GetHashCode() ^
 				(FechaCarga == null ? string.Empty : FechaCarga.ToString()).GetHashCode() ^
-				IdCliente.GetHashCode() ^
+				(IdCliente == null ? string.Empty : IdCliente.ToString()).GetHashCode() ^
 				(IdPedidoDelCliente == null ? string.Empty : IdPedidoDelCliente.ToString()).GetHashCode() ^
 				NumLineas.GetHashCode() ^
 				(ObservacionesPedido == null ? string.Empty : ObservacionesPedido.ToString()).GetHashCode() ^
@@ -73,7 +73,7 @@ namespace Obvobex.Altrix.Model
 				ImporteTotal.GetHashCode() ^
 				ImporteIVA.GetHashCode() ^
 				ImporteDtoProntoPago.GetHashCode() ^
-				IdMoneda.GetHashCode() ^
+				(IdMoneda == null ? string.Empty : IdMoneda.ToString()).GetHashCode() ^
 				TratamientoIVA.GetHashCode() ^
 				DtoProntoPago.GetHashCode() ^
 				(IdRepresentante == null ? string.Empty : IdRepresentante.ToString()).GetHashCode() ^
@@ -130,7 +130,7 @@ namespace Obvobex.Altrix.Model
 				(PrecioTransporte == null ? string.Empty : PrecioTransporte.ToString()).GetHashCode() ^
 				(MatriculaVehiculo == null ? string.Empty : MatriculaVehiculo.ToString()).GetHashCode() ^
 				Bloqueado.GetHashCode() ^
-				IdSysStamp.GetHashCode() ^
+				(IdSysStamp == null ? 0 : IdSysStamp.GetHashCode()) ^
 				(IdProyecto == null ? string.Empty : IdProyecto.ToString()).GetHashCode() ^
 				SujetoAtradius.GetHashCode() ^
 				(IdSysContrato == null ? string.Empty : IdSysContrato.ToString()).GetHashCode() ^
@@ -157,7 +157,7 @@ namespace Obvobex.Altrix.Model
 				(IdSysAlmacen == null ? string.Empty : IdSysAlmacen.ToString()).GetHashCode() ^
 				(IdSysAlmacenDestino == null ? string.Empty : IdSysAlmacenDestino.ToString()).GetHashCode() ^
 				(IdTarifa == null ? string.Empty : IdTarifa.ToString()).GetHashCode() ^
-				IdSeriePedidos.GetHashCode() ^
+				(IdSeriePedidos == null ? string.Empty : IdSeriePedidos.ToString()).GetHashCode() ^
 				EstadoProduccion.GetHashCode() ^
 				(IdSysFacturaOriginal == null ? string.Empty : IdSysFacturaOriginal.ToString()).GetHashCode() ^
 				TipoRectificativa.GetHashCode() ^

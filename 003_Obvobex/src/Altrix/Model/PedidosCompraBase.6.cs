@@ -198,7 +198,7 @@ namespace Obvobex.Altrix.Model
 			// combine to 0, so the pair adds nothing. Collisions are more likely than with a
 			// multiply-and-add scheme, but equal entities still get equal hashes.
 			hash_ = hash_ ^ this.EjercicioPedido.GetHashCode();
-			hash_ = hash_ ^ this.IdPedido.GetHashCode();
+			hash_ = hash_ ^ (IdPedido == null ? "" : IdPedido.ToString()).GetHashCode();
 			hash_ = hash_ ^ this.IdSysPedido.GetHashCode();
 			// A null value is hashed as the empty string, and a non-null value is hashed through
 			// its ToString() text. As a result, null and a value whose text is empty hash alike,
@@ -209,15 +209,15 @@ namespace Obvobex.Altrix.Model
 			// Fields read here without a null guard are hashed directly through their own
 			// GetHashCode().
 			hash_ = hash_ ^ this.FechaPedido.GetHashCode();
-			hash_ = hash_ ^ this.IdProveedor.GetHashCode();
-			hash_ = hash_ ^ this.IdPedidoDelProveedor.GetHashCode();
+			hash_ = hash_ ^ (IdProveedor == null ? "" : IdProveedor.ToString()).GetHashCode();
+			hash_ = hash_ ^ (IdPedidoDelProveedor == null ? "" : IdPedidoDelProveedor.ToString()).GetHashCode();
 			hash_ = hash_ ^ this.NumLineas.GetHashCode();
 			hash_ = hash_ ^ (ObservacionesPedido == null ? "" : ObservacionesPedido.ToString()).GetHashCode();
 			hash_ = hash_ ^ this.BaseImponible.GetHashCode();
 			hash_ = hash_ ^ this.ImporteTotal.GetHashCode();
 			hash_ = hash_ ^ this.ImporteIVA.GetHashCode();
 			hash_ = hash_ ^ this.ImporteDtoProntoPago.GetHashCode();
-			hash_ = hash_ ^ this.IdMoneda.GetHashCode();
+			hash_ = hash_ ^ (IdMoneda == null ? "" : IdMoneda.ToString()).GetHashCode();
 			hash_ = hash_ ^ this.TratamientoIVA.GetHashCode();
 			hash_ = hash_ ^ this.DtoProntoPago.GetHashCode();
 			hash_ = hash_ ^ (Direccion == null ? "" : Direccion.ToString()).GetHashCode();
@@ -292,14 +292,14 @@ namespace Obvobex.Altrix.Model
 			hash_ = hash_ ^ this.EstadoAutorizacion.GetHashCode();
 			hash_ = hash_ ^ (IdResponsableAutorizacion == null ? "" : IdResponsableAutorizacion.ToString()).GetHashCode();
 			hash_ = hash_ ^ (FechaAutorizacion == null ? "" : FechaAutorizacion.ToString()).GetHashCode();
-			hash_ = hash_ ^ this.IdSysStamp.GetHashCode();
+			hash_ = hash_ ^ (IdSysStamp == null ? 0 : IdSysStamp.GetHashCode());
 			hash_ = hash_ ^ (IdMonedaComision == null ? "" : IdMonedaComision.ToString()).GetHashCode();
 			hash_ = hash_ ^ (IdTipoTransaccion == null ? "" : IdTipoTransaccion.ToString()).GetHashCode();
 			hash_ = hash_ ^ this.SujetoRPAImport.GetHashCode();
 			hash_ = hash_ ^ this.SeguroTransporte.GetHashCode();
 			hash_ = hash_ ^ (IdPlan == null ? "" : IdPlan.ToString()).GetHashCode();
 			hash_ = hash_ ^ (IdTarifa == null ? "" : IdTarifa.ToString()).GetHashCode();
-			hash_ = hash_ ^ this.IdSeriePedidosCompra.GetHashCode();
+			hash_ = hash_ ^ (IdSeriePedidosCompra == null ? "" : IdSeriePedidosCompra.ToString()).GetHashCode();
 			hash_ = hash_ ^ (IdSysFacturaOriginal == null ? "" : IdSysFacturaOriginal.ToString()).GetHashCode();
 			hash_ = hash_ ^ this.TipoRectificativa.GetHashCode();
 			hash_ = hash_ ^ (IdDomicilioProcedencia == null ? "" : IdDomicilioProcedencia.ToString()).GetHashCode();

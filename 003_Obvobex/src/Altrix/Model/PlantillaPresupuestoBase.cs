@@ -857,13 +857,12 @@ namespace Obvobex.Altrix.Model
 		/// </returns>
 		public override int GetHashCode()
 		{
-			// Nombre and TipoDocumento are hashed without a null check, so a null in either throws
-			// here; the other text fields fall back to an empty string.
+			// Nombre, TipoDocumento and the other text fields fall back to an empty string when null.
 			return IdPlantillaPresupuesto.GetHashCode()
-			^ Nombre.GetHashCode()
+			^ (this.Nombre == null ? String.Empty : this.Nombre.ToString()).GetHashCode()
 			^ (this.DescripcionPlantillaPresupuesto == null ? String.Empty : this.DescripcionPlantillaPresupuesto.ToString()).GetHashCode()
 			^ PeriodoRecurrencia.GetHashCode()
-			^ TipoDocumento.GetHashCode()
+			^ (this.TipoDocumento == null ? String.Empty : this.TipoDocumento.ToString()).GetHashCode()
 			^ (this.TipoItemEstimable == null ? String.Empty : this.TipoItemEstimable.ToString()).GetHashCode()
 			^ TipoPropiedad.GetHashCode()
 			^ PeriodoPresupuesto.GetHashCode()

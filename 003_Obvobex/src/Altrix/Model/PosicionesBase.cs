@@ -678,7 +678,7 @@ namespace Obvobex.Altrix.Model
 	{
 		// Null nullable fields hash as an empty string, so a null Mes and a null NumYear hash the
 		// same.
-		return IdSysPosicion.GetHashCode()^IdPosicion.GetHashCode()^(Mes == null?string.Empty:Mes.ToString()).GetHashCode()^(NumYear == null?string.Empty:NumYear.ToString()).GetHashCode()^Bloqueado.GetHashCode();
+		return IdSysPosicion.GetHashCode()^(IdPosicion == null?string.Empty:IdPosicion.ToString()).GetHashCode()^(Mes == null?string.Empty:Mes.ToString()).GetHashCode()^(NumYear == null?string.Empty:NumYear.ToString()).GetHashCode()^Bloqueado.GetHashCode();
 	}
 	
 	/// <summary>

@@ -773,8 +773,8 @@ namespace Obvobex.Altrix.Model
 		{
 			// All five values feed the hash, so it changes whenever any property changes; an
 			// entity edited while held in a hash-based collection will no longer be found there.
-			// IdUnidadBase must be non-null; a null IdCliente or IdFamilia hashes like an empty string.
-			return ((IdCliente == null) ? string.Empty : IdCliente).GetHashCode() ^ ((IdFamilia == null) ? string.Empty : IdFamilia).GetHashCode() ^ Potencial.GetHashCode() ^ IdUnidadBase.GetHashCode() ^ FechaActualizacion.GetHashCode();
+			// A null IdUnidadBase, IdCliente or IdFamilia hashes like an empty string.
+			return ((IdCliente == null) ? string.Empty : IdCliente).GetHashCode() ^ ((IdFamilia == null) ? string.Empty : IdFamilia).GetHashCode() ^ Potencial.GetHashCode() ^ ((IdUnidadBase == null) ? string.Empty : IdUnidadBase).GetHashCode() ^ FechaActualizacion.GetHashCode();
 		}
 		#endregion
 		

@@ -1136,9 +1136,9 @@ namespace Obvobex.Altrix.Model
 			MargenVentas.GetHashCode() ^
 			PrecioCoste.GetHashCode() ^
 			((Observaciones == null) ? string.Empty : Observaciones.ToString()).GetHashCode() ^
-			IdUnidadPrecio.GetHashCode() ^
+			((IdUnidadPrecio == null) ? string.Empty : IdUnidadPrecio.ToString()).GetHashCode() ^
 			DtoVentas.GetHashCode() ^
-			IdMoneda.GetHashCode() ^
+			((IdMoneda == null) ? string.Empty : IdMoneda.ToString()).GetHashCode() ^
 			((ObservacionesPrecio == null) ? string.Empty : ObservacionesPrecio.ToString()).GetHashCode() ^
 			(!IdTarifa.HasValue ? string.Empty : IdTarifa.ToString()).GetHashCode() ^
 			(!IdSysEmpresa.HasValue ? string.Empty : IdSysEmpresa.ToString()).GetHashCode() ^

@@ -649,9 +649,9 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 	    public override int GetHashCode()
 		{
-			// The three values are combined with XOR; Nombre must not be null here.
+			// The three values are combined with XOR; a null Nombre contributes zero.
 			return this.IdPrincipioActivo.GetHashCode()
-				^ this.Nombre.GetHashCode()
+				^ (this.Nombre == null ? 0 : this.Nombre.GetHashCode())
 				^ this.Desactivado.GetHashCode();
 		}
 

@@ -531,9 +531,9 @@ namespace Obvobex.Altrix.Model
 
 		public override int GetHashCode()
 		{
-		    // Throws if Nombre is null; a null description hashes as an empty string.
+		    // A null Nombre or description hashes as an empty string.
 		    return 	this.IdPrioridad.GetHashCode()
-			^ this.Nombre.GetHashCode()
+			^ (this.Nombre == null ? String.Empty.GetHashCode() : this.Nombre.ToString().GetHashCode())
 			^ this.Prioridad.GetHashCode()
 			^ (this.DescripcionPrioridad == null ? String.Empty.GetHashCode() : this.DescripcionPrioridad.ToString().GetHashCode())
 			;

@@ -1069,15 +1069,15 @@ EntityId.IdProcedimiento = value;
 		public override int GetHashCode()
 		{
 			// All eight fields are combined with XOR, matching the fields ValueEquals compares.
-			// IdTipoProcedimiento and IdResponsableProcedimiento are hashed without a null check and
-			// must be non-null; a null IdCliente and the three optional fields map to an empty
+			// IdTipoProcedimiento, IdResponsableProcedimiento, IdCliente and the three optional
+			// fields map null to an empty
 			// string first, so null and "" hash alike while still comparing unequal.
 			return 
 				((this.IdCliente == null) ? string.Empty : this.IdCliente).GetHashCode() ^ 
 				this.IdProcedimiento.GetHashCode() ^ 
 				this.FechaProcedimiento.GetHashCode() ^ 
-				this.IdTipoProcedimiento.GetHashCode() ^ 
-				this.IdResponsableProcedimiento.GetHashCode() ^ 
+				((this.IdTipoProcedimiento == null) ? string.Empty : this.IdTipoProcedimiento.ToString()).GetHashCode() ^ 
+				((this.IdResponsableProcedimiento == null) ? string.Empty : this.IdResponsableProcedimiento.ToString()).GetHashCode() ^ 
 				((this.DescripcionProcedimiento == null) ? string.Empty : this.DescripcionProcedimiento.ToString()).GetHashCode() ^ 
 				((!this.FechaVigencia.HasValue) ? string.Empty : this.FechaVigencia.ToString()).GetHashCode() ^ 
 				((this.Evento == null) ? string.Empty : this.Evento.ToString()).GetHashCode();

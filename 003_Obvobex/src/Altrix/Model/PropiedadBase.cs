@@ -774,15 +774,15 @@ namespace Obvobex.Altrix.Model
 		///</summary>
 		public override int GetHashCode()
 		{
-			// Propiedad and EntityTracking are called directly without a null check, while
-			// ValorPropiedad and Expresion map null to an empty string. The hash depends on
+			// Propiedad, EntityTracking, ValorPropiedad and Expresion map null to an empty
+			// string. The hash depends on
 			// mutable columns, so an entity whose columns change while it is a hash key will not
 			// be found again.
 			return this.IdPropiedad.GetHashCode() ^ 
-				this.Propiedad.GetHashCode() ^ 
+				(this.Propiedad == null ? string.Empty : this.Propiedad.ToString()).GetHashCode() ^ 
 				this.IdSysAxType.GetHashCode() ^ 
 				(this.ValorPropiedad == null ? string.Empty : this.ValorPropiedad.ToString()).GetHashCode() ^ 
-				this.EntityTracking.GetHashCode() ^ 
+				(this.EntityTracking == null ? string.Empty : this.EntityTracking.ToString()).GetHashCode() ^ 
 				(this.Expresion == null ? string.Empty : this.Expresion.ToString()).GetHashCode();
 		}
 		/// <summary>

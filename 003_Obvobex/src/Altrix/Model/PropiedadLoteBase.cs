@@ -818,10 +818,10 @@ namespace Obvobex.Altrix.Model
 		public override int GetHashCode()
 		{
 			// Built from mutable fields, so an entity changed while stored in a hashed collection
-			// cannot be found again. Propiedad is not null-guarded and throws if null.
+			// cannot be found again. A null Propiedad hashes like an empty string.
 			return	
 				this.IdPropiedadLote.GetHashCode() ^ 
-				this.Propiedad.GetHashCode() ^ 
+				(this.Propiedad == null ? string.Empty : this.Propiedad.ToString()).GetHashCode() ^ 
 				(this.DescripcionPropiedad == null ? string.Empty : this.DescripcionPropiedad.ToString()).GetHashCode() ^ 
 				this.IdSysAxType.GetHashCode() ^ 
 				(this.ValorMaximo == null ? string.Empty : this.ValorMaximo.ToString()).GetHashCode() ^ 

@@ -982,10 +982,10 @@ namespace Obvobex.Altrix.Model
 		/// <returns></returns>
 		public override int GetHashCode()
 		{
-			// Propiedad is not null-guarded, so hashing throws if it is null. Equal values give
+			// A null Propiedad hashes like an empty string. Equal values give
 			// equal hashes, but the hash changes when a field is edited.
 			return IdPropiedadReceta.GetHashCode() ^
-					Propiedad.GetHashCode() ^
+					((Propiedad == null) ? String.Empty : Propiedad.ToString()).GetHashCode() ^
 					((DescripcionPropiedad == null) ? String.Empty : DescripcionPropiedad.ToString()).GetHashCode() ^
 					IdSysAxType.GetHashCode() ^
 					((ValorMaximo == null) ? String.Empty : ValorMaximo.ToString()).GetHashCode() ^

@@ -1241,7 +1241,7 @@ namespace Obvobex.Altrix.Model
 		{
 			// The hash is built from the values that change when edited, so an entity kept in a
 			// hashed set or used as a dictionary key is lost there after an edit.
-			return IdPropuestaMejora.GetHashCode()^FechaAlta.GetHashCode()^IdUsuario.GetHashCode()^DescripcionPropuestaMejora.GetHashCode()^((IdIncidencia == null) ? String.Empty : IdIncidencia.ToString()).GetHashCode()^EstadoPropuestaMejora.GetHashCode()^MotivoEstado.GetHashCode()^TipoPropuestaMejora.GetHashCode()^ResumenPropuestaMejora.GetHashCode()^((IdResponsableSeguimiento == null) ? String.Empty : IdResponsableSeguimiento.ToString()).GetHashCode()^((IdSysCentroProductivo == null) ? String.Empty : IdSysCentroProductivo.ToString()).GetHashCode();
+			return IdPropuestaMejora.GetHashCode()^FechaAlta.GetHashCode()^((IdUsuario == null) ? String.Empty : IdUsuario.ToString()).GetHashCode()^((DescripcionPropuestaMejora == null) ? String.Empty : DescripcionPropuestaMejora.ToString()).GetHashCode()^((IdIncidencia == null) ? String.Empty : IdIncidencia.ToString()).GetHashCode()^EstadoPropuestaMejora.GetHashCode()^((MotivoEstado == null) ? String.Empty : MotivoEstado.ToString()).GetHashCode()^TipoPropuestaMejora.GetHashCode()^((ResumenPropuestaMejora == null) ? String.Empty : ResumenPropuestaMejora.ToString()).GetHashCode()^((IdResponsableSeguimiento == null) ? String.Empty : IdResponsableSeguimiento.ToString()).GetHashCode()^((IdSysCentroProductivo == null) ? String.Empty : IdSysCentroProductivo.ToString()).GetHashCode();
 		}
 
 		

@@ -239,7 +239,7 @@ namespace Obvobex.Altrix.Model
                 TipoComision.GetHashCode() ^
                 FactorComision.GetHashCode() ^
                 PorcentajeRetencion.GetHashCode() ^
-                IdSysStamp.GetHashCode() ^
+                ((IdSysStamp == null) ? 0 : IdSysStamp.GetHashCode()) ^
                 (((IdMonedaComision == null) ? string.Empty : IdMonedaComision.ToString()).GetHashCode()) ^
                 ((IdTipoTransaccion == null) ? string.Empty : IdTipoTransaccion.ToString()).GetHashCode() ^
                 ((IdContinente == null) ? string.Empty : IdContinente.ToString()).GetHashCode() ^

@@ -625,7 +625,7 @@ namespace Obvobex.Altrix.Model
 		{
 			// XOR of all four fields, matching the fields ValueEquals compares; a null
 			// ListaNotificar hashes as the empty string.
-			return ((IdPuestoTrabajo == null) ? string.Empty : IdPuestoTrabajo).GetHashCode() ^ this.PuestoTrabajo.GetHashCode() ^ this.Bloqueado.GetHashCode() ^ (this.ListaNotificar == null ? string.Empty : this.ListaNotificar.ToString()).GetHashCode();
+			return ((IdPuestoTrabajo == null) ? string.Empty : IdPuestoTrabajo).GetHashCode() ^ (this.PuestoTrabajo == null ? string.Empty : this.PuestoTrabajo.ToString()).GetHashCode() ^ this.Bloqueado.GetHashCode() ^ (this.ListaNotificar == null ? string.Empty : this.ListaNotificar.ToString()).GetHashCode();
 		}
 		
 		/// <summary>

@@ -799,11 +799,11 @@ namespace Obvobex.Altrix.Model
 		/// <returns>A hash code for the current Object.</returns>
 		public override int GetHashCode()
 		{
-			// Nombre is hashed without a null guard, so it throws when Nombre is null; the other
+			// Nombre and the other
 			// strings hash as empty when null. Because the value fields are mutable, changing one
 			// alters the hash of an entity already stored in a hashed set.
 			return this.IdRegistroServidor.GetHashCode()
-				^	this.Nombre.GetHashCode()
+				^	(this.Nombre == null ? string.Empty : this.Nombre.ToString()).GetHashCode()
 				^	(this.Descripcion == null ? string.Empty : this.Descripcion.ToString()).GetHashCode()
 				^	(this.CadenaConexion == null ? string.Empty : this.CadenaConexion.ToString()).GetHashCode()
 				^	(this.Observaciones == null ? string.Empty : this.Observaciones.ToString()).GetHashCode()

@@ -751,11 +751,11 @@ namespace Obvobex.Altrix.Model
 		public override int GetHashCode()
 		{
 			// Nullable columns hash as an empty string when null, so null and an empty string give
-			// the same contribution; Expresion is hashed directly and needs a non-null value.
+			// the same contribution; a null Expresion hashes the same way.
 			return 
 				IdReglaParametro.GetHashCode()^
 				(Nombre == null ? String.Empty : Nombre.ToString()).GetHashCode() ^
-				Expresion.GetHashCode() ^
+				(Expresion == null ? String.Empty : Expresion.ToString()).GetHashCode() ^
 				Activa.GetHashCode() ^
 				Color.GetHashCode() ^
 				(IdArticulo == null ? String.Empty : IdArticulo.ToString()).GetHashCode() ^

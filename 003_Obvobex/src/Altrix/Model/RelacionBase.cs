@@ -691,15 +691,15 @@ namespace Obvobex.Altrix.Model
 		
 		public override int GetHashCode()
 		{
-			// This throws when Nombre or Version is null. IdSysStamp adds its reference hash, so
+			// A null Nombre, Version or IdSysStamp adds zero. A set IdSysStamp adds its reference hash, so
 			// equal byte contents can give different hashes.
 			return
 				this.IdRelacion.GetHashCode()
-				^ this.Nombre.GetHashCode()
+				^ (this.Nombre == null ? 0 : this.Nombre.GetHashCode())
 				^ this.IdTabla.GetHashCode()
 				^ this.IdTablaForanea.GetHashCode()
-				^ this.Version.GetHashCode()
-				^ this.IdSysStamp.GetHashCode()
+				^ (this.Version == null ? 0 : this.Version.GetHashCode())
+				^ (this.IdSysStamp == null ? 0 : this.IdSysStamp.GetHashCode())
 				^ this.EsPersonalizado.GetHashCode()
 				;
 	    }

@@ -971,15 +971,15 @@ namespace Obvobex.Altrix.Model
 		/// </remarks>
 		public override int GetHashCode()
 		{
-			// IdRepresentante and IdDocumento must not be null here, or this throws. A null
+			// A null IdRepresentante, IdDocumento or
 			// IdCargo hashes the same as an empty string. The hash is built from mutable columns,
 			// so an entity stored in a hash-based collection must not be changed while it is
 			// there.
 			return (
 				this.IdRepresentanteDocumento.GetHashCode() ^
-				this.IdRepresentante.GetHashCode() ^
+				(this.IdRepresentante == null ? string.Empty : this.IdRepresentante.ToString()).GetHashCode() ^
 				this.IdTabla.GetHashCode() ^
-				this.IdDocumento.GetHashCode() ^
+				(this.IdDocumento == null ? string.Empty : this.IdDocumento.ToString()).GetHashCode() ^
 				(this.IdCargo == null ? string.Empty : this.IdCargo.ToString()).GetHashCode() ^
 				this.PorcentajePropiedad.GetHashCode()
 			).GetHashCode();

@@ -764,12 +764,11 @@ namespace Obvobex.Altrix.Model
 		// Returns the hash code for the object.
 		public override int GetHashCode()
 		{			
-			// Null strings hash as empty. Expresion is hashed directly and throws if it was set to
-			// null.
+			// Null strings, Expresion included, hash as empty.
 			return (
 				IdRestriccion.GetHashCode() ^
 				((Nombre == null ? String.Empty : Nombre).GetHashCode()) ^
-				Expresion.GetHashCode() ^
+				((Expresion == null ? String.Empty : Expresion).GetHashCode()) ^
 				Color.GetHashCode() ^
 				((Observaciones == null ? String.Empty : Observaciones).GetHashCode()));
 		}

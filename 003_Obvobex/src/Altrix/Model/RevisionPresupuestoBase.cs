@@ -707,13 +707,13 @@ namespace Obvobex.Altrix.Model
 
 		public override int GetHashCode()
 		{
-		    // Throws if Nombre or Revision is null. Mutable columns are used, so the hash changes
+		    // A null Nombre or Revision contributes zero. Mutable columns are used, so the hash changes
 		    // when they do.
 		    return   IdRevisionPresupuesto.GetHashCode()
 			^ IdPresupuesto.GetHashCode()
-			^ Nombre.GetHashCode()
+			^ (Nombre == null ? 0 : Nombre.GetHashCode())
 			^ FechaAlta.GetHashCode()
-			^ Revision.GetHashCode()
+			^ (Revision == null ? 0 : Revision.GetHashCode())
 			;
 		}
 

@@ -1629,17 +1629,17 @@ namespace Obvobex.Altrix.Model
 			// The hash XORs every column, so it changes whenever any property changes. An entity
 			// used as a key in a hash table must not be edited while it is stored there.
 			return (this.IdOrdenReetiquetado.GetHashCode() ^ 
-				this.IdArticuloOriginal.GetHashCode() ^ 
-				this.IdLoteOriginal.GetHashCode() ^ 
-				this.IdArticuloReetiquetado.GetHashCode() ^ 
-				this.IdLoteReetiquetado.GetHashCode() ^ 
+				(this.IdArticuloOriginal==null ? String.Empty:this.IdArticuloOriginal.ToString()).GetHashCode() ^ 
+				(this.IdLoteOriginal==null ? String.Empty:this.IdLoteOriginal.ToString()).GetHashCode() ^ 
+				(this.IdArticuloReetiquetado==null ? String.Empty:this.IdArticuloReetiquetado.ToString()).GetHashCode() ^ 
+				(this.IdLoteReetiquetado==null ? String.Empty:this.IdLoteReetiquetado.ToString()).GetHashCode() ^ 
 				this.FechaCreacion.GetHashCode() ^ 
 				(!this.FechaFin.HasValue? String.Empty:this.FechaFin.ToString()).GetHashCode() ^ 
 				this.FechaAltaPaleOriginal.GetHashCode() ^ 
 				this.FechaCaducidadPaleOriginal.GetHashCode() ^ 
 				this.FechaAltaPaleReetiquetado.GetHashCode() ^ 
 				this.FechaCaducidadPaleReetiquetado.GetHashCode() ^ 
-				this.IdUsuario.GetHashCode() ^ 
+				(this.IdUsuario==null ? String.Empty:this.IdUsuario.ToString()).GetHashCode() ^ 
 				this.EstadoOrdenReetiquetado.GetHashCode() ^ 
 				(!this.IdEtiquetaSacoOriginal.HasValue? String.Empty:this.IdEtiquetaSacoOriginal.ToString()).GetHashCode() ^ 
 				(!this.IdEtiquetaPaleOriginal.HasValue? String.Empty:this.IdEtiquetaPaleOriginal.ToString()).GetHashCode() ^ 

@@ -1095,7 +1095,7 @@ namespace Obvobex.Altrix.Model
 			(this.IdTransportista == null ? string.Empty : this.IdTransportista.ToString()).GetHashCode() ^ 
 			(this.MatriculaVehiculo == null ? string.Empty : this.MatriculaVehiculo.ToString()).GetHashCode() ^ 
 			this.FechaEntrada.GetHashCode() ^ 
-			this.IdDepartamento.GetHashCode() ^ 
+			(this.IdDepartamento == null ? string.Empty : this.IdDepartamento.ToString()).GetHashCode() ^ 
 			(!this.IdSysContenedor.HasValue ? string.Empty : this.IdSysContenedor.ToString()).GetHashCode() ^ 
 			(this.CodigoContainer == null ? string.Empty : this.CodigoContainer.ToString()).GetHashCode() ^ 
 			(this.CodigoPrecintoContainer == null ? string.Empty : this.CodigoPrecintoContainer.ToString()).GetHashCode() ^ 

@@ -1019,11 +1019,11 @@ ValidationRules.AddRule(CommonRules.StringMaxLength, new CommonRules.MaxLengthRu
 		public override int GetHashCode()
 		{ 	
 			// Combines the same fields that ValueEquals compares, so equal entities hash alike.
-			// Null nullable fields hash as the empty string. A null IdArticulo, IdLote or
-			// IdUnidadBase makes this throw, since those are hashed without a null check. The hash
+			// Null nullable fields hash as the empty string, and so does a null IdArticulo, IdLote or
+			// IdUnidadBase. The hash
 			// changes when any field is set, so an entity changed while held as a key in a hash
 			// set or dictionary cannot be found again.
-			return IdRecepcionPedido.GetHashCode() ^ IdArticulo.GetHashCode() ^ IdLote.GetHashCode() ^ (IdLoteProveedor == null ? string.Empty : IdLoteProveedor.ToString()).GetHashCode() ^ (FechaCaducidad == null ? string.Empty : FechaCaducidad.ToString()).GetHashCode() ^ (IdLineaPedidoEntrada == null ? string.Empty : IdLineaPedidoEntrada.ToString()).GetHashCode() ^ (Matricula == null ? string.Empty : Matricula.ToString()).GetHashCode() ^ (IdSysAlmacen == null ? string.Empty : IdSysAlmacen.ToString()).GetHashCode() ^ (IdPedidoEntrada == null ? string.Empty : IdPedidoEntrada.ToString()).GetHashCode() ^ Unidades.GetHashCode() ^ IdUnidadBase.GetHashCode() ^ (Observaciones == null ? string.Empty : Observaciones.ToString()).GetHashCode() ^ (NumUT == null ? string.Empty : NumUT.ToString()).GetHashCode() ^ (IdUsuario == null ? string.Empty : IdUsuario.ToString()).GetHashCode() ^ (FechaAlta == null ? string.Empty : FechaAlta.ToString()).GetHashCode() ^ ControlCalidad.GetHashCode();
+			return IdRecepcionPedido.GetHashCode() ^ (IdArticulo == null ? string.Empty : IdArticulo.ToString()).GetHashCode() ^ (IdLote == null ? string.Empty : IdLote.ToString()).GetHashCode() ^ (IdLoteProveedor == null ? string.Empty : IdLoteProveedor.ToString()).GetHashCode() ^ (FechaCaducidad == null ? string.Empty : FechaCaducidad.ToString()).GetHashCode() ^ (IdLineaPedidoEntrada == null ? string.Empty : IdLineaPedidoEntrada.ToString()).GetHashCode() ^ (Matricula == null ? string.Empty : Matricula.ToString()).GetHashCode() ^ (IdSysAlmacen == null ? string.Empty : IdSysAlmacen.ToString()).GetHashCode() ^ (IdPedidoEntrada == null ? string.Empty : IdPedidoEntrada.ToString()).GetHashCode() ^ Unidades.GetHashCode() ^ (IdUnidadBase == null ? string.Empty : IdUnidadBase.ToString()).GetHashCode() ^ (Observaciones == null ? string.Empty : Observaciones.ToString()).GetHashCode() ^ (NumUT == null ? string.Empty : NumUT.ToString()).GetHashCode() ^ (IdUsuario == null ? string.Empty : IdUsuario.ToString()).GetHashCode() ^ (FechaAlta == null ? string.Empty : FechaAlta.ToString()).GetHashCode() ^ ControlCalidad.GetHashCode();
 		}
 		
 		/// <summary>

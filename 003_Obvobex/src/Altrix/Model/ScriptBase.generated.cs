@@ -690,10 +690,10 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public override int GetHashCode()
 		{
-			// Nombre is hashed without a null check, so a null Nombre throws here; the other
+			// Nombre and the other
 			// strings hash as empty when null. The hash changes whenever a field changes.
 			return this.IdScript.GetHashCode() ^ 
-					this.Nombre.GetHashCode() ^ 
+					((this.Nombre == null) ? string.Empty : this.Nombre.ToString()).GetHashCode() ^ 
 					((this.Descripcion == null) ? string.Empty : this.Descripcion.ToString()).GetHashCode() ^ 
 					((this.CodeData == null) ? string.Empty : this.CodeData.ToString()).GetHashCode() ^ 
 					((this.TypeName == null) ? string.Empty : this.TypeName.ToString()).GetHashCode() ^ 

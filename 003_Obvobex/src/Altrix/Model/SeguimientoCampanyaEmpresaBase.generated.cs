@@ -930,8 +930,8 @@ namespace Obvobex.Altrix.Model
         {
             // Every field is XOR-combined, so the hash changes whenever any value changes; an
             // entity used as a dictionary or hashtable key is lost if it is edited afterwards.
-            // IdCampanyaComercial is hashed directly and throws when it is null.
-            return this.IdSeguimientoCampanyaEmpresa.GetHashCode() ^ this.IdCampanyaComercial.GetHashCode() ^ this.IdSysEmpresa.GetHashCode() ^ ((ProximaAccion == null)?string.Empty:ProximaAccion.ToString()).GetHashCode() ^ ((ProximaAccionFecha == null)?string.Empty:ProximaAccionFecha.ToString()).GetHashCode() ^ ((ObservacionesDescarte == null)?string.Empty:ObservacionesDescarte.ToString()).GetHashCode() ^ this.Descartado.GetHashCode() ^ ((IdEstadoCampanyaEmpresa == null)?string.Empty:IdEstadoCampanyaEmpresa.ToString()).GetHashCode() ^ ((IdMotivoDescarte == null)?string.Empty:IdMotivoDescarte.ToString()).GetHashCode() ^ ((IdResponsableEmpresaCampanya == null)?string.Empty:IdResponsableEmpresaCampanya.ToString()).GetHashCode();
+            // A null IdCampanyaComercial hashes like an empty string.
+            return this.IdSeguimientoCampanyaEmpresa.GetHashCode() ^ ((IdCampanyaComercial == null)?string.Empty:IdCampanyaComercial.ToString()).GetHashCode() ^ this.IdSysEmpresa.GetHashCode() ^ ((ProximaAccion == null)?string.Empty:ProximaAccion.ToString()).GetHashCode() ^ ((ProximaAccionFecha == null)?string.Empty:ProximaAccionFecha.ToString()).GetHashCode() ^ ((ObservacionesDescarte == null)?string.Empty:ObservacionesDescarte.ToString()).GetHashCode() ^ this.Descartado.GetHashCode() ^ ((IdEstadoCampanyaEmpresa == null)?string.Empty:IdEstadoCampanyaEmpresa.ToString()).GetHashCode() ^ ((IdMotivoDescarte == null)?string.Empty:IdMotivoDescarte.ToString()).GetHashCode() ^ ((IdResponsableEmpresaCampanya == null)?string.Empty:IdResponsableEmpresaCampanya.ToString()).GetHashCode();
         }
 
         public virtual bool Equals(SeguimientoCampanyaEmpresaBase toObject)

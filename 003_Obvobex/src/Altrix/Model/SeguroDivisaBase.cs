@@ -1289,7 +1289,7 @@ namespace Obvobex.Altrix.Model
 			// equal by value get the same hash. Nullable columns add the hash of their text form,
 			// or of String.Empty when they are null.
 			return (	 this.IdSysSeguroDivisa.GetHashCode()
-				^ this.IdBanco.GetHashCode()
+				^ (this.IdBanco == null ? String.Empty : this.IdBanco.ToString()).GetHashCode()
 				^ this.FechaAlta.GetHashCode()
 				^ (this.FechaInicio == null ? String.Empty : this.FechaInicio.ToString()).GetHashCode()
 				^ (this.FechaFin == null ? String.Empty : this.FechaFin.ToString()).GetHashCode()
@@ -1297,7 +1297,7 @@ namespace Obvobex.Altrix.Model
 				^ this.ImporteAsignado.GetHashCode()
 				^ (this.CambioDivisaMinimo == null ? String.Empty : this.CambioDivisaMinimo.ToString()).GetHashCode()
 				^ (this.CambioDivisaMaximo == null ? String.Empty : this.CambioDivisaMaximo.ToString()).GetHashCode()
-				^ this.IdMoneda.GetHashCode()
+				^ (this.IdMoneda == null ? String.Empty : this.IdMoneda.ToString()).GetHashCode()
 				);
 		}
 		

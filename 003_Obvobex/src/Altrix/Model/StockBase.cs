@@ -887,13 +887,13 @@ namespace Obvobex.Altrix.Model
 		
 		public override int GetHashCode()
 		{
-            // Fields are combined with XOR. IdArticulo and IdUnidadBase are hashed without a null
-            // check, so a null in either throws here.
+            // Fields are combined with XOR. A null IdArticulo or IdUnidadBase hashes like an empty
+            // string.
             return this.IdStock.GetHashCode() 
-				^  this.IdArticulo.GetHashCode() 
+				^  ((this.IdArticulo == null) ? string.Empty : this.IdArticulo.ToString()).GetHashCode() 
 				^  ((this.IdLote == null) ? string.Empty : this.IdLote.ToString()).GetHashCode()
 				^  this.Stock.GetHashCode() 
-				^  this.IdUnidadBase.GetHashCode() 
+				^  ((this.IdUnidadBase == null) ? string.Empty : this.IdUnidadBase.ToString()).GetHashCode() 
 				^  this.Precio.GetHashCode() 
 				^  ((this.IdUnidadPrecio == null) ? string.Empty : this.IdUnidadPrecio.ToString()).GetHashCode()
 				^  this.IdSysAlmacen.GetHashCode() 

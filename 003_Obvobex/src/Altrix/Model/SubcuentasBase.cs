@@ -1085,10 +1085,10 @@ namespace Obvobex.Altrix.Model
 		{
 			unchecked
 			{
-				// Every string field is hashed directly, so a null string field throws here. The
+				// Every string field is hashed directly, and a null string field adds zero. The
 				// hash is taken from mutable fields, so changing any of them while the entity is
 				// in a hash-based set or a dictionary key leaves it unfindable.
-				return this.PkId.GetHashCode() ^ this.Cod.GetHashCode() ^ this.Titulo.GetHashCode() ^ this.Nif.GetHashCode() ^ this.Domicilio.GetHashCode() ^ this.Poblacion.GetHashCode() ^ this.Provincia.GetHashCode() ^ this.CodPostal.GetHashCode() ^ this.Divisa.GetHashCode() ^ this.Coddivisa.GetHashCode() ^ this.Documento.GetHashCode() ^ this.Ajustame.GetHashCode() ^ this.TipoIVA.GetHashCode() ^ this.Proye.GetHashCode() ^ this.SubEquiv.GetHashCode();
+				return this.PkId.GetHashCode() ^ (this.Cod == null ? 0 : this.Cod.GetHashCode()) ^ (this.Titulo == null ? 0 : this.Titulo.GetHashCode()) ^ (this.Nif == null ? 0 : this.Nif.GetHashCode()) ^ (this.Domicilio == null ? 0 : this.Domicilio.GetHashCode()) ^ (this.Poblacion == null ? 0 : this.Poblacion.GetHashCode()) ^ (this.Provincia == null ? 0 : this.Provincia.GetHashCode()) ^ (this.CodPostal == null ? 0 : this.CodPostal.GetHashCode()) ^ this.Divisa.GetHashCode() ^ (this.Coddivisa == null ? 0 : this.Coddivisa.GetHashCode()) ^ this.Documento.GetHashCode() ^ this.Ajustame.GetHashCode() ^ (this.TipoIVA == null ? 0 : this.TipoIVA.GetHashCode()) ^ (this.Proye == null ? 0 : this.Proye.GetHashCode()) ^ (this.SubEquiv == null ? 0 : this.SubEquiv.GetHashCode());
 			}
 		}
 		

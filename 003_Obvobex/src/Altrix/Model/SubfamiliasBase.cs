@@ -777,12 +777,12 @@ public override string TableName
 		public override int GetHashCode()
 		{
 			int hash = 0;
-			// IdFamilia is hashed without a null check and throws if null; IdSubFamilia and the
+			// IdFamilia, IdSubFamilia and the
 			// optional fields hash null as an empty string, so null and "" collide, which is
 			// allowed because equal values must only share a hash.
 			hash = hash ^ ((this.IdSubFamilia == null) ? string.Empty : this.IdSubFamilia).GetHashCode();
 			hash = hash ^ (SubFamilia == null ? String.Empty.GetHashCode() : SubFamilia.ToString().GetHashCode());
-			hash = hash ^ this.IdFamilia.GetHashCode();
+			hash = hash ^ (IdFamilia == null ? String.Empty.GetHashCode() : IdFamilia.ToString().GetHashCode());
 			// Hash depends on mutable fields, so changing a value while the entity is a key in a
 			// hash table makes it unfindable.
 			hash = hash ^ (IdArancelario == null ? String.Empty.GetHashCode() : IdArancelario.ToString().GetHashCode());

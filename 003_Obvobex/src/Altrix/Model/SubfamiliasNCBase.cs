@@ -974,9 +974,9 @@ namespace Obvobex.Altrix.Model
 		public override int GetHashCode()
 		{
 			// The hash XORs all three fields, so it changes when any field changes; an entity used
-			// as a hash key must not be edited. A null SubFamilia or IdFamiliaNC throws here; a
-			// null IdSubFamiliaNC hashes like an empty string.
-			return  ((IdSubFamiliaNC == null) ? string.Empty : IdSubFamiliaNC).GetHashCode() ^ SubFamilia.GetHashCode() ^ IdFamiliaNC.GetHashCode();
+			// as a hash key must not be edited. A null SubFamilia, IdFamiliaNC or
+			// IdSubFamiliaNC hashes like an empty string.
+			return  ((IdSubFamiliaNC == null) ? string.Empty : IdSubFamiliaNC).GetHashCode() ^ ((SubFamilia == null) ? string.Empty : SubFamilia).GetHashCode() ^ ((IdFamiliaNC == null) ? string.Empty : IdFamiliaNC).GetHashCode();
 		}
 
 		/// <summary>

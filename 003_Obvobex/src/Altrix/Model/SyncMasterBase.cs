@@ -517,14 +517,14 @@ namespace Obvobex.Altrix.Model
 		/// <returns>A hash code for the current <see cref="T:System.Object"/>.</returns>
 		public override int GetHashCode()
 		{
-			// Operacion or IdUnico set to null makes this throw NullReferenceException. Because
+			// Operacion or IdUnico set to null contributes zero. Because
 			// XOR is used, two fields that share a hash cancel each other out.
 			return 
 				this.Id.GetHashCode() ^ 
 				this.Fecha.GetHashCode() ^
-				this.Operacion.GetHashCode() ^
+				(this.Operacion == null ? 0 : this.Operacion.GetHashCode()) ^
 				this.IdTabla.GetHashCode() ^
-				this.IdUnico.GetHashCode() ^
+				(this.IdUnico == null ? 0 : this.IdUnico.GetHashCode()) ^
 				this.Status.GetHashCode() ^
 				this.IdSysCentroProductivo.GetHashCode();
 		}

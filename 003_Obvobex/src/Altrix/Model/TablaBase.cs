@@ -1993,11 +1993,11 @@ namespace Obvobex.Altrix.Model
 		{
 			// Nullable columns hash through string.Empty, so null and "" give the same hash, which
 			// keeps equal objects hashing the same because ValueEquals treats null and "" as
-			// different. Tabla, Descripcion and Version are dereferenced directly and throw if
-			// they are null. IdSysStamp hashes by array reference. The hash changes when any
+			// different. Tabla, Descripcion and Version are treated the same way. A null
+			// IdSysStamp adds zero, a set one hashes by array reference. The hash changes when any
 			// column changes, so an entity used as a dictionary or hashtable key must not be
 			// edited while it is stored.
-			return IdTabla.GetHashCode()^Tabla.GetHashCode()^Descripcion.GetHashCode()^(CampoPorDefecto==null?string.Empty:CampoPorDefecto.ToString()).GetHashCode()^(ListaCamposPorDefecto==null?string.Empty:ListaCamposPorDefecto.ToString()).GetHashCode()^(!IdModulo.HasValue?string.Empty:IdModulo.ToString()).GetHashCode()^Version.GetHashCode()^IdSysStamp.GetHashCode()^AdmiteIncidencias.GetHashCode()^(Nombre==null?string.Empty:Nombre.ToString()).GetHashCode()^(IdFormulario==null?string.Empty:IdFormulario.ToString()).GetHashCode()^EsPersonalizado.GetHashCode();
+			return IdTabla.GetHashCode()^(Tabla==null?string.Empty:Tabla.ToString()).GetHashCode()^(Descripcion==null?string.Empty:Descripcion.ToString()).GetHashCode()^(CampoPorDefecto==null?string.Empty:CampoPorDefecto.ToString()).GetHashCode()^(ListaCamposPorDefecto==null?string.Empty:ListaCamposPorDefecto.ToString()).GetHashCode()^(!IdModulo.HasValue?string.Empty:IdModulo.ToString()).GetHashCode()^(Version==null?string.Empty:Version.ToString()).GetHashCode()^(IdSysStamp==null?0:IdSysStamp.GetHashCode())^AdmiteIncidencias.GetHashCode()^(Nombre==null?string.Empty:Nombre.ToString()).GetHashCode()^(IdFormulario==null?string.Empty:IdFormulario.ToString()).GetHashCode()^EsPersonalizado.GetHashCode();
 		}
 		
 		

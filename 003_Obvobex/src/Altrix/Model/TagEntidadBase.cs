@@ -585,9 +585,9 @@ namespace Obvobex.Altrix.Model
 		/// <returns>System.Int32.</returns>
 		public override int GetHashCode()
 		{
-			// XOR of all column hashes. Entidad, EntidadId and Tag are not null-checked here,
-			// unlike IdUsuario and Color, so those three must be non-null.
-			return this.Id.GetHashCode() ^ this.Fecha.GetHashCode() ^ (this.IdUsuario == null ? String.Empty : this.IdUsuario.ToString()).GetHashCode() ^ this.Entidad.GetHashCode() ^ this.EntidadId.GetHashCode() ^ this.Tag.GetHashCode() ^ (this.Color == null ? String.Empty : this.Color.ToString()).GetHashCode();
+			// XOR of all column hashes. A null Entidad, EntidadId, Tag, IdUsuario or Color hashes
+			// like an empty string.
+			return this.Id.GetHashCode() ^ this.Fecha.GetHashCode() ^ (this.IdUsuario == null ? String.Empty : this.IdUsuario.ToString()).GetHashCode() ^ (this.Entidad == null ? String.Empty : this.Entidad.ToString()).GetHashCode() ^ (this.EntidadId == null ? String.Empty : this.EntidadId.ToString()).GetHashCode() ^ (this.Tag == null ? String.Empty : this.Tag.ToString()).GetHashCode() ^ (this.Color == null ? String.Empty : this.Color.ToString()).GetHashCode();
 		}
 
 		/// <summary>

@@ -713,8 +713,8 @@ namespace Obvobex.Altrix.Model
 				IdTarifa.GetHashCode() ^
 				((IdArticulo == null) ? string.Empty : IdArticulo).GetHashCode() ^
 				Precio.GetHashCode() ^
-				IdUnidadPrecio.GetHashCode() ^
-				IdMoneda.GetHashCode();
+				((IdUnidadPrecio == null) ? string.Empty : IdUnidadPrecio).GetHashCode() ^
+				((IdMoneda == null) ? string.Empty : IdMoneda).GetHashCode();
 
 			return hash;
 		}

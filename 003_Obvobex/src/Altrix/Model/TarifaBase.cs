@@ -1734,7 +1734,7 @@ namespace Obvobex.Altrix.Model
 			public string IdMoneda = null;
 			/// <summary>
 			/// IdUnidadPrecio is the only text field that starts as the empty string and not null.
-			/// GetHashCode and ToString use it directly without a null check.
+			/// ToString uses it directly without a null check.
 			/// </summary>
 			public string IdUnidadPrecio = string.Empty;
 			public string IdArticulo = null;
@@ -2347,7 +2347,7 @@ namespace Obvobex.Altrix.Model
                 ((FechaFin == null ? string.Empty : FechaFin.ToString()).GetHashCode()) ^
                 ((Observaciones == null ? string.Empty : Observaciones.ToString()).GetHashCode()) ^
                 ((IdMoneda == null ? string.Empty : IdMoneda.ToString()).GetHashCode()) ^
-                IdUnidadPrecio.GetHashCode() ^
+                ((IdUnidadPrecio == null ? string.Empty : IdUnidadPrecio.ToString()).GetHashCode()) ^
                 ((IdArticulo == null ? string.Empty : IdArticulo.ToString()).GetHashCode()) ^
                 ((Precio == null ? string.Empty : Precio.ToString()).GetHashCode()) ^
                 ((Escalado == null ? string.Empty : Escalado.ToString()).GetHashCode()) ^

@@ -1019,9 +1019,8 @@ namespace Obvobex.Altrix.Model
 		
 		public override int GetHashCode()
 		{
-			// Null strings and nullables hash as string.Empty. TipoDocumento is dereferenced
-			// directly, so a null TipoDocumento throws here.
-			return IdTextoDocumento.GetHashCode() ^ TipoDocumento.GetHashCode() ^ (IdDocumento == null ? String.Empty : IdDocumento.ToString()).GetHashCode() ^ (IdLineaDocumento == null ? String.Empty : IdLineaDocumento.ToString()).GetHashCode() ^ (this.TextoDocumento == null ? String.Empty : this.TextoDocumento.ToString()).GetHashCode() ^ TipoDocumentoDestino.GetHashCode() ^ (IdTextoOriginal == null ? String.Empty : IdTextoOriginal.ToString()).GetHashCode() ^ (IdSerie == null ? String.Empty : IdSerie.ToString()).GetHashCode();		
+			// Null strings and nullables, TipoDocumento included, hash as string.Empty.
+			return IdTextoDocumento.GetHashCode() ^ (TipoDocumento == null ? String.Empty : TipoDocumento.ToString()).GetHashCode() ^ (IdDocumento == null ? String.Empty : IdDocumento.ToString()).GetHashCode() ^ (IdLineaDocumento == null ? String.Empty : IdLineaDocumento.ToString()).GetHashCode() ^ (this.TextoDocumento == null ? String.Empty : this.TextoDocumento.ToString()).GetHashCode() ^ TipoDocumentoDestino.GetHashCode() ^ (IdTextoOriginal == null ? String.Empty : IdTextoOriginal.ToString()).GetHashCode() ^ (IdSerie == null ? String.Empty : IdSerie.ToString()).GetHashCode();		
 		}
 		
 		/// <summary>

@@ -770,7 +770,7 @@ namespace Obvobex.Altrix.Model
 			// The hash combines the same four values that equality compares, so objects that are
 			// equal get the same hash. Changing any column changes the hash, so an entity should
 			// not be mutated while it is held in a hashed collection.
-			return this.IdTextoParametroEspecificacion.GetHashCode() ^ this.IdParametroEspecificacion.GetHashCode() ^ this.IdIdioma.GetHashCode() ^ this.Texto.GetHashCode();
+			return this.IdTextoParametroEspecificacion.GetHashCode() ^ this.IdParametroEspecificacion.GetHashCode() ^ (this.IdIdioma == null ? 0 : this.IdIdioma.GetHashCode()) ^ (this.Texto == null ? 0 : this.Texto.GetHashCode());
 		}
 	
 		/// <summary>

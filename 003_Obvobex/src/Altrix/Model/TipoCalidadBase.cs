@@ -752,8 +752,8 @@ namespace Obvobex.Altrix.Model
 		{            
             int hashCode = 0;
             hashCode = hashCode ^ this.IdTipoCalidad.GetHashCode();            
-            // TipoCalidad may be set to null, and this line then throws NullReferenceException.
-            hashCode = hashCode ^ this.TipoCalidad.GetHashCode();
+            // TipoCalidad may be set to null, and this line then adds zero.
+            hashCode = hashCode ^ (this.TipoCalidad == null ? 0 : this.TipoCalidad.GetHashCode());
             return hashCode;
 		}
 		

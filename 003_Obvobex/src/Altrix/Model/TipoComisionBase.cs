@@ -890,7 +890,7 @@ namespace Obvobex.Altrix.Model
 			// Null nullable columns hash as the empty string, and present ones hash through their
 			// text form. This keeps the hash in line with ValueEquals, which treats two nulls as
 			// equal.
-			return this.TipoComision.GetHashCode() ^ this.Nombre.GetHashCode() ^ (this.DescripcionTipoComision == null ? string.Empty : this.DescripcionTipoComision.ToString()).GetHashCode() ^ (!this.PorcentajeComision.HasValue ? string.Empty : this.PorcentajeComision.ToString()).GetHashCode() ^ (!this.ImporteComision.HasValue ? string.Empty : this.ImporteComision.ToString()).GetHashCode() ^ (!this.ImporteMinimo.HasValue ? string.Empty : this.ImporteMinimo.ToString()).GetHashCode() ^ (!this.ImporteMaximo.HasValue ? string.Empty : this.ImporteMaximo.ToString()).GetHashCode() ^ this.IdSysInternal.GetHashCode();
+			return this.TipoComision.GetHashCode() ^ (this.Nombre == null ? string.Empty : this.Nombre.ToString()).GetHashCode() ^ (this.DescripcionTipoComision == null ? string.Empty : this.DescripcionTipoComision.ToString()).GetHashCode() ^ (!this.PorcentajeComision.HasValue ? string.Empty : this.PorcentajeComision.ToString()).GetHashCode() ^ (!this.ImporteComision.HasValue ? string.Empty : this.ImporteComision.ToString()).GetHashCode() ^ (!this.ImporteMinimo.HasValue ? string.Empty : this.ImporteMinimo.ToString()).GetHashCode() ^ (!this.ImporteMaximo.HasValue ? string.Empty : this.ImporteMaximo.ToString()).GetHashCode() ^ this.IdSysInternal.GetHashCode();
 		}
 
 		/// <summary>

@@ -636,10 +636,10 @@ namespace Obvobex.Altrix.Model
 
 		public override int GetHashCode()
 		{
-			// Nombre is not null-guarded; if it has been set to null this throws. Equal entities
+			// A null Nombre hashes like an empty string. Equal entities
 			// hash equally because the same three fields are compared in ValueEquals.
 			return this.IdTipoControlCalidad.GetHashCode() ^ 
-				this.Nombre.GetHashCode() ^ 
+				(this.Nombre == null ? string.Empty : this.Nombre.ToString()).GetHashCode() ^ 
 				(this.Descripcion == null ? string.Empty : this.Descripcion.ToString()).GetHashCode();
 		}
 

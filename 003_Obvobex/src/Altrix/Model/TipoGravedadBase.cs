@@ -710,7 +710,7 @@ namespace Obvobex.Altrix.Model
 			// A null description hashes the same as an empty one, so equal entities get equal hash
 			// codes.
 			return this.IdTipoGravedad.GetHashCode()
-				^ this.TipoGravedad.GetHashCode()
+				^ (this.TipoGravedad == null ? string.Empty : this.TipoGravedad.ToString()).GetHashCode()
 				^ (this.DescripcionTipoGravedad == null ? string.Empty : this.DescripcionTipoGravedad.ToString()).GetHashCode();
 		}
 

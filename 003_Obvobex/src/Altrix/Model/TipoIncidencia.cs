@@ -1092,9 +1092,9 @@ namespace Obvobex.Altrix.Model
 		{
 			int hash = 0;
 			// Each field is combined with XOR, so equal entities hash alike, but equal booleans
-			// cancel out. TipoIncidencia must not be null here.
+			// cancel out. A null TipoIncidencia hashes like an empty string.
 			hash ^= this.IdTipoIncidencia.GetHashCode();
-			hash ^= this.TipoIncidencia.GetHashCode();
+			hash ^= (this.TipoIncidencia == null ? string.Empty.GetHashCode() : this.TipoIncidencia.GetHashCode());
 			hash ^= this.Observaciones == null ? string.Empty.GetHashCode() : this.Observaciones.GetHashCode();
 			hash ^= this.IdSysInternal.GetHashCode();
 			hash ^= this.Bloqueado.GetHashCode();

@@ -624,7 +624,7 @@ namespace Obvobex.Altrix.Model
 			
 			// The hash uses the current id and name. Editing either field while the entity sits in
 			// a hashed collection makes it impossible to find there.
-			return IdTipoMuestraCC.GetHashCode() ^ TipoMuestra.GetHashCode();
+			return IdTipoMuestraCC.GetHashCode() ^ (TipoMuestra == null ? 0 : TipoMuestra.GetHashCode());
 		}
 		#endregion
 		#region Value Equality		

@@ -804,7 +804,7 @@ namespace Obvobex.Altrix.Model
 			// entities hash alike. Changing a column changes the hash, so an entity should not be
 			// mutated while it sits in a hash set.
 			return	this.IdTipoOfficeDoc.GetHashCode() ^ 
-                this.TipoOfficeDoc.GetHashCode() ^ 
+                (this.TipoOfficeDoc == null ? 0 : this.TipoOfficeDoc.GetHashCode()) ^ 
                 this.IdSysInternal.GetHashCode();
 		}
 		

@@ -800,7 +800,7 @@ namespace Obvobex.Altrix.Model
 			// edited.
 			return ( 			
 				this.IdTipoPago.GetHashCode()^ 
-				this.TipoPago.GetHashCode()^ 
+				(this.TipoPago == null ? 0 : this.TipoPago.GetHashCode())^ 
 				(!this.CuentaContable.HasValue ? string.Empty : this.CuentaContable.ToString()).GetHashCode()^ 
 				this.Bloqueado.GetHashCode()				
 			);

@@ -621,8 +621,8 @@ namespace Obvobex.Altrix.Model
 			// equal get equal hashes.
 			return 
 				this.IdTipoParametroAplicacion.GetHashCode() ^
-				this.NombreTipoParametro.GetHashCode() ^
-				this.EsquemaParametro.GetHashCode();
+				(this.NombreTipoParametro == null ? 0 : this.NombreTipoParametro.GetHashCode()) ^
+				(this.EsquemaParametro == null ? 0 : this.EsquemaParametro.GetHashCode());
 		}
 		
 		/// <summary>

@@ -530,10 +530,10 @@ namespace Obvobex.Altrix.Model
 		/// <returns>The hash code for the object.</returns>
 		public override int GetHashCode()
 		{
-			// Uses the same fields as ValueEquals. A null name throws here, and the hash changes
+			// Uses the same fields as ValueEquals. A null name adds zero, and the hash changes
 			// after any edit, which matters for hashed collections.
 			return this.IdTipoPlantillaAnalitica.GetHashCode()  ^
-			this.TipoPlantillaAnalitica.GetHashCode() ;
+			(this.TipoPlantillaAnalitica == null ? 0 : this.TipoPlantillaAnalitica.GetHashCode()) ;
 		}
 		
 		/// <summary>

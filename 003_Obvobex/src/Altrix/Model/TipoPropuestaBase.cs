@@ -550,7 +550,7 @@ namespace Obvobex.Altrix.Model
 		{
 			// The hash uses the same three fields that ValueEquals compares, so equal entities
 			// give equal hashes.
-			return IdTipoPropuesta.GetHashCode() ^ this.TipoPropuesta.GetHashCode() ^ Bloqueado.GetHashCode();
+			return IdTipoPropuesta.GetHashCode() ^ (this.TipoPropuesta == null ? 0 : this.TipoPropuesta.GetHashCode()) ^ Bloqueado.GetHashCode();
 		}
 		
 		/// <summary>

@@ -1075,7 +1075,7 @@ namespace Obvobex.Altrix.Model
 		public override int GetHashCode()
 		{
 			return this.IdTipoTransaccion.GetHashCode() ^ 
-			this.TipoTransaccion.GetHashCode() ^ 
+			(this.TipoTransaccion == null ? 0 : this.TipoTransaccion.GetHashCode()) ^ 
 			(!this.TipoFactura.HasValue ? string.Empty : this.TipoFactura.ToString()).GetHashCode();
 		}
 		

@@ -758,15 +758,15 @@ namespace Obvobex.Altrix.Model
 		
 		public override int GetHashCode()
 		{
-			// Proceso, EstadoActual, Accion and NuevoEstado must not be null here or this throws;
-			// only Roles is treated as empty when null. The value changes whenever a field
+			// Proceso, EstadoActual, Accion, NuevoEstado and Roles are treated as empty when null.
+			// The value changes whenever a field
 			// changes, so a stored entity that is edited while in a hash set or dictionary key can
 			// no longer be found.
 			return this.Id.GetHashCode() ^ 
-					this.Proceso.GetHashCode() ^ 
-					this.EstadoActual.GetHashCode() ^ 
-					this.Accion.GetHashCode() ^ 
-					this.NuevoEstado.GetHashCode() ^ 
+					((this.Proceso == null) ? string.Empty : this.Proceso.ToString()).GetHashCode() ^ 
+					((this.EstadoActual == null) ? string.Empty : this.EstadoActual.ToString()).GetHashCode() ^ 
+					((this.Accion == null) ? string.Empty : this.Accion.ToString()).GetHashCode() ^ 
+					((this.NuevoEstado == null) ? string.Empty : this.NuevoEstado.ToString()).GetHashCode() ^ 
 					((this.Roles == null) ? string.Empty : this.Roles.ToString()).GetHashCode();
 		}
 		

@@ -2371,7 +2371,7 @@ namespace Obvobex.Altrix.Model
  ^ ((!this.IdDomicilioDestino.HasValue) ? string.Empty : this.IdDomicilioDestino.ToString()).GetHashCode()
  ^ ((!this.IdSysDUA.HasValue) ? string.Empty : this.IdSysDUA.ToString()).GetHashCode()
  ^ ((!this.IdSysContenedor.HasValue) ? string.Empty : this.IdSysContenedor.ToString()).GetHashCode()
- ^ this.TipoExpedicion.GetHashCode()
+ ^ ((this.TipoExpedicion == null) ? string.Empty : this.TipoExpedicion.ToString()).GetHashCode()
  ^ ((this.ObservacionesCarga == null) ? string.Empty : this.ObservacionesCarga.ToString()).GetHashCode()
  ^ ((this.ObservacionesDescarga == null) ? string.Empty : this.ObservacionesDescarga.ToString()).GetHashCode()
  ^ ((this.MuelleCarga == null) ? string.Empty : this.MuelleCarga.ToString()).GetHashCode()

@@ -2420,7 +2420,7 @@ namespace Obvobex.Altrix.Model
 		^ (((object)this.Password == null) ? string.Empty : this.Password.ToString()).GetHashCode()
 		^ ((!this.UltimoLogin.HasValue) ? string.Empty : this.UltimoLogin.ToString()).GetHashCode()
 		^ ((!this.CaducidadLogin.HasValue) ? string.Empty : this.CaducidadLogin.ToString()).GetHashCode()
-		^  this.IdCulture.GetHashCode()
+		^  ((this.IdCulture == null) ? string.Empty : this.IdCulture.ToString()).GetHashCode()
 		^  this.IdGUI.GetHashCode()
 		^  this.IdSysObject.GetHashCode()
 		^  this.Bloqueado.GetHashCode()

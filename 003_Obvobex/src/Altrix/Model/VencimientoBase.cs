@@ -1098,7 +1098,7 @@ namespace Obvobex.Altrix.Model
 			return 
 				this.IdVencimiento.GetHashCode()^
 				this.Orden.GetHashCode()^
-				this.IdCliente.GetHashCode()^
+				(this.IdCliente == null ? String.Empty : this.IdCliente.ToString()).GetHashCode()^
 				this.FechaVencimiento.GetHashCode()^
 				this.ImporteVencimiento.GetHashCode()^
 				(!this.FechaImpresion.HasValue ? String.Empty : FechaImpresion.ToString()).GetHashCode()^

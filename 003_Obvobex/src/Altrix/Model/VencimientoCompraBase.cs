@@ -881,13 +881,13 @@ namespace Obvobex.Altrix.Model
 		public override int GetHashCode()
 		{
 			// Null nullable fields hash as the empty string so the XOR never touches a null value.
-			// This throws when IdProveedor is null, because GetHashCode is called on it directly.
+			// A null IdProveedor hashes as the empty string as well.
 			// The hash is built from mutable values, so changing a property while the entity is a
 			// key in a Hashtable makes it unfindable; Copy uses entities as Hashtable keys.
 			return 
 				this.IdVencimiento.GetHashCode() ^ 
 				this.Orden.GetHashCode() ^ 
-				this.IdProveedor.GetHashCode() ^ 
+				(this.IdProveedor == null ? string.Empty : this.IdProveedor.ToString()).GetHashCode() ^ 
 				this.FechaVencimiento.GetHashCode() ^ 
 				this.ImporteVencimiento.GetHashCode() ^ 
 				(this.FechaImpresion == null ? string.Empty : this.FechaImpresion.ToString()).GetHashCode() ^ 

@@ -980,8 +980,8 @@ namespace Obvobex.Altrix.Model
 ^ FechaEntrada.GetHashCode() 
 ^ (!FechaSalida.HasValue ? string.Empty : FechaSalida.ToString()).GetHashCode() 
 ^ (MotivoVisita == null ? string.Empty : MotivoVisita.ToString()).GetHashCode() 
-^ RazonSocial.GetHashCode() 
-^ Recurso.GetHashCode() 
+^ (RazonSocial == null ? string.Empty : RazonSocial.ToString()).GetHashCode() 
+^ (Recurso == null ? string.Empty : Recurso.ToString()).GetHashCode() 
 ;
 		}
 		

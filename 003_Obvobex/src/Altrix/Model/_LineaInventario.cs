@@ -1129,10 +1129,10 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public override int GetHashCode()
 		{
-			// Equal field values give equal hashes, matching ValueEquals. IdArticulo is hashed
-			// directly, so it must be non-null here. Nullable values hash as their string form, or
+			// Equal field values give equal hashes, matching ValueEquals. IdArticulo and nullable
+			// values hash as their string form, or
 			// as an empty string when null.
-			return IdInventario.GetHashCode() ^ IdArticulo.GetHashCode() ^ (IdLote == null ? String.Empty : IdLote.ToString()).GetHashCode() ^ Unidades.GetHashCode() ^ (IdUnidadBase == null ? String.Empty : IdUnidadBase.ToString()).GetHashCode() ^ Precio.GetHashCode() ^ IdLineaInventario.GetHashCode() ^ Stock.GetHashCode() ^ (IdUnidadPrecio == null ? String.Empty : IdUnidadPrecio.ToString()).GetHashCode() ^ (IdSysAlmacen == null ? String.Empty : IdSysAlmacen.ToString()).GetHashCode() ^ (IdAlmacen == null ? String.Empty : IdAlmacen.ToString()).GetHashCode() ^ (IdSysPalet == null ? String.Empty : IdSysPalet.ToString()).GetHashCode() ^ (IdUsuario == null ? String.Empty : IdUsuario.ToString()).GetHashCode() ^ (FechaAlta == null ? String.Empty : FechaAlta.ToString()).GetHashCode() ^ (IdSysFormula == null ? String.Empty : IdSysFormula.ToString()).GetHashCode();
+			return IdInventario.GetHashCode() ^ (IdArticulo == null ? String.Empty : IdArticulo.ToString()).GetHashCode() ^ (IdLote == null ? String.Empty : IdLote.ToString()).GetHashCode() ^ Unidades.GetHashCode() ^ (IdUnidadBase == null ? String.Empty : IdUnidadBase.ToString()).GetHashCode() ^ Precio.GetHashCode() ^ IdLineaInventario.GetHashCode() ^ Stock.GetHashCode() ^ (IdUnidadPrecio == null ? String.Empty : IdUnidadPrecio.ToString()).GetHashCode() ^ (IdSysAlmacen == null ? String.Empty : IdSysAlmacen.ToString()).GetHashCode() ^ (IdAlmacen == null ? String.Empty : IdAlmacen.ToString()).GetHashCode() ^ (IdSysPalet == null ? String.Empty : IdSysPalet.ToString()).GetHashCode() ^ (IdUsuario == null ? String.Empty : IdUsuario.ToString()).GetHashCode() ^ (FechaAlta == null ? String.Empty : FechaAlta.ToString()).GetHashCode() ^ (IdSysFormula == null ? String.Empty : IdSysFormula.ToString()).GetHashCode();
 		}	
 
 		/// <summary>

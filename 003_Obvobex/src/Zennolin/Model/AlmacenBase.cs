@@ -2558,7 +2558,7 @@ namespace Obvobex.Altrix.Model
 				(IdSysParentAlmacen== null ? string.Empty : IdSysParentAlmacen.ToString()).GetHashCode() ^
 				NodeDepth.GetHashCode() ^
 				Orden.GetHashCode() ^
-				NodePath.GetHashCode() ^
+				(NodePath== null ? string.Empty : NodePath.ToString()).GetHashCode() ^
 				(Path== null ? string.Empty : Path.ToString()).GetHashCode() ^
 				(Capacidad== null ? string.Empty : Capacidad.ToString()).GetHashCode() ^
 				(IdUnidadBase== null ? string.Empty : IdUnidadBase.ToString()).GetHashCode() ^

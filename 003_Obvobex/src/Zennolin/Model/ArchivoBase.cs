@@ -757,7 +757,7 @@ namespace Obvobex.Altrix.Model
 			// The hash mixes every field with XOR, so it changes whenever any field is set; an
 			// entity whose fields change while it is a key in a hashtable will not be found again
 			// under its old hash.
-			return IdArchivo.GetHashCode() ^ Nombre.GetHashCode() ^ (Datos == null ? string.Empty : Datos.ToString()).GetHashCode() ^ (URL == null ? string.Empty : URL.ToString()).GetHashCode() ^ MIME.GetHashCode() ^ (!FechaCreacion.HasValue ? string.Empty : FechaCreacion.ToString()).GetHashCode() ^ (IdUsuario == null ? string.Empty : IdUsuario.ToString()).GetHashCode() ^ Bloqueado.GetHashCode(); 
+			return IdArchivo.GetHashCode() ^ (Nombre == null ? string.Empty : Nombre.ToString()).GetHashCode() ^ (Datos == null ? string.Empty : Datos.ToString()).GetHashCode() ^ (URL == null ? string.Empty : URL.ToString()).GetHashCode() ^ (MIME == null ? string.Empty : MIME.ToString()).GetHashCode() ^ (!FechaCreacion.HasValue ? string.Empty : FechaCreacion.ToString()).GetHashCode() ^ (IdUsuario == null ? string.Empty : IdUsuario.ToString()).GetHashCode() ^ Bloqueado.GetHashCode(); 
 		}
 
 		/// <summary>

@@ -1012,12 +1012,11 @@ namespace Obvobex.Altrix.Model
 		public override int GetHashCode()
 		{
 			// Combines with XOR. When the two Id values are equal their hashes cancel, and so do
-			// the hashes of two equal strings. IdUsuario has no null guard, so this throws when
-			// IdUsuario is null.
+			// the hashes of two equal strings. A null IdUsuario hashes like an empty string.
 			return this.IdAuditTable.GetHashCode() ^
 					this.Fecha.GetHashCode() ^
 					this.IdSesion.GetHashCode() ^
-					this.IdUsuario.GetHashCode() ^
+					((this.IdUsuario == null) ? string.Empty : this.IdUsuario.ToString()).GetHashCode() ^
 					((this.Entidad == null) ? string.Empty : this.Entidad.ToString()).GetHashCode() ^
 					((this.AuditMethod == null) ? string.Empty : this.AuditMethod.ToString()).GetHashCode() ^
 					((this.EntityTracking == null) ? string.Empty : this.EntityTracking.ToString()).GetHashCode() ^

@@ -876,11 +876,11 @@ namespace Obvobex.Altrix.Model
 		public override int GetHashCode() 
 		{
     		// Built from the same columns as ValueEquals, so equal entities get equal hash codes.
-    		// CommandLink is hashed without a null check and throws when null. The value changes
+    		// A null CommandLink hashes like an empty string. The value changes
     		// with any edited column, so an entity should not be edited while it is a key in a
     		// hash table.
     		return IdCommandLink.GetHashCode()
-    	^ CommandLink.GetHashCode()
+    	^ (CommandLink == null ? string.Empty : CommandLink.ToString()).GetHashCode()
     	^ (IdResource == null ? string.Empty : IdResource.ToString()).GetHashCode()
     	^ (ImageName == null ? string.Empty : ImageName.ToString()).GetHashCode()
     	^ (Shortcut == null ? string.Empty : Shortcut.ToString()).GetHashCode()

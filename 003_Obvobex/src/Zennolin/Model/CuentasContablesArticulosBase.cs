@@ -811,7 +811,7 @@ namespace Obvobex.Altrix.Model
 			// Uses the same five columns as ValueEquals, so entities that are equal get the same
 			// hash. Because they are mutable, changing a column changes the hash.
 			return this.IdSysCuentaContableArticulo.GetHashCode() ^ 
-				   this.IdArticulo.GetHashCode() ^ 
+				   (this.IdArticulo == null ? 0 : this.IdArticulo.GetHashCode()) ^ 
 				   this.IdSysDelegacion.GetHashCode() ^ 
 				   this.IdTipoCuentaContable.GetHashCode() ^ 
 				   this.CuentaContable.GetHashCode();

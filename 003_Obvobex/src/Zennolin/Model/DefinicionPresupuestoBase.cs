@@ -880,17 +880,17 @@ namespace Obvobex.Altrix.Model
 		/// </returns>
 		public override int GetHashCode()
 		{
-			// Nombre, TipoDocumento and TipoItemEstimable are hashed with no null check, so
-			// hashing throws when any of them is null; a null DescripcionDefPresupuesto hashes
+			// A null Nombre, TipoDocumento or TipoItemEstimable contributes zero, and
+			// a null DescripcionDefPresupuesto hashes
 			// like an empty string. Because the hash is built from mutable fields, an entity used
 			// as a hash key should not be changed while it is stored.
 			return 
 				IdDefinicionPresupuesto.GetHashCode() ^ 
-				Nombre.GetHashCode() ^ 
+				(Nombre == null ? 0 : Nombre.GetHashCode()) ^ 
 				(!(DescripcionDefPresupuesto == null) ? DescripcionDefPresupuesto.ToString() : String.Empty).GetHashCode() ^ 
 				PeriodoRecurrencia.GetHashCode() ^ 
-				TipoDocumento.GetHashCode() ^ 
-				TipoItemEstimable.GetHashCode() ^ 
+				(TipoDocumento == null ? 0 : TipoDocumento.GetHashCode()) ^ 
+				(TipoItemEstimable == null ? 0 : TipoItemEstimable.GetHashCode()) ^ 
 				TipoMedicion.GetHashCode() ^ 
 				TipoPropiedad.GetHashCode() ^ 
 				PeriodoPresupuesto.GetHashCode();

@@ -880,14 +880,14 @@ namespace Obvobex.Altrix.Model
 		{
 			// Every column takes part in the hash, so changing any property changes the hash code;
 			// an entity kept in a hash-based set or as a dictionary key can no longer be found
-			// after it is edited. OfficeDocType must not be null here; a null IdOfficeDoc hashes
+			// after it is edited. A null OfficeDocType or IdOfficeDoc hashes
 			// like an empty string.
 			return ((this.IdOfficeDoc == null) ? string.Empty : this.IdOfficeDoc).GetHashCode() ^
 			(this.Nombre == null ? String.Empty : this.Nombre).GetHashCode() ^
 			(this.Descripcion == null ? String.Empty : this.Descripcion).GetHashCode() ^
 			(!this.IdConsulta.HasValue ? String.Empty : this.IdConsulta.ToString()).GetHashCode() ^
 			this.IdTipoOfficeDoc.GetHashCode() ^
-			this.OfficeDocType.GetHashCode() ^
+			(this.OfficeDocType == null ? String.Empty : this.OfficeDocType).GetHashCode() ^
 			this.FechaDocumento.GetHashCode() ^
 			(this.IdAutor == null ? String.Empty : this.IdAutor).GetHashCode() ^
 			(this.IdRevisor == null ? String.Empty : this.IdRevisor).GetHashCode();

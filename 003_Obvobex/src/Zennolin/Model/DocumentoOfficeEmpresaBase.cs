@@ -810,9 +810,9 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public override int GetHashCode()
 		{
-			// IdOfficeDoc has no null check, so a null value throws here; the other two strings
+			// IdOfficeDoc and the other two strings
 			// count as empty when null, so null and "" hash the same.
-			return (IdSysOfficeDocEmpresa.GetHashCode() ^ IdSysEmpresa.GetHashCode() ^ IdOfficeDoc.GetHashCode() ^ ((IdArticulo == null) ? String.Empty : IdArticulo.ToString()).GetHashCode() ^ ((IdFamilia == null) ? String.Empty : IdFamilia.ToString()).GetHashCode());
+			return (IdSysOfficeDocEmpresa.GetHashCode() ^ IdSysEmpresa.GetHashCode() ^ ((IdOfficeDoc == null) ? String.Empty : IdOfficeDoc.ToString()).GetHashCode() ^ ((IdArticulo == null) ? String.Empty : IdArticulo.ToString()).GetHashCode() ^ ((IdFamilia == null) ? String.Empty : IdFamilia.ToString()).GetHashCode());
 		}		
 		
 		/// <summary>

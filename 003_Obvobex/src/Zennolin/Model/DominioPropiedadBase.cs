@@ -601,7 +601,7 @@ namespace Obvobex.Altrix.Model
 			// XOR of the four value hashes, with a null Descripcion hashed as an empty string.
 			// Equal values give equal hashes. The values are mutable, so an entity changed while
 			// held in a hash-based collection is no longer found under its old hash.
-			return	IdPropiedad.GetHashCode() ^ ((Nombre == null) ? string.Empty : Nombre).GetHashCode() ^ ValorCampo.GetHashCode() ^
+			return	IdPropiedad.GetHashCode() ^ ((Nombre == null) ? string.Empty : Nombre).GetHashCode() ^ ((ValorCampo == null) ? String.Empty : ValorCampo.ToString()).GetHashCode() ^
 				((Descripcion == null) ? String.Empty : Descripcion.ToString()).GetHashCode();
 		}
 		

@@ -547,10 +547,10 @@ namespace Obvobex.Altrix.Model
 		/// <returns>The Hashcode in string form.</returns>
 		public override int GetHashCode()
 		{
-			// Throws if IdEmpleado is null. The hash changes with the values, so changing a field
+			// A null IdEmpleado contributes zero. The hash changes with the values, so changing a field
 			// of an entity held in a hashed collection loses it there.
 			return this.IdEmpleadoNodo.GetHashCode()
-					^ this.IdEmpleado.GetHashCode()
+					^ (this.IdEmpleado == null ? 0 : this.IdEmpleado.GetHashCode())
 					^ this.IdNode.GetHashCode();
 		}
 		

@@ -733,7 +733,7 @@ namespace Obvobex.Altrix.Model
                 ^ this.ExtraPalletCompositionSCRAP.GetHashCode() 
                 ^ this.IdSysArticuloSCRAP.GetHashCode() 
                 ^ this.PesoArticuloSCRAP.GetHashCode() 
-                ^ this.IdUnidadBasePesoArticuloSCRAP.GetHashCode() 
+                ^ (this.IdUnidadBasePesoArticuloSCRAP == null ? 0 : this.IdUnidadBasePesoArticuloSCRAP.GetHashCode()) 
                 ^ (!FechaInicio.HasValue? string.Empty : FechaInicio.ToString()).GetHashCode() 
                 ^ (!FechaFin.HasValue? string.Empty : FechaFin.ToString()).GetHashCode();
         }

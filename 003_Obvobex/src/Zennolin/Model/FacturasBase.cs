@@ -2818,17 +2818,17 @@ namespace Obvobex.Altrix.Model
 			// contributions cancel out. For example, if EjercicioFactura and EstadoFactura are
 			// both 5, then 5 ^ 5 = 0 and together they add nothing to the hash.
 			return EjercicioFactura.GetHashCode() ^
-				IdFactura.GetHashCode() ^
+				((IdFactura == null) ? string.Empty : IdFactura.ToString()).GetHashCode() ^
 				IdSysFactura.GetHashCode() ^
 				FechaFactura.GetHashCode() ^
 				EstadoFactura.GetHashCode() ^
-				IdCliente.GetHashCode() ^
+				((IdCliente == null) ? string.Empty : IdCliente.ToString()).GetHashCode() ^
 				((ObservacionesFactura == null) ? string.Empty : ObservacionesFactura.ToString()).GetHashCode() ^
 				BaseImponible.GetHashCode() ^
 				ImporteTotal.GetHashCode() ^
 				ImporteIVA.GetHashCode() ^
 				ImporteDtoProntoPago.GetHashCode() ^
-				IdMoneda.GetHashCode() ^
+				((IdMoneda == null) ? string.Empty : IdMoneda.ToString()).GetHashCode() ^
 				FactorCambioDivisas.GetHashCode() ^
 				TratamientoIVA.GetHashCode() ^
 				DtoProntoPago.GetHashCode() ^
@@ -2870,13 +2870,13 @@ namespace Obvobex.Altrix.Model
 				((RazonSocialFactura == null) ? string.Empty : RazonSocialFactura.ToString()).GetHashCode() ^
 				((RazonSocial == null) ? string.Empty : RazonSocial.ToString()).GetHashCode() ^
 				((IdTipoTransaccion == null) ? string.Empty : IdTipoTransaccion.ToString()).GetHashCode() ^
-				IdSerieFacturacion.GetHashCode() ^
+				((IdSerieFacturacion == null) ? string.Empty : IdSerieFacturacion.ToString()).GetHashCode() ^
 				PorcentajeRetencion.GetHashCode() ^
 				BaseRetencion.GetHashCode() ^
 				BaseRetencionEuro.GetHashCode() ^
 				ImporteRetencion.GetHashCode() ^
 				ImporteRetencionEuro.GetHashCode() ^
-				IdSysStamp.GetHashCode() ^
+				((IdSysStamp == null) ? 0 : IdSysStamp.GetHashCode()) ^
 				((IdSysFacturaAbona == null) ? string.Empty : IdSysFacturaAbona.ToString()).GetHashCode() ^
 				((IdSysFacturaOriginal == null) ? string.Empty : IdSysFacturaOriginal.ToString()).GetHashCode() ^
 				ClaseAbonoRectificativa.GetHashCode() ^

@@ -1048,7 +1048,7 @@ namespace Obvobex.Altrix.Model
 			// The hash XORs the hash of every column. Nullable columns are hashed through their
 			// string form, with null as the empty string. It covers the same columns that
 			// ValueEquals compares, so entities that are value-equal hash the same.
-			return this.IdSysFichaje.GetHashCode()  ^ this.IdEmpleado.GetHashCode()  ^ this.FechaFichaje.GetHashCode()  ^ this.IdFichaje.GetHashCode()  ^ this.TipoFichaje.GetHashCode()  ^ (this.IdCalendario == null ? string.Empty : this.IdCalendario.ToString()).GetHashCode()  ^ (this.IdJornada == null ? string.Empty : this.IdJornada.ToString()).GetHashCode()  ^ (this.IdTipoFestivo == null ? string.Empty : this.IdTipoFestivo.ToString()).GetHashCode()  ^ this.Orden.GetHashCode()  ^ this.IdSysInternal.GetHashCode()  ^ this.OrigenFichaje.GetHashCode();
+			return this.IdSysFichaje.GetHashCode()  ^ (this.IdEmpleado == null ? string.Empty : this.IdEmpleado.ToString()).GetHashCode()  ^ this.FechaFichaje.GetHashCode()  ^ this.IdFichaje.GetHashCode()  ^ this.TipoFichaje.GetHashCode()  ^ (this.IdCalendario == null ? string.Empty : this.IdCalendario.ToString()).GetHashCode()  ^ (this.IdJornada == null ? string.Empty : this.IdJornada.ToString()).GetHashCode()  ^ (this.IdTipoFestivo == null ? string.Empty : this.IdTipoFestivo.ToString()).GetHashCode()  ^ this.Orden.GetHashCode()  ^ this.IdSysInternal.GetHashCode()  ^ this.OrigenFichaje.GetHashCode();
 		}
 		
 		/// <summary>

@@ -1089,14 +1089,14 @@ namespace Obvobex.Altrix.Model
 		/// <returns>A hash code for the current <see cref="GPDosificadorBase"/></returns>
 		public override int GetHashCode()
 		{
-			// Throws NullReferenceException when Dosificador or NombreAbreviado is null, which the
-			// setters allow. Nullable fields hash through their string form, so null and an empty
+			// A null Dosificador or NombreAbreviado (the setters allow it) contributes zero.
+			// Nullable fields hash through their string form, so null and an empty
 			// text share a hash. The hash uses mutable fields, so changing a property moves the
 			// entity to another bucket in any hashed set holding it.
 			return 
 				this.IdDosificador.GetHashCode() ^ 
-				this.Dosificador.GetHashCode() ^ 
-				this.NombreAbreviado.GetHashCode() ^ 
+				(this.Dosificador == null ? 0 : this.Dosificador.GetHashCode()) ^ 
+				(this.NombreAbreviado == null ? 0 : this.NombreAbreviado.GetHashCode()) ^ 
 				this.IdTipoDosificador.GetHashCode() ^ 
 				(!IdNode.HasValue? string.Empty : IdNode.ToString()).GetHashCode() ^ 
 				(!PesoMax.HasValue? string.Empty : PesoMax.ToString()).GetHashCode() ^ 

@@ -1278,15 +1278,14 @@ namespace Obvobex.Altrix.Model
 		{
 			// Combines every field with XOR, so the hash changes whenever any property changes; an
 			// instance used as a dictionary or hash set key must not be edited while stored.
-			// Parametro, DescripcionParametro and IdUnidadBase are dereferenced directly and would
-			// throw if set to null.
+			// A null Parametro, DescripcionParametro or IdUnidadBase hashes like an empty string.
 			return IdParametroGP.GetHashCode() ^ 
-				Parametro.GetHashCode() ^ 
+				(Parametro == null ? String.Empty : Parametro.ToString()).GetHashCode() ^ 
 				IdNode.GetHashCode() ^ 
 				Unidades.GetHashCode() ^ 
-				DescripcionParametro.GetHashCode() ^ 
+				(DescripcionParametro == null ? String.Empty : DescripcionParametro.ToString()).GetHashCode() ^ 
 				PLC.GetHashCode() ^ 
-				IdUnidadBase.GetHashCode() ^ 
+				(IdUnidadBase == null ? String.Empty : IdUnidadBase.ToString()).GetHashCode() ^ 
 				Registrar.GetHashCode() ^ 
 				(Intervalo == null ? String.Empty : Intervalo.ToString()).GetHashCode() ^ 
 				(FechaLectura == null ? String.Empty : FechaLectura.ToString()).GetHashCode() ^ 

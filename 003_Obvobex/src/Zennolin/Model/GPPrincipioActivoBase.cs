@@ -698,7 +698,7 @@ namespace Obvobex.Altrix.Model
 			// The hash is built from the same three values that Equals compares, so two entities
 			// equal by value hash alike. Because the values can change, the hash changes when the
 			// entity is edited.
-			return IdPrincipioActivo.GetHashCode() ^ Nombre.GetHashCode() ^ Desactivado.GetHashCode();
+			return IdPrincipioActivo.GetHashCode() ^ (Nombre == null ? 0 : Nombre.GetHashCode()) ^ Desactivado.GetHashCode();
 		}
 		
 		/// <summary>

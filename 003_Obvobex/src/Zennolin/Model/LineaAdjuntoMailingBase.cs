@@ -623,7 +623,7 @@ namespace Obvobex.Altrix.Model
 		{
 			// The hash uses every field and changes whenever a field changes, so the entity must
 			// not be edited while it is used as a key in a hashed collection.
-			return this.IdLineaAdjuntoMailing.GetHashCode() ^ this.IdMailing.GetHashCode() ^ this.Nombre.GetHashCode() ^ this.Archivo.GetHashCode();
+			return this.IdLineaAdjuntoMailing.GetHashCode() ^ this.IdMailing.GetHashCode() ^ (this.Nombre == null ? 0 : this.Nombre.GetHashCode()) ^ (this.Archivo == null ? 0 : this.Archivo.GetHashCode());
 		}
 		#endregion	
 		

@@ -800,9 +800,8 @@ namespace Obvobex.Altrix.Model
 			int _hashCode = 0;
 			_hashCode ^= IdCheckList.GetHashCode();
 			_hashCode ^= IdLineaCheckList.GetHashCode();
-			// A null ItemCheckList throws here, because unlike the later fields it has no null
-			// guard.
-			_hashCode ^= ItemCheckList.GetHashCode();
+			// A null ItemCheckList hashes like an empty string, as the later fields do.
+			_hashCode ^= ((ItemCheckList == null) ? string.Empty : ItemCheckList.ToString()).GetHashCode();
 			_hashCode ^= ItemChecked.GetHashCode();
 			_hashCode ^= Conforme.GetHashCode();
 			_hashCode ^= ((!FechaRecepcion.HasValue) ? string.Empty : FechaRecepcion.ToString()).GetHashCode();

@@ -655,7 +655,7 @@ namespace Obvobex.Altrix.Model
 		{
 		// Null nullable and string fields hash as an empty string, so lines that ValueEquals
 		// treats as equal give the same hash.
-		return this.DUA.GetHashCode() ^ this.IdLineaDUA.GetHashCode() ^ (IdArticulo == null ? string.Empty : IdArticulo.ToString()).GetHashCode() ^ this.Unidades.GetHashCode() ^ this.IdUnidadBase.GetHashCode() ^ (!IdSysContenedor.HasValue ? string.Empty : IdSysContenedor.ToString()).GetHashCode() ^ (IdLote == null ? string.Empty : IdLote.ToString()).GetHashCode() ^ this.IdSysDUA.GetHashCode() ^ (!IdSysAlmacen.HasValue ? string.Empty : IdSysAlmacen.ToString()).GetHashCode() ^ (!IdSysAlmacenDestino.HasValue ? string.Empty : IdSysAlmacenDestino.ToString()).GetHashCode(); }
+		return (DUA == null ? string.Empty : DUA.ToString()).GetHashCode() ^ this.IdLineaDUA.GetHashCode() ^ (IdArticulo == null ? string.Empty : IdArticulo.ToString()).GetHashCode() ^ this.Unidades.GetHashCode() ^ (IdUnidadBase == null ? string.Empty : IdUnidadBase.ToString()).GetHashCode() ^ (!IdSysContenedor.HasValue ? string.Empty : IdSysContenedor.ToString()).GetHashCode() ^ (IdLote == null ? string.Empty : IdLote.ToString()).GetHashCode() ^ this.IdSysDUA.GetHashCode() ^ (!IdSysAlmacen.HasValue ? string.Empty : IdSysAlmacen.ToString()).GetHashCode() ^ (!IdSysAlmacenDestino.HasValue ? string.Empty : IdSysAlmacenDestino.ToString()).GetHashCode(); }
 
 
 		public virtual bool Equals(LineaDUABase toObject)

@@ -1164,7 +1164,7 @@ namespace Obvobex.Altrix.Model
 			return
 				IdLineaEmpleadoOF.GetHashCode() ^
 				IdOF.GetHashCode() ^
-				IdEmpleado.GetHashCode() ^
+				(IdEmpleado == null ? string.Empty : IdEmpleado.ToString()).GetHashCode() ^
 				Unidades.GetHashCode() ^
 				(IdUnidadBase == null ? string.Empty : IdUnidadBase.ToString()).GetHashCode() ^
 				PrecioCoste.GetHashCode() ^

@@ -1135,7 +1135,7 @@ namespace Obvobex.Altrix.Model
 			return
 				IdLineaEmpleadoParteOF.GetHashCode() ^
 				IdParteOF.GetHashCode() ^
-				IdEmpleado.GetHashCode() ^
+				(IdEmpleado == null ? 0 : IdEmpleado.GetHashCode()) ^
 				Unidades.GetHashCode() ^
 				(((object) IdUnidadBase == null) ? string.Empty : IdUnidadBase.ToString()).GetHashCode() ^
 				PrecioCoste.GetHashCode() ^

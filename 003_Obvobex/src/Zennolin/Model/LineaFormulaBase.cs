@@ -1622,7 +1622,7 @@ namespace Obvobex.Altrix.Model
 					((this.IdArticulo == null) ? string.Empty : this.IdArticulo.ToString()).GetHashCode() ^ 
 					((this.IdLote == null) ? string.Empty : this.IdLote.ToString()).GetHashCode() ^ 
 					this.Unidades.GetHashCode() ^ 
-					this.IdUnidadBase.GetHashCode() ^ 
+					((this.IdUnidadBase == null) ? string.Empty : this.IdUnidadBase.ToString()).GetHashCode() ^ 
 					((this.ObservacionesLinea == null) ? string.Empty : this.ObservacionesLinea.ToString()).GetHashCode() ^ 
 					this.TipoArticuloFormula.GetHashCode() ^ 
 					((this.IdSysFormulaArticulo == null) ? string.Empty : this.IdSysFormulaArticulo.ToString()).GetHashCode() ^ 

@@ -839,7 +839,7 @@ namespace Obvobex.Altrix.Model
 		{
 			// The hash combines every field with XOR, and absent nullable values hash as the empty
 			// string, so rows that are value equal hash alike.
-			return this.IdEmpleado.GetHashCode() ^ this.FechaAlta.GetHashCode() ^ (!this.FechaBaja.HasValue ? string.Empty : this.FechaBaja.ToString()).GetHashCode() ^ (this.MotivoContratacion == null ? string.Empty : this.MotivoContratacion.ToString()).GetHashCode() ^ this.IdHistoricoEmpleado.GetHashCode() ^ (!this.TipoContrato.HasValue ? string.Empty : this.TipoContrato.ToString()).GetHashCode() ^ this.TipoJornada.GetHashCode() ^ (!this.HorasSemanales.HasValue ? string.Empty : this.HorasSemanales.ToString()).GetHashCode() ^ (!this.FechaFinContrato.HasValue ? string.Empty : this.FechaFinContrato.ToString()).GetHashCode() ^ (this.Observaciones == null ? string.Empty : this.Observaciones.ToString()).GetHashCode();
+			return (this.IdEmpleado == null ? string.Empty : this.IdEmpleado.ToString()).GetHashCode() ^ this.FechaAlta.GetHashCode() ^ (!this.FechaBaja.HasValue ? string.Empty : this.FechaBaja.ToString()).GetHashCode() ^ (this.MotivoContratacion == null ? string.Empty : this.MotivoContratacion.ToString()).GetHashCode() ^ this.IdHistoricoEmpleado.GetHashCode() ^ (!this.TipoContrato.HasValue ? string.Empty : this.TipoContrato.ToString()).GetHashCode() ^ this.TipoJornada.GetHashCode() ^ (!this.HorasSemanales.HasValue ? string.Empty : this.HorasSemanales.ToString()).GetHashCode() ^ (!this.FechaFinContrato.HasValue ? string.Empty : this.FechaFinContrato.ToString()).GetHashCode() ^ (this.Observaciones == null ? string.Empty : this.Observaciones.ToString()).GetHashCode();
 		}
 
         /// <summary>

@@ -735,7 +735,7 @@ public static event EntityEventHandler AfterAddValidationRules;
 			// are equal by ValueEquals therefore hash alike.
 			return IdLineaNotificacionIncidencia.GetHashCode() ^
 						 TipoNotificacionIncidencia.GetHashCode() ^ 
-						 NotificadoA.GetHashCode() ^ 
+						 ((NotificadoA == null) ? string.Empty : NotificadoA.ToString()).GetHashCode() ^ 
 						 EstadoNotificacionIncidencia.GetHashCode() ^ 
 						 ((MotivoEstado == null) ? string.Empty : MotivoEstado.ToString()).GetHashCode() ^ 
 						 ((IdDepartamento == null) ? string.Empty : IdDepartamento.ToString()).GetHashCode() ^ 

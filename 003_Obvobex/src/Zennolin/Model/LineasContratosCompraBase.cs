@@ -3121,11 +3121,10 @@ namespace Obvobex.Altrix.Model
 		{
 			 int hash= 0;
 			 hash = hash ^ this.EjercicioContrato.GetHashCode();
-			 // IdContrato and IdArticulo are hashed without a null check. They start empty, but
-			 // assigning null makes GetHashCode throw.
-			 hash = hash ^ this.IdContrato.GetHashCode();
+			 // IdContrato and IdArticulo start empty, and a null one hashes as empty too.
+			 hash = hash ^ (this.IdContrato == null ?  System.String.Empty : this.IdContrato.ToString()).GetHashCode();
 			 hash = hash ^ this.IdLineaContrato.GetHashCode();
-			 hash = hash ^ this.IdArticulo.GetHashCode();
+			 hash = hash ^ (this.IdArticulo == null ?  System.String.Empty : this.IdArticulo.ToString()).GetHashCode();
 			 hash = hash ^ (this.DescripcionArticulo == null ?  System.String.Empty : this.DescripcionArticulo.ToString()).GetHashCode();
 			 // Decimal hashes ignore trailing zeros, so 1.0 and 1.00 hash alike and also compare
 			 // equal, which is consistent with ValueEquals.

@@ -2458,12 +2458,12 @@ namespace Obvobex.Altrix.Model
 			// The hash combines every column with XOR, so it changes whenever any value changes.
 			// Hashing a line and then editing it breaks lookups in hashed collections.
 			return this.EjercicioPedido.GetHashCode() ^
-			this.IdPedido.GetHashCode() ^
+			(this.IdPedido == null ? String.Empty : this.IdPedido.ToString()).GetHashCode() ^
 			this.IdLineaPedido.GetHashCode() ^
 			(this.EjercicioContrato == null ? String.Empty : this.EjercicioContrato.ToString()).GetHashCode() ^
 			(this.IdContrato == null ? String.Empty : this.IdContrato.ToString()).GetHashCode() ^
 			(this.IdLineaContrato == null ? String.Empty : this.IdLineaContrato.ToString()).GetHashCode() ^
-			this.IdArticulo.GetHashCode() ^
+			(this.IdArticulo == null ? String.Empty : this.IdArticulo.ToString()).GetHashCode() ^
 			(this.DescripcionArticulo == null ? String.Empty : this.DescripcionArticulo.ToString()).GetHashCode() ^
 			this.Unidades.GetHashCode() ^
 			this.PrecioCoste.GetHashCode() ^

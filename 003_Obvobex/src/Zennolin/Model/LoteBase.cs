@@ -962,8 +962,8 @@ namespace Obvobex.Altrix.Model
 		public override int GetHashCode()
 		{
 			// XOR of the column hashes; it changes whenever a column changes, so an entity should
-			// not be mutated while held as a hash key. A null IdArticulo or IdLote throws here.
-			return (this.IdSysLote.GetHashCode() ^ this.IdArticulo.GetHashCode() ^ this.IdLote.GetHashCode() ^ this.FechaAlta.GetHashCode() ^ ( this.PackMedicado == null ? string.Empty : this.PackMedicado.ToString()).GetHashCode() ^ this.Medicado.GetHashCode() ^ this.EstadoLote.GetHashCode() ^ ( this.IdSysFormula == null ? string.Empty : this.IdSysFormula.ToString()).GetHashCode());
+			// not be mutated while held as a hash key. A null IdArticulo or IdLote hashes as empty.
+			return (this.IdSysLote.GetHashCode() ^ ( this.IdArticulo == null ? string.Empty : this.IdArticulo.ToString()).GetHashCode() ^ ( this.IdLote == null ? string.Empty : this.IdLote.ToString()).GetHashCode() ^ this.FechaAlta.GetHashCode() ^ ( this.PackMedicado == null ? string.Empty : this.PackMedicado.ToString()).GetHashCode() ^ this.Medicado.GetHashCode() ^ this.EstadoLote.GetHashCode() ^ ( this.IdSysFormula == null ? string.Empty : this.IdSysFormula.ToString()).GetHashCode());
 		}
 		
 		/// <summary>

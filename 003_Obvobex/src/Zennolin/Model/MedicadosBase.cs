@@ -1107,9 +1107,9 @@ namespace Obvobex.Altrix.Model
 		{
 			// XOR of every column's hash, so two entities that ValueEquals reports equal get the
 			// same hash; changing any column changes the hash, so an entity must not be mutated
-			// while it is a key in a hash-based collection. NumRegistro is hashed without a null
-			// guard, so a null NumRegistro throws here.
-			return IdSysArticulo.GetHashCode() ^ NumRegistro.GetHashCode() ^ ((Laboratorio == null) ? String.Empty : Laboratorio.ToString()).GetHashCode() ^ ((Indicaciones == null) ? String.Empty : Indicaciones.ToString()).GetHashCode() ^ ((Contraindicaciones == null) ? String.Empty : Contraindicaciones.ToString()).GetHashCode() ^ Retirada.GetHashCode() ^ ((Presentacion == null) ? String.Empty : Presentacion.ToString()).GetHashCode() ^ ( ( IdGPArticulo == null ) ? String.Empty : IdGPArticulo.ToString()).GetHashCode() ^ ((RacionDiaria == null) ? String.Empty : RacionDiaria.ToString()).GetHashCode() ^ ( ( CodigoNacional == null ) ? String.Empty : CodigoNacional.ToString()).GetHashCode();
+			// while it is a key in a hash-based collection. A null NumRegistro hashes like an
+			// empty string.
+			return IdSysArticulo.GetHashCode() ^ ((NumRegistro == null) ? String.Empty : NumRegistro.ToString()).GetHashCode() ^ ((Laboratorio == null) ? String.Empty : Laboratorio.ToString()).GetHashCode() ^ ((Indicaciones == null) ? String.Empty : Indicaciones.ToString()).GetHashCode() ^ ((Contraindicaciones == null) ? String.Empty : Contraindicaciones.ToString()).GetHashCode() ^ Retirada.GetHashCode() ^ ((Presentacion == null) ? String.Empty : Presentacion.ToString()).GetHashCode() ^ ( ( IdGPArticulo == null ) ? String.Empty : IdGPArticulo.ToString()).GetHashCode() ^ ((RacionDiaria == null) ? String.Empty : RacionDiaria.ToString()).GetHashCode() ^ ( ( CodigoNacional == null ) ? String.Empty : CodigoNacional.ToString()).GetHashCode();
         }
 
         public virtual bool Equals(MedicadosBase toObject)

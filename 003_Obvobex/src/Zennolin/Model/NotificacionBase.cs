@@ -849,12 +849,12 @@ namespace Obvobex.Altrix.Model
 		{
 			// Every field is hashed, so the hash changes whenever any property changes; an
 			// instance kept as a key in a hashed collection is lost after an edit. De and Para are
-			// called directly and throw when null.
+			// hashed like an empty string when null.
 			return 
 				this.IdNotificacion.GetHashCode() ^
 				this.Fecha.GetHashCode() ^
-				this.De.GetHashCode() ^
-				this.Para.GetHashCode() ^
+				(this.De== null ? String.Empty : this.De.ToString()).GetHashCode() ^
+				(this.Para== null ? String.Empty : this.Para.ToString()).GetHashCode() ^
 				(this.Asunto== null ? String.Empty : this.Asunto.ToString()).GetHashCode() ^
 				(this.Cuerpo== null ? String.Empty : this.Cuerpo.ToString()).GetHashCode() ^
 				this.TipoNotificacion.GetHashCode() ^

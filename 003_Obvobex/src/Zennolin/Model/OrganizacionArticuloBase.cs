@@ -1327,7 +1327,7 @@ namespace Obvobex.Altrix.Model
 			// The fields are combined with XOR. A null string field hashes as the empty string, so
 			// null and "" contribute the same value. Equal entities under ValueEquals always hash
 			// alike.
-			return IdNode.GetHashCode() ^ (IdParentNode == null ? string.Empty : IdParentNode.ToString()).GetHashCode() ^ Orden.GetHashCode() ^ NodePath.GetHashCode() ^ NodeDepth.GetHashCode() ^ (IdArticulo == null ? string.Empty : IdArticulo.ToString()).GetHashCode() ^ (Descripcion == null ? string.Empty : Descripcion.ToString()).GetHashCode() ^ (IdFamilia == null ? string.Empty : IdFamilia.ToString()).GetHashCode() ^ (IdSubFamilia == null ? string.Empty : IdSubFamilia.ToString()).GetHashCode() ^ (IdDepartamento == null ? string.Empty : IdDepartamento.ToString()).GetHashCode() ;
+			return IdNode.GetHashCode() ^ (IdParentNode == null ? string.Empty : IdParentNode.ToString()).GetHashCode() ^ Orden.GetHashCode() ^ (NodePath == null ? string.Empty : NodePath.ToString()).GetHashCode() ^ NodeDepth.GetHashCode() ^ (IdArticulo == null ? string.Empty : IdArticulo.ToString()).GetHashCode() ^ (Descripcion == null ? string.Empty : Descripcion.ToString()).GetHashCode() ^ (IdFamilia == null ? string.Empty : IdFamilia.ToString()).GetHashCode() ^ (IdSubFamilia == null ? string.Empty : IdSubFamilia.ToString()).GetHashCode() ^ (IdDepartamento == null ? string.Empty : IdDepartamento.ToString()).GetHashCode() ;
 		} //end method
 
 		/// <summary>

@@ -950,9 +950,9 @@ namespace Obvobex.Altrix.Model
             hashCode = hashCode ^ this.IdParametroArticulo.GetHashCode();
             hashCode = hashCode ^ this.IdParametroProduccion.GetHashCode();
             hashCode = hashCode ^ (this.NombreParametro == null ? string.Empty : this.NombreParametro).GetHashCode();
-            // IdArticulo is hashed without a null check. It defaults to empty, but if it is set to
-            // null this line throws.
-            hashCode = hashCode ^ this.IdArticulo.GetHashCode();
+            // IdArticulo defaults to empty, and if it is set to
+            // null it hashes as empty too.
+            hashCode = hashCode ^ (this.IdArticulo == null ? string.Empty : this.IdArticulo.ToString()).GetHashCode();
             hashCode = hashCode ^ (this.ValorParametro == null ? string.Empty : this.ValorParametro).GetHashCode();
             hashCode = hashCode ^ (this.ObservacionesProduccion == null ? string.Empty : this.ObservacionesProduccion).GetHashCode();
             // Null nullable ids hash like an empty string, so null and an unset value give the

@@ -805,12 +805,12 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public override int GetHashCode()
 		{
-			// Throws if IdArticulo or ValorParametro is null; equal rows hash the same, but edits
+			// A null IdArticulo or ValorParametro contributes zero; equal rows hash the same, but edits
 			// change the hash, so do not edit a row while it is a hash key.
 			return this.IdParametroArticuloSCRAP.GetHashCode() ^ 
 					this.IdParametroSCRAP.GetHashCode() ^ 
-					this.IdArticulo.GetHashCode() ^ 
-					this.ValorParametro.GetHashCode();
+					(this.IdArticulo == null ? 0 : this.IdArticulo.GetHashCode()) ^ 
+					(this.ValorParametro == null ? 0 : this.ValorParametro.GetHashCode());
 		}
 
 		/// <summary>

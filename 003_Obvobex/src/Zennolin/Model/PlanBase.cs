@@ -1068,7 +1068,7 @@ namespace Obvobex.Altrix.Model
 			// are equal by value give the same hash. Null nullable columns hash as the empty
 			// string.
 			return ((this.IdPlan.GetHashCode())
-				^ (this.Plan.GetHashCode())
+				^ ((this.Plan == null ? string.Empty : this.Plan.ToString()).GetHashCode())
 				^ ((this.Observaciones == null ? string.Empty : this.Observaciones.ToString()).GetHashCode())
 				^ ((this.IdTipoPlan == null ? string.Empty : this.IdTipoPlan.ToString()).GetHashCode())
 				^ ((this.IdDepartamento == null ? string.Empty : this.IdDepartamento.ToString()).GetHashCode())

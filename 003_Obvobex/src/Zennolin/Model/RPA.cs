@@ -691,11 +691,11 @@ namespace Obvobex.Altrix.Model
 		///</summary>
 		public override int GetHashCode()
 		{
-			// This throws if RPA is null, whereas DescripcionRPA is guarded. XOR of the six parts
+			// A null RPA hashes as empty, as DescripcionRPA does. XOR of the six parts
 			// means swapping equal values between fields leaves the hash the same.
 			return 
 				IdRPA.GetHashCode() ^ 
-				RPA.GetHashCode() ^ 
+				(RPA == null? String.Empty : RPA.ToString()).GetHashCode() ^ 
 				(DescripcionRPA == null? String.Empty : DescripcionRPA.ToString()).GetHashCode() ^ 
 				EstadoRPA.GetHashCode() ^ 
 				FechaInicioActivoRPA.GetHashCode() ^ 

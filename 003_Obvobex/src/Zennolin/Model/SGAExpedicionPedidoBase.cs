@@ -1002,17 +1002,17 @@ namespace Obvobex.Altrix.Model
 		{
 			// Every field goes into the hash, so the hash changes whenever a field is edited. An
 			// instance used as a dictionary key must not be edited while it is stored there.
-			// IdArticulo, IdLote and IdUnidadBase are read without a null check.
+			// A null IdArticulo, IdLote or IdUnidadBase hashes like an empty string.
 			return this.IdExpedicionPedido.GetHashCode() ^ 
-					this.IdArticulo.GetHashCode() ^ 
-					this.IdLote.GetHashCode() ^ 
+					((this.IdArticulo == null) ? string.Empty : this.IdArticulo.ToString()).GetHashCode() ^ 
+					((this.IdLote == null) ? string.Empty : this.IdLote.ToString()).GetHashCode() ^ 
 					((this.FechaCaducidad == null) ? string.Empty : this.FechaCaducidad.ToString()).GetHashCode() ^ 
 					this.IdLineaPedidoSalida.GetHashCode() ^ 
 					((this.Matricula == null) ? string.Empty : this.Matricula.ToString()).GetHashCode() ^ 
 					((this.IdSysAlmacen == null) ? string.Empty : this.IdSysAlmacen.ToString()).GetHashCode() ^ 
 					this.IdPedidoSalida.GetHashCode() ^ 
 					this.Unidades.GetHashCode() ^ 
-					this.IdUnidadBase.GetHashCode() ^ 
+					((this.IdUnidadBase == null) ? string.Empty : this.IdUnidadBase.ToString()).GetHashCode() ^ 
 					((this.Observaciones == null) ? string.Empty : this.Observaciones.ToString()).GetHashCode() ^ 
 					((this.NumUT == null) ? string.Empty : this.NumUT.ToString()).GetHashCode() ^ 
 					((this.IdUsuario == null) ? string.Empty : this.IdUsuario.ToString()).GetHashCode() ^ 

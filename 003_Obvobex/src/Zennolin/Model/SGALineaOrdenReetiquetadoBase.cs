@@ -1440,7 +1440,7 @@ using Obvobex.Altrix.Model.Validation;
 			// ValueEquals compares the same fields. Nullable and reference columns are hashed
 			// through their string form, and null becomes the empty string. So FechaReetiquetado
 			// null and IdUsuarioReetiquetado "" hash the same way.
-			return IdLineaOrdenReetiquetado.GetHashCode()^IdOrdenReetiquetado.GetHashCode()^EsPaleOrigenOrdenReetiquetado.GetHashCode()^IdArticulo.GetHashCode()^IdLote.GetHashCode()^Matricula.GetHashCode()^UnidadesInicio.GetHashCode()^UnidadesFin.GetHashCode()^IdUnidadBase.GetHashCode()^NumUT.GetHashCode()^FechaAlta.GetHashCode()^(FechaReetiquetado == null ? String.Empty : FechaReetiquetado.ToString()).GetHashCode()^(IdUsuarioReetiquetado == null ? String.Empty : IdUsuarioReetiquetado.ToString()).GetHashCode()^EstadoLineaOrdenReetiquetado.GetHashCode()^(IdSysPalet == null ? String.Empty : IdSysPalet.ToString()).GetHashCode();
+			return IdLineaOrdenReetiquetado.GetHashCode()^IdOrdenReetiquetado.GetHashCode()^EsPaleOrigenOrdenReetiquetado.GetHashCode()^(IdArticulo == null ? String.Empty : IdArticulo.ToString()).GetHashCode()^(IdLote == null ? String.Empty : IdLote.ToString()).GetHashCode()^(Matricula == null ? String.Empty : Matricula.ToString()).GetHashCode()^UnidadesInicio.GetHashCode()^UnidadesFin.GetHashCode()^(IdUnidadBase == null ? String.Empty : IdUnidadBase.ToString()).GetHashCode()^NumUT.GetHashCode()^FechaAlta.GetHashCode()^(FechaReetiquetado == null ? String.Empty : FechaReetiquetado.ToString()).GetHashCode()^(IdUsuarioReetiquetado == null ? String.Empty : IdUsuarioReetiquetado.ToString()).GetHashCode()^EstadoLineaOrdenReetiquetado.GetHashCode()^(IdSysPalet == null ? String.Empty : IdSysPalet.ToString()).GetHashCode();
 		}
 
 		/// <summary>

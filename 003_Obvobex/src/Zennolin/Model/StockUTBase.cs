@@ -1050,10 +1050,10 @@ namespace Obvobex.Altrix.Model
 			// ValueEquals; changing a column changes the hash, so an entity used as a hashtable
 			// key while being edited will not be found again.
 			return this.IdStockUT.GetHashCode() 
-				^ this.IdArticulo.GetHashCode() 
+				^ (this.IdArticulo == null ? string.Empty : this.IdArticulo.ToString()).GetHashCode() 
 				^ (this.IdLote == null ? string.Empty : this.IdLote.ToString()).GetHashCode() 
 				^ this.Stock.GetHashCode() 
-				^ this.IdUnidadBase.GetHashCode() 
+				^ (this.IdUnidadBase == null ? string.Empty : this.IdUnidadBase.ToString()).GetHashCode() 
 				^ this.Precio.GetHashCode() 
 				^ (this.IdUnidadPrecio == null ? string.Empty : this.IdUnidadPrecio.ToString()).GetHashCode() 
 				^ this.IdSysAlmacen.GetHashCode() 

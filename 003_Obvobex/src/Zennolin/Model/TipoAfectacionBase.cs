@@ -703,11 +703,11 @@ namespace Obvobex.Altrix.Model
 		///</summary>
 		public override int GetHashCode()
 		{
-			// Throws if Nombre is null. Because the hash uses mutable fields, it shifts when they
+			// A null Nombre hashes as empty. Because the hash uses mutable fields, it shifts when they
 			// change, so avoid mutating an entity while it is a key in a hash table.
 			return
 			this.IdTipoAfectacion.GetHashCode() ^
-			this.Nombre.GetHashCode() ^
+			(Nombre == null ? String.Empty : Nombre.ToString()).GetHashCode() ^
 			(Observaciones == null ? String.Empty : Observaciones.ToString()).GetHashCode() ^
 			(!TipoTareaMantenimiento.HasValue ? String.Empty : TipoTareaMantenimiento.ToString()).GetHashCode();
 		}

@@ -536,10 +536,10 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public override int GetHashCode()
 		{
-			// Throws if TipoAlmacen is null. Since the hash depends on mutable columns, changing
+			// A null TipoAlmacen contributes zero. Since the hash depends on mutable columns, changing
 			// one while the entity is a hash key loses it.
 			return (IdTipoAlmacen.GetHashCode() ^
-				TipoAlmacen.GetHashCode());
+				(TipoAlmacen == null ? 0 : TipoAlmacen.GetHashCode()));
 		}
 
 		/// <summary>

@@ -534,9 +534,9 @@ namespace Obvobex.Altrix.Model
 		}
 		public override int GetHashCode()
 		{
-		    // Campo must be non-null here, or the hash throws NullReferenceException.
+		    // A null Campo contributes zero to the hash.
 		    return this.IdTipoCampo.GetHashCode() ^ 
-				this.Campo.GetHashCode();
+				(this.Campo == null ? 0 : this.Campo.GetHashCode());
 		}
 		
 		/// <summary>

@@ -809,7 +809,7 @@ namespace Obvobex.Altrix.Model
 		public override int GetHashCode()
 		{
             //Object hash codes should be xor'd.
-			return ((this.IdTipoCentroTabajo == null) ? string.Empty : this.IdTipoCentroTabajo).GetHashCode() ^ this.TipoCentroTrabajo.GetHashCode();
+			return ((this.IdTipoCentroTabajo == null) ? string.Empty : this.IdTipoCentroTabajo).GetHashCode() ^ ((this.TipoCentroTrabajo == null) ? string.Empty : this.TipoCentroTrabajo).GetHashCode();
 		}
 		
         public virtual bool Equals(TipoCentroTrabajoBase toObject)

@@ -508,7 +508,7 @@ namespace Obvobex.Altrix.Model
 		{
 			// Absent nullable values hash as the empty string, so null and empty behave alike
 			// here.
-			return IdTipoCobro.GetHashCode() ^ TipoCobro.GetHashCode() ^ (!CuentaContable.HasValue ? String.Empty : CuentaContable.ToString()).GetHashCode() ^ (!Bloqueado.HasValue ? String.Empty : Bloqueado.ToString()).GetHashCode();
+			return IdTipoCobro.GetHashCode() ^ (TipoCobro == null ? 0 : TipoCobro.GetHashCode()) ^ (!CuentaContable.HasValue ? String.Empty : CuentaContable.ToString()).GetHashCode() ^ (!Bloqueado.HasValue ? String.Empty : Bloqueado.ToString()).GetHashCode();
 		}
 
 		public virtual bool Equals(TipoCobroBase toObject)

@@ -654,7 +654,7 @@ namespace Obvobex.Altrix.Model
 		{
 			// Combines the same three fields that ValueEquals compares, with a null Observaciones
 			// hashed like an empty string.
-			return IdTipoFormacion.GetHashCode() ^ TipoFormacion.GetHashCode() ^ ((Observaciones == null)?string.Empty:Observaciones.ToString()).GetHashCode();
+			return IdTipoFormacion.GetHashCode() ^ ((TipoFormacion == null)?string.Empty:TipoFormacion.ToString()).GetHashCode() ^ ((Observaciones == null)?string.Empty:Observaciones.ToString()).GetHashCode();
 		}
 		
 		/// <summary>

@@ -686,10 +686,10 @@ namespace Obvobex.Altrix.Model
 		/// <since>1.5.0</since>
 		public override int GetHashCode()
 		{
-			// Throws a NullReferenceException when the name is null. The hash changes whenever
+			// A null name contributes zero. The hash changes whenever
 			// either column changes, so a mutated entity can become lost in a hash set.
 			return this.IdTipoMailing.GetHashCode() ^ 
-				this.TipoMailing.GetHashCode() 
+				(this.TipoMailing == null ? 0 : this.TipoMailing.GetHashCode()) 
 ;
 		}
 		

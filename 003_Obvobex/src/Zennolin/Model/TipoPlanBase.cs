@@ -641,9 +641,8 @@ namespace Obvobex.Altrix.Model {
 		
 		public override int GetHashCode()
 		{
-			// TipoPlan is not checked for null, so this throws if the name was set to null; a null
-			// Descripcion hashes like an empty string.
-			return (this.IdTipoPlan.GetHashCode() ^ this.TipoPlan.GetHashCode() ^ ((this.Descripcion == null) ? string.Empty : this.Descripcion.ToString()).GetHashCode());
+			// A null TipoPlan or Descripcion hashes like an empty string.
+			return (this.IdTipoPlan.GetHashCode() ^ ((this.TipoPlan == null) ? string.Empty : this.TipoPlan.ToString()).GetHashCode() ^ ((this.Descripcion == null) ? string.Empty : this.Descripcion.ToString()).GetHashCode());
 		}
 
 		public virtual bool Equals(TipoPlanBase toObject)

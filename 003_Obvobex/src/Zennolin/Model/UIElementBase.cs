@@ -1273,10 +1273,9 @@ namespace Obvobex.Altrix.Model
 		/// <returns>A hash code for this instance.</returns>
 		public override int GetHashCode()
 		{
-			// IdResource is hashed without a null guard, so the hash throws while IdResource is
-			// null. Nullable and string fields hash as their text, with a missing value treated as
-			// an empty string.
-			return this.IdGUI.GetHashCode() ^ this.IdUI.GetHashCode() ^ this.ParentIdUI.GetHashCode() ^ this.Orden.GetHashCode() ^ this.IdResource.GetHashCode() ^ (!this.IdCommandLink.HasValue ? string.Empty : this.IdCommandLink.ToString()).GetHashCode() ^ (this.CommandName == null ? string.Empty : this.CommandName.ToString()).GetHashCode() ^ (this.ImageName == null ? string.Empty : this.ImageName.ToString()).GetHashCode() ^ this.BeginGroup.GetHashCode() ^ this.Register.GetHashCode() ^ this.UIElementType.GetHashCode() ^ (this.Shortcut == null ? string.Empty : this.Shortcut.ToString()).GetHashCode() ^ (!this.IdModulo.HasValue ? string.Empty : this.IdModulo.ToString()).GetHashCode() ^ this.Visible.GetHashCode() ^ this.IdSysInternal.GetHashCode() ^ (this.WebAction == null ? string.Empty : this.WebAction.ToString()).GetHashCode() ^ (!this.WebTaskPanel.HasValue ? string.Empty : this.WebTaskPanel.ToString()).GetHashCode();
+			// IdResource and the other nullable and string fields hash as their text, with a missing
+			// value treated as an empty string.
+			return this.IdGUI.GetHashCode() ^ this.IdUI.GetHashCode() ^ this.ParentIdUI.GetHashCode() ^ this.Orden.GetHashCode() ^ (this.IdResource == null ? string.Empty : this.IdResource.ToString()).GetHashCode() ^ (!this.IdCommandLink.HasValue ? string.Empty : this.IdCommandLink.ToString()).GetHashCode() ^ (this.CommandName == null ? string.Empty : this.CommandName.ToString()).GetHashCode() ^ (this.ImageName == null ? string.Empty : this.ImageName.ToString()).GetHashCode() ^ this.BeginGroup.GetHashCode() ^ this.Register.GetHashCode() ^ this.UIElementType.GetHashCode() ^ (this.Shortcut == null ? string.Empty : this.Shortcut.ToString()).GetHashCode() ^ (!this.IdModulo.HasValue ? string.Empty : this.IdModulo.ToString()).GetHashCode() ^ this.Visible.GetHashCode() ^ this.IdSysInternal.GetHashCode() ^ (this.WebAction == null ? string.Empty : this.WebAction.ToString()).GetHashCode() ^ (!this.WebTaskPanel.HasValue ? string.Empty : this.WebTaskPanel.ToString()).GetHashCode();
 		}//End GetHashCode
  
 		/// <summary> 

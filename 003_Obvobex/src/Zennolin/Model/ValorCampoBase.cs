@@ -870,12 +870,11 @@ namespace Obvobex.Altrix.Model
 			int toReturn = 0;
 			toReturn ^= this.IdValorCampo.GetHashCode();
 			toReturn ^= this.IdCampo.GetHashCode();
-			// EsES and Valor are hashed without a null guard, so they must not be null here. The
-			// other strings treat null as empty.
-			toReturn ^= this.EsES.GetHashCode();
+			// EsES, Valor and the other strings treat null as empty; a null IdSysStamp adds zero.
+			toReturn ^= ((this.EsES == null) ? String.Empty : this.EsES.ToString()).GetHashCode();
 			toReturn ^= ((this.Descripcion == null) ? String.Empty : this.Descripcion.ToString()).GetHashCode();
-			toReturn ^= this.Valor.GetHashCode();
-			toReturn ^= this.IdSysStamp.GetHashCode();
+			toReturn ^= ((this.Valor == null) ? String.Empty : this.Valor.ToString()).GetHashCode();
+			toReturn ^= ((this.IdSysStamp == null) ? 0 : this.IdSysStamp.GetHashCode());
 			toReturn ^= ((this.EnUS == null) ? String.Empty : this.EnUS.ToString()).GetHashCode();
 			toReturn ^= ((this.CaES == null) ? String.Empty : this.CaES.ToString()).GetHashCode();
 			toReturn ^= this.EsPersonalizado.GetHashCode();
