@@ -1082,6 +1082,8 @@ namespace Obvobex.Altrix.Model
 		/// </returns>
 		public bool IsPropertyChanged(AccionFormativaColumn column)
 		{
+			if (this._originalData == null)
+				return true;
 			switch(column)
 			{				
                 case AccionFormativaColumn.IdAccionFormativa:
@@ -1120,6 +1122,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool retVal = false;
+			if (_originalData == null)
+				return true;
 
 			
 			// All ten columns are ORed and the first difference ends the check. Related objects

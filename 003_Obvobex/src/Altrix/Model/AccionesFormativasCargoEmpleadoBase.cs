@@ -608,11 +608,12 @@ namespace Obvobex.Altrix.Model
 		/// </returns>
 		public bool IsPropertyChanged(AccionesFormativasCargoEmpleadoColumn column)
 		{
+			if (_originalData == null)
+				return true;
 			switch (column)
 			{
-				// Requires AcceptChanges to have run first; while _originalData is null these
-				// comparisons dereference null. Nullable columns compare null to null as
-				// unchanged.
+				// Before the first AcceptChanges _originalData is null and the entity counts as
+				// changed. Nullable columns compare null to null as unchanged.
 				case AccionesFormativasCargoEmpleadoColumn.IdSysAccionFormativaCargoEmpleado: return entityData.IdSysAccionFormativaCargoEmpleado != _originalData.IdSysAccionFormativaCargoEmpleado; 
 				case AccionesFormativasCargoEmpleadoColumn.IdLineaDesarrolloEmpleado: return entityData.IdLineaDesarrolloEmpleado != _originalData.IdLineaDesarrolloEmpleado; 
 				case AccionesFormativasCargoEmpleadoColumn.IdAccionFormativa: return entityData.IdAccionFormativa != _originalData.IdAccionFormativa; 
@@ -631,6 +632,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool hasDataChanged = false;
+			if (_originalData == null)
+				return true;
 			
 			// Any one differing column makes the result true; the related objects are not
 			// compared.

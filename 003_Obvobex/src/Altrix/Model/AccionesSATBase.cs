@@ -740,10 +740,12 @@ namespace Obvobex.Altrix.Model
 		/// </overloads>
 		public bool IsPropertyChanged(AccionesSATColumn column)
 		{
+			if (_originalData == null)
+				return true;
 			switch (column)
 			{
-				// _originalData is set only by AcceptChanges; before that it is null and every
-				// case here throws.
+				// _originalData is set only by AcceptChanges; before that it is null and the
+				// entity counts as changed.
 				case AccionesSATColumn.IdSAT: return !(entityData.IdSAT == _originalData.IdSAT); 
 				case AccionesSATColumn.IdAccionSAT: return !(entityData.IdAccionSAT == _originalData.IdAccionSAT); 
 				case AccionesSATColumn.AtendidoPor: return entityData.AtendidoPor != _originalData.AtendidoPor;
@@ -763,6 +765,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool result = false;
+			if (_originalData == null)
+				return true;
 			// Every field is checked; later checks are skipped once one of them finds a change.
 			result = result || !(entityData.IdSAT == _originalData.IdSAT); 
 			result = result || !(entityData.IdAccionSAT == _originalData.IdAccionSAT); 

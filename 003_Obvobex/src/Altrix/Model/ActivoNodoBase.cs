@@ -718,8 +718,10 @@ namespace Obvobex.Altrix.Model
 		/// <returns>True iff the column value has changed.</returns>
 		public bool IsPropertyChanged(ActivoNodoColumn column)
 		{
-			// Requires AcceptChanges to have run. Before that _originalData is null and this
-			// throws NullReferenceException.
+			// Before the first AcceptChanges _originalData is null and the entity counts as
+			// changed.
+			if (_originalData == null)
+				return true;
 			switch (column)
 			{
 				case ActivoNodoColumn.IdActivo:
@@ -741,8 +743,11 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool result = false;
+			if (_originalData == null)
+				return true;
 
-			// Same precondition as IsPropertyChanged: _originalData must be set by AcceptChanges.
+			// As in IsPropertyChanged, before the first AcceptChanges the entity counts as
+			// changed.
 			result = result	 || (entityData.IdActivo != _originalData.IdActivo);
 			result = result	 || (entityData.IdNode != _originalData.IdNode);
 			return result;

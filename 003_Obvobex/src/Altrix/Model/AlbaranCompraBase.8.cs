@@ -37,6 +37,8 @@ namespace Obvobex.Altrix.Model
 			// null against a value as changed and null against null as unchanged. Setting a field
 			// back to its loaded value therefore reports it as unchanged again, because the answer
 			// comes from the two values, not from a record of assignments.
+			if (this._originalData == null)
+				return true;
 			switch (column)
 			{
 				// Every member of AlbaranCompraColumn needs its own case in this switch. A column

@@ -46,10 +46,11 @@ namespace Obvobex.Altrix.Model
 			// short-circuit skips every later comparison. The result is the same whatever order
 			// the fields are listed in.
 			bool hasDataChanged = false;
+			if (this._originalData == null)
+				return true;
 			
-			// Both entityData and _originalData are dereferenced without a null check. This method
-			// must therefore only be called once both hold data, or it throws
-			// NullReferenceException on the first comparison.
+			// entityData is dereferenced without a null check. A null _originalData, before the
+			// first AcceptChanges, counts the entity as changed above.
 			hasDataChanged = hasDataChanged || !this.entityData.EjercicioAlbaran.Equals( this._originalData.EjercicioAlbaran );
 			// The != form uses the field type's own equality operator. For strings it compares
 			// contents ordinally and case-sensitively, so "abc" versus "ABC" counts as a change,

@@ -17,6 +17,8 @@ namespace Obvobex.Altrix.Model
 		{
 			// Each case compares the live value in entityData with the snapshot in _originalData,
 			// so the answer is relative to that snapshot and not to whatever is stored now.
+			if (_originalData == null)
+				return true;
 			switch (column)
 			{
 				// Some cases are written as the negation of == and others use !=. For built-in and

@@ -21,11 +21,11 @@ namespace Obvobex.Altrix.Model
 		/// <returns>true if any field has changed; otherwise, false.</returns>
 		public bool HasDataChanged()
 		{
-			// Both entityData and _originalData must be non-null here, because both are
-			// dereferenced on every comparison that runs. The first comparison already reads
-			// _originalData.EjercicioAlbaran, so calling this before an original snapshot exists
-			// throws NullReferenceException.
+			// Before the first AcceptChanges _originalData is null and the entity counts as
+			// changed.
 			bool result = false;
+			if(_originalData == null)
+				return true;
 			// Once result is true, the || operator skips every later comparison. The order of the
 			// lines therefore affects only how much work is done, never the outcome.
 			result = result || (entityData.EjercicioAlbaran != _originalData.EjercicioAlbaran);

@@ -652,8 +652,10 @@ namespace Obvobex.Altrix.Model
 		/// </returns>
 		public bool IsPropertyChanged(AlcanceAuditoriaColumn column)
 		{
-			// _originalData is null until AcceptChanges has run; calling this before then throws
-			// NullReferenceException.
+			// _originalData is null until AcceptChanges has run; before then the entity counts as
+			// changed.
+			if (_originalData == null)
+				return true;
 			switch (column)
 			{
 				case AlcanceAuditoriaColumn.IdAlcanceAuditoria:
@@ -677,9 +679,11 @@ namespace Obvobex.Altrix.Model
 		/// </returns>
 		public bool HasDataChanged()
 		{
-			// Needs _originalData just like IsPropertyChanged. Example: only Nombre differing from
-			// the original still returns true.
+			// As in IsPropertyChanged, before the first AcceptChanges the entity counts as
+			// changed. Example: only Nombre differing from the original still returns true.
 			bool hasChanged = false;
+			if (_originalData == null)
+				return true;
 			hasChanged = hasChanged || !(this.entityData.IdAlcanceAuditoria == _originalData.IdAlcanceAuditoria);
 			hasChanged = hasChanged || !(this.entityData.Nombre == _originalData.Nombre);
 			hasChanged = hasChanged || !(this.entityData.IdCategoriaAuditoria == _originalData.IdCategoriaAuditoria);

@@ -717,11 +717,12 @@ namespace Obvobex.Altrix.Model
 		
 		
 		/// <summary>
-		/// Needs a baseline from AcceptChanges; while _originalData is null every case other than
-		/// the default dereferences null.
+		/// Before the first AcceptChanges _originalData is null and the entity counts as changed.
 		/// </summary>
 		public bool IsPropertyChanged(AnaliticaColumn column)
 		{
+            if (_originalData == null)
+                return true;
             switch (column)
 			{
 				case AnaliticaColumn.IdAnalitica:
@@ -756,6 +757,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool result = false;
+			if (_originalData == null)
+				return true;
 			result = result || (entityData.IdAnalitica != _originalData.IdAnalitica);
 			result = result || (entityData.DescripcionAnalitica != _originalData.DescripcionAnalitica);
 			result = result || (entityData.RequiereSiembra != _originalData.RequiereSiembra);

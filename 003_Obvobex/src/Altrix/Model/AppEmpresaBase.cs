@@ -997,6 +997,7 @@ namespace Obvobex.Altrix.Model
 		public bool IsPropertyChanged(AppEmpresaColumn column)
 		{
 			// A column that is not listed reports no change.
+			if (_originalData == null) return true;
 			switch (column)
 			{
 				case AppEmpresaColumn.IdEmpresa:
@@ -1029,6 +1030,7 @@ namespace Obvobex.Altrix.Model
 			// Once a difference is found, the remaining comparisons are skipped by
 			// short-circuiting.
 			bool hasChanged = false;
+			if (_originalData == null) return true;
 			hasChanged = hasChanged || ( entityData.IdEmpresa != _originalData.IdEmpresa );
 			hasChanged = hasChanged || ( entityData.CIFDNI != _originalData.CIFDNI );
 			hasChanged = hasChanged || ( entityData.Empresa != _originalData.Empresa );

@@ -510,11 +510,13 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public bool IsPropertyChanged(ArchivoNodoActivoColumn column)
 		{
+			if (_originalData == null)
+				return true;
 			switch( column)
 			{
 				case ArchivoNodoActivoColumn.IdArchivo:
-					// Dereferences _originalData, so this assumes AcceptChanges has run before
-					// this call.
+					// Before the first AcceptChanges _originalData is null and the entity counts
+					// as changed.
 					return entityData.IdArchivo != _originalData.IdArchivo;
 				case ArchivoNodoActivoColumn.IdNode:
 					return entityData.IdNode != _originalData.IdNode;
@@ -529,6 +531,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool hasDataChanged = false;
+			if (_originalData == null)
+				return true;
 			hasDataChanged = hasDataChanged || entityData.IdArchivo != _originalData.IdArchivo;
 			hasDataChanged = hasDataChanged || entityData.IdNode != _originalData.IdNode;
 			return hasDataChanged;

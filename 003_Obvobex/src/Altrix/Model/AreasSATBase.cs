@@ -161,8 +161,8 @@ namespace Obvobex.Altrix.Model
 
 		private AreasSATEntityData entityData;
 		/// <summary>
-		/// Snapshot taken by AcceptChanges; IsPropertyChanged and HasDataChanged read it without a
-		/// null check, so they need AcceptChanges to have run first.
+		/// Snapshot taken by AcceptChanges; it is null until then, and IsPropertyChanged and
+		/// HasDataChanged count the entity as changed.
 		/// </summary>
 		private AreasSATEntityData _originalData;
 		/// <summary>
@@ -747,6 +747,8 @@ namespace Obvobex.Altrix.Model
         /// </returns>		
 		public bool IsPropertyChanged(AreasSATColumn column)
 		{
+			if (this._originalData == null)
+				return true;
 			switch(column)
 			{
 				case AreasSATColumn.IdAreaSAT:
@@ -769,9 +771,11 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool changed = false;
+			if (this._originalData == null)
+				return true;
 			
-			// The original data must have been set by AcceptChanges, or these comparisons throw
-			// NullReferenceException.
+			// Before the first AcceptChanges there is no original data and the entity counts as
+			// changed.
 			changed = changed || this.entityData.IdAreaSAT != this._originalData.IdAreaSAT;
 			changed = changed || this.entityData.AreaSAT != this._originalData.AreaSAT;
 			return changed;

@@ -22,8 +22,8 @@ namespace Obvobex.Altrix.Model
 		private ArticuloComposicionSCRAPEntityData entityData;
 
 		/// <summary>
-		/// Snapshot taken by AcceptChanges; IsPropertyChanged and HasDataChanged read it without a
-		/// null check, so call AcceptChanges before them.
+		/// Snapshot taken by AcceptChanges; until the first AcceptChanges it is null, and
+		/// IsPropertyChanged and HasDataChanged count the entity as changed.
 		/// </summary>
 		private ArticuloComposicionSCRAPEntityData _originalData;
 				
@@ -665,10 +665,12 @@ namespace Obvobex.Altrix.Model
 		/// <returns><c>true</c> if changed, <c>false</c> if not.</returns>
 		public bool IsPropertyChanged(ArticuloComposicionSCRAPColumn column)
 		{
+			if (this._originalData == null)
+				return true;
 			switch (column)
 			{
 				case ArticuloComposicionSCRAPColumn.IdArticuloComposicionSCRAP:
-				// Throws NullReferenceException if AcceptChanges has never been called.
+				// Counts the entity as changed if AcceptChanges has never been called.
 				return !(this.entityData.IdArticuloComposicionSCRAP == this._originalData.IdArticuloComposicionSCRAP);
 				case ArticuloComposicionSCRAPColumn.IdSysArticulo:
 				return !(this.entityData.IdSysArticulo == this._originalData.IdSysArticulo);
@@ -688,6 +690,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool dataChanged = false;
+			if (this._originalData == null)
+				return true;
 			
 			dataChanged = dataChanged || !(this.entityData.IdArticuloComposicionSCRAP == this._originalData.IdArticuloComposicionSCRAP);
 			dataChanged = dataChanged || !(this.entityData.IdSysArticulo == this._originalData.IdSysArticulo);

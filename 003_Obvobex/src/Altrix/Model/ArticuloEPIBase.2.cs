@@ -585,8 +585,10 @@ namespace Obvobex.Altrix.Model
 		/// <returns>true if the current value is different than the original value; otherwise false.</returns>
 		public bool IsPropertyChanged(ArticuloEPIColumn column)
 		{
-			// Requires a prior AcceptChanges. _originalData is set nowhere else, and it is
-			// dereferenced here.
+			// _originalData is set only by AcceptChanges; before the first one the entity counts
+			// as changed.
+			if (this._originalData == null)
+				return true;
 			switch (column)
 			{
 				case ArticuloEPIColumn.IdArticulo:
@@ -604,8 +606,10 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			// Compares only the two key columns against the accepted snapshot. Like
-			// IsPropertyChanged, it needs AcceptChanges to have run first.
+			// IsPropertyChanged, it counts the entity as changed before the first AcceptChanges.
 			bool retVal = false;
+			if (this._originalData == null)
+				return true;
 			
 			retVal = retVal || entityData.IdArticulo != this._originalData.IdArticulo;
 			

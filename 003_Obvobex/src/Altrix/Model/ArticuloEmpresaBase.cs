@@ -1501,12 +1501,13 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public bool IsPropertyChanged(ArticuloEmpresaColumn column)
 		{
+			if (_originalData == null)
+				return true;
 			switch(column)
 			{
 				case ArticuloEmpresaColumn.IdSysArticuloEmpresa:
 					// _originalData is null until AcceptChanges has been called at least once, so
-					// this method throws NullReferenceException on an entity that was built but
-					// never accepted.
+					// this method counts an entity that was built but never accepted as changed.
 					return entityData.IdSysArticuloEmpresa != _originalData.IdSysArticuloEmpresa;
 				case ArticuloEmpresaColumn.IdArticulo:
 					return entityData.IdArticulo != _originalData.IdArticulo;
@@ -1575,9 +1576,12 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public bool HasDataChanged() 
 		{
-			// Needs the same AcceptChanges snapshot as IsPropertyChanged. Only the 29 mapped
-			// columns are compared; Source objects, child collections and EntityState are ignored.
+			// As in IsPropertyChanged, before the first AcceptChanges the entity counts as
+			// changed. Only the 29 mapped columns are compared; Source objects, child collections
+			// and EntityState are ignored.
 			bool result = false;
+			if (_originalData == null)
+				return true;
 			// With ||, the remaining comparisons are skipped once any column is found to differ.
 			result = result || entityData.IdSysArticuloEmpresa != _originalData.IdSysArticuloEmpresa;
 			result = result || entityData.IdArticulo != _originalData.IdArticulo;

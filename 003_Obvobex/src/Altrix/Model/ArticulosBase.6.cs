@@ -19,10 +19,12 @@ namespace Obvobex.Altrix.Model
 		public bool IsPropertyChanged(ArticulosColumn column)
 		{
 			// Reports whether one column differs between the current values and the snapshot kept
-			// in _originalData. Both snapshots are read directly, so this expects _originalData to
-			// be set; GetOriginalEntity is the only method here that checks it. A column added to
-			// the entity needs a case here, a line in HasDataChanged and an argument in
-			// GetOriginalEntity, or it will never be seen as changed.
+			// in _originalData. Before the first AcceptChanges _originalData is null and the entity
+			// counts as changed. A column added to the entity needs a case here, a line in
+			// HasDataChanged and an argument in GetOriginalEntity, or it will never be seen as
+			// changed.
+			if(this._originalData == null)
+				return true;
 			switch(column)
 			{
 				// Each case compares one field with the != operator of that field's type. String
@@ -191,6 +193,8 @@ namespace Obvobex.Altrix.Model
 			// Starts as false, so the method only reports a change when at least one listed field
 			// differs. A freshly loaded entity whose two snapshots match returns false.
 			bool hasDataChanged = false;
+			if(this._originalData == null)
+				return true;
 			
 			// The |= operator does not short-circuit, so every comparison runs even after a
 			// difference is found. The result is the same as a chain of || checks; only the cost

@@ -833,8 +833,9 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public bool IsPropertyChanged(AuditSchemaColumn column)
 		{
-			// This reads _originalData without a null check, so it throws NullReferenceException
-			// until AcceptChanges has run once.
+			// Until AcceptChanges has run once, _originalData is null and the entity counts as
+			// changed.
+			if (_originalData == null) return true;
 			switch (column)
 			{
 				case AuditSchemaColumn.IdAuditSchema: 
@@ -864,8 +865,9 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged() 
 		{
 			bool changed = false;
-				// Like IsPropertyChanged, this needs a snapshot from AcceptChanges, or
-				// _originalData is null and the call throws.
+			if (_originalData == null) return true;
+				// Like IsPropertyChanged, this counts the entity as changed while _originalData is
+				// null, before the first AcceptChanges.
 				changed = changed || !(entityData.IdAuditSchema == _originalData.IdAuditSchema);
 				changed = changed || !(entityData.Fecha == _originalData.Fecha);
 				changed = changed || !(entityData.IdUsuario == _originalData.IdUsuario);

@@ -1085,6 +1085,8 @@ namespace Obvobex.Altrix.Model
 		{
 			// Compares the current value with the snapshot taken by AcceptChanges. This reads
 			// _originalData directly. A column not listed returns false.
+			if (_originalData == null)
+				return true;
 			switch(column)
 			{
 				case AuditoriaColumn.IdAuditoria:
@@ -1121,6 +1123,8 @@ namespace Obvobex.Altrix.Model
 			// Every column is compared, with no early exit, against the snapshot from
 			// AcceptChanges.
 			bool hasDataChanged = false;
+			if (_originalData == null)
+				return true;
 						
 			hasDataChanged |= entityData.IdAuditoria != _originalData.IdAuditoria;
 

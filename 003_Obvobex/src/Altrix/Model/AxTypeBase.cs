@@ -880,6 +880,8 @@ namespace Obvobex.Altrix.Model
 		/// <returns>Returns true if the original value has been changed for the given property; otherwise, false.</returns>
 		public bool IsPropertyChanged(AxTypeColumn column)
 		{
+			if (this._originalData == null)
+				return true;
 			switch (column)
 			{
 				case AxTypeColumn.IdSysAxType:
@@ -910,6 +912,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 		   bool result = false;
+			if (this._originalData == null)
+				return true;
 			// All seven columns are compared with no early exit. The result is true as soon as any
 			// one of them differs from the accepted snapshot.
 			result |= (this.entityData.IdSysAxType != this._originalData.IdSysAxType);

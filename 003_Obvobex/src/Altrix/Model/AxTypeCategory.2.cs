@@ -629,8 +629,10 @@ namespace Obvobex.Altrix.Model
 		/// <returns>true if the data has been modified; otherwise false</returns>
 		public bool IsPropertyChanged(AxTypeCategoryColumn column)
 		{
-			// This requires AcceptChanges to have run, because _originalData is read without a
-			// null check. An unknown column reports false.
+			// Before the first AcceptChanges _originalData is null and the entity counts as
+			// changed. An unknown column reports false.
+			if (this._originalData == null)
+				return true;
 			switch(column)
 			{
 				case AxTypeCategoryColumn.IdSysAxTypeCategory:
@@ -651,6 +653,8 @@ namespace Obvobex.Altrix.Model
 			// Any one differing column makes the result true. Example: the same id with the name
 			// changed from "A" to "B" gives true.
 			bool HasDataChanged = false;
+			if (this._originalData == null)
+				return true;
 			HasDataChanged = HasDataChanged || !(this.entityData.IdSysAxTypeCategory == this._originalData.IdSysAxTypeCategory);
 			HasDataChanged = HasDataChanged || this.entityData.TypeCategory != this._originalData.TypeCategory;
 			return HasDataChanged;

@@ -736,11 +736,13 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public bool IsPropertyChanged(AxTypeMemberColumn column)
 		{
+			if (_originalData == null)
+				return true;
 			switch(column)
 			{
 				case AxTypeMemberColumn.IdSysAxTypeMember:
-					// This assumes _originalData is set, which happens only in AcceptChanges.
-					// Calling it before then dereferences a null reference.
+					// _originalData is set only in AcceptChanges; before then the entity counts as
+					// changed.
 					return !(entityData.IdSysAxTypeMember == _originalData.IdSysAxTypeMember);
 				case AxTypeMemberColumn.MemberName:
 					return !(entityData.MemberName == _originalData.MemberName);
@@ -770,9 +772,11 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public bool HasDataChanged()
 		{
-			// Like IsPropertyChanged, this needs _originalData, which is set only by
-			// AcceptChanges. The OR chain stops comparing at the first difference.
+			// Like IsPropertyChanged, this counts the entity as changed until AcceptChanges sets
+			// _originalData. The OR chain stops comparing at the first difference.
 			bool result  = false;
+			if (_originalData == null)
+				return true;
 			result = result || entityData.IdSysAxTypeMember != _originalData.IdSysAxTypeMember;
 			result = result || entityData.MemberName != _originalData.MemberName;
 			result = result || entityData.MemberDescription != _originalData.MemberDescription;

@@ -535,11 +535,12 @@ namespace Obvobex.Altrix.Model
 		/// <returns>true if the column value has changed.</returns>
 		public bool IsPropertyChanged(AyudaFormulariosColumn column)
 		{
+			if (_originalData == null) return true;
 			switch(column)
 			{
 				case AyudaFormulariosColumn.IdAyuda:
-					// Needs _originalData; before the first AcceptChanges it is null and this
-					// throws NullReferenceException.
+					// Before the first AcceptChanges _originalData is null and the entity counts
+					// as changed.
 					return entityData.IdAyuda != _originalData.IdAyuda;
 				case AyudaFormulariosColumn.TituloAyuda:
 					return entityData.TituloAyuda != _originalData.TituloAyuda;
@@ -558,8 +559,10 @@ namespace Obvobex.Altrix.Model
 		/// <returns>true if any column value has changed.</returns>
 		public bool HasDataChanged()
 		{
-			// Same rule as IsPropertyChanged: _originalData must be set first.
+			// Same rule as IsPropertyChanged: before the first AcceptChanges the entity counts as
+			// changed.
 			bool result = false;
+			if (_originalData == null) return true;
 			result = result || entityData.IdAyuda != _originalData.IdAyuda;
 			result = result || entityData.TituloAyuda != _originalData.TituloAyuda;
 			result = result || entityData.DescripcionAyuda != _originalData.DescripcionAyuda;

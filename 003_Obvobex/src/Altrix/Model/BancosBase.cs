@@ -806,6 +806,7 @@ namespace Obvobex.Altrix.Model
 		/// and the original property value, false otherwise.</returns>
 		public bool IsPropertyChanged(BancosColumn column)
 		{	
+			if (this._originalData == null) return true;
 			switch (column)
 			{
 				case BancosColumn.IdBanco:
@@ -827,6 +828,7 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool result = false;
+			if (this._originalData == null) return true;
 			result = result || (this.entityData.IdBanco != this._originalData.IdBanco);
 			result = result || (this.entityData.Banco != this._originalData.Banco);
 			result = result || (this.entityData.SWIFT != this._originalData.SWIFT);

@@ -42,7 +42,7 @@ namespace Obvobex.Altrix.Model
 		private AuditCommandEntityData entityData;
 		/// <summary>
 		/// Snapshot taken by AcceptChanges; stays null until then, and IsPropertyChanged and
-		/// HasDataChanged dereference it.
+		/// HasDataChanged then count the entity as changed.
 		/// </summary>
 		private AuditCommandEntityData _originalData;
 		/// <summary>
@@ -863,11 +863,13 @@ namespace Obvobex.Altrix.Model
 		/// <returns>True if the property has been modified; otherwise, false.</returns>
 		public bool IsPropertyChanged(AuditCommandColumn column)
 		{
+			if (this._originalData == null)
+				return true;
 			switch (column)
 			{
 				
 				case AuditCommandColumn.IdAuditCommand:
-					// Throws NullReferenceException if AcceptChanges has never been called, since
+					// Counts the entity as changed if AcceptChanges has never been called, since
 					// _originalData is still null.
 					return this.entityData.IdAuditCommand != this._originalData.IdAuditCommand;
 					
@@ -900,9 +902,11 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool changed = false;
+			if (this._originalData == null)
+				return true;
 			
-			// Short-circuits on the first difference; like IsPropertyChanged, it needs
-			// AcceptChanges to have run first.
+			// Short-circuits on the first difference; like IsPropertyChanged, it counts the
+			// entity as changed before the first AcceptChanges.
 			changed = changed || this.entityData.IdAuditCommand != this._originalData.IdAuditCommand;
 			changed = changed || this.entityData.Fecha != this._originalData.Fecha;
 			changed = changed || this.entityData.IdSesion != this._originalData.IdSesion;

@@ -1367,8 +1367,10 @@ namespace Obvobex.Altrix.Model
         /// </returns>
         public bool IsPropertyChanged(CalendarioColumn column)
         {
-			// Precondition: AcceptChanges must have run at least once, because every case reads
-			// _originalData. Any column without a case reports false.
+			// Before the first AcceptChanges _originalData is null and the entity counts as
+			// changed. Any column without a case reports false.
+			if(_originalData == null)
+				return true;
 			switch (column.ToString())
 			{
 								case "IdCalendario":
@@ -1418,10 +1420,12 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool result = false;
+			if(_originalData == null)
+				return true;
 			
-			// Precondition: _originalData must be set, as in IsPropertyChanged. The fields are
-			// ORed together, so the result is true as soon as any one of them differs from its
-			// accepted value.
+			// As in IsPropertyChanged, before the first AcceptChanges the entity counts as
+			// changed. The fields are ORed together, so the result is true as soon as any one
+			// of them differs from its accepted value.
 			result = result || !(entityData.IdCalendario == _originalData.IdCalendario);
 			result = result || entityData.Calendario != _originalData.Calendario;
 			result = result || entityData.IdPais != _originalData.IdPais;

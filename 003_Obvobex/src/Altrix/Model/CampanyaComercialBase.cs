@@ -793,8 +793,10 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public bool IsPropertyChanged(CampanyaComercialColumn column)
 		{
-			// This reads _originalData without a null check. It needs AcceptChanges to have run at
-			// least once, or it throws NullReferenceException.
+			// Before the first AcceptChanges _originalData is null and the entity counts as
+			// changed.
+			if (this._originalData == null)
+				return true;
 			switch (column)
 			{
 				case CampanyaComercialColumn.IdCampanyaComercial:
@@ -827,9 +829,11 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public bool HasDataChanged()
 		{
-			// This is true if any column differs from the baseline. It has the same need for
-			// AcceptChanges as IsPropertyChanged.
+			// This is true if any column differs from the baseline. As in IsPropertyChanged,
+			// before the first AcceptChanges the entity counts as changed.
 			bool result = false;
+			if (this._originalData == null)
+				return true;
 			result = result || this.entityData.IdCampanyaComercial != this._originalData.IdCampanyaComercial;
 			result = result || this.entityData.CampanyaComercial != this._originalData.CampanyaComercial;
 			result = result || this.entityData.DescripcionCampanya != this._originalData.DescripcionCampanya;

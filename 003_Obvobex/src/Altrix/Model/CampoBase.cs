@@ -940,6 +940,8 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public bool IsPropertyChanged(CampoColumn column)
 		{
+            if (_originalData == null)
+                return true;
             switch(column)
             {
 				case CampoColumn.IdCampo:
@@ -984,6 +986,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool retVal = false;
+			if (_originalData == null)
+				return true;
 			
 			retVal = retVal || !Object.Equals(entityData.IdCampo, _originalData.IdCampo);
 			retVal = retVal || !Object.Equals(entityData.Campo, _originalData.Campo);

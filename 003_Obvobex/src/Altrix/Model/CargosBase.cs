@@ -919,11 +919,13 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public bool IsPropertyChanged(CargosColumn column)
 		{
+			if (_originalData == null)
+				return true;
 			switch (column)
 			{
 				case CargosColumn.IdCargo:
 					// Comparison is against the accepted baseline, which only exists after
-					// AcceptChanges; before that it is null and these reads throw.
+					// AcceptChanges; before that it is null and the entity counts as changed.
 					return entityData.IdCargo != _originalData.IdCargo;
 				case CargosColumn.Cargo:
 					return entityData.Cargo != _originalData.Cargo;
@@ -951,9 +953,11 @@ namespace Obvobex.Altrix.Model
 		{
 			// Once one field differs the rest are not compared, though every line still runs.
 			bool _dataHasChanged = false;
+			if (_originalData == null)
+				return true;
 			
-			// Like IsPropertyChanged, this needs a prior AcceptChanges, since the baseline is read
-			// without a null check.
+			// Like IsPropertyChanged, this counts the entity as changed before the first
+			// AcceptChanges.
 			_dataHasChanged = _dataHasChanged || entityData.IdCargo != _originalData.IdCargo;
 			_dataHasChanged = _dataHasChanged || entityData.Cargo != _originalData.Cargo;
 			_dataHasChanged = _dataHasChanged || entityData.FormacionAcademica != _originalData.FormacionAcademica;

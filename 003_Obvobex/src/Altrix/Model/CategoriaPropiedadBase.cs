@@ -33,7 +33,7 @@ namespace Obvobex.Altrix.Model
 		private CategoriaPropiedadEntityData entityData;
 		/// <summary>
 		/// Snapshot taken by AcceptChanges. It stays null until the first AcceptChanges, so
-		/// IsPropertyChanged and HasDataChanged throw NullReferenceException before that call.
+		/// IsPropertyChanged and HasDataChanged count the entity as changed before that call.
 		/// </summary>
 		private CategoriaPropiedadEntityData _originalData;
 		/// <summary>
@@ -487,6 +487,7 @@ namespace Obvobex.Altrix.Model
 		public bool IsPropertyChanged(CategoriaPropiedadColumn column)
 		{
 			bool retVal = false;
+			if (this._originalData == null) return true;
 			switch(column)
 			{
 				case CategoriaPropiedadColumn.IdCategoriaPropiedad:
@@ -507,6 +508,7 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool retVal = false;
+			if (this._originalData == null) return true;
 			retVal = retVal || this.entityData.IdCategoriaPropiedad != this._originalData.IdCategoriaPropiedad;
 			retVal = retVal || this.entityData.CategoriaPropiedad != this._originalData.CategoriaPropiedad;
 

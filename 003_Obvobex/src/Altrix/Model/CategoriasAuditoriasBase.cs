@@ -574,11 +574,12 @@ namespace Obvobex.Altrix.Model
 		public bool IsPropertyChanged(CategoriasAuditoriasColumn column)
 		{
 			
+			if (_originalData == null) return true;
 			switch(column)
 			{
 				case CategoriasAuditoriasColumn.IdCategoriaAuditoria:
-					// _originalData is null until AcceptChanges runs, so calling this before that
-					// throws NullReferenceException.
+					// _originalData is null until AcceptChanges runs, so before that the entity
+					// counts as changed.
 					return (entityData.IdCategoriaAuditoria != _originalData.IdCategoriaAuditoria);
 				case CategoriasAuditoriasColumn.Descripcion:
 					// A null current value counts as changed only when the original value is
@@ -602,8 +603,10 @@ namespace Obvobex.Altrix.Model
 		{
 			
 			bool retVal = false;
+			if (_originalData == null) return true;
 			
-			// As in IsPropertyChanged, this needs a baseline from AcceptChanges first.
+			// As in IsPropertyChanged, before the first AcceptChanges the entity counts as
+			// changed.
 			retVal = retVal || (entityData.IdCategoriaAuditoria != _originalData.IdCategoriaAuditoria);
 			if (entityData.Descripcion == null)
 			{

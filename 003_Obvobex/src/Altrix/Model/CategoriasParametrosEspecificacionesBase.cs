@@ -639,11 +639,13 @@ namespace Obvobex.Altrix.Model
 		public bool IsPropertyChanged(CategoriasParametrosEspecificacionesColumn column)
 		{
 			
+			if (this._originalData == null)
+				return true;
 			switch (column)
 			{
 				case CategoriasParametrosEspecificacionesColumn.IdCategoriaParametroEspecificacion:
-					// This reads _originalData with no null check, so calling it before
-					// AcceptChanges throws NullReferenceException.
+					// Before the first AcceptChanges _originalData is null and the entity counts
+					// as changed.
 					return this.entityData.IdCategoriaParametroEspecificacion != this._originalData.IdCategoriaParametroEspecificacion;
 				case CategoriasParametrosEspecificacionesColumn.CategoriaParametroEspecificacion:
 					return this.entityData.CategoriaParametroEspecificacion != this._originalData.CategoriaParametroEspecificacion;
@@ -660,9 +662,11 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool tempResult = false;
+			if (this._originalData == null)
+				return true;
 
-			// Like IsPropertyChanged, this needs AcceptChanges to have run first, so that
-			// _originalData exists.
+			// Like IsPropertyChanged, this counts the entity as changed until AcceptChanges has
+			// set _originalData.
 			tempResult = tempResult || this.entityData.IdCategoriaParametroEspecificacion != this._originalData.IdCategoriaParametroEspecificacion;
 			tempResult = tempResult || this.entityData.CategoriaParametroEspecificacion != this._originalData.CategoriaParametroEspecificacion;
 			tempResult = tempResult || this.entityData.Orden != this._originalData.Orden;

@@ -24,8 +24,8 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		private CentroCosteBase.CentroCosteEntityData entityData;
 		/// <summary>
-		/// Snapshot taken by AcceptChanges; stays null until then, which IsPropertyChanged and
-		/// HasDataChanged do not check.
+		/// Snapshot taken by AcceptChanges; stays null until then, and IsPropertyChanged and
+		/// HasDataChanged then count the entity as changed.
 		/// </summary>
 		private CentroCosteBase.CentroCosteEntityData _originalData;
 		/// <summary>
@@ -614,11 +614,14 @@ namespace Obvobex.Altrix.Model
 		
 		public bool IsPropertyChanged(CentroCosteColumn column)
 		{
+			if (this._originalData == null)
+				return true;
 			switch(column)
 			{
 					
 				case CentroCosteColumn.IdCentroCoste:
-					// Throws if AcceptChanges has never run, because the snapshot is then null.
+					// Counts the entity as changed if AcceptChanges has never run, because the
+					// snapshot is then null.
 					return !(entityData.IdCentroCoste == this._originalData.IdCentroCoste);
 							
 				case CentroCosteColumn.Nombre:
@@ -636,9 +639,11 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool hasDataChanged = false;
+			if (this._originalData == null)
+				return true;
 			
-			// Each test short-circuits once a difference is found; this also needs a snapshot from
-			// AcceptChanges.
+			// Each test short-circuits once a difference is found; before the first AcceptChanges
+			// the entity counts as changed.
 			hasDataChanged = hasDataChanged || !(entityData.IdCentroCoste == this._originalData.IdCentroCoste);
 			hasDataChanged = hasDataChanged || (entityData.Nombre != this._originalData.Nombre);
 			hasDataChanged = hasDataChanged || (entityData.Observaciones != this._originalData.Observaciones);

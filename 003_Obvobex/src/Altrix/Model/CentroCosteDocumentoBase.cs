@@ -725,11 +725,13 @@ namespace Obvobex.Altrix.Model {
         }
 
         /// <summary>
-        /// Compares the current value with the value at the last AcceptChanges. This needs
-        /// _originalData to be set.
+        /// Compares the current value with the value at the last AcceptChanges. Before the first
+        /// AcceptChanges the entity counts as changed.
         /// </summary>
         public bool IsPropertyChanged(CentroCosteDocumentoColumn column)
         {
+            if(this._originalData == null)
+                return true;
             switch (column)
             {
                 case CentroCosteDocumentoColumn.IdCentroCosteDocumento:
@@ -752,12 +754,14 @@ namespace Obvobex.Altrix.Model {
         }
 
         /// <summary>
-        /// Checks every column against the last accepted snapshot. It also needs _originalData to
-        /// be set.
+        /// Checks every column against the last accepted snapshot. Before the first AcceptChanges
+        /// the entity counts as changed.
         /// </summary>
         public bool HasDataChanged()
         {
             bool result = false;
+			if(this._originalData == null)
+				return true;
 			result = result || !(entityData.IdCentroCosteDocumento == this._originalData.IdCentroCosteDocumento);
 			result = result || !(entityData.IdCentroCoste == this._originalData.IdCentroCoste);
 			result = result || !(entityData.IdTabla == this._originalData.IdTabla);

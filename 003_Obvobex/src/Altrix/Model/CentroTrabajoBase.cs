@@ -648,6 +648,8 @@ namespace Obvobex.Altrix.Model
 		public bool IsPropertyChanged(CentroTrabajoColumn column)
 		{
 		
+			if (this._originalData == null)
+				return true;
 			switch (column)
 			{
 				case CentroTrabajoColumn.IdCentroTrabajo:
@@ -672,6 +674,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool result = false;
+			if (_originalData == null)
+				return true;
 						
 			result = result || entityData.IdCentroTrabajo != _originalData.IdCentroTrabajo;
 					

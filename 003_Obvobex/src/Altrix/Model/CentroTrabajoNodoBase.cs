@@ -677,6 +677,8 @@ namespace Obvobex.Altrix.Model
 
 		public bool IsPropertyChanged(CentroTrabajoNodoColumn column)
 		{
+			if (_originalData == null)
+				return true;
 			switch (column)
 			{
 				case CentroTrabajoNodoColumn.IdCentroTrabajo:
@@ -691,6 +693,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool hasDataChanged = false;
+			if (_originalData == null)
+				return true;
 			
 			hasDataChanged = hasDataChanged || !Object.Equals(entityData.IdCentroTrabajo, _originalData.IdCentroTrabajo);
 			hasDataChanged = hasDataChanged || !Object.Equals(entityData.IdNode, _originalData.IdNode);

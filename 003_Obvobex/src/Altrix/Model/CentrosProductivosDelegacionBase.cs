@@ -738,6 +738,8 @@ namespace Obvobex.Altrix.Model
 		/// </returns>
 		public bool IsPropertyChanged(CentrosProductivosDelegacionColumn column)
 		{
+			if (this._originalData == null)
+				return true;
 			switch (column)
 			{
 				case CentrosProductivosDelegacionColumn.IdSysCentroProductivoDelegacion:
@@ -760,6 +762,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool result = false;
+			if (this._originalData == null)
+				return true;
 			// Short-circuits on the first differing column; nullable comparisons treat two nulls
 			// as equal and null against a value as different.
 			result = result || (this.entityData.IdSysCentroProductivoDelegacion != this._originalData.IdSysCentroProductivoDelegacion);

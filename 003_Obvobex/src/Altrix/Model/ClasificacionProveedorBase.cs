@@ -742,11 +742,12 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public bool IsPropertyChanged(ClasificacionProveedorColumn column)
 		{
+			if (_originalData == null) return true;
 			switch (column)
 			{
 				case ClasificacionProveedorColumn.IdClasificacionProveedor:
-					// Reads _originalData without a null check, so this throws until AcceptChanges
-					// has been called at least once.
+					// Until AcceptChanges has been called at least once, the entity counts as
+					// changed.
 					return this.entityData.IdClasificacionProveedor != _originalData.IdClasificacionProveedor;
 				case ClasificacionProveedorColumn.ClasificacionProveedor:
 					return this.entityData.ClasificacionProveedor != _originalData.ClasificacionProveedor;
@@ -763,9 +764,10 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool _hasDataChanged = false;
+			if (_originalData == null) return true;
 
-			// Uses the same original snapshot as IsPropertyChanged, so it also needs a prior
-			// AcceptChanges.
+			// Uses the same original snapshot as IsPropertyChanged, so it also counts the entity
+			// as changed before the first AcceptChanges.
 			_hasDataChanged = _hasDataChanged || this.entityData.IdClasificacionProveedor != _originalData.IdClasificacionProveedor;
 			_hasDataChanged = _hasDataChanged || this.entityData.ClasificacionProveedor != _originalData.ClasificacionProveedor;
 			return _hasDataChanged;

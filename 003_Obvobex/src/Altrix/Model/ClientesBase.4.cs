@@ -26,11 +26,12 @@ namespace Obvobex.Altrix.Model
 		/// Or False if not.</returns>
 		public bool IsPropertyChanged(ClientesColumn column)
 		{
-			// This method reads _originalData without checking it for null. It therefore requires
-			// the original snapshot to be loaded first, unlike GetOriginalEntity, which tests for
-			// null. Each case compares one field with the != operator. Strings compare by content,
-			// and nullable values compare with lifted semantics, so null against null counts as
-			// unchanged and null against a value counts as changed.
+			// Before the first AcceptChanges _originalData is null and the entity counts as
+			// changed. Each case compares one field with the != operator. Strings compare by
+			// content, and nullable values compare with lifted semantics, so null against null
+			// counts as unchanged and null against a value counts as changed.
+			if (_originalData == null)
+				return true;
 			switch(column)
 			{
 				case ClientesColumn.IdCliente:
@@ -253,11 +254,13 @@ namespace Obvobex.Altrix.Model
 			// differing field makes the whole result true. When every field matches, including the
 			// case where all are null on both sides, the result stays false.
 			bool variable = false;
+			if (_originalData == null)
+				return true;
 			
 			// The |= operator does not short-circuit, so every comparison below runs even after a
 			// difference has been found. The cost is therefore the same for a record with one
-			// change as for one with none. Like IsPropertyChanged, this method dereferences
-			// _originalData, so it requires the original snapshot to be loaded.
+			// change as for one with none. Like IsPropertyChanged, this method counts the entity
+			// as changed before the first AcceptChanges.
 			variable |= entityData.IdCliente != _originalData.IdCliente;
 			variable |= entityData.IdSysEmpresa != _originalData.IdSysEmpresa;
 			variable |= entityData.RazonSocial != _originalData.RazonSocial;

@@ -1141,10 +1141,11 @@ namespace Obvobex.Altrix.Model
 	    /// </summary>
 	    public bool IsPropertyChanged(CobroColumn column)
 	    {
+            if (_originalData == null) return true;
             switch (column)
             {
-                // _originalData is only set by AcceptChanges; calling this before that
-                // dereferences a null reference and throws.
+                // _originalData is only set by AcceptChanges; before that the entity counts as
+                // changed.
                 case CobroColumn.IdSysCobro : return entityData.IdSysCobro != _originalData.IdSysCobro;
                 case CobroColumn.IdSysFactura : return entityData.IdSysFactura != _originalData.IdSysFactura;
                 case CobroColumn.ImporteCobro : return entityData.ImporteCobro != _originalData.ImporteCobro;
@@ -1169,8 +1170,8 @@ namespace Obvobex.Altrix.Model
 	    public bool HasDataChanged()
 	    {
 	        bool result = false;
-			// Needs the AcceptChanges baseline just like IsPropertyChanged; with a null
-			// _originalData the first comparison throws.
+			if (_originalData == null) return true;
+			// As in IsPropertyChanged, with a null _originalData the entity counts as changed.
 			result = result || entityData.IdSysCobro != _originalData.IdSysCobro;
 			result = result || entityData.IdSysFactura != _originalData.IdSysFactura;
 			result = result || entityData.ImporteCobro != _originalData.ImporteCobro;

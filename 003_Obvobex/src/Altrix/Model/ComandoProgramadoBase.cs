@@ -708,11 +708,13 @@ namespace Obvobex.Altrix.Model
 		/// </returns>		
 		public bool IsPropertyChanged(ComandoProgramadoColumn column)
 		{
+			if(_originalData == null)
+				return true;
 			switch(column)
 			{
 				case ComandoProgramadoColumn.IdComandoProgramado:
-					// Reads the snapshot directly, so these checks throw if AcceptChanges has
-					// never run.
+					// If AcceptChanges has never run, there is no snapshot and the entity counts
+					// as changed.
 					return this.entityData.IdComandoProgramado != _originalData.IdComandoProgramado;
 				case ComandoProgramadoColumn.CommandName:
 					return this.entityData.CommandName != _originalData.CommandName;
@@ -734,6 +736,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool hasChanged = false; 		
+			if(_originalData == null)
+				return true;
 			// Only the four columns are compared; the related lists are not checked.
 			hasChanged |= this.entityData.IdComandoProgramado != _originalData.IdComandoProgramado; 
 			hasChanged |= this.entityData.CommandName != _originalData.CommandName; 

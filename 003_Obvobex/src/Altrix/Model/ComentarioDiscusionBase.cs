@@ -1076,11 +1076,12 @@ namespace Obvobex.Altrix.Model
 		/// <returns>Bool indicating if the value has changed from it's original value.</returns>
 		public bool IsPropertyChanged(ComentarioDiscusionColumn column)
 		{
+			if (this._originalData == null)
+				return true;
 			switch(column)
 			{
 				case ComentarioDiscusionColumn.IdComentarioDiscusion:
-					// Reads _originalData directly, so this comparison depends on AcceptChanges
-					// having stored a snapshot.
+					// Before AcceptChanges has stored a snapshot, the entity counts as changed.
 					return this.entityData.IdComentarioDiscusion != this._originalData.IdComentarioDiscusion;
 				case ComentarioDiscusionColumn.IdDiscusion:
 					return this.entityData.IdDiscusion != this._originalData.IdDiscusion;
@@ -1105,6 +1106,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool retVal = false;
+			if (this._originalData == null)
+				return true;
 			
 			retVal = retVal || (this.entityData.IdComentarioDiscusion != this._originalData.IdComentarioDiscusion);
 			retVal = retVal || (this.entityData.IdDiscusion != this._originalData.IdDiscusion);

@@ -577,11 +577,13 @@ namespace Obvobex.Altrix.Model
 		
 		public bool IsPropertyChanged(ComentariosColumn column)
 		{
+			if (_originalData == null)
+				return true;
 			switch(column)
 			{
 				case ComentariosColumn.IdComentario:
 					// These comparisons read _originalData, which is null until AcceptChanges has
-					// run.
+					// run; until then the entity counts as changed.
 					return this.entityData.IdComentario != _originalData.IdComentario;
 				case ComentariosColumn.IdSysObject:
 					return this.entityData.IdSysObject != _originalData.IdSysObject;
@@ -599,6 +601,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool _dataChanged = false;
+			if (_originalData == null)
+				return true;
 			// Short-circuit OR: once one column differs the remaining checks are skipped.
 			_dataChanged = _dataChanged || this.entityData.IdComentario != _originalData.IdComentario;
 			_dataChanged = _dataChanged || this.entityData.IdSysObject != _originalData.IdSysObject;

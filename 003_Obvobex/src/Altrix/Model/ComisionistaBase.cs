@@ -876,10 +876,12 @@ namespace Obvobex.Altrix.Model
 		/// </returns>
 		public bool IsPropertyChanged(ComisionistaColumn column)
 		{
+			if (this._originalData == null)
+				return true;
 			switch (column)
 			{
-				// Comparisons read _originalData directly, so AcceptChanges must have run before
-				// this method is called.
+				// Comparisons read _originalData directly; before the first AcceptChanges the
+				// entity counts as changed.
 				case ComisionistaColumn.IdComisionista: return this.entityData.IdComisionista != this._originalData.IdComisionista;
 				case ComisionistaColumn.IdTabla: return this.entityData.IdTabla != this._originalData.IdTabla;
 				case ComisionistaColumn.IdDocumento: return this.entityData.IdDocumento != this._originalData.IdDocumento;
@@ -905,6 +907,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool _changed = false;
+			if (this._originalData == null)
+				return true;
 			// Every column is checked. For example, if only ImporteComision went from 10m to 12m,
 			// the result is true.
 			_changed |= this.entityData.IdComisionista != this._originalData.IdComisionista;

@@ -523,8 +523,9 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public bool IsPropertyChanged(ComunicacionesColumn column)
 		{
-			// Requires AcceptChanges to have been called at least once. Before that, _originalData
-			// is null and any known column dereferences it.
+			// Before the first AcceptChanges _originalData is null and the entity counts as
+			// changed.
+			if (_originalData == null) return true;
 			switch (column)
 			{
 				case ComunicacionesColumn.IdComunicacion:
@@ -550,9 +551,10 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public bool HasDataChanged()
 		{
-			// Has the same precondition as IsPropertyChanged: _originalData must have been set by
-			// AcceptChanges.
+			// As in IsPropertyChanged, before the first AcceptChanges the entity counts as
+			// changed.
 			bool retVal = false;
+			if (_originalData == null) return true;
 			retVal = retVal || !(entityData.IdComunicacion == _originalData.IdComunicacion);
 			retVal = retVal || !(entityData.IdTipoComunicacion == _originalData.IdTipoComunicacion);
 			retVal = retVal || !(entityData.ValorComunicacion == _originalData.ValorComunicacion);

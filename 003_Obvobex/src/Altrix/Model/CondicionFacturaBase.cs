@@ -51,8 +51,7 @@ public static event EntityEventHandler AfterAddValidationRules;
 		private CondicionFacturaEntityData entityData;
 		/// <summary>
 		/// Snapshot taken by AcceptChanges; null until the first AcceptChanges, so
-		/// IsPropertyChanged and HasDataChanged dereference it and fail with a
-		/// NullReferenceException before then.
+		/// IsPropertyChanged and HasDataChanged count the entity as changed before then.
 		/// </summary>
 		private CondicionFacturaEntityData _originalData;
 		/// <summary>
@@ -623,11 +622,14 @@ public static event EntityEventHandler AfterAddValidationRules;
 		{
 			// A column other than the two listed counts as unchanged.
 			bool _isChanged = false;
+			if (_originalData == null)
+				return true;
 
 			switch(column)
 			{
 				case CondicionFacturaColumn.IdCondicionFactura:
-					// Throws if AcceptChanges has never run, because _originalData is still null.
+					// Counts the entity as changed if AcceptChanges has never run, because
+					// _originalData is still null.
 					_isChanged = entityData.IdCondicionFactura != _originalData.IdCondicionFactura;
 					break;
 				case CondicionFacturaColumn.CondicionFactura:
@@ -649,6 +651,8 @@ public static event EntityEventHandler AfterAddValidationRules;
 		public bool HasDataChanged()
 		{
 			bool _hasDataChanged = false;
+			if (_originalData == null)
+				return true;
 
 			// Loop through and test each property
 

@@ -353,8 +353,9 @@ namespace Obvobex.Altrix.Model
 		/// <returns>True if changed, False otherwise</returns>
 		public bool IsPropertyChanged(ConfiguracionColumn column)
 		{
-			// Every case reads _originalData, so this method expects a snapshot to exist. After
-			// AcceptChanges one always does. A column with no case returns false.
+			// Before the first AcceptChanges there is no snapshot and the entity counts as
+			// changed. A column with no case returns false.
+			if (_originalData == null) return true;
 			switch (column)
 			{
 				case ConfiguracionColumn.IdConfiguracion:

@@ -19,9 +19,11 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			// Every field is checked with no early exit. The result is true when at least one
-			// field differs from the values kept in _originalData, and this method assumes
-			// _originalData is not null.
+			// field differs from the values kept in _originalData, and before the first
+			// AcceptChanges the entity counts as changed.
 			bool changed = false;
+			if (this._originalData == null)
+				return true;
 			
 			// The identifier is part of the comparison, so giving the entity a new key also counts
 			// as a change.

@@ -172,7 +172,7 @@ namespace Obvobex.Altrix.Model
 		private ConsultaEntityData entityData;
 		/// <summary>
 		/// Snapshot taken by AcceptChanges; null until then, and the change checks below
-		/// dereference it without a null test.
+		/// then count the entity as changed.
 		/// </summary>
 		private ConsultaEntityData _originalData;
 		/// <summary>
@@ -808,7 +808,10 @@ namespace Obvobex.Altrix.Model
 		/// <returns>True if the Property Has Been Changed.</returns>
 		public bool IsPropertyChanged(ConsultaColumn column)
 		{
-			// Throws if AcceptChanges has never run, since _originalData is then null.
+			// Counts the entity as changed if AcceptChanges has never run, since _originalData
+			// is then null.
+			if(_originalData == null)
+				return true;
 			switch(column)
 			{
 				case ConsultaColumn.IdConsulta:
@@ -852,9 +855,11 @@ namespace Obvobex.Altrix.Model
 		/// </returns>
 		public bool HasDataChanged()
 		{
-			// Needs a snapshot like IsPropertyChanged; compares the scalar columns only, not
-			// related objects or collections.
+			// Like IsPropertyChanged, counts the entity as changed with no snapshot; compares
+			// the scalar columns only, not related objects or collections.
 			bool result = false;
+			if(_originalData == null)
+				return true;
 			result = result || entityData.IdConsulta != _originalData.IdConsulta;
 			result = result || entityData.Descripcion != _originalData.Descripcion;
 			result = result || entityData.GrupoConsulta != _originalData.GrupoConsulta;

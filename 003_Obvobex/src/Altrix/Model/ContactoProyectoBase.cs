@@ -659,10 +659,12 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public bool IsPropertyChanged(ContactoProyectoColumn column)
 		{
+			if (this._originalData == null)
+				return true;
 			switch(column)
 			{
 				case ContactoProyectoColumn.IdContacto:
-					// Needs a snapshot from AcceptChanges; with a null snapshot this throws.
+					// With no snapshot from AcceptChanges the entity counts as changed.
 					return this.entityData.IdContacto != this._originalData.IdContacto;
 				case ContactoProyectoColumn.IdProyecto:
 					return this.entityData.IdProyecto != this._originalData.IdProyecto;
@@ -679,8 +681,10 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public bool HasDataChanged()
 		{
-			// Also needs a snapshot from AcceptChanges.
+			// Also counts the entity as changed with no snapshot from AcceptChanges.
 			bool result = false;
+			if (this._originalData == null)
+				return true;
 			result = result || this.entityData.IdContacto != this._originalData.IdContacto;
 			result = result || this.entityData.IdProyecto != this._originalData.IdProyecto;
 			result = result || this.entityData.ObservacionesContactoProyecto != this._originalData.ObservacionesContactoProyecto;

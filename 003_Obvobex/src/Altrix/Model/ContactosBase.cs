@@ -1387,9 +1387,11 @@ namespace Obvobex.Altrix.Model
 		public bool IsPropertyChanged(ContactosColumn column)
 		{
 		
-			// Compares against the snapshot taken by AcceptChanges, so a snapshot must exist
-			// before this is called. Only scalar columns are compared; related objects and
+			// Compares against the snapshot taken by AcceptChanges; before there is one, the
+			// entity counts as changed. Only scalar columns are compared; related objects and
 			// collections are not.
+			if (_originalData == null)
+				return true;
 			switch ( column )
 			{
 				case ContactosColumn.IdContacto:
@@ -1460,9 +1462,12 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged() 
 		{
 		
-			// Same baseline and precondition as IsPropertyChanged: an AcceptChanges snapshot must
-			// exist. Evaluation stops at the first difference because of the short-circuit ||.
+			// Same baseline as IsPropertyChanged: with no AcceptChanges snapshot the entity
+			// counts as changed. Evaluation stops at the first difference because of the
+			// short-circuit ||.
 			bool isEntityChanged = false;
+		    if (_originalData == null)
+				return true;
 			
 		    isEntityChanged = isEntityChanged || (entityData.IdContacto != _originalData.IdContacto);
 		    isEntityChanged = isEntityChanged || (entityData.IdSysObject != _originalData.IdSysObject);

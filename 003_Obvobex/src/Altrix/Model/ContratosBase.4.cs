@@ -19,6 +19,8 @@ namespace Obvobex.Altrix.Model
 			// Each case compares the same named field in entityData and _originalData. A new
 			// column must be added both to ContratosColumn and to this switch. If it is left out
 			// here, the default branch reports it as never changed and its edits are not flagged.
+			if (_originalData == null)
+				return true;
 			switch (column)
 			{
 				case ContratosColumn.EjercicioContrato:

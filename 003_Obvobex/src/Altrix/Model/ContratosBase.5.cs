@@ -16,8 +16,10 @@ namespace Obvobex.Altrix.Model
 			// even after the first difference. The result is only whether anything differs, not
 			// which field.
 			bool result = false;
-			// Both entityData and _originalData are dereferenced without a check, so calling this
-			// while either is null throws NullReferenceException.
+			if(this._originalData == null)
+				return true;
+			// entityData is dereferenced without a check. A null _originalData, before the first
+			// AcceptChanges, counts the entity as changed above.
 			result |= (this.entityData.EjercicioContrato != this._originalData.EjercicioContrato);
 			result |= (this.entityData.IdContrato != this._originalData.IdContrato);
 			result |= (this.entityData.IdSysContrato != this._originalData.IdSysContrato);

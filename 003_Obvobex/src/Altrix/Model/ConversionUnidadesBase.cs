@@ -582,11 +582,13 @@ namespace Obvobex.Altrix.Model
 		/// <returns>true if the specified column has changed; otherwise, false.</returns>
 		public bool IsPropertyChanged(ConversionUnidadesColumn column)
 		{
+			if (_originalData == null)
+				return true;
 			switch (column)
 			{
 				case ConversionUnidadesColumn.IdUnidadOrigen:
-					// This assumes AcceptChanges has run at least once, because _originalData is
-					// read without a null check.
+					// Before the first AcceptChanges _originalData is null and the entity counts
+					// as changed.
 					return entityData.IdUnidadOrigen != _originalData.IdUnidadOrigen;
 				case ConversionUnidadesColumn.IdUnidadDestino:
 					return entityData.IdUnidadDestino != _originalData.IdUnidadDestino;
@@ -604,6 +606,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool Changed = false;
+			if (_originalData == null)
+				return true;
 
 			Changed = Changed || entityData.IdUnidadOrigen != _originalData.IdUnidadOrigen;
 			Changed = Changed || entityData.IdUnidadDestino != _originalData.IdUnidadDestino;

@@ -668,6 +668,7 @@ namespace Obvobex.Altrix.Model
 		public bool IsPropertyChanged(CopiasDocumentoColumn column)
 		{
 			
+			if (_originalData == null) return true;
 			switch(column)
 			{
 			
@@ -710,6 +711,7 @@ namespace Obvobex.Altrix.Model
 			
 			// Only data values are compared. State changes such as Deleted are not counted here.
 			bool dataChanged = false;
+			if (_originalData == null) return true;
 
 			dataChanged = dataChanged || entityData.IdEmpresa != _originalData.IdEmpresa;
 			dataChanged = dataChanged || entityData.TipoDocumento != _originalData.TipoDocumento;

@@ -565,11 +565,13 @@ namespace Obvobex.Altrix.Model
 		
 		#region IsPropertyChanged methods
 		/// <summary>
-		/// Reads _originalData, so this needs AcceptChanges to have run at least once.
+		/// Reads _originalData; before the first AcceptChanges the entity counts as changed.
 		/// </summary>
 		public bool IsPropertyChanged(CosteArticuloColumn column)
 		{
 			bool retVal = false;
+			if (_originalData == null)
+				return true;
 			
 			switch (column)
 			{
@@ -594,11 +596,14 @@ namespace Obvobex.Altrix.Model
 		}
 		
 		/// <summary>
-		/// Checks all five columns against the accepted snapshot, which must not be null.
+		/// Checks all five columns against the accepted snapshot; with none the entity counts
+		/// as changed.
 		/// </summary>
 		public bool HasDataChanged()
 		{
 			bool retVal = false;
+			if (_originalData == null)
+				return true;
 			retVal = retVal || entityData.Ejercicio != _originalData.Ejercicio;
 			retVal = retVal || entityData.IdArticulo != _originalData.IdArticulo;
 			retVal = retVal || entityData.CosteMateriaPrima != _originalData.CosteMateriaPrima;

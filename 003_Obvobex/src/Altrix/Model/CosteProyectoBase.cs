@@ -1036,11 +1036,13 @@ namespace Obvobex.Altrix.Model
 		#region Convenience IsPropertyChanged methods
 		
 		/// <summary>
-		/// Needs _originalData, which only AcceptChanges sets. Call AcceptChanges at least once
-		/// before using this. Unknown columns return false.
+		/// _originalData is set only by AcceptChanges; before that the entity counts as changed.
+		/// Unknown columns return false.
 		/// </summary>
 		public bool IsPropertyChanged(CosteProyectoColumn column)
 		{
+			if (this._originalData == null)
+				return true;
 			switch(column)
 			{
 				case CosteProyectoColumn.IdCosteProyecto:
@@ -1100,10 +1102,12 @@ namespace Obvobex.Altrix.Model
 		/// </remarks>
 		public bool HasDataChanged()
 		{
-			// Needs the AcceptChanges snapshot, as IsPropertyChanged does. Once one difference is
-			// found, || skips the remaining comparisons. OriginalIdCosteProyecto and the
-			// related-record references are not compared.
+			// As in IsPropertyChanged, with no AcceptChanges snapshot the entity counts as
+			// changed. Once one difference is found, || skips the remaining comparisons.
+			// OriginalIdCosteProyecto and the related-record references are not compared.
 			bool results = false;
+			if (this._originalData == null)
+				return true;
 			results = results || !(this.entityData.IdCosteProyecto == this._originalData.IdCosteProyecto);
 			results = results || this.entityData.IdProyecto != this._originalData.IdProyecto;
 			results = results || this.entityData.IdDocumento != this._originalData.IdDocumento;

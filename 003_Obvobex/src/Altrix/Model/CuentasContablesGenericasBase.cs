@@ -32,7 +32,7 @@ namespace Obvobex.Altrix.Model
 		CuentasContablesGenericasEntityData entityData;
 		/// <summary>
 		/// Snapshot taken by AcceptChanges. It stays null until AcceptChanges runs, and
-		/// IsPropertyChanged and HasDataChanged read it without a null check.
+		/// IsPropertyChanged and HasDataChanged then count the entity as changed.
 		/// </summary>
 		CuentasContablesGenericasEntityData _originalData;
 		/// <summary>
@@ -610,11 +610,13 @@ namespace Obvobex.Altrix.Model
 		public bool IsPropertyChanged(CuentasContablesGenericasColumn column)
 		{
 			bool changed;
+			if (_originalData == null)
+				return true;
 			switch (column)
 			{
 				case CuentasContablesGenericasColumn.IdSysCuentaContableGenerica:
-					// Throws NullReferenceException if AcceptChanges has never been called,
-					// because _originalData is null.
+					// Counts the entity as changed if AcceptChanges has never been called, because
+					// _originalData is null.
 					changed = !(entityData.IdSysCuentaContableGenerica == _originalData.IdSysCuentaContableGenerica);
 					break;
 				case CuentasContablesGenericasColumn.IdSysDelegacion:
@@ -642,8 +644,10 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool changed = false;
-			// Also needs _originalData to be set. Once changed is true, the remaining comparisons
-			// are skipped.
+			if (_originalData == null)
+				return true;
+			// Also counts the entity as changed while _originalData is null. Once changed is true,
+			// the remaining comparisons are skipped.
 			changed = changed || !(entityData.IdSysCuentaContableGenerica == _originalData.IdSysCuentaContableGenerica);
 			changed = changed || !(entityData.IdSysDelegacion == _originalData.IdSysDelegacion);
 			changed = changed || !(entityData.IdTipoCuentaContable == _originalData.IdTipoCuentaContable);

@@ -642,12 +642,13 @@ namespace Obvobex.Altrix.Model
 		/// <returns>True if the current <see cref="DUAColumn"/> has changed.</returns>
 		public bool IsPropertyChanged(DUAColumn column)
 		{
+			if (_originalData == null)
+				return true;
 			switch(column)
 			{
 				case DUAColumn.DUA:
 					// IsPropertyChanged and HasDataChanged read the snapshot directly; before the
-					// first AcceptChanges there is no snapshot and these comparisons throw a
-					// NullReferenceException.
+					// first AcceptChanges there is no snapshot and the entity counts as changed.
 					return entityData.DUA != _originalData.DUA;
 				case DUAColumn.FechaDUA:
 					return entityData.FechaDUA != _originalData.FechaDUA;
@@ -673,6 +674,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool result = false;
+			if (_originalData == null)
+				return true;
 			result = result || (entityData.DUA != _originalData.DUA);
 			result = result || (entityData.FechaDUA != _originalData.FechaDUA);
 			result = result || (entityData.EsDVDA != _originalData.EsDVDA);

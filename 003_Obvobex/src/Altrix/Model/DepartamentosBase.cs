@@ -1432,12 +1432,13 @@ namespace Obvobex.Altrix.Model
 		/// <returns></returns>
 		public bool IsPropertyChanged(DepartamentosColumn column)
 		{
+			if (_originalData == null)
+				return true;
 			switch (column)
 			{
 		
 				case DepartamentosColumn.IdDepartamento:
-            		// Reads _originalData without a null check, so this throws a
-            		// NullReferenceException until AcceptChanges has set the original data.
+            		// Until AcceptChanges has set the original data, the entity counts as changed.
             		return entityData.IdDepartamento != _originalData.IdDepartamento;
 				case DepartamentosColumn.Departamento:
 				if (entityData.Departamento == null)
@@ -1465,8 +1466,10 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool hasDataChanged = false;
-			// Like IsPropertyChanged, this needs _originalData set by AcceptChanges first. The ||
-			// short-circuit stops at the first changed column.
+			if (_originalData == null)
+				return true;
+			// Like IsPropertyChanged, this counts the entity as changed before the first
+			// AcceptChanges. The || short-circuit stops at the first changed column.
 			hasDataChanged = hasDataChanged || entityData.IdDepartamento != _originalData.IdDepartamento;
 			hasDataChanged = hasDataChanged || entityData.Departamento != _originalData.Departamento;
 			hasDataChanged = hasDataChanged || entityData.IdResponsableDepartamento != _originalData.IdResponsableDepartamento;

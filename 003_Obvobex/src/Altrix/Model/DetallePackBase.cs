@@ -773,13 +773,15 @@ namespace Obvobex.Altrix.Model
 		/// is different from its original value.</returns>
 		public bool IsPropertyChanged(DetallePackColumn column)
 		{
+			if (this._originalData == null)
+				return true;
 			switch(column)
 			{
 			
 				case DetallePackColumn.IdDetallePack:
 				
-					// _originalData is only set by AcceptChanges, so calling this before that
-					// dereferences null.
+					// _originalData is only set by AcceptChanges, so before that the entity
+					// counts as changed.
 					return (this.entityData.IdDetallePack != this._originalData.IdDetallePack);
 				
 				case DetallePackColumn.IdPack:
@@ -818,8 +820,10 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool hasDataChanged = false;
+			if (this._originalData == null)
+				return true;
 			// Uses || so once one column differs the others are not compared; like
-			// IsPropertyChanged it needs _originalData to be set.
+			// IsPropertyChanged it counts the entity as changed while _originalData is null.
 			hasDataChanged = hasDataChanged || (this.entityData.IdDetallePack != this._originalData.IdDetallePack);
 			hasDataChanged = hasDataChanged || (this.entityData.IdPack != this._originalData.IdPack);
 			hasDataChanged = hasDataChanged || (this.entityData.IdSysArticulo != this._originalData.IdSysArticulo);

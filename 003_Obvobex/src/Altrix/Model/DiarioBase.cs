@@ -34,8 +34,7 @@ namespace Obvobex.Altrix.Model
 		DiarioEntityData entityData;
 		/// <summary>
 		/// Snapshot taken by AcceptChanges. It stays null until AcceptChanges first runs.
-		/// IsPropertyChanged and HasDataChanged dereference it without a check, so they need that
-		/// call to have happened first.
+		/// IsPropertyChanged and HasDataChanged count the entity as changed until then.
 		/// </summary>
 		DiarioEntityData _originalData;
 
@@ -1678,12 +1677,14 @@ ValidationRules.AddRule( CommonRules.NotNull,
 		}
 
 		/// <summary>
-		/// Compares one column with the accepted snapshot. AcceptChanges must have run, because
-		/// _originalData is dereferenced directly. A column not listed in the switch returns false.
+		/// Compares one column with the accepted snapshot. Before the first AcceptChanges the
+		/// entity counts as changed. A column not listed in the switch returns false.
 		/// </summary>
 		public bool IsPropertyChanged(DiarioColumn column)
 		{
 			bool retResult = false;
+			if (this._originalData == null)
+				return true;
 			
 			switch(column)
 			{
@@ -1820,8 +1821,10 @@ ValidationRules.AddRule( CommonRules.NotNull,
 		public bool HasDataChanged()
 		{
 			// True if any column differs from the accepted snapshot. Like IsPropertyChanged, this
-			// needs AcceptChanges to have run first.
+			// counts the entity as changed before the first AcceptChanges.
 			bool retResult = false;
+			if (this._originalData == null)
+				return true;
 			
 			// Once a column differs, || skips the comparisons after it, so the result is the same
 			// whichever column changed.

@@ -1130,8 +1130,10 @@ namespace Obvobex.Altrix.Model{
 		/// </summary>
 		public bool IsPropertyChanged(DiscusionColumn column)
 		{
-			// Compares against the last accepted values, so AcceptChanges must have run before
-			// this is called. Column values not listed return false.
+			// Compares against the last accepted values; before the first AcceptChanges the
+			// entity counts as changed. Column values not listed return false.
+			if (_originalData == null)
+				return true;
 			switch (column)
 			{
 				case DiscusionColumn.IdDiscusion:
@@ -1160,9 +1162,11 @@ namespace Obvobex.Altrix.Model{
 		/// </summary>
 		public bool HasDataChanged()
 		{
-			// Every comparison reads _originalData, so this also requires a prior AcceptChanges.
-			// It checks only the columns and not the related entities or EntityState.
+			// Before the first AcceptChanges this also counts the entity as changed. It checks
+			// only the columns and not the related entities or EntityState.
 			bool hasChanged = false;
+			if (this._originalData == null)
+				return true;
 			hasChanged = hasChanged || (this.entityData.IdDiscusion != this._originalData.IdDiscusion);
 			hasChanged = hasChanged || (this.entityData.FechaAlta != this._originalData.FechaAlta);
 			hasChanged = hasChanged || (this.entityData.Discusion != this._originalData.Discusion);

@@ -801,12 +801,14 @@ namespace Obvobex.Altrix.Model
 		/// <returns>True if property has changed, False otherwise.</returns>
 		public bool IsPropertyChanged(DocumentoColumn column)
 		{
+			if (this._originalData == null)
+				return true;
 			switch( column)
 			{
 				case DocumentoColumn.IdDocumento:
 				{
-					// _originalData is only set by AcceptChanges, so on an entity that has never
-					// been accepted every case here dereferences null and throws.
+					// _originalData is only set by AcceptChanges, so an entity that has never
+					// been accepted counts as changed.
 					return this.entityData.IdDocumento != this._originalData.IdDocumento;
 				}
 				
@@ -862,9 +864,12 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
         {
 			bool result = false;
+			if (this._originalData == null)
+				return true;
 
-			// Like IsPropertyChanged this needs _originalData set by AcceptChanges first; the ||
-			// short-circuits, so comparison stops at the first differing column.
+			// Like IsPropertyChanged this counts the entity as changed before the first
+			// AcceptChanges; the || short-circuits, so comparison stops at the first differing
+			// column.
 			result = result || this.entityData.IdDocumento != this._originalData.IdDocumento;
 			result = result || this.entityData.FechaRegistro != this._originalData.FechaRegistro;
 			result = result || this.entityData.Nombre != this._originalData.Nombre;

@@ -1172,12 +1172,13 @@ namespace Obvobex.Altrix.Model
         /// </returns>
         public bool IsPropertyChanged(DomiciliosColumn column)
         {
+            if (_originalData == null)
+                return true;
             switch (column)
             {
 				case DomiciliosColumn.Direccion:
-					// Every case reads _originalData without a null check, so this throws until
-					// AcceptChanges has run at least once; freshly constructed entities have no
-					// original snapshot.
+					// Freshly constructed entities have no original snapshot, so until
+					// AcceptChanges has run at least once the entity counts as changed.
 					return entityData.Direccion != _originalData.Direccion;
 				case DomiciliosColumn.CodigoPostal:
 					return entityData.CodigoPostal != _originalData.CodigoPostal;
@@ -1212,8 +1213,10 @@ namespace Obvobex.Altrix.Model
 		/// <value>Returns true if entity data has changed; otherwise false.</value>
 		public bool HasDataChanged()
 		{
-			// Like IsPropertyChanged this requires _originalData to be set by AcceptChanges first,
-			// otherwise it throws a NullReferenceException.
+			// Like IsPropertyChanged this counts the entity as changed until AcceptChanges has set
+			// _originalData.
+			if (_originalData == null)
+				return true;
 			bool dirty = ((entityData.Direccion != _originalData.Direccion) || 
 			(entityData.CodigoPostal != _originalData.CodigoPostal) || 
 			(entityData.Municipio != _originalData.Municipio) || 

@@ -972,10 +972,12 @@ namespace Obvobex.Altrix.Model
 		/// <remarks>If you modify a value inside the property setter, the <see cref="EntityBase.IsDirty">IsDirty</see> property will not automatically reflect the modification.</remarks>
 		public bool IsPropertyChanged(DosificadorNodoColumn column)
 		{
+			if (this._originalData == null)
+				return true;
 			switch (column)
 			{
-				// Needs AcceptChanges to have run at least once, since _originalData is read
-				// without a null check.
+				// Until AcceptChanges has run at least once, _originalData is null and the
+				// entity counts as changed.
 				case DosificadorNodoColumn.IdDosificador: return !(this.entityData.IdDosificador == this._originalData.IdDosificador);
 				case DosificadorNodoColumn.IdNode: return !(this.entityData.IdNode == this._originalData.IdNode);
 				default: return false;
@@ -991,8 +993,10 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			Boolean retval = false;
-			// Needs AcceptChanges to have run at least once, since _originalData is read without a
-			// null check.
+			if (this._originalData == null)
+				return true;
+			// Until AcceptChanges has run at least once, _originalData is null and the entity
+			// counts as changed.
 			retval = retval || !(this.entityData.IdDosificador == this._originalData.IdDosificador);
 			retval = retval || !(this.entityData.IdNode == this._originalData.IdNode);
 			return retval;

@@ -855,8 +855,10 @@ namespace Obvobex.Altrix.Model
 		/// </returns>
 		public bool IsPropertyChanged(EPIColumn column)
 		{	
-			// Compares against the AcceptChanges snapshot, so _originalData must have been set
-			// first. Columns not listed here always report false.
+			// Compares against the AcceptChanges snapshot; before there is one, the entity
+			// counts as changed. Columns not listed here always report false.
+			if (_originalData == null)
+				return true;
 			switch(column)
 			{
 				case EPIColumn.IdEPI:
@@ -885,6 +887,8 @@ namespace Obvobex.Altrix.Model
 			// All five columns are checked against the snapshot. The related collections and
 			// EntityState are not compared.
 			bool _isChanged = false;
+			if (_originalData == null)
+				return true;
 			
 			_isChanged |= (entityData.IdEPI != _originalData.IdEPI);
 			_isChanged |= (entityData.Nombre != _originalData.Nombre);

@@ -30,7 +30,7 @@ namespace Obvobex.Altrix.Model
 		private EPICargoEntityData entityData;
 		/// <summary>
 		/// Snapshot of the values as of the last AcceptChanges; stays null until AcceptChanges
-		/// runs, so the comparisons against it assume it has been called.
+		/// runs, and until then the entity counts as changed.
 		/// </summary>
 		private EPICargoEntityData _originalData;
 		/// <summary>
@@ -654,7 +654,10 @@ namespace Obvobex.Altrix.Model
 		/// </param>
 		public bool IsPropertyChanged(EPICargoColumn column)
 		{
-		    // Throws if AcceptChanges has never run, because the original snapshot is then null.
+		    // Counts the entity as changed if AcceptChanges has never run, because the original
+		    // snapshot is then null.
+		    if (this._originalData == null)
+				return true;
 		    switch(column)
 		    {
 		        case EPICargoColumn.IdCargo:
@@ -684,9 +687,11 @@ namespace Obvobex.Altrix.Model
 		/// </returns>
 		public bool HasDataChanged()
 		{
-			// Throws if no snapshot exists. Strings are compared by value, so swapping in an equal
-			// string does not count as a change.
+			// Counts the entity as changed if no snapshot exists. Strings are compared by value,
+			// so swapping in an equal string does not count as a change.
 			bool res = false;
+			if (this._originalData == null)
+				return true;
 			res = res || this.entityData.IdCargo != this._originalData.IdCargo;
 			res = res || this.entityData.IdEPI != this._originalData.IdEPI;
 			res = res || this.entityData.EsObligatorio != this._originalData.EsObligatorio;

@@ -29,8 +29,8 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		private EPIPuestoTrabajoEntityData entityData;
 		/// <summary>
-		/// Snapshot taken by AcceptChanges; IsPropertyChanged and HasDataChanged read it without a
-		/// null check, so they need AcceptChanges to have run first.
+		/// Snapshot taken by AcceptChanges; it is null until then, and IsPropertyChanged and
+		/// HasDataChanged count the entity as changed.
 		/// </summary>
 		private EPIPuestoTrabajoEntityData _originalData;
 		/// <summary>
@@ -781,11 +781,13 @@ namespace Obvobex.Altrix.Model
 		/// <returns>True is the passed property has been changed, else false.</returns>
 		public bool IsPropertyChanged(EPIPuestoTrabajoColumn column)
 		{
+			if (this._originalData == null)
+				return true;
 			switch(column)
 			{
 				case EPIPuestoTrabajoColumn.IdEPIPuestoTrabajo:
-					// Compares against the AcceptChanges snapshot; throws NullReferenceException
-					// if AcceptChanges has never run.
+					// Compares against the AcceptChanges snapshot; counts the entity as changed if
+					// AcceptChanges has never run.
 					return !(this.entityData.IdEPIPuestoTrabajo == this._originalData.IdEPIPuestoTrabajo);
 				case EPIPuestoTrabajoColumn.IdEPI:
 					return !(this.entityData.IdEPI == this._originalData.IdEPI);
@@ -805,8 +807,10 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool retval = false;
-			// Short-circuits after the first difference; needs _originalData, as in
-			// IsPropertyChanged.
+			if (this._originalData == null)
+				return true;
+			// Short-circuits after the first difference; counts the entity as changed while
+			// _originalData is null, as in IsPropertyChanged.
 			retval = retval || !(this.entityData.IdEPIPuestoTrabajo == this._originalData.IdEPIPuestoTrabajo);
 			retval = retval || !(this.entityData.IdEPI == this._originalData.IdEPI);
 			retval = retval || (this.entityData.IdPuestoTrabajo != this._originalData.IdPuestoTrabajo);

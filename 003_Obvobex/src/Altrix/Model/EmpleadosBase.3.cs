@@ -562,6 +562,8 @@ namespace Obvobex.Altrix.Model
 		/// </returns>			
 		public bool IsPropertyChanged(EmpleadosColumn column)
 		{
+			if (_originalData == null)
+				return true;
 			switch (column)
 			{
 				case EmpleadosColumn.IdEmpleado:

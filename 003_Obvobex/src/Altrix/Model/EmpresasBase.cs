@@ -1432,8 +1432,10 @@ namespace Obvobex.Altrix.Model
 		/// <returns><c>true</c> if the specific Entity property have been modified; otherwise <c>false</c> if it's New or has not been updated since the last AcceptChanges method call.</returns>
 		public bool IsPropertyChanged(EmpresasColumn column)
 		{
-			// Each field is compared with its value at the last AcceptChanges; the snapshot must
-			// exist, so AcceptChanges has to run before this method is used.
+			// Each field is compared with its value at the last AcceptChanges; before the first
+			// AcceptChanges the entity counts as changed.
+			if (this._originalData == null)
+				return true;
 			switch (column)
 			{
 				case EmpresasColumn.ClaseEmpresa: return this.entityData.ClaseEmpresa != this._originalData.ClaseEmpresa;
@@ -1487,6 +1489,8 @@ namespace Obvobex.Altrix.Model
 			// Once one field differs, the || stops the remaining comparisons; the result is true
 			// if any field differs from the last accepted snapshot.
 			bool hasChanged = false;
+			if (this._originalData == null)
+				return true;
 			hasChanged = hasChanged || this.entityData.ClaseEmpresa != this._originalData.ClaseEmpresa;
 			hasChanged = hasChanged || this.entityData.IdEmpresa != this._originalData.IdEmpresa;
 			hasChanged = hasChanged || this.entityData.CIFDNI != this._originalData.CIFDNI;

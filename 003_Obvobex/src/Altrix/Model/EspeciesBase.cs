@@ -520,6 +520,8 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public bool IsPropertyChanged(EspeciesColumn column)
 		{
+			if (_originalData == null)
+				return true;
 			switch(column)
 			{
 				case EspeciesColumn.IdEspecie:
@@ -536,6 +538,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool retVal = false;
+			if (_originalData == null)
+				return true;
 			retVal = retVal || !Equals(entityData.IdEspecie, _originalData.IdEspecie);
 			retVal = retVal || !Equals(entityData.Nombre, _originalData.Nombre);
 			retVal = retVal || !Equals(entityData.Desactivado, _originalData.Desactivado);

@@ -536,10 +536,12 @@ namespace Obvobex.Altrix.Model
 		/// </remarks>
 		public bool IsPropertyChanged(EspeciesMedicadosColumn column)
 		{
+			if (this._originalData == null)
+				return true;
 			switch(column)
 			{
 				case EspeciesMedicadosColumn.IdEspecie:
-					// Throws a NullReferenceException until AcceptChanges has run once, because
+					// Counts the entity as changed until AcceptChanges has run once, because
 					// _originalData starts null and only AcceptChanges or an assignment fills it.
 					return this.entityData.IdEspecie != this._originalData.IdEspecie;
 
@@ -567,9 +569,11 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool result = false;
+			if (this._originalData == null)
+				return true;
 
-			// Needs AcceptChanges to have run first; otherwise _originalData is null and the first
-			// comparison throws.
+			// Before the first AcceptChanges _originalData is null and the entity counts as
+			// changed.
 			result = result || (this.entityData.IdEspecie != this._originalData.IdEspecie);
 			result = result || (this.entityData.IdSysArticulo != this._originalData.IdSysArticulo);
 			result = result || (this.entityData.IdGPArticulo != this._originalData.IdGPArticulo);

@@ -559,11 +559,13 @@ namespace Obvobex.Altrix.Model
 
 		public bool IsPropertyChanged(EstadoCampanyaEmpresaColumn column)
 		{
+			if (this._originalData == null)
+				return true;
 			switch(column)
 			{
 				case EstadoCampanyaEmpresaColumn.IdEstadoCampanyaEmpresa:
-					// This needs _originalData, which is only set by AcceptChanges. Before that
-					// call, this throws NullReferenceException.
+					// _originalData is only set by AcceptChanges. Before that call, the entity
+					// counts as changed.
 					return this.entityData.IdEstadoCampanyaEmpresa != this._originalData.IdEstadoCampanyaEmpresa;
 				case EstadoCampanyaEmpresaColumn.DescripcionEstadoCampanyaEmpresa:
 					return this.entityData.DescripcionEstadoCampanyaEmpresa != this._originalData.DescripcionEstadoCampanyaEmpresa;
@@ -577,9 +579,11 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
             bool hasDataChanged = false;
+			if (this._originalData == null)
+				return true;
 			
-			// Like IsPropertyChanged, this needs AcceptChanges to have run first. The related
-			// collection is not compared.
+			// Like IsPropertyChanged, this counts the entity as changed before the first
+			// AcceptChanges. The related collection is not compared.
 			hasDataChanged = hasDataChanged || this.entityData.IdEstadoCampanyaEmpresa != this._originalData.IdEstadoCampanyaEmpresa;
 			hasDataChanged = hasDataChanged || this.entityData.DescripcionEstadoCampanyaEmpresa != this._originalData.DescripcionEstadoCampanyaEmpresa;
 			hasDataChanged = hasDataChanged || this.entityData.EstadoCampanyaEmpresa != this._originalData.EstadoCampanyaEmpresa;

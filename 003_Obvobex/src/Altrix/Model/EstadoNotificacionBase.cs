@@ -743,11 +743,12 @@ namespace Obvobex.Altrix.Model
 		}
 		
 		/// <summary>
-		/// Requires AcceptChanges to have run, since _originalData is dereferenced without a null
-		/// check.
+		/// Before the first AcceptChanges the entity counts as changed.
 		/// </summary>
 		public bool IsPropertyChanged(EstadoNotificacionColumn column)
 		{
+			if (this._originalData == null)
+				return true;
 			switch (column)
 			{				
 				case EstadoNotificacionColumn.IdNotificacion:
@@ -766,13 +767,15 @@ namespace Obvobex.Altrix.Model
 		}
 
 		/// <summary>
-		/// Stops at the first changed column. Like IsPropertyChanged, it needs _originalData to be
-		/// set.
+		/// Stops at the first changed column. Like IsPropertyChanged, it counts the entity as
+		/// changed while _originalData is null.
 		/// </summary>
 		public bool HasDataChanged()
 		{
 			
 			bool changed = false;
+			if (_originalData == null)
+				return true;
 			
 			if (changed	== false) changed = !(entityData.IdNotificacion == _originalData.IdNotificacion);
 			if (changed	== false) changed = (entityData.IdUsuario != _originalData.IdUsuario);

@@ -658,11 +658,13 @@ namespace Obvobex.Altrix.Model
 		/// <returns>'true' if the column value has been modified, otherwise 'false'</returns>
 		public bool IsPropertyChanged(EstadoProcesoColumn column)
 		{
+			if (this._originalData == null)
+				return true;
 			switch (column)
 			{
 				case EstadoProcesoColumn.Id:
 					// _originalData is null until AcceptChanges is called, so this comparison, and
-					// HasDataChanged, throw NullReferenceException before then.
+					// HasDataChanged, count the entity as changed before then.
 					return (this.entityData.Id != this._originalData.Id);
 				case EstadoProcesoColumn.Proceso:
 					return (entityData.Proceso != this._originalData.Proceso);
@@ -683,6 +685,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool hasDataChanged = false;
+			if (this._originalData == null)
+				return true;
 			hasDataChanged = hasDataChanged || (this.entityData.Id != this._originalData.Id);
 			hasDataChanged = hasDataChanged || (this.entityData.Proceso != this._originalData.Proceso);
 			hasDataChanged = hasDataChanged || (this.entityData.Codigo != this._originalData.Codigo);

@@ -590,6 +590,8 @@ namespace Obvobex.Altrix.Model
 		/// </returns>
 		public bool IsPropertyChanged(EstadosSATColumn column)
 		{
+			if (this._originalData == null)
+				return true;
 			switch(column)
 			{
 				case EstadosSATColumn.IdEstadoSAT:
@@ -613,6 +615,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool hasDataChanged = false;
+			if (this._originalData == null)
+				return true;
 			// The OR short-circuits, so the fields after the first difference are not compared.
 			hasDataChanged = hasDataChanged || (this.entityData.IdEstadoSAT != this._originalData.IdEstadoSAT);
 			hasDataChanged = hasDataChanged || (this.entityData.DescripcionEstadoSAT != this._originalData.DescripcionEstadoSAT);

@@ -1000,6 +1000,8 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public bool IsPropertyChanged(EstimacionColumn column)
 		{
+			if (_originalData == null)
+				return true;
 			switch (column)
 			{
 				case EstimacionColumn.IdSysEstimacion:
@@ -1046,6 +1048,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool retVal = false;
+			if (_originalData == null)
+				return true;
 			
 			retVal = (this.entityData.IdSysEstimacion != _originalData.IdSysEstimacion);
 			if(!retVal){ 

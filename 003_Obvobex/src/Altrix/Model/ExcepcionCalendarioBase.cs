@@ -578,11 +578,13 @@ namespace Obvobex.Altrix.Model
 		///</param>	
 		public bool IsPropertyChanged(ExcepcionCalendarioColumn column)
 		{
+			if(_originalData == null)
+				return true;
 			switch(column)
 			{
 				case ExcepcionCalendarioColumn.IdExcepcionCalendario:
 					// These comparisons read _originalData directly; it is only set by
-					// AcceptChanges, so it must have been called first.
+					// AcceptChanges, and before that the entity counts as changed.
 					return this.entityData.IdExcepcionCalendario != _originalData.IdExcepcionCalendario;
 				case ExcepcionCalendarioColumn.IdCalendario:
 					return this.entityData.IdCalendario != _originalData.IdCalendario;
@@ -603,6 +605,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool retVal = false;	
+			if(_originalData == null)
+				return true;
 			retVal = retVal || this.entityData.IdExcepcionCalendario != _originalData.IdExcepcionCalendario;
 			retVal = retVal || this.entityData.IdCalendario != _originalData.IdCalendario;
 			retVal = retVal || this.entityData.FechaFin != _originalData.FechaFin;

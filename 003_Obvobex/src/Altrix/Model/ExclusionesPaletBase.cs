@@ -624,11 +624,13 @@ Copy.OriginalIdExclusionPalet = this.OriginalIdExclusionPalet;
 		/// <param name="column">The column to check.</param>
 		public bool IsPropertyChanged(ExclusionesPaletColumn column)
 		{
+			if(_originalData == null)
+				return true;
 			switch(column)
 			{
 				case ExclusionesPaletColumn.IdExclusionPalet:
-					// These checks read the accepted snapshot, so AcceptChanges must have run at
-					// least once or they dereference null.
+					// These checks read the accepted snapshot, so before the first AcceptChanges
+					// the entity counts as changed.
 					return entityData.IdExclusionPalet != _originalData.IdExclusionPalet;
 				case ExclusionesPaletColumn.IdCliente:
 					return entityData.IdCliente != _originalData.IdCliente;
@@ -647,6 +649,8 @@ Copy.OriginalIdExclusionPalet = this.OriginalIdExclusionPalet;
 		public bool HasDataChanged()
 		{
 			bool result = false;
+			if(_originalData == null)
+				return true;
 			// Short-circuits on the first differing column; the order only affects how soon it
 			// stops.
 			result = result || entityData.IdExclusionPalet != _originalData.IdExclusionPalet;

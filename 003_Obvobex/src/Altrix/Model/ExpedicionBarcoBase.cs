@@ -703,11 +703,13 @@ namespace Obvobex.Altrix.Model
 		/// </summary>	
 		public bool IsPropertyChanged(ExpedicionBarcoColumn column)
     	{
+			if (this._originalData == null)
+				return true;
     		switch (column)
 			{
 				case ExpedicionBarcoColumn.IdExpedicionBarco:
-					// This comparison needs AcceptChanges to have run, because _originalData is
-					// only assigned there and is null until then.
+					// _originalData is only assigned by AcceptChanges and is null until then, so
+					// the entity counts as changed.
 					return this.entityData.IdExpedicionBarco != this._originalData.IdExpedicionBarco;
 				case ExpedicionBarcoColumn.IdTransportista:
 					return this.entityData.IdTransportista != this._originalData.IdTransportista;
@@ -736,8 +738,11 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
         {
 			bool retVal = false;
+			if (this._originalData == null)
+				return true;
 			// The || short-circuits, so after the first difference the remaining columns are not
-			// compared. Like IsPropertyChanged, this needs _originalData to be set.
+			// compared. Like IsPropertyChanged, this counts the entity as changed while
+			// _originalData is null.
 			retVal = retVal || this.entityData.IdExpedicionBarco != this._originalData.IdExpedicionBarco;
 			retVal = retVal || this.entityData.IdTransportista != this._originalData.IdTransportista;
 			retVal = retVal || this.entityData.FechaHoraCarga != this._originalData.FechaHoraCarga;

@@ -3632,6 +3632,8 @@ namespace Obvobex.Altrix.Model
 		{
 			// Compares against the snapshot from the last AcceptChanges. Columns not listed return
 			// false.
+			if (_originalData == null)
+				return true;
 			switch(column)
 			{
                 case FacturaCompraColumn.EjercicioFactura: return entityData.EjercicioFactura != _originalData.EjercicioFactura;
@@ -3706,6 +3708,8 @@ namespace Obvobex.Altrix.Model
 			// Returns true if any column differs from the snapshot taken at the last
 			// AcceptChanges.
 			bool result = false;
+			if (_originalData == null)
+				return true;
 			result = result || (entityData.EjercicioFactura != _originalData.EjercicioFactura);
 			result = result || (entityData.IdFactura != _originalData.IdFactura);
 			result = result || (entityData.IdSysFactura != _originalData.IdSysFactura);

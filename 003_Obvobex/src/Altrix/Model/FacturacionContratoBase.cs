@@ -57,8 +57,8 @@ namespace Obvobex.Altrix.Model
 
 		public FacturacionContratoBase()
 		{
-			// No snapshot exists yet, so IsPropertyChanged and HasDataChanged throw until
-			// AcceptChanges runs.
+			// No snapshot exists yet, so IsPropertyChanged and HasDataChanged count the entity as
+			// changed until AcceptChanges runs.
 			entityData = new FacturacionContratoEntityData();
 			backupData = null;
 		}
@@ -929,6 +929,8 @@ namespace Obvobex.Altrix.Model
 		/// </returns>
 		public bool IsPropertyChanged(FacturacionContratoColumn column)
 		{
+			if (this._originalData == null)
+				return true;
 			switch(column)
 			{
 				case FacturacionContratoColumn.IdFacturacionContrato:
@@ -957,9 +959,8 @@ namespace Obvobex.Altrix.Model
 					return this.entityData.DiasPrimerPago != this._originalData.DiasPrimerPago;
 				case FacturacionContratoColumn.DiasSiguientesPagos:
 					return this.entityData.DiasSiguientesPagos != this._originalData.DiasSiguientesPagos;
-				// This compares the current data with _originalData, so it needs AcceptChanges to
-				// have run first. Before that, _originalData is null and any column other than the
-				// default case throws NullReferenceException.
+				// This compares the current data with _originalData. Before the first
+				// AcceptChanges, _originalData is null and the entity counts as changed.
 				case FacturacionContratoColumn.DiaPago1:
 					return this.entityData.DiaPago1 != this._originalData.DiaPago1;
 				case FacturacionContratoColumn.DiaPago2:
@@ -986,10 +987,12 @@ namespace Obvobex.Altrix.Model
 		/// </returns>
 		public bool HasDataChanged()
 		{
-			// This has the same precondition as IsPropertyChanged: _originalData must be set by
-			// AcceptChanges, or the first comparison throws. The || short-circuits, so it stops
-			// comparing after the first differing column.
+			// As in IsPropertyChanged, before the first AcceptChanges the entity counts as
+			// changed. The || short-circuits, so it stops comparing after the first differing
+			// column.
 			bool hasChanged = false;
+			if (this._originalData == null)
+				return true;
 			hasChanged = hasChanged || (this.entityData.IdFacturacionContrato != this._originalData.IdFacturacionContrato);
 			hasChanged = hasChanged || (this.entityData.IdCondicionFactura != this._originalData.IdCondicionFactura);
 			hasChanged = hasChanged || (this.entityData.CondicionFactura != this._originalData.CondicionFactura);

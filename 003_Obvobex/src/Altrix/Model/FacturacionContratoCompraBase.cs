@@ -1280,6 +1280,8 @@ namespace Obvobex.Altrix.Model
 		public bool IsPropertyChanged(FacturacionContratoCompraColumn column)
 		{
 			// Columns not listed here report as unchanged.
+			if (_originalData == null)
+				return true;
 			switch(column)
 			{
 				case FacturacionContratoCompraColumn.IdFacturacionContrato:
@@ -1333,6 +1335,8 @@ namespace Obvobex.Altrix.Model
 			// The check ends on the first differing column, because each step short-circuits once
 			// a difference is found.
 			bool _dataChanged = false;
+			if (_originalData == null)
+				return true;
 
 			_dataChanged = _dataChanged || !(entityData.IdFacturacionContrato == _originalData.IdFacturacionContrato);
 			_dataChanged = _dataChanged || !(entityData.IdCondicionFactura == _originalData.IdCondicionFactura);

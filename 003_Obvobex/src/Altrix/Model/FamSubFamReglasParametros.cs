@@ -673,11 +673,13 @@ namespace Obvobex.Altrix.Model
 		/// </returns>
 		public bool IsPropertyChanged(FamSubFamReglasParametrosColumn column)
 		{
+			if (_originalData == null)
+				return true;
 			switch(column)
 			{
 				case FamSubFamReglasParametrosColumn.IdFamiliaSubFamiliaReglaParametro:
-					// Needs AcceptChanges to have been called first; _originalData is null before
-					// that.
+					// _originalData is null before the first AcceptChanges, and the entity then
+					// counts as changed.
 					return !(entityData.IdFamiliaSubFamiliaReglaParametro == _originalData.IdFamiliaSubFamiliaReglaParametro);
 				case FamSubFamReglasParametrosColumn.IdReglaParametro:
 					return !(entityData.IdReglaParametro == _originalData.IdReglaParametro);
@@ -695,8 +697,10 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public bool HasDataChanged()
 		{
-			// Same precondition: _originalData must exist or this throws.
+			// Likewise, with no _originalData the entity counts as changed.
 			bool changed = false;
+			if (_originalData == null)
+				return true;
 			changed = changed || !(entityData.IdFamiliaSubFamiliaReglaParametro == _originalData.IdFamiliaSubFamiliaReglaParametro);
 			changed = changed || !(entityData.IdReglaParametro == _originalData.IdReglaParametro);
 			changed = changed || !Equals(entityData.IdFamilia, _originalData.IdFamilia);

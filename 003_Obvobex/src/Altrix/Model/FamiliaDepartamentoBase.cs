@@ -661,10 +661,11 @@ namespace Obvobex.Altrix.Model
 		/// <returns>A flag indicating whether the specified property has changed since it was last loaded.</returns>
 		public bool IsPropertyChanged(FamiliaDepartamentoColumn column)
 		{
+			if(_originalData == null) return true;
 			switch (column)
 			{
-				// _originalData is null until AcceptChanges has run, so these comparisons throw on
-				// an entity that has never had its changes accepted.
+				// _originalData is null until AcceptChanges has run, so an entity that has never
+				// had its changes accepted counts as changed.
 				case FamiliaDepartamentoColumn.IdFamilia: return entityData.IdFamilia != _originalData.IdFamilia;
 				case FamiliaDepartamentoColumn.IdDepartamento: return entityData.IdDepartamento != _originalData.IdDepartamento;
 				default: return false;			
@@ -678,6 +679,7 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool hasDataChanged = false;
+			if(_originalData == null) return true;
 			// Compares ids only; a changed entity state or changed related objects do not count as
 			// a data change.
 			hasDataChanged |= entityData.IdFamilia != _originalData.IdFamilia;

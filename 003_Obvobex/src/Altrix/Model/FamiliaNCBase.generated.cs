@@ -34,7 +34,7 @@ namespace Obvobex.Altrix.Model
 		private FamiliaNCEntityData entityData;
 		/// <summary>
 		/// Snapshot taken by AcceptChanges; stays null until the first accept, so IsPropertyChanged
-		/// and HasDataChanged throw on an entity that has never been accepted.
+		/// and HasDataChanged count an entity that has never been accepted as changed.
 		/// </summary>
 		private FamiliaNCEntityData _originalData;
 		/// <summary>
@@ -731,6 +731,8 @@ namespace Obvobex.Altrix.Model
 		/// <returns>Returns a <see cref="System.Boolean"/> indicating if inner data has changed.</returns>
 		public bool IsPropertyChanged(Obvobex.Altrix.Model.FamiliaNCColumn column)
 		{
+			if (_originalData == null)
+				return true;
 			switch (column)
 			{
 				case FamiliaNCColumn.IdFamiliaNC:
@@ -757,9 +759,11 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool retVal = false;
+			if (_originalData == null)
+				return true;
 			
-			// Short-circuits after the first difference found; it throws when _originalData is
-			// null, as IsPropertyChanged does.
+			// Short-circuits after the first difference found; it counts the entity as changed when
+			// _originalData is null, as IsPropertyChanged does.
 			retVal = retVal || entityData.IdFamiliaNC != _originalData.IdFamiliaNC;
 			retVal = retVal || entityData.Familia != _originalData.Familia;
 			retVal = retVal || entityData.Observaciones != _originalData.Observaciones;

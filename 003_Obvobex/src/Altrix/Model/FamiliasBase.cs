@@ -733,8 +733,10 @@ namespace Obvobex.Altrix.Model
 		
 		public bool IsPropertyChanged(Obvobex.Altrix.Model.FamiliasColumn column)
 		{
-			// Compares the current value with the snapshot from AcceptChanges, so it needs
-			// _originalData to have been set. Columns not listed here report false.
+			// Compares the current value with the snapshot from AcceptChanges; before the first
+			// one the entity counts as changed. Columns not listed here report false.
+			if(_originalData == null)
+				return true;
 			switch (column)
 			{
 				case Obvobex.Altrix.Model.FamiliasColumn.IdFamilia:
@@ -753,6 +755,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool propertyChanged = false; 
+			if(_originalData == null)
+				return true;
 			// Same comparison as IsPropertyChanged, over all four scalar columns. Child
 			// collections and OriginalIdFamilia are not compared.
 			propertyChanged = propertyChanged || !(entityData.IdFamilia == _originalData.IdFamilia);

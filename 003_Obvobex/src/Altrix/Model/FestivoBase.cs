@@ -32,7 +32,7 @@ namespace Obvobex.Altrix.Model
 		private FestivoEntityData entityData;
 		/// <summary>
 		/// Snapshot taken by AcceptChanges; stays null until then, and IsPropertyChanged and
-		/// HasDataChanged read it without a null check.
+		/// HasDataChanged then count the entity as changed.
 		/// </summary>
 		private FestivoEntityData _originalData;
 		/// <summary>
@@ -513,8 +513,10 @@ namespace Obvobex.Altrix.Model
 		#region Methods
         public bool IsPropertyChanged(Obvobex.Altrix.Model.FestivoColumn column)
         {
-            // Needs AcceptChanges to have run at least once, because _originalData is otherwise
-            // null.
+            // Before the first AcceptChanges _originalData is null and the entity counts as
+            // changed.
+            if(_originalData == null)
+                return true;
             switch(column)
             {
                 case FestivoColumn.IdCalendario:
@@ -533,8 +535,10 @@ namespace Obvobex.Altrix.Model
         public bool HasDataChanged()
         {
             bool result = false;
-            // Short-circuits on the first differing column; like IsPropertyChanged, it requires a
-            // snapshot.
+            if(_originalData == null)
+                return true;
+            // Short-circuits on the first differing column; like IsPropertyChanged, it counts the
+            // entity as changed with no snapshot.
             result = (result || entityData.IdCalendario != _originalData.IdCalendario);
             result = (result || entityData.Fecha != _originalData.Fecha);
             result = (result || entityData.Festivo != _originalData.Festivo);

@@ -27,7 +27,7 @@ namespace Obvobex.Altrix.Model
 		
 		/// <summary>
 		/// Snapshot taken by AcceptChanges. It stays null until AcceptChanges has run, and
-		/// IsPropertyChanged and HasDataChanged dereference it without a null check.
+		/// IsPropertyChanged and HasDataChanged then count the entity as changed.
 		/// </summary>
 		private FinanciacionEntityData _originalData;
 		
@@ -553,6 +553,8 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public bool IsPropertyChanged(FinanciacionColumn column)
 		{
+			if (this._originalData == null)
+				return true;
 			switch(column)
 			{
 				case FinanciacionColumn.IdFinanciacion:
@@ -574,6 +576,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{		
 			bool hasDataChanged = false;
+			if (this._originalData == null)
+				return true;
 							
 			hasDataChanged = hasDataChanged || (this.entityData.IdFinanciacion != this._originalData.IdFinanciacion);
 			hasDataChanged = hasDataChanged || (this.entityData.DiasPrimerPago != this._originalData.DiasPrimerPago);

@@ -984,8 +984,10 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public bool IsPropertyChanged(FormaPagosColumn column)
 		{
-			// The comparison reads _originalData, so it is meaningful only after AcceptChanges has
-			// stored a snapshot. An unknown column reports no change.
+			// The comparison reads _originalData; before AcceptChanges has stored a snapshot, the
+			// entity counts as changed. An unknown column reports no change.
+			if (_originalData == null)
+				return true;
 			switch (column)
 			{
 				case FormaPagosColumn.IdFormaPago:
@@ -1027,6 +1029,8 @@ namespace Obvobex.Altrix.Model
 			// Evaluation stops at the first differing column because of the short-circuit or.
 			// Collections and custom fields are not compared.
 			bool _dataChanged = false;
+			if (_originalData == null)
+				return true;
 			
 			_dataChanged = _dataChanged || entityData.IdFormaPago != _originalData.IdFormaPago;
 			_dataChanged = _dataChanged || entityData.DescripcionFormaPago != _originalData.DescripcionFormaPago;

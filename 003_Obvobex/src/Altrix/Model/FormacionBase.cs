@@ -1522,6 +1522,8 @@ namespace Obvobex.Altrix.Model
 		public bool IsPropertyChanged(FormacionColumn column)
 		{
 			// Compares the current value with the accepted snapshot taken by AcceptChanges.
+			if (_originalData == null)
+				return true;
 			switch (column)
 			{
 				case FormacionColumn.IdFormacion:
@@ -1601,6 +1603,8 @@ namespace Obvobex.Altrix.Model
 		{
 			// create a boolean variable and set to false
 			bool isChanged = false;
+			if (_originalData == null)
+				return true;
 			// Each line only ORs in, so once any column differs the result stays true.
 			isChanged |= !(entityData.IdFormacion == _originalData.IdFormacion);
 			isChanged |= entityData.Nombre != _originalData.Nombre;

@@ -579,11 +579,13 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
         public bool IsPropertyChanged(FormacionPuestoTrabajoColumn column)
 		{
+			if (_originalData == null)
+				return true;
 			switch(column)
 			{
 				case FormacionPuestoTrabajoColumn.IdFormacionPuestoTrabajo:
                     // Every case reads _originalData, which is only set by AcceptChanges; before
-                    // the first accept this throws a NullReferenceException.
+                    // the first accept the entity counts as changed.
                     return entityData.IdFormacionPuestoTrabajo != _originalData.IdFormacionPuestoTrabajo;
 
 				case FormacionPuestoTrabajoColumn.IdAccionFormativa:
@@ -611,9 +613,11 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool changed = false;
+			if (_originalData == null)
+				return true;
 
 			// The short-circuit stops at the first differing column. Like IsPropertyChanged, this
-			// needs AcceptChanges to have run first.
+			// counts the entity as changed before the first AcceptChanges.
 			changed = changed || this.entityData.IdFormacionPuestoTrabajo != _originalData.IdFormacionPuestoTrabajo;
 			changed = changed || this.entityData.IdAccionFormativa != _originalData.IdAccionFormativa;
 			changed = changed || this.entityData.IdPuestoTrabajo != _originalData.IdPuestoTrabajo;

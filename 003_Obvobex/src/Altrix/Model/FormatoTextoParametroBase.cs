@@ -603,6 +603,8 @@ namespace Obvobex.Altrix.Model
 		/// EntityState.Changed.</returns>
 		public bool IsPropertyChanged(FormatoTextoParametroColumn column)
 		{
+			if (_originalData == null)
+				return true;
 			switch(column)			
 			{
 				case FormatoTextoParametroColumn.IdFormatoTexto:
@@ -622,6 +624,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool retVal = false;
+			if (_originalData == null)
+				return true;
 			
 			retVal = retVal || (entityData.IdFormatoTexto != _originalData.IdFormatoTexto);
 			retVal = retVal || (entityData.IdParametroCC != _originalData.IdParametroCC);

@@ -29,7 +29,7 @@ namespace Obvobex.Altrix.Model
 		private FormulaArticuloEmpresaEntityData entityData = new FormulaArticuloEmpresaEntityData();
 		/// <summary>
 		/// Snapshot taken by AcceptChanges; stays null until then, so IsPropertyChanged and
-		/// HasDataChanged throw NullReferenceException on a record never accepted.
+		/// HasDataChanged count a record never accepted as changed.
 		/// </summary>
 		private FormulaArticuloEmpresaEntityData _originalData = null;
 		/// <summary>
@@ -441,6 +441,8 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public bool IsPropertyChanged(FormulaArticuloEmpresaColumn column)
 		{
+			if (this._originalData == null)
+				return true;
 			switch (column)
 			{
 				case FormulaArticuloEmpresaColumn.IdSysArticuloEmpresa:
@@ -464,6 +466,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool result = false;
+			if (this._originalData == null)
+				return true;
 		
 		result = result || (this.entityData.IdSysArticuloEmpresa != this._originalData.IdSysArticuloEmpresa);
 		result = result || (this.entityData.IdSysFormula != this._originalData.IdSysFormula);

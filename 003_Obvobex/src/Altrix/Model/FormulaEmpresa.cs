@@ -271,8 +271,8 @@ namespace Obvobex.Altrix.Model
         #region Variable Declarations
         private FormulaEmpresaEntityData entityData;
         /// <summary>
-        /// Null until AcceptChanges runs; IsPropertyChanged and HasDataChanged read it without a
-        /// null check, so they throw on an entity that was never accepted.
+        /// Null until AcceptChanges runs; IsPropertyChanged and HasDataChanged count an entity
+        /// that was never accepted as changed.
         /// </summary>
         private FormulaEmpresaEntityData _originalData;
         /// <summary>
@@ -858,11 +858,12 @@ namespace Obvobex.Altrix.Model
         /// </summary>
         public bool IsPropertyChanged(FormulaEmpresaColumn column)
         {
+            if (this._originalData == null) return true;
             switch (column)
             {
                     case FormulaEmpresaColumn.IdSysFormula:
-                    // Throws when no changes have ever been accepted, since the original data is
-                    // then null.
+                    // Counts the entity as changed when no changes have ever been accepted,
+                    // since the original data is then null.
                     return (this.entityData.IdSysFormula != this._originalData.IdSysFormula);
                     case FormulaEmpresaColumn.IdCliente:
                     return (this.entityData.IdCliente != this._originalData.IdCliente);
@@ -882,6 +883,7 @@ namespace Obvobex.Altrix.Model
         public bool HasDataChanged()
         {
             bool result = false;
+            if (this._originalData == null) return true;
             result = result || (this.entityData.IdSysFormula != this._originalData.IdSysFormula);
             result = result || (this.entityData.IdCliente != this._originalData.IdCliente);
             result = result || (this.entityData.IdFormula != this._originalData.IdFormula);

@@ -1179,6 +1179,8 @@ namespace Obvobex.Altrix.Model
 		{
 			// Like HasDataChanged, this reads the AcceptChanges snapshot. A column value outside
 			// the listed ones returns false.
+			if (_originalData == null)
+				return true;
 			switch (column)
 			{
 				case FormulariosColumn.IdFormulario:
@@ -1218,11 +1220,13 @@ namespace Obvobex.Altrix.Model
 		
 		/// <summary>
 		/// This compares against the snapshot taken by AcceptChanges. Before the first
-		/// AcceptChanges that snapshot is null and the comparison throws NullReferenceException.
+		/// AcceptChanges that snapshot is null and the entity counts as changed.
 		/// </summary>
 		public bool HasDataChanged()
 		{
 			bool result = false;
+			if (_originalData == null)
+				return true;
 			
 			result = result || entityData.IdFormulario != _originalData.IdFormulario;
 			result = result || entityData.Formulario != _originalData.Formulario;

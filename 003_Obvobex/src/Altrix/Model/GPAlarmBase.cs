@@ -786,9 +786,11 @@ namespace Obvobex.Altrix.Model
 		/// <returns>True if the specified property has changed since load; otherwise false.</returns>
 		public bool IsPropertyChanged(GPAlarmColumn column)
 		{		
-			// Needs AcceptChanges to have run first. With no original snapshot, every known column
-			// throws NullReferenceException.
+			// With no original snapshot, before the first AcceptChanges, the entity counts as
+			// changed.
 			bool propertyChanged;
+			if (_originalData == null)
+				return true;
 			switch (column)
 			{
 				case GPAlarmColumn.IdSysAlarm:
@@ -816,9 +818,11 @@ namespace Obvobex.Altrix.Model
 
 		public bool HasDataChanged()
 		{
-			// Short-circuits on the first difference. Like IsPropertyChanged, it needs an original
-			// snapshot.
+			// Short-circuits on the first difference. Like IsPropertyChanged, it counts the entity
+			// as changed with no original snapshot.
 			bool hasChanged = false;
+			if (_originalData == null)
+				return true;
 			hasChanged = hasChanged || ! (entityData.IdSysAlarm == _originalData.IdSysAlarm );
 			hasChanged = hasChanged || ! (entityData.Alarm == _originalData.Alarm );
 			hasChanged = hasChanged || ! (entityData.DateTimeAlarm == _originalData.DateTimeAlarm );

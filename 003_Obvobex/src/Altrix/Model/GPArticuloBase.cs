@@ -3487,6 +3487,8 @@ namespace Obvobex.Altrix.Model
 		public bool IsPropertyChanged(GPArticuloColumn column)
 		{
 			// Each column is compared with the snapshot taken by AcceptChanges.
+			if(this._originalData == null)
+				return true;
 			switch( column )
 			{
 				case GPArticuloColumn.IdSysArticulo:
@@ -3592,6 +3594,8 @@ namespace Obvobex.Altrix.Model
 			// The comparisons are joined with ||, so evaluation stops at the first column found
 			// changed.
 			bool result = false;
+			if(this._originalData == null)
+				return true;
 			result = result || this.entityData.IdSysArticulo != this._originalData.IdSysArticulo;
 			result = result || this.entityData.Codigo != this._originalData.Codigo;
 			result = result || this.entityData.Variante != this._originalData.Variante;

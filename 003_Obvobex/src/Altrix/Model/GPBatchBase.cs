@@ -1252,9 +1252,10 @@ namespace Obvobex.Altrix.Model
 		/// </returns>
 		public bool IsPropertyChanged(GPBatchColumn column)
 		{
-			// This dereferences _originalData, so AcceptChanges must have run at least once before
-			// it is called. An unknown column reports false.
+			// Before the first AcceptChanges _originalData is null and the entity counts as
+			// changed. An unknown column reports false.
 			bool retVal = false;
+			if (_originalData == null) return true;
 			switch(column)
 			{
 				case GPBatchColumn.IdBatch:
@@ -1317,9 +1318,10 @@ namespace Obvobex.Altrix.Model
 		/// </returns>
 		public bool HasDataChanged() 
 		{
-			// The same precondition applies: _originalData must be set. The comparison is by value
-			// over every column except OriginalIdBatch.
+			// As in IsPropertyChanged, with no _originalData the entity counts as changed. The
+			// comparison is by value over every column except OriginalIdBatch.
 			bool retvalue = false;
+			if (_originalData == null) return true;
 			
 				retvalue = retvalue || !(entityData.IdBatch == _originalData.IdBatch);
 				retvalue = retvalue || !(entityData.IdSysArticulo == _originalData.IdSysArticulo);

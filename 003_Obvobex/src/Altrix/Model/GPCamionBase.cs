@@ -570,11 +570,14 @@ namespace Obvobex.Altrix.Model
 		public bool IsPropertyChanged(GPCamionColumn column)
 		{
 			bool columnChanged = false; // default
+			if (_originalData == null)
+				return true;
 
 			switch (column)
 			{
 				case GPCamionColumn.IdSysCamion:
-					// Throws when AcceptChanges has never run, because _originalData is then null.
+					// Counts the entity as changed when AcceptChanges has never run, because
+					// _originalData is then null.
 					columnChanged = (this.entityData.IdSysCamion != _originalData.IdSysCamion);
 					break;
 				case GPCamionColumn.IdCamion:
@@ -607,8 +610,10 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged() 
 		{
 			bool hasDataChanged = false; // default
+			if (_originalData == null)
+				return true;
 			
-			// Same precondition as IsPropertyChanged: _originalData must be set.
+			// As in IsPropertyChanged, with no _originalData the entity counts as changed.
 			hasDataChanged = hasDataChanged || (this.entityData.IdSysCamion != _originalData.IdSysCamion);
 			hasDataChanged = hasDataChanged || (this.entityData.IdCamion != _originalData.IdCamion);
 			hasDataChanged = hasDataChanged || (this.entityData.MatriculaVehiculo != _originalData.MatriculaVehiculo);

@@ -27,7 +27,7 @@ namespace Obvobex.Altrix.Model
 		GPComposicionMedicadoEntityData entityData = null;
 		/// <summary>
 		/// Snapshot taken by AcceptChanges; it stays null until the first call, and the change
-		/// checks that read it fail until then.
+		/// checks that read it count the entity as changed until then.
 		/// </summary>
 		GPComposicionMedicadoEntityData _originalData = null;
 		/// <summary>
@@ -672,7 +672,10 @@ namespace Obvobex.Altrix.Model
 		/// <returns>A boolean indicating whether the specified column has been modified.</returns>
 		public bool IsPropertyChanged(GPComposicionMedicadoColumn column)
 		{
-			// Requires a prior AcceptChanges; without one _originalData is null and this throws.
+			// Without a prior AcceptChanges _originalData is null and the entity counts as
+			// changed.
+			if (this._originalData == null)
+				return true;
 			switch(column)
 			{
 				case GPComposicionMedicadoColumn.IdLineaMedicado:
@@ -699,8 +702,11 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool hasChanged = false;
+			if (this._originalData == null)
+				return true;
 		
-			// Also needs _originalData; it stops comparing at the first difference.
+			// Also counts the entity as changed with no _originalData; it stops comparing at the
+			// first difference.
 			hasChanged = hasChanged || (this.entityData.IdLineaMedicado !=  this._originalData.IdLineaMedicado);
 			hasChanged = hasChanged || (this.entityData.IdSysArticulo !=  this._originalData.IdSysArticulo);
 			hasChanged = hasChanged || (this.entityData.IdPrincipioActivo !=  this._originalData.IdPrincipioActivo);

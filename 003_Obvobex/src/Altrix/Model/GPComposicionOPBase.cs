@@ -1074,10 +1074,12 @@ namespace Obvobex.Altrix.Model
 
         public bool IsPropertyChanged(GPComposicionOPColumn column)
         {
+            if (this._originalData == null)
+                return true;
             switch (column)
             {
                 // Every comparison reads _originalData, which is set only by AcceptChanges;
-                // calling this before AcceptChanges throws NullReferenceException.
+                // before AcceptChanges the entity counts as changed.
                 case GPComposicionOPColumn.IdLineaOP: return (this.entityData.IdLineaOP != this._originalData.IdLineaOP);
                 case GPComposicionOPColumn.IdOP: return (this.entityData.IdOP != this._originalData.IdOP);
                 case GPComposicionOPColumn.IdSysArticulo: return (this.entityData.IdSysArticulo != this._originalData.IdSysArticulo);
@@ -1097,12 +1099,13 @@ namespace Obvobex.Altrix.Model
           }
 
         /// <summary>
-        /// Needs a prior AcceptChanges, like IsPropertyChanged, because _originalData is
-        /// dereferenced without a null check.
+        /// Like IsPropertyChanged, counts the entity as changed before the first AcceptChanges.
         /// </summary>
         public bool HasDataChanged()
         {
             bool changed = false;
+            if (this._originalData == null)
+                return true;
             // The || short-circuits, so once a difference is found the later columns are not
             // compared.
             changed = changed || (this.entityData.IdLineaOP != this._originalData.IdLineaOP);

@@ -712,6 +712,8 @@ public abstract class GPConductorBase : EntityBase, IGPConductor, IEntityId<GPCo
 		/// <returns>If changed returns <c>true</c>, otherwise <c>false</c>.</returns>
 		public bool IsPropertyChanged(GPConductorColumn column)
 		{
+			if (_originalData == null)
+				return true;
 			switch(column)
 			{
 				case GPConductorColumn.IdSysConductor:
@@ -742,6 +744,8 @@ public abstract class GPConductorBase : EntityBase, IGPConductor, IEntityId<GPCo
 		public bool HasDataChanged()
 		{
 			bool result = false;
+			if (_originalData == null)
+				return true;
 			result = (entityData.IdSysConductor != _originalData.IdSysConductor);
 			result = result || (entityData.IdConductor != _originalData.IdConductor);
 			result = result || (entityData.Conductor != _originalData.Conductor);

@@ -768,8 +768,10 @@ namespace Obvobex.Altrix.Model
 		///</returns>
 		public bool IsPropertyChanged(GPDetalleOperacionEnsaqueColumn column)
 		{
-			// Compares against the values saved by the last AcceptChanges, so it needs
-			// AcceptChanges to have run at least once; columns not listed always report false.
+			// Compares against the values saved by the last AcceptChanges, and before the first
+			// AcceptChanges the entity counts as changed; columns not listed always report false.
+			if (this._originalData == null)
+				return true;
 			switch(column)
 			{
 				case GPDetalleOperacionEnsaqueColumn.IdDetalleEnsaque:
@@ -804,6 +806,8 @@ namespace Obvobex.Altrix.Model
 			// Shares IsPropertyChanged's baseline: it compares every column to the values from the
 			// last AcceptChanges.
 			bool result = false;
+			if (this._originalData == null)
+				return true;
 			result = result || this.entityData.IdDetalleEnsaque != this._originalData.IdDetalleEnsaque;
 			result = result || this.entityData.IdEnsaque != this._originalData.IdEnsaque;
 			result = result || this.entityData.IdSysArticulo != this._originalData.IdSysArticulo;

@@ -727,11 +727,13 @@ namespace Obvobex.Altrix.Model
 		}
 	
 		/// <summary>
-		/// _originalData is set only by AcceptChanges, so this must not be called before the first
-		/// AcceptChanges. An unknown column reports no change.
+		/// _originalData is set only by AcceptChanges, so before the first AcceptChanges the
+		/// entity counts as changed. An unknown column reports no change.
 		/// </summary>
 		public bool IsPropertyChanged(GPDetallePesadaSalidaColumn column)
 		{
+			if (this._originalData == null)
+				return true;
 			switch(column)
 			{
 				case GPDetallePesadaSalidaColumn.IdSysDetallePesada:
@@ -756,12 +758,14 @@ namespace Obvobex.Altrix.Model
 		}
 		
 		/// <summary>
-		/// Same precondition as IsPropertyChanged: the accepted snapshot must exist. The ||
-		/// short-circuits at the first differing column.
+		/// As in IsPropertyChanged, with no accepted snapshot the entity counts as changed. The
+		/// || short-circuits at the first differing column.
 		/// </summary>
 		public bool HasDataChanged()
 		{
 			bool result = false;
+			if (this._originalData == null)
+				return true;
 			result = result || this.entityData.IdSysDetallePesada != this._originalData.IdSysDetallePesada;
 			result = result || this.entityData.IdSysPesada != this._originalData.IdSysPesada;
 			result = result || this.entityData.IdSysArticulo != this._originalData.IdSysArticulo;

@@ -557,12 +557,13 @@ namespace Obvobex.Altrix.Model
 		/// </returns>
 		public bool IsPropertyChanged(GPEspecieColumn column) 
 		{ 
+			if (this._originalData == null) return true;
 			switch(column)
 			{
 				case GPEspecieColumn.IdEspecie:
 				{
-					// _originalData is null until AcceptChanges runs, and before that this method
-					// throws.
+					// _originalData is null until AcceptChanges runs, and before that the entity
+					// counts as changed.
 					return !(this.entityData.IdEspecie == this._originalData.IdEspecie);
 				}
 				case GPEspecieColumn.Nombre:
@@ -587,8 +588,9 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 		    bool changed = false;
-		    // Like IsPropertyChanged, this needs a prior AcceptChanges or it throws on null
-		    // _originalData.
+		    if (this._originalData == null) return true;
+		    // Like IsPropertyChanged, this counts the entity as changed while _originalData is
+		    // null.
 		    changed = changed || !(this.entityData.IdEspecie == this._originalData.IdEspecie);
 		    changed = changed || (this.entityData.Nombre != this._originalData.Nombre);
 		    changed = changed || !(this.entityData.Desactivado == this._originalData.Desactivado);

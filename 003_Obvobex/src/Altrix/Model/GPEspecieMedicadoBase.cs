@@ -36,7 +36,7 @@ namespace Obvobex.Altrix.Model
 		private GPEspecieMedicadoEntityData entityData;
 		/// <summary>
 		/// Snapshot taken by AcceptChanges; it stays null until that is first called, and
-		/// IsPropertyChanged and HasDataChanged read it without a null check.
+		/// IsPropertyChanged and HasDataChanged then count the entity as changed.
 		/// </summary>
 		private GPEspecieMedicadoEntityData _originalData;
 		/// <summary>
@@ -554,11 +554,13 @@ namespace Obvobex.Altrix.Model
 
 		public bool IsPropertyChanged(Obvobex.Altrix.Model.GPEspecieMedicadoColumn column)
 		{
+			if (_originalData == null)
+				return true;
 			switch(column)
 			{
 				   case Obvobex.Altrix.Model.GPEspecieMedicadoColumn.IdEspecie:
-						// Throws if AcceptChanges has never run, because _originalData is still
-						// null.
+						// Counts the entity as changed if AcceptChanges has never run, because
+						// _originalData is still null.
 						return entityData.IdEspecie != _originalData.IdEspecie;					
 				   case Obvobex.Altrix.Model.GPEspecieMedicadoColumn.IdSysArticulo:
 						return entityData.IdSysArticulo != _originalData.IdSysArticulo;					
@@ -578,7 +580,10 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool data_changed = false;
-			// Throws if AcceptChanges has never run, because _originalData is still null.
+			if (this._originalData == null)
+				return true;
+			// Counts the entity as changed if AcceptChanges has never run, because
+			// _originalData is still null.
 			data_changed = data_changed || ! (this.entityData.IdEspecie == this._originalData.IdEspecie);
 			data_changed = data_changed || ! (this.entityData.IdSysArticulo == this._originalData.IdSysArticulo);
 			data_changed = data_changed || ! (this.entityData.IdGPArticulo == this._originalData.IdGPArticulo);

@@ -30,7 +30,7 @@ namespace Obvobex.Altrix.Model
 		private GPHistoricoParametroEntityData entityData;
 		/// <summary>
 		/// Snapshot taken by AcceptChanges; stays null until then, and IsPropertyChanged and
-		/// HasDataChanged dereference it without a check.
+		/// HasDataChanged then count the entity as changed.
 		/// </summary>
 		private GPHistoricoParametroEntityData _originalData;
 		/// <summary>
@@ -618,10 +618,13 @@ namespace Obvobex.Altrix.Model
 		/// <returns>Returns true if the column value was modified.</returns>
 		public bool IsPropertyChanged(GPHistoricoParametroColumn column)
 		{
+			if (this._originalData == null)
+				return true;
 			switch (column)
 			{
 				case GPHistoricoParametroColumn.IdSysId:
-					// Throws if AcceptChanges has never run, because _originalData is still null.
+					// Counts the entity as changed if AcceptChanges has never run, because
+					// _originalData is still null.
 					return (this.entityData.IdSysId != this._originalData.IdSysId);
 				case GPHistoricoParametroColumn.IdParametroGP:
 					return (this.entityData.IdParametroGP != this._originalData.IdParametroGP);
@@ -641,9 +644,11 @@ namespace Obvobex.Altrix.Model
 		/// <returns>Returns true if the entity has changed.</returns>
 		public bool HasDataChanged()
 		{
-			// Throws if AcceptChanges has never run; it compares the columns only and ignores the
-			// entity state.
+			// Counts the entity as changed if AcceptChanges has never run; it compares the columns
+			// only and ignores the entity state.
 			bool result = false;
+			if (this._originalData == null)
+				return true;
 			
 			result = result || (this.entityData.IdSysId != this._originalData.IdSysId);
 			result = result || (this.entityData.IdParametroGP != this._originalData.IdParametroGP);

@@ -792,12 +792,14 @@ namespace Obvobex.Altrix.Model
 		public bool IsPropertyChanged(GPMedicadoColumn column)
 		{
 			bool _IsChanged = false;
+			if(this._originalData == null)
+				return true;
 
 			switch(column)
 			{
 				case GPMedicadoColumn.IdSysArticulo:
-					// IsPropertyChanged and HasDataChanged read _originalData directly, so they
-					// need AcceptChanges to have run first. Before that point the field is null.
+					// Before the first AcceptChanges _originalData is null, and
+					// IsPropertyChanged and HasDataChanged count the entity as changed.
 					_IsChanged =  (this.entityData.IdSysArticulo != this._originalData.IdSysArticulo);
 					break;
 
@@ -848,6 +850,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool _HasDataChanged = false;
+			if(this._originalData == null)
+				return true;
 
 			// Each comparison short-circuits on the first difference. String fields compare by
 			// value through the string equality operator, and the nullable IdGPArticulo counts

@@ -29,9 +29,8 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		private GPOrdenCargaBase.GPOrdenCargaEntityData entityData;
 		/// <summary>
-		/// Snapshot taken by AcceptChanges. Until AcceptChanges has run it is null, so
-		/// IsPropertyChanged, HasDataChanged and OriginalData read it without a check and will
-		/// throw.
+		/// Snapshot taken by AcceptChanges. Until AcceptChanges has run it is null, and
+		/// IsPropertyChanged and HasDataChanged then count the entity as changed.
 		/// </summary>
 		private GPOrdenCargaBase.GPOrdenCargaEntityData _originalData;
 		/// <summary>
@@ -557,6 +556,7 @@ namespace Obvobex.Altrix.Model
 		
         public bool IsPropertyChanged(GPOrdenCargaColumn column)
         {
+            if (_originalData == null) return true;
             switch (column)
             {
                 case GPOrdenCargaColumn.IdOrdenCarga:
@@ -582,9 +582,10 @@ namespace Obvobex.Altrix.Model
         /// </summary>
         public bool HasDataChanged()
         {
-            // Uses |= rather than short-circuiting, so every comparison runs and a null snapshot
-            // throws on the first one.
+            // Uses |= rather than short-circuiting, so every comparison runs; with a null
+            // snapshot the entity counts as changed.
             bool hasChanged = false;
+            if (_originalData == null) return true;
             hasChanged |= entityData.IdOrdenCarga != _originalData.IdOrdenCarga;
             hasChanged |= entityData.FechaCarga != _originalData.FechaCarga;
             hasChanged |= entityData.IdTransportista != _originalData.IdTransportista;

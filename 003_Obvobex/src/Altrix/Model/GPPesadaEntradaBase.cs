@@ -1855,8 +1855,10 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public bool IsPropertyChanged(GPPesadaEntradaColumn column)
 		{
-			// This requires AcceptChanges to have run, because it reads _originalData without a
-			// null check. A column that is not listed returns false.
+			// Before the first AcceptChanges _originalData is null and the entity counts as
+			// changed. A column that is not listed returns false.
+			if (_originalData == null)
+				return true;
 			switch (column)
 			{
 				case GPPesadaEntradaColumn.IdSysPesada:
@@ -1869,7 +1871,8 @@ namespace Obvobex.Altrix.Model
 				case GPPesadaEntradaColumn.IdSysArticulo:
 					return entityData.IdSysArticulo != _originalData.IdSysArticulo;
 				case GPPesadaEntradaColumn.IdLote:
-					// This shares the _originalData precondition stated for the method.
+					// As for the other columns, a null _originalData is handled by the check
+					// above.
 					return entityData.IdLote != _originalData.IdLote;
 				case GPPesadaEntradaColumn.PesoBruto:
 					return entityData.PesoBruto != _originalData.PesoBruto;
@@ -1938,10 +1941,12 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public bool HasDataChanged()
 		{
-			// This uses the same precondition as IsPropertyChanged. Every field is compared with
-			// != on its type, so a nullable field that is null on one side and set on the other
-			// counts as changed.
+			// Like IsPropertyChanged, this counts the entity as changed before the first
+			// AcceptChanges. Every field is compared with != on its type, so a nullable field
+			// that is null on one side and set on the other counts as changed.
 			bool hasChanged = false;
+			if (_originalData == null)
+				return true;
 			hasChanged = hasChanged || (entityData.IdSysPesada != _originalData.IdSysPesada);
 			// Null and empty strings differ here. A plate reset from "" to null counts as changed.
 			hasChanged = hasChanged || (entityData.MatriculaVehiculo != _originalData.MatriculaVehiculo);

@@ -765,6 +765,8 @@ namespace Obvobex.Altrix.Model
         /// <param name="column">column to check</param>
 		public bool IsPropertyChanged(GPPesadaEntradaInspeccionColumn column)
 		{
+            if (_originalData == null)
+                return true;
             switch (column)
             {
                 case GPPesadaEntradaInspeccionColumn.IdSysPesada:
@@ -798,6 +800,8 @@ namespace Obvobex.Altrix.Model
         public bool HasDataChanged()
         {
             bool result = false;
+			if (_originalData == null)
+				return true;
             // HasDataChanged is true when any column differs from the last AcceptChanges baseline.
             // For the nullable flags, null against a value counts as a change.
             result = result || !entityData.IdSysPesada.Equals(_originalData.IdSysPesada); 

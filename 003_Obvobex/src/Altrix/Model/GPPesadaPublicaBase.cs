@@ -1321,6 +1321,8 @@ namespace Obvobex.Altrix.Model
 		/// <returns>False not updated true updated</returns>
 		public bool IsPropertyChanged(GPPesadaPublicaColumn column)
 		{
+			if(_originalData == null)
+				return true;
 			switch(column)
 			{
 				case GPPesadaPublicaColumn.IdSysPesada:
@@ -1362,6 +1364,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool isEntityChanged=false;
+			if(_originalData == null)
+				return true;
 					
 			// Each step ORs into the running result, so one changed column is enough.
 			isEntityChanged = isEntityChanged||!(this.entityData.IdSysPesada == _originalData.IdSysPesada);

@@ -1763,6 +1763,8 @@ namespace Obvobex.Altrix.Model
 		/// <returns>Returns true if Property has changed</returns>
 		public bool IsPropertyChanged(GPPesadaSalidaColumn column)
 		{
+			if (this._originalData == null)
+				return true;
 			switch (column)
 			{
 				case GPPesadaSalidaColumn.IdSysPesada:
@@ -1860,6 +1862,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged() 
 		{
  			bool hasChanges = false;
+			if (this._originalData == null)
+				return true;
 
 			// Once one column differs, the short-circuit skips the remaining comparisons.
 			hasChanges = hasChanges || this.entityData.IdSysPesada != this._originalData.IdSysPesada;

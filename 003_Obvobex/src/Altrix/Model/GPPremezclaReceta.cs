@@ -737,11 +737,13 @@ namespace Obvobex.Altrix.Model
 		/// </returns>
 		public bool IsPropertyChanged(GPPremezclaRecetaColumn column)
 		{
+			if (this._originalData == null)
+				return true;
 			switch ( column )
 			{
 				case GPPremezclaRecetaColumn.IdPremezclaReceta:
-					// Reads _originalData directly, so this needs AcceptChanges to have run at
-					// least once; before that the snapshot is null.
+					// Reads _originalData directly; before the first AcceptChanges the snapshot
+					// is null and the entity counts as changed.
 					return (entityData.IdPremezclaReceta != this._originalData.IdPremezclaReceta);
 				case GPPremezclaRecetaColumn.IdReceta:
 					return (entityData.IdReceta != this._originalData.IdReceta);
@@ -765,6 +767,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool _hasDataChanged = false;
+			if (this._originalData == null)
+				return true;
 			_hasDataChanged = _hasDataChanged || (entityData.IdPremezclaReceta != this._originalData.IdPremezclaReceta);
 			_hasDataChanged = _hasDataChanged || (entityData.IdReceta != this._originalData.IdReceta);
 			_hasDataChanged = _hasDataChanged || (entityData.IdSysArticulo != this._originalData.IdSysArticulo);

@@ -1847,6 +1847,7 @@ namespace Obvobex.Altrix.Model
 		{
 			// Each case compares the current value with the value at the last AcceptChanges, not
 			// the value at BeginEdit. Columns not listed report false.
+			if (this._originalData == null) return true;
 			switch (column)
 			{
 				case GPRecetaColumn.IdReceta:
@@ -1908,6 +1909,7 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool result = false;
+			if (this._originalData == null) return true;
 
 			// Once a difference is found, || skips the remaining comparisons.
 			result = result || this.entityData.IdReceta != this._originalData.IdReceta;

@@ -1728,6 +1728,8 @@ namespace Obvobex.Altrix.Model
 			// Each case compares the current value with the value from the last AcceptChanges.
 			// Nullable columns compare by value, so null against null counts as unchanged. A
 			// column not listed returns false.
+			if (_originalData == null)
+				return true;
 			switch (column)
 			{
 				case GPSiloColumn.IdSysSilo:
@@ -1806,6 +1808,8 @@ namespace Obvobex.Altrix.Model
 			// The OR stops evaluating further comparisons once one column differs. Only column
 			// values count; collections, source references and EntityState are not compared.
 			bool result = false;
+			if (_originalData == null)
+				return true;
 			result = result || (entityData.IdSysSilo != _originalData.IdSysSilo);
 			result = result || (entityData.Silo != _originalData.Silo);
 			result = result || (entityData.IdDosificador != _originalData.IdDosificador);

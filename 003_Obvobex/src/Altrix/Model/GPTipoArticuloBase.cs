@@ -29,7 +29,7 @@ namespace Obvobex.Altrix.Model
 		private TList<GPTipoArticulo> parentCollection;
         /// <summary>
         /// Snapshot taken by AcceptChanges. Until then it is null, and IsPropertyChanged and
-        /// HasDataChanged dereference it, so call AcceptChanges before using them.
+        /// HasDataChanged count the entity as changed.
         /// </summary>
         private GPTipoArticuloEntityData _originalData;
 		#endregion 
@@ -546,6 +546,8 @@ namespace Obvobex.Altrix.Model
 		public bool IsPropertyChanged(GPTipoArticuloColumn column)
 		{
 			bool retVal = false;
+			if (_originalData == null)
+				return true;
 			switch (column)
 			{
 				case GPTipoArticuloColumn.IdTipoArticulo:
@@ -578,6 +580,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool retVal = false;
+			if (_originalData == null)
+				return true;
 			
 			retVal = 
 				(entityData.IdTipoArticulo != _originalData.IdTipoArticulo)

@@ -27,7 +27,7 @@ namespace Obvobex.Altrix.Model
 		private GPTipoDosificadorEntityData entityData;
 		/// <summary>
 		/// Snapshot taken by AcceptChanges; null until then, and IsPropertyChanged and
-		/// HasDataChanged dereference it without a check.
+		/// HasDataChanged then count the entity as changed.
 		/// </summary>
 		private GPTipoDosificadorEntityData _originalData;
 		/// <summary>
@@ -507,11 +507,13 @@ namespace Obvobex.Altrix.Model
 		/// <param name="column">A valid <see cref="GPTipoDosificadorColumn"/> instance.</param>
 		public bool IsPropertyChanged(GPTipoDosificadorColumn column)
 		{
+			if (_originalData == null)
+				return true;
 			switch (column)
 			{
 				case GPTipoDosificadorColumn.IdTipoDosificador:
-					// Throws when AcceptChanges has never run, because _originalData is still
-					// null.
+					// Counts the entity as changed when AcceptChanges has never run, because
+					// _originalData is still null.
 					return entityData.IdTipoDosificador != _originalData.IdTipoDosificador;
 				case GPTipoDosificadorColumn.TipoDosificador:
 					return entityData.TipoDosificador != _originalData.TipoDosificador;
@@ -523,7 +525,10 @@ namespace Obvobex.Altrix.Model
         public bool HasDataChanged()
         {
             bool result = false;
-            // Same null precondition as IsPropertyChanged: AcceptChanges must have run first.
+            if (_originalData == null)
+                return true;
+            // As in IsPropertyChanged, before the first AcceptChanges the entity counts as
+            // changed.
             result = result || (entityData.IdTipoDosificador != _originalData.IdTipoDosificador);
             result = result || (entityData.TipoDosificador != _originalData.TipoDosificador);
             return (result);

@@ -25,7 +25,7 @@ namespace Obvobex.Altrix.Model
 		private GPTipoIncompatibilidadEntityData entityData;
 		/// <summary>
 		/// Snapshot taken by AcceptChanges; stays null until the first AcceptChanges, and
-		/// IsPropertyChanged and HasDataChanged read it without a null check.
+		/// IsPropertyChanged and HasDataChanged then count the entity as changed.
 		/// </summary>
 		private GPTipoIncompatibilidadEntityData _originalData;
 		/// <summary>
@@ -597,10 +597,12 @@ namespace Obvobex.Altrix.Model
 		/// </returns>
 		public bool IsPropertyChanged(GPTipoIncompatibilidadColumn column)
 		{
+			if(_originalData == null)
+				return true;
 			switch(column)
 			{
 				case GPTipoIncompatibilidadColumn.IdTipoIncompatibilidad:
-					// Throws NullReferenceException if AcceptChanges has never been called,
+					// Counts the entity as changed if AcceptChanges has never been called,
 					// because _originalData is still null.
 					return (entityData.IdTipoIncompatibilidad!= _originalData.IdTipoIncompatibilidad );
 				case GPTipoIncompatibilidadColumn.Nombre:
@@ -620,8 +622,11 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool dataChanged = false; 
+			if(_originalData == null)
+				return true;
 			
-			// Like IsPropertyChanged, this needs _originalData to be non-null.
+			// Like IsPropertyChanged, this counts the entity as changed while _originalData is
+			// null.
 			dataChanged = dataChanged || !(entityData.IdTipoIncompatibilidad == _originalData.IdTipoIncompatibilidad);
 			dataChanged = dataChanged || entityData.Nombre != _originalData.Nombre;
 			return dataChanged;

@@ -602,11 +602,13 @@ namespace Obvobex.Altrix.Model
 		{
 			// Compare current and original values of the specified property
 			// to determine if the property is in a modified state
+			if (_originalData == null)
+				return true;
 			switch (column)
 			{
 				case GPTipoParrillaColumn.IdTipoParrilla:
-					// _originalData is only set after AcceptChanges; before that, these
-					// comparisons dereference null.
+					// _originalData is only set after AcceptChanges; before that, the entity
+					// counts as changed.
 					return !(this.entityData.IdTipoParrilla == _originalData.IdTipoParrilla);
 				case GPTipoParrillaColumn.Descripcion:
 					return this.entityData.Descripcion != _originalData.Descripcion;
@@ -626,6 +628,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool result = false;
+			if (_originalData == null)
+				return true;
 			
 			// Short-circuit OR: once one column differs, the remaining comparisons are skipped.
 			result = result || !(this.entityData.IdTipoParrilla == _originalData.IdTipoParrilla);

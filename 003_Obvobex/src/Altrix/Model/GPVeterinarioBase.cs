@@ -908,11 +908,13 @@ namespace Obvobex.Altrix.Model
 		{
 			// Each column is compared against the snapshot from AcceptChanges. Columns not listed
 			// report no change.
+			if (this._originalData == null)
+				return true;
 			switch (column)
 				{
 					case GPVeterinarioColumn.IdVeterinario:
-						// _originalData is read without a null test, so it is meant to be used
-						// once AcceptChanges has run.
+						// Before the first AcceptChanges _originalData is null and the entity
+						// counts as changed.
 						return this.entityData.IdVeterinario != this._originalData.IdVeterinario;
 					case GPVeterinarioColumn.NumColegiado:
 						return this.entityData.NumColegiado != this._originalData.NumColegiado;
@@ -953,6 +955,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged() 
 		{
 			bool retVal = false;
+			if (this._originalData == null)
+				return true;
 			// The || short-circuits, so once a difference is found the remaining fields are not
 			// compared.
 			retVal = retVal || this.entityData.IdVeterinario != this._originalData.IdVeterinario;

@@ -420,11 +420,13 @@ namespace Obvobex.Altrix.Model
 		/// <param name="column">The Column to check</param>
 		public bool IsPropertyChanged(GUIColumn column)
 		{
+			if (this._originalData == null)
+				return true;
 			switch (column)
 			{
 				case GUIColumn.IdGUI:
-					// Dereferences _originalData, so AcceptChanges must have been called first or
-					// this throws.
+					// Before the first AcceptChanges _originalData is null and the entity counts
+					// as changed.
 					return !(entityData.IdGUI == this._originalData.IdGUI);
 				case GUIColumn.GUI:
 					return (entityData.GUI != this._originalData.GUI);
@@ -439,6 +441,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool result = false;
+			if (this._originalData == null)
+				return true;
 			result = result || !(entityData.IdGUI == this._originalData.IdGUI);
 			result = result || (entityData.GUI != this._originalData.GUI);
 			return result;

@@ -1676,11 +1676,12 @@ namespace Obvobex.Altrix.Model
 		public bool IsPropertyChanged(GastoEmpleadoColumn column)
 		{
 			// A column outside this list is reported as unchanged.
+			if (_originalData == null) return true;
 			switch ( column )
 			{
 				case GastoEmpleadoColumn.IdGastoEmpleado:
 					// The comparison reads _originalData, which is set by AcceptChanges. Before
-					// that, it is null.
+					// that, it is null and the entity counts as changed.
 					return this.entityData.IdGastoEmpleado != _originalData.IdGastoEmpleado;
 				case GastoEmpleadoColumn.Unidades:
 					return this.entityData.Unidades != _originalData.Unidades;
@@ -1737,6 +1738,7 @@ namespace Obvobex.Altrix.Model
 		{
 			// Starts as unchanged and turns true at the first differing column.
 			bool _dataChanged = false;
+			if (_originalData == null) return true;
 			// Every field is compared against the snapshot, not against the entity state. A value
 			// changed and then set back therefore reports no change, even though the state stays
 			// Changed.

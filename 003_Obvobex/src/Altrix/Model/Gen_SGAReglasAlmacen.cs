@@ -528,11 +528,13 @@ namespace Obvobex.Altrix.Model
 		///	</summary>
 		public bool IsPropertyChanged(SGAReglasAlmacenColumn column)
 		{
+			if (_originalData == null)
+				return true;
 			switch(column)
 			{
 				case SGAReglasAlmacenColumn.IdRegla:
-					// Throws if AcceptChanges has never been called, because _originalData is
-					// still null then.
+					// Counts the entity as changed if AcceptChanges has never been called,
+					// because _originalData is still null then.
 					return entityData.IdRegla != _originalData.IdRegla;
 				case SGAReglasAlmacenColumn.IdSysAlmacen:
 					return entityData.IdSysAlmacen != _originalData.IdSysAlmacen;
@@ -547,7 +549,9 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool retVal = false;
-			// Needs _originalData to be set, like IsPropertyChanged.
+			if (_originalData == null)
+				return true;
+			// Counts the entity as changed while _originalData is null, like IsPropertyChanged.
 			retVal = retVal || entityData.IdRegla != _originalData.IdRegla;
 			retVal = retVal || entityData.IdSysAlmacen != _originalData.IdSysAlmacen;
 			return retVal;

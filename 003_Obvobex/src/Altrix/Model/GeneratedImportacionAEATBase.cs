@@ -727,11 +727,13 @@ namespace Obvobex.Altrix.Model
 		#region IsPropertyChanged
 		public bool IsPropertyChanged(ImportacionAEATColumn column)
 		{
+			if (_originalData == null)
+				return true;
 			switch(column)
 			{
 				case ImportacionAEATColumn.Ejercicio:
-					// _originalData is set only by AcceptChanges; calling this before that throws
-					// NullReferenceException for every column except the default case.
+					// _originalData is set only by AcceptChanges; before that the entity counts
+					// as changed.
 					return entityData.Ejercicio != _originalData.Ejercicio;
 				case ImportacionAEATColumn.Mes:
 					return entityData.Mes != _originalData.Mes;
@@ -760,9 +762,11 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool result = false;
+			if (_originalData == null)
+				return true;
 			
-			// The same rule holds here: AcceptChanges must have run first, or the first comparison
-			// dereferences null.
+			// The same rule holds here: before the first AcceptChanges the entity counts as
+			// changed.
 			result = result || entityData.Ejercicio != _originalData.Ejercicio;
 			result = result || entityData.Mes != _originalData.Mes;
 			result = result || entityData.IdPais != _originalData.IdPais;

@@ -38,8 +38,8 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		private GrupoCampoEntityData entityData;
 		/// <summary>
-		/// Snapshot taken by AcceptChanges. IsPropertyChanged and HasDataChanged read it without a
-		/// null check, so they need AcceptChanges to have run first.
+		/// Snapshot taken by AcceptChanges. It is null until then, and IsPropertyChanged and
+		/// HasDataChanged count the entity as changed.
 		/// </summary>
 		private GrupoCampoEntityData _originalData;
 		/// <summary>
@@ -451,6 +451,7 @@ namespace Obvobex.Altrix.Model
 
 		public bool IsPropertyChanged(GrupoCampoColumn column)
 		{
+			if (this._originalData == null) return true;
 			switch (column)
 			{
 				case GrupoCampoColumn.IdGrupoCampo:
@@ -465,6 +466,7 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool isDataChanged = false;
+			if (this._originalData == null) return true;
 			isDataChanged = isDataChanged || this.entityData.IdGrupoCampo != this._originalData.IdGrupoCampo;
 			isDataChanged = isDataChanged || this.entityData.GrupoCampo != this._originalData.GrupoCampo;
 			

@@ -803,8 +803,10 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public bool IsPropertyChanged(GrupoComercialColumn column)
 		{
-			// Requires a snapshot from AcceptChanges, otherwise _originalData is null and this
-			// throws NullReferenceException. Columns not listed return false.
+			// Without a snapshot from AcceptChanges, _originalData is null and the entity counts
+			// as changed. Columns not listed return false.
+			if (_originalData == null)
+				return true;
 			switch (column)
 			{
 				case GrupoComercialColumn.IdGrupoComercial:
@@ -823,9 +825,11 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public bool HasDataChanged()
 		{
-			// Also depends on _originalData being non-null. The check stops at the first field
-			// that differs.
+			// Also counts the entity as changed while _originalData is null. The check stops at
+			// the first field that differs.
 			bool _dataChanged = false;
+			if (_originalData == null)
+				return true;
 			_dataChanged = _dataChanged || !(this.entityData.IdGrupoComercial == _originalData.IdGrupoComercial);
 			_dataChanged = _dataChanged || this.entityData.GrupoComercial != _originalData.GrupoComercial;
 			_dataChanged = _dataChanged || this.entityData.IdRepresentante2 != _originalData.IdRepresentante2;

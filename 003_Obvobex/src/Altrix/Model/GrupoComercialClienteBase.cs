@@ -969,11 +969,13 @@ namespace Obvobex.Altrix.Model
 		/// <returns>A boolean indicating if the property value has changed.</returns>
 		public bool IsPropertyChanged(GrupoComercialClienteColumn column)
 		{
+			if (this._originalData == null)
+				return true;
 			switch (column)
 			{
 				case GrupoComercialClienteColumn.IdGrupoComercial:
-					// _originalData is null until AcceptChanges has run, and this dereference then
-					// throws, so call AcceptChanges first.
+					// _originalData is null until AcceptChanges has run, and until then the entity
+					// counts as changed.
 					return !(this.entityData.IdGrupoComercial == this._originalData.IdGrupoComercial);
 				case GrupoComercialClienteColumn.IdCliente:
 					return this.entityData.IdCliente != this._originalData.IdCliente;
@@ -989,10 +991,12 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool hasDataChanged = false;
+			if (this._originalData == null)
+				return true;
 			
 			hasDataChanged = hasDataChanged || !(this.entityData.IdGrupoComercial == this._originalData.IdGrupoComercial);
-			// Like IsPropertyChanged, this needs AcceptChanges to have run, since _originalData is
-			// otherwise null.
+			// Like IsPropertyChanged, this counts the entity as changed before the first
+			// AcceptChanges, since _originalData is then null.
 			hasDataChanged = hasDataChanged || this.entityData.IdCliente != this._originalData.IdCliente;					
 			return hasDataChanged;
 		}

@@ -506,10 +506,13 @@ ValidationRules.AddRule(new Obvobex.Altrix.Model.Validation.ValidationRuleHandle
 		///</param>
 		public bool IsPropertyChanged(GrupoEmpresarialColumn column)
 		{
+			if (this._originalData == null)
+				return true;
 			switch(column)
 			{
 				case GrupoEmpresarialColumn.IdGrupoEmpresarial:
-					// Throws if AcceptChanges has never run, because _originalData is still null.
+					// Counts the entity as changed if AcceptChanges has never run, because
+					// _originalData is still null.
 					return this.entityData.IdGrupoEmpresarial != this._originalData.IdGrupoEmpresarial;
 				case GrupoEmpresarialColumn.NombreGrupoEmpresarial:
 					return this.entityData.NombreGrupoEmpresarial != this._originalData.NombreGrupoEmpresarial;
@@ -525,9 +528,11 @@ ValidationRules.AddRule(new Obvobex.Altrix.Model.Validation.ValidationRuleHandle
 		///</summary>
 		public bool HasDataChanged()
 		{
-			// Also needs _originalData; each check is skipped once an earlier one has found a
-			// change.
+			// Also counts the entity as changed with no _originalData; each check is skipped
+			// once an earlier one has found a change.
 			bool passed = false;
+			if (this._originalData == null)
+				return true;
 			passed = passed || (this.entityData.IdGrupoEmpresarial != this._originalData.IdGrupoEmpresarial);
 			passed = passed || (this.entityData.NombreGrupoEmpresarial != this._originalData.NombreGrupoEmpresarial);
 			passed = passed || (this.entityData.IdRepresentante2 != this._originalData.IdRepresentante2);

@@ -571,11 +571,13 @@ namespace Obvobex.Altrix.Model
 		/// <returns>True if the column has changed.</returns>
 		public bool IsPropertyChanged(GrupoPaisColumn column)
 		{
+			if (_originalData == null)
+				return true;
 			switch(column)
 			{
 				case GrupoPaisColumn.IdGrupoPais:
-					// Requires AcceptChanges to have been called at least once; with no snapshot,
-					// _originalData is null and this access throws.
+					// With no snapshot, before the first AcceptChanges, _originalData is null and
+					// the entity counts as changed.
 					return ! (entityData.IdGrupoPais == _originalData.IdGrupoPais);
 				case GrupoPaisColumn.NombreGrupoPais:
 					return ! (entityData.NombreGrupoPais == _originalData.NombreGrupoPais);						
@@ -597,10 +599,11 @@ namespace Obvobex.Altrix.Model
         public bool HasDataChanged()
         {
             bool changed = false;
+            if (_originalData == null)
+                return true;
         
             
-            // Same precondition as IsPropertyChanged: _originalData must exist, or a
-            // NullReferenceException is thrown.
+            // As in IsPropertyChanged, with no _originalData the entity counts as changed.
             changed |= ! (entityData.IdGrupoPais == _originalData.IdGrupoPais);
             changed |= entityData.NombreGrupoPais != _originalData.NombreGrupoPais;
 

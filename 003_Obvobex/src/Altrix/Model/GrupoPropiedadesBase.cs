@@ -32,7 +32,7 @@ namespace Obvobex.Altrix.Model
 		private GrupoPropiedadesEntityData entityData;
 		/// <summary>
 		/// Snapshot taken by AcceptChanges; stays null until then, and IsPropertyChanged and
-		/// HasDataChanged dereference it.
+		/// HasDataChanged then count the entity as changed.
 		/// </summary>
 		private GrupoPropiedadesEntityData _originalData;
 		/// <summary>
@@ -558,11 +558,13 @@ namespace Obvobex.Altrix.Model
 		/// <param name="column"></param>
 		public bool IsPropertyChanged(GrupoPropiedadesColumn column)
 		{
+			if (_originalData == null)
+				return true;
 			switch (column)
 			{
 				case GrupoPropiedadesColumn.IdGrupoPropiedades:
-					// Requires AcceptChanges to have run; with _originalData null this throws
-					// NullReferenceException.
+					// Before the first AcceptChanges _originalData is null and the entity
+					// counts as changed.
 					return entityData.IdGrupoPropiedades != _originalData.IdGrupoPropiedades;
 				case GrupoPropiedadesColumn.Nombre:
 					return entityData.Nombre != _originalData.Nombre;
@@ -579,7 +581,9 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool result = false;
-			// Same precondition as IsPropertyChanged: _originalData must not be null.
+			if (_originalData == null)
+				return true;
+			// As in IsPropertyChanged, with no _originalData the entity counts as changed.
 			result = result || entityData.IdGrupoPropiedades != _originalData.IdGrupoPropiedades;
 			result = result || entityData.Nombre != _originalData.Nombre;
 			result = result || entityData.Descripcion != _originalData.Descripcion;

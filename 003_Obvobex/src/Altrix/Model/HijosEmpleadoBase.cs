@@ -632,11 +632,13 @@ namespace Obvobex.Altrix.Model
 		/// </returns>
 		public bool IsPropertyChanged(HijosEmpleadoColumn column)
 		{
+			if (this._originalData == null)
+				return true;
 			switch (column)
 			{    
 				case HijosEmpleadoColumn.IdHijoEmpleado:
-					// _originalData must exist, which AcceptChanges ensures; otherwise this
-					// dereferences null.
+					// _originalData is set by AcceptChanges; before that the entity counts as
+					// changed.
 					return entityData.IdHijoEmpleado != this._originalData.IdHijoEmpleado;
 				case HijosEmpleadoColumn.IdEmpleado:
 					return entityData.IdEmpleado != this._originalData.IdEmpleado;
@@ -656,9 +658,11 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool hasDataChanged=false;
+			if (this._originalData == null)
+				return true;
 			
-			// Short-circuits at the first differing column; needs _originalData to be set just as
-			// IsPropertyChanged does.
+			// Short-circuits at the first differing column; counts the entity as changed while
+			// _originalData is null, just as IsPropertyChanged does.
 			hasDataChanged = hasDataChanged || entityData.IdHijoEmpleado != this._originalData.IdHijoEmpleado;
 			hasDataChanged = hasDataChanged || entityData.IdEmpleado != this._originalData.IdEmpleado;
 			hasDataChanged = hasDataChanged || entityData.Nombre != this._originalData.Nombre;

@@ -537,8 +537,9 @@ namespace Obvobex.Altrix.Model
 		/// </returns>
 		public bool IsPropertyChanged(HistoricoParametroColumn column)
 		{
-			// Requires a prior AcceptChanges. If _originalData is null, every case throws
-			// NullReferenceException.
+			// If _originalData is null, before the first AcceptChanges, the entity counts as
+			// changed.
+			if (_originalData == null) return true;
 			switch(column)
 			{
 				case HistoricoParametroColumn.IdParametroMantenimiento:
@@ -564,8 +565,10 @@ namespace Obvobex.Altrix.Model
 		/// </value>
 		public bool HasDataChanged()
 		{
-			// Same precondition as IsPropertyChanged. The string fields are compared by value.
+			// Like IsPropertyChanged, this counts the entity as changed before the first
+			// AcceptChanges. The string fields are compared by value.
 			bool hasDataChanged = false;
+			if (_originalData == null) return true;
 			
 			hasDataChanged = hasDataChanged || entityData.IdParametroMantenimiento != _originalData.IdParametroMantenimiento; //int
 			hasDataChanged = hasDataChanged || entityData.Fecha != _originalData.Fecha; //DateTime

@@ -633,12 +633,13 @@ namespace Obvobex.Altrix.Model
 		/// <returns>True if the column value has changed from its original value, otherwise false.</returns>
 		public bool IsPropertyChanged(IdiomasColumn column)
 		{	
+			if (_originalData == null)
+				return true;
 			switch( column)
 			{
 				case IdiomasColumn.IdIdioma:
-					// IsPropertyChanged reads _originalData without a null check, so it must only
-					// be called after AcceptChanges has stored an original snapshot; on a new
-					// entity _originalData is null.
+					// On a new entity _originalData is null until AcceptChanges has stored an
+					// original snapshot, and IsPropertyChanged counts the entity as changed.
 					return entityData.IdIdioma != _originalData.IdIdioma;
 				case IdiomasColumn.Idioma:
 					return entityData.Idioma != _originalData.Idioma;
@@ -654,8 +655,10 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool retVal = false;
-			// HasDataChanged has the same precondition as IsPropertyChanged: _originalData is set
-			// only by AcceptChanges, so calling this first dereferences null.
+			if (_originalData == null)
+				return true;
+			// As in IsPropertyChanged, _originalData is set only by AcceptChanges, and before that
+			// HasDataChanged counts the entity as changed.
 			retVal = retVal || entityData.IdIdioma != _originalData.IdIdioma;
 			retVal = retVal || entityData.Idioma != _originalData.Idioma;
 			return retVal;

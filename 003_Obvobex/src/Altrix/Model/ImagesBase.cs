@@ -677,11 +677,13 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public bool IsPropertyChanged(ImagesColumn column)
 		{
+			if (_originalData == null)
+				return true;
 			switch (column)
 			{
 				case ImagesColumn.IdSysImage:
-					// _originalData is null until AcceptChanges has run, and then this throws
-					// NullReferenceException.
+					// _originalData is null until AcceptChanges has run, and until then the
+					// entity counts as changed.
 					return entityData.IdSysImage != _originalData.IdSysImage;
 				case ImagesColumn.IdSysRelObject:
 					return (System.Nullable<long>)entityData.IdSysRelObject != (System.Nullable<long>)_originalData.IdSysRelObject;
@@ -706,6 +708,8 @@ namespace Obvobex.Altrix.Model
 		{
 			// The || chain stops comparing at the first difference.
 			bool _hasChanged = false;
+			if (_originalData == null)
+				return true;
 
 			_hasChanged = _hasChanged || (entityData.IdSysImage != _originalData.IdSysImage);
 			_hasChanged = _hasChanged || ((System.Nullable<long>)entityData.IdSysRelObject != (System.Nullable<long>)_originalData.IdSysRelObject);

@@ -1040,12 +1040,14 @@ namespace Obvobex.Altrix.Model
 		/// <returns></returns>
 		public bool IsPropertyChanged(ImportacionColumn column)
 		{
+			if (_originalData == null)
+				return true;
 			switch(column)
 			{
 				case ImportacionColumn.IMP:
-					// IsPropertyChanged and HasDataChanged both read _originalData directly, so
-					// they throw NullReferenceException until AcceptChanges has run at least once;
-					// _originalData is null for a freshly constructed entity.
+					// _originalData is null for a freshly constructed entity, so until
+					// AcceptChanges has run at least once IsPropertyChanged and HasDataChanged
+					// count it as changed.
 					return entityData.IMP != _originalData.IMP;
 				case ImportacionColumn.Observaciones:
 					return entityData.Observaciones != _originalData.Observaciones;
@@ -1088,6 +1090,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool changed = false;
+			if (this._originalData == null)
+				return true;
 			
 			// The || short-circuits, so once one column differs the remaining comparisons are
 			// skipped. Strings compare by value and nullable dates and ids compare by HasValue

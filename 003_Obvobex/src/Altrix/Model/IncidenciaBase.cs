@@ -2132,9 +2132,11 @@ namespace Obvobex.Altrix.Model
 		/// </returns>
 		public bool IsPropertyChanged(IncidenciaColumn column)
 		{
-			// Compares live data with the AcceptChanges snapshot, so the snapshot must exist
-			// before this is called. Until AcceptChanges has run, _originalData is null. A column
-			// that is not listed returns false.
+			// Compares live data with the AcceptChanges snapshot. Until AcceptChanges has run,
+			// _originalData is null and the entity counts as changed. A column that is not listed
+			// returns false.
+			if (this._originalData == null)
+				return true;
 			switch (column)
 			{					
 				case IncidenciaColumn.IdIncidencia:
@@ -2225,8 +2227,11 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			// The checks use ||, so once a difference is found the later comparisons are skipped.
-			// Like IsPropertyChanged, this needs an AcceptChanges snapshot first.
+			// Like IsPropertyChanged, this counts the entity as changed with no AcceptChanges
+			// snapshot.
 			bool hasDataChanged = false;
+			if (this._originalData == null)
+				return true;
 					
 			hasDataChanged = hasDataChanged || (this.entityData.IdIncidencia != this._originalData.IdIncidencia);
 			hasDataChanged = hasDataChanged || (this.entityData.FechaIncidencia != this._originalData.FechaIncidencia);

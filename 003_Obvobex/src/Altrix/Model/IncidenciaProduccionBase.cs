@@ -844,6 +844,8 @@ namespace Obvobex.Altrix.Model
 		/// <returns>Returns a Boolean value indicating the modification state of the specified property.</returns>
 		public bool IsPropertyChanged(IncidenciaProduccionColumn column)
 		{
+			if (this._originalData == null)
+				return true;
 			switch ( column)
 			{
 				case IncidenciaProduccionColumn.IdIncidenciaProduccion:
@@ -869,6 +871,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool results = false;
+			if (this._originalData == null)
+				return true;
 			results = !(entityData.IdIncidenciaProduccion == this._originalData.IdIncidenciaProduccion) ? true : false;
 			if (results == false)
 			{

@@ -1057,11 +1057,13 @@ namespace Obvobex.Altrix.Model
 		/// <returns>A bool value.</returns>
 		public bool IsPropertyChanged(IncotermColumn column)
 		{
+			if (_originalData == null)
+				return true;
 			switch (column)
 			{
 				case IncotermColumn.IdIncoterm:
-					// _originalData is null until AcceptChanges has run, and these comparisons
-					// then throw NullReferenceException. The same holds for HasDataChanged.
+					// _originalData is null until AcceptChanges has run, and until then the
+					// entity counts as changed. The same holds for HasDataChanged.
 					return this.entityData.IdIncoterm != _originalData.IdIncoterm; 			
 				case IncotermColumn.Incoterm:
 					return this.entityData.Incoterm != _originalData.Incoterm; 			
@@ -1091,6 +1093,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool retval = false;
+			if (_originalData == null)
+				return true;
 			
 			// Every field is compared with no early exit. The related collections are not
 			// compared, so a change only in a collection returns false.

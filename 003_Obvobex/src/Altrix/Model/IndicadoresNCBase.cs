@@ -624,11 +624,12 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public bool IsPropertyChanged(IndicadoresNCColumn column)
 		{
+			if (this._originalData == null)
+				return true;
 			switch(column)
 			{
 				case IndicadoresNCColumn.IdIndicadorNC:
-					// This needs _originalData set by AcceptChanges first. Before that, the access
-					// throws NullReferenceException.
+					// Before AcceptChanges sets _originalData, the entity counts as changed.
 					return this.entityData.IdIndicadorNC != this._originalData.IdIndicadorNC;
 				case IndicadoresNCColumn.IndicadorNC:
 					return this.entityData.IndicadorNC != this._originalData.IndicadorNC;
@@ -643,7 +644,10 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool ret = false;
-			// Like IsPropertyChanged, this needs AcceptChanges to have been called at least once.
+			if (this._originalData == null)
+				return true;
+			// Like IsPropertyChanged, this counts the entity as changed before the first
+			// AcceptChanges.
 			ret = ret || this.entityData.IdIndicadorNC != this._originalData.IdIndicadorNC;
 			ret = ret || this.entityData.IndicadorNC != this._originalData.IndicadorNC;
 			return ret;

@@ -780,8 +780,8 @@ OnColumnChanging(IndiceColumn.EsPersonalizado, entityData.EsPersonalizado);
         /// </returns>
         public bool IsPropertyChanged(IndiceColumn column)
         {
-          // This and HasDataChanged read _originalData without a null check, so they need
-          // AcceptChanges to have run at least once.
+          // Before the first AcceptChanges, this and HasDataChanged count the entity as changed.
+          if (_originalData == null) return true;
           switch (column)
           {					
             case IndiceColumn.IdIndice:
@@ -817,6 +817,7 @@ OnColumnChanging(IndiceColumn.EsPersonalizado, entityData.EsPersonalizado);
         public bool HasDataChanged()
         {
           bool result = false;					
+          if (_originalData == null) return true;
           result = result || !(this.entityData.IdIndice == _originalData.IdIndice);
           result = result || !(this.entityData.IdTabla == _originalData.IdTabla);
           result = result || (this.entityData.Nombre != _originalData.Nombre);

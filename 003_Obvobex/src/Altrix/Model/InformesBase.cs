@@ -785,7 +785,10 @@ namespace Obvobex.Altrix.Model
 		/// <returns>true if the property has been modified; otherwise, false.</returns>
 		public bool IsPropertyChanged(InformesColumn column)
 		{
-			// _originalData is read directly here, so AcceptChanges must have run first.
+			// _originalData is read directly here; before the first AcceptChanges the entity
+			// counts as changed.
+			if (this._originalData == null)
+				return true;
 			switch(column)
 			{
 				case InformesColumn.IdReport:
@@ -823,8 +826,10 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool hasChanged = false;
-			// Every field is checked, not stopping at the first difference. _originalData has to
-			// be set.
+			if (this._originalData == null)
+				return true;
+			// Every field is checked, not stopping at the first difference. With no _originalData
+			// the entity counts as changed.
 			hasChanged |= this.entityData.IdReport != this._originalData.IdReport;
 			hasChanged |= this.entityData.Report != this._originalData.Report;
 			hasChanged |= this.entityData.Descripcion != this._originalData.Descripcion;

@@ -646,11 +646,13 @@ namespace Obvobex.Altrix.Model
 			
 		public bool IsPropertyChanged(InventarioColumn column)
 		{
+			if (_originalData == null)
+				return true;
 			switch ( column )
 			{	  
 				case InventarioColumn.IdInventario:
 					// _originalData is null until AcceptChanges has run, so this method and
-					// HasDataChanged throw a NullReferenceException before that point.
+					// HasDataChanged count the entity as changed before that point.
 					return entityData.IdInventario != _originalData.IdInventario;
 				case InventarioColumn.Inventario:
 					return entityData.Inventario != _originalData.Inventario;
@@ -672,6 +674,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool hasDataChanged = false;
+			if (_originalData == null)
+				return true;
 				
 			// The || short-circuits, so comparison stops at the first field that differs.
 			hasDataChanged = hasDataChanged || (entityData.IdInventario != _originalData.IdInventario);

@@ -28,7 +28,7 @@ namespace Obvobex.Altrix.Model
 		private ItemsDelegacionBase.ItemsDelegacionEntityData entityData;
 		/// <summary>
 		/// Snapshot taken by AcceptChanges; it is null until then, and the change-check methods
-		/// dereference it without a null check.
+		/// then count the entity as changed.
 		/// </summary>
 		private ItemsDelegacionBase.ItemsDelegacionEntityData _originalData;
         /// <summary>
@@ -687,7 +687,10 @@ namespace Obvobex.Altrix.Model
 		///<returns>Returns true if any significant change has been made to the data, else it return false.</returns>
 		public bool IsPropertyChanged(ItemsDelegacionColumn column)
 		{
-			// Throws if AcceptChanges has never run, because _originalData is still null.
+			// Counts the entity as changed if AcceptChanges has never run, because _originalData
+			// is still null.
+			if (this._originalData == null)
+				return true;
 			switch (column)
 			{
 				case ItemsDelegacionColumn.IdSysItemDelegacion:
@@ -717,9 +720,11 @@ namespace Obvobex.Altrix.Model
 		/// <returns>Returns True if any column in the entity data has been changed, else it retruns False</returns>
 		public bool HasDataChanged()
 		{
-			// The || chain stops at the first difference; throws like IsPropertyChanged when no
-			// snapshot exists.
+			// The || chain stops at the first difference; counts the entity as changed like
+			// IsPropertyChanged when no snapshot exists.
 			bool hasDataChanged = false;
+			if (this._originalData == null)
+				return true;
 			
 			hasDataChanged = hasDataChanged || !(entityData.IdSysItemDelegacion == this._originalData.IdSysItemDelegacion);
 			hasDataChanged = hasDataChanged || !(entityData.IdSysDelegacion == this._originalData.IdSysDelegacion);

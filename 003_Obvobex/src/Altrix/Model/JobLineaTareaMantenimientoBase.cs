@@ -1374,6 +1374,7 @@ namespace Obvobex.Altrix.Model
 		public bool IsPropertyChanged(JobLineaTareaMantenimientoColumn column)
 		{
 			bool result;
+			if (_originalData == null) return true;
             System.Nullable<int> val1, val2;
             
 			switch (column)
@@ -1493,6 +1494,7 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool dataChanged = false;
+            if (_originalData == null) return true;
             System.Nullable<int> val1, val2;
             
             dataChanged = dataChanged || (entityData.IdJob != _originalData.IdJob);

@@ -524,6 +524,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public bool IsPropertyChanged(JornadaColumn column)
 		{
+			if (_originalData == null) return true;
 			switch(column)
 			{
 				case JornadaColumn.IdJornada:
@@ -548,6 +549,7 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool hasDataChanged = false;
+			if (_originalData == null) return true;
 			hasDataChanged = hasDataChanged || (entityData.IdJornada != _originalData.IdJornada);
 			hasDataChanged = hasDataChanged || (entityData.Jornada != _originalData.Jornada);
 			hasDataChanged = hasDataChanged || (entityData.Color != _originalData.Color);

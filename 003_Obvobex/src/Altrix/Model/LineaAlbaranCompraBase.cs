@@ -29,8 +29,8 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		Obvobex.Altrix.Model.LineaAlbaranCompraBase.LineaAlbaranCompraEntityData entityData;
 		/// <summary>
-		/// Snapshot taken by AcceptChanges. IsPropertyChanged and HasDataChanged compare against it
-		/// and dereference it without a null check, so they need AcceptChanges to have run first.
+		/// Snapshot taken by AcceptChanges. IsPropertyChanged and HasDataChanged compare against
+		/// it, and count the entity as changed before the first AcceptChanges.
 		/// </summary>
 		private Obvobex.Altrix.Model.LineaAlbaranCompraBase.LineaAlbaranCompraEntityData _originalData;
 		/// <summary>
@@ -1928,8 +1928,9 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public bool IsPropertyChanged(LineaAlbaranCompraColumn column)
 		{ 
-			// Requires AcceptChanges to have run, because _originalData is dereferenced without a
-			// check. A column not listed below is reported as unchanged.
+			// Before the first AcceptChanges the entity counts as changed. A column not listed
+			// below is reported as unchanged.
+			if (_originalData == null) return true;
 			switch (column)
 			{ 
 				case LineaAlbaranCompraColumn.EjercicioAlbaran:
@@ -2057,9 +2058,10 @@ namespace Obvobex.Altrix.Model
 		/// <returns>True if any data has to be written to the database</returns>
 		public bool HasDataChanged()
 		{
-			// Compares every column; related records and child lists are not compared. It has the
-			// same need for a prior AcceptChanges, since _originalData must not be null.
+			// Compares every column; related records and child lists are not compared. As in
+			// IsPropertyChanged, before the first AcceptChanges the entity counts as changed.
 			bool changed = false;
+			if (_originalData == null) return true;
 			
 			changed |= !(entityData.EjercicioAlbaran == _originalData.EjercicioAlbaran);
 			changed |= entityData.IdAlbaran != _originalData.IdAlbaran;

@@ -237,7 +237,8 @@ namespace Obvobex.Altrix.Model
 		public LineaAlbaranCompraInspeccionBase()
 		{
 			// A new entity starts with an empty value holder whose state is Added and with no
-			// original snapshot, so the change-comparison methods need AcceptChanges first.
+			// original snapshot, so the change-comparison methods count it as changed until
+			// AcceptChanges.
 			entityData = new LineaAlbaranCompraInspeccionEntityData();
 			backupData = null;
 		}				
@@ -929,13 +930,14 @@ namespace Obvobex.Altrix.Model
         public bool IsPropertyChanged(LineaAlbaranCompraInspeccionColumn column)
         {
         Boolean compareObjects = false;
+        if (_originalData == null)
+            return true;
             switch(column)
             {
                 case LineaAlbaranCompraInspeccionColumn.IdLineaAlbaranCompraInspeccion :
-                    // IsPropertyChanged and HasDataChanged read _originalData without a null
-                    // check, so they require AcceptChanges to have been called at least once; on a
-                    // freshly built entity _originalData is null and the comparison throws
-                    // NullReferenceException.
+                    // On a freshly built entity _originalData is null until AcceptChanges is
+                    // called, and IsPropertyChanged and HasDataChanged count the entity as
+                    // changed.
                     compareObjects = !(entityData.IdLineaAlbaranCompraInspeccion == _originalData.IdLineaAlbaranCompraInspeccion);
                     break;
                 case LineaAlbaranCompraInspeccionColumn.IdSysAlbaran :
@@ -983,6 +985,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			Boolean dirty = false;
+			if (_originalData == null)
+				return true;
 			// Each line short-circuits once dirty is true, so the remaining columns are not
 			// compared after the first difference; the result is the same, only later columns are
 			// skipped.

@@ -676,8 +676,9 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public bool IsPropertyChanged(LineaAnaliticaColumn column)
 		{
-			// Compares against the snapshot made by AcceptChanges, so AcceptChanges must have run
-			// at least once before this is called.
+			// Compares against the snapshot made by AcceptChanges; before the first one the
+			// entity counts as changed.
+			if (_originalData == null) return true;
 			switch(column)
 			{
 				case LineaAnaliticaColumn.IdLineaAnalitica:
@@ -712,9 +713,10 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public bool HasDataChanged()
 		{
-			// Like IsPropertyChanged, this needs a snapshot from AcceptChanges. It is true when
-			// any one of the nine columns differs.
+			// Like IsPropertyChanged, this counts the entity as changed with no snapshot from
+			// AcceptChanges. It is true when any one of the nine columns differs.
 			bool result;
+			if (_originalData == null) return true;
 
 			result = false;
 				result = result || entityData.IdLineaAnalitica != _originalData.IdLineaAnalitica;

@@ -626,6 +626,7 @@ namespace Obvobex.Altrix.Model
 		#region IsPropertyChanged
 		public bool IsPropertyChanged(LineaAusenciaEmpleadoColumn column)
 		{
+			if (this._originalData == null) return true;
 			switch(column)
 			{
 				case LineaAusenciaEmpleadoColumn.IdEmpleado:
@@ -649,6 +650,7 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool retVal = false;
+			if (this._originalData == null) return true;
 			// The checks use short-circuit evaluation, so once a column differs the remaining
 			// columns are not compared.
 			retVal = retVal || this.entityData.IdEmpleado != this._originalData.IdEmpleado;

@@ -924,11 +924,13 @@ namespace Obvobex.Altrix.Model
 		public bool IsPropertyChanged(LineaCompuestoColumn column)
 		{
 			bool result = false;
+			if(_originalData == null)
+				return true;
 			switch(column)
 			{
 				case LineaCompuestoColumn.IdLineaComponente:
-					// _originalData is set only by AcceptChanges, so until that runs, every case
-					// except default dereferences a null here and throws.
+					// _originalData is set only by AcceptChanges, so until that runs, the entity
+					// counts as changed.
 					result = (entityData.IdLineaComponente != _originalData.IdLineaComponente);
 					break;
 				case LineaCompuestoColumn.IdArticulo:
@@ -971,9 +973,11 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool result = false;
-			// HasDataChanged has the same rule as IsPropertyChanged: it needs AcceptChanges to
-			// have run first, or _originalData is null. The source objects, EntityState and
-			// OriginalIdLineaComponente are not compared.
+			if(_originalData == null)
+				return true;
+			// HasDataChanged has the same rule as IsPropertyChanged: before the first
+			// AcceptChanges _originalData is null and the entity counts as changed. The source
+			// objects, EntityState and OriginalIdLineaComponente are not compared.
 			result = result || (entityData.IdLineaComponente != _originalData.IdLineaComponente);
 			result = result || (entityData.IdArticulo != _originalData.IdArticulo);
 			result = result || (entityData.IdArticuloComponente != _originalData.IdArticuloComponente);

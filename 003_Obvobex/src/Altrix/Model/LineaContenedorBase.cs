@@ -28,8 +28,8 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		private LineaContenedorEntityData entityData;
 		/// <summary>
-		/// Null until AcceptChanges first runs, so the comparison methods that read it fail before
-		/// that.
+		/// Null until AcceptChanges first runs; before that the comparison methods count the
+		/// entity as changed.
 		/// </summary>
 		private LineaContenedorEntityData _originalData; 
 		/// <summary>
@@ -801,8 +801,10 @@ namespace Obvobex.Altrix.Model
 		/// </returns>
 		public bool IsPropertyChanged(LineaContenedorColumn column)
 		{
-		    // Throws NullReferenceException if AcceptChanges has never run, because _originalData
+		    // Counts the entity as changed if AcceptChanges has never run, because _originalData
 		    // is null.
+		    if (this._originalData == null)
+				return true;
 		    switch(column)
 			{
 				case LineaContenedorColumn.IdLineaContenedor:
@@ -825,7 +827,9 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool result = false;
-			// Same precondition: _originalData must be set.
+			if (this._originalData == null)
+				return true;
+			// Likewise, with no _originalData the entity counts as changed.
 			result = result || this.entityData.IdLineaContenedor != this._originalData.IdLineaContenedor;
 			result = result || this.entityData.IdSysContenedor != this._originalData.IdSysContenedor;
 			result = result || this.entityData.Unidades != this._originalData.Unidades;

@@ -1430,6 +1430,8 @@ namespace Obvobex.Altrix.Model{
 		/// <returns>true if the column has changed, false if not.</returns>
 		public bool IsPropertyChanged(LineaCosteIncidenciaColumn column)
 		{
+			if (_originalData == null)
+				return true;
 			switch( column )
 			{
 				case LineaCosteIncidenciaColumn.IdLineaCosteIncidencia:
@@ -1480,6 +1482,8 @@ namespace Obvobex.Altrix.Model{
 		public bool HasDataChanged()
 		{
 			bool result = false;
+			if (_originalData == null)
+				return true;
 			result = result || entityData.IdLineaCosteIncidencia != _originalData.IdLineaCosteIncidencia;
 			result = result || entityData.IdIncidencia != _originalData.IdIncidencia;
 			result = result || entityData.IdArticulo != _originalData.IdArticulo;

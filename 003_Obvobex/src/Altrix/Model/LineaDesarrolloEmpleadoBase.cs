@@ -1450,12 +1450,13 @@ namespace Obvobex.Altrix.Model
 		/// <returns>True if the specific property has changed, false if it has not changed or if the new value is the same as the original</returns>
 		public bool IsPropertyChanged(LineaDesarrolloEmpleadoColumn column)
 		{
+			if(_originalData == null)
+				return true;
 			switch(column)
 			{
 				case LineaDesarrolloEmpleadoColumn.IdLineaDesarrolloEmpleado:
-					// _originalData is null until AcceptChanges has run once, so every case here
-					// dereferences null on an entity that was never accepted. Call AcceptChanges
-					// after loading before asking about changes.
+					// _originalData is null until AcceptChanges has run once, so an entity that
+					// was never accepted counts as changed.
 					return entityData.IdLineaDesarrolloEmpleado != _originalData.IdLineaDesarrolloEmpleado; 
 				case LineaDesarrolloEmpleadoColumn.IdEmpleado:
 					return entityData.IdEmpleado != _originalData.IdEmpleado; 
@@ -1582,8 +1583,11 @@ namespace Obvobex.Altrix.Model
 		{
 			// This is the same comparison as IsPropertyChanged, applied to every column and OR-ed
 			// together. Two nulls count as unchanged, and a null against a value counts as
-			// changed. Like IsPropertyChanged, it needs _originalData to be set.
+			// changed. Like IsPropertyChanged, it counts the entity as changed while
+			// _originalData is null.
 			bool hasDataChanged = false;
+			if(_originalData == null)
+				return true;
 			hasDataChanged = hasDataChanged || (entityData.IdLineaDesarrolloEmpleado != _originalData.IdLineaDesarrolloEmpleado);
 			hasDataChanged = hasDataChanged || (entityData.IdEmpleado != _originalData.IdEmpleado);
 			hasDataChanged = hasDataChanged || (entityData.FechaInicio != null && _originalData.FechaInicio != null && entityData.FechaInicio.Value != _originalData.FechaInicio.Value) || 

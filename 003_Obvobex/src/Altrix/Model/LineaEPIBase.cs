@@ -826,9 +826,10 @@ namespace Obvobex.Altrix.Model
 		/// </returns>
 		public bool IsPropertyChanged(LineaEPIColumn column)
 		{			
-			// Reads _originalData without a null check, so this must only be called after
-			// AcceptChanges or after original data has been set; on a fresh entity it throws
-			// NullReferenceException.
+			// On a fresh entity, before AcceptChanges or before original data has been set, the
+			// entity counts as changed.
+			if (this._originalData == null)
+				return true;
 			switch (column)
 			{
 				case LineaEPIColumn.IdLineaEPI:
@@ -866,7 +867,9 @@ namespace Obvobex.Altrix.Model
 		/// </returns>
 		public bool HasDataChanged() 
 		{
-			// Same precondition as IsPropertyChanged: _originalData must be set before calling.
+			// As in IsPropertyChanged, with no _originalData the entity counts as changed.
+			if (this._originalData == null)
+				return true;
 			return 
 				this.entityData.IdLineaEPI != this._originalData.IdLineaEPI ||
 				this.entityData.IdEPI != this._originalData.IdEPI ||

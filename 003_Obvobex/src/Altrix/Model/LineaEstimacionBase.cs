@@ -321,11 +321,12 @@ namespace  Obvobex.Altrix.Model
 		/// <returns>A boolean indicating if the LineaEstimacionColumn has changed.</returns>
 		public bool IsPropertyChanged(LineaEstimacionColumn column)
 		{
+			if (this._originalData == null) return true;
 			switch(column)
 			{
 				case LineaEstimacionColumn.IdLineaEstimacion:
-					// Reads the snapshot directly, so this throws if AcceptChanges has not been
-					// called since the entity was made.
+					// If AcceptChanges has not been called since the entity was made, there is
+					// no snapshot and the entity counts as changed.
 					return this.entityData.IdLineaEstimacion != this._originalData.IdLineaEstimacion;
 				case LineaEstimacionColumn.IdSysEstimacion:
 					return this.entityData.IdSysEstimacion != this._originalData.IdSysEstimacion;
@@ -347,8 +348,9 @@ namespace  Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool result = false;
-			// Like IsPropertyChanged, this needs a snapshot from AcceptChanges and throws without
-			// one.
+			if (this._originalData == null) return true;
+			// Like IsPropertyChanged, this counts the entity as changed without a snapshot from
+			// AcceptChanges.
 			result = result || (this.entityData.IdLineaEstimacion != this._originalData.IdLineaEstimacion);
 			result = result || (this.entityData.IdSysEstimacion != this._originalData.IdSysEstimacion);
 			result = result || (this.entityData.Fecha != this._originalData.Fecha);

@@ -325,8 +325,10 @@ namespace Obvobex.Altrix.Model
 		/// <returns>True if Changed</returns>
 		public bool IsPropertyChanged(LineaGrupoCampoColumn column)
 		{
-			// Throws a null reference if AcceptChanges has never run, because _originalData is
-			// then null.
+			// Counts the entity as changed if AcceptChanges has never run, because
+			// _originalData is then null.
+			if (_originalData == null)
+				return true;
 			switch (column)
 			{
 				case LineaGrupoCampoColumn.IdLineaGrupoCampo:
@@ -347,9 +349,11 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool _hasDataChanged = false;
+			if (_originalData == null)
+				return true;
 						
-			// Every column is checked, with no early exit; like the method above, this needs
-			// _originalData to be set.
+			// Every column is checked, with no early exit; like the method above, this counts
+			// the entity as changed while _originalData is null.
 			_hasDataChanged |= !(entityData.IdLineaGrupoCampo == _originalData.IdLineaGrupoCampo);
 			_hasDataChanged |= !(entityData.IdGrupoCampo == _originalData.IdGrupoCampo);
 			_hasDataChanged |= !(entityData.IdCampo == _originalData.IdCampo);

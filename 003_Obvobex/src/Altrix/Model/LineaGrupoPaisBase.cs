@@ -456,11 +456,13 @@ namespace Obvobex.Altrix.Model
         }
 
         /// <summary>
-        /// This needs AcceptChanges to have run. Before that _originalData is null, and either
-        /// known column throws NullReferenceException.
+        /// Before the first AcceptChanges _originalData is null, and the entity counts as
+        /// changed.
         /// </summary>
         public bool IsPropertyChanged(Obvobex.Altrix.Model.LineaGrupoPaisColumn column)
         {
+            if (_originalData == null)
+                return true;
             switch (column)
             {
                 case Obvobex.Altrix.Model.LineaGrupoPaisColumn.IdPais:
@@ -473,12 +475,14 @@ namespace Obvobex.Altrix.Model
         }
 
 	    /// <summary>
-	    /// Like IsPropertyChanged, this throws NullReferenceException if AcceptChanges has never
+	    /// Like IsPropertyChanged, this counts the entity as changed if AcceptChanges has never
 	    /// run.
 	    /// </summary>
 	    public bool HasDataChanged()
 	    {
 		    bool result = false;
+		    if (_originalData == null)
+				return true;
 		    result = result || ( this.entityData.IdPais != _originalData.IdPais );
 		    result = result || ( this.entityData.IdGrupoPais != _originalData.IdGrupoPais );
 		    return result;

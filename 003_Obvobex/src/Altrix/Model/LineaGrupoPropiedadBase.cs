@@ -530,11 +530,13 @@ namespace Obvobex.Altrix.Model
         }
 
         /// <summary>
-        /// Needs AcceptChanges to have run first; with no snapshot _originalData is null and this
-        /// throws.
+        /// With no snapshot from AcceptChanges _originalData is null and the entity counts as
+        /// changed.
         /// </summary>
         public bool IsPropertyChanged(LineaGrupoPropiedadColumn column)
         {
+            if (_originalData == null)
+                return true;
             switch (column)
             {
                 case LineaGrupoPropiedadColumn.IdGrupoPropiedades:
@@ -547,12 +549,14 @@ namespace Obvobex.Altrix.Model
         }
 		
         /// <summary>
-        /// Compares only the two key columns with the last AcceptChanges snapshot; that snapshot
-        /// must exist.
+        /// Compares only the two key columns with the last AcceptChanges snapshot; with no
+        /// snapshot the entity counts as changed.
         /// </summary>
         public bool HasDataChanged()
         {
 			bool _hasDataChanged = false;
+			if (_originalData == null)
+				return true;
 			_hasDataChanged |=
                         !(entityData.IdGrupoPropiedades == _originalData.IdGrupoPropiedades);
 			_hasDataChanged |=

@@ -792,6 +792,8 @@ namespace Obvobex.Altrix.Model
 		/// <returns></returns>
 		public bool IsPropertyChanged(LineaGrupoPropiedadesColumn column)
 		{
+			if(_originalData == null)
+				return true;
 			switch(column)
 			{
 				case LineaGrupoPropiedadesColumn.IdLineaGrupoPropiedades:
@@ -818,6 +820,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool result = false;
+			if(_originalData == null)
+				return true;
 			// The || stops comparing at the first differing field.
 			result = result || (this.entityData.IdLineaGrupoPropiedades != _originalData.IdLineaGrupoPropiedades);
 			result = result || (this.entityData.Propiedad != _originalData.Propiedad);

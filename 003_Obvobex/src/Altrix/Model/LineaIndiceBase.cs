@@ -615,8 +615,10 @@ namespace Obvobex.Altrix.Model
 		/// its original value; otherwise, <c>False</c>.</returns>		
 		public bool IsPropertyChanged(LineaIndiceColumn column)
 		{
-			// _originalData is only set by AcceptChanges, so before the first accept this throws
-			// NullReferenceException.
+			// _originalData is only set by AcceptChanges, so before the first accept the entity
+			// counts as changed.
+			if (_originalData == null)
+				return true;
 			switch (column)
 			{
 				case LineaIndiceColumn.IdLineaIndice:
@@ -646,8 +648,10 @@ namespace Obvobex.Altrix.Model
 		/// <returns><c>True</c> if the any of the properites have changed; otherwise, <c>False</c>.</returns>
 		public bool HasDataChanged()
 		{
-			// Needs AcceptChanges to have run, as _originalData is dereferenced without a check.
+			// Before the first AcceptChanges the entity counts as changed.
 			bool hasDataChanged = false;
+			if (_originalData == null)
+				return true;
 			hasDataChanged = hasDataChanged || !(entityData.IdLineaIndice == _originalData.IdLineaIndice);
 			hasDataChanged = hasDataChanged || !(entityData.IdIndice == _originalData.IdIndice);
 			hasDataChanged = hasDataChanged || !(entityData.IdLineaTabla == _originalData.IdLineaTabla);

@@ -615,8 +615,10 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public bool IsPropertyChanged(LineaJornadaColumn column)
 		{
-			// Requires that AcceptChanges has run; if _originalData is null, every listed column
-			// throws.
+			// If _originalData is null, before the first AcceptChanges, the entity counts as
+			// changed.
+			if (_originalData == null)
+				return true;
 			switch (column)
 			{	
 				case LineaJornadaColumn.IdJornada:
@@ -644,7 +646,9 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool hasDataChanged = false;
-			// Requires _originalData, like IsPropertyChanged.
+			if (_originalData == null)
+				return true;
+			// Counts the entity as changed with no _originalData, like IsPropertyChanged.
 			hasDataChanged = hasDataChanged || !(this.entityData.IdJornada == _originalData.IdJornada);
 			hasDataChanged = hasDataChanged || !(this.entityData.IdLineaJornada == _originalData.IdLineaJornada);
 			hasDataChanged = hasDataChanged || this.entityData.HoraInicio != _originalData.HoraInicio;

@@ -852,12 +852,12 @@ namespace Obvobex.Altrix.Model
 
 		public bool IsPropertyChanged(LineaMailingColumn column)
 		{
+			if (_originalData == null) return true;
 			switch(column)
 			{
 				case LineaMailingColumn.IdLineaMailing:
-					// _originalData is only set by AcceptChanges; this and HasDataChanged
-					// dereference it without a null check, so they need AcceptChanges to have run
-					// at least once.
+					// _originalData is only set by AcceptChanges; before that, this and
+					// HasDataChanged count the entity as changed.
 					return !(this.entityData.IdLineaMailing == _originalData.IdLineaMailing);
 				case LineaMailingColumn.IdMailing:
 					return !(this.entityData.IdMailing == _originalData.IdMailing);
@@ -888,6 +888,7 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
         {
 			bool hasDataChanged = false;
+            if (_originalData == null) return true;
             // The checks are chained with || so once one column differs the remaining comparisons
             // are short-circuited.
             hasDataChanged = hasDataChanged || ! (this.entityData.IdLineaMailing == _originalData.IdLineaMailing);

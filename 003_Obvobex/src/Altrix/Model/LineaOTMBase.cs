@@ -2107,11 +2107,13 @@ namespace Obvobex.Altrix.Model
 		}
 
 		/// <summary>
-		/// Call only after AcceptChanges has stored an original snapshot. Each case reads
-		/// _originalData directly, and it is null before that.
+		/// Each case reads _originalData, which is null until AcceptChanges has stored an
+		/// original snapshot; before that the entity counts as changed.
 		/// </summary>
 		public bool IsPropertyChanged(LineaOTMColumn column)
 		{
+			if (_originalData == null)
+				return true;
 			switch(column)
 			{
 				case LineaOTMColumn.IdOTM:
@@ -2199,9 +2201,11 @@ namespace Obvobex.Altrix.Model
 		}
 		public bool HasDataChanged()
 		{
-			// Requires an original snapshot, like IsPropertyChanged. Returns true when any single
-			// column differs from it.
+			// Counts the entity as changed with no original snapshot, like IsPropertyChanged.
+			// Returns true when any single column differs from it.
 			bool hasDataChanged = false;
+			if (_originalData == null)
+				return true;
 			{
 				// Short-circuit OR means the comparisons stop counting once one column differs.
 				hasDataChanged = hasDataChanged || !(entityData.IdOTM == _originalData.IdOTM);

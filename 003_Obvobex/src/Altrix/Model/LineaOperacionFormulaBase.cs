@@ -1008,6 +1008,8 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public bool IsPropertyChanged(LineaOperacionFormulaColumn column)
 		{
+			if (this._originalData == null)
+				return true;
 			switch(column)
 			{
 				case LineaOperacionFormulaColumn.IdLineaOperacionFormula:
@@ -1048,6 +1050,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool changed = false;
+			if (this._originalData == null)
+				return true;
 			// The expression short-circuits once a difference is found. The result is true if any
 			// one of the twelve columns differs from the accepted state.
 			changed = changed || (entityData.IdLineaOperacionFormula != this._originalData.IdLineaOperacionFormula);

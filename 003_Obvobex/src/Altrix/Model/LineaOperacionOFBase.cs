@@ -1112,6 +1112,8 @@ namespace Obvobex.Altrix.Model
 		/// <returns>A <c>bool</c> indicating whether the property value has changed from its original value.</returns>
 		public bool IsPropertyChanged(LineaOperacionOFColumn column)
 		{
+			if (_originalData == null)
+				return true;
 			switch (column)
 			{
 				
@@ -1201,6 +1203,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool hasChanged = false;
+			if (_originalData == null)
+				return true;
 			hasChanged = hasChanged || entityData.IdLineaOperacionOF != _originalData.IdLineaOperacionOF;
 			hasChanged = hasChanged || entityData.IdOF != _originalData.IdOF;
 			hasChanged = hasChanged || entityData.IdOperacion != _originalData.IdOperacion;

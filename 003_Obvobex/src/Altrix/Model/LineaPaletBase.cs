@@ -816,6 +816,8 @@ using Obvobex.Altrix.Model.Validation;
 		/// </returns>
 		public bool IsPropertyChanged(LineaPaletColumn column)
 		{
+			if (_originalData == null)
+				return true;
 			switch (column) 
 			{
 				case LineaPaletColumn.IdLineaPalet:
@@ -854,6 +856,8 @@ using Obvobex.Altrix.Model.Validation;
 		public bool HasDataChanged()
 		{
 			bool changed = false;
+			if (_originalData == null)
+				return true;
 			// Every column is compared, and the result is true if any differs from the snapshot.
 			changed = changed || !(entityData.IdLineaPalet == _originalData.IdLineaPalet);
 			changed = changed || !(entityData.IdSysPalet == _originalData.IdSysPalet);

@@ -65,8 +65,8 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public LineaParteOTMBase()
 		{
-			// The entity starts with no snapshot. IsPropertyChanged and HasDataChanged need
-			// AcceptChanges to be called first.
+			// The entity starts with no snapshot. IsPropertyChanged and HasDataChanged count it
+			// as changed until AcceptChanges is called.
 			this.entityData = new LineaParteOTMEntityData();
 			this.backupData = null;
 		}
@@ -1432,8 +1432,10 @@ namespace Obvobex.Altrix.Model
 		/// <returns>True if changed</returns>
 		public bool IsPropertyChanged(LineaParteOTMColumn column)
 		{
-			// Precondition: _originalData must have been set by AcceptChanges, because every case
-			// reads it directly. A column with no case returns false.
+			// Until AcceptChanges has set _originalData, the entity counts as changed. A column
+			// with no case returns false.
+			if (_originalData == null)
+				return true;
 			switch (column)
             {
 				case LineaParteOTMColumn.IdParteOT:
@@ -1529,10 +1531,12 @@ namespace Obvobex.Altrix.Model
 		
 		public bool HasDataChanged()
 		{
-			// This compares the same columns as IsPropertyChanged, with the same precondition that
-			// AcceptChanges has already run. The OR chain stops evaluating comparisons as soon as
-			// one difference is found.
+			// This compares the same columns as IsPropertyChanged, and likewise counts the entity
+			// as changed before the first AcceptChanges. The OR chain stops evaluating comparisons
+			// as soon as one difference is found.
 			var hasDataChanged = false;
+			if (_originalData == null)
+				return true;
 			hasDataChanged = hasDataChanged || !(entityData.IdParteOT == _originalData.IdParteOT);
 			hasDataChanged = hasDataChanged || !(entityData.IdLineaParteOT == _originalData.IdLineaParteOT);
 			hasDataChanged = hasDataChanged || !(entityData.IdTipoRecurso == _originalData.IdTipoRecurso);

@@ -882,12 +882,14 @@ namespace Obvobex.Altrix.Model
 		/// <returns>True if the requested field has changed, false otherwise.</returns>
 		public bool IsPropertyChanged(LineaPlantillaAnaliticaColumn column)
 		{
+		    if (this._originalData == null)
+				return true;
 		    switch (column)
 		    {
 
 		        case LineaPlantillaAnaliticaColumn.IdLineaPlantillaAnalitica:
-					// This compares against _originalData. It expects AcceptChanges to have run at
-					// least once, because until then _originalData is null.
+					// This compares against _originalData. Until the first AcceptChanges
+					// _originalData is null and the entity counts as changed.
 					return ((this.entityData.IdLineaPlantillaAnalitica != this._originalData.IdLineaPlantillaAnalitica));
 
 		        case LineaPlantillaAnaliticaColumn.IdParametroCC:
@@ -918,9 +920,12 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 		    bool dataChanged = false;
+			if (this._originalData == null)
+				return true;
 
 			// The short-circuit stops the comparison at the first field that differs. Like
-			// IsPropertyChanged, this needs an accepted snapshot in _originalData.
+			// IsPropertyChanged, this counts the entity as changed with no accepted snapshot in
+			// _originalData.
 			dataChanged = dataChanged || ((this.entityData.IdLineaPlantillaAnalitica != this._originalData.IdLineaPlantillaAnalitica));
 
 			dataChanged = dataChanged || ((this.entityData.IdParametroCC != this._originalData.IdParametroCC));

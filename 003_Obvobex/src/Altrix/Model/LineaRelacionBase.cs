@@ -599,10 +599,13 @@ namespace Obvobex.Altrix.Model
 		}
 		
 		/// <summary>
-		/// Throws if AcceptChanges has never run, because _originalData is still null.
+		/// Counts the entity as changed if AcceptChanges has never run, because _originalData
+		/// is still null.
 		/// </summary>
 		public bool IsPropertyChanged(LineaRelacionColumn column)
 		{
+			if (this._originalData == null)
+				return true;
 			switch(column)
 			{
 				case LineaRelacionColumn.IdLineaRelacion:
@@ -624,11 +627,14 @@ namespace Obvobex.Altrix.Model
 		}
 		
 		/// <summary>
-		/// Needs AcceptChanges to have run first, or it throws on the null snapshot.
+		/// Counts the entity as changed while the snapshot is null, before the first
+		/// AcceptChanges.
 		/// </summary>
 		public bool HasDataChanged()
 		{
 			bool result = false;
+			if (this._originalData == null)
+				return true;
 			result = result || (entityData.IdLineaRelacion != this._originalData.IdLineaRelacion);
 			result = result || (entityData.IdRelacion != this._originalData.IdRelacion);
 			result = result || (entityData.IdLineaTablaForanea != this._originalData.IdLineaTablaForanea);

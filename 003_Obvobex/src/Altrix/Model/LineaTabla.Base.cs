@@ -1118,11 +1118,13 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public bool IsPropertyChanged(LineaTablaColumn column)
 		{
+			if (this._originalData == null)
+				return true;
 			switch(column)
 			{
 				case LineaTablaColumn.IdLineaTabla:
-					// _originalData is read without a null check, so AcceptChanges must have run
-					// before these comparisons are used.
+					// Before the first AcceptChanges _originalData is null and the entity counts
+					// as changed.
 					return this.entityData.IdLineaTabla != this._originalData.IdLineaTabla;
 				case LineaTablaColumn.IdTabla:
 					return this.entityData.IdTabla != this._originalData.IdTabla;
@@ -1164,6 +1166,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool retval = false;
+			if (this._originalData == null)
+				return true;
 			
 			// Each comparison runs only while no difference has been found yet. The result is true
 			// if any column differs from the accepted snapshot.

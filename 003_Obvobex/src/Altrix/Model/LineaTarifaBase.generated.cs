@@ -732,11 +732,13 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public bool IsPropertyChanged(LineaTarifaColumn column)
 		{			
+			if (this._originalData == null)
+				return true;
 			switch (column)
 			{
 				case LineaTarifaColumn.IdLineaTarifa:
-					// _originalData is set only by AcceptChanges, so calling this earlier throws
-					// NullReferenceException.
+					// _originalData is set only by AcceptChanges, so before then the entity
+					// counts as changed.
 					return  this.entityData.IdLineaTarifa != this._originalData.IdLineaTarifa;
 				case LineaTarifaColumn.IdTarifa:
 					return  this.entityData.IdTarifa != this._originalData.IdTarifa;
@@ -761,8 +763,11 @@ namespace Obvobex.Altrix.Model
 		/// <returns></returns>
 		public bool HasDataChanged()
 		{
-			// Like IsPropertyChanged, this needs AcceptChanges to have run at least once.
+			// Like IsPropertyChanged, this counts the entity as changed before the first
+			// AcceptChanges.
 			bool retVal = false;
+			if (this._originalData == null)
+				return true;
 			retVal = retVal || this.entityData.IdLineaTarifa != this._originalData.IdLineaTarifa;
 			retVal = retVal || this.entityData.IdTarifa != this._originalData.IdTarifa;
 			retVal = retVal || this.entityData.Unidades != this._originalData.Unidades;

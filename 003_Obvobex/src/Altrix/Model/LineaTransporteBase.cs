@@ -986,8 +986,10 @@ namespace Obvobex.Altrix.Model
 		/// <returns></returns>
 		public bool IsPropertyChanged(LineaTransporteColumn column)
 		{
-			// This requires a prior AcceptChanges, because _originalData is null until then and
-			// each comparison would throw.
+			// _originalData is null until the first AcceptChanges, and until then the entity
+			// counts as changed.
+			if (_originalData == null)
+				return true;
 			switch (column)
 			{
 				case LineaTransporteColumn.IdTransporte:
@@ -1034,9 +1036,12 @@ namespace Obvobex.Altrix.Model
 		/// <returns>True if any of the properties has changed.</returns>
 		public bool HasDataChanged()
 		{
-			// Like IsPropertyChanged, this throws when AcceptChanges has never been called. Every
-			// line still runs once result is true, because || short-circuits only the comparison.
+			// Like IsPropertyChanged, this counts the entity as changed when AcceptChanges has
+			// never been called. Every line still runs once result is true, because ||
+			// short-circuits only the comparison.
 			bool result = false;
+			if (_originalData == null)
+				return true;
 			result = result || entityData.IdTransporte != _originalData.IdTransporte;
 			result = result || entityData.IdLineaTransporte != _originalData.IdLineaTransporte;
 			result = result || entityData.IdArticulo != _originalData.IdArticulo;

@@ -822,9 +822,10 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public bool HasDataChanged()
 		{
-			// This requires AcceptChanges to have run first. _originalData is null before that, so
-			// the first comparison would throw.
+			// _originalData is null before the first AcceptChanges, so the entity counts as
+			// changed.
 			bool changed = false;
+			if(_originalData == null) return true;
 			changed = changed || entityData.IdLineaTrigger != _originalData.IdLineaTrigger;
 			changed = changed || entityData.IdTrigger != _originalData.IdTrigger;
 			changed = changed || entityData.IdTabla != _originalData.IdTabla;
@@ -1061,11 +1062,12 @@ namespace Obvobex.Altrix.Model
 		#region IsPropertyChanged Method
 		public bool IsPropertyChanged(LineaTriggerColumn column) 
         {
+			if(_originalData == null) return true;
 			switch(column) 
 			{
 				case LineaTriggerColumn.IdLineaTrigger:
-				// Like HasDataChanged, this needs _originalData to be set, which happens in
-				// AcceptChanges. Otherwise it throws.
+				// Like HasDataChanged, this counts the entity as changed until AcceptChanges
+				// sets _originalData.
 				return !entityData.IdLineaTrigger.Equals(_originalData.IdLineaTrigger);
 				case LineaTriggerColumn.IdTrigger:
 				return !entityData.IdTrigger.Equals(_originalData.IdTrigger);

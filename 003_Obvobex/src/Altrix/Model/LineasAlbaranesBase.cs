@@ -1798,12 +1798,13 @@ namespace Obvobex.Altrix.Model
 		///</returns>
 		public bool IsPropertyChanged(LineasAlbaranesColumn column)
 		{
+			if (_originalData == null) return true;
 			switch (column)
 			{
 				case LineasAlbaranesColumn.EjercicioAlbaran:
-                    // This compares against _originalData, which is set only by AcceptChanges. On
-                    // an entity that was never accepted this dereferences null. Unknown columns
-                    // return false through the default branch.
+                    // This compares against _originalData, which is set only by AcceptChanges. An
+                    // entity that was never accepted counts as changed. Unknown columns return
+                    // false through the default branch.
                     return entityData.EjercicioAlbaran != _originalData.EjercicioAlbaran;
 				case LineasAlbaranesColumn.IdAlbaran:
                     return entityData.IdAlbaran != _originalData.IdAlbaran;
@@ -1909,8 +1910,9 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			// The || operator stops evaluating once a difference is found. Like IsPropertyChanged,
-			// this relies on AcceptChanges having run first.
+			// this counts the entity as changed before the first AcceptChanges.
 			bool result = false;
+			if (_originalData == null) return true;
 			result = result || entityData.EjercicioAlbaran != _originalData.EjercicioAlbaran;
 			result = result || entityData.IdAlbaran != _originalData.IdAlbaran;
 			result = result || entityData.IdLineaAlbaran != _originalData.IdLineaAlbaran;

@@ -750,8 +750,10 @@ namespace Obvobex.Altrix.Model
 		///	</returns>
 		public bool IsPropertyChanged(ListaDistribucionColumn column)
 		{
-			// Reads _originalData without a null check, so this expects AcceptChanges to have been
-			// called at least once; unknown columns report no change.
+			// Before the first AcceptChanges the entity counts as changed; unknown columns report
+			// no change.
+			if (this._originalData == null)
+				return true;
 			switch (column)
 			{
 				case ListaDistribucionColumn.IdListaDistribucion:
@@ -784,8 +786,10 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool result = false;
-			// Short-circuits after the first difference found; like IsPropertyChanged it expects
-			// an accepted baseline.
+			if (this._originalData == null)
+				return true;
+			// Short-circuits after the first difference found; like IsPropertyChanged it counts
+			// the entity as changed with no accepted baseline.
 			result = result || this.entityData.IdListaDistribucion != this._originalData.IdListaDistribucion;
 			result = result || this.entityData.Nombre != this._originalData.Nombre;
 			result = result || this.entityData.EMail != this._originalData.EMail;

@@ -876,9 +876,10 @@ namespace Obvobex.Altrix.Model
 		///	<returns> True if the column's data has changed from the persisted value of the column.</returns>
 		public bool IsPropertyChanged(LoteLineaPedidoColumn column)
 		{
-            		// This reads _originalData without a null check, so AcceptChanges must have
-            		// been called at least once. Before that, any listed column throws
-            		// NullReferenceException.
+            		// Before the first AcceptChanges _originalData is null and the entity counts
+            		// as changed.
+					if (_originalData == null)
+						return true;
             		switch (column)
 			{
 				case LoteLineaPedidoColumn.IdLineaPedido:
@@ -911,9 +912,11 @@ namespace Obvobex.Altrix.Model
         	///	<returns>Is the data contained in the instance dirty.</returns>
 		public bool HasDataChanged() 
 		{
-            // This has the same precondition as IsPropertyChanged: _originalData must be set. Once
+            // As in IsPropertyChanged, with no _originalData the entity counts as changed. Once
             // one field differs, || skips the rest of the comparisons.
             bool hasDataChanged = false;
+			if (_originalData == null)
+				return true;
             
 			hasDataChanged = hasDataChanged || !(entityData.IdLineaPedido == _originalData.IdLineaPedido);
 			hasDataChanged = hasDataChanged || entityData.IdLote != _originalData.IdLote;

@@ -868,11 +868,13 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public bool IsPropertyChanged(LoteMuestraColumn column)
 		{
+			if (_originalData == null)
+				return true;
 			switch(column)
 			{
 				case LoteMuestraColumn.IdMuestra:
-					// _originalData is null until AcceptChanges has run, so calling this on a
-					// never-accepted record throws NullReferenceException.
+					// _originalData is null until AcceptChanges has run, so a never-accepted
+					// record counts as changed.
 					return entityData.IdMuestra != _originalData.IdMuestra;
 				case LoteMuestraColumn.IdLote:
 					return entityData.IdLote != _originalData.IdLote;
@@ -898,9 +900,11 @@ namespace Obvobex.Altrix.Model
 		///</summary>
 		public bool HasDataChanged()
 		{
-			// This throws on a null _originalData, like IsPropertyChanged. Navigation sources and
-			// EntityState are not compared.
+			// This counts the entity as changed on a null _originalData, like IsPropertyChanged.
+			// Navigation sources and EntityState are not compared.
 			bool result = false;
+			if (_originalData == null)
+				return true;
 
 			result = result || entityData.IdMuestra != _originalData.IdMuestra;
 			result = result || entityData.IdLote != _originalData.IdLote;

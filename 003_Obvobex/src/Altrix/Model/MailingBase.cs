@@ -1093,9 +1093,11 @@ namespace Obvobex.Altrix.Model
 		/// </returns>
 		public bool IsPropertyChanged(MailingColumn column)
 		{
-			// _originalData is assigned only in AcceptChanges and read here without a null check,
-			// so this throws NullReferenceException on an entity whose changes were never
-			// accepted. Columns not listed fall to default and report false.
+			// _originalData is assigned only in AcceptChanges, so an entity whose changes were
+			// never accepted counts as changed. Columns not listed fall to default and report
+			// false.
+			if (_originalData == null)
+				return true;
 			switch(column) 
 			{
 				case MailingColumn.IdMailing:
@@ -1137,8 +1139,10 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			// The OR chain stops comparing at the first difference. Like IsPropertyChanged, it
-			// needs _originalData set by a prior AcceptChanges, or it throws.
+			// counts the entity as changed until a prior AcceptChanges sets _originalData.
 			bool retVal = false;
+			if (_originalData == null)
+				return true;
 			
 			retVal = retVal || (entityData.IdMailing != _originalData.IdMailing);
 			retVal = retVal || (entityData.FechaMailing != _originalData.FechaMailing);

@@ -494,8 +494,10 @@ namespace Obvobex.Altrix.Model
 		/// <returns>true if the given property has changed.</returns>
 		public bool IsPropertyChanged(TipoProyectoColumn column)
 		{
-			// This compares against the snapshot taken by AcceptChanges, so _originalData must
-			// already be set before the call.
+			// This compares against the snapshot taken by AcceptChanges; before there is one,
+			// the entity counts as changed.
+			if (this._originalData == null)
+				return true;
 			switch ( column )
 			{
 				case TipoProyectoColumn.IdTipoProyecto:
@@ -516,6 +518,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool changed = false;
+			if (this._originalData == null)
+				return true;
 			
 			// Short-circuits, so the second comparison is skipped once a difference is found. Only
 			// the two scalar fields count; the project collection is ignored.

@@ -31,7 +31,7 @@ namespace Obvobex.Altrix.Model
 		private MonedasEntityData entityData;
 		/// <summary>
 		/// Snapshot taken by AcceptChanges. It is null until the first call, and the comparison
-		/// methods expect it to be set.
+		/// methods then count the entity as changed.
 		/// </summary>
 		private MonedasEntityData _originalData;
 		/// <summary>
@@ -1135,11 +1135,13 @@ namespace Obvobex.Altrix.Model
 		#region Equals Methods
 
         /// <summary>
-        /// This compares the current data with the snapshot taken by AcceptChanges, so it expects
-        /// AcceptChanges to have run at least once. A column that is not listed returns false.
+        /// This compares the current data with the snapshot taken by AcceptChanges; before the
+        /// first one the entity counts as changed. A column that is not listed returns false.
         /// </summary>
         public bool IsPropertyChanged(MonedasColumn column)
         {
+			if (_originalData == null)
+				return true;
 			switch( column )
 			{
 				case MonedasColumn.IdMoneda:
@@ -1166,6 +1168,8 @@ namespace Obvobex.Altrix.Model
 			// The result is true as soon as any of the four stored columns differs from the
 			// snapshot. The related collections and the custom fields are not compared.
 			bool result = false;
+			if (_originalData == null)
+				return true;
 			
 			// The || stops evaluating as soon as one column differs.
 			result = result || entityData.IdMoneda != _originalData.IdMoneda;

@@ -556,11 +556,13 @@ namespace Obvobex.Altrix.Model
         /// <returns></returns>
         public bool IsPropertyChanged(MotivoDescarteColumn column)
         {
+            if (_originalData == null)
+                return true;
             switch (column)
             {
                 case MotivoDescarteColumn.IdMotivoDescarte:
-                    // Reads _originalData without a null check, so calling this before
-                    // AcceptChanges has run throws a NullReferenceException.
+                    // Before AcceptChanges has run, _originalData is null and the entity counts
+                    // as changed.
                     return (entityData.IdMotivoDescarte == _originalData.IdMotivoDescarte) ? false : true;
                 case MotivoDescarteColumn.MotivoDescarte:
                     return (entityData.MotivoDescarte == _originalData.MotivoDescarte) ? false : true;
@@ -576,9 +578,11 @@ namespace Obvobex.Altrix.Model
         public bool HasDataChanged()
         {
             bool result = false;
+            if (_originalData == null)
+                return true;
 
-            // Same precondition as IsPropertyChanged: _originalData is set only by AcceptChanges,
-            // so this throws on an entity that has never been accepted.
+            // As in IsPropertyChanged, _originalData is set only by AcceptChanges, so an entity
+            // that has never been accepted counts as changed.
             result = result || ((entityData.IdMotivoDescarte == _originalData.IdMotivoDescarte) ? false : true);
             result = result || ((entityData.MotivoDescarte == _originalData.MotivoDescarte) ? false : true);
 

@@ -629,11 +629,13 @@ namespace Obvobex.Altrix.Model
 		/// <returns><c>true</c> if the property value has been modified; otherwise, <c>false</c>.</returns>
 		public bool IsPropertyChanged(MotivoMailingColumn column)
 		{
+			if (this._originalData == null)
+				return true;
 			switch (column)
 			{
 				case MotivoMailingColumn.IdMotivoMailing:
-					// Assumes AcceptChanges has run at least once; before that _originalData is
-					// null and this throws.
+					// Before the first AcceptChanges _originalData is null and the entity counts
+					// as changed.
 					return this.entityData.IdMotivoMailing != this._originalData.IdMotivoMailing;
 				case MotivoMailingColumn.MotivoMailing:
 					return this.entityData.MotivoMailing != this._originalData.MotivoMailing;
@@ -649,7 +651,9 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool hasDataChanged = false;
-			// Same requirement as IsPropertyChanged: _originalData must already exist.
+			if (this._originalData == null)
+				return true;
+			// As in IsPropertyChanged, with no _originalData the entity counts as changed.
 			hasDataChanged = hasDataChanged || (this.entityData.IdMotivoMailing != this._originalData.IdMotivoMailing);
 			hasDataChanged = hasDataChanged || (this.entityData.MotivoMailing != this._originalData.MotivoMailing);
 			return hasDataChanged;

@@ -1192,12 +1192,14 @@ namespace Obvobex.Altrix.Model
 		/// </returns>
 		public bool IsPropertyChanged(MovimientoStockColumn column)
 		{
+			if (this._originalData == null)
+				return true;
 			switch (column)
 			{
 				case MovimientoStockColumn.IdMovimientoStock:
 					// This is a plain value comparison against the baseline. A value changed and
-					// then set back counts as unchanged. The check reads _originalData, so it
-					// depends on an AcceptChanges having set a baseline.
+					// then set back counts as unchanged. The check reads _originalData; before
+					// an AcceptChanges has set a baseline, the entity counts as changed.
 					return this.entityData.IdMovimientoStock != this._originalData.IdMovimientoStock;
 				case MovimientoStockColumn.FechaMovimiento:
 					return this.entityData.FechaMovimiento != this._originalData.FechaMovimiento;
@@ -1256,6 +1258,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool hasDataChanged = false;
+			if (this._originalData == null)
+				return true;
 			// Once one column differs, the short-circuit skips the remaining comparisons.
 			hasDataChanged = hasDataChanged || (this.entityData.IdMovimientoStock != this._originalData.IdMovimientoStock);
 			hasDataChanged = hasDataChanged || (this.entityData.FechaMovimiento != this._originalData.FechaMovimiento);

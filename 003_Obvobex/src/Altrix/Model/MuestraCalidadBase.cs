@@ -1436,8 +1436,10 @@ namespace Obvobex.Altrix.Model
 		/// 	<c>true</c> if the specified column value has changed; otherwise, <c>false</c>.</returns>
 		public bool IsPropertyChanged (MuestraCalidadColumn column)
 		{
-			// _originalData is only set by AcceptChanges. Before the first call this dereference
-			// throws a NullReferenceException.
+			// _originalData is only set by AcceptChanges. Before the first call the entity counts
+			// as changed.
+			if (_originalData == null)
+				return true;
 			switch ( column )
 			{
 				case MuestraCalidadColumn.IdMuestraCC:
@@ -1496,9 +1498,11 @@ namespace Obvobex.Altrix.Model
 		/// <c>true</c> if this instance has changed; otherwise, <c>false</c>.</returns> 
 		public bool HasDataChanged()
 		{
-			// The same precondition as IsPropertyChanged applies: AcceptChanges must have been
-			// called at least once. The chain stops at the first difference.
+			// As in IsPropertyChanged, before the first AcceptChanges the entity counts as
+			// changed. The chain stops at the first difference.
 			bool result = false;
+			if (_originalData == null)
+				return true;
 			result = result || !(entityData.IdMuestraCC == _originalData.IdMuestraCC);
 			result = result || entityData.Nombre != _originalData.Nombre;
 			result = result || entityData.FechaHoraMuestreo != _originalData.FechaHoraMuestreo;

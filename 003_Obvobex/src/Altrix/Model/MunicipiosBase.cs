@@ -595,11 +595,13 @@ namespace Obvobex.Altrix.Model
 		///<returns>true if the column value has changed from the original value.</returns>
 		public bool IsPropertyChanged(MunicipiosColumn column)
 		{
+			if (_originalData == null)
+				return true;
 			switch(column)
 			{
 				case MunicipiosColumn.Municipio:
-					// Needs a snapshot from AcceptChanges; with _originalData null this throws
-					// NullReferenceException.
+					// With no snapshot from AcceptChanges, _originalData is null and the entity
+					// counts as changed.
 					return this.entityData.Municipio != _originalData.Municipio;
 				case MunicipiosColumn.Provincia:
 					return this.entityData.Provincia != _originalData.Provincia;
@@ -617,8 +619,10 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool hasDataChanged = false;
+			if (_originalData == null)
+				return true;
 
-			// Same precondition: throws when AcceptChanges has never run.
+			// Likewise, counts the entity as changed when AcceptChanges has never run.
 			hasDataChanged = hasDataChanged || this.entityData.Municipio != _originalData.Municipio;
 			hasDataChanged = hasDataChanged || this.entityData.Provincia != _originalData.Provincia;
 			hasDataChanged = hasDataChanged || this.entityData.IdPais != _originalData.IdPais;

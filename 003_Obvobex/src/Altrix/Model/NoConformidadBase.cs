@@ -948,6 +948,8 @@ namespace Obvobex.Altrix.Model
 		/// <seealso cref="HasDataChanged"/>
 		public bool IsPropertyChanged(NoConformidadColumn column)
 		{
+			if (this._originalData == null)
+				return true;
 			switch(column)
 			{
 				case NoConformidadColumn.IdNoConformidad:
@@ -981,6 +983,8 @@ namespace Obvobex.Altrix.Model
 			// The || stops further comparisons once one difference is found; the result is true if
 			// any of the eight columns differs from the last accepted values.
 			bool hasDataChanged = false;
+			if (this._originalData == null)
+				return true;
 			hasDataChanged = hasDataChanged || (this.entityData.IdNoConformidad != this._originalData.IdNoConformidad);
 			hasDataChanged = hasDataChanged || (this.entityData.NoConformidad != this._originalData.NoConformidad);
 			hasDataChanged = hasDataChanged || (this.entityData.IdFamiliaNC != this._originalData.IdFamiliaNC);

@@ -154,8 +154,8 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		private NotificacionIncidenciaEntityData entityData;
 		/// <summary>
-		/// Snapshot taken by AcceptChanges; null until then, which the change checks below depend
-		/// on.
+		/// Snapshot taken by AcceptChanges; null until then, and the change checks below then
+		/// count the entity as changed.
 		/// </summary>
 		private NotificacionIncidenciaEntityData _originalData;
 		/// <summary>
@@ -777,11 +777,13 @@ public NotificacionIncidenciaBase(long _idNotificacionIncidencia, long _idIncide
 		/// <returns>Retruns a bool depending on property.</returns>
 		public bool IsPropertyChanged(NotificacionIncidenciaColumn column)
 		{
+			if (_originalData == null)
+				return true;
 			switch(column)
 			{
 				case NotificacionIncidenciaColumn.IdNotificacionIncidencia:
-					// Every case dereferences _originalData, so before the first AcceptChanges
-					// these throw NullReferenceException.
+					// Before the first AcceptChanges _originalData is null and the entity
+					// counts as changed.
 					return this.entityData.IdNotificacionIncidencia != _originalData.IdNotificacionIncidencia;
 				case NotificacionIncidenciaColumn.IdIncidencia:
 					return this.entityData.IdIncidencia != _originalData.IdIncidencia;
@@ -805,8 +807,11 @@ public NotificacionIncidenciaBase(long _idNotificacionIncidencia, long _idIncide
 		public bool HasDataChanged()
 		{
 			bool result = false;
+			if (_originalData == null)
+				return true;
 
-				// Same requirement as IsPropertyChanged: AcceptChanges must have run first.
+				// As in IsPropertyChanged, before the first AcceptChanges the entity counts
+				// as changed.
 				result = result || this.entityData.IdNotificacionIncidencia != _originalData.IdNotificacionIncidencia;	
 				result = result || this.entityData.IdIncidencia != _originalData.IdIncidencia;	
 				result = result || this.entityData.FechaAlta != _originalData.FechaAlta;	

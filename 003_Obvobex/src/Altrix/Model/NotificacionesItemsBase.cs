@@ -543,8 +543,10 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public bool IsPropertyChanged(NotificacionesItemsColumn column)
 		{
-			// These comparisons read _originalData without a null check, so AcceptChanges must
-			// have been called once before.
+			// Before the first AcceptChanges _originalData is null and the entity counts as
+			// changed.
+			if (this._originalData == null)
+				return true;
 			switch(column)
 			{
 				case NotificacionesItemsColumn.IdSysNotificacionItem:
@@ -569,7 +571,10 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool hasDataChanged = false;
-			// Same rule as IsPropertyChanged: it needs a snapshot from AcceptChanges first.
+			if (this._originalData == null)
+				return true;
+			// Same rule as IsPropertyChanged: with no snapshot from AcceptChanges the entity
+			// counts as changed.
 			hasDataChanged = hasDataChanged || ( this.entityData.IdSysNotificacionItem != this._originalData.IdSysNotificacionItem);
 			hasDataChanged = hasDataChanged || ( this.entityData.IdTabla != this._originalData.IdTabla);
 			hasDataChanged = hasDataChanged || ( this.entityData.IdDocumento != this._originalData.IdDocumento);

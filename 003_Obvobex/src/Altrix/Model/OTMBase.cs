@@ -2177,6 +2177,8 @@ namespace Obvobex.Altrix.Model
 		/// <returns>true if the column has changed; otherwise, false.</returns>
 		public bool IsPropertyChanged(OTMColumn column)
 		{
+			if(this._originalData == null)
+				return true;
 			switch (column)
 			{
 
@@ -2371,6 +2373,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool result = false;
+			if(this._originalData == null)
+				return true;
 	
 			// Short-circuit OR means the comparison stops at the first differing column. Every
 			// later line then just keeps true.

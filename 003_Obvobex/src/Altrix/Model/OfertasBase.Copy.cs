@@ -9,6 +9,8 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public bool IsPropertyChanged(OfertasColumn column)
 		{
+			if (this._originalData == null)
+				return true;
 			System.Reflection.FieldInfo field = typeof(OfertasEntityData).GetField(column.ToString());
 			return !object.Equals(field.GetValue(this.entityData), field.GetValue(this._originalData));
 		}

@@ -777,10 +777,12 @@ namespace Obvobex.Altrix.Model
 		
 		/// <summary>
 		/// Compares the live value with the snapshot from the last AcceptChanges. _originalData is
-		/// null until AcceptChanges runs, and calling this then throws NullReferenceException.
+		/// null until AcceptChanges runs, and until then the entity counts as changed.
 		/// </summary>
 		public bool IsPropertyChanged(OperacionColumn column)
         {
+            if (_originalData == null)
+                return true;
             switch (column)
             {
                 case OperacionColumn.IdOperacion:
@@ -802,11 +804,14 @@ namespace Obvobex.Altrix.Model
 
         /// <summary>
         /// Every column is compared, so the result is true if any one differs from the snapshot.
-        /// Like IsPropertyChanged, it needs AcceptChanges to have run at least once.
+        /// Like IsPropertyChanged, it counts the entity as changed before the first
+        /// AcceptChanges.
         /// </summary>
         public bool HasDataChanged()
         {
             bool changed = false;
+            if (_originalData == null)
+                return true;
 
             changed |= entityData.IdOperacion != _originalData.IdOperacion;
             changed |= entityData.Operacion != _originalData.Operacion;

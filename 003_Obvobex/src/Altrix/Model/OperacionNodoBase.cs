@@ -597,8 +597,9 @@ namespace Obvobex.Altrix.Model
 		/// <returns>True if the value of the property has changed</returns>
 		public bool IsPropertyChanged(OperacionNodoColumn column)
 		{
-			// _originalData is null until AcceptChanges has run, so calling this before then
-			// throws NullReferenceException.
+			// _originalData is null until AcceptChanges has run, so before then the entity
+			// counts as changed.
+			if(this._originalData == null) return true;
 			switch (column)
 			{
 				case OperacionNodoColumn.IdOperacion:
@@ -616,8 +617,9 @@ namespace Obvobex.Altrix.Model
 		/// <returns>True if any property has changed</returns>
 		public bool HasDataChanged()
 		{
-			// Needs _originalData as well, so it throws if AcceptChanges has never been called.
+			// Likewise, it counts the entity as changed if AcceptChanges has never been called.
 			bool result = false;
+			if(this._originalData == null) return true;
 			result = result || !(entityData.IdOperacion == this._originalData.IdOperacion);
 			result = result || !(entityData.IdNode == this._originalData.IdNode);
 			return result;

@@ -581,11 +581,13 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public bool IsPropertyChanged(OperacionTipoArticuloColumn column)
 		{
+			if (this.originalData == null)
+				return true;
 			switch (column)
 			{
 				case OperacionTipoArticuloColumn.IdOperacion:
-					// This requires originalData to be set; before AcceptChanges it is null and
-					// this line throws.
+					// originalData is null before the first AcceptChanges, and the check above
+					// then counts the entity as changed.
 					return !(entityData.IdOperacion == this.originalData.IdOperacion);
 				case OperacionTipoArticuloColumn.IdTipoArticulo:
 					return !(entityData.IdTipoArticulo == this.originalData.IdTipoArticulo);				
@@ -602,8 +604,10 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool result = false;
+			if (this.originalData == null)
+				return true;
 			
-			// As in IsPropertyChanged, originalData must not be null here.
+			// As in IsPropertyChanged, a null originalData counts the entity as changed above.
 			result = result || !(this.entityData.IdOperacion == this.originalData.IdOperacion);
 			result = result || !(this.entityData.IdTipoArticulo == this.originalData.IdTipoArticulo);
 			return result;

@@ -28,8 +28,8 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		private OperacionTipoParametroEntityData entityData;
 		/// <summary>
-		/// Stays null until AcceptChanges runs, and the change checks below read it without a null
-		/// test.
+		/// Stays null until AcceptChanges runs, and the change checks below then count the entity
+		/// as changed.
 		/// </summary>
 		private OperacionTipoParametroEntityData _originalData;
         /// <summary>
@@ -490,11 +490,12 @@ namespace Obvobex.Altrix.Model
 		
 		public bool IsPropertyChanged(OperacionTipoParametroColumn column)
 		{
+	        if (_originalData == null) return true;
 	        switch(column)
         	{
         		case OperacionTipoParametroColumn.IdOperacion:
-					// Reads the snapshot without a null test, so AcceptChanges must have run
-					// first.
+					// Before the first AcceptChanges there is no snapshot and the entity counts as
+					// changed.
 					return !(this.entityData.IdOperacion == _originalData.IdOperacion);
         		case OperacionTipoParametroColumn.IdTipoParametro:
 					return !(this.entityData.IdTipoParametro == _originalData.IdTipoParametro);
@@ -508,6 +509,7 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool changed;
+			if (_originalData == null) return true;
 			// Each step is skipped once an earlier column has already reported a change.
 			changed = !(this.entityData.IdOperacion == _originalData.IdOperacion);
 			changed = changed || !(this.entityData.IdTipoParametro == _originalData.IdTipoParametro);

@@ -2847,8 +2847,9 @@ namespace Obvobex.Altrix.Model
 		/// <returns><c>true</c> if the specified column value was modified; otherwise, <c>false</c>.</returns>
 		public bool IsPropertyChanged(OrganizacionActivoColumn column)
 		{
-			// This reads _originalData without checking it, so it must be called only after
-			// AcceptChanges has stored a snapshot.
+			// Until AcceptChanges has stored a snapshot, the entity counts as changed.
+			if(_originalData == null)
+				return true;
 			switch(column)
 			{		
 				case OrganizacionActivoColumn.IdNode:
@@ -2905,9 +2906,12 @@ namespace Obvobex.Altrix.Model
 		///</returns>			
 		public bool HasDataChanged()
 		{
-			// This compares every field with the snapshot from AcceptChanges, so that snapshot
-			// must exist. Navigation properties and collections are not considered.
+			// This compares every field with the snapshot from AcceptChanges; with none, the
+			// entity counts as changed. Navigation properties and collections are not
+			// considered.
 			bool retVal = false;
+			if(_originalData == null)
+				return true;
 			// Once retVal is true, || skips the remaining comparisons.
 			retVal = retVal || entityData.IdNode != _originalData.IdNode;
 			retVal = retVal || !Nullable<System.Int32>.Equals(entityData.IdParentNode, _originalData.IdParentNode);
@@ -3362,8 +3366,8 @@ namespace Obvobex.Altrix.Model
 		#region Private Members
 		private OrganizacionActivoEntityData entityData;
 		/// <summary>
-		/// The snapshot stays null until the first AcceptChanges, and the comparison methods need
-		/// it.
+		/// The snapshot stays null until the first AcceptChanges, and the comparison methods then
+		/// count the entity as changed.
 		/// </summary>
 		private OrganizacionActivoEntityData _originalData;
 		private OrganizacionActivoEntityData backupData = null;

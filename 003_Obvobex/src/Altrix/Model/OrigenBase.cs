@@ -29,7 +29,7 @@ namespace Obvobex.Altrix.Model
 		private OrigenEntityData entityData;
 		/// <summary>
 		/// Snapshot taken by AcceptChanges; stays null until then, and the comparison methods below
-		/// read it without a null check.
+		/// then count the entity as changed.
 		/// </summary>
 		private OrigenEntityData _originalData;
 		/// <summary>
@@ -540,10 +540,12 @@ namespace Obvobex.Altrix.Model
 		public bool IsPropertyChanged(OrigenColumn column)
 		{
 			bool retResult = false;
+			if (this._originalData == null)
+				return true;
 			switch(column)
 			{
 				case OrigenColumn.IdOrigenTorta:
-					// Throws NullReferenceException if AcceptChanges has not yet run, since
+					// Counts the entity as changed if AcceptChanges has not yet run, since
 					// _originalData is still null.
 					retResult = (this.entityData.IdOrigenTorta != this._originalData.IdOrigenTorta);
 					break;
@@ -564,7 +566,10 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{	
 			bool retResult = false;
-			// Short-circuits once a change is found; also needs _originalData set first.
+			if (this._originalData == null)
+				return true;
+			// Short-circuits once a change is found; also counts the entity as changed while
+			// _originalData is null.
 			retResult = retResult || this.entityData.IdOrigenTorta != this._originalData.IdOrigenTorta;
 			retResult = retResult || this.entityData.OrigenTorta != this._originalData.OrigenTorta; 
 			return retResult;

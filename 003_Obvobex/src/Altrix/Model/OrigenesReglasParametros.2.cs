@@ -520,8 +520,10 @@ namespace Obvobex.Altrix.Model
 		/// <returns>True if the property has been changed, false if not</returns>
 		public bool IsPropertyChanged(OrigenesReglasParametrosColumn column)
 		{
-			// _originalData is null until AcceptChanges has run, so this comparison needs
-			// AcceptChanges to have been called first.
+			// _originalData is null until AcceptChanges has run, and until then the entity counts
+			// as changed.
+			if (_originalData == null)
+				return true;
 			switch (column)
 			{
 				case OrigenesReglasParametrosColumn.IdOrigenReglaParametro:
@@ -542,9 +544,10 @@ namespace Obvobex.Altrix.Model
 		/// <returns>True if a property has been changed, false if not</returns>
 		public bool HasDataChanged()
 		{
-			// This has the same precondition as IsPropertyChanged: _originalData must be set, or
-			// the field reads below fail.
+			// As in IsPropertyChanged, with no _originalData the entity counts as changed.
 			bool _dataChanged = false;
+			if (_originalData == null)
+				return true;
 
 			_dataChanged = _dataChanged || !(entityData.IdOrigenReglaParametro == _originalData.IdOrigenReglaParametro);
 			_dataChanged = _dataChanged || !(entityData.IdReglaParametro == _originalData.IdReglaParametro);

@@ -30,8 +30,8 @@ namespace Obvobex.Altrix.Model
         /// </summary>
         OrigenesTortaArticulosEntityData entityData;
         /// <summary>
-        /// Snapshot taken by AcceptChanges; IsPropertyChanged and HasDataChanged read it without a
-        /// null check, so call AcceptChanges first or they throw.
+        /// Snapshot taken by AcceptChanges; until the first AcceptChanges it is null, and
+        /// IsPropertyChanged and HasDataChanged count the entity as changed.
         /// </summary>
         OrigenesTortaArticulosEntityData _originalData;
 		/// <summary>
@@ -546,10 +546,12 @@ OnPropertyChanged("Porcentaje");
 		/// </summary>
 		public bool IsPropertyChanged(OrigenesTortaArticulosColumn column)
 		{
+			if (_originalData == null)
+				return true;
 			switch (column)
 			{
 				case OrigenesTortaArticulosColumn.IdOrigenArticulo:
-					// Throws NullReferenceException if AcceptChanges has never run. An unknown
+					// Counts the entity as changed if AcceptChanges has never run. An unknown
 					// column counts as unchanged.
 					return !(entityData.IdOrigenArticulo == _originalData.IdOrigenArticulo);
 				case OrigenesTortaArticulosColumn.IdOrigenTorta:
@@ -569,7 +571,10 @@ OnPropertyChanged("Porcentaje");
 		public bool HasDataChanged()
 		{
             bool hasDataChanged = false;
-            // Also needs _originalData to be set; the result is true once any one column differs.
+            if (_originalData == null)
+                return true;
+            // Also counts the entity as changed while _originalData is null; the result is true
+            // once any one column differs.
             hasDataChanged = hasDataChanged || (entityData.IdOrigenArticulo != _originalData.IdOrigenArticulo);
             hasDataChanged = hasDataChanged || (entityData.IdOrigenTorta != _originalData.IdOrigenTorta);
             hasDataChanged = hasDataChanged || (entityData.IdSysArticulo != _originalData.IdSysArticulo);

@@ -24,8 +24,8 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		private PackMedicadoLineaOrdenCargaEntityData entityData;
 		/// <summary>
-		/// Snapshot taken by AcceptChanges; stays null until then, which makes IsPropertyChanged
-		/// and HasDataChanged throw on a fresh entity.
+		/// Snapshot taken by AcceptChanges; stays null until then, so IsPropertyChanged and
+		/// HasDataChanged count a fresh entity as changed.
 		/// </summary>
 		private PackMedicadoLineaOrdenCargaEntityData _originalData;
 		/// <summary>
@@ -472,10 +472,11 @@ namespace Obvobex.Altrix.Model
 		#region IsPropertyChanged
 		public bool IsPropertyChanged(PackMedicadoLineaOrdenCargaColumn column)
 		{
+			if (_originalData == null) return true;
 			switch (column)
 			{
 				case PackMedicadoLineaOrdenCargaColumn.IdLineaOrdenCarga:
-					// Throws NullReferenceException if AcceptChanges was never called, since
+					// Counts the entity as changed if AcceptChanges was never called, since
 					// _originalData is still null.
 					return !(entityData.IdLineaOrdenCarga == _originalData.IdLineaOrdenCarga);
 				case PackMedicadoLineaOrdenCargaColumn.IdReceta:
@@ -494,6 +495,7 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			var hasDataChanged = false;
+			if (_originalData == null) return true;
 			hasDataChanged = hasDataChanged || !(entityData.IdLineaOrdenCarga == _originalData.IdLineaOrdenCarga);
 			hasDataChanged = hasDataChanged || !(entityData.IdReceta == _originalData.IdReceta);
 			return hasDataChanged;

@@ -23,7 +23,7 @@ namespace Obvobex.Altrix.Model
 		private PackMedicadoLineasPedidosEntityData entityData;
 		/// <summary>
 		/// Snapshot taken by AcceptChanges. It stays null until the first AcceptChanges, and
-		/// IsPropertyChanged and HasDataChanged read it without a null check.
+		/// IsPropertyChanged and HasDataChanged then count the entity as changed.
 		/// </summary>
 		private PackMedicadoLineasPedidosEntityData _originalData;
 		/// <summary>
@@ -547,10 +547,12 @@ namespace Obvobex.Altrix.Model
 		///<returns>true, if the value has been modified or the property has been changed; false otherwise.</returns>
 		public bool IsPropertyChanged(PackMedicadoLineasPedidosColumn column)
 		{
+			if (_originalData == null)
+				return true;
 			switch (column)
 			{
 				case PackMedicadoLineasPedidosColumn.IdLineaPedido:
-					// Throws NullReferenceException if AcceptChanges has never run, because
+					// Counts the entity as changed if AcceptChanges has never run, because
 					// _originalData is then null.
 					return (entityData.IdLineaPedido != _originalData.IdLineaPedido);
 				case PackMedicadoLineasPedidosColumn.IdReceta:
@@ -566,6 +568,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool hasDataChanged = false;
+			if (_originalData == null)
+				return true;
 			// Compares only the key columns. A state change alone, such as Deleted, is not
 			// detected here.
 			hasDataChanged = hasDataChanged || (entityData.IdLineaPedido != _originalData.IdLineaPedido);

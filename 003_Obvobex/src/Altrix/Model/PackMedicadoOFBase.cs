@@ -29,7 +29,7 @@ namespace Obvobex.Altrix.Model
 		private PackMedicadoOFEntityData entityData;
 		/// <summary>
 		/// Snapshot taken by AcceptChanges; it stays null until AcceptChanges first runs, and
-		/// IsPropertyChanged and HasDataChanged read it without a null check.
+		/// IsPropertyChanged and HasDataChanged then count the entity as changed.
 		/// </summary>
 		private PackMedicadoOFEntityData _originalData;
 		/// <summary>
@@ -585,11 +585,13 @@ namespace Obvobex.Altrix.Model
 		/// <returns>Whether the column has changed.</returns>
 		public bool IsPropertyChanged(PackMedicadoOFColumn column)
 		{
+			if (_originalData == null)
+				return true;
 			switch (column)
 			{
 				case PackMedicadoOFColumn.IdOF:
-					// _originalData stays null until AcceptChanges has run, so calling this before
-					// then would fail on a null reference.
+					// _originalData stays null until AcceptChanges has run, so before then the
+					// entity counts as changed.
 					return entityData.IdOF != _originalData.IdOF;
 				case PackMedicadoOFColumn.IdReceta:
 					return entityData.IdReceta != _originalData.IdReceta;
@@ -605,8 +607,10 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool result = false;
-			// Same precondition as IsPropertyChanged: AcceptChanges must have run so that
-			// _originalData is set.
+			if (_originalData == null)
+				return true;
+			// As in IsPropertyChanged, before AcceptChanges sets _originalData the entity
+			// counts as changed.
 			result = result || entityData.IdOF != _originalData.IdOF;
 			result = result || entityData.IdReceta != _originalData.IdReceta;
 			return result;

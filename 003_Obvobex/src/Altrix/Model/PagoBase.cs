@@ -783,6 +783,8 @@ namespace Obvobex.Altrix.Model
 		{
 			// A column not in the switch falls through to false.
 			bool result = false;
+			if(_originalData == null)
+				return true;
 		
 			switch(column)
 			{
@@ -842,6 +844,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool result = false;
+			if(_originalData == null)
+				return true;
 
 			result = result || (entityData.IdSysFactura != _originalData.IdSysFactura);
 			result = result || (entityData.ImportePago != _originalData.ImportePago);

@@ -1377,6 +1377,8 @@ namespace Obvobex.Altrix.Model
 		public bool IsPropertyChanged(PaisesColumn column)
 		{
 			// Each case compares the current value with the baseline stored by AcceptChanges.
+			if (this._originalData == null)
+				return true;
 			switch(column)
 			{
 				case PaisesColumn.IdPais:
@@ -1432,6 +1434,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool result = false;
+			if (this._originalData == null)
+				return true;
 			// Only the ten data columns take part. Related collections and the continent reference
 			// are not compared.
 			result = result || this.entityData.IdPais != this._originalData.IdPais;

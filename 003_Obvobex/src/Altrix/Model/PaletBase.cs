@@ -33,7 +33,7 @@ public abstract class PaletBase : EntityBase, IPalet, System.IComparable, System
 	private PaletEntityData entityData;
 	/// <summary>
 	/// This is the snapshot taken at the last AcceptChanges, and null until then. IsPropertyChanged
-	/// and HasDataChanged need it to be set.
+	/// and HasDataChanged count the entity as changed while it is null.
 	/// </summary>
 	private PaletEntityData _originalData;
 	/// <summary>
@@ -1708,8 +1708,9 @@ public abstract class PaletBase : EntityBase, IPalet, System.IComparable, System
 	/// </returns>
 	public bool IsPropertyChanged(PaletColumn column)
 {
-	// This reads _originalData directly. It needs AcceptChanges to have run at least once; before
-	// that the original data is null. A column not listed here reports false.
+	// This reads _originalData directly. Before the first AcceptChanges the original data is null
+	// and the entity counts as changed. A column not listed here reports false.
+	if (_originalData == null) return true;
 	switch(column)
 		{
 		case PaletColumn.IdPalet:
@@ -1792,9 +1793,11 @@ public abstract class PaletBase : EntityBase, IPalet, System.IComparable, System
 	/// </returns>
 	public bool HasDataChanged()
 	{
-		// This also needs a non-null _originalData. The || operator stops evaluating comparisons
-		// once one difference is found. Related entities and collections are not compared.
+		// This also counts the entity as changed while _originalData is null. The || operator
+		// stops evaluating comparisons once one difference is found. Related entities and
+		// collections are not compared.
 		bool result = false;
+		if (_originalData == null) return true;
 		result = result || (entityData.IdPalet != _originalData.IdPalet);
 		result = result || (entityData.FechaAlta != _originalData.FechaAlta);
 		result = result || (entityData.Bultos != _originalData.Bultos);

@@ -26,8 +26,8 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		private PaletLineaOFEntityData entityData;
 		/// <summary>
-		/// Snapshot taken by AcceptChanges; IsPropertyChanged and HasDataChanged read it without a
-		/// null check, so they throw until AcceptChanges has run once.
+		/// Snapshot taken by AcceptChanges; IsPropertyChanged and HasDataChanged count the entity
+		/// as changed until AcceptChanges has run once.
 		/// </summary>
 		private PaletLineaOFEntityData _originalData;
 		/// <summary>
@@ -699,6 +699,8 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public bool IsPropertyChanged(PaletLineaOFColumn column) 
 		{
+			if (this._originalData == null)
+				return true;
 			switch (column) 
 			{
 				case PaletLineaOFColumn.IdLineaParteOF:
@@ -723,6 +725,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool retVal = false;
+			if (this._originalData == null)
+				return true;
 			
 			#region Check Properties
 			

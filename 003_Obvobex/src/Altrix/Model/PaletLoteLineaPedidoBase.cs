@@ -706,8 +706,10 @@ namespace Obvobex.Altrix.Model
 		/// <returns>Returns true if column value was modified.</returns>
 		public bool IsPropertyChanged(PaletLoteLineaPedidoColumn column)
 		{
-			// Compares against _originalData, which is assigned only by AcceptChanges. Call this
-			// only after AcceptChanges has run at least once.
+			// Compares against _originalData, which is assigned only by AcceptChanges. Before the
+			// first AcceptChanges the entity counts as changed.
+			if (_originalData == null)
+				return true;
 			switch(column)
 			{
 				case PaletLoteLineaPedidoColumn.IdLineaPedido:
@@ -729,9 +731,11 @@ namespace Obvobex.Altrix.Model
 		/// <returns>Returns true if any of the properties were modified.</returns>
 		public bool HasDataChanged()
 		{
-			// Uses the same baseline as IsPropertyChanged, so AcceptChanges must have run first.
-			// The flags are ORed so that every column is checked.
+			// Uses the same baseline as IsPropertyChanged, so before the first AcceptChanges the
+			// entity counts as changed. The flags are ORed so that every column is checked.
 			bool _tmp = false;
+			if (_originalData == null)
+				return true;
 			_tmp |= this.entityData.IdLineaPedido != _originalData.IdLineaPedido;
 			_tmp |= this.entityData.IdLote != _originalData.IdLote;
 			_tmp |= this.entityData.AsignacionPalet != _originalData.AsignacionPalet;

@@ -554,11 +554,13 @@ namespace Obvobex.Altrix.Model
 
 		public bool IsPropertyChanged(PaletsColumn column)
 		{
+			if (this._originalData == null)
+				return true;
 			switch(column)
 			{
 				case PaletsColumn.IdPalet:
-					// Needs _originalData, which is set only by AcceptChanges; before that, this
-					// comparison throws.
+					// _originalData is set only by AcceptChanges; before that, the entity counts as
+					// changed.
 					return this.entityData.IdPalet != this._originalData.IdPalet;
 				case PaletsColumn.Palet:
 					return this.entityData.Palet != this._originalData.Palet;
@@ -570,6 +572,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool result = false;
+			if (this._originalData == null)
+				return true;
 
 			result = result || (this.entityData.IdPalet != this._originalData.IdPalet);
 			result = result || (this.entityData.Palet != this._originalData.Palet);

@@ -528,6 +528,8 @@ namespace Obvobex.Altrix.Model
 		/// <param name="column">The column to check for a changed or modified value.</param>
 		public bool IsPropertyChanged(ParametroActivoColumn column)
 		{
+			if (_originalData == null)
+				return true;
 			switch (column)
 			{
 				case ParametroActivoColumn.IdActivo:
@@ -550,6 +552,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool result = false;
+			if (_originalData == null)
+				return true;
 			result = result || !(entityData.IdActivo == _originalData.IdActivo);
 			result = result || !(entityData.IdParametro == _originalData.IdParametro);
 			return result;

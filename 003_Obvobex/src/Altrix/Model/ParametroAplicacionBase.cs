@@ -751,8 +751,9 @@ namespace Obvobex.Altrix.Model
         /// <returns>true if the value for the specified Column has changed.</returns>
         public bool IsPropertyChanged(ParametroAplicacionColumn column)
         {
-            // _originalData must be set by AcceptChanges before this is called, or the comparison
-            // throws NullReferenceException.
+            // Until AcceptChanges sets _originalData, the entity counts as changed.
+            if (this._originalData == null)
+                return true;
             switch (column)
             {
                 case ParametroAplicacionColumn.IdParametroAplicacion:
@@ -775,9 +776,11 @@ namespace Obvobex.Altrix.Model
         /// <returns>true if has changes</returns>
         public bool HasDataChanged()
         {
-            // As with IsPropertyChanged, this requires _originalData; the type source object is
-            // not compared.
+            // As with IsPropertyChanged, a null _originalData counts the entity as changed; the
+            // type source object is not compared.
             bool _hasDataChanged = false;
+            if (this._originalData == null)
+                return true;
             _hasDataChanged = _hasDataChanged || (this.entityData.IdParametroAplicacion != this._originalData.IdParametroAplicacion);
             _hasDataChanged = _hasDataChanged || (this.entityData.NombreParametro != this._originalData.NombreParametro);
             _hasDataChanged = _hasDataChanged || (this.entityData.ValorParametro != this._originalData.ValorParametro);

@@ -32,8 +32,7 @@ namespace Obvobex.Altrix.Model
 
 		/// <summary>
 		/// Snapshot taken by AcceptChanges. It stays null until AcceptChanges runs, and
-		/// IsPropertyChanged and HasDataChanged dereference it without a check, so they throw on an
-		/// entity that was never accepted.
+		/// IsPropertyChanged and HasDataChanged count an entity that was never accepted as changed.
 		/// </summary>
 		private ParametroFormulaEntityData _originalData;
 		/// <summary>
@@ -799,10 +798,12 @@ namespace Obvobex.Altrix.Model
 		/// </returns>	
 		public bool IsPropertyChanged(ParametroFormulaColumn column)
 		{
+		    if (_originalData == null)
+				return true;
 		    switch (column)
             {
 				case ParametroFormulaColumn.IdParametroFormula:
-					// Throws NullReferenceException if AcceptChanges has never been called,
+					// Counts the entity as changed if AcceptChanges has never been called,
 					// because _originalData is then null.
 					return entityData.IdParametroFormula != _originalData.IdParametroFormula;
 				case ParametroFormulaColumn.IdParametroProduccion:
@@ -832,6 +833,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool result = false; 
+			if (this._originalData == null)
+				return true;
 
 			// Non-short-circuit OR, so every field is compared; the result is true if any field
 			// differs from the snapshot.

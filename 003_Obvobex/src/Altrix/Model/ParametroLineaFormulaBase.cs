@@ -748,6 +748,8 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public bool IsPropertyChanged(ParametroLineaFormulaColumn column)
 		{
+			if(_originalData == null)
+				return true;
 			switch (column)
 			{
 				case ParametroLineaFormulaColumn.IdParametroLineaFormula:
@@ -776,9 +778,11 @@ namespace Obvobex.Altrix.Model
 		/// <returns>True if the entity data has changed, false if not</returns>
 		public bool HasDataChanged()
 		{		
-			// Compares every column against the snapshot from AcceptChanges, so it needs
-			// AcceptChanges to have been called first.
+			// Compares every column against the snapshot from AcceptChanges; before the first one
+			// the entity counts as changed.
 			bool hasChanged = false;
+			if(_originalData == null)
+				return true;
 			hasChanged |= (this.entityData.IdParametroLineaFormula != _originalData.IdParametroLineaFormula);
 			hasChanged |= (this.entityData.IdParametroProduccion != _originalData.IdParametroProduccion);
 			hasChanged |= (this.entityData.NombreParametro != _originalData.NombreParametro);

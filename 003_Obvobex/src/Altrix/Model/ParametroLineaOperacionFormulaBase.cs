@@ -772,11 +772,13 @@ namespace Obvobex.Altrix.Model
 		/// <param name="column"><see cref="ParametroLineaOperacionFormulaColumn"/>.</param>
 		public bool IsPropertyChanged(ParametroLineaOperacionFormulaColumn column)
 		{
+			if (this._originalData == null)
+				return true;
 			switch (column)
 			{
 				case ParametroLineaOperacionFormulaColumn.IdParametroLineaOperacionFormula:
-					// The comparison is against the snapshot taken by AcceptChanges, so this
-					// requires that AcceptChanges has run at least once.
+					// The comparison is against the snapshot taken by AcceptChanges, so before the
+					// first AcceptChanges the entity counts as changed.
 					return (this.entityData.IdParametroLineaOperacionFormula != this._originalData.IdParametroLineaOperacionFormula);
 				case ParametroLineaOperacionFormulaColumn.IdParametroProduccion:
 					return (this.entityData.IdParametroProduccion != this._originalData.IdParametroProduccion);
@@ -800,9 +802,11 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool retVal = false;
+			if (this._originalData == null)
+				return true;
 			
-			// The short-circuit stops at the first differing column. This also relies on the
-			// original snapshot being present.
+			// The short-circuit stops at the first differing column. With no original snapshot
+			// this also counts the entity as changed.
 			retVal = retVal || (this.entityData.IdParametroLineaOperacionFormula != this._originalData.IdParametroLineaOperacionFormula);
 			retVal = retVal || (this.entityData.IdParametroProduccion != this._originalData.IdParametroProduccion);
 			retVal = retVal || (this.entityData.NombreParametro != this._originalData.NombreParametro);

@@ -44,7 +44,7 @@ namespace Obvobex.Altrix.Model
 		private ParametroLoteEntityData entityData;
 		/// <summary>
 		/// Snapshot taken by AcceptChanges; it stays null until then, so IsPropertyChanged and
-		/// HasDataChanged throw if called before the first AcceptChanges.
+		/// HasDataChanged count the entity as changed before the first AcceptChanges.
 		/// </summary>
 		private ParametroLoteEntityData _originalData;
 		/// <summary>
@@ -616,6 +616,8 @@ namespace Obvobex.Altrix.Model
 		
 		public bool IsPropertyChanged(ParametroLoteColumn column)
 		{
+			if (_originalData == null)
+				return true;
 			switch (column)
 			{
 				case ParametroLoteColumn.IdParametroLote:
@@ -636,6 +638,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool result = false;
+			if (this._originalData == null)
+				return true;
 			result = result || this.entityData.IdParametroLote != this._originalData.IdParametroLote;
 			result = result || this.entityData.IdPropiedadLote != this._originalData.IdPropiedadLote;
 			result = result || this.entityData.NombrePropiedad != this._originalData.NombrePropiedad;

@@ -786,6 +786,8 @@ namespace Obvobex.Altrix.Model
 		/// </summary> 
 		public bool IsPropertyChanged(ParametroMantenimientoColumn column)
 		{
+			if (this._originalData == null)
+				return true;
 			switch(column)
 			{
 				case ParametroMantenimientoColumn.IdParametroMantenimiento:
@@ -817,6 +819,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool _HasChanged = false;
+			if (this._originalData == null)
+				return true;
 			_HasChanged = _HasChanged || this.entityData.IdParametroMantenimiento != this._originalData.IdParametroMantenimiento;
 			_HasChanged = _HasChanged || this.entityData.IdParametroCC != this._originalData.IdParametroCC;
 			_HasChanged = _HasChanged || this.entityData.IdNode != this._originalData.IdNode;

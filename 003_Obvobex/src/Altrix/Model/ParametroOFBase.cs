@@ -631,6 +631,8 @@ namespace Obvobex.Altrix.Model
 		
 		public bool IsPropertyChanged(ParametroOFColumn column)
 		{
+			if (_originalData == null)
+				return true;
 			switch (column)
 			{
 				case ParametroOFColumn.IdParametroOF:
@@ -660,6 +662,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool hasDataChanged = false;
+			if (_originalData == null)
+				return true;
 				
 			hasDataChanged = hasDataChanged || !this.entityData.IdParametroOF.Equals(_originalData.IdParametroOF);
 			hasDataChanged = hasDataChanged || !this.entityData.IdParametroProduccion.Equals(_originalData.IdParametroProduccion);

@@ -859,11 +859,12 @@ public override void AcceptChanges()
 /// <returns></returns>
 public bool IsPropertyChanged(ParametroParteOFColumn column)
 {
+    if (this._originalData == null) return true;
     switch (column)
     {
 	    case  ParametroParteOFColumn.IdParametroParteOF:
-            // This compares against the snapshot taken at the last AcceptChanges and depends on
-            // that snapshot existing.
+            // This compares against the snapshot taken at the last AcceptChanges; with no
+            // snapshot the entity counts as changed.
             return (entityData.IdParametroParteOF != this._originalData.IdParametroParteOF);
 	    case  ParametroParteOFColumn.IdParametroProduccion:
             return (entityData.IdParametroProduccion != this._originalData.IdParametroProduccion);
@@ -893,6 +894,7 @@ public bool HasDataChanged()
 {
 	// Every column counts toward the result, and the related Source objects are not compared.
 	bool hasDataChanged = false;
+    if (this._originalData == null) return true;
     // The list of tests to determine there were database relevant property chanegs
     hasDataChanged = hasDataChanged || (entityData.IdParametroParteOF != this._originalData.IdParametroParteOF);
     hasDataChanged = hasDataChanged || (entityData.IdParametroProduccion != this._originalData.IdParametroProduccion);

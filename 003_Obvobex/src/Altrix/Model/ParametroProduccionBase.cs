@@ -726,6 +726,8 @@ namespace Obvobex.Altrix.Model
 		///</summary>
 		public bool IsPropertyChanged(ParametroProduccionColumn column)
 		{
+			if (_originalData == null)
+				return true;
 			switch( column )
 			{
 				case ParametroProduccionColumn.IdParametroProduccion:
@@ -755,6 +757,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool changed = false;
+			if (_originalData == null)
+				return true;
 			changed |= entityData.IdParametroProduccion != _originalData.IdParametroProduccion;
 			changed |= entityData.Parametro != _originalData.Parametro;
 			changed |= entityData.DescripcionParametro != _originalData.DescripcionParametro;

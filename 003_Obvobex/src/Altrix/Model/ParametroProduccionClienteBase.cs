@@ -981,9 +981,11 @@ namespace Obvobex.Altrix.Model
 		/// </returns>
 		public  bool IsPropertyChanged(ParametroProduccionClienteColumn column)
 		{
-			// Needs _originalData, which in this class only AcceptChanges sets; a comparison
-			// before that reaches a null reference. Source references are not compared. A column
-			// not listed gives false.
+			// _originalData is set in this class only by AcceptChanges; before that the entity
+			// counts as changed. Source references are not compared. A column not listed gives
+			// false.
+			if (_originalData == null)
+				return true;
 			switch(column)
 			{
 				case ParametroProduccionClienteColumn.IdParametroProduccionCliente:
@@ -1015,9 +1017,11 @@ namespace Obvobex.Altrix.Model
 		/// <returns></returns>
 		public bool HasDataChanged()
 		{
-			// Has the same need for _originalData. Once one column differs, the remaining
-			// comparisons are skipped.
+			// Likewise counts the entity as changed with no _originalData. Once one column
+			// differs, the remaining comparisons are skipped.
 			bool result = false;
+			if (_originalData == null)
+				return true;
 			
 			result = result || (entityData.IdParametroProduccionCliente != _originalData.IdParametroProduccionCliente);
 			result = result || (entityData.IdParametroProduccion != _originalData.IdParametroProduccion);

@@ -619,11 +619,13 @@ namespace Obvobex.Altrix.Model
 		/// <returns><c>true</c> if the column has been modified; otherwise, <c>false</c>.</returns>
 		public bool IsPropertyChanged(ParametroRecetaColumn column)
 		{
+			if (this._originalData == null)
+				return true;
 			switch (column)
 			{
 				case ParametroRecetaColumn.IdParametroReceta:
-					// Compares against the snapshot from AcceptChanges, so AcceptChanges must have
-					// run first. _originalData is null until then.
+					// Compares against the snapshot from AcceptChanges. _originalData is null
+					// until then, and the entity counts as changed.
 					return this.entityData.IdParametroReceta != this._originalData.IdParametroReceta;
 				case ParametroRecetaColumn.IdPropiedadReceta:
 					return this.entityData.IdPropiedadReceta != this._originalData.IdPropiedadReceta;
@@ -648,8 +650,10 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool result = false;
-			// Also needs an AcceptChanges snapshot. Source references and EntityState are not
-			// compared.
+			if (this._originalData == null)
+				return true;
+			// Also counts the entity as changed with no AcceptChanges snapshot. Source references
+			// and EntityState are not compared.
 			result = result || this.entityData.IdParametroReceta != this._originalData.IdParametroReceta;
 			result = result || this.entityData.IdPropiedadReceta != this._originalData.IdPropiedadReceta;
 			result = result || this.entityData.NombrePropiedad != this._originalData.NombrePropiedad;

@@ -516,8 +516,9 @@ namespace Obvobex.Altrix.Model
 		/// <remarks>The value is compared to the original data</remarks>
 		public bool IsPropertyChanged(ParametroSCRAPColumn column)
 		{
-			// Needs AcceptChanges to have run first. While _originalData is null, the first six
-			// cases throw NullReferenceException.
+			// While _originalData is null, before the first AcceptChanges, the entity counts as
+			// changed.
+			if (_originalData == null) return true;
 			switch(column)
 			{
 				case ParametroSCRAPColumn.IdParametroSCRAP:
@@ -545,8 +546,10 @@ namespace Obvobex.Altrix.Model
 		/// </returns>
 		public bool HasDataChanged()
 		{
-			// Like IsPropertyChanged, this throws until AcceptChanges has set _originalData.
+			// Like IsPropertyChanged, this counts the entity as changed until AcceptChanges
+			// has set _originalData.
 			bool _dataChanged = false;
+			if (_originalData == null) return true;
 
 			_dataChanged = _dataChanged || (entityData.IdParametroSCRAP != _originalData.IdParametroSCRAP);
 			_dataChanged = _dataChanged || (entityData.Parametro != _originalData.Parametro);

@@ -677,11 +677,12 @@ namespace Obvobex.Altrix.Model
 		#region IsPropertyChanged method
 		public bool IsPropertyChanged(ParametroTablaColumn column)
 		{
+			if (this._originalData == null) return true;
 			switch (column)
 			{
 				case ParametroTablaColumn.IdParametroTabla:
-					// Throws if AcceptChanges has never run, because the original data is still
-					// null.
+					// Counts the entity as changed if AcceptChanges has never run, because the
+					// original data is still null.
 					return this.entityData.IdParametroTabla != this._originalData.IdParametroTabla;
 				case ParametroTablaColumn.IdPropiedadTabla:
 					return this.entityData.IdPropiedadTabla != this._originalData.IdPropiedadTabla;
@@ -700,7 +701,9 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool hasChanged = false;
-			// Also needs the original data; it is null until AcceptChanges runs.
+			if (this._originalData == null) return true;
+			// Also counts the entity as changed while the original data is null, until
+			// AcceptChanges runs.
 			hasChanged = hasChanged || this.entityData.IdParametroTabla != this._originalData.IdParametroTabla;
 			hasChanged = hasChanged || this.entityData.IdPropiedadTabla != this._originalData.IdPropiedadTabla;
 			hasChanged = hasChanged || this.entityData.NombrePropiedad != this._originalData.NombrePropiedad;

@@ -777,6 +777,8 @@ namespace Obvobex.Altrix.Model
 
         public bool IsPropertyChanged(ParametrosEspecificacionesArticulosColumn column)
         {
+			if (_originalData == null)
+				return true;
 			switch (column)
 			{					
 				case ParametrosEspecificacionesArticulosColumn.IdArticuloParametroEspecificacion:
@@ -803,6 +805,8 @@ namespace Obvobex.Altrix.Model
 			// Short-circuits on the first differing field. The result is true if any column
 			// differs from the last accepted snapshot.
 			bool _dataChanged = false;
+			if (_originalData == null)
+				return true;
 					
 			_dataChanged = _dataChanged || entityData.IdArticuloParametroEspecificacion != _originalData.IdArticuloParametroEspecificacion;
 			_dataChanged = _dataChanged || entityData.IdArticulo != _originalData.IdArticulo;

@@ -651,11 +651,12 @@ namespace Obvobex.Altrix.Model
 		public bool IsPropertyChanged(ParametrosEspecificacionesColumn column)
 		{
 			bool isDirty = false;
+			if (_originalData == null) return true;
 			switch(column)
 			{
 				case ParametrosEspecificacionesColumn.IdParametroEspecificacion:
-					// This compares against the snapshot from AcceptChanges, so _originalData must
-					// already be set.
+					// This compares against the snapshot from AcceptChanges; with none, the entity
+					// counts as changed.
 					isDirty = (entityData.IdParametroEspecificacion == _originalData.IdParametroEspecificacion ? false : true) ;
 					break;
 				case ParametrosEspecificacionesColumn.ParametroEspecificacion:
@@ -694,6 +695,7 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool isDirty = false;
+			if (_originalData == null) return true;
 			isDirty = isDirty || ( entityData.IdParametroEspecificacion == _originalData.IdParametroEspecificacion ? false : true );
 			isDirty = isDirty || (entityData.ParametroEspecificacion == _originalData.ParametroEspecificacion ? false : true);
 			isDirty = isDirty || (entityData.ParametroEspecificacionEspanol == _originalData.ParametroEspecificacionEspanol ? false : true);

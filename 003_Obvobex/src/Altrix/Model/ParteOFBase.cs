@@ -1413,9 +1413,10 @@ namespace Obvobex.Altrix.Model
 		/// </returns>
 		public bool IsPropertyChanged(ParteOFColumn column)
 		{
-			// This reads _originalData without a null check, so it must only be called after
-			// AcceptChanges has run at least once; on a fresh entity it throws
-			// NullReferenceException.
+			// On a fresh entity, before the first AcceptChanges, _originalData is null and the
+			// entity counts as changed.
+			if (_originalData == null)
+				return true;
 			switch (column)	
 			{
 				case ParteOFColumn.IdParteOF: 
@@ -1475,10 +1476,12 @@ namespace Obvobex.Altrix.Model
 		/// <returns><c>true</c> if this instance has data changed; otherwise, <c>false</c>.</returns>
 		public bool HasDataChanged()
 		{
-			// Like IsPropertyChanged, this needs _originalData, which only AcceptChanges sets.
-			// Only the 23 column values are compared; parent objects, child lists and EntityState
-			// are not.
+			// Like IsPropertyChanged, this counts the entity as changed until AcceptChanges sets
+			// _originalData. Only the 23 column values are compared; parent objects, child lists
+			// and EntityState are not.
 			bool result = false;
+			if (_originalData == null)
+				return true;
 			result = result || entityData.IdParteOF != _originalData.IdParteOF;
 			result = result || entityData.IdOF != _originalData.IdOF;
 			result = result || entityData.IdCentroTrabajo != _originalData.IdCentroTrabajo;

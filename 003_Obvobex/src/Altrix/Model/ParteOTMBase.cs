@@ -3520,6 +3520,7 @@ namespace Obvobex.Altrix.Model
 		/// </returns>
 		public bool IsPropertyChanged(ParteOTMColumn column)
 		{
+			if (this._originalData == null) return true;
 			switch (column)
 			{
 				case ParteOTMColumn.IdParteOT:
@@ -3642,6 +3643,7 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool hasChanged = false;
+			if (this._originalData == null) return true;
 			// Each line ORs one column into the result. Once a difference is found, the rest
 			// short-circuit, and every column must match for false.
 			hasChanged = hasChanged || (this.entityData.IdParteOT != this._originalData.IdParteOT);

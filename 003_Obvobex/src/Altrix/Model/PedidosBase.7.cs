@@ -12,14 +12,16 @@ namespace Obvobex.Altrix.Model
 
 				/// <summary>
 				/// Reports whether one column's current value differs from the snapshot in
-				/// _originalData. Both entityData and _originalData must be non-null here, or the
-				/// first property access throws a NullReferenceException.
+				/// _originalData. Before the first AcceptChanges _originalData is null and the
+				/// entity counts as changed.
 				/// </summary>
 				public bool IsPropertyChanged(PedidosColumn column)
 				{
 					// Every case compares with the property type's own != operator. For a
 					// reference type that does not overload it, != compares references, not
 					// contents. Two equal but distinct instances would then count as changed.
+					if (_originalData == null)
+						return true;
 					switch(column)
 					{
             // The key and the stamp column (IdSysStamp) are checked like any other field, so
@@ -264,14 +266,16 @@ namespace Obvobex.Altrix.Model
 				/// Returns true if any field differs from the loaded snapshot. This must cover
 				/// exactly the same fields as the switch in IsPropertyChanged. A field left out
 				/// here makes the entity look unchanged even when IsPropertyChanged reports that
-				/// column as changed. Like IsPropertyChanged, it needs both entityData and
-				/// _originalData to be non-null.
+				/// column as changed. Like IsPropertyChanged, it counts the entity as changed
+				/// while _originalData is null.
 				/// </summary>
 				public bool HasDataChanged()
 				{
 					// Starts as false, so an entity whose fields all equal the snapshot reports no
 					// change.
 					bool hasDataChanged = false;
+					if (_originalData == null)
+						return true;
 				
 					// The || short-circuits, so once one field differs, the comparisons that
 					// follow are skipped. The result does not depend on the order of these lines;

@@ -19,6 +19,8 @@ namespace Obvobex.Altrix.Model
 		{
 			// Each case compares only its own column. A column added to PedidosCompraColumn needs
 			// its own case here, or it falls to the default and is never reported as changed.
+			if (_originalData == null)
+				return true;
 			switch (column)
 			{
 				case PedidosCompraColumn.EjercicioPedido:

@@ -17,9 +17,9 @@ namespace Obvobex.Altrix.Model
 		
 		/// <summary>
 		/// Tells whether any field of entityData differs from the snapshot in _originalData taken
-		/// when the entity was loaded. It reads _originalData with no null check, so it expects the
-		/// snapshot to exist; GetOriginalEntity, by contrast, handles a missing snapshot. A field
-		/// added to the entity must also be added here, or changes to it will never be reported.
+		/// when the entity was loaded. With no snapshot, before the first AcceptChanges, the entity
+		/// counts as changed. A field added to the entity must also be added here, or changes to it
+		/// will never be reported.
 		/// </summary>
 		public bool HasDataChanged()
 		{
@@ -27,6 +27,8 @@ namespace Obvobex.Altrix.Model
 			// After the first difference is found, the remaining comparisons are skipped. The
 			// order of the steps therefore affects only cost, never the result.
 			bool changed_ = false;
+			if (this._originalData == null)
+				return true;
 			changed_ = changed_ || (entityData.EjercicioPedido != this._originalData.EjercicioPedido);
 			changed_ = changed_ || (entityData.IdPedido != this._originalData.IdPedido);
 			changed_ = changed_ || (entityData.IdSysPedido != this._originalData.IdSysPedido);

@@ -753,6 +753,8 @@ namespace Obvobex.Altrix.Model
 		{
 			// Nullable and string columns compare by value with null equal only to null; an
 			// unknown column reports no change.
+			if (_originalData == null)
+				return true;
 			switch (column)
 			{
 				case PersonalizacionTablaColumn.IdPersonalizacionTabla:
@@ -788,6 +790,8 @@ namespace Obvobex.Altrix.Model
 			// The result combines every column; any single difference makes the whole result true.
 			// This reads _originalData, which is filled only by AcceptChanges.
 			bool result = false;
+			if (_originalData == null)
+				return true;
 
 			result = result || (entityData.IdPersonalizacionTabla != _originalData.IdPersonalizacionTabla);
 			result = result || (entityData.IdTabla != _originalData.IdTabla);

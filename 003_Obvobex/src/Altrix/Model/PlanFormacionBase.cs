@@ -755,6 +755,8 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public bool IsPropertyChanged(PlanFormacionColumn column)
 		{
+			if (_originalData == null)
+				return true;
 			switch (column)
 			{
 				case PlanFormacionColumn.IdPlanFormacion:
@@ -784,6 +786,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 		bool changed = false;
+		if (this._originalData == null)
+			return true;
 		
 		changed = changed || (this.entityData.IdPlanFormacion != this._originalData.IdPlanFormacion);
 		changed = changed || (this.entityData.IdCargo != this._originalData.IdCargo);

@@ -430,6 +430,8 @@ namespace Obvobex.Altrix.Model
 		/// </returns>
 		public bool IsPropertyChanged(PlantillaAnaliticaArticuloColumn column)
 		{
+			if (_originalData == null)
+				return true;
 			switch (column)
 			{
 				case PlantillaAnaliticaArticuloColumn.IdPlantillaAnalitica:
@@ -448,6 +450,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool hasChanged = false;			
+			if (_originalData == null)
+				return true;
 			hasChanged = hasChanged || entityData.IdPlantillaAnalitica != _originalData.IdPlantillaAnalitica;
 			hasChanged = hasChanged || entityData.IdArticulo != _originalData.IdArticulo;
 			return hasChanged;

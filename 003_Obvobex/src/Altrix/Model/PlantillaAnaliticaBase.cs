@@ -750,8 +750,10 @@ namespace Obvobex.Altrix.Model {
 		/// <returns>true if the column value has changed, or else false</returns>
 		public bool IsPropertyChanged(PlantillaAnaliticaColumn column)
 		{
-			// _originalData is set only by AcceptChanges, so this must not be called on an entity
-			// that has never been accepted.
+			// _originalData is set only by AcceptChanges, so an entity that has never been
+			// accepted counts as changed.
+			if(_originalData == null)
+				return true;
 			switch(column)
 			{
 				case PlantillaAnaliticaColumn.IdPlantillaAnalitica:
@@ -780,6 +782,8 @@ namespace Obvobex.Altrix.Model {
 		public bool HasDataChanged()
 		{
 			bool hasDataChanged = false;
+			if(_originalData == null)
+				return true;
 			
 			hasDataChanged = hasDataChanged || entityData.IdPlantillaAnalitica != _originalData.IdPlantillaAnalitica;
 			hasDataChanged = hasDataChanged || entityData.PlantillaAnalitica != _originalData.PlantillaAnalitica;

@@ -610,11 +610,13 @@ namespace Obvobex.Altrix.Model
 		///</summary>
 		public bool IsPropertyChanged(PlantillaHTMLColumn column)
 		{
+			if (_originalData == null)
+				return true;
 			switch (column)
 			{					
 					case PlantillaHTMLColumn.IdPlantillaHTML:
-						// Needs AcceptChanges to have run at least once; _originalData is null
-						// until then, and this line throws in that case.
+						// _originalData is null until the first AcceptChanges, and the check
+						// above then counts the entity as changed.
 						return entityData.IdPlantillaHTML != _originalData.IdPlantillaHTML;
 					case PlantillaHTMLColumn.Nombre:
 						return entityData.Nombre != _originalData.Nombre;
@@ -634,7 +636,10 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool hasChanged = false;
-			// Needs an accepted baseline, just as IsPropertyChanged does.
+			if (_originalData == null)
+				return true;
+			// Counts the entity as changed with no accepted baseline, just as IsPropertyChanged
+			// does.
 			hasChanged |= entityData.IdPlantillaHTML != _originalData.IdPlantillaHTML;
 			hasChanged |= entityData.Nombre != _originalData.Nombre;
 			hasChanged |= entityData.Descripcion != _originalData.Descripcion;

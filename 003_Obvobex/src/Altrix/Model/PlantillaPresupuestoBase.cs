@@ -772,8 +772,8 @@ namespace Obvobex.Altrix.Model
 		public bool IsPropertyChanged(PlantillaPresupuestoColumn column)
 		{		
 			
-			// This reads _originalData without a null check, so call it only after AcceptChanges
-			// has stored a snapshot.
+			// Until AcceptChanges has stored a snapshot, the entity counts as changed.
+			if (_originalData == null) return true;
 			switch(column)
 			{
 				case PlantillaPresupuestoColumn.IdPlantillaPresupuesto:
@@ -806,9 +806,10 @@ namespace Obvobex.Altrix.Model
         ///</summary>
         public bool HasDataChanged()
         {
-            // Like IsPropertyChanged, this needs a snapshot from AcceptChanges before it is
-            // called; the source object is not compared, only the key and field values.
+            // Like IsPropertyChanged, this counts the entity as changed with no snapshot from
+            // AcceptChanges; the source object is not compared, only the key and field values.
             bool result = false;
+            if (_originalData == null) return true;
             result = result || (this.entityData.IdPlantillaPresupuesto != _originalData.IdPlantillaPresupuesto);
             result = result || (this.entityData.Nombre != _originalData.Nombre);
             result = result || (this.entityData.DescripcionPlantillaPresupuesto != _originalData.DescripcionPlantillaPresupuesto);

@@ -606,11 +606,13 @@ namespace Obvobex.Altrix.Model
 	/// <returns>Returns true is the value is dirty.</returns>
 	public bool IsPropertyChanged(PosicionesColumn column)
 	{
+		if (_originalData == null)
+			return true;
 		switch (column)
 		{
 		case PosicionesColumn.IdSysPosicion:
-			// Needs _originalData, which is set by AcceptChanges; before that call this
-			// dereferences null.
+			// _originalData is set by AcceptChanges; before that call the entity counts as
+			// changed.
 			return !(entityData.IdSysPosicion == _originalData.IdSysPosicion);
 		case PosicionesColumn.IdPosicion:
 			return !(entityData.IdPosicion == _originalData.IdPosicion);
@@ -632,7 +634,10 @@ namespace Obvobex.Altrix.Model
 	public bool HasDataChanged()
 	{
 		bool result = false;
-		// Same precondition as IsPropertyChanged: AcceptChanges must have run first.
+		if (_originalData == null)
+			return true;
+		// As in IsPropertyChanged, before the first AcceptChanges the entity counts as
+		// changed.
 		result = result || !(entityData.IdSysPosicion == _originalData.IdSysPosicion);
 		result = result || !(entityData.IdPosicion == _originalData.IdPosicion);
 		result = result || !(entityData.Mes == _originalData.Mes);

@@ -676,12 +676,13 @@ namespace Obvobex.Altrix.Model
 		///	</remarks>
 		public bool IsPropertyChanged(PotencialClienteFamiliaColumn column)
 		{
+			if (_originalData == null)
+				return true;
 			switch (column)
 			{
 				case PotencialClienteFamiliaColumn.IdCliente:
-					// _originalData is only set by AcceptChanges, so this and HasDataChanged
-					// expect AcceptChanges to have run first; before that the comparison
-					// dereferences a null reference.
+					// _originalData is only set by AcceptChanges, so before the first
+					// AcceptChanges this and HasDataChanged count the entity as changed.
 					return entityData.IdCliente != _originalData.IdCliente;
 				case PotencialClienteFamiliaColumn.IdFamilia:
 					return entityData.IdFamilia != _originalData.IdFamilia;
@@ -705,6 +706,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool retVal = false;
+			if (_originalData == null)
+				return true;
 
 			retVal = retVal || entityData.IdCliente != _originalData.IdCliente;
 			retVal = retVal || entityData.IdFamilia != _originalData.IdFamilia;

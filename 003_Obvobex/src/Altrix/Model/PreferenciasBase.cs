@@ -998,12 +998,14 @@ namespace Obvobex.Altrix.Model
 		/// <returns></returns>
 		public bool IsPropertyChanged(PreferenciasColumn column)
 		{
+			if (this._originalData == null)
+				return true;
 			switch(column)
 			{
 				case PreferenciasColumn.IdUsuario:
-					// _originalData is set only by AcceptChanges, so calling this before
-					// AcceptChanges throws a NullReferenceException. IdUsuario is compared with
-					// the string != operator, which compares by value and not by reference.
+					// _originalData is set only by AcceptChanges, so before AcceptChanges the
+					// entity counts as changed. IdUsuario is compared with the string !=
+					// operator, which compares by value and not by reference.
 					return this.entityData.IdUsuario != this._originalData.IdUsuario;
 
 				case PreferenciasColumn.TemaVisual:
@@ -1055,9 +1057,10 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool _hasDataChanged = false;
-			// Like IsPropertyChanged, this reads _originalData without a null check, so it needs
-			// an earlier AcceptChanges. Once one column differs, || skips the remaining
-			// comparisons.
+			if (this._originalData == null)
+				return true;
+			// Like IsPropertyChanged, this counts the entity as changed before the first
+			// AcceptChanges. Once one column differs, || skips the remaining comparisons.
 			_hasDataChanged = _hasDataChanged || this.entityData.IdUsuario != this._originalData.IdUsuario;
 
 			_hasDataChanged = _hasDataChanged || this.entityData.TemaVisual != this._originalData.TemaVisual;

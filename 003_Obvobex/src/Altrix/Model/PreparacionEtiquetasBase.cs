@@ -623,6 +623,8 @@ namespace Obvobex.Altrix.Model
 		#region Changed Property Items
 		public bool IsPropertyChanged(PreparacionEtiquetasColumn column)
 		{
+			if (_originalData == null)
+				return true;
 			switch(column)
 			{
 				case PreparacionEtiquetasColumn.Matricula:
@@ -648,6 +650,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool hasDataChanged = false;
+			if (_originalData == null)
+				return true;
 			hasDataChanged = hasDataChanged || entityData.Matricula != _originalData.Matricula;
 			hasDataChanged = hasDataChanged || entityData.IdDocumento != _originalData.IdDocumento;
 			hasDataChanged = hasDataChanged || entityData.TipoDocumento != _originalData.TipoDocumento;

@@ -843,11 +843,13 @@ namespace Obvobex.Altrix.Model
 		///</summary>
 		public bool IsPropertyChanged(PresupuestoColumn column)
 		{
+			if (this._originalData == null)
+				return true;
 			switch (column)
 			{
 				case PresupuestoColumn.IdPresupuesto:
-					// _originalData is set only by AcceptChanges, so these comparisons need
-					// AcceptChanges to have run first.
+					// _originalData is set only by AcceptChanges; before that the entity counts
+					// as changed.
 					return entityData.IdPresupuesto != this._originalData.IdPresupuesto;
 				case PresupuestoColumn.Presupuesto:
 					return entityData.Presupuesto != this._originalData.Presupuesto;
@@ -885,9 +887,11 @@ namespace Obvobex.Altrix.Model
 		///</summary>
 		public bool HasDataChanged()
 		{
-			// Every column is evaluated, with no early exit. The same AcceptChanges precondition
-			// applies here.
+			// Every column is evaluated, with no early exit. As in IsPropertyChanged, before the
+			// first AcceptChanges the entity counts as changed.
 			bool hasChanged = false;
+			if (this._originalData == null)
+				return true;
 			hasChanged |= entityData.IdPresupuesto != this._originalData.IdPresupuesto;
 			hasChanged |= entityData.Presupuesto != this._originalData.Presupuesto;
 			hasChanged |= entityData.DescripcionPresupuesto != this._originalData.DescripcionPresupuesto;

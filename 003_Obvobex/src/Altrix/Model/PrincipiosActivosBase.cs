@@ -586,11 +586,13 @@ namespace Obvobex.Altrix.Model
 		
 		public bool IsPropertyChanged(PrincipiosActivosColumn column)
 		{
+			if (this._originalData == null)
+				return true;
 			switch (column)
 			{
 				case PrincipiosActivosColumn.IdPrincipioActivo:
 					// These comparisons read the original snapshot, which exists only after
-					// AcceptChanges.
+					// AcceptChanges; before that the entity counts as changed.
 					return this.entityData.IdPrincipioActivo != this._originalData.IdPrincipioActivo;
 				case PrincipiosActivosColumn.Nombre:
 					return this.entityData.Nombre != this._originalData.Nombre;
@@ -605,6 +607,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool result = false;
+			if (this._originalData == null)
+				return true;
 			// Each line short-circuits once a difference is found; the result is true if any
 			// column differs.
 			result = result || (this.entityData.IdPrincipioActivo != this._originalData.IdPrincipioActivo);

@@ -478,10 +478,13 @@ namespace Obvobex.Altrix.Model
 		
 		public bool IsPropertyChanged(PrioridadColumn column)
 		{
+			if(this._originalData == null)
+				return true;
 			switch(column)
 			{
 				case PrioridadColumn.IdPrioridad:
-				    // Throws if AcceptChanges has never run, since _originalData is still null.
+				    // Counts the entity as changed if AcceptChanges has never run, since
+				    // _originalData is still null.
 				    return (this.entityData.IdPrioridad != this._originalData.IdPrioridad);
 				case PrioridadColumn.Nombre:
 					return (this.entityData.Nombre != this._originalData.Nombre);
@@ -497,7 +500,10 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool changed = false;
-			// Also needs _originalData; it is null until AcceptChanges.
+			if(this._originalData == null)
+				return true;
+			// Also counts the entity as changed while _originalData is null, until
+			// AcceptChanges.
 			changed = changed || (this.entityData.IdPrioridad != this._originalData.IdPrioridad);
 			changed = changed || (this.entityData.Nombre != this._originalData.Nombre);
 			changed = changed || (this.entityData.Prioridad != this._originalData.Prioridad);

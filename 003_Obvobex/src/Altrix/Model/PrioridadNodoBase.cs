@@ -28,7 +28,7 @@ namespace Obvobex.Altrix.Model
 		private PrioridadNodoEntityData entityData;
         /// <summary>
         /// Snapshot taken only by AcceptChanges; until then it is null and IsPropertyChanged and
-        /// HasDataChanged throw.
+        /// HasDataChanged count the entity as changed.
         /// </summary>
         private PrioridadNodoEntityData _originalData;
         /// <summary>
@@ -575,10 +575,13 @@ namespace Obvobex.Altrix.Model
 		/// <returns>True if the property has changed, otherwise false.</returns>
 		public bool IsPropertyChanged(PrioridadNodoColumn column)
 		{
+			if (this._originalData == null)
+				return true;
 			switch (column)
 			{
 				case PrioridadNodoColumn.IdArticulo:
-					// Throws if AcceptChanges has never run, because _originalData is still null.
+					// Counts the entity as changed if AcceptChanges has never run, because
+					// _originalData is still null.
 					return this.entityData.IdArticulo != this._originalData.IdArticulo;
 				case PrioridadNodoColumn.IdNode:
 					return this.entityData.IdNode != this._originalData.IdNode;
@@ -597,6 +600,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool retVal = false;
+			if (this._originalData == null)
+				return true;
 			retVal = retVal || this.entityData.IdArticulo != this._originalData.IdArticulo;
 			retVal = retVal || this.entityData.IdNode != this._originalData.IdNode;
 			retVal = retVal || this.entityData.Orden != this._originalData.Orden;

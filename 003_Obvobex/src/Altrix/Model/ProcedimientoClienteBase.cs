@@ -970,8 +970,10 @@ EntityId.IdProcedimiento = value;
 		/// <returns>true if data has changed.</returns>
 		public bool IsPropertyChanged(ProcedimientoClienteColumn column)
 		{
-		    // Requires a snapshot from AcceptChanges. With _originalData null, every listed column
-		    // throws NullReferenceException. Columns not listed report false.
+		    // With no snapshot from AcceptChanges, _originalData is null and the entity counts as
+		    // changed. Columns not listed report false.
+		    if (_originalData == null)
+				return true;
 		    switch (column)
 		    {
 				case ProcedimientoClienteColumn.IdCliente:
@@ -1003,9 +1005,12 @@ EntityId.IdProcedimiento = value;
 		/// <returns>true if data has changed.</returns>
 		public bool HasDataChanged()
 		{
-			// Same precondition as IsPropertyChanged. The || chain stops comparing after the first
-			// difference. For FechaVigencia, null against a date counts as a change.
+			// Like IsPropertyChanged, this counts the entity as changed before the first
+			// AcceptChanges. The || chain stops comparing after the first difference. For
+			// FechaVigencia, null against a date counts as a change.
 			bool isChanged = false;
+			if (_originalData == null)
+				return true;
 			isChanged = isChanged || this.entityData.IdCliente != _originalData.IdCliente;
 			isChanged = isChanged || this.entityData.IdProcedimiento != _originalData.IdProcedimiento;
 			isChanged = isChanged || this.entityData.FechaProcedimiento != _originalData.FechaProcedimiento;

@@ -516,11 +516,13 @@ namespace Obvobex.Altrix.Model
 		
 		public bool IsPropertyChanged(ProcesoColumn column)
 		{
+			if (_originalData == null)
+				return true;
 			switch (column)
 			{
 				case ProcesoColumn.IdProceso:
-					// _originalData is only set by AcceptChanges; before that this throws
-					// NullReferenceException.
+					// _originalData is only set by AcceptChanges; before that the entity counts
+					// as changed.
 					return (entityData.IdProceso != _originalData.IdProceso);
 				case ProcesoColumn.Proceso:
 					return (entityData.Proceso != _originalData.Proceso);
@@ -539,6 +541,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool retVal = false;
+			if (_originalData == null)
+				return true;
 
 			// Only the three table columns count; the related record and task list are not
 			// compared.

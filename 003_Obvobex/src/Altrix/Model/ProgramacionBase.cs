@@ -1723,6 +1723,8 @@ namespace Obvobex.Altrix.Model
 		{
 			// Each column is compared with the snapshot from the last AcceptChanges. A column that
 			// is not listed reports false.
+			if (this._originalData == null)
+				return true;
 			switch( column )
 			{
 				case ProgramacionColumn.IdProgramacion:
@@ -1791,6 +1793,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool hasDataChanged = false;
+			if (this._originalData == null)
+				return true;
 			// The |= operator evaluates every comparison rather than stopping at the first
 			// difference; the result is true if any column differs from the snapshot.
 			hasDataChanged |= (entityData.IdProgramacion != this._originalData.IdProgramacion);

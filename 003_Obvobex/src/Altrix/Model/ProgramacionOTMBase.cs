@@ -36,7 +36,7 @@ namespace Obvobex.Altrix.Model
 		private ProgramacionOTMBase.ProgramacionOTMEntityData entityData;
 		/// <summary>
 		/// Snapshot taken by AcceptChanges. It stays null until the first AcceptChanges, and
-		/// IsPropertyChanged and HasDataChanged read it without a null check.
+		/// IsPropertyChanged and HasDataChanged then count the entity as changed.
 		/// </summary>
 		private ProgramacionOTMBase.ProgramacionOTMEntityData _originalData;
 		/// <summary>
@@ -586,8 +586,10 @@ namespace Obvobex.Altrix.Model
 		/// <remarks>returns true or false</remarks>
 		public bool IsPropertyChanged(ProgramacionOTMColumn column)
 		{
-			// Throws NullReferenceException if AcceptChanges has never run, because _originalData
+			// Counts the entity as changed if AcceptChanges has never run, because _originalData
 			// is then null.
+			if (_originalData == null)
+				return true;
 			switch (column)
 			{
 				case ProgramacionOTMColumn.IdOTM:
@@ -607,7 +609,9 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool retVal = false;
-			// Also needs _originalData to be non-null.
+			if (_originalData == null)
+				return true;
+			// Also counts the entity as changed while _originalData is null.
 			retVal = retVal || !(entityData.IdOTM == _originalData.IdOTM);
 			retVal = retVal || !(entityData.IdProgramacion == _originalData.IdProgramacion);
 			return retVal;

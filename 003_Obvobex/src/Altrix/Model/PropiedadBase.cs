@@ -31,7 +31,7 @@ namespace Obvobex.Altrix.Model
 		private PropiedadEntityData entityData;
 		/// <summary>
 		/// Snapshot taken by AcceptChanges. Until AcceptChanges runs it stays null, and
-		/// IsPropertyChanged and HasDataChanged dereference it without a check.
+		/// IsPropertyChanged and HasDataChanged then count the entity as changed.
 		/// </summary>
 		private PropiedadEntityData _originalData;
 		/// <summary>
@@ -692,12 +692,14 @@ namespace Obvobex.Altrix.Model
 		public bool IsPropertyChanged(PropiedadColumn column)
 		{
 			bool dataChanged = false;
+			if(this._originalData == null)
+				return true;
 			
 			switch (column)
 			{
 				case PropiedadColumn.IdPropiedad:
-					// This requires AcceptChanges to have run, because _originalData is not
-					// null-checked here.
+					// Before the first AcceptChanges _originalData is null and the entity counts
+					// as changed.
 					dataChanged = this.entityData.IdPropiedad != this._originalData.IdPropiedad;
 				break;
 				case PropiedadColumn.Propiedad:
@@ -730,6 +732,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool changed = false;
+			if(this._originalData == null)
+				return true;
 			// The |= chain evaluates every column instead of stopping at the first difference.
 			changed |= this.entityData.IdPropiedad != this._originalData.IdPropiedad;
 			changed |= this.entityData.Propiedad != this._originalData.Propiedad;

@@ -39,7 +39,7 @@ namespace Obvobex.Altrix.Model
 		private PropiedadListaValorEntityData entityData;
 		/// <summary>
 		/// Snapshot taken by AcceptChanges. It stays null until AcceptChanges runs, and
-		/// IsPropertyChanged and HasDataChanged dereference it.
+		/// IsPropertyChanged and HasDataChanged then count the entity as changed.
 		/// </summary>
 		private PropiedadListaValorEntityData _originalData; 
 		/// <summary>
@@ -519,10 +519,12 @@ namespace Obvobex.Altrix.Model
 		/// <returns> TRUE if the property has changed.</returns>
 		public bool IsPropertyChanged(PropiedadListaValorColumn column)
 		{
+			if (_originalData == null)
+				return true;
 			switch (column)
 			{
 				case PropiedadListaValorColumn.IdPropiedad:
-					// Throws NullReferenceException if AcceptChanges has never been called,
+					// Counts the entity as changed if AcceptChanges has never been called,
 					// because _originalData is still null.
 					return !(entityData.IdPropiedad == _originalData.IdPropiedad);
 				case PropiedadListaValorColumn.IdValorCampo:
@@ -540,8 +542,11 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool hasChanged = false;
+			if (_originalData == null)
+				return true;
 			
-			// Needs an accepted snapshot, the same as IsPropertyChanged.
+			// Counts the entity as changed with no accepted snapshot, the same as
+			// IsPropertyChanged.
 			hasChanged = hasChanged || !(entityData.IdPropiedad == _originalData.IdPropiedad);
 			hasChanged = hasChanged || !(entityData.IdValorCampo == _originalData.IdValorCampo);
 			

@@ -30,7 +30,7 @@ namespace Obvobex.Altrix.Model
 		private PropiedadLoteEntityData entityData;
 		/// <summary>
 		/// Snapshot taken by AcceptChanges; stays null until then, so IsPropertyChanged and
-		/// HasDataChanged need AcceptChanges to have run first.
+		/// HasDataChanged count the entity as changed before the first AcceptChanges.
 		/// </summary>
 		private PropiedadLoteEntityData _originalData;
 		/// <summary>
@@ -743,11 +743,13 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public bool IsPropertyChanged(PropiedadLoteColumn column)
 		{
+		    if (_originalData == null)
+				return true;
 		    switch (column)
 			{
 				case PropiedadLoteColumn.IdPropiedadLote:
-					// _originalData is null until AcceptChanges has run, and these reads would
-					// then throw a NullReferenceException.
+					// _originalData is null until AcceptChanges has run, and until then the
+					// entity counts as changed.
 					return entityData.IdPropiedadLote != _originalData.IdPropiedadLote;
 				case PropiedadLoteColumn.Propiedad:
 					return entityData.Propiedad != _originalData.Propiedad;
@@ -773,8 +775,10 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool result = false;
-			// Every comparison is made even after the first difference is found; this also needs
-			// the snapshot from AcceptChanges.
+			if (_originalData == null)
+				return true;
+			// Every comparison is made even after the first difference is found; this also
+			// counts the entity as changed with no snapshot from AcceptChanges.
 			result = result || IdPropiedadLote != _originalData.IdPropiedadLote;
 			result = result || Propiedad != _originalData.Propiedad;
 			result = result || DescripcionPropiedad != _originalData.DescripcionPropiedad;

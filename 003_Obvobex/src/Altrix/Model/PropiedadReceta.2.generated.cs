@@ -198,8 +198,8 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		PropiedadRecetaEntityData entityData;
 		/// <summary>
-		/// Null until AcceptChanges is first called; IsPropertyChanged and HasDataChanged read it
-		/// without a null check.
+		/// Null until AcceptChanges is first called; IsPropertyChanged and HasDataChanged then
+		/// count the entity as changed.
 		/// </summary>
 		private PropiedadRecetaEntityData _originalData;
 				
@@ -878,11 +878,13 @@ namespace Obvobex.Altrix.Model
 		}
 
 		/// <summary>
-		/// Throws NullReferenceException if AcceptChanges has never been called, because
+		/// Counts the entity as changed if AcceptChanges has never been called, because
 		/// _originalData is null.
 		/// </summary>
 		public bool IsPropertyChanged( PropiedadRecetaColumn column )
 		{
+			if (this._originalData == null)
+				return true;
 			switch(column)
 			{
 				case PropiedadRecetaColumn.IdPropiedadReceta:
@@ -911,6 +913,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool result = false;
+			if (this._originalData == null)
+				return true;
 
 			// The || short-circuits, so the comparison stops at the first field that differs.
 			result = result || (entityData.IdPropiedadReceta != this._originalData.IdPropiedadReceta);

@@ -1135,11 +1135,13 @@ namespace Obvobex.Altrix.Model
 		/// <returns>A bool value representing the different state of the specified field</returns>
 		public bool IsPropertyChanged(PropuestaMejoraColumn column)
 		{
+			if (this._originalData == null)
+				return true;
 			switch(column)
 			{
 				case PropuestaMejoraColumn.IdPropuestaMejora:
-					// Every case reads _originalData, which is only set by AcceptChanges; calling
-					// this before the first AcceptChanges throws a NullReferenceException.
+					// Every case reads _originalData, which is only set by AcceptChanges; before
+					// the first AcceptChanges the entity counts as changed.
 					return this.entityData.IdPropuestaMejora != this._originalData.IdPropuestaMejora;
 				case PropuestaMejoraColumn.FechaAlta:
 					return this.entityData.FechaAlta != this._originalData.FechaAlta;
@@ -1172,9 +1174,11 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool retVal = false;
+			if (this._originalData == null)
+				return true;
 			
-			// Same precondition as IsPropertyChanged: _originalData must have been set by
-			// AcceptChanges, or this line throws.
+			// As in IsPropertyChanged, until AcceptChanges sets _originalData the entity counts
+			// as changed.
 			retVal = this.entityData.IdPropuestaMejora != this._originalData.IdPropuestaMejora;
 			if( retVal ) return true;
 			retVal = this.entityData.FechaAlta != this._originalData.FechaAlta;

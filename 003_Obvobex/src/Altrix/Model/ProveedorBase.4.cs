@@ -399,8 +399,10 @@ namespace Obvobex.Altrix.Model
 		/// <returns><c>true</c> if [is property changed] [the specified column]; otherwise, <c>false</c>.</returns>	
 		public bool IsPropertyChanged(ProveedorColumn column)
 		{
-			// Each column is compared with the value from the last AcceptChanges. A null snapshot
-			// is dereferenced here, so this method relies on one having been taken.
+			// Each column is compared with the value from the last AcceptChanges. With no snapshot
+			// taken, the entity counts as changed.
+			if (_originalData == null)
+				return true;
 			switch (column) 
 			{
 

@@ -511,11 +511,13 @@ namespace Obvobex.Altrix.Model
 		/// <param name="column">The column to check.</param>
 		public  bool IsPropertyChanged(ProvinciasColumn column)
 		{
+			if(_originalData == null)
+				return true;
 			switch(column)
 			{
 			    case ProvinciasColumn.Provincia:  
-					// _originalData is null until AcceptChanges runs, so calling this before then
-					// throws NullReferenceException.
+					// _originalData is null until AcceptChanges runs, so before then the entity
+					// counts as changed.
 					return (entityData.Provincia != _originalData.Provincia);
 				case ProvinciasColumn.IdPais:  
 					return (entityData.IdPais != _originalData.IdPais);
@@ -533,8 +535,10 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool _dataChanged = false;
+			if(_originalData == null)
+				return true;
 		
-			// Same precondition: AcceptChanges must have run at least once before this call.
+			// Likewise, before the first AcceptChanges the entity counts as changed.
 			_dataChanged = _dataChanged || (entityData.Provincia != _originalData.Provincia);
 			_dataChanged = _dataChanged || (entityData.IdPais != _originalData.IdPais);
 			_dataChanged = _dataChanged || (entityData.IdProvincia != _originalData.IdProvincia);

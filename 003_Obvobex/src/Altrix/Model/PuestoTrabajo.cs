@@ -556,8 +556,9 @@ namespace Obvobex.Altrix.Model
 		/// <param name="column">The column.</param>
 		public bool IsPropertyChanged(PuestoTrabajoColumn column)
 		{
-			// Requires AcceptChanges to have run so that _originalData is set. String comparison
-			// is by value.
+			// Until AcceptChanges sets _originalData, the entity counts as changed. String
+			// comparison is by value.
+			if (_originalData == null) return true;
 			switch(column)
 			{
 				case PuestoTrabajoColumn.IdPuestoTrabajo:
@@ -574,11 +575,13 @@ namespace Obvobex.Altrix.Model
 		}
 
 		/// <summary>
-		/// Requires a snapshot from AcceptChanges; related lists are not compared.
+		/// Counts the entity as changed with no snapshot from AcceptChanges; related lists are
+		/// not compared.
 		/// </summary>
 		public bool HasDataChanged()
 		{
 			bool result = false;
+			if (_originalData == null) return true;
 			result = result || entityData.IdPuestoTrabajo != _originalData.IdPuestoTrabajo;
 			result = result || entityData.PuestoTrabajo != _originalData.PuestoTrabajo;
 			result = result || entityData.Bloqueado != _originalData.Bloqueado;

@@ -660,7 +660,10 @@ namespace Obvobex.Altrix.Model
 		/// </returns>
 		public bool IsPropertyChanged(RecursosColumn column)
 		{
-		    // Needs _originalData, set by AcceptChanges; before that it is null and this throws.
+		    // _originalData is set by AcceptChanges; before that it is null and the entity
+		    // counts as changed.
+		    if (_originalData == null)
+				return true;
 		    switch (column)
 		    {
 				
@@ -690,8 +693,11 @@ namespace Obvobex.Altrix.Model
 		///</returns>
 		public bool HasDataChanged()
 		{
-			// Needs _originalData, set by AcceptChanges; before that it is null and this throws.
+			// _originalData is set by AcceptChanges; before that it is null and the entity
+			// counts as changed.
 			bool _hasChanged = false;
+			if (_originalData == null)
+				return true;
 
 			_hasChanged = _hasChanged || (entityData.IdResource != _originalData.IdResource);
 			_hasChanged = _hasChanged || (entityData.IdCulture != _originalData.IdCulture);

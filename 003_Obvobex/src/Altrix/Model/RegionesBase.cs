@@ -51,8 +51,8 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		private RegionesEntityData entityData = new RegionesEntityData();
 		/// <summary>
-		/// Snapshot taken by AcceptChanges; null until then, which makes IsPropertyChanged and
-		/// HasDataChanged throw on an entity never accepted.
+		/// Snapshot taken by AcceptChanges; null until then, so IsPropertyChanged and
+		/// HasDataChanged count an entity never accepted as changed.
 		/// </summary>
 		private RegionesEntityData _originalData;		
 		/// <summary>
@@ -614,10 +614,13 @@ namespace Obvobex.Altrix.Model
 
 		public bool IsPropertyChanged(RegionesColumn column)
 		{
+			if (this._originalData == null)
+				return true;
 			switch(column)
 			{
 				case RegionesColumn.IdRegion:
-					// Throws if AcceptChanges has never been called, because the snapshot is null.
+					// Counts the entity as changed if AcceptChanges has never been called, because
+					// the snapshot is null.
 					return this.entityData.IdRegion != this._originalData.IdRegion;
 				case RegionesColumn.Region:
 					return this.entityData.Region != this._originalData.Region;
@@ -631,8 +634,11 @@ namespace Obvobex.Altrix.Model
         public bool HasDataChanged() 
         {
          	bool retVal = false;
+			if (_originalData == null)
+				return true;
 			
-			// Same precondition as IsPropertyChanged: needs a snapshot from AcceptChanges.
+			// As in IsPropertyChanged, with no snapshot from AcceptChanges the entity counts as
+			// changed.
 			retVal = retVal || entityData.IdRegion != _originalData.IdRegion;
 			retVal = retVal || entityData.Region != _originalData.Region;
 			retVal = retVal || entityData.Descripcion != _originalData.Descripcion;

@@ -25,7 +25,7 @@ namespace Obvobex.Altrix.Model
 		private RegistroServidorEntityData entityData;
 		/// <summary>
 		/// Snapshot taken by AcceptChanges; stays null until then, and the change-check methods
-		/// read it without a null check.
+		/// then count the entity as changed.
 		/// </summary>
 		private RegistroServidorEntityData _originalData;
 		private string entityTrackingKey;
@@ -715,10 +715,13 @@ namespace Obvobex.Altrix.Model
         /// </summary>
         public bool IsPropertyChanged(RegistroServidorColumn column)
         {
+            if(_originalData == null)
+                return true;
             switch(column)
             {
 				case RegistroServidorColumn.IdRegistroServidor:				
-					// Throws if AcceptChanges has never run, since _originalData is still null.
+					// Counts the entity as changed if AcceptChanges has never run, since
+					// _originalData is still null.
 					return entityData.IdRegistroServidor!= _originalData.IdRegistroServidor;
 
 				case RegistroServidorColumn.Nombre:				
@@ -751,7 +754,10 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool result = false;
-			// Also needs a prior AcceptChanges; every column is checked, with nothing ignored.
+			if(_originalData == null)
+				return true;
+			// Also counts the entity as changed before the first AcceptChanges; every column is
+			// checked, with nothing ignored.
 			result = result || !Object.Equals(entityData.IdRegistroServidor, _originalData.IdRegistroServidor);
 			result = result || !Object.Equals(entityData.Nombre, _originalData.Nombre);
 			result = result || !Object.Equals(entityData.Descripcion, _originalData.Descripcion);

@@ -674,11 +674,12 @@ namespace Obvobex.Altrix.Model
 
 		public bool IsPropertyChanged(ReglaParametroColumn column)
 		{
+			if (_originalData == null) return true;
 			switch(column)
 			{
 				case ReglaParametroColumn.IdReglaParametro:
-					// _originalData is only set by AcceptChanges; before that it is null and each
-					// case here dereferences it.
+					// _originalData is only set by AcceptChanges; before that it is null and the
+					// entity counts as changed.
 					return (!(this.entityData.IdReglaParametro == _originalData.IdReglaParametro));
 				case ReglaParametroColumn.Nombre:
 					return (this.entityData.Nombre != _originalData.Nombre);
@@ -702,6 +703,7 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool tmpResult = false;
+			if (_originalData == null) return true;
 
 			// Every column is compared rather than stopping at the first difference; the result is
 			// true if any column differs from the accepted snapshot.

@@ -28,7 +28,7 @@ namespace Obvobex.Altrix.Model
 		private RelacionEntityData entityData;
 		/// <summary>
 		/// Snapshot taken by AcceptChanges. It stays null until AcceptChanges has run once, and
-		/// IsPropertyChanged and HasDataChanged dereference it without a check.
+		/// IsPropertyChanged and HasDataChanged then count the entity as changed.
 		/// </summary>
 		private RelacionEntityData _originalData;
 		/// <summary>
@@ -621,10 +621,12 @@ namespace Obvobex.Altrix.Model
 		/// <returns>A <see cref="bool"/> instance.</returns>
 		public bool IsPropertyChanged(RelacionColumn column)
 		{
+			if (_originalData == null)
+				return true;
 			switch (column)
 			{
-				// This needs AcceptChanges to have run at least once; otherwise _originalData is
-				// null and this throws.
+				// Before the first AcceptChanges _originalData is null and the entity counts as
+				// changed.
 				case RelacionColumn.IdRelacion: return entityData.IdRelacion != _originalData.IdRelacion;
 				case RelacionColumn.Nombre: return entityData.Nombre != _originalData.Nombre;
 				case RelacionColumn.IdTabla: return entityData.IdTabla != _originalData.IdTabla;
@@ -645,9 +647,11 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool hasDataChanged = false;
+			if (_originalData == null)
+				return true;
 
-			// Short-circuits after the first difference. Like IsPropertyChanged, it needs
-			// _originalData to be set.
+			// Short-circuits after the first difference. Like IsPropertyChanged, it counts the
+			// entity as changed while _originalData is null.
 			hasDataChanged = hasDataChanged || entityData.IdRelacion != _originalData.IdRelacion;
 			hasDataChanged = hasDataChanged || entityData.Nombre != _originalData.Nombre;
 			hasDataChanged = hasDataChanged || entityData.IdTabla != _originalData.IdTabla;

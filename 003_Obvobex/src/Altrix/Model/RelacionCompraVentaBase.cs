@@ -649,11 +649,12 @@ namespace Obvobex.Altrix.Model
 		/// <returns>Whether or not that column's property has been changed based off of the current stash</returns>
 		public bool IsPropertyChanged(RelacionCompraVentaColumn column)
 		{
+			if (_originalData == null) return true;
 			switch(column)
 			{
 				case RelacionCompraVentaColumn.IdSysAlbaranCompra:
-					// Both methods read _originalData, so AcceptChanges must have run first.
-					// Before that _originalData is null.
+					// Both methods read _originalData. Before the first AcceptChanges it is null
+					// and the entity counts as changed.
 					return !(this.entityData.IdSysAlbaranCompra == _originalData.IdSysAlbaranCompra);
 				case RelacionCompraVentaColumn.IdSysAlbaranVenta:
 					return !(this.entityData.IdSysAlbaranVenta == _originalData.IdSysAlbaranVenta);
@@ -672,6 +673,7 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool hasData = false;
+			if (_originalData == null) return true;
 			hasData = hasData || !(this.entityData.IdSysAlbaranCompra == _originalData.IdSysAlbaranCompra);
 			hasData = hasData || !(this.entityData.IdSysAlbaranVenta == _originalData.IdSysAlbaranVenta);
 			hasData = hasData || this.entityData.TipoRelacionCompraVenta != _originalData.TipoRelacionCompraVenta;

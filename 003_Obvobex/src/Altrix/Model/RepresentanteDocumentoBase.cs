@@ -886,11 +886,12 @@ namespace Obvobex.Altrix.Model
 		/// <returns>Returns true if the specified RepresentanteDocumento column value has been changed.</returns>
 		public bool IsPropertyChanged(RepresentanteDocumentoColumn column)
 		{
+			if (_originalData == null) return true;
 			switch (column)
 			{
 				case RepresentanteDocumentoColumn.IdRepresentanteDocumento:
-					// _originalData is null until AcceptChanges has run, so calling this before
-					// then throws NullReferenceException.
+					// _originalData is null until AcceptChanges has run, so before then the entity
+					// counts as changed.
 					return !(this.entityData.IdRepresentanteDocumento == this._originalData.IdRepresentanteDocumento);
 				case RepresentanteDocumentoColumn.IdRepresentante:
 					return this.entityData.IdRepresentante != _originalData.IdRepresentante;
@@ -915,8 +916,9 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool result = false;
-			// As in IsPropertyChanged, this requires _originalData to have been set by
-			// AcceptChanges.
+			if (this._originalData == null) return true;
+			// As in IsPropertyChanged, this counts the entity as changed until AcceptChanges sets
+			// _originalData.
 			result = result || !(this.entityData.IdRepresentanteDocumento == this._originalData.IdRepresentanteDocumento);
 			result = result || this.entityData.IdRepresentante != this._originalData.IdRepresentante;
 			result = result || !(this.entityData.IdTabla == this._originalData.IdTabla);

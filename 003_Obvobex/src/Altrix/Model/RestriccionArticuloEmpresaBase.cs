@@ -779,8 +779,8 @@ namespace Obvobex.Altrix.Model
 		#region Changed/Original Property and Method
 	
 		/// <summary>
-		/// This stays null until AcceptChanges runs, and IsPropertyChanged and HasDataChanged read
-		/// it directly.
+		/// This stays null until AcceptChanges runs, and IsPropertyChanged and HasDataChanged then
+		/// count the entity as changed.
 		/// </summary>
 		private RestriccionArticuloEmpresaEntityData _originalData;
 		/// <summary>
@@ -791,6 +791,8 @@ namespace Obvobex.Altrix.Model
 		{
 		
 		
+		if (_originalData == null)
+			return true;
 		switch (column) 
 		{
 			case RestriccionArticuloEmpresaColumn.IdRestriccion:
@@ -816,6 +818,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool result = false;
+			if (_originalData == null)
+				return true;
 			result = result || entityData.IdRestriccion != _originalData.IdRestriccion;
 			result = result || entityData.IdArticulo != _originalData.IdArticulo;
 			result = result || entityData.IdSysEmpresa != _originalData.IdSysEmpresa;

@@ -27,8 +27,8 @@ namespace Obvobex.Altrix.Model
 		private RestriccionEntityData entityData;
 		/// <summary>
 		/// Snapshot taken by AcceptChanges and used by CancelChanges, IsPropertyChanged and
-		/// HasDataChanged; it stays null until AcceptChanges runs, so the comparison methods need
-		/// AcceptChanges called first.
+		/// HasDataChanged; it stays null until AcceptChanges runs, so the comparison methods
+		/// count the entity as changed until then.
 		/// </summary>
 		private RestriccionEntityData _originalData;
 		/// <summary>
@@ -693,11 +693,13 @@ namespace Obvobex.Altrix.Model
 		public bool IsPropertyChanged(RestriccionColumn column)
 		{
             bool result = false;
+            if (this._originalData == null)
+                return true;
             switch (column)
             {
                 case RestriccionColumn.IdRestriccion:
-                    // _originalData is dereferenced without a check, so this throws before the
-                    // first AcceptChanges.
+                    // Before the first AcceptChanges _originalData is null and the entity counts
+                    // as changed.
                     result = (this.entityData.IdRestriccion != this._originalData.IdRestriccion);
                     break;
                 case RestriccionColumn.Nombre:
@@ -722,6 +724,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool result = false;
+			if (this._originalData == null)
+				return true;
 			
 			// Each comparison is skipped once result is true. The article collection is not
 			// compared.

@@ -29,7 +29,7 @@ namespace Obvobex.Altrix.Model
 		private RevisionPresupuestoEntityData entityData;
 		/// <summary>
 		/// Snapshot taken by AcceptChanges; null until then, in which case IsPropertyChanged and
-		/// HasDataChanged throw on dereference.
+		/// HasDataChanged count the entity as changed.
 		/// </summary>
 		private RevisionPresupuestoEntityData _originalData;
 		/// <summary>
@@ -653,10 +653,13 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public bool IsPropertyChanged(RevisionPresupuestoColumn column)
 		{
+			if (_originalData == null)
+				return true;
 			switch (column)
             {
             	case RevisionPresupuestoColumn.IdRevisionPresupuesto:
-            		// Needs AcceptChanges to have run; _originalData is otherwise null.
+            		// Before the first AcceptChanges _originalData is null and the entity counts
+            		// as changed.
             		return this.entityData.IdRevisionPresupuesto != _originalData.IdRevisionPresupuesto;
             	case RevisionPresupuestoColumn.IdPresupuesto:
             		return this.entityData.IdPresupuesto != _originalData.IdPresupuesto;
@@ -677,6 +680,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool _hasDataChanged = false;
+			if (_originalData == null)
+				return true;
 			_hasDataChanged = _hasDataChanged || this.entityData.IdRevisionPresupuesto != _originalData.IdRevisionPresupuesto;
 			_hasDataChanged = _hasDataChanged || this.entityData.IdPresupuesto != _originalData.IdPresupuesto;
 			_hasDataChanged = _hasDataChanged || this.entityData.Nombre != _originalData.Nombre;

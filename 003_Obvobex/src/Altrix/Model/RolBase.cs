@@ -39,7 +39,7 @@ namespace Obvobex.Altrix.Model
 		private RolEntityData entityData;
 		/// <summary>
 		/// Snapshot taken by AcceptChanges; stays null until then, and IsPropertyChanged and
-		/// HasDataChanged dereference it without a check.
+		/// HasDataChanged then count the entity as changed.
 		/// </summary>
 		private RolEntityData _originalData;
 		/// <summary>
@@ -641,10 +641,12 @@ namespace Obvobex.Altrix.Model
 		/// <returns>True when the value has changed.</returns>
 		public bool IsPropertyChanged(RolColumn column)
 		{
+			if (this._originalData == null)
+				return true;
 			switch (column)
 			{
 				case RolColumn.IdRol:
-					// Throws NullReferenceException if AcceptChanges has never been called,
+					// Counts the entity as changed if AcceptChanges has never been called,
 					// because _originalData is still null.
 					return this.entityData.IdRol != this._originalData.IdRol;
 				case RolColumn.Rol:
@@ -665,8 +667,10 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool result = false;
-			// Short-circuits once a difference is found; like IsPropertyChanged, it needs a
-			// snapshot from AcceptChanges.
+			if (this._originalData == null)
+				return true;
+			// Short-circuits once a difference is found; like IsPropertyChanged, it counts the
+			// entity as changed with no snapshot from AcceptChanges.
 			result = result || this.entityData.IdRol != this._originalData.IdRol;
 			result = result || this.entityData.Rol != this._originalData.Rol;
 			result = result || this.entityData.IdSysObject != this._originalData.IdSysObject;

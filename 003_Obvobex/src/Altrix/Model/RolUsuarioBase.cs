@@ -666,12 +666,13 @@ namespace Obvobex.Altrix.Model
 		
 		public bool IsPropertyChanged(RolUsuarioColumn column)
 		{
+			if (this._originalData == null)
+				return true;
 			switch( column )
 			{
 				case RolUsuarioColumn.IdUsuario:
 					// _originalData is set only by AcceptChanges; before the first call it is null
-					// and this throws NullReferenceException. HasDataChanged has the same
-					// precondition.
+					// and the entity counts as changed. HasDataChanged does the same.
 					return ( this.entityData.IdUsuario != this._originalData.IdUsuario );
 				case RolUsuarioColumn.IdRol:
 					return ( this.entityData.IdRol != this._originalData.IdRol );
@@ -685,6 +686,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool result = false;
+			if (this._originalData == null)
+				return true;
 			result = result || ( this.entityData.IdUsuario != this._originalData.IdUsuario );
 			result = result || ( this.entityData.IdRol != this._originalData.IdRol );
 			result = result || (!(this.entityData.IdSysInternal == this._originalData.IdSysInternal));

@@ -767,6 +767,7 @@ namespace Obvobex.Altrix.Model
 		{
 			// Compares against the values from the last AcceptChanges. Column values not listed
 			// return false.
+			if (this._originalData == null) return true;
 			switch (column)
 			{
 				case SATColumn.IdSAT:
@@ -806,6 +807,7 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool retVal = false;
+			if (this._originalData == null) return true;
 			// Every column is evaluated against the accepted values. The result is true when any
 			// single column differs.
 			retVal = retVal || this.entityData.IdSAT != this._originalData.IdSAT;

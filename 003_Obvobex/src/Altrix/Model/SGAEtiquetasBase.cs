@@ -881,12 +881,12 @@ namespace Obvobex.Altrix.Model
 		/// <param name="column">The <see cref="SGAEtiquetasColumn"/> column to check if changed. </param>
 		public bool IsPropertyChanged(SGAEtiquetasColumn column)
 		{
+			if (_originalData == null) return true;
 			switch (column)
 			{
 				case SGAEtiquetasColumn.Matricula:
-					// _originalData is only set by AcceptChanges, so every case here throws a
-					// NullReferenceException on a record that has never been accepted, for example
-					// one that was just constructed.
+					// _originalData is only set by AcceptChanges, so a record that has never been
+					// accepted, for example one that was just constructed, counts as changed.
 					return entityData.Matricula != _originalData.Matricula;
 				case SGAEtiquetasColumn.IdDocumento:
 					return entityData.IdDocumento != _originalData.IdDocumento;
@@ -916,8 +916,9 @@ namespace Obvobex.Altrix.Model
         public bool HasDataChanged()
         {
             bool result = false;
-            // Like IsPropertyChanged, this needs _originalData set by AcceptChanges, and with none
-            // it throws instead of returning true.
+            if (_originalData == null) return true;
+            // Like IsPropertyChanged, this returns true when AcceptChanges has not set
+            // _originalData.
             result |= entityData.Matricula != _originalData.Matricula;
             result |= entityData.IdDocumento != _originalData.IdDocumento;
             result |= entityData.TipoDocumento != _originalData.TipoDocumento;

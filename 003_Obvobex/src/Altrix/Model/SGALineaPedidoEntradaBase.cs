@@ -1304,12 +1304,13 @@ namespace Obvobex.Altrix.Model
 		/// <returns>true if changed; false is not changed</returns>
 		public  bool IsPropertyChanged(SGALineaPedidoEntradaColumn column)
 		{
+			if (_originalData == null)
+				return true;
 			switch(column)
 			{
 				case SGALineaPedidoEntradaColumn.IdLineaPedidoEntrada:
-					// Every case reads _originalData without a null check, so this method expects
-					// AcceptChanges to have been called at least once; before that _originalData
-					// is null.
+					// Before the first AcceptChanges _originalData is null and the entity counts as
+					// changed.
 					return entityData.IdLineaPedidoEntrada != _originalData.IdLineaPedidoEntrada;
 				case SGALineaPedidoEntradaColumn.IdPedidoEntrada:
 					return entityData.IdPedidoEntrada != _originalData.IdPedidoEntrada;
@@ -1368,9 +1369,11 @@ namespace Obvobex.Altrix.Model
 		/// <returns>true if <see cref="SGALineaPedidoEntradaEntityData"></see> Cache is changed; false otherwise.</returns> 
 		public bool HasDataChanged()
 		{
-			// Compares each column against the snapshot taken by the last AcceptChanges, which
-			// must have run first because _originalData is dereferenced without a null check.
+			// Compares each column against the snapshot taken by the last AcceptChanges; before the
+			// first one the entity counts as changed.
 			bool result = false;
+			if (_originalData == null)
+				return true;
 			
 			// The OR chain stops comparing after the first differing column; the result is the
 			// same as comparing every column.

@@ -397,8 +397,8 @@ namespace Obvobex.Altrix.Model
 		/// </summary>		
 		public SGAOrdenMovimientoBase()
 		{
-			// The original snapshot starts out null, so IsPropertyChanged and HasDataChanged throw
-			// until AcceptChanges has run.
+			// The original snapshot starts out null, so IsPropertyChanged and HasDataChanged count
+			// the entity as changed until AcceptChanges has run.
 			this.entityData = new SGAOrdenMovimientoBase.SGAOrdenMovimientoEntityData();
 			this.backupData = null;
 		}
@@ -1438,8 +1438,10 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public bool IsPropertyChanged(SGAOrdenMovimientoColumn column)
 		{
-			// Needs AcceptChanges to have run at least once; before that _originalData is null and
-			// every listed column throws NullReferenceException.
+			// Before the first AcceptChanges _originalData is null and the entity counts as
+			// changed.
+			if (_originalData == null)
+				return true;
 			switch(column)
 			{
 				case SGAOrdenMovimientoColumn.IdOrdenMovimiento:
@@ -1490,9 +1492,11 @@ namespace Obvobex.Altrix.Model
 		/// all properties.</remarks>
 		public bool HasDataChanged()
 		{
-			// Like IsPropertyChanged, this needs _originalData set by AcceptChanges or it throws.
-			// Related Source objects are not compared, only the scalar columns.
+			// Like IsPropertyChanged, this counts the entity as changed until AcceptChanges sets
+			// _originalData. Related Source objects are not compared, only the scalar columns.
 			bool propertyChanged = false;
+			if (_originalData == null)
+				return true;
 							
 			// Each term short-circuits once a difference is found, so later fields are not
 			// compared.

@@ -1514,6 +1514,8 @@ namespace Obvobex.Altrix.Model
 		public bool IsPropertyChanged(SGAOrdenReetiquetadoColumn column)
 		{
 
+			if(_originalData == null)
+				return true;
 			switch(column)
 			{
 				case SGAOrdenReetiquetadoColumn.IdOrdenReetiquetado:
@@ -1568,6 +1570,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool retValue = false;
+			if(_originalData == null)
+				return true;
 			
 			// The OR short-circuits, so the comparison stops at the first field that differs.
 			retValue = retValue || entityData.IdOrdenReetiquetado != _originalData.IdOrdenReetiquetado;

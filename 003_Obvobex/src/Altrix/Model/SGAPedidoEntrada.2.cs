@@ -623,9 +623,11 @@ namespace Obvobex.Altrix.Model
 		/// <returns>Returns true if the specific column's value was changed.</returns>
 		public bool IsPropertyChanged(SGAPedidoEntradaColumn column)
 		{
-			// Compares current values with the snapshot from AcceptChanges, so a snapshot must
-			// exist. Strings compare by value, and nullable values compare with null as a value of
-			// their own.
+			// Compares current values with the snapshot from AcceptChanges; with none, the entity
+			// counts as changed. Strings compare by value, and nullable values compare with null
+			// as a value of their own.
+			if(this._originalData == null)
+				return true;
 			switch(column)
 			{
 							case SGAPedidoEntradaColumn.IdPedidoEntrada:
@@ -684,6 +686,8 @@ namespace Obvobex.Altrix.Model
 			// Short-circuits at the first column that differs. Example: only RazonSocial edited
 			// gives true, and the later columns are not compared.
 			bool hasDataChanged = false;
+			if(this._originalData == null)
+				return true;
 		
 			hasDataChanged = hasDataChanged || this.entityData.IdPedidoEntrada != this._originalData.IdPedidoEntrada;		
 			hasDataChanged = hasDataChanged || this.entityData.IdDocumento != this._originalData.IdDocumento;		

@@ -914,8 +914,9 @@ ValidationRules.AddRule(CommonRules.StringMaxLength, new CommonRules.MaxLengthRu
 		/// </returns>
 		public bool IsPropertyChanged(SGARecepcionPedidoColumn column)
 		{
-			// Requires AcceptChanges to have run at least once; before that _originalData is null
-			// and every column case dereferences it. Unknown columns report false.
+			// Before the first AcceptChanges _originalData is null and the entity counts as
+			// changed. Unknown columns report false.
+			if (this._originalData == null) return true;
 			switch (column)
 			{
 				case SGARecepcionPedidoColumn.IdRecepcionPedido:
@@ -963,9 +964,10 @@ ValidationRules.AddRule(CommonRules.StringMaxLength, new CommonRules.MaxLengthRu
 		/// </returns>
 		public bool HasDataChanged()
 		{
-			// Holds the same precondition as IsPropertyChanged: _originalData must be set by
-			// AcceptChanges. The short-circuit stops at the first differing column.
+			// As in IsPropertyChanged, until AcceptChanges sets _originalData the entity counts
+			// as changed. The short-circuit stops at the first differing column.
 			bool hasChanged = false;
+			if (this._originalData == null) return true;
 			hasChanged = hasChanged || (this.entityData.IdRecepcionPedido != this._originalData.IdRecepcionPedido);
 			hasChanged = hasChanged || (this.entityData.IdArticulo != this._originalData.IdArticulo);
 			hasChanged = hasChanged || (this.entityData.IdLote != this._originalData.IdLote);

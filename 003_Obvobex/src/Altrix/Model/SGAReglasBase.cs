@@ -755,9 +755,11 @@ namespace Obvobex.Altrix.Model {
         /// <returns>True if the columns value has changed.</returns>
         public bool IsPropertyChanged(SGAReglasColumn column)
         {
-            // Compares against the snapshot set by AcceptChanges. This expects _originalData to be
-            // present, and only AcceptChanges assigns it in this class. Unknown columns report no
-            // change.
+            // Compares against the snapshot set by AcceptChanges. Only AcceptChanges assigns
+            // _originalData in this class; before that the entity counts as changed. Unknown
+            // columns report no change.
+            if (this._originalData == null)
+                return true;
             switch(column)
             {
                 case SGAReglasColumn.IdRegla:
@@ -786,10 +788,12 @@ namespace Obvobex.Altrix.Model {
         /// </summary>
         public bool HasDataChanged()
         {
-            // Uses the same snapshot as IsPropertyChanged and needs AcceptChanges to have run.
-            // Nullable fields compare with lifted equality, so null against null counts as
-            // unchanged.
+            // Uses the same snapshot as IsPropertyChanged and counts the entity as changed
+            // before the first AcceptChanges. Nullable fields compare with lifted equality, so
+            // null against null counts as unchanged.
             bool hasDataChanged = false;
+            if (this._originalData == null)
+                return true;
             hasDataChanged = hasDataChanged || this.entityData.IdRegla != this._originalData.IdRegla;
             hasDataChanged = hasDataChanged || this.entityData.Descripcion != this._originalData.Descripcion;
             hasDataChanged = hasDataChanged || this.entityData.IdFamilia != this._originalData.IdFamilia;

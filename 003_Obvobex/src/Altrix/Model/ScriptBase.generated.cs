@@ -43,8 +43,8 @@ namespace Obvobex.Altrix.Model
 
 		private ScriptEntityData entityData;	
 		/// <summary>
-		/// Snapshot taken by AcceptChanges; null until then, which the change checks below rely on
-		/// not happening.
+		/// Snapshot taken by AcceptChanges; null until then, and the change checks below then
+		/// count the entity as changed.
 		/// </summary>
 		private ScriptEntityData _originalData;
 		/// <summary>
@@ -597,11 +597,12 @@ namespace Obvobex.Altrix.Model
 		/// </returns>
 		public bool IsPropertyChanged(ScriptColumn column)
 		{
+			if (this._originalData == null)
+				return true;
 			switch (column)
 			{	
 				case ScriptColumn.IdScript:
-					// _originalData must be set by AcceptChanges first; otherwise these
-					// comparisons throw a NullReferenceException.
+					// Until AcceptChanges sets _originalData, the entity counts as changed.
 					return this.entityData.IdScript != this._originalData.IdScript;
 	  
 				case ScriptColumn.Nombre:
@@ -632,9 +633,11 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{	
 			bool result = false;
+			if (this._originalData == null)
+				return true;
 			
-			// Short-circuits once a difference is found; like IsPropertyChanged it needs
-			// AcceptChanges to have run first.
+			// Short-circuits once a difference is found; like IsPropertyChanged it counts the
+			// entity as changed before the first AcceptChanges.
 			result = result || this.entityData.IdScript != this._originalData.IdScript;
 			result = result || this.entityData.Nombre != this._originalData.Nombre;
 			result = result || this.entityData.Descripcion != this._originalData.Descripcion;

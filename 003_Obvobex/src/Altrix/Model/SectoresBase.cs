@@ -487,11 +487,12 @@ namespace Obvobex.Altrix.Model
 		/// <returns></returns>
 		public bool IsPropertyChanged(SectoresColumn column)
 		{
+			if (this._originalData == null) return true;
 			switch (column)
 			{	
 			    case SectoresColumn.IdSector: 
 				    // _originalData is only set by AcceptChanges; before that, this and
-				    // HasDataChanged dereference a null snapshot.
+				    // HasDataChanged count the entity as changed.
 				    return entityData.IdSector != this._originalData.IdSector ;
 				case SectoresColumn.Sector: 
 				    return entityData.Sector != this._originalData.Sector ;
@@ -507,6 +508,7 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool result = false;
+			if (this._originalData == null) return true;
 			result = result || entityData.IdSector != this._originalData.IdSector ;	   
 			result = result || entityData.Sector != this._originalData.Sector ;	   
 			return result;

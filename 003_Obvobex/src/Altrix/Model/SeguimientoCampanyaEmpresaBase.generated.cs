@@ -840,12 +840,14 @@ namespace Obvobex.Altrix.Model
 	
 		public bool IsPropertyChanged(SeguimientoCampanyaEmpresaColumn column)
 		{
+			if (_originalData == null)
+				return true;
 			switch(column)
 			{
 				case SeguimientoCampanyaEmpresaColumn.IdSeguimientoCampanyaEmpresa:
-					// IsPropertyChanged and HasDataChanged read _originalData without a null
-					// check, so both throw NullReferenceException until AcceptChanges has run at
-					// least once; on a freshly constructed entity _originalData is still null.
+					// On a freshly constructed entity _originalData is still null, so until
+					// AcceptChanges has run at least once IsPropertyChanged and HasDataChanged
+					// count it as changed.
 					return this.entityData.IdSeguimientoCampanyaEmpresa != _originalData.IdSeguimientoCampanyaEmpresa;
 				case SeguimientoCampanyaEmpresaColumn.IdCampanyaComercial:
 					return this.entityData.IdCampanyaComercial != _originalData.IdCampanyaComercial;
@@ -873,6 +875,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
             bool hasDataChanged = false;
+            if (_originalData == null)
+                return true;
             hasDataChanged = hasDataChanged || this.entityData.IdSeguimientoCampanyaEmpresa != _originalData.IdSeguimientoCampanyaEmpresa;
             hasDataChanged = hasDataChanged || this.entityData.IdCampanyaComercial != _originalData.IdCampanyaComercial;
             hasDataChanged = hasDataChanged || this.entityData.IdSysEmpresa != _originalData.IdSysEmpresa;

@@ -995,8 +995,10 @@ namespace Obvobex.Altrix.Model {
 		/// </summary>
 		public bool IsPropertyChanged(SeguimientoComercialColumn column)
 			{
-			// This needs a baseline from AcceptChanges. While _originalData is still null, every
-			// column except an unknown one causes a NullReferenceException.
+			// While _originalData is still null, before the first AcceptChanges, the entity
+			// counts as changed.
+			if (_originalData == null)
+				return true;
 			switch (column)
 				{
 				case SeguimientoComercialColumn.IdSeguimiento:
@@ -1066,9 +1068,11 @@ namespace Obvobex.Altrix.Model {
 		/// </summary>
 		public bool HasDataChanged()
 			{
-			// Like IsPropertyChanged, this dereferences _originalData without a null check, so it
-			// must only be called after AcceptChanges has run at least once.
+			// Like IsPropertyChanged, this counts the entity as changed until AcceptChanges has
+			// run at least once.
 			bool isDataChanged = false;
+			if (this._originalData == null)
+				return true;
 			// Short-circuit OR stops evaluating comparisons once one difference is found. String
 			// fields are compared by value, so null and empty count as different.
 			isDataChanged = isDataChanged || this.entityData.IdSeguimiento != this._originalData.IdSeguimiento;

@@ -962,6 +962,8 @@ namespace Obvobex.Altrix.Model
 		/// <param name="column">The <see cref='SeguroDivisaColumn'/> property to check.</param>
 		public bool IsPropertyChanged(SeguroDivisaColumn column)
 		{
+			if (_originalData == null)
+				return true;
 			switch (column)
 			{
 				case SeguroDivisaColumn.IdSysSeguroDivisa :
@@ -998,6 +1000,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool result = false;
+			if (_originalData == null)
+				return true;
 			result = result || !(Object.Equals(this.entityData.IdSysSeguroDivisa, this._originalData.IdSysSeguroDivisa));
 			result = result || entityData.IdBanco != _originalData.IdBanco;
 			result = result || entityData.FechaAlta != _originalData.FechaAlta;

@@ -958,6 +958,8 @@ namespace Obvobex.Altrix.Model
         /// <returns>Returns a bool indicating if the column has been modified.</returns>
         public bool IsPropertyChanged(SeriesColumn column)
         {
+			if (_originalData == null)
+				return true;
 			switch (column)
 			{
 				case SeriesColumn.IdSerie:
@@ -1001,6 +1003,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool result = false;
+			if (_originalData == null)
+				return true;
 			// Once one field differs, the || short-circuits and the remaining comparisons are
 			// skipped.
 			result = result ||  entityData.IdSerie != _originalData.IdSerie;

@@ -926,11 +926,12 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public bool IsPropertyChanged(SesionesColumn column)
 		{
+			if (_originalData == null) return true;
 			switch (column)
 			{
 				case SesionesColumn.IdSesion:
-				    // Reads _originalData without a null check, so this throws
-				    // NullReferenceException until AcceptChanges has run at least once.
+				    // Until AcceptChanges has run at least once, _originalData is null and the
+				    // entity counts as changed.
 				    return !(entityData.IdSesion == _originalData.IdSesion);
 				case SesionesColumn.IdUsuario:
 				    return entityData.IdUsuario != _originalData.IdUsuario;
@@ -972,8 +973,9 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool result = false;
-			// Like IsPropertyChanged, this needs _originalData, which stays null until the first
-			// AcceptChanges.
+			if (_originalData == null) return true;
+			// Like IsPropertyChanged, this counts the entity as changed while _originalData is
+			// null, until the first AcceptChanges.
 			result = result || !(entityData.IdSesion == _originalData.IdSesion);
 			result = result || entityData.IdUsuario != _originalData.IdUsuario;
 			result = result || entityData.FechaInicioSesion != _originalData.FechaInicioSesion;

@@ -665,8 +665,10 @@ namespace Obvobex.Altrix.Model
 		/// <param name="column">The column.</param>
 		public bool IsPropertyChanged(SettingColumn column)
 		{
-			// Requires a snapshot from AcceptChanges. While _originalData is null, every listed
-			// column throws NullReferenceException.
+			// While _originalData is null, before the first AcceptChanges, the entity counts as
+			// changed.
+			if (_originalData == null)
+				return true;
 			switch (column)
 			{
 				case SettingColumn.IdSetting:
@@ -692,8 +694,10 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public bool HasDataChanged()
 		{
-			// Has the same precondition as IsPropertyChanged: _originalData must already be set.
+			// As in IsPropertyChanged, with no _originalData the entity counts as changed.
 			bool result = false;
+			if (_originalData == null)
+				return true;
 			result = result || entityData.IdSetting != _originalData.IdSetting;
 			result = result || entityData.Nombre != _originalData.Nombre;
 			result = result || entityData.Descripcion != _originalData.Descripcion;

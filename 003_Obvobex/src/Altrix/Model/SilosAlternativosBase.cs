@@ -670,11 +670,12 @@ namespace Obvobex.Altrix.Model {
 		/// </summary>
 		public bool IsPropertyChanged(SilosAlternativosColumn column)
 		{
+			if (this._originalData == null) return true;
 			switch (column)
 			{
 				case SilosAlternativosColumn.IdSysSiloAlternativo:
-					// Reads _originalData with no null check, so this throws until AcceptChanges
-					// has run once.
+					// Until AcceptChanges has run once, _originalData is null and the entity
+					// counts as changed.
 					return (this.entityData.IdSysSiloAlternativo != this._originalData.IdSysSiloAlternativo);
 				case SilosAlternativosColumn.IdTabla:
 					return (this.entityData.IdTabla != this._originalData.IdTabla);
@@ -699,7 +700,9 @@ namespace Obvobex.Altrix.Model {
 		public bool HasDataChanged()
 		{
 			bool retVal = false;
-			// Like IsPropertyChanged, this needs _originalData to be set.
+			if (this._originalData == null) return true;
+			// Like IsPropertyChanged, this counts the entity as changed while _originalData is
+			// null.
 			retVal = retVal  || (this.entityData.IdSysSiloAlternativo != this._originalData.IdSysSiloAlternativo);
 			retVal = retVal  || (this.entityData.IdTabla != this._originalData.IdTabla);
 			retVal = retVal  || (this.entityData.IdDocumento != this._originalData.IdDocumento);

@@ -810,8 +810,10 @@ namespace Obvobex.Altrix.Model
 		///</summary>
 		public bool IsPropertyChanged(StockColumn column)
 		{
-			// Requires _originalData, which is set by AcceptChanges; until then this method and
-			// HasDataChanged throw NullReferenceException.
+			// _originalData is set by AcceptChanges; until then this method and HasDataChanged
+			// count the entity as changed.
+			if (this._originalData == null)
+				return true;
 			switch (column)
 			{
 				case StockColumn.IdStock:
@@ -847,6 +849,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool result = false;
+			if (this._originalData == null)
+				return true;
 			result = result || (this.entityData.IdStock != this._originalData.IdStock);
 			result = result || (this.entityData.IdArticulo != this._originalData.IdArticulo);
 			result = result || (this.entityData.IdLote != this._originalData.IdLote);

@@ -975,9 +975,10 @@ namespace Obvobex.Altrix.Model
         /// <returns><c>true</c> if the property has changed; otherwise, <c>false</c>.</returns>
 		public bool IsPropertyChanged(SubcuentasColumn column)
 		{
-			// This needs _originalData, which only AcceptChanges sets. Before the first
-			// AcceptChanges it is null, and any known column fails with a NullReferenceException.
-			// Unknown columns return false.
+			// _originalData is set only by AcceptChanges. Before the first AcceptChanges it is
+			// null, and the entity counts as changed. Unknown columns return false.
+			if (this._originalData == null)
+				return true;
 			switch (column)
 			{
 				case SubcuentasColumn.PkId:
@@ -1022,9 +1023,12 @@ namespace Obvobex.Altrix.Model
 		/// <returns><c>true</c> if this instance has data changed; otherwise, <c>false</c>.</returns>
 		public bool HasDataChanged()
 		{
-			// This has the same precondition as IsPropertyChanged: AcceptChanges must have run
-			// first. The || short-circuits, so comparisons stop at the first field that differs.
+			// As in IsPropertyChanged, before the first AcceptChanges the entity counts as
+			// changed. The || short-circuits, so comparisons stop at the first field that
+			// differs.
 			bool _dataHasChanged = false;
+			if (this._originalData == null)
+				return true;
 			_dataHasChanged = _dataHasChanged || (this.entityData.PkId != this._originalData.PkId);
 			_dataHasChanged = _dataHasChanged || (this.entityData.Cod != this._originalData.Cod);
 			_dataHasChanged = _dataHasChanged || (this.entityData.Titulo != this._originalData.Titulo);

@@ -30,7 +30,7 @@ namespace Obvobex.Altrix.Model
 		private SubfamiliasEntityData entityData;
 		/// <summary>
 		/// Snapshot taken by AcceptChanges; stays null until the first AcceptChanges, and
-		/// IsPropertyChanged and HasDataChanged dereference it without a null check.
+		/// IsPropertyChanged and HasDataChanged then count the entity as changed.
 		/// </summary>
 		private SubfamiliasEntityData _originalData;
 		/// <summary>
@@ -691,8 +691,10 @@ public override string TableName
 		/// </returns>
 		public bool IsPropertyChanged(SubfamiliasColumn column)
 		{
-			// Throws NullReferenceException if AcceptChanges has never run, since _originalData is
+			// Counts the entity as changed if AcceptChanges has never run, since _originalData is
 			// null until then.
+			if (_originalData == null)
+				return true;
 			switch (column)
 			{
 				case SubfamiliasColumn.IdSubFamilia:
@@ -720,8 +722,11 @@ public override string TableName
 		public bool HasDataChanged()
 		{
 			bool hasChanged = false;
+			if (_originalData == null)
+				return true;
 			
-			// Evaluation stops at the first change found; this also needs a prior AcceptChanges.
+			// Evaluation stops at the first change found; this also counts the entity as changed
+			// before the first AcceptChanges.
 			hasChanged = hasChanged || (entityData.IdSubFamilia != _originalData.IdSubFamilia);
 			hasChanged = hasChanged || (entityData.SubFamilia != _originalData.SubFamilia);
 			hasChanged = hasChanged || (entityData.IdFamilia != _originalData.IdFamilia);

@@ -900,10 +900,13 @@ namespace Obvobex.Altrix.Model
 		/// <param name="column">SubfamiliasNCColumn.</param>
 		public bool IsPropertyChanged(SubfamiliasNCColumn column)
 		{
+			if (_originalData == null)
+				return true;
 			switch (column)
 			{
 				case SubfamiliasNCColumn.IdSubFamiliaNC: 
-					// This reads _originalData without a check; it is set only by AcceptChanges.
+					// _originalData is set only by AcceptChanges; before that the entity counts
+					// as changed.
 					return entityData.IdSubFamiliaNC != _originalData.IdSubFamiliaNC;
 				case SubfamiliasNCColumn.SubFamilia: 
 					return entityData.SubFamilia != _originalData.SubFamilia;
@@ -922,6 +925,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool changed = false;
+			if (_originalData == null)
+				return true;
 			
 			// The || short-circuits, so fields after the first difference are not compared.
 			changed = changed || entityData.IdSubFamiliaNC != _originalData.IdSubFamiliaNC;

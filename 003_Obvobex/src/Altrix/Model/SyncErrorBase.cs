@@ -595,11 +595,13 @@ namespace Obvobex.Altrix.Model
 		///</summary>
 		public bool IsPropertyChanged(SyncErrorColumn column)
 		{
+			if (_originalData == null)
+				return true;
 			switch (column)
 			{
 				case SyncErrorColumn.Id:
-					// _originalData is only set by AcceptChanges, so this method and
-					// HasDataChanged dereference it without a null check.
+					// _originalData is only set by AcceptChanges, so before that this method
+					// and HasDataChanged count the entity as changed.
 					return this.entityData.Id != _originalData.Id;
 				case SyncErrorColumn.IdSyncMaster:
 					return this.entityData.IdSyncMaster != _originalData.IdSyncMaster;
@@ -619,6 +621,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool hasDataChanged = false;
+			if (_originalData == null)
+				return true;
 
 			hasDataChanged = hasDataChanged || this.entityData.Id != _originalData.Id;
 			hasDataChanged = hasDataChanged || this.entityData.IdSyncMaster != _originalData.IdSyncMaster;

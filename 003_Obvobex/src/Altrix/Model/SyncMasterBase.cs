@@ -25,7 +25,7 @@ namespace Obvobex.Altrix.Model
         private SyncMasterEntityData entityData;
 		/// <summary>
 		/// Snapshot taken by AcceptChanges; it stays null until then, so IsPropertyChanged and
-		/// HasDataChanged dereference it and throw before the first AcceptChanges.
+		/// HasDataChanged count the entity as changed before the first AcceptChanges.
 		/// </summary>
 		private SyncMasterEntityData _originalData;
 		/// <summary>
@@ -438,10 +438,12 @@ namespace Obvobex.Altrix.Model
         /// <returns>true, if property value is changed; otherwise false.</returns>
         public bool IsPropertyChanged(SyncMasterColumn column)
 		{
+			if (this._originalData == null)
+				return true;
 			switch (column)
 			{
 				case SyncMasterColumn.Id:
-					// Throws NullReferenceException if AcceptChanges has never run, because
+					// Counts the entity as changed if AcceptChanges has never run, because
 					// _originalData is still null.
 					return !Object.Equals(this.entityData.Id, this._originalData.Id);
 				case SyncMasterColumn.Fecha:
@@ -469,9 +471,11 @@ namespace Obvobex.Altrix.Model
         /// <returns>true, if entity data is changed; otherwise false.</returns>
         public bool HasDataChanged()
 		{
-			// Stops at the first difference; like IsPropertyChanged it needs a snapshot from
-			// AcceptChanges.
+			// Stops at the first difference; like IsPropertyChanged it counts the entity as
+			// changed with no snapshot from AcceptChanges.
 			bool retVal = false;
+			if (this._originalData == null)
+				return true;
 			retVal = retVal || !Object.Equals(this.entityData.Id, this._originalData.Id);
 			retVal = retVal || this.entityData.Fecha != this._originalData.Fecha;
 			retVal = retVal || this.entityData.Operacion != this._originalData.Operacion;

@@ -1904,12 +1904,13 @@ namespace Obvobex.Altrix.Model
 		
 		public bool IsPropertyChanged(TablaColumn column)
 		{
+			if(_originalData == null)
+				return true;
 			switch(column)
 			{
 				case TablaColumn.IdTabla:
-					// These comparisons dereference _originalData without a null check. Before the
-					// first AcceptChanges the snapshot is null, so calling this throws a
-					// NullReferenceException.
+					// Before the first AcceptChanges the snapshot is null, so the entity counts as
+					// changed.
 					return entityData.IdTabla != _originalData.IdTabla;
 				case TablaColumn.Tabla:
 					return entityData.Tabla != _originalData.Tabla;
@@ -1942,8 +1943,11 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool result = false;
+			if(_originalData == null)
+				return true;
 			// The || short-circuits, so once one column differs the rest are not compared. Like
-			// IsPropertyChanged, this needs AcceptChanges to have run first.
+			// IsPropertyChanged, this counts the entity as changed before the first
+			// AcceptChanges.
 			result = result || entityData.IdTabla != _originalData.IdTabla; 	
 			result = result || entityData.Tabla != _originalData.Tabla; 	
 			result = result || entityData.Descripcion != _originalData.Descripcion; 	

@@ -521,8 +521,10 @@ namespace Obvobex.Altrix.Model
 
 		public bool IsPropertyChanged(TagEntidadColumn column)
 		{
-			// This and HasDataChanged read _originalData without a null check, so AcceptChanges
-			// must have run at least once.
+			// Before the first AcceptChanges, this and HasDataChanged count the entity as
+			// changed.
+			if (_originalData == null)
+				return true;
 			switch ( column )
 			{
 				case TagEntidadColumn.Id:
@@ -548,6 +550,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool changed = false;
+			if (_originalData == null)
+				return true;
 			changed = changed || entityData.Id != _originalData.Id;
 			changed = changed || entityData.Fecha != _originalData.Fecha;
 			changed = changed || entityData.IdUsuario != _originalData.IdUsuario;

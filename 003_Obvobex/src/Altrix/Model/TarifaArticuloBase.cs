@@ -30,8 +30,8 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		private TarifaArticuloEntityData entityData;
 		/// <summary>
-		/// Snapshot taken by AcceptChanges; IsPropertyChanged and HasDataChanged read it without a
-		/// null check, so they require AcceptChanges to have run first.
+		/// Snapshot taken by AcceptChanges; until the first AcceptChanges it is null, and
+		/// IsPropertyChanged and HasDataChanged count the entity as changed.
 		/// </summary>
 		private TarifaArticuloEntityData _originalData;
 		/// <summary>
@@ -634,11 +634,13 @@ namespace Obvobex.Altrix.Model
 		///</summary>
 		public bool IsPropertyChanged(TarifaArticuloColumn column)
 		{
+			if (_originalData == null)
+				return true;
 			switch(column)
 			{
 				case TarifaArticuloColumn.IdTarifa:
-					// _originalData is dereferenced without a check, so this throws if
-					// AcceptChanges has never run.
+					// If AcceptChanges has never run, _originalData is null and the entity
+					// counts as changed.
 					return !TarifaArticuloEntityData.Equals(entityData.IdTarifa, _originalData.IdTarifa);
 				case TarifaArticuloColumn.IdArticulo:
 					return !TarifaArticuloEntityData.Equals(entityData.IdArticulo, _originalData.IdArticulo);
@@ -660,6 +662,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool retVal = false;
+			if (_originalData == null)
+				return true;
 			
 			// Every column is compared, so a change made and then reverted counts as no change.
 			retVal = retVal || !TarifaArticuloEntityData.Equals(entityData.IdTarifa, _originalData.IdTarifa);

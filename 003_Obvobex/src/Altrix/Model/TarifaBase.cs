@@ -2226,11 +2226,12 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public bool IsPropertyChanged(TarifaColumn column)
 		{
+			if (this._originalData == null) return true;
 			switch (column)
 			{
 				case TarifaColumn.IdTarifa:
-					// _originalData is read without a null check. It is set only by AcceptChanges,
-					// so calling this before then throws NullReferenceException.
+					// _originalData is set only by AcceptChanges, so before then the entity counts
+					// as changed.
 					return (this.entityData.IdTarifa != this._originalData.IdTarifa);		
 				case TarifaColumn.Tarifa:
 					return (this.entityData.Tarifa != this._originalData.Tarifa);		
@@ -2278,8 +2279,10 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			// This covers scalar columns only. Changes to related entities or collections do not
-			// count. Like IsPropertyChanged, it needs AcceptChanges to have run.
+			// count. Like IsPropertyChanged, it counts the entity as changed before the first
+			// AcceptChanges.
 			bool retVal = false;
+			if (this._originalData == null) return true;
 
 			retVal = retVal || (this.entityData.IdTarifa != this._originalData.IdTarifa); 
 			retVal = retVal || (this.entityData.Tarifa != this._originalData.Tarifa); 

@@ -742,8 +742,9 @@ namespace Obvobex.Altrix.Model
 		/// </returns>
 		public bool IsPropertyChanged(TasaInteresDiarioColumn column)
 		{
-			// This needs AcceptChanges to have run first, because a null snapshot makes these
-			// comparisons throw.
+			// Before the first AcceptChanges the snapshot is null and the entity counts as changed.
+			if (_originalData == null)
+				return true;
 			switch (column)
 			{
 				// For nullable columns, null against a value counts as changed and null against
@@ -770,8 +771,11 @@ namespace Obvobex.Altrix.Model
 		/// </returns>
 		public bool HasDataChanged()
 		{
-			// Like IsPropertyChanged, this needs a snapshot from AcceptChanges.
+			// Like IsPropertyChanged, this counts the entity as changed with no snapshot from
+			// AcceptChanges.
 			bool hasDataChanged = false;
+			if (_originalData == null)
+				return true;
 			
 			// properties stored in the entityData struct
 			hasDataChanged			 = hasDataChanged || !(entityData.IdTasaInteresDiario == _originalData.IdTasaInteresDiario);

@@ -937,8 +937,10 @@ namespace Obvobex.Altrix.Model
 		/// </returns>
 		public bool IsPropertyChanged(TextoDocumentoColumn column)
 		{
-			// Reads _originalData without a null check. It is set only by AcceptChanges, so call
-			// AcceptChanges first.
+			// _originalData is set only by AcceptChanges; before that the entity counts as
+			// changed.
+			if (this._originalData == null)
+				return true;
 			switch (column)
 			{
 				case TextoDocumentoColumn.IdTextoDocumento:
@@ -971,9 +973,11 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool retVal = false;
+			if (this._originalData == null)
+				return true;
 			
-			// Every column is compared against the snapshot, so _originalData must be set just as
-			// for IsPropertyChanged.
+			// Every column is compared against the snapshot; with no snapshot the entity counts
+			// as changed, just as for IsPropertyChanged.
 			retVal = retVal || (this.entityData.IdTextoDocumento != this._originalData.IdTextoDocumento);
 			retVal = retVal || (this.entityData.TipoDocumento != this._originalData.TipoDocumento);
 			retVal = retVal || (this.entityData.IdDocumento != this._originalData.IdDocumento);

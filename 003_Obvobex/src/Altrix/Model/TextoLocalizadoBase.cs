@@ -560,11 +560,13 @@ namespace Obvobex.Altrix.Model
 		
 		public bool IsPropertyChanged(TextoLocalizadoColumn column)
 		{
+			if (_originalData == null)
+				return true;
 			switch (column)
 			{				
 				case TextoLocalizadoColumn.IdSysObject:
-					// This needs a prior AcceptChanges. With _originalData null, this throws
-					// NullReferenceException.
+					// With _originalData null, before the first AcceptChanges, the entity counts
+					// as changed.
 					return !(entityData.IdSysObject == _originalData.IdSysObject);
 				case TextoLocalizadoColumn.Campo:
 					return (entityData.Campo != _originalData.Campo);
@@ -582,8 +584,10 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()		
 		{		
 			bool hasChanged = false;
+			if (_originalData == null)
+				return true;
 			
-			// The same precondition applies: _originalData must be set by AcceptChanges first.
+			// Likewise, until AcceptChanges sets _originalData the entity counts as changed.
 			hasChanged |= !(entityData.IdSysObject == _originalData.IdSysObject);
 			hasChanged |= (entityData.Campo != _originalData.Campo);
 			hasChanged |= (entityData.IdIdioma != _originalData.IdIdioma);

@@ -700,6 +700,8 @@ namespace Obvobex.Altrix.Model
 		/// <returns>True if the property value has been modified.</returns>
 		public bool IsPropertyChanged(TextosParametrosEspecificacionesColumn column)
 		{
+			if (this._originalData == null)
+				return true;
 			switch (column)
 			{
 				case TextosParametrosEspecificacionesColumn.IdTextoParametroEspecificacion:
@@ -724,6 +726,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool isChanged = false;
+			if (this._originalData == null)
+				return true;
 			// All four columns are compared against the AcceptChanges baseline. The state flag and
 			// the related source objects are not part of this check.
 			isChanged |= this.entityData.IdTextoParametroEspecificacion != this._originalData.IdTextoParametroEspecificacion;

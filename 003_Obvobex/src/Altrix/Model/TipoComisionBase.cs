@@ -791,9 +791,11 @@ namespace Obvobex.Altrix.Model
 		/// <returns>bool</returns>
 		public bool IsPropertyChanged(TipoComisionColumn column)
 		{
-			// This needs AcceptChanges to have been called at least once, because _originalData is
-			// read without a null check. Nullable columns are compared with Equals, so null
-			// against null counts as unchanged and null against a value counts as changed.
+			// Before the first AcceptChanges _originalData is null and the entity counts as
+			// changed. Nullable columns are compared with Equals, so null against null counts as
+			// unchanged and null against a value counts as changed.
+			if (this._originalData == null)
+				return true;
 			switch(column)
 			{
 				case TipoComisionColumn.TipoComision:
@@ -825,9 +827,11 @@ namespace Obvobex.Altrix.Model
 		/// <returns>bool</returns>
 		public bool HasDataChanged()
 		{
-			// Like IsPropertyChanged, this needs a snapshot from AcceptChanges. Once one
-			// comparison is true, the short-circuit OR skips the rest.
+			// Like IsPropertyChanged, this counts the entity as changed with no snapshot from
+			// AcceptChanges. Once one comparison is true, the short-circuit OR skips the rest.
 			bool result = false;
+			if (this._originalData == null)
+				return true;
 			
 			result = result || !(this.entityData.TipoComision.Equals(this._originalData.TipoComision));
 			result = result || this.entityData.Nombre != this._originalData.Nombre;

@@ -692,10 +692,12 @@ namespace Obvobex.Altrix.Model
 
 		public bool IsPropertyChanged(TipoComunicacionColumn column)
 		{
+			if (this._originalData == null)
+				return true;
 			switch(column)
 			{
 				case TipoComunicacionColumn.IdTipoComunicacion:
-					// This throws NullReferenceException if AcceptChanges has never been called,
+					// This counts the entity as changed if AcceptChanges has never been called,
 					// because _originalData is still null.
 					return entityData.IdTipoComunicacion != this._originalData.IdTipoComunicacion;
 				case TipoComunicacionColumn.Descripcion:
@@ -706,11 +708,14 @@ namespace Obvobex.Altrix.Model
 		}
 
 		/// <summary>
-		/// Accepted changes are compared field by field; this also needs _originalData to be set.
+		/// Accepted changes are compared field by field; this also counts the entity as changed
+		/// while _originalData is null.
 		/// </summary>
 		public bool HasDataChanged()
 		{
 			bool result = false;
+			if (this._originalData == null)
+				return true;
 			result = result || entityData.IdTipoComunicacion != this._originalData.IdTipoComunicacion;
 			result = result || entityData.Descripcion != this._originalData.Descripcion;
 			return result;

@@ -28,7 +28,7 @@ namespace Obvobex.Altrix.Model
 		private TipoControlCalidadEntityData entityData;
 		/// <summary>
 		/// Snapshot taken by AcceptChanges. It stays null until AcceptChanges has run, and
-		/// IsPropertyChanged and HasDataChanged read it without a null check.
+		/// IsPropertyChanged and HasDataChanged then count the entity as changed.
 		/// </summary>
 		private TipoControlCalidadEntityData _originalData;	
 		/// <summary>
@@ -557,11 +557,13 @@ namespace Obvobex.Altrix.Model
 		/// </returns>
 		public bool IsPropertyChanged(TipoControlCalidadColumn column)
 		{
+			if (this._originalData == null)
+				return true;
 			switch(column)
 			{
 				case TipoControlCalidadColumn.IdTipoControlCalidad:
-					// Throws NullReferenceException if AcceptChanges has never been called,
-					// because _originalData is still null.
+					// Counts the entity as changed if AcceptChanges has never been called, because
+					// _originalData is still null.
 					return !this.entityData.IdTipoControlCalidad.Equals(this._originalData.IdTipoControlCalidad);  
 				case TipoControlCalidadColumn.Nombre:
 					return this.entityData.Nombre != this._originalData.Nombre; 
@@ -581,9 +583,10 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool _dataChanged = false;
+			if (this._originalData == null)
+				return true;
 
-			// This check also dereferences _originalData, so it needs AcceptChanges to have run
-			// first.
+			// This check also counts the entity as changed before the first AcceptChanges.
 			_dataChanged = _dataChanged || !this.entityData.IdTipoControlCalidad.Equals(this._originalData.IdTipoControlCalidad);
 			_dataChanged = _dataChanged || this.entityData.Nombre != this._originalData.Nombre;
 			_dataChanged = _dataChanged || this.entityData.Descripcion != this._originalData.Descripcion;

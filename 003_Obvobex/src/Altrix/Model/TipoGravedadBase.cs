@@ -607,6 +607,8 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public bool IsPropertyChanged(TipoGravedadColumn column)
 		{
+			if (this._originalData == null)
+				return true;
 			switch (column)
 			{
 				case TipoGravedadColumn.IdTipoGravedad:
@@ -627,6 +629,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool changed = false;
+			if (this._originalData == null)
+				return true;
 			// The result is true as soon as any of the three columns differs from the snapshot.
 			changed = changed || this.entityData.IdTipoGravedad != this._originalData.IdTipoGravedad;
 			changed = changed || this.entityData.TipoGravedad != this._originalData.TipoGravedad;

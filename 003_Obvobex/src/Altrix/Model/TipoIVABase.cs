@@ -942,6 +942,8 @@ OnColumnChanged(TipoIVAColumn.CuentaIVARepercutidoRE, entityData.CuentaIVAReperc
 		/// <returns><c>true</c> if the column value has changed; otherwise, <c>false</c>.</returns>
 		public bool IsPropertyChanged(TipoIVAColumn column)
 		{
+			if (_originalData == null)
+				return true;
 			switch (column)
 			{
 				case TipoIVAColumn.IdTipoIVA:
@@ -979,6 +981,8 @@ OnColumnChanged(TipoIVAColumn.CuentaIVARepercutidoRE, entityData.CuentaIVAReperc
 		public bool HasDataChanged()
 		{
 			bool changed = false;		
+			if (_originalData == null)
+				return true;
 			changed = changed || entityData.IdTipoIVA != _originalData.IdTipoIVA;
 			changed = changed || entityData.TipoIVA != _originalData.TipoIVA;
 			changed = changed || entityData.IVA != _originalData.IVA;

@@ -1013,11 +1013,12 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public bool IsPropertyChanged(TipoIncidenciaColumn column)
 		{
+			if (this._originalData == null)
+				return true;
 			switch(column)
 			{
 				case TipoIncidenciaColumn.IdTipoIncidencia:
-					// The originals must be set by AcceptChanges beforehand, since _originalData
-					// is read without a null check.
+					// Until AcceptChanges sets the originals, the entity counts as changed.
 					return this.entityData.IdTipoIncidencia != this._originalData.IdTipoIncidencia;
 				case TipoIncidenciaColumn.TipoIncidencia:
 					return this.entityData.TipoIncidencia != this._originalData.TipoIncidencia;
@@ -1039,8 +1040,10 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool tmpResult = false;
+			if (this._originalData == null)
+				return true;
 			// With the short-circuit, fields after the first difference are not read. As above,
-			// AcceptChanges must have run first.
+			// before the first AcceptChanges the entity counts as changed.
 			tmpResult = tmpResult || this.entityData.IdTipoIncidencia != this._originalData.IdTipoIncidencia; 
 			tmpResult = tmpResult || this.entityData.TipoIncidencia != this._originalData.TipoIncidencia; 
 			tmpResult = tmpResult || this.entityData.Observaciones != this._originalData.Observaciones; 

@@ -701,8 +701,10 @@ namespace Obvobex.Altrix.Model
 		/// </returns>
 		public bool IsPropertyChanged(TipoIncidenciaProduccionColumn column)
 		{
-			// _originalData is set only by AcceptChanges, so calling this before AcceptChanges
-			// dereferences null for every listed column. An unknown column returns false.
+			// _originalData is set only by AcceptChanges, so before AcceptChanges the entity
+			// counts as changed. An unknown column returns false.
+			if(_originalData == null)
+				return true;
 			switch(column)
 			{
 				case TipoIncidenciaProduccionColumn.IdTipoIncidenciaProduccion:
@@ -734,9 +736,11 @@ namespace Obvobex.Altrix.Model
 		/// </returns>
 		public bool HasDataChanged() 
 		{
-			// This has the same precondition: AcceptChanges must have run, or _originalData is
-			// null.
+			// Likewise, before the first AcceptChanges _originalData is null and the entity
+			// counts as changed.
 			bool hasDataChanged = false;
+			if(_originalData == null)
+				return true;
 			hasDataChanged = hasDataChanged || (entityData.IdTipoIncidenciaProduccion != _originalData.IdTipoIncidenciaProduccion);
 			hasDataChanged = hasDataChanged || (entityData.IdParent != _originalData.IdParent);
 			hasDataChanged = hasDataChanged || (entityData.Nombre != _originalData.Nombre);

@@ -644,11 +644,13 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public bool IsPropertyChanged(TipoMovimientoStockColumn column)
 		{
+			if (_originalData == null)
+				return true;
 			switch (column)
 			{
 				case TipoMovimientoStockColumn.IdTipoMovimientoStock:
-					// Reads _originalData without a null check, so AcceptChanges must have run
-					// first or this throws.
+					// Before the first AcceptChanges _originalData is null and the entity counts
+					// as changed.
 					return entityData.IdTipoMovimientoStock != _originalData.IdTipoMovimientoStock;
 				case TipoMovimientoStockColumn.TipoMovimientoStock:
 					return entityData.TipoMovimientoStock != _originalData.TipoMovimientoStock;
@@ -664,12 +666,14 @@ namespace Obvobex.Altrix.Model
 		}
 		
 		/// <summary>
-		/// Same precondition as IsPropertyChanged: needs a prior AcceptChanges to have an original
-		/// to compare against.
+		/// As in IsPropertyChanged, with no original from a prior AcceptChanges the entity counts
+		/// as changed.
 		/// </summary>
 		public bool HasDataChanged()
 		{
 			bool result = false;
+			if (_originalData == null)
+				return true;
 			
 			result = result || entityData.IdTipoMovimientoStock != _originalData.IdTipoMovimientoStock ;
 			result = result || entityData.TipoMovimientoStock != _originalData.TipoMovimientoStock ;

@@ -544,11 +544,13 @@ namespace Obvobex.Altrix.Model
 		/// <returns>True if the property has been changed; otherwise false.</returns>
 		public bool IsPropertyChanged(TipoMuestraCCColumn column)
 		{
+			if (this._originalData == null)
+				return true;
 			switch (column)
 			{
 				case TipoMuestraCCColumn.IdTipoMuestraCC:
 					// _originalData is only set by AcceptChanges. Before AcceptChanges has been
-					// called, this comparison dereferences null and throws.
+					// called, the entity counts as changed.
 					return	this.entityData.IdTipoMuestraCC != this._originalData.IdTipoMuestraCC;
 				case TipoMuestraCCColumn.TipoMuestra:
 					return	this.entityData.TipoMuestra != this._originalData.TipoMuestra;
@@ -564,8 +566,10 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged() 
 		{ 			
 			bool hasDataChanged = false;
-			// The short-circuit stops at the first difference. Like IsPropertyChanged, this needs
-			// AcceptChanges to have run first.
+			if (this._originalData == null)
+				return true;
+			// The short-circuit stops at the first difference. Like IsPropertyChanged, this
+			// counts the entity as changed before the first AcceptChanges.
 			hasDataChanged = hasDataChanged || this.entityData.IdTipoMuestraCC != this._originalData.IdTipoMuestraCC;
 			hasDataChanged = hasDataChanged || this.entityData.TipoMuestra != this._originalData.TipoMuestra;
 			return hasDataChanged;

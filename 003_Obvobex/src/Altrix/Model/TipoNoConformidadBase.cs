@@ -534,11 +534,13 @@ namespace Obvobex.Altrix.Model
 		/// <value>[True | False]</value>
 		public bool IsPropertyChanged(TipoNoConformidadColumn column)
 		{
+            if (this._originalData == null)
+                return true;
             switch(column)
 			{
                 case TipoNoConformidadColumn.IdTipoNoConformidad:
-                // Reads _originalData without a null check, so before the first AcceptChanges this
-                // throws NullReferenceException, as HasDataChanged does too.
+                // Before the first AcceptChanges _originalData is null and the entity counts as
+                // changed, in HasDataChanged too.
                 return (this.entityData.IdTipoNoConformidad != this._originalData.IdTipoNoConformidad);
                 case TipoNoConformidadColumn.TipoNoConformidad:
                 return (this.entityData.TipoNoConformidad != this._originalData.TipoNoConformidad);
@@ -558,6 +560,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool hasDataChanged = false;
+            if (this._originalData == null)
+                return true;
 			
             hasDataChanged = hasDataChanged || (this.entityData.IdTipoNoConformidad != this._originalData.IdTipoNoConformidad);
             hasDataChanged = hasDataChanged || (this.entityData.TipoNoConformidad != this._originalData.TipoNoConformidad);

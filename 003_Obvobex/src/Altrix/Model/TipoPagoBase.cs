@@ -723,12 +723,13 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public bool IsPropertyChanged(TipoPagoColumn column)
 		{
+			if (this._originalData == null)
+				return true;
 			switch (column)
 			{
 				case TipoPagoColumn.IdTipoPago:
-					// Precondition: AcceptChanges must have run, because _originalData is null
-					// until then. Otherwise every case except default throws
-					// NullReferenceException.
+					// _originalData is null until the first AcceptChanges, and until then the
+					// entity counts as changed.
 					return (entityData.IdTipoPago != this._originalData.IdTipoPago);
 				case TipoPagoColumn.TipoPago:
 					return (entityData.TipoPago != this._originalData.TipoPago);
@@ -747,8 +748,10 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool result = false;
-			// Precondition: this also dereferences _originalData, so AcceptChanges must have run
-			// first. It compares only the four columns, not PagoCollection or OriginalIdTipoPago.
+			if (this._originalData == null)
+				return true;
+			// This also counts the entity as changed before the first AcceptChanges. It compares
+			// only the four columns, not PagoCollection or OriginalIdTipoPago.
 			result = result || (entityData.IdTipoPago != this._originalData.IdTipoPago);
 			result = result || (entityData.TipoPago != this._originalData.TipoPago);
 			result = result || ((this.entityData.CuentaContable == null) ? (this._originalData.CuentaContable != null) : ((this._originalData.CuentaContable == null) || (this.entityData.CuentaContable.Value != this._originalData.CuentaContable.Value)));

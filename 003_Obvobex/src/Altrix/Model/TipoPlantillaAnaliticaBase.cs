@@ -474,11 +474,13 @@ namespace Obvobex.Altrix.Model
 		/// </returns>
 		public bool IsPropertyChanged(TipoPlantillaAnaliticaColumn column)
 		{
+			if (_originalData == null)
+				return true;
 			switch (column)
 			{
 				case TipoPlantillaAnaliticaColumn.IdTipoPlantillaAnalitica:
-					// Needs _originalData, which is set only by AcceptChanges; before that call
-					// this dereferences null.
+					// _originalData is set only by AcceptChanges; before that call the entity
+					// counts as changed.
 					return entityData.IdTipoPlantillaAnalitica != _originalData.IdTipoPlantillaAnalitica;					
 				case TipoPlantillaAnaliticaColumn.TipoPlantillaAnalitica:
 					return entityData.TipoPlantillaAnalitica != _originalData.TipoPlantillaAnalitica;					
@@ -496,9 +498,11 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{		
 			bool _hasDataChanged = false;
+			if (_originalData == null)
+				return true;
 			
-			// Like IsPropertyChanged, this requires that AcceptChanges has run so that
-			// _originalData is set.
+			// Like IsPropertyChanged, this counts the entity as changed until AcceptChanges sets
+			// _originalData.
 			_hasDataChanged = _hasDataChanged || !(this._originalData.IdTipoPlantillaAnalitica == entityData.IdTipoPlantillaAnalitica);
 			_hasDataChanged = _hasDataChanged || entityData.TipoPlantillaAnalitica != _originalData.TipoPlantillaAnalitica;
 			

@@ -545,11 +545,13 @@ namespace Obvobex.Altrix.Model
 		/// </returns>
 		public bool IsPropertyChanged(TipoProcedimientoColumn column)
 		{
+			if (_originalData == null)
+				return true;
 			switch (column)
 			{		
 				case TipoProcedimientoColumn.IdTipoProcedimiento:
-					// _originalData stays null until AcceptChanges has run, so calling this before
-					// then throws.
+					// _originalData stays null until AcceptChanges has run, so before then the
+					// entity counts as changed.
 					return entityData.IdTipoProcedimiento != _originalData.IdTipoProcedimiento;
 				case TipoProcedimientoColumn.DescripcionTipoProcedimiento:
 					return entityData.DescripcionTipoProcedimiento != _originalData.DescripcionTipoProcedimiento;
@@ -565,8 +567,10 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool retVal = false;
-			// Like IsPropertyChanged, this needs AcceptChanges to have run first so that
-			// _originalData is set. The related collection is not compared.
+			if (_originalData == null)
+				return true;
+			// Like IsPropertyChanged, this counts the entity as changed until AcceptChanges sets
+			// _originalData. The related collection is not compared.
 			retVal = retVal || this.entityData.IdTipoProcedimiento != _originalData.IdTipoProcedimiento;
 			retVal = retVal || this.entityData.DescripcionTipoProcedimiento != _originalData.DescripcionTipoProcedimiento;
 			return retVal;

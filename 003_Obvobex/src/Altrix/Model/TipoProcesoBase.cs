@@ -659,11 +659,12 @@ namespace Obvobex.Altrix.Model
 		/// <param name="column">The column to examine.</param>
 		public bool IsPropertyChanged(TipoProcesoColumn column) 
 		{
+			if (this._originalData == null) return true;
 			switch(column) 
 			{
 				case TipoProcesoColumn.IdTipoProceso:
-					// Reads _originalData without a null check, so this throws until AcceptChanges
-					// has run at least once.
+					// Until AcceptChanges has run at least once, _originalData is null and the
+					// entity counts as changed.
 					return this.entityData.IdTipoProceso != this._originalData.IdTipoProceso;
 
 				case TipoProcesoColumn.TipoProceso:
@@ -683,8 +684,9 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged() {
 
 			bool result = false;
-			// Needs AcceptChanges to have run first, like IsPropertyChanged. The short-circuit
-			// stops at the first changed column.
+			if (this._originalData == null) return true;
+			// Counts the entity as changed before the first AcceptChanges, like
+			// IsPropertyChanged. The short-circuit stops at the first changed column.
 			result = result || this.entityData.IdTipoProceso != this._originalData.IdTipoProceso;
 			result = result || this.entityData.TipoProceso != this._originalData.TipoProceso;
 			result = result || this.entityData.IdSysInternal != this._originalData.IdSysInternal;

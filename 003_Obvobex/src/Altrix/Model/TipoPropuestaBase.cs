@@ -487,6 +487,8 @@ namespace Obvobex.Altrix.Model
 		/// <returns>Returns true if value is changed</returns>
 		public bool IsPropertyChanged(TipoPropuestaColumn column)
 		{
+			if (this._originalData == null)
+				return true;
 			switch(column)
 			{
 				case Model.TipoPropuestaColumn.IdTipoPropuesta: 
@@ -507,6 +509,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool retVal;
+			if (this._originalData == null)
+				return true;
 			retVal = false;
 			retVal = retVal || this.entityData.IdTipoPropuesta != this._originalData.IdTipoPropuesta;
 			retVal = retVal || this.entityData.TipoPropuesta != this._originalData.TipoPropuesta;

@@ -561,11 +561,13 @@ namespace Obvobex.Altrix.Model
 		/// <returns><c>true</c> if the value of the column has changed.</returns>
 		public bool IsPropertyChanged(TipoSeguimientoComercialColumn column)
 		{
+			if (_originalData == null)
+				return true;
 			switch (column)
 			{
 				case TipoSeguimientoComercialColumn.IdTipoSeguimiento:
 					// These comparisons read _originalData, which is set only by AcceptChanges, so
-					// calling this before that throws a NullReferenceException.
+					// before that the entity counts as changed.
 					return entityData.IdTipoSeguimiento != _originalData.IdTipoSeguimiento;
 				case TipoSeguimientoComercialColumn.TipoSeguimiento:
 					return entityData.TipoSeguimiento != _originalData.TipoSeguimiento;
@@ -583,6 +585,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool result = false;
+			if (_originalData == null)
+				return true;
 			// The || short-circuit stops comparing once one column differs.
 			result = result || entityData.IdTipoSeguimiento != _originalData.IdTipoSeguimiento;
 			result = result || entityData.TipoSeguimiento != _originalData.TipoSeguimiento;

@@ -172,7 +172,7 @@ namespace Obvobex.Altrix.Model {
     private TipoTareaEntityData entityData;
     /// <summary>
     /// Snapshot of the last accepted values; it stays null until AcceptChanges runs, and
-    /// IsPropertyChanged and HasDataChanged assume it has been set.
+    /// IsPropertyChanged and HasDataChanged then count the entity as changed.
     /// </summary>
     private TipoTareaEntityData _originalData ;
  
@@ -678,11 +678,13 @@ namespace Obvobex.Altrix.Model {
     /// <returns>Returns true if the specified property has been changed, otherwise false.</returns>
     public bool IsPropertyChanged(TipoTareaColumn column)
     {
+      if (this._originalData == null)
+        return true;
       switch(column)
       {
         case TipoTareaColumn.IdTipoTarea:
-          // _originalData is null until AcceptChanges runs, so calling this before then throws
-          // NullReferenceException.
+          // _originalData is null until AcceptChanges runs, so before then the entity counts
+          // as changed.
           return !(this.entityData.IdTipoTarea == this._originalData.IdTipoTarea);
         case TipoTareaColumn.TipoTarea:
           return !(this.entityData.TipoTarea == this._originalData.TipoTarea);
@@ -702,6 +704,8 @@ namespace Obvobex.Altrix.Model {
     public bool HasDataChanged()
     {
       bool retVal = false;
+      if (this._originalData == null)
+        return true;
       
       retVal = retVal || !(this.entityData.IdTipoTarea == this._originalData.IdTipoTarea);
       retVal = retVal || (this.entityData.TipoTarea != this._originalData.TipoTarea);

@@ -995,6 +995,8 @@ namespace Obvobex.Altrix.Model
 		/// </returns>
 		public bool IsPropertyChanged(TipoTransaccionColumn column)
 		{
+			if (_originalData == null)
+				return true;
 			switch (column)
 			{
 				case TipoTransaccionColumn.IdTipoTransaccion:	
@@ -1017,6 +1019,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool result = false;
+			if (_originalData == null)
+				return true;
 			
 			result = result || (entityData.IdTipoTransaccion != _originalData.IdTipoTransaccion);
 			result = result || (entityData.TipoTransaccion != _originalData.TipoTransaccion);

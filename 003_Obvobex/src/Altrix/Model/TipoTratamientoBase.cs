@@ -890,11 +890,13 @@ namespace Obvobex.Altrix.Model
 		/// </returns>
 		public bool IsPropertyChanged(TipoTratamientoColumn column)
 		{
+			if(this._originalData == null)
+				return true;
 			switch(column)
 			{
 				case TipoTratamientoColumn.IdTipoTratamiento:
-					// Each branch compares against _originalData, so AcceptChanges must have run
-					// before this is called.
+					// Each branch compares against _originalData; before the first AcceptChanges
+					// the entity counts as changed.
 					return this.entityData.IdTipoTratamiento != this._originalData.IdTipoTratamiento;
 				case TipoTratamientoColumn.TipoTratamiento:
 					return this.entityData.TipoTratamiento != this._originalData.TipoTratamiento;
@@ -918,6 +920,8 @@ namespace Obvobex.Altrix.Model
 			// The columns are compared in column order, and the method returns true at the first
 			// one that differs.
 			bool retVal = false;
+			if(this._originalData == null)
+				return true;
 			retVal = this.entityData.IdTipoTratamiento != this._originalData.IdTipoTratamiento;
 			if(retVal) return true;
 			retVal = this.entityData.TipoTratamiento != this._originalData.TipoTratamiento;

@@ -641,6 +641,8 @@ namespace Obvobex.Altrix.Model
 		/// <returns>true if the original value for the given column is not equal to the current value; false otherwise.</returns>
 		public bool IsPropertyChanged(TitulacionColumn column)
 		{
+			if (this._originalData == null)
+				return true;
 			switch (column)
 			{
 				case TitulacionColumn.IdTitulacion:
@@ -660,6 +662,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool hasChanged = false;
+			if (this._originalData == null)
+				return true;
 			hasChanged = hasChanged || this.entityData.IdTitulacion != this._originalData.IdTitulacion;
 			hasChanged = hasChanged || this.entityData.Titulacion != this._originalData.Titulacion;
 			return hasChanged;

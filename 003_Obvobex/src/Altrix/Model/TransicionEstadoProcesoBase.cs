@@ -691,11 +691,12 @@ namespace Obvobex.Altrix.Model
 		
 		#region IsPropertyChanged Methods
 		/// <summary>
-		/// Reads _originalData with no null check, so this must only be called after AcceptChanges
-		/// has taken a snapshot; otherwise it throws NullReferenceException.
+		/// Until AcceptChanges has taken a snapshot, the entity counts as changed.
 		/// </summary>
 		public bool IsPropertyChanged(TransicionEstadoProcesoColumn column)
 		{
+			if (this._originalData == null)
+				return true;
 			switch (column)
 			{
 				case TransicionEstadoProcesoColumn.Id:
@@ -723,6 +724,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool _dataChanged = false;
+			if (this._originalData == null)
+				return true;
 			_dataChanged = _dataChanged || this.entityData.Id != this._originalData.Id;
 			_dataChanged = _dataChanged || this.entityData.Proceso != this._originalData.Proceso;
 			_dataChanged = _dataChanged || this.entityData.EstadoActual != this._originalData.EstadoActual;

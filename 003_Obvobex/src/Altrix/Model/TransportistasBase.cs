@@ -1588,6 +1588,8 @@ namespace Obvobex.Altrix.Model
 		{
 			// Each column is compared against the snapshot taken by AcceptChanges. Strings are
 			// compared by value with ==, and a null value differs from an empty string.
+			if (this._originalData == null)
+				return true;
 			switch(column)
 			{
 				case TransportistasColumn.IdTransportista:
@@ -1664,6 +1666,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool retVal;
+			if (this._originalData == null)
+				return true;
 			retVal = false;
 
 			// The OR short-circuits, so comparison stops at the first field that differs. Only

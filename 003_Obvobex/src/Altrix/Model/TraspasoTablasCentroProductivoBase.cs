@@ -566,11 +566,13 @@ public static TraspasoTablasCentroProductivo CreateTraspasoTablasCentroProductiv
 		/// </returns>
 		public bool IsPropertyChanged(TraspasoTablasCentroProductivoColumn column)
 		{
+			if (_originalData == null)
+				return true;
 			switch (column)
 			{
 				case TraspasoTablasCentroProductivoColumn.IdSysCentroProductivo:
-					// This requires AcceptChanges to have been called first; while _originalData
-					// is null, this dereference throws.
+					// While _originalData is null, before the first AcceptChanges, the entity
+					// counts as changed.
 					return entityData.IdSysCentroProductivo != _originalData.IdSysCentroProductivo;
 				case TraspasoTablasCentroProductivoColumn.IdTabla:
 					return entityData.IdTabla != _originalData.IdTabla;
@@ -591,7 +593,10 @@ public static TraspasoTablasCentroProductivo CreateTraspasoTablasCentroProductiv
 		public bool HasDataChanged()
 		{
 			bool hasChanged = false;
-			// Like IsPropertyChanged, this throws until AcceptChanges has set _originalData.
+			if (_originalData == null)
+				return true;
+			// Like IsPropertyChanged, this counts the entity as changed until AcceptChanges has
+			// set _originalData.
 			hasChanged |= entityData.IdSysCentroProductivo != _originalData.IdSysCentroProductivo;
 			hasChanged |= entityData.IdTabla != _originalData.IdTabla;
 			hasChanged |= entityData.ByItem != _originalData.ByItem;

@@ -616,7 +616,9 @@ namespace Obvobex.Altrix.Model
 		/// <returns>Returns <c>false</c> if the values are identical</returns>
 		public bool IsPropertyChanged(TriggerColumn column)
 		{
-			// Dereferences _originalData, so it throws before the first AcceptChanges.
+			// Counts the entity as changed before the first AcceptChanges.
+			if (this._originalData == null)
+				return true;
 			switch(column)
 			{
 				case TriggerColumn.IdTrigger:
@@ -642,8 +644,10 @@ namespace Obvobex.Altrix.Model
 		/// <returns>True if data has changed, otherwise false.</returns>
 		public bool HasDataChanged()
 		{
-			// Throws NullReferenceException if AcceptChanges has never been called.
+			// Counts the entity as changed if AcceptChanges has never been called.
 			bool retVal = false;
+			if (this._originalData == null)
+				return true;
 			
 			retVal = retVal || (this.entityData.IdTrigger != this._originalData.IdTrigger);
 			retVal = retVal || (entityData.TypeName != _originalData.TypeName);

@@ -990,11 +990,13 @@ namespace Obvobex.Altrix.Model
 
 		public bool IsPropertyChanged(TurnoColumn column)
 		{
+			if (_originalData == null)
+				return true;
 			switch(column)
 			{
 				case TurnoColumn.IdTurno:
-					// Compares against the AcceptChanges snapshot, so the result only has meaning
-					// once a snapshot exists.
+					// Compares against the AcceptChanges snapshot; before one exists, the entity
+					// counts as changed.
 					return !(Object.Equals(entityData.IdTurno, _originalData.IdTurno));
 				case TurnoColumn.Turno:
 					return !(Object.Equals(entityData.Turno, _originalData.Turno));
@@ -1014,6 +1016,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool result = false;
+			if (_originalData == null)
+				return true;
 			result = result || !(Object.Equals(entityData.IdTurno, _originalData.IdTurno));
 			result = result || !(Object.Equals(entityData.Turno, _originalData.Turno));
 			result = result || !(Object.Equals(entityData.Color, _originalData.Color));

@@ -1126,8 +1126,10 @@ namespace Obvobex.Altrix.Model
 		/// </returns>
 		public bool IsPropertyChanged(UTColumn column)
 		{
-			// This reads _originalData, which is set only by AcceptChanges in this class, so call
-			// it after AcceptChanges. Unknown columns report false.
+			// This reads _originalData, which is set only by AcceptChanges in this class; before
+			// that the entity counts as changed. Unknown columns report false.
+			if (this._originalData == null)
+				return true;
 			switch (column)
 			{
 			case UTColumn.IdUT:
@@ -1169,9 +1171,11 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			// Only the scalar columns are compared. Changes to related objects or to
-			// StockUTCollection are not detected. This method has the same precondition on
-			// _originalData as IsPropertyChanged.
+			// StockUTCollection are not detected. Like IsPropertyChanged, this method counts
+			// the entity as changed while _originalData is null.
 			bool result = false;
+			if (this._originalData == null)
+				return true;
 			result = result || !(this.entityData.IdUT == this._originalData.IdUT);
 			result = result || !object.Equals(this.entityData.FechaAlta, this._originalData.FechaAlta);
 			result = result || !object.Equals(this.entityData.Descripcion, this._originalData.Descripcion);

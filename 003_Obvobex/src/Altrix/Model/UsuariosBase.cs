@@ -2075,10 +2075,12 @@ namespace Obvobex.Altrix.Model
 		/// <returns>True if the property has changed; false if not.</returns>
 		public bool IsPropertyChanged(UsuariosColumn column)
 		{
+			if (_originalData == null)
+				return true;
 	  		switch (column)
 			{
 				// Each case compares the current value with the value from the last AcceptChanges.
-				// This needs a snapshot to exist.
+				// With no snapshot the entity counts as changed.
 				case UsuariosColumn.IdUsuario:
 					return entityData.IdUsuario != _originalData.IdUsuario;
 				case UsuariosColumn.Password:
@@ -2123,6 +2125,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool result = false;
+			if (_originalData == null)
+				return true;
 			// Once one field differs, the rest of the comparisons are skipped because of the
 			// short-circuit OR.
 			result = result || entityData.IdUsuario != _originalData.IdUsuario;

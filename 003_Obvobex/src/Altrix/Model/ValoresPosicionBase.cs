@@ -601,8 +601,10 @@ namespace Obvobex.Altrix.Model
 		///<returns>TRUE if changed, FALSE otherwise.</returns>
 		public bool IsPropertyChanged(ValoresPosicionColumn column)
 		{
-			// Compares against the AcceptChanges baseline, so _originalData is expected to be set.
-			// A column not listed here reports false.
+			// Compares against the AcceptChanges baseline; with none, the entity counts as
+			// changed. A column not listed here reports false.
+			if(_originalData == null)
+				return true;
 			switch (column)
 			{
 				case ValoresPosicionColumn.IdSysValorPosicion:
@@ -630,9 +632,11 @@ namespace Obvobex.Altrix.Model
 		///<returns>TRUE if any changes, FALSE otherwise.</returns>
 		public bool HasDataChanged()
 		{
-			// Gives true if any column differs from the baseline. It needs _originalData set, just
-			// like IsPropertyChanged.
+			// Gives true if any column differs from the baseline. It counts the entity as changed
+			// while _originalData is null, just like IsPropertyChanged.
 			bool retVal = false;
+			if(_originalData == null)
+				return true;
 			retVal = retVal || entityData.IdSysValorPosicion != _originalData.IdSysValorPosicion;
 			retVal = retVal || entityData.FechaPosicion != _originalData.FechaPosicion;
 			retVal = retVal || entityData.Mercado != _originalData.Mercado;

@@ -974,7 +974,10 @@ namespace Obvobex.Altrix.Model
 		public bool IsPropertyChanged(VencimientoColumn column) 
 		{
 			// This relies on a snapshot from AcceptChanges. If none was taken, _originalData is
-			// null and each comparison throws. Columns that are not listed report no change.
+			// null and the entity counts as changed. Columns that are not listed report no
+			// change.
+			if (_originalData == null)
+				return true;
 			switch(column)
 			{
 				case VencimientoColumn.IdVencimiento:
@@ -1016,10 +1019,12 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool result = false;
+			if (_originalData == null)
+				return true;
 			
-			// Every column is compared against the snapshot taken by AcceptChanges, so this has
-			// the same precondition as IsPropertyChanged. The linked invoice and collections are
-			// not compared.
+			// Every column is compared against the snapshot taken by AcceptChanges, so, as in
+			// IsPropertyChanged, with no snapshot the entity counts as changed. The linked
+			// invoice and collections are not compared.
 			result = result || !(entityData.IdVencimiento == _originalData.IdVencimiento);
 			result = result || !(entityData.Orden == _originalData.Orden);
 			result = result || entityData.IdCliente != _originalData.IdCliente;

@@ -796,11 +796,13 @@ namespace Obvobex.Altrix.Model
 		/// <returns>true if the column value has changed; false if it has not.</returns>
 		public bool IsPropertyChanged(VencimientoCompraColumn column)
 		{
+			if (this._originalData == null)
+				return true;
 			switch(column)
 			{
 				case VencimientoCompraColumn.IdVencimiento:
 					// _originalData is only set by AcceptChanges. Before that, this method and
-					// HasDataChanged throw NullReferenceException.
+					// HasDataChanged count the entity as changed.
 					return (this.entityData.IdVencimiento != this._originalData.IdVencimiento);
 				case VencimientoCompraColumn.Orden:
 					return (this.entityData.Orden != this._originalData.Orden);
@@ -832,6 +834,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool hasDataChanged = false;
+			if (this._originalData == null)
+				return true;
 			hasDataChanged |= (this.entityData.IdVencimiento != this._originalData.IdVencimiento);
 			hasDataChanged |= (this.entityData.Orden != this._originalData.Orden);
 			hasDataChanged |= (this.entityData.IdProveedor != this._originalData.IdProveedor);

@@ -871,11 +871,13 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public bool IsPropertyChanged(VisitaContactoColumn column)
 		{
+			if(this._originalData == null)
+				return true;
 			switch(column)
 			{
 				case VisitaContactoColumn.IdVisitaContacto:
-					// This dereferences _originalData without a null check, so it can only be used
-					// once AcceptChanges has captured an original snapshot; before that it throws.
+					// Until AcceptChanges has captured an original snapshot, the entity counts as
+					// changed.
 					return this.entityData.IdVisitaContacto != this._originalData.IdVisitaContacto;
 				case VisitaContactoColumn.IdSysEmpresa:
 					return this.entityData.IdSysEmpresa != this._originalData.IdSysEmpresa;
@@ -906,9 +908,11 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool _dataChanged = false;
+			if(this._originalData == null)
+				return true;
 			// Each comparison is short-circuited by the running flag, so evaluation stops at the
-			// first differing column. Like IsPropertyChanged, it needs _originalData to be set
-			// first.
+			// first differing column. Like IsPropertyChanged, it counts the entity as changed
+			// while _originalData is null.
 			_dataChanged = _dataChanged || (this.entityData.IdVisitaContacto != this._originalData.IdVisitaContacto);
 			_dataChanged = _dataChanged || (this.entityData.IdSysEmpresa != this._originalData.IdSysEmpresa);
 			_dataChanged = _dataChanged || (this.entityData.IdEmpleado != this._originalData.IdEmpleado);

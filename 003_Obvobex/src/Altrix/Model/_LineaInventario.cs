@@ -1026,12 +1026,15 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public bool IsPropertyChanged(LineaInventarioColumn column)
 		{
+			if (_originalData == null)
+				return true;
 			switch( column )
 			{
 	
 				case LineaInventarioColumn.IdInventario : 
 					// Every case reads _originalData, which is only set by AcceptChanges. Before
-					// the first AcceptChanges there are no original values to compare against.
+					// the first AcceptChanges there are no original values to compare against,
+					// and the entity counts as changed.
 					return entityData.IdInventario != _originalData.IdInventario;
 				case LineaInventarioColumn.IdArticulo : 
 					return entityData.IdArticulo != _originalData.IdArticulo;
@@ -1072,9 +1075,12 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public bool HasDataChanged()
 		{
-			// Compares every column with the values captured at the last AcceptChanges, so the
-			// same precondition as IsPropertyChanged applies. Source objects are not compared.
+			// Compares every column with the values captured at the last AcceptChanges, so, as in
+			// IsPropertyChanged, before the first one the entity counts as changed. Source
+			// objects are not compared.
 			bool _hasDataChanged = false;
+			if (_originalData == null)
+				return true;
 
 						_hasDataChanged = _hasDataChanged || (entityData.IdInventario != _originalData.IdInventario);
 						_hasDataChanged = _hasDataChanged || (entityData.IdArticulo != _originalData.IdArticulo);

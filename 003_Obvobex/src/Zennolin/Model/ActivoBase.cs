@@ -2478,6 +2478,8 @@ namespace Obvobex.Altrix.Model
 		{
 			// Compares the live value with the snapshot from AcceptChanges, whether or not any
 			// event fired. For example, setting Marca from "A" to "B" and back to "A" gives false.
+			if (_originalData == null)
+				return true;
 			switch (column)
 			{
 				case ActivoColumn.IdActivo:
@@ -2555,6 +2557,8 @@ namespace Obvobex.Altrix.Model
 			// The same comparison as IsPropertyChanged, across all columns at once; each line is
 			// skipped once retVal is true.
 			bool retVal = false;
+			if (_originalData == null)
+				return true;
 
 			retVal = retVal || !(entityData.IdActivo == _originalData.IdActivo);
 		    retVal = retVal || !(entityData.IdActivoModelo == _originalData.IdActivoModelo);

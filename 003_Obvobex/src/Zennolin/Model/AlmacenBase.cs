@@ -2401,12 +2401,14 @@ namespace Obvobex.Altrix.Model
 		}
 		
         /// <summary>
-        /// Compares one column against the AcceptChanges snapshot. _originalData must have been set
-        /// by AcceptChanges before this is called. Columns not listed, and OriginalIdSysAlmacen,
-        /// report false.
+        /// Compares one column against the AcceptChanges snapshot. Until AcceptChanges sets
+        /// _originalData, the entity counts as changed. Columns not listed, and
+        /// OriginalIdSysAlmacen, report false.
         /// </summary>
         public bool IsPropertyChanged(AlmacenColumn column)
         {
+            if (_originalData == null)
+                return true;
             switch(column)
             {
 				case AlmacenColumn.Almacen:
@@ -2474,11 +2476,14 @@ namespace Obvobex.Altrix.Model
         
         /// <summary>
         /// True if any of the listed columns differs from the AcceptChanges snapshot. Collections
-        /// and related records are not compared. It also needs _originalData to be set first.
+        /// and related records are not compared. It also counts the entity as changed while
+        /// _originalData is null.
         /// </summary>
         public bool HasDataChanged()
         {
             bool hasDataChanged = false;
+            if (_originalData == null)
+                return true;
             // Once a difference is found, || skips the remaining comparisons.
             hasDataChanged = hasDataChanged || (entityData.Almacen != _originalData.Almacen);
             hasDataChanged = hasDataChanged || (entityData.Direccion != _originalData.Direccion);

@@ -552,6 +552,8 @@ namespace Obvobex.Altrix.Model
 		/// <param name="column">The column to check</param>
 		public bool IsPropertyChanged(AlmacenCommandColumn column)
 		{
+			if (this._originalData == null)
+				return true;
 			switch(column)
 			{
 				case AlmacenCommandColumn.IdSysAlmacenCommand:
@@ -573,6 +575,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool hasDataChanged = false;
+			if (this._originalData == null)
+				return true;
 
 			// The check stops at the first difference. Only the three id columns count, not the
 			// source references or EntityState.

@@ -557,6 +557,8 @@ namespace Obvobex.Altrix.Model
 		/// <returns>True if the property value has changed since the last time <c>AcceptChanges()</c> was called.</returns>
 		public bool IsPropertyChanged(AppModuloColumn column)
 		{
+			if (this._originalData == null)
+				return true;
 			switch (column)
 			{
 				case AppModuloColumn.IdModulo:
@@ -581,6 +583,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool retVal = false;			
+			if (this._originalData == null)
+				return true;
 			retVal = retVal || !object.Equals(this.entityData.IdModulo, this._originalData.IdModulo); 
 			retVal = retVal || this.entityData.Modulo != this._originalData.Modulo; 
 			retVal = retVal || !object.Equals(this.entityData.Activo, this._originalData.Activo); 

@@ -1119,6 +1119,8 @@ namespace Obvobex.Altrix.Model {
 		/// <returns>bool, true/flase</returns>
 		public bool IsPropertyChanged(ApunteColumn column)
 		{
+			if (_originalData == null)
+				return true;
 			switch(column)
 			{
 			    case ApunteColumn.IdApunte:
@@ -1158,6 +1160,8 @@ namespace Obvobex.Altrix.Model {
 		public bool HasDataChanged()
 		{
 			bool result = false;
+			if (_originalData == null)
+				return true;
 			result = result || entityData.IdApunte != _originalData.IdApunte;
 			result = result || entityData.IdCalendario != _originalData.IdCalendario;
             result = result || entityData.Apunte != _originalData.Apunte;

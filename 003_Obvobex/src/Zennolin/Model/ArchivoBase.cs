@@ -674,8 +674,10 @@ namespace Obvobex.Altrix.Model
 		/// <returns></returns>
 		public bool IsPropertyChanged(ArchivoColumn column)
 		{
-			// This reads _originalData, which only AcceptChanges sets, so call AcceptChanges
-			// first. Datos is compared by array reference, not by content.
+			// This reads _originalData, which only AcceptChanges sets; before that the entity
+			// counts as changed. Datos is compared by array reference, not by content.
+			if (this._originalData == null)
+				return true;
 			switch (column)
 			{
 				case ArchivoColumn.IdArchivo : 
@@ -713,9 +715,12 @@ namespace Obvobex.Altrix.Model
         /// <returns>Returns true if there is any property being changed. Otherwise, return false.</returns>
         public bool HasDataChanged()
 		{
-			// Each field is checked against the copy saved by AcceptChanges, which must have run
-			// first; once one difference is found, the later comparisons are skipped.
+			// Each field is checked against the copy saved by AcceptChanges, and with no copy the
+			// entity counts as changed; once one difference is found, the later comparisons are
+			// skipped.
 			bool propertyChanged = false;
+			if (this._originalData == null)
+				return true;
 			propertyChanged = propertyChanged || (entityData.IdArchivo != this._originalData.IdArchivo);
 			propertyChanged = propertyChanged || (entityData.Nombre != this._originalData.Nombre);
 			propertyChanged = propertyChanged || (entityData.Datos != this._originalData.Datos);

@@ -29,8 +29,8 @@ namespace Obvobex.Altrix.Model
 		private ArchivosActivosEntityData entityData;
 		/// <summary>
 		/// Snapshot taken by AcceptChanges and restored by CancelChanges; it stays null until
-		/// AcceptChanges first runs, so IsPropertyChanged and HasDataChanged throw a
-		/// NullReferenceException before then.
+		/// AcceptChanges first runs, so IsPropertyChanged and HasDataChanged count the entity
+		/// as changed before then.
 		/// </summary>
 		private ArchivosActivosEntityData _originalData;
 		// the backup data, used for cancel
@@ -558,10 +558,13 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public bool IsPropertyChanged(ArchivosActivosColumn column)
 		{
+			if (_originalData == null)
+				return true;
 			switch(column)
 			{
 				case ArchivosActivosColumn.IdActivo:
-					// Needs _originalData, which exists only after AcceptChanges has run.
+					// _originalData exists only after AcceptChanges has run; before that the
+					// entity counts as changed.
 					return !(entityData.IdActivo == _originalData.IdActivo);
 				case ArchivosActivosColumn.IdArchivo:
 					return !(entityData.IdArchivo == _originalData.IdArchivo);
@@ -577,6 +580,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool hasChanged = false;
+			if (_originalData == null)
+				return true;
 			// Short-circuits after the first difference; it compares against the AcceptChanges
 			// snapshot.
 			hasChanged = hasChanged || !(entityData.IdActivo == _originalData.IdActivo);

@@ -746,6 +746,8 @@ namespace Obvobex.Altrix.Model
         {
 			// Compares against the snapshot from the last AcceptChanges, column by column. Strings
 			// are compared by value. Unknown columns report no change.
+			if (_originalData == null)
+				return true;
 			switch(column)
 			{
 				case AsistenteFormacionColumn.IdAsistenteFormacion:
@@ -782,6 +784,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool result = false;
+			if (_originalData == null)
+				return true;
 			// Each column is compared even though the result is fixed once it is true, because ||
 			// short-circuits the comparison itself.
 			result = result || (entityData.IdAsistenteFormacion != _originalData.IdAsistenteFormacion);

@@ -26,8 +26,8 @@ namespace Obvobex.Altrix.Model
 		private AuditTableEntityData entityData;
 		/// <summary>
 		/// Snapshot taken by AcceptChanges. It stays null until the first AcceptChanges, so
-		/// IsPropertyChanged and HasDataChanged dereference it and need AcceptChanges to have run
-		/// first.
+		/// IsPropertyChanged and HasDataChanged count the entity as changed before the first
+		/// AcceptChanges.
 		/// </summary>
 		private AuditTableEntityData _originalData;
 		/// <summary>
@@ -930,10 +930,12 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public bool IsPropertyChanged(AuditTableColumn column)
 		{
+			if (_originalData == null)
+				return true;
 			switch (column)
 			{
 				case AuditTableColumn.IdAuditTable:
-					// Throws a NullReferenceException when AcceptChanges has never run.
+					// Counts the entity as changed when AcceptChanges has never run.
 					return entityData.IdAuditTable != _originalData.IdAuditTable;
 				case AuditTableColumn.Fecha:
 					return entityData.Fecha != _originalData.Fecha;
@@ -961,6 +963,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool result = false;
+			if (_originalData == null)
+				return true;
 			// The || short-circuits, so comparison stops at the first difference.
 			result = result || entityData.IdAuditTable != _originalData.IdAuditTable;
 			result = result || entityData.Fecha != _originalData.Fecha;

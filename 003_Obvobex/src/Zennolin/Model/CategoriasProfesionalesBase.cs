@@ -890,11 +890,13 @@ namespace Obvobex.Altrix.Model
 		public bool IsPropertyChanged(CategoriasProfesionalesColumn column)
 		{						
 			bool _isChanged = false;
+			if (this._originalData == null)
+				return true;
 			switch (column)
 			{
 				case CategoriasProfesionalesColumn.IdCategoriaProfesional:
-					// _originalData is null until AcceptChanges has been called, and this
-					// comparison reads from it directly.
+					// _originalData is null until AcceptChanges has been called, and until then
+					// the entity counts as changed.
 					_isChanged = entityData.IdCategoriaProfesional != this._originalData.IdCategoriaProfesional;
 					break;
 
@@ -916,6 +918,8 @@ namespace Obvobex.Altrix.Model
 		new public bool HasDataChanged()
 		{
 			bool _dataChanged = false;
+			if (this._originalData == null)
+				return true;
 			
 			
 			_dataChanged = _dataChanged || entityData.IdCategoriaProfesional != this._originalData.IdCategoriaProfesional;

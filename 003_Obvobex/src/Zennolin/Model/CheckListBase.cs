@@ -250,7 +250,7 @@ namespace Obvobex.Altrix.Model
         private CheckListBase.CheckListEntityData entityData;
 		/// <summary>
 		/// Snapshot taken at AcceptChanges; null until then, so IsPropertyChanged and
-		/// HasDataChanged throw before the first AcceptChanges.
+		/// HasDataChanged count the entity as changed before the first AcceptChanges.
 		/// </summary>
 		private CheckListBase.CheckListEntityData _originalData;
 		/// <summary>
@@ -831,6 +831,7 @@ ValidationRules.AddRule(Obvobex.Altrix.Model.Validation.CommonRules.StringMaxLen
 		/// <param name="column">The property to check for changes.</param>
 		public bool IsPropertyChanged(CheckListColumn column)
 		{
+			if (this._originalData == null) return true;
 			switch( column )
 			{
 				case CheckListColumn.IdCheckList:
@@ -855,6 +856,7 @@ ValidationRules.AddRule(Obvobex.Altrix.Model.Validation.CommonRules.StringMaxLen
 		public bool HasDataChanged()
 		{
 		    bool hasDataChanged = false;
+			if (this._originalData == null) return true;
 			hasDataChanged = hasDataChanged || (this.entityData.IdCheckList!= this._originalData.IdCheckList);
 			hasDataChanged = hasDataChanged || (this.entityData.CheckList!= this._originalData.CheckList);
 			hasDataChanged = hasDataChanged || (this.entityData.IdResponsableCheckList!= this._originalData.IdResponsableCheckList);

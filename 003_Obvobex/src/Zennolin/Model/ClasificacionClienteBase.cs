@@ -668,11 +668,13 @@ namespace Obvobex.Altrix.Model
 		/// </returns>
 		public bool IsPropertyChanged(ClasificacionClienteColumn column)
 		{
+			if (_originalData == null)
+				return true;
 			switch(column)
 			{
 				case ClasificacionClienteColumn.IdClasificacionCliente:
-					// This dereferences _originalData, which stays null until AcceptChanges has
-					// run, so it throws on a record that has never been accepted.
+					// _originalData stays null until AcceptChanges has run, so a record that has
+					// never been accepted counts as changed.
 					return entityData.IdClasificacionCliente != _originalData.IdClasificacionCliente;
 				case ClasificacionClienteColumn.ClasificacionCliente:
 					return entityData.ClasificacionCliente != _originalData.ClasificacionCliente;
@@ -689,8 +691,10 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool _hasChanged = false;
-			// As in IsPropertyChanged, _originalData must already be set by AcceptChanges. The
-			// short-circuit OR stops at the first changed column.
+			if (_originalData == null)
+				return true;
+			// As in IsPropertyChanged, until AcceptChanges sets _originalData the entity counts as
+			// changed. The short-circuit OR stops at the first changed column.
 			_hasChanged = _hasChanged || (entityData.IdClasificacionCliente != _originalData.IdClasificacionCliente);
 			_hasChanged = _hasChanged || (entityData.ClasificacionCliente != _originalData.ClasificacionCliente);
 			return _hasChanged;

@@ -787,6 +787,8 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public bool IsPropertyChanged(CommandLinkColumn column)
 		{
+			if (_originalData == null)
+				return true;
 			switch ( column )
 			{
 				case CommandLinkColumn.IdCommandLink:
@@ -824,6 +826,8 @@ namespace Obvobex.Altrix.Model
         public bool HasDataChanged()
 		{
 			bool result = false;
+			if (_originalData == null)
+				return true;
 			result = result || ( entityData.IdCommandLink != _originalData.IdCommandLink );
 			result = result || ( entityData.CommandLink != _originalData.CommandLink );
 			result = result || ( entityData.IdResource != _originalData.IdResource );

@@ -1261,8 +1261,10 @@ namespace Obvobex.Altrix.Model
 		/// <returns>True if the given property has changed.</returns>
 		public bool IsPropertyChanged(CuentasBancariasColumn column)
 		{
-			// Every case reads _originalData, so AcceptChanges must have run first. Columns not
-			// listed here report no change.
+			// Every case reads _originalData; before the first AcceptChanges the entity counts as
+			// changed. Columns not listed here report no change.
+			if (this._originalData == null)
+				return true;
 			switch ( column )
 			{
 				case CuentasBancariasColumn.IdCuentaBancaria:
@@ -1315,9 +1317,11 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool dataChanged = false;
+			if (this._originalData == null)
+				return true;
 		
 			// Short-circuit OR stops comparing once one column differs. Like IsPropertyChanged,
-			// this needs a snapshot from AcceptChanges.
+			// this counts the entity as changed with no snapshot from AcceptChanges.
 			dataChanged = dataChanged || this.entityData.IdCuentaBancaria != this._originalData.IdCuentaBancaria;
 			dataChanged = dataChanged || this.entityData.CuentaBancaria != this._originalData.CuentaBancaria;
 			dataChanged = dataChanged || this.entityData.IBAN != this._originalData.IBAN;

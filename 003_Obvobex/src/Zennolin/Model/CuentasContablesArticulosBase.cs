@@ -722,7 +722,10 @@ namespace Obvobex.Altrix.Model
 		/// <param name="column">The column to check.</param>
 		public bool IsPropertyChanged(CuentasContablesArticulosColumn column)
 		{
-			// Reads _originalData with no null check, so it needs AcceptChanges to have run first.
+			// Before the first AcceptChanges _originalData is null and the entity counts as
+			// changed.
+			if (this._originalData == null)
+				return true;
 			switch(column)
 			{
 				case CuentasContablesArticulosColumn.IdSysCuentaContableArticulo:
@@ -763,6 +766,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool retVal = false;
+			if (this._originalData == null)
+				return true;
 
 			retVal = retVal || !(this.entityData.IdSysCuentaContableArticulo == this._originalData.IdSysCuentaContableArticulo);
 			retVal = retVal || !(this.entityData.IdArticulo == this._originalData.IdArticulo);

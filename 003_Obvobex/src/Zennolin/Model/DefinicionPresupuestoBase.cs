@@ -774,13 +774,15 @@ namespace Obvobex.Altrix.Model
 		/// <returns>True if the specific DefinicionPresupuestoColumn value has been modified.</returns>
 		public bool IsPropertyChanged(DefinicionPresupuestoColumn column)
 		{
+			if (this._originalData == null)
+				return true;
 			switch (column)
 			{
 				case DefinicionPresupuestoColumn.IdDefinicionPresupuesto:
 				
-					// This switch and HasDataChanged read _originalData without checking it. It is
-					// null until AcceptChanges has run, so both methods throw on a fresh entity;
-					// GetOriginalEntity and CancelChanges do check for null.
+					// _originalData is null until AcceptChanges has run, so this method and
+					// HasDataChanged count a fresh entity as changed; GetOriginalEntity and
+					// CancelChanges check for null too.
 					return entityData.IdDefinicionPresupuesto != this._originalData.IdDefinicionPresupuesto;
 
 				case DefinicionPresupuestoColumn.Nombre:
@@ -827,6 +829,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged() 
 		{
 			bool result = false;
+			if (this._originalData == null)
+				return true;
 
 			result = result || entityData.IdDefinicionPresupuesto != this._originalData.IdDefinicionPresupuesto;
 			result = result || entityData.Nombre != this._originalData.Nombre;

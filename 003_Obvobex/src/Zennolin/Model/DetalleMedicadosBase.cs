@@ -679,11 +679,13 @@ copy.SuppressEntityEvents = false;
 		}
 			
 		/// <summary>
-		/// Needs a prior AcceptChanges; with no baseline _originalData is null and this throws
-		/// NullReferenceException.
+		/// With no baseline from a prior AcceptChanges, _originalData is null and the entity
+		/// counts as changed.
 		/// </summary>
 		public bool IsPropertyChanged(DetalleMedicadosColumn column)
 		{
+			if (this._originalData == null)
+				return true;
 			switch(column)
 			{
 			 	case DetalleMedicadosColumn.IdLineaMedicado: return this.entityData.IdLineaMedicado != this._originalData.IdLineaMedicado;
@@ -696,11 +698,14 @@ copy.SuppressEntityEvents = false;
 		} 
 		
 		/// <summary>
-		/// Same precondition as IsPropertyChanged; the loop stops testing once one column differs.
+		/// Like IsPropertyChanged, counts the entity as changed before the first AcceptChanges;
+		/// the loop stops testing once one column differs.
 		/// </summary>
 		public bool HasDataChanged()
 		{
 			bool hasDataChanged = false;
+			if (this._originalData == null)
+				return true;
 			if(!hasDataChanged) hasDataChanged = this.entityData.IdLineaMedicado != this._originalData.IdLineaMedicado;
 			if(!hasDataChanged) hasDataChanged = this.entityData.IdSysArticulo != this._originalData.IdSysArticulo;
 			if(!hasDataChanged) hasDataChanged = this.entityData.IdPrincipioActivo != this._originalData.IdPrincipioActivo;

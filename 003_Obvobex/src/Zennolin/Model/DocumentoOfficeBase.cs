@@ -782,12 +782,13 @@ namespace Obvobex.Altrix.Model
 		/// <returns>Returns either true or false indicating if the value has changed.</returns>		
 		public bool IsPropertyChanged(DocumentoOfficeColumn column)
 		{
+			if (_originalData == null) return true;
 			switch(column)
 			{
 				case DocumentoOfficeColumn.IdOfficeDoc:
-					// _originalData is only set by AcceptChanges, so calling this before any
-					// accept dereferences null. Columns not listed fall to the default branch and
-					// report no change.
+					// _originalData is only set by AcceptChanges, so before any accept the entity
+					// counts as changed. Columns not listed fall to the default branch and report
+					// no change.
 					return entityData.IdOfficeDoc != _originalData.IdOfficeDoc;
 				case DocumentoOfficeColumn.Nombre:
 					return entityData.Nombre != _originalData.Nombre;
@@ -818,10 +819,11 @@ namespace Obvobex.Altrix.Model
 		/// </returns>
 		public bool HasDataChanged()
 		{
-			// Same comparison as IsPropertyChanged over every column, and it needs AcceptChanges
-			// to have run first. The foreign key objects and the child collections are not
-			// compared.
+			// Same comparison as IsPropertyChanged over every column, and it counts the entity
+			// as changed before the first AcceptChanges. The foreign key objects and the child
+			// collections are not compared.
 			bool result = false;
+			if (_originalData == null) return true;
 			result = result || (entityData.IdOfficeDoc != _originalData.IdOfficeDoc);
 			result = result || (entityData.Nombre != _originalData.Nombre);
 			result = result || (entityData.Descripcion != _originalData.Descripcion);

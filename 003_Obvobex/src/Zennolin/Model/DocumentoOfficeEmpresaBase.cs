@@ -735,8 +735,10 @@ namespace Obvobex.Altrix.Model
 		/// </returns>
 		public bool IsPropertyChanged(DocumentoOfficeEmpresaColumn column)
 		{
-			// The comparison reads the original data without a check, so AcceptChanges has to have
-			// run at least once before this is called.
+			// Until AcceptChanges has run at least once, there is no original data and the entity
+			// counts as changed.
+			if (this._originalData == null)
+				return true;
 			switch(column)
 			{
 				case DocumentoOfficeEmpresaColumn.IdSysOfficeDocEmpresa:
@@ -759,8 +761,11 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			// Checks stop at the first difference because the OR short-circuits; like
-			// IsPropertyChanged, this needs original data from AcceptChanges.
+			// IsPropertyChanged, this counts the entity as changed with no original data from
+			// AcceptChanges.
 			bool _hasDataChanged = false;
+			if (this._originalData == null)
+				return true;
 			_hasDataChanged = _hasDataChanged || this.entityData.IdSysOfficeDocEmpresa != this._originalData.IdSysOfficeDocEmpresa;
 			_hasDataChanged = _hasDataChanged || this.entityData.IdSysEmpresa != this._originalData.IdSysEmpresa;
 			_hasDataChanged = _hasDataChanged || this.entityData.IdOfficeDoc != this._originalData.IdOfficeDoc;

@@ -552,6 +552,8 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public bool IsPropertyChanged(DominioPropiedadColumn column)
 		{
+			if (_originalData == null)
+				return true;
 			switch (column)
 			{
 				case DominioPropiedadColumn.IdPropiedad:
@@ -575,6 +577,8 @@ namespace Obvobex.Altrix.Model
 		{
 			// Same comparison as IsPropertyChanged, applied to all four columns.
 			bool _dataChanged = false;
+			if (_originalData == null)
+				return true;
 			_dataChanged = _dataChanged || !(entityData.IdPropiedad == _originalData.IdPropiedad);
 			_dataChanged = _dataChanged || (entityData.Nombre != _originalData.Nombre);
 			_dataChanged = _dataChanged || (entityData.ValorCampo != _originalData.ValorCampo);

@@ -530,8 +530,9 @@ namespace Obvobex.Altrix.Model
 		/// <param name="column">The enum value that identifies the column to evaluate.</param>
 		public bool IsPropertyChanged(EjercicioFiscalColumn column)
 		{
-			// Throws NullReferenceException if AcceptChanges has never run, because _originalData
+			// Counts the entity as changed if AcceptChanges has never run, because _originalData
 			// is then null; columns not listed return false.
+			if (_originalData == null) return true;
 			switch (column)
 			{
 				case EjercicioFiscalColumn.EjercicioFiscal:
@@ -551,9 +552,10 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public bool HasDataChanged()
 		{
-			// Also needs _originalData to be set; it compares only the four columns, not custom
-			// fields or EntityState.
+			// Also counts the entity as changed while _originalData is null; it compares only the
+			// four columns, not custom fields or EntityState.
 			bool result = false;
+			if (_originalData == null) return true;
 			result = result || !(this.entityData.EjercicioFiscal == _originalData.EjercicioFiscal);
 			result = result || this.entityData.FechaInicioEjercicio != _originalData.FechaInicioEjercicio;
 			result = result || this.entityData.FechaFinEjercicio != _originalData.FechaFinEjercicio;

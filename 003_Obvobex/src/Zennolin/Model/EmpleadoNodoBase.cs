@@ -471,7 +471,9 @@ namespace Obvobex.Altrix.Model
 		/// <returns>Returns a bool value indicating if the current column's value is different than the original value.</returns>
 		public bool IsPropertyChanged(EmpleadoNodoColumn column)
 		{		
-			// Throws a NullReferenceException if AcceptChanges has never set the original data.
+			// Counts the entity as changed if AcceptChanges has never set the original data.
+			if (this._originalData == null)
+				return true;
 			switch (column)
 			{
 				case EmpleadoNodoColumn.IdEmpleadoNodo:
@@ -491,8 +493,11 @@ namespace Obvobex.Altrix.Model
 		/// <returns>Returns a bool indicating if any columns have been changed since the Entity was last loaded/saved.</returns>
 		public bool HasDataChanged()
 		{
-			// Like IsPropertyChanged, this needs the original data to be set.
+			// Like IsPropertyChanged, this counts the entity as changed while the original data is
+			// not set.
 			bool retValue = false;
+			if (this._originalData == null)
+				return true;
 			retValue = retValue || this.entityData.IdEmpleadoNodo != this._originalData.IdEmpleadoNodo;
 			retValue = retValue || this.entityData.IdEmpleado != this._originalData.IdEmpleado;
 			retValue = retValue || this.entityData.IdNode != this._originalData.IdNode;

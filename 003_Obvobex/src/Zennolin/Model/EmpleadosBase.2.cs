@@ -18,10 +18,12 @@ namespace Obvobex.Altrix.Model
             // Starts false so that each following line only has to OR in its own field; once one
             // field differs, the short-circuit skips the remaining comparisons.
             bool hasDataChanged = false;
+            if (_originalData == null)
+                return true;
 
             // Every field compared here must also appear in GetOriginalEntity and in the hash
-            // below; a field left out of this list is never reported as changed. The comparisons
-            // read _originalData directly, so they need it to be set.
+            // below; a field left out of this list is never reported as changed. Before the first
+            // AcceptChanges _originalData is null and the entity counts as changed.
             hasDataChanged = hasDataChanged || entityData.IdEmpleado != _originalData.IdEmpleado;
             hasDataChanged = hasDataChanged || entityData.Nombre != _originalData.Nombre;
             hasDataChanged = hasDataChanged || entityData.Apellidos != _originalData.Apellidos;

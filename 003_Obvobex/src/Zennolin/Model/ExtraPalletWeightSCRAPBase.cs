@@ -658,6 +658,8 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public bool IsPropertyChanged(ExtraPalletWeightSCRAPColumn column)
 		{
+			if (_originalData == null)
+				return true;
 			switch (column)
 			{
 				case ExtraPalletWeightSCRAPColumn.IdExtraPalletWeightSCRAP:
@@ -687,6 +689,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool result = false;
+			if (_originalData == null)
+				return true;
 			// All seven columns are compared with the snapshot; any single difference makes the
 			// result true.
 			result |= entityData.IdExtraPalletWeightSCRAP != _originalData.IdExtraPalletWeightSCRAP;

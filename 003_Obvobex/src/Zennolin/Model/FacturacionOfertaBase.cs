@@ -724,7 +724,10 @@ namespace Obvobex.Altrix.Model {
 		/// </summary>
 		public bool IsPropertyChanged(FacturacionOfertaColumn column)
 		{
-			// Requires a prior AcceptChanges, because every branch reads _originalData.
+			// Before the first AcceptChanges _originalData is null and the entity counts as
+			// changed.
+			if (_originalData == null)
+				return true;
 			switch(column)
 			{
 				case FacturacionOfertaColumn.IdFacturacionContrato:
@@ -769,9 +772,11 @@ namespace Obvobex.Altrix.Model {
 		/// </summary>
 		public bool HasDataChanged()
 		{
-			// Requires a prior AcceptChanges, as _originalData is read for every column; changes
-			// to linked objects are not compared.
+			// Before the first AcceptChanges the entity counts as changed; changes to linked
+			// objects are not compared.
 			bool hasBeenModified = false;
+			if (_originalData == null)
+				return true;
 			hasBeenModified = hasBeenModified || entityData.IdFacturacionContrato != _originalData.IdFacturacionContrato;
 			hasBeenModified = hasBeenModified || entityData.IdCondicionFactura != _originalData.IdCondicionFactura;
 			hasBeenModified = hasBeenModified || entityData.CondicionFactura != _originalData.CondicionFactura;

@@ -99,8 +99,8 @@ namespace Obvobex.Altrix.Model
 		public FacturasBase()
 		{
 			// A new instance gets fresh data in the Added state, with no backup and no original
-			// snapshot. IsPropertyChanged and HasDataChanged therefore need an AcceptChanges call
-			// first.
+			// snapshot. IsPropertyChanged and HasDataChanged therefore count it as changed until
+			// an AcceptChanges call.
 			entityData = new FacturasEntityData();
 			backupData = null;
 		}
@@ -2539,9 +2539,9 @@ namespace Obvobex.Altrix.Model
 		/// <returns>True if the column has been changed, otherwise false</returns>
 		public bool IsPropertyChanged(FacturasColumn column)
 		{
-			// Precondition: _originalData must exist, which means AcceptChanges has run at least
-			// once. Every case below reads it directly, so a column check on an entity that has
-			// never been accepted throws NullReferenceException.
+			// _originalData exists only once AcceptChanges has run, so an entity that has never
+			// been accepted counts as changed.
+			if (_originalData == null) return true;
 			switch ( column )
 			{
 				case FacturasColumn.EjercicioFactura:
@@ -2697,9 +2697,10 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			// The || short-circuits, so once one column differs the remaining comparisons are not
-			// evaluated. The same precondition applies as in IsPropertyChanged: _originalData must
-			// already be set, or the first comparison throws.
+			// evaluated. As in IsPropertyChanged, with no _originalData the entity counts as
+			// changed.
 			bool hasbeenModified = false;
+			if (_originalData == null) return true;
 			hasbeenModified = hasbeenModified || !Object.Equals(entityData.EjercicioFactura, _originalData.EjercicioFactura);
 			hasbeenModified = hasbeenModified || !Object.Equals(entityData.IdFactura, _originalData.IdFactura);
 			hasbeenModified = hasbeenModified || !Object.Equals(entityData.IdSysFactura, _originalData.IdSysFactura);

@@ -696,8 +696,10 @@ namespace Obvobex.Altrix.Model
 		/// </summary>		
 		public bool IsPropertyChanged(FechaCalendarioColumn column)
 		{
-			// _originalData is only set by AcceptChanges, and it is dereferenced here, so
-			// AcceptChanges must have run first. An unknown column returns false.
+			// _originalData is only set by AcceptChanges; before that the entity counts as
+			// changed. An unknown column returns false.
+			if (_originalData == null)
+				return true;
 			switch(column)
 			{
 				case FechaCalendarioColumn.IdCalendario:
@@ -723,6 +725,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool retVal = false;
+			if (_originalData == null)
+				return true;
 			
 			// Once one field differs, the short-circuit skips the remaining comparisons.
 			retVal = retVal || !(entityData.IdCalendario == _originalData.IdCalendario);

@@ -938,11 +938,12 @@ namespace Obvobex.Altrix.Model
 		/// <returns></returns>
 		public bool IsPropertyChanged(FichajeColumn column)
 		{
+			if (this._originalData == null)
+				return true;
 			switch (column)
 			{
 				case FichajeColumn.IdSysFichaje:
-					// The baseline must already exist. Until AcceptChanges has set _originalData,
-					// this dereference throws instead of reporting a change.
+					// Until AcceptChanges has set _originalData, the entity counts as changed.
 					return this.entityData.IdSysFichaje != this._originalData.IdSysFichaje;
 				case FichajeColumn.IdEmpleado:
 					return this.entityData.IdEmpleado != this._originalData.IdEmpleado;
@@ -982,9 +983,11 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool retVal = false;
+			if (this._originalData == null)
+				return true;
 
 			// The short-circuit OR stops comparing at the first column that differs. This method
-			// also needs _originalData to be set.
+			// also counts the entity as changed while _originalData is null.
 			retVal = retVal || this.entityData.IdSysFichaje != this._originalData.IdSysFichaje;
 			retVal = retVal || this.entityData.IdEmpleado != this._originalData.IdEmpleado;
 			retVal = retVal || this.entityData.FechaFichaje != this._originalData.FechaFichaje;

@@ -947,12 +947,13 @@ namespace Obvobex.Altrix.Model
 		/// <param name="column">The column for which to check whether it has changed.</param>
 		public bool IsPropertyChanged(GPConfiguracionColumn column)
 		{
+			if (_originalData == null)
+				return true;
 			switch(column)
 			{
 				case GPConfiguracionColumn.IdGPConfiguracion:
 					// _originalData is only set by AcceptChanges, so before the first
-					// AcceptChanges this dereferences null and throws; callers must have accepted
-					// changes at least once.
+					// AcceptChanges the entity counts as changed.
 					return entityData.IdGPConfiguracion != _originalData.IdGPConfiguracion;
 				case GPConfiguracionColumn.ImprimeEtiquetaSaco:
 					return entityData.ImprimeEtiquetaSaco != _originalData.ImprimeEtiquetaSaco;
@@ -999,9 +1000,11 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public bool HasDataChanged()
 		{
-			// Same precondition as IsPropertyChanged: _originalData must be set by AcceptChanges
-			// first, or this throws on the first comparison.
+			// As in IsPropertyChanged, until AcceptChanges sets _originalData the entity counts
+			// as changed.
 			bool hasChanged = false;
+			if (_originalData == null)
+				return true;
 
 			hasChanged = hasChanged || ( entityData.IdGPConfiguracion != _originalData.IdGPConfiguracion );
 			hasChanged = hasChanged || ( entityData.ImprimeEtiquetaSaco != _originalData.ImprimeEtiquetaSaco );

@@ -997,11 +997,13 @@ namespace Obvobex.Altrix.Model
 		/// <param name="column"><see cref="GPDosificadorColumn"/> object.</param>
 		public bool IsPropertyChanged(GPDosificadorColumn column)
 		{
+			if (_originalData == null)
+				return true;
 			switch(column)
 			{
 				case GPDosificadorColumn.IdDosificador:
-					// Every case reads _originalData without a null check, so this throws
-					// NullReferenceException until AcceptChanges has run at least once.
+					// Until AcceptChanges has run at least once, _originalData is null and the
+					// entity counts as changed.
 					return (entityData.IdDosificador != _originalData.IdDosificador);
 				case GPDosificadorColumn.Dosificador:
 					return (entityData.Dosificador != _originalData.Dosificador);
@@ -1033,8 +1035,10 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool hasDataChanged = false;
-			// Like IsPropertyChanged, this needs _originalData to be set by AcceptChanges first; a
-			// fresh entity has none. The || chain stops comparing after the first difference.
+			if (_originalData == null)
+				return true;
+			// Like IsPropertyChanged, this counts a fresh entity, which has no _originalData, as
+			// changed. The || chain stops comparing after the first difference.
 			hasDataChanged = hasDataChanged || (entityData.IdDosificador != _originalData.IdDosificador);
 			hasDataChanged = hasDataChanged || (entityData.Dosificador != _originalData.Dosificador);
 			hasDataChanged = hasDataChanged || (entityData.NombreAbreviado != _originalData.NombreAbreviado);

@@ -585,11 +585,13 @@ namespace Obvobex.Altrix.Model
 		/// <returns>true if the column has changed; false otherwise.</returns>
 		public bool IsPropertyChanged(GPIncompatibilidadColumn column)
 		{
+			if (_originalData == null)
+				return true;
 			switch (column)
 			{
 				case GPIncompatibilidadColumn.IdIncompatibilidad:
-					// _originalData is null until AcceptChanges has run, and this method does not
-					// check for that.
+					// _originalData is null until AcceptChanges has run, and until then the
+					// entity counts as changed.
 					return !(this.entityData.IdIncompatibilidad == _originalData.IdIncompatibilidad);
 				case GPIncompatibilidadColumn.IdNodePrevious:
 					return !(this.entityData.IdNodePrevious == _originalData.IdNodePrevious);
@@ -606,9 +608,11 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public bool HasDataChanged()
 		{
-			// Compares all four columns against the snapshot; like IsPropertyChanged, it needs
-			// AcceptChanges to have run first.
+			// Compares all four columns against the snapshot; like IsPropertyChanged, it counts
+			// the entity as changed before the first AcceptChanges.
 			bool isEntityChanged = false;
+			if (_originalData == null)
+				return true;
 
 			isEntityChanged |= !(this.entityData.IdIncompatibilidad == _originalData.IdIncompatibilidad);
 			isEntityChanged |= !(this.entityData.IdNodePrevious == _originalData.IdNodePrevious);

@@ -1531,6 +1531,8 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public bool IsPropertyChanged(GPOperacionEnsaqueColumn column)
 		{
+			if (this._originalData == null)
+				return true;
 			switch(column)
 			{
 				case GPOperacionEnsaqueColumn.IdEnsaque:
@@ -1597,6 +1599,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{	
 			bool result = false;
+			if (this._originalData == null)
+				return true;
 			// Every column is compared against the values saved by the last AcceptChanges.
 			result = result || !(this.entityData.IdEnsaque == this._originalData.IdEnsaque);
 			result = result || !(this.entityData.IdSysArticulo == this._originalData.IdSysArticulo);

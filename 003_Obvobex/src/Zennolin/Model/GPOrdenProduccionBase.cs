@@ -1567,11 +1567,13 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public bool IsPropertyChanged(GPOrdenProduccionColumn column)
 		{
+			if (_originalData == null)
+				return true;
 			switch (column)
 			{
 				case GPOrdenProduccionColumn.IdOP:
-					// Both this method and HasDataChanged read _originalData directly, so they
-					// need AcceptChanges to have been called at least once.
+					// Before the first AcceptChanges, this method and HasDataChanged count the
+					// entity as changed.
 					return !Object.Equals(this.entityData.IdOP, _originalData.IdOP);
 				case GPOrdenProduccionColumn.IdSysArticulo:
 					return !Object.Equals(this.entityData.IdSysArticulo, _originalData.IdSysArticulo);
@@ -1620,6 +1622,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool _dataChanged = false;
+			if (_originalData == null)
+				return true;
 			// The `||` short-circuits, so once one column differs the remaining Object.Equals
 			// calls are skipped. The result is true if any column differs.
 			_dataChanged = _dataChanged || ! Object.Equals(this.entityData.IdOP, _originalData.IdOP);

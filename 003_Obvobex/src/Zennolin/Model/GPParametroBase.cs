@@ -1173,11 +1173,13 @@ namespace Obvobex.Altrix.Model
 		/// <returns><c>true</c> if changed, otherwise <c>false</c></returns>
 		public bool IsPropertyChanged(GPParametroColumn column)
 		{
+			if (_originalData == null)
+				return true;
 			switch(column)
 			{
 				case GPParametroColumn.IdParametroGP:
-					// Reads _originalData without a null check, so this method needs AcceptChanges
-					// to have run at least once; on a fresh entity it throws.
+					// On a fresh entity, before the first AcceptChanges, _originalData is null and
+					// the entity counts as changed.
 					return !(entityData.IdParametroGP == _originalData.IdParametroGP);
 				case GPParametroColumn.Parametro:
 					return entityData.Parametro != _originalData.Parametro;
@@ -1211,9 +1213,11 @@ namespace Obvobex.Altrix.Model
 		/// <returns><c>true</c> if the data has been modified, otherwise <c>false</c></returns>
 		public bool HasDataChanged()
 		{
-			// Same null requirement on _originalData as IsPropertyChanged; the result is true if
-			// any one column differs from its accepted value.
+			// As in IsPropertyChanged, a null _originalData counts the entity as changed; the
+			// result is true if any one column differs from its accepted value.
 			bool  retVal;
+			if (_originalData == null)
+				return true;
 			retVal = false;
 			retVal = retVal || !(entityData.IdParametroGP == _originalData.IdParametroGP);
 			retVal = retVal || entityData.Parametro != _originalData.Parametro;

@@ -619,6 +619,8 @@ namespace Obvobex.Altrix.Model
 		/// <returns>true if the value for the property specified has changed to something different from the original data; otherwise, false.</returns>
 		public bool IsPropertyChanged(GPPrincipioActivoColumn column)
 		{
+			if (_originalData == null)
+				return true;
 			switch (column)
 			{
 				case GPPrincipioActivoColumn.IdPrincipioActivo:
@@ -641,6 +643,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool retVal = false;
+			if (_originalData == null)
+				return true;
 			// The checks short-circuit, so later columns are not compared once one difference is
 			// found. The composition collection is never part of this check.
 			retVal = retVal || !Object.Equals(entityData.IdPrincipioActivo, _originalData.IdPrincipioActivo);

@@ -1414,6 +1414,8 @@ public abstract class HistoricoFormulaBase
     {
         // Compares the current value against the accepted snapshot for one column. Strings compare
         // by value and nullables compare null with null as equal.
+        if (this._originalData == null)
+            return true;
         switch (column)
         {
             case HistoricoFormulaColumn.IdHistoricoFormula:
@@ -1478,6 +1480,8 @@ public abstract class HistoricoFormulaBase
     public bool HasDataChanged()
     {
         bool result = false;
+        if (this._originalData == null)
+            return true;
         // Stops comparing at the first difference, because of the short-circuit.
         result = result || this.entityData.IdHistoricoFormula != this._originalData.IdHistoricoFormula;
         result = result || this.entityData.IdSysFormula != this._originalData.IdSysFormula;

@@ -32,8 +32,7 @@ namespace Obvobex.Altrix.Model
 		
 		/// <summary>
 		/// Snapshot taken by AcceptChanges. It stays null until AcceptChanges first runs.
-		/// IsPropertyChanged and HasDataChanged read it without a null check, so AcceptChanges must
-		/// run before either of them is called.
+		/// Until then IsPropertyChanged and HasDataChanged count the entity as changed.
 		/// </summary>
 		private JobTareaMantenimientoBase.JobTareaMantenimientoEntityData _originalData;
 		
@@ -1176,7 +1175,10 @@ namespace Obvobex.Altrix.Model
 		
 		public bool IsPropertyChanged(JobTareaMantenimientoColumn column)
 		{
-			// Requires _originalData to be set by AcceptChanges. An unknown column returns false.
+			// Until AcceptChanges sets _originalData, the entity counts as changed. An unknown
+			// column returns false.
+			if (_originalData == null)
+				return true;
 			switch(column)
 			{
 				case JobTareaMantenimientoColumn.IdJob:
@@ -1232,12 +1234,14 @@ namespace Obvobex.Altrix.Model
 		}
 		
 		/// <summary>
-		/// Also requires _originalData. It is true if any column differs from the snapshot, and the
-		/// OR stops further comparisons once one differs.
+		/// Also counts the entity as changed with no _originalData. It is true if any column
+		/// differs from the snapshot, and the OR stops further comparisons once one differs.
 		/// </summary>
 		public bool HasDataChanged()
 		{
 			bool result = false;
+			if (_originalData == null)
+				return true;
 			result = result || entityData.IdJob != _originalData.IdJob;
 			result = result || entityData.IdTarea != _originalData.IdTarea;
 			result = result || entityData.IdActivo != _originalData.IdActivo;

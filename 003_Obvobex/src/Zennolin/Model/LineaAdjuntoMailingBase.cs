@@ -562,6 +562,8 @@ namespace Obvobex.Altrix.Model
 		/// </returns>
 		public bool IsPropertyChanged(LineaAdjuntoMailingColumn column)
 		{
+			if (this._originalData == null)
+				return true;
 			switch(column)
 			{
 				case LineaAdjuntoMailingColumn.IdLineaAdjuntoMailing:
@@ -580,6 +582,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool hasChanged = false;
+			if (this._originalData == null)
+				return true;
 			// Each field is compared against the snapshot, and the || operator stops at the first
 			// difference.
 			hasChanged = hasChanged || ( this.entityData.IdLineaAdjuntoMailing != this._originalData.IdLineaAdjuntoMailing);

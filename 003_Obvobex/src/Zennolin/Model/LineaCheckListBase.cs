@@ -696,8 +696,10 @@ namespace Obvobex.Altrix.Model
 		public bool IsPropertyChanged(LineaCheckListColumn column)
 		{
 			
-			// Each branch reads _originalData, which is null until AcceptChanges runs, so calling
-			// this earlier throws a NullReferenceException.
+			// Each branch reads _originalData, which is null until AcceptChanges runs, so before
+			// then the entity counts as changed.
+			if (_originalData == null)
+				return true;
 			switch(column)
 			{	
 				case LineaCheckListColumn.IdCheckList:
@@ -738,9 +740,11 @@ namespace Obvobex.Altrix.Model
 		/// </returns>
 		public bool HasDataChanged()
 		{		
-			// This has the same precondition as IsPropertyChanged: AcceptChanges must have run
-			// first.
+			// As in IsPropertyChanged, before the first AcceptChanges the entity counts as
+			// changed.
 			bool result = false;
+			if (_originalData == null)
+				return true;
 			
 			result = result || (entityData.IdCheckList != _originalData.IdCheckList);
 			result = result || (entityData.IdLineaCheckList != _originalData.IdLineaCheckList);

@@ -574,6 +574,8 @@ namespace Obvobex.Altrix.Model
 		public bool IsPropertyChanged(LineaDUAColumn column)
 		{
 			
+			if (_originalData == null)
+				return true;
 			switch(column)
 			{
 		case LineaDUAColumn.DUA:
@@ -609,6 +611,8 @@ namespace Obvobex.Altrix.Model
 			// Each test uses ||, so once one field differs the rest still run but cannot change
 			// the result.
 			bool result = false;
+			if (_originalData == null)
+				return true;
 			
 		result = result || (this.entityData.DUA != _originalData.DUA);
 		result = result || (this.entityData.IdLineaDUA != _originalData.IdLineaDUA);

@@ -1049,12 +1049,14 @@ namespace Obvobex.Altrix.Model
 		/// <param name="column">The property.</param>
 		public bool IsPropertyChanged(LineaEmpleadoOFColumn column)
 		{
+			if (_originalData == null)
+				return true;
  			switch(column)
 			{
 				case LineaEmpleadoOFColumn.IdLineaEmpleadoOF:
 					// Each comparison is between the current value and the one captured by the
-					// last AcceptChanges. These checks read _originalData directly, so
-					// AcceptChanges must have run first.
+					// last AcceptChanges. Before the first AcceptChanges the entity counts as
+					// changed.
 					return this.entityData.IdLineaEmpleadoOF != _originalData.IdLineaEmpleadoOF;
 				case LineaEmpleadoOFColumn.IdOF:
 					return this.entityData.IdOF != _originalData.IdOF;
@@ -1093,6 +1095,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool result = false;
+			if (_originalData == null)
+				return true;
 			// OriginalIdLineaEmpleadoOF is not part of this check, so changing only that field
 			// does not count as a data change.
 			result = result || (this.entityData.IdLineaEmpleadoOF != _originalData.IdLineaEmpleadoOF);

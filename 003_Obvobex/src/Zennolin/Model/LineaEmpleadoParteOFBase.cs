@@ -992,8 +992,10 @@ namespace Obvobex.Altrix.Model
 		#region IsDirty
 		public bool IsPropertyChanged(LineaEmpleadoParteOFColumn column)
 		{
-			// This needs a snapshot from AcceptChanges. While _originalData is null, every listed
-			// column throws a NullReferenceException. Unlisted values return false.
+			// While _originalData is null, before the first AcceptChanges, the entity counts as
+			// changed. Unlisted values return false.
+			if (this._originalData == null)
+				return true;
 			switch(column)
 			{
 				case LineaEmpleadoParteOFColumn.IdLineaEmpleadoParteOF:
@@ -1025,12 +1027,15 @@ namespace Obvobex.Altrix.Model
 
 
         /// <summary>
-        /// Like IsPropertyChanged, this needs AcceptChanges to have run first. It compares the
-        /// values only; the Source objects and the EntityState are not part of the check.
+        /// Like IsPropertyChanged, this counts the entity as changed before the first
+        /// AcceptChanges. It compares the values only; the Source objects and the EntityState are
+        /// not part of the check.
         /// </summary>
         public bool HasDataChanged()
 		{
 			bool result = false;
+			if (this._originalData == null)
+				return true;
 			result = result || this.entityData.IdLineaEmpleadoParteOF != this._originalData.IdLineaEmpleadoParteOF;
 			result = result || this.entityData.IdParteOF != this._originalData.IdParteOF;
 			// String columns are compared by value with the string operator. Null equals only

@@ -1490,11 +1490,12 @@ namespace Obvobex.Altrix.Model
 		/// </returns>
 		public bool IsPropertyChanged(LineaFormulaColumn column)
 		{
+			if (_originalData == null) return true;
 			switch(column)
 			{
 			case LineaFormulaColumn.IdLineaFormula:
-				// _originalData is set only by AcceptChanges. Call AcceptChanges once before
-				// asking which columns changed.
+				// _originalData is set only by AcceptChanges. Before that the entity counts as
+				// changed.
 				return !(this.entityData.IdLineaFormula == _originalData.IdLineaFormula);
 			case LineaFormulaColumn.IdSysFormula:
 				return !(this.entityData.IdSysFormula == _originalData.IdSysFormula);
@@ -1555,6 +1556,7 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{ 
 			bool result = false;
+			if (_originalData == null) return true;
 			// Each comparison is short-circuited after the first difference. The result is true if
 			// any mapped column differs from the snapshot. Custom fields and related objects are
 			// not compared.

@@ -750,6 +750,8 @@ namespace Obvobex.Altrix.Model
 
 			// Each column is compared with the value saved at the last AcceptChanges; a column not
 			// listed here reports false.
+			if(this._originalData == null)
+				return true;
 			switch(column)
 			{
 				case LineaHistoricoEmpleadoContratoColumn.IdEmpleado:
@@ -783,6 +785,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{			
 			bool propertiesChanged = false;
+			if(this._originalData == null)
+				return true;
 			
 			// Every field is compared with no early exit; the result is true when any one differs
 			// from the last accepted values.

@@ -1004,8 +1004,10 @@ namespace Obvobex.Altrix.Model
 		/// <returns>A boolean indicating if the value has been changed.</returns>
 		public bool IsPropertyChanged(LineaIncidenciaColumn column)
 		{
-			// This requires AcceptChanges to have been called, because _originalData is
-			// dereferenced for every known column. A column not listed here returns false.
+			// Before the first AcceptChanges _originalData is null and the entity counts as
+			// changed. A column not listed here returns false.
+			if (_originalData == null)
+				return true;
 			switch (column)
 			{			
 			case LineaIncidenciaColumn.IdLineaIncidencia:
@@ -1053,9 +1055,11 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public bool HasDataChanged()
 		{
-			// This has the same precondition as IsPropertyChanged: _originalData must be set. The
+			// As in IsPropertyChanged, with no _originalData the entity counts as changed. The
 			// checks short-circuit once one field differs.
 			bool hasDataChanged = false;
+			if (_originalData == null)
+				return true;
 			
 			hasDataChanged = hasDataChanged || !(entityData.IdLineaIncidencia == _originalData.IdLineaIncidencia);
 			hasDataChanged = hasDataChanged || !(entityData.IdTabla == _originalData.IdTabla);

@@ -675,6 +675,8 @@ public static event EntityEventHandler AfterAddValidationRules;
 		public bool IsPropertyChanged(LineaNotificacionIncidenciaColumn column)
 		{
 			// Columns not listed report no change.
+			if (_originalData == null)
+				return true;
 			switch (column)
 			{
 				  case LineaNotificacionIncidenciaColumn.IdLineaNotificacionIncidencia:  return entityData.IdLineaNotificacionIncidencia != _originalData.IdLineaNotificacionIncidencia;
@@ -691,6 +693,8 @@ public static event EntityEventHandler AfterAddValidationRules;
 		public bool HasDataChanged()
 		{
 			bool hasChanged = false;
+			if (_originalData == null)
+				return true;
 			
 			hasChanged |= entityData.IdLineaNotificacionIncidencia != _originalData.IdLineaNotificacionIncidencia;
 			hasChanged |= entityData.TipoNotificacionIncidencia != _originalData.TipoNotificacionIncidencia;

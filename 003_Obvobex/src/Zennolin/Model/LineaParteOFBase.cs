@@ -1548,7 +1548,7 @@ namespace Obvobex.Altrix.Model
 			this._originalData = null;
 			// The snapshot of accepted values is what CancelChanges, IsPropertyChanged,
 			// HasDataChanged and GetOriginalEntity compare against or restore. Until this has run
-			// once, the comparison methods dereference a null original and throw.
+			// once, the comparison methods count the entity as changed.
 			this._originalData = this.entityData.Clone() as LineaParteOFEntityData;
 		}
 		#endregion
@@ -1557,6 +1557,7 @@ namespace Obvobex.Altrix.Model
 		#region IColumn
 		public bool IsPropertyChanged(LineaParteOFColumn column)
 		{
+			if(this._originalData == null) return true;
 			switch(column)
 			{
 				case LineaParteOFColumn.IdLineaParteOF:
@@ -1614,6 +1615,7 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool hasDataChanged = false;
+			if(this._originalData == null) return true;
 			
 			//Check for changes in properties collection
 			hasDataChanged = hasDataChanged || !Object.Equals(this.entityData.IdLineaParteOF, this._originalData.IdLineaParteOF);

@@ -1073,12 +1073,14 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public bool IsPropertyChanged(LineaPlantillaIncidenciaColumn column)
 		{
+			if(_originalData == null)
+				return true;
 			switch(column)
 			{		
 				case LineaPlantillaIncidenciaColumn.IdLineaPlantillaIncidencia:
-					// IsPropertyChanged and HasDataChanged read _originalData directly, so they
-					// throw NullReferenceException until AcceptChanges has run at least once; the
-					// default case reports false for any column not listed.
+					// Until AcceptChanges has run at least once, IsPropertyChanged and
+					// HasDataChanged count the entity as changed; the default case reports false
+					// for any column not listed.
 					return this.entityData.IdLineaPlantillaIncidencia != _originalData.IdLineaPlantillaIncidencia;
 				case LineaPlantillaIncidenciaColumn.IdPlantillaIncidencia:
 					return this.entityData.IdPlantillaIncidencia != _originalData.IdPlantillaIncidencia;
@@ -1119,6 +1121,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool retVal = false;					
+			if(_originalData == null)
+				return true;
 			// Once retVal is true, the || short-circuits and the remaining comparisons are
 			// skipped; any column added to the entity needs its own line here or a change to it is
 			// never reported.

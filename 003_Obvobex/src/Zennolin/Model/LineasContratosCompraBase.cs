@@ -2919,6 +2919,8 @@ namespace Obvobex.Altrix.Model
 			// Comparisons here use the type's own != operator. Strings compare by value, and
 			// nullable values count as equal when both are null. Columns that are not listed
 			// report no change.
+			if (this._originalData == null)
+				return true;
 			switch(column)
 			{
 				case LineasContratosCompraColumn.EjercicioContrato:
@@ -2957,9 +2959,8 @@ namespace Obvobex.Altrix.Model
 					return this.entityData.CantidadEntregada != this._originalData.CantidadEntregada;
 				case LineasContratosCompraColumn.CantidadPendienteEntregar:
 					// The ImporteTotal comparison in IsPropertyChanged reads _originalData
-					// directly, so calling it before AcceptChanges has run once throws a
-					// NullReferenceException, because _originalData is only assigned in
-					// AcceptChanges.
+					// directly, but _originalData is only assigned in AcceptChanges, and before
+					// that the check above counts the entity as changed.
 					return this.entityData.CantidadPendienteEntregar != this._originalData.CantidadPendienteEntregar;
 				case LineasContratosCompraColumn.DtoComprasLinea:
 					return this.entityData.DtoComprasLinea != this._originalData.DtoComprasLinea;
@@ -3024,10 +3025,12 @@ namespace Obvobex.Altrix.Model
 		
 		public bool HasDataChanged()
 		{
-			// HasDataChanged has the same precondition as IsPropertyChanged: _originalData must
-			// already exist, which happens only after AcceptChanges. Once any comparison is true,
-			// the || short-circuits the remaining comparisons, but every assignment still runs.
+			// As in IsPropertyChanged, HasDataChanged counts the entity as changed until
+			// AcceptChanges sets _originalData. Once any comparison is true, the || short-circuits
+			// the remaining comparisons, but every assignment still runs.
 			bool _dataChanged = false;
+			if (this._originalData == null)
+				return true;
 			_dataChanged = _dataChanged || this.entityData.EjercicioContrato != this._originalData.EjercicioContrato;
 			_dataChanged = _dataChanged || this.entityData.IdContrato != this._originalData.IdContrato;
 			_dataChanged = _dataChanged || this.entityData.IdLineaContrato != this._originalData.IdLineaContrato;

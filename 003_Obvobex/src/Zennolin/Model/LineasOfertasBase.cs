@@ -1098,6 +1098,7 @@ namespace Obvobex.Altrix.Model
 		{
 			// Compares the live value against the last accepted value. Columns not listed report
 			// false.
+			if (_originalData == null) return true;
 			switch (column)
 			{
                 case LineasOfertasColumn.IdOferta:
@@ -1154,6 +1155,7 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
             bool retVal;
+            if (_originalData == null) return true;
 			
 				// Short-circuit ORs, so comparison stops at the first column that differs.
 				retVal = (entityData.IdOferta != _originalData.IdOferta);

@@ -2219,13 +2219,14 @@ namespace Obvobex.Altrix.Model
 		/// <returns>
 		/// <c>true</c> if the specified column value has been modified; otherwise, <c>false</c>.
 		/// </returns>
-		/// <exception cref="NullReferenceException">
-		/// No <c>AcceptChanges()</c> has been called.
-		/// </exception>
+		/// <remarks>
+		/// Before the first <c>AcceptChanges()</c> the entity counts as changed.
+		/// </remarks>
 		public bool IsPropertyChanged(LineasPedidosCompraColumn column)
 		{
-			// _originalData is null until AcceptChanges is first called, so every case except
-			// default throws NullReferenceException before then.
+			// _originalData is null until AcceptChanges is first called, so before then the
+			// entity counts as changed.
+			if (_originalData == null) return true;
 			switch (column)
 			{
 				case LineasPedidosCompraColumn.EjercicioPedido:
@@ -2317,9 +2318,11 @@ namespace Obvobex.Altrix.Model
 		/// </returns>
 		public bool HasDataChanged()
 		{
-			// Like IsPropertyChanged, this needs AcceptChanges to have run first. The comparison
-			// covers only column values, not related objects or collections.
+			// Like IsPropertyChanged, this counts the entity as changed before the first
+			// AcceptChanges. The comparison covers only column values, not related objects or
+			// collections.
 			bool _dataChanged = false;
+			if (_originalData == null) return true;
 			
 			_dataChanged = _dataChanged || entityData.EjercicioPedido != _originalData.EjercicioPedido;
 			_dataChanged = _dataChanged || entityData.IdPedido != _originalData.IdPedido;

@@ -868,11 +868,13 @@ namespace Obvobex.Altrix.Model
 		/// <returns>True if the property has changed, otherwise false.</returns>
 		public bool IsPropertyChanged(LoteColumn column)
 		{
+			if (this._originalData == null)
+				return true;
 			switch (column)
 			{
 				case LoteColumn.IdSysLote:
-					// _originalData is null until AcceptChanges has been called, and this would
-					// then throw a NullReferenceException.
+					// _originalData is null until AcceptChanges has been called, and until then
+					// the entity counts as changed.
 					return  this.entityData.IdSysLote != this._originalData.IdSysLote;
 				case LoteColumn.IdArticulo:
 					return  this.entityData.IdArticulo != this._originalData.IdArticulo;
@@ -901,9 +903,11 @@ namespace Obvobex.Altrix.Model
 		/// <returns>True if data has changed, otherwise false.</returns>
 		public bool HasDataChanged()
 		{
-			// Every field is compared without short-circuiting; the same null precondition on
-			// _originalData applies.
+			// Every field is compared without short-circuiting; as in IsPropertyChanged, a null
+			// _originalData counts the entity as changed.
 			bool _changed = false;
+			if (this._originalData == null)
+				return true;
 			_changed |= this.entityData.IdSysLote != this._originalData.IdSysLote;
 			_changed |= this.entityData.IdArticulo != this._originalData.IdArticulo;
 			_changed |= this.entityData.IdLote != this._originalData.IdLote;

@@ -990,9 +990,11 @@ namespace Obvobex.Altrix.Model
 		/// </returns>
 		public bool IsPropertyChanged(MedicadosColumn column)
 		{
-			// _originalData is read without a null check, so this throws until AcceptChanges has
-			// run once.
+			// Until AcceptChanges has run once, _originalData is null and the entity counts as
+			// changed.
 			bool retVal = false;
+			if (_originalData == null)
+				return true;
 			
 			switch(column)
 			{
@@ -1049,8 +1051,10 @@ namespace Obvobex.Altrix.Model
 		/// </returns>
 		public bool HasDataChanged()
 		{
-			// The same precondition applies: AcceptChanges must have set _originalData first.
+			// Likewise, until AcceptChanges sets _originalData the entity counts as changed.
 			bool retVal = false;
+			if (_originalData == null)
+				return true;
 			retVal = retVal || ( entityData.IdSysArticulo != _originalData.IdSysArticulo );
 			retVal = retVal || ( entityData.NumRegistro != _originalData.NumRegistro );
 			retVal = retVal || ( entityData.Laboratorio != _originalData.Laboratorio );

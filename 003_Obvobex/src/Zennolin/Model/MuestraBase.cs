@@ -1559,6 +1559,8 @@ namespace Obvobex.Altrix.Model
 			// Each column is compared against the values kept by the last AcceptChanges, so the
 			// answer is relative to that point, not to the database. A column not listed returns
 			// false.
+			if(_originalData == null)
+				return true;
 			switch(column)
 			{
 				case MuestraColumn.IdMuestra:
@@ -1636,6 +1638,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool result = false;
+			if(_originalData == null)
+				return true;
 			// The || short-circuits, so comparison stops at the first differing column. The result
 			// is true if any listed column differs from the kept original.
 			result = result || this.entityData.IdMuestra != _originalData.IdMuestra; 

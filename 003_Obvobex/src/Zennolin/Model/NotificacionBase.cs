@@ -749,11 +749,13 @@ namespace Obvobex.Altrix.Model
 		/// <returns> true if changed else false </returns>
 		public bool IsPropertyChanged(NotificacionColumn column)
 		{
+			if (this._originalData == null)
+				return true;
 			switch(column)
 			{
 				case NotificacionColumn.IdNotificacion:
-					// Reads _originalData without a null check, so this throws until AcceptChanges
-					// has run at least once.
+					// Until AcceptChanges has run at least once, _originalData is null and the
+					// entity counts as changed.
 					return !(this.entityData.IdNotificacion == this._originalData.IdNotificacion);
 				case NotificacionColumn.Fecha:
 					return !(this.entityData.Fecha == this._originalData.Fecha);
@@ -788,8 +790,10 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool toReturn = false;
-			// Like IsPropertyChanged, this needs _originalData to be set, which only AcceptChanges
-			// does here. The checks stop at the first differing field.
+			if (this._originalData == null)
+				return true;
+			// Like IsPropertyChanged, this counts the entity as changed until AcceptChanges sets
+			// _originalData. The checks stop at the first differing field.
 			toReturn = toReturn || !(this.entityData.IdNotificacion == this._originalData.IdNotificacion);
 			toReturn = toReturn || !(this.entityData.Fecha == this._originalData.Fecha);
 			toReturn = toReturn || !(this.entityData.De == this._originalData.De);

@@ -20,7 +20,7 @@ namespace Obvobex.Altrix.Model
 
     /// <summary>
     /// Starts with fresh entity data whose state is Added, no backup and no original data, so
-    /// IsPropertyChanged and HasDataChanged need AcceptChanges to have run before they are called.
+    /// IsPropertyChanged and HasDataChanged count it as changed until AcceptChanges has run.
     /// </summary>
     public ObjetoNoConformidadBase()
     {
@@ -577,11 +577,13 @@ namespace Obvobex.Altrix.Model
     }
 
     /// <summary>
-    /// Throws NullReferenceException if AcceptChanges has never been called, because _originalData
+    /// Counts the entity as changed if AcceptChanges has never been called, because _originalData
     /// is then null.
     /// </summary>
     public bool IsPropertyChanged(ObjetoNoConformidadColumn column)
     {
+      if (_originalData == null)
+        return true;
       switch(column)
       {
         case ObjetoNoConformidadColumn.IdNoConformidad:
@@ -604,8 +606,10 @@ namespace Obvobex.Altrix.Model
     public bool HasDataChanged()
     {
       bool retVal = false;
-      // Each check is short-circuited once a difference is found. Like IsPropertyChanged, it needs
-      // _originalData to be set.
+      if (_originalData == null)
+        return true;
+      // Each check is short-circuited once a difference is found. Like IsPropertyChanged, it
+      // counts the entity as changed while _originalData is null.
       retVal = retVal || (entityData.IdNoConformidad != _originalData.IdNoConformidad);
       retVal = retVal || (entityData.IdObjetoNoConformidad != _originalData.IdObjetoNoConformidad);
       retVal = retVal || (entityData.IdDocumento != _originalData.IdDocumento);

@@ -830,12 +830,14 @@ namespace Obvobex.Altrix.Model
 		/// <returns>True if modified else false.</returns>
 		public bool IsPropertyChanged(TipoTarifaColumn column)
 		{
+			if (this._originalData == null)
+				return true;
 			switch (column)
 			{
 			
 				case TipoTarifaColumn.IdTipoTarifa:
-						// Reads _originalData without a null check, so AcceptChanges must have run
-						// at least once before this is called.
+						// Before the first AcceptChanges _originalData is null and the entity
+						// counts as changed.
 						return this.entityData.IdTipoTarifa != this._originalData.IdTipoTarifa;
 				case TipoTarifaColumn.TipoTarifa:
 						return this.entityData.TipoTarifa != this._originalData.TipoTarifa;
@@ -850,6 +852,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool hasDataChanged = false;
+			if (this._originalData == null)
+				return true;
 			// The || short-circuits, so once one column differs the later comparisons are skipped.
 			// The result is the same either way.
 			hasDataChanged = hasDataChanged || this.entityData.IdTipoTarifa != this._originalData.IdTipoTarifa;

@@ -1229,11 +1229,13 @@ namespace Obvobex.Altrix.Model
 		
 		#region Public Methods
 		/// <summary>
-		/// This compares against the snapshot from AcceptChanges. _originalData is dereferenced
-		/// without a check, so AcceptChanges must have run first.
+		/// This compares against the snapshot from AcceptChanges. Before the first AcceptChanges
+		/// the entity counts as changed.
 		/// </summary>
 		public bool IsPropertyChanged(OrganizacionArticuloColumn column)
 		{
+			if (_originalData == null)
+				return true;
 			switch(column)
 			{
 				case OrganizacionArticuloColumn.IdNode:
@@ -1268,6 +1270,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool result = false;
+			if (_originalData == null)
+				return true;
 	
 			result = result || entityData.IdNode != _originalData.IdNode;
 			result = result || entityData.IdParentNode != _originalData.IdParentNode;

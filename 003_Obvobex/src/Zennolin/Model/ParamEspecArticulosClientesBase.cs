@@ -459,9 +459,11 @@ namespace Obvobex.Altrix.Model {
         /// <returns>true if the column value has changed; otherwise false.</returns>
         public bool IsPropertyChanged(ParamEspecArticulosClientesColumn column)
         {
-		    // Expects AcceptChanges to have run first, because _originalData is read without a
-		    // null check. Columns not listed report false.
+		    // Before the first AcceptChanges _originalData is null and the entity counts as
+		    // changed. Columns not listed report false.
 		    bool result = false;
+            if (_originalData == null)
+                return true;
             switch(column)
             {
 				
@@ -489,12 +491,14 @@ namespace Obvobex.Altrix.Model {
         }
         
         /// <summary>
-        /// True if any column differs from the snapshot. It needs the same snapshot as
-        /// IsPropertyChanged.
+        /// True if any column differs from the snapshot. Like IsPropertyChanged, it counts the
+        /// entity as changed with no snapshot.
         /// </summary>
         public bool HasDataChanged() 
         {
             bool hasChanged = false;            
+            if (this._originalData == null)
+                return true;
             
             hasChanged = hasChanged || (this.entityData.IdArticuloClienteParametroEspecificacion != this._originalData.IdArticuloClienteParametroEspecificacion);
 		

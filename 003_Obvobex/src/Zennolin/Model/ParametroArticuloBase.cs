@@ -851,7 +851,9 @@ namespace Obvobex.Altrix.Model
         public bool IsPropertyChanged(ParametroArticuloColumn column)
         {
              // This compares against the snapshot from AcceptChanges. If AcceptChanges has not
-             // run, _originalData is null and the comparison throws NullReferenceException.
+             // run, _originalData is null and the entity counts as changed.
+             if (this._originalData == null)
+                  return true;
              switch (column)
             {
                 case ParametroArticuloColumn.IdParametroArticulo:
@@ -885,6 +887,8 @@ namespace Obvobex.Altrix.Model
 			// This uses the same null snapshot rule as IsPropertyChanged. The || chain stops
 			// comparing once one column differs.
 			bool hasDataChanged = false;
+            if (this._originalData == null)
+                return true;
             hasDataChanged = hasDataChanged || this.entityData.IdParametroArticulo != this._originalData.IdParametroArticulo;
             hasDataChanged = hasDataChanged || this.entityData.IdParametroProduccion != this._originalData.IdParametroProduccion;
             hasDataChanged = hasDataChanged || this.entityData.NombreParametro != this._originalData.NombreParametro;

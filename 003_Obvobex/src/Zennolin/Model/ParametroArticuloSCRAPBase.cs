@@ -735,11 +735,13 @@ namespace Obvobex.Altrix.Model
 		/// <param name="column">The column to check.</param>
 		public bool IsPropertyChanged(ParametroArticuloSCRAPColumn column)
 		{
+			if (_originalData == null)
+				return true;
 			switch (column)
 			{
 				case ParametroArticuloSCRAPColumn.IdParametroArticuloSCRAP:
-					// Needs AcceptChanges to have run first; before that the original data is
-					// null.
+					// Before the first AcceptChanges the original data is null and the entity
+					// counts as changed.
 					return entityData.IdParametroArticuloSCRAP != _originalData.IdParametroArticuloSCRAP;
 				case ParametroArticuloSCRAPColumn.IdParametroSCRAP:
 					return entityData.IdParametroSCRAP != _originalData.IdParametroSCRAP;
@@ -757,9 +759,11 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public bool HasDataChanged()
 		{
-			// Needs an accepted snapshot too; comparison is per value, so editing a field and
-			// setting it back reads as unchanged.
+			// Also counts the entity as changed with no accepted snapshot; comparison is per
+			// value, so editing a field and setting it back reads as unchanged.
 			bool result = false;
+			if (_originalData == null)
+				return true;
 			result = result || entityData.IdParametroArticuloSCRAP != _originalData.IdParametroArticuloSCRAP;
 			result = result || entityData.IdParametroSCRAP != _originalData.IdParametroSCRAP;
 			result = result || entityData.IdArticulo != _originalData.IdArticulo;

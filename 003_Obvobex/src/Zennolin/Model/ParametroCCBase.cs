@@ -820,11 +820,13 @@ namespace Obvobex.Altrix.Model
         /// <param name="column"><see cref="ParametroCCColumn"/> instance.</param>
 		public bool IsPropertyChanged(ParametroCCColumn column)
 		{
+			if (_originalData == null)
+				return true;
 			switch(column)
 			{
 				case ParametroCCColumn.IdParametroCC:
-					// _originalData is null until AcceptChanges has run, so calling this earlier
-					// throws NullReferenceException. Unknown columns report false.
+					// _originalData is null until AcceptChanges has run, so before then the
+					// entity counts as changed. Unknown columns report false.
 					return entityData.IdParametroCC != _originalData.IdParametroCC;						
 				case ParametroCCColumn.Parametro:
 					return entityData.Parametro != _originalData.Parametro;						
@@ -856,8 +858,10 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool result = false;
-			// Same requirement as IsPropertyChanged: _originalData must already be set by
-			// AcceptChanges.
+			if (this._originalData == null)
+				return true;
+			// As in IsPropertyChanged, until AcceptChanges sets _originalData the entity
+			// counts as changed.
 			result = result || entityData.IdParametroCC != this._originalData.IdParametroCC; 
 			result = result || entityData.Parametro != this._originalData.Parametro; 
 			result = result || entityData.DescripcionParametro != this._originalData.DescripcionParametro; 

@@ -825,12 +825,13 @@ namespace Obvobex.Altrix.Model
 		/// <param name="column">The column.</param>
 		public bool IsPropertyChanged(ParametroLineaOFColumn column)
 		{
+			if (this._originalData == null)
+				return true;
 			switch(column)
 			{
 				case ParametroLineaOFColumn.IdParametroLineaOF:
 					// _originalData is only set by AcceptChanges, so before the first
-					// AcceptChanges this method throws NullReferenceException for every listed
-					// column.
+					// AcceptChanges the entity counts as changed.
 					return this.entityData.IdParametroLineaOF != this._originalData.IdParametroLineaOF;
 
 				case ParametroLineaOFColumn.IdParametroProduccion:
@@ -1274,9 +1275,10 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool hasDataChanged = false;
+			if (this._originalData == null)
+				return true;
 			
-			// Reads _originalData without a null check; before the first AcceptChanges this throws
-			// NullReferenceException instead of returning true.
+			// Before the first AcceptChanges _originalData is null and this returns true.
 			hasDataChanged |= (this.entityData.IdParametroLineaOF != this._originalData.IdParametroLineaOF);
 			hasDataChanged |= (this.entityData.IdParametroProduccion != this._originalData.IdParametroProduccion);
 			// String != is value equality in C#, so a reassigned but equal string does not count

@@ -671,9 +671,10 @@ namespace Obvobex.Altrix.Model
 		/// </returns>
 		public bool IsPropertyChanged(ParametroLineaOperacionOFColumn column)
 		{
-			// This reads _originalData directly, so it needs AcceptChanges to have run at least
-			// once first; before that the snapshot is null and a listed column throws
-			// NullReferenceException.
+			// Before the first AcceptChanges the snapshot is null and the entity counts as
+			// changed.
+			if (_originalData == null)
+				return true;
 			switch (column)
 			{
 				case ParametroLineaOperacionOFColumn.IdParametroLineaOperacionOF:
@@ -710,9 +711,11 @@ namespace Obvobex.Altrix.Model
 		/// </returns>
 		public bool HasDataChanged()
 		{
-			// Same precondition as IsPropertyChanged: _originalData must be set by AcceptChanges
-			// first. String fields compare by value, and null differs from an empty string.
+			// As in IsPropertyChanged, until AcceptChanges sets _originalData the entity counts
+			// as changed. String fields compare by value, and null differs from an empty string.
 			bool hasChanged = false;
+			if (_originalData == null)
+				return true;
 			hasChanged = hasChanged || (entityData.IdParametroLineaOperacionOF != _originalData.IdParametroLineaOperacionOF);
 			hasChanged = hasChanged || (entityData.IdParametroProduccion != _originalData.IdParametroProduccion);
 			hasChanged = hasChanged || (entityData.NombreParametro != _originalData.NombreParametro);

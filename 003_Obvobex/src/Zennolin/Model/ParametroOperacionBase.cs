@@ -1001,12 +1001,13 @@ namespace Obvobex.Altrix.Model{
 		/// </returns>
 		public bool IsPropertyChanged(ParametroOperacionColumn column)
 		{
+			if(_originalData == null)
+				return true;
 			switch (column)
 			{
 				case ParametroOperacionColumn.IdParametroOperacion:
-					// Reads _originalData without a null check, so this must only be called after
-					// AcceptChanges has stored an original snapshot; otherwise it throws a
-					// NullReferenceException.
+					// Until AcceptChanges has stored an original snapshot, the entity counts as
+					// changed.
 					return this.entityData.IdParametroOperacion != _originalData.IdParametroOperacion;
 				case ParametroOperacionColumn.IdParametroProduccion:
 					return this.entityData.IdParametroProduccion != _originalData.IdParametroProduccion;
@@ -1036,9 +1037,11 @@ namespace Obvobex.Altrix.Model{
 		public bool HasDataChanged()
 		{
 			bool _dataChanged = false;
+			if(_originalData == null)
+				return true;
 			// Each comparison is short-circuited by the ||, so once one column differs the rest
-			// are not evaluated. Like IsPropertyChanged, this requires _originalData to be set by
-			// AcceptChanges first.
+			// are not evaluated. Like IsPropertyChanged, this counts the entity as changed until
+			// AcceptChanges sets _originalData.
 			_dataChanged = _dataChanged || this.entityData.IdParametroOperacion != _originalData.IdParametroOperacion;
 			_dataChanged = _dataChanged || this.entityData.IdParametroProduccion != _originalData.IdParametroProduccion;
 			_dataChanged = _dataChanged || this.entityData.NombreParametro != _originalData.NombreParametro;

@@ -968,11 +968,13 @@ namespace Obvobex.Altrix.Model
 		}
 		
 		/// <summary>
-		/// This compares against the snapshot from AcceptChanges, so AcceptChanges must have run at
-		/// least once before this is called. Columns that are not listed here report false.
+		/// This compares against the snapshot from AcceptChanges; before the first one the entity
+		/// counts as changed. Columns that are not listed here report false.
 		/// </summary>
 		public bool IsPropertyChanged(PlanColumn column)
 		{
+			if (this._originalData == null)
+				return true;
 			switch (column)
 			{
 				case PlanColumn.IdPlan:
@@ -1008,10 +1010,11 @@ namespace Obvobex.Altrix.Model
 		/// </remarks>
 		public bool HasDataChanged()
 		{
-			// This has the same precondition as IsPropertyChanged: the snapshot from AcceptChanges
-			// must exist. The result is true as soon as any one of the nine columns differs from
-			// it.
+			// As in IsPropertyChanged, with no snapshot from AcceptChanges the entity counts as
+			// changed. The result is true as soon as any one of the nine columns differs from it.
 			bool retVal=false;
+			if (this._originalData == null)
+				return true;
 			
 			retVal = retVal || this.entityData.IdPlan != this._originalData.IdPlan;
 			retVal = retVal || this.entityData.Plan != this._originalData.Plan;

@@ -987,6 +987,7 @@ namespace Obvobex.Altrix.Model
         {
             // Each column is compared against the snapshot taken at the last AcceptChanges.
             // Nullable columns use Nullable.Equals, so null versus null counts as unchanged.
+            if (_originalData == null) return true;
             switch (column)
             {
                 case PlantillaIncidenciaColumn.IdPlantillaIncidencia:
@@ -1034,6 +1035,7 @@ namespace Obvobex.Altrix.Model
 	        // This is the OR of every per-column comparison in IsPropertyChanged. One differing
 	        // column is enough to return true.
 	        bool tableChanged = false;
+            if (_originalData == null) return true;
             tableChanged = tableChanged || !(entityData.IdPlantillaIncidencia.Equals(_originalData.IdPlantillaIncidencia));
             tableChanged = tableChanged || entityData.Nombre != _originalData.Nombre;
             tableChanged = tableChanged || !(entityData.IdTabla.Equals(_originalData.IdTabla));

@@ -516,11 +516,13 @@ namespace Obvobex.Altrix.Model
 		/// <returns>Boolean indicating whether a column was changed or not.</returns>
 		public bool IsPropertyChanged(ProgramacionComandoColumn column)
 		{
+			if (this._originalData == null)
+				return true;
 			switch(column)
 			{
 				case ProgramacionComandoColumn.IdComandoProgramado:
-					// Requires AcceptChanges to have run at least once; _originalData is null
-					// before that and this dereference throws.
+					// _originalData is null before the first AcceptChanges, and the entity
+					// then counts as changed.
 					return !(this.entityData.IdComandoProgramado == this._originalData.IdComandoProgramado);
 				case ProgramacionComandoColumn.IdProgramacion:
 					return !(this.entityData.IdProgramacion == this._originalData.IdProgramacion);
@@ -536,7 +538,9 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool result = false;
-			// Same precondition as IsPropertyChanged: _originalData must be set.
+			if (this._originalData == null)
+				return true;
+			// As in IsPropertyChanged, with no _originalData the entity counts as changed.
 			result = result || !(this.entityData.IdComandoProgramado == this._originalData.IdComandoProgramado);
 			result = result || !(this.entityData.IdProgramacion == this._originalData.IdProgramacion);
 			return result;

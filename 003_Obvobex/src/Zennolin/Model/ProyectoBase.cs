@@ -32,7 +32,7 @@ namespace Obvobex.Altrix.Model
 		private ProyectoEntityData entityData;
 		/// <summary>
 		/// Snapshot taken by AcceptChanges. It is null until AcceptChanges first runs, and
-		/// IsPropertyChanged and HasDataChanged read it without a null check.
+		/// IsPropertyChanged and HasDataChanged then count the entity as changed.
 		/// </summary>
 		private ProyectoEntityData _originalData;
 		/// <summary>
@@ -1299,8 +1299,10 @@ namespace Obvobex.Altrix.Model
 		/// </returns>
 		public bool IsPropertyChanged(ProyectoColumn column)
 		{
-			// Needs a prior AcceptChanges, because _originalData is read without a null check. A
-			// column not listed here reports false.
+			// Before the first AcceptChanges _originalData is null and the entity counts as
+			// changed. A column not listed here reports false.
+			if (_originalData == null)
+				return true;
 			switch(column)
 			{
 				case ProyectoColumn.IdProyecto:
@@ -1374,10 +1376,12 @@ namespace Obvobex.Altrix.Model
 		/// </returns>
 		public bool HasDataChanged()
 		{
-			// Same precondition as IsPropertyChanged. Only scalar columns are compared, so changes
-			// to related objects or lists are not detected. The || stops comparing after the first
-			// difference.
+			// Like IsPropertyChanged, this counts the entity as changed before the first
+			// AcceptChanges. Only scalar columns are compared, so changes to related objects or
+			// lists are not detected. The || stops comparing after the first difference.
 			bool result = false;
+			if (_originalData == null)
+				return true;
 			
 			result = result || entityData.IdProyecto != _originalData.IdProyecto;
 			result = result || entityData.Proyecto != _originalData.Proyecto;

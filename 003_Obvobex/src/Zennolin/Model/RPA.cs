@@ -35,8 +35,8 @@ namespace Obvobex.Altrix.Model
 		private RPAEntityData entityData;
 		/// <summary>
 		/// Snapshot taken by AcceptChanges. It stays null until AcceptChanges has run, so
-		/// IsPropertyChanged and HasDataChanged dereference null on an entity that has never been
-		/// accepted.
+		/// IsPropertyChanged and HasDataChanged count an entity that has never been accepted as
+		/// changed.
 		/// </summary>
 		private RPAEntityData _originalData;
 		
@@ -615,10 +615,11 @@ namespace Obvobex.Altrix.Model
 		///</summary>
 		public bool IsPropertyChanged(RPAColumn column)
 		{
+			if (_originalData == null) return true;
 			switch(column)
 			{
 				case RPAColumn.IdRPA:
-					// Throws NullReferenceException if AcceptChanges has never run, because
+					// Counts the entity as changed if AcceptChanges has never run, because
 					// _originalData is null. Unknown columns return false.
 					return !(entityData.IdRPA == _originalData.IdRPA);
 				case RPAColumn.RPA:
@@ -641,6 +642,7 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool hasDataChanged = false;
+			if (_originalData == null) return true;
 			// The short-circuit on earlier results means only the first difference found matters.
 			// The collections are not compared.
 			hasDataChanged = hasDataChanged || !(entityData.IdRPA == _originalData.IdRPA);

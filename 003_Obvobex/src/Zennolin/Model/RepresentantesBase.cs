@@ -552,7 +552,8 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		private RepresentantesEntityData entityData;
 		/// <summary>
-		/// This stays null until AcceptChanges runs. Change-detection methods need it to be set.
+		/// This stays null until AcceptChanges runs. Until then change-detection methods count
+		/// the entity as changed.
 		/// </summary>
 		private RepresentantesEntityData _originalData;
 		
@@ -1941,11 +1942,12 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public bool IsPropertyChanged(Obvobex.Altrix.Model.RepresentantesColumn column)
 		{
+			if (_originalData == null) return true;
 			switch(column)
 			{
 				case RepresentantesColumn.IdRepresentante:
-					// _originalData is only set by AcceptChanges. Before that call, every case
-					// here except default throws NullReferenceException.
+					// _originalData is only set by AcceptChanges. Before that call, the entity
+					// counts as changed.
 					return entityData.IdRepresentante != _originalData.IdRepresentante;
 				case RepresentantesColumn.Representante:
 					return entityData.Representante != _originalData.Representante;
@@ -2014,8 +2016,9 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool Result = false;
-			// Like IsPropertyChanged, this needs AcceptChanges to have been called first, or it
-			// throws on a null _originalData. The || operator stops at the first difference it
+			if (_originalData == null) return true;
+			// Like IsPropertyChanged, this counts the entity as changed on a null _originalData,
+			// before the first AcceptChanges. The || operator stops at the first difference it
 			// finds.
 			Result = Result || entityData.IdRepresentante != _originalData.IdRepresentante;
 			Result = Result || entityData.Representante != _originalData.Representante;

@@ -1196,6 +1196,7 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool result = false;
+			if (_originalData == null) return true;
 			// Make Sure Something Changed Before We Save
 			
 				result = result || entityData.IdExpedicionPedido != _originalData.IdExpedicionPedido;
@@ -1222,8 +1223,9 @@ namespace Obvobex.Altrix.Model
 		///</summary>
 		public bool IsPropertyChanged(SGAExpedicionPedidoColumn column)
 		{
-			// Reads _originalData directly, so as with HasDataChanged it needs AcceptChanges to
-			// have run first. A column not listed here reports false.
+			// As with HasDataChanged, before the first AcceptChanges the entity counts as
+			// changed. A column not listed here reports false.
+			if (_originalData == null) return true;
 			switch (column)
 			{
 				case SGAExpedicionPedidoColumn.IdExpedicionPedido: 

@@ -1322,11 +1322,13 @@ using Obvobex.Altrix.Model.Validation;
 			// Each column is compared with the accepted snapshot. Nullable columns use
 			// Nullable.Equals, so two nulls count as unchanged. Any column not listed reports
 			// false.
+			if (_originalData == null)
+				return true;
 			switch(column)
 			{
 				case SGALineaOrdenReetiquetadoColumn.IdLineaOrdenReetiquetado:
-					// This reads _originalData, so it relies on AcceptChanges having run at least
-					// once.
+					// This reads _originalData; before the first AcceptChanges the entity counts
+					// as changed.
 					return !(entityData.IdLineaOrdenReetiquetado== _originalData.IdLineaOrdenReetiquetado);
 				case SGALineaOrdenReetiquetadoColumn.IdOrdenReetiquetado:
 					return !(entityData.IdOrdenReetiquetado== _originalData.IdOrdenReetiquetado);
@@ -1370,6 +1372,8 @@ using Obvobex.Altrix.Model.Validation;
 		public bool HasDataChanged()
 		{
 		    bool hasChanged = false;
+			if (_originalData == null)
+				return true;
 		
 			// Each test is or-ed into the result, so once one column differs the result stays
 			// true. Like IsPropertyChanged, this reads _originalData.

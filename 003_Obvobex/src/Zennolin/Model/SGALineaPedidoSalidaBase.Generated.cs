@@ -20,7 +20,7 @@ namespace Obvobex.Altrix.Model
 		private SGALineaPedidoSalidaEntityData entityData;
 		/// <summary>
 		/// This is the snapshot from the last AcceptChanges. It stays null until then, and
-		/// HasDataChanged and IsPropertyChanged read it directly.
+		/// HasDataChanged and IsPropertyChanged then count the entity as changed.
 		/// </summary>
 		private SGALineaPedidoSalidaEntityData _originalData;
 		/// <summary>
@@ -1171,6 +1171,8 @@ public bool IsPropertyChanged(SGALineaPedidoSalidaColumn column)
 {
 	// Each case compares the current value with the snapshot taken at the last AcceptChanges.
 	// Nullable and string columns use ==, so null against null counts as unchanged.
+	if (_originalData == null)
+		return true;
 	switch (column)
 	{
 		case SGALineaPedidoSalidaColumn.IdLineaPedidoSalida:
@@ -1235,6 +1237,8 @@ public bool HasDataChanged()
 {
 	// Every column is compared. The || keeps the result true once any difference is found.
 	bool hasDataChanged = false;
+	if (_originalData == null)
+		return true;
 	hasDataChanged = hasDataChanged || (entityData.IdLineaPedidoSalida != _originalData.IdLineaPedidoSalida);
 	hasDataChanged = hasDataChanged || (entityData.IdPedidoSalida != _originalData.IdPedidoSalida);
 	hasDataChanged = hasDataChanged || (entityData.IdLineaDocumento != _originalData.IdLineaDocumento);

@@ -1025,8 +1025,10 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public bool IsPropertyChanged(SGAPedidoSalidaColumn column)
 		{
-			// This needs _originalData, which is set only by AcceptChanges. A column not listed
-			// here counts as unchanged.
+			// _originalData is set only by AcceptChanges; before that the entity counts as
+			// changed. A column not listed here counts as unchanged.
+			if (_originalData == null)
+				return true;
 			switch(column)
 			{
 			case SGAPedidoSalidaColumn.IdPedidoSalida:
@@ -1082,8 +1084,10 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			// The checks use ||, so once one field differs the rest are not compared. Like
-			// IsPropertyChanged, this needs AcceptChanges to have run first.
+			// IsPropertyChanged, this counts the entity as changed before the first AcceptChanges.
 			bool result = false;
+			if (_originalData == null)
+				return true;
 			result = result || entityData.IdPedidoSalida != _originalData.IdPedidoSalida; 
 			result = result || entityData.IdDocumento != _originalData.IdDocumento; 
 			result = result || entityData.TipoDocumento != _originalData.TipoDocumento; 

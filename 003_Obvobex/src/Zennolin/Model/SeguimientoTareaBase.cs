@@ -938,6 +938,8 @@ namespace Obvobex.Altrix.Model
 		{
 			// This compares against the snapshot from AcceptChanges, so the answer is relative to
 			// the last accept and not to the values at load time.
+			if (this._originalData == null)
+				return true;
 			switch (column)
 			{
 				case SeguimientoTareaColumn.Id:
@@ -964,6 +966,8 @@ namespace Obvobex.Altrix.Model
 			// Each comparison short-circuits once a difference is found. String fields are
 			// compared by value, and nullable fields count null and a value as different.
 			var result = false;
+			if (this._originalData == null)
+				return true;
 			result = result || this.entityData.Id != this._originalData.Id;
 			result = result || this.entityData.FechaRegistro != this._originalData.FechaRegistro;
 			result = result || this.entityData.IdUsuario != this._originalData.IdUsuario;

@@ -1115,11 +1115,12 @@ namespace Obvobex.Altrix.Model
 		///</summary>
 		public bool IsPropertyChanged(SeguridadColumn column)
 		{
+			if (_originalData == null) return true;
 			switch(column)
 			{
 				case SeguridadColumn.TipoObjeto:
 					// These comparisons read _originalData, which is set only by AcceptChanges;
-					// before that it is null and the call fails.
+					// before that it is null and the entity counts as changed.
 					return entityData.TipoObjeto != _originalData.TipoObjeto;
 				case SeguridadColumn.IdObjeto:
 					return entityData.IdObjeto != _originalData.IdObjeto;
@@ -1145,7 +1146,9 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool propertyChanged = false;
-			// As in IsPropertyChanged, this needs AcceptChanges to have run first.
+			if (_originalData == null) return true;
+			// As in IsPropertyChanged, this counts the entity as changed before the first
+			// AcceptChanges.
 			propertyChanged = propertyChanged || entityData.TipoObjeto != _originalData.TipoObjeto;
 			propertyChanged = propertyChanged || entityData.IdObjeto != _originalData.IdObjeto;
 			propertyChanged = propertyChanged || entityData.IdTarget != _originalData.IdTarget;

@@ -487,11 +487,13 @@ public abstract class SiloNodoBase : EntityBase, ISiloNodo, IEntityId<SiloNodoKe
 
 	public bool IsPropertyChanged(SiloNodoColumn column)
 	{
+		if (_originalData == null)
+			return true;
 		switch (column)
 		{
 			case SiloNodoColumn.IdSysAlmacen:
-				// This needs AcceptChanges to have run first. Until then _originalData is null and
-				// this access throws NullReferenceException. The same applies to HasDataChanged.
+				// Until the first AcceptChanges _originalData is null and the entity counts as
+				// changed. The same applies to HasDataChanged.
 				return entityData.IdSysAlmacen != _originalData.IdSysAlmacen;
 			case SiloNodoColumn.IdNode:
 				return entityData.IdNode != _originalData.IdNode;
@@ -503,6 +505,8 @@ public abstract class SiloNodoBase : EntityBase, ISiloNodo, IEntityId<SiloNodoKe
 	public bool HasDataChanged()
 	{
 		bool hasDataChanged = false;
+		if (this._originalData == null)
+			return true;
 		hasDataChanged = hasDataChanged || this.entityData.IdSysAlmacen != this._originalData.IdSysAlmacen;
 		hasDataChanged = hasDataChanged || this.entityData.IdNode != this._originalData.IdNode;
 		return hasDataChanged;

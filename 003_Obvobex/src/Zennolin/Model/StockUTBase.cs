@@ -961,6 +961,8 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public bool IsPropertyChanged(StockUTColumn column)
 		{
+			if (_originalData == null)
+				return true;
 			switch(column)
 			{
 				case StockUTColumn.IdStockUT:
@@ -994,6 +996,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool changed = false;
+			if (_originalData == null)
+				return true;
 			// Every column is compared, without stopping at the first difference.
 			changed |= this.entityData.IdStockUT != _originalData.IdStockUT;
 			changed |= this.entityData.IdArticulo != _originalData.IdArticulo;

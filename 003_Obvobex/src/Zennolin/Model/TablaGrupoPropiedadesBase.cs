@@ -24,8 +24,8 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		private TablaGrupoPropiedadesBase.TablaGrupoPropiedadesEntityData entityData;
 		/// <summary>
-		/// Snapshot taken by AcceptChanges; null until the first accept, which IsPropertyChanged
-		/// and HasDataChanged do not check for.
+		/// Snapshot taken by AcceptChanges; null until the first accept, and IsPropertyChanged
+		/// and HasDataChanged then count the entity as changed.
 		/// </summary>
 		private TablaGrupoPropiedadesBase.TablaGrupoPropiedadesEntityData _originalData;
 		/// <summary>
@@ -650,10 +650,13 @@ namespace Obvobex.Altrix.Model
 
 		public bool IsPropertyChanged(TablaGrupoPropiedadesColumn column)
 		{
+			if (_originalData == null)
+				return true;
 			switch(column)
 			{
 				case TablaGrupoPropiedadesColumn.IdTabla: 
-					// Throws if AcceptChanges has never run, since the snapshot is then null.
+					// Counts the entity as changed if AcceptChanges has never run, since the
+					// snapshot is then null.
 					return (this.entityData.IdTabla != _originalData.IdTabla);
 				case TablaGrupoPropiedadesColumn.IdGrupoPropiedades: 
 					return (this.entityData.IdGrupoPropiedades != _originalData.IdGrupoPropiedades);
@@ -667,7 +670,10 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{ 
 			bool hasDataChanged = false;
-			// Once one column differs the rest are skipped; also requires a prior AcceptChanges.
+			if (_originalData == null)
+				return true;
+			// Once one column differs the rest are skipped; also counts the entity as changed
+			// before the first AcceptChanges.
 			hasDataChanged = hasDataChanged ? true : !(this.entityData.IdTabla == _originalData.IdTabla); 
 			hasDataChanged = hasDataChanged ? true : !(this.entityData.IdGrupoPropiedades == _originalData.IdGrupoPropiedades); 
 			hasDataChanged = hasDataChanged ? true : !(this.entityData.AltaAutomatica == _originalData.AltaAutomatica); 								

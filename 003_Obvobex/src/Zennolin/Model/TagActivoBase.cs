@@ -617,10 +617,11 @@ namespace Obvobex.Altrix.Model
 		///  <returns>true if the specified property has changed.</returns>
 		public bool IsPropertyChanged(TagActivoColumn column)
 		{
+			if (this._originalData == null) return true;
 			switch(column)
 			{
-				// These comparisons read _originalData without a check, so they need AcceptChanges
-				// to have been called at least once.
+				// Before the first AcceptChanges _originalData is null and the entity counts as
+				// changed.
 				case global::Obvobex.Altrix.Model.TagActivoColumn.Tag : return this.entityData.Tag != this._originalData.Tag;
 				case global::Obvobex.Altrix.Model.TagActivoColumn.IdActivo : return this.entityData.IdActivo != this._originalData.IdActivo;
 			}
@@ -637,7 +638,9 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool _dataChanged = false;
-			// Covers only Tag and IdActivo and needs _originalData set, as in IsPropertyChanged.
+			if (this._originalData == null) return true;
+			// Covers only Tag and IdActivo and counts the entity as changed while _originalData
+			// is null, as in IsPropertyChanged.
 			_dataChanged = _dataChanged || this.entityData.Tag != this._originalData.Tag;
 			_dataChanged = _dataChanged || this.entityData.IdActivo != this._originalData.IdActivo;
 			return _dataChanged;

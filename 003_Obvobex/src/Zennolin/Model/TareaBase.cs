@@ -41,8 +41,7 @@ namespace Obvobex.Altrix.Model
 		private TareaEntityData entityData;
 		/// <summary>
 		/// Snapshot taken by AcceptChanges. It stays null until AcceptChanges runs, and
-		/// IsPropertyChanged and HasDataChanged dereference it, so calling them earlier throws
-		/// NullReferenceException.
+		/// IsPropertyChanged and HasDataChanged count the entity as changed until then.
 		/// </summary>
 		private TareaEntityData _originalData;
 
@@ -1195,6 +1194,8 @@ namespace Obvobex.Altrix.Model
 			// Compares the live value with the AcceptChanges snapshot rather than reading
 			// EntityState. A value edited and then set back reports false. Columns not listed
 			// return false.
+			if (this._originalData == null)
+				return true;
 			switch(column)
 			{ 
 								case TareaColumn.IdTarea:
@@ -1257,6 +1258,8 @@ namespace Obvobex.Altrix.Model
 			// Each line ORs one column. The result is true if any column differs from the
 			// snapshot, and related objects and child lists are not compared.
 			bool _dataChanged = false; 
+			if (this._originalData == null)
+				return true;
 			_dataChanged = (_dataChanged || !(this.entityData.IdTarea == this._originalData.IdTarea)); 
 			_dataChanged = (_dataChanged || (this.entityData.IdProyecto != this._originalData.IdProyecto)); 
 			_dataChanged = (_dataChanged || (this.entityData.Tarea != this._originalData.Tarea)); 

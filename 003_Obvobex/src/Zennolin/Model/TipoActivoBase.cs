@@ -24,8 +24,8 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		private TipoActivoBase.TipoActivoEntityData  entityData;
 		/// <summary>
-		/// Snapshot taken at AcceptChanges; it stays null until then, which IsPropertyChanged and
-		/// HasDataChanged do not guard against.
+		/// Snapshot taken at AcceptChanges; it stays null until then, and IsPropertyChanged and
+		/// HasDataChanged then count the entity as changed.
 		/// </summary>
 		private TipoActivoBase.TipoActivoEntityData  _originalData;
 		
@@ -498,10 +498,12 @@ namespace Obvobex.Altrix.Model
 		/// </returns>
 		public bool IsPropertyChanged(TipoActivoColumn column)
 		{
+			if (_originalData == null)
+				return true;
 			switch( column )
 			{
 				case TipoActivoColumn.IdTipoActivo:
-					// Throws NullReferenceException if AcceptChanges has never run, since
+					// Counts the entity as changed if AcceptChanges has never run, since
 					// _originalData is still null.
 					return (entityData.IdTipoActivo != _originalData.IdTipoActivo);
 				case TipoActivoColumn.TipoActivo:
@@ -520,7 +522,10 @@ namespace Obvobex.Altrix.Model
         public bool HasDataChanged()
 		{
 			bool results = false;
-			// Same precondition as IsPropertyChanged: needs a snapshot from AcceptChanges.
+			if (_originalData == null)
+				return true;
+			// As in IsPropertyChanged, with no snapshot from AcceptChanges the entity counts as
+			// changed.
 			results |= (entityData.IdTipoActivo != _originalData.IdTipoActivo);
 			results |= (entityData.TipoActivo != _originalData.TipoActivo);
 			return results;

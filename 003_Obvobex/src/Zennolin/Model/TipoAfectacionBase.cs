@@ -30,7 +30,7 @@ namespace Obvobex.Altrix.Model
         private TipoAfectacionBase.TipoAfectacionEntityData entityData;
         /// <summary>
         /// Values as of the last AcceptChanges; stays null until then, and the change checks below
-        /// read it without a null test.
+        /// then count the entity as changed.
         /// </summary>
         private TipoAfectacionBase.TipoAfectacionEntityData _originalData;
         /// <summary>
@@ -631,10 +631,11 @@ namespace Obvobex.Altrix.Model
 		/// </returns>
 		public bool IsPropertyChanged(TipoAfectacionColumn column)
 		{
+			if (_originalData == null) return true;
 			switch(column)
 			{
 			    case TipoAfectacionColumn.IdTipoAfectacion:
-					// Each case throws if AcceptChanges has never been called, because
+					// The entity counts as changed if AcceptChanges has never been called, because
 					// _originalData is then null.
 					return entityData.IdTipoAfectacion != _originalData.IdTipoAfectacion;
 			    case TipoAfectacionColumn.Nombre:
@@ -655,9 +656,10 @@ namespace Obvobex.Altrix.Model
 		/// <returns> True if entity is dirty. </returns>
 		public bool HasDataChanged()
 		{
-			// Compares field by field against the accepted values; it also needs _originalData to
-			// be set.
+			// Compares field by field against the accepted values; it also counts the entity as
+			// changed while _originalData is null.
 			bool result = false;
+			if (_originalData == null) return true;
 			
 			result = result || entityData.IdTipoAfectacion != _originalData.IdTipoAfectacion; 
 			result = result || entityData.Nombre != _originalData.Nombre;

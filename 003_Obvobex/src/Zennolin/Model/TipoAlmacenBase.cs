@@ -477,11 +477,13 @@ namespace Obvobex.Altrix.Model
 		/// <param name="column">The column.</param>
 		public bool IsPropertyChanged(TipoAlmacenColumn column)
 		{
+			if (_originalData == null)
+				return true;
 			switch (column)
 			{
 				case TipoAlmacenColumn.IdTipoAlmacen:
-					// _originalData is null until AcceptChanges has run, so this throws on an
-					// entity never accepted.
+					// _originalData is null until AcceptChanges has run, so an entity never
+					// accepted counts as changed.
 					return entityData.IdTipoAlmacen != _originalData.IdTipoAlmacen;
 				case TipoAlmacenColumn.TipoAlmacen:
 					return entityData.TipoAlmacen != _originalData.TipoAlmacen;
@@ -496,7 +498,9 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool hasChanged = false;
-			// Same precondition: throws when no original snapshot exists yet.
+			if (_originalData == null)
+				return true;
+			// Likewise, counts the entity as changed when no original snapshot exists yet.
 			hasChanged = hasChanged || entityData.IdTipoAlmacen != _originalData.IdTipoAlmacen;
 			hasChanged = hasChanged || entityData.TipoAlmacen != _originalData.TipoAlmacen;
 			return hasChanged;

@@ -480,11 +480,13 @@ namespace Obvobex.Altrix.Model
 		/// </returns>
 		public bool IsPropertyChanged(TipoCampoColumn column)
 		{
+			if (_originalData == null)
+				return true;
 			switch(column)
 				{
 					case TipoCampoColumn.IdTipoCampo:
-						// This needs a prior AcceptChanges; with no snapshot _originalData is null
-						// and this throws.
+						// With no snapshot from a prior AcceptChanges, _originalData is null and
+						// the entity counts as changed.
 						return entityData.IdTipoCampo != _originalData.IdTipoCampo;
 					case TipoCampoColumn.Campo:
 						return entityData.Campo != _originalData.Campo;
@@ -502,8 +504,11 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool hasChanged = false;
+			if (_originalData == null)
+				return true;
 			
-			// Like IsPropertyChanged, this throws if AcceptChanges has never run.
+			// Like IsPropertyChanged, this counts the entity as changed if AcceptChanges has
+			// never run.
 			hasChanged = hasChanged || entityData.IdTipoCampo != _originalData.IdTipoCampo;
 			hasChanged = hasChanged || entityData.Campo != _originalData.Campo;
 			return hasChanged;

@@ -760,11 +760,13 @@ namespace Obvobex.Altrix.Model
         /// </returns>
         public bool IsPropertyChanged(TipoCentroTrabajoColumn column)
         {
+            if (this._originalData == null)
+                return true;
             switch (column)
             {
                 case TipoCentroTrabajoColumn.IdTipoCentroTabajo:
-                    // The snapshot must exist; before the first AcceptChanges _originalData is
-                    // null and this dereference throws.
+                    // Before the first AcceptChanges _originalData is null and the entity
+                    // counts as changed.
                     return this.entityData.IdTipoCentroTabajo != this._originalData.IdTipoCentroTabajo;
                 case TipoCentroTrabajoColumn.TipoCentroTrabajo:
                     return this.entityData.TipoCentroTrabajo != this._originalData.TipoCentroTrabajo;
@@ -778,7 +780,10 @@ namespace Obvobex.Altrix.Model
         public bool HasDataChanged()
         {
             bool hasDataChanged = false;
-            // Same precondition as IsPropertyChanged: AcceptChanges must have run at least once.
+            if (this._originalData == null)
+                return true;
+            // As in IsPropertyChanged, before the first AcceptChanges the entity counts as
+            // changed.
             hasDataChanged = hasDataChanged || this.entityData.IdTipoCentroTabajo != this._originalData.IdTipoCentroTabajo;
             hasDataChanged = hasDataChanged || this.entityData.TipoCentroTrabajo != this._originalData.TipoCentroTrabajo;
             return hasDataChanged;

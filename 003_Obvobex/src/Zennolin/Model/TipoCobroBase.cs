@@ -450,11 +450,12 @@ namespace Obvobex.Altrix.Model
 		}
 		
 		/// <summary>
-		/// Requires AcceptChanges to have run at least once; _originalData is read without a null
-		/// check.
+		/// Before the first AcceptChanges _originalData is null and the entity counts as changed.
 		/// </summary>
 		public bool IsPropertyChanged(TipoCobroColumn column)
 		{
+			if (this._originalData == null)
+				return true;
 			switch(column)
 			{
 				case TipoCobroColumn.IdTipoCobro:
@@ -473,6 +474,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool hasDataChanged = false;
+			if (this._originalData == null)
+				return true;
 			hasDataChanged = hasDataChanged || !(this.entityData.IdTipoCobro.Equals(this._originalData.IdTipoCobro));
 			hasDataChanged = hasDataChanged || this.entityData.TipoCobro != this._originalData.TipoCobro;
 			hasDataChanged = hasDataChanged || !(this.entityData.CuentaContable.Equals(this._originalData.CuentaContable));

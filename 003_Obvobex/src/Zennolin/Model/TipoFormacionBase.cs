@@ -586,6 +586,8 @@ namespace Obvobex.Altrix.Model
 		/// <returns>Returns a Boolean value that indicates if the columns current value is different than the original value.</returns>
 		public bool IsPropertyChanged(TipoFormacionColumn column)
 		{
+			if (this._originalData == null)
+				return true;
 			switch (column)
 			{
 				case TipoFormacionColumn.IdTipoFormacion:
@@ -606,6 +608,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool retVal = false;
+			if (this._originalData == null)
+				return true;
 			retVal = retVal || (entityData.IdTipoFormacion != this._originalData.IdTipoFormacion);
 			retVal = retVal || (entityData.TipoFormacion != this._originalData.TipoFormacion);
 			retVal = retVal || (entityData.Observaciones != this._originalData.Observaciones);

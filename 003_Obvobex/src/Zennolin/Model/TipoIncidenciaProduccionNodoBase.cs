@@ -788,12 +788,13 @@ public class TipoIncidenciaProduccionNodoEventArgs: System.EventArgs
 		/// <returns>true if one of the properties for this Entity have changed; otherwise, false.</returns>
 		public bool IsPropertyChanged(TipoIncidenciaProduccionNodoColumn column)
 		{
+			if (this._originalData == null)
+				return true;
 			switch (column )
 			{
 			case TipoIncidenciaProduccionNodoColumn.IdTipoIncidenciaProduccionNodo:
 				// _originalData is null until AcceptChanges has run, so this method and
-				// HasDataChanged throw NullReferenceException on an entity that has never been
-				// accepted.
+				// HasDataChanged count an entity that has never been accepted as changed.
 				return this.entityData.IdTipoIncidenciaProduccionNodo != this._originalData.IdTipoIncidenciaProduccionNodo;
 			case TipoIncidenciaProduccionNodoColumn.IdNode:
 				return this.entityData.IdNode != this._originalData.IdNode;
@@ -812,6 +813,8 @@ public class TipoIncidenciaProduccionNodoEventArgs: System.EventArgs
 		public bool HasDataChanged()
 		{
 			bool _isDataChanged = false;
+			if (this._originalData == null)
+				return true;
 			// Every column is compared. The result is true when at least one current value differs
 			// from the accepted snapshot, and a null against a value counts as a difference.
 			_isDataChanged |= !(this.entityData.IdTipoIncidenciaProduccionNodo == this._originalData.IdTipoIncidenciaProduccionNodo); 

@@ -52,7 +52,7 @@ namespace Obvobex.Altrix.Model
 		private TipoMailingBase.TipoMailingEntityData entityData;
 		/// <summary>
 		/// Snapshot taken in AcceptChanges; it stays null until the first AcceptChanges, so
-		/// IsPropertyChanged and HasDataChanged throw a NullReferenceException before then.
+		/// IsPropertyChanged and HasDataChanged count the entity as changed before then.
 		/// </summary>
 		private TipoMailingEntityData _originalData;
 		/// <summary>
@@ -598,10 +598,13 @@ namespace Obvobex.Altrix.Model
 		/// </returns>
 		public bool IsPropertyChanged(TipoMailingColumn column)
 		{
+			if (this._originalData == null)
+				return true;
 			switch(column)
 			{
 				case TipoMailingColumn.IdTipoMailing:
-					// Requires a prior AcceptChanges, because a null snapshot throws here.
+					// Before the first AcceptChanges the snapshot is null and the entity counts
+					// as changed.
 					return this.entityData.IdTipoMailing != this._originalData.IdTipoMailing;
 				case TipoMailingColumn.TipoMailing:
 					return this.entityData.TipoMailing != this._originalData.TipoMailing;
@@ -620,6 +623,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool retVal = false;
+			if (this._originalData == null)
+				return true;
 
 			// Uses ordinal string comparison, so a change only in letter case counts as a change.
 			retVal = (this.entityData.IdTipoMailing != this._originalData.IdTipoMailing);

@@ -586,11 +586,13 @@ namespace Obvobex.Altrix.Model {
 		/// </summary>
 		public bool IsPropertyChanged(TipoPlanColumn column)
 		{
+			if (this._originalData == null)
+				return true;
 			switch (column)
 			{
 				case TipoPlanColumn.IdTipoPlan:
-					// Requires AcceptChanges to have run at least once; before that _originalData
-					// is null and this throws NullReferenceException.
+					// Before the first AcceptChanges _originalData is null and the entity counts
+					// as changed.
 					return this.entityData.IdTipoPlan != this._originalData.IdTipoPlan;
 				case TipoPlanColumn.TipoPlan:
 					return this.entityData.TipoPlan != this._originalData.TipoPlan;
@@ -607,8 +609,11 @@ namespace Obvobex.Altrix.Model {
 		/// <returns><c>true</c> if item has changed; otherwise, <c>false</c>.</returns>
 		public bool HasDataChanged()
 		{
-			// Like IsPropertyChanged, this needs a non-null _originalData.
+			// Like IsPropertyChanged, this counts the entity as changed while _originalData is
+			// null.
 			bool _dataChanged = false;
+			if (this._originalData == null)
+				return true;
 			_dataChanged = _dataChanged || (this.entityData.IdTipoPlan != this._originalData.IdTipoPlan);
 			_dataChanged = _dataChanged || (this.entityData.TipoPlan != this._originalData.TipoPlan);
 			_dataChanged = _dataChanged || (this.entityData.Descripcion != this._originalData.Descripcion);

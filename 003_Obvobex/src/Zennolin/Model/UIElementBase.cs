@@ -1154,11 +1154,12 @@ namespace Obvobex.Altrix.Model
 		/// <returns>True if the value has changed, otherwise false.</returns>		
 		public bool IsPropertyChanged(UIElementColumn column)
 		{
+			if (this._originalData == null) return true;
 			switch(column)
 			{
 				case UIElementColumn.IdGUI:
-					// Reads _originalData without a null check, so this throws until AcceptChanges
-					// has run at least once; a newly built entity has no baseline.
+					// A newly built entity has no baseline, so until AcceptChanges has run at
+					// least once it counts as changed.
 					return this.entityData.IdGUI != this._originalData.IdGUI;
 				case UIElementColumn.IdUI:
 					return this.entityData.IdUI != this._originalData.IdUI;
@@ -1203,9 +1204,10 @@ namespace Obvobex.Altrix.Model
 		/// <returns>True if any value has changed, otherwise false.</returns>
 		public bool HasDataChanged()
 		{
-			// Same precondition as IsPropertyChanged: _originalData must be set, or the first
-			// comparison throws. Each step short-circuits once a difference is found.
+			// As in IsPropertyChanged, with no _originalData the entity counts as changed. Each
+			// step short-circuits once a difference is found.
 			bool changed = false;
+			if (this._originalData == null) return true;
 			changed = changed || this.entityData.IdGUI != this._originalData.IdGUI;
 			changed = changed || this.entityData.IdUI != this._originalData.IdUI;
 			changed = changed || this.entityData.ParentIdUI != this._originalData.ParentIdUI;

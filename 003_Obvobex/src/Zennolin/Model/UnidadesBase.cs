@@ -3371,6 +3371,8 @@ namespace Obvobex.Altrix.Model
 		{
 			// Only the six scalar columns are compared. A column not listed here is reported as
 			// unchanged.
+			if (_originalData == null)
+				return true;
 			switch( column )
 			{
 				case UnidadesColumn.IdUnidadBase:
@@ -3399,6 +3401,8 @@ namespace Obvobex.Altrix.Model
 			// The check covers scalar fields only. Edits inside the relation lists, or to the
 			// parent record, are not seen.
 			bool result = false;
+			if (_originalData == null)
+				return true;
 			
 			result = result || entityData.IdUnidadBase != _originalData.IdUnidadBase;
 			result = result || entityData.Unidad != _originalData.Unidad;

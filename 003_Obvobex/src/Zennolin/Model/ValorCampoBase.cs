@@ -771,12 +771,13 @@ namespace Obvobex.Altrix.Model
 		#region DirtyState Tracking Methods
 
 		/// <summary>
-		/// AcceptChanges must have been called first, because _originalData is read without a null
-		/// check. Columns not listed return false.
+		/// Before the first AcceptChanges _originalData is null and the entity counts as changed.
+		/// Columns not listed return false.
 		/// </summary>
 		public bool IsPropertyChanged(ValorCampoColumn column)
 		{
 			bool toReturn = false;
+			if(_originalData == null) return true;
 			switch(column)
 			{
 				case ValorCampoColumn.IdValorCampo:
@@ -815,6 +816,7 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool toReturn = false;
+			if(_originalData == null) return true;
 			// All fields are checked, not just the first changed one. IdSysStamp is compared by
 			// reference.
 			toReturn |= (entityData.IdValorCampo != _originalData.IdValorCampo);

@@ -760,11 +760,12 @@ namespace Obvobex.Altrix.Model
 		/// </returns>
 		public bool IsPropertyChanged(ContinenteColumn column)
 		{
+			if (_originalData == null) return true;
 			switch (column)
 			{
 				case ContinenteColumn.IdContinente:
-					// This needs a snapshot from AcceptChanges. Until one exists the original data
-					// is null and this comparison throws.
+					// Until AcceptChanges takes a snapshot the original data is null and the
+					// entity counts as changed.
 					return !(entityData.IdContinente == _originalData.IdContinente);
 				case ContinenteColumn.Continente:
 					return entityData.Continente != _originalData.Continente;
@@ -782,6 +783,7 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool hasChanged = false;
+			if (_originalData == null) return true;
 			
 			// Property 'IdContinente'
 			hasChanged = hasChanged || !(entityData.IdContinente == _originalData.IdContinente);
