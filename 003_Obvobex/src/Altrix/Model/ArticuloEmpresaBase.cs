@@ -1501,12 +1501,13 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public bool IsPropertyChanged(ArticuloEmpresaColumn column)
 		{
+			if (_originalData == null)
+				return true;
 			switch(column)
 			{
 				case ArticuloEmpresaColumn.IdSysArticuloEmpresa:
 					// _originalData is null until AcceptChanges has been called at least once, so
-					// this method throws NullReferenceException on an entity that was built but
-					// never accepted.
+					// this method counts an entity that was built but never accepted as changed.
 					return entityData.IdSysArticuloEmpresa != _originalData.IdSysArticuloEmpresa;
 				case ArticuloEmpresaColumn.IdArticulo:
 					return entityData.IdArticulo != _originalData.IdArticulo;
@@ -1575,9 +1576,12 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public bool HasDataChanged() 
 		{
-			// Needs the same AcceptChanges snapshot as IsPropertyChanged. Only the 29 mapped
-			// columns are compared; Source objects, child collections and EntityState are ignored.
+			// As in IsPropertyChanged, before the first AcceptChanges the entity counts as
+			// changed. Only the 29 mapped columns are compared; Source objects, child collections
+			// and EntityState are ignored.
 			bool result = false;
+			if (_originalData == null)
+				return true;
 			// With ||, the remaining comparisons are skipped once any column is found to differ.
 			result = result || entityData.IdSysArticuloEmpresa != _originalData.IdSysArticuloEmpresa;
 			result = result || entityData.IdArticulo != _originalData.IdArticulo;
@@ -1659,7 +1663,7 @@ namespace Obvobex.Altrix.Model
 			// The hash is built from every column, so any property change alters it; an instance
 			// used as a key in a Hashtable, for example the existingCopies map, must not be edited
 			// while stored there.
-			return IdSysArticuloEmpresa.GetHashCode()  ^ IdArticulo.GetHashCode()  ^ (IdArticuloEmpresa != null ? IdArticuloEmpresa.ToString() : String.Empty).GetHashCode()  ^ PrecioCoste.GetHashCode()  ^ IdMoneda.GetHashCode()  ^ (Observaciones != null ? Observaciones.ToString() : String.Empty).GetHashCode()  ^ IdUnidadPrecio.GetHashCode()  ^ (DescripcionArticulo != null ? DescripcionArticulo.ToString() : String.Empty).GetHashCode()  ^ ClaseEmpresa.GetHashCode()  ^ PrecioVenta.GetHashCode()  ^ MargenVentas.GetHashCode()  ^ FechaPrecio.GetHashCode()  ^ DtoVentas.GetHashCode()  ^ (DiasEnServir != null ? DiasEnServir.ToString() : String.Empty).GetHashCode()  ^ (DescripcionImpresion != null ? DescripcionImpresion.ToString() : String.Empty).GetHashCode()  ^ (ObservacionesPrecio != null ? ObservacionesPrecio.ToString() : String.Empty).GetHashCode()  ^ IVAIncluido.GetHashCode()  ^ DtoComprasLinea.GetHashCode()  ^ (IdTarifa != null ? IdTarifa.ToString() : String.Empty).GetHashCode()  ^ (IdSysFormula != null ? IdSysFormula.ToString() : String.Empty).GetHashCode()  ^ IdSysEmpresa.GetHashCode()  ^ (UnidadesPorBulto != null ? UnidadesPorBulto.ToString() : String.Empty).GetHashCode()  ^ (IdFormula != null ? IdFormula.ToString() : String.Empty).GetHashCode()  ^ (IdSysAlmacen != null ? IdSysAlmacen.ToString() : String.Empty).GetHashCode()  ^ (EAN13Proveedor != null ? EAN13Proveedor.ToString() : String.Empty).GetHashCode()  ^ (EAN14Proveedor != null ? EAN14Proveedor.ToString() : String.Empty).GetHashCode()  ^ (PeriodoVida != null ? PeriodoVida.ToString() : String.Empty).GetHashCode()  ^ (IdUnidadPeriodoVida != null ? IdUnidadPeriodoVida.ToString() : String.Empty).GetHashCode()  ^ (UnidadesPorPalet != null ? UnidadesPorPalet.ToString() : String.Empty).GetHashCode(); 					
+			return IdSysArticuloEmpresa.GetHashCode()  ^ (IdArticulo == null ? 0 : IdArticulo.GetHashCode())  ^ (IdArticuloEmpresa != null ? IdArticuloEmpresa.ToString() : String.Empty).GetHashCode()  ^ PrecioCoste.GetHashCode()  ^ (IdMoneda == null ? 0 : IdMoneda.GetHashCode())  ^ (Observaciones != null ? Observaciones.ToString() : String.Empty).GetHashCode()  ^ (IdUnidadPrecio == null ? 0 : IdUnidadPrecio.GetHashCode())  ^ (DescripcionArticulo != null ? DescripcionArticulo.ToString() : String.Empty).GetHashCode()  ^ (ClaseEmpresa == null ? 0 : ClaseEmpresa.GetHashCode())  ^ PrecioVenta.GetHashCode()  ^ MargenVentas.GetHashCode()  ^ FechaPrecio.GetHashCode()  ^ DtoVentas.GetHashCode()  ^ (DiasEnServir != null ? DiasEnServir.ToString() : String.Empty).GetHashCode()  ^ (DescripcionImpresion != null ? DescripcionImpresion.ToString() : String.Empty).GetHashCode()  ^ (ObservacionesPrecio != null ? ObservacionesPrecio.ToString() : String.Empty).GetHashCode()  ^ IVAIncluido.GetHashCode()  ^ DtoComprasLinea.GetHashCode()  ^ (IdTarifa != null ? IdTarifa.ToString() : String.Empty).GetHashCode()  ^ (IdSysFormula != null ? IdSysFormula.ToString() : String.Empty).GetHashCode()  ^ IdSysEmpresa.GetHashCode()  ^ (UnidadesPorBulto != null ? UnidadesPorBulto.ToString() : String.Empty).GetHashCode()  ^ (IdFormula != null ? IdFormula.ToString() : String.Empty).GetHashCode()  ^ (IdSysAlmacen != null ? IdSysAlmacen.ToString() : String.Empty).GetHashCode()  ^ (EAN13Proveedor != null ? EAN13Proveedor.ToString() : String.Empty).GetHashCode()  ^ (EAN14Proveedor != null ? EAN14Proveedor.ToString() : String.Empty).GetHashCode()  ^ (PeriodoVida != null ? PeriodoVida.ToString() : String.Empty).GetHashCode()  ^ (IdUnidadPeriodoVida != null ? IdUnidadPeriodoVida.ToString() : String.Empty).GetHashCode()  ^ (UnidadesPorPalet != null ? UnidadesPorPalet.ToString() : String.Empty).GetHashCode(); 					
 		}
 
 		/// <summary>

@@ -833,8 +833,9 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public bool IsPropertyChanged(AuditSchemaColumn column)
 		{
-			// This reads _originalData without a null check, so it throws NullReferenceException
-			// until AcceptChanges has run once.
+			// Until AcceptChanges has run once, _originalData is null and the entity counts as
+			// changed.
+			if (_originalData == null) return true;
 			switch (column)
 			{
 				case AuditSchemaColumn.IdAuditSchema: 
@@ -864,8 +865,9 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged() 
 		{
 			bool changed = false;
-				// Like IsPropertyChanged, this needs a snapshot from AcceptChanges, or
-				// _originalData is null and the call throws.
+			if (_originalData == null) return true;
+				// Like IsPropertyChanged, this counts the entity as changed while _originalData is
+				// null, before the first AcceptChanges.
 				changed = changed || !(entityData.IdAuditSchema == _originalData.IdAuditSchema);
 				changed = changed || !(entityData.Fecha == _originalData.Fecha);
 				changed = changed || !(entityData.IdUsuario == _originalData.IdUsuario);
@@ -1277,7 +1279,7 @@ namespace Obvobex.Altrix.Model
 	public class AuditSchemaComparer : System.Collections.Generic.IComparer<AuditSchema>
 	{
 		/// <summary>
-		/// With the default constructor this stays at the enum's default member, so the comparer
+		/// With the default constructor this stays at the enum's first (lowest) defined member, so the comparer
 		/// sorts by that column.
 		/// </summary>
 		AuditSchemaColumn whichComparison;
@@ -1286,7 +1288,7 @@ namespace Obvobex.Altrix.Model
 		/// Initializes an instance of the <see cref="AuditSchemaComparer"/> class.
 		/// </summary>
 		public AuditSchemaComparer() 
-		{}
+		{ whichComparison = (AuditSchemaColumn)Enum.GetValues(typeof(AuditSchemaColumn)).GetValue(0);}
 		
 		/// <summary>
 		/// Initializes an instance of the <see cref="AuditSchemaComparer"/> class.

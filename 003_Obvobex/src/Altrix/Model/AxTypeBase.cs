@@ -880,6 +880,8 @@ namespace Obvobex.Altrix.Model
 		/// <returns>Returns true if the original value has been changed for the given property; otherwise, false.</returns>
 		public bool IsPropertyChanged(AxTypeColumn column)
 		{
+			if (this._originalData == null)
+				return true;
 			switch (column)
 			{
 				case AxTypeColumn.IdSysAxType:
@@ -910,6 +912,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 		   bool result = false;
+			if (this._originalData == null)
+				return true;
 			// All seven columns are compared with no early exit. The result is true as soon as any
 			// one of them differs from the accepted snapshot.
 			result |= (this.entityData.IdSysAxType != this._originalData.IdSysAxType);
@@ -965,7 +969,7 @@ namespace Obvobex.Altrix.Model
 			// null base type give the same hash contribution.
 			return
 				this.IdSysAxType.GetHashCode() ^ 
-				this.TypeName.GetHashCode() ^ 
+				(this.TypeName==null?string.Empty:this.TypeName.ToString()).GetHashCode() ^ 
 				(this.TypeDescription==null?string.Empty:this.TypeDescription.ToString()).GetHashCode() ^ 
 				this.IdSysInternal.GetHashCode() ^ 
 				(!this.IdSysAxTypeCategory.HasValue?string.Empty:this.IdSysAxTypeCategory.ToString()).GetHashCode() ^ 

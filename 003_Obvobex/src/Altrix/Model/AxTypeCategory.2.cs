@@ -629,8 +629,10 @@ namespace Obvobex.Altrix.Model
 		/// <returns>true if the data has been modified; otherwise false</returns>
 		public bool IsPropertyChanged(AxTypeCategoryColumn column)
 		{
-			// This requires AcceptChanges to have run, because _originalData is read without a
-			// null check. An unknown column reports false.
+			// Before the first AcceptChanges _originalData is null and the entity counts as
+			// changed. An unknown column reports false.
+			if (this._originalData == null)
+				return true;
 			switch(column)
 			{
 				case AxTypeCategoryColumn.IdSysAxTypeCategory:
@@ -651,6 +653,8 @@ namespace Obvobex.Altrix.Model
 			// Any one differing column makes the result true. Example: the same id with the name
 			// changed from "A" to "B" gives true.
 			bool HasDataChanged = false;
+			if (this._originalData == null)
+				return true;
 			HasDataChanged = HasDataChanged || !(this.entityData.IdSysAxTypeCategory == this._originalData.IdSysAxTypeCategory);
 			HasDataChanged = HasDataChanged || this.entityData.TypeCategory != this._originalData.TypeCategory;
 			return HasDataChanged;
@@ -697,7 +701,7 @@ namespace Obvobex.Altrix.Model
 			// changes the hash, so an entity should not be edited while it is a key in a hashed
 			// collection.
 			return this.IdSysAxTypeCategory.GetHashCode() ^
-						 this.TypeCategory.GetHashCode() ;
+						 (this.TypeCategory == null ? 0 : this.TypeCategory.GetHashCode()) ;
 		}
 
 		#region IComparable Members
@@ -1209,6 +1213,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public AxTypeCategoryComparer()
 		{
+			this.whichComparison = (AxTypeCategoryColumn)Enum.GetValues(typeof(AxTypeCategoryColumn)).GetValue(0);
 		}
 		
 		/// <summary>
@@ -1250,7 +1255,7 @@ namespace Obvobex.Altrix.Model
 		public int Compare(AxTypeCategory a, AxTypeCategory b)
 		{
 		    // The column is compared by its name. With the parameterless constructor, the column
-		    // is the enum's default value until WhichComparison is set.
+		    // is the enum's first (lowest) defined member until WhichComparison is set.
 		    EntityPropertyComparer comparer = new EntityPropertyComparer(this.whichComparison.ToString());
 		    return comparer.Compare(a, b);
 		}

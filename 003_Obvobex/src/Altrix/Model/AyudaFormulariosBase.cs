@@ -535,11 +535,12 @@ namespace Obvobex.Altrix.Model
 		/// <returns>true if the column value has changed.</returns>
 		public bool IsPropertyChanged(AyudaFormulariosColumn column)
 		{
+			if (_originalData == null) return true;
 			switch(column)
 			{
 				case AyudaFormulariosColumn.IdAyuda:
-					// Needs _originalData; before the first AcceptChanges it is null and this
-					// throws NullReferenceException.
+					// Before the first AcceptChanges _originalData is null and the entity counts
+					// as changed.
 					return entityData.IdAyuda != _originalData.IdAyuda;
 				case AyudaFormulariosColumn.TituloAyuda:
 					return entityData.TituloAyuda != _originalData.TituloAyuda;
@@ -558,8 +559,10 @@ namespace Obvobex.Altrix.Model
 		/// <returns>true if any column value has changed.</returns>
 		public bool HasDataChanged()
 		{
-			// Same rule as IsPropertyChanged: _originalData must be set first.
+			// Same rule as IsPropertyChanged: before the first AcceptChanges the entity counts as
+			// changed.
 			bool result = false;
+			if (_originalData == null) return true;
 			result = result || entityData.IdAyuda != _originalData.IdAyuda;
 			result = result || entityData.TituloAyuda != _originalData.TituloAyuda;
 			result = result || entityData.DescripcionAyuda != _originalData.DescripcionAyuda;
@@ -846,11 +849,11 @@ namespace Obvobex.Altrix.Model
 		public override int GetHashCode()
 		{
 			// Uses every column, matching ValueEquals, so equal entities hash the same; a null
-			// string column throws here.
+			// string column contributes zero.
 			return this.IdAyuda.GetHashCode()
-		 ^ this.TituloAyuda.GetHashCode()
-		 ^ this.DescripcionAyuda.GetHashCode()
-		 ^ this.IdFormulario.GetHashCode();
+		 ^ (this.TituloAyuda == null ? 0 : this.TituloAyuda.GetHashCode())
+		 ^ (this.DescripcionAyuda == null ? 0 : this.DescripcionAyuda.GetHashCode())
+		 ^ (this.IdFormulario == null ? 0 : this.IdFormulario.GetHashCode());
 		}
 
 		/// <summary>

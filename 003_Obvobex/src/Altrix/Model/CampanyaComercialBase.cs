@@ -83,7 +83,10 @@ namespace Obvobex.Altrix.Model
 		/// <summary>
 		/// Constructs a new default <see cref="CampanyaComercialColumn"/>.
 		/// </summary>
-		public CampanyaComercialComparer():base() {}
+		public CampanyaComercialComparer():base()
+		{
+			this.whichComparison = (CampanyaComercialColumn)Enum.GetValues(typeof(CampanyaComercialColumn)).GetValue(0);
+		}
 		
 		/// <summary>
 		/// Constructs a <see cref="CampanyaComercialColumn"/> compare instance with the specified condition.
@@ -790,8 +793,10 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public bool IsPropertyChanged(CampanyaComercialColumn column)
 		{
-			// This reads _originalData without a null check. It needs AcceptChanges to have run at
-			// least once, or it throws NullReferenceException.
+			// Before the first AcceptChanges _originalData is null and the entity counts as
+			// changed.
+			if (this._originalData == null)
+				return true;
 			switch (column)
 			{
 				case CampanyaComercialColumn.IdCampanyaComercial:
@@ -824,9 +829,11 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public bool HasDataChanged()
 		{
-			// This is true if any column differs from the baseline. It has the same need for
-			// AcceptChanges as IsPropertyChanged.
+			// This is true if any column differs from the baseline. As in IsPropertyChanged,
+			// before the first AcceptChanges the entity counts as changed.
 			bool result = false;
+			if (this._originalData == null)
+				return true;
 			result = result || this.entityData.IdCampanyaComercial != this._originalData.IdCampanyaComercial;
 			result = result || this.entityData.CampanyaComercial != this._originalData.CampanyaComercial;
 			result = result || this.entityData.DescripcionCampanya != this._originalData.DescripcionCampanya;
@@ -874,10 +881,10 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		override public int GetHashCode()
 		{
-			// CampanyaComercial is used without a null check and throws if null; a null
-			// IdCampanyaComercial hashes like an empty string. The hash is built from mutable values,
+			// A null CampanyaComercial or IdCampanyaComercial hashes like an empty string. The
+			// hash is built from mutable values,
 			// so it changes after an edit, and an entity used as a dictionary key is lost.
-			return ((IdCampanyaComercial == null) ? string.Empty : IdCampanyaComercial).GetHashCode() ^ CampanyaComercial.GetHashCode() ^ (DescripcionCampanya == null ? String.Empty : DescripcionCampanya.ToString()).GetHashCode() ^ FechaInicio.GetHashCode() ^ (! FechaFin.HasValue ? String.Empty : FechaFin.ToString()).GetHashCode() ^ (ObservacionesCampanya == null ? String.Empty : ObservacionesCampanya.ToString()).GetHashCode();
+			return ((IdCampanyaComercial == null) ? string.Empty : IdCampanyaComercial).GetHashCode() ^ (CampanyaComercial == null ? String.Empty : CampanyaComercial.ToString()).GetHashCode() ^ (DescripcionCampanya == null ? String.Empty : DescripcionCampanya.ToString()).GetHashCode() ^ FechaInicio.GetHashCode() ^ (! FechaFin.HasValue ? String.Empty : FechaFin.ToString()).GetHashCode() ^ (ObservacionesCampanya == null ? String.Empty : ObservacionesCampanya.ToString()).GetHashCode();
 		}
 		
 		/// <summary>

@@ -940,6 +940,8 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public bool IsPropertyChanged(CampoColumn column)
 		{
+            if (_originalData == null)
+                return true;
             switch(column)
             {
 				case CampoColumn.IdCampo:
@@ -984,6 +986,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool retVal = false;
+			if (_originalData == null)
+				return true;
 			
 			retVal = retVal || !Object.Equals(entityData.IdCampo, _originalData.IdCampo);
 			retVal = retVal || !Object.Equals(entityData.Campo, _originalData.Campo);
@@ -1071,7 +1075,7 @@ namespace Obvobex.Altrix.Model
 			// give the same result.
 			return 
 				IdCampo.GetHashCode() ^
-				this.Campo.GetHashCode() ^
+				(Campo == null ? String.Empty : Campo.ToString()).GetHashCode() ^
 				this.TipoDato.GetHashCode() ^
 				(Descripcion == null ? String.Empty : Descripcion.ToString()).GetHashCode() ^
 				Longitud.GetHashCode() ^
@@ -1079,8 +1083,8 @@ namespace Obvobex.Altrix.Model
 				(ValorPorDefecto == null ? String.Empty : ValorPorDefecto.ToString()).GetHashCode() ^
 				(Sinonimo == null ? String.Empty : Sinonimo.ToString()).GetHashCode() ^
 				(!IdModulo.HasValue ? String.Empty : IdModulo.ToString()).GetHashCode() ^
-				Version.GetHashCode() ^
-				IdSysStamp.GetHashCode() ^
+				(Version == null ? String.Empty : Version.ToString()).GetHashCode() ^
+				(IdSysStamp == null ? 0 : IdSysStamp.GetHashCode()) ^
 				TipoCampo.GetHashCode() ^
 				EsPersonalizado.GetHashCode();
 		}

@@ -31,8 +31,7 @@ namespace Obvobex.Altrix.Model {
 			public int IdCentroCoste = 0;
 			public int IdTabla = 0;
 			/// <summary>
-			/// Starts empty rather than null. This matters because GetHashCode calls
-			/// IdDocumento.GetHashCode() with no null check.
+			/// Starts empty rather than null.
 			/// </summary>
 			public string IdDocumento = string.Empty;
 			public decimal PorcentajePropiedad = 0.0M;
@@ -726,11 +725,13 @@ namespace Obvobex.Altrix.Model {
         }
 
         /// <summary>
-        /// Compares the current value with the value at the last AcceptChanges. This needs
-        /// _originalData to be set.
+        /// Compares the current value with the value at the last AcceptChanges. Before the first
+        /// AcceptChanges the entity counts as changed.
         /// </summary>
         public bool IsPropertyChanged(CentroCosteDocumentoColumn column)
         {
+            if(this._originalData == null)
+                return true;
             switch (column)
             {
                 case CentroCosteDocumentoColumn.IdCentroCosteDocumento:
@@ -753,12 +754,14 @@ namespace Obvobex.Altrix.Model {
         }
 
         /// <summary>
-        /// Checks every column against the last accepted snapshot. It also needs _originalData to
-        /// be set.
+        /// Checks every column against the last accepted snapshot. Before the first AcceptChanges
+        /// the entity counts as changed.
         /// </summary>
         public bool HasDataChanged()
         {
             bool result = false;
+			if(this._originalData == null)
+				return true;
 			result = result || !(entityData.IdCentroCosteDocumento == this._originalData.IdCentroCosteDocumento);
 			result = result || !(entityData.IdCentroCoste == this._originalData.IdCentroCoste);
 			result = result || !(entityData.IdTabla == this._originalData.IdTabla);
@@ -796,7 +799,7 @@ namespace Obvobex.Altrix.Model {
 		{
 			// Hashes every column, so editing any field changes the hash. An entity used as a key
 			// in a hash table must not be changed while it is there.
-			return (this.IdCentroCosteDocumento.GetHashCode() ^ this.IdCentroCoste.GetHashCode() ^ this.IdTabla.GetHashCode() ^ this.IdDocumento.GetHashCode() ^ this.PorcentajePropiedad.GetHashCode() ^ (this.Observaciones == null?string.Empty:this.Observaciones.ToString()).GetHashCode() ^ this.ImporteAsignado.GetHashCode());
+			return (this.IdCentroCosteDocumento.GetHashCode() ^ this.IdCentroCoste.GetHashCode() ^ this.IdTabla.GetHashCode() ^ (this.IdDocumento == null?string.Empty:this.IdDocumento.ToString()).GetHashCode() ^ this.PorcentajePropiedad.GetHashCode() ^ (this.Observaciones == null?string.Empty:this.Observaciones.ToString()).GetHashCode() ^ this.ImporteAsignado.GetHashCode());
 		}
 
 		public virtual bool Equals(CentroCosteDocumentoBase toObject)

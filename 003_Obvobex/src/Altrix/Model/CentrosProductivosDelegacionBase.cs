@@ -738,6 +738,8 @@ namespace Obvobex.Altrix.Model
 		/// </returns>
 		public bool IsPropertyChanged(CentrosProductivosDelegacionColumn column)
 		{
+			if (this._originalData == null)
+				return true;
 			switch (column)
 			{
 				case CentrosProductivosDelegacionColumn.IdSysCentroProductivoDelegacion:
@@ -760,6 +762,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool result = false;
+			if (this._originalData == null)
+				return true;
 			// Short-circuits on the first differing column; nullable comparisons treat two nulls
 			// as equal and null against a value as different.
 			result = result || (this.entityData.IdSysCentroProductivoDelegacion != this._originalData.IdSysCentroProductivoDelegacion);
@@ -1266,7 +1270,10 @@ namespace Obvobex.Altrix.Model
 		/// <summary>
 		/// Constructs a new instance of the CentrosProductivosDelegacionComparer class.
 		/// </summary>
-		public CentrosProductivosDelegacionComparer() {}
+		public CentrosProductivosDelegacionComparer()
+		{
+			this.whichComparison = (CentrosProductivosDelegacionColumn)Enum.GetValues(typeof(CentrosProductivosDelegacionColumn)).GetValue(0);
+		}
 		/// <summary>
 		/// Constructs a new instance of the CentrosProductivosDelegacionComparer class.
 		/// </summary>

@@ -95,6 +95,7 @@ namespace Obvobex.Altrix.Model
 		///	</summary>
 		public ComentarioDiscusionComparer()
 		{
+			whichComparison = (ComentarioDiscusionColumn)Enum.GetValues(typeof(ComentarioDiscusionColumn)).GetValue(0);
 		}
 
 		///	<summary>
@@ -138,7 +139,7 @@ namespace Obvobex.Altrix.Model
 		{
 			// A new property comparer is created on every call, using the column's enum name as
 			// the property name. The parameterless constructor leaves whichComparison at the
-			// enum's default member.
+			// enum's first (lowest) defined member.
 			Obvobex.Altrix.Model.EntityPropertyComparer comparer = new EntityPropertyComparer(whichComparison.ToString());
 			return comparer.Compare(a, b);
 		}
@@ -1075,11 +1076,12 @@ namespace Obvobex.Altrix.Model
 		/// <returns>Bool indicating if the value has changed from it's original value.</returns>
 		public bool IsPropertyChanged(ComentarioDiscusionColumn column)
 		{
+			if (this._originalData == null)
+				return true;
 			switch(column)
 			{
 				case ComentarioDiscusionColumn.IdComentarioDiscusion:
-					// Reads _originalData directly, so this comparison depends on AcceptChanges
-					// having stored a snapshot.
+					// Before AcceptChanges has stored a snapshot, the entity counts as changed.
 					return this.entityData.IdComentarioDiscusion != this._originalData.IdComentarioDiscusion;
 				case ComentarioDiscusionColumn.IdDiscusion:
 					return this.entityData.IdDiscusion != this._originalData.IdDiscusion;
@@ -1104,6 +1106,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool retVal = false;
+			if (this._originalData == null)
+				return true;
 			
 			retVal = retVal || (this.entityData.IdComentarioDiscusion != this._originalData.IdComentarioDiscusion);
 			retVal = retVal || (this.entityData.IdDiscusion != this._originalData.IdDiscusion);
@@ -1153,7 +1157,7 @@ namespace Obvobex.Altrix.Model
 			// Every field goes into the hash. Changing any property, for example while the entity
 			// sits in a Hashtable or HashSet, changes its hash code there. The nullable
 			// IdEmpleadoCreador is mapped to an empty string before hashing.
-			return this.IdComentarioDiscusion.GetHashCode() ^ this.IdDiscusion.GetHashCode() ^ this.FechaComentario.GetHashCode() ^ this.ComentarioDiscusion.GetHashCode() ^ this.IdUsuarioCreador.GetHashCode() ^ (this.IdEmpleadoCreador != null ? IdEmpleadoCreador.ToString() : string.Empty).GetHashCode();
+			return this.IdComentarioDiscusion.GetHashCode() ^ this.IdDiscusion.GetHashCode() ^ this.FechaComentario.GetHashCode() ^ (this.ComentarioDiscusion == null ? 0 : this.ComentarioDiscusion.GetHashCode()) ^ (this.IdUsuarioCreador == null ? 0 : this.IdUsuarioCreador.GetHashCode()) ^ (this.IdEmpleadoCreador != null ? IdEmpleadoCreador.ToString() : string.Empty).GetHashCode();
 		}
 
 		/// <summary>

@@ -876,10 +876,12 @@ namespace Obvobex.Altrix.Model
 		/// </returns>
 		public bool IsPropertyChanged(ComisionistaColumn column)
 		{
+			if (this._originalData == null)
+				return true;
 			switch (column)
 			{
-				// Comparisons read _originalData directly, so AcceptChanges must have run before
-				// this method is called.
+				// Comparisons read _originalData directly; before the first AcceptChanges the
+				// entity counts as changed.
 				case ComisionistaColumn.IdComisionista: return this.entityData.IdComisionista != this._originalData.IdComisionista;
 				case ComisionistaColumn.IdTabla: return this.entityData.IdTabla != this._originalData.IdTabla;
 				case ComisionistaColumn.IdDocumento: return this.entityData.IdDocumento != this._originalData.IdDocumento;
@@ -905,6 +907,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool _changed = false;
+			if (this._originalData == null)
+				return true;
 			// Every column is checked. For example, if only ImporteComision went from 10m to 12m,
 			// the result is true.
 			_changed |= this.entityData.IdComisionista != this._originalData.IdComisionista;
@@ -960,7 +964,7 @@ namespace Obvobex.Altrix.Model
             // Nullable and possibly null members are hashed through their string form, with null
             // mapped to an empty string. Fields that compare equal in ValueEquals give equal
             // hashes.
-            return this.IdComisionista.GetHashCode() ^ this.IdTabla.GetHashCode() ^ this.IdDocumento.GetHashCode() ^ (this.IdTabla2 == null ? string.Empty : this.IdTabla2.ToString()).GetHashCode() ^ this.IdDocumento2.GetHashCode() ^ this.TipoComision.GetHashCode() ^ this.FactorComision.GetHashCode() ^ this.ImporteComision.GetHashCode() ^ (this.IdMonedaComision == null ? string.Empty : this.IdMonedaComision.ToString()).GetHashCode();
+            return this.IdComisionista.GetHashCode() ^ this.IdTabla.GetHashCode() ^ (this.IdDocumento == null ? string.Empty : this.IdDocumento.ToString()).GetHashCode() ^ (this.IdTabla2 == null ? string.Empty : this.IdTabla2.ToString()).GetHashCode() ^ (this.IdDocumento2 == null ? string.Empty : this.IdDocumento2.ToString()).GetHashCode() ^ this.TipoComision.GetHashCode() ^ this.FactorComision.GetHashCode() ^ this.ImporteComision.GetHashCode() ^ (this.IdMonedaComision == null ? string.Empty : this.IdMonedaComision.ToString()).GetHashCode();
         }
 
 		/// <summary>

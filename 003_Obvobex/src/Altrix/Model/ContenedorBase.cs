@@ -818,11 +818,13 @@ namespace Obvobex.Altrix.Model
 		/// <returns><c>True</c> if changed; otherwise <c>false</c>.</returns>
 		public bool IsPropertyChanged(ContenedorColumn column)
 		{
+			if (_originalData == null)
+				return true;
 			switch (column)
 			{
 				case ContenedorColumn.IdSysContenedor:
-					// _originalData is only set by AcceptChanges, so calling this before any
-					// AcceptChanges has nothing to compare against.
+					// _originalData is only set by AcceptChanges, so before any AcceptChanges
+					// every column counts as changed.
 					return entityData.IdSysContenedor != _originalData.IdSysContenedor;
 				case ContenedorColumn.CodigoContainer:
 					return entityData.CodigoContainer != _originalData.CodigoContainer;
@@ -851,6 +853,8 @@ namespace Obvobex.Altrix.Model
 		/// <returns><c>True</c> if changed; otherwise <c>false</c>.</returns>
 		public bool HasDataChanged()
 		{
+			if (_originalData == null)
+				return true;
 			bool retVal = false;
 			// Each line keeps true once any earlier column differs; the result is true if at least
 			// one of the nine columns moved away from the accepted snapshot.
@@ -903,12 +907,12 @@ namespace Obvobex.Altrix.Model
 		/// <returns>The hash code.</returns>
 		public override int GetHashCode()
 		{
-			// CodigoContainer and CodigoPrecintoContainer are hashed directly and throw if null;
-			// the nullable columns are first turned into empty strings.
+			// CodigoContainer, CodigoPrecintoContainer and the nullable columns are first turned
+			// into empty strings when null.
 			return
 				this.IdSysContenedor.GetHashCode() ^
-				this.CodigoContainer.GetHashCode() ^
-				this.CodigoPrecintoContainer.GetHashCode() ^
+				(this.CodigoContainer == null ? string.Empty : this.CodigoContainer.ToString()).GetHashCode() ^
+				(this.CodigoPrecintoContainer == null ? string.Empty : this.CodigoPrecintoContainer.ToString()).GetHashCode() ^
 				(!this.Capacidad.HasValue ? string.Empty : this.Capacidad.ToString()).GetHashCode() ^
 				this.Descargado.GetHashCode() ^
 				this.Despachado.GetHashCode() ^

@@ -1036,11 +1036,13 @@ namespace Obvobex.Altrix.Model
 		#region Convenience IsPropertyChanged methods
 		
 		/// <summary>
-		/// Needs _originalData, which only AcceptChanges sets. Call AcceptChanges at least once
-		/// before using this. Unknown columns return false.
+		/// _originalData is set only by AcceptChanges; before that the entity counts as changed.
+		/// Unknown columns return false.
 		/// </summary>
 		public bool IsPropertyChanged(CosteProyectoColumn column)
 		{
+			if (this._originalData == null)
+				return true;
 			switch(column)
 			{
 				case CosteProyectoColumn.IdCosteProyecto:
@@ -1100,10 +1102,12 @@ namespace Obvobex.Altrix.Model
 		/// </remarks>
 		public bool HasDataChanged()
 		{
-			// Needs the AcceptChanges snapshot, as IsPropertyChanged does. Once one difference is
-			// found, || skips the remaining comparisons. OriginalIdCosteProyecto and the
-			// related-record references are not compared.
+			// As in IsPropertyChanged, with no AcceptChanges snapshot the entity counts as
+			// changed. Once one difference is found, || skips the remaining comparisons.
+			// OriginalIdCosteProyecto and the related-record references are not compared.
 			bool results = false;
+			if (this._originalData == null)
+				return true;
 			results = results || !(this.entityData.IdCosteProyecto == this._originalData.IdCosteProyecto);
 			results = results || this.entityData.IdProyecto != this._originalData.IdProyecto;
 			results = results || this.entityData.IdDocumento != this._originalData.IdDocumento;
@@ -1170,7 +1174,7 @@ namespace Obvobex.Altrix.Model
 			// IdTabla hashes as string.Empty while 5 hashes as "5". Any column edit changes the
 			// hash, so an entity must not be edited while it is a key in a hash-based collection
 			// such as the Copy map.
-			return this.IdCosteProyecto.GetHashCode() ^ this.IdProyecto.GetHashCode() ^ (this.IdDocumento == null ? string.Empty : this.IdDocumento.ToString()).GetHashCode() ^ this.Unidades.GetHashCode() ^ this.IdUnidadBase.GetHashCode() ^ this.PrecioCoste.GetHashCode() ^ this.IdUnidadPrecio.GetHashCode() ^ this.IdMoneda.GetHashCode() ^ (this.Descripcion == null ? string.Empty : this.Descripcion.ToString()).GetHashCode() ^ this.ImporteTotal.GetHashCode() ^ this.IdSysInternal.GetHashCode() ^ (this.ObservacionesImputacion == null ? string.Empty : this.ObservacionesImputacion.ToString()).GetHashCode() ^ (!this.IdTabla.HasValue ? string.Empty : this.IdTabla.ToString()).GetHashCode() ^ this.EsPrevisto.GetHashCode();
+			return this.IdCosteProyecto.GetHashCode() ^ (this.IdProyecto == null ? string.Empty : this.IdProyecto.ToString()).GetHashCode() ^ (this.IdDocumento == null ? string.Empty : this.IdDocumento.ToString()).GetHashCode() ^ this.Unidades.GetHashCode() ^ (this.IdUnidadBase == null ? string.Empty : this.IdUnidadBase.ToString()).GetHashCode() ^ this.PrecioCoste.GetHashCode() ^ (this.IdUnidadPrecio == null ? string.Empty : this.IdUnidadPrecio.ToString()).GetHashCode() ^ (this.IdMoneda == null ? string.Empty : this.IdMoneda.ToString()).GetHashCode() ^ (this.Descripcion == null ? string.Empty : this.Descripcion.ToString()).GetHashCode() ^ this.ImporteTotal.GetHashCode() ^ this.IdSysInternal.GetHashCode() ^ (this.ObservacionesImputacion == null ? string.Empty : this.ObservacionesImputacion.ToString()).GetHashCode() ^ (!this.IdTabla.HasValue ? string.Empty : this.IdTabla.ToString()).GetHashCode() ^ this.EsPrevisto.GetHashCode();
 		}
 		public virtual bool Equals(CosteProyectoBase toObject)
 		{

@@ -27,8 +27,8 @@ namespace Obvobex.Altrix.Model
 		private DelegacionesBase.DelegacionesEntityData entityData;
 		
 		/// <summary>
-		/// Null until AcceptChanges runs; IsPropertyChanged and HasDataChanged read it without a
-		/// null check.
+		/// Null until AcceptChanges runs; until then IsPropertyChanged and HasDataChanged report
+		/// a change.
 		/// </summary>
 		private DelegacionesBase.DelegacionesEntityData _originalData = null;
 		
@@ -936,7 +936,7 @@ namespace Obvobex.Altrix.Model
 		{
 			// XORs all fields, in line with ValueEquals; a change to any field changes the hash,
 			// so a stored entity must not be edited while it sits in a hash table.
-			return (this.IdSysDelegacion.GetHashCode() ^ this.IdDelegacion.GetHashCode() ^ ((this.NombreDelegacion == null) ? String.Empty : this.NombreDelegacion.ToString()).GetHashCode());
+			return (this.IdSysDelegacion.GetHashCode() ^ ((this.IdDelegacion == null) ? String.Empty : this.IdDelegacion.ToString()).GetHashCode() ^ ((this.NombreDelegacion == null) ? String.Empty : this.NombreDelegacion.ToString()).GetHashCode());
 		}
 		#endregion
 		
@@ -948,6 +948,7 @@ namespace Obvobex.Altrix.Model
 		/// <seealso cref="AcceptChanges"/>		
 		public bool IsPropertyChanged(DelegacionesColumn column)
 		{
+			if (this._originalData == null) return true;
 			switch (column)
 			{
 				case DelegacionesColumn.IdSysDelegacion : return this.entityData.IdSysDelegacion != this._originalData.IdSysDelegacion;
@@ -965,6 +966,7 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool retValue = false;
+			if (this._originalData == null) return true;
 			
 			retValue = retValue || this.entityData.IdSysDelegacion != this._originalData.IdSysDelegacion;
 			retValue = retValue || this.entityData.IdDelegacion != this._originalData.IdDelegacion;

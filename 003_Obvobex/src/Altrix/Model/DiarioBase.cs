@@ -34,8 +34,7 @@ namespace Obvobex.Altrix.Model
 		DiarioEntityData entityData;
 		/// <summary>
 		/// Snapshot taken by AcceptChanges. It stays null until AcceptChanges first runs.
-		/// IsPropertyChanged and HasDataChanged dereference it without a check, so they need that
-		/// call to have happened first.
+		/// IsPropertyChanged and HasDataChanged count the entity as changed until then.
 		/// </summary>
 		DiarioEntityData _originalData;
 
@@ -1678,12 +1677,14 @@ ValidationRules.AddRule( CommonRules.NotNull,
 		}
 
 		/// <summary>
-		/// Compares one column with the accepted snapshot. AcceptChanges must have run, because
-		/// _originalData is dereferenced directly. A column not listed in the switch returns false.
+		/// Compares one column with the accepted snapshot. Before the first AcceptChanges the
+		/// entity counts as changed. A column not listed in the switch returns false.
 		/// </summary>
 		public bool IsPropertyChanged(DiarioColumn column)
 		{
 			bool retResult = false;
+			if (this._originalData == null)
+				return true;
 			
 			switch(column)
 			{
@@ -1820,8 +1821,10 @@ ValidationRules.AddRule( CommonRules.NotNull,
 		public bool HasDataChanged()
 		{
 			// True if any column differs from the accepted snapshot. Like IsPropertyChanged, this
-			// needs AcceptChanges to have run first.
+			// counts the entity as changed before the first AcceptChanges.
 			bool retResult = false;
+			if (this._originalData == null)
+				return true;
 			
 			// Once a column differs, || skips the comparisons after it, so the result is the same
 			// whichever column changed.
@@ -1907,7 +1910,7 @@ ValidationRules.AddRule( CommonRules.NotNull,
 		{
 			// XOR of the column hashes, so values that are equal cancel each other out. For
 			// example, Ncasado and TCasado both 5m contribute nothing together.
-			return	PKId.GetHashCode() ^ Asien.GetHashCode() ^ Fecha.GetHashCode() ^ SubCta.GetHashCode() ^ Contr.GetHashCode() ^ PtaDebe.GetHashCode() ^ Concepto.GetHashCode() ^ PtaHaber.GetHashCode() ^ Factura.GetHashCode() ^ BaseImpo.GetHashCode() ^ IVA.GetHashCode() ^ Recequiv.GetHashCode() ^ Documento.GetHashCode() ^ Departa.GetHashCode() ^ Clave.GetHashCode() ^ Estado.GetHashCode() ^ Ncasado.GetHashCode() ^ TCasado.GetHashCode() ^ Trans.GetHashCode() ^ Cambio.GetHashCode() ^ DebeME.GetHashCode() ^ HaberME.GetHashCode() ^ Auxiliar.GetHashCode() ^ Serie.GetHashCode() ^ Sucursal.GetHashCode() ^ CodDivisa.GetHashCode() ^ ImpAuxME.GetHashCode() ^ MonedaUso.GetHashCode() ^ EuroDebe.GetHashCode() ^ EuroHaber.GetHashCode() ^ BaseEuro.GetHashCode() ^ NoConv.GetHashCode() ^ NumeroInv.GetHashCode() ^ SerieRT.GetHashCode() ^ FactuRT.GetHashCode() ^ BaseImpRT.GetHashCode() ^ BaseImpRF.GetHashCode() ^ Rectifica.GetHashCode() ^ FechaRT.GetHashCode() ^ NIC.GetHashCode();
+			return	PKId.GetHashCode() ^ Asien.GetHashCode() ^ Fecha.GetHashCode() ^ (SubCta == null ? 0 : SubCta.GetHashCode()) ^ (Contr == null ? 0 : Contr.GetHashCode()) ^ PtaDebe.GetHashCode() ^ (Concepto == null ? 0 : Concepto.GetHashCode()) ^ PtaHaber.GetHashCode() ^ Factura.GetHashCode() ^ BaseImpo.GetHashCode() ^ IVA.GetHashCode() ^ Recequiv.GetHashCode() ^ (Documento == null ? 0 : Documento.GetHashCode()) ^ (Departa == null ? 0 : Departa.GetHashCode()) ^ (Clave == null ? 0 : Clave.GetHashCode()) ^ (Estado == null ? 0 : Estado.GetHashCode()) ^ Ncasado.GetHashCode() ^ TCasado.GetHashCode() ^ Trans.GetHashCode() ^ Cambio.GetHashCode() ^ DebeME.GetHashCode() ^ HaberME.GetHashCode() ^ (Auxiliar == null ? 0 : Auxiliar.GetHashCode()) ^ (Serie == null ? 0 : Serie.GetHashCode()) ^ (Sucursal == null ? 0 : Sucursal.GetHashCode()) ^ (CodDivisa == null ? 0 : CodDivisa.GetHashCode()) ^ ImpAuxME.GetHashCode() ^ (MonedaUso == null ? 0 : MonedaUso.GetHashCode()) ^ EuroDebe.GetHashCode() ^ EuroHaber.GetHashCode() ^ BaseEuro.GetHashCode() ^ NoConv.GetHashCode() ^ (NumeroInv == null ? 0 : NumeroInv.GetHashCode()) ^ (SerieRT == null ? 0 : SerieRT.GetHashCode()) ^ FactuRT.GetHashCode() ^ BaseImpRT.GetHashCode() ^ BaseImpRF.GetHashCode() ^ Rectifica.GetHashCode() ^ FechaRT.GetHashCode() ^ (NIC == null ? 0 : NIC.GetHashCode());
 		}
 
 		public virtual bool Equals(DiarioBase toObject)

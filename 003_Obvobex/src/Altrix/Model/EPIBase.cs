@@ -855,8 +855,10 @@ namespace Obvobex.Altrix.Model
 		/// </returns>
 		public bool IsPropertyChanged(EPIColumn column)
 		{	
-			// Compares against the AcceptChanges snapshot, so _originalData must have been set
-			// first. Columns not listed here always report false.
+			// Compares against the AcceptChanges snapshot; before there is one, the entity
+			// counts as changed. Columns not listed here always report false.
+			if (_originalData == null)
+				return true;
 			switch(column)
 			{
 				case EPIColumn.IdEPI:
@@ -885,6 +887,8 @@ namespace Obvobex.Altrix.Model
 			// All five columns are checked against the snapshot. The related collections and
 			// EntityState are not compared.
 			bool _isChanged = false;
+			if (_originalData == null)
+				return true;
 			
 			_isChanged |= (entityData.IdEPI != _originalData.IdEPI);
 			_isChanged |= (entityData.Nombre != _originalData.Nombre);
@@ -1495,7 +1499,10 @@ namespace Obvobex.Altrix.Model
 		/// <summary>
 		/// Initializes a new instance of the <see cref="EPIComparer"/> class.
 		/// </summary>
-		public EPIComparer(){}
+		public EPIComparer()
+		{
+			this.whichComparison = (EPIColumn)Enum.GetValues(typeof(EPIColumn)).GetValue(0);
+		}
 		
 		/// <summary>
 		/// Initializes a new instance of the <see cref="EPIComparer"/> class.
@@ -1503,7 +1510,7 @@ namespace Obvobex.Altrix.Model
 		/// <param name="column">One of the <see cref="EPIColumn"/> enumeration values.</param>		
 		public EPIComparer(EPIColumn column)
 		{
-			// The parameterless constructor leaves this at the enum's default value.
+			// The parameterless constructor leaves this at the enum's first (lowest) defined member.
 			this.whichComparison = column;
 		}
 		

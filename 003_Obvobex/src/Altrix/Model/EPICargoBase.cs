@@ -30,7 +30,7 @@ namespace Obvobex.Altrix.Model
 		private EPICargoEntityData entityData;
 		/// <summary>
 		/// Snapshot of the values as of the last AcceptChanges; stays null until AcceptChanges
-		/// runs, so the comparisons against it assume it has been called.
+		/// runs, and until then the entity counts as changed.
 		/// </summary>
 		private EPICargoEntityData _originalData;
 		/// <summary>
@@ -654,7 +654,10 @@ namespace Obvobex.Altrix.Model
 		/// </param>
 		public bool IsPropertyChanged(EPICargoColumn column)
 		{
-		    // Throws if AcceptChanges has never run, because the original snapshot is then null.
+		    // Counts the entity as changed if AcceptChanges has never run, because the original
+		    // snapshot is then null.
+		    if (this._originalData == null)
+				return true;
 		    switch(column)
 		    {
 		        case EPICargoColumn.IdCargo:
@@ -684,9 +687,11 @@ namespace Obvobex.Altrix.Model
 		/// </returns>
 		public bool HasDataChanged()
 		{
-			// Throws if no snapshot exists. Strings are compared by value, so swapping in an equal
-			// string does not count as a change.
+			// Counts the entity as changed if no snapshot exists. Strings are compared by value,
+			// so swapping in an equal string does not count as a change.
 			bool res = false;
+			if (this._originalData == null)
+				return true;
 			res = res || this.entityData.IdCargo != this._originalData.IdCargo;
 			res = res || this.entityData.IdEPI != this._originalData.IdEPI;
 			res = res || this.entityData.EsObligatorio != this._originalData.EsObligatorio;
@@ -728,8 +733,8 @@ namespace Obvobex.Altrix.Model
 		public override int GetHashCode()
 		{
 		    // Combines the same fields that ValueEquals compares, so equal entities hash alike.
-		    // Throws if IdCargo is null, because only the two optional strings are null-guarded.
-		    return  this.IdCargo.GetHashCode() 	^  this.IdEPI.GetHashCode() 	^  this.EsObligatorio.GetHashCode() 	^  ((this.FrecuenciaRenovacion == null)?string.Empty:this.FrecuenciaRenovacion.ToString()).GetHashCode() 	^  ((this.Observaciones == null)?string.Empty:this.Observaciones.ToString()).GetHashCode() 	^  this.IdEPICargo.GetHashCode();
+		    // A null IdCargo hashes like an empty string, as do the two optional strings.
+		    return  ((this.IdCargo == null)?string.Empty:this.IdCargo.ToString()).GetHashCode() 	^  this.IdEPI.GetHashCode() 	^  this.EsObligatorio.GetHashCode() 	^  ((this.FrecuenciaRenovacion == null)?string.Empty:this.FrecuenciaRenovacion.ToString()).GetHashCode() 	^  ((this.Observaciones == null)?string.Empty:this.Observaciones.ToString()).GetHashCode() 	^  this.IdEPICargo.GetHashCode();
 		}
 		
 		
@@ -1214,7 +1219,10 @@ namespace Obvobex.Altrix.Model
 		/// <summary>
 		/// Initializes a new instance of the <see cref="EPICargoComparer"/> class.
 		/// </summary>
-		public EPICargoComparer() {}
+		public EPICargoComparer()
+		{
+			this.whichComparison = (EPICargoColumn)Enum.GetValues(typeof(EPICargoColumn)).GetValue(0);
+		}
 		
 		/// <summary>
 		/// Initializes a new instance of the <see cref="EPICargoComparer"/> class.
@@ -1257,7 +1265,7 @@ namespace Obvobex.Altrix.Model
 		public int Compare(EPICargo a, EPICargo b)
 		{
 			// Compares by the property whose name matches the column name. Without a column given,
-			// the enum default is used.
+			// the enum's first (lowest) defined member is used.
 			EntityPropertyComparer comparer = new EntityPropertyComparer(this.whichComparison.ToString());
 			return comparer.Compare(a, b);
 		}

@@ -520,6 +520,8 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public bool IsPropertyChanged(EspeciesColumn column)
 		{
+			if (_originalData == null)
+				return true;
 			switch(column)
 			{
 				case EspeciesColumn.IdEspecie:
@@ -536,6 +538,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool retVal = false;
+			if (_originalData == null)
+				return true;
 			retVal = retVal || !Equals(entityData.IdEspecie, _originalData.IdEspecie);
 			retVal = retVal || !Equals(entityData.Nombre, _originalData.Nombre);
 			retVal = retVal || !Equals(entityData.Desactivado, _originalData.Desactivado);
@@ -563,7 +567,7 @@ namespace Obvobex.Altrix.Model
 		{
 			// Built from the same three fields that ValueEquals compares, so entities that are
 			// equal give the same hash.
-			return IdEspecie.GetHashCode() ^ Nombre.GetHashCode() ^ Desactivado.GetHashCode();		
+			return IdEspecie.GetHashCode() ^ (Nombre == null ? 0 : Nombre.GetHashCode()) ^ Desactivado.GetHashCode();		
 		}
 
 		#endregion
@@ -929,6 +933,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public EspeciesComparer()
 		{
+			this.whichComparison = (EspeciesColumn)Enum.GetValues(typeof(EspeciesColumn)).GetValue(0);
 		}
 		
 		/// <summary>
@@ -979,7 +984,7 @@ namespace Obvobex.Altrix.Model
 		public int Compare(Especies a, Especies b)
 		{
 			// The comparison goes by the property whose name matches the chosen column; the
-			// default column is the enum's zero value.
+			// default column is the enum's first (lowest) defined member.
 			var comparer =  new EntityPropertyComparer(this.whichComparison.ToString());
 			return comparer.Compare(a, b);
 		}

@@ -559,11 +559,13 @@ namespace Obvobex.Altrix.Model
 
 		public bool IsPropertyChanged(EstadoCampanyaEmpresaColumn column)
 		{
+			if (this._originalData == null)
+				return true;
 			switch(column)
 			{
 				case EstadoCampanyaEmpresaColumn.IdEstadoCampanyaEmpresa:
-					// This needs _originalData, which is only set by AcceptChanges. Before that
-					// call, this throws NullReferenceException.
+					// _originalData is only set by AcceptChanges. Before that call, the entity
+					// counts as changed.
 					return this.entityData.IdEstadoCampanyaEmpresa != this._originalData.IdEstadoCampanyaEmpresa;
 				case EstadoCampanyaEmpresaColumn.DescripcionEstadoCampanyaEmpresa:
 					return this.entityData.DescripcionEstadoCampanyaEmpresa != this._originalData.DescripcionEstadoCampanyaEmpresa;
@@ -577,9 +579,11 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
             bool hasDataChanged = false;
+			if (this._originalData == null)
+				return true;
 			
-			// Like IsPropertyChanged, this needs AcceptChanges to have run first. The related
-			// collection is not compared.
+			// Like IsPropertyChanged, this counts the entity as changed before the first
+			// AcceptChanges. The related collection is not compared.
 			hasDataChanged = hasDataChanged || this.entityData.IdEstadoCampanyaEmpresa != this._originalData.IdEstadoCampanyaEmpresa;
 			hasDataChanged = hasDataChanged || this.entityData.DescripcionEstadoCampanyaEmpresa != this._originalData.DescripcionEstadoCampanyaEmpresa;
 			hasDataChanged = hasDataChanged || this.entityData.EstadoCampanyaEmpresa != this._originalData.EstadoCampanyaEmpresa;
@@ -626,7 +630,7 @@ namespace Obvobex.Altrix.Model
 			// null description hashes like an empty string.
 			return IdEstadoCampanyaEmpresa.GetHashCode() ^ 
 			((DescripcionEstadoCampanyaEmpresa == null ? String.Empty : DescripcionEstadoCampanyaEmpresa.ToString()).GetHashCode()) ^ 
-			EstadoCampanyaEmpresa.GetHashCode();
+			((EstadoCampanyaEmpresa == null ? String.Empty : EstadoCampanyaEmpresa.ToString()).GetHashCode());
 		}
 
 		/// <summary>
@@ -936,6 +940,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public EstadoCampanyaEmpresaComparer() 
 		{
+			this.whichComparison = (EstadoCampanyaEmpresaColumn)Enum.GetValues(typeof(EstadoCampanyaEmpresaColumn)).GetValue(0);
 		}
 
 		/// <summary>
@@ -975,8 +980,8 @@ namespace Obvobex.Altrix.Model
 		public int Compare(EstadoCampanyaEmpresa a, EstadoCampanyaEmpresa b)
 		{
 			// The enum name is used as the property name, so every enum member must match a
-			// property of the entity. A comparer built with no column uses the enum's default
-			// value.
+			// property of the entity. A comparer built with no column uses the enum's first (lowest)
+			// defined member.
 			EntityPropertyComparer comparer = new EntityPropertyComparer(this.whichComparison.ToString());
 			return comparer.Compare(a, b);
 		}

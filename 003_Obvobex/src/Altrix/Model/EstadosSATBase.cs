@@ -590,6 +590,8 @@ namespace Obvobex.Altrix.Model
 		/// </returns>
 		public bool IsPropertyChanged(EstadosSATColumn column)
 		{
+			if (this._originalData == null)
+				return true;
 			switch(column)
 			{
 				case EstadosSATColumn.IdEstadoSAT:
@@ -613,6 +615,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool hasDataChanged = false;
+			if (this._originalData == null)
+				return true;
 			// The OR short-circuits, so the fields after the first difference are not compared.
 			hasDataChanged = hasDataChanged || (this.entityData.IdEstadoSAT != this._originalData.IdEstadoSAT);
 			hasDataChanged = hasDataChanged || (this.entityData.DescripcionEstadoSAT != this._originalData.DescripcionEstadoSAT);
@@ -663,7 +667,7 @@ namespace Obvobex.Altrix.Model
 		{
 			// The hash XORs the same two fields that ValueEquals compares, so equal entities give
 			// equal hashes.
-			return ((IdEstadoSAT == null) ? string.Empty : IdEstadoSAT).GetHashCode() ^ DescripcionEstadoSAT.GetHashCode();
+			return ((IdEstadoSAT == null) ? string.Empty : IdEstadoSAT).GetHashCode() ^ ((DescripcionEstadoSAT == null) ? string.Empty : DescripcionEstadoSAT).GetHashCode();
 		}
 			
 		/// <summary>
@@ -1122,6 +1126,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 	    public EstadosSATComparer()
 	    {
+	        whichComparison = (EstadosSATColumn)Enum.GetValues(typeof(EstadosSATColumn)).GetValue(0);
 	    }
 	    
 		/// <summary>

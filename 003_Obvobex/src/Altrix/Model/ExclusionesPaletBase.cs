@@ -624,11 +624,13 @@ Copy.OriginalIdExclusionPalet = this.OriginalIdExclusionPalet;
 		/// <param name="column">The column to check.</param>
 		public bool IsPropertyChanged(ExclusionesPaletColumn column)
 		{
+			if(_originalData == null)
+				return true;
 			switch(column)
 			{
 				case ExclusionesPaletColumn.IdExclusionPalet:
-					// These checks read the accepted snapshot, so AcceptChanges must have run at
-					// least once or they dereference null.
+					// These checks read the accepted snapshot, so before the first AcceptChanges
+					// the entity counts as changed.
 					return entityData.IdExclusionPalet != _originalData.IdExclusionPalet;
 				case ExclusionesPaletColumn.IdCliente:
 					return entityData.IdCliente != _originalData.IdCliente;
@@ -647,6 +649,8 @@ Copy.OriginalIdExclusionPalet = this.OriginalIdExclusionPalet;
 		public bool HasDataChanged()
 		{
 			bool result = false;
+			if(_originalData == null)
+				return true;
 			// Short-circuits on the first differing column; the order only affects how soon it
 			// stops.
 			result = result || entityData.IdExclusionPalet != _originalData.IdExclusionPalet;
@@ -694,8 +698,8 @@ Copy.OriginalIdExclusionPalet = this.OriginalIdExclusionPalet;
 		public override int GetHashCode()
 		{
 			// Must agree with ValueEquals: it hashes the same four columns, and a null pallet id
-			// hashes as an empty string. IdCliente or IdLote set to null would throw here.
-			return IdExclusionPalet.GetHashCode() ^ IdCliente.GetHashCode() ^ IdLote.GetHashCode() ^ (IdSysPalet.HasValue ? IdSysPalet.ToString() : String.Empty).GetHashCode();
+			// hashes as an empty string. IdCliente or IdLote set to null contributes zero.
+			return IdExclusionPalet.GetHashCode() ^ (IdCliente == null ? 0 : IdCliente.GetHashCode()) ^ (IdLote == null ? 0 : IdLote.GetHashCode()) ^ (IdSysPalet.HasValue ? IdSysPalet.ToString() : String.Empty).GetHashCode();
 		}
 		#region ValueEquals
 		/// <summary>
@@ -1150,7 +1154,10 @@ Copy.OriginalIdExclusionPalet = this.OriginalIdExclusionPalet;
 		/// <summary>
 		/// Initializes a new instance of the comparer.
 		/// </summary>
-		public ExclusionesPaletComparer(){}
+		public ExclusionesPaletComparer()
+		{
+			whichComparison = (ExclusionesPaletColumn)Enum.GetValues(typeof(ExclusionesPaletColumn)).GetValue(0);
+		}
 
 		/// <summary>
 		/// Initializes a new instance of the comparer for the given column.
@@ -1182,7 +1189,7 @@ Copy.OriginalIdExclusionPalet = this.OriginalIdExclusionPalet;
 		public int Compare(ExclusionesPalet a, ExclusionesPalet b)
 		{
 			// Compares by the property named after the selected column; with the default
-			// constructor that is the enum's zero member.
+			// constructor that is the enum's first (lowest) defined member.
 			var operation = new EntityPropertyComparer(whichComparison.ToString());
 			return operation.Compare(a, b);
 		}

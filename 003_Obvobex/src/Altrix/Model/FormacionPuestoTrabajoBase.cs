@@ -579,11 +579,13 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
         public bool IsPropertyChanged(FormacionPuestoTrabajoColumn column)
 		{
+			if (_originalData == null)
+				return true;
 			switch(column)
 			{
 				case FormacionPuestoTrabajoColumn.IdFormacionPuestoTrabajo:
                     // Every case reads _originalData, which is only set by AcceptChanges; before
-                    // the first accept this throws a NullReferenceException.
+                    // the first accept the entity counts as changed.
                     return entityData.IdFormacionPuestoTrabajo != _originalData.IdFormacionPuestoTrabajo;
 
 				case FormacionPuestoTrabajoColumn.IdAccionFormativa:
@@ -611,9 +613,11 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool changed = false;
+			if (_originalData == null)
+				return true;
 
 			// The short-circuit stops at the first differing column. Like IsPropertyChanged, this
-			// needs AcceptChanges to have run first.
+			// counts the entity as changed before the first AcceptChanges.
 			changed = changed || this.entityData.IdFormacionPuestoTrabajo != _originalData.IdFormacionPuestoTrabajo;
 			changed = changed || this.entityData.IdAccionFormativa != _originalData.IdAccionFormativa;
 			changed = changed || this.entityData.IdPuestoTrabajo != _originalData.IdPuestoTrabajo;
@@ -654,9 +658,9 @@ namespace Obvobex.Altrix.Model
 		public override int GetHashCode()
 		{
 			// The hash XORs all five column values, so it changes whenever a column is edited. An
-			// entity edited while stored as a hashtable key will no longer be found. This call
-			// also throws if either string column has been set to null.
-			return this.IdFormacionPuestoTrabajo.GetHashCode() ^ this.IdAccionFormativa.GetHashCode() ^ this.IdPuestoTrabajo.GetHashCode() ^ this.UnidadPeriodicidadFormacionPuestoTrabajo.GetHashCode() ^ this.IdUnidadPeriodicidadFormacionPuestoTrabajo.GetHashCode();
+			// entity edited while stored as a hashtable key will no longer be found. A string
+			// column set to null contributes zero.
+			return this.IdFormacionPuestoTrabajo.GetHashCode() ^ this.IdAccionFormativa.GetHashCode() ^ (this.IdPuestoTrabajo == null ? 0 : this.IdPuestoTrabajo.GetHashCode()) ^ this.UnidadPeriodicidadFormacionPuestoTrabajo.GetHashCode() ^ (this.IdUnidadPeriodicidadFormacionPuestoTrabajo == null ? 0 : this.IdUnidadPeriodicidadFormacionPuestoTrabajo.GetHashCode());
 		}
 		
 		/// <summary>
@@ -1041,6 +1045,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public FormacionPuestoTrabajoComparer()
 		{
+			whichComparison = (FormacionPuestoTrabajoColumn)Enum.GetValues(typeof(FormacionPuestoTrabajoColumn)).GetValue(0);
 		}
 		
 		/// <summary>
@@ -1068,8 +1073,8 @@ namespace Obvobex.Altrix.Model
 		public int Compare(FormacionPuestoTrabajo a, FormacionPuestoTrabajo b)
 		{
             // A new property comparer is built for each comparison, using the column's enum name
-            // as the property name. With the default constructor the column is the enum's zero
-            // value.
+            // as the property name. With the default constructor the column is the enum's first (lowest)
+            // defined member.
             EntityPropertyComparer comparer = new EntityPropertyComparer(whichComparison.ToString());
             return comparer.Compare(a, b);
 		}

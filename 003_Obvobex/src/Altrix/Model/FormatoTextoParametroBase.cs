@@ -603,6 +603,8 @@ namespace Obvobex.Altrix.Model
 		/// EntityState.Changed.</returns>
 		public bool IsPropertyChanged(FormatoTextoParametroColumn column)
 		{
+			if (_originalData == null)
+				return true;
 			switch(column)			
 			{
 				case FormatoTextoParametroColumn.IdFormatoTexto:
@@ -622,6 +624,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool retVal = false;
+			if (_originalData == null)
+				return true;
 			
 			retVal = retVal || (entityData.IdFormatoTexto != _originalData.IdFormatoTexto);
 			retVal = retVal || (entityData.IdParametroCC != _originalData.IdParametroCC);
@@ -672,7 +676,7 @@ namespace Obvobex.Altrix.Model
 			// equal hash codes.
 			return IdFormatoTexto.GetHashCode()
 				^((IdParametroCC == null) ? string.Empty : IdParametroCC).GetHashCode()
-				^ FormatoTexto.GetHashCode();
+				^ ((FormatoTexto == null) ? string.Empty : FormatoTexto).GetHashCode();
 		}
 		
 		/// <summary>		
@@ -1131,6 +1135,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public FormatoTextoParametroComparer()
 		{
+			whichComparison = (FormatoTextoParametroColumn)Enum.GetValues(typeof(FormatoTextoParametroColumn)).GetValue(0);
 		}
 
 		/// <summary>
@@ -1175,7 +1180,7 @@ namespace Obvobex.Altrix.Model
 			{					
 				default:
 					// Every column sorts through a property comparer looked up by the column's
-					// name. With no column given, the enum's default value is used.
+					// name. With no column given, the enum's first (lowest) defined member is used.
 					return (new EntityPropertyComparer(whichComparison.ToString())).Compare(a, b);
 			}
 		}

@@ -1578,6 +1578,8 @@ namespace Obvobex.Altrix.Model
 			// Each case compares the current value with the value held at the last AcceptChanges.
 			// Setting a column back to its accepted value therefore reads as unchanged, even
 			// though EntityState stays Changed.
+			if (_originalData == null)
+				return true;
 			switch (column)
 			{
 				case FormulaColumn.IdSysFormula:
@@ -1636,7 +1638,7 @@ namespace Obvobex.Altrix.Model
 		{
 			// The OR chain stops at the first column that differs. For example, if IdFormula
 			// differs, the comparisons after it are not evaluated.
-			bool result = false;
+			bool result = (_originalData == null);
 			result = result || (entityData.IdSysFormula != _originalData.IdSysFormula);
 			result = result || (entityData.IdFormula != _originalData.IdFormula);
 			result = result || (entityData.IdArticulo != _originalData.IdArticulo);
@@ -1701,7 +1703,7 @@ namespace Obvobex.Altrix.Model
 			// Formula used as a key in a hashed collection must not be edited while it is stored
 			// there. Nullable and string columns hash as the empty string when unset, so null and
 			// an empty string hash the same.
-			return  this.IdSysFormula.GetHashCode()^((this.IdFormula == null) ? string.Empty : this.IdFormula.ToString()).GetHashCode()^this.IdArticulo.GetHashCode()^((this.DescripcionFormula == null) ? string.Empty : this.DescripcionFormula.ToString()).GetHashCode()^this.FechaAlta.GetHashCode()^this.Bloqueado.GetHashCode()^((this.Observaciones == null) ? string.Empty : this.Observaciones.ToString()).GetHashCode()^this.Unidades.GetHashCode()^this.IdUnidadBase.GetHashCode()^this.TiempoPreparacion.GetHashCode()^this.TiempoOperacion.GetHashCode()^(!this.IdCheckList.HasValue ? string.Empty : this.IdCheckList.ToString()).GetHashCode()^((this.Version == null) ? string.Empty : this.Version.ToString()).GetHashCode()^this.IdSysArticulo.GetHashCode()^this.PorDefecto.GetHashCode()^(!this.OrdenPreferencia.HasValue ? string.Empty : this.OrdenPreferencia.ToString()).GetHashCode()^(!this.CategoriaFormula.HasValue ? string.Empty : this.CategoriaFormula.ToString()).GetHashCode()^((this.IdDepartamento == null) ? string.Empty : this.IdDepartamento.ToString()).GetHashCode()^((this.IdFamilia == null) ? string.Empty : this.IdFamilia.ToString()).GetHashCode()^(!this.FechaModificacion.HasValue ? string.Empty : this.FechaModificacion.ToString()).GetHashCode()^(!this.UnidadesPorcentaje.HasValue ? string.Empty : this.UnidadesPorcentaje.ToString()).GetHashCode();
+			return  this.IdSysFormula.GetHashCode()^((this.IdFormula == null) ? string.Empty : this.IdFormula.ToString()).GetHashCode()^((this.IdArticulo == null) ? string.Empty : this.IdArticulo.ToString()).GetHashCode()^((this.DescripcionFormula == null) ? string.Empty : this.DescripcionFormula.ToString()).GetHashCode()^this.FechaAlta.GetHashCode()^this.Bloqueado.GetHashCode()^((this.Observaciones == null) ? string.Empty : this.Observaciones.ToString()).GetHashCode()^this.Unidades.GetHashCode()^((this.IdUnidadBase == null) ? string.Empty : this.IdUnidadBase.ToString()).GetHashCode()^this.TiempoPreparacion.GetHashCode()^this.TiempoOperacion.GetHashCode()^(!this.IdCheckList.HasValue ? string.Empty : this.IdCheckList.ToString()).GetHashCode()^((this.Version == null) ? string.Empty : this.Version.ToString()).GetHashCode()^this.IdSysArticulo.GetHashCode()^this.PorDefecto.GetHashCode()^(!this.OrdenPreferencia.HasValue ? string.Empty : this.OrdenPreferencia.ToString()).GetHashCode()^(!this.CategoriaFormula.HasValue ? string.Empty : this.CategoriaFormula.ToString()).GetHashCode()^((this.IdDepartamento == null) ? string.Empty : this.IdDepartamento.ToString()).GetHashCode()^((this.IdFamilia == null) ? string.Empty : this.IdFamilia.ToString()).GetHashCode()^(!this.FechaModificacion.HasValue ? string.Empty : this.FechaModificacion.ToString()).GetHashCode()^(!this.UnidadesPorcentaje.HasValue ? string.Empty : this.UnidadesPorcentaje.ToString()).GetHashCode();
 		}
 		
 		/// <summary>

@@ -1179,6 +1179,8 @@ namespace Obvobex.Altrix.Model
 		{
 			// Like HasDataChanged, this reads the AcceptChanges snapshot. A column value outside
 			// the listed ones returns false.
+			if (_originalData == null)
+				return true;
 			switch (column)
 			{
 				case FormulariosColumn.IdFormulario:
@@ -1218,11 +1220,13 @@ namespace Obvobex.Altrix.Model
 		
 		/// <summary>
 		/// This compares against the snapshot taken by AcceptChanges. Before the first
-		/// AcceptChanges that snapshot is null and the comparison throws NullReferenceException.
+		/// AcceptChanges that snapshot is null and the entity counts as changed.
 		/// </summary>
 		public bool HasDataChanged()
 		{
 			bool result = false;
+			if (_originalData == null)
+				return true;
 			
 			result = result || entityData.IdFormulario != _originalData.IdFormulario;
 			result = result || entityData.Formulario != _originalData.Formulario;
@@ -1282,7 +1286,7 @@ namespace Obvobex.Altrix.Model
 		public override int GetHashCode()
 		{
 			return 
-		  ((this.IdFormulario == null) ? string.Empty : this.IdFormulario).GetHashCode()^(this.Formulario == null ? String.Empty : this.Formulario.ToString()).GetHashCode()^(this.XmlData == null ? String.Empty : this.XmlData.ToString()).GetHashCode()^(this.CodeData == null ? String.Empty : this.CodeData.ToString()).GetHashCode()^this.Compilado.GetHashCode()^(this.TypeName == null ? String.Empty : this.TypeName.ToString()).GetHashCode()^(this.CodeDesignerData == null ? String.Empty : this.CodeDesignerData.ToString()).GetHashCode()^(this.Entidad == null ? String.Empty : this.Entidad.ToString()).GetHashCode()^(this.Descripcion == null ? String.Empty : this.Descripcion.ToString()).GetHashCode()^this.TipoFormulario.GetHashCode()^(this.ClaseBase == null ? String.Empty : this.ClaseBase.ToString()).GetHashCode()^(this.Version == null ? String.Empty : this.Version.ToString()).GetHashCode()^(this.Resx == null ? String.Empty : this.Resx.ToString()).GetHashCode()^this.EsPersonalizado.GetHashCode()^this.IdSysStamp.GetHashCode();
+		  ((this.IdFormulario == null) ? string.Empty : this.IdFormulario).GetHashCode()^(this.Formulario == null ? String.Empty : this.Formulario.ToString()).GetHashCode()^(this.XmlData == null ? String.Empty : this.XmlData.ToString()).GetHashCode()^(this.CodeData == null ? String.Empty : this.CodeData.ToString()).GetHashCode()^this.Compilado.GetHashCode()^(this.TypeName == null ? String.Empty : this.TypeName.ToString()).GetHashCode()^(this.CodeDesignerData == null ? String.Empty : this.CodeDesignerData.ToString()).GetHashCode()^(this.Entidad == null ? String.Empty : this.Entidad.ToString()).GetHashCode()^(this.Descripcion == null ? String.Empty : this.Descripcion.ToString()).GetHashCode()^this.TipoFormulario.GetHashCode()^(this.ClaseBase == null ? String.Empty : this.ClaseBase.ToString()).GetHashCode()^(this.Version == null ? String.Empty : this.Version.ToString()).GetHashCode()^(this.Resx == null ? String.Empty : this.Resx.ToString()).GetHashCode()^this.EsPersonalizado.GetHashCode()^(this.IdSysStamp == null ? 0 : this.IdSysStamp.GetHashCode());
          	}
 
 		/// <summary>

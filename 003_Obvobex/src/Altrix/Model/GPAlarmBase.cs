@@ -62,11 +62,14 @@ namespace Obvobex.Altrix.Model
 	public class GPAlarmComparer : System.Collections.Generic.IComparer<GPAlarm>
 	{
 		/// <summary>
-		/// Defaults to the enum's zero value when no column is given.
+		/// Defaults to the enum's first (lowest) defined member when no column is given.
 		/// </summary>
 		private GPAlarmColumn whichComparison = new GPAlarmColumn();
 		
-		public GPAlarmComparer(){}
+		public GPAlarmComparer()
+		{
+			this.whichComparison = (GPAlarmColumn)Enum.GetValues(typeof(GPAlarmColumn)).GetValue(0);
+		}
 		public GPAlarmComparer(GPAlarmColumn column)
 		{
 			this.whichComparison = column;
@@ -783,9 +786,11 @@ namespace Obvobex.Altrix.Model
 		/// <returns>True if the specified property has changed since load; otherwise false.</returns>
 		public bool IsPropertyChanged(GPAlarmColumn column)
 		{		
-			// Needs AcceptChanges to have run first. With no original snapshot, every known column
-			// throws NullReferenceException.
+			// With no original snapshot, before the first AcceptChanges, the entity counts as
+			// changed.
 			bool propertyChanged;
+			if (_originalData == null)
+				return true;
 			switch (column)
 			{
 				case GPAlarmColumn.IdSysAlarm:
@@ -813,9 +818,11 @@ namespace Obvobex.Altrix.Model
 
 		public bool HasDataChanged()
 		{
-			// Short-circuits on the first difference. Like IsPropertyChanged, it needs an original
-			// snapshot.
+			// Short-circuits on the first difference. Like IsPropertyChanged, it counts the entity
+			// as changed with no original snapshot.
 			bool hasChanged = false;
+			if (_originalData == null)
+				return true;
 			hasChanged = hasChanged || ! (entityData.IdSysAlarm == _originalData.IdSysAlarm );
 			hasChanged = hasChanged || ! (entityData.Alarm == _originalData.Alarm );
 			hasChanged = hasChanged || ! (entityData.DateTimeAlarm == _originalData.DateTimeAlarm );
@@ -861,9 +868,8 @@ namespace Obvobex.Altrix.Model
 		
 		public override int GetHashCode()
 		{
-			// Alarm is dereferenced without a null check, so a null Alarm throws here. Null
-			// optional fields hash as an empty string.
-			return IdSysAlarm.GetHashCode() ^ Alarm.GetHashCode() ^ DateTimeAlarm.GetHashCode() ^ ((DateTimeResponse == null) ? string.Empty : DateTimeResponse.ToString()).GetHashCode() ^ ((AlarmResponse == null) ? string.Empty : AlarmResponse.ToString()).GetHashCode();
+			// A null Alarm and null optional fields hash as an empty string.
+			return IdSysAlarm.GetHashCode() ^ ((Alarm == null) ? string.Empty : Alarm.ToString()).GetHashCode() ^ DateTimeAlarm.GetHashCode() ^ ((DateTimeResponse == null) ? string.Empty : DateTimeResponse.ToString()).GetHashCode() ^ ((AlarmResponse == null) ? string.Empty : AlarmResponse.ToString()).GetHashCode();
  		}
 		
 		

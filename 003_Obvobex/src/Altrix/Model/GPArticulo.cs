@@ -139,7 +139,8 @@ namespace Obvobex.Altrix.Model
             }
             set
             {
-                if (this.periodoVida == value)
+                if ((IdSysArticuloSource != null && IdSysArticuloSource.PeriodoVida == value) ||
+                    (IdSysArticuloSource == null && this.periodoVida == value))
                     return;
 
                 this.periodoVida = value;
@@ -160,12 +161,12 @@ namespace Obvobex.Altrix.Model
                 else
                     return this.stockMinimo;
             }
-            // The no-change check compares only the local field, not the master's value. If the
-            // master was changed elsewhere, assigning the same value as the local copy returns
-            // early and does not update the master.
+            // When a master item is attached, the no-change check compares against the master's
+            // value rather than the local field.
             set
             {
-                if (this.stockMinimo == value)
+                if ((IdSysArticuloSource != null && IdSysArticuloSource.StockMinimo == value) ||
+                    (IdSysArticuloSource == null && this.stockMinimo == value))
                     return;
 
                 this.stockMinimo = value;
@@ -188,7 +189,8 @@ namespace Obvobex.Altrix.Model
             }
             set
             {
-                if (this.stockMaximo == value)
+                if ((IdSysArticuloSource != null && IdSysArticuloSource.StockMaximo == value) ||
+                    (IdSysArticuloSource == null && this.stockMaximo == value))
                     return;
 
                 this.stockMaximo = value;
@@ -206,7 +208,8 @@ namespace Obvobex.Altrix.Model
             get { return IdSysArticuloSource != null ? IdSysArticuloSource.ControlStock : this.controlStock; }
             set 
             {
-                if (this.controlStock == value)
+                if ((IdSysArticuloSource != null && IdSysArticuloSource.ControlStock == value) ||
+                    (IdSysArticuloSource == null && this.controlStock == value))
                     return;
 
                 this.controlStock = value;
@@ -227,7 +230,8 @@ namespace Obvobex.Altrix.Model
                 // The local field is nullable, but the property is not. After the first assignment
                 // this comparison is a plain decimal equality, and the field never goes back to
                 // null through this setter.
-                if (this.precioVenta == value)
+                if ((IdSysArticuloSource != null && IdSysArticuloSource.PrecioVenta == value) ||
+                    (IdSysArticuloSource == null && this.precioVenta == value))
                     return;
 
                 this.precioVenta = value;
@@ -250,7 +254,8 @@ namespace Obvobex.Altrix.Model
             }
             set
             {
-                if (this.precioMedio == value)
+                if ((IdSysArticuloSource != null && IdSysArticuloSource.PrecioMedio == value) ||
+                    (IdSysArticuloSource == null && this.precioMedio == value))
                     return;
 
                 this.precioMedio = value;
@@ -269,7 +274,8 @@ namespace Obvobex.Altrix.Model
             get { return IdSysArticuloSource != null ? IdSysArticuloSource.PrecioCoste : (this.precioCoste ?? 0); }
             set
             {
-                if (this.precioCoste == value)
+                if ((IdSysArticuloSource != null && IdSysArticuloSource.PrecioCoste == value) ||
+                    (IdSysArticuloSource == null && this.precioCoste == value))
                     return;
 
                 this.precioCoste = value;
@@ -286,7 +292,8 @@ namespace Obvobex.Altrix.Model
             get { return IdSysArticuloSource != null ? IdSysArticuloSource.IdUnidadPrecio : this.idUnidadPrecio; }
             set 
             {
-                if (this.idUnidadPrecio == value)
+                if ((IdSysArticuloSource != null && IdSysArticuloSource.IdUnidadPrecio == value) ||
+                    (IdSysArticuloSource == null && this.idUnidadPrecio == value))
                     return;
 
                 this.idUnidadPrecio = value;
@@ -303,7 +310,8 @@ namespace Obvobex.Altrix.Model
             get { return IdSysArticuloSource != null ? IdSysArticuloSource.IdFamilia : this.idFamilia; }
             set 
             {
-                if (this.idFamilia == value)
+                if ((IdSysArticuloSource != null && IdSysArticuloSource.IdFamilia == value) ||
+                    (IdSysArticuloSource == null && this.idFamilia == value))
                     return;
 
                 this.idFamilia = value;
@@ -320,7 +328,8 @@ namespace Obvobex.Altrix.Model
             get { return IdSysArticuloSource != null ? IdSysArticuloSource.IdSubFamilia : this.idSubFamilia; }
             set 
             {
-                if (this.idSubFamilia == value)
+                if ((IdSysArticuloSource != null && IdSysArticuloSource.IdSubFamilia == value) ||
+                    (IdSysArticuloSource == null && this.idSubFamilia == value))
                     return;
 
                 this.idSubFamilia = value;

@@ -570,11 +570,14 @@ namespace Obvobex.Altrix.Model
 		public bool IsPropertyChanged(GPCamionColumn column)
 		{
 			bool columnChanged = false; // default
+			if (_originalData == null)
+				return true;
 
 			switch (column)
 			{
 				case GPCamionColumn.IdSysCamion:
-					// Throws when AcceptChanges has never run, because _originalData is then null.
+					// Counts the entity as changed when AcceptChanges has never run, because
+					// _originalData is then null.
 					columnChanged = (this.entityData.IdSysCamion != _originalData.IdSysCamion);
 					break;
 				case GPCamionColumn.IdCamion:
@@ -607,8 +610,10 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged() 
 		{
 			bool hasDataChanged = false; // default
+			if (_originalData == null)
+				return true;
 			
-			// Same precondition as IsPropertyChanged: _originalData must be set.
+			// As in IsPropertyChanged, with no _originalData the entity counts as changed.
 			hasDataChanged = hasDataChanged || (this.entityData.IdSysCamion != _originalData.IdSysCamion);
 			hasDataChanged = hasDataChanged || (this.entityData.IdCamion != _originalData.IdCamion);
 			hasDataChanged = hasDataChanged || (this.entityData.MatriculaVehiculo != _originalData.MatriculaVehiculo);
@@ -653,10 +658,10 @@ namespace Obvobex.Altrix.Model
 		///</summary>
 		public override int GetHashCode()
 		{
-			// IdCamion and MatriculaVehiculo must be non-null or this throws, unlike Descripcion
-			// and IdSysConductor. Fields can change, so the hash of a stored entity can change
+			// A null IdCamion, MatriculaVehiculo, Descripcion or IdSysConductor hashes like an
+			// empty string. Fields can change, so the hash of a stored entity can change
 			// too.
-			return (this.IdSysCamion.GetHashCode() ^ this.IdCamion.GetHashCode() ^ this.MatriculaVehiculo.GetHashCode() ^ ((this.Descripcion == null) ? string.Empty : this.Descripcion.ToString()).GetHashCode() ^ this.TipoCamion.GetHashCode() ^ ((this.IdSysConductor == null) ? string.Empty : this.IdSysConductor.ToString()).GetHashCode() ^ this.Desactivado.GetHashCode());
+			return (this.IdSysCamion.GetHashCode() ^ ((this.IdCamion == null) ? string.Empty : this.IdCamion.ToString()).GetHashCode() ^ ((this.MatriculaVehiculo == null) ? string.Empty : this.MatriculaVehiculo.ToString()).GetHashCode() ^ ((this.Descripcion == null) ? string.Empty : this.Descripcion.ToString()).GetHashCode() ^ this.TipoCamion.GetHashCode() ^ ((this.IdSysConductor == null) ? string.Empty : this.IdSysConductor.ToString()).GetHashCode() ^ this.Desactivado.GetHashCode());
 		}
 
 		///<summary>

@@ -1508,13 +1508,14 @@ namespace Obvobex.Altrix.Model
 		/// <returns>return true if is dirty</returns>
 		public bool IsPropertyChanged(GPGranjaColumn column)
 		{
+			if (this._originalData == null)
+				return true;
 			switch(column)
 			{
 				
 				case GPGranjaColumn.IdSysGranja:
-				  // IsPropertyChanged and HasDataChanged read _originalData without a null check,
-				  // so they throw NullReferenceException until AcceptChanges has stored a
-				  // snapshot. A freshly constructed entity has no snapshot.
+				  // IsPropertyChanged and HasDataChanged report a change until AcceptChanges has
+				  // stored a snapshot. A freshly constructed entity has no snapshot.
 				  return !(this.entityData.IdSysGranja == this._originalData.IdSysGranja);
 				case GPGranjaColumn.IdGranja:
 				  return !(this.entityData.IdGranja == this._originalData.IdGranja);
@@ -1561,6 +1562,8 @@ namespace Obvobex.Altrix.Model
 
 		public bool HasDataChanged()
 		{
+			if (this._originalData == null)
+				return true;
 			bool result;
 			// The flag starts from the key comparison, and each later step ORs in one more column.
 			// Any single differing field makes the whole result true.
@@ -1614,8 +1617,8 @@ namespace Obvobex.Altrix.Model
 		public override int GetHashCode()
 		{
 			// Null strings and null numbers hash as the empty string, so null and the empty string
-			// produce the same hash. IdGranja and Granja are hashed directly and throw when null.
-			return this.IdSysGranja.GetHashCode() ^ this.IdGranja.GetHashCode() ^ (!this.IdSysCliente.HasValue ? String.Empty : this.IdSysCliente.ToString()).GetHashCode() ^ (this.CodigoExplotacion == null ? String.Empty : this.CodigoExplotacion.ToString()).GetHashCode() ^ this.Desactivado.GetHashCode() ^ (this.Telefono == null ? String.Empty : this.Telefono.ToString()).GetHashCode() ^ this.Granja.GetHashCode() ^ (this.FAX == null ? String.Empty : this.FAX.ToString()).GetHashCode() ^ (this.Web == null ? String.Empty : this.Web.ToString()).GetHashCode() ^ (this.EMail == null ? String.Empty : this.EMail.ToString()).GetHashCode() ^ (this.Direccion == null ? String.Empty : this.Direccion.ToString()).GetHashCode() ^ (this.CodigoPostal == null ? String.Empty : this.CodigoPostal.ToString()).GetHashCode() ^ (this.Municipio == null ? String.Empty : this.Municipio.ToString()).GetHashCode() ^ (this.Provincia == null ? String.Empty : this.Provincia.ToString()).GetHashCode() ^ (this.IdPais == null ? String.Empty : this.IdPais.ToString()).GetHashCode() ^ (!this.IdVeterinario.HasValue ? String.Empty : this.IdVeterinario.ToString()).GetHashCode() ^ this.Bloqueado.GetHashCode() ^ (this.MarcaOficial == null ? String.Empty : this.MarcaOficial.ToString()).GetHashCode() ^ (this.Rega == null ? String.Empty : this.Rega.ToString()).GetHashCode() ^ (this.NIF == null ? String.Empty : this.NIF.ToString()).GetHashCode();
+			// produce the same hash, IdGranja and Granja included.
+			return this.IdSysGranja.GetHashCode() ^ (this.IdGranja == null ? String.Empty : this.IdGranja.ToString()).GetHashCode() ^ (!this.IdSysCliente.HasValue ? String.Empty : this.IdSysCliente.ToString()).GetHashCode() ^ (this.CodigoExplotacion == null ? String.Empty : this.CodigoExplotacion.ToString()).GetHashCode() ^ this.Desactivado.GetHashCode() ^ (this.Telefono == null ? String.Empty : this.Telefono.ToString()).GetHashCode() ^ (this.Granja == null ? String.Empty : this.Granja.ToString()).GetHashCode() ^ (this.FAX == null ? String.Empty : this.FAX.ToString()).GetHashCode() ^ (this.Web == null ? String.Empty : this.Web.ToString()).GetHashCode() ^ (this.EMail == null ? String.Empty : this.EMail.ToString()).GetHashCode() ^ (this.Direccion == null ? String.Empty : this.Direccion.ToString()).GetHashCode() ^ (this.CodigoPostal == null ? String.Empty : this.CodigoPostal.ToString()).GetHashCode() ^ (this.Municipio == null ? String.Empty : this.Municipio.ToString()).GetHashCode() ^ (this.Provincia == null ? String.Empty : this.Provincia.ToString()).GetHashCode() ^ (this.IdPais == null ? String.Empty : this.IdPais.ToString()).GetHashCode() ^ (!this.IdVeterinario.HasValue ? String.Empty : this.IdVeterinario.ToString()).GetHashCode() ^ this.Bloqueado.GetHashCode() ^ (this.MarcaOficial == null ? String.Empty : this.MarcaOficial.ToString()).GetHashCode() ^ (this.Rega == null ? String.Empty : this.Rega.ToString()).GetHashCode() ^ (this.NIF == null ? String.Empty : this.NIF.ToString()).GetHashCode();
 		}
 
 		public virtual bool Equals(GPGranjaBase toObject)

@@ -792,12 +792,14 @@ namespace Obvobex.Altrix.Model
 		public bool IsPropertyChanged(GPMedicadoColumn column)
 		{
 			bool _IsChanged = false;
+			if(this._originalData == null)
+				return true;
 
 			switch(column)
 			{
 				case GPMedicadoColumn.IdSysArticulo:
-					// IsPropertyChanged and HasDataChanged read _originalData directly, so they
-					// need AcceptChanges to have run first. Before that point the field is null.
+					// Before the first AcceptChanges _originalData is null, and
+					// IsPropertyChanged and HasDataChanged count the entity as changed.
 					_IsChanged =  (this.entityData.IdSysArticulo != this._originalData.IdSysArticulo);
 					break;
 
@@ -848,6 +850,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool _HasDataChanged = false;
+			if(this._originalData == null)
+				return true;
 
 			// Each comparison short-circuits on the first difference. String fields compare by
 			// value through the string equality operator, and the nullable IdGPArticulo counts
@@ -896,10 +900,10 @@ namespace Obvobex.Altrix.Model
 		{
 			// The hash is built from all the value fields, to match ValueEquals. It changes
 			// whenever any field is edited, so an entity should not be mutated while it sits in a
-			// hashed set or used as a dictionary key. NumRegistro has no null guard, so a null
-			// NumRegistro throws here.
+			// hashed set or used as a dictionary key. A null NumRegistro hashes like an empty
+			// string.
 			return 	this.IdSysArticulo.GetHashCode() ^ 
-					this.NumRegistro.GetHashCode() ^ 
+					(this.NumRegistro == null? string.Empty.GetHashCode(): this.NumRegistro.ToString().GetHashCode()) ^ 
 					(this.Laboratorio == null? string.Empty.GetHashCode(): this.Laboratorio.ToString().GetHashCode()) ^ 
 					(this.Indicaciones == null? string.Empty.GetHashCode(): this.Indicaciones.ToString().GetHashCode()) ^ 
 					(this.Contraindicaciones == null? string.Empty.GetHashCode(): this.Contraindicaciones.ToString().GetHashCode()) ^ 

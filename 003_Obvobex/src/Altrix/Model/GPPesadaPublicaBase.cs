@@ -997,7 +997,7 @@ namespace Obvobex.Altrix.Model
 			// The hash mixes the same columns that ValueEquals compares, so equal entities hash
 			// alike. Null nullable columns hash as the empty string. Because the hash depends on
 			// mutable columns, it changes whenever any of them is edited.
-			return this.IdSysPesada.GetHashCode()^this.MatriculaVehiculo.GetHashCode()^(this.PrimeraPesada == null ? string.Empty : this.PrimeraPesada.ToString()).GetHashCode()^(this.SegundaPesada == null ? string.Empty : this.SegundaPesada.ToString()).GetHashCode()^(this.PesoNeto == null ? string.Empty : this.PesoNeto.ToString()).GetHashCode()^this.PesadaCompleta.GetHashCode()^this.FechaHoraEntrada.GetHashCode()^(this.FechaHoraSalida == null ? string.Empty : this.FechaHoraSalida.ToString()).GetHashCode()^(this.IdSysCliente == null ? string.Empty : this.IdSysCliente.ToString()).GetHashCode()^this.IdSysConductor.GetHashCode()^(this.MatriculaRemolque == null ? string.Empty : this.MatriculaRemolque.ToString()).GetHashCode();
+			return this.IdSysPesada.GetHashCode()^(this.MatriculaVehiculo == null ? string.Empty : this.MatriculaVehiculo.ToString()).GetHashCode()^(this.PrimeraPesada == null ? string.Empty : this.PrimeraPesada.ToString()).GetHashCode()^(this.SegundaPesada == null ? string.Empty : this.SegundaPesada.ToString()).GetHashCode()^(this.PesoNeto == null ? string.Empty : this.PesoNeto.ToString()).GetHashCode()^this.PesadaCompleta.GetHashCode()^this.FechaHoraEntrada.GetHashCode()^(this.FechaHoraSalida == null ? string.Empty : this.FechaHoraSalida.ToString()).GetHashCode()^(this.IdSysCliente == null ? string.Empty : this.IdSysCliente.ToString()).GetHashCode()^this.IdSysConductor.GetHashCode()^(this.MatriculaRemolque == null ? string.Empty : this.MatriculaRemolque.ToString()).GetHashCode();
 		}
 
 		
@@ -1321,6 +1321,8 @@ namespace Obvobex.Altrix.Model
 		/// <returns>False not updated true updated</returns>
 		public bool IsPropertyChanged(GPPesadaPublicaColumn column)
 		{
+			if(_originalData == null)
+				return true;
 			switch(column)
 			{
 				case GPPesadaPublicaColumn.IdSysPesada:
@@ -1362,6 +1364,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool isEntityChanged=false;
+			if(_originalData == null)
+				return true;
 					
 			// Each step ORs into the running result, so one changed column is enough.
 			isEntityChanged = isEntityChanged||!(this.entityData.IdSysPesada == _originalData.IdSysPesada);

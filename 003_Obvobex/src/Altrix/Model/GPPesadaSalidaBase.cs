@@ -1763,6 +1763,8 @@ namespace Obvobex.Altrix.Model
 		/// <returns>Returns true if Property has changed</returns>
 		public bool IsPropertyChanged(GPPesadaSalidaColumn column)
 		{
+			if (this._originalData == null)
+				return true;
 			switch (column)
 			{
 				case GPPesadaSalidaColumn.IdSysPesada:
@@ -1860,6 +1862,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged() 
 		{
  			bool hasChanges = false;
+			if (this._originalData == null)
+				return true;
 
 			// Once one column differs, the short-circuit skips the remaining comparisons.
 			hasChanges = hasChanges || this.entityData.IdSysPesada != this._originalData.IdSysPesada;
@@ -2010,7 +2014,7 @@ namespace Obvobex.Altrix.Model
 			// text form, and a null one contributes the hash of an empty string. Records whose
 			// column values match, as Equals defines it, get the same hash.
 			return this.IdSysPesada.GetHashCode() ^ 
-					this.MatriculaVehiculo.GetHashCode() ^ 
+					((this.MatriculaVehiculo == null) ? string.Empty : this.MatriculaVehiculo.ToString()).GetHashCode() ^ 
 					this.IdSysCliente.GetHashCode() ^ 
 					((this.IdSysGranja == null) ? string.Empty : this.IdSysGranja.ToString()).GetHashCode() ^ 
 					((this.IdSysPedido == null) ? string.Empty : this.IdSysPedido.ToString()).GetHashCode() ^ 

@@ -1728,6 +1728,8 @@ namespace Obvobex.Altrix.Model
 			// Each case compares the current value with the value from the last AcceptChanges.
 			// Nullable columns compare by value, so null against null counts as unchanged. A
 			// column not listed returns false.
+			if (_originalData == null)
+				return true;
 			switch (column)
 			{
 				case GPSiloColumn.IdSysSilo:
@@ -1806,6 +1808,8 @@ namespace Obvobex.Altrix.Model
 			// The OR stops evaluating further comparisons once one column differs. Only column
 			// values count; collections, source references and EntityState are not compared.
 			bool result = false;
+			if (_originalData == null)
+				return true;
 			result = result || (entityData.IdSysSilo != _originalData.IdSysSilo);
 			result = result || (entityData.Silo != _originalData.Silo);
 			result = result || (entityData.IdDosificador != _originalData.IdDosificador);
@@ -1884,11 +1888,11 @@ namespace Obvobex.Altrix.Model
 		{
 			// The hash is the XOR of the hash codes of all the columns. A nullable column with no
 			// value hashes like an empty string, and one with a value hashes its text. For
-			// IdDosificador 7 that is the hash of "7". Silo must not be null here. Because the
+			// IdDosificador 7 that is the hash of "7". A null Silo contributes zero. Because the
 			// hash depends on mutable columns, a silo used as a dictionary key changes its hash
 			// when any column is set.
 			return 	IdSysSilo.GetHashCode() ^			
-			Silo.GetHashCode() ^			
+			(Silo == null ? 0 : Silo.GetHashCode()) ^			
 			(!IdDosificador.HasValue?string.Empty:IdDosificador.ToString()).GetHashCode() ^			
 			(!IdSysArticulo.HasValue?string.Empty:IdSysArticulo.ToString()).GetHashCode() ^			
 			Prioridad.GetHashCode() ^			

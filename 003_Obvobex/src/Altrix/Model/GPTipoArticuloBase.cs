@@ -29,7 +29,7 @@ namespace Obvobex.Altrix.Model
 		private TList<GPTipoArticulo> parentCollection;
         /// <summary>
         /// Snapshot taken by AcceptChanges. Until then it is null, and IsPropertyChanged and
-        /// HasDataChanged dereference it, so call AcceptChanges before using them.
+        /// HasDataChanged count the entity as changed.
         /// </summary>
         private GPTipoArticuloEntityData _originalData;
 		#endregion 
@@ -546,6 +546,8 @@ namespace Obvobex.Altrix.Model
 		public bool IsPropertyChanged(GPTipoArticuloColumn column)
 		{
 			bool retVal = false;
+			if (_originalData == null)
+				return true;
 			switch (column)
 			{
 				case GPTipoArticuloColumn.IdTipoArticulo:
@@ -578,6 +580,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool retVal = false;
+			if (_originalData == null)
+				return true;
 			
 			retVal = 
 				(entityData.IdTipoArticulo != _originalData.IdTipoArticulo)
@@ -616,9 +620,9 @@ namespace Obvobex.Altrix.Model
 
         public override int GetHashCode()
         {
-            // Throws if Nombre or Abreviatura is null. The hash follows mutable fields, so it
+            // A null Nombre or Abreviatura contributes zero. The hash follows mutable fields, so it
             // changes after an edit while the entity sits in a hash set.
-            return IdTipoArticulo.GetHashCode() ^ Nombre.GetHashCode() ^ Abreviatura.GetHashCode();
+            return IdTipoArticulo.GetHashCode() ^ (Nombre == null ? 0 : Nombre.GetHashCode()) ^ (Abreviatura == null ? 0 : Abreviatura.GetHashCode());
         }
         
 		public virtual bool Equals(GPTipoArticuloBase toObject)
@@ -1004,6 +1008,7 @@ namespace Obvobex.Altrix.Model
 		///	</summary>
 		public GPTipoArticuloComparer()
 		{
+            this.whichComparison = (GPTipoArticuloColumn)Enum.GetValues(typeof(GPTipoArticuloColumn)).GetValue(0);
 		}
 		
         /// <summary> 

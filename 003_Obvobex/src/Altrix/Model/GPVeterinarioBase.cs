@@ -908,11 +908,13 @@ namespace Obvobex.Altrix.Model
 		{
 			// Each column is compared against the snapshot from AcceptChanges. Columns not listed
 			// report no change.
+			if (this._originalData == null)
+				return true;
 			switch (column)
 				{
 					case GPVeterinarioColumn.IdVeterinario:
-						// _originalData is read without a null test, so it is meant to be used
-						// once AcceptChanges has run.
+						// Before the first AcceptChanges _originalData is null and the entity
+						// counts as changed.
 						return this.entityData.IdVeterinario != this._originalData.IdVeterinario;
 					case GPVeterinarioColumn.NumColegiado:
 						return this.entityData.NumColegiado != this._originalData.NumColegiado;
@@ -953,6 +955,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged() 
 		{
 			bool retVal = false;
+			if (this._originalData == null)
+				return true;
 			// The || short-circuits, so once a difference is found the remaining fields are not
 			// compared.
 			retVal = retVal || this.entityData.IdVeterinario != this._originalData.IdVeterinario;
@@ -1015,9 +1019,9 @@ namespace Obvobex.Altrix.Model
 			// The fields are combined with XOR. Nullable fields hash as the empty string when
 			// null, so null and "" give the same hash.
 			return this.IdVeterinario.GetHashCode()^ 
-				this.NumColegiado.GetHashCode()^ 
-				this.Nombre.GetHashCode()^ 
-				this.Direccion.GetHashCode()^ 
+				(this.NumColegiado == null ? String.Empty : this.NumColegiado.ToString()).GetHashCode()^ 
+				(this.Nombre == null ? String.Empty : this.Nombre.ToString()).GetHashCode()^ 
+				(this.Direccion == null ? String.Empty : this.Direccion.ToString()).GetHashCode()^ 
 				(this.Municipio == null ? String.Empty : this.Municipio.ToString()).GetHashCode()^ 
 				(this.CodigoPostal == null ? String.Empty : this.CodigoPostal.ToString()).GetHashCode()^ 
 				(this.Provincia == null ? String.Empty : this.Provincia.ToString()).GetHashCode()^ 

@@ -1676,11 +1676,12 @@ namespace Obvobex.Altrix.Model
 		public bool IsPropertyChanged(GastoEmpleadoColumn column)
 		{
 			// A column outside this list is reported as unchanged.
+			if (_originalData == null) return true;
 			switch ( column )
 			{
 				case GastoEmpleadoColumn.IdGastoEmpleado:
 					// The comparison reads _originalData, which is set by AcceptChanges. Before
-					// that, it is null.
+					// that, it is null and the entity counts as changed.
 					return this.entityData.IdGastoEmpleado != _originalData.IdGastoEmpleado;
 				case GastoEmpleadoColumn.Unidades:
 					return this.entityData.Unidades != _originalData.Unidades;
@@ -1737,6 +1738,7 @@ namespace Obvobex.Altrix.Model
 		{
 			// Starts as unchanged and turns true at the first differing column.
 			bool _dataChanged = false;
+			if (_originalData == null) return true;
 			// Every field is compared against the snapshot, not against the entity state. A value
 			// changed and then set back therefore reports no change, even though the state stays
 			// Changed.
@@ -1808,7 +1810,7 @@ namespace Obvobex.Altrix.Model
 			// Null strings and nullable values hash as an empty string, so a null and a "" in the
 			// same column give the same hash. Equal entities still hash alike because ValueEquals
 			// compares the same columns.
-			return IdGastoEmpleado.GetHashCode() ^ Unidades.GetHashCode() ^ Precio.GetHashCode() ^ EstadoGasto.GetHashCode() ^ ImporteTotal.GetHashCode() ^ (DescripcionGasto == null ? string.Empty : DescripcionGasto.ToString()).GetHashCode() ^ (Observaciones == null ? string.Empty : Observaciones.ToString()).GetHashCode() ^ FechaGasto.GetHashCode() ^ (FechaLiquidacion == null ? string.Empty : (FechaLiquidacion.Value == null ? DBNull.Value : (object)FechaLiquidacion.Value).ToString()).GetHashCode() ^ AnticipadoPorEmpleado.GetHashCode() ^ IdEmpleado.GetHashCode() ^ (IdFormaPago == null ? string.Empty : IdFormaPago.ToString()).GetHashCode() ^ (IdProyecto == null ? string.Empty : IdProyecto.ToString()).GetHashCode() ^ IdMoneda.GetHashCode() ^ IdUnidadBase.GetHashCode() ^ IdArticulo.GetHashCode() ^ (IdUnidadPrecio == null ? string.Empty : IdUnidadPrecio.ToString()).GetHashCode() ^ (IdSysEmpresa == null ? string.Empty : (IdSysEmpresa.Value == null ? DBNull.Value : (object)IdSysEmpresa.Value).ToString()).GetHashCode() ^ (IdParteOT == null ? string.Empty : (IdParteOT.Value == null ? DBNull.Value : (object)IdParteOT.Value).ToString()).GetHashCode() ^ ImputacionCoste.GetHashCode() ^ (CosteImputado == null ? string.Empty : (CosteImputado.Value == null ? DBNull.Value : (object)CosteImputado.Value).ToString()).GetHashCode() ^ (ObservacionesImputacion == null ? string.Empty : ObservacionesImputacion.ToString()).GetHashCode();
+			return IdGastoEmpleado.GetHashCode() ^ Unidades.GetHashCode() ^ Precio.GetHashCode() ^ EstadoGasto.GetHashCode() ^ ImporteTotal.GetHashCode() ^ (DescripcionGasto == null ? string.Empty : DescripcionGasto.ToString()).GetHashCode() ^ (Observaciones == null ? string.Empty : Observaciones.ToString()).GetHashCode() ^ FechaGasto.GetHashCode() ^ (FechaLiquidacion == null ? string.Empty : (FechaLiquidacion.Value == null ? DBNull.Value : (object)FechaLiquidacion.Value).ToString()).GetHashCode() ^ AnticipadoPorEmpleado.GetHashCode() ^ (IdEmpleado == null ? string.Empty : IdEmpleado.ToString()).GetHashCode() ^ (IdFormaPago == null ? string.Empty : IdFormaPago.ToString()).GetHashCode() ^ (IdProyecto == null ? string.Empty : IdProyecto.ToString()).GetHashCode() ^ (IdMoneda == null ? string.Empty : IdMoneda.ToString()).GetHashCode() ^ (IdUnidadBase == null ? string.Empty : IdUnidadBase.ToString()).GetHashCode() ^ (IdArticulo == null ? string.Empty : IdArticulo.ToString()).GetHashCode() ^ (IdUnidadPrecio == null ? string.Empty : IdUnidadPrecio.ToString()).GetHashCode() ^ (IdSysEmpresa == null ? string.Empty : (IdSysEmpresa.Value == null ? DBNull.Value : (object)IdSysEmpresa.Value).ToString()).GetHashCode() ^ (IdParteOT == null ? string.Empty : (IdParteOT.Value == null ? DBNull.Value : (object)IdParteOT.Value).ToString()).GetHashCode() ^ ImputacionCoste.GetHashCode() ^ (CosteImputado == null ? string.Empty : (CosteImputado.Value == null ? DBNull.Value : (object)CosteImputado.Value).ToString()).GetHashCode() ^ (ObservacionesImputacion == null ? string.Empty : ObservacionesImputacion.ToString()).GetHashCode();
 		}
 
 		/// <summary>

@@ -38,8 +38,8 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		private GrupoCampoEntityData entityData;
 		/// <summary>
-		/// Snapshot taken by AcceptChanges. IsPropertyChanged and HasDataChanged read it without a
-		/// null check, so they need AcceptChanges to have run first.
+		/// Snapshot taken by AcceptChanges. It is null until then, and IsPropertyChanged and
+		/// HasDataChanged count the entity as changed.
 		/// </summary>
 		private GrupoCampoEntityData _originalData;
 		/// <summary>
@@ -451,6 +451,7 @@ namespace Obvobex.Altrix.Model
 
 		public bool IsPropertyChanged(GrupoCampoColumn column)
 		{
+			if (this._originalData == null) return true;
 			switch (column)
 			{
 				case GrupoCampoColumn.IdGrupoCampo:
@@ -465,6 +466,7 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool isDataChanged = false;
+			if (this._originalData == null) return true;
 			isDataChanged = isDataChanged || this.entityData.IdGrupoCampo != this._originalData.IdGrupoCampo;
 			isDataChanged = isDataChanged || this.entityData.GrupoCampo != this._originalData.GrupoCampo;
 			
@@ -494,8 +496,8 @@ namespace Obvobex.Altrix.Model
 
 		public override int GetHashCode()
 		{
-			// Mixes the id and the name; it throws if GrupoCampo is null, which the setter allows.
-			return this.IdGrupoCampo.GetHashCode()^this.GrupoCampo.GetHashCode();
+			// Mixes the id and the name; a null GrupoCampo, which the setter allows, adds zero.
+			return this.IdGrupoCampo.GetHashCode()^(this.GrupoCampo == null ? 0 : this.GrupoCampo.GetHashCode());
 		}
 
 		public virtual bool Equals(GrupoCampoBase toObject)
@@ -795,6 +797,7 @@ namespace Obvobex.Altrix.Model
 	public class GrupoCampoComparer : System.Collections.Generic.IComparer<GrupoCampo>
 	{
 		public GrupoCampoComparer() {
+			this.whichComparison = (GrupoCampoColumn)Enum.GetValues(typeof(GrupoCampoColumn)).GetValue(0);
 		}
 		
 		public GrupoCampoComparer(GrupoCampoColumn column)

@@ -79,15 +79,18 @@ namespace Obvobex.Altrix.Model
 	public class GrupoComercialClienteComparer : IComparer<GrupoComercialCliente>
 	{
 		/// <summary>
-		/// Left at the enum's default member when the parameterless constructor is used, so Compare
-		/// then sorts by whatever column that default names.
+		/// Left at the enum's first (lowest) defined member when the parameterless constructor is used, so Compare
+		/// then sorts by the column that member names.
 		/// </summary>
 		private GrupoComercialClienteColumn whichComparison;
 		
 		/// <summary>
 		/// Initializes a new instance of the <c>GrupoComercialClienteComparer</c> class.
 		/// </summary>		
-		public GrupoComercialClienteComparer(){}
+		public GrupoComercialClienteComparer()
+		{
+			whichComparison = (GrupoComercialClienteColumn)Enum.GetValues(typeof(GrupoComercialClienteColumn)).GetValue(0);
+		}
 		
 		/// <summary>
 		/// Initializes a new instance of the <c>GrupoComercialClienteComparer</c> class.
@@ -966,11 +969,13 @@ namespace Obvobex.Altrix.Model
 		/// <returns>A boolean indicating if the property value has changed.</returns>
 		public bool IsPropertyChanged(GrupoComercialClienteColumn column)
 		{
+			if (this._originalData == null)
+				return true;
 			switch (column)
 			{
 				case GrupoComercialClienteColumn.IdGrupoComercial:
-					// _originalData is null until AcceptChanges has run, and this dereference then
-					// throws, so call AcceptChanges first.
+					// _originalData is null until AcceptChanges has run, and until then the entity
+					// counts as changed.
 					return !(this.entityData.IdGrupoComercial == this._originalData.IdGrupoComercial);
 				case GrupoComercialClienteColumn.IdCliente:
 					return this.entityData.IdCliente != this._originalData.IdCliente;
@@ -986,10 +991,12 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool hasDataChanged = false;
+			if (this._originalData == null)
+				return true;
 			
 			hasDataChanged = hasDataChanged || !(this.entityData.IdGrupoComercial == this._originalData.IdGrupoComercial);
-			// Like IsPropertyChanged, this needs AcceptChanges to have run, since _originalData is
-			// otherwise null.
+			// Like IsPropertyChanged, this counts the entity as changed before the first
+			// AcceptChanges, since _originalData is then null.
 			hasDataChanged = hasDataChanged || this.entityData.IdCliente != this._originalData.IdCliente;					
 			return hasDataChanged;
 		}

@@ -506,10 +506,13 @@ ValidationRules.AddRule(new Obvobex.Altrix.Model.Validation.ValidationRuleHandle
 		///</param>
 		public bool IsPropertyChanged(GrupoEmpresarialColumn column)
 		{
+			if (this._originalData == null)
+				return true;
 			switch(column)
 			{
 				case GrupoEmpresarialColumn.IdGrupoEmpresarial:
-					// Throws if AcceptChanges has never run, because _originalData is still null.
+					// Counts the entity as changed if AcceptChanges has never run, because
+					// _originalData is still null.
 					return this.entityData.IdGrupoEmpresarial != this._originalData.IdGrupoEmpresarial;
 				case GrupoEmpresarialColumn.NombreGrupoEmpresarial:
 					return this.entityData.NombreGrupoEmpresarial != this._originalData.NombreGrupoEmpresarial;
@@ -525,9 +528,11 @@ ValidationRules.AddRule(new Obvobex.Altrix.Model.Validation.ValidationRuleHandle
 		///</summary>
 		public bool HasDataChanged()
 		{
-			// Also needs _originalData; each check is skipped once an earlier one has found a
-			// change.
+			// Also counts the entity as changed with no _originalData; each check is skipped
+			// once an earlier one has found a change.
 			bool passed = false;
+			if (this._originalData == null)
+				return true;
 			passed = passed || (this.entityData.IdGrupoEmpresarial != this._originalData.IdGrupoEmpresarial);
 			passed = passed || (this.entityData.NombreGrupoEmpresarial != this._originalData.NombreGrupoEmpresarial);
 			passed = passed || (this.entityData.IdRepresentante2 != this._originalData.IdRepresentante2);
@@ -569,10 +574,10 @@ ValidationRules.AddRule(new Obvobex.Altrix.Model.Validation.ValidationRuleHandle
 		///</returns>
 		public override int GetHashCode()
 		{
-			// Throws when NombreGrupoEmpresarial is null; a null IdGrupoEmpresarial hashes like an
+			// A null NombreGrupoEmpresarial or IdGrupoEmpresarial hashes like an
 			// empty string. Because the hash reads mutable fields, an entity stored in a hash set or
 			// as a dictionary key is lost once it is edited.
-			return			((this.IdGrupoEmpresarial == null) ? string.Empty : this.IdGrupoEmpresarial).GetHashCode() ^ 			this.NombreGrupoEmpresarial.GetHashCode() ^ 			(this.IdRepresentante2 == null ? String.Empty : this.IdRepresentante2.ToString()).GetHashCode();
+			return			((this.IdGrupoEmpresarial == null) ? string.Empty : this.IdGrupoEmpresarial).GetHashCode() ^ 			(this.NombreGrupoEmpresarial == null ? String.Empty : this.NombreGrupoEmpresarial.ToString()).GetHashCode() ^ 			(this.IdRepresentante2 == null ? String.Empty : this.IdRepresentante2.ToString()).GetHashCode();
 
 		}
 		
@@ -1006,6 +1011,7 @@ _tmp.IdRepresentante2 = this.IdRepresentante2;
 		/// <remarks>Useful when implementing a generic sort.</remarks>
 		public GrupoEmpresarialComparer()
 		{
+			whichComparison = (GrupoEmpresarialColumn)Enum.GetValues(typeof(GrupoEmpresarialColumn)).GetValue(0);
 		}
 
 		/// <summary>

@@ -571,11 +571,13 @@ namespace Obvobex.Altrix.Model
 		/// <returns>True if the column has changed.</returns>
 		public bool IsPropertyChanged(GrupoPaisColumn column)
 		{
+			if (_originalData == null)
+				return true;
 			switch(column)
 			{
 				case GrupoPaisColumn.IdGrupoPais:
-					// Requires AcceptChanges to have been called at least once; with no snapshot,
-					// _originalData is null and this access throws.
+					// With no snapshot, before the first AcceptChanges, _originalData is null and
+					// the entity counts as changed.
 					return ! (entityData.IdGrupoPais == _originalData.IdGrupoPais);
 				case GrupoPaisColumn.NombreGrupoPais:
 					return ! (entityData.NombreGrupoPais == _originalData.NombreGrupoPais);						
@@ -597,10 +599,11 @@ namespace Obvobex.Altrix.Model
         public bool HasDataChanged()
         {
             bool changed = false;
+            if (_originalData == null)
+                return true;
         
             
-            // Same precondition as IsPropertyChanged: _originalData must exist, or a
-            // NullReferenceException is thrown.
+            // As in IsPropertyChanged, with no _originalData the entity counts as changed.
             changed |= ! (entityData.IdGrupoPais == _originalData.IdGrupoPais);
             changed |= entityData.NombreGrupoPais != _originalData.NombreGrupoPais;
 
@@ -1104,6 +1107,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public GrupoPaisComparer()
 		{
+			this.whichComparison = (GrupoPaisColumn)Enum.GetValues(typeof(GrupoPaisColumn)).GetValue(0);
 		}
 
 		/// <summary>
@@ -1150,7 +1154,7 @@ namespace Obvobex.Altrix.Model
 		{
 			// A new property comparer is built on every call, using the column enum's name as the
 			// property name; the parameterless constructor leaves the comparison on the enum's
-			// default value.
+			// first (lowest) defined member.
 			EntityPropertyComparer c = new EntityPropertyComparer(whichComparison.ToString());
 			return c.Compare(a,b);
 		}

@@ -32,7 +32,7 @@ namespace Obvobex.Altrix.Model
 		private GrupoPropiedadesEntityData entityData;
 		/// <summary>
 		/// Snapshot taken by AcceptChanges; stays null until then, and IsPropertyChanged and
-		/// HasDataChanged dereference it.
+		/// HasDataChanged then count the entity as changed.
 		/// </summary>
 		private GrupoPropiedadesEntityData _originalData;
 		/// <summary>
@@ -558,11 +558,13 @@ namespace Obvobex.Altrix.Model
 		/// <param name="column"></param>
 		public bool IsPropertyChanged(GrupoPropiedadesColumn column)
 		{
+			if (_originalData == null)
+				return true;
 			switch (column)
 			{
 				case GrupoPropiedadesColumn.IdGrupoPropiedades:
-					// Requires AcceptChanges to have run; with _originalData null this throws
-					// NullReferenceException.
+					// Before the first AcceptChanges _originalData is null and the entity
+					// counts as changed.
 					return entityData.IdGrupoPropiedades != _originalData.IdGrupoPropiedades;
 				case GrupoPropiedadesColumn.Nombre:
 					return entityData.Nombre != _originalData.Nombre;
@@ -579,7 +581,9 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool result = false;
-			// Same precondition as IsPropertyChanged: _originalData must not be null.
+			if (_originalData == null)
+				return true;
+			// As in IsPropertyChanged, with no _originalData the entity counts as changed.
 			result = result || entityData.IdGrupoPropiedades != _originalData.IdGrupoPropiedades;
 			result = result || entityData.Nombre != _originalData.Nombre;
 			result = result || entityData.Descripcion != _originalData.Descripcion;
@@ -622,10 +626,10 @@ namespace Obvobex.Altrix.Model
 		///	</summary>
 		public override int GetHashCode()
 		{
-			// Combines the three values with XOR; a null Descripcion hashes as the empty string.
-			// Nombre is not checked for null.
+			// Combines the three values with XOR; a null Nombre or Descripcion hashes as the empty
+			// string.
 			return this.IdGrupoPropiedades.GetHashCode() ^
-					this.Nombre.GetHashCode() ^
+					((this.Nombre == null) ? string.Empty : this.Nombre.ToString()).GetHashCode() ^
 					((this.Descripcion == null) ? string.Empty : this.Descripcion.ToString()).GetHashCode();
 		}
 
@@ -1097,11 +1101,14 @@ namespace Obvobex.Altrix.Model
 	public class GrupoPropiedadesComparer : System.Collections.Generic.IComparer<GrupoPropiedades>
 	{
 		/// <summary>
-		/// Column whose property name drives the comparison; defaults to the enum's default member.
+		/// Column whose property name drives the comparison; defaults to the enum's first (lowest) defined member.
 		/// </summary>
 		private GrupoPropiedadesColumn whichComparison;
 
-		public GrupoPropiedadesComparer(){}
+		public GrupoPropiedadesComparer()
+		{
+			whichComparison = (GrupoPropiedadesColumn)Enum.GetValues(typeof(GrupoPropiedadesColumn)).GetValue(0);
+		}
 
 		public GrupoPropiedadesComparer(GrupoPropiedadesColumn column)
 		{

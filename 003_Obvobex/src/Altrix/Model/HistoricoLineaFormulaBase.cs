@@ -1365,6 +1365,9 @@ namespace Obvobex.Altrix.Model
 		/// <returns>True if the value is different.</returns>
 		public bool IsPropertyChanged( HistoricoLineaFormulaColumn column )
 		{
+			// Without an accepted snapshot, nothing matches the database yet.
+			if (_originalData == null)
+				return true;
 			switch(column)
 			{	
 				case HistoricoLineaFormulaColumn.IdHistoricoLineaFormula:
@@ -1430,6 +1433,9 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool result = false;
+			// Without an accepted snapshot, nothing matches the database yet.
+			if (_originalData == null)
+				return true;
 			// Comparisons short-circuit once one column differs.
 			result = result || entityData.IdHistoricoLineaFormula != _originalData.IdHistoricoLineaFormula;
 			result = result || entityData.IdLineaFormula != _originalData.IdLineaFormula;
@@ -1549,7 +1555,7 @@ namespace Obvobex.Altrix.Model
 				((this.IdArticulo == null) ? string.Empty : this.IdArticulo.ToString()).GetHashCode() ^ 
 				((this.IdLote == null) ? string.Empty : this.IdLote.ToString()).GetHashCode() ^ 
 				this.Unidades.GetHashCode() ^ 
-				this.IdUnidadBase.GetHashCode() ^ 
+				((this.IdUnidadBase == null) ? string.Empty : this.IdUnidadBase.ToString()).GetHashCode() ^ 
 				((this.ObservacionesLinea == null) ? string.Empty : this.ObservacionesLinea.ToString()).GetHashCode() ^ 
 				this.TipoArticuloFormula.GetHashCode() ^ 
 				((this.IdSysFormulaArticulo == null) ? string.Empty : this.IdSysFormulaArticulo.ToString()).GetHashCode() ^ 

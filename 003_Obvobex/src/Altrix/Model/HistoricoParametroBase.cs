@@ -537,8 +537,9 @@ namespace Obvobex.Altrix.Model
 		/// </returns>
 		public bool IsPropertyChanged(HistoricoParametroColumn column)
 		{
-			// Requires a prior AcceptChanges. If _originalData is null, every case throws
-			// NullReferenceException.
+			// If _originalData is null, before the first AcceptChanges, the entity counts as
+			// changed.
+			if (_originalData == null) return true;
 			switch(column)
 			{
 				case HistoricoParametroColumn.IdParametroMantenimiento:
@@ -564,8 +565,10 @@ namespace Obvobex.Altrix.Model
 		/// </value>
 		public bool HasDataChanged()
 		{
-			// Same precondition as IsPropertyChanged. The string fields are compared by value.
+			// Like IsPropertyChanged, this counts the entity as changed before the first
+			// AcceptChanges. The string fields are compared by value.
 			bool hasDataChanged = false;
+			if (_originalData == null) return true;
 			
 			hasDataChanged = hasDataChanged || entityData.IdParametroMantenimiento != _originalData.IdParametroMantenimiento; //int
 			hasDataChanged = hasDataChanged || entityData.Fecha != _originalData.Fecha; //DateTime
@@ -611,9 +614,8 @@ namespace Obvobex.Altrix.Model
 		/// <returns>A hash code for this instance, suitable for use in hashing algorithms and data structures like a hash table. </returns>
 		public override int GetHashCode()
 		{
-			// Lectura is hashed without a null check, so a null Lectura throws here even though
-			// the other strings are guarded.
-			return IdParametroMantenimiento.GetHashCode()^Fecha.GetHashCode()^Lectura.GetHashCode()^((IdUsuarioLectura == null) ? string.Empty : IdUsuarioLectura.ToString()).GetHashCode()^((Observaciones == null) ? string.Empty : Observaciones.ToString()).GetHashCode();
+			// A null Lectura hashes like an empty string, as the other strings do.
+			return IdParametroMantenimiento.GetHashCode()^Fecha.GetHashCode()^((Lectura == null) ? string.Empty : Lectura.ToString()).GetHashCode()^((IdUsuarioLectura == null) ? string.Empty : IdUsuarioLectura.ToString()).GetHashCode()^((Observaciones == null) ? string.Empty : Observaciones.ToString()).GetHashCode();
 		}
 		
 		/// <summary>
@@ -1079,6 +1081,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public HistoricoParametroComparer()
 		{
+			this.whichComparison = (HistoricoParametroColumn)Enum.GetValues(typeof(HistoricoParametroColumn)).GetValue(0);
 		}
 		
 		public HistoricoParametroComparer(HistoricoParametroColumn column)

@@ -1040,12 +1040,14 @@ namespace Obvobex.Altrix.Model
 		/// <returns></returns>
 		public bool IsPropertyChanged(ImportacionColumn column)
 		{
+			if (_originalData == null)
+				return true;
 			switch(column)
 			{
 				case ImportacionColumn.IMP:
-					// IsPropertyChanged and HasDataChanged both read _originalData directly, so
-					// they throw NullReferenceException until AcceptChanges has run at least once;
-					// _originalData is null for a freshly constructed entity.
+					// _originalData is null for a freshly constructed entity, so until
+					// AcceptChanges has run at least once IsPropertyChanged and HasDataChanged
+					// count it as changed.
 					return entityData.IMP != _originalData.IMP;
 				case ImportacionColumn.Observaciones:
 					return entityData.Observaciones != _originalData.Observaciones;
@@ -1088,6 +1090,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool changed = false;
+			if (this._originalData == null)
+				return true;
 			
 			// The || short-circuits, so once one column differs the remaining comparisons are
 			// skipped. Strings compare by value and nullable dates and ids compare by HasValue
@@ -1166,13 +1170,12 @@ namespace Obvobex.Altrix.Model
 		/// <returns>the hashcode for this.</returns>
 		public override int GetHashCode()
 		{
-			// IMP is hashed without a null check, so a null IMP makes GetHashCode throw
-			// NullReferenceException; the other nullable fields are first mapped to string.Empty
+			// IMP and the other nullable fields are first mapped from null to string.Empty
 			// before hashing. Because every field is XORed, two records with the same values in
 			// different fields can collide, and a change to any field changes the hash, so an
 			// entity must not be mutated while it is a key in a hash-based collection.
 			return 
-				this.IMP.GetHashCode() ^ 
+				(this.IMP == null ? string.Empty : this.IMP.ToString()).GetHashCode() ^ 
 				(this.Observaciones == null ? string.Empty : this.Observaciones.ToString()).GetHashCode() ^ 
 				(this.AgenteAduana == null ? string.Empty : this.AgenteAduana.ToString()).GetHashCode() ^ 
 				(this.NombreBarco == null ? string.Empty : this.NombreBarco.ToString()).GetHashCode() ^ 

@@ -624,11 +624,12 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public bool IsPropertyChanged(IndicadoresNCColumn column)
 		{
+			if (this._originalData == null)
+				return true;
 			switch(column)
 			{
 				case IndicadoresNCColumn.IdIndicadorNC:
-					// This needs _originalData set by AcceptChanges first. Before that, the access
-					// throws NullReferenceException.
+					// Before AcceptChanges sets _originalData, the entity counts as changed.
 					return this.entityData.IdIndicadorNC != this._originalData.IdIndicadorNC;
 				case IndicadoresNCColumn.IndicadorNC:
 					return this.entityData.IndicadorNC != this._originalData.IndicadorNC;
@@ -643,7 +644,10 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool ret = false;
-			// Like IsPropertyChanged, this needs AcceptChanges to have been called at least once.
+			if (this._originalData == null)
+				return true;
+			// Like IsPropertyChanged, this counts the entity as changed before the first
+			// AcceptChanges.
 			ret = ret || this.entityData.IdIndicadorNC != this._originalData.IdIndicadorNC;
 			ret = ret || this.entityData.IndicadorNC != this._originalData.IndicadorNC;
 			return ret;
@@ -687,9 +691,9 @@ namespace Obvobex.Altrix.Model
 		/// <returns>A hash code for this instance, suitable for use in hashing algorithms and data structures like a hash table.</returns>
 		public override int GetHashCode()
 		{
-			// A null IndicadorNC makes this throw; a null IdIndicadorNC hashes like an empty
+			// A null IndicadorNC or IdIndicadorNC hashes like an empty
 			// string, so a new entity whose id has not been set yet can be hashed.
-			return ((this.IdIndicadorNC == null) ? string.Empty : this.IdIndicadorNC).GetHashCode() ^ this.IndicadorNC.GetHashCode();
+			return ((this.IdIndicadorNC == null) ? string.Empty : this.IdIndicadorNC).GetHashCode() ^ ((this.IndicadorNC == null) ? string.Empty : this.IndicadorNC).GetHashCode();
 
 		}		
 		/// <summary>

@@ -780,8 +780,8 @@ OnColumnChanging(IndiceColumn.EsPersonalizado, entityData.EsPersonalizado);
         /// </returns>
         public bool IsPropertyChanged(IndiceColumn column)
         {
-          // This and HasDataChanged read _originalData without a null check, so they need
-          // AcceptChanges to have run at least once.
+          // Before the first AcceptChanges, this and HasDataChanged count the entity as changed.
+          if (_originalData == null) return true;
           switch (column)
           {					
             case IndiceColumn.IdIndice:
@@ -817,6 +817,7 @@ OnColumnChanging(IndiceColumn.EsPersonalizado, entityData.EsPersonalizado);
         public bool HasDataChanged()
         {
           bool result = false;					
+          if (_originalData == null) return true;
           result = result || !(this.entityData.IdIndice == _originalData.IdIndice);
           result = result || !(this.entityData.IdTabla == _originalData.IdTabla);
           result = result || (this.entityData.Nombre != _originalData.Nombre);
@@ -860,16 +861,16 @@ OnColumnChanging(IndiceColumn.EsPersonalizado, entityData.EsPersonalizado);
         /// </summary>
         public override int GetHashCode()
         {
-			// Nombre and Version are read without a null check, so a null value makes this throw;
-			// Descripcion is mapped to an empty string first.
+			// A null Nombre, Version or Descripcion is mapped to an empty string first, and a null
+			// IdSysStamp adds zero.
 			return 		IdIndice.GetHashCode() ^ 
 			IdTabla.GetHashCode() ^ 
-			Nombre.GetHashCode() ^ 
+			(Nombre == null ? string.Empty : Nombre.ToString()).GetHashCode() ^ 
 			(Descripcion == null ? string.Empty : Descripcion.ToString()).GetHashCode() ^ 
 			EsPrimaria.GetHashCode() ^ 
 			EsUnica.GetHashCode() ^ 
-			Version.GetHashCode() ^ 
-			IdSysStamp.GetHashCode() ^ 
+			(Version == null ? string.Empty : Version.ToString()).GetHashCode() ^ 
+			(IdSysStamp == null ? 0 : IdSysStamp.GetHashCode()) ^ 
 			EsPersonalizado.GetHashCode();
         }
         

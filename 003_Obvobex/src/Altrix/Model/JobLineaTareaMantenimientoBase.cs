@@ -1374,6 +1374,7 @@ namespace Obvobex.Altrix.Model
 		public bool IsPropertyChanged(JobLineaTareaMantenimientoColumn column)
 		{
 			bool result;
+			if (_originalData == null) return true;
             System.Nullable<int> val1, val2;
             
 			switch (column)
@@ -1493,6 +1494,7 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool dataChanged = false;
+            if (_originalData == null) return true;
             System.Nullable<int> val1, val2;
             
             dataChanged = dataChanged || (entityData.IdJob != _originalData.IdJob);
@@ -1592,7 +1594,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public override int GetHashCode() 
 		{
-            return this.IdJob.GetHashCode()^this.IdTarea.GetHashCode()^this.IdLineaTareaMantenimiento.GetHashCode()^this.IdTipoRecurso.GetHashCode()^this.Unidades.GetHashCode()^this.IdUnidadBase.GetHashCode()^this.PrecioCoste.GetHashCode()^((this.ObservacionesLinea == null) ? string.Empty : this.ObservacionesLinea.ToString()).GetHashCode()^((this.IdArticulo == null) ? string.Empty : this.IdArticulo.ToString()).GetHashCode()^((this.IdEmpleado == null) ? string.Empty : this.IdEmpleado.ToString()).GetHashCode()^((this.IdProveedor == null) ? string.Empty : this.IdProveedor.ToString()).GetHashCode()^((this.Recurso == null) ? string.Empty : this.Recurso.ToString()).GetHashCode()^((this.IdMoneda == null) ? string.Empty : this.IdMoneda.ToString()).GetHashCode()^this.Delay.GetHashCode()^((!this.IdOperacion.HasValue) ? string.Empty : this.IdOperacion.ToString()).GetHashCode()^((!this.IdActivo.HasValue) ? string.Empty : this.IdActivo.ToString()).GetHashCode()^((this.IdCategoriaProfesional == null) ? string.Empty : this.IdCategoriaProfesional.ToString()).GetHashCode()^((!this.IdTarifa.HasValue) ? string.Empty : this.IdTarifa.ToString()).GetHashCode()^((!this.IdNode.HasValue) ? string.Empty : this.IdNode.ToString()).GetHashCode()^this.RequiereRevision.GetHashCode()^((this.IdUnidadPrecio == null) ? string.Empty : this.IdUnidadPrecio.ToString()).GetHashCode()^((!this.UnidadesPorBulto.HasValue) ? string.Empty : this.UnidadesPorBulto.ToString()).GetHashCode()^((!this.Bultos.HasValue) ? string.Empty : this.Bultos.ToString()).GetHashCode()^((!this.IdCentroTrabajo.HasValue) ? string.Empty : this.IdCentroTrabajo.ToString()).GetHashCode()^((!this.IdTurno.HasValue) ? string.Empty : this.IdTurno.ToString()).GetHashCode()^((this.IdCargo == null) ? string.Empty : this.IdCargo.ToString()).GetHashCode()^((!this.IdParametroMantenimiento.HasValue) ? string.Empty : this.IdParametroMantenimiento.ToString()).GetHashCode()^((this.IdDepartamento == null) ? string.Empty : this.IdDepartamento.ToString()).GetHashCode(); 
+            return this.IdJob.GetHashCode()^this.IdTarea.GetHashCode()^this.IdLineaTareaMantenimiento.GetHashCode()^this.IdTipoRecurso.GetHashCode()^this.Unidades.GetHashCode()^((this.IdUnidadBase == null) ? string.Empty : this.IdUnidadBase.ToString()).GetHashCode()^this.PrecioCoste.GetHashCode()^((this.ObservacionesLinea == null) ? string.Empty : this.ObservacionesLinea.ToString()).GetHashCode()^((this.IdArticulo == null) ? string.Empty : this.IdArticulo.ToString()).GetHashCode()^((this.IdEmpleado == null) ? string.Empty : this.IdEmpleado.ToString()).GetHashCode()^((this.IdProveedor == null) ? string.Empty : this.IdProveedor.ToString()).GetHashCode()^((this.Recurso == null) ? string.Empty : this.Recurso.ToString()).GetHashCode()^((this.IdMoneda == null) ? string.Empty : this.IdMoneda.ToString()).GetHashCode()^this.Delay.GetHashCode()^((!this.IdOperacion.HasValue) ? string.Empty : this.IdOperacion.ToString()).GetHashCode()^((!this.IdActivo.HasValue) ? string.Empty : this.IdActivo.ToString()).GetHashCode()^((this.IdCategoriaProfesional == null) ? string.Empty : this.IdCategoriaProfesional.ToString()).GetHashCode()^((!this.IdTarifa.HasValue) ? string.Empty : this.IdTarifa.ToString()).GetHashCode()^((!this.IdNode.HasValue) ? string.Empty : this.IdNode.ToString()).GetHashCode()^this.RequiereRevision.GetHashCode()^((this.IdUnidadPrecio == null) ? string.Empty : this.IdUnidadPrecio.ToString()).GetHashCode()^((!this.UnidadesPorBulto.HasValue) ? string.Empty : this.UnidadesPorBulto.ToString()).GetHashCode()^((!this.Bultos.HasValue) ? string.Empty : this.Bultos.ToString()).GetHashCode()^((!this.IdCentroTrabajo.HasValue) ? string.Empty : this.IdCentroTrabajo.ToString()).GetHashCode()^((!this.IdTurno.HasValue) ? string.Empty : this.IdTurno.ToString()).GetHashCode()^((this.IdCargo == null) ? string.Empty : this.IdCargo.ToString()).GetHashCode()^((!this.IdParametroMantenimiento.HasValue) ? string.Empty : this.IdParametroMantenimiento.ToString()).GetHashCode()^((this.IdDepartamento == null) ? string.Empty : this.IdDepartamento.ToString()).GetHashCode(); 
 		}
 
 		/// <summary>

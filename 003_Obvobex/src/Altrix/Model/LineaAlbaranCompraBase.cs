@@ -29,8 +29,8 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		Obvobex.Altrix.Model.LineaAlbaranCompraBase.LineaAlbaranCompraEntityData entityData;
 		/// <summary>
-		/// Snapshot taken by AcceptChanges. IsPropertyChanged and HasDataChanged compare against it
-		/// and dereference it without a null check, so they need AcceptChanges to have run first.
+		/// Snapshot taken by AcceptChanges. IsPropertyChanged and HasDataChanged compare against
+		/// it, and count the entity as changed before the first AcceptChanges.
 		/// </summary>
 		private Obvobex.Altrix.Model.LineaAlbaranCompraBase.LineaAlbaranCompraEntityData _originalData;
 		/// <summary>
@@ -1928,8 +1928,9 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public bool IsPropertyChanged(LineaAlbaranCompraColumn column)
 		{ 
-			// Requires AcceptChanges to have run, because _originalData is dereferenced without a
-			// check. A column not listed below is reported as unchanged.
+			// Before the first AcceptChanges the entity counts as changed. A column not listed
+			// below is reported as unchanged.
+			if (_originalData == null) return true;
 			switch (column)
 			{ 
 				case LineaAlbaranCompraColumn.EjercicioAlbaran:
@@ -2057,9 +2058,10 @@ namespace Obvobex.Altrix.Model
 		/// <returns>True if any data has to be written to the database</returns>
 		public bool HasDataChanged()
 		{
-			// Compares every column; related records and child lists are not compared. It has the
-			// same need for a prior AcceptChanges, since _originalData must not be null.
+			// Compares every column; related records and child lists are not compared. As in
+			// IsPropertyChanged, before the first AcceptChanges the entity counts as changed.
 			bool changed = false;
+			if (_originalData == null) return true;
 			
 			changed |= !(entityData.EjercicioAlbaran == _originalData.EjercicioAlbaran);
 			changed |= entityData.IdAlbaran != _originalData.IdAlbaran;
@@ -2233,11 +2235,11 @@ namespace Obvobex.Altrix.Model
 		{
 			// Built from every mutable field, so the hash changes whenever a value changes. A line
 			// used as a key in a Hashtable or Dictionary must not be edited while it is stored
-			// there. Non-nullable strings call GetHashCode directly, so a null IdAlbaran or
-			// IdArticulo throws here. Nullable values hash through ToString, which varies with the
+			// there. A null IdAlbaran or IdArticulo hashes like an empty string. Nullable values
+			// hash through ToString, which varies with the
 			// current culture.
 			return EjercicioAlbaran.GetHashCode() ^ 
-				IdAlbaran.GetHashCode() ^ 
+				((IdAlbaran == null) ? string.Empty : IdAlbaran.ToString()).GetHashCode() ^ 
 				IdLineaAlbaran.GetHashCode() ^ 
 				((EjercicioContrato == null) ? string.Empty : EjercicioContrato.ToString()).GetHashCode() ^ 
 				((IdContrato == null) ? string.Empty : IdContrato.ToString()).GetHashCode() ^ 
@@ -2245,7 +2247,7 @@ namespace Obvobex.Altrix.Model
 				((IdPedido == null) ? string.Empty : IdPedido.ToString()).GetHashCode() ^ 
 				((IdLineaContrato == null) ? string.Empty : IdLineaContrato.ToString()).GetHashCode() ^ 
 				((IdLineaPedido == null) ? string.Empty : IdLineaPedido.ToString()).GetHashCode() ^ 
-				IdArticulo.GetHashCode() ^ 
+				((IdArticulo == null) ? string.Empty : IdArticulo.ToString()).GetHashCode() ^ 
 				((DescripcionArticulo == null) ? string.Empty : DescripcionArticulo.ToString()).GetHashCode() ^ 
 				Unidades.GetHashCode() ^ 
 				PrecioCoste.GetHashCode() ^ 

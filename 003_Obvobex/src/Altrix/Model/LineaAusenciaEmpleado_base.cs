@@ -626,6 +626,7 @@ namespace Obvobex.Altrix.Model
 		#region IsPropertyChanged
 		public bool IsPropertyChanged(LineaAusenciaEmpleadoColumn column)
 		{
+			if (this._originalData == null) return true;
 			switch(column)
 			{
 				case LineaAusenciaEmpleadoColumn.IdEmpleado:
@@ -649,6 +650,7 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool retVal = false;
+			if (this._originalData == null) return true;
 			// The checks use short-circuit evaluation, so once a column differs the remaining
 			// columns are not compared.
 			retVal = retVal || this.entityData.IdEmpleado != this._originalData.IdEmpleado;
@@ -1120,6 +1122,7 @@ namespace Obvobex.Altrix.Model
 		
 		public LineaAusenciaEmpleadoComparer()
 		{
+			this.whichComparison = (LineaAusenciaEmpleadoColumn)Enum.GetValues(typeof(LineaAusenciaEmpleadoColumn)).GetValue(0);
 		}
 
 		public LineaAusenciaEmpleadoComparer(LineaAusenciaEmpleadoColumn column)
@@ -1144,7 +1147,7 @@ namespace Obvobex.Altrix.Model
 		public int Compare(LineaAusenciaEmpleado a, LineaAusenciaEmpleado b)
 		{
 			// The comparison is by the property whose name matches the column value. The
-			// parameterless constructor compares by the enum's default member.
+			// parameterless constructor compares by the enum's first (lowest) defined member.
 			EntityPropertyComparer comparer = new EntityPropertyComparer(this.whichComparison.ToString());
 			return comparer.Compare(a, b);
 		}

@@ -924,11 +924,13 @@ namespace Obvobex.Altrix.Model
 		public bool IsPropertyChanged(LineaCompuestoColumn column)
 		{
 			bool result = false;
+			if(_originalData == null)
+				return true;
 			switch(column)
 			{
 				case LineaCompuestoColumn.IdLineaComponente:
-					// _originalData is set only by AcceptChanges, so until that runs, every case
-					// except default dereferences a null here and throws.
+					// _originalData is set only by AcceptChanges, so until that runs, the entity
+					// counts as changed.
 					result = (entityData.IdLineaComponente != _originalData.IdLineaComponente);
 					break;
 				case LineaCompuestoColumn.IdArticulo:
@@ -971,9 +973,11 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool result = false;
-			// HasDataChanged has the same rule as IsPropertyChanged: it needs AcceptChanges to
-			// have run first, or _originalData is null. The source objects, EntityState and
-			// OriginalIdLineaComponente are not compared.
+			if(_originalData == null)
+				return true;
+			// HasDataChanged has the same rule as IsPropertyChanged: before the first
+			// AcceptChanges _originalData is null and the entity counts as changed. The source
+			// objects, EntityState and OriginalIdLineaComponente are not compared.
 			result = result || (entityData.IdLineaComponente != _originalData.IdLineaComponente);
 			result = result || (entityData.IdArticulo != _originalData.IdArticulo);
 			result = result || (entityData.IdArticuloComponente != _originalData.IdArticuloComponente);
@@ -1023,11 +1027,11 @@ namespace Obvobex.Altrix.Model
         {
 			// The hash is the XOR of every field, so it changes whenever a field changes; an
 			// entity edited while used as a hashtable key can no longer be found there. IdArticulo
-			// and IdArticuloComponente are hashed without a null guard.
+			// and IdArticuloComponente hash like an empty string when null.
 			return
 				this.IdLineaComponente.GetHashCode() ^
-				this.IdArticulo.GetHashCode() ^
-				this.IdArticuloComponente.GetHashCode() ^
+				((IdArticulo == null)?string.Empty:IdArticulo.ToString()).GetHashCode() ^
+				((IdArticuloComponente == null)?string.Empty:IdArticuloComponente.ToString()).GetHashCode() ^
 				this.Unidades.GetHashCode() ^
  				((IdUnidadBase == null)?string.Empty:IdUnidadBase.ToString()).GetHashCode() ^
 				this.PrecioCoste.GetHashCode() ^

@@ -826,9 +826,10 @@ namespace Obvobex.Altrix.Model
 		/// </returns>
 		public bool IsPropertyChanged(LineaEPIColumn column)
 		{			
-			// Reads _originalData without a null check, so this must only be called after
-			// AcceptChanges or after original data has been set; on a fresh entity it throws
-			// NullReferenceException.
+			// On a fresh entity, before AcceptChanges or before original data has been set, the
+			// entity counts as changed.
+			if (this._originalData == null)
+				return true;
 			switch (column)
 			{
 				case LineaEPIColumn.IdLineaEPI:
@@ -866,7 +867,9 @@ namespace Obvobex.Altrix.Model
 		/// </returns>
 		public bool HasDataChanged() 
 		{
-			// Same precondition as IsPropertyChanged: _originalData must be set before calling.
+			// As in IsPropertyChanged, with no _originalData the entity counts as changed.
+			if (this._originalData == null)
+				return true;
 			return 
 				this.entityData.IdLineaEPI != this._originalData.IdLineaEPI ||
 				this.entityData.IdEPI != this._originalData.IdEPI ||
@@ -919,8 +922,8 @@ namespace Obvobex.Altrix.Model
 		{
 			// The hash mixes every column, so it changes whenever any property changes; an entity
 			// used as a key in a hash-based collection must not be edited while stored there.
-			// IdEmpleado is hashed directly and throws if it is null.
-			return this.IdLineaEPI.GetHashCode() ^ this.IdEPI.GetHashCode() ^ this.IdEmpleado.GetHashCode() ^ (this.IdArticuloEPI == null ? String.Empty : this.IdArticuloEPI.ToString()).GetHashCode() ^ (this.FechaEntrega == null ? String.Empty : this.FechaEntrega.ToString()).GetHashCode() ^ this.CertificadoFirmado.GetHashCode() ^ (this.FechaDevolucion == null ? String.Empty : this.FechaDevolucion.ToString()).GetHashCode() ^ (this.Observaciones == null ? String.Empty : this.Observaciones.ToString()).GetHashCode() ^ (this.IdEntregaEPI == null ? String.Empty : this.IdEntregaEPI.ToString()).GetHashCode() ^ this.EstadoEPIEmpleado.GetHashCode();
+			// A null IdEmpleado hashes like an empty string.
+			return this.IdLineaEPI.GetHashCode() ^ this.IdEPI.GetHashCode() ^ (this.IdEmpleado == null ? String.Empty : this.IdEmpleado.ToString()).GetHashCode() ^ (this.IdArticuloEPI == null ? String.Empty : this.IdArticuloEPI.ToString()).GetHashCode() ^ (this.FechaEntrega == null ? String.Empty : this.FechaEntrega.ToString()).GetHashCode() ^ this.CertificadoFirmado.GetHashCode() ^ (this.FechaDevolucion == null ? String.Empty : this.FechaDevolucion.ToString()).GetHashCode() ^ (this.Observaciones == null ? String.Empty : this.Observaciones.ToString()).GetHashCode() ^ (this.IdEntregaEPI == null ? String.Empty : this.IdEntregaEPI.ToString()).GetHashCode() ^ this.EstadoEPIEmpleado.GetHashCode();
 		}
 		
 		/// <summary>

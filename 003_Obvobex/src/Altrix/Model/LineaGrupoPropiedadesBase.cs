@@ -792,6 +792,8 @@ namespace Obvobex.Altrix.Model
 		/// <returns></returns>
 		public bool IsPropertyChanged(LineaGrupoPropiedadesColumn column)
 		{
+			if(_originalData == null)
+				return true;
 			switch(column)
 			{
 				case LineaGrupoPropiedadesColumn.IdLineaGrupoPropiedades:
@@ -818,6 +820,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool result = false;
+			if(_originalData == null)
+				return true;
 			// The || stops comparing at the first differing field.
 			result = result || (this.entityData.IdLineaGrupoPropiedades != _originalData.IdLineaGrupoPropiedades);
 			result = result || (this.entityData.Propiedad != _originalData.Propiedad);
@@ -854,7 +858,7 @@ namespace Obvobex.Altrix.Model
 			// XOR of the field hashes. A null ValorPorDefecto hashes like an empty string, and a
 			// null category does too, so those pairs collide. Equals still tells them apart.
 			return IdLineaGrupoPropiedades.GetHashCode() ^
-				Propiedad.GetHashCode() ^
+				((Propiedad == null) ? string.Empty : Propiedad.ToString()).GetHashCode() ^
 				IdSysAxType.GetHashCode() ^
 				((ValorPorDefecto == null) ? string.Empty : ValorPorDefecto.ToString()).GetHashCode() ^
 				IdGrupoPropiedades.GetHashCode() ^

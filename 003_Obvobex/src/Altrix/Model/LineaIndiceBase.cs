@@ -615,8 +615,10 @@ namespace Obvobex.Altrix.Model
 		/// its original value; otherwise, <c>False</c>.</returns>		
 		public bool IsPropertyChanged(LineaIndiceColumn column)
 		{
-			// _originalData is only set by AcceptChanges, so before the first accept this throws
-			// NullReferenceException.
+			// _originalData is only set by AcceptChanges, so before the first accept the entity
+			// counts as changed.
+			if (_originalData == null)
+				return true;
 			switch (column)
 			{
 				case LineaIndiceColumn.IdLineaIndice:
@@ -646,8 +648,10 @@ namespace Obvobex.Altrix.Model
 		/// <returns><c>True</c> if the any of the properites have changed; otherwise, <c>False</c>.</returns>
 		public bool HasDataChanged()
 		{
-			// Needs AcceptChanges to have run, as _originalData is dereferenced without a check.
+			// Before the first AcceptChanges the entity counts as changed.
 			bool hasDataChanged = false;
+			if (_originalData == null)
+				return true;
 			hasDataChanged = hasDataChanged || !(entityData.IdLineaIndice == _originalData.IdLineaIndice);
 			hasDataChanged = hasDataChanged || !(entityData.IdIndice == _originalData.IdIndice);
 			hasDataChanged = hasDataChanged || !(entityData.IdLineaTabla == _originalData.IdLineaTabla);
@@ -699,7 +703,7 @@ namespace Obvobex.Altrix.Model
 			// Hashing the stamp uses the array reference, which matches the reference comparison
 			// in ValueEquals. Descendente and EsPersonalizado hash to 1 or 0, so they only flip
 			// the lowest bit.
-			return IdLineaIndice.GetHashCode() ^ IdIndice.GetHashCode() ^ IdLineaTabla.GetHashCode() ^ Descendente.GetHashCode() ^ IdSysStamp.GetHashCode() ^ EsPersonalizado.GetHashCode();
+			return IdLineaIndice.GetHashCode() ^ IdIndice.GetHashCode() ^ IdLineaTabla.GetHashCode() ^ Descendente.GetHashCode() ^ (IdSysStamp == null ? 0 : IdSysStamp.GetHashCode()) ^ EsPersonalizado.GetHashCode();
 		}
 		
 		/// <summary>

@@ -852,12 +852,12 @@ namespace Obvobex.Altrix.Model
 
 		public bool IsPropertyChanged(LineaMailingColumn column)
 		{
+			if (_originalData == null) return true;
 			switch(column)
 			{
 				case LineaMailingColumn.IdLineaMailing:
-					// _originalData is only set by AcceptChanges; this and HasDataChanged
-					// dereference it without a null check, so they need AcceptChanges to have run
-					// at least once.
+					// _originalData is only set by AcceptChanges; before that, this and
+					// HasDataChanged count the entity as changed.
 					return !(this.entityData.IdLineaMailing == _originalData.IdLineaMailing);
 				case LineaMailingColumn.IdMailing:
 					return !(this.entityData.IdMailing == _originalData.IdMailing);
@@ -888,6 +888,7 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
         {
 			bool hasDataChanged = false;
+            if (_originalData == null) return true;
             // The checks are chained with || so once one column differs the remaining comparisons
             // are short-circuited.
             hasDataChanged = hasDataChanged || ! (this.entityData.IdLineaMailing == _originalData.IdLineaMailing);
@@ -921,13 +922,12 @@ namespace Obvobex.Altrix.Model
 		public override int GetHashCode()
 		{
 			// Null nullable and string columns hash as the empty string, so a null and an empty
-			// ObservacionesLinea or ErrorEnvioMail produce the same hash. EMail is hashed directly
-			// and throws if it is null.
+			// ObservacionesLinea, ErrorEnvioMail or EMail produce the same hash.
 			return (this.IdLineaMailing.GetHashCode()^
 				this.IdMailing.GetHashCode()^
 				(!this.IdSysEmpresa.HasValue ? string.Empty : this.IdSysEmpresa.ToString()).GetHashCode()^
 				(!this.IdContacto.HasValue ? string.Empty : this.IdContacto.ToString()).GetHashCode()^
-				this.EMail.GetHashCode()^
+				(this.EMail == null ? string.Empty : this.EMail.ToString()).GetHashCode()^
 				this.MailLeido.GetHashCode()^
 				(!this.FechaLecturaMail.HasValue ? string.Empty : this.FechaLecturaMail.ToString()).GetHashCode()^
 				(this.ObservacionesLinea == null ? string.Empty : this.ObservacionesLinea.ToString()).GetHashCode()^

@@ -816,6 +816,8 @@ using Obvobex.Altrix.Model.Validation;
 		/// </returns>
 		public bool IsPropertyChanged(LineaPaletColumn column)
 		{
+			if (_originalData == null)
+				return true;
 			switch (column) 
 			{
 				case LineaPaletColumn.IdLineaPalet:
@@ -854,6 +856,8 @@ using Obvobex.Altrix.Model.Validation;
 		public bool HasDataChanged()
 		{
 			bool changed = false;
+			if (_originalData == null)
+				return true;
 			// Every column is compared, and the result is true if any differs from the snapshot.
 			changed = changed || !(entityData.IdLineaPalet == _originalData.IdLineaPalet);
 			changed = changed || !(entityData.IdSysPalet == _originalData.IdSysPalet);
@@ -914,10 +918,10 @@ using Obvobex.Altrix.Model.Validation;
 			// the null handling in ValueEquals.
 			return (this.IdLineaPalet.GetHashCode() ^ 
 				this.IdSysPalet.GetHashCode() ^ 
-				this.IdArticulo.GetHashCode() ^ 
+				(this.IdArticulo == null ? string.Empty : this.IdArticulo.ToString()).GetHashCode() ^ 
 				(this.IdLote == null ? string.Empty : this.IdLote.ToString()).GetHashCode() ^ 
 				this.Unidades.GetHashCode() ^ 
-				this.IdUnidadBase.GetHashCode() ^ 
+				(this.IdUnidadBase == null ? string.Empty : this.IdUnidadBase.ToString()).GetHashCode() ^ 
 				this.FechaAlta.GetHashCode() ^ 
 				this.UnidadInicial.GetHashCode() ^ 
 				this.Bultos.GetHashCode() ^ 

@@ -65,8 +65,8 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public LineaParteOTMBase()
 		{
-			// The entity starts with no snapshot. IsPropertyChanged and HasDataChanged need
-			// AcceptChanges to be called first.
+			// The entity starts with no snapshot. IsPropertyChanged and HasDataChanged count it
+			// as changed until AcceptChanges is called.
 			this.entityData = new LineaParteOTMEntityData();
 			this.backupData = null;
 		}
@@ -1432,8 +1432,10 @@ namespace Obvobex.Altrix.Model
 		/// <returns>True if changed</returns>
 		public bool IsPropertyChanged(LineaParteOTMColumn column)
 		{
-			// Precondition: _originalData must have been set by AcceptChanges, because every case
-			// reads it directly. A column with no case returns false.
+			// Until AcceptChanges has set _originalData, the entity counts as changed. A column
+			// with no case returns false.
+			if (_originalData == null)
+				return true;
 			switch (column)
             {
 				case LineaParteOTMColumn.IdParteOT:
@@ -1529,10 +1531,12 @@ namespace Obvobex.Altrix.Model
 		
 		public bool HasDataChanged()
 		{
-			// This compares the same columns as IsPropertyChanged, with the same precondition that
-			// AcceptChanges has already run. The OR chain stops evaluating comparisons as soon as
-			// one difference is found.
+			// This compares the same columns as IsPropertyChanged, and likewise counts the entity
+			// as changed before the first AcceptChanges. The OR chain stops evaluating comparisons
+			// as soon as one difference is found.
 			var hasDataChanged = false;
+			if (_originalData == null)
+				return true;
 			hasDataChanged = hasDataChanged || !(entityData.IdParteOT == _originalData.IdParteOT);
 			hasDataChanged = hasDataChanged || !(entityData.IdLineaParteOT == _originalData.IdLineaParteOT);
 			hasDataChanged = hasDataChanged || !(entityData.IdTipoRecurso == _originalData.IdTipoRecurso);
@@ -1611,7 +1615,7 @@ namespace Obvobex.Altrix.Model
 		{
 			// The hash combines every data column with XOR, and nulls are hashed as the empty
 			// string. Equal entities under ValueEquals therefore give equal hashes.
-			return IdParteOT.GetHashCode() ^ IdLineaParteOT.GetHashCode() ^ IdTipoRecurso.GetHashCode() ^ Unidades.GetHashCode() ^ IdUnidadBase.GetHashCode() ^ PrecioCoste.GetHashCode() ^ ((ObservacionesLineaParte == null) ?  string.Empty : ObservacionesLineaParte.ToString()).GetHashCode() ^ ((IdArticulo == null) ?  string.Empty : IdArticulo.ToString()).GetHashCode() ^ ((IdEmpleado == null) ?  string.Empty : IdEmpleado.ToString()).GetHashCode() ^ ((IdProveedor == null) ?  string.Empty : IdProveedor.ToString()).GetHashCode() ^ ((IdMoneda == null) ?  string.Empty : IdMoneda.ToString()).GetHashCode() ^ ((Recurso == null) ?  string.Empty : Recurso.ToString()).GetHashCode() ^ ((IdLote == null) ?  string.Empty : IdLote.ToString()).GetHashCode() ^ ((IdOperacion == null) ?  string.Empty : IdOperacion.ToString()).GetHashCode() ^ ((IdActivo == null) ?  string.Empty : IdActivo.ToString()).GetHashCode() ^ EnGarantia.GetHashCode() ^ ((PeriodoGarantia == null) ?  string.Empty : PeriodoGarantia.ToString()).GetHashCode() ^ ((DescripcionGarantia == null) ?  string.Empty : DescripcionGarantia.ToString()).GetHashCode() ^ ((FechaInicio == null) ?  string.Empty : FechaInicio.ToString()).GetHashCode() ^ ((FechaFin == null) ?  string.Empty : FechaFin.ToString()).GetHashCode() ^ ((IdLineaOTM == null) ?  string.Empty : IdLineaOTM.ToString()).GetHashCode() ^ ImporteBruto.GetHashCode() ^ ((IdUnidadPrecio == null) ?  string.Empty : IdUnidadPrecio.ToString()).GetHashCode() ^ ((IdCategoriaProfesional == null) ?  string.Empty : IdCategoriaProfesional.ToString()).GetHashCode() ^ ((IdTarifa == null) ?  string.Empty : IdTarifa.ToString()).GetHashCode() ^ ((IdNode == null) ?  string.Empty : IdNode.ToString()).GetHashCode() ^ ((UnidadesPorBulto == null) ?  string.Empty : UnidadesPorBulto.ToString()).GetHashCode() ^ ((Bultos == null) ?  string.Empty : Bultos.ToString()).GetHashCode() ^ ((IdCentroTrabajo == null) ?  string.Empty : IdCentroTrabajo.ToString()).GetHashCode() ^ ((IdTurno == null) ?  string.Empty : IdTurno.ToString()).GetHashCode() ^ ((IdCargo == null) ?  string.Empty : IdCargo.ToString()).GetHashCode() ^ RequiereRevision.GetHashCode() ^ LOTFinalizada.GetHashCode() ^ UnidadesPendientes.GetHashCode() ^ ((IdParametroMantenimiento == null) ?  string.Empty : IdParametroMantenimiento.ToString()).GetHashCode() ^ ((Lectura == null) ?  string.Empty : Lectura.ToString()).GetHashCode() ^ ((ResultadoParte == null) ?  string.Empty : ResultadoParte.ToString()).GetHashCode() ^ ((IdDepartamento == null) ?  string.Empty : IdDepartamento.ToString()).GetHashCode() ^ ImputacionCoste.GetHashCode() ^ ((CosteImputado == null) ?  string.Empty : CosteImputado.ToString()).GetHashCode() ^ ((ObservacionesImputacion == null) ?  string.Empty : ObservacionesImputacion.ToString()).GetHashCode() ^ ((IdSysAlmacen == null) ?  string.Empty : IdSysAlmacen.ToString()).GetHashCode();
+			return IdParteOT.GetHashCode() ^ IdLineaParteOT.GetHashCode() ^ IdTipoRecurso.GetHashCode() ^ Unidades.GetHashCode() ^ ((IdUnidadBase == null) ?  string.Empty : IdUnidadBase.ToString()).GetHashCode() ^ PrecioCoste.GetHashCode() ^ ((ObservacionesLineaParte == null) ?  string.Empty : ObservacionesLineaParte.ToString()).GetHashCode() ^ ((IdArticulo == null) ?  string.Empty : IdArticulo.ToString()).GetHashCode() ^ ((IdEmpleado == null) ?  string.Empty : IdEmpleado.ToString()).GetHashCode() ^ ((IdProveedor == null) ?  string.Empty : IdProveedor.ToString()).GetHashCode() ^ ((IdMoneda == null) ?  string.Empty : IdMoneda.ToString()).GetHashCode() ^ ((Recurso == null) ?  string.Empty : Recurso.ToString()).GetHashCode() ^ ((IdLote == null) ?  string.Empty : IdLote.ToString()).GetHashCode() ^ ((IdOperacion == null) ?  string.Empty : IdOperacion.ToString()).GetHashCode() ^ ((IdActivo == null) ?  string.Empty : IdActivo.ToString()).GetHashCode() ^ EnGarantia.GetHashCode() ^ ((PeriodoGarantia == null) ?  string.Empty : PeriodoGarantia.ToString()).GetHashCode() ^ ((DescripcionGarantia == null) ?  string.Empty : DescripcionGarantia.ToString()).GetHashCode() ^ ((FechaInicio == null) ?  string.Empty : FechaInicio.ToString()).GetHashCode() ^ ((FechaFin == null) ?  string.Empty : FechaFin.ToString()).GetHashCode() ^ ((IdLineaOTM == null) ?  string.Empty : IdLineaOTM.ToString()).GetHashCode() ^ ImporteBruto.GetHashCode() ^ ((IdUnidadPrecio == null) ?  string.Empty : IdUnidadPrecio.ToString()).GetHashCode() ^ ((IdCategoriaProfesional == null) ?  string.Empty : IdCategoriaProfesional.ToString()).GetHashCode() ^ ((IdTarifa == null) ?  string.Empty : IdTarifa.ToString()).GetHashCode() ^ ((IdNode == null) ?  string.Empty : IdNode.ToString()).GetHashCode() ^ ((UnidadesPorBulto == null) ?  string.Empty : UnidadesPorBulto.ToString()).GetHashCode() ^ ((Bultos == null) ?  string.Empty : Bultos.ToString()).GetHashCode() ^ ((IdCentroTrabajo == null) ?  string.Empty : IdCentroTrabajo.ToString()).GetHashCode() ^ ((IdTurno == null) ?  string.Empty : IdTurno.ToString()).GetHashCode() ^ ((IdCargo == null) ?  string.Empty : IdCargo.ToString()).GetHashCode() ^ RequiereRevision.GetHashCode() ^ LOTFinalizada.GetHashCode() ^ UnidadesPendientes.GetHashCode() ^ ((IdParametroMantenimiento == null) ?  string.Empty : IdParametroMantenimiento.ToString()).GetHashCode() ^ ((Lectura == null) ?  string.Empty : Lectura.ToString()).GetHashCode() ^ ((ResultadoParte == null) ?  string.Empty : ResultadoParte.ToString()).GetHashCode() ^ ((IdDepartamento == null) ?  string.Empty : IdDepartamento.ToString()).GetHashCode() ^ ImputacionCoste.GetHashCode() ^ ((CosteImputado == null) ?  string.Empty : CosteImputado.ToString()).GetHashCode() ^ ((ObservacionesImputacion == null) ?  string.Empty : ObservacionesImputacion.ToString()).GetHashCode() ^ ((IdSysAlmacen == null) ?  string.Empty : IdSysAlmacen.ToString()).GetHashCode();
 		}
 			
 		#endregion

@@ -882,12 +882,14 @@ namespace Obvobex.Altrix.Model
 		/// <returns>True if the requested field has changed, false otherwise.</returns>
 		public bool IsPropertyChanged(LineaPlantillaAnaliticaColumn column)
 		{
+		    if (this._originalData == null)
+				return true;
 		    switch (column)
 		    {
 
 		        case LineaPlantillaAnaliticaColumn.IdLineaPlantillaAnalitica:
-					// This compares against _originalData. It expects AcceptChanges to have run at
-					// least once, because until then _originalData is null.
+					// This compares against _originalData. Until the first AcceptChanges
+					// _originalData is null and the entity counts as changed.
 					return ((this.entityData.IdLineaPlantillaAnalitica != this._originalData.IdLineaPlantillaAnalitica));
 
 		        case LineaPlantillaAnaliticaColumn.IdParametroCC:
@@ -918,9 +920,12 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 		    bool dataChanged = false;
+			if (this._originalData == null)
+				return true;
 
 			// The short-circuit stops the comparison at the first field that differs. Like
-			// IsPropertyChanged, this needs an accepted snapshot in _originalData.
+			// IsPropertyChanged, this counts the entity as changed with no accepted snapshot in
+			// _originalData.
 			dataChanged = dataChanged || ((this.entityData.IdLineaPlantillaAnalitica != this._originalData.IdLineaPlantillaAnalitica));
 
 			dataChanged = dataChanged || ((this.entityData.IdParametroCC != this._originalData.IdParametroCC));
@@ -973,9 +978,9 @@ namespace Obvobex.Altrix.Model
         {
             // The hash XORs every value field, so it changes whenever a field is edited. An entity
             // used as a hash key must therefore not be modified while stored. IdParametroCC is
-            // hashed without a null guard, unlike ValorPropiedad and IdUnidadBase.
+            // null-guarded like ValorPropiedad and IdUnidadBase; a null one adds zero.
             return this.IdLineaPlantillaAnalitica.GetHashCode() ^
-            this.IdParametroCC.GetHashCode() ^
+            (this.IdParametroCC == null ? 0 : this.IdParametroCC.GetHashCode()) ^
             (((object)this.ValorPropiedad == null) ?  string.Empty : this.ValorPropiedad.ToString()).GetHashCode() ^
             (((object)this.IdUnidadBase == null) ?  string.Empty : this.IdUnidadBase.ToString()).GetHashCode() ^
             this.IdSysAxType.GetHashCode() ^

@@ -986,8 +986,10 @@ namespace Obvobex.Altrix.Model
 		/// <returns></returns>
 		public bool IsPropertyChanged(LineaTransporteColumn column)
 		{
-			// This requires a prior AcceptChanges, because _originalData is null until then and
-			// each comparison would throw.
+			// _originalData is null until the first AcceptChanges, and until then the entity
+			// counts as changed.
+			if (_originalData == null)
+				return true;
 			switch (column)
 			{
 				case LineaTransporteColumn.IdTransporte:
@@ -1034,9 +1036,12 @@ namespace Obvobex.Altrix.Model
 		/// <returns>True if any of the properties has changed.</returns>
 		public bool HasDataChanged()
 		{
-			// Like IsPropertyChanged, this throws when AcceptChanges has never been called. Every
-			// line still runs once result is true, because || short-circuits only the comparison.
+			// Like IsPropertyChanged, this counts the entity as changed when AcceptChanges has
+			// never been called. Every line still runs once result is true, because ||
+			// short-circuits only the comparison.
 			bool result = false;
+			if (_originalData == null)
+				return true;
 			result = result || entityData.IdTransporte != _originalData.IdTransporte;
 			result = result || entityData.IdLineaTransporte != _originalData.IdLineaTransporte;
 			result = result || entityData.IdArticulo != _originalData.IdArticulo;
@@ -1098,19 +1103,18 @@ namespace Obvobex.Altrix.Model
 			// collection.
 			int hashcode = 0;
 			
-			// IdArticulo and IdUnidadBase are hashed without a null check, so a null in either
-			// of them throws here; a null IdTransporte hashes like an empty string.
+			// A null IdArticulo, IdUnidadBase or IdTransporte hashes like an empty string.
 			hashcode ^= ((this.IdTransporte == null) ? string.Empty : this.IdTransporte).GetHashCode();
 			
 			hashcode ^= this.IdLineaTransporte.GetHashCode();
 			
-			hashcode ^= this.IdArticulo.GetHashCode();
+			hashcode ^= (this.IdArticulo == null ? string.Empty.GetHashCode() : this.IdArticulo.ToString().GetHashCode());
 			
 			hashcode ^= this.DescripcionArticulo == null ? string.Empty.GetHashCode() : this.DescripcionArticulo.ToString().GetHashCode();
 			
 			hashcode ^= this.Unidades.GetHashCode();
 			
-			hashcode ^= this.IdUnidadBase.GetHashCode();
+			hashcode ^= (this.IdUnidadBase == null ? string.Empty.GetHashCode() : this.IdUnidadBase.ToString().GetHashCode());
 			
 			hashcode ^= this.IdLote == null ? string.Empty.GetHashCode() : this.IdLote.ToString().GetHashCode();
 			

@@ -750,8 +750,10 @@ namespace Obvobex.Altrix.Model
 		///	</returns>
 		public bool IsPropertyChanged(ListaDistribucionColumn column)
 		{
-			// Reads _originalData without a null check, so this expects AcceptChanges to have been
-			// called at least once; unknown columns report no change.
+			// Before the first AcceptChanges the entity counts as changed; unknown columns report
+			// no change.
+			if (this._originalData == null)
+				return true;
 			switch (column)
 			{
 				case ListaDistribucionColumn.IdListaDistribucion:
@@ -784,8 +786,10 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool result = false;
-			// Short-circuits after the first difference found; like IsPropertyChanged it expects
-			// an accepted baseline.
+			if (this._originalData == null)
+				return true;
+			// Short-circuits after the first difference found; like IsPropertyChanged it counts
+			// the entity as changed with no accepted baseline.
 			result = result || this.entityData.IdListaDistribucion != this._originalData.IdListaDistribucion;
 			result = result || this.entityData.Nombre != this._originalData.Nombre;
 			result = result || this.entityData.EMail != this._originalData.EMail;
@@ -850,8 +854,8 @@ namespace Obvobex.Altrix.Model
 		{
 			// Null strings and empty nullable ids are hashed as the empty string; so a null EMail
 			// hashes like an empty EMail, though ValueEquals treats them as different. Nombre is
-			// hashed directly, so it must not be null here.
-			return (this.IdListaDistribucion.GetHashCode()^this.Nombre.GetHashCode()^ ((this.EMail == null) ? (string.Empty) : (this.EMail.ToString ())).GetHashCode() ^ ((!this.IdSysRelObject.HasValue) ? (string.Empty) : (this.IdSysRelObject.ToString ())).GetHashCode() ^ this.TipoElementoDistribucion.GetHashCode() ^ ((!this.IdListaDistribucionPadre.HasValue) ? (string.Empty) : (this.IdListaDistribucionPadre.ToString ())).GetHashCode() ^ ((this.Observaciones == null) ? (string.Empty) : (this.Observaciones.ToString ())).GetHashCode() ^ this.IdSysInternal.GetHashCode());
+			// treated the same way.
+			return (this.IdListaDistribucion.GetHashCode()^((this.Nombre == null) ? (string.Empty) : (this.Nombre.ToString ())).GetHashCode()^ ((this.EMail == null) ? (string.Empty) : (this.EMail.ToString ())).GetHashCode() ^ ((!this.IdSysRelObject.HasValue) ? (string.Empty) : (this.IdSysRelObject.ToString ())).GetHashCode() ^ this.TipoElementoDistribucion.GetHashCode() ^ ((!this.IdListaDistribucionPadre.HasValue) ? (string.Empty) : (this.IdListaDistribucionPadre.ToString ())).GetHashCode() ^ ((this.Observaciones == null) ? (string.Empty) : (this.Observaciones.ToString ())).GetHashCode() ^ this.IdSysInternal.GetHashCode());
 			
 		}
 

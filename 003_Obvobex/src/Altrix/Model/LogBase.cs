@@ -766,6 +766,7 @@ namespace Obvobex.Altrix.Model
 		{
 			// Compares current data with the last AcceptChanges snapshot. Columns not listed
 			// report false.
+			if (_originalData == null) return true;
 			switch(column)
 			{
 				case Obvobex.Altrix.Model.LogColumn.Id:
@@ -797,6 +798,7 @@ namespace Obvobex.Altrix.Model
 		/// <returns>true if the specified values have changed; otherwise false.</returns>
 		public bool HasDataChanged()
 		{			
+			if (_originalData == null) return true;
 			bool _ret = false;
 			_ret = _ret || (entityData.Id != _originalData.Id);
 			_ret = _ret || (entityData.Date	!= _originalData.Date);
@@ -926,12 +928,12 @@ namespace Obvobex.Altrix.Model
 			return 
 				Id.GetHashCode() ^
 				Date.GetHashCode() ^
-				Thread.GetHashCode() ^
-				Level.GetHashCode() ^
-				Logger.GetHashCode() ^
+				((Thread == null) ? string.Empty : Thread.ToString()).GetHashCode() ^
+				((Level == null) ? string.Empty : Level.ToString()).GetHashCode() ^
+				((Logger == null) ? string.Empty : Logger.ToString()).GetHashCode() ^
 				((Database == null) ? string.Empty : Database.ToString()).GetHashCode() ^
 				((User == null) ? string.Empty : User.ToString()).GetHashCode() ^
-				Message.GetHashCode() ^
+				((Message == null) ? string.Empty : Message.ToString()).GetHashCode() ^
 				((Exception == null) ? string.Empty : Exception.ToString()).GetHashCode() ^
 				0;		
 		}		

@@ -1093,9 +1093,11 @@ namespace Obvobex.Altrix.Model
 		/// </returns>
 		public bool IsPropertyChanged(MailingColumn column)
 		{
-			// _originalData is assigned only in AcceptChanges and read here without a null check,
-			// so this throws NullReferenceException on an entity whose changes were never
-			// accepted. Columns not listed fall to default and report false.
+			// _originalData is assigned only in AcceptChanges, so an entity whose changes were
+			// never accepted counts as changed. Columns not listed fall to default and report
+			// false.
+			if (_originalData == null)
+				return true;
 			switch(column) 
 			{
 				case MailingColumn.IdMailing:
@@ -1137,8 +1139,10 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			// The OR chain stops comparing at the first difference. Like IsPropertyChanged, it
-			// needs _originalData set by a prior AcceptChanges, or it throws.
+			// counts the entity as changed until a prior AcceptChanges sets _originalData.
 			bool retVal = false;
+			if (_originalData == null)
+				return true;
 			
 			retVal = retVal || (entityData.IdMailing != _originalData.IdMailing);
 			retVal = retVal || (entityData.FechaMailing != _originalData.FechaMailing);
@@ -1184,8 +1188,8 @@ namespace Obvobex.Altrix.Model
 		
 		/// <summary>
 		/// XOR of the per-field hashes, built from the same columns ValueEquals compares, so
-		/// instances that are equal hash alike. Mailing, AsuntoMail and CuerpoMail are hashed
-		/// without a null guard, so a null in any of them throws here. The hash changes whenever a
+		/// instances that are equal hash alike. A null Mailing, AsuntoMail or CuerpoMail hashes
+		/// like an empty string. The hash changes whenever a
 		/// column changes, so an instance must not be edited while it is a key in a hash-based
 		/// collection.
 		/// </summary>
@@ -1194,13 +1198,13 @@ namespace Obvobex.Altrix.Model
 			return
 				this.IdMailing.GetHashCode() ^
 				this.FechaMailing.GetHashCode() ^
-				this.Mailing.GetHashCode() ^
+				(this.Mailing == null ? string.Empty : this.Mailing.ToString()).GetHashCode() ^
 				(this.Descripcion == null ? string.Empty : this.Descripcion).GetHashCode() ^
 				(this.ObservacionesMailing == null ? string.Empty : this.ObservacionesMailing).GetHashCode() ^
 				this.EstadoMailing.GetHashCode() ^
 				(this.FechaEnvio == null ? string.Empty : this.FechaEnvio.ToString()).GetHashCode() ^
-				this.AsuntoMail.GetHashCode() ^
-				this.CuerpoMail.GetHashCode() ^
+				(this.AsuntoMail == null ? string.Empty : this.AsuntoMail.ToString()).GetHashCode() ^
+				(this.CuerpoMail == null ? string.Empty : this.CuerpoMail.ToString()).GetHashCode() ^
 				(this.IdIdioma == null ? string.Empty : this.IdIdioma).GetHashCode() ^
 				(this.IdMotivoMailing == null ? string.Empty : this.IdMotivoMailing.ToString()).GetHashCode() ^
 				(this.IdTipoMailing == null ? string.Empty : this.IdTipoMailing.ToString()).GetHashCode() ^

@@ -494,8 +494,10 @@ namespace Obvobex.Altrix.Model
 		/// <returns>true if the given property has changed.</returns>
 		public bool IsPropertyChanged(TipoProyectoColumn column)
 		{
-			// This compares against the snapshot taken by AcceptChanges, so _originalData must
-			// already be set before the call.
+			// This compares against the snapshot taken by AcceptChanges; before there is one,
+			// the entity counts as changed.
+			if (this._originalData == null)
+				return true;
 			switch ( column )
 			{
 				case TipoProyectoColumn.IdTipoProyecto:
@@ -516,6 +518,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool changed = false;
+			if (this._originalData == null)
+				return true;
 			
 			// Short-circuits, so the second comparison is skipped once a difference is found. Only
 			// the two scalar fields count; the project collection is ignored.
@@ -941,7 +945,7 @@ namespace Obvobex.Altrix.Model
 	public class TipoProyectoComparer : System.Collections.Generic.IComparer<TipoProyecto>
 	{
 		/// <summary>
-		/// Without a column this holds the enum's default member, and that member is what gets
+		/// Without a column this holds the enum's first (lowest) defined member, and that member is what gets
 		/// compared.
 		/// </summary>
 		TipoProyectoColumn whichComparison;
@@ -951,6 +955,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public TipoProyectoComparer()
 		{
+			this.whichComparison = (TipoProyectoColumn)Enum.GetValues(typeof(TipoProyectoColumn)).GetValue(0);
 		}
 
 		/// <summary>

@@ -556,11 +556,13 @@ namespace Obvobex.Altrix.Model
         /// <returns></returns>
         public bool IsPropertyChanged(MotivoDescarteColumn column)
         {
+            if (_originalData == null)
+                return true;
             switch (column)
             {
                 case MotivoDescarteColumn.IdMotivoDescarte:
-                    // Reads _originalData without a null check, so calling this before
-                    // AcceptChanges has run throws a NullReferenceException.
+                    // Before AcceptChanges has run, _originalData is null and the entity counts
+                    // as changed.
                     return (entityData.IdMotivoDescarte == _originalData.IdMotivoDescarte) ? false : true;
                 case MotivoDescarteColumn.MotivoDescarte:
                     return (entityData.MotivoDescarte == _originalData.MotivoDescarte) ? false : true;
@@ -576,9 +578,11 @@ namespace Obvobex.Altrix.Model
         public bool HasDataChanged()
         {
             bool result = false;
+            if (_originalData == null)
+                return true;
 
-            // Same precondition as IsPropertyChanged: _originalData is set only by AcceptChanges,
-            // so this throws on an entity that has never been accepted.
+            // As in IsPropertyChanged, _originalData is set only by AcceptChanges, so an entity
+            // that has never been accepted counts as changed.
             result = result || ((entityData.IdMotivoDescarte == _originalData.IdMotivoDescarte) ? false : true);
             result = result || ((entityData.MotivoDescarte == _originalData.MotivoDescarte) ? false : true);
 
@@ -608,10 +612,10 @@ namespace Obvobex.Altrix.Model
         /// <returns></returns>
         public override int GetHashCode()
         {
-            // Calls GetHashCode on MotivoDescarte, so it throws when the description is null; the
+            // A null MotivoDescarte (the description) contributes zero; the
             // ^ 0 leaves the value unchanged.
             return 	this.IdMotivoDescarte.GetHashCode() ^
-					this.MotivoDescarte.GetHashCode() ^
+					(this.MotivoDescarte == null ? 0 : this.MotivoDescarte.GetHashCode()) ^
 					 0;
         }
 
@@ -887,7 +891,9 @@ namespace Obvobex.Altrix.Model
         /// Initializes a new instance of the <see cref="MotivoDescarteComparer"/> class.
         /// </summary>
         public MotivoDescarteComparer()
-        {}
+        {
+			whichComparison = (MotivoDescarteColumn)Enum.GetValues(typeof(MotivoDescarteColumn)).GetValue(0);
+        }
 
 		/// <summary>
 		/// Initializes a new instance of the <see cref="MotivoDescarteComparer"/> class.
@@ -928,7 +934,7 @@ namespace Obvobex.Altrix.Model
 		public int Compare(MotivoDescarte a, MotivoDescarte b)
 		{
 			// Compares through the property whose name matches the chosen column; the
-			// parameterless constructor leaves the column at the enum default.
+			// parameterless constructor leaves the column at the enum's first (lowest) defined member.
 			EntityPropertyComparer ComparisonObject = new EntityPropertyComparer( whichComparison.ToString() );
 			return ComparisonObject.Compare(a, b);
 		}

@@ -1192,12 +1192,14 @@ namespace Obvobex.Altrix.Model
 		/// </returns>
 		public bool IsPropertyChanged(MovimientoStockColumn column)
 		{
+			if (this._originalData == null)
+				return true;
 			switch (column)
 			{
 				case MovimientoStockColumn.IdMovimientoStock:
 					// This is a plain value comparison against the baseline. A value changed and
-					// then set back counts as unchanged. The check reads _originalData, so it
-					// depends on an AcceptChanges having set a baseline.
+					// then set back counts as unchanged. The check reads _originalData; before
+					// an AcceptChanges has set a baseline, the entity counts as changed.
 					return this.entityData.IdMovimientoStock != this._originalData.IdMovimientoStock;
 				case MovimientoStockColumn.FechaMovimiento:
 					return this.entityData.FechaMovimiento != this._originalData.FechaMovimiento;
@@ -1256,6 +1258,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool hasDataChanged = false;
+			if (this._originalData == null)
+				return true;
 			// Once one column differs, the short-circuit skips the remaining comparisons.
 			hasDataChanged = hasDataChanged || (this.entityData.IdMovimientoStock != this._originalData.IdMovimientoStock);
 			hasDataChanged = hasDataChanged || (this.entityData.FechaMovimiento != this._originalData.FechaMovimiento);
@@ -1323,16 +1327,16 @@ namespace Obvobex.Altrix.Model
 				this.IdMovimientoStock.GetHashCode() ^ 
 				this.FechaMovimiento.GetHashCode() ^ 
 				(this.IdTransaccion == null ? string.Empty : this.IdTransaccion.ToString()).GetHashCode() ^ 
-				this.IdArticulo.GetHashCode() ^ 
+				(this.IdArticulo == null ? string.Empty : this.IdArticulo.ToString()).GetHashCode() ^ 
 				(this.IdLote == null ? string.Empty : this.IdLote.ToString()).GetHashCode() ^ 
-				this.IdUnidadBase.GetHashCode() ^ 
+				(this.IdUnidadBase == null ? string.Empty : this.IdUnidadBase.ToString()).GetHashCode() ^ 
 				this.OrigenMovimiento.GetHashCode() ^ 
 				(this.IdDocumento == null ? string.Empty : this.IdDocumento.ToString()).GetHashCode() ^ 
 				this.TipoMovimiento.GetHashCode() ^ 
 				this.Unidades.GetHashCode() ^ 
 				this.Precio.GetHashCode() ^ 
 				(this.Observaciones == null ? string.Empty : this.Observaciones.ToString()).GetHashCode() ^ 
-				this.IdUnidadBase2.GetHashCode() ^ 
+				(this.IdUnidadBase2 == null ? string.Empty : this.IdUnidadBase2.ToString()).GetHashCode() ^ 
 				this.Unidades2.GetHashCode() ^ 
 				(this.IdTipoMovimientoStock == null ? string.Empty : this.IdTipoMovimientoStock.ToString()).GetHashCode() ^ 
 				(this.IdUnidadPrecio == null ? string.Empty : this.IdUnidadPrecio.ToString()).GetHashCode() ^ 

@@ -948,6 +948,8 @@ namespace Obvobex.Altrix.Model
 		/// <seealso cref="HasDataChanged"/>
 		public bool IsPropertyChanged(NoConformidadColumn column)
 		{
+			if (this._originalData == null)
+				return true;
 			switch(column)
 			{
 				case NoConformidadColumn.IdNoConformidad:
@@ -981,6 +983,8 @@ namespace Obvobex.Altrix.Model
 			// The || stops further comparisons once one difference is found; the result is true if
 			// any of the eight columns differs from the last accepted values.
 			bool hasDataChanged = false;
+			if (this._originalData == null)
+				return true;
 			hasDataChanged = hasDataChanged || (this.entityData.IdNoConformidad != this._originalData.IdNoConformidad);
 			hasDataChanged = hasDataChanged || (this.entityData.NoConformidad != this._originalData.NoConformidad);
 			hasDataChanged = hasDataChanged || (this.entityData.IdFamiliaNC != this._originalData.IdFamiliaNC);
@@ -1038,7 +1042,7 @@ namespace Obvobex.Altrix.Model
 			// All eight fields are XORed together; a null code hashes like an empty string.
 			// Editing any field changes the hash, so the entity should not be edited while it is a
 			// key in a hash-based collection.
-			return IdNoConformidad.GetHashCode() ^ this.NoConformidad.GetHashCode() ^ ((IdFamiliaNC == null ? string.Empty : IdFamiliaNC.ToString())).GetHashCode() ^ ((Observaciones == null ? string.Empty : Observaciones.ToString())).GetHashCode() ^ ((IdSubFamiliaNC == null ? string.Empty : IdSubFamiliaNC.ToString())).GetHashCode() ^ ((IdIndicadorNC == null ? string.Empty : IdIndicadorNC.ToString())).GetHashCode() ^ ((IdIndicadorNCProveedor == null ? string.Empty : IdIndicadorNCProveedor.ToString())).GetHashCode() ^ ((IdIndicadorNCInternas == null ? string.Empty : IdIndicadorNCInternas.ToString())).GetHashCode() ;
+			return IdNoConformidad.GetHashCode() ^ ((NoConformidad == null ? string.Empty : NoConformidad.ToString())).GetHashCode() ^ ((IdFamiliaNC == null ? string.Empty : IdFamiliaNC.ToString())).GetHashCode() ^ ((Observaciones == null ? string.Empty : Observaciones.ToString())).GetHashCode() ^ ((IdSubFamiliaNC == null ? string.Empty : IdSubFamiliaNC.ToString())).GetHashCode() ^ ((IdIndicadorNC == null ? string.Empty : IdIndicadorNC.ToString())).GetHashCode() ^ ((IdIndicadorNCProveedor == null ? string.Empty : IdIndicadorNCProveedor.ToString())).GetHashCode() ^ ((IdIndicadorNCInternas == null ? string.Empty : IdIndicadorNCInternas.ToString())).GetHashCode() ;
 		}
 
 		/// <summary>

@@ -154,8 +154,8 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		private NotificacionIncidenciaEntityData entityData;
 		/// <summary>
-		/// Snapshot taken by AcceptChanges; null until then, which the change checks below depend
-		/// on.
+		/// Snapshot taken by AcceptChanges; null until then, and the change checks below then
+		/// count the entity as changed.
 		/// </summary>
 		private NotificacionIncidenciaEntityData _originalData;
 		/// <summary>
@@ -777,11 +777,13 @@ public NotificacionIncidenciaBase(long _idNotificacionIncidencia, long _idIncide
 		/// <returns>Retruns a bool depending on property.</returns>
 		public bool IsPropertyChanged(NotificacionIncidenciaColumn column)
 		{
+			if (_originalData == null)
+				return true;
 			switch(column)
 			{
 				case NotificacionIncidenciaColumn.IdNotificacionIncidencia:
-					// Every case dereferences _originalData, so before the first AcceptChanges
-					// these throw NullReferenceException.
+					// Before the first AcceptChanges _originalData is null and the entity
+					// counts as changed.
 					return this.entityData.IdNotificacionIncidencia != _originalData.IdNotificacionIncidencia;
 				case NotificacionIncidenciaColumn.IdIncidencia:
 					return this.entityData.IdIncidencia != _originalData.IdIncidencia;
@@ -805,8 +807,11 @@ public NotificacionIncidenciaBase(long _idNotificacionIncidencia, long _idIncide
 		public bool HasDataChanged()
 		{
 			bool result = false;
+			if (_originalData == null)
+				return true;
 
-				// Same requirement as IsPropertyChanged: AcceptChanges must have run first.
+				// As in IsPropertyChanged, before the first AcceptChanges the entity counts
+				// as changed.
 				result = result || this.entityData.IdNotificacionIncidencia != _originalData.IdNotificacionIncidencia;	
 				result = result || this.entityData.IdIncidencia != _originalData.IdIncidencia;	
 				result = result || this.entityData.FechaAlta != _originalData.FechaAlta;	
@@ -845,9 +850,8 @@ public NotificacionIncidenciaBase(long _idNotificacionIncidencia, long _idIncide
 		
 		public override int GetHashCode()
 		{
-			// Throws NullReferenceException if either string is null, although the setters accept
-			// null.
-			return this.IdNotificacionIncidencia.GetHashCode() ^ this.IdIncidencia.GetHashCode() ^ this.FechaAlta.GetHashCode() ^ this.NotificadoPor.GetHashCode() ^ this.DescripcionAfectacion.GetHashCode() ^ this.EstadoEnvio.GetHashCode() ;
+			// Either string contributes zero when null, which the setters accept.
+			return this.IdNotificacionIncidencia.GetHashCode() ^ this.IdIncidencia.GetHashCode() ^ this.FechaAlta.GetHashCode() ^ (this.NotificadoPor == null ? 0 : this.NotificadoPor.GetHashCode()) ^ (this.DescripcionAfectacion == null ? 0 : this.DescripcionAfectacion.GetHashCode()) ^ this.EstadoEnvio.GetHashCode() ;
 		}		
 
 		/// <summary>
@@ -1152,14 +1156,17 @@ public NotificacionIncidenciaBase(long _idNotificacionIncidencia, long _idIncide
 	public class NotificacionIncidenciaComparer : System.Collections.Generic.IComparer<NotificacionIncidencia>
 	{	
 		/// <summary>
-		/// Defaults to the enum's zero value when the parameterless constructor is used.
+		/// Defaults to the enum's first (lowest) defined member when the parameterless constructor is used.
 		/// </summary>
 		private NotificacionIncidenciaColumn whichComparison;
 		
 		/// <summary>
 		/// Initializes a new instance of the NotificacionIncidenciaComparer class.
 		/// </summary>
-		public NotificacionIncidenciaComparer() { }
+		public NotificacionIncidenciaComparer()
+		{
+			this.whichComparison = (NotificacionIncidenciaColumn)Enum.GetValues(typeof(NotificacionIncidenciaColumn)).GetValue(0);
+		}
 		
 		/// <summary>
 		/// Initializes a new instance of the NotificacionIncidenciaComparer class.

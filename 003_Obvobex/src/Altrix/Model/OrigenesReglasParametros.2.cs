@@ -520,8 +520,10 @@ namespace Obvobex.Altrix.Model
 		/// <returns>True if the property has been changed, false if not</returns>
 		public bool IsPropertyChanged(OrigenesReglasParametrosColumn column)
 		{
-			// _originalData is null until AcceptChanges has run, so this comparison needs
-			// AcceptChanges to have been called first.
+			// _originalData is null until AcceptChanges has run, and until then the entity counts
+			// as changed.
+			if (_originalData == null)
+				return true;
 			switch (column)
 			{
 				case OrigenesReglasParametrosColumn.IdOrigenReglaParametro:
@@ -542,9 +544,10 @@ namespace Obvobex.Altrix.Model
 		/// <returns>True if a property has been changed, false if not</returns>
 		public bool HasDataChanged()
 		{
-			// This has the same precondition as IsPropertyChanged: _originalData must be set, or
-			// the field reads below fail.
+			// As in IsPropertyChanged, with no _originalData the entity counts as changed.
 			bool _dataChanged = false;
+			if (_originalData == null)
+				return true;
 
 			_dataChanged = _dataChanged || !(entityData.IdOrigenReglaParametro == _originalData.IdOrigenReglaParametro);
 			_dataChanged = _dataChanged || !(entityData.IdReglaParametro == _originalData.IdReglaParametro);
@@ -605,10 +608,10 @@ namespace Obvobex.Altrix.Model
 		public override int GetHashCode()
 		{
 			// XOR of the three field hashes matches ValueEquals, so equal entities hash alike.
-			// IdOrigenTorta must not be null here, or GetHashCode fails.
+			// A null IdOrigenTorta contributes zero.
 			return this.IdOrigenReglaParametro.GetHashCode() ^ 
 					this.IdReglaParametro.GetHashCode() ^ 
-					this.IdOrigenTorta.GetHashCode()
+					(this.IdOrigenTorta == null ? 0 : this.IdOrigenTorta.GetHashCode())
 			; 
 		}
 		
@@ -1017,6 +1020,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 	  	public OrigenesReglasParametrosComparer()
 	    {
+	    	whichComparison = (Obvobex.Altrix.Model.OrigenesReglasParametrosColumn)Enum.GetValues(typeof(Obvobex.Altrix.Model.OrigenesReglasParametrosColumn)).GetValue(0);
 	    }
 	    
 	    /// <summary>
@@ -1060,7 +1064,7 @@ namespace Obvobex.Altrix.Model
 	    public int Compare(Obvobex.Altrix.Model.OrigenesReglasParametros a, Obvobex.Altrix.Model.OrigenesReglasParametros b)
 	    {
 	    	// Ordering is by the property whose name matches the selected column. A comparer built
-	    	// with no column uses the enum's default value.
+	    	// with no column uses the enum's first (lowest) defined member.
 	    	EntityPropertyComparer comparer = new EntityPropertyComparer(whichComparison.ToString());
 			return comparer.Compare(a, b);
 	    }

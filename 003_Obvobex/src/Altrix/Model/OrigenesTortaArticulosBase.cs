@@ -30,8 +30,8 @@ namespace Obvobex.Altrix.Model
         /// </summary>
         OrigenesTortaArticulosEntityData entityData;
         /// <summary>
-        /// Snapshot taken by AcceptChanges; IsPropertyChanged and HasDataChanged read it without a
-        /// null check, so call AcceptChanges first or they throw.
+        /// Snapshot taken by AcceptChanges; until the first AcceptChanges it is null, and
+        /// IsPropertyChanged and HasDataChanged count the entity as changed.
         /// </summary>
         OrigenesTortaArticulosEntityData _originalData;
 		/// <summary>
@@ -458,7 +458,7 @@ OnPropertyChanged("Porcentaje");
             // Built from the same four columns that ValueEquals compares, so equal entities hash
             // alike; changing a column changes the hash, so do not edit an entity while it is a
             // key in a hash table.
-            return this.IdOrigenArticulo.GetHashCode() ^ this.IdOrigenTorta.GetHashCode() ^ this.IdSysArticulo.GetHashCode() ^ this.Porcentaje.GetHashCode();
+            return this.IdOrigenArticulo.GetHashCode() ^ (this.IdOrigenTorta == null ? 0 : this.IdOrigenTorta.GetHashCode()) ^ this.IdSysArticulo.GetHashCode() ^ this.Porcentaje.GetHashCode();
         }
         
         /// <summary>
@@ -546,10 +546,12 @@ OnPropertyChanged("Porcentaje");
 		/// </summary>
 		public bool IsPropertyChanged(OrigenesTortaArticulosColumn column)
 		{
+			if (_originalData == null)
+				return true;
 			switch (column)
 			{
 				case OrigenesTortaArticulosColumn.IdOrigenArticulo:
-					// Throws NullReferenceException if AcceptChanges has never run. An unknown
+					// Counts the entity as changed if AcceptChanges has never run. An unknown
 					// column counts as unchanged.
 					return !(entityData.IdOrigenArticulo == _originalData.IdOrigenArticulo);
 				case OrigenesTortaArticulosColumn.IdOrigenTorta:
@@ -569,7 +571,10 @@ OnPropertyChanged("Porcentaje");
 		public bool HasDataChanged()
 		{
             bool hasDataChanged = false;
-            // Also needs _originalData to be set; the result is true once any one column differs.
+            if (_originalData == null)
+                return true;
+            // Also counts the entity as changed while _originalData is null; the result is true
+            // once any one column differs.
             hasDataChanged = hasDataChanged || (entityData.IdOrigenArticulo != _originalData.IdOrigenArticulo);
             hasDataChanged = hasDataChanged || (entityData.IdOrigenTorta != _originalData.IdOrigenTorta);
             hasDataChanged = hasDataChanged || (entityData.IdSysArticulo != _originalData.IdSysArticulo);
@@ -1156,6 +1161,7 @@ OnPropertyChanged("Porcentaje");
 		/// </summary>
 		public OrigenesTortaArticulosComparer() 
 		{		
+			whichComparison = (OrigenesTortaArticulosColumn)Enum.GetValues(typeof(OrigenesTortaArticulosColumn)).GetValue(0);
 		}
 		
 		public OrigenesTortaArticulosComparer(OrigenesTortaArticulosColumn column)

@@ -24,8 +24,8 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		private PackMedicadoLineaOrdenCargaEntityData entityData;
 		/// <summary>
-		/// Snapshot taken by AcceptChanges; stays null until then, which makes IsPropertyChanged
-		/// and HasDataChanged throw on a fresh entity.
+		/// Snapshot taken by AcceptChanges; stays null until then, so IsPropertyChanged and
+		/// HasDataChanged count a fresh entity as changed.
 		/// </summary>
 		private PackMedicadoLineaOrdenCargaEntityData _originalData;
 		/// <summary>
@@ -472,10 +472,11 @@ namespace Obvobex.Altrix.Model
 		#region IsPropertyChanged
 		public bool IsPropertyChanged(PackMedicadoLineaOrdenCargaColumn column)
 		{
+			if (_originalData == null) return true;
 			switch (column)
 			{
 				case PackMedicadoLineaOrdenCargaColumn.IdLineaOrdenCarga:
-					// Throws NullReferenceException if AcceptChanges was never called, since
+					// Counts the entity as changed if AcceptChanges was never called, since
 					// _originalData is still null.
 					return !(entityData.IdLineaOrdenCarga == _originalData.IdLineaOrdenCarga);
 				case PackMedicadoLineaOrdenCargaColumn.IdReceta:
@@ -494,6 +495,7 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			var hasDataChanged = false;
+			if (_originalData == null) return true;
 			hasDataChanged = hasDataChanged || !(entityData.IdLineaOrdenCarga == _originalData.IdLineaOrdenCarga);
 			hasDataChanged = hasDataChanged || !(entityData.IdReceta == _originalData.IdReceta);
 			return hasDataChanged;
@@ -862,6 +864,7 @@ namespace Obvobex.Altrix.Model
 	
 		public PackMedicadoLineaOrdenCargaComparer()
 		{
+			this.whichComparison = (PackMedicadoLineaOrdenCargaColumn)Enum.GetValues(typeof(PackMedicadoLineaOrdenCargaColumn)).GetValue(0);
 		}
 		
 		public PackMedicadoLineaOrdenCargaComparer(PackMedicadoLineaOrdenCargaColumn column)
@@ -882,7 +885,7 @@ namespace Obvobex.Altrix.Model
 		public int Compare(PackMedicadoLineaOrdenCarga a, PackMedicadoLineaOrdenCarga b)
 		{
 			// Compares by the property named after the chosen column; the parameterless
-			// constructor leaves the enum's default value.
+			// constructor leaves the enum's first (lowest) defined member.
 			EntityPropertyComparer _comparer = new EntityPropertyComparer(this.whichComparison.ToString());
 			return _comparer.Compare(a, b);
 		}

@@ -33,7 +33,7 @@ public abstract class PaletBase : EntityBase, IPalet, System.IComparable, System
 	private PaletEntityData entityData;
 	/// <summary>
 	/// This is the snapshot taken at the last AcceptChanges, and null until then. IsPropertyChanged
-	/// and HasDataChanged need it to be set.
+	/// and HasDataChanged count the entity as changed while it is null.
 	/// </summary>
 	private PaletEntityData _originalData;
 	/// <summary>
@@ -1708,8 +1708,9 @@ public abstract class PaletBase : EntityBase, IPalet, System.IComparable, System
 	/// </returns>
 	public bool IsPropertyChanged(PaletColumn column)
 {
-	// This reads _originalData directly. It needs AcceptChanges to have run at least once; before
-	// that the original data is null. A column not listed here reports false.
+	// This reads _originalData directly. Before the first AcceptChanges the original data is null
+	// and the entity counts as changed. A column not listed here reports false.
+	if (_originalData == null) return true;
 	switch(column)
 		{
 		case PaletColumn.IdPalet:
@@ -1792,9 +1793,11 @@ public abstract class PaletBase : EntityBase, IPalet, System.IComparable, System
 	/// </returns>
 	public bool HasDataChanged()
 	{
-		// This also needs a non-null _originalData. The || operator stops evaluating comparisons
-		// once one difference is found. Related entities and collections are not compared.
+		// This also counts the entity as changed while _originalData is null. The || operator
+		// stops evaluating comparisons once one difference is found. Related entities and
+		// collections are not compared.
 		bool result = false;
+		if (_originalData == null) return true;
 		result = result || (entityData.IdPalet != _originalData.IdPalet);
 		result = result || (entityData.FechaAlta != _originalData.FechaAlta);
 		result = result || (entityData.Bultos != _originalData.Bultos);
@@ -1908,9 +1911,9 @@ public abstract class PaletBase : EntityBase, IPalet, System.IComparable, System
 		// The hash XORs one value per column, so it changes whenever any column changes. Do not
 		// use a Palet as a dictionary or hashtable key while it can still be edited. A null
 		// reference column or a null nullable column is hashed as the empty string. As a result, a
-		// null IdArticulo and an empty IdArticulo give the same contribution. IdPalet is hashed
-		// directly, with no null guard.
-		return	this.IdPalet.GetHashCode() ^
+		// null IdArticulo and an empty IdArticulo give the same contribution, and the same holds
+		// for IdPalet.
+		return	((this.IdPalet == null ? string.Empty : this.IdPalet.ToString()).GetHashCode()) ^
 				this.FechaAlta.GetHashCode() ^
 				this.Bultos.GetHashCode() ^
 				this.UnidadesPorBulto.GetHashCode() ^

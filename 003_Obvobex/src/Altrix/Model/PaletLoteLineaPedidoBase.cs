@@ -706,8 +706,10 @@ namespace Obvobex.Altrix.Model
 		/// <returns>Returns true if column value was modified.</returns>
 		public bool IsPropertyChanged(PaletLoteLineaPedidoColumn column)
 		{
-			// Compares against _originalData, which is assigned only by AcceptChanges. Call this
-			// only after AcceptChanges has run at least once.
+			// Compares against _originalData, which is assigned only by AcceptChanges. Before the
+			// first AcceptChanges the entity counts as changed.
+			if (_originalData == null)
+				return true;
 			switch(column)
 			{
 				case PaletLoteLineaPedidoColumn.IdLineaPedido:
@@ -729,9 +731,11 @@ namespace Obvobex.Altrix.Model
 		/// <returns>Returns true if any of the properties were modified.</returns>
 		public bool HasDataChanged()
 		{
-			// Uses the same baseline as IsPropertyChanged, so AcceptChanges must have run first.
-			// The flags are ORed so that every column is checked.
+			// Uses the same baseline as IsPropertyChanged, so before the first AcceptChanges the
+			// entity counts as changed. The flags are ORed so that every column is checked.
 			bool _tmp = false;
+			if (_originalData == null)
+				return true;
 			_tmp |= this.entityData.IdLineaPedido != _originalData.IdLineaPedido;
 			_tmp |= this.entityData.IdLote != _originalData.IdLote;
 			_tmp |= this.entityData.AsignacionPalet != _originalData.AsignacionPalet;
@@ -1025,7 +1029,10 @@ namespace Obvobex.Altrix.Model
 		#endregion
 		
 		#region Constructors
-		public PaletLoteLineaPedidoComparer() {}
+		public PaletLoteLineaPedidoComparer()
+		{
+			this.whichComparison = (PaletLoteLineaPedidoColumn)Enum.GetValues(typeof(PaletLoteLineaPedidoColumn)).GetValue(0);
+		}
 		public PaletLoteLineaPedidoComparer(PaletLoteLineaPedidoColumn column)
 		{
 			this.whichComparison = column;
@@ -1055,7 +1062,7 @@ namespace Obvobex.Altrix.Model
 		public int Compare(PaletLoteLineaPedido a, PaletLoteLineaPedido b)
 		{
 			// The comparison goes by the property named after the selected column. A comparer
-			// built with the default constructor uses the enum's default value.
+			// built with the default constructor uses the enum's first (lowest) defined member.
 			EntityPropertyComparer comparerObj = new EntityPropertyComparer(this.whichComparison.ToString());
 			return comparerObj.Compare(a, b);
 		}

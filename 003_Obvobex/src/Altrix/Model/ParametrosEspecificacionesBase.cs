@@ -651,11 +651,12 @@ namespace Obvobex.Altrix.Model
 		public bool IsPropertyChanged(ParametrosEspecificacionesColumn column)
 		{
 			bool isDirty = false;
+			if (_originalData == null) return true;
 			switch(column)
 			{
 				case ParametrosEspecificacionesColumn.IdParametroEspecificacion:
-					// This compares against the snapshot from AcceptChanges, so _originalData must
-					// already be set.
+					// This compares against the snapshot from AcceptChanges; with none, the entity
+					// counts as changed.
 					isDirty = (entityData.IdParametroEspecificacion == _originalData.IdParametroEspecificacion ? false : true) ;
 					break;
 				case ParametrosEspecificacionesColumn.ParametroEspecificacion:
@@ -694,6 +695,7 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool isDirty = false;
+			if (_originalData == null) return true;
 			isDirty = isDirty || ( entityData.IdParametroEspecificacion == _originalData.IdParametroEspecificacion ? false : true );
 			isDirty = isDirty || (entityData.ParametroEspecificacion == _originalData.ParametroEspecificacion ? false : true);
 			isDirty = isDirty || (entityData.ParametroEspecificacionEspanol == _originalData.ParametroEspecificacionEspanol ? false : true);
@@ -763,7 +765,7 @@ namespace Obvobex.Altrix.Model
 			// Null text and null numbers are hashed as the empty string, so records that
 			// ValueEquals finds equal get equal hash codes. XOR means two fields that swap values
 			// give the same hash.
-			return ( this.IdParametroEspecificacion.GetHashCode() ^ this.ParametroEspecificacion.GetHashCode() ^ ( this.ParametroEspecificacionEspanol == null ? String.Empty : this.ParametroEspecificacionEspanol.ToString()).GetHashCode() ^ ( this.ParametroEspecificacionIngles == null ? String.Empty : this.ParametroEspecificacionIngles.ToString()).GetHashCode() ^ ( this.ParametroEspecificacionFrances == null ? String.Empty : this.ParametroEspecificacionFrances.ToString()).GetHashCode() ^ ( this.IdParametroCC == null ? String.Empty : this.IdParametroCC.ToString()).GetHashCode() ^ ( this.Orden == null ? String.Empty : this.Orden.ToString()).GetHashCode() ^ ( this.IdCategoriaParametroEspecificacion == null ? String.Empty : this.IdCategoriaParametroEspecificacion.ToString()).GetHashCode() );
+			return ( this.IdParametroEspecificacion.GetHashCode() ^ ( this.ParametroEspecificacion == null ? String.Empty : this.ParametroEspecificacion.ToString()).GetHashCode() ^ ( this.ParametroEspecificacionEspanol == null ? String.Empty : this.ParametroEspecificacionEspanol.ToString()).GetHashCode() ^ ( this.ParametroEspecificacionIngles == null ? String.Empty : this.ParametroEspecificacionIngles.ToString()).GetHashCode() ^ ( this.ParametroEspecificacionFrances == null ? String.Empty : this.ParametroEspecificacionFrances.ToString()).GetHashCode() ^ ( this.IdParametroCC == null ? String.Empty : this.IdParametroCC.ToString()).GetHashCode() ^ ( this.Orden == null ? String.Empty : this.Orden.ToString()).GetHashCode() ^ ( this.IdCategoriaParametroEspecificacion == null ? String.Empty : this.IdCategoriaParametroEspecificacion.ToString()).GetHashCode() );
 		}//End GetHashCode
 		
 		/// <summary>

@@ -676,12 +676,13 @@ namespace Obvobex.Altrix.Model
 		///	</remarks>
 		public bool IsPropertyChanged(PotencialClienteFamiliaColumn column)
 		{
+			if (_originalData == null)
+				return true;
 			switch (column)
 			{
 				case PotencialClienteFamiliaColumn.IdCliente:
-					// _originalData is only set by AcceptChanges, so this and HasDataChanged
-					// expect AcceptChanges to have run first; before that the comparison
-					// dereferences a null reference.
+					// _originalData is only set by AcceptChanges, so before the first
+					// AcceptChanges this and HasDataChanged count the entity as changed.
 					return entityData.IdCliente != _originalData.IdCliente;
 				case PotencialClienteFamiliaColumn.IdFamilia:
 					return entityData.IdFamilia != _originalData.IdFamilia;
@@ -705,6 +706,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool retVal = false;
+			if (_originalData == null)
+				return true;
 
 			retVal = retVal || entityData.IdCliente != _originalData.IdCliente;
 			retVal = retVal || entityData.IdFamilia != _originalData.IdFamilia;
@@ -773,8 +776,8 @@ namespace Obvobex.Altrix.Model
 		{
 			// All five values feed the hash, so it changes whenever any property changes; an
 			// entity edited while held in a hash-based collection will no longer be found there.
-			// IdUnidadBase must be non-null; a null IdCliente or IdFamilia hashes like an empty string.
-			return ((IdCliente == null) ? string.Empty : IdCliente).GetHashCode() ^ ((IdFamilia == null) ? string.Empty : IdFamilia).GetHashCode() ^ Potencial.GetHashCode() ^ IdUnidadBase.GetHashCode() ^ FechaActualizacion.GetHashCode();
+			// A null IdUnidadBase, IdCliente or IdFamilia hashes like an empty string.
+			return ((IdCliente == null) ? string.Empty : IdCliente).GetHashCode() ^ ((IdFamilia == null) ? string.Empty : IdFamilia).GetHashCode() ^ Potencial.GetHashCode() ^ ((IdUnidadBase == null) ? string.Empty : IdUnidadBase).GetHashCode() ^ FechaActualizacion.GetHashCode();
 		}
 		#endregion
 		
@@ -1304,6 +1307,7 @@ namespace Obvobex.Altrix.Model
         /// </summary>
 		public PotencialClienteFamiliaComparer()
 		{
+			_whichComparison = (PotencialClienteFamiliaColumn)Enum.GetValues(typeof(PotencialClienteFamiliaColumn)).GetValue(0);
 		}
 
         /// <summary>

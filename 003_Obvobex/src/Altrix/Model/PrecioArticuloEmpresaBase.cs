@@ -1001,6 +1001,8 @@ namespace Obvobex.Altrix.Model
 		/// <returns>True - if the property has been modified <br/>False - if the proeprty hasn't been modifed</returns>
 		public bool IsPropertyChanged(PrecioArticuloEmpresaColumn column)
 		{
+			if (_originalData == null)
+				return true;
 			switch (column)
 			{
 				case PrecioArticuloEmpresaColumn.IdPrecioArticulo:
@@ -1049,6 +1051,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public bool HasDataChanged()
 		{
+			if (_originalData == null) return true;
 			bool hasChanged = false;
 			
 				if (!(hasChanged == true) && entityData.IdPrecioArticulo !=       _originalData.IdPrecioArticulo) hasChanged = true;
@@ -1133,9 +1136,9 @@ namespace Obvobex.Altrix.Model
 			MargenVentas.GetHashCode() ^
 			PrecioCoste.GetHashCode() ^
 			((Observaciones == null) ? string.Empty : Observaciones.ToString()).GetHashCode() ^
-			IdUnidadPrecio.GetHashCode() ^
+			((IdUnidadPrecio == null) ? string.Empty : IdUnidadPrecio.ToString()).GetHashCode() ^
 			DtoVentas.GetHashCode() ^
-			IdMoneda.GetHashCode() ^
+			((IdMoneda == null) ? string.Empty : IdMoneda.ToString()).GetHashCode() ^
 			((ObservacionesPrecio == null) ? string.Empty : ObservacionesPrecio.ToString()).GetHashCode() ^
 			(!IdTarifa.HasValue ? string.Empty : IdTarifa.ToString()).GetHashCode() ^
 			(!IdSysEmpresa.HasValue ? string.Empty : IdSysEmpresa.ToString()).GetHashCode() ^

@@ -843,11 +843,13 @@ namespace Obvobex.Altrix.Model
 		///</summary>
 		public bool IsPropertyChanged(PresupuestoColumn column)
 		{
+			if (this._originalData == null)
+				return true;
 			switch (column)
 			{
 				case PresupuestoColumn.IdPresupuesto:
-					// _originalData is set only by AcceptChanges, so these comparisons need
-					// AcceptChanges to have run first.
+					// _originalData is set only by AcceptChanges; before that the entity counts
+					// as changed.
 					return entityData.IdPresupuesto != this._originalData.IdPresupuesto;
 				case PresupuestoColumn.Presupuesto:
 					return entityData.Presupuesto != this._originalData.Presupuesto;
@@ -885,9 +887,11 @@ namespace Obvobex.Altrix.Model
 		///</summary>
 		public bool HasDataChanged()
 		{
-			// Every column is evaluated, with no early exit. The same AcceptChanges precondition
-			// applies here.
+			// Every column is evaluated, with no early exit. As in IsPropertyChanged, before the
+			// first AcceptChanges the entity counts as changed.
 			bool hasChanged = false;
+			if (this._originalData == null)
+				return true;
 			hasChanged |= entityData.IdPresupuesto != this._originalData.IdPresupuesto;
 			hasChanged |= entityData.Presupuesto != this._originalData.Presupuesto;
 			hasChanged |= entityData.DescripcionPresupuesto != this._originalData.DescripcionPresupuesto;
@@ -941,7 +945,7 @@ namespace Obvobex.Altrix.Model
 			// XORs the hash of every column. Nullable columns hash as an empty string when null,
 			// so entities equal under ValueEquals produce equal hashes. Changing a column changes
 			// the hash, so do not edit an entity while it is a key in a hash collection.
-			return this.IdPresupuesto.GetHashCode() ^ this.Presupuesto.GetHashCode() ^ ((this.DescripcionPresupuesto == null) ? string.Empty : this.DescripcionPresupuesto.ToString()).GetHashCode() ^ this.PeriodoPresupuesto.GetHashCode() ^ this.FechaInicioPresupuesto.GetHashCode() ^ this.FechaFinPresupuesto.GetHashCode() ^ this.PeriodoRecurrencia.GetHashCode() ^ this.TipoDocumento.GetHashCode() ^ ((this.TipoItemEstimable == null) ? string.Empty : this.TipoItemEstimable.ToString()).GetHashCode() ^ this.TipoPropiedad.GetHashCode() ^ ((this.IdDocumento == null) ? string.Empty : this.IdDocumento.ToString()).GetHashCode() ^ this.AdmiteRevision.GetHashCode() ^ ((!this.IdDominioUnidad.HasValue) ? string.Empty : this.IdDominioUnidad.ToString()).GetHashCode();
+			return this.IdPresupuesto.GetHashCode() ^ ((this.Presupuesto == null) ? string.Empty : this.Presupuesto.ToString()).GetHashCode() ^ ((this.DescripcionPresupuesto == null) ? string.Empty : this.DescripcionPresupuesto.ToString()).GetHashCode() ^ this.PeriodoPresupuesto.GetHashCode() ^ this.FechaInicioPresupuesto.GetHashCode() ^ this.FechaFinPresupuesto.GetHashCode() ^ this.PeriodoRecurrencia.GetHashCode() ^ ((this.TipoDocumento == null) ? string.Empty : this.TipoDocumento.ToString()).GetHashCode() ^ ((this.TipoItemEstimable == null) ? string.Empty : this.TipoItemEstimable.ToString()).GetHashCode() ^ this.TipoPropiedad.GetHashCode() ^ ((this.IdDocumento == null) ? string.Empty : this.IdDocumento.ToString()).GetHashCode() ^ this.AdmiteRevision.GetHashCode() ^ ((!this.IdDominioUnidad.HasValue) ? string.Empty : this.IdDominioUnidad.ToString()).GetHashCode();
 		}
 
 		///<summary>

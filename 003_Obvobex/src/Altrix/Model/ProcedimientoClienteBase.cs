@@ -970,8 +970,10 @@ EntityId.IdProcedimiento = value;
 		/// <returns>true if data has changed.</returns>
 		public bool IsPropertyChanged(ProcedimientoClienteColumn column)
 		{
-		    // Requires a snapshot from AcceptChanges. With _originalData null, every listed column
-		    // throws NullReferenceException. Columns not listed report false.
+		    // With no snapshot from AcceptChanges, _originalData is null and the entity counts as
+		    // changed. Columns not listed report false.
+		    if (_originalData == null)
+				return true;
 		    switch (column)
 		    {
 				case ProcedimientoClienteColumn.IdCliente:
@@ -1003,9 +1005,12 @@ EntityId.IdProcedimiento = value;
 		/// <returns>true if data has changed.</returns>
 		public bool HasDataChanged()
 		{
-			// Same precondition as IsPropertyChanged. The || chain stops comparing after the first
-			// difference. For FechaVigencia, null against a date counts as a change.
+			// Like IsPropertyChanged, this counts the entity as changed before the first
+			// AcceptChanges. The || chain stops comparing after the first difference. For
+			// FechaVigencia, null against a date counts as a change.
 			bool isChanged = false;
+			if (_originalData == null)
+				return true;
 			isChanged = isChanged || this.entityData.IdCliente != _originalData.IdCliente;
 			isChanged = isChanged || this.entityData.IdProcedimiento != _originalData.IdProcedimiento;
 			isChanged = isChanged || this.entityData.FechaProcedimiento != _originalData.FechaProcedimiento;
@@ -1069,15 +1074,15 @@ EntityId.IdProcedimiento = value;
 		public override int GetHashCode()
 		{
 			// All eight fields are combined with XOR, matching the fields ValueEquals compares.
-			// IdTipoProcedimiento and IdResponsableProcedimiento are hashed without a null check and
-			// must be non-null; a null IdCliente and the three optional fields map to an empty
+			// IdTipoProcedimiento, IdResponsableProcedimiento, IdCliente and the three optional
+			// fields map null to an empty
 			// string first, so null and "" hash alike while still comparing unequal.
 			return 
 				((this.IdCliente == null) ? string.Empty : this.IdCliente).GetHashCode() ^ 
 				this.IdProcedimiento.GetHashCode() ^ 
 				this.FechaProcedimiento.GetHashCode() ^ 
-				this.IdTipoProcedimiento.GetHashCode() ^ 
-				this.IdResponsableProcedimiento.GetHashCode() ^ 
+				((this.IdTipoProcedimiento == null) ? string.Empty : this.IdTipoProcedimiento.ToString()).GetHashCode() ^ 
+				((this.IdResponsableProcedimiento == null) ? string.Empty : this.IdResponsableProcedimiento.ToString()).GetHashCode() ^ 
 				((this.DescripcionProcedimiento == null) ? string.Empty : this.DescripcionProcedimiento.ToString()).GetHashCode() ^ 
 				((!this.FechaVigencia.HasValue) ? string.Empty : this.FechaVigencia.ToString()).GetHashCode() ^ 
 				((this.Evento == null) ? string.Empty : this.Evento.ToString()).GetHashCode();

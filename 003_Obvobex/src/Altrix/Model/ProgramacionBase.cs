@@ -1723,6 +1723,8 @@ namespace Obvobex.Altrix.Model
 		{
 			// Each column is compared with the snapshot from the last AcceptChanges. A column that
 			// is not listed reports false.
+			if (this._originalData == null)
+				return true;
 			switch( column )
 			{
 				case ProgramacionColumn.IdProgramacion:
@@ -1791,6 +1793,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool hasDataChanged = false;
+			if (this._originalData == null)
+				return true;
 			// The |= operator evaluates every comparison rather than stopping at the first
 			// difference; the result is true if any column differs from the snapshot.
 			hasDataChanged |= (entityData.IdProgramacion != this._originalData.IdProgramacion);
@@ -1860,7 +1864,7 @@ namespace Obvobex.Altrix.Model
 		{
 			// The hash combines every column with XOR, so it changes whenever any column changes.
 			// An entity used as a key in a hash table must not be edited while it is stored there.
-			return this.IdProgramacion.GetHashCode() ^ (this.Programacion == null ? string.Empty : this.Programacion.ToString()).GetHashCode() ^ this.TipoProgramacion.GetHashCode() ^ this.Intervalo.GetHashCode() ^ this.DiasSemana.GetHashCode() ^ this.DiaMes.GetHashCode() ^ this.Meses.GetHashCode() ^ this.FechaInicio.GetHashCode() ^ (!this.FechaFin.HasValue ? string.Empty : this.FechaFin.ToString()).GetHashCode() ^ (!this.IdParametroMantenimiento.HasValue ? string.Empty : this.IdParametroMantenimiento.ToString()).GetHashCode() ^ this.Operador.GetHashCode() ^ this.AvisoPrevio.GetHashCode() ^ this.DiasAvisoPrevio.GetHashCode() ^ this.EstadoRecurrencia.GetHashCode() ^ this.MaxOcurrencias.GetHashCode() ^ (!this.IdRecurrencia.HasValue ? string.Empty : this.IdRecurrencia.ToString()).GetHashCode() ^ this.Anclaje.GetHashCode() ^ (!this.HoraInicio.HasValue ? string.Empty : this.HoraInicio.ToString()).GetHashCode() ^ this.TipoFechaInicioTarea.GetHashCode() ^ this.Laborable.GetHashCode() ^ this.MargenValido.GetHashCode() ^ this.IdUnidadBase.GetHashCode() ^ (this.ValorProgramacion == null ? string.Empty : this.ValorProgramacion.ToString()).GetHashCode() ^ this.EmailPrevio.GetHashCode() ^ this.EmailRetraso.GetHashCode() ^ (this.ListaDistribucion == null ? string.Empty : this.ListaDistribucion.ToString()).GetHashCode() ^ (this.ListaDistribucionAviso == null ? string.Empty : this.ListaDistribucionAviso.ToString()).GetHashCode();
+			return this.IdProgramacion.GetHashCode() ^ (this.Programacion == null ? string.Empty : this.Programacion.ToString()).GetHashCode() ^ this.TipoProgramacion.GetHashCode() ^ this.Intervalo.GetHashCode() ^ this.DiasSemana.GetHashCode() ^ this.DiaMes.GetHashCode() ^ this.Meses.GetHashCode() ^ this.FechaInicio.GetHashCode() ^ (!this.FechaFin.HasValue ? string.Empty : this.FechaFin.ToString()).GetHashCode() ^ (!this.IdParametroMantenimiento.HasValue ? string.Empty : this.IdParametroMantenimiento.ToString()).GetHashCode() ^ this.Operador.GetHashCode() ^ this.AvisoPrevio.GetHashCode() ^ this.DiasAvisoPrevio.GetHashCode() ^ this.EstadoRecurrencia.GetHashCode() ^ this.MaxOcurrencias.GetHashCode() ^ (!this.IdRecurrencia.HasValue ? string.Empty : this.IdRecurrencia.ToString()).GetHashCode() ^ this.Anclaje.GetHashCode() ^ (!this.HoraInicio.HasValue ? string.Empty : this.HoraInicio.ToString()).GetHashCode() ^ this.TipoFechaInicioTarea.GetHashCode() ^ this.Laborable.GetHashCode() ^ this.MargenValido.GetHashCode() ^ (this.IdUnidadBase == null ? string.Empty : this.IdUnidadBase.ToString()).GetHashCode() ^ (this.ValorProgramacion == null ? string.Empty : this.ValorProgramacion.ToString()).GetHashCode() ^ this.EmailPrevio.GetHashCode() ^ this.EmailRetraso.GetHashCode() ^ (this.ListaDistribucion == null ? string.Empty : this.ListaDistribucion.ToString()).GetHashCode() ^ (this.ListaDistribucionAviso == null ? string.Empty : this.ListaDistribucionAviso.ToString()).GetHashCode();
 		}
 
 		/// <summary>

@@ -31,7 +31,7 @@ namespace Obvobex.Altrix.Model
 		private PropiedadEntityData entityData;
 		/// <summary>
 		/// Snapshot taken by AcceptChanges. Until AcceptChanges runs it stays null, and
-		/// IsPropertyChanged and HasDataChanged dereference it without a check.
+		/// IsPropertyChanged and HasDataChanged then count the entity as changed.
 		/// </summary>
 		private PropiedadEntityData _originalData;
 		/// <summary>
@@ -692,12 +692,14 @@ namespace Obvobex.Altrix.Model
 		public bool IsPropertyChanged(PropiedadColumn column)
 		{
 			bool dataChanged = false;
+			if(this._originalData == null)
+				return true;
 			
 			switch (column)
 			{
 				case PropiedadColumn.IdPropiedad:
-					// This requires AcceptChanges to have run, because _originalData is not
-					// null-checked here.
+					// Before the first AcceptChanges _originalData is null and the entity counts
+					// as changed.
 					dataChanged = this.entityData.IdPropiedad != this._originalData.IdPropiedad;
 				break;
 				case PropiedadColumn.Propiedad:
@@ -730,6 +732,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool changed = false;
+			if(this._originalData == null)
+				return true;
 			// The |= chain evaluates every column instead of stopping at the first difference.
 			changed |= this.entityData.IdPropiedad != this._originalData.IdPropiedad;
 			changed |= this.entityData.Propiedad != this._originalData.Propiedad;
@@ -774,15 +778,15 @@ namespace Obvobex.Altrix.Model
 		///</summary>
 		public override int GetHashCode()
 		{
-			// Propiedad and EntityTracking are called directly without a null check, while
-			// ValorPropiedad and Expresion map null to an empty string. The hash depends on
+			// Propiedad, EntityTracking, ValorPropiedad and Expresion map null to an empty
+			// string. The hash depends on
 			// mutable columns, so an entity whose columns change while it is a hash key will not
 			// be found again.
 			return this.IdPropiedad.GetHashCode() ^ 
-				this.Propiedad.GetHashCode() ^ 
+				(this.Propiedad == null ? string.Empty : this.Propiedad.ToString()).GetHashCode() ^ 
 				this.IdSysAxType.GetHashCode() ^ 
 				(this.ValorPropiedad == null ? string.Empty : this.ValorPropiedad.ToString()).GetHashCode() ^ 
-				this.EntityTracking.GetHashCode() ^ 
+				(this.EntityTracking == null ? string.Empty : this.EntityTracking.ToString()).GetHashCode() ^ 
 				(this.Expresion == null ? string.Empty : this.Expresion.ToString()).GetHashCode();
 		}
 		/// <summary>

@@ -198,8 +198,8 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		PropiedadRecetaEntityData entityData;
 		/// <summary>
-		/// Null until AcceptChanges is first called; IsPropertyChanged and HasDataChanged read it
-		/// without a null check.
+		/// Null until AcceptChanges is first called; IsPropertyChanged and HasDataChanged then
+		/// count the entity as changed.
 		/// </summary>
 		private PropiedadRecetaEntityData _originalData;
 				
@@ -878,11 +878,13 @@ namespace Obvobex.Altrix.Model
 		}
 
 		/// <summary>
-		/// Throws NullReferenceException if AcceptChanges has never been called, because
+		/// Counts the entity as changed if AcceptChanges has never been called, because
 		/// _originalData is null.
 		/// </summary>
 		public bool IsPropertyChanged( PropiedadRecetaColumn column )
 		{
+			if (this._originalData == null)
+				return true;
 			switch(column)
 			{
 				case PropiedadRecetaColumn.IdPropiedadReceta:
@@ -911,6 +913,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool result = false;
+			if (this._originalData == null)
+				return true;
 
 			// The || short-circuits, so the comparison stops at the first field that differs.
 			result = result || (entityData.IdPropiedadReceta != this._originalData.IdPropiedadReceta);
@@ -982,10 +986,10 @@ namespace Obvobex.Altrix.Model
 		/// <returns></returns>
 		public override int GetHashCode()
 		{
-			// Propiedad is not null-guarded, so hashing throws if it is null. Equal values give
+			// A null Propiedad hashes like an empty string. Equal values give
 			// equal hashes, but the hash changes when a field is edited.
 			return IdPropiedadReceta.GetHashCode() ^
-					Propiedad.GetHashCode() ^
+					((Propiedad == null) ? String.Empty : Propiedad.ToString()).GetHashCode() ^
 					((DescripcionPropiedad == null) ? String.Empty : DescripcionPropiedad.ToString()).GetHashCode() ^
 					IdSysAxType.GetHashCode() ^
 					((ValorMaximo == null) ? String.Empty : ValorMaximo.ToString()).GetHashCode() ^

@@ -1135,11 +1135,13 @@ namespace Obvobex.Altrix.Model
 		/// <returns>A bool value representing the different state of the specified field</returns>
 		public bool IsPropertyChanged(PropuestaMejoraColumn column)
 		{
+			if (this._originalData == null)
+				return true;
 			switch(column)
 			{
 				case PropuestaMejoraColumn.IdPropuestaMejora:
-					// Every case reads _originalData, which is only set by AcceptChanges; calling
-					// this before the first AcceptChanges throws a NullReferenceException.
+					// Every case reads _originalData, which is only set by AcceptChanges; before
+					// the first AcceptChanges the entity counts as changed.
 					return this.entityData.IdPropuestaMejora != this._originalData.IdPropuestaMejora;
 				case PropuestaMejoraColumn.FechaAlta:
 					return this.entityData.FechaAlta != this._originalData.FechaAlta;
@@ -1172,9 +1174,11 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool retVal = false;
+			if (this._originalData == null)
+				return true;
 			
-			// Same precondition as IsPropertyChanged: _originalData must have been set by
-			// AcceptChanges, or this line throws.
+			// As in IsPropertyChanged, until AcceptChanges sets _originalData the entity counts
+			// as changed.
 			retVal = this.entityData.IdPropuestaMejora != this._originalData.IdPropuestaMejora;
 			if( retVal ) return true;
 			retVal = this.entityData.FechaAlta != this._originalData.FechaAlta;
@@ -1241,7 +1245,7 @@ namespace Obvobex.Altrix.Model
 		{
 			// The hash is built from the values that change when edited, so an entity kept in a
 			// hashed set or used as a dictionary key is lost there after an edit.
-			return IdPropuestaMejora.GetHashCode()^FechaAlta.GetHashCode()^IdUsuario.GetHashCode()^DescripcionPropuestaMejora.GetHashCode()^((IdIncidencia == null) ? String.Empty : IdIncidencia.ToString()).GetHashCode()^EstadoPropuestaMejora.GetHashCode()^MotivoEstado.GetHashCode()^TipoPropuestaMejora.GetHashCode()^ResumenPropuestaMejora.GetHashCode()^((IdResponsableSeguimiento == null) ? String.Empty : IdResponsableSeguimiento.ToString()).GetHashCode()^((IdSysCentroProductivo == null) ? String.Empty : IdSysCentroProductivo.ToString()).GetHashCode();
+			return IdPropuestaMejora.GetHashCode()^FechaAlta.GetHashCode()^((IdUsuario == null) ? String.Empty : IdUsuario.ToString()).GetHashCode()^((DescripcionPropuestaMejora == null) ? String.Empty : DescripcionPropuestaMejora.ToString()).GetHashCode()^((IdIncidencia == null) ? String.Empty : IdIncidencia.ToString()).GetHashCode()^EstadoPropuestaMejora.GetHashCode()^((MotivoEstado == null) ? String.Empty : MotivoEstado.ToString()).GetHashCode()^TipoPropuestaMejora.GetHashCode()^((ResumenPropuestaMejora == null) ? String.Empty : ResumenPropuestaMejora.ToString()).GetHashCode()^((IdResponsableSeguimiento == null) ? String.Empty : IdResponsableSeguimiento.ToString()).GetHashCode()^((IdSysCentroProductivo == null) ? String.Empty : IdSysCentroProductivo.ToString()).GetHashCode();
 		}
 
 		

@@ -25,7 +25,7 @@ namespace Obvobex.Altrix.Model
 		private RegistroServidorEntityData entityData;
 		/// <summary>
 		/// Snapshot taken by AcceptChanges; stays null until then, and the change-check methods
-		/// read it without a null check.
+		/// then count the entity as changed.
 		/// </summary>
 		private RegistroServidorEntityData _originalData;
 		private string entityTrackingKey;
@@ -715,10 +715,13 @@ namespace Obvobex.Altrix.Model
         /// </summary>
         public bool IsPropertyChanged(RegistroServidorColumn column)
         {
+            if(_originalData == null)
+                return true;
             switch(column)
             {
 				case RegistroServidorColumn.IdRegistroServidor:				
-					// Throws if AcceptChanges has never run, since _originalData is still null.
+					// Counts the entity as changed if AcceptChanges has never run, since
+					// _originalData is still null.
 					return entityData.IdRegistroServidor!= _originalData.IdRegistroServidor;
 
 				case RegistroServidorColumn.Nombre:				
@@ -751,7 +754,10 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool result = false;
-			// Also needs a prior AcceptChanges; every column is checked, with nothing ignored.
+			if(_originalData == null)
+				return true;
+			// Also counts the entity as changed before the first AcceptChanges; every column is
+			// checked, with nothing ignored.
 			result = result || !Object.Equals(entityData.IdRegistroServidor, _originalData.IdRegistroServidor);
 			result = result || !Object.Equals(entityData.Nombre, _originalData.Nombre);
 			result = result || !Object.Equals(entityData.Descripcion, _originalData.Descripcion);
@@ -799,11 +805,11 @@ namespace Obvobex.Altrix.Model
 		/// <returns>A hash code for the current Object.</returns>
 		public override int GetHashCode()
 		{
-			// Nombre is hashed without a null guard, so it throws when Nombre is null; the other
+			// Nombre and the other
 			// strings hash as empty when null. Because the value fields are mutable, changing one
 			// alters the hash of an entity already stored in a hashed set.
 			return this.IdRegistroServidor.GetHashCode()
-				^	this.Nombre.GetHashCode()
+				^	(this.Nombre == null ? string.Empty : this.Nombre.ToString()).GetHashCode()
 				^	(this.Descripcion == null ? string.Empty : this.Descripcion.ToString()).GetHashCode()
 				^	(this.CadenaConexion == null ? string.Empty : this.CadenaConexion.ToString()).GetHashCode()
 				^	(this.Observaciones == null ? string.Empty : this.Observaciones.ToString()).GetHashCode()
@@ -1348,6 +1354,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public RegistroServidorComparer()
 		{
+			this.whichComparison = (RegistroServidorColumn)Enum.GetValues(typeof(RegistroServidorColumn)).GetValue(0);
 		}
 
 		/// <summary>

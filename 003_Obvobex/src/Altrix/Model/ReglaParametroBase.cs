@@ -674,11 +674,12 @@ namespace Obvobex.Altrix.Model
 
 		public bool IsPropertyChanged(ReglaParametroColumn column)
 		{
+			if (_originalData == null) return true;
 			switch(column)
 			{
 				case ReglaParametroColumn.IdReglaParametro:
-					// _originalData is only set by AcceptChanges; before that it is null and each
-					// case here dereferences it.
+					// _originalData is only set by AcceptChanges; before that it is null and the
+					// entity counts as changed.
 					return (!(this.entityData.IdReglaParametro == _originalData.IdReglaParametro));
 				case ReglaParametroColumn.Nombre:
 					return (this.entityData.Nombre != _originalData.Nombre);
@@ -702,6 +703,7 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool tmpResult = false;
+			if (_originalData == null) return true;
 
 			// Every column is compared rather than stopping at the first difference; the result is
 			// true if any column differs from the accepted snapshot.
@@ -751,11 +753,11 @@ namespace Obvobex.Altrix.Model
 		public override int GetHashCode()
 		{
 			// Nullable columns hash as an empty string when null, so null and an empty string give
-			// the same contribution; Expresion is hashed directly and needs a non-null value.
+			// the same contribution; a null Expresion hashes the same way.
 			return 
 				IdReglaParametro.GetHashCode()^
 				(Nombre == null ? String.Empty : Nombre.ToString()).GetHashCode() ^
-				Expresion.GetHashCode() ^
+				(Expresion == null ? String.Empty : Expresion.ToString()).GetHashCode() ^
 				Activa.GetHashCode() ^
 				Color.GetHashCode() ^
 				(IdArticulo == null ? String.Empty : IdArticulo.ToString()).GetHashCode() ^

@@ -886,11 +886,12 @@ namespace Obvobex.Altrix.Model
 		/// <returns>Returns true if the specified RepresentanteDocumento column value has been changed.</returns>
 		public bool IsPropertyChanged(RepresentanteDocumentoColumn column)
 		{
+			if (_originalData == null) return true;
 			switch (column)
 			{
 				case RepresentanteDocumentoColumn.IdRepresentanteDocumento:
-					// _originalData is null until AcceptChanges has run, so calling this before
-					// then throws NullReferenceException.
+					// _originalData is null until AcceptChanges has run, so before then the entity
+					// counts as changed.
 					return !(this.entityData.IdRepresentanteDocumento == this._originalData.IdRepresentanteDocumento);
 				case RepresentanteDocumentoColumn.IdRepresentante:
 					return this.entityData.IdRepresentante != _originalData.IdRepresentante;
@@ -915,8 +916,9 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool result = false;
-			// As in IsPropertyChanged, this requires _originalData to have been set by
-			// AcceptChanges.
+			if (this._originalData == null) return true;
+			// As in IsPropertyChanged, this counts the entity as changed until AcceptChanges sets
+			// _originalData.
 			result = result || !(this.entityData.IdRepresentanteDocumento == this._originalData.IdRepresentanteDocumento);
 			result = result || this.entityData.IdRepresentante != this._originalData.IdRepresentante;
 			result = result || !(this.entityData.IdTabla == this._originalData.IdTabla);
@@ -971,15 +973,15 @@ namespace Obvobex.Altrix.Model
 		/// </remarks>
 		public override int GetHashCode()
 		{
-			// IdRepresentante and IdDocumento must not be null here, or this throws. A null
+			// A null IdRepresentante, IdDocumento or
 			// IdCargo hashes the same as an empty string. The hash is built from mutable columns,
 			// so an entity stored in a hash-based collection must not be changed while it is
 			// there.
 			return (
 				this.IdRepresentanteDocumento.GetHashCode() ^
-				this.IdRepresentante.GetHashCode() ^
+				(this.IdRepresentante == null ? string.Empty : this.IdRepresentante.ToString()).GetHashCode() ^
 				this.IdTabla.GetHashCode() ^
-				this.IdDocumento.GetHashCode() ^
+				(this.IdDocumento == null ? string.Empty : this.IdDocumento.ToString()).GetHashCode() ^
 				(this.IdCargo == null ? string.Empty : this.IdCargo.ToString()).GetHashCode() ^
 				this.PorcentajePropiedad.GetHashCode()
 			).GetHashCode();

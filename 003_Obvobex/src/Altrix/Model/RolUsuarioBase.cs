@@ -666,12 +666,13 @@ namespace Obvobex.Altrix.Model
 		
 		public bool IsPropertyChanged(RolUsuarioColumn column)
 		{
+			if (this._originalData == null)
+				return true;
 			switch( column )
 			{
 				case RolUsuarioColumn.IdUsuario:
 					// _originalData is set only by AcceptChanges; before the first call it is null
-					// and this throws NullReferenceException. HasDataChanged has the same
-					// precondition.
+					// and the entity counts as changed. HasDataChanged does the same.
 					return ( this.entityData.IdUsuario != this._originalData.IdUsuario );
 				case RolUsuarioColumn.IdRol:
 					return ( this.entityData.IdRol != this._originalData.IdRol );
@@ -685,6 +686,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool result = false;
+			if (this._originalData == null)
+				return true;
 			result = result || ( this.entityData.IdUsuario != this._originalData.IdUsuario );
 			result = result || ( this.entityData.IdRol != this._originalData.IdRol );
 			result = result || (!(this.entityData.IdSysInternal == this._originalData.IdSysInternal));
@@ -1150,6 +1153,7 @@ namespace Obvobex.Altrix.Model
 		
 		public RolUsuarioComparer()
 		{
+			this.whichComparison = (RolUsuarioColumn)Enum.GetValues(typeof(RolUsuarioColumn)).GetValue(0);
 		}
 		
 		public RolUsuarioComparer(RolUsuarioColumn column)
@@ -1174,7 +1178,7 @@ namespace Obvobex.Altrix.Model
 		
 		public int Compare(RolUsuario a, RolUsuario b)
 		{
-            // A comparer built with no column uses the enum's default value as the property name.
+            // A comparer built with no column uses the enum's first (lowest) defined member as the property name.
             EntityPropertyComparer comparer = new EntityPropertyComparer(this.whichComparison.ToString());
             return comparer.Compare(a, b);
 		}	

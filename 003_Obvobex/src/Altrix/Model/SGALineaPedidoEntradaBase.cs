@@ -1304,12 +1304,13 @@ namespace Obvobex.Altrix.Model
 		/// <returns>true if changed; false is not changed</returns>
 		public  bool IsPropertyChanged(SGALineaPedidoEntradaColumn column)
 		{
+			if (_originalData == null)
+				return true;
 			switch(column)
 			{
 				case SGALineaPedidoEntradaColumn.IdLineaPedidoEntrada:
-					// Every case reads _originalData without a null check, so this method expects
-					// AcceptChanges to have been called at least once; before that _originalData
-					// is null.
+					// Before the first AcceptChanges _originalData is null and the entity counts as
+					// changed.
 					return entityData.IdLineaPedidoEntrada != _originalData.IdLineaPedidoEntrada;
 				case SGALineaPedidoEntradaColumn.IdPedidoEntrada:
 					return entityData.IdPedidoEntrada != _originalData.IdPedidoEntrada;
@@ -1368,9 +1369,11 @@ namespace Obvobex.Altrix.Model
 		/// <returns>true if <see cref="SGALineaPedidoEntradaEntityData"></see> Cache is changed; false otherwise.</returns> 
 		public bool HasDataChanged()
 		{
-			// Compares each column against the snapshot taken by the last AcceptChanges, which
-			// must have run first because _originalData is dereferenced without a null check.
+			// Compares each column against the snapshot taken by the last AcceptChanges; before the
+			// first one the entity counts as changed.
 			bool result = false;
+			if (_originalData == null)
+				return true;
 			
 			// The OR chain stops comparing after the first differing column; the result is the
 			// same as comparing every column.
@@ -1446,7 +1449,7 @@ namespace Obvobex.Altrix.Model
 			// XOR of the hashes of every column, so the hash changes whenever any column changes;
 			// an entity used as a dictionary or hash set key must not be edited while stored. Null
 			// nullable columns hash as the empty string.
-			return this.IdLineaPedidoEntrada.GetHashCode() ^ this.IdPedidoEntrada.GetHashCode() ^  (this.IdLineaDocumento == null ? string.Empty : this.IdLineaDocumento.ToString()).GetHashCode() ^ this.IdArticulo.GetHashCode() ^ this.DescripcionArticulo.GetHashCode() ^ this.Unidades.GetHashCode() ^  (this.UnidadesReal == null ? string.Empty : this.UnidadesReal.ToString()).GetHashCode() ^ this.IdUnidadBase.GetHashCode() ^  (this.IdLote == null ? string.Empty : this.IdLote.ToString()).GetHashCode() ^  (this.IdTipoControlCalidad == null ? string.Empty : this.IdTipoControlCalidad.ToString()).GetHashCode() ^  (this.Bultos == null ? string.Empty : this.Bultos.ToString()).GetHashCode() ^  (this.BultosReal == null ? string.Empty : this.BultosReal.ToString()).GetHashCode() ^  (this.UnidadesPorBulto == null ? string.Empty : this.UnidadesPorBulto.ToString()).GetHashCode() ^  (this.Palets == null ? string.Empty : this.Palets.ToString()).GetHashCode() ^  (this.PaletsReal == null ? string.Empty : this.PaletsReal.ToString()).GetHashCode() ^  (this.UnidadesPorPalet == null ? string.Empty : this.UnidadesPorPalet.ToString()).GetHashCode() ^  (this.ObservacionesLinea == null ? string.Empty : this.ObservacionesLinea.ToString()).GetHashCode() ^ this.EstadoLineaPE.GetHashCode() ^  (this.IdSysAlmacen == null ? string.Empty : this.IdSysAlmacen.ToString()).GetHashCode() ^  (this.IdLineaPedidoSalida == null ? string.Empty : this.IdLineaPedidoSalida.ToString()).GetHashCode() ^  (this.IdSysCentroLineaPedidoSalida == null ? string.Empty : this.IdSysCentroLineaPedidoSalida.ToString()).GetHashCode();
+			return this.IdLineaPedidoEntrada.GetHashCode() ^ this.IdPedidoEntrada.GetHashCode() ^  (this.IdLineaDocumento == null ? string.Empty : this.IdLineaDocumento.ToString()).GetHashCode() ^ (this.IdArticulo == null ? string.Empty : this.IdArticulo.ToString()).GetHashCode() ^ (this.DescripcionArticulo == null ? string.Empty : this.DescripcionArticulo.ToString()).GetHashCode() ^ this.Unidades.GetHashCode() ^  (this.UnidadesReal == null ? string.Empty : this.UnidadesReal.ToString()).GetHashCode() ^ (this.IdUnidadBase == null ? string.Empty : this.IdUnidadBase.ToString()).GetHashCode() ^  (this.IdLote == null ? string.Empty : this.IdLote.ToString()).GetHashCode() ^  (this.IdTipoControlCalidad == null ? string.Empty : this.IdTipoControlCalidad.ToString()).GetHashCode() ^  (this.Bultos == null ? string.Empty : this.Bultos.ToString()).GetHashCode() ^  (this.BultosReal == null ? string.Empty : this.BultosReal.ToString()).GetHashCode() ^  (this.UnidadesPorBulto == null ? string.Empty : this.UnidadesPorBulto.ToString()).GetHashCode() ^  (this.Palets == null ? string.Empty : this.Palets.ToString()).GetHashCode() ^  (this.PaletsReal == null ? string.Empty : this.PaletsReal.ToString()).GetHashCode() ^  (this.UnidadesPorPalet == null ? string.Empty : this.UnidadesPorPalet.ToString()).GetHashCode() ^  (this.ObservacionesLinea == null ? string.Empty : this.ObservacionesLinea.ToString()).GetHashCode() ^ this.EstadoLineaPE.GetHashCode() ^  (this.IdSysAlmacen == null ? string.Empty : this.IdSysAlmacen.ToString()).GetHashCode() ^  (this.IdLineaPedidoSalida == null ? string.Empty : this.IdLineaPedidoSalida.ToString()).GetHashCode() ^  (this.IdSysCentroLineaPedidoSalida == null ? string.Empty : this.IdSysCentroLineaPedidoSalida.ToString()).GetHashCode();
 		}
 		
 		/// <summary>

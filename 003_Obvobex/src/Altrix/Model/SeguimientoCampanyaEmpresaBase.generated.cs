@@ -840,12 +840,14 @@ namespace Obvobex.Altrix.Model
 	
 		public bool IsPropertyChanged(SeguimientoCampanyaEmpresaColumn column)
 		{
+			if (_originalData == null)
+				return true;
 			switch(column)
 			{
 				case SeguimientoCampanyaEmpresaColumn.IdSeguimientoCampanyaEmpresa:
-					// IsPropertyChanged and HasDataChanged read _originalData without a null
-					// check, so both throw NullReferenceException until AcceptChanges has run at
-					// least once; on a freshly constructed entity _originalData is still null.
+					// On a freshly constructed entity _originalData is still null, so until
+					// AcceptChanges has run at least once IsPropertyChanged and HasDataChanged
+					// count it as changed.
 					return this.entityData.IdSeguimientoCampanyaEmpresa != _originalData.IdSeguimientoCampanyaEmpresa;
 				case SeguimientoCampanyaEmpresaColumn.IdCampanyaComercial:
 					return this.entityData.IdCampanyaComercial != _originalData.IdCampanyaComercial;
@@ -873,6 +875,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
             bool hasDataChanged = false;
+            if (_originalData == null)
+                return true;
             hasDataChanged = hasDataChanged || this.entityData.IdSeguimientoCampanyaEmpresa != _originalData.IdSeguimientoCampanyaEmpresa;
             hasDataChanged = hasDataChanged || this.entityData.IdCampanyaComercial != _originalData.IdCampanyaComercial;
             hasDataChanged = hasDataChanged || this.entityData.IdSysEmpresa != _originalData.IdSysEmpresa;
@@ -930,8 +934,8 @@ namespace Obvobex.Altrix.Model
         {
             // Every field is XOR-combined, so the hash changes whenever any value changes; an
             // entity used as a dictionary or hashtable key is lost if it is edited afterwards.
-            // IdCampanyaComercial is hashed directly and throws when it is null.
-            return this.IdSeguimientoCampanyaEmpresa.GetHashCode() ^ this.IdCampanyaComercial.GetHashCode() ^ this.IdSysEmpresa.GetHashCode() ^ ((ProximaAccion == null)?string.Empty:ProximaAccion.ToString()).GetHashCode() ^ ((ProximaAccionFecha == null)?string.Empty:ProximaAccionFecha.ToString()).GetHashCode() ^ ((ObservacionesDescarte == null)?string.Empty:ObservacionesDescarte.ToString()).GetHashCode() ^ this.Descartado.GetHashCode() ^ ((IdEstadoCampanyaEmpresa == null)?string.Empty:IdEstadoCampanyaEmpresa.ToString()).GetHashCode() ^ ((IdMotivoDescarte == null)?string.Empty:IdMotivoDescarte.ToString()).GetHashCode() ^ ((IdResponsableEmpresaCampanya == null)?string.Empty:IdResponsableEmpresaCampanya.ToString()).GetHashCode();
+            // A null IdCampanyaComercial hashes like an empty string.
+            return this.IdSeguimientoCampanyaEmpresa.GetHashCode() ^ ((IdCampanyaComercial == null)?string.Empty:IdCampanyaComercial.ToString()).GetHashCode() ^ this.IdSysEmpresa.GetHashCode() ^ ((ProximaAccion == null)?string.Empty:ProximaAccion.ToString()).GetHashCode() ^ ((ProximaAccionFecha == null)?string.Empty:ProximaAccionFecha.ToString()).GetHashCode() ^ ((ObservacionesDescarte == null)?string.Empty:ObservacionesDescarte.ToString()).GetHashCode() ^ this.Descartado.GetHashCode() ^ ((IdEstadoCampanyaEmpresa == null)?string.Empty:IdEstadoCampanyaEmpresa.ToString()).GetHashCode() ^ ((IdMotivoDescarte == null)?string.Empty:IdMotivoDescarte.ToString()).GetHashCode() ^ ((IdResponsableEmpresaCampanya == null)?string.Empty:IdResponsableEmpresaCampanya.ToString()).GetHashCode();
         }
 
         public virtual bool Equals(SeguimientoCampanyaEmpresaBase toObject)

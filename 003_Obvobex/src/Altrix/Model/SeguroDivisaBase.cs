@@ -962,6 +962,8 @@ namespace Obvobex.Altrix.Model
 		/// <param name="column">The <see cref='SeguroDivisaColumn'/> property to check.</param>
 		public bool IsPropertyChanged(SeguroDivisaColumn column)
 		{
+			if (_originalData == null)
+				return true;
 			switch (column)
 			{
 				case SeguroDivisaColumn.IdSysSeguroDivisa :
@@ -998,6 +1000,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool result = false;
+			if (_originalData == null)
+				return true;
 			result = result || !(Object.Equals(this.entityData.IdSysSeguroDivisa, this._originalData.IdSysSeguroDivisa));
 			result = result || entityData.IdBanco != _originalData.IdBanco;
 			result = result || entityData.FechaAlta != _originalData.FechaAlta;
@@ -1289,7 +1293,7 @@ namespace Obvobex.Altrix.Model
 			// equal by value get the same hash. Nullable columns add the hash of their text form,
 			// or of String.Empty when they are null.
 			return (	 this.IdSysSeguroDivisa.GetHashCode()
-				^ this.IdBanco.GetHashCode()
+				^ (this.IdBanco == null ? String.Empty : this.IdBanco.ToString()).GetHashCode()
 				^ this.FechaAlta.GetHashCode()
 				^ (this.FechaInicio == null ? String.Empty : this.FechaInicio.ToString()).GetHashCode()
 				^ (this.FechaFin == null ? String.Empty : this.FechaFin.ToString()).GetHashCode()
@@ -1297,7 +1301,7 @@ namespace Obvobex.Altrix.Model
 				^ this.ImporteAsignado.GetHashCode()
 				^ (this.CambioDivisaMinimo == null ? String.Empty : this.CambioDivisaMinimo.ToString()).GetHashCode()
 				^ (this.CambioDivisaMaximo == null ? String.Empty : this.CambioDivisaMaximo.ToString()).GetHashCode()
-				^ this.IdMoneda.GetHashCode()
+				^ (this.IdMoneda == null ? String.Empty : this.IdMoneda.ToString()).GetHashCode()
 				);
 		}
 		

@@ -810,8 +810,10 @@ namespace Obvobex.Altrix.Model
 		///</summary>
 		public bool IsPropertyChanged(StockColumn column)
 		{
-			// Requires _originalData, which is set by AcceptChanges; until then this method and
-			// HasDataChanged throw NullReferenceException.
+			// _originalData is set by AcceptChanges; until then this method and HasDataChanged
+			// count the entity as changed.
+			if (this._originalData == null)
+				return true;
 			switch (column)
 			{
 				case StockColumn.IdStock:
@@ -847,6 +849,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool result = false;
+			if (this._originalData == null)
+				return true;
 			result = result || (this.entityData.IdStock != this._originalData.IdStock);
 			result = result || (this.entityData.IdArticulo != this._originalData.IdArticulo);
 			result = result || (this.entityData.IdLote != this._originalData.IdLote);
@@ -887,13 +891,13 @@ namespace Obvobex.Altrix.Model
 		
 		public override int GetHashCode()
 		{
-            // Fields are combined with XOR. IdArticulo and IdUnidadBase are hashed without a null
-            // check, so a null in either throws here.
+            // Fields are combined with XOR. A null IdArticulo or IdUnidadBase hashes like an empty
+            // string.
             return this.IdStock.GetHashCode() 
-				^  this.IdArticulo.GetHashCode() 
+				^  ((this.IdArticulo == null) ? string.Empty : this.IdArticulo.ToString()).GetHashCode() 
 				^  ((this.IdLote == null) ? string.Empty : this.IdLote.ToString()).GetHashCode()
 				^  this.Stock.GetHashCode() 
-				^  this.IdUnidadBase.GetHashCode() 
+				^  ((this.IdUnidadBase == null) ? string.Empty : this.IdUnidadBase.ToString()).GetHashCode() 
 				^  this.Precio.GetHashCode() 
 				^  ((this.IdUnidadPrecio == null) ? string.Empty : this.IdUnidadPrecio.ToString()).GetHashCode()
 				^  this.IdSysAlmacen.GetHashCode() 

@@ -975,9 +975,10 @@ namespace Obvobex.Altrix.Model
         /// <returns><c>true</c> if the property has changed; otherwise, <c>false</c>.</returns>
 		public bool IsPropertyChanged(SubcuentasColumn column)
 		{
-			// This needs _originalData, which only AcceptChanges sets. Before the first
-			// AcceptChanges it is null, and any known column fails with a NullReferenceException.
-			// Unknown columns return false.
+			// _originalData is set only by AcceptChanges. Before the first AcceptChanges it is
+			// null, and the entity counts as changed. Unknown columns return false.
+			if (this._originalData == null)
+				return true;
 			switch (column)
 			{
 				case SubcuentasColumn.PkId:
@@ -1022,9 +1023,12 @@ namespace Obvobex.Altrix.Model
 		/// <returns><c>true</c> if this instance has data changed; otherwise, <c>false</c>.</returns>
 		public bool HasDataChanged()
 		{
-			// This has the same precondition as IsPropertyChanged: AcceptChanges must have run
-			// first. The || short-circuits, so comparisons stop at the first field that differs.
+			// As in IsPropertyChanged, before the first AcceptChanges the entity counts as
+			// changed. The || short-circuits, so comparisons stop at the first field that
+			// differs.
 			bool _dataHasChanged = false;
+			if (this._originalData == null)
+				return true;
 			_dataHasChanged = _dataHasChanged || (this.entityData.PkId != this._originalData.PkId);
 			_dataHasChanged = _dataHasChanged || (this.entityData.Cod != this._originalData.Cod);
 			_dataHasChanged = _dataHasChanged || (this.entityData.Titulo != this._originalData.Titulo);
@@ -1085,10 +1089,10 @@ namespace Obvobex.Altrix.Model
 		{
 			unchecked
 			{
-				// Every string field is hashed directly, so a null string field throws here. The
+				// Every string field is hashed directly, and a null string field adds zero. The
 				// hash is taken from mutable fields, so changing any of them while the entity is
 				// in a hash-based set or a dictionary key leaves it unfindable.
-				return this.PkId.GetHashCode() ^ this.Cod.GetHashCode() ^ this.Titulo.GetHashCode() ^ this.Nif.GetHashCode() ^ this.Domicilio.GetHashCode() ^ this.Poblacion.GetHashCode() ^ this.Provincia.GetHashCode() ^ this.CodPostal.GetHashCode() ^ this.Divisa.GetHashCode() ^ this.Coddivisa.GetHashCode() ^ this.Documento.GetHashCode() ^ this.Ajustame.GetHashCode() ^ this.TipoIVA.GetHashCode() ^ this.Proye.GetHashCode() ^ this.SubEquiv.GetHashCode();
+				return this.PkId.GetHashCode() ^ (this.Cod == null ? 0 : this.Cod.GetHashCode()) ^ (this.Titulo == null ? 0 : this.Titulo.GetHashCode()) ^ (this.Nif == null ? 0 : this.Nif.GetHashCode()) ^ (this.Domicilio == null ? 0 : this.Domicilio.GetHashCode()) ^ (this.Poblacion == null ? 0 : this.Poblacion.GetHashCode()) ^ (this.Provincia == null ? 0 : this.Provincia.GetHashCode()) ^ (this.CodPostal == null ? 0 : this.CodPostal.GetHashCode()) ^ this.Divisa.GetHashCode() ^ (this.Coddivisa == null ? 0 : this.Coddivisa.GetHashCode()) ^ this.Documento.GetHashCode() ^ this.Ajustame.GetHashCode() ^ (this.TipoIVA == null ? 0 : this.TipoIVA.GetHashCode()) ^ (this.Proye == null ? 0 : this.Proye.GetHashCode()) ^ (this.SubEquiv == null ? 0 : this.SubEquiv.GetHashCode());
 			}
 		}
 		

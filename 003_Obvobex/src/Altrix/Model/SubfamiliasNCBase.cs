@@ -81,6 +81,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public SubfamiliasNCComparer()
 		{
+			whichComparison = (SubfamiliasNCColumn)Enum.GetValues(typeof(SubfamiliasNCColumn)).GetValue(0);
 		}
 
 		/// <summary>
@@ -121,7 +122,7 @@ namespace Obvobex.Altrix.Model
 		public int Compare(SubfamiliasNC a, SubfamiliasNC b)
 		{
 			// The column name chooses the property compared. With the parameterless constructor,
-			// the enum's default value is used.
+			// the enum's first (lowest) defined member is used.
 			EntityPropertyComparer comparer = new EntityPropertyComparer(whichComparison.ToString());
 			return comparer.Compare(a, b);
 		}
@@ -899,10 +900,13 @@ namespace Obvobex.Altrix.Model
 		/// <param name="column">SubfamiliasNCColumn.</param>
 		public bool IsPropertyChanged(SubfamiliasNCColumn column)
 		{
+			if (_originalData == null)
+				return true;
 			switch (column)
 			{
 				case SubfamiliasNCColumn.IdSubFamiliaNC: 
-					// This reads _originalData without a check; it is set only by AcceptChanges.
+					// _originalData is set only by AcceptChanges; before that the entity counts
+					// as changed.
 					return entityData.IdSubFamiliaNC != _originalData.IdSubFamiliaNC;
 				case SubfamiliasNCColumn.SubFamilia: 
 					return entityData.SubFamilia != _originalData.SubFamilia;
@@ -921,6 +925,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool changed = false;
+			if (_originalData == null)
+				return true;
 			
 			// The || short-circuits, so fields after the first difference are not compared.
 			changed = changed || entityData.IdSubFamiliaNC != _originalData.IdSubFamiliaNC;
@@ -973,9 +979,9 @@ namespace Obvobex.Altrix.Model
 		public override int GetHashCode()
 		{
 			// The hash XORs all three fields, so it changes when any field changes; an entity used
-			// as a hash key must not be edited. A null SubFamilia or IdFamiliaNC throws here; a
-			// null IdSubFamiliaNC hashes like an empty string.
-			return  ((IdSubFamiliaNC == null) ? string.Empty : IdSubFamiliaNC).GetHashCode() ^ SubFamilia.GetHashCode() ^ IdFamiliaNC.GetHashCode();
+			// as a hash key must not be edited. A null SubFamilia, IdFamiliaNC or
+			// IdSubFamiliaNC hashes like an empty string.
+			return  ((IdSubFamiliaNC == null) ? string.Empty : IdSubFamiliaNC).GetHashCode() ^ ((SubFamilia == null) ? string.Empty : SubFamilia).GetHashCode() ^ ((IdFamiliaNC == null) ? string.Empty : IdFamiliaNC).GetHashCode();
 		}
 
 		/// <summary>

@@ -521,8 +521,10 @@ namespace Obvobex.Altrix.Model
 
 		public bool IsPropertyChanged(TagEntidadColumn column)
 		{
-			// This and HasDataChanged read _originalData without a null check, so AcceptChanges
-			// must have run at least once.
+			// Before the first AcceptChanges, this and HasDataChanged count the entity as
+			// changed.
+			if (_originalData == null)
+				return true;
 			switch ( column )
 			{
 				case TagEntidadColumn.Id:
@@ -548,6 +550,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool changed = false;
+			if (_originalData == null)
+				return true;
 			changed = changed || entityData.Id != _originalData.Id;
 			changed = changed || entityData.Fecha != _originalData.Fecha;
 			changed = changed || entityData.IdUsuario != _originalData.IdUsuario;
@@ -585,9 +589,9 @@ namespace Obvobex.Altrix.Model
 		/// <returns>System.Int32.</returns>
 		public override int GetHashCode()
 		{
-			// XOR of all column hashes. Entidad, EntidadId and Tag are not null-checked here,
-			// unlike IdUsuario and Color, so those three must be non-null.
-			return this.Id.GetHashCode() ^ this.Fecha.GetHashCode() ^ (this.IdUsuario == null ? String.Empty : this.IdUsuario.ToString()).GetHashCode() ^ this.Entidad.GetHashCode() ^ this.EntidadId.GetHashCode() ^ this.Tag.GetHashCode() ^ (this.Color == null ? String.Empty : this.Color.ToString()).GetHashCode();
+			// XOR of all column hashes. A null Entidad, EntidadId, Tag, IdUsuario or Color hashes
+			// like an empty string.
+			return this.Id.GetHashCode() ^ this.Fecha.GetHashCode() ^ (this.IdUsuario == null ? String.Empty : this.IdUsuario.ToString()).GetHashCode() ^ (this.Entidad == null ? String.Empty : this.Entidad.ToString()).GetHashCode() ^ (this.EntidadId == null ? String.Empty : this.EntidadId.ToString()).GetHashCode() ^ (this.Tag == null ? String.Empty : this.Tag.ToString()).GetHashCode() ^ (this.Color == null ? String.Empty : this.Color.ToString()).GetHashCode();
 		}
 
 		/// <summary>
@@ -918,7 +922,7 @@ namespace Obvobex.Altrix.Model
 	{
 		TagEntidadColumn whichComparison;
 
-		public TagEntidadComparer() { }
+		public TagEntidadComparer() { whichComparison = (TagEntidadColumn)Enum.GetValues(typeof(TagEntidadColumn)).GetValue(0); }
 		public TagEntidadComparer(TagEntidadColumn column) { whichComparison = column; }
 		public bool Equals(TagEntidad a, TagEntidad b) { return this.Compare(a, b) == 0; }
 		public int GetHashCode(TagEntidad entity){ return entity.GetHashCode(); }

@@ -700,6 +700,8 @@ namespace Obvobex.Altrix.Model
 		/// <returns>True if the property value has been modified.</returns>
 		public bool IsPropertyChanged(TextosParametrosEspecificacionesColumn column)
 		{
+			if (this._originalData == null)
+				return true;
 			switch (column)
 			{
 				case TextosParametrosEspecificacionesColumn.IdTextoParametroEspecificacion:
@@ -724,6 +726,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool isChanged = false;
+			if (this._originalData == null)
+				return true;
 			// All four columns are compared against the AcceptChanges baseline. The state flag and
 			// the related source objects are not part of this check.
 			isChanged |= this.entityData.IdTextoParametroEspecificacion != this._originalData.IdTextoParametroEspecificacion;
@@ -770,7 +774,7 @@ namespace Obvobex.Altrix.Model
 			// The hash combines the same four values that equality compares, so objects that are
 			// equal get the same hash. Changing any column changes the hash, so an entity should
 			// not be mutated while it is held in a hashed collection.
-			return this.IdTextoParametroEspecificacion.GetHashCode() ^ this.IdParametroEspecificacion.GetHashCode() ^ this.IdIdioma.GetHashCode() ^ this.Texto.GetHashCode();
+			return this.IdTextoParametroEspecificacion.GetHashCode() ^ this.IdParametroEspecificacion.GetHashCode() ^ (this.IdIdioma == null ? 0 : this.IdIdioma.GetHashCode()) ^ (this.Texto == null ? 0 : this.Texto.GetHashCode());
 		}
 	
 		/// <summary>
@@ -1122,6 +1126,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public TextosParametrosEspecificacionesComparer()
 		{
+			this.whichComparison = (TextosParametrosEspecificacionesColumn)Enum.GetValues(typeof(TextosParametrosEspecificacionesColumn)).GetValue(0);
 		}
 
 		/// <summary>

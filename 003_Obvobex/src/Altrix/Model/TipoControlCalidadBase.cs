@@ -28,7 +28,7 @@ namespace Obvobex.Altrix.Model
 		private TipoControlCalidadEntityData entityData;
 		/// <summary>
 		/// Snapshot taken by AcceptChanges. It stays null until AcceptChanges has run, and
-		/// IsPropertyChanged and HasDataChanged read it without a null check.
+		/// IsPropertyChanged and HasDataChanged then count the entity as changed.
 		/// </summary>
 		private TipoControlCalidadEntityData _originalData;	
 		/// <summary>
@@ -557,11 +557,13 @@ namespace Obvobex.Altrix.Model
 		/// </returns>
 		public bool IsPropertyChanged(TipoControlCalidadColumn column)
 		{
+			if (this._originalData == null)
+				return true;
 			switch(column)
 			{
 				case TipoControlCalidadColumn.IdTipoControlCalidad:
-					// Throws NullReferenceException if AcceptChanges has never been called,
-					// because _originalData is still null.
+					// Counts the entity as changed if AcceptChanges has never been called, because
+					// _originalData is still null.
 					return !this.entityData.IdTipoControlCalidad.Equals(this._originalData.IdTipoControlCalidad);  
 				case TipoControlCalidadColumn.Nombre:
 					return this.entityData.Nombre != this._originalData.Nombre; 
@@ -581,9 +583,10 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool _dataChanged = false;
+			if (this._originalData == null)
+				return true;
 
-			// This check also dereferences _originalData, so it needs AcceptChanges to have run
-			// first.
+			// This check also counts the entity as changed before the first AcceptChanges.
 			_dataChanged = _dataChanged || !this.entityData.IdTipoControlCalidad.Equals(this._originalData.IdTipoControlCalidad);
 			_dataChanged = _dataChanged || this.entityData.Nombre != this._originalData.Nombre;
 			_dataChanged = _dataChanged || this.entityData.Descripcion != this._originalData.Descripcion;
@@ -636,10 +639,10 @@ namespace Obvobex.Altrix.Model
 
 		public override int GetHashCode()
 		{
-			// Nombre is not null-guarded; if it has been set to null this throws. Equal entities
+			// A null Nombre hashes like an empty string. Equal entities
 			// hash equally because the same three fields are compared in ValueEquals.
 			return this.IdTipoControlCalidad.GetHashCode() ^ 
-				this.Nombre.GetHashCode() ^ 
+				(this.Nombre == null ? string.Empty : this.Nombre.ToString()).GetHashCode() ^ 
 				(this.Descripcion == null ? string.Empty : this.Descripcion.ToString()).GetHashCode();
 		}
 
@@ -1120,6 +1123,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public TipoControlCalidadComparer()
 		{
+			this.whichComparison = (TipoControlCalidadColumn)Enum.GetValues(typeof(TipoControlCalidadColumn)).GetValue(0);
 		}
 			
 		/// <summary>

@@ -607,6 +607,8 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public bool IsPropertyChanged(TipoGravedadColumn column)
 		{
+			if (this._originalData == null)
+				return true;
 			switch (column)
 			{
 				case TipoGravedadColumn.IdTipoGravedad:
@@ -627,6 +629,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool changed = false;
+			if (this._originalData == null)
+				return true;
 			// The result is true as soon as any of the three columns differs from the snapshot.
 			changed = changed || this.entityData.IdTipoGravedad != this._originalData.IdTipoGravedad;
 			changed = changed || this.entityData.TipoGravedad != this._originalData.TipoGravedad;
@@ -710,7 +714,7 @@ namespace Obvobex.Altrix.Model
 			// A null description hashes the same as an empty one, so equal entities get equal hash
 			// codes.
 			return this.IdTipoGravedad.GetHashCode()
-				^ this.TipoGravedad.GetHashCode()
+				^ (this.TipoGravedad == null ? string.Empty : this.TipoGravedad.ToString()).GetHashCode()
 				^ (this.DescripcionTipoGravedad == null ? string.Empty : this.DescripcionTipoGravedad.ToString()).GetHashCode();
 		}
 
@@ -1145,7 +1149,10 @@ namespace Obvobex.Altrix.Model
 		/// <summary>
 		/// 	Initializes a new instance of the <see cref="TipoGravedadComparer"/> class.
 		/// </summary>
-		public TipoGravedadComparer() {}
+		public TipoGravedadComparer()
+		{
+			this.whichComparison = (TipoGravedadColumn)Enum.GetValues(typeof(TipoGravedadColumn)).GetValue(0);
+		}
 
 		/// <summary>
 		/// 	Initializes a new instance of the <see cref="TipoGravedadComparer"/> class.
@@ -1186,8 +1193,8 @@ namespace Obvobex.Altrix.Model
 		/// <returns>An integer value representing less than 0 (a is less than b), 0 (a equals b), or greater than 0 (a is greater than b).</returns>
 		public int Compare(TipoGravedad a, TipoGravedad b)
 		{
-			// With the parameterless constructor, the column compared is the enum's default
-			// member.
+			// With the parameterless constructor, the column compared is the enum's first (lowest)
+			// defined member.
 			EntityPropertyComparer e = new EntityPropertyComparer(whichComparison.ToString());
 			return e.Compare(a, b);
 		}

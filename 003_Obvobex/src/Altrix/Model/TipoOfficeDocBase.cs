@@ -728,6 +728,8 @@ namespace Obvobex.Altrix.Model
 		/// </returns>
 		public bool IsPropertyChanged(TipoOfficeDocColumn column)
 		{
+			if (this._originalData == null)
+				return true;
 			switch (column)
 			{
 				case TipoOfficeDocColumn.IdTipoOfficeDoc:
@@ -750,6 +752,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{	
 			bool _hasTableDataChanged = false;				
+			if (this._originalData == null)
+				return true;
 			_hasTableDataChanged = _hasTableDataChanged || (this.entityData.IdTipoOfficeDoc != this._originalData.IdTipoOfficeDoc);
 			_hasTableDataChanged = _hasTableDataChanged || (this.entityData.TipoOfficeDoc != this._originalData.TipoOfficeDoc);
 			_hasTableDataChanged = _hasTableDataChanged || (this.entityData.IdSysInternal != this._originalData.IdSysInternal);
@@ -800,7 +804,7 @@ namespace Obvobex.Altrix.Model
 			// entities hash alike. Changing a column changes the hash, so an entity should not be
 			// mutated while it sits in a hash set.
 			return	this.IdTipoOfficeDoc.GetHashCode() ^ 
-                this.TipoOfficeDoc.GetHashCode() ^ 
+                (this.TipoOfficeDoc == null ? 0 : this.TipoOfficeDoc.GetHashCode()) ^ 
                 this.IdSysInternal.GetHashCode();
 		}
 		
@@ -1075,14 +1079,17 @@ namespace Obvobex.Altrix.Model
 		public class TipoOfficeDocComparer : System.Collections.Generic.IComparer<TipoOfficeDoc>
 		{
 			/// <summary>
-			/// The default comparer uses the enum's zero value as its column.
+			/// The default comparer uses the enum's first (lowest) defined member as its column.
 			/// </summary>
 			private TipoOfficeDocColumn whichComparison;
 			
 			/// <summary>
 			/// 	Initializes a new instance of the <see cref="TipoOfficeDocComparer"/> class.
 			/// </summary>
-			public TipoOfficeDocComparer(){}
+			public TipoOfficeDocComparer()
+			{
+				this.whichComparison = (TipoOfficeDocColumn)Enum.GetValues(typeof(TipoOfficeDocColumn)).GetValue(0);
+			}
 			/// <summary>
 			/// 	Initializes a new instance of the <see cref="TipoOfficeDocComparer"/> class.
 			/// </summary>

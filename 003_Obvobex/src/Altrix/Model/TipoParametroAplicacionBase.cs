@@ -548,6 +548,8 @@ namespace Obvobex.Altrix.Model
 		///</summary>
 		public bool IsPropertyChanged(TipoParametroAplicacionColumn column)
 		{
+			if (this._originalData == null)
+				return true;
 			// Compares against the snapshot from AcceptChanges. Columns not listed report false.
 			switch (column)
 			{
@@ -567,6 +569,8 @@ namespace Obvobex.Altrix.Model
         /// </summary>
 		public bool HasDataChanged()
 		{
+			if (this._originalData == null)
+				return true;
 			bool _hasDataChanged = false;
 			// Short-circuits once a difference is found. All three stored columns count, but the
 			// related object does not.
@@ -617,8 +621,8 @@ namespace Obvobex.Altrix.Model
 			// equal get equal hashes.
 			return 
 				this.IdTipoParametroAplicacion.GetHashCode() ^
-				this.NombreTipoParametro.GetHashCode() ^
-				this.EsquemaParametro.GetHashCode();
+				(this.NombreTipoParametro == null ? 0 : this.NombreTipoParametro.GetHashCode()) ^
+				(this.EsquemaParametro == null ? 0 : this.EsquemaParametro.GetHashCode());
 		}
 		
 		/// <summary>
@@ -1007,6 +1011,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public TipoParametroAplicacionComparer()
 		{
+			whichComparison = (TipoParametroAplicacionColumn)Enum.GetValues(typeof(TipoParametroAplicacionColumn)).GetValue(0);
 		}
 
 		/// <summary>
@@ -1014,7 +1019,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public TipoParametroAplicacionComparer(TipoParametroAplicacionColumn column)
 		{
-			// With the default constructor this field keeps the enum's default value.
+			// With the default constructor this field keeps the enum's first (lowest) defined member.
 			whichComparison = column;
 		}
 		

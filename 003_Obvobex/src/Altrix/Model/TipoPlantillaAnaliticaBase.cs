@@ -474,11 +474,13 @@ namespace Obvobex.Altrix.Model
 		/// </returns>
 		public bool IsPropertyChanged(TipoPlantillaAnaliticaColumn column)
 		{
+			if (_originalData == null)
+				return true;
 			switch (column)
 			{
 				case TipoPlantillaAnaliticaColumn.IdTipoPlantillaAnalitica:
-					// Needs _originalData, which is set only by AcceptChanges; before that call
-					// this dereferences null.
+					// _originalData is set only by AcceptChanges; before that call the entity
+					// counts as changed.
 					return entityData.IdTipoPlantillaAnalitica != _originalData.IdTipoPlantillaAnalitica;					
 				case TipoPlantillaAnaliticaColumn.TipoPlantillaAnalitica:
 					return entityData.TipoPlantillaAnalitica != _originalData.TipoPlantillaAnalitica;					
@@ -496,9 +498,11 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{		
 			bool _hasDataChanged = false;
+			if (_originalData == null)
+				return true;
 			
-			// Like IsPropertyChanged, this requires that AcceptChanges has run so that
-			// _originalData is set.
+			// Like IsPropertyChanged, this counts the entity as changed until AcceptChanges sets
+			// _originalData.
 			_hasDataChanged = _hasDataChanged || !(this._originalData.IdTipoPlantillaAnalitica == entityData.IdTipoPlantillaAnalitica);
 			_hasDataChanged = _hasDataChanged || entityData.TipoPlantillaAnalitica != _originalData.TipoPlantillaAnalitica;
 			
@@ -530,10 +534,10 @@ namespace Obvobex.Altrix.Model
 		/// <returns>The hash code for the object.</returns>
 		public override int GetHashCode()
 		{
-			// Uses the same fields as ValueEquals. A null name throws here, and the hash changes
+			// Uses the same fields as ValueEquals. A null name adds zero, and the hash changes
 			// after any edit, which matters for hashed collections.
 			return this.IdTipoPlantillaAnalitica.GetHashCode()  ^
-			this.TipoPlantillaAnalitica.GetHashCode() ;
+			(this.TipoPlantillaAnalitica == null ? 0 : this.TipoPlantillaAnalitica.GetHashCode()) ;
 		}
 		
 		/// <summary>

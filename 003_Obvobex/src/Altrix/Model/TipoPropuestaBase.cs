@@ -487,6 +487,8 @@ namespace Obvobex.Altrix.Model
 		/// <returns>Returns true if value is changed</returns>
 		public bool IsPropertyChanged(TipoPropuestaColumn column)
 		{
+			if (this._originalData == null)
+				return true;
 			switch(column)
 			{
 				case Model.TipoPropuestaColumn.IdTipoPropuesta: 
@@ -507,6 +509,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool retVal;
+			if (this._originalData == null)
+				return true;
 			retVal = false;
 			retVal = retVal || this.entityData.IdTipoPropuesta != this._originalData.IdTipoPropuesta;
 			retVal = retVal || this.entityData.TipoPropuesta != this._originalData.TipoPropuesta;
@@ -550,7 +554,7 @@ namespace Obvobex.Altrix.Model
 		{
 			// The hash uses the same three fields that ValueEquals compares, so equal entities
 			// give equal hashes.
-			return IdTipoPropuesta.GetHashCode() ^ this.TipoPropuesta.GetHashCode() ^ Bloqueado.GetHashCode();
+			return IdTipoPropuesta.GetHashCode() ^ (this.TipoPropuesta == null ? 0 : this.TipoPropuesta.GetHashCode()) ^ Bloqueado.GetHashCode();
 		}
 		
 		/// <summary>
@@ -937,7 +941,9 @@ namespace Obvobex.Altrix.Model
 		/// Initializes a new instance.
 		/// </summary>
 		public TipoPropuestaComparer()
-		{}
+		{
+			this.whichComparison = (TipoPropuestaColumn)Enum.GetValues(typeof(TipoPropuestaColumn)).GetValue(0);
+		}
 
 		/// <summary>
 		/// Initializes a new instance with a comparison specifier.

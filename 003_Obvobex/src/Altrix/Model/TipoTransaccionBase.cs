@@ -995,6 +995,8 @@ namespace Obvobex.Altrix.Model
 		/// </returns>
 		public bool IsPropertyChanged(TipoTransaccionColumn column)
 		{
+			if (_originalData == null)
+				return true;
 			switch (column)
 			{
 				case TipoTransaccionColumn.IdTipoTransaccion:	
@@ -1017,6 +1019,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool result = false;
+			if (_originalData == null)
+				return true;
 			
 			result = result || (entityData.IdTipoTransaccion != _originalData.IdTipoTransaccion);
 			result = result || (entityData.TipoTransaccion != _originalData.TipoTransaccion);
@@ -1075,7 +1079,7 @@ namespace Obvobex.Altrix.Model
 		public override int GetHashCode()
 		{
 			return this.IdTipoTransaccion.GetHashCode() ^ 
-			this.TipoTransaccion.GetHashCode() ^ 
+			(this.TipoTransaccion == null ? 0 : this.TipoTransaccion.GetHashCode()) ^ 
 			(!this.TipoFactura.HasValue ? string.Empty : this.TipoFactura.ToString()).GetHashCode();
 		}
 		

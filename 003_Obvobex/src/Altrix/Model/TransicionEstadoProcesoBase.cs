@@ -28,7 +28,10 @@ namespace Obvobex.Altrix.Model
 		#endregion
 		
 		#region Constructors:
-		public TransicionEstadoProcesoComparer(){}
+		public TransicionEstadoProcesoComparer()
+		{
+			this.whichComparison = (TransicionEstadoProcesoColumn)Enum.GetValues(typeof(TransicionEstadoProcesoColumn)).GetValue(0);
+		}
 		public TransicionEstadoProcesoComparer(TransicionEstadoProcesoColumn column)
 		{
 			this.whichComparison = column;
@@ -688,11 +691,12 @@ namespace Obvobex.Altrix.Model
 		
 		#region IsPropertyChanged Methods
 		/// <summary>
-		/// Reads _originalData with no null check, so this must only be called after AcceptChanges
-		/// has taken a snapshot; otherwise it throws NullReferenceException.
+		/// Until AcceptChanges has taken a snapshot, the entity counts as changed.
 		/// </summary>
 		public bool IsPropertyChanged(TransicionEstadoProcesoColumn column)
 		{
+			if (this._originalData == null)
+				return true;
 			switch (column)
 			{
 				case TransicionEstadoProcesoColumn.Id:
@@ -720,6 +724,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool _dataChanged = false;
+			if (this._originalData == null)
+				return true;
 			_dataChanged = _dataChanged || this.entityData.Id != this._originalData.Id;
 			_dataChanged = _dataChanged || this.entityData.Proceso != this._originalData.Proceso;
 			_dataChanged = _dataChanged || this.entityData.EstadoActual != this._originalData.EstadoActual;
@@ -755,15 +761,15 @@ namespace Obvobex.Altrix.Model
 		
 		public override int GetHashCode()
 		{
-			// Proceso, EstadoActual, Accion and NuevoEstado must not be null here or this throws;
-			// only Roles is treated as empty when null. The value changes whenever a field
+			// Proceso, EstadoActual, Accion, NuevoEstado and Roles are treated as empty when null.
+			// The value changes whenever a field
 			// changes, so a stored entity that is edited while in a hash set or dictionary key can
 			// no longer be found.
 			return this.Id.GetHashCode() ^ 
-					this.Proceso.GetHashCode() ^ 
-					this.EstadoActual.GetHashCode() ^ 
-					this.Accion.GetHashCode() ^ 
-					this.NuevoEstado.GetHashCode() ^ 
+					((this.Proceso == null) ? string.Empty : this.Proceso.ToString()).GetHashCode() ^ 
+					((this.EstadoActual == null) ? string.Empty : this.EstadoActual.ToString()).GetHashCode() ^ 
+					((this.Accion == null) ? string.Empty : this.Accion.ToString()).GetHashCode() ^ 
+					((this.NuevoEstado == null) ? string.Empty : this.NuevoEstado.ToString()).GetHashCode() ^ 
 					((this.Roles == null) ? string.Empty : this.Roles.ToString()).GetHashCode();
 		}
 		

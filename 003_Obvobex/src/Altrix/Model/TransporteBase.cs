@@ -2146,6 +2146,8 @@ namespace Obvobex.Altrix.Model
 		/// <returns>bool</returns>
 		public bool IsPropertyChanged(TransporteColumn column)
 		{
+			if (_originalData == null)
+				return true;
 			// Each case compares current data against the snapshot taken by AcceptChanges. A
 			// column not listed returns false.
 			switch(column)
@@ -2246,6 +2248,10 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool result;
+
+			// With no original snapshot, the data has never been accepted and counts as changed.
+			if (_originalData == null)
+				return true;
 
 			// Each comparison uses the operator for its type. Strings compare by value and
 			// nullable values compare with lifted equality.
@@ -2365,7 +2371,7 @@ namespace Obvobex.Altrix.Model
  ^ ((!this.IdDomicilioDestino.HasValue) ? string.Empty : this.IdDomicilioDestino.ToString()).GetHashCode()
  ^ ((!this.IdSysDUA.HasValue) ? string.Empty : this.IdSysDUA.ToString()).GetHashCode()
  ^ ((!this.IdSysContenedor.HasValue) ? string.Empty : this.IdSysContenedor.ToString()).GetHashCode()
- ^ this.TipoExpedicion.GetHashCode()
+ ^ ((this.TipoExpedicion == null) ? string.Empty : this.TipoExpedicion.ToString()).GetHashCode()
  ^ ((this.ObservacionesCarga == null) ? string.Empty : this.ObservacionesCarga.ToString()).GetHashCode()
  ^ ((this.ObservacionesDescarga == null) ? string.Empty : this.ObservacionesDescarga.ToString()).GetHashCode()
  ^ ((this.MuelleCarga == null) ? string.Empty : this.MuelleCarga.ToString()).GetHashCode()

@@ -796,11 +796,13 @@ namespace Obvobex.Altrix.Model
 		/// <returns>true if the column value has changed; false if it has not.</returns>
 		public bool IsPropertyChanged(VencimientoCompraColumn column)
 		{
+			if (this._originalData == null)
+				return true;
 			switch(column)
 			{
 				case VencimientoCompraColumn.IdVencimiento:
 					// _originalData is only set by AcceptChanges. Before that, this method and
-					// HasDataChanged throw NullReferenceException.
+					// HasDataChanged count the entity as changed.
 					return (this.entityData.IdVencimiento != this._originalData.IdVencimiento);
 				case VencimientoCompraColumn.Orden:
 					return (this.entityData.Orden != this._originalData.Orden);
@@ -832,6 +834,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool hasDataChanged = false;
+			if (this._originalData == null)
+				return true;
 			hasDataChanged |= (this.entityData.IdVencimiento != this._originalData.IdVencimiento);
 			hasDataChanged |= (this.entityData.Orden != this._originalData.Orden);
 			hasDataChanged |= (this.entityData.IdProveedor != this._originalData.IdProveedor);
@@ -881,13 +885,13 @@ namespace Obvobex.Altrix.Model
 		public override int GetHashCode()
 		{
 			// Null nullable fields hash as the empty string so the XOR never touches a null value.
-			// This throws when IdProveedor is null, because GetHashCode is called on it directly.
+			// A null IdProveedor hashes as the empty string as well.
 			// The hash is built from mutable values, so changing a property while the entity is a
 			// key in a Hashtable makes it unfindable; Copy uses entities as Hashtable keys.
 			return 
 				this.IdVencimiento.GetHashCode() ^ 
 				this.Orden.GetHashCode() ^ 
-				this.IdProveedor.GetHashCode() ^ 
+				(this.IdProveedor == null ? string.Empty : this.IdProveedor.ToString()).GetHashCode() ^ 
 				this.FechaVencimiento.GetHashCode() ^ 
 				this.ImporteVencimiento.GetHashCode() ^ 
 				(this.FechaImpresion == null ? string.Empty : this.FechaImpresion.ToString()).GetHashCode() ^ 

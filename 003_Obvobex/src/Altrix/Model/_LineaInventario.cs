@@ -1026,12 +1026,15 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public bool IsPropertyChanged(LineaInventarioColumn column)
 		{
+			if (_originalData == null)
+				return true;
 			switch( column )
 			{
 	
 				case LineaInventarioColumn.IdInventario : 
 					// Every case reads _originalData, which is only set by AcceptChanges. Before
-					// the first AcceptChanges there are no original values to compare against.
+					// the first AcceptChanges there are no original values to compare against,
+					// and the entity counts as changed.
 					return entityData.IdInventario != _originalData.IdInventario;
 				case LineaInventarioColumn.IdArticulo : 
 					return entityData.IdArticulo != _originalData.IdArticulo;
@@ -1072,9 +1075,12 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public bool HasDataChanged()
 		{
-			// Compares every column with the values captured at the last AcceptChanges, so the
-			// same precondition as IsPropertyChanged applies. Source objects are not compared.
+			// Compares every column with the values captured at the last AcceptChanges, so, as in
+			// IsPropertyChanged, before the first one the entity counts as changed. Source
+			// objects are not compared.
 			bool _hasDataChanged = false;
+			if (_originalData == null)
+				return true;
 
 						_hasDataChanged = _hasDataChanged || (entityData.IdInventario != _originalData.IdInventario);
 						_hasDataChanged = _hasDataChanged || (entityData.IdArticulo != _originalData.IdArticulo);
@@ -1129,10 +1135,10 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public override int GetHashCode()
 		{
-			// Equal field values give equal hashes, matching ValueEquals. IdArticulo is hashed
-			// directly, so it must be non-null here. Nullable values hash as their string form, or
+			// Equal field values give equal hashes, matching ValueEquals. IdArticulo and nullable
+			// values hash as their string form, or
 			// as an empty string when null.
-			return IdInventario.GetHashCode() ^ IdArticulo.GetHashCode() ^ (IdLote == null ? String.Empty : IdLote.ToString()).GetHashCode() ^ Unidades.GetHashCode() ^ (IdUnidadBase == null ? String.Empty : IdUnidadBase.ToString()).GetHashCode() ^ Precio.GetHashCode() ^ IdLineaInventario.GetHashCode() ^ Stock.GetHashCode() ^ (IdUnidadPrecio == null ? String.Empty : IdUnidadPrecio.ToString()).GetHashCode() ^ (IdSysAlmacen == null ? String.Empty : IdSysAlmacen.ToString()).GetHashCode() ^ (IdAlmacen == null ? String.Empty : IdAlmacen.ToString()).GetHashCode() ^ (IdSysPalet == null ? String.Empty : IdSysPalet.ToString()).GetHashCode() ^ (IdUsuario == null ? String.Empty : IdUsuario.ToString()).GetHashCode() ^ (FechaAlta == null ? String.Empty : FechaAlta.ToString()).GetHashCode() ^ (IdSysFormula == null ? String.Empty : IdSysFormula.ToString()).GetHashCode();
+			return IdInventario.GetHashCode() ^ (IdArticulo == null ? String.Empty : IdArticulo.ToString()).GetHashCode() ^ (IdLote == null ? String.Empty : IdLote.ToString()).GetHashCode() ^ Unidades.GetHashCode() ^ (IdUnidadBase == null ? String.Empty : IdUnidadBase.ToString()).GetHashCode() ^ Precio.GetHashCode() ^ IdLineaInventario.GetHashCode() ^ Stock.GetHashCode() ^ (IdUnidadPrecio == null ? String.Empty : IdUnidadPrecio.ToString()).GetHashCode() ^ (IdSysAlmacen == null ? String.Empty : IdSysAlmacen.ToString()).GetHashCode() ^ (IdAlmacen == null ? String.Empty : IdAlmacen.ToString()).GetHashCode() ^ (IdSysPalet == null ? String.Empty : IdSysPalet.ToString()).GetHashCode() ^ (IdUsuario == null ? String.Empty : IdUsuario.ToString()).GetHashCode() ^ (FechaAlta == null ? String.Empty : FechaAlta.ToString()).GetHashCode() ^ (IdSysFormula == null ? String.Empty : IdSysFormula.ToString()).GetHashCode();
 		}	
 
 		/// <summary>

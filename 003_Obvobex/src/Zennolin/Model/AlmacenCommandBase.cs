@@ -552,6 +552,8 @@ namespace Obvobex.Altrix.Model
 		/// <param name="column">The column to check</param>
 		public bool IsPropertyChanged(AlmacenCommandColumn column)
 		{
+			if (this._originalData == null)
+				return true;
 			switch(column)
 			{
 				case AlmacenCommandColumn.IdSysAlmacenCommand:
@@ -573,6 +575,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool hasDataChanged = false;
+			if (this._originalData == null)
+				return true;
 
 			// The check stops at the first difference. Only the three id columns count, not the
 			// source references or EntityState.
@@ -1031,6 +1035,7 @@ namespace Obvobex.Altrix.Model
 		///</summary>
 		public AlmacenCommandComparer()
 		{
+			this.whichComparison = (AlmacenCommandColumn)Enum.GetValues(typeof(AlmacenCommandColumn)).GetValue(0);
 		}
 		
 		///<summary>
@@ -1075,7 +1080,7 @@ namespace Obvobex.Altrix.Model
 		{
 			// A comparer is built on each call, using the name of the chosen column as the
 			// property to compare. With the parameterless constructor, that column is the enum's
-			// default value.
+			// first (lowest) defined member.
 			EntityPropertyComparer comparer = new EntityPropertyComparer(this.whichComparison.ToString());
 			return comparer.Compare(a, b);
 		}

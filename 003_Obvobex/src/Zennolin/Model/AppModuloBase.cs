@@ -557,6 +557,8 @@ namespace Obvobex.Altrix.Model
 		/// <returns>True if the property value has changed since the last time <c>AcceptChanges()</c> was called.</returns>
 		public bool IsPropertyChanged(AppModuloColumn column)
 		{
+			if (this._originalData == null)
+				return true;
 			switch (column)
 			{
 				case AppModuloColumn.IdModulo:
@@ -581,6 +583,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool retVal = false;			
+			if (this._originalData == null)
+				return true;
 			retVal = retVal || !object.Equals(this.entityData.IdModulo, this._originalData.IdModulo); 
 			retVal = retVal || this.entityData.Modulo != this._originalData.Modulo; 
 			retVal = retVal || !object.Equals(this.entityData.Activo, this._originalData.Activo); 
@@ -1078,7 +1082,10 @@ namespace Obvobex.Altrix.Model
 		/// <summary>
 		/// Initializes a new instance of the <see cref="AppModuloComparer"/> class.
         /// </summary>
-        public AppModuloComparer() { }
+        public AppModuloComparer()
+		{
+			this.whichComparison = (AppModuloColumn)Enum.GetValues(typeof(AppModuloColumn)).GetValue(0);
+		}
 		/// <summary>
 		/// Initializes a new instance of the <see cref="AppModuloComparer"/> class.
 		/// </summary>
@@ -1132,7 +1139,7 @@ namespace Obvobex.Altrix.Model
         public int Compare(AppModulo a, AppModulo b)
         {
 			// The comparison is by the column's name as text. A comparer made with the default
-			// constructor uses the enum's default member.
+			// constructor uses the enum's first (lowest) defined member.
 			EntityPropertyComparer epc = new EntityPropertyComparer(this.whichComparison.ToString());
 			return epc.Compare(a, b);
         }

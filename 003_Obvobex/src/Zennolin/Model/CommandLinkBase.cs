@@ -787,6 +787,8 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public bool IsPropertyChanged(CommandLinkColumn column)
 		{
+			if (_originalData == null)
+				return true;
 			switch ( column )
 			{
 				case CommandLinkColumn.IdCommandLink:
@@ -824,6 +826,8 @@ namespace Obvobex.Altrix.Model
         public bool HasDataChanged()
 		{
 			bool result = false;
+			if (_originalData == null)
+				return true;
 			result = result || ( entityData.IdCommandLink != _originalData.IdCommandLink );
 			result = result || ( entityData.CommandLink != _originalData.CommandLink );
 			result = result || ( entityData.IdResource != _originalData.IdResource );
@@ -876,11 +880,11 @@ namespace Obvobex.Altrix.Model
 		public override int GetHashCode() 
 		{
     		// Built from the same columns as ValueEquals, so equal entities get equal hash codes.
-    		// CommandLink is hashed without a null check and throws when null. The value changes
+    		// A null CommandLink hashes like an empty string. The value changes
     		// with any edited column, so an entity should not be edited while it is a key in a
     		// hash table.
     		return IdCommandLink.GetHashCode()
-    	^ CommandLink.GetHashCode()
+    	^ (CommandLink == null ? string.Empty : CommandLink.ToString()).GetHashCode()
     	^ (IdResource == null ? string.Empty : IdResource.ToString()).GetHashCode()
     	^ (ImageName == null ? string.Empty : ImageName.ToString()).GetHashCode()
     	^ (Shortcut == null ? string.Empty : Shortcut.ToString()).GetHashCode()

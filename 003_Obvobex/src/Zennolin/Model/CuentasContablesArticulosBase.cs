@@ -722,7 +722,10 @@ namespace Obvobex.Altrix.Model
 		/// <param name="column">The column to check.</param>
 		public bool IsPropertyChanged(CuentasContablesArticulosColumn column)
 		{
-			// Reads _originalData with no null check, so it needs AcceptChanges to have run first.
+			// Before the first AcceptChanges _originalData is null and the entity counts as
+			// changed.
+			if (this._originalData == null)
+				return true;
 			switch(column)
 			{
 				case CuentasContablesArticulosColumn.IdSysCuentaContableArticulo:
@@ -763,6 +766,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool retVal = false;
+			if (this._originalData == null)
+				return true;
 
 			retVal = retVal || !(this.entityData.IdSysCuentaContableArticulo == this._originalData.IdSysCuentaContableArticulo);
 			retVal = retVal || !(this.entityData.IdArticulo == this._originalData.IdArticulo);
@@ -811,7 +816,7 @@ namespace Obvobex.Altrix.Model
 			// Uses the same five columns as ValueEquals, so entities that are equal get the same
 			// hash. Because they are mutable, changing a column changes the hash.
 			return this.IdSysCuentaContableArticulo.GetHashCode() ^ 
-				   this.IdArticulo.GetHashCode() ^ 
+				   (this.IdArticulo == null ? 0 : this.IdArticulo.GetHashCode()) ^ 
 				   this.IdSysDelegacion.GetHashCode() ^ 
 				   this.IdTipoCuentaContable.GetHashCode() ^ 
 				   this.CuentaContable.GetHashCode();

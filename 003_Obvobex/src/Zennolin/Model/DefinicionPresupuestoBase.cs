@@ -774,13 +774,15 @@ namespace Obvobex.Altrix.Model
 		/// <returns>True if the specific DefinicionPresupuestoColumn value has been modified.</returns>
 		public bool IsPropertyChanged(DefinicionPresupuestoColumn column)
 		{
+			if (this._originalData == null)
+				return true;
 			switch (column)
 			{
 				case DefinicionPresupuestoColumn.IdDefinicionPresupuesto:
 				
-					// This switch and HasDataChanged read _originalData without checking it. It is
-					// null until AcceptChanges has run, so both methods throw on a fresh entity;
-					// GetOriginalEntity and CancelChanges do check for null.
+					// _originalData is null until AcceptChanges has run, so this method and
+					// HasDataChanged count a fresh entity as changed; GetOriginalEntity and
+					// CancelChanges check for null too.
 					return entityData.IdDefinicionPresupuesto != this._originalData.IdDefinicionPresupuesto;
 
 				case DefinicionPresupuestoColumn.Nombre:
@@ -827,6 +829,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged() 
 		{
 			bool result = false;
+			if (this._originalData == null)
+				return true;
 
 			result = result || entityData.IdDefinicionPresupuesto != this._originalData.IdDefinicionPresupuesto;
 			result = result || entityData.Nombre != this._originalData.Nombre;
@@ -880,17 +884,17 @@ namespace Obvobex.Altrix.Model
 		/// </returns>
 		public override int GetHashCode()
 		{
-			// Nombre, TipoDocumento and TipoItemEstimable are hashed with no null check, so
-			// hashing throws when any of them is null; a null DescripcionDefPresupuesto hashes
+			// A null Nombre, TipoDocumento or TipoItemEstimable contributes zero, and
+			// a null DescripcionDefPresupuesto hashes
 			// like an empty string. Because the hash is built from mutable fields, an entity used
 			// as a hash key should not be changed while it is stored.
 			return 
 				IdDefinicionPresupuesto.GetHashCode() ^ 
-				Nombre.GetHashCode() ^ 
+				(Nombre == null ? 0 : Nombre.GetHashCode()) ^ 
 				(!(DescripcionDefPresupuesto == null) ? DescripcionDefPresupuesto.ToString() : String.Empty).GetHashCode() ^ 
 				PeriodoRecurrencia.GetHashCode() ^ 
-				TipoDocumento.GetHashCode() ^ 
-				TipoItemEstimable.GetHashCode() ^ 
+				(TipoDocumento == null ? 0 : TipoDocumento.GetHashCode()) ^ 
+				(TipoItemEstimable == null ? 0 : TipoItemEstimable.GetHashCode()) ^ 
 				TipoMedicion.GetHashCode() ^ 
 				TipoPropiedad.GetHashCode() ^ 
 				PeriodoPresupuesto.GetHashCode();

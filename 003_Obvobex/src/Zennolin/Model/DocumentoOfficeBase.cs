@@ -782,12 +782,13 @@ namespace Obvobex.Altrix.Model
 		/// <returns>Returns either true or false indicating if the value has changed.</returns>		
 		public bool IsPropertyChanged(DocumentoOfficeColumn column)
 		{
+			if (_originalData == null) return true;
 			switch(column)
 			{
 				case DocumentoOfficeColumn.IdOfficeDoc:
-					// _originalData is only set by AcceptChanges, so calling this before any
-					// accept dereferences null. Columns not listed fall to the default branch and
-					// report no change.
+					// _originalData is only set by AcceptChanges, so before any accept the entity
+					// counts as changed. Columns not listed fall to the default branch and report
+					// no change.
 					return entityData.IdOfficeDoc != _originalData.IdOfficeDoc;
 				case DocumentoOfficeColumn.Nombre:
 					return entityData.Nombre != _originalData.Nombre;
@@ -818,10 +819,11 @@ namespace Obvobex.Altrix.Model
 		/// </returns>
 		public bool HasDataChanged()
 		{
-			// Same comparison as IsPropertyChanged over every column, and it needs AcceptChanges
-			// to have run first. The foreign key objects and the child collections are not
-			// compared.
+			// Same comparison as IsPropertyChanged over every column, and it counts the entity
+			// as changed before the first AcceptChanges. The foreign key objects and the child
+			// collections are not compared.
 			bool result = false;
+			if (_originalData == null) return true;
 			result = result || (entityData.IdOfficeDoc != _originalData.IdOfficeDoc);
 			result = result || (entityData.Nombre != _originalData.Nombre);
 			result = result || (entityData.Descripcion != _originalData.Descripcion);
@@ -880,14 +882,14 @@ namespace Obvobex.Altrix.Model
 		{
 			// Every column takes part in the hash, so changing any property changes the hash code;
 			// an entity kept in a hash-based set or as a dictionary key can no longer be found
-			// after it is edited. OfficeDocType must not be null here; a null IdOfficeDoc hashes
+			// after it is edited. A null OfficeDocType or IdOfficeDoc hashes
 			// like an empty string.
 			return ((this.IdOfficeDoc == null) ? string.Empty : this.IdOfficeDoc).GetHashCode() ^
 			(this.Nombre == null ? String.Empty : this.Nombre).GetHashCode() ^
 			(this.Descripcion == null ? String.Empty : this.Descripcion).GetHashCode() ^
 			(!this.IdConsulta.HasValue ? String.Empty : this.IdConsulta.ToString()).GetHashCode() ^
 			this.IdTipoOfficeDoc.GetHashCode() ^
-			this.OfficeDocType.GetHashCode() ^
+			(this.OfficeDocType == null ? String.Empty : this.OfficeDocType).GetHashCode() ^
 			this.FechaDocumento.GetHashCode() ^
 			(this.IdAutor == null ? String.Empty : this.IdAutor).GetHashCode() ^
 			(this.IdRevisor == null ? String.Empty : this.IdRevisor).GetHashCode();

@@ -735,8 +735,10 @@ namespace Obvobex.Altrix.Model
 		/// </returns>
 		public bool IsPropertyChanged(DocumentoOfficeEmpresaColumn column)
 		{
-			// The comparison reads the original data without a check, so AcceptChanges has to have
-			// run at least once before this is called.
+			// Until AcceptChanges has run at least once, there is no original data and the entity
+			// counts as changed.
+			if (this._originalData == null)
+				return true;
 			switch(column)
 			{
 				case DocumentoOfficeEmpresaColumn.IdSysOfficeDocEmpresa:
@@ -759,8 +761,11 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			// Checks stop at the first difference because the OR short-circuits; like
-			// IsPropertyChanged, this needs original data from AcceptChanges.
+			// IsPropertyChanged, this counts the entity as changed with no original data from
+			// AcceptChanges.
 			bool _hasDataChanged = false;
+			if (this._originalData == null)
+				return true;
 			_hasDataChanged = _hasDataChanged || this.entityData.IdSysOfficeDocEmpresa != this._originalData.IdSysOfficeDocEmpresa;
 			_hasDataChanged = _hasDataChanged || this.entityData.IdSysEmpresa != this._originalData.IdSysEmpresa;
 			_hasDataChanged = _hasDataChanged || this.entityData.IdOfficeDoc != this._originalData.IdOfficeDoc;
@@ -810,9 +815,9 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public override int GetHashCode()
 		{
-			// IdOfficeDoc has no null check, so a null value throws here; the other two strings
+			// IdOfficeDoc and the other two strings
 			// count as empty when null, so null and "" hash the same.
-			return (IdSysOfficeDocEmpresa.GetHashCode() ^ IdSysEmpresa.GetHashCode() ^ IdOfficeDoc.GetHashCode() ^ ((IdArticulo == null) ? String.Empty : IdArticulo.ToString()).GetHashCode() ^ ((IdFamilia == null) ? String.Empty : IdFamilia.ToString()).GetHashCode());
+			return (IdSysOfficeDocEmpresa.GetHashCode() ^ IdSysEmpresa.GetHashCode() ^ ((IdOfficeDoc == null) ? String.Empty : IdOfficeDoc.ToString()).GetHashCode() ^ ((IdArticulo == null) ? String.Empty : IdArticulo.ToString()).GetHashCode() ^ ((IdFamilia == null) ? String.Empty : IdFamilia.ToString()).GetHashCode());
 		}		
 		
 		/// <summary>
@@ -1345,6 +1350,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public DocumentoOfficeEmpresaComparer()
 		{
+			this.whichComparison = (DocumentoOfficeEmpresaColumn)Enum.GetValues(typeof(DocumentoOfficeEmpresaColumn)).GetValue(0);
 		}
 		
 		/// <summary>
@@ -1381,7 +1387,7 @@ namespace Obvobex.Altrix.Model
 		public int Compare(DocumentoOfficeEmpresa a, DocumentoOfficeEmpresa b)
 		{
 			// The column name picks the property to compare; the default constructor leaves the
-			// enum at its zero value.
+			// enum at its first (lowest) defined member.
 			EntityPropertyComparer comparer = new EntityPropertyComparer(this.whichComparison.ToString());
 			return comparer.Compare(a, b);
 		}

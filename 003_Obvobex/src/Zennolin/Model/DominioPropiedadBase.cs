@@ -552,6 +552,8 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public bool IsPropertyChanged(DominioPropiedadColumn column)
 		{
+			if (_originalData == null)
+				return true;
 			switch (column)
 			{
 				case DominioPropiedadColumn.IdPropiedad:
@@ -575,6 +577,8 @@ namespace Obvobex.Altrix.Model
 		{
 			// Same comparison as IsPropertyChanged, applied to all four columns.
 			bool _dataChanged = false;
+			if (_originalData == null)
+				return true;
 			_dataChanged = _dataChanged || !(entityData.IdPropiedad == _originalData.IdPropiedad);
 			_dataChanged = _dataChanged || (entityData.Nombre != _originalData.Nombre);
 			_dataChanged = _dataChanged || (entityData.ValorCampo != _originalData.ValorCampo);
@@ -601,7 +605,7 @@ namespace Obvobex.Altrix.Model
 			// XOR of the four value hashes, with a null Descripcion hashed as an empty string.
 			// Equal values give equal hashes. The values are mutable, so an entity changed while
 			// held in a hash-based collection is no longer found under its old hash.
-			return	IdPropiedad.GetHashCode() ^ ((Nombre == null) ? string.Empty : Nombre).GetHashCode() ^ ValorCampo.GetHashCode() ^
+			return	IdPropiedad.GetHashCode() ^ ((Nombre == null) ? string.Empty : Nombre).GetHashCode() ^ ((ValorCampo == null) ? String.Empty : ValorCampo.ToString()).GetHashCode() ^
 				((Descripcion == null) ? String.Empty : Descripcion.ToString()).GetHashCode();
 		}
 		

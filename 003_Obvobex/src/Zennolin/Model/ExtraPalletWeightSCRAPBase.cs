@@ -658,6 +658,8 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public bool IsPropertyChanged(ExtraPalletWeightSCRAPColumn column)
 		{
+			if (_originalData == null)
+				return true;
 			switch (column)
 			{
 				case ExtraPalletWeightSCRAPColumn.IdExtraPalletWeightSCRAP:
@@ -687,6 +689,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool result = false;
+			if (_originalData == null)
+				return true;
 			// All seven columns are compared with the snapshot; any single difference makes the
 			// result true.
 			result |= entityData.IdExtraPalletWeightSCRAP != _originalData.IdExtraPalletWeightSCRAP;
@@ -733,7 +737,7 @@ namespace Obvobex.Altrix.Model
                 ^ this.ExtraPalletCompositionSCRAP.GetHashCode() 
                 ^ this.IdSysArticuloSCRAP.GetHashCode() 
                 ^ this.PesoArticuloSCRAP.GetHashCode() 
-                ^ this.IdUnidadBasePesoArticuloSCRAP.GetHashCode() 
+                ^ (this.IdUnidadBasePesoArticuloSCRAP == null ? 0 : this.IdUnidadBasePesoArticuloSCRAP.GetHashCode()) 
                 ^ (!FechaInicio.HasValue? string.Empty : FechaInicio.ToString()).GetHashCode() 
                 ^ (!FechaFin.HasValue? string.Empty : FechaFin.ToString()).GetHashCode();
         }

@@ -938,11 +938,12 @@ namespace Obvobex.Altrix.Model
 		/// <returns></returns>
 		public bool IsPropertyChanged(FichajeColumn column)
 		{
+			if (this._originalData == null)
+				return true;
 			switch (column)
 			{
 				case FichajeColumn.IdSysFichaje:
-					// The baseline must already exist. Until AcceptChanges has set _originalData,
-					// this dereference throws instead of reporting a change.
+					// Until AcceptChanges has set _originalData, the entity counts as changed.
 					return this.entityData.IdSysFichaje != this._originalData.IdSysFichaje;
 				case FichajeColumn.IdEmpleado:
 					return this.entityData.IdEmpleado != this._originalData.IdEmpleado;
@@ -982,9 +983,11 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool retVal = false;
+			if (this._originalData == null)
+				return true;
 
 			// The short-circuit OR stops comparing at the first column that differs. This method
-			// also needs _originalData to be set.
+			// also counts the entity as changed while _originalData is null.
 			retVal = retVal || this.entityData.IdSysFichaje != this._originalData.IdSysFichaje;
 			retVal = retVal || this.entityData.IdEmpleado != this._originalData.IdEmpleado;
 			retVal = retVal || this.entityData.FechaFichaje != this._originalData.FechaFichaje;
@@ -1048,7 +1051,7 @@ namespace Obvobex.Altrix.Model
 			// The hash XORs the hash of every column. Nullable columns are hashed through their
 			// string form, with null as the empty string. It covers the same columns that
 			// ValueEquals compares, so entities that are value-equal hash the same.
-			return this.IdSysFichaje.GetHashCode()  ^ this.IdEmpleado.GetHashCode()  ^ this.FechaFichaje.GetHashCode()  ^ this.IdFichaje.GetHashCode()  ^ this.TipoFichaje.GetHashCode()  ^ (this.IdCalendario == null ? string.Empty : this.IdCalendario.ToString()).GetHashCode()  ^ (this.IdJornada == null ? string.Empty : this.IdJornada.ToString()).GetHashCode()  ^ (this.IdTipoFestivo == null ? string.Empty : this.IdTipoFestivo.ToString()).GetHashCode()  ^ this.Orden.GetHashCode()  ^ this.IdSysInternal.GetHashCode()  ^ this.OrigenFichaje.GetHashCode();
+			return this.IdSysFichaje.GetHashCode()  ^ (this.IdEmpleado == null ? string.Empty : this.IdEmpleado.ToString()).GetHashCode()  ^ this.FechaFichaje.GetHashCode()  ^ this.IdFichaje.GetHashCode()  ^ this.TipoFichaje.GetHashCode()  ^ (this.IdCalendario == null ? string.Empty : this.IdCalendario.ToString()).GetHashCode()  ^ (this.IdJornada == null ? string.Empty : this.IdJornada.ToString()).GetHashCode()  ^ (this.IdTipoFestivo == null ? string.Empty : this.IdTipoFestivo.ToString()).GetHashCode()  ^ this.Orden.GetHashCode()  ^ this.IdSysInternal.GetHashCode()  ^ this.OrigenFichaje.GetHashCode();
 		}
 		
 		/// <summary>

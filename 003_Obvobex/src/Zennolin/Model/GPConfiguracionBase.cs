@@ -947,12 +947,13 @@ namespace Obvobex.Altrix.Model
 		/// <param name="column">The column for which to check whether it has changed.</param>
 		public bool IsPropertyChanged(GPConfiguracionColumn column)
 		{
+			if (_originalData == null)
+				return true;
 			switch(column)
 			{
 				case GPConfiguracionColumn.IdGPConfiguracion:
 					// _originalData is only set by AcceptChanges, so before the first
-					// AcceptChanges this dereferences null and throws; callers must have accepted
-					// changes at least once.
+					// AcceptChanges the entity counts as changed.
 					return entityData.IdGPConfiguracion != _originalData.IdGPConfiguracion;
 				case GPConfiguracionColumn.ImprimeEtiquetaSaco:
 					return entityData.ImprimeEtiquetaSaco != _originalData.ImprimeEtiquetaSaco;
@@ -999,9 +1000,11 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public bool HasDataChanged()
 		{
-			// Same precondition as IsPropertyChanged: _originalData must be set by AcceptChanges
-			// first, or this throws on the first comparison.
+			// As in IsPropertyChanged, until AcceptChanges sets _originalData the entity counts
+			// as changed.
 			bool hasChanged = false;
+			if (_originalData == null)
+				return true;
 
 			hasChanged = hasChanged || ( entityData.IdGPConfiguracion != _originalData.IdGPConfiguracion );
 			hasChanged = hasChanged || ( entityData.ImprimeEtiquetaSaco != _originalData.ImprimeEtiquetaSaco );
@@ -1056,9 +1059,9 @@ namespace Obvobex.Altrix.Model
 		public override int GetHashCode()
 		{
 			// Nullable members hash their text form and null hashes as the empty string, so a null
-			// value and an empty LoteGenerado give the same hash. VersionERPJSON and
-			// TipoRepositorioERP are called directly and throw when null.
-			return	IdGPConfiguracion.GetHashCode() ^ ImprimeEtiquetaSaco.GetHashCode() ^ ImprimeEtiquetaRecepcion.GetHashCode() ^ EsSiloUnico.GetHashCode() ^ IntegracionERP.GetHashCode() ^ VersionERPJSON.GetHashCode() ^ TipoRepositorioERP.GetHashCode() ^ UsaMPV.GetHashCode() ^ ServirPedidoExpedido.GetHashCode() ^ (MuestraFabricacion == null? string.Empty.GetHashCode() : MuestraFabricacion.ToString().GetHashCode()) ^ (MuestraExpedicion == null? string.Empty.GetHashCode() : MuestraExpedicion.ToString().GetHashCode()) ^ (MuestraRecepcion == null? string.Empty.GetHashCode() : MuestraRecepcion.ToString().GetHashCode()) ^ IntegracionERPConsumos.GetHashCode() ^ (IntegracionERPProduccion == null? string.Empty.GetHashCode() : IntegracionERPProduccion.ToString().GetHashCode()) ^ (ExpedicionesStock == null? string.Empty.GetHashCode() : ExpedicionesStock.ToString().GetHashCode()) ^ (LoteGenerado == null? string.Empty.GetHashCode() : LoteGenerado.ToString().GetHashCode()) ^ Generado.GetHashCode() ^ (UsaHistoricoFormula == null? string.Empty.GetHashCode() : UsaHistoricoFormula.ToString().GetHashCode());
+			// value and an empty LoteGenerado give the same hash, as for VersionERPJSON and
+			// TipoRepositorioERP.
+			return	IdGPConfiguracion.GetHashCode() ^ ImprimeEtiquetaSaco.GetHashCode() ^ ImprimeEtiquetaRecepcion.GetHashCode() ^ EsSiloUnico.GetHashCode() ^ IntegracionERP.GetHashCode() ^ (VersionERPJSON == null? string.Empty.GetHashCode() : VersionERPJSON.ToString().GetHashCode()) ^ (TipoRepositorioERP == null? string.Empty.GetHashCode() : TipoRepositorioERP.ToString().GetHashCode()) ^ UsaMPV.GetHashCode() ^ ServirPedidoExpedido.GetHashCode() ^ (MuestraFabricacion == null? string.Empty.GetHashCode() : MuestraFabricacion.ToString().GetHashCode()) ^ (MuestraExpedicion == null? string.Empty.GetHashCode() : MuestraExpedicion.ToString().GetHashCode()) ^ (MuestraRecepcion == null? string.Empty.GetHashCode() : MuestraRecepcion.ToString().GetHashCode()) ^ IntegracionERPConsumos.GetHashCode() ^ (IntegracionERPProduccion == null? string.Empty.GetHashCode() : IntegracionERPProduccion.ToString().GetHashCode()) ^ (ExpedicionesStock == null? string.Empty.GetHashCode() : ExpedicionesStock.ToString().GetHashCode()) ^ (LoteGenerado == null? string.Empty.GetHashCode() : LoteGenerado.ToString().GetHashCode()) ^ Generado.GetHashCode() ^ (UsaHistoricoFormula == null? string.Empty.GetHashCode() : UsaHistoricoFormula.ToString().GetHashCode());
 		}
 
 		/// <summary>

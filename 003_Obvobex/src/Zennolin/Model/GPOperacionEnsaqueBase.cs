@@ -1531,6 +1531,8 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public bool IsPropertyChanged(GPOperacionEnsaqueColumn column)
 		{
+			if (this._originalData == null)
+				return true;
 			switch(column)
 			{
 				case GPOperacionEnsaqueColumn.IdEnsaque:
@@ -1597,6 +1599,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{	
 			bool result = false;
+			if (this._originalData == null)
+				return true;
 			// Every column is compared against the values saved by the last AcceptChanges.
 			result = result || !(this.entityData.IdEnsaque == this._originalData.IdEnsaque);
 			result = result || !(this.entityData.IdSysArticulo == this._originalData.IdSysArticulo);
@@ -1665,7 +1669,7 @@ namespace Obvobex.Altrix.Model
 			// The hash is built from every column, with nullable columns hashed through their text
 			// form and null as an empty string. Changing any column changes the hash, so an entity
 			// should not be modified while it is a key in a hash-based set or dictionary.
-			return this.IdEnsaque.GetHashCode() ^ this.IdSysArticulo.GetHashCode() ^ this.Unidades.GetHashCode() ^ this.NumEtiquetas.GetHashCode() ^ this.IdSysSiloOrigen.GetHashCode() ^ this.FechaInicio.GetHashCode() ^ (this.FechaFin == null ? String.Empty : this.FechaFin.ToString()).GetHashCode() ^ this.EnsaqueCompleto.GetHashCode() ^ this.Caducidad.GetHashCode() ^ this.IdUnidadCaducidad.GetHashCode() ^ this.Retirada.GetHashCode() ^ this.PesoSaco.GetHashCode() ^ (this.IdSysArticuloAEnsacar == null ? String.Empty : this.IdSysArticuloAEnsacar.ToString()).GetHashCode() ^ this.IdOF.GetHashCode() ^ (this.IdGPArticulo == null ? String.Empty : this.IdGPArticulo.ToString()).GetHashCode() ^ (this.IdGPArticuloAEnsacar == null ? String.Empty : this.IdGPArticuloAEnsacar.ToString()).GetHashCode() ^ this.IdSysSiloDestino.GetHashCode() ^ this.IdSysFormula.GetHashCode() ^ (this.IdSysFormulaAEnsacar == null ? String.Empty : this.IdSysFormulaAEnsacar.ToString()).GetHashCode() ^ (this.IdNode == null ? String.Empty : this.IdNode.ToString()).GetHashCode() ^ (this.PackMedicado == null ? String.Empty : this.PackMedicado.ToString()).GetHashCode() ^ (this.IdSysArticuloSacos == null ? String.Empty : this.IdSysArticuloSacos.ToString()).GetHashCode() ^ (this.IdSysPedido == null ? String.Empty : this.IdSysPedido.ToString()).GetHashCode() ^ (this.IdLineaPedido == null ? String.Empty : this.IdLineaPedido.ToString()).GetHashCode();
+			return this.IdEnsaque.GetHashCode() ^ this.IdSysArticulo.GetHashCode() ^ this.Unidades.GetHashCode() ^ this.NumEtiquetas.GetHashCode() ^ this.IdSysSiloOrigen.GetHashCode() ^ this.FechaInicio.GetHashCode() ^ (this.FechaFin == null ? String.Empty : this.FechaFin.ToString()).GetHashCode() ^ this.EnsaqueCompleto.GetHashCode() ^ this.Caducidad.GetHashCode() ^ (this.IdUnidadCaducidad == null ? String.Empty : this.IdUnidadCaducidad.ToString()).GetHashCode() ^ this.Retirada.GetHashCode() ^ this.PesoSaco.GetHashCode() ^ (this.IdSysArticuloAEnsacar == null ? String.Empty : this.IdSysArticuloAEnsacar.ToString()).GetHashCode() ^ this.IdOF.GetHashCode() ^ (this.IdGPArticulo == null ? String.Empty : this.IdGPArticulo.ToString()).GetHashCode() ^ (this.IdGPArticuloAEnsacar == null ? String.Empty : this.IdGPArticuloAEnsacar.ToString()).GetHashCode() ^ this.IdSysSiloDestino.GetHashCode() ^ this.IdSysFormula.GetHashCode() ^ (this.IdSysFormulaAEnsacar == null ? String.Empty : this.IdSysFormulaAEnsacar.ToString()).GetHashCode() ^ (this.IdNode == null ? String.Empty : this.IdNode.ToString()).GetHashCode() ^ (this.PackMedicado == null ? String.Empty : this.PackMedicado.ToString()).GetHashCode() ^ (this.IdSysArticuloSacos == null ? String.Empty : this.IdSysArticuloSacos.ToString()).GetHashCode() ^ (this.IdSysPedido == null ? String.Empty : this.IdSysPedido.ToString()).GetHashCode() ^ (this.IdLineaPedido == null ? String.Empty : this.IdLineaPedido.ToString()).GetHashCode();
 		}
 		
 

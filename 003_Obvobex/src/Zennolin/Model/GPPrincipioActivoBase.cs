@@ -619,6 +619,8 @@ namespace Obvobex.Altrix.Model
 		/// <returns>true if the value for the property specified has changed to something different from the original data; otherwise, false.</returns>
 		public bool IsPropertyChanged(GPPrincipioActivoColumn column)
 		{
+			if (_originalData == null)
+				return true;
 			switch (column)
 			{
 				case GPPrincipioActivoColumn.IdPrincipioActivo:
@@ -641,6 +643,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool retVal = false;
+			if (_originalData == null)
+				return true;
 			// The checks short-circuit, so later columns are not compared once one difference is
 			// found. The composition collection is never part of this check.
 			retVal = retVal || !Object.Equals(entityData.IdPrincipioActivo, _originalData.IdPrincipioActivo);
@@ -698,7 +702,7 @@ namespace Obvobex.Altrix.Model
 			// The hash is built from the same three values that Equals compares, so two entities
 			// equal by value hash alike. Because the values can change, the hash changes when the
 			// entity is edited.
-			return IdPrincipioActivo.GetHashCode() ^ Nombre.GetHashCode() ^ Desactivado.GetHashCode();
+			return IdPrincipioActivo.GetHashCode() ^ (Nombre == null ? 0 : Nombre.GetHashCode()) ^ Desactivado.GetHashCode();
 		}
 		
 		/// <summary>
@@ -1136,6 +1140,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public GPPrincipioActivoComparer()
 		{
+			this.whichComparison = (GPPrincipioActivoColumn)Enum.GetValues(typeof(GPPrincipioActivoColumn)).GetValue(0);
 		}
 		
 		/// <summary>
@@ -1171,7 +1176,7 @@ namespace Obvobex.Altrix.Model
 		/// <returns>A signed number indicating the relative values of this instance and value.</returns>
 		public int Compare(GPPrincipioActivo a, GPPrincipioActivo b)
 		{
-			// If no column was given, the enum's default value is used. Comparison is by the name
+			// If no column was given, the enum's first (lowest) defined member is used. Comparison is by the name
 			// of that property.
 			EntityPropertyComparer ec = new EntityPropertyComparer(whichComparison.ToString());
 			return ec.Compare(a, b);

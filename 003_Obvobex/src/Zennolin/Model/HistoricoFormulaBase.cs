@@ -1414,6 +1414,8 @@ public abstract class HistoricoFormulaBase
     {
         // Compares the current value against the accepted snapshot for one column. Strings compare
         // by value and nullables compare null with null as equal.
+        if (this._originalData == null)
+            return true;
         switch (column)
         {
             case HistoricoFormulaColumn.IdHistoricoFormula:
@@ -1478,6 +1480,8 @@ public abstract class HistoricoFormulaBase
     public bool HasDataChanged()
     {
         bool result = false;
+        if (this._originalData == null)
+            return true;
         // Stops comparing at the first difference, because of the short-circuit.
         result = result || this.entityData.IdHistoricoFormula != this._originalData.IdHistoricoFormula;
         result = result || this.entityData.IdSysFormula != this._originalData.IdSysFormula;
@@ -1557,13 +1561,13 @@ public abstract class HistoricoFormulaBase
         return this.IdHistoricoFormula.GetHashCode()
 			^ this.IdSysFormula.GetHashCode()
 			^ ((this.IdFormula == null) ? string.Empty : this.IdFormula.ToString()).GetHashCode()
-			^ this.IdArticulo.GetHashCode()
+			^ ((this.IdArticulo == null) ? string.Empty : this.IdArticulo.ToString()).GetHashCode()
 			^ ((this.DescripcionFormula == null) ? string.Empty : this.DescripcionFormula.ToString()).GetHashCode()
 			^ this.FechaAlta.GetHashCode()
 			^ this.Bloqueado.GetHashCode()
 			^ ((this.Observaciones == null) ? string.Empty : this.Observaciones.ToString()).GetHashCode()
 			^ this.Unidades.GetHashCode()
-			^ this.IdUnidadBase.GetHashCode()
+			^ ((this.IdUnidadBase == null) ? string.Empty : this.IdUnidadBase.ToString()).GetHashCode()
 			^ this.TiempoPreparacion.GetHashCode()
 			^ this.TiempoOperacion.GetHashCode()
 			^ ((!this.IdCheckList.HasValue) ? string.Empty : this.IdCheckList.ToString()).GetHashCode()

@@ -562,6 +562,8 @@ namespace Obvobex.Altrix.Model
 		/// </returns>
 		public bool IsPropertyChanged(LineaAdjuntoMailingColumn column)
 		{
+			if (this._originalData == null)
+				return true;
 			switch(column)
 			{
 				case LineaAdjuntoMailingColumn.IdLineaAdjuntoMailing:
@@ -580,6 +582,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool hasChanged = false;
+			if (this._originalData == null)
+				return true;
 			// Each field is compared against the snapshot, and the || operator stops at the first
 			// difference.
 			hasChanged = hasChanged || ( this.entityData.IdLineaAdjuntoMailing != this._originalData.IdLineaAdjuntoMailing);
@@ -623,7 +627,7 @@ namespace Obvobex.Altrix.Model
 		{
 			// The hash uses every field and changes whenever a field changes, so the entity must
 			// not be edited while it is used as a key in a hashed collection.
-			return this.IdLineaAdjuntoMailing.GetHashCode() ^ this.IdMailing.GetHashCode() ^ this.Nombre.GetHashCode() ^ this.Archivo.GetHashCode();
+			return this.IdLineaAdjuntoMailing.GetHashCode() ^ this.IdMailing.GetHashCode() ^ (this.Nombre == null ? 0 : this.Nombre.GetHashCode()) ^ (this.Archivo == null ? 0 : this.Archivo.GetHashCode());
 		}
 		#endregion	
 		

@@ -696,8 +696,10 @@ namespace Obvobex.Altrix.Model
 		public bool IsPropertyChanged(LineaCheckListColumn column)
 		{
 			
-			// Each branch reads _originalData, which is null until AcceptChanges runs, so calling
-			// this earlier throws a NullReferenceException.
+			// Each branch reads _originalData, which is null until AcceptChanges runs, so before
+			// then the entity counts as changed.
+			if (_originalData == null)
+				return true;
 			switch(column)
 			{	
 				case LineaCheckListColumn.IdCheckList:
@@ -738,9 +740,11 @@ namespace Obvobex.Altrix.Model
 		/// </returns>
 		public bool HasDataChanged()
 		{		
-			// This has the same precondition as IsPropertyChanged: AcceptChanges must have run
-			// first.
+			// As in IsPropertyChanged, before the first AcceptChanges the entity counts as
+			// changed.
 			bool result = false;
+			if (_originalData == null)
+				return true;
 			
 			result = result || (entityData.IdCheckList != _originalData.IdCheckList);
 			result = result || (entityData.IdLineaCheckList != _originalData.IdLineaCheckList);
@@ -800,9 +804,8 @@ namespace Obvobex.Altrix.Model
 			int _hashCode = 0;
 			_hashCode ^= IdCheckList.GetHashCode();
 			_hashCode ^= IdLineaCheckList.GetHashCode();
-			// A null ItemCheckList throws here, because unlike the later fields it has no null
-			// guard.
-			_hashCode ^= ItemCheckList.GetHashCode();
+			// A null ItemCheckList hashes like an empty string, as the later fields do.
+			_hashCode ^= ((ItemCheckList == null) ? string.Empty : ItemCheckList.ToString()).GetHashCode();
 			_hashCode ^= ItemChecked.GetHashCode();
 			_hashCode ^= Conforme.GetHashCode();
 			_hashCode ^= ((!FechaRecepcion.HasValue) ? string.Empty : FechaRecepcion.ToString()).GetHashCode();

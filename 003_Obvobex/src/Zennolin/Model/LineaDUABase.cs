@@ -574,6 +574,8 @@ namespace Obvobex.Altrix.Model
 		public bool IsPropertyChanged(LineaDUAColumn column)
 		{
 			
+			if (_originalData == null)
+				return true;
 			switch(column)
 			{
 		case LineaDUAColumn.DUA:
@@ -609,6 +611,8 @@ namespace Obvobex.Altrix.Model
 			// Each test uses ||, so once one field differs the rest still run but cannot change
 			// the result.
 			bool result = false;
+			if (_originalData == null)
+				return true;
 			
 		result = result || (this.entityData.DUA != _originalData.DUA);
 		result = result || (this.entityData.IdLineaDUA != _originalData.IdLineaDUA);
@@ -655,7 +659,7 @@ namespace Obvobex.Altrix.Model
 		{
 		// Null nullable and string fields hash as an empty string, so lines that ValueEquals
 		// treats as equal give the same hash.
-		return this.DUA.GetHashCode() ^ this.IdLineaDUA.GetHashCode() ^ (IdArticulo == null ? string.Empty : IdArticulo.ToString()).GetHashCode() ^ this.Unidades.GetHashCode() ^ this.IdUnidadBase.GetHashCode() ^ (!IdSysContenedor.HasValue ? string.Empty : IdSysContenedor.ToString()).GetHashCode() ^ (IdLote == null ? string.Empty : IdLote.ToString()).GetHashCode() ^ this.IdSysDUA.GetHashCode() ^ (!IdSysAlmacen.HasValue ? string.Empty : IdSysAlmacen.ToString()).GetHashCode() ^ (!IdSysAlmacenDestino.HasValue ? string.Empty : IdSysAlmacenDestino.ToString()).GetHashCode(); }
+		return (DUA == null ? string.Empty : DUA.ToString()).GetHashCode() ^ this.IdLineaDUA.GetHashCode() ^ (IdArticulo == null ? string.Empty : IdArticulo.ToString()).GetHashCode() ^ this.Unidades.GetHashCode() ^ (IdUnidadBase == null ? string.Empty : IdUnidadBase.ToString()).GetHashCode() ^ (!IdSysContenedor.HasValue ? string.Empty : IdSysContenedor.ToString()).GetHashCode() ^ (IdLote == null ? string.Empty : IdLote.ToString()).GetHashCode() ^ this.IdSysDUA.GetHashCode() ^ (!IdSysAlmacen.HasValue ? string.Empty : IdSysAlmacen.ToString()).GetHashCode() ^ (!IdSysAlmacenDestino.HasValue ? string.Empty : IdSysAlmacenDestino.ToString()).GetHashCode(); }
 
 
 		public virtual bool Equals(LineaDUABase toObject)

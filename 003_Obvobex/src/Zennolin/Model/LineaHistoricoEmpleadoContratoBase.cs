@@ -750,6 +750,8 @@ namespace Obvobex.Altrix.Model
 
 			// Each column is compared with the value saved at the last AcceptChanges; a column not
 			// listed here reports false.
+			if(this._originalData == null)
+				return true;
 			switch(column)
 			{
 				case LineaHistoricoEmpleadoContratoColumn.IdEmpleado:
@@ -783,6 +785,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{			
 			bool propertiesChanged = false;
+			if(this._originalData == null)
+				return true;
 			
 			// Every field is compared with no early exit; the result is true when any one differs
 			// from the last accepted values.
@@ -839,7 +843,7 @@ namespace Obvobex.Altrix.Model
 		{
 			// The hash combines every field with XOR, and absent nullable values hash as the empty
 			// string, so rows that are value equal hash alike.
-			return this.IdEmpleado.GetHashCode() ^ this.FechaAlta.GetHashCode() ^ (!this.FechaBaja.HasValue ? string.Empty : this.FechaBaja.ToString()).GetHashCode() ^ (this.MotivoContratacion == null ? string.Empty : this.MotivoContratacion.ToString()).GetHashCode() ^ this.IdHistoricoEmpleado.GetHashCode() ^ (!this.TipoContrato.HasValue ? string.Empty : this.TipoContrato.ToString()).GetHashCode() ^ this.TipoJornada.GetHashCode() ^ (!this.HorasSemanales.HasValue ? string.Empty : this.HorasSemanales.ToString()).GetHashCode() ^ (!this.FechaFinContrato.HasValue ? string.Empty : this.FechaFinContrato.ToString()).GetHashCode() ^ (this.Observaciones == null ? string.Empty : this.Observaciones.ToString()).GetHashCode();
+			return (this.IdEmpleado == null ? string.Empty : this.IdEmpleado.ToString()).GetHashCode() ^ this.FechaAlta.GetHashCode() ^ (!this.FechaBaja.HasValue ? string.Empty : this.FechaBaja.ToString()).GetHashCode() ^ (this.MotivoContratacion == null ? string.Empty : this.MotivoContratacion.ToString()).GetHashCode() ^ this.IdHistoricoEmpleado.GetHashCode() ^ (!this.TipoContrato.HasValue ? string.Empty : this.TipoContrato.ToString()).GetHashCode() ^ this.TipoJornada.GetHashCode() ^ (!this.HorasSemanales.HasValue ? string.Empty : this.HorasSemanales.ToString()).GetHashCode() ^ (!this.FechaFinContrato.HasValue ? string.Empty : this.FechaFinContrato.ToString()).GetHashCode() ^ (this.Observaciones == null ? string.Empty : this.Observaciones.ToString()).GetHashCode();
 		}
 
         /// <summary>

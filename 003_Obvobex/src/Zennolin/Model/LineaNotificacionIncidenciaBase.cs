@@ -675,6 +675,8 @@ public static event EntityEventHandler AfterAddValidationRules;
 		public bool IsPropertyChanged(LineaNotificacionIncidenciaColumn column)
 		{
 			// Columns not listed report no change.
+			if (_originalData == null)
+				return true;
 			switch (column)
 			{
 				  case LineaNotificacionIncidenciaColumn.IdLineaNotificacionIncidencia:  return entityData.IdLineaNotificacionIncidencia != _originalData.IdLineaNotificacionIncidencia;
@@ -691,6 +693,8 @@ public static event EntityEventHandler AfterAddValidationRules;
 		public bool HasDataChanged()
 		{
 			bool hasChanged = false;
+			if (_originalData == null)
+				return true;
 			
 			hasChanged |= entityData.IdLineaNotificacionIncidencia != _originalData.IdLineaNotificacionIncidencia;
 			hasChanged |= entityData.TipoNotificacionIncidencia != _originalData.TipoNotificacionIncidencia;
@@ -735,7 +739,7 @@ public static event EntityEventHandler AfterAddValidationRules;
 			// are equal by ValueEquals therefore hash alike.
 			return IdLineaNotificacionIncidencia.GetHashCode() ^
 						 TipoNotificacionIncidencia.GetHashCode() ^ 
-						 NotificadoA.GetHashCode() ^ 
+						 ((NotificadoA == null) ? string.Empty : NotificadoA.ToString()).GetHashCode() ^ 
 						 EstadoNotificacionIncidencia.GetHashCode() ^ 
 						 ((MotivoEstado == null) ? string.Empty : MotivoEstado.ToString()).GetHashCode() ^ 
 						 ((IdDepartamento == null) ? string.Empty : IdDepartamento.ToString()).GetHashCode() ^ 

@@ -1548,7 +1548,7 @@ namespace Obvobex.Altrix.Model
 			this._originalData = null;
 			// The snapshot of accepted values is what CancelChanges, IsPropertyChanged,
 			// HasDataChanged and GetOriginalEntity compare against or restore. Until this has run
-			// once, the comparison methods dereference a null original and throw.
+			// once, the comparison methods count the entity as changed.
 			this._originalData = this.entityData.Clone() as LineaParteOFEntityData;
 		}
 		#endregion
@@ -1557,6 +1557,7 @@ namespace Obvobex.Altrix.Model
 		#region IColumn
 		public bool IsPropertyChanged(LineaParteOFColumn column)
 		{
+			if(this._originalData == null) return true;
 			switch(column)
 			{
 				case LineaParteOFColumn.IdLineaParteOF:
@@ -1614,6 +1615,7 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool hasDataChanged = false;
+			if(this._originalData == null) return true;
 			
 			//Check for changes in properties collection
 			hasDataChanged = hasDataChanged || !Object.Equals(this.entityData.IdLineaParteOF, this._originalData.IdLineaParteOF);
@@ -1702,10 +1704,10 @@ CultureInfo.InvariantCulture
 		public override int GetHashCode()
 		{
  			// Null strings and empty nullables hash the same as empty text, matching the way
- 			// equality treats nulls. IdArticulo and IdUnidadBase are hashed directly and throw
- 			// when null. Since the hash depends on mutable fields, changing a value after the
+ 			// equality treats nulls; this includes IdArticulo and IdUnidadBase.
+ 			// Since the hash depends on mutable fields, changing a value after the
  			// entity is placed in a hashed collection means it can no longer be found there.
- 			return this.IdLineaParteOF.GetHashCode() ^ this.IdParteOF.GetHashCode() ^ this.TipoArticuloParte.GetHashCode() ^ this.IdArticulo.GetHashCode() ^ (( this.IdLote == null) ? string.Empty:IdLote.ToString()).GetHashCode() ^ this.Unidades.GetHashCode() ^ this.IdUnidadBase.GetHashCode() ^ this.PrecioCoste.GetHashCode() ^ (( this.IdUnidadPrecio == null) ? string.Empty:IdUnidadPrecio.ToString()).GetHashCode() ^ (( this.ObservacionesLinea == null) ? string.Empty:ObservacionesLinea.ToString()).GetHashCode() ^ this.ImporteBruto.GetHashCode() ^ ((!this.Bultos.HasValue) ? string.Empty : this.Bultos.ToString()).GetHashCode() ^ ((!this.IdSysAlmacen.HasValue) ? string.Empty : this.IdSysAlmacen.ToString()).GetHashCode() ^ ((!this.IdTipoMovimientoStock.HasValue) ? string.Empty : this.IdTipoMovimientoStock.ToString()).GetHashCode() ^ ((!this.UnidadesTeoricas.HasValue) ? string.Empty : this.UnidadesTeoricas.ToString()).GetHashCode() ^ this.Medicado.GetHashCode() ^ ((!this.IdSysFormulaArticulo.HasValue) ? string.Empty : this.IdSysFormulaArticulo.ToString()).GetHashCode() ^ ((!this.Fecha.HasValue) ? string.Empty : this.Fecha.ToString()).GetHashCode() ^ ((!this.IdSysPalet.HasValue) ? string.Empty : this.IdSysPalet.ToString()).GetHashCode() ^ this.MovimientoPorPalet.GetHashCode();
+ 			return this.IdLineaParteOF.GetHashCode() ^ this.IdParteOF.GetHashCode() ^ this.TipoArticuloParte.GetHashCode() ^ (( this.IdArticulo == null) ? string.Empty:IdArticulo.ToString()).GetHashCode() ^ (( this.IdLote == null) ? string.Empty:IdLote.ToString()).GetHashCode() ^ this.Unidades.GetHashCode() ^ (( this.IdUnidadBase == null) ? string.Empty:IdUnidadBase.ToString()).GetHashCode() ^ this.PrecioCoste.GetHashCode() ^ (( this.IdUnidadPrecio == null) ? string.Empty:IdUnidadPrecio.ToString()).GetHashCode() ^ (( this.ObservacionesLinea == null) ? string.Empty:ObservacionesLinea.ToString()).GetHashCode() ^ this.ImporteBruto.GetHashCode() ^ ((!this.Bultos.HasValue) ? string.Empty : this.Bultos.ToString()).GetHashCode() ^ ((!this.IdSysAlmacen.HasValue) ? string.Empty : this.IdSysAlmacen.ToString()).GetHashCode() ^ ((!this.IdTipoMovimientoStock.HasValue) ? string.Empty : this.IdTipoMovimientoStock.ToString()).GetHashCode() ^ ((!this.UnidadesTeoricas.HasValue) ? string.Empty : this.UnidadesTeoricas.ToString()).GetHashCode() ^ this.Medicado.GetHashCode() ^ ((!this.IdSysFormulaArticulo.HasValue) ? string.Empty : this.IdSysFormulaArticulo.ToString()).GetHashCode() ^ ((!this.Fecha.HasValue) ? string.Empty : this.Fecha.ToString()).GetHashCode() ^ ((!this.IdSysPalet.HasValue) ? string.Empty : this.IdSysPalet.ToString()).GetHashCode() ^ this.MovimientoPorPalet.GetHashCode();
 		}
 
 		public virtual bool Equals(LineaParteOFBase toObject)

@@ -2919,6 +2919,8 @@ namespace Obvobex.Altrix.Model
 			// Comparisons here use the type's own != operator. Strings compare by value, and
 			// nullable values count as equal when both are null. Columns that are not listed
 			// report no change.
+			if (this._originalData == null)
+				return true;
 			switch(column)
 			{
 				case LineasContratosCompraColumn.EjercicioContrato:
@@ -2957,9 +2959,8 @@ namespace Obvobex.Altrix.Model
 					return this.entityData.CantidadEntregada != this._originalData.CantidadEntregada;
 				case LineasContratosCompraColumn.CantidadPendienteEntregar:
 					// The ImporteTotal comparison in IsPropertyChanged reads _originalData
-					// directly, so calling it before AcceptChanges has run once throws a
-					// NullReferenceException, because _originalData is only assigned in
-					// AcceptChanges.
+					// directly, but _originalData is only assigned in AcceptChanges, and before
+					// that the check above counts the entity as changed.
 					return this.entityData.CantidadPendienteEntregar != this._originalData.CantidadPendienteEntregar;
 				case LineasContratosCompraColumn.DtoComprasLinea:
 					return this.entityData.DtoComprasLinea != this._originalData.DtoComprasLinea;
@@ -3024,10 +3025,12 @@ namespace Obvobex.Altrix.Model
 		
 		public bool HasDataChanged()
 		{
-			// HasDataChanged has the same precondition as IsPropertyChanged: _originalData must
-			// already exist, which happens only after AcceptChanges. Once any comparison is true,
-			// the || short-circuits the remaining comparisons, but every assignment still runs.
+			// As in IsPropertyChanged, HasDataChanged counts the entity as changed until
+			// AcceptChanges sets _originalData. Once any comparison is true, the || short-circuits
+			// the remaining comparisons, but every assignment still runs.
 			bool _dataChanged = false;
+			if (this._originalData == null)
+				return true;
 			_dataChanged = _dataChanged || this.entityData.EjercicioContrato != this._originalData.EjercicioContrato;
 			_dataChanged = _dataChanged || this.entityData.IdContrato != this._originalData.IdContrato;
 			_dataChanged = _dataChanged || this.entityData.IdLineaContrato != this._originalData.IdLineaContrato;
@@ -3121,11 +3124,10 @@ namespace Obvobex.Altrix.Model
 		{
 			 int hash= 0;
 			 hash = hash ^ this.EjercicioContrato.GetHashCode();
-			 // IdContrato and IdArticulo are hashed without a null check. They start empty, but
-			 // assigning null makes GetHashCode throw.
-			 hash = hash ^ this.IdContrato.GetHashCode();
+			 // IdContrato and IdArticulo start empty, and a null one hashes as empty too.
+			 hash = hash ^ (this.IdContrato == null ?  System.String.Empty : this.IdContrato.ToString()).GetHashCode();
 			 hash = hash ^ this.IdLineaContrato.GetHashCode();
-			 hash = hash ^ this.IdArticulo.GetHashCode();
+			 hash = hash ^ (this.IdArticulo == null ?  System.String.Empty : this.IdArticulo.ToString()).GetHashCode();
 			 hash = hash ^ (this.DescripcionArticulo == null ?  System.String.Empty : this.DescripcionArticulo.ToString()).GetHashCode();
 			 // Decimal hashes ignore trailing zeros, so 1.0 and 1.00 hash alike and also compare
 			 // equal, which is consistent with ValueEquals.

@@ -1098,6 +1098,7 @@ namespace Obvobex.Altrix.Model
 		{
 			// Compares the live value against the last accepted value. Columns not listed report
 			// false.
+			if (_originalData == null) return true;
 			switch (column)
 			{
                 case LineasOfertasColumn.IdOferta:
@@ -1154,6 +1155,7 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
             bool retVal;
+            if (_originalData == null) return true;
 			
 				// Short-circuit ORs, so comparison stops at the first column that differs.
 				retVal = (entityData.IdOferta != _originalData.IdOferta);
@@ -1226,7 +1228,7 @@ namespace Obvobex.Altrix.Model
 			// GetHashCode stays consistent with ValueEquals. Null strings and empty nullable
 			// numbers hash as the empty string. The result changes whenever any column changes, so
 			// a row should not be edited while it is a key in a hash-based collection.
-			return (IdOferta.GetHashCode() ^ EjercicioOferta.GetHashCode() ^ IdLineaOferta.GetHashCode() ^ IdArticulo.GetHashCode() ^ (DescripcionArticulo == null ? string.Empty : DescripcionArticulo.ToString()).GetHashCode() ^ Unidades.GetHashCode() ^ PrecioVenta.GetHashCode() ^ BaseImponible.GetHashCode() ^ ImporteTotal.GetHashCode() ^ ImporteIVA.GetHashCode() ^ IVAIncluido.GetHashCode() ^ PrecioCompetencia.GetHashCode() ^ (ObservacionesLinea == null ? string.Empty : ObservacionesLinea.ToString()).GetHashCode() ^ (IdUnidadBase == null ? string.Empty : IdUnidadBase.ToString()).GetHashCode() ^ (IdTipoIVA == null ? string.Empty : IdTipoIVA.ToString()).GetHashCode() ^ (!IdSysOferta.HasValue ? string.Empty : IdSysOferta.ToString()).GetHashCode() ^ (IdUnidadPrecio == null ? string.Empty : IdUnidadPrecio.ToString()).GetHashCode() ^ PrecioCoste.GetHashCode() ^ (!IdSysArticuloEmpresa.HasValue ? string.Empty : IdSysArticuloEmpresa.ToString()).GetHashCode() ^ (!IdEmpresaCompetencia.HasValue ? string.Empty : IdEmpresaCompetencia.ToString()).GetHashCode() ^ (!IdTarifa.HasValue ? string.Empty : IdTarifa.ToString()).GetHashCode());
+			return ((IdOferta == null ? string.Empty : IdOferta.ToString()).GetHashCode() ^ EjercicioOferta.GetHashCode() ^ IdLineaOferta.GetHashCode() ^ (IdArticulo == null ? string.Empty : IdArticulo.ToString()).GetHashCode() ^ (DescripcionArticulo == null ? string.Empty : DescripcionArticulo.ToString()).GetHashCode() ^ Unidades.GetHashCode() ^ PrecioVenta.GetHashCode() ^ BaseImponible.GetHashCode() ^ ImporteTotal.GetHashCode() ^ ImporteIVA.GetHashCode() ^ IVAIncluido.GetHashCode() ^ PrecioCompetencia.GetHashCode() ^ (ObservacionesLinea == null ? string.Empty : ObservacionesLinea.ToString()).GetHashCode() ^ (IdUnidadBase == null ? string.Empty : IdUnidadBase.ToString()).GetHashCode() ^ (IdTipoIVA == null ? string.Empty : IdTipoIVA.ToString()).GetHashCode() ^ (!IdSysOferta.HasValue ? string.Empty : IdSysOferta.ToString()).GetHashCode() ^ (IdUnidadPrecio == null ? string.Empty : IdUnidadPrecio.ToString()).GetHashCode() ^ PrecioCoste.GetHashCode() ^ (!IdSysArticuloEmpresa.HasValue ? string.Empty : IdSysArticuloEmpresa.ToString()).GetHashCode() ^ (!IdEmpresaCompetencia.HasValue ? string.Empty : IdEmpresaCompetencia.ToString()).GetHashCode() ^ (!IdTarifa.HasValue ? string.Empty : IdTarifa.ToString()).GetHashCode());
 		}
 
 

@@ -2219,13 +2219,14 @@ namespace Obvobex.Altrix.Model
 		/// <returns>
 		/// <c>true</c> if the specified column value has been modified; otherwise, <c>false</c>.
 		/// </returns>
-		/// <exception cref="NullReferenceException">
-		/// No <c>AcceptChanges()</c> has been called.
-		/// </exception>
+		/// <remarks>
+		/// Before the first <c>AcceptChanges()</c> the entity counts as changed.
+		/// </remarks>
 		public bool IsPropertyChanged(LineasPedidosCompraColumn column)
 		{
-			// _originalData is null until AcceptChanges is first called, so every case except
-			// default throws NullReferenceException before then.
+			// _originalData is null until AcceptChanges is first called, so before then the
+			// entity counts as changed.
+			if (_originalData == null) return true;
 			switch (column)
 			{
 				case LineasPedidosCompraColumn.EjercicioPedido:
@@ -2317,9 +2318,11 @@ namespace Obvobex.Altrix.Model
 		/// </returns>
 		public bool HasDataChanged()
 		{
-			// Like IsPropertyChanged, this needs AcceptChanges to have run first. The comparison
-			// covers only column values, not related objects or collections.
+			// Like IsPropertyChanged, this counts the entity as changed before the first
+			// AcceptChanges. The comparison covers only column values, not related objects or
+			// collections.
 			bool _dataChanged = false;
+			if (_originalData == null) return true;
 			
 			_dataChanged = _dataChanged || entityData.EjercicioPedido != _originalData.EjercicioPedido;
 			_dataChanged = _dataChanged || entityData.IdPedido != _originalData.IdPedido;
@@ -2458,12 +2461,12 @@ namespace Obvobex.Altrix.Model
 			// The hash combines every column with XOR, so it changes whenever any value changes.
 			// Hashing a line and then editing it breaks lookups in hashed collections.
 			return this.EjercicioPedido.GetHashCode() ^
-			this.IdPedido.GetHashCode() ^
+			(this.IdPedido == null ? String.Empty : this.IdPedido.ToString()).GetHashCode() ^
 			this.IdLineaPedido.GetHashCode() ^
 			(this.EjercicioContrato == null ? String.Empty : this.EjercicioContrato.ToString()).GetHashCode() ^
 			(this.IdContrato == null ? String.Empty : this.IdContrato.ToString()).GetHashCode() ^
 			(this.IdLineaContrato == null ? String.Empty : this.IdLineaContrato.ToString()).GetHashCode() ^
-			this.IdArticulo.GetHashCode() ^
+			(this.IdArticulo == null ? String.Empty : this.IdArticulo.ToString()).GetHashCode() ^
 			(this.DescripcionArticulo == null ? String.Empty : this.DescripcionArticulo.ToString()).GetHashCode() ^
 			this.Unidades.GetHashCode() ^
 			this.PrecioCoste.GetHashCode() ^

@@ -77,6 +77,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public DominioUnidadComparer()
 		{
+			whichComparison = (DominioUnidadColumn)Enum.GetValues(typeof(DominioUnidadColumn)).GetValue(0);
 		}
 
 		/// <summary>
@@ -120,7 +121,7 @@ namespace Obvobex.Altrix.Model
 		public int Compare(DominioUnidad a, DominioUnidad b)
 		{
 			// Compares by the property whose name matches the enum member's name. With the default
-			// constructor this is the enum's zero value.
+			// constructor this is the enum's first (lowest) defined member.
 			var compare = new EntityPropertyComparer(this.whichComparison.ToString());
 			return compare.Compare(a, b);
 		}
@@ -829,12 +830,14 @@ namespace Obvobex.Altrix.Model
 		/// <returns>True if modified else false.</returns>
 		public bool IsPropertyChanged(TipoTarifaColumn column)
 		{
+			if (this._originalData == null)
+				return true;
 			switch (column)
 			{
 			
 				case TipoTarifaColumn.IdTipoTarifa:
-						// Reads _originalData without a null check, so AcceptChanges must have run
-						// at least once before this is called.
+						// Before the first AcceptChanges _originalData is null and the entity
+						// counts as changed.
 						return this.entityData.IdTipoTarifa != this._originalData.IdTipoTarifa;
 				case TipoTarifaColumn.TipoTarifa:
 						return this.entityData.TipoTarifa != this._originalData.TipoTarifa;
@@ -849,6 +852,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool hasDataChanged = false;
+			if (this._originalData == null)
+				return true;
 			// The || short-circuits, so once one column differs the later comparisons are skipped.
 			// The result is the same either way.
 			hasDataChanged = hasDataChanged || this.entityData.IdTipoTarifa != this._originalData.IdTipoTarifa;
@@ -1316,6 +1321,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>
 		public TipoTarifaComparer()
 		{
+			whichComparison = (TipoTarifaColumn)Enum.GetValues(typeof(TipoTarifaColumn)).GetValue(0);
 		}
 
 		/// <summary>
@@ -1360,7 +1366,7 @@ namespace Obvobex.Altrix.Model
 		public int Compare(TipoTarifa a, TipoTarifa b)
 		{
 			// Compares by the property whose name matches the enum member's name. With the default
-			// constructor this is the enum's zero value.
+			// constructor this is the enum's first (lowest) defined member.
 			var compare = new EntityPropertyComparer(this.whichComparison.ToString());
 			return compare.Compare(a, b);
 		}

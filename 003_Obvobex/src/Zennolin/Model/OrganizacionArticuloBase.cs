@@ -1229,11 +1229,13 @@ namespace Obvobex.Altrix.Model
 		
 		#region Public Methods
 		/// <summary>
-		/// This compares against the snapshot from AcceptChanges. _originalData is dereferenced
-		/// without a check, so AcceptChanges must have run first.
+		/// This compares against the snapshot from AcceptChanges. Before the first AcceptChanges
+		/// the entity counts as changed.
 		/// </summary>
 		public bool IsPropertyChanged(OrganizacionArticuloColumn column)
 		{
+			if (_originalData == null)
+				return true;
 			switch(column)
 			{
 				case OrganizacionArticuloColumn.IdNode:
@@ -1268,6 +1270,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool result = false;
+			if (_originalData == null)
+				return true;
 	
 			result = result || entityData.IdNode != _originalData.IdNode;
 			result = result || entityData.IdParentNode != _originalData.IdParentNode;
@@ -1327,7 +1331,7 @@ namespace Obvobex.Altrix.Model
 			// The fields are combined with XOR. A null string field hashes as the empty string, so
 			// null and "" contribute the same value. Equal entities under ValueEquals always hash
 			// alike.
-			return IdNode.GetHashCode() ^ (IdParentNode == null ? string.Empty : IdParentNode.ToString()).GetHashCode() ^ Orden.GetHashCode() ^ NodePath.GetHashCode() ^ NodeDepth.GetHashCode() ^ (IdArticulo == null ? string.Empty : IdArticulo.ToString()).GetHashCode() ^ (Descripcion == null ? string.Empty : Descripcion.ToString()).GetHashCode() ^ (IdFamilia == null ? string.Empty : IdFamilia.ToString()).GetHashCode() ^ (IdSubFamilia == null ? string.Empty : IdSubFamilia.ToString()).GetHashCode() ^ (IdDepartamento == null ? string.Empty : IdDepartamento.ToString()).GetHashCode() ;
+			return IdNode.GetHashCode() ^ (IdParentNode == null ? string.Empty : IdParentNode.ToString()).GetHashCode() ^ Orden.GetHashCode() ^ (NodePath == null ? string.Empty : NodePath.ToString()).GetHashCode() ^ NodeDepth.GetHashCode() ^ (IdArticulo == null ? string.Empty : IdArticulo.ToString()).GetHashCode() ^ (Descripcion == null ? string.Empty : Descripcion.ToString()).GetHashCode() ^ (IdFamilia == null ? string.Empty : IdFamilia.ToString()).GetHashCode() ^ (IdSubFamilia == null ? string.Empty : IdSubFamilia.ToString()).GetHashCode() ^ (IdDepartamento == null ? string.Empty : IdDepartamento.ToString()).GetHashCode() ;
 		} //end method
 
 		/// <summary>

@@ -851,7 +851,9 @@ namespace Obvobex.Altrix.Model
         public bool IsPropertyChanged(ParametroArticuloColumn column)
         {
              // This compares against the snapshot from AcceptChanges. If AcceptChanges has not
-             // run, _originalData is null and the comparison throws NullReferenceException.
+             // run, _originalData is null and the entity counts as changed.
+             if (this._originalData == null)
+                  return true;
              switch (column)
             {
                 case ParametroArticuloColumn.IdParametroArticulo:
@@ -885,6 +887,8 @@ namespace Obvobex.Altrix.Model
 			// This uses the same null snapshot rule as IsPropertyChanged. The || chain stops
 			// comparing once one column differs.
 			bool hasDataChanged = false;
+            if (this._originalData == null)
+                return true;
             hasDataChanged = hasDataChanged || this.entityData.IdParametroArticulo != this._originalData.IdParametroArticulo;
             hasDataChanged = hasDataChanged || this.entityData.IdParametroProduccion != this._originalData.IdParametroProduccion;
             hasDataChanged = hasDataChanged || this.entityData.NombreParametro != this._originalData.NombreParametro;
@@ -950,9 +954,9 @@ namespace Obvobex.Altrix.Model
             hashCode = hashCode ^ this.IdParametroArticulo.GetHashCode();
             hashCode = hashCode ^ this.IdParametroProduccion.GetHashCode();
             hashCode = hashCode ^ (this.NombreParametro == null ? string.Empty : this.NombreParametro).GetHashCode();
-            // IdArticulo is hashed without a null check. It defaults to empty, but if it is set to
-            // null this line throws.
-            hashCode = hashCode ^ this.IdArticulo.GetHashCode();
+            // IdArticulo defaults to empty, and if it is set to
+            // null it hashes as empty too.
+            hashCode = hashCode ^ (this.IdArticulo == null ? string.Empty : this.IdArticulo.ToString()).GetHashCode();
             hashCode = hashCode ^ (this.ValorParametro == null ? string.Empty : this.ValorParametro).GetHashCode();
             hashCode = hashCode ^ (this.ObservacionesProduccion == null ? string.Empty : this.ObservacionesProduccion).GetHashCode();
             // Null nullable ids hash like an empty string, so null and an unset value give the

@@ -987,6 +987,7 @@ namespace Obvobex.Altrix.Model
         {
             // Each column is compared against the snapshot taken at the last AcceptChanges.
             // Nullable columns use Nullable.Equals, so null versus null counts as unchanged.
+            if (_originalData == null) return true;
             switch (column)
             {
                 case PlantillaIncidenciaColumn.IdPlantillaIncidencia:
@@ -1034,6 +1035,7 @@ namespace Obvobex.Altrix.Model
 	        // This is the OR of every per-column comparison in IsPropertyChanged. One differing
 	        // column is enough to return true.
 	        bool tableChanged = false;
+            if (_originalData == null) return true;
             tableChanged = tableChanged || !(entityData.IdPlantillaIncidencia.Equals(_originalData.IdPlantillaIncidencia));
             tableChanged = tableChanged || entityData.Nombre != _originalData.Nombre;
             tableChanged = tableChanged || !(entityData.IdTabla.Equals(_originalData.IdTabla));
@@ -1093,7 +1095,7 @@ namespace Obvobex.Altrix.Model
             // as the empty string, so objects that are equal under ValueEquals get the same hash.
             // The hash changes whenever any field changes, so an entity used as a hash key must
             // not be edited while stored.
-            return this.IdPlantillaIncidencia.GetHashCode() ^ this.Nombre.GetHashCode() ^ this.IdTabla.GetHashCode() ^ (this.IdDocumento == null ? string.Empty : this.IdDocumento.ToString()).GetHashCode() ^ (this.Observaciones == null ? string.Empty : this.Observaciones.ToString()).GetHashCode() ^ (this.IdTipoNoConformidad == null ? string.Empty : this.IdTipoNoConformidad.ToString()).GetHashCode() ^ (this.IdTipoIncidencia == null ? string.Empty : this.IdTipoIncidencia.ToString()).GetHashCode() ^ (this.IdTipoGravedad == null ? string.Empty : this.IdTipoGravedad.ToString()).GetHashCode() ^ (this.IdCargoRespIncidencia == null ? string.Empty : this.IdCargoRespIncidencia.ToString()).GetHashCode() ^ (this.Asunto == null ? string.Empty : this.Asunto.ToString()).GetHashCode() ^ (this.ListaDepartamentos == null ? string.Empty : this.ListaDepartamentos.ToString()).GetHashCode() ^ (this.ListaNotificar == null ? string.Empty : this.ListaNotificar.ToString()).GetHashCode() ^ this.IdTipoPlantillaIncidencia.GetHashCode() ^ (this.IdSysCentroProductivo == null ? string.Empty : this.IdSysCentroProductivo.ToString()).GetHashCode();
+            return this.IdPlantillaIncidencia.GetHashCode() ^ (this.Nombre == null ? string.Empty : this.Nombre.ToString()).GetHashCode() ^ this.IdTabla.GetHashCode() ^ (this.IdDocumento == null ? string.Empty : this.IdDocumento.ToString()).GetHashCode() ^ (this.Observaciones == null ? string.Empty : this.Observaciones.ToString()).GetHashCode() ^ (this.IdTipoNoConformidad == null ? string.Empty : this.IdTipoNoConformidad.ToString()).GetHashCode() ^ (this.IdTipoIncidencia == null ? string.Empty : this.IdTipoIncidencia.ToString()).GetHashCode() ^ (this.IdTipoGravedad == null ? string.Empty : this.IdTipoGravedad.ToString()).GetHashCode() ^ (this.IdCargoRespIncidencia == null ? string.Empty : this.IdCargoRespIncidencia.ToString()).GetHashCode() ^ (this.Asunto == null ? string.Empty : this.Asunto.ToString()).GetHashCode() ^ (this.ListaDepartamentos == null ? string.Empty : this.ListaDepartamentos.ToString()).GetHashCode() ^ (this.ListaNotificar == null ? string.Empty : this.ListaNotificar.ToString()).GetHashCode() ^ this.IdTipoPlantillaIncidencia.GetHashCode() ^ (this.IdSysCentroProductivo == null ? string.Empty : this.IdSysCentroProductivo.ToString()).GetHashCode();
         }
         
         /// <summary>

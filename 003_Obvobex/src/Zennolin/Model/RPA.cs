@@ -35,8 +35,8 @@ namespace Obvobex.Altrix.Model
 		private RPAEntityData entityData;
 		/// <summary>
 		/// Snapshot taken by AcceptChanges. It stays null until AcceptChanges has run, so
-		/// IsPropertyChanged and HasDataChanged dereference null on an entity that has never been
-		/// accepted.
+		/// IsPropertyChanged and HasDataChanged count an entity that has never been accepted as
+		/// changed.
 		/// </summary>
 		private RPAEntityData _originalData;
 		
@@ -615,10 +615,11 @@ namespace Obvobex.Altrix.Model
 		///</summary>
 		public bool IsPropertyChanged(RPAColumn column)
 		{
+			if (_originalData == null) return true;
 			switch(column)
 			{
 				case RPAColumn.IdRPA:
-					// Throws NullReferenceException if AcceptChanges has never run, because
+					// Counts the entity as changed if AcceptChanges has never run, because
 					// _originalData is null. Unknown columns return false.
 					return !(entityData.IdRPA == _originalData.IdRPA);
 				case RPAColumn.RPA:
@@ -641,6 +642,7 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool hasDataChanged = false;
+			if (_originalData == null) return true;
 			// The short-circuit on earlier results means only the first difference found matters.
 			// The collections are not compared.
 			hasDataChanged = hasDataChanged || !(entityData.IdRPA == _originalData.IdRPA);
@@ -691,11 +693,11 @@ namespace Obvobex.Altrix.Model
 		///</summary>
 		public override int GetHashCode()
 		{
-			// This throws if RPA is null, whereas DescripcionRPA is guarded. XOR of the six parts
+			// A null RPA hashes as empty, as DescripcionRPA does. XOR of the six parts
 			// means swapping equal values between fields leaves the hash the same.
 			return 
 				IdRPA.GetHashCode() ^ 
-				RPA.GetHashCode() ^ 
+				(RPA == null? String.Empty : RPA.ToString()).GetHashCode() ^ 
 				(DescripcionRPA == null? String.Empty : DescripcionRPA.ToString()).GetHashCode() ^ 
 				EstadoRPA.GetHashCode() ^ 
 				FechaInicioActivoRPA.GetHashCode() ^ 
@@ -1277,6 +1279,7 @@ namespace Obvobex.Altrix.Model
 		///</summary>
 		public RPAComparer()
 		{
+			this.whichComparison = (RPAColumn)Enum.GetValues(typeof(RPAColumn)).GetValue(0);
 		}
 	
 		///<summary>

@@ -1002,17 +1002,17 @@ namespace Obvobex.Altrix.Model
 		{
 			// Every field goes into the hash, so the hash changes whenever a field is edited. An
 			// instance used as a dictionary key must not be edited while it is stored there.
-			// IdArticulo, IdLote and IdUnidadBase are read without a null check.
+			// A null IdArticulo, IdLote or IdUnidadBase hashes like an empty string.
 			return this.IdExpedicionPedido.GetHashCode() ^ 
-					this.IdArticulo.GetHashCode() ^ 
-					this.IdLote.GetHashCode() ^ 
+					((this.IdArticulo == null) ? string.Empty : this.IdArticulo.ToString()).GetHashCode() ^ 
+					((this.IdLote == null) ? string.Empty : this.IdLote.ToString()).GetHashCode() ^ 
 					((this.FechaCaducidad == null) ? string.Empty : this.FechaCaducidad.ToString()).GetHashCode() ^ 
 					this.IdLineaPedidoSalida.GetHashCode() ^ 
 					((this.Matricula == null) ? string.Empty : this.Matricula.ToString()).GetHashCode() ^ 
 					((this.IdSysAlmacen == null) ? string.Empty : this.IdSysAlmacen.ToString()).GetHashCode() ^ 
 					this.IdPedidoSalida.GetHashCode() ^ 
 					this.Unidades.GetHashCode() ^ 
-					this.IdUnidadBase.GetHashCode() ^ 
+					((this.IdUnidadBase == null) ? string.Empty : this.IdUnidadBase.ToString()).GetHashCode() ^ 
 					((this.Observaciones == null) ? string.Empty : this.Observaciones.ToString()).GetHashCode() ^ 
 					((this.NumUT == null) ? string.Empty : this.NumUT.ToString()).GetHashCode() ^ 
 					((this.IdUsuario == null) ? string.Empty : this.IdUsuario.ToString()).GetHashCode() ^ 
@@ -1196,6 +1196,7 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool result = false;
+			if (_originalData == null) return true;
 			// Make Sure Something Changed Before We Save
 			
 				result = result || entityData.IdExpedicionPedido != _originalData.IdExpedicionPedido;
@@ -1222,8 +1223,9 @@ namespace Obvobex.Altrix.Model
 		///</summary>
 		public bool IsPropertyChanged(SGAExpedicionPedidoColumn column)
 		{
-			// Reads _originalData directly, so as with HasDataChanged it needs AcceptChanges to
-			// have run first. A column not listed here reports false.
+			// As with HasDataChanged, before the first AcceptChanges the entity counts as
+			// changed. A column not listed here reports false.
+			if (_originalData == null) return true;
 			switch (column)
 			{
 				case SGAExpedicionPedidoColumn.IdExpedicionPedido: 

@@ -1322,11 +1322,13 @@ using Obvobex.Altrix.Model.Validation;
 			// Each column is compared with the accepted snapshot. Nullable columns use
 			// Nullable.Equals, so two nulls count as unchanged. Any column not listed reports
 			// false.
+			if (_originalData == null)
+				return true;
 			switch(column)
 			{
 				case SGALineaOrdenReetiquetadoColumn.IdLineaOrdenReetiquetado:
-					// This reads _originalData, so it relies on AcceptChanges having run at least
-					// once.
+					// This reads _originalData; before the first AcceptChanges the entity counts
+					// as changed.
 					return !(entityData.IdLineaOrdenReetiquetado== _originalData.IdLineaOrdenReetiquetado);
 				case SGALineaOrdenReetiquetadoColumn.IdOrdenReetiquetado:
 					return !(entityData.IdOrdenReetiquetado== _originalData.IdOrdenReetiquetado);
@@ -1370,6 +1372,8 @@ using Obvobex.Altrix.Model.Validation;
 		public bool HasDataChanged()
 		{
 		    bool hasChanged = false;
+			if (_originalData == null)
+				return true;
 		
 			// Each test is or-ed into the result, so once one column differs the result stays
 			// true. Like IsPropertyChanged, this reads _originalData.
@@ -1440,7 +1444,7 @@ using Obvobex.Altrix.Model.Validation;
 			// ValueEquals compares the same fields. Nullable and reference columns are hashed
 			// through their string form, and null becomes the empty string. So FechaReetiquetado
 			// null and IdUsuarioReetiquetado "" hash the same way.
-			return IdLineaOrdenReetiquetado.GetHashCode()^IdOrdenReetiquetado.GetHashCode()^EsPaleOrigenOrdenReetiquetado.GetHashCode()^IdArticulo.GetHashCode()^IdLote.GetHashCode()^Matricula.GetHashCode()^UnidadesInicio.GetHashCode()^UnidadesFin.GetHashCode()^IdUnidadBase.GetHashCode()^NumUT.GetHashCode()^FechaAlta.GetHashCode()^(FechaReetiquetado == null ? String.Empty : FechaReetiquetado.ToString()).GetHashCode()^(IdUsuarioReetiquetado == null ? String.Empty : IdUsuarioReetiquetado.ToString()).GetHashCode()^EstadoLineaOrdenReetiquetado.GetHashCode()^(IdSysPalet == null ? String.Empty : IdSysPalet.ToString()).GetHashCode();
+			return IdLineaOrdenReetiquetado.GetHashCode()^IdOrdenReetiquetado.GetHashCode()^EsPaleOrigenOrdenReetiquetado.GetHashCode()^(IdArticulo == null ? String.Empty : IdArticulo.ToString()).GetHashCode()^(IdLote == null ? String.Empty : IdLote.ToString()).GetHashCode()^(Matricula == null ? String.Empty : Matricula.ToString()).GetHashCode()^UnidadesInicio.GetHashCode()^UnidadesFin.GetHashCode()^(IdUnidadBase == null ? String.Empty : IdUnidadBase.ToString()).GetHashCode()^NumUT.GetHashCode()^FechaAlta.GetHashCode()^(FechaReetiquetado == null ? String.Empty : FechaReetiquetado.ToString()).GetHashCode()^(IdUsuarioReetiquetado == null ? String.Empty : IdUsuarioReetiquetado.ToString()).GetHashCode()^EstadoLineaOrdenReetiquetado.GetHashCode()^(IdSysPalet == null ? String.Empty : IdSysPalet.ToString()).GetHashCode();
 		}
 
 		/// <summary>

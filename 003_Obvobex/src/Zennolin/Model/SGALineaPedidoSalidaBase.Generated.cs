@@ -20,7 +20,7 @@ namespace Obvobex.Altrix.Model
 		private SGALineaPedidoSalidaEntityData entityData;
 		/// <summary>
 		/// This is the snapshot from the last AcceptChanges. It stays null until then, and
-		/// HasDataChanged and IsPropertyChanged read it directly.
+		/// HasDataChanged and IsPropertyChanged then count the entity as changed.
 		/// </summary>
 		private SGALineaPedidoSalidaEntityData _originalData;
 		/// <summary>
@@ -1171,6 +1171,8 @@ public bool IsPropertyChanged(SGALineaPedidoSalidaColumn column)
 {
 	// Each case compares the current value with the snapshot taken at the last AcceptChanges.
 	// Nullable and string columns use ==, so null against null counts as unchanged.
+	if (_originalData == null)
+		return true;
 	switch (column)
 	{
 		case SGALineaPedidoSalidaColumn.IdLineaPedidoSalida:
@@ -1235,6 +1237,8 @@ public bool HasDataChanged()
 {
 	// Every column is compared. The || keeps the result true once any difference is found.
 	bool hasDataChanged = false;
+	if (_originalData == null)
+		return true;
 	hasDataChanged = hasDataChanged || (entityData.IdLineaPedidoSalida != _originalData.IdLineaPedidoSalida);
 	hasDataChanged = hasDataChanged || (entityData.IdPedidoSalida != _originalData.IdPedidoSalida);
 	hasDataChanged = hasDataChanged || (entityData.IdLineaDocumento != _originalData.IdLineaDocumento);
@@ -1285,7 +1289,7 @@ public override int GetHashCode()
 	// their string form, or of the empty string when null. Because every column feeds in, changing
 	// any property changes the hash. An entity should not be mutated while it sits in a hashed
 	// collection, including the existingCopies table used by Copy.
-	return this.IdLineaPedidoSalida.GetHashCode() ^ this.IdPedidoSalida.GetHashCode() ^ (this.IdLineaDocumento == null ? string.Empty : this.IdLineaDocumento.ToString()).GetHashCode() ^ this.IdArticulo.GetHashCode() ^ this.DescripcionArticulo.GetHashCode() ^ this.Unidades.GetHashCode() ^ (this.UnidadesReal == null ? string.Empty : this.UnidadesReal.ToString()).GetHashCode() ^ this.IdUnidadBase.GetHashCode() ^ (this.IdLote == null ? string.Empty : this.IdLote.ToString()).GetHashCode() ^ (this.IdTipoControlCalidad == null ? string.Empty : this.IdTipoControlCalidad.ToString()).GetHashCode() ^ (this.Bultos == null ? string.Empty : this.Bultos.ToString()).GetHashCode() ^ (this.BultosReal == null ? string.Empty : this.BultosReal.ToString()).GetHashCode() ^ (this.UnidadesPorBulto == null ? string.Empty : this.UnidadesPorBulto.ToString()).GetHashCode() ^ (this.Palets == null ? string.Empty : this.Palets.ToString()).GetHashCode() ^ (this.PaletsReal == null ? string.Empty : this.PaletsReal.ToString()).GetHashCode() ^ (this.UnidadesPorPalet == null ? string.Empty : this.UnidadesPorPalet.ToString()).GetHashCode() ^ (this.ObservacionesLinea == null ? string.Empty : this.ObservacionesLinea.ToString()).GetHashCode() ^ this.EstadoLineaPS.GetHashCode() ^ (this.IdSysAlmacenDestino == null ? string.Empty : this.IdSysAlmacenDestino.ToString()).GetHashCode() ^ (this.IdSysAlmacen == null ? string.Empty : this.IdSysAlmacen.ToString()).GetHashCode();
+	return this.IdLineaPedidoSalida.GetHashCode() ^ this.IdPedidoSalida.GetHashCode() ^ (this.IdLineaDocumento == null ? string.Empty : this.IdLineaDocumento.ToString()).GetHashCode() ^ (this.IdArticulo == null ? string.Empty : this.IdArticulo.ToString()).GetHashCode() ^ (this.DescripcionArticulo == null ? string.Empty : this.DescripcionArticulo.ToString()).GetHashCode() ^ this.Unidades.GetHashCode() ^ (this.UnidadesReal == null ? string.Empty : this.UnidadesReal.ToString()).GetHashCode() ^ (this.IdUnidadBase == null ? string.Empty : this.IdUnidadBase.ToString()).GetHashCode() ^ (this.IdLote == null ? string.Empty : this.IdLote.ToString()).GetHashCode() ^ (this.IdTipoControlCalidad == null ? string.Empty : this.IdTipoControlCalidad.ToString()).GetHashCode() ^ (this.Bultos == null ? string.Empty : this.Bultos.ToString()).GetHashCode() ^ (this.BultosReal == null ? string.Empty : this.BultosReal.ToString()).GetHashCode() ^ (this.UnidadesPorBulto == null ? string.Empty : this.UnidadesPorBulto.ToString()).GetHashCode() ^ (this.Palets == null ? string.Empty : this.Palets.ToString()).GetHashCode() ^ (this.PaletsReal == null ? string.Empty : this.PaletsReal.ToString()).GetHashCode() ^ (this.UnidadesPorPalet == null ? string.Empty : this.UnidadesPorPalet.ToString()).GetHashCode() ^ (this.ObservacionesLinea == null ? string.Empty : this.ObservacionesLinea.ToString()).GetHashCode() ^ this.EstadoLineaPS.GetHashCode() ^ (this.IdSysAlmacenDestino == null ? string.Empty : this.IdSysAlmacenDestino.ToString()).GetHashCode() ^ (this.IdSysAlmacen == null ? string.Empty : this.IdSysAlmacen.ToString()).GetHashCode();
 }
 
 public virtual bool Equals(SGALineaPedidoSalidaBase toObject)

@@ -487,11 +487,13 @@ public abstract class SiloNodoBase : EntityBase, ISiloNodo, IEntityId<SiloNodoKe
 
 	public bool IsPropertyChanged(SiloNodoColumn column)
 	{
+		if (_originalData == null)
+			return true;
 		switch (column)
 		{
 			case SiloNodoColumn.IdSysAlmacen:
-				// This needs AcceptChanges to have run first. Until then _originalData is null and
-				// this access throws NullReferenceException. The same applies to HasDataChanged.
+				// Until the first AcceptChanges _originalData is null and the entity counts as
+				// changed. The same applies to HasDataChanged.
 				return entityData.IdSysAlmacen != _originalData.IdSysAlmacen;
 			case SiloNodoColumn.IdNode:
 				return entityData.IdNode != _originalData.IdNode;
@@ -503,6 +505,8 @@ public abstract class SiloNodoBase : EntityBase, ISiloNodo, IEntityId<SiloNodoKe
 	public bool HasDataChanged()
 	{
 		bool hasDataChanged = false;
+		if (this._originalData == null)
+			return true;
 		hasDataChanged = hasDataChanged || this.entityData.IdSysAlmacen != this._originalData.IdSysAlmacen;
 		hasDataChanged = hasDataChanged || this.entityData.IdNode != this._originalData.IdNode;
 		return hasDataChanged;
@@ -880,6 +884,7 @@ public class SiloNodoComparer : System.Collections.Generic.IComparer<SiloNodo>
 
 	public SiloNodoComparer()
 	{
+		this.whichComparison = (SiloNodoColumn)Enum.GetValues(typeof(SiloNodoColumn)).GetValue(0);
 	}
 
 	public SiloNodoComparer(SiloNodoColumn column)
@@ -902,8 +907,8 @@ public class SiloNodoComparer : System.Collections.Generic.IComparer<SiloNodo>
 
 	public Int32 Compare(SiloNodo a, SiloNodo b)
 	{
-		// With the parameterless constructor, the comparison uses the default SiloNodoColumn
-		// value.
+		// With the parameterless constructor, the comparison uses the first (lowest) defined SiloNodoColumn
+		// member.
 		EntityPropertyComparer epc = new EntityPropertyComparer(this.whichComparison.ToString());
 		return epc.Compare(a, b);
 	}

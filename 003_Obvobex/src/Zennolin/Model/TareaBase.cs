@@ -41,8 +41,7 @@ namespace Obvobex.Altrix.Model
 		private TareaEntityData entityData;
 		/// <summary>
 		/// Snapshot taken by AcceptChanges. It stays null until AcceptChanges runs, and
-		/// IsPropertyChanged and HasDataChanged dereference it, so calling them earlier throws
-		/// NullReferenceException.
+		/// IsPropertyChanged and HasDataChanged count the entity as changed until then.
 		/// </summary>
 		private TareaEntityData _originalData;
 
@@ -1195,6 +1194,8 @@ namespace Obvobex.Altrix.Model
 			// Compares the live value with the AcceptChanges snapshot rather than reading
 			// EntityState. A value edited and then set back reports false. Columns not listed
 			// return false.
+			if (this._originalData == null)
+				return true;
 			switch(column)
 			{ 
 								case TareaColumn.IdTarea:
@@ -1257,6 +1258,8 @@ namespace Obvobex.Altrix.Model
 			// Each line ORs one column. The result is true if any column differs from the
 			// snapshot, and related objects and child lists are not compared.
 			bool _dataChanged = false; 
+			if (this._originalData == null)
+				return true;
 			_dataChanged = (_dataChanged || !(this.entityData.IdTarea == this._originalData.IdTarea)); 
 			_dataChanged = (_dataChanged || (this.entityData.IdProyecto != this._originalData.IdProyecto)); 
 			_dataChanged = (_dataChanged || (this.entityData.Tarea != this._originalData.Tarea)); 
@@ -1322,7 +1325,7 @@ namespace Obvobex.Altrix.Model
 			// XOR of every column's hash, so it agrees with ValueEquals. Because it depends on
 			// mutable values, a task used as a hash key must not be edited while stored. Nullable
 			// columns hash their ToString, so null and an empty string give the same contribution.
-			return this.IdTarea.GetHashCode() ^ (this.IdProyecto == null ? string.Empty : this.IdProyecto.ToString()).GetHashCode() ^ (this.Tarea == null ? string.Empty : this.Tarea.ToString()).GetHashCode() ^ this.FechaInicioTarea.GetHashCode() ^ this.FechaFinTarea.GetHashCode() ^ this.Prioridad.GetHashCode() ^ this.PorcentajeCompletado.GetHashCode() ^ this.Duracion.GetHashCode() ^ this.IdSysObject.GetHashCode() ^ (this.ObservacionesTarea == null ? string.Empty : this.ObservacionesTarea.ToString()).GetHashCode() ^ (this.IdUnidadBase == null ? string.Empty : this.IdUnidadBase.ToString()).GetHashCode() ^ this.FechaInicioReal.ToString().GetHashCode() ^ this.FechaFinReal.ToString().GetHashCode() ^ this.IdTareaPadre.ToString().GetHashCode() ^ this.NodePath.GetHashCode() ^ this.NodeDepth.GetHashCode() ^ this.Orden.GetHashCode() ^ (this.IdResponsableTarea == null ? string.Empty : this.IdResponsableTarea.ToString()).GetHashCode() ^ this.IdOperacion.ToString().GetHashCode() ^ (this.IdArticulo == null ? string.Empty : this.IdArticulo.ToString()).GetHashCode() ^ this.PrecioCoste.ToString().GetHashCode() ^ this.PrecioVenta.ToString().GetHashCode() ;
+			return this.IdTarea.GetHashCode() ^ (this.IdProyecto == null ? string.Empty : this.IdProyecto.ToString()).GetHashCode() ^ (this.Tarea == null ? string.Empty : this.Tarea.ToString()).GetHashCode() ^ this.FechaInicioTarea.GetHashCode() ^ this.FechaFinTarea.GetHashCode() ^ this.Prioridad.GetHashCode() ^ this.PorcentajeCompletado.GetHashCode() ^ this.Duracion.GetHashCode() ^ this.IdSysObject.GetHashCode() ^ (this.ObservacionesTarea == null ? string.Empty : this.ObservacionesTarea.ToString()).GetHashCode() ^ (this.IdUnidadBase == null ? string.Empty : this.IdUnidadBase.ToString()).GetHashCode() ^ this.FechaInicioReal.ToString().GetHashCode() ^ this.FechaFinReal.ToString().GetHashCode() ^ this.IdTareaPadre.ToString().GetHashCode() ^ (this.NodePath == null ? string.Empty : this.NodePath.ToString()).GetHashCode() ^ this.NodeDepth.GetHashCode() ^ this.Orden.GetHashCode() ^ (this.IdResponsableTarea == null ? string.Empty : this.IdResponsableTarea.ToString()).GetHashCode() ^ this.IdOperacion.ToString().GetHashCode() ^ (this.IdArticulo == null ? string.Empty : this.IdArticulo.ToString()).GetHashCode() ^ this.PrecioCoste.ToString().GetHashCode() ^ this.PrecioVenta.ToString().GetHashCode() ;
 		}
 		
 		/// <summary>

@@ -82,6 +82,7 @@ namespace Obvobex.Altrix.Model
         /// </summary>
 		public TipoCentroTrabajoComparer()
 		{		
+			this.whichComparison = (TipoCentroTrabajoColumn)Enum.GetValues(typeof(TipoCentroTrabajoColumn)).GetValue(0);
 		}
 
         /// <summary>
@@ -759,11 +760,13 @@ namespace Obvobex.Altrix.Model
         /// </returns>
         public bool IsPropertyChanged(TipoCentroTrabajoColumn column)
         {
+            if (this._originalData == null)
+                return true;
             switch (column)
             {
                 case TipoCentroTrabajoColumn.IdTipoCentroTabajo:
-                    // The snapshot must exist; before the first AcceptChanges _originalData is
-                    // null and this dereference throws.
+                    // Before the first AcceptChanges _originalData is null and the entity
+                    // counts as changed.
                     return this.entityData.IdTipoCentroTabajo != this._originalData.IdTipoCentroTabajo;
                 case TipoCentroTrabajoColumn.TipoCentroTrabajo:
                     return this.entityData.TipoCentroTrabajo != this._originalData.TipoCentroTrabajo;
@@ -777,7 +780,10 @@ namespace Obvobex.Altrix.Model
         public bool HasDataChanged()
         {
             bool hasDataChanged = false;
-            // Same precondition as IsPropertyChanged: AcceptChanges must have run at least once.
+            if (this._originalData == null)
+                return true;
+            // As in IsPropertyChanged, before the first AcceptChanges the entity counts as
+            // changed.
             hasDataChanged = hasDataChanged || this.entityData.IdTipoCentroTabajo != this._originalData.IdTipoCentroTabajo;
             hasDataChanged = hasDataChanged || this.entityData.TipoCentroTrabajo != this._originalData.TipoCentroTrabajo;
             return hasDataChanged;
@@ -808,7 +814,7 @@ namespace Obvobex.Altrix.Model
 		public override int GetHashCode()
 		{
             //Object hash codes should be xor'd.
-			return ((this.IdTipoCentroTabajo == null) ? string.Empty : this.IdTipoCentroTabajo).GetHashCode() ^ this.TipoCentroTrabajo.GetHashCode();
+			return ((this.IdTipoCentroTabajo == null) ? string.Empty : this.IdTipoCentroTabajo).GetHashCode() ^ ((this.TipoCentroTrabajo == null) ? string.Empty : this.TipoCentroTrabajo).GetHashCode();
 		}
 		
         public virtual bool Equals(TipoCentroTrabajoBase toObject)

@@ -586,6 +586,8 @@ namespace Obvobex.Altrix.Model
 		/// <returns>Returns a Boolean value that indicates if the columns current value is different than the original value.</returns>
 		public bool IsPropertyChanged(TipoFormacionColumn column)
 		{
+			if (this._originalData == null)
+				return true;
 			switch (column)
 			{
 				case TipoFormacionColumn.IdTipoFormacion:
@@ -606,6 +608,8 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool retVal = false;
+			if (this._originalData == null)
+				return true;
 			retVal = retVal || (entityData.IdTipoFormacion != this._originalData.IdTipoFormacion);
 			retVal = retVal || (entityData.TipoFormacion != this._originalData.TipoFormacion);
 			retVal = retVal || (entityData.Observaciones != this._originalData.Observaciones);
@@ -654,7 +658,7 @@ namespace Obvobex.Altrix.Model
 		{
 			// Combines the same three fields that ValueEquals compares, with a null Observaciones
 			// hashed like an empty string.
-			return IdTipoFormacion.GetHashCode() ^ TipoFormacion.GetHashCode() ^ ((Observaciones == null)?string.Empty:Observaciones.ToString()).GetHashCode();
+			return IdTipoFormacion.GetHashCode() ^ ((TipoFormacion == null)?string.Empty:TipoFormacion.ToString()).GetHashCode() ^ ((Observaciones == null)?string.Empty:Observaciones.ToString()).GetHashCode();
 		}
 		
 		/// <summary>
@@ -1094,6 +1098,7 @@ namespace Obvobex.Altrix.Model
 		/// </summary>	
 		public TipoFormacionComparer()
 		{
+			this.whichComparison = (TipoFormacionColumn)Enum.GetValues(typeof(TipoFormacionColumn)).GetValue(0);
 		}
 		
 		/// <summary>

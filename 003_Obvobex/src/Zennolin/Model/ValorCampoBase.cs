@@ -771,12 +771,13 @@ namespace Obvobex.Altrix.Model
 		#region DirtyState Tracking Methods
 
 		/// <summary>
-		/// AcceptChanges must have been called first, because _originalData is read without a null
-		/// check. Columns not listed return false.
+		/// Before the first AcceptChanges _originalData is null and the entity counts as changed.
+		/// Columns not listed return false.
 		/// </summary>
 		public bool IsPropertyChanged(ValorCampoColumn column)
 		{
 			bool toReturn = false;
+			if(_originalData == null) return true;
 			switch(column)
 			{
 				case ValorCampoColumn.IdValorCampo:
@@ -815,6 +816,7 @@ namespace Obvobex.Altrix.Model
 		public bool HasDataChanged()
 		{
 			bool toReturn = false;
+			if(_originalData == null) return true;
 			// All fields are checked, not just the first changed one. IdSysStamp is compared by
 			// reference.
 			toReturn |= (entityData.IdValorCampo != _originalData.IdValorCampo);
@@ -870,12 +872,11 @@ namespace Obvobex.Altrix.Model
 			int toReturn = 0;
 			toReturn ^= this.IdValorCampo.GetHashCode();
 			toReturn ^= this.IdCampo.GetHashCode();
-			// EsES and Valor are hashed without a null guard, so they must not be null here. The
-			// other strings treat null as empty.
-			toReturn ^= this.EsES.GetHashCode();
+			// EsES, Valor and the other strings treat null as empty; a null IdSysStamp adds zero.
+			toReturn ^= ((this.EsES == null) ? String.Empty : this.EsES.ToString()).GetHashCode();
 			toReturn ^= ((this.Descripcion == null) ? String.Empty : this.Descripcion.ToString()).GetHashCode();
-			toReturn ^= this.Valor.GetHashCode();
-			toReturn ^= this.IdSysStamp.GetHashCode();
+			toReturn ^= ((this.Valor == null) ? String.Empty : this.Valor.ToString()).GetHashCode();
+			toReturn ^= ((this.IdSysStamp == null) ? 0 : this.IdSysStamp.GetHashCode());
 			toReturn ^= ((this.EnUS == null) ? String.Empty : this.EnUS.ToString()).GetHashCode();
 			toReturn ^= ((this.CaES == null) ? String.Empty : this.CaES.ToString()).GetHashCode();
 			toReturn ^= this.EsPersonalizado.GetHashCode();
