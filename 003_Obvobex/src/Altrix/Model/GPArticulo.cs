@@ -139,8 +139,7 @@ namespace Obvobex.Altrix.Model
             }
             set
             {
-                if ((IdSysArticuloSource != null && IdSysArticuloSource.PeriodoVida == value) ||
-                    (IdSysArticuloSource == null && this.periodoVida == value))
+                if (this.PeriodoVida == value)
                     return;
 
                 this.periodoVida = value;
@@ -161,12 +160,11 @@ namespace Obvobex.Altrix.Model
                 else
                     return this.stockMinimo;
             }
-            // When a master item is attached, the no-change check compares against the master's
-            // value rather than the local field.
+            // The no-change check compares against the getter, so when a master item is attached
+            // it is the master's value rather than the local field.
             set
             {
-                if ((IdSysArticuloSource != null && IdSysArticuloSource.StockMinimo == value) ||
-                    (IdSysArticuloSource == null && this.stockMinimo == value))
+                if (this.StockMinimo == value)
                     return;
 
                 this.stockMinimo = value;
@@ -189,8 +187,7 @@ namespace Obvobex.Altrix.Model
             }
             set
             {
-                if ((IdSysArticuloSource != null && IdSysArticuloSource.StockMaximo == value) ||
-                    (IdSysArticuloSource == null && this.stockMaximo == value))
+                if (this.StockMaximo == value)
                     return;
 
                 this.stockMaximo = value;
@@ -208,8 +205,7 @@ namespace Obvobex.Altrix.Model
             get { return IdSysArticuloSource != null ? IdSysArticuloSource.ControlStock : this.controlStock; }
             set 
             {
-                if ((IdSysArticuloSource != null && IdSysArticuloSource.ControlStock == value) ||
-                    (IdSysArticuloSource == null && this.controlStock == value))
+                if (this.ControlStock == value)
                     return;
 
                 this.controlStock = value;
@@ -254,8 +250,7 @@ namespace Obvobex.Altrix.Model
             }
             set
             {
-                if ((IdSysArticuloSource != null && IdSysArticuloSource.PrecioMedio == value) ||
-                    (IdSysArticuloSource == null && this.precioMedio == value))
+                if (this.PrecioMedio == value)
                     return;
 
                 this.precioMedio = value;
@@ -292,8 +287,7 @@ namespace Obvobex.Altrix.Model
             get { return IdSysArticuloSource != null ? IdSysArticuloSource.IdUnidadPrecio : this.idUnidadPrecio; }
             set 
             {
-                if ((IdSysArticuloSource != null && IdSysArticuloSource.IdUnidadPrecio == value) ||
-                    (IdSysArticuloSource == null && this.idUnidadPrecio == value))
+                if (this.IdUnidadPrecio == value)
                     return;
 
                 this.idUnidadPrecio = value;
@@ -310,8 +304,7 @@ namespace Obvobex.Altrix.Model
             get { return IdSysArticuloSource != null ? IdSysArticuloSource.IdFamilia : this.idFamilia; }
             set 
             {
-                if ((IdSysArticuloSource != null && IdSysArticuloSource.IdFamilia == value) ||
-                    (IdSysArticuloSource == null && this.idFamilia == value))
+                if (this.IdFamilia == value)
                     return;
 
                 this.idFamilia = value;
@@ -328,8 +321,7 @@ namespace Obvobex.Altrix.Model
             get { return IdSysArticuloSource != null ? IdSysArticuloSource.IdSubFamilia : this.idSubFamilia; }
             set 
             {
-                if ((IdSysArticuloSource != null && IdSysArticuloSource.IdSubFamilia == value) ||
-                    (IdSysArticuloSource == null && this.idSubFamilia == value))
+                if (this.IdSubFamilia == value)
                     return;
 
                 this.idSubFamilia = value;
@@ -364,8 +356,7 @@ namespace Obvobex.Altrix.Model
             get { return IdSysArticuloSource != null ? IdSysArticuloSource.UnidadesPorBulto : this.unidadesPorBulto; }
             set
             {
-                if ((IdSysArticuloSource != null && IdSysArticuloSource.UnidadesPorBulto == value) ||
-                    (IdSysArticuloSource == null && this.unidadesPorBulto == value))
+                if (this.UnidadesPorBulto == value)
                     return;
 
                 this.unidadesPorBulto = value;
