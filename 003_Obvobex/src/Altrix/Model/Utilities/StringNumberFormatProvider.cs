@@ -120,13 +120,13 @@ namespace Obvobex.Altrix.Model.Utilities
             if (dNumero > 999999999)
             {
                 dNumAux = dNumero % 1000000000000;
-                sb.Append(StringNumberFormatProvider.Numeros(dNumAux, 1000000000, decimalSeparator) + " mil ");
+                sb.Append(StringNumberFormatProvider.Numeros(dNumAux, 1000000000) + " mil ");
             }
 
             if (dNumero > 999999)
             {
                 dNumAux = dNumero % 1000000000;
-                string sNum = StringNumberFormatProvider.Numeros(dNumAux, 1000000, decimalSeparator);
+                string sNum = StringNumberFormatProvider.Numeros(dNumAux, 1000000);
                 // A group of exactly one comes back as "un ", so it reads as the singular "un
                 // millón" and not "un millones".
                 if (sNum == "un ")
@@ -138,7 +138,7 @@ namespace Obvobex.Altrix.Model.Utilities
             if (dNumero % 1000000 > 999)
             {
                 dNumAux = dNumero % 1000000;
-                string sNum = StringNumberFormatProvider.Numeros(dNumAux, 1000, decimalSeparator);
+                string sNum = StringNumberFormatProvider.Numeros(dNumAux, 1000);
                 // In the same way, a thousands group of one reads "mil", not "un mil".
                 if (sNum == "un ")
                     sb.Append("mil ");
@@ -147,7 +147,7 @@ namespace Obvobex.Altrix.Model.Utilities
             }
 
             dNumAux = dNumero % 1000;
-            sb.Append(StringNumberFormatProvider.Numeros(dNumAux, 1, decimalSeparator));
+            sb.Append(StringNumberFormatProvider.Numeros(dNumAux, 1));
 
             // The currency name is only added together with the fraction, so a whole number is
             // returned without it.
@@ -160,7 +160,7 @@ namespace Obvobex.Altrix.Model.Utilities
             return culture.TextInfo.ToTitleCase(sb.ToString());
         }
 
-        private static string Numeros(double dNumAux, double dFactor, char decimalSeparator)
+        private static string Numeros(double dNumAux, double dFactor)
         {
             // d is not truncated. Each digit is taken as the first character of the printed value,
             // e.g. 345 / 100 = 3.45 gives '3'.
@@ -214,18 +214,8 @@ namespace Obvobex.Altrix.Model.Utilities
             }
             else
             {
-                dTemp = d;
-                string sTemp = Math.Floor(dTemp).ToString();
-                // Two leading characters form a two-digit number unless the second is the decimal
-                // separator, e.g. 21.5 gives 21 and 7.25 gives 7. This relies on ToString printing
-                // that same separator.
-                if (sTemp.Length > 1)
-                    if (sTemp[1] != decimalSeparator)
-                        idx = int.Parse(sTemp[0].ToString() + sTemp[1].ToString());
-                    else
-                        idx = int.Parse(sTemp[0].ToString());
-                else
-                    idx = int.Parse(sTemp[0].ToString());
+                // The whole part indexes sUnidades, e.g. 21.5 gives 21 and 7.25 gives 7.
+                idx = (int)Math.Floor(d);
 
                 if (idx == 1)
                 {
