@@ -262,7 +262,7 @@ namespace Obvobex.Altrix.Model
 			if (context == null || context.Config == null || context.Config.IdIdiomaDefecto == context.Config.GetIdioma(context.Culture))
 				return listaCampos;
 
-			if( !( listaCampos != null && listaCampos.GetLength(0) > 0 && context != null && context.Config != null ) )
+			if( !( listaCampos != null && listaCampos.GetLength(0) > 0 ) )
 				return listaCampos;
 
 			return InternalGetListaCamposLocalizada(tabla, listaCampos);
