@@ -10,6 +10,11 @@ namespace Obvobex.Altrix.Model.Utilities
         private const string SYS_WHAREHOUSE_CODE = "IdSysAlmacen";
         private const string SYS_FECHA = "FechaMovimiento";
 
+        private static string ReplaceIgnoreCase(string text, string marker, string value)
+        {
+            return Regex.Replace(text, Regex.Escape(marker), m => value, RegexOptions.IgnoreCase);
+        }
+
         public static string BuildQuery(string query, string filter)
         {
             return BuildQuery(query, filter, null);
@@ -54,9 +59,9 @@ namespace Obvobex.Altrix.Model.Utilities
                                     }
                                     string filtr = string.Join("AND", filtrearray.ToArray());
                                     filtr = filtr.Replace("m.", "a.");
-                                    ret = query.Replace("--!whereandwarehouse", "WHERE" + filtr);
+                                    ret = ReplaceIgnoreCase(query, "--!whereandwarehouse", " WHERE " + filtr);
                                     
-                                }else ret = query.Replace("--!whereandwarehouse", "");
+                                }else ret = ReplaceIgnoreCase(query, "--!whereandwarehouse", "");
 
                             }
                             else if (aux.IndexOf("--!whereandnowarehouse", StringComparison.CurrentCultureIgnoreCase) >= 0)
@@ -74,10 +79,10 @@ namespace Obvobex.Altrix.Model.Utilities
                                         }
                                     }
                                     string filtr = string.Join("AND", filtrearray.ToArray());
-                                    ret = query.Replace("--!whereandnowarehouse", "AND"+filtr);
+                                    ret = ReplaceIgnoreCase(query, "--!whereandnowarehouse", filtrearray.Count > 0 ? " AND " + filtr : "");
 
                                 }
-                                else ret = query.Replace("--!whereandnowarehouse", "AND"+filter);
+                                else ret = ReplaceIgnoreCase(query, "--!whereandnowarehouse", " AND " + filter);
                                 
                             }                           
                             else if (aux.IndexOf("--!whereandnofecha", StringComparison.CurrentCultureIgnoreCase) >= 0)
@@ -95,16 +100,16 @@ namespace Obvobex.Altrix.Model.Utilities
                                         }
                                     }
                                     string filtr = string.Join(" AND ", filtrearray.ToArray());
-                                    ret = query.Replace("--!whereandnofecha", " AND " + filtr);
+                                    ret = ReplaceIgnoreCase(query, "--!whereandnofecha", " AND " + filtr);
                                 }
-                                else ret = query.Replace("--!whereandnofecha", " AND " + filter);
+                                else ret = ReplaceIgnoreCase(query, "--!whereandnofecha", " AND " + filter);
                             }                                  
                             else if (query.IndexOf("--!whereand", StringComparison.CurrentCultureIgnoreCase) > 0)
-                                ret = query.Replace("--!whereand", " AND " + filter);
+                                ret = ReplaceIgnoreCase(query, "--!whereand", " AND " + filter);
                             else if (query.IndexOf("--!whereor", StringComparison.CurrentCultureIgnoreCase) > 0)
-                                ret = query.Replace("--!whereor", " OR " + filter);
+                                ret = ReplaceIgnoreCase(query, "--!whereor", " OR " + filter);
                             else
-                                ret = query.Replace("--!where", "   where " + filter);
+                                ret = ReplaceIgnoreCase(query, "--!where", "   where " + filter);
                              
 
                             query = ret;
@@ -124,7 +129,7 @@ namespace Obvobex.Altrix.Model.Utilities
                         int j = ret.LastIndexOf(" FROM ", StringComparison.CurrentCultureIgnoreCase);
 
 
-                        index = ret.IndexOf(" WHERE ", j, StringComparison.CurrentCultureIgnoreCase);
+                        index = ret.IndexOf(" WHERE ", Math.Max(j, 0), StringComparison.CurrentCultureIgnoreCase);
 
                         if (i < 0 && index < 0)
                             ret = ret + " WHERE " + filter;
