@@ -910,7 +910,7 @@ namespace Obvobex.Altrix.Common.Controls
                         {
                             return 1;
                         }
-                        return -1;
+                        return vY.Length > 1 ? -1 : 0;
                     }
                     // A non-numeric part at a deeper level makes the comparison fall back to plain
                     // text for the whole strings.
@@ -931,7 +931,7 @@ namespace Obvobex.Altrix.Common.Controls
                             {
                                 return 1;
                             }
-                            return -1;
+                            return vY.Length > 2 ? -1 : 0;
                         }
                     }
                     if (!resX || !resY)
@@ -951,7 +951,7 @@ namespace Obvobex.Altrix.Common.Controls
                             {
                                 return 1;
                             }
-                            return -1;
+                            return vY.Length > 3 ? -1 : 0;
                         }
                     }
                     if (!resX || !resY)
@@ -1054,8 +1054,8 @@ namespace Obvobex.Altrix.Common.Controls
             }
 
             // When every compared run was equal, the string with fewer characters sorts first. For
-            // example, "a1" against "a1b" gives 3 - 2 = 1, so "a1" comes first.
-            return yLen - xLen;
+            // example, "a1" against "a1b" gives 2 - 3 = -1, so "a1" comes first.
+            return xLen - yLen;
 
         }
 
