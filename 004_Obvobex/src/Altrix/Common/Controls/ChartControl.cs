@@ -570,6 +570,7 @@ namespace Obvobex.Altrix.Common.Controls
             bs.DataSource = list;
             bs.RaiseListChangedEvents = false;
 
+            if (!string.IsNullOrEmpty(filter)) { bs.Filter = filter; }
             // One buffer is reused for every row; this works because Rows.Add copies the values
             // into the new row.
             object[] arr = new object[yFields.Length + 1];
@@ -583,7 +584,6 @@ namespace Obvobex.Altrix.Common.Controls
                 }
                 dataTable.Rows.Add(arr);
             }
-            if (!string.IsNullOrEmpty(filter)) { bs.Filter = filter; }
 
             if (!string.IsNullOrEmpty(filter)) { bs.RemoveFilter(); }
             return dataTable;
@@ -646,19 +646,20 @@ namespace Obvobex.Altrix.Common.Controls
             BindingSource bs = new BindingSource();
             bs.DataSource = dataTable;
             bs.RaiseListChangedEvents = false;
+            if (!string.IsNullOrEmpty(filter)) { bs.Filter = filter; }
 
-            object[] arr = new object[yFields.Length + 1];
+            object[] arr = new object[datatableResult.Columns.Count];
             foreach (var item in bs)
             {
-                arr[0] = EntityUtil.GetPropertyValue(item, this.XField);
+                arr[0] = EntityUtil.GetPropertyValue(item, datatableResult.Columns[0].ColumnName);
                 int i = 1;
-                foreach (string col in yFields)
+                foreach (DataColumn col in datatableResult.Columns)
                 {
-                    arr[i++] = EntityUtil.GetPropertyValue(item, col);
+                    if (col.Ordinal == 0) { continue; }
+                    arr[i++] = EntityUtil.GetPropertyValue(item, col.ColumnName);
                 }
                 datatableResult.Rows.Add(arr);
             }
-            if (!string.IsNullOrEmpty(filter)) { bs.Filter = filter; }
 
             if (!string.IsNullOrEmpty(filter)) { bs.RemoveFilter(); }
             return datatableResult;
@@ -847,7 +848,7 @@ namespace Obvobex.Altrix.Common.Controls
                     sourceId = sourceRow[this.GanttChart.Columns.IDColumnIndex];
                     targetOFId = targetRow[this.GanttChart.Columns.IDColumnIndex];
                 }
-                return (sourceId != null && targetOFId != null && object.Equals(sourceId, targetOFId));
+                return (sourceId != null && targetOFId != null && sourceRow != targetRow && object.Equals(sourceId, targetOFId));
             }
         }
 
