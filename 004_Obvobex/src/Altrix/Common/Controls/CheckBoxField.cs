@@ -87,13 +87,13 @@ namespace Obvobex.Altrix.Common.Controls
                     // Only appearances left unset by the designer or by code are replaced with the
                     // presets.
                     if (this.CheckedAppearance.HasPropertyBeenSet(AppearancePropFlags.AllRender) == false)
-                        this.CheckedAppearance = Presets.CheckedAppearance;
+                        this.CheckedAppearance = CloneAppearance(Presets.CheckedAppearance);
 
                     if (this.Appearance.HasPropertyBeenSet(AppearancePropFlags.AllRender) == false)
-                        this.Appearance = Presets.UnCheckedAppearance;
+                        this.Appearance = CloneAppearance(Presets.UnCheckedAppearance);
 
                     if (this.IndeterminateAppearance.HasPropertyBeenSet(AppearancePropFlags.AllRender) == false)
-                        this.IndeterminateAppearance = Presets.IndeterminatedAppearance;
+                        this.IndeterminateAppearance = CloneAppearance(Presets.IndeterminatedAppearance);
 
                     Rectangle rect = new Rectangle(Point.Empty, this.Size);
                     // Clips the control to a rounded region matching the Metro theme. It is sized
@@ -101,6 +101,12 @@ namespace Obvobex.Altrix.Common.Controls
                     this.Region = DrawUtility.CreateBorderRegion(rect, UIElementBorderStyle.Rounded1);
                 }
             }
+        }
+
+
+        private static Infragistics.Win.Appearance CloneAppearance(Infragistics.Win.Appearance appearance)
+        {
+            return appearance == null ? null : (Infragistics.Win.Appearance)appearance.Clone();
         }
 
 
@@ -157,11 +163,11 @@ namespace Obvobex.Altrix.Common.Controls
             get { return this.Checked; }
             set 
             {
-                // A non-readable field is shown as indeterminate. A parseable value still sets
-                // Checked afterwards.
+                // A non-readable field is shown as indeterminate and the value is not applied.
                 if (this.fieldBindingSecurity == FieldBindingSecurity.NonReadable)
                 {
                     this.CheckState = CheckState.Indeterminate;
+                    return;
                 }
                 if (value == null)
                 {
@@ -249,8 +255,9 @@ namespace Obvobex.Altrix.Common.Controls
         {
             if (e.Value == null || this.fieldBindingSecurity == FieldBindingSecurity.NonReadable)
                 return;
-            // Throws when the bound value is not a boxed int, for example a DBNull or a long.
-            int numValue = (int)e.Value;
+            // e.Value holds the box state, so the stored flags are read from the current item.
+            object stored = this.bindingSource.GetItemProperties(null)[this.fieldName].GetValue(this.bindingSource.Current);
+            int numValue = (stored == null || stored is DBNull) ? 0 : Convert.ToInt32(stored);
             int numBit = 1 << this.bit;
             if (this.Checked)
             {
@@ -270,7 +277,7 @@ namespace Obvobex.Altrix.Common.Controls
         /// </summary>
         private void FormatBit(object sender, ConvertEventArgs e)
         {
-            if (e.Value == null || this.fieldBindingSecurity == FieldBindingSecurity.NonReadable)
+            if (e.Value == null || e.Value is DBNull || this.fieldBindingSecurity == FieldBindingSecurity.NonReadable)
                 return;
            
             int numValue = (int)e.Value;
