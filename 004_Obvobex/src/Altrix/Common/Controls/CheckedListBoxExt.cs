@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 
@@ -78,7 +79,11 @@ namespace Obvobex.Altrix.Common.Controls
                         // so checked fields follow the order of the list passed in.
                         if (reorder && j != 0)
                         {
-                            ReorderItem(list, j, i, item, true, false);
+                            ReorderItem(list, j, Math.Min(i, list.Items.Count - 1), item, true, false);
+                        }
+                        else if (list is CheckedListBoxExt)
+                        {
+                            ((CheckedListBoxExt)list).SetItemCheck(j, true);
                         }
                         else
                         {
@@ -99,7 +104,14 @@ namespace Obvobex.Altrix.Common.Controls
         {
             for (int i = 0; i < list.Items.Count; i++)
             {
-                list.SetItemChecked(i, false);
+                if (list is CheckedListBoxExt)
+                {
+                    ((CheckedListBoxExt)list).SetItemCheck(i, false);
+                }
+                else
+                {
+                    list.SetItemChecked(i, false);
+                }
             }
         }
 
