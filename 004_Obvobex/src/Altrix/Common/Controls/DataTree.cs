@@ -664,9 +664,9 @@ namespace Obvobex.Altrix.Common.Controls
           nodes = (node == null || node.Parent == null) ? this.Nodes : node.Parent.Nodes;
           break;
         case DoActionNodeEnum.AboveNode:
-          // AboveNode inserts one before the node, clamped at 0. Example: node at index 3 inserts
-          // at 2, node at index 0 inserts at 0.
-          index = Math.Max(index - 1, 0);
+          // AboveNode inserts at the node's own index, clamped at 0. Example: node at index 3
+          // inserts at 3, node at index 0 inserts at 0.
+          index = Math.Max(index, 0);
           (GetParentList(node)).Insert(index, value);
 
           nodes = (node == null || node.Parent == null) ? this.Nodes : node.Parent.Nodes;
@@ -816,6 +816,7 @@ namespace Obvobex.Altrix.Common.Controls
       object value = GetNodeInfo(node);
       if (value == null) return false;
 
+      saveFailed = false;
       if (recursive)
       {
         List<object> list = GetObjectsFromNode(node);
@@ -836,9 +837,11 @@ namespace Obvobex.Altrix.Common.Controls
         InternalSave(value);
       }
 
-      return true;
+      return !saveFailed;
     }
     #endregion
+
+    private bool saveFailed;
 
     private void InternalSave(object value)
     {
@@ -851,7 +854,7 @@ namespace Obvobex.Altrix.Common.Controls
         if (entity != null)
         {
           // Entity events are off during the save and always restored in finally; save errors are
-          // only traced and not reported to the caller.
+          // traced and reported to the caller through the result of Save.
           entity.SuppressEntityEvents = true;
         }
 
@@ -860,6 +863,7 @@ namespace Obvobex.Altrix.Common.Controls
       catch (Exception e)
       {
         System.Diagnostics.Trace.Write(e);
+        saveFailed = true;
       }
       finally
       {
@@ -1208,6 +1212,10 @@ namespace Obvobex.Altrix.Common.Controls
       }
       set
       {
+        if (bindingSource == null)
+        {
+          bindingSource = new BindingSource();
+        }
         bindingSource.DataSource = value;
       }
     }
