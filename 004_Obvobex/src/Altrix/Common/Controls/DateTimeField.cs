@@ -51,7 +51,7 @@ namespace Obvobex.Altrix.Common.Controls
 
 			if (this.DesignMode == false)
 			{
-				this.DisplayStyle = VisualTheme;
+				base.DisplayStyle = VisualTheme;
 				this.UseOsThemes = DefaultableBoolean.False;
 				this.Appearance = Presets.Appearance;
 			}
@@ -100,7 +100,7 @@ namespace Obvobex.Altrix.Common.Controls
 			get { return base.Visible; }
 			set
 			{
-				base.Visible = value;
+				base.Visible = value && this.visibleAuthorization;
 				// Recorded so that VisibleAuthorization can never show a control that was designed
 				// hidden.
 				this.visibleByDesign = value;
