@@ -372,7 +372,7 @@ namespace Obvobex.Altrix.Common.Controls
       // Buscar el appointment a desactivar
       for (int i = Calendar.Appointments.Count - 1; i >= 0; i--)
       {
-        if ((Calendar.Appointments[i].Tag).Equals(oldItem) && Calendar.Appointments[i].Owner.Tag is T)
+        if (Calendar.Appointments[i].Tag != null && (Calendar.Appointments[i].Tag).Equals(oldItem) && Calendar.Appointments[i].Owner.Tag is T)
         {
           Calendar.Appointments.RemoveAt(i);
           break;
@@ -458,7 +458,7 @@ namespace Obvobex.Altrix.Common.Controls
     }
     /// <summary>
     /// Runs off the UI thread. The result is {owner, appointments}, or just {owner} when the owner
-    /// is hidden or has no mapper, which leaves its current appointments in place.
+    /// is hidden, has no mapper or fails to load, which leaves its current appointments in place.
     /// </summary>
     void worker_DoWork(object sender, DoWorkEventArgs e)
     {
@@ -486,7 +486,15 @@ namespace Obvobex.Altrix.Common.Controls
             mapper.Parameters["departamentos"] = string.Join(";", departamentos);
             updateDepartaments = false;
           }
-          e.Result = new object[] { owner, mapper.Load(MinDate.Date, MaxDate.Date) };
+          try
+          {
+            e.Result = new object[] { owner, mapper.Load(MinDate.Date, MaxDate.Date) };
+          }
+          catch (Exception ex)
+          {
+            Log.Error(string.Format("_dowork area {0}: {1}", owner.Name, ex.Message), ex);
+            e.Result = new object[] { owner };
+          }
         }
         else
         {
