@@ -1394,8 +1394,11 @@ namespace Obvobex.Altrix.Common.Controls {
       var keyList = keyPath.Split('.');
       var card = Card;
       var allKeyFound = true;
-      foreach (var key in keyList) {
+      for (var i = 0; i < keyList.Length; i++) {
+        var key = keyList[i];
         if (card.Tabs.Exists(key)) {
+          if (i == keyList.Length - 1)
+            break;
           foreach (var c in card.Tabs[key].TabPage.Controls) {
             if (c is TabControlEx) {
               card = c as TabControlEx;
@@ -2057,7 +2060,8 @@ namespace Obvobex.Altrix.Common.Controls {
         if (IsDisposed) {
           return;
         }
-        List = e.Result;
+        if (e.Error == null)
+          List = e.Result;
         if (firstControl == null)
           SetFocusOnFirstControl();
       }
@@ -2110,6 +2114,8 @@ namespace Obvobex.Altrix.Common.Controls {
         return;
 
       if (!string.IsNullOrEmpty(currentAuthorizationFilter)) {
+        while (securityWorker != null && securityWorker.IsBusy)
+          Application.DoEvents();
         if (securityWorker == null) {
           securityWorker = new AbortableBackgroundWorker();
           securityWorker.DoWork += new DoWorkEventHandler(OnSecurityWorkerDoWork);
