@@ -282,6 +282,7 @@ namespace Obvobex.Altrix.Common.Controls
             // The total is reset on each pass because one instance is reused for every summary
             // calculation.
             this.total = 0;
+            this.detectedUnitDomain = null;
             this.hasUnidadBase = rows.Band.Columns.Exists(this.unitField);
 
             summarySettings.Appearance.TextHAlign = Infragistics.Win.HAlign.Right;
