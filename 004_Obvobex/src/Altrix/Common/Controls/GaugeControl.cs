@@ -411,9 +411,8 @@ namespace Obvobex.Altrix.Common.Controls
             set
             {
                 // Names not in Presets are ignored, and so is null: ContainsKey throws
-                // ArgumentNullException, so null is checked first by the inequality only when
-                // presetName is not null.
-                if (presetName != value && Presets.ContainsKey(value))
+                // ArgumentNullException, so null is checked first.
+                if (value != null && presetName != value && Presets.ContainsKey(value))
                 {
 
                     presetName = value;
