@@ -401,7 +401,7 @@ namespace Obvobex.Altrix.Common.Controls
 
                 // Skips the calculation when the measured text has a zero dimension, which avoids
                 // dividing by zero.
-                if (stringSize.Height > 0 && stringSize.Width > 0)
+                if (stringSize.Height > 0 && stringSize.Width > 0 && this.Height > 0 && this.Width > 0)
                 {
                     float fontToLabelheight = this.Height / stringSize.Height;
                     float fontToLabelwidth = this.Width / stringSize.Width;
