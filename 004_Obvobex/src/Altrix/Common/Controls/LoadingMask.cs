@@ -115,6 +115,7 @@ namespace Obvobex.Altrix.Common.Controls
                 this.ClientSize = parent.ClientSize;
 
                 parent.Resize += new EventHandler(Cover_ClientSizeChanged);
+                parent.LocationChanged += new EventHandler(Cover_LocationChanged);
                 parent.Leave += new EventHandler(Cover_Leave);
                 parent.Enter += new EventHandler(Cover_Enter);
                 // ParentChanged reuses the size handler, which also moves the mask.
@@ -157,6 +158,7 @@ namespace Obvobex.Altrix.Common.Controls
                     // A new delegate removes a handler because delegates on the same method and
                     // target compare equal.
                     parent.Resize -= new EventHandler(Cover_ClientSizeChanged);
+                    parent.LocationChanged -= new EventHandler(Cover_LocationChanged);
                     parent.Leave -= new EventHandler(Cover_Leave);
                     parent.Enter -= new EventHandler(Cover_Enter);
                     parent.ParentChanged -= new EventHandler(Cover_ClientSizeChanged);
