@@ -131,7 +131,10 @@ namespace Obvobex.Altrix.Common.Controls
                     radioX = radioX - 10;
                 }
 
-                GraphicsUtil.DrawRoundedRectangle(g, new Rectangle(radioX, y + 2, this.Width - x - 10, height - 2), 10, new Pen(itemColor), itemColor);
+                using (Pen itemPen = new Pen(itemColor))
+                {
+                    GraphicsUtil.DrawRoundedRectangle(g, new Rectangle(radioX, y + 2, this.Width - x - 10, height - 2), 10, itemPen, itemColor);
+                }
             }
 
             // Pinta la imagen y calcula la nueva X
@@ -157,7 +160,14 @@ namespace Obvobex.Altrix.Common.Controls
                 tmpFont = new Font(tmpFont.Name, tmpFont.Size + 1, FontStyle.Bold);
             }
 
-            g.DrawString(item.Text, tmpFont, new System.Drawing.SolidBrush(this.ForeColor), textPoint);
+            using (System.Drawing.SolidBrush textBrush = new System.Drawing.SolidBrush(this.ForeColor))
+            {
+                g.DrawString(item.Text, tmpFont, textBrush, textPoint);
+            }
+            if (tmpFont != this.Font)
+            {
+                tmpFont.Dispose();
+            }
 
             // Incrementa la altura
             y = y + height;
