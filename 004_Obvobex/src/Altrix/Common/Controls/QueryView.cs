@@ -325,9 +325,9 @@ namespace Obvobex.Altrix.Common.Controls
 
         public void ViewEntity()
         {
-            // This reads the backing field, not EditFormId, so the form id from Table.IdFormulario
-            // is only used once the EditFormId getter has run and cached it.
-            if (string.IsNullOrEmpty(editFormId))
+            // This reads EditFormId, so the form id from Table.IdFormulario is cached in the
+            // backing field before it is used below.
+            if (string.IsNullOrEmpty(EditFormId))
                 return;
             if (Value == null)
                 return;
