@@ -107,6 +107,11 @@ namespace Obvobex.Altrix.Common.Controls
 
         [DllImport("user32.dll")]
         static extern int DestroyCaret();
+
+        [DllImport("gdi32.dll")]
+        static extern bool DeleteObject(IntPtr hObject);
+
+        IntPtr hCaretBitmap = IntPtr.Zero;
         #endregion
         #region Constructors
         public TextField()
@@ -217,7 +222,12 @@ namespace Obvobex.Altrix.Common.Controls
             // GetHbitmap creates a new GDI bitmap on every call; destroyCaret records whether
             // CreateCaret succeeded so RemoveCaret only destroys a caret this control created.
             if (bmpCaret != null) {
-                destroyCaret = (CreateCaret(focus, bmpCaret.GetHbitmap(), bmpCaret.Width, bmpCaret.Height) != 0);
+                IntPtr hBitmap = bmpCaret.GetHbitmap();
+                destroyCaret = (CreateCaret(focus, hBitmap, bmpCaret.Width, bmpCaret.Height) != 0);
+                if (hCaretBitmap != IntPtr.Zero) {
+                    DeleteObject(hCaretBitmap);
+                }
+                hCaretBitmap = hBitmap;
             } else {
                 // Without a bitmap a solid caret 1 pixel wide and as tall as the client area is
                 // created.
@@ -233,6 +243,10 @@ namespace Obvobex.Altrix.Common.Controls
             // Need to dispose the caret bitmap. GDI memory leak
             if (bmpCaret != null) {
                 bmpCaret.Dispose();
+            }
+            if (hCaretBitmap != IntPtr.Zero) {
+                DeleteObject(hCaretBitmap);
+                hCaretBitmap = IntPtr.Zero;
             }
             base.Dispose(disposing);
         }
@@ -379,7 +393,7 @@ namespace Obvobex.Altrix.Common.Controls
                 decimal d;
                 // Numeric content is returned as a decimal when Value's text parses; otherwise
                 // Value as is.
-                if (TreatAsNumeric && decimal.TryParse(Value.ToString(), out d)) {
+                if (TreatAsNumeric && decimal.TryParse(Convert.ToString(Value), out d)) {
                     return d;
                 }
                 return Value;
@@ -689,9 +703,15 @@ namespace Obvobex.Altrix.Common.Controls
         {
             decimal d;
 
-            // Commas are replaced by the culture's currency decimal separator before parsing; text
-            // that cannot be parsed is shown as zero in the same format.
-            if (decimal.TryParse(value.ToString().Replace(",", CultureInfo.CurrentCulture.NumberFormat.CurrencyDecimalSeparator), out d)) {
+            // Unless the text already holds the culture's currency decimal separator, commas are
+            // replaced by it before parsing; text that cannot be parsed is shown as zero in the
+            // same format.
+            string text = value.ToString();
+            string separator = CultureInfo.CurrentCulture.NumberFormat.CurrencyDecimalSeparator;
+            if (!text.Contains(separator)) {
+                text = text.Replace(",", separator);
+            }
+            if (decimal.TryParse(text, out d)) {
                 // FormatString falls back to "N2"; for example 1234.5 becomes "1,234.50" under an
                 // en-US culture.
                 return string.Format("{0:" + (FormatString ?? "N2") + "}", d);
@@ -926,7 +946,7 @@ namespace Obvobex.Altrix.Common.Controls
 
                 if (localizable) {
 
-                    if (showLoalizedButton) {
+                    if (showLoalizedButton && !ButtonsRight.Exists("Localized")) {
                         EditorButton localizedButton = new EditorButton("Localized");
                         localizedButton.Text = "I";
                         localizedButton.Appearance.TextHAlign = HAlign.Center;
@@ -1049,7 +1069,7 @@ namespace Obvobex.Altrix.Common.Controls
 
                         EditorButtonEventHandler clickDelegate = fieldInfo.GetValue(btn) as EditorButtonEventHandler;
                         if (clickDelegate != null) {
-                            clickDelegate(btn, null);
+                            clickDelegate(btn, new EditorButtonEventArgs(btn, null));
                             e.SuppressKeyPress = true;
                         }
                     }
