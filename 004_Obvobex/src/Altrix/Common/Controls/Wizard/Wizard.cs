@@ -398,9 +398,11 @@ namespace Obvobex.Altrix.Common.Controls.Wizard
 
                 if (wizardType == WizardType.Vertical && !DesignMode)
                 {
-                    // Tree nodes are keyed by page name (see OnLoad), so the active page must have
-                    // a node with that exact name.
-                    this.treePages.Nodes[this._activePage.Name].Selected = true;
+                    // Tree nodes are keyed by page name (see OnLoad), so the active page's node is
+                    // found by that exact name; before load the tree has no nodes yet.
+                    var node = this.treePages.Nodes[this._activePage.Name];
+                    if (node != null)
+                        node.Selected = true;
                 }
             }
             else
