@@ -144,8 +144,8 @@ namespace Obvobex.Altrix.Common.Services
                                 if (res.Contains(rm.BaseName))
                                 {
                                     r = rm.GetObject(imageName) as Image;
-                                    // The break ends only the inner loop; later assemblies can
-                                    // still overwrite a match with null.
+                                    // The break ends only the inner loop; the outer loop
+                                    // stops after the assembly that held a match.
                                     if (r != null)
                                         break;
                                 }
@@ -155,6 +155,8 @@ namespace Obvobex.Altrix.Common.Services
                         {
                             r = null;
                         }
+                        if (r != null)
+                            break;
                     }
                 }
             }
