@@ -178,9 +178,9 @@ namespace Obvobex.Altrix.Common.Services
                     fieldsList = tabla.ListaCamposPorDefecto;
                     if (string.IsNullOrEmpty(fieldsList))
                         fieldsList = string.Join(";", tabla.GetFieldNames(true));
-                    // IndexOf is a substring test, so a key name contained inside another field
-                    // name counts as present and is not appended.
-                    if (fieldsList.IndexOf(fieldData) < 0)
+                    // The key is appended unless it already appears as one of the ';'-separated
+                    // field names.
+                    if (!fieldsList.Split(';').Any(f => f.Trim() == fieldData))
                         fieldsList = fieldsList + ";" + fieldData;
                 }
 
