@@ -86,8 +86,15 @@ namespace Obvobex.Altrix.Common.Services
             }
 
             NavigationPathItem _item = links[numIndex];
-            // Path and text are not rebuilt here, so they keep the removed names.
+            // Path and text are rebuilt from the remaining links.
             links.RemoveRange(numIndex, links.Count - numIndex);
+            path = null;
+            text = null;
+            foreach (NavigationPathItem nPathItem in links)
+            {
+                path = path == null ? nPathItem.Name : path + "/" + nPathItem.Name;
+                text = text == null ? nPathItem.Name : text + " > " + nPathItem.Name;
+            }
 
             OnNavigationPathChanged();
             if(_item.Link != null)
