@@ -41,7 +41,7 @@ namespace Obvobex.Altrix.Common.Services
 		/// <returns>Devuelve false si el parámetro no existe</returns>
 		public bool Remove(string idUser, string name)
 		{
-			SettingsItem settingsItem = InternalGet(idUser, name, false);
+			SettingsItem settingsItem = InternalGet(idUser, name, true);
 			if (settingsItem != null)
 			{
 				base.Remove(settingsItem);
@@ -89,6 +89,10 @@ namespace Obvobex.Altrix.Common.Services
 				{
 					return current;
 				}
+			}
+			if (!onlyUserItem && idUser != null)
+			{
+				return this.InternalGet(null, name, true);
 			}
 			return null;
 		}
