@@ -472,7 +472,7 @@ namespace Obvobex.Altrix.Common.Services
         }
 
         /// <summary>
-        /// Only ToolClick is unhooked here; the ToolValueChanged handler remains attached.
+        /// Both ToolClick and ToolValueChanged are unhooked here.
         /// </summary>
         public override void Dispose()
         {
@@ -480,6 +480,7 @@ namespace Obvobex.Altrix.Common.Services
             if (toolbarManager != null)
             {
                 toolbarManager.ToolClick -= new Infragistics.Win.UltraWinToolbars.ToolClickEventHandler(OnToolBarAction);
+                toolbarManager.ToolValueChanged -= new Infragistics.Win.UltraWinToolbars.ToolEventHandler(OnToolBarAction);
                 toolbarManager.ActiveTool = null;
                 toolbarManager.Toolbars.Clear();
                 toolbarManager.Tools.Clear();
@@ -502,6 +503,8 @@ namespace Obvobex.Altrix.Common.Services
             var tree = item as Infragistics.Win.UltraWinTree.UltraTree;
             if (tree != null)
             {
+                tree.MouseClick -= new System.Windows.Forms.MouseEventHandler(tree_MouseClick);
+                tree.MouseDoubleClick -= new System.Windows.Forms.MouseEventHandler(tree_MouseDoubleClick);
                 tree.MouseClick += new System.Windows.Forms.MouseEventHandler(tree_MouseClick);
                 tree.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(tree_MouseDoubleClick);
                 return;
@@ -600,16 +603,13 @@ namespace Obvobex.Altrix.Common.Services
         }
 
         /// <summary>
-        /// Ignores the item and sets Enabled on every stored instance; any key that is not a
-        /// Control causes a null dereference.
+        /// Sets Enabled on the given item only, when it is a Control.
         /// </summary>
         public override void Enable(object item, bool bEnable)
         {
-            foreach (var kv in instances)
-            {
-                Control ctl = kv.Key as Control;
+            Control ctl = item as Control;
+            if (ctl != null)
                 ctl.Enabled = bEnable;
-            }
         }
 
         public override void Check(object item, bool bCheck)
