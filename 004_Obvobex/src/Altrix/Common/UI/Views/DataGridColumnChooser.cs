@@ -44,7 +44,7 @@ namespace Obvobex.Altrix.Common.UI.Views
 
                     // Single-band grids hide the band selector since there is only one band to
                     // choose.
-                    this.ultraComboBandSelector.Visible = this.grid.DisplayLayout.ViewStyle == ViewStyle.MultiBand;
+                    this.ultraComboBandSelector.Visible = this.grid != null && this.grid.DisplayLayout.ViewStyle == ViewStyle.MultiBand;
 
                     // AGREGO LA COLUMNA ESPECIAL DE SELECCIÓN SI LA GRILLA LO PERMITE
                     DataGrid dg = this.grid as DataGrid;
