@@ -778,7 +778,10 @@ namespace Obvobex.Altrix.Common.UI.Views
             if (control == null) return;
             if (value == null)
             {
-                control.Text = null;
+                if (control is DateTimeField)
+                    SetDateValue(control as DateTimeField, null);
+                else
+                    control.Text = null;
                 return;
             }
             var text = value.ToString();
