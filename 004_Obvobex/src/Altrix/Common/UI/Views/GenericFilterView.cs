@@ -351,11 +351,14 @@ namespace Obvobex.Altrix.Common.UI.Views {
         protected void ParseFilterString(string filter) {
             this.RemoveFilter();
             if (filter == null) return;
-            int idx, end = filter.IndexOf("(");
+            int idx, end;
 
 
             // The char(8) date conversion is stripped so dates come back as plain yyyyMMdd values.
             filter = filter.Replace("convert( char(8), ", "").Replace(", 112)", "");
+            // The date conversion of date-only fields is stripped so the plain field name remains.
+            filter = Regex.Replace(filter, @"convert\(date, ([^)]*)\)", "$1");
+            end = filter.IndexOf("(");
 
             while (end >= 0) {
                 idx = filter.IndexOf(")", end);
