@@ -218,7 +218,16 @@ namespace Obvobex.Altrix.Common.UI.Views
                     }
                     // Only the modified connectionStrings section is written back to the exe
                     // config file.
-                    c.Save(ConfigurationSaveMode.Modified);
+                    try
+                    {
+                        c.Save(ConfigurationSaveMode.Modified);
+                    }
+                    catch (Exception ex)
+                    {
+                        AltrixApp.Logger.Error(ex.Message, ex);
+                        AltrixUI.Shell.MessageBox.Show(ex.Message);
+                        return;
+                    }
                     ConfigurationManager.RefreshSection("connectionStrings");
 
                     // The connection string is rewritten in the exe config while the process keeps
