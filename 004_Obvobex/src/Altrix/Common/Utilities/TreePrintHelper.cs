@@ -58,8 +58,8 @@ namespace Obvobex.Altrix.Common.Utilities
 
 		void _printDoc_EndPrint( object sender, PrintEventArgs e )
 		{
-			// The image is built once per print or preview call and freed here.
-			_controlImage.Dispose();
+			// The image is built once per print or preview call and kept so a preview can still print it;
+			// it is freed when the next image is built.
 		}
 
 		public void PrintPreviewTree( UltraTree tree, string title )
@@ -121,6 +121,8 @@ namespace Obvobex.Altrix.Common.Utilities
 			tree.Dock = DockStyle.None;
 
 			// Saco imagen
+			if ( _controlImage != null )
+				_controlImage.Dispose();
 			_controlImage = GetImage( tree.Handle, tree.Width, tree.Height );
 
 			// Vuelvo variables
