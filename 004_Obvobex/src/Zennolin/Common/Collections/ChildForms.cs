@@ -125,10 +125,12 @@ namespace Obvobex.Altrix.Common.Collections
                     control = AltrixApp.Services.Get<IAppService>().GetFormControl(form.FormID, (CommandParameters)null);
                 }
 
-                // Recorded as loaded before SetView, so the form stays in the list even when
-                // SetView throws.
+                // Recorded as loaded before SetView, so the new view finds its form while it
+                // loads; a form that got no view is taken out again.
                 loaded.Add(form);
                 form.SetView(control as EntityView, this.entityView);
+                if (form.View == null)
+                    loaded.Remove(form);
             }
             catch (Exception exception)
             {
@@ -140,7 +142,7 @@ namespace Obvobex.Altrix.Common.Collections
 
         /// <summary>
         /// Every loaded form is expected to have a view here; a load failure that left View null
-        /// throws on this line.
+        /// keeps the form out of the loaded list.
         /// </summary>
         public void SetReadOnly(bool readOnly)
         {
@@ -200,6 +202,8 @@ namespace Obvobex.Altrix.Common.Collections
                 // Loads the form as a side effect of the search; forms checked before a match stay
                 // loaded.
                 this.InitializeChildView(childForm);
+                if (childForm.View == null)
+                    continue;
                 Type entityType = childForm.View.Entity;
                 if (entityType != null)
                 {
