@@ -517,7 +517,7 @@ namespace Obvobex.Altrix.Common.Controls
 		/// </summary>
 		private void UpdateLocalizableTexts()
 		{
-			if (!localizable)
+			if (!localizable || localizableControls == null)
 				return;
 
 			// Texts are reloaded for the current record on every position change; textosService
@@ -1007,7 +1007,7 @@ namespace Obvobex.Altrix.Common.Controls
 			if (!Disposing)
 			{
 
-				DataSet ds = e.Result as DataSet;
+				DataSet ds = (e.Error == null && !e.Cancelled) ? e.Result as DataSet : null;
 				if (ds != null)
 				{
 					// Asignar los DataTable a las BindingRelation asociadas a los fields
