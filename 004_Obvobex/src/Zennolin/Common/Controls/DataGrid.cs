@@ -1182,10 +1182,11 @@ namespace Obvobex.Altrix.Common.Controls
                 if (ActiveCell.Column.DataType == typeof(decimal) || (ActiveCell.EditorControlResolved is TextField && ((TextField)ActiveCell.EditorControlResolved).TreatAsNumeric))
                 {
                     // In numeric cells this drops letters, a second comma, a '-' when the cell
-                    // already has text, and codes 32–43, 46–47 and 58–255. Digits, ',' and '-' get
+                    // already has text, and codes 32–43, 46–47 and 58–255, except a first '.'
+                    // when it is the culture's decimal separator. Digits, ',' and '-' get
                     // through. Runs after the '.' replacement above, so a replaced ',' is judged
                     // too.
-                    if (Char.IsLetter(e.KeyChar) || e.KeyChar.Equals(',') && ActiveCell.Text.Contains(",") || (e.KeyChar == '-') && !String.IsNullOrEmpty(ActiveCell.Text) || (e.KeyChar >= 32 && e.KeyChar <= 43) || (e.KeyChar >= 46 && e.KeyChar <= 47) || (e.KeyChar >= 58 && e.KeyChar <= 255))
+                    if (Char.IsLetter(e.KeyChar) || e.KeyChar.Equals(',') && ActiveCell.Text.Contains(",") || (e.KeyChar == '-') && !String.IsNullOrEmpty(ActiveCell.Text) || (e.KeyChar >= 32 && e.KeyChar <= 43) || (e.KeyChar >= 46 && e.KeyChar <= 47 && (e.KeyChar != NumberFormatInfo.CurrentInfo.CurrencyDecimalSeparator[0] || ActiveCell.Text.Contains("."))) || (e.KeyChar >= 58 && e.KeyChar <= 255))
                     {
                         e.KeyChar = '\0';
                     }
@@ -1674,8 +1675,8 @@ namespace Obvobex.Altrix.Common.Controls
             if (!row.Cells.Exists(SelectColumnKey))
                 return false;
 
-            // The cast throws when the unbound check cell has no value yet.
-            return (bool)row.Cells[SelectColumnKey].Value;
+            // An unbound check cell with no value yet counts as unchecked.
+            return row.Cells[SelectColumnKey].Value is bool && (bool)row.Cells[SelectColumnKey].Value;
         }
 
         /// <summary>
@@ -2774,8 +2775,8 @@ namespace Obvobex.Altrix.Common.Controls
                 {
                     string filename = GetStyleFileName(estilo);
 
-                    // Dictionary.Add throws when the name already exists.
-                    styles.Styles.Add(estilo, filename);
+                    // An existing name is overwritten with the current layout.
+                    styles.Styles[estilo] = filename;
                     GrabarEstilo(estilo, null);
                     SaveStyles();
                     UpdateStylesList();
@@ -3022,7 +3023,7 @@ namespace Obvobex.Altrix.Common.Controls
                     {
                         File.Copy(item.Path, filename, true);
                         if (!styles.Styles.ContainsKey(item.Name))
-                            styles.Styles.Add(item.Name, item.Path);
+                            styles.Styles.Add(item.Name, item.StyleFileName);
                         SaveStyles();
                         UpdateStylesList();
                         importCount++;
