@@ -19,7 +19,9 @@ namespace Obvobex.Altrix.Common.Controls
         {
             if (this.parent.container != null)
             {
-                foreach (Control c in this.parent.container.Controls)
+                Control[] controls = new Control[this.parent.container.Controls.Count];
+                this.parent.container.Controls.CopyTo(controls, 0);
+                foreach (Control c in controls)
                 {
                     // Controls are disposed before the collection is cleared so none is left alive
                     // without a parent.
