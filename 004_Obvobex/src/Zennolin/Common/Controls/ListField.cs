@@ -120,8 +120,9 @@ namespace Obvobex.Altrix.Common.Controls
         protected override void OnCreateControl(){
             base.OnCreateControl();
             if (!DesignMode) {
-                // The DisplayStyle setter below does nothing, so the theme is applied here only.
-                DisplayStyle = VisualTheme;
+                // The DisplayStyle setter below does nothing, so the theme is applied here only,
+                // through the base property.
+                base.DisplayStyle = VisualTheme;
                 this.UseOsThemes = DefaultableBoolean.False;
                 ControlsManager.ResolveAppearance(this);
                 if (ControlsManager.TemaVisual == TemaVisual.Work) {
