@@ -333,6 +333,7 @@ namespace Obvobex.Altrix.Common.Controls
             {
                 // The subscription exists only when a relation filter or visible filter is set at
                 // bind time. Dispose repeats the same test to unsubscribe.
+                bindingSource.CurrentItemChanged -= new EventHandler(OnBindingSourceCurrentItemChanged);
                 if ((this.FieldSettings.RelationFilter != null) || (this.FieldSettings.RelationExpression != null) || (visibleFilterExpression != null))
                 {
                     bindingSource.CurrentItemChanged += new EventHandler(OnBindingSourceCurrentItemChanged);
