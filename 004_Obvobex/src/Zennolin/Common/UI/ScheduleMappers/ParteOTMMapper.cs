@@ -55,8 +55,11 @@ namespace Obvobex.Altrix.Common.UI.ScheduleMappers
         protected override Appointment CreateAppointment(object item)
         {
             DataRowView row = item as DataRowView;
-            DateTime begin = (DateTime)row[beginDateField];
-            DateTime end = (DateTime)row[endDateField];
+            object beginValue = row[beginDateField];
+            object endValue = row[endDateField];
+            // A missing date takes the other one; the check below then gives it one minute.
+            DateTime begin = beginValue is DateTime ? (DateTime)beginValue : endValue is DateTime ? (DateTime)endValue : DateTime.MinValue;
+            DateTime end = endValue is DateTime ? (DateTime)endValue : begin;
             // An end at or before the start would give an empty or reversed appointment, so it is
             // set to start plus one minute.
             if (end.CompareTo(begin) <= 0)
