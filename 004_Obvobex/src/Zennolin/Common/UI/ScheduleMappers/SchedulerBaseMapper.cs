@@ -64,7 +64,7 @@ namespace Obvobex.Altrix.Common.UI.ScheduleMappers
         }
 
         public SchedulerBaseMapper(string name, string beginDateField, string endDateField, string subject, int? idTabla, string formId, string findKey, int idConsulta)
-            : this(name, beginDateField, endDateField, subject, formId, findKey, true, idConsulta)
+            : this(name, beginDateField, endDateField, subject, idTabla, formId, findKey, true)
         {
         }
 
