@@ -128,7 +128,7 @@ namespace Obvobex.Altrix.Common.UI.ScheduleMappers
 
             List<ISchedulerAppointmentMapping> list = null;
 
-            if (names == null)
+            if (names == null || names.Length == 0)
             {
                 list = SchedulerMappersList.GetDefaultMappers();
             }
