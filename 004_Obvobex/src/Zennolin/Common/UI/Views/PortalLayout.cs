@@ -186,6 +186,17 @@ namespace Obvobex.Altrix.Common.UI.Views
 
 		public void SetFromModel(PortalLayoutModel model)
 		{
+			// Live controls held by the model are detached first so that clearing the layout
+			// does not dispose them before they are reused.
+			if (model != null)
+			{
+				foreach (PortalLayoutModel.PortalItemLayoutModel liveItem in model.Items)
+				{
+					Control live = liveItem.Data as Control;
+					if (live != null && live.Parent != null && this.Contains(live))
+						live.Parent.Controls.Remove(live);
+				}
+			}
 			this.Clear();
 			if (model == null)
 				return;
