@@ -302,9 +302,9 @@ namespace Obvobex.Altrix.Common.UI.Views
 		void document_PrintPage(object sender, System.Drawing.Printing.PrintPageEventArgs e)
 		{
 			UltraPrintDocument aDocument = sender as UltraPrintDocument;
-			// The bitmap is as wide as the margin area but as tall as the whole layout, so every
+			// The bitmap is as wide and as tall as the whole layout, so every
 			// page re-renders the full layout before cropping.
-			Bitmap toPrint = new Bitmap(e.MarginBounds.Width, layout.Height);
+			Bitmap toPrint = new Bitmap(layout.Width, layout.Height);
 			layout.DrawToBitmap(toPrint, layout.ClientRectangle);
 
 			// calcula el segmento a imprimir dependiendo de la página
