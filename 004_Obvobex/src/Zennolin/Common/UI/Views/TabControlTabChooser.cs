@@ -107,7 +107,10 @@ namespace Obvobex.Altrix.Common.UI.Views
       // The reinserted item comes back unchecked, so its check state is set again after Insert.
       list.Items.RemoveAt(oldPos);
       list.Items.Insert(newPos, item);
+      bool inCheckbox = clickInCheckbox;
+      clickInCheckbox = true;
       list.SetItemChecked(newPos, check);
+      clickInCheckbox = inCheckbox;
       list.SelectedIndex = newPos;
     }
 
