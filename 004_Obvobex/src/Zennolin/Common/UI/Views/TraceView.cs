@@ -36,7 +36,7 @@ namespace Obvobex.Altrix.Common.UI.Views
 			// Text that arrives while the view is hidden is dropped, not stored for later.
 			if (this.Visible)
 			{
-				logText.Append(e.Data);
+				lock (logText) { logText.Append(e.Data); }
 				// The append runs on the raising thread, and only the textbox refresh is
 				// marshalled to the UI thread.
 				if (this.InvokeRequired)
@@ -56,7 +56,7 @@ namespace Obvobex.Altrix.Common.UI.Views
 			{
 				case "Clear":
 					// Empties the buffer, then calls Log so the textbox is emptied as well.
-					this.logText.Remove(0, this.logText.Length);
+					lock (this.logText) { this.logText.Remove(0, this.logText.Length); }
 					Log();
 					break;
 				case "Word wrap":
@@ -73,8 +73,10 @@ namespace Obvobex.Altrix.Common.UI.Views
 		/// </summary>
 		public void Log()
 		{
-			this.textLog.Text = this.logText.ToString();
-			this.textLog.SelectionStart = this.logText.Length;
+			string text;
+			lock (this.logText) { text = this.logText.ToString(); }
+			this.textLog.Text = text;
+			this.textLog.SelectionStart = text.Length;
 			this.textLog.ScrollToCaret();
 		}
 	}
