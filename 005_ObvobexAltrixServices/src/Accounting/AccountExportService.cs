@@ -246,7 +246,7 @@ namespace Obvobex.Altrix.Services.Accounting
 
             // Turns embedded newlines into spaces so that each account stays on a single line of
             // the export.
-            return txt.Replace(System.Environment.NewLine, " ");
+            return txt.Replace(System.Environment.NewLine, new string(' ', System.Environment.NewLine.Length));
         }
 
         /// <summary>
