@@ -104,6 +104,7 @@ namespace Obvobex.Altrix.Services.Accounting
                         grupoDocIva = "10";                             //No UE  
                 }
 
+                apunte = null;
                 foreach (Vencimiento vencimiento in item.VencimientoCollection)
                 {
                     apunte = new Diario();
@@ -130,6 +131,22 @@ namespace Obvobex.Altrix.Services.Accounting
                     apunte.GrupoVentas = grupoDocIva;
 
                     export.Diario.Add(apunte);
+                }
+
+                if (apunte == null)
+                {
+                    apunte = new Diario();
+                    apunte.Asien = numAsiento;
+                    apunte.Fecha = export.FechaProceso ?? item.FechaFactura;
+                    apunte.MonedaUso = "2";
+                    apunte.CodDivisa = item.IdMoneda;
+                    apunte.Cambio = item.FactorCambioDivisas;
+                    apunte.SubCta = subcuenta;
+                    apunte.Contr = context.Config.CuentaVentas.ToString();
+                    apunte.Concepto = string.Format("Factura {0}", item.IdFactura);
+                    apunte.Documento = item.IdFactura;
+                    apunte.IdFormaPago = item.IdFormaPago;
+                    apunte.GrupoVentas = grupoDocIva;
                 }
 
                 //Metemos todos los albaranes del mismo tipo de iva en la misma subcuenta
@@ -451,7 +468,7 @@ namespace Obvobex.Altrix.Services.Accounting
             // Null values format as empty and are padded to width like any other field.
             string sre = string.Format(ni, "{0,6}{1:yyyyMMdd}{2}{3}{4,16:0.00}{5,-25}{6,16:0.00}{7,8:0}{8,16:0.00}{9,5:0.00}{10,5:0.00}" 
                 + "{11,-10}{12,-3}{13,-6}{14,1}{15,6:0}{16,1:0}{17,6:0}{18,16:0.000000}{19,16:0.00}{20,16:0.00}{21,1}{22,1}{23,-4}{24,-5}" 
-                + "{25,16:0.00}{26,1}{27,16:0.00}{28,16:0.00}{29,16:0.00}{30,1}{31:yyyyMMdd},{32:20}{33,16:0.00}{34,16:0.00},{35,2}", 
+                + "{25,16:0.00}{26,1}{27,16:0.00}{28,16:0.00}{29,16:0.00}{30,1}{31:yyyyMMdd},{32,-20}{33,16:0.00}{34,16:0.00},{35,2}", 
                 diario.Asien, diario.Fecha, diario.SubCta.PadRight(12), diario.Contr.PadRight(12), 
                 diario.PtaDebe, diario.Concepto, diario.PtaHaber, diario.Factura, diario.BaseImpo, diario.IVA, diario.Recequiv,
                 diario.Documento, diario.Departa, diario.Clave, diario.Estado, diario.Ncasado, diario.TCasado, diario.Trans, diario.Cambio, diario.DebeME, 
