@@ -349,7 +349,7 @@ namespace Obvobex.Altrix.Services
 
             if ((entity.IsNew && entity.FechaDUA == null && entity.FechaEntrega != null)
                 || (!entity.IsNew && entity.IsPropertyChanged(AlbaranesColumn.SujetoRPAExport)
-                && entity.OriginalData.SujetoRPAExport != entity.SujetoRPAExport)
+                && entity.OriginalData.SujetoRPAExport != entity.SujetoRPAExport && entity.FechaEntrega != null)
                 || (!entity.IsNew && !entity.IsPropertyChanged(AlbaranesColumn.FechaDUA) && entity.IsPropertyChanged(AlbaranesColumn.FechaEntrega) && entity.FechaEntrega != null))
             {
                 // The DUA date is derived as delivery date plus two days, for example a delivery
@@ -1502,7 +1502,7 @@ OR
 cast(year(FechaBillOfLading) as nvarchar(4)) + replicate('0', 2 - len( cast(month(FechaBillOfLading) as nvarchar(2)) ) ) + cast(month(FechaBillOfLading) as nvarchar(2))
 >= '{1}')
 OR 
-(cast(year(FechaAlbaran) as nvarchar(4)) + replicate('0', 2 - len( cast(FechaAlbaran as nvarchar(2)) ) ) + cast(FechaAlbaran as nvarchar(2))
+(cast(year(FechaAlbaran) as nvarchar(4)) + replicate('0', 2 - len( cast(month(FechaAlbaran) as nvarchar(2)) ) ) + cast(month(FechaAlbaran) as nvarchar(2))
 >= '{1}')
 )
 ";            
@@ -1691,9 +1691,13 @@ OR
                 }
             }
 
+            Articulos plasticTaxArticle = null;
+            this.GetPlasticTaxArticle(ref plasticTaxArticle);
+
             LineasAlbaranes plasticLine = entity.LineasAlbaranesCollection.Find(delegate(LineasAlbaranes match)
             {
-                return match.PesoPlasticoNoReciclado != null;
+                return match.PesoPlasticoNoReciclado != null &&
+                    !match.IdArticulo.Equals(plasticTaxArticle.IdArticulo);
             });
 
             // A plastic-tax line is needed when some line has a non-recycled plastic weight and
