@@ -76,7 +76,7 @@ namespace Obvobex.Altrix.Services
                 LineaAnaliticaService.Instance.Delete( lines );
                 Delete( analitica );
 
-                if( idMuestraCC != null && GetByIdMuestraCC( idMuestraCC ).Count == 0 )
+                if( borrarMuestra && idMuestraCC != null && GetByIdMuestraCC( idMuestraCC ).Count == 0 )
                 {
                     MuestraCalidadService.Instance.Delete( idMuestraCC.Value );
                 }
