@@ -491,7 +491,7 @@ namespace Obvobex.Altrix.Services
                 switch (charOp)
                 {
                     case '}': return DateTime.Now.ToString();
-                    case ':': return DateTime.Now.ToString(variable.Substring(5, variable.Length - 7));
+                    case ':': return DateTime.Now.ToString(variable.Substring(5, variable.Length - 6));
                     case '+':
                     case '-':
                         int dir = variable["now".Length + 1] == '-' ? -1 : 1;
@@ -602,7 +602,7 @@ namespace Obvobex.Altrix.Services
             }
             if(variable.Equals("{week}", StringComparison.CurrentCultureIgnoreCase))
             {
-                return DateTime.Now.AddDays(1 - (int)DateTime.Now.DayOfWeek).ToString();
+                return DateTime.Now.AddDays(1 - (DateTime.Now.DayOfWeek == 0 ? 7 : (int)DateTime.Now.DayOfWeek)).ToString();
             }
             if (variable.StartsWith("{app:") || variable.StartsWith("{app="))
             {
