@@ -105,7 +105,8 @@ namespace Obvobex.Altrix.Services.App_Code.Utilities.Connectors
                     if (itemDelegacion.IdSysCentroProductivo.HasValue)
                     {
                         newSyncMaster.IdSysCentroProductivo = itemDelegacion.IdSysCentroProductivo.Value;
-                        InsertQuerySQL(newSyncMaster);
+                        if (!InsertQuerySQL(newSyncMaster))
+                            throw new Exception("No se ha podido insertar en SyncMaster.");
                     }
                 }
 
