@@ -58,11 +58,14 @@ namespace Obvobex.Altrix.Services.App_Code.Utilities
 
             Type unType = IsNullableType(pType) ? Nullable.GetUnderlyingType(pType) : pType;
 
-            // Enum properties take the raw column value. A DBNull here reaches Enum.ToObject,
-            // because the null check does not catch DBNull.
+            // Enum properties take the raw column value. A DBNull here becomes null.
             if (unType.IsEnum)
             {
-                if (valueToSet != null)
+                if (valueToSet == DBNull.Value)
+                {
+                    valueToSet = null;
+                }
+                else if (valueToSet != null)
                 {
                     valueToSet = Enum.ToObject(unType, valueToSet);
                 }
