@@ -4,6 +4,7 @@ using Obvobex.Altrix.Services.Utilities;
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Globalization;
 
 
 namespace Obvobex.Altrix.Services.App_Code.Utilities
@@ -55,7 +56,7 @@ namespace Obvobex.Altrix.Services.App_Code.Utilities
 
             DataRow dr = ds.Tables[0].Rows[0];
             DateTime OFStart = (DateTime)dr["OFStart"];
-            DateTime OFEnd = (DateTime)dr["OFEnd"];
+            DateTime OFEnd = dr["OFEnd"] == DBNull.Value ? DateTime.Now : (DateTime)dr["OFEnd"];
             // Available time is the order's own span in minutes. For example, 08:00 to 10:30 gives
             // 150.
             myOEE.avaliableTime = myOEE.activeOFTime = (decimal)(OFEnd - OFStart).TotalMinutes;
@@ -190,10 +191,10 @@ namespace Obvobex.Altrix.Services.App_Code.Utilities
 
             // Null is returned when no shift matches, as from GetShiftFromDateTime.
             if (shift == null) { return null; }
-            // Start and end fall on the same calendar day, so an overnight shift gives end before
-            // start.
+            // Start falls on the given day; an overnight shift ends on the following day.
             DateTime start = new DateTime(day.Year, day.Month, day.Day, shift.HoraInicio.Hour, shift.HoraInicio.Minute, shift.HoraInicio.Second);
             DateTime end = new DateTime(day.Year, day.Month, day.Day, shift.HoraFin.Hour, shift.HoraFin.Minute, shift.HoraFin.Second);
+            if (end < start) { end = end.AddDays(1); }
             return GetOEEByRangeAndNode(start, end, idNode);
         }
         #endregion
@@ -218,13 +219,14 @@ namespace Obvobex.Altrix.Services.App_Code.Utilities
                              FROM LineaOperacionOF LOOF WITH (NOLOCK)
                              JOIN [OF] O WITH (NOLOCK) ON O.IdOF = LOOF.IdOF
                              JOIN ParteOF POF WITH (NOLOCK) ON POF.IdOF = LOOF.IdOF
-                             JOIN MovimientoStock MS WITH (NOLOCK) ON MS.IdDocumento = POF.IdParteOF
-                             WHERE LOOF.IdNode={0} AND MS.IdDocumento NOT LIKE '%[^0-9]%' 
-                             AND MS.FechaMovimiento BETWEEN '{1}' AND '{2}' 
+                             JOIN (SELECT IdDocumento, MAX(FechaMovimiento) AS FechaMovimiento FROM MovimientoStock WITH (NOLOCK)
+                                   WHERE IdDocumento NOT LIKE '%[^0-9]%' AND FechaMovimiento BETWEEN '{1}' AND '{2}'
+                                   GROUP BY IdDocumento) MS ON MS.IdDocumento = POF.IdParteOF
+                             WHERE LOOF.IdNode={0} 
                              GROUP BY LOOF.IdLineaOperacionOF";
-            // The dates are formatted with the current culture into the SQL literals, so parsing
-            // depends on the server's date format.
-            DataSet ds = QueryService.ExecuteQuery(string.Format(query, idNode, start, end));
+            // The dates are formatted in an unseparated, culture-independent form into the SQL
+            // literals.
+            DataSet ds = QueryService.ExecuteQuery(string.Format(query, idNode, start.ToString("yyyyMMdd HH:mm:ss", CultureInfo.InvariantCulture), end.ToString("yyyyMMdd HH:mm:ss", CultureInfo.InvariantCulture)));
             if (ds.Tables.Count == 0 || ds.Tables[0].Rows.Count == 0)
             {
                 currentOEE.AddWarning("No se han encontrado ordenes de producción en el intervalo.");
@@ -425,9 +427,9 @@ namespace Obvobex.Altrix.Services.App_Code.Utilities
                 for (int i = 0; i < 7; ++i)
                 {
                     int nextProp = i + 1;
-                    // Indexes 5 and 6 both read IdJornada0, so Saturday and Sunday share one
-                    // property, while IdJornada6 is never read.
-                    if (i + 1 >= 6)
+                    // Index 6 (Sunday) reads IdJornada0; the other days read IdJornada1 to
+                    // IdJornada6.
+                    if (i + 1 >= 7)
                     { nextProp = 0; }
 
                     if (!weekIds[i].HasValue)  //If it is unasigned 
@@ -458,7 +460,7 @@ namespace Obvobex.Altrix.Services.App_Code.Utilities
 
             //Creates a new TList of FechaCalendario where the calendario identifier is any of the calendaries stored
             ///and the date is between the date range 
-            TList<FechaCalendario> exceptions = FechaCalendarioService.Instance.Find(string.Format("idCalendario IN ({0}) AND Fecha BETWEEN '{1}' AND '{2}'", string.Join(",", listStrLineNumbers.ToArray()), start, end));
+            TList<FechaCalendario> exceptions = FechaCalendarioService.Instance.Find(string.Format("idCalendario IN ({0}) AND Fecha BETWEEN '{1}' AND '{2}'", string.Join(",", listStrLineNumbers.ToArray()), start.ToString("yyyyMMdd HH:mm:ss", CultureInfo.InvariantCulture), end.ToString("yyyyMMdd HH:mm:ss", CultureInfo.InvariantCulture)));
 
             ///This part checks if the date is a exception, if it is a exception it returns 0 if it has no work asignet
             ///or the working hours if there are 
