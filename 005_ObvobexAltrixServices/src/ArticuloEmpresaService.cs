@@ -119,10 +119,9 @@ namespace Obvobex.Altrix.Services
                         {
                             articulo.DtoVentas = cambioDescuentoVentas ? entity.DtoVentas : articulo.DtoVentas;
                             articulo.PrecioCoste = cambioPrecioCoste ? entity.PrecioCoste : articulo.PrecioCoste;
-                            // Only the sale-price change flag gates this line, but the value
-                            // copied is the item's cost, so a sale-price edit puts PrecioCoste
-                            // into the master item's PrecioVenta.
-                            articulo.PrecioVenta = cambioPrecioVenta ? entity.PrecioCoste : articulo.PrecioVenta;
+                            // Only the sale-price change flag gates this line, and the value
+                            // copied is the sale price of this record.
+                            articulo.PrecioVenta = cambioPrecioVenta ? entity.PrecioVenta : articulo.PrecioVenta;
                             articulo.IdMoneda = cambioMoneda ? entity.IdMoneda : articulo.IdMoneda;
                             articulo.IdUnidadPrecio = cambioUnidadPrecio ? entity.IdUnidadPrecio : articulo.IdUnidadPrecio;
                             articulo.IVAIncluido = cambioIVAIncluido ? entity.IVAIncluido : articulo.IVAIncluido;
