@@ -178,7 +178,7 @@ namespace {0}
 
                 string netTypeName = GetPropertyTypeName(typeMember, member.PuedeSerNulo);
 
-                string vAttributes = string.Format("[Browsable({4}), Description(\"{0}\"), Category(\"{1}\"), DisplayName(\"{2}\"), PropertyOrder({3}), Bindable(BindableSupport.Yes), DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]", member.MemberDescription, memberTypeCategoryName, member.MemberName, member.Orden, browsable);
+                string vAttributes = string.Format("[Browsable({4}), Description(\"{0}\"), Category(\"{1}\"), DisplayName(\"{2}\"), PropertyOrder({3}), Bindable(BindableSupport.Yes), DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]", EscapeLiteral(member.MemberDescription), EscapeLiteral(memberTypeCategoryName), EscapeLiteral(member.MemberName), member.Orden, browsable);
 
                 if (typeMember.IdSysInternal || isEnum)
                 {
@@ -254,11 +254,11 @@ namespace {0}
 
                 public override string ToString()
                 {{
-                    return string.Format( ""{3}"",
+                    return string.Format( ""{3}""
                         {4});
                 }}
             }}
-            ", type.TypeName, inherits, sbSourcePropertyNames, sbSourceToString, sbSourceToStringArgs);
+            ", type.TypeName, inherits, sbSourcePropertyNames, sbSourceToString, (sbSourceToStringArgs.Length > 0 ? "," + sbSourceToStringArgs.ToString() : ""));
 
             return type.TypeName;
         }
@@ -266,11 +266,18 @@ namespace {0}
         private static string GetPropertyTypeName(AxType type, bool nullable)
         {
             string netTypeName = type.InternalTypeName;
-            if (nullable && type.IdSysInternal)
+            if (nullable && type.IdSysInternal && netTypeName != "string")
             {
                 netTypeName += "?";
             }
             return netTypeName;
+        }
+
+        private static string EscapeLiteral(string value)
+        {
+            if (value == null)
+                return null;
+            return value.Replace("\\", "\\\\").Replace("\"", "\\\"");
         }
 
         private static string GetExpression(AxType type, string expression)
@@ -282,7 +289,7 @@ namespace {0}
                 AxTypeMember member = type.AxTypeMemberCollectionGetByIdSysAxType.Find("MemberName", m.Value);
                 if (member != null)
                 {
-                    newExpression = newExpression.Replace(member.MemberName, "_P_" + member.IdSysAxTypeMember.ToString());
+                    newExpression = Regex.Replace(newExpression, "\\b" + Regex.Escape(member.MemberName) + "\\b", "_P_" + member.IdSysAxTypeMember.ToString());
                 }
             }
             return newExpression;
