@@ -389,17 +389,27 @@ namespace Obvobex.Altrix.Services
 
             DateTime computedDate = fecha;
             decimal computedDuration = duracionHoras;
+            int diasSinAvance = 0;
 
             // The start date itself counts as the first day. When the duration is zero or
             // negative, the input date is returned unchanged.
             while (computedDuration > 0)
             {
                 var jornada = this.GetJourney(calendario, computedDate);
+                decimal duracionPrevia = computedDuration;
                 // A day with no workday, including a holiday, still uses up 8 hours here, so
                 // holidays and unassigned weekdays do not stretch the date. For example, 20 hours
                 // at 50% over 8-hour days takes 5 days, and the last day is counted even if only
                 // partly used.
                 computedDuration -= (jornada == null ? 8 : jornada.Duracion) * percDedicacion / 100;
+
+                // Once the run of days without progress covers every weekday more times than
+                // there are marked days, no later day can reduce the duration.
+                diasSinAvance = computedDuration < duracionPrevia ? 0 : diasSinAvance + 1;
+                if (diasSinAvance >= 7 * (calendario.AllDays.Count + 1))
+                {
+                    throw new Exception("El calendario no es válido");
+                }
 
                 if (computedDuration > 0)
                 {
