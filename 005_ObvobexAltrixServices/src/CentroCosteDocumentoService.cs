@@ -236,8 +236,8 @@ using Obvobex.Altrix.Services.Utilities;
 				}
 				else
 				{
-					// On a merge the amounts add up, but the percentage below is recalculated from
-					// this source line's amount alone, not from the merged total.
+					// On a merge the amounts add up, and the percentage below is recalculated from
+					// the merged total.
 					destinoCCD.ImporteAsignado += ccd.ImporteAsignado;
 				}
 				// With a null or zero tax base the copied percentage is kept unchanged and no
@@ -245,7 +245,7 @@ using Obvobex.Altrix.Services.Utilities;
 				if (baseImponible != null && baseImponible != 0)
 				{
 					// Example: a source line of 250 against a base of 1000 gives 25%.
-					destinoCCD.PorcentajePropiedad = 100 * ccd.ImporteAsignado / baseImponible.Value;
+					destinoCCD.PorcentajePropiedad = 100 * destinoCCD.ImporteAsignado / baseImponible.Value;
 				}
 			}
 			return centrosCoste;
