@@ -36,6 +36,7 @@ namespace Obvobex.Altrix.Services
 		
         public override bool Delete(CheckList entity)
         {
+            bool retval = false;
             // This override puts the line cleanup and the checklist delete in one AxTransaction
             // built around the entity; callers that reach the base Delete(CheckList) directly, or
             // delete by key, do not remove lines.
@@ -48,16 +49,17 @@ namespace Obvobex.Altrix.Services
                 // that no longer exists; all of it sits inside the same AxTransaction.
                 new LineaCheckListService().Delete(entity.LineaCheckListCollection);
 
-                // The result of the base delete is ignored, so this override returns true whenever
-                // nothing throws, even when the base reports no row removed.
-                base.Delete(entity);
+                // The result of the base delete is returned, and the transaction is completed only
+                // when the base reports the checklist removed.
+                retval = base.Delete(entity);
 
 
                 // Without Complete the AxTransaction is disposed as not completed, so the line
                 // deletes and the checklist delete are meant to be kept or dropped together.
-                t.Complete();
+                if (retval)
+                    t.Complete();
             }
-            return true;
+            return retval;
         }
     }//end class
 
