@@ -71,13 +71,13 @@ namespace Obvobex.Altrix.Services
                             commMsg.AppendFormat("{2}Límite de crédito interno de {0} a {1} para venta de polvo", entity.OriginalData.LimiteCreditoInterno, entity.LimiteCreditoInterno, commMsg.Length > 0 ? ", " : string.Empty);
 
                         if (entity.IsPropertyChanged(ClientesColumn.LimiteCESCESolicitadoVM))
-                            commMsg.AppendFormat("{2}Límite solicitado de {0} a {1} para venta de manteca", entity.OriginalData.LimiteCESCESolicitado, entity.LimiteCESCESolicitado, commMsg.Length > 0 ? ", " : string.Empty);
+                            commMsg.AppendFormat("{2}Límite solicitado de {0} a {1} para venta de manteca", entity.OriginalData.LimiteCESCESolicitadoVM, entity.LimiteCESCESolicitadoVM, commMsg.Length > 0 ? ", " : string.Empty);
 
                         if (entity.IsPropertyChanged(ClientesColumn.LimiteCESCEConcedidoVM))
-                            commMsg.AppendFormat("{2}Límite concedido de {0} a {1} para venta de manteca", entity.OriginalData.LimiteCESCEConcedido, entity.LimiteCESCEConcedido, commMsg.Length > 0 ? ", " : string.Empty);
+                            commMsg.AppendFormat("{2}Límite concedido de {0} a {1} para venta de manteca", entity.OriginalData.LimiteCESCEConcedidoVM, entity.LimiteCESCEConcedidoVM, commMsg.Length > 0 ? ", " : string.Empty);
 
                         if (entity.IsPropertyChanged(ClientesColumn.LimiteCreditoInternoVM))
-                            commMsg.AppendFormat("{2}Límite de crédito interno de {0} a {1} para venta de manteca", entity.OriginalData.LimiteCreditoInterno, entity.LimiteCreditoInterno, commMsg.Length > 0 ? ", " : string.Empty);
+                            commMsg.AppendFormat("{2}Límite de crédito interno de {0} a {1} para venta de manteca", entity.OriginalData.LimiteCreditoInternoVM, entity.LimiteCreditoInternoVM, commMsg.Length > 0 ? ", " : string.Empty);
 
                         if (commMsg.Length > 0)
                         {
