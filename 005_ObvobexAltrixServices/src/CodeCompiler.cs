@@ -63,7 +63,7 @@ namespace Obvobex.Altrix.Services
             if (assemblyName != null)
             {
                 string target = Path.GetDirectoryName(assemblyName);
-                if (!Directory.Exists(target)) Directory.CreateDirectory(target);
+                if (!string.IsNullOrEmpty(target) && !Directory.Exists(target)) Directory.CreateDirectory(target);
                 else
                     if (File.Exists(assemblyName)) File.Delete(assemblyName);
                 param.OutputAssembly = assemblyName;
