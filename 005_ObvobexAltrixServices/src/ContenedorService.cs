@@ -102,7 +102,7 @@ namespace Obvobex.Altrix.Services
                     // the same IMP has its own lines counted a second time.
                     decimal qty = ht.ContainsKey(lineaContenedor.IdArticulo) ? (decimal)ht[lineaContenedor.IdArticulo] : 0;
                     //sumamos la nueva cantidad
-                    qty = qty + lineaContenedor.Unidades;
+                    qty = qty + ConversionUnidadesService.GetQuantity(lineaContenedor.Unidades, lineaContenedor.IdUnidadBase, idUnidadBase);
                     ht[lineaContenedor.IdArticulo] = qty;
 
                     // An article the purchase import doesn't list rejects the whole list at once.
