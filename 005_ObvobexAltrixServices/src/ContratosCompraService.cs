@@ -1088,8 +1088,7 @@ namespace Obvobex.Altrix.Services
                 // se comprueba los minimos y los máximos seen la entrega la unidades.
                 tolerancia = linea.Unidades * (value / 100);
                 // A line with zero or negative tolerance (zero or negative units) clears the flag.
-                // A line outside tolerance leaves the flag as an earlier line set it, so the
-                // outcome depends on line order.
+                // A line outside tolerance clears the flag and stops the check.
                 if (tolerancia <= 0) 
                 {
                     finalizado = false;
@@ -1099,6 +1098,11 @@ namespace Obvobex.Altrix.Services
                     && tolerancia + linea.Unidades >= linea.Unidades + linea.CantidadPendienteEntregar)
                 {
                     finalizado = true;
+                }
+                else
+                {
+                    finalizado = false;
+                    break;
                 }
             }
             
