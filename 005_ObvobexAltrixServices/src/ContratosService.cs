@@ -1128,7 +1128,7 @@ WHERE IdTabla=48 AND IdEmpleado = '{0}'", EscapeSql(idEmpleado)));
 		}
 		public int ExisteEstimacion(string idDocumento, long idDocumentoItem, string idArticulo, long idSysEmpresa)
 		{
-			Estimacion estimacion = EstimacionSrv.GetByTipoDocumentoIdDocumentoItem("CP", idDocumento, idDocumentoItem);
+			Estimacion estimacion = EstimacionSrv.GetByTipoDocumentoIdDocumentoItem("CC", idDocumento, idDocumentoItem);
 
 			if (estimacion == null)
 				return -1;
