@@ -90,7 +90,9 @@ namespace Obvobex.Altrix.Services
                 // the old movements have to be found under the value it had before the edit.
                 bool duaNumberChanged = !entity.IsNew && entity.IsPropertyChanged(DUAColumn.DUA);
 
-                bool updateFechaDUA = entity.IsNew || duaChanged;
+                bool updateFechaDUA = entity.IsNew || duaChanged
+                    || entity.IsPropertyChanged(DUAColumn.FechaDUA)
+                    || entity.IsPropertyChanged(DUAColumn.EsDVDA);
 
                 // Old movements are removed before base.Save, which is still the point where
                 // OriginalData holds the previous declaration number.
