@@ -78,7 +78,7 @@ namespace Obvobex.Altrix.Services
 
             // This sort order decides which template GetCertificateTemplate returns, since it
             // takes the first row.
-            return this.Find(q, "IdArticulo, IdFamilia DESC");
+            return this.Find(q, "IdArticulo DESC, IdFamilia DESC");
         }
 
         #region Singleton Instance
