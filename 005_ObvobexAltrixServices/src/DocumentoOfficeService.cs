@@ -62,9 +62,10 @@ namespace Obvobex.Altrix.Services
 
         public override bool Delete(string _idOfficeDoc)
         {
-            // The entity must exist, because the overload below reads its fields without a null
-            // check.
-            return Delete(GetByIdOfficeDoc(_idOfficeDoc));
+            // A missing entity gives false, because the overload below reads its fields without a
+            // null check.
+            var entity = GetByIdOfficeDoc(_idOfficeDoc);
+            return entity != null && Delete(entity);
         }
 
         public override bool Delete(DocumentoOffice entity)
