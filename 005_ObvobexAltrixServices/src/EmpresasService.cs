@@ -82,7 +82,7 @@ namespace Obvobex.Altrix.Services
             Empresas empresa = null;
             // A tax number takes precedence over class and code. When it is present, the first
             // match is returned even if several records share it.
-            if (entidad.CIFDNI != null)
+            if (!string.IsNullOrEmpty(entidad.CIFDNI))
             {
                 TList<Empresas> iEmpresas = GetByCIFDNI(entidad.CIFDNI);
                 if (iEmpresas.Count > 0)
