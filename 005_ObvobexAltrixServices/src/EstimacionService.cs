@@ -1072,8 +1072,8 @@ namespace Obvobex.Altrix.Services
         /// <param name="tara"></param>
         internal void Recalcula(Estimacion estimacion, decimal unidades, decimal tara)
         {
-            // The tare argument is not forwarded here; zero is passed and recursion is always on.
-            Recalcula(estimacion, unidades, 0, true);
+            // The tare argument is forwarded and recursion is always on.
+            Recalcula(estimacion, unidades, tara, true);
         }
         /// <summary>
         /// 
@@ -1279,9 +1279,9 @@ namespace Obvobex.Altrix.Services
             {
                 if (Periodicity.CompareDataPeriod(estimacion.PeriodoRecurrencia, item.Fecha, fechaInicio) < 0)
                 {
-                    // This sums the estimated units, not the consolidated ones, of lines before
-                    // the start period.
-                    result += item.UnidadesEstimadas;
+                    // This sums the consolidated units (or estimated units when none are
+                    // consolidated) of lines before the start period.
+                    result += item.UnidadesConsolidadas.GetValueOrDefault(item.UnidadesEstimadas);
                 }
             }
             return result;
