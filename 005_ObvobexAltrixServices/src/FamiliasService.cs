@@ -12,19 +12,20 @@ namespace Obvobex.Altrix.Services
 	{
 		public override Familias Save(Familias entity)
 		{
+			Familias saved = base.Save(entity);
 			try
 			{
-				// The ERP is informed before saving, so it can hear about a family whose save then
-				// fails.
-				ERPIntegration.InformaFamilia(entity);
+				// The ERP is informed after saving, so it only hears about a family that was stored,
+				// with its generated values.
+				ERPIntegration.InformaFamilia(saved);
 			}
 			catch (Exception ex)
 			{
-				// Logging the inner exception when there is one records the root cause; the save
-				// below still runs after an ERP failure.
+				// Logging the inner exception when there is one records the root cause; the saved
+				// family is still returned after an ERP failure.
 				Core.AltrixApp.Logger.Error("Error informando las familias para INTEGRACION ERP:" + ex.Message + (ex.InnerException != null ? Environment.NewLine + ex.InnerException.Message : string.Empty), ex.InnerException != null ? ex.InnerException : ex);
 			}
-			return base.Save(entity);
+			return saved;
 		}
 		private static FamiliasService instance;
 
