@@ -1774,8 +1774,8 @@ WHERE a.Medicado=1 and f.IdArticulo='{0}'", EscapeSqlValue(codigo))) ?? 0) > 0)
                 foreach (LineaParteOF parte in lstIngredientes)
                 {
                     Dictionary<string, decimal> retVal = GetComposicionParte(parte.IdParteOF, lotes);
-                    lotes[idArticulo + "/" + idLote] = retVal;
                     auxVal = MergeLists(auxVal, retVal);
+                    lotes[idArticulo + "/" + idLote] = auxVal;
                 }
             }
             else
@@ -1793,6 +1793,7 @@ where a.EnDosificacion=1 and  a.codigo = '" + EscapeSqlValue(idArticulo) + "'";
                 DataSet ds = QueryService.ExecuteQuery(query);
                 foreach (DataRow row in ds.Tables[0].Rows)
                 {
+                    if (row[0] == DBNull.Value || row[1] == DBNull.Value) continue;
                     composicion.Add((string)row[0], (decimal)row[1]);
                 }
 
