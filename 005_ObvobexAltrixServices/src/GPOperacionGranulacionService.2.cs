@@ -23,8 +23,7 @@ namespace Obvobex.Altrix.Services
         /// Appends a batch of continuous pelleting output to the order, books it on the day's
         /// report, and opens or closes the order. Flour is drawn by the granulable line's
         /// consumption when the order has one, otherwise by FIFO from the source store. Failures
-        /// after loading the operation are logged, not thrown, so the caller cannot tell whether
-        /// the batch was booked.
+        /// after loading the operation are logged and then rethrown to the caller.
         /// </summary>
         public void GeneraContinuo(long idGranulacion, decimal unidadesGeneradas, decimal consumoHarina, int idSysAlmacenOrigen, int idSysAlmacenDestino, bool finaliza)
         {
@@ -50,7 +49,7 @@ namespace Obvobex.Altrix.Services
             AltrixApp.Logger.DebugFormat("GeneraContinuo: parte {0} isnew {1}", parteDeldia.IdParteOF, parteDeldia.IsNew);
             TList<LineaParteOF> parteLineas = new TList<LineaParteOF>();
             // The first line of the day's report is taken as the produced-product line. It goes
-            // into the ERP list first, and its units are overwritten further down.
+            // into the ERP list first.
             parteLineas.Add(parteDeldia.LineaParteOFCollection[0]);
 
 
@@ -88,10 +87,8 @@ namespace Obvobex.Altrix.Services
             else
                 StockService.Instance.GetFIFO(gra.IdSysArticulo, idSysAlmacenOrigen, consumoHarina, false, GPConfiguracionService.Current.EsSiloUnico, out consumido, true, false);
 
-            LineaParteOF lineaDestino = parteDeldia.LineaParteOFCollection[0];
-            // The produced line carries the operation's running total, not this batch alone.
-            // Example: batch 300 on a total of 1500 books 1500.
-            lineaDestino.Unidades = gra.Unidades;
+            // The produced line keeps what GetParteContinuo gave it: this batch added to the
+            // earlier batches of the same report, not the operation's running total.
 
 
             try
@@ -138,7 +135,7 @@ namespace Obvobex.Altrix.Services
                 }
                 // Pack checks, ERP reporting and the stock-move check run after the transaction
                 // has committed. If one of them fails, the report stays saved and the error is
-                // only logged.
+                // logged and rethrown.
                 OFService.Instance.ComprobarPacks(gra.IdOFSource);
                 foreach (LineaParteOF i in parteLineas)
                 {
@@ -156,6 +153,7 @@ namespace Obvobex.Altrix.Services
             catch (Exception e)
             {
                 AltrixApp.Logger.Error(String.Format("Error generando granulacion ({0}-{1})", gra.IdOF, gra.IdGranulacion), e);
+                throw;
             }
             AltrixApp.Logger.DebugFormat("GeneraContinuo: END idgra {0}.", idGranulacion);
         }
@@ -305,6 +303,7 @@ namespace Obvobex.Altrix.Services
             catch (Exception e)
             {
                 AltrixApp.Logger.Error(String.Format("Error generando granulacion ({0}-{1})", gra.IdOF, gra.IdGranulacion), e);
+                throw;
             }
             AltrixApp.Logger.DebugFormat("GeneraContinuo: END idgra {0}.", idGranulacion);
         }
@@ -400,6 +399,7 @@ namespace Obvobex.Altrix.Services
             catch (Exception e)
             {
                 AltrixApp.Logger.Error(String.Format("Error generando granulacion ({0}-{1})", gra.IdOF, gra.IdGranulacion), e);
+                throw;
             }
             AltrixApp.Logger.DebugFormat("GeneraContinuo: END idgra {0}.", idGranulacion);
         }
