@@ -118,8 +118,8 @@ namespace Obvobex.Altrix.Services
         if (lineaparte.IdLote != "---")
         {
           parte.LineaParteOFCollection.Add(lineaparte);
-          granulacion.GPDetalleGranulacionCollection.Add(detallegranulacion);
         }
+        granulacion.GPDetalleGranulacionCollection.Add(detallegranulacion);
       }
 
       AltrixApp.Logger.DebugFormat("AddConsumoContinuo: consumos.count {0} detalles.count {1}", consumos.Count, granulacion.GPDetalleGranulacionCollection.Count);
@@ -247,8 +247,7 @@ namespace Obvobex.Altrix.Services
       {
         if (lote != "")
         {
-          // This filter stays on LotesEnSilo and narrows it to the latest lot. The ordering
-          // helpers below then replace it with their own filters.
+          // This filter narrows LotesEnSilo to the latest lot and is removed once the flag is read.
           LotesEnSilo.Filter = string.Format(@"idlote='{0}'", lote);
           if (LotesEnSilo.Count != 0)
           {
@@ -266,8 +265,8 @@ namespace Obvobex.Altrix.Services
         }
       }
 
-      // After filtering to the latest lot this count can be 0. The method then stops without
-      // emptying anything, although the origin silo may still hold other lots.
+      // The lot filter is only needed to read the flag; all origin stock is processed below.
+      LotesEnSilo.RemoveFilter();
       if (LotesEnSilo.Count == 0)
       {
         return;
@@ -410,6 +409,7 @@ namespace Obvobex.Altrix.Services
         }
       }
 
+      LotesEnSilo.RemoveFilter();
       if (LotesEnSilo.Count == 0)
       {
         return;
