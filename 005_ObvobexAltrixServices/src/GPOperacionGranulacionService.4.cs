@@ -35,7 +35,7 @@ namespace Obvobex.Altrix.Services
                 // kept.
                 if ((int)item["IdOperacion"] == 90004 || !operacion.HasValue || (int)item["IdOperacion"] == operacion) {
                     if (!idSysFormulaArticulo.HasValue)
-                        idSysFormulaArticulo = item["IdSysArticuloFormula"] as long?;
+                        idSysFormulaArticulo = item["IdSysFormulaArticulo"] as long?;
                     DataRow nItem = composicion.NewRow();
                     SetValorComponente(nItem, item, paramIngredientes, idNode);
                     // When an operation is requested every copied row is stamped with it, so rows
@@ -146,7 +146,7 @@ namespace Obvobex.Altrix.Services
                 // line, its parameter code equals idParametro and its name equals the enum
                 // member's name; a null name matches only when nombre is null, which no caller in
                 // this file passes.
-                if ((long)item["IdLineaFormula"] == idLineaFormula && (int)item["IdParametroProduccion"] == (int)idParametro && ((item["NombreParametro"] == DBNull.Value && nombre==null) || (string)item["NombreParametro"] == idParametro.ToString()))
+                if ((long)item["IdLineaFormula"] == idLineaFormula && (int)item["IdParametroProduccion"] == (int)idParametro && ((item["NombreParametro"] == DBNull.Value && nombre==null) || (item["NombreParametro"] as string) == idParametro.ToString()))
                 {
                     ParametroLineaFormula prm = new ParametroLineaFormula();
                     prm.IdParametroProduccion = (int)idParametro;
