@@ -762,6 +762,11 @@ namespace Obvobex.Altrix.Services
                         }
 
                         break;
+
+                    case DataRowState.Modified:
+                        pLof = fila.ParametroLineaOFCollection.Find("IdParametroLineaOF", iRow["IdParametroLineaOF"]);
+                        EntityUtil.CopyEntityValues(iRow, pLof);
+                        break;
                 }
             }
         }
@@ -1236,7 +1241,7 @@ namespace Obvobex.Altrix.Services
             }
             else
             {
-                op = this.CreateFromArticulo(op, formula, cantidad, linea.IdUnidadBase, idSysSiloDestino.Value, false, false, idNode, null, (int)GPOperaciones.Dosificacion,
+                op = this.CreateFromArticulo(op, formula, cantidad, "kg", idSysSiloDestino.Value, false, false, idNode, null, (int)GPOperaciones.Dosificacion,
                     out composicion, out parametros, out parametrosIngredientes);
 
                 //Tenemos que generar el compositor de packs medicados
