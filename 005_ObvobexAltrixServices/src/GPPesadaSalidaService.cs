@@ -347,7 +347,7 @@ namespace Obvobex.Altrix.Services
                     }
 									
 					linea = dicLineasAlbaran[detalle.IdSysSilo.Value];
-					unidadesLinea += linea.Unidades;
+					unidadesLinea = linea.Unidades;
                 }
 			
                 // The line takes the formula of the last detail processed for its silo.
@@ -827,14 +827,13 @@ WHERE IdSysPesada={0}", entity.IdSysPesada, EstadoLineaOrdenCarga.Pendiente));
                 }
                 else
                 {
-                    // From here on, idArticulo holds this detail's article code, and later
-                    // iterations use that code.
-                    idArticulo = GPArticuloService.Instance.GetByIdSysArticulo(pesadaDetalle.IdSysArticulo).Codigo;
+                    // idArticuloDetalle holds this detail's article code for this iteration only.
+                    var idArticuloDetalle = GPArticuloService.Instance.GetByIdSysArticulo(pesadaDetalle.IdSysArticulo).Codigo;
                     // Mermas de descarga -> hay silos multiprodcuto.
-                    var siloStock = new Stock() { Almacen = pesadaDetalle.IdSysSilo, IdLote = pesadaDetalle.IdLote, IdArticulo = idArticulo };
+                    var siloStock = new Stock() { Almacen = pesadaDetalle.IdSysSilo, IdLote = pesadaDetalle.IdLote, IdArticulo = idArticuloDetalle };
                     GPSiloService.Instance.Regularizacion(siloStock, pesadaDetalle.IdSysArticulo, 0M);
                     // La regularización no se produce perque va con costo 0 y no se contempla, asi q nos aseguramos de q queda en 0
-                    StockService.Instance.SetStock(idArticulo, pesadaDetalle.IdSysSilo.Value, pesadaDetalle.IdLote, 0M);
+                    StockService.Instance.SetStock(idArticuloDetalle, pesadaDetalle.IdSysSilo.Value, pesadaDetalle.IdLote, 0M);
                 }
             }
         }
