@@ -70,6 +70,7 @@ namespace Obvobex.Altrix.Services
                 organizacionArticulo.Descripcion = "PackMedicado";          
                 organizacionArticulo.NodePath = "\\" + organizacionArticulo.IdNode + "\\";
                 OrganizacionArticuloService.Instance.Save(organizacionArticulo);
+                idnodePackMedicados = Convert.ToInt32(organizacionArticulo.IdNode);
             }
 
             //Comprobamos que exista el nodo del pack medicado. Si no, lo creamos.
@@ -417,8 +418,8 @@ namespace Obvobex.Altrix.Services
                 else
                 {
                     // With neither a model pack nor a pack linked to the order line, inclusion is
-                    // the medicated amount divided by the recipe's Unidades as they stand.
-                    _iPMR.Inclusion = Convert.ToDecimal(_medicados[_key]) / Convert.ToDecimal(receta.Unidades);
+                    // the medicated amount divided by the batch weight in tonnes.
+                    _iPMR.Inclusion = Convert.ToDecimal(_medicados[_key]) / peso;
                 }
                 
                 
