@@ -118,8 +118,12 @@ namespace Obvobex.Altrix.Services
         private void CambiaEstado(IList lista, bool aprueba)
         {
             // Each entity triggers a month-wide update, so several expenses of the same employee
-            // and month are moved by the first call; later calls find them in the new state and
-            // may move them again.
+            // and month are moved by the first call; states are processed so that a target state
+            // is handled before the state that moves into it, and no expense moves twice.
+            EstadoGasto[] orden = aprueba
+                ? new EstadoGasto[] { EstadoGasto.Pdteabonaraempleado, EstadoGasto.Pdtedarcomprobantes, EstadoGasto.Rechazado }
+                : new EstadoGasto[] { EstadoGasto.Pdtedarcomprobantes, EstadoGasto.Pdteabonaraempleado, EstadoGasto.Abonado };
+            foreach (EstadoGasto estado in orden)
             foreach (object entity in lista)
             {
                 string idEmpleado = EntityUtil.GetPropertyValue<string>(entity, "IdEmpleado");
@@ -127,7 +131,8 @@ namespace Obvobex.Altrix.Services
                 DateTime? mes = EntityUtil.GetPropertyValue<DateTime?>(entity, "FechaGasto");
 
                 if (!string.IsNullOrEmpty(idEmpleado) &&
-                    estadoGasto.HasValue && mes.HasValue)
+                    estadoGasto.HasValue && mes.HasValue &&
+                    (EstadoGasto)estadoGasto.Value == estado)
                 {
                     CambiaEstado(idEmpleado, (EstadoGasto)estadoGasto.Value, mes.Value, aprueba);
                 }
