@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Data;
+using System.Globalization;
 using System.Xml.Serialization;
 using System.ComponentModel;
 
@@ -308,6 +309,19 @@ namespace Obvobex.Altrix.Services
                 foreach (DataRow rowType in ds.Tables[2].Rows)
                 {
                     parent.Columns.Add(rowType["Propiedad"].ToString(), AxTypeService.GetNetType((int)rowType["IdSysAxType"]));
+                }
+                DataTable child = ds.Tables[1];
+                Type keyType = parent.Columns[idPK].DataType;
+                if (child.Columns["Id"].DataType != keyType)
+                {
+                    DataColumn idText = child.Columns["Id"];
+                    DataColumn idKey = child.Columns.Add("IdKey", keyType);
+                    foreach (DataRow childRow in child.Rows)
+                    {
+                        childRow[idKey] = Convert.ChangeType(childRow[idText], keyType, CultureInfo.InvariantCulture);
+                    }
+                    child.Columns.Remove(idText);
+                    idKey.ColumnName = "Id";
                 }
                 DataRelation r = new DataRelation("Campos", parent.Columns[idPK], ds.Tables[1].Columns["Id"]);
                 ds.Relations.Add(r);
