@@ -969,12 +969,12 @@ namespace Obvobex.Altrix.Services
                 }
 
                 // The silo's doser comes first and the composition line's doser second.
-                // filteredLines[0] assumes there is at least one composition line.
+                // The composition line's doser is read only when there is at least one line.
                 if (silo.IdDosificador != null)
                 {
                     idDosificador = (int)silo.IdDosificador;
                 }
-                else if (filteredLines[0].IdDosificador != null)
+                else if (filteredLines.Count > 0 && filteredLines[0].IdDosificador != null)
                 {
                     idDosificador = (int)filteredLines[0].IdDosificador;
                 }
