@@ -25,8 +25,8 @@ namespace Obvobex.Altrix.Services
 		public HistoricoFormulaService() { }
 		
 		/// <summary>
-		/// Writes a history snapshot of the recipe, then its lines. Any exception is swallowed, so
-		/// the caller is not told whether a snapshot was written.
+		/// Writes a history snapshot of the recipe, then its lines. Any exception is passed on to
+		/// the caller, so a failed snapshot is reported.
 		/// </summary>
 		public void CopyFormulaInHistoricoFormula(Formula formula)
 		{
@@ -59,6 +59,7 @@ namespace Obvobex.Altrix.Services
 			}
 			catch(Exception)
 			{
+				throw;
 			}
 		}
 	
