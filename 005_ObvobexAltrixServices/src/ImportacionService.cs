@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Data.SqlClient;
+using System.Globalization;
 
 using Obvobex.Altrix.Core;
 
@@ -132,7 +133,7 @@ namespace Obvobex.Altrix.Services
 				{
 					if (entity.FechaDocumentacion.HasValue)
 					{
-						QueryService.ExecuteNonQuery(string.Format("UPDATE PedidosCompra SET FechaEntrega = '{0}' WHERE IdSysImportacion = {1}", entity.FechaDocumentacion, entity.IdSysImportacion));
+						QueryService.ExecuteNonQuery(string.Format(CultureInfo.InvariantCulture, "UPDATE PedidosCompra SET FechaEntrega = '{0:yyyyMMdd HH:mm:ss}' WHERE IdSysImportacion = {1}", entity.FechaDocumentacion.Value, entity.IdSysImportacion));
 
 						TList<AlbaranCompra> TLBD = AlbaranCompraService.Instance.GetByIdSysImportacion(entity.IdSysImportacion);
 
