@@ -734,8 +734,8 @@ namespace Obvobex.Altrix.Services
 		/// <param name="entityCollection"><c>IList&lt;Incoterm&gt;</c> instance to load.</param>
 		public virtual void DeepLoad(TList<Incoterm> entityCollection)
 		{
-			// Goes through base.DeepLoad, which is virtual, so it reaches the override below.
-			base.DeepLoad(entityCollection, false, DeepLoadType.IncludeChildren, new System.Type[0]);
+			// Calls the four-argument override below.
+			DeepLoad(entityCollection, false, DeepLoadType.IncludeChildren, new System.Type[0]);
 		}
 
 		/// <summary>
@@ -745,7 +745,7 @@ namespace Obvobex.Altrix.Services
 		/// <param name="deep">A boolean value indicating if the load should be of deep nature (true) or shallow (false).</param>
 		public virtual void DeepLoad(TList<Incoterm> entityCollection, bool deep)
 		{
-			base.DeepLoad(entityCollection, deep, DeepLoadType.IncludeChildren, new System.Type[0]);
+			DeepLoad(entityCollection, deep, DeepLoadType.IncludeChildren, new System.Type[0]);
 		}
 
 		/// <summary>
