@@ -78,7 +78,10 @@ namespace Obvobex.Altrix.Services
                     ls.DeleteByIdIndice(i.IdIndice);
                     // Calls the base single-entity delete, not the override above, so the lines
                     // are not deleted a second time.
-                    base.Delete(i);
+                    if (!base.Delete(i))
+                    {
+                        return new TList<Indice>();
+                    }
                 }
                 // The transaction is marked complete only after the whole loop; leaving the using
                 // block early skips this.
