@@ -234,7 +234,7 @@ namespace Obvobex.Altrix.Services
                     TList<MovimientoStock> m;
                     
                     Articulos a = ArticulosService.Instance.GetByIdArticulo(linea.IdArticulo);
-                    if (!String.IsNullOrEmpty(a.IdFamilia) && FamiliasService.Instance.GetByIdFamilia(a.IdFamilia).Familia.Equals("PV-REC"))
+                    if (linea.IdSysPalet != null && !String.IsNullOrEmpty(a.IdFamilia) && FamiliasService.Instance.GetByIdFamilia(a.IdFamilia).Familia.Equals("PV-REC"))
                     {
                         m = RegularizaLineaInventarioReciclaje(inventario, linea, idTipoMovimientoStock, observaciones);
                     }
@@ -289,7 +289,7 @@ namespace Obvobex.Altrix.Services
                 else
                 {
                     var palletLine = palletLines.Find(match => match.IdArticulo.Equals(linea.IdArticulo) && String.Equals(match.IdLote, linea.IdLote));
-                    pallet = PaletService.Instance.GetByIdSysPalet(palletLine.IdSysPalet);
+                    pallet = PaletService.Instance.GetByIdSysPalet(palletLine != null ? palletLine.IdSysPalet : (long)linea.IdSysPalet);
                 }
 
                 if (pallet.IdSysAlmacen == linea.IdSysAlmacen)
