@@ -99,9 +99,9 @@ namespace Obvobex.Altrix.Services
                     // line.
                     base.Save(entity);
 
-                    // The article lookup above may return null; this call dereferences it whenever
-                    // a warehouse is set.
-                    if (entity.IdSysAlmacen != null)
+                    // The silo article is only updated when a warehouse is set and the article
+                    // lookup above found the article.
+                    if (entity.IdSysAlmacen != null && articulo != null)
                         GPSiloService.Instance.UpdateArticulo((int) entity.IdSysAlmacen, articulo.IdSysObject, entity.IdSysFormula);
 
                     SilosAlternativosService.Instance.Save(entity.SilosAlternativosCollectionGetByIdTabla);
@@ -158,16 +158,18 @@ namespace Obvobex.Altrix.Services
                 }
             }
 
-            // Because lac and entity are the same object this comparison is always false, so the
-            // contract block never runs.
-            if (entity.IdLineaContrato != lac.IdLineaContrato)
+            // The contract block runs when a new line has a contract line set or an existing
+            // line's contract line changed.
+            if ((entity.IsNew && entity.IdLineaContrato != null) || (!entity.IsNew && entity.IsPropertyChanged(LineaAlbaranCompraColumn.IdLineaContrato)))
             {
                 LineasContratosCompra lineaContrato = null;
                 if (entity.IdLineaContrato != null)
                     lineaContrato = LineasContratosCompraService.Instance.GetByIdLineaContrato((long)entity.IdLineaContrato);
                 if (lineaContrato != null)
                 {
-                    EntityUtil.CopyEntityValues(lineaContrato, lac);
+                    // The contract's ids and terms are taken, as GPPesadaEntradaService does; the
+                    // weighed line keeps its own article, units, warehouse and price.
+                    EntityUtil.CopyEntityValues(lineaContrato, lac, "IdSysContrato", "IdContrato", "EjercicioContrato", "IdTipoIVA", "IVAIncluido", "DtoComprasLinea", "IdTarifa");
                     albaran.IdSysContrato = entity.IdSysContrato;
                     albaran.IdContrato = lineaContrato.IdContrato;
                     albaran.EjercicioContrato = lineaContrato.EjercicioContrato;
