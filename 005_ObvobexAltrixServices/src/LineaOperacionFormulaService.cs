@@ -117,7 +117,7 @@ namespace Obvobex.Altrix.Services
                         // Añadimos el parámetro que no está en la lista de la Line de Fórmula
                         ParametroLineaOperacionFormula pf = AppService.Create<ParametroLineaOperacionFormula>();
                         EntityUtil.CopyEntityValues(pop, pf);
-                        ParametroLineaOperacionFormulaCollection.Add(pf);
+                        entity.ParametroLineaOperacionFormulaCollection.Add(pf);
                     }
             }
         }
