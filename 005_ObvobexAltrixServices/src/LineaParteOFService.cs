@@ -127,7 +127,7 @@ namespace Obvobex.Altrix.Services
         {
             try
             { 
-                return AxCache.Get<Stock>(idLote, delegate(object info)
+                return AxCache.Get<Stock>(string.Format("{0}|{1}", idLote, idArticulo), delegate(object info)
                 {
                     // Only the first matching row with TipoArticuloParte=1 is read. Values are
                     // quoted with EscapeSqlLiteral before being placed in the text.
