@@ -305,8 +305,8 @@ namespace Obvobex.Altrix.Services
 			var query = new LineaParteOTMQuery();
 			query.AppendInQuery(LineaParteOTMColumn.IdParteOT, string.Format(
 				"SELECT IdParteOT FROM ParteOTM INNER JOIN OTM ON OTM.IdOTM = ParteOTM.IdOTM"
-				+ " WHERE IdOTMSerie = {0} AND convert(char(8), ParteOTM.FechaInicio, 112) = '{1:yyyyMMdd}'",
-				tarea, date));
+				+ " WHERE {0} AND convert(char(8), ParteOTM.FechaInicio, 112) = '{1:yyyyMMdd}'",
+				tarea.HasValue ? "IdOTMSerie = " + tarea.ToString() : "IdOTMSerie IS NULL", date));
 
 			TList<LineaParteOTM> lines = this.InternalGetByIdEmpleadoIdOperacion(query, idEmpleado, idOperacion, date);
 
