@@ -18,7 +18,7 @@ namespace Obvobex.Altrix.Services
 
         public override bool Delete(LineaTabla entity)
         {
-            Tabla tabla = AltrixContext.Current.Repository.Tables.ItemById(entity.IdTabla);
+            Tabla tabla = AltrixContext.Current.Repository.Tables.ItemById(entity.IdTabla) ?? new TablaService().GetByIdTabla(entity.IdTabla);
             bool flag = false;
             using (AxTransaction transaction = new AxTransaction())
             {
