@@ -92,7 +92,7 @@ namespace Obvobex.Altrix.Services
                     var movimientoEntrar = AppService.Create<MovimientoStock>();
                     // A livraison enters on the same date as the exit, into the configured transit
                     // warehouse instead of the line's destination.
-                    movimientoEntrar.FechaMovimiento = transporte.EstadoTransporte == (int)EstadoTransporte.Livraison ? movimientoSalir.FechaMovimiento : (transporte.FechaHoraDescarga.HasValue ? transporte.FechaHoraDescarga.Value : transporte.HoraLlegadaVehiculo.Value);
+                    movimientoEntrar.FechaMovimiento = transporte.EstadoTransporte == (int)EstadoTransporte.Livraison ? movimientoSalir.FechaMovimiento : (transporte.FechaHoraDescarga.HasValue ? transporte.FechaHoraDescarga.Value : (transporte.HoraLlegadaVehiculo.HasValue ? transporte.HoraLlegadaVehiculo.Value : movimientoSalir.FechaMovimiento));
                     movimientoEntrar.IdArticulo = linea.IdArticulo;
                     movimientoEntrar.IdSysAlmacen = transporte.EstadoTransporte == (int)EstadoTransporte.Livraison ? AltrixContext.Current.Config.IdSysAlmacenTransito : linea.IdSysAlmacenDestino;
                     // Entry uses UnidadesReal while exit uses Unidades, so the two may differ.
