@@ -12,6 +12,9 @@ namespace Obvobex.Altrix.Services
     {
         private static ListaDistribucionService instance;
 
+        [ThreadStatic]
+        private static HashSet<long> listasEnCurso;
+
         public ListaDistribucionService()
             : base()
         {
@@ -88,10 +91,29 @@ namespace Obvobex.Altrix.Services
                         recipients.AddRange(new RolService().ResolveRecipients(item.IdSysRelObject.Value));
                         break;
                     case 3:
-                        // Nested lists are resolved recursively with no visited set, so a list
-                        // that contains itself, directly or indirectly, never ends. Duplicate
-                        // addresses are kept.
-                        recipients.AddRange(ResolveRecipients(item.IdSysRelObject.Value));
+                        // Nested lists are resolved recursively; a list already being resolved
+                        // on the current path is skipped. Duplicate addresses are kept.
+                        long idHija = item.IdSysRelObject.Value;
+                        bool raiz = listasEnCurso == null;
+                        if (raiz)
+                        {
+                            listasEnCurso = new HashSet<long>();
+                        }
+                        if (listasEnCurso.Add(idHija))
+                        {
+                            try
+                            {
+                                recipients.AddRange(ResolveRecipients(idHija));
+                            }
+                            finally
+                            {
+                                listasEnCurso.Remove(idHija);
+                                if (raiz)
+                                {
+                                    listasEnCurso = null;
+                                }
+                            }
+                        }
                         break;
 
                 }
