@@ -36,6 +36,12 @@ namespace Obvobex.Altrix.Services
             if (lote.ParentCollection == null)
             {
                 xLotes = this.GetByIdLineaPedido(lote.IdLineaPedido);
+                for (int i = xLotes.Count - 1; i >= 0; i--)
+                {
+                    if (xLotes[i].EntityTrackingKey == lote.EntityTrackingKey) { xLotes.RemoveAt(i); }
+                }
+                xLotes.Add(lote);
+                lote.ParentCollection = null;
             }
             else
             {
