@@ -107,10 +107,9 @@ namespace Obvobex.Altrix.Services
             else
                 try
                 {
-                    // IdOF is concatenated into the SQL; when null the filter becomes "IdOF=" and
-                    // the query fails, sending control to the catch and the prefix-plus-default
-                    // code.
-                    var minDate = QueryService.ExecuteScalar<DateTime?>("SELECT MIN(FechaInicio) FROM GPBatch WHERE IdOF=" + IdOF);
+                    // IdOF is concatenated into the SQL; when null the query is skipped and no
+                    // batch date is found.
+                    var minDate = IdOF == null ? null : QueryService.ExecuteScalar<DateTime?>("SELECT MIN(FechaInicio) FROM GPBatch WHERE IdOF=" + IdOF);
                     // The earliest batch start of the order is the date source; with no batches
                     // the caller's date, or now, is used.
                     DateTime result = minDate.GetValueOrDefault(defaultFecha.Value);
@@ -205,14 +204,13 @@ namespace Obvobex.Altrix.Services
 
                                 Dictionary<string, string> reps = new Dictionary<string, string>();
 
-                                foreach (string item in formatedLot)
+                                foreach (string item in formatedLot.Skip(1))
                                 {
                                     if (!string.IsNullOrEmpty(item))
                                     {
                                         // A piece with no "}" gives IndexOf -1, so the substring
                                         // is empty and the piece yields an empty series name; the
-                                        // leading text piece before the first series is handled
-                                        // the same way.
+                                        // leading text piece before the first series is skipped.
                                         string auxSeriePad = item.Substring(0, item.IndexOf("}") + 1);
                                         string serie = "";
                                         int pad = -1;
