@@ -55,6 +55,7 @@ namespace Obvobex.Altrix.Services
             {
                 estadoNotificacion = AppService.Create<EstadoNotificacion>();
                 estadoNotificacion.IdNotificacion = _idNotificacion;
+                estadoNotificacion.IdUsuario = AltrixContext.Current.IdUsuario;
                 // A notification deleted before it was ever opened is also recorded as read at the
                 // moment of deletion.
                 estadoNotificacion.FechaLectura = DateTime.Now;
