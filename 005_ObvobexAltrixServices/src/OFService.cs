@@ -133,7 +133,7 @@ namespace Obvobex.Altrix.Services
                                 i++;
                             }
                         }
-                        if (i == ordProd.PackMedicadoOFCollection.Count)
+                        if (i == new HashSet<string>(listaPacks).Count)
                         {
                             mensaje = "Silo de destino válido";
                             return true;
@@ -719,7 +719,7 @@ namespace Obvobex.Altrix.Services
                 if (!of.IdProcesoOF.HasValue)
                 {
                     if (onlyConsumibles)
-                        lines = LineaOFService.Instance.Find("TipoArticuloFormula > 0");
+                        lines = LineaOFService.Instance.Find("IdOF=" + of.IdOF.ToString() + " AND TipoArticuloFormula > 0");
                     else
                         lines = LineaOFService.Instance.GetByIdOF(of.IdOF);
                 }
@@ -821,6 +821,7 @@ namespace Obvobex.Altrix.Services
             {
                 // Calcular a que operacion
                 string[] nodes2check = linea.Predecesoras.Split(';');
+                List<string> newPreds = new List<string>();
                 foreach (string node in nodes2check)
                 {
                     // Buscar la operacion debemos calcular los tiempos de inicio
@@ -844,7 +845,7 @@ namespace Obvobex.Altrix.Services
                         split[0] = idpointActualLineaOF.ToString();
                     }
 
-                    linea.Predecesoras = String.Join(":", split);
+                    newPreds.Add(String.Join(":", split));
 
                     Model.LineaOperacionOF l = of.LineaOperacionOFCollection.Find("IdLineaOperacionOF", idpointActualLineaOF);
                     if (l != null)
@@ -869,6 +870,8 @@ namespace Obvobex.Altrix.Services
                         }
                     }
                 }
+                if (newPreds.Count > 0)
+                    linea.Predecesoras = String.Join(";", newPreds.ToArray());
             }
             linea.FechaInicioOperacion = start;
             linea.FechaFinOperacion = start.AddHours((double)hours);
