@@ -1052,7 +1052,7 @@ WHERE IdTabla=52 AND IdEmpleado = '{0}'", EscapeSql(idEmpleado)));
             else if (factura.ContarPago == (byte)ContarPago.FechaFindeMes)
             {
                 // Poner como fecha base el último día del mes
-                fechaVencimiento = factura.FechaFactura.AddMonths(1).AddDays(-factura.FechaFactura.Day);
+                fechaVencimiento = factura.FechaFactura.AddDays(1 - factura.FechaFactura.Day).AddMonths(1).AddDays(-1);
             }
 
             // The first-payment days are added to the base date before any fixed payment day is
@@ -1121,7 +1121,7 @@ WHERE IdTabla=52 AND IdEmpleado = '{0}'", EscapeSql(idEmpleado)));
                     DateTime inicioNoPago = new DateTime(fechaVencimiento.Year, factura.InicioNoPago.Value.Month, factura.InicioNoPago.Value.Day);
                     DateTime finNoPago = new DateTime(fechaVencimiento.Year, factura.FinNoPago.Value.Month, factura.FinNoPago.Value.Day);
                     if (fechaVencimiento >= inicioNoPago && fechaVencimiento <= finNoPago)
-                        fechaVencimiento = new DateTime(finNoPago.Year, finNoPago.Month, fechaVencimiento.Day).AddMonths(1);
+                        fechaVencimiento = ObtieneFecha(finNoPago.Year, finNoPago.Month, fechaVencimiento.Day).AddMonths(1);
                 }
 
                 #endregion
@@ -1218,7 +1218,7 @@ WHERE IdTabla=52 AND IdEmpleado = '{0}'", EscapeSql(idEmpleado)));
                     DateTime diaInicial = new DateTime(fechaVencimiento.Year, inicioNoPago.Value.Month, inicioNoPago.Value.Day);
                     DateTime diaFinal = new DateTime(fechaVencimiento.Year, finNoPago.Value.Month, finNoPago.Value.Day);
                     if (fechaVencimiento >= diaInicial && fechaVencimiento <= diaFinal)
-                        fechaVencimiento = new DateTime(diaFinal.Year, diaFinal.Month, fechaVencimiento.Day).AddMonths(1);
+                        fechaVencimiento = ObtieneFecha(diaFinal.Year, diaFinal.Month, fechaVencimiento.Day).AddMonths(1);
                 }
 
                 vencimiento.FechaVencimiento = fechaVencimiento;
@@ -1357,13 +1357,13 @@ WHERE IdTabla=52 AND IdEmpleado = '{0}'", EscapeSql(idEmpleado)));
                 
             if (statsConfig.Desde != null)
             {
-                // The year and month are checked as two separate conditions.
-                AddToken(where, String.Format(" Ejercicio >= {0} and Mes >= {1} ", statsConfig.Desde.Value.Year, statsConfig.Desde.Value.Month), " AND ");
+                // The year and month are checked together, so the range may cross the year end.
+                AddToken(where, String.Format(" (Ejercicio > {0} or (Ejercicio = {0} and Mes >= {1})) ", statsConfig.Desde.Value.Year, statsConfig.Desde.Value.Month), " AND ");
             }
 
             if (statsConfig.Hasta != null)
             {
-                AddToken(where, String.Format(" Ejercicio <= {0} and Mes <= {1} ", statsConfig.Hasta.Value.Year, statsConfig.Hasta.Value.Month), " AND ");
+                AddToken(where, String.Format(" (Ejercicio < {0} or (Ejercicio = {0} and Mes <= {1})) ", statsConfig.Hasta.Value.Year, statsConfig.Hasta.Value.Month), " AND ");
             }
 
             if (!String.IsNullOrEmpty(statsConfig.IdGrupoEmpresarial))
