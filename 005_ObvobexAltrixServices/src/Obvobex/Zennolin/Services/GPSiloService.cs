@@ -720,7 +720,7 @@ and s.idsilo = " + _idSilo + @" ;";
             {
                 if (!GPConfiguracionService.Current.EsSiloUnico || regularizar)
                 {
-                    this.Regularizacion(lote, lote.Stock, true);
+                    this.Regularizacion(lote, ConversionUnidadesService.GetQuantity(lote.Stock, lote.IdUnidadBase, ConversionUnidadesService.KILOGRAMO), true);
                     StockService.Instance.SetStock(
                         lote.IdArticulo, 
                         lote.IdSysAlmacen, 
@@ -1291,7 +1291,7 @@ where GPSilo.IdSilo = " + _idSilo + @" ;";
 coalesce(Formula.DescripcionFormula, Articulos.DescripcionArticulo) DescripcionArticulo,               
 dbo.GetQuantityBig(coalesce(Stock.Stock,0), Stock.IdUnidadBase, Articulos.IdUnidadBase) Unidades,
 coalesce(Almacen.Capacidad,0) Capacidad,             
-dbo.GetQuantityBig(coalesce(Stock.Stock,0), Articulos.IdUnidadPrecio, Stock.IdUnidadBase) * Articulos.PrecioCoste as Valoracion,             
+dbo.GetQuantityBig(coalesce(Stock.Stock,0), Stock.IdUnidadBase, Articulos.IdUnidadPrecio) * Articulos.PrecioCoste as Valoracion,             
 dbo.GetQuantityBig(coalesce(Stock.Stock,0), Stock.IdUnidadBase, coalesce(Almacen.IdUnidadBase,Articulos.IdUnidadBase)) / 
 	case when coalesce(Almacen.Capacidad,0) = 0 then 1 else Almacen.Capacidad end * 100 as Porcentaje,             
 GPSilo.Prioridad, coalesce(Almacen.IdUnidadBase,Articulos.IdUnidadBase) as IdUnidadAlmacen, Articulos.IdUnidadBase, Articulos.IdMoneda, Formula.Version Variante             
@@ -1324,7 +1324,7 @@ ORDER BY GPSilo.Prioridad";
                 DescripcionArticulo as Nombre,
                 convert(int, COALESCE((SELECT SUM(Stock) FROM Stock WHERE Stock.IdSysAlmacen = Almacen.IdSysAlmacen), 0)) as Unidades,
                 convert(int, COALESCE(Almacen.Capacidad, 0)) as Capacidad,
-                convert(int, COALESCE(((SELECT SUM(Stock) FROM Stock WHERE Stock.IdSysAlmacen = Almacen.IdSysAlmacen) / Almacen.Capacidad * 100), 0)) as Porcentaje
+                convert(int, COALESCE(((SELECT SUM(Stock) FROM Stock WHERE Stock.IdSysAlmacen = Almacen.IdSysAlmacen) / NULLIF(Almacen.Capacidad, 0) * 100), 0)) as Porcentaje
                 from Almacen
                 LEFT JOIN GPSilo ON Almacen.IdSysAlmacen = GPSilo.IdSysSilo
                 LEFT JOIN Articulos ON GPSilo.IdSysArticulo = Articulos.IdSysObject
