@@ -111,8 +111,7 @@ namespace Obvobex.Altrix.Services
 
                 entity.ImporteBruto = totalLines;
                 // TotalDesgloseCostes is read back from the database by incidence id, not from the
-                // in-memory collection, so before base.Save it reflects what was stored before
-                // this save rather than the lines just recalculated.
+                // in-memory collection, so it is computed again once the cost lines are stored.
                 entity.TotalDesgloseCostes = CalcularTotalDesgloseCostes(entity);
 
                 // The end date of the incidence is cleared whenever the state is not one of the
@@ -130,6 +129,8 @@ namespace Obvobex.Altrix.Services
 
                 LineaIncidenciaService.Instance.Save(entity.LineaIncidenciaCollection);
                 LineaCosteIncidenciaService.Instance.Save(entity.LineaCosteIncidenciaCollection);
+                entity.TotalDesgloseCostes = CalcularTotalDesgloseCostes(entity);
+                base.Save(entity);
 
                 // Actualiza OTMs vinculadas
                 UpdateParteData(entity.IdIncidencia);
