@@ -3,6 +3,7 @@ using System;
 using System.Data;
 using System.Xml.XPath;
 using System.Text;
+using System.Globalization;
 using System.Data.Common;
 using System.Data.SqlTypes;
 using System.Data.SqlClient;
@@ -41,7 +42,7 @@ namespace Obvobex.Altrix.Services
 			else
 				filter.Append("IS NULL");
 			if (from.HasValue)
-				filter.AppendFormat(" AND Fecha >= '{0}'", from.Value);
+				filter.AppendFormat(" AND Fecha >= '{0}'", from.Value.ToString("yyyyMMdd HH:mm:ss", CultureInfo.InvariantCulture));
 			filter.Append(")");
 			TList<LineaEstimacion> tmp = (TList<LineaEstimacion>)Search(filter.ToString(), null);
 			return tmp;
@@ -75,7 +76,7 @@ namespace Obvobex.Altrix.Services
           else
             query.Append( "IS NULL" );
           if( from.HasValue )
-            query.AppendFormat( " AND Fecha >= '{0}'", from.Value );
+            query.AppendFormat( " AND Fecha >= '{0}'", from.Value.ToString( "yyyyMMdd HH:mm:ss", CultureInfo.InvariantCulture ) );
           return QueryService.ExecuteQuery(query.ToString());
 		}
 		#endregion
