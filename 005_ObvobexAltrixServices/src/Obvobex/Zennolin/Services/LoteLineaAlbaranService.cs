@@ -106,6 +106,17 @@ namespace Obvobex.Altrix.Services
             if (lote.ParentCollection==null)
             {
                 lotes = GetByIdLineaAlbaran(lote.IdLineaAlbaran);
+                // The stored copy of this lot is replaced by the entity being saved, so its
+                // current units are the ones validated.
+                for (int i = lotes.Count - 1; i >= 0; i--)
+                {
+                    if (lotes[i].IdLoteLineaAlbaran == lote.IdLoteLineaAlbaran)
+                    {
+                        lotes.RemoveAt(i);
+                    }
+                }
+                lotes.Add(lote);
+                lote.ParentCollection = null;
             }
             else
             {
@@ -193,7 +204,7 @@ namespace Obvobex.Altrix.Services
             if (lotes.Count == 0)
             {
                 bool tratamientoLoteArticulo = false;
-                if (lineaAlbaran.IdArticuloSource != null)
+                if (lineaAlbaran.IdArticuloSource != null && lineaAlbaran.IdArticuloSource.IdArticulo == lineaAlbaran.IdArticulo)
                 {
                     tratamientoLoteArticulo = lineaAlbaran.IdArticuloSource.TratamientoLote;
                 }
