@@ -42,6 +42,7 @@ namespace Obvobex.Altrix.Services {
 
             // With no attachment lines, adjuntos stays null and is passed to Send as null. The
             // same Attachment objects are shared by every recipient.
+            try {
             if (mailing.LineaAdjuntoMailingCollection.Count > 0){
                 adjuntos = new Attachment[mailing.LineaAdjuntoMailingCollection.Count];
                 for (int i = 0; i < mailing.LineaAdjuntoMailingCollection.Count; i++) {
@@ -65,6 +66,13 @@ namespace Obvobex.Altrix.Services {
                 catch (Exception ex) {
                     lineaMailing.EstadoEnvioMail = (byte)LineaMailing.EstadosEnvioMail.Error;
                     lineaMailing.ErrorEnvioMail = ex.Message;
+                }
+            }
+            } finally {
+                if (adjuntos != null) {
+                    foreach (Attachment adjunto in adjuntos) {
+                        if (adjunto != null) adjunto.Dispose();
+                    }
                 }
             }
 
