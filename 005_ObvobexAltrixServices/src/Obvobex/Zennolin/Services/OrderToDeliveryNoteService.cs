@@ -34,8 +34,8 @@ namespace Obvobex.Altrix.Services
             set
             {
                 pedido = value;
-                // Every assignment appends the order's lines to the existing list without clearing
-                // it.
+                // Every assignment replaces the list with the lines of the assigned order.
+                lineas.Clear();
                 LoadLines();
             }
         }
@@ -117,11 +117,11 @@ namespace Obvobex.Altrix.Services
             }
             set
             {
-                // Measured against the pending quantity captured in the constructor, not the live
-                // value, so a later set replaces the earlier one instead of adding to it. With 10
+                // Measured against the live pending quantity plus this wrapper's own earlier
+                // delivery, so a later set replaces the earlier one instead of adding to it. With 10
                 // pending, setting 4 leaves 6 pending, then setting 7 leaves 3, and setting 12
                 // changes nothing.
-                decimal diff = cantidadPendienteEntregar - value;
+                decimal diff = lineaPedido.CantidadPendienteEntregar + cantidadEntregada - value;
                 if (diff >= 0)
                 { 
                      cantidadEntregada = value;
