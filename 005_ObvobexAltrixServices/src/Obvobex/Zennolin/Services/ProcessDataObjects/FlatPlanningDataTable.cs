@@ -737,13 +737,14 @@ WHERE Clientes.IdCliente = coalesce({0}, Clientes.IdCliente) AND ({1} IS NULL OR
             for (int i = 0; i < Rows.Count; )
             {
                 var row = (DataRow)Rows[i];
+                var sinUnidadesRevision = row[GetDataColumnName(UnidadesPreffix, rev)] == DBNull.Value;
                 Recalcular(row);
 
                 // Customers that are hidden or blocked are dropped only when they have neither
                 // current-year sales nor units in the active revision. This cast assumes both
                 // columns are non-null booleans.
                 if ((bool)row["OcultarEnPlanning"] || (bool)row["Bloqueado"])
-                    if (row[GetDataColumnName(UnidadesPreffix, VentasSuffix)] == DBNull.Value && row[GetDataColumnName(UnidadesPreffix, rev)] == DBNull.Value)
+                    if (row[GetDataColumnName(UnidadesPreffix, VentasSuffix)] == DBNull.Value && sinUnidadesRevision)
                     {
                         Rows.RemoveAt(i);
                         continue;
@@ -861,7 +862,7 @@ WHERE Clientes.IdCliente = coalesce({0}, Clientes.IdCliente) AND ({1} IS NULL OR
             revDif = GetDecimalValue(row, UnidadesPreffix, rev) - GetDecimalValue(row, UnidadesPreffix, VentasSuffix);
             // When the unit difference is zero, the amount difference is forced to 0 even if
             // prices differ. This keeps the next division by revDif from ever seeing zero.
-            revDifImporte = revDif == 0 ? 0 : GetDecimalValue(row, ImportePreffix, rev) - GetDecimalValue(row, ImportePreffix, VentasSuffix);
+            revDifImporte = revDif == 0 ? 0 : GetDecimalValue(row, UnidadesPreffix, rev) * GetDecimalValue(row, PrecioPreffix, rev) - GetDecimalValue(row, ImportePreffix, VentasSuffix);
             // The price of the extra units is amount difference per unit difference. Example: an
             // amount difference of 120 over 20 units gives 6.
             revDifEXW = revDif == 0 ? 0 : revDifImporte / revDif;
