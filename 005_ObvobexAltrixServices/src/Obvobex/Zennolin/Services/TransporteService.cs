@@ -272,7 +272,7 @@ namespace Obvobex.Altrix.Services
                 // The container line is matched on item and units. A pallet value is copied only
                 // when exactly one line matches; with none or several, the new line keeps its
                 // default.
-                contenedor.LineaContenedorCollection.Filter = LineaContenedorColumn.IdArticulo + "=" + lineaDUA.IdArticulo
+                contenedor.LineaContenedorCollection.Filter = LineaContenedorColumn.IdArticulo + "='" + lineaDUA.IdArticulo + "'"
                                                               + " AND "
                                                               + LineaContenedorColumn.Unidades + "=" + lineaDUA.Unidades;
 
