@@ -79,8 +79,8 @@ namespace Obvobex.Altrix.Services
 
             nodo.IdParentNode = destino.IdNode;
             nodo.NodeDepth = destino.NodeDepth + 1;
-            // NodePath is built from the new node's IdNode before it has been saved, so the path
-            // takes whatever IdNode holds on a freshly created entity.
+            // NodePath is built before the save: AppService.Create has already given the new node
+            // its IdNode from the key's series.
             nodo.NodePath = destino.NodePath + "\\" + nodo.IdNode.ToString();
             nodo.Nombre = origen.Nombre;
             nodo.Descripcion = origen.Descripcion;
@@ -133,6 +133,11 @@ namespace Obvobex.Altrix.Services
             if (nodo.IdTipoActivo > 0 && nodo.IdTipoActivo != activo.IdTipoActivo)
             {
                 throw new Exception("El tipo de activo es incompatible con el aceptado por el nodo");
+            }
+
+            if (nodo.IdActivo.HasValue)
+            {
+                DesconectarActivoEnNodo(nodo, nodo.IdActivo.Value);
             }
 
             nodo.IdActivo = activo.IdActivo;
