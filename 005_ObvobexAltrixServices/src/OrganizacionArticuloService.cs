@@ -154,10 +154,10 @@ namespace Obvobex.Altrix.Services
                 newEntity.NodePath = string.Format("{0}{1}\\", item.NodePath, newEntity.IdNode);
                 newEntity.IdArticulo = idArticulo;
                 newEntity.Descripcion = articulos.DescripcionArticulo;
-                // Reads the Orden stored under the chosen parent and adds one. With no row under
+                // Reads the highest Orden stored under the chosen parent and adds one. With no row under
                 // that parent the null becomes -1, so the first child gets 0; a read value of 4
                 // gives 5.
-                newEntity.Orden = Services.Utilities.QueryService.ExecuteScalar<int?>(string.Format("SELECT Orden FROM OrganizacionArticulo WHERE IdParentNode={0}", item.IdNode)).GetValueOrDefault(-1) + 1;
+                newEntity.Orden = Services.Utilities.QueryService.ExecuteScalar<int?>(string.Format("SELECT MAX(Orden) FROM OrganizacionArticulo WHERE IdParentNode={0}", item.IdNode)).GetValueOrDefault(-1) + 1;
                 entities.Add(newEntity);
             }
 
