@@ -58,7 +58,7 @@ namespace Obvobex.Altrix.Services
         {
             if (entity == null) return;
 
-            if (entity.Parameter.ValorCalculado)
+            if (entity.Parameter.ValorCalculado || entity.Parameter.ValueChanged)
             {
                 if (entity.ValorTipado is AxBaseType)
                 {
