@@ -69,8 +69,9 @@ namespace Obvobex.Altrix.Services
             HistoricoParametro first = samples[0];
 
             // Projects from the first sample, not the latest. With a first value of 1000 at 10 per
-            // day, a target of 1500 lands 50 days after the first date. A zero slope makes the
-            // quotient infinite, and AddDays then throws.
+            // day, a target of 1500 lands 50 days after the first date. A zero slope gives no
+            // estimate.
+            if (slope == 0) return null;
             double daysFromStart = ((double)value - (double)first.Valor.Value) / slope;
             DateTime estimatedDate = first.Fecha.AddDays(daysFromStart);
             return estimatedDate;
@@ -130,8 +131,9 @@ namespace Obvobex.Altrix.Services
             decimal? distanciaValor = (firstValue.HasValue && lastValue.HasValue ? (firstValue.GetValueOrDefault() - lastValue.GetValueOrDefault()) : (decimal?)null);
             // Uses only the first and last samples and truncates to whole days: a rise from 1000
             // to 1300 over 30 days gives 10 per day. Every sample between them is ignored. Samples
-            // less than a day apart give zero days, and a first or last sample with no value
-            // throws here.
+            // less than a day apart give zero days and a zero slope, and a first or last sample
+            // with no value throws here.
+            if (days == 0) return 0.0;
             double pendiente = (double) distanciaValor.Value / (double)days;
 
             return pendiente;
