@@ -335,7 +335,7 @@ namespace Obvobex.Altrix.Services
                 // Freight counts toward the taxable base when TipoPortes is "D", or "I" with any
                 // incoterm but "EXW"; any other TipoPortes adds nothing.
                 if (((PedidosCompraBase)pedido).TipoPortes.Equals("D") ||
-                    (((PedidosCompraBase)pedido).TipoPortes.Equals("I") && !((PedidosCompraBase)pedido).IdIncoterm.Equals("EXW")))
+                    (((PedidosCompraBase)pedido).TipoPortes.Equals("I") && !"EXW".Equals(((PedidosCompraBase)pedido).IdIncoterm)))
                 {
                     baseImponible += ((PedidosCompraBase)pedido).ImporteTransporte;
                     if (((PedidosCompraBase)pedido).TratamientoIVA != TratamientoImpuesto.SinIVA)
