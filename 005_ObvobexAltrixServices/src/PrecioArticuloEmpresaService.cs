@@ -88,8 +88,9 @@ namespace Obvobex.Altrix.Services
 			// Removes any earlier price row for this document line first, so re-saving the same
 			// line leaves one row, not a duplicate. Single quotes in the document id are doubled
 			// so the id stays inside its string literal.
-			string sql = String.Format("DELETE FROM PrecioArticuloEmpresa WHERE IdDocumento = '{0}' AND IdLineaDocumento = {1}", 
-				                           ("" + document.IdDocument).Replace("'", "''"), item.IdDocumentItem);
+			string sql = String.Format("DELETE FROM PrecioArticuloEmpresa WHERE TipoDocumento = '{2}' AND IdDocumento = '{0}' AND IdLineaDocumento = {1}", 
+				                           ("" + document.IdDocument).Replace("'", "''"), item.IdDocumentItem,
+				                           ("" + document.DocType).Replace("'", "''"));
 			Obvobex.Altrix.Services.Utilities.QueryService.ExecuteNonQuery(sql);
 
 				PrecioArticuloEmpresa priceRow = AppService.Create<PrecioArticuloEmpresa>();
