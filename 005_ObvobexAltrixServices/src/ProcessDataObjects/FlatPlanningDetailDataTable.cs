@@ -147,14 +147,14 @@ namespace Obvobex.Altrix.Services.ProcessDataObjects
         }
         
         /// <summary>
-        /// An explicit revision wins, even when it is 0. Without one, the second entry of Revisions
-        /// is used, since entry 0 is always the budget revision 0.
+        /// An explicit revision wins, even when it is 0, while Revisions still holds it. Without one,
+        /// the second entry of Revisions is used, since entry 0 is always the budget revision 0.
         /// </summary>
         public int Revision
         {
             get
             {
-                if(this.revision.HasValue)
+                if(this.revision.HasValue && this.Revisions.Contains(this.revision.Value))
                 {
                     return this.revision.Value;
                 }
@@ -352,17 +352,17 @@ namespace Obvobex.Altrix.Services.ProcessDataObjects
                 throw new Exception("Tiene cambios pendientes");
             }
             
-            // Values in quotes are escaped by doubling single quotes. A null client or
-            // representative becomes the SQL literal null, so the coalesce and IS NULL tests in
-            // the WHERE clause match all rows.
+            // Values in quotes are escaped by doubling single quotes. A null client,
+            // representative or range bound becomes the SQL literal null, so the coalesce and IS
+            // NULL tests match all rows.
             string iIdCliente = (idCliente != null ? "'" + EscapeSql(idCliente) + "'" : "null");
             string iIdRepresentante = (idRepresentante != null ? "'" + EscapeSql(idRepresentante) + "'" : "null");
-            string iFromFamily = EscapeSql(this.fromFamily);
-            string iToFamily = EscapeSql(this.toFamily);
-            string iFromSubFamily = EscapeSql(this.fromSubFamily);
-            string iToSubFamily = EscapeSql(this.toSubFamily);
-            string iFromArticle = EscapeSql(this.fromArticle);
-            string iToArticle = EscapeSql(this.ToArticle);
+            string iFromFamily = SqlLiteral(this.fromFamily);
+            string iToFamily = SqlLiteral(this.toFamily);
+            string iFromSubFamily = SqlLiteral(this.fromSubFamily);
+            string iToSubFamily = SqlLiteral(this.toSubFamily);
+            string iFromArticle = SqlLiteral(this.fromArticle);
+            string iToArticle = SqlLiteral(this.ToArticle);
             
             this.sqlSelect = new StringBuilder("SELECT Clientes.IdCliente, ");
             this.sqlFrom = new StringBuilder();
@@ -385,16 +385,17 @@ namespace Obvobex.Altrix.Services.ProcessDataObjects
                 this.sqlSelect.Append("Clientes.IdArticulo,");
 		    }
 			
-			// The range tests compare a quoted literal with null. A quoted string is never null in
-			// SQL, so when a bound is null, the '' literal produced by string.Format is used as
-			// the comparison value.
+			// Each bound is passed as a quoted literal, or as the SQL literal null when it is not
+			// set, so an unset bound matches all rows.
 			this.sqlFrom.AppendFormat(@"
 FROM 
 (
-	select clientes.IdCliente, Familias.idfamilia, SubFamilias.idSubFamilia, Articulos.idArticulo, idrepresentante2 from clientes,Familias,SubFamilias,Articulos
-    where (('{0}' is null OR Familias.IdFamilia >= '{0}') AND ('{1}' is null OR Familias.IdFamilia <= '{1}')) AND Familias.IdFamilia = SubFamilias.IdFamilia
-    AND (('{2}' is null OR SubFamilias.IdSubFamilia >= '{2}') AND ('{3}' is null OR SubFamilias.IdSubFamilia <= '{3}')) AND Articulos.IdSubFamilia = SubFamilias.IdSubFamilia
-    AND (('{4}' is null OR Articulos.IdArticulo >= '{4}') AND ('{5}' is null OR Articulos.IdArticulo <= '{5}'))
+	select clientes.IdCliente, Familias.idfamilia, SubFamilias.idSubFamilia, Articulos.idArticulo, idrepresentante2,
+        row_number() over (partition by clientes.IdCliente, Familias.IdFamilia order by Articulos.IdArticulo) FamRow
+    from clientes,Familias,SubFamilias,Articulos
+    where (({0} is null OR Familias.IdFamilia >= {0}) AND ({1} is null OR Familias.IdFamilia <= {1})) AND Familias.IdFamilia = SubFamilias.IdFamilia
+    AND (({2} is null OR SubFamilias.IdSubFamilia >= {2}) AND ({3} is null OR SubFamilias.IdSubFamilia <= {3})) AND Articulos.IdSubFamilia = SubFamilias.IdSubFamilia
+    AND (({4} is null OR Articulos.IdArticulo >= {4}) AND ({5} is null OR Articulos.IdArticulo <= {5}))
 ) Clientes", iFromFamily, iToFamily, iFromSubFamily, iToSubFamily, iFromArticle, iToArticle);
 
 			SQLVentas(VentasSuffix, ejercicio, ejercicio);
@@ -414,11 +415,11 @@ FROM
 			}
 
 			// The potential is joined by client and family only, so every article row of a family
-			// repeats the same family potential.
+			// repeats the same family potential; when grouped it is taken once per family.
 			this.sqlSelect.AppendFormat(@",
-cast({1}(dbo.GetQuantity( {2}.Potencial, {2}.IdUnidadBase, '{0}' )) as numeric(12,3)) Potencial", "t"
-				, ((AgrupaCliente || this.AgrupaSubFamilia || this.AgrupaFamilia) ? "sum" : string.Empty)
-				, PotencialSuffix);
+cast({1}(CASE WHEN {3} THEN dbo.GetQuantity( {2}.Potencial, {2}.IdUnidadBase, '{0}' ) END) as numeric(12,3)) Potencial", "t"
+				, (AgrupaCliente ? "sum" : ((this.AgrupaSubFamilia || this.AgrupaFamilia) ? "max" : string.Empty))
+				, PotencialSuffix, (AgrupaCliente ? "Clientes.FamRow = 1" : "1 = 1"));
 
 			this.sqlFrom.AppendFormat(@"
 LEFT JOIN
@@ -428,7 +429,7 @@ LEFT JOIN
     inner join estimacion on {3}.idfamilia = estimacion.iditemestimable
     inner join clientes on clientes.idcliente = {3}.idcliente
     where IdEstimacionPadre is null and tipodocumento = 'PL' and iddocumento = {2}
-	    and (('{0}' is null OR IdFamilia >= '{0}') AND ('{1}' is null OR IdFamilia <= '{1}'))
+	    and (({0} is null OR IdFamilia >= {0}) AND ({1} is null OR IdFamilia <= {1}))
 ){3} ON {3}.IdCliente = Clientes.IdCliente AND {3}.IdFamilia = Clientes.IdFamilia
 ", iFromFamily, iToFamily, ejercicio, PotencialSuffix);
 			
@@ -454,9 +455,9 @@ LEFT JOIN
     ELSE Sum(PrecioEXW*dbo.GetPriceQuantity(Unidades, IdUnidadBase))/Sum(dbo.GetPriceQuantity(Unidades, IdUnidadBase)) END FactorPrecio,
     dbo.GetUnidadReferenciaPrecio('{5}') IdUnidadBase, dbo.GetUnidadReferenciaPrecio('{5}') IdUnidadPrecio
     from InvoiceStats(0) InvoiceStats inner join clientes cl ON cl.idcliente = InvoiceStats.idcliente
-    WHERE  dbo.GetTaxYear(fecha) = '{2}'  AND (('{0}' IS NULL OR IdFamilia >= '{0}') AND ('{1}' IS NULL OR IdFamilia <= '{1}'))
-    AND (('{6}' is null OR IdSubFamilia >= '{6}') AND ('{7}' is null OR IdSubFamilia <= '{7}'))
-    AND (('{8}' is null OR IdArticulo >= '{8}') AND ('{9}' is null OR IdArticulo <= '{9}'))
+    WHERE  dbo.GetTaxYear(fecha) = '{2}'  AND (({0} IS NULL OR IdFamilia >= {0}) AND ({1} IS NULL OR IdFamilia <= {1}))
+    AND (({6} is null OR IdSubFamilia >= {6}) AND ({7} is null OR IdSubFamilia <= {7}))
+    AND (({8} is null OR IdArticulo >= {8}) AND ({9} is null OR IdArticulo <= {9}))
     GROUP BY CASE DestinatariosEnPlanning WHEN 1 THEN coalesce(IdClienteDestino, cl.idcliente) ELSE cl.IdCliente END, idfamilia, idsubfamilia, idarticulo
 ) {4} ON {4}.IdCliente = Clientes.IdCliente AND {4}.IdFamilia = Clientes.IdFamilia AND {4}.IdSubFamilia = Clientes.IdSubFamilia AND {4}.IdArticulo = Clientes.IdArticulo
 ", iFromFamily, iToFamily, ejercicio, iIdCliente, DVActSuffix, "kg", iFromSubFamily, iToSubFamily, iFromArticle, iToArticle);
@@ -540,9 +541,9 @@ OR idsysEstimacion_RV0 is not null");
 
             sqlFinal.Append(")");
 
-            // This extra OR is added after the parenthesis closes, at top level, and only when a
-            // revision 1 column is present in the text.
-            if(sqlFinal.ToString().Contains("_RV1"))
+            // This extra OR is added after the parenthesis closes, at top level, and only when
+            // revision 1 is in the revisions list.
+            if(revisions.Contains(1))
             {
                 sqlFinal.Append(@"
 OR (unidades_rv1 is not null ");
@@ -619,11 +620,11 @@ dbo.GetUnidadReferenciaPrecio('{3}') IdUnidadPrecio{0}{2}, cast({1}({2}.factorun
 LEFT JOIN 
 ( 
     SELECT * FROM dbo.ContractInfoForPlanningGroupArticuloByEjercicio({2}, {3}, default, null, default) 
-    WHERE (('{0}' is null OR IdFamilia >= '{0}') AND ('{1}' is null OR IdFamilia <= '{1}'))
-        AND (('{5}' is null OR IdSubFamilia >= '{5}') AND ('{6}' is null OR IdSubFamilia <= '{6}'))
-        AND (('{7}' is null OR IdArticulo >= '{7}') AND ('{8}' is null OR IdArticulo <= '{8}'))
+    WHERE (({0} is null OR IdFamilia >= {0}) AND ({1} is null OR IdFamilia <= {1}))
+        AND (({5} is null OR IdSubFamilia >= {5}) AND ({6} is null OR IdSubFamilia <= {6}))
+        AND (({7} is null OR IdArticulo >= {7}) AND ({8} is null OR IdArticulo <= {8}))
 ) {4} ON {4}.IdCliente = Clientes.IdCliente AND {4}.IdFamilia = Clientes.IdFamilia AND {4}.IdSubFamilia = Clientes.IdSubFamilia AND {4}.IdArticulo = Clientes.IdArticulo
-", EscapeSql(fromFamily), EscapeSql(toFamily), ejercicio, ejercicioFamilia, alias, EscapeSql(fromSubFamily), EscapeSql(toSubFamily), EscapeSql(fromArticle), EscapeSql(toArticle));
+", SqlLiteral(fromFamily), SqlLiteral(toFamily), ejercicio, ejercicioFamilia, alias, SqlLiteral(fromSubFamily), SqlLiteral(toSubFamily), SqlLiteral(fromArticle), SqlLiteral(toArticle));
 		}
 		
 		/// <summary>
@@ -656,9 +657,9 @@ cast(null as money) {7}{0}{3}
 LEFT JOIN 
 (
     SELECT * FROM SalesEstimationRevisionArticulo( {2}, {3}, null) 
-    WHERE (('{0}' is null OR IdItemEstimable >= '{0}') AND ('{1}' is null OR IdItemEstimable <= '{1}'))
+    WHERE (({0} is null OR IdItemEstimable >= {0}) AND ({1} is null OR IdItemEstimable <= {1}))
 ){4} ON {4}.IdCliente = Clientes.IdCliente AND {4}.IdItemEstimable = Clientes.IdArticulo
-", EscapeSql(fromArticle), EscapeSql(toArticle), ejercicio, iRev, suf);
+", SqlLiteral(fromArticle), SqlLiteral(toArticle), ejercicio, iRev, suf);
 		}
 		
 		/// <summary>
@@ -688,8 +689,8 @@ LEFT JOIN
 			
 			string iIdCliente = (idCliente != null ? "'" + EscapeSql(idCliente) + "'" : "null");
             string iIdRepresentante = (idRepresentante != null ? "'" + EscapeSql(idRepresentante) + "'" : "null");
-			string iFromFamily = EscapeSql(this.fromFamily);
- 			string iToFamily = EscapeSql(this.toFamily);
+			string iFromFamily = SqlLiteral(this.fromFamily);
+ 			string iToFamily = SqlLiteral(this.toFamily);
 
 			sqlSelect = string.Format(@"SELECT Continente, Pais, Representante, Clientes.IdCliente, Clientes.RazonSocial, Clientes.IdSysEmpresa, OcultarEnPlanning, Clientes.Bloqueado
 ,cast({1}.FactorUnidades as numeric(12,3)) Unidades{0}{1}, dbo.GetUnidadReferenciaPrecio('{3}') IdUnidadBase{0}{1}, cast({1}.FactorPrecio as money) Precio{0}{1}, 
@@ -702,7 +703,7 @@ LEFT JOIN
 FROM 
 (
 	select clientes.*, idfamilia, familia from clientes,Familias
-    where (('{0}' is null OR IdFamilia >= '{0}') AND ('{1}' is null OR IdFamilia <= '{1}'))
+    where (({0} is null OR IdFamilia >= {0}) AND ({1} is null OR IdFamilia <= {1}))
 ) Clientes
 LEFT JOIN Paises ON Paises.IdPais = Clientes.IdPais
 LEFT JOIN Continente ON Continente.IdContinente = Paises.IdContinente
@@ -710,12 +711,12 @@ LEFT JOIN Representantes ON Representantes.IdRepresentante = Clientes.IdRepresen
 LEFT JOIN 
 ( 
     SELECT * FROM dbo.ContractInfoForPlanningGroupFamiliaByEjercicio({2}, default, default, null, default) 
-    WHERE (('{0}' is null OR IdFamilia >= '{0}') AND ('{1}' is null OR IdFamilia <= '{1}'))
+    WHERE (({0} is null OR IdFamilia >= {0}) AND ({1} is null OR IdFamilia <= {1}))
 ) {4} ON {4}.IdCliente = Clientes.IdCliente AND {4}.IdFamilia = Clientes.IdFamilia
 LEFT JOIN 
 ( 
     SELECT * FROM dbo.ContractInfoForPlanningGroupFamiliaByEjercicio({3}, {2}, default, null, default) 
-    WHERE (('{0}' is null OR IdFamilia >= '{0}') AND ('{1}' is null OR IdFamilia <= '{1}'))
+    WHERE (({0} is null OR IdFamilia >= {0}) AND ({1} is null OR IdFamilia <= {1}))
 ){5} ON {5}.IdCliente = Clientes.IdCliente AND {5}.IdFamilia = Clientes.IdFamilia
 ", iFromFamily, iToFamily, ejercicio, ejercicio-1, VentasSuffix, VentasAntSuffix);
 			
@@ -734,7 +735,7 @@ LEFT JOIN
 LEFT JOIN 
 (
     SELECT * FROM SalesEstimationRevision( {2}, {3}, null) 
-    WHERE (('{0}' is null OR IdItemEstimable >= '{0}') AND ('{1}' is null OR IdItemEstimable <= '{1}'))
+    WHERE (({0} is null OR IdItemEstimable >= {0}) AND ({1} is null OR IdItemEstimable <= {1}))
 ){4} ON {4}.IdCliente = Clientes.IdCliente AND {4}.IdItemEstimable = Clientes.IdFamilia
 ", iFromFamily, iToFamily, ejercicio, iRev, suf);
 			}
@@ -751,7 +752,7 @@ LEFT JOIN
     inner join estimacion on {3}.idfamilia = estimacion.iditemestimable
     inner join clientes on clientes.idcliente = {3}.idcliente
     where IdEstimacionPadre is null and tipodocumento = 'PL' and iddocumento = {2}
-	    and (('{0}' is null OR IdFamilia >= '{0}') AND ('{1}' is null OR IdFamilia <= '{1}'))
+	    and (({0} is null OR IdFamilia >= {0}) AND ({1} is null OR IdFamilia <= {1}))
 ){3} ON {3}.IdCliente = Clientes.IdCliente AND {3}.IdFamilia = Clientes.IdFamilia
 ", iFromFamily, iToFamily, ejercicio, PotencialSuffix);
 
@@ -770,7 +771,7 @@ LEFT JOIN
     ELSE Sum(PrecioEXW*dbo.GetPriceQuantity(Unidades, IdUnidadBase))/Sum(dbo.GetPriceQuantity(Unidades, IdUnidadBase)) END FactorPrecio,
     dbo.GetUnidadReferenciaPrecio('{5}') IdUnidadBase, dbo.GetUnidadReferenciaPrecio('{5}') IdUnidadPrecio
     from InvoiceStats(0) InvoiceStats inner join clientes cl ON cl.idcliente = InvoiceStats.idcliente
-    WHERE  dbo.GetTaxYear(fecha) = '{2}'  AND (('{0}' IS NULL OR IdFamilia >= '{0}') AND ('{1}' IS NULL OR IdFamilia <= '{1}'))
+    WHERE  dbo.GetTaxYear(fecha) = '{2}'  AND (({0} IS NULL OR IdFamilia >= {0}) AND ({1} IS NULL OR IdFamilia <= {1}))
     GROUP BY CASE DestinatariosEnPlanning WHEN 1 THEN coalesce(IdClienteDestino, cl.idcliente) ELSE cl.IdCliente END, idfamilia
 ) {4} ON {4}.IdCliente = Clientes.IdCliente AND {4}.IdFamilia = Clientes.IdFamilia
 ", iFromFamily, iToFamily, ejercicio, iIdCliente, DVActSuffix, "kg");
@@ -822,6 +823,14 @@ WHERE Clientes.IdCliente = coalesce({0}, Clientes.IdCliente) AND ({1} IS NULL OR
         private static string EscapeSql(string value)
         {
             return value == null ? null : value.Replace("'", "''");
+        }
+
+        /// <summary>
+        /// Quoted and escaped SQL literal, or the SQL literal null when the value is null.
+        /// </summary>
+        private static string SqlLiteral(string value)
+        {
+            return value == null ? "null" : "'" + EscapeSql(value) + "'";
         }
         
         /// <summary>
@@ -1185,7 +1194,7 @@ WHERE Clientes.IdCliente = coalesce({0}, Clientes.IdCliente) AND ({1} IS NULL OR
 
         /// <summary>
         /// Derives the differences from the absolute revision values. Example: revision 120 units
-        /// and Importe 250 against 100 units and Importe 200 in sales gives UnidadesDif 20,
+        /// worth 250 at its price against 100 units at 2.00 in sales gives UnidadesDif 20,
         /// ImporteDif 50 and PrecioDif 2.50. When the unit difference is 0, both ImporteDif and
         /// PrecioDif are forced to 0, so a price-only change leaves no amount difference here.
         /// </summary>
@@ -1200,7 +1209,7 @@ WHERE Clientes.IdCliente = coalesce({0}, Clientes.IdCliente) AND ({1} IS NULL OR
             decimal diferenciaImporte = 0;
 			
 			diferenciaUnidades = GetDecimalValue(row, UnidadesPreffix, suffix) - GetDecimalValue(row, UnidadesPreffix, VentasSuffix);
-			diferenciaImporte = diferenciaUnidades == 0 ? 0 : GetDecimalValue(row, ImportePreffix, suffix) - GetDecimalValue(row, ImportePreffix, VentasSuffix);
+			diferenciaImporte = diferenciaUnidades == 0 ? 0 : GetDecimalValue(row, UnidadesPreffix, suffix)*GetDecimalValue(row, PrecioPreffix, suffix) - GetDecimalValue(row, UnidadesPreffix, VentasSuffix)*GetDecimalValue(row, PrecioPreffix, VentasSuffix);
             diferenciaPrecio = diferenciaUnidades == 0 ? 0 : diferenciaImporte/diferenciaUnidades;
 
             this.SetValue(row, DiferenciaPreffix, suffix, diferenciaUnidades);
