@@ -205,7 +205,7 @@ namespace Obvobex.Altrix.Services.ProcessDataObjects
 
             IdDocumento = idDocumento;
             this.idDocumentoField = idDocumentoField;
-            this.documentoTableName = documentTableName;
+            this.documentoTableName = documentTableName ?? documentoTableName;
         }
 
         public GenericForecastDataTable(Presupuesto presupuesto)
@@ -487,7 +487,7 @@ namespace Obvobex.Altrix.Services.ProcessDataObjects
             {
                 SetValue(cell, estimacion);
             }
-            else if (columnPref.Length == 2 && columnPref[1] != MainDocSuffix)
+            else if (columnPref.Length == 2 && columnPref[1] != MainDocSuffix && columnPref[1] != SecondaryDocSuffix)
             {
                 if (!estimacion.IsNew && !estimacion.LineaEstimacionCollection.IsLoaded)
                 {
