@@ -111,9 +111,11 @@ namespace Obvobex.Altrix.Common.UI.ScheduleMappers
                 return base.UpdateItem(action, appointment, item);
             }
 
-            DataRowView row = item as DataRowView;
-            appointment.StartDateTime = ((DateTime)row[beginDateField]);
-            appointment.EndDateTime = ((DateTime)row[endDateField]);
+            // The stored dates are read as CreateAppointment reads them, so a missing one does not
+            // throw.
+            Appointment stored = CreateAppointment(item);
+            appointment.StartDateTime = stored.StartDateTime;
+            appointment.EndDateTime = stored.EndDateTime;
             return true;
         }
     }
