@@ -389,8 +389,9 @@ namespace Obvobex.Altrix.Common.Controls {
         void OnBackCompleted(object sender, RunWorkerCompletedEventArgs e) {
 
             // The result is null when the query returned no tables; an exception in DoWork also
-            // ends here, and reading Result then throws it again.
-            DataSource = e.Result;
+            // ends here and leaves the data as it was.
+            if (e.Error == null)
+                DataSource = e.Result;
             if (backWorker != null) {
                 backWorker.DoWork -= OnBackDoWork;
                 backWorker.RunWorkerCompleted -= OnBackCompleted;
