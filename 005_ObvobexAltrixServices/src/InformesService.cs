@@ -74,7 +74,7 @@ namespace Obvobex.Altrix.Services
 					if (indexGroupBy < 0) {
 						indexGroupBy = query.LastIndexOf(" ORDER BY ", StringComparison.CurrentCultureIgnoreCase);
 					}
-					int indexWhere = query.LastIndexOf(" FROM ", StringComparison.CurrentCultureIgnoreCase);
+					int indexWhere = Math.Max(query.LastIndexOf(" FROM ", StringComparison.CurrentCultureIgnoreCase), 0);
 					int indexFilter = query.IndexOf("--!where", indexWhere, StringComparison.CurrentCultureIgnoreCase);
 					if (indexFilter < 0) {
 						indexFilter = query.IndexOf(" WHERE ", indexWhere, StringComparison.CurrentCultureIgnoreCase);
