@@ -275,6 +275,11 @@ namespace Obvobex.Altrix.Tests
 				QueryBuilder.BuildQuery("SELECT IdCliente, COUNT(*) FROM Pedidos GROUP BY IdCliente", "Estado=0"));
 			Assert.Equal("SELECT * FROM Pedidos WHERE Estado=0 AND ( IdCliente='C1' )",
 				QueryBuilder.BuildQuery("SELECT * FROM Pedidos WHERE Estado=0", "IdCliente='C1'"));
+			// The warehouse markers keep their keyword apart from the condition and leave no AND alone.
+			Assert.Equal("SELECT * FROM Stock a  WHERE a.IdSysAlmacen=1",
+				QueryBuilder.BuildQuery("SELECT * FROM Stock a --!whereandwarehouse", "m.IdSysAlmacen=1"));
+			Assert.Equal("SELECT * FROM Articulos WHERE Activo=1 ",
+				QueryBuilder.BuildQuery("SELECT * FROM Articulos WHERE Activo=1 --!whereandnowarehouse", "m.IdSysAlmacen=1"));
 		}
 
 		public class Venta

@@ -130,6 +130,12 @@ namespace Obvobex.Altrix.Tests
 				ISchedulerAppointmentMapping mapper = SchedulerMappersList.GetMappers(SchedulerMappersList.WorkOrdersName).Single();
 				mapper.Parameters = CommandParameters.Create("idtarea=1");
 				Assert.Equal("OT:1(Revisión caldera)", mapper.Load(new DateTime(2026, 3, 1), new DateTime(2026, 3, 31)).Single().Subject);
+
+				// A work report without an end date shows for a minute; no names give every mapper.
+				AltrixSession.Sql("INSERT INTO ParteOTM (IdParteOT, IdOTM, FechaInicio, FechaFin, Tarea, IdDepartamento, IdEmpleado, ImporteBruto, Unidades, IdUnidadBase, UnidadesPendientes, PrecioCoste, IdMoneda, ImporteBrutoTrabajo, IdUnidadPrecio, ResultadoParte, LOTFinalizada, RequiereRevision, EnGarantia, ImputacionCoste, Pernocta) VALUES (72, 1, '2026-03-12 09:00:00', NULL, 'Purgar radiadores', 'MANT', 'E1', 0, 1, 'H', 0, 0, 'EUR', 0, 'H', 0, 0, 0, 0, 0, 0)");
+				Appointment report = SchedulerMappersList.GetMappers(SchedulerMappersList.WorkOrderReportsName).Single().Load(new DateTime(2026, 3, 12), new DateTime(2026, 3, 12)).Single();
+				Assert.Equal(new DateTime(2026, 3, 12, 9, 1, 0), report.EndDateTime);
+				Assert.Equal(SchedulerMappersList.GetMappers(null).Count, SchedulerMappersList.GetMappers().Count);
 			}
 			finally
 			{
