@@ -312,10 +312,9 @@ namespace Obvobex.Altrix.Common.Controls
 
         public override object AddNew()
         {
-            // The backing field is read directly, so a form id that would come from the table has
-            // no effect here until EditFormId has been read. A non-empty id sends an add command
-            // to that form and returns null instead of a new object.
-            if (string.IsNullOrEmpty(editFormId))
+            // This reads EditFormId, so a form id from Table.IdFormulario is used too. A non-empty
+            // id sends an add command to that form and returns null instead of a new object.
+            if (string.IsNullOrEmpty(EditFormId))
                 return base.AddNew();
             else
                 // Escribimos comando de añadir dato
