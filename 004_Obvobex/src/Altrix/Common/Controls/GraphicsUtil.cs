@@ -54,9 +54,11 @@ namespace Obvobex.Altrix.Common.Controls
             // stays on top.
             if (FillColor != Color.Empty)
             {
-                gfx.FillPath(new SolidBrush(FillColor), gfxPath);
+                using (SolidBrush fillBrush = new SolidBrush(FillColor))
+                    gfx.FillPath(fillBrush, gfxPath);
             }
             gfx.DrawPath(DrawPen, gfxPath);
+            gfxPath.Dispose();
         }
 
         /// <summary>
