@@ -633,6 +633,7 @@ namespace Obvobex.Altrix.Common.Services
         {
             if (item is NavigationMenu)
             {
+                (item as NavigationMenu).SelectedItemClick -= new NavigationItemEventHandler(NavigationMenuCommandTranslator_SelectedItemClick);
                 (item as NavigationMenu).SelectedItemClick += new NavigationItemEventHandler(NavigationMenuCommandTranslator_SelectedItemClick);
             }
             else
