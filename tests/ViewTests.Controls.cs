@@ -206,6 +206,33 @@ namespace Obvobex.Altrix.Tests
 				Assert.True(bloqueado.Checked);
 				bloqueado.Checked = false;
 				Assert.False(tipos[0].Bloqueado);
+
+				// a bit box shows and writes its bit of an int flags field: Bit 1 of 5 is off, on gives 7
+				System.Data.DataTable flags = new System.Data.DataTable();
+				flags.Columns.Add("Flags", typeof(int));
+				flags.Rows.Add(5);
+				CheckBoxField bit = new CheckBoxField { IsBitCheckBox = true, Bit = 1, FieldName = "Flags", BindingSource = new BindingSource { DataSource = flags } };
+				form.Controls.Add(bit);
+				Assert.False(bit.Checked);
+				bit.Checked = true;
+				Assert.Equal(7, flags.Rows[0]["Flags"]);
+			}
+		}
+
+		// Job 47: a column chooser's list checks, from code, the fields it is given and only those, and
+		// moves them to their places in the given order.
+		[Fact]
+		public void CheckedListBoxExtChecksAndOrdersTheGivenFields()
+		{
+			using (CheckedListBoxExt list = new CheckedListBoxExt())
+			{
+				list.Items.AddRange(new object[] { new FieldChooseItem("A"), new FieldChooseItem("B"), new FieldChooseItem("C") });
+				list.SetItemCheck(0, true);
+				list.UpdateCheckedList(new List<string> { "B|x", "C" }, false);
+				Assert.Equal(new[] { 1, 2 }, list.CheckedIndices.Cast<int>());
+				list.UpdateCheckedList(new List<string> { "Q", "R", "S", "C" }, true);
+				Assert.Equal("C", ((FieldChooseItem)list.Items[2]).Field);
+				Assert.Equal(new[] { 2 }, list.CheckedIndices.Cast<int>());
 			}
 		}
 

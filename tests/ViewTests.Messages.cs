@@ -158,6 +158,10 @@ namespace Obvobex.Altrix.Tests
 				Assert.Equal("Ventas por cliente", restarted.Get<string>("UltimoInforme"));
 				Assert.Null(restarted.Get<string>("otro", "UltimoInforme"));
 				Assert.Equal("PDF", restarted.GetLocal<string>("DefaultPrinter"));
+				// a user without a setting of his own reads the machine's, and removing his removes no other
+				Assert.Equal("PDF", restarted.Get<string>("DefaultPrinter"));
+				Assert.False(restarted.Remove("DefaultPrinter"));
+				Assert.Equal("PDF", restarted.GetLocal<string>("DefaultPrinter"));
 				Assert.Equal(new[] { "Rojo", "Negrita" }, restarted.GetObject<string[]>("Estilos.dat"));
 			});
 		}
