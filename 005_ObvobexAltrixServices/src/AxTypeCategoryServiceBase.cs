@@ -835,7 +835,7 @@ namespace Obvobex.Altrix.Services
 		public virtual void DeepLoad(Entities.TList<Entities.AxTypeCategory> entityCollection)
 		{
 			// Call the deep-loading mechanism overload that takes the most parameters with arguments.
-			base.DeepLoad(entityCollection, false, Obvobex.Altrix.Data.DeepLoadType.IncludeChildren, System.Type.EmptyTypes);
+			DeepLoad(entityCollection, false, Obvobex.Altrix.Data.DeepLoadType.IncludeChildren, System.Type.EmptyTypes);
 		}
 		
 		/// <summary>
@@ -854,7 +854,7 @@ namespace Obvobex.Altrix.Services
 		public virtual void DeepLoad(Entities.TList<Entities.AxTypeCategory> entityCollection, bool deep)
 		{
 			// Call the deep-loading mechanism overload that takes the most parameters with arguments.
-			base.DeepLoad(entityCollection, deep, Obvobex.Altrix.Data.DeepLoadType.IncludeChildren, System.Type.EmptyTypes);
+			DeepLoad(entityCollection, deep, Obvobex.Altrix.Data.DeepLoadType.IncludeChildren, System.Type.EmptyTypes);
 		}
 		
 		/// <summary>
@@ -898,8 +898,7 @@ namespace Obvobex.Altrix.Services
 
 			try
 			{
-				// This collection overload overrides the base version, which the shorter overloads
-				// call through base.DeepLoad. Those calls still dispatch here virtually.
+				// This collection overload overrides the base version; the shorter overloads call it.
 				transactionManager = HandleTransactionAndProviderSetup(transactionManager, out genProvider);
 				
 				// Deep load with TransactionManager.

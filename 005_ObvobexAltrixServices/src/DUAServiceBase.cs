@@ -968,9 +968,8 @@ namespace Obvobex.Altrix.Services
 		///	</summary>
 		public virtual void DeepLoad(TList<DUA> entityCollection)
 		{
-			// This calls the base class with the defaults, and the base dispatches to the virtual
-			// four-argument override below.
-			base.DeepLoad(entityCollection, false, DeepLoadType.IncludeChildren, System.Type.EmptyTypes);			
+			// This calls the four-argument override below with the defaults.
+			DeepLoad(entityCollection, false, DeepLoadType.IncludeChildren, System.Type.EmptyTypes);			
 		}
 		
 		/// <summary>
@@ -982,7 +981,7 @@ namespace Obvobex.Altrix.Services
 		///	</summary>
 		public virtual void DeepLoad(TList<DUA> entityCollection, bool deep)
 		{
-			base.DeepLoad(entityCollection, deep, DeepLoadType.IncludeChildren, System.Type.EmptyTypes);
+			DeepLoad(entityCollection, deep, DeepLoadType.IncludeChildren, System.Type.EmptyTypes);
 		}
 		
 		/// <summary>

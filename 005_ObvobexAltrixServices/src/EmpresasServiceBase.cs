@@ -943,9 +943,9 @@ namespace Obvobex.Altrix.Services
 
 			if (data != null)
 			{
-				// Goes through the base collection DeepLoad, which is overridden below to call the
-				// provider for the whole list at once.
-				base.DeepLoad(data, deep, deepLoadType, childTypes);
+				// Goes through the collection DeepLoad below, which calls the provider for the whole
+				// list at once.
+				DeepLoad(data, deep, deepLoadType, childTypes);
 			}
 			#endregion
 			
@@ -1027,7 +1027,7 @@ namespace Obvobex.Altrix.Services
 		/// <param name="entityCollection">Collection of Obvobex.Altrix.Model.Empresas objects.</param>
 		public virtual void DeepLoad(TList<Empresas> entityCollection)
 		{
-			base.DeepLoad(entityCollection, false, DeepLoadType.IncludeChildren, System.Type.EmptyTypes);
+			DeepLoad(entityCollection, false, DeepLoadType.IncludeChildren, System.Type.EmptyTypes);
 		}
 		
 		/// <summary>	
@@ -1038,7 +1038,7 @@ namespace Obvobex.Altrix.Services
 		/// <param name="deep">If true, deep load the sub collections through the object graph for all child property collections. The default is false.</param>
 		public virtual void DeepLoad(TList<Empresas> entityCollection, bool deep)
 		{
-			base.DeepLoad(entityCollection, deep, DeepLoadType.IncludeChildren, System.Type.EmptyTypes);
+			DeepLoad(entityCollection, deep, DeepLoadType.IncludeChildren, System.Type.EmptyTypes);
 		}
 		
 		/// <summary>	

@@ -126,12 +126,12 @@ namespace Obvobex.Altrix.Services
 		/// </summary>
 		public void SaveEntity(object entity)
 		{
-			base.Save((Especies)entity);
+			Save((Especies)entity);
 		}
 
 		public bool DeleteEntity(object entity)
 		{
-			return base.Delete((Especies)entity);
+			return Delete((Especies)entity);
 		}
 
 		public virtual void Cancel(object entity)

@@ -883,9 +883,8 @@ Obvobex.Altrix.Core.AltrixApp.Services.Get<Obvobex.Altrix.Core.Services.ISyncSer
 		/// <param name="entityCollection"><see cref="Obvobex.Altrix.Model.TList&lt;GPConductor&gt;"/> object.</param>
 		public virtual void DeepLoad(TList<GPConductor> entityCollection)
 		{
-			// Calls the base overload directly; the override below is then reached through virtual
-			// dispatch with shallow, hierarchical defaults.
-			base.DeepLoad(entityCollection, false, DeepLoadType.IncludeChildren, new Type[]{});
+			// Calls the override below with shallow, hierarchical defaults.
+			DeepLoad(entityCollection, false, DeepLoadType.IncludeChildren, new Type[]{});
 		}
 		
 		/// <summary>
@@ -895,7 +894,7 @@ Obvobex.Altrix.Core.AltrixApp.Services.Get<Obvobex.Altrix.Core.Services.ISyncSer
 		/// <param name="deep">Sets a value indicating whether to deep load child property references.</param>
 		public virtual void DeepLoad(TList<GPConductor> entityCollection, bool deep)
 		{
-			base.DeepLoad(entityCollection, deep, DeepLoadType.IncludeChildren, new Type[]{});
+			DeepLoad(entityCollection, deep, DeepLoadType.IncludeChildren, new Type[]{});
 		}
 		
 		/// <summary>

@@ -726,7 +726,7 @@ namespace Obvobex.Altrix.Services
 		/// </remarks>
 		public virtual void DeepLoad(TList<GPMedicado> entityCollection)
 		{
-			base.DeepLoad(entityCollection, false, DeepLoadType.IncludeChildren);
+			DeepLoad(entityCollection, false, DeepLoadType.IncludeChildren);
 		}
 		
 		/// <summary>
@@ -737,7 +737,7 @@ namespace Obvobex.Altrix.Services
 		/// </remarks>
 		public virtual void DeepLoad(TList<GPMedicado> entityCollection, bool deep)
 		{
-			base.DeepLoad(entityCollection, deep, DeepLoadType.IncludeChildren);
+			DeepLoad(entityCollection, deep, DeepLoadType.IncludeChildren);
 		}
 		/// <summary>
 		///	Deep load the property collection of GPMedicado instances.

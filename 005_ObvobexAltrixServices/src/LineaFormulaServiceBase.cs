@@ -389,7 +389,7 @@ namespace Obvobex.Altrix.Services
 		{
 			// The cast throws InvalidCastException for anything that is not a LineaFormula,
 			// including when null is passed.
-			base.Save((LineaFormula) entity);
+			Save((LineaFormula) entity);
 		}
 
 		/// <summary>
@@ -399,7 +399,7 @@ namespace Obvobex.Altrix.Services
 		{
 			// The same cast rule applies. Deletion goes through the entity overload, which does
 			// report to sync.
-			return base.Delete((LineaFormula) entity);
+			return Delete((LineaFormula) entity);
 		}
 
 		/// <summary>

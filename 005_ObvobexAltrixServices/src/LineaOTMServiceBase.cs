@@ -1255,15 +1255,14 @@ namespace Obvobex.Altrix.Services
 
         public void SaveEntity(object entity)
         {
-            // The cast throws InvalidCastException when the object is not a LineaOTM. The save
-            // goes through the base class, not through the Save override in this class.
-            base.Save((LineaOTM)entity);
+            // The cast throws InvalidCastException when the object is not a LineaOTM.
+            Save((LineaOTM)entity);
         }
 
         public bool DeleteEntity(object entity)
         {
-            // The same cast rule applies. The delete is dispatched through base.Delete.
-            return base.Delete((LineaOTM)entity);
+            // The same cast rule applies.
+            return Delete((LineaOTM)entity);
         }
 
         public virtual void Cancel(object entity)

@@ -274,13 +274,13 @@ namespace Obvobex.Altrix.Services
 		{
 			// This untyped entry point casts to LineaPlantillaAnalitica, so passing any other type
 			// throws InvalidCastException.
-			base.Save((LineaPlantillaAnalitica)entity);
+			Save((LineaPlantillaAnalitica)entity);
 		}
 
 		public bool DeleteEntity(object entity)
 		{
 			// The cast throws InvalidCastException for entities of any other type.
-			return base.Delete((LineaPlantillaAnalitica)entity);
+			return Delete((LineaPlantillaAnalitica)entity);
 		}
 
 		public virtual void Cancel(object entity)

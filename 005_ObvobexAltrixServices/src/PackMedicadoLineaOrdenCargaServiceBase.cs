@@ -162,14 +162,14 @@ namespace Obvobex.Altrix.Services
 		{
 			// The object must be a PackMedicadoLineaOrdenCarga. Any other type throws
 			// InvalidCastException before anything is saved.
-			base.Save((PackMedicadoLineaOrdenCarga)entity);
+			Save((PackMedicadoLineaOrdenCarga)entity);
 		}
 
 		public bool DeleteEntity(object entity)
 		{
 			// The same cast rule applies here. The return value is the provider's result for the
 			// delete.
-			return base.Delete((PackMedicadoLineaOrdenCarga)entity);
+			return Delete((PackMedicadoLineaOrdenCarga)entity);
 		}
 
 		public virtual void Cancel(object entity)

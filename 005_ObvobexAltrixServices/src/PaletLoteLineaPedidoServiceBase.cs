@@ -246,12 +246,12 @@ namespace Obvobex.Altrix.Services
 		{
 			// The cast throws InvalidCastException for any object that is not a
 			// PaletLoteLineaPedido.
-			base.Save((PaletLoteLineaPedido) entity);
+			Save((PaletLoteLineaPedido) entity);
 		}
 		
 		public bool DeleteEntity(object entity)
 		{
-			return base.Delete((PaletLoteLineaPedido) entity);
+			return Delete((PaletLoteLineaPedido) entity);
 		}
 		
 		public virtual void Cancel(object entity)

@@ -865,9 +865,8 @@ namespace Obvobex.Altrix.Services
 		/// <param name="entityCollection">TList of ProcedimientoCliente instance</param>
 		public virtual void DeepLoad(TList<ProcedimientoCliente> entityCollection)
 		{
-			// Calls the base class overload directly; that base method is overridden in this
-			// class, so it is expected to dispatch back to the override below.
-			base.DeepLoad(entityCollection, false, DeepLoadType.ExcludeChildren, Type.EmptyTypes);
+			// Calls the override below.
+			DeepLoad(entityCollection, false, DeepLoadType.ExcludeChildren, Type.EmptyTypes);
 		}
 
 		/// <summary>
@@ -877,7 +876,7 @@ namespace Obvobex.Altrix.Services
 		/// <param name="deep">Boolean. True if you want to do a deep load; otherwise, False.</param>
 		public virtual void DeepLoad(TList<ProcedimientoCliente> entityCollection, bool deep)
 		{
-			base.DeepLoad(entityCollection, deep, DeepLoadType.ExcludeChildren, Type.EmptyTypes);
+			DeepLoad(entityCollection, deep, DeepLoadType.ExcludeChildren, Type.EmptyTypes);
 		}
 
 		/// <summary>

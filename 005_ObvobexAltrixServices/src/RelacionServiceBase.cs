@@ -192,8 +192,8 @@ namespace Obvobex.Altrix.Services
 		public void SaveEntity(object entity)
 		{
             // Throws InvalidCastException for anything that is not a Relacion; a null argument
-            // reaches base.Save as null.
-            base.Save((Relacion)entity);			
+            // reaches Save as null.
+            Save((Relacion)entity);			
         }
 		
 		
@@ -204,7 +204,7 @@ namespace Obvobex.Altrix.Services
 		{
 			// Same cast rule as SaveEntity: a non-Relacion argument throws before any delete is
 			// attempted.
-			return base.Delete((Relacion)entity);			
+			return Delete((Relacion)entity);			
 		}
 		
 		/// <summary>

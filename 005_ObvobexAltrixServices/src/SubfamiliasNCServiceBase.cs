@@ -164,13 +164,13 @@ namespace Obvobex.Altrix.Services
 		{
 			// The cast throws InvalidCastException if the object is not a SubfamiliasNC; callers
 			// of the untyped interface must pass the right type.
-			base.Save((SubfamiliasNC) entity);
+			Save((SubfamiliasNC) entity);
 		}
 		
 		// Delete/Remove Entity
 		public bool DeleteEntity(object entity)
 		{
-			return base.Delete((SubfamiliasNC) entity);
+			return Delete((SubfamiliasNC) entity);
 		}
 		
 		public virtual void Cancel(object entity)

@@ -158,7 +158,7 @@ namespace Obvobex.Altrix.Services
 			// The cast throws InvalidCastException for anything that is not a TipoAlmacen. This
 			// routes to the overridden Save, so the sync report and the transaction handling
 			// apply.
-			base.Save((TipoAlmacen) entity);
+			Save((TipoAlmacen) entity);
 		}
 
 		/// <summary>
@@ -167,7 +167,7 @@ namespace Obvobex.Altrix.Services
 		/// <param name="entity"></param>
 		public bool DeleteEntity(object entity)
 		{
-			return base.Delete((TipoAlmacen) entity);
+			return Delete((TipoAlmacen) entity);
 		}
 
 		/// <summary>
