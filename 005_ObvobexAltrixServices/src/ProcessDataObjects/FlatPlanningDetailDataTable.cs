@@ -1062,6 +1062,7 @@ WHERE Clientes.IdCliente = coalesce({0}, Clientes.IdCliente) AND ({1} IS NULL OR
             for(int i = 0; i < Rows.Count;)
             {
                 DataRow row = Rows[i];
+                bool sinUnidadesRevision = row[GetDataColumnName(UnidadesPreffix, suf)] == DBNull.Value;
 
                 this.Recalcular(row);
 
@@ -1069,7 +1070,7 @@ WHERE Clientes.IdCliente = coalesce({0}, Clientes.IdCliente) AND ({1} IS NULL OR
                 if((bool)row["OcultarEnPlanning"] || (bool)row["Bloqueado"])
                 {
                     if(row[GetDataColumnName(UnidadesPreffix, VentasSuffix)] == DBNull.Value
-                        && row[GetDataColumnName(UnidadesPreffix, suf)] == DBNull.Value)
+                        && sinUnidadesRevision)
                     {
                         this.Rows.RemoveAt(i);
                         continue;
