@@ -414,7 +414,7 @@ namespace Obvobex.Altrix.Services
 
                             Dictionary<string, string> reps = new Dictionary<string, string>();
 
-                            foreach (string item in formatedLot)
+                            foreach (string item in formatedLot.Skip(1))
                             {
                                 if (!string.IsNullOrEmpty(item))
                                 {
