@@ -62,13 +62,14 @@ namespace Obvobex.Altrix.Services
         public decimal CantidadEntregada
         {
             get { return cantidadEntregada; }
-            // The remainder is always computed from the pending quantity captured at construction,
-            // so repeated sets replace each other rather than add up. With 10 captured, setting 4
-            // leaves 6 pending, and setting 7 afterwards leaves 3. A value above the captured
-            // pending is ignored without error.
+            // The remainder is computed from the live pending quantity plus this entry's own
+            // earlier delivery, so repeated sets replace each other rather than add up, and copies
+            // of the same order line share its pending quantity. With 10 pending, setting 4 leaves
+            // 6 pending, and setting 7 afterwards leaves 3. A value above that is ignored without
+            // error.
             set
             {
-                decimal pendiente = cantidadPendienteEntregar - value;
+                decimal pendiente = lineaPedido.CantidadPendienteEntregar + cantidadEntregada - value;
                 if (pendiente >= 0)
                 {
                     cantidadEntregada = value;
