@@ -18,13 +18,13 @@ namespace Obvobex.Altrix.Services
         public PedidosCompra Pedido
         {
             get { return pedido; }
-            // Assigning an order loads its lines, so the order must not be null.
-            set { pedido = value; LoadLines(); }
+            // Assigning an order replaces the lines with its own, so the order must not be null.
+            set { pedido = value; lineas.Clear(); LoadLines(); }
         }
 
         /// <summary>
-        /// Adds one entry per order line to the existing list without clearing it. The lines are
-        /// deep-loaded only when the collection is still empty.
+        /// Adds one entry per order line. The lines are deep-loaded only when the collection is
+        /// still empty.
         /// </summary>
         private void LoadLines()
         {
