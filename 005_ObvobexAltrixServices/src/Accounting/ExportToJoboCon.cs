@@ -501,7 +501,7 @@ namespace Obvobex.Altrix.Services.Accounting
 
             // Embedded line breaks, for example in an address, are replaced so each subaccount
             // stays on one record line.
-            return cadena.Replace(Environment.NewLine, " ");
+            return cadena.Replace(Environment.NewLine, new string(' ', Environment.NewLine.Length));
         }
 
         private string Clip(string text, int length)
