@@ -273,6 +273,7 @@ namespace Obvobex.Altrix.Services.Accounting
 
                 // Purchase dues are booked to the supplier subaccount against the configured
                 // purchases account.
+                apunte = null;
                 foreach (VencimientoCompra vencimiento in item.VencimientoCompraCollection)
                 {
                     apunte = new Diario();
@@ -295,6 +296,22 @@ namespace Obvobex.Altrix.Services.Accounting
                     apunte.GrupoVentas = grupoDocIva;
 
                     export.Diario.Add(apunte);
+                }
+
+                if (apunte == null)
+                {
+                    apunte = new Diario();
+                    apunte.Asien = numAsiento;
+                    apunte.Fecha = export.FechaProceso ?? item.FechaFactura;
+                    apunte.MonedaUso = "2";
+                    apunte.CodDivisa = item.IdMoneda;
+                    apunte.Cambio = item.FactorCambioDivisas;
+                    apunte.SubCta = subcuenta;
+                    apunte.Contr = context.Config.CuentaCompras.ToString();
+                    apunte.Concepto = string.Format(Resources.msg_n_Invoice_Arg1, item.IdFactura);
+                    apunte.Documento = item.IdFactura;
+                    apunte.IdFormaPago = item.IdFormaPago;
+                    apunte.GrupoVentas = grupoDocIva;
                 }
 
                 //Metemos todos los albaranes del mismo tipo de iva en la misma subcuenta
