@@ -44,13 +44,13 @@ namespace Obvobex.Altrix.Services
         
         public override GPCamion Save(GPCamion entity)
         {
+            GPCamion saved = base.Save(entity);
             //INTEGRACION ERP: INICIO ---> INFORMA ADICION O MODIFICACION
             try
             {
-                // The ERP report runs before the database save, and its failure is only logged, so
-                // a truck can be reported even if the save later fails, and a failed report never
-                // blocks the save.
-                ERPIntegration.InformaCamion(entity);
+                // The ERP report runs after the database save, so it only hears about a truck that
+                // was stored; its failure is only logged.
+                ERPIntegration.InformaCamion(saved);
             }
             catch (Exception ex)
             {
@@ -60,7 +60,7 @@ namespace Obvobex.Altrix.Services
             }
             //INTEGRACION ERP: FIN ---> INFORMA ADICION O MODIFICACION
 
-            return base.Save(entity);
+            return saved;
         }
 
         #region Singleton Instance

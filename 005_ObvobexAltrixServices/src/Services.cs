@@ -860,9 +860,10 @@ namespace Obvobex.Altrix.Services
 
 		public override GPConductor Save(GPConductor entity)
 		{
+			GPConductor saved = base.Save(entity);
 			try
 			{
-				Obvobex.Altrix.Services.Factory.Utilities.ERPIntegration.InformaDriver(entity);
+				Obvobex.Altrix.Services.Factory.Utilities.ERPIntegration.InformaDriver(saved);
 			}
 			catch (Exception ex)
 			{
@@ -871,10 +872,9 @@ namespace Obvobex.Altrix.Services
 				AltrixApp.Logger.Error("Error informando conductor para INTEGRACION ERP:" +
 					ex.Message + (ex.InnerException!=null ? Environment.NewLine + ex.InnerException.Message : String.Empty),ex.InnerException!=null ? ex.InnerException : ex);
 			}
-			// The ERP call runs before the base save, so the driver is reported even when the save
-			// later fails; any exception from it is logged and swallowed here, and the save always
-			// goes ahead.
-			return base.Save(entity);
+			// The ERP call runs after the base save, so only a stored driver is reported; any
+			// exception from it is logged and swallowed here.
+			return saved;
 		}
 
 		public static GPConductorService Instance
