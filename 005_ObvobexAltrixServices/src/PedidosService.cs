@@ -166,7 +166,7 @@ namespace Obvobex.Altrix.Services
         public void SetRPA(Pedidos entity, int dias, bool force) {
             if (entity.SujetoRPAExport == 1) {
                 //Cálculo de fecha dua
-                if (force || ((entity.IsNew && !entity.FechaDUA.HasValue && entity.FechaCarga.HasValue) || (!entity.IsNew && entity.IsPropertyChanged(PedidosColumn.SujetoRPAExport) && entity.OriginalData.SujetoRPAExport != entity.SujetoRPAExport) || (!entity.IsNew && !entity.IsPropertyChanged(PedidosColumn.IdRPA) && entity.IsPropertyChanged(PedidosColumn.FechaCarga) && entity.FechaCarga.HasValue)))
+                if (force || ((entity.IsNew && !entity.FechaDUA.HasValue && entity.FechaCarga.HasValue) || (!entity.IsNew && entity.IsPropertyChanged(PedidosColumn.SujetoRPAExport) && entity.OriginalData.SujetoRPAExport != entity.SujetoRPAExport && entity.FechaCarga.HasValue) || (!entity.IsNew && !entity.IsPropertyChanged(PedidosColumn.IdRPA) && entity.IsPropertyChanged(PedidosColumn.FechaCarga) && entity.FechaCarga.HasValue)))
                     entity.FechaDUA = ((DateTime)entity.FechaCarga).AddDays(dias);
 
                 //Cálculo del aviso RPA
