@@ -312,10 +312,9 @@ namespace Obvobex.Altrix.Common.Controls
 
         public override object AddNew()
         {
-            // The backing field is read directly, so a form id that would come from the table has
-            // no effect here until EditFormId has been read. A non-empty id sends an add command
-            // to that form and returns null instead of a new object.
-            if (string.IsNullOrEmpty(editFormId))
+            // This reads EditFormId, so a form id from Table.IdFormulario is used too. A non-empty
+            // id sends an add command to that form and returns null instead of a new object.
+            if (string.IsNullOrEmpty(EditFormId))
                 return base.AddNew();
             else
                 // Escribimos comando de añadir dato
@@ -325,9 +324,9 @@ namespace Obvobex.Altrix.Common.Controls
 
         public void ViewEntity()
         {
-            // This reads the backing field, not EditFormId, so the form id from Table.IdFormulario
-            // is only used once the EditFormId getter has run and cached it.
-            if (string.IsNullOrEmpty(editFormId))
+            // This reads EditFormId, so the form id from Table.IdFormulario is cached in the
+            // backing field before it is used below.
+            if (string.IsNullOrEmpty(EditFormId))
                 return;
             if (Value == null)
                 return;
