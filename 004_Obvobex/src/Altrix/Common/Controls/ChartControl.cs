@@ -651,12 +651,9 @@ namespace Obvobex.Altrix.Common.Controls
             object[] arr = new object[datatableResult.Columns.Count];
             foreach (var item in bs)
             {
-                arr[0] = EntityUtil.GetPropertyValue(item, datatableResult.Columns[0].ColumnName);
-                int i = 1;
                 foreach (DataColumn col in datatableResult.Columns)
                 {
-                    if (col.Ordinal == 0) { continue; }
-                    arr[i++] = EntityUtil.GetPropertyValue(item, col.ColumnName);
+                    arr[col.Ordinal] = EntityUtil.GetPropertyValue(item, col.ColumnName);
                 }
                 datatableResult.Rows.Add(arr);
             }

@@ -81,13 +81,9 @@ namespace Obvobex.Altrix.Common.Controls
                         {
                             ReorderItem(list, j, Math.Min(i, list.Items.Count - 1), item, true, false);
                         }
-                        else if (list is CheckedListBoxExt)
-                        {
-                            ((CheckedListBoxExt)list).SetItemCheck(j, true);
-                        }
                         else
                         {
-                            list.SetItemChecked(j, true);
+                            SetItemCheck(list, j, true);
                         }
                         break;
                     }
@@ -104,14 +100,7 @@ namespace Obvobex.Altrix.Common.Controls
         {
             for (int i = 0; i < list.Items.Count; i++)
             {
-                if (list is CheckedListBoxExt)
-                {
-                    ((CheckedListBoxExt)list).SetItemCheck(i, false);
-                }
-                else
-                {
-                    list.SetItemChecked(i, false);
-                }
+                SetItemCheck(list, i, false);
             }
         }
 
@@ -128,17 +117,26 @@ namespace Obvobex.Altrix.Common.Controls
         {
             list.Items.RemoveAt(oldPos);
             list.Items.Insert(newPos, item);
-            if (list is CheckedListBoxExt)
-            {
-                ((CheckedListBoxExt)list).SetItemCheck(newPos, check);
-            }
-            else
-            {
-                list.SetItemChecked(newPos, check);
-            }
+            SetItemCheck(list, newPos, check);
             if (select)
             {
                 list.SelectedItem = item;
+            }
+        }
+
+        /// <summary>
+        /// Checks from code: a CheckedListBoxExt through its own SetItemCheck, so the glyph-click
+        /// rule does not cancel the change.
+        /// </summary>
+        private static void SetItemCheck(CheckedListBox list, int pos, bool check)
+        {
+            if (list is CheckedListBoxExt)
+            {
+                ((CheckedListBoxExt)list).SetItemCheck(pos, check);
+            }
+            else
+            {
+                list.SetItemChecked(pos, check);
             }
         }
     }
