@@ -12,9 +12,6 @@ namespace Obvobex.Altrix.Services
     {
         private static ListaDistribucionService instance;
 
-        [ThreadStatic]
-        private static HashSet<long> listasEnCurso;
-
         public ListaDistribucionService()
             : base()
         {
@@ -57,6 +54,14 @@ namespace Obvobex.Altrix.Services
 
         public List<MailAddress> ResolveRecipients(ListaDistribucion distribucion)
         {
+            return this.ResolveRecipients(distribucion, new HashSet<long>());
+        }
+
+        /// <summary>
+        /// listasEnCurso holds the nested lists being resolved on the current path.
+        /// </summary>
+        private List<MailAddress> ResolveRecipients(ListaDistribucion distribucion, HashSet<long> listasEnCurso)
+        {
             List<MailAddress> recipients = new List<MailAddress>();
             if (distribucion == null)
             {
@@ -94,25 +99,10 @@ namespace Obvobex.Altrix.Services
                         // Nested lists are resolved recursively; a list already being resolved
                         // on the current path is skipped. Duplicate addresses are kept.
                         long idHija = item.IdSysRelObject.Value;
-                        bool raiz = listasEnCurso == null;
-                        if (raiz)
-                        {
-                            listasEnCurso = new HashSet<long>();
-                        }
                         if (listasEnCurso.Add(idHija))
                         {
-                            try
-                            {
-                                recipients.AddRange(ResolveRecipients(idHija));
-                            }
-                            finally
-                            {
-                                listasEnCurso.Remove(idHija);
-                                if (raiz)
-                                {
-                                    listasEnCurso = null;
-                                }
-                            }
+                            recipients.AddRange(ResolveRecipients(base.GetByIdListaDistribucion(idHija), listasEnCurso));
+                            listasEnCurso.Remove(idHija);
                         }
                         break;
 

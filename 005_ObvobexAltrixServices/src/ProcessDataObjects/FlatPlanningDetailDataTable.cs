@@ -355,8 +355,8 @@ namespace Obvobex.Altrix.Services.ProcessDataObjects
             // Values in quotes are escaped by doubling single quotes. A null client,
             // representative or range bound becomes the SQL literal null, so the coalesce and IS
             // NULL tests match all rows.
-            string iIdCliente = (idCliente != null ? "'" + EscapeSql(idCliente) + "'" : "null");
-            string iIdRepresentante = (idRepresentante != null ? "'" + EscapeSql(idRepresentante) + "'" : "null");
+            string iIdCliente = SqlLiteral(idCliente);
+            string iIdRepresentante = SqlLiteral(idRepresentante);
             string iFromFamily = SqlLiteral(this.fromFamily);
             string iToFamily = SqlLiteral(this.toFamily);
             string iFromSubFamily = SqlLiteral(this.fromSubFamily);
@@ -687,8 +687,8 @@ LEFT JOIN
             string sqlFrom;
             string sqlWhere;
 			
-			string iIdCliente = (idCliente != null ? "'" + EscapeSql(idCliente) + "'" : "null");
-            string iIdRepresentante = (idRepresentante != null ? "'" + EscapeSql(idRepresentante) + "'" : "null");
+			string iIdCliente = SqlLiteral(idCliente);
+            string iIdRepresentante = SqlLiteral(idRepresentante);
 			string iFromFamily = SqlLiteral(this.fromFamily);
  			string iToFamily = SqlLiteral(this.toFamily);
 

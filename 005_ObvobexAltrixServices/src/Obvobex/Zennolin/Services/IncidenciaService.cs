@@ -110,9 +110,6 @@ namespace Obvobex.Altrix.Services
                 }
 
                 entity.ImporteBruto = totalLines;
-                // TotalDesgloseCostes is read back from the database by incidence id, not from the
-                // in-memory collection, so it is computed again once the cost lines are stored.
-                entity.TotalDesgloseCostes = CalcularTotalDesgloseCostes(entity);
 
                 // The end date of the incidence is cleared whenever the state is not one of the
                 // two closed states, so reopening an incidence always drops its closing date.
@@ -129,6 +126,8 @@ namespace Obvobex.Altrix.Services
 
                 LineaIncidenciaService.Instance.Save(entity.LineaIncidenciaCollection);
                 LineaCosteIncidenciaService.Instance.Save(entity.LineaCosteIncidenciaCollection);
+                // TotalDesgloseCostes is read back from the database by incidence id, not from the
+                // in-memory collection, so it is computed once the cost lines are stored.
                 entity.TotalDesgloseCostes = CalcularTotalDesgloseCostes(entity);
                 base.Save(entity);
 
