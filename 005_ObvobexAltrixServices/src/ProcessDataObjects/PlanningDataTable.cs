@@ -211,9 +211,9 @@ from dbo.ContractInfoForPlanningGroupFamiliaByEjercicio({0}, default, default, {
             AddTable( DataSource, new string[] { "Continente", "Pais", "Representante", "RazonSocial", PotencialPreffix, "IdSysEmpresa", "OcultarEnPlanning", "Bloqueado" } );
             AddTable( data.Tables[ 1 ], new string[] { UnidadesPreffix, PrecioPreffix, ImportePreffix }, CTAntSuffix );
             // Budget columns are created between the two contract tables. Their @revision names
-            // depend on Revisions already being set, and that list is only assigned further down,
-            // after loading.
-            CreateBudgetColumns();
+            // come from the revisions passed in, because the Revisions field is only assigned
+            // further down, after loading.
+            CreateBudgetColumns( revisions );
             AddTable( data.Tables[ 2 ], new string[] { UnidadesPreffix, PrecioPreffix, ImportePreffix }, CTActSuffix );
             AddPivotTable( data.Tables[ 3 ], "IdFamilia", columnFields, new string[] { PotencialPreffix }, PotencialSuffix );
             int iTable = 4;
@@ -554,7 +554,11 @@ from SalesEstimationRevision( {0}, {1}, {2})", ejercicio, revision, strIdCliente
         /// that flag to decide whether hidden or blocked clients are kept.
         /// </summary>
         protected void CreateBudgetColumns() {
-            foreach( int iRev in Revisions ) {
+            CreateBudgetColumns( Revisions );
+        }
+
+        private void CreateBudgetColumns(List<int> revisionList) {
+            foreach( int iRev in revisionList ) {
                 CreateBudgetColumn( ObjetivoPreffix, iRev );
                 CreateBudgetColumn( DiferenciaPreffix, iRev );
                 CreateBudgetColumn( PrecioEXWPreffix, iRev );
@@ -587,7 +591,7 @@ from SalesEstimationRevision( {0}, {1}, {2})", ejercicio, revision, strIdCliente
                         // column, or when it has no current-year units and no budget in the
                         // revision at index 1. When only revision 0 exists, Revision is 0.
                         if( !row.Table.Columns.Contains( GetDataColumnName( UnidadesPreffix, CTActSuffix ) ) ||
-                            ( row[ GetDataColumnName( UnidadesPreffix, CTActSuffix ) ] == DBNull.Value && !( bool )row[ GetBudgetDataColumnName( HasBudgetPreffix, Revision ) ] ) ) {
+                            ( row[ GetDataColumnName( UnidadesPreffix, CTActSuffix ) ] == DBNull.Value && !( row[ GetBudgetDataColumnName( HasBudgetPreffix, Revision ) ] as bool? ?? false ) ) ) {
                                 Rows.RemoveAt( iRow );
                                 continue;
                             }
