@@ -213,12 +213,13 @@ namespace Obvobex.Altrix.Services
                     beginning = beginning.AddDays(7 * (programacion.Intervalo - cicloSemanal));
             }
 
+            var diasSemanaOriginal = programacion.DiasSemana;
             if (originTask.EsLineal && programacion.Laborable)
             {
                 // For line work on working days the selected weekday is moved forward: Saturday
                 // with a start hour of 6 or later becomes Sunday, Sunday becomes Monday, and
                 // Monday with no hour or an hour before 6 becomes Tuesday. The change is written
-                // into programacion itself, so it persists after this call.
+                // into programacion while occurrences are generated and undone before returning.
                 if (programacion.DiasSemana == (int)DiasSemanaEnum.Sabado)
                     if (programacion.HoraInicio != null && ((DateTime)programacion.HoraInicio).Hour >= 6)
                         programacion.DiasSemana = (int)DiasSemanaEnum.Domingo;
@@ -248,6 +249,7 @@ namespace Obvobex.Altrix.Services
                 if (programacion.Intervalo > 0 && beginning.DayOfWeek == DayOfWeek.Monday)
                     beginning = beginning.AddDays(7 * (programacion.Intervalo - 1));
             }
+            programacion.DiasSemana = diasSemanaOriginal;
             return tareas;
         }
 
@@ -303,9 +305,9 @@ namespace Obvobex.Altrix.Services
 
             if (programacion.FechaInicio.Date > start.Date)
                 start = programacion.FechaInicio;
-            // The anniversary in start's year. A FechaInicio of 29 February throws here when
-            // start's year is not a leap year.
-            iter = new DateTime(start.Year, programacion.FechaInicio.Month, programacion.FechaInicio.Day);
+            // The anniversary in start's year. A FechaInicio of 29 February falls on 28 February
+            // when start's year is not a leap year.
+            iter = ObtieneFecha(start.Year, programacion.FechaInicio.Month, programacion.FechaInicio.Day);
             if (programacion.Intervalo > 1)
             {
                 // Years since FechaInicio, modulo the interval. Example: Intervalo 2, FechaInicio
@@ -514,7 +516,7 @@ namespace Obvobex.Altrix.Services
                     tareas.AddRange(ExpandeTareasParametricas(programacion, originTask, start, end));
                     break;
                 case TipoProgramacionEnum.Fija:
-                    if(programacion.FechaInicio>=start)
+                    if(programacion.FechaInicio>=start.Date)
                         if(programacion.FechaInicio <= end)
                             ExpandeTarea(tareas, programacion, originTask, programacion.FechaInicio);
                     break;
@@ -631,7 +633,7 @@ namespace Obvobex.Altrix.Services
                 {
                     DateTime eOccurrence = ObtieneFecha(iter.Year, iter.Month, programacion.DiaMes);
 
-                    if (eOccurrence >= start)
+                    if (eOccurrence >= start.Date)
                         if (eOccurrence <= end)
                             ExpandeTarea(tareas, programacion, originTask, eOccurrence);
                 }
@@ -648,7 +650,7 @@ namespace Obvobex.Altrix.Services
 
             if (programacion.FechaInicio.Date > start.Date)
                 start = programacion.FechaInicio;
-            iter = new DateTime(start.Year, programacion.FechaInicio.Month, programacion.FechaInicio.Day);
+            iter = ObtieneFecha(start.Year, programacion.FechaInicio.Month, programacion.FechaInicio.Day);
             if (programacion.Intervalo > 1)
             {
                 int cicloAnual = (iter.Year - programacion.FechaInicio.Year) % programacion.Intervalo;
