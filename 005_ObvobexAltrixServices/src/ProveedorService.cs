@@ -42,6 +42,7 @@ namespace Obvobex.Altrix.Services
 
         public override Obvobex.Altrix.Model.Proveedor Save(Obvobex.Altrix.Model.Proveedor entity)
         {
+            var completed = false;
             try
             {
                 using (var tran = new AxTransaction(entity))
@@ -54,7 +55,7 @@ namespace Obvobex.Altrix.Services
                     new EmpresasService().Save(entity);
                     base.Save(entity);
 
-                    tran.Complete();
+                    completed = tran.Complete();
                     Factory.Utilities.ERPIntegration.InformaProveedor(entity);
                 }
 
@@ -62,9 +63,9 @@ namespace Obvobex.Altrix.Services
             }
             catch (Exception)
             {
-                // The stamp is restored so that a retry after a failure starts from the stamp the
-                // entity had before Save.
-                entity.IdSysStamp = entity.IdSysStampOriginal;
+                // When the failure comes before the commit, the stamp is restored so
+                // that a retry starts from the stamp the entity had before Save.
+                if (!completed) entity.IdSysStamp = entity.IdSysStampOriginal;
                 throw;
             }
         }
