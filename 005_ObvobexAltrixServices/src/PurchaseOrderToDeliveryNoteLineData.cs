@@ -53,7 +53,8 @@ namespace Obvobex.Altrix.Services
         {
             foreach (PurchaseOrderLineData lineadata in lineas)
             {
-                lineadata.CantidadEntregada = lineadata.CantidadPendienteEntregar;
+                if (lineadata.CantidadPendienteEntregar != 0)
+                    lineadata.CantidadEntregada = lineadata.CantidadPendienteEntregar;
             }
         }
 
