@@ -189,7 +189,7 @@ namespace Obvobex.Altrix.Services
 						bfi?.SetValue(clonedentity, originalData.Clone());
 							//Si está en nula es que viene de un insert, se deja el entidad sin clonar.
 						if (EntityUtil.GetPropertyValue(clonedentity, "OriginalData")!=null)
-							args.CurrentEntity = clonedentity;
+							value = new CommandEventArgs(args.Command, args.MethodName, clonedentity);
 					}
 				}
 				#endregion
@@ -281,7 +281,8 @@ namespace Obvobex.Altrix.Services
                 return;
             // The same item instance is kept both in the event collection and in the global list.
             var item = GetEventItemCollection(eventName).Register(typeName, async, abortOnException);
-            globalBindings.Add(item);
+            if (!globalBindings.Contains(item))
+                globalBindings.Add(item);
         }
 
         public static void RegisterAutomationScript(string typeName)
