@@ -31,7 +31,7 @@ namespace Obvobex.Altrix.Services
 				var serie = this.GetSerie(idSerie);
 				// A number can be taken back only while it is still the last one handed out; any
 				// later number makes this return false.
-				if (serie != null && serie.CanRecover && serie.UltimoNumeroSerie.Equals(value))
+				if (serie != null && serie.CanRecover && serie.UltimoNumeroSerie != null && serie.UltimoNumeroSerie.Equals(value))
 				{
 					// The decrement always goes through the pattern branch, even for numeric
 					// series, so "10" with increment 1 becomes "09", keeping the width.
