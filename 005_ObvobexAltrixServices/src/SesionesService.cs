@@ -29,6 +29,7 @@ namespace Obvobex.Altrix.Services
 			// A null host name becomes an empty string, so the string operations below cannot
 			// throw on null.
 			var hostName = Dns.GetHostName() ?? string.Empty;
+			var fullHostName = hostName;
 			// Only the part before the first dot is kept. For example, "PC01.example.local"
 			// becomes "PC01".
 			var dotIndex = hostName.IndexOf('.');
@@ -37,9 +38,10 @@ namespace Obvobex.Altrix.Services
 			// The name is capped at 25 characters. A 30-character host name keeps its first 25
 			// characters, and a shorter name is kept whole.
 			session.EquipoSesion = hostName.Length > 25 ? hostName.Substring(0, 25) : hostName;
-			// The address comes from resolving the stored, possibly truncated, name and taking the
-			// first entry the resolver returns.
-			session.IPEquipoSesion = Dns.GetHostEntry(session.EquipoSesion).AddressList[0].ToString();
+			// The address comes from resolving the full host name and taking the first entry the
+			// resolver returns, or an empty string when it returns none.
+			var addresses = Dns.GetHostEntry(fullHostName).AddressList;
+			session.IPEquipoSesion = addresses.Length > 0 ? addresses[0].ToString() : string.Empty;
 			session.UsuarioWindows = WindowsIdentity.GetCurrent().Name;
 			//Solo se rellena una sola vez al iniciar aplicación
 			if (string.IsNullOrEmpty(AppService.GetGlobalVariable("{app:ShellVersion}")))
