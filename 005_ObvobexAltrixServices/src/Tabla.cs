@@ -97,14 +97,16 @@ namespace Obvobex.Altrix.Services
 
 				// The table row is deleted last, after every dependent record above has been
 				// removed.
-				base.Delete(entity);
+				if (!base.Delete(entity))
+				{
+					return false;
+				}
 
 				
 				// Without this call, leaving the using block discards every deletion above.
 				scope.Complete();
 			}
-			// Returns true whenever no exception is raised; the result of the base delete is not
-			// checked.
+			// Returns true only when the base delete of the table row succeeded.
 			return true;
 		}
 		#endregion
