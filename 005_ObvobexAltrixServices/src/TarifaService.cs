@@ -56,12 +56,11 @@ namespace Obvobex.Altrix.Services
 
                 base.Save(entity);
                  
-                if (updatePriceInStarndProvider)
+                if (updatePriceInStarndProvider && entity.Precio.HasValue)
                 {                     
                     var p = AppService.Create<PrecioArticuloEmpresa>();                    
                     EntityUtil.CopyEntityValues(entity, p);
-                    // Precio.Value throws when the price is null, which rolls back the transaction
-                    // because Complete is never reached.
+                    // The supplier price is only written when the list has a price.
                     p.PrecioCoste =  entity.Precio.Value;
 
                     new PrecioArticuloEmpresaService().Save(p);                     
