@@ -78,7 +78,7 @@ namespace Obvobex.Altrix.Services
         {
             // Each call works for the company of the current context. The handlers attached to a
             // provider use whichever company was current when they were registered.
-            idEmpresa = ((AppEmpresaBase)AltrixContext.Current.Company).IdEmpresa;
+            idEmpresa = ((AppEmpresaBase)AltrixContext.Current.Company).IdEmpresa ?? String.Empty;
 
             if (idEmpresa != null && !tablesWithTriggerByIdEmpresa.ContainsKey(idEmpresa))
             {
