@@ -40,12 +40,7 @@ namespace Obvobex.Altrix.Services
             //Se a senha for MD5 devo criptografar a senha digitida pelo usuario
             if (AltrixEncryption.IsMD5(usuario.Password))
             {
-                if (AltrixEncryption.IsMD5(password))
-                {
-                    if (!usuario.Password.Equals(password, StringComparison.InvariantCultureIgnoreCase))
-                        return null; //usuario ou senha inválidos
-                }
-                else if (!AltrixEncryption.EncryptedSameMD5(password, usuario.Password))
+                if (!AltrixEncryption.EncryptedSameMD5(password, usuario.Password))
                     return null; //usuario ou senha inválidos
             }
             else if (usuario.Password != password)
@@ -66,6 +61,12 @@ namespace Obvobex.Altrix.Services
         {
             if (usuario == null)
                 return null;
+
+            if (usuario.CaducidadLogin.HasValue && usuario.CaducidadLogin.Value < DateTime.Now)
+            {
+                AltrixApp.Logger.WarnFormat("{0} para usuario {1}", Resources.exc_AccountExpired, usuario.IdUsuario);
+                throw new Exception(Resources.exc_AccountExpired);
+            }
             
 
             if (usuario.Bloqueado)
@@ -102,10 +103,15 @@ namespace Obvobex.Altrix.Services
                 AltrixApp.Logger.WarnFormat("{0} para pin {1}", Resources.exc_UserNotFoudByPIN, pin);
                 throw new Exception(Resources.exc_InvalidPassword);
             }
-            return ValidateUser(usuario, usuario.Password);
+            return ValidateUser(usuario, usuario.Password, false);
         }
 
         public Usuarios ValidateUser(Usuarios usuario, string password)
+        {
+            return ValidateUser(usuario, password, true);
+        }
+
+        private Usuarios ValidateUser(Usuarios usuario, string password, bool checkPassword)
         {
             if (usuario == null)
             {
@@ -123,7 +129,7 @@ namespace Obvobex.Altrix.Services
                 password = string.Empty;
             }
 
-            if (usuario.Password != password && !AltrixEncryption.EncryptedSameMD5(password, usuario.Password))
+            if (checkPassword && (AltrixEncryption.IsMD5(usuario.Password) ? !AltrixEncryption.EncryptedSameMD5(password, usuario.Password) : usuario.Password != password))
             {
                 AltrixApp.Logger.WarnFormat("{0} para usuario {1}", Resources.exc_InvalidPassword, usuario.IdUsuario);
                 throw new Exception(Resources.exc_InvalidPassword);
