@@ -4,6 +4,7 @@ using System.Text;
 using System.Data;
 using System.Data.SqlClient;
 using System.Data.OleDb;
+using System.Globalization;
 
 using Obvobex.Altrix.Model.Utilities;
 
@@ -176,7 +177,7 @@ namespace Obvobex.Altrix.Services.Utilities
 
             string sQuery = String.Format("SELECT [{0}] FROM [{1}]", field, table);
 
-            if (keys != null)
+            if (keys != null && keys.Length > 0)
             {
                 // The repository must know the table, since the PK field names come from its
                 // metadata and not from the database.
@@ -192,10 +193,12 @@ namespace Obvobex.Altrix.Services.Utilities
 
                         object value = keys[i];
                         // Strings are quoted and their single quotes doubled, so O'Neil becomes
-                        // 'O''Neil'. Other values are written with their default ToString, which
-                        // for dates and decimals depends on the current culture.
-                        string valueT = value is string ? "'" : string.Empty;
-                        object valueSql = value is string ? ((string)value).Replace("'", "''") : value;
+                        // 'O''Neil'. Dates are quoted as 'yyyyMMdd HH:mm:ss', and other values are
+                        // written with the invariant culture.
+                        string valueT = value is string || value is DateTime ? "'" : string.Empty;
+                        object valueSql = value is string ? ((string)value).Replace("'", "''")
+                            : value is DateTime ? ((DateTime)value).ToString("yyyyMMdd HH:mm:ss", CultureInfo.InvariantCulture)
+                            : Convert.ToString(value, CultureInfo.InvariantCulture);
 
                         // Produces fragments such as [IdArticulo] = 'A1' AND [Linea] = 3.
                         query.AppendFormat("[{0}] = {1}{2}{1}", pkFields[i], valueT, valueSql);
@@ -245,9 +248,9 @@ namespace Obvobex.Altrix.Services.Utilities
             try
             {
                 // A connection string containing "PROVIDER=" is treated as OLE DB, and anything
-                // else as SQL Server. The match is case-sensitive, so "Provider=" falls through to
-                // SqlConnection, which rejects that keyword.
-                if (connectionString.IndexOf("PROVIDER=") >= 0)
+                // else as SQL Server. The match ignores case, so "Provider=" is also treated as
+                // OLE DB.
+                if (connectionString.IndexOf("PROVIDER=", StringComparison.OrdinalIgnoreCase) >= 0)
                 {
                     using (OleDbConnection cn = new OleDbConnection(connectionString))
                     {
