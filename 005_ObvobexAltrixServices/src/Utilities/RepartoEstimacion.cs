@@ -150,7 +150,7 @@ namespace Obvobex.Altrix.Services.Utilities
 				acumulado	+= unidadesNuevas;
 
 				if (brutoTotal == decimal.Zero)
-					ReparteEquitativamente(child, unidadesNuevas, inicio, fin, formatoLogistico);
+					ReparteEquitativamente(child, unidadesNuevas, Periodicity.CompareDataPeriod(child.PeriodoRecurrencia, DateTime.Today, inicio) > 0 ? DateTime.Today : inicio, fin, formatoLogistico);
 				else if (unidadesNuevas != decimal.Zero)
 					AplicaDiferenciaUltimaCelda(child, unidadesNuevas, inicio, fin, formatoLogistico);
 
