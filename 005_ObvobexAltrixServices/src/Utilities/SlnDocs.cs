@@ -181,7 +181,7 @@ namespace Obvobex.Altrix.Services.Utilities
 				line.IdUnidadBase = "U";
 
                 if(document is IComisionDocument)
-                    fila["ImporteComision"] = -(DesgloseComision.CalculaComision(document as IComisionDocument, line));
+                    fila["ImporteComision"] = -(DesgloseComision.CalculaComision(doc as IComisionDocument, line));
                 else
 				    fila["ImporteComision"] = EntityUtil.GetPropertyValue<decimal?>(document, "ImporteComision") ?? 0.0M;
 
@@ -409,7 +409,7 @@ namespace Obvobex.Altrix.Services.Utilities
 
                 // Unlike the sales path, this cast throws InvalidCastException if the purchase
                 // document does not implement IComisionDocument.
-                fila["ImporteComision"] = DesgloseComision.CalculaComision((IComisionDocument)document, line);
+                fila["ImporteComision"] = DesgloseComision.CalculaComision((IComisionDocument)doc, line);
 
                 // The delivered price is the cost price plus transport, freight, insurance,
                 // tariffs and commission, all as positive additions.
