@@ -304,7 +304,7 @@ namespace Obvobex.Altrix.Services.Utilities
                     }
                 }
                 AddJoin(outerJoinExpression, "(" + outerJoinedSubqueries[tableName] + ")",
-                        string.Format(joinput + (!string.IsNullOrEmpty(joinput) ? " AND " : " ")
+                        string.Format(joinput + (!string.IsNullOrEmpty(joinput) && !string.IsNullOrEmpty(pivotVirtualCalculatedField) ? " AND " : " ")
                             +pivotVirtualCalculatedField,
                             tableName), tableName);
 
@@ -324,9 +324,9 @@ namespace Obvobex.Altrix.Services.Utilities
                     scopePos = filter.Length;
                 foreach (string viewField in field.ValidViewFields)
                 {
-                    if (filter.IndexOf(viewField, scanPos, scopePos - scanPos) > scanPos)
+                    if (filter.IndexOf(viewField, scanPos, scopePos - scanPos) >= scanPos)
                     {
-                        if (scanPos > 0)
+                        if (!string.IsNullOrEmpty(result))
                             result += " AND ";
                         result += filter.Substring(scanPos, scopePos - scanPos);
                         break;
@@ -561,7 +561,8 @@ namespace Obvobex.Altrix.Services.Utilities
                     if (processField)
                     {
                         AddJoin(join, cfield, jn);
-                        statsConfig.Filter = statsConfig.Filter.Replace(cfield.TableName, "j" + jn.ToString());
+                        if (statsConfig.Filter != null)
+                            statsConfig.Filter = statsConfig.Filter.Replace(cfield.TableName, "j" + jn.ToString());
                     }
                     jn++;
                 }
