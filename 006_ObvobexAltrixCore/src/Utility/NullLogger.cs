@@ -318,7 +318,7 @@ namespace Obvobex.Altrix.Core.Utility
 		/// <param name="exception">The exception to write in logger.</param>
 		public void Info(object message, Exception exception)
 		{
-			Error(message);
+			Error(message, exception);
 		}
 
 		/// <summary>
@@ -395,7 +395,7 @@ namespace Obvobex.Altrix.Core.Utility
 		/// <param name="exception">The exception to write in logger.</param>
 		public void Warn(object message, Exception exception)
 		{
-			Error(message);
+			Error(message, exception);
 		}
 
 		/// <summary>
