@@ -26,7 +26,9 @@ namespace Obvobex.Altrix.Common.Lite.Commands
 		public override void Execute(CommandParameters parameters)
 		{
 			// An "id" parameter replaces the form id; without it the id from construction stays.
-			parameters.TryGetValue("id", out formId);
+			string id;
+			if (parameters.TryGetValue("id", out id))
+				formId = id;
 			this.parameters = parameters;
 			this.Execute();
 		}
