@@ -75,12 +75,12 @@ namespace Obvobex.Altrix.Common.Lite.Commands
 		{
 			get { return enabled;}
 			// Each registered UI element is updated after the base flag is set; the value passed
-			// is isChecked.
+			// is the new enabled value.
 			set
 			{
 				base.enabled = value;
 				foreach (UICommandInstance item in instances)
-					item.Translator.Enable(item.Instance, isChecked);
+					item.Translator.Enable(item.Instance, value);
 			}
 		}
 
