@@ -25,7 +25,8 @@ namespace Obvobex.Altrix.Common.Lite.Commands
 		public override void Execute(CommandParameters parameters)
 		{
 			// A "type" parameter replaces the view type; without it the constructor value stays.
-			parameters.TryGetValue("type", out typeId);
+			string type;
+			if (parameters.TryGetValue("type", out type)) typeId = type;
 			this.parameters = parameters;
 			this.Execute();
 		}
