@@ -135,7 +135,7 @@ namespace Obvobex.Altrix.Common.Lite.Controls
 
         protected void DrawCircularShape()
         {
-            if (!isCircular)
+            if (!isCircular || this.Width <= 0 || this.Height <= 0)
                 return;
 
             // Black pixels mark the visible region and white the clipped one; the ellipse spans
