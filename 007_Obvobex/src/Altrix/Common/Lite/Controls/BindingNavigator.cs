@@ -409,6 +409,9 @@ namespace Obvobex.Altrix.Common.Lite.Controls
                 appearance18.Image = Properties.Resources.Flag_redHS;
             }
 
+            if (manager.Toolbars.Exists("site://Incidencias"))
+                return;
+
             UltraToolbar incidenciesToolbar = new UltraToolbar("site://Incidencias");
             // The tool is registered first and then placed on the toolbar by its key; the key also
             // serves as the resource name for the caption.
@@ -680,6 +683,7 @@ namespace Obvobex.Altrix.Common.Lite.Controls
 
                 // The language selector is filled only for sources that are localizable; the first
                 // entry is the null default, which maps to no language in idiomaChanged.
+                idiomaTool.ToolValueChanged -= new Infragistics.Win.UltraWinToolbars.ToolEventHandler(idiomaChanged);
                 ILocalizable localizable = newBindingSource as ILocalizable;
                 if (localizable != null && localizable.Localizable)
                 {
@@ -984,6 +988,9 @@ namespace Obvobex.Altrix.Common.Lite.Controls
 
         private void OnVerEntidadesConIncidencias(bool show)
         {
+            if (entityView.Table == null)
+                return;
+
             if (show)
             {
                 // The current list is kept so that unchecking the toggle can put it back; the two
