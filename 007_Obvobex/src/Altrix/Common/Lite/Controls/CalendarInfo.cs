@@ -320,7 +320,7 @@ namespace Obvobex.Altrix.Common.Lite.Controls
                     if (calendarDay != null)
                     {
                         // Only days owned by this calendar are edited or deleted; an inherited day
-                        // is shadowed by a new blank entry instead.
+                        // is shadowed by a new entry keeping only the value not removed instead.
                         if (calendarDay.IdCalendario == calendario.IdCalendario)
                         {
                             if (holiday)
@@ -339,8 +339,8 @@ namespace Obvobex.Altrix.Common.Lite.Controls
                         else
                         {
                             AddDay(day.Date,
-                                null,
-                                null,
+                                holiday ? calendarDay.IdJornada : null,
+                                holiday ? null : calendarDay.IdTipoFestivo,
                                 calendarDay);
                         }
                     }
