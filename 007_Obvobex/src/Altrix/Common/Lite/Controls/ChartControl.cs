@@ -495,6 +495,8 @@ namespace Obvobex.Altrix.Common.Lite.Controls
 
             // One value array is reused for every row. Rows.Add copies the values into a new row,
             // so reusing the array does not alias rows.
+            if (String.IsNullOrEmpty(filter) == false)
+                nuevaList.Filter = filter;
             data = new Object[yFields.Length + 1];
 
             foreach (Object o in nuevaList)
@@ -506,8 +508,6 @@ namespace Obvobex.Altrix.Common.Lite.Controls
                     data[k++] = (EntityUtil.GetPropertyValue(o, yField));
                 dataTable.Rows.Add(data);
             }
-            if (String.IsNullOrEmpty(filter) == false)
-                nuevaList.Filter = filter;
             if (String.IsNullOrEmpty(filter) == false)
                 nuevaList.RemoveFilter();
             return (dataTable);
@@ -553,19 +553,17 @@ namespace Obvobex.Altrix.Common.Lite.Controls
             nuevaList.DataSource = dataTable;
             nuevaList.RaiseListChangedEvents = false;
 
-            data = new Object[yFields.Length + 1];
+            if (String.IsNullOrEmpty(filter) == false)
+                nuevaList.Filter = filter;
+            data = new Object[newDataTable.Columns.Count];
 
             foreach (Object o in nuevaList)
             {
-                data[0] = EntityUtil.GetPropertyValue(o, XField);
-                int i = 1;
-                foreach (String yField in yFields)
-                    data[i++] = (EntityUtil.GetPropertyValue(o, yField));
+                foreach (DataColumn column in newDataTable.Columns)
+                    data[column.Ordinal] = (EntityUtil.GetPropertyValue(o, column.ColumnName));
                 newDataTable.Rows.Add(data);
             }
 
-            if (String.IsNullOrEmpty(filter) == false)
-                nuevaList.Filter = filter;
             if (String.IsNullOrEmpty(filter) == false)
                 nuevaList.RemoveFilter();
             return (newDataTable);
@@ -776,7 +774,7 @@ namespace Obvobex.Altrix.Common.Lite.Controls
                 srcROF = sourceRow[GanttChart.Columns.IDColumnIndex];
                 dstROF = targetRow[GanttChart.Columns.IDColumnIndex];
             }
-            return ((srcROF != null) && (dstROF != null) && (srcROF == dstROF));
+            return ((srcROF != null) && (dstROF != null) && Object.Equals(srcROF, dstROF));
         }
 
         [Category("Drag Drop")]
