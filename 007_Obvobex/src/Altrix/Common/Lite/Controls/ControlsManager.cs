@@ -184,9 +184,12 @@ namespace Obvobex.Altrix.Common.Lite.Controls
                     // and other settings stay those of the field.
                     Appearance focusedAppearance = (Appearance)originalAppearance.Clone();
                     Appearance coloresFoco = TextField.Presets.FocusedAppearance;
-                    focusedAppearance.ForeColor = coloresFoco.ForeColor;
-                    focusedAppearance.BackColor = coloresFoco.BackColor;
-                    focusedAppearance.BorderColor = coloresFoco.BorderColor;
+                    if (coloresFoco != null)
+                    {
+                        focusedAppearance.ForeColor = coloresFoco.ForeColor;
+                        focusedAppearance.BackColor = coloresFoco.BackColor;
+                        focusedAppearance.BorderColor = coloresFoco.BorderColor;
+                    }
                     focusedAppearance.Key = "Focused";
                     // Both copies are inserted at index 0, so "Focused" ends up ahead of
                     // "Original" in the collection. Lookups use the key, so the order does not
