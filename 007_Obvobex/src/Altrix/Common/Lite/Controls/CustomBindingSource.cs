@@ -306,7 +306,7 @@ namespace Obvobex.Altrix.Common.Lite.Controls
 
         private void UpdateLocalizableTexts()
         {
-            if (!localizable)
+            if (!localizable || localizableControls == null)
                 return;
 
             // textosService is created only by AddLocalizableControl. The Localizable flag is also
@@ -629,7 +629,7 @@ namespace Obvobex.Altrix.Common.Lite.Controls
             // still disposed either way.
             if (!disposed)
             {
-                DataSet res = e.Result as DataSet;
+                DataSet res = e.Error == null && !e.Cancelled ? e.Result as DataSet : null;
                 if (res != null)
                 {
                     int i = 0;
