@@ -177,6 +177,7 @@ namespace Obvobex.Altrix.Common.Lite.Controls
         /// </summary>
         public DataGridFieldColumn GetColumn(string fieldName)
         {
+            if (fieldColumns == null) return null;
             foreach (DataGridFieldColumn column in fieldColumns)
                 if (column.FieldName == fieldName)
                     return column;
