@@ -464,9 +464,9 @@ namespace Obvobex.Altrix.Common.Lite.Controls
                     nodes = (node == null || node.Parent == null) ? this.Nodes : node.Parent.Nodes;
                     break;
                 case DoActionNodeEnum.AboveNode:
-                    // Clamped at 0: a node at index 0 gets the new item at 0, a node at index 3
-                    // gets it at 2.
-                    index = Math.Max(index - 1, 0);
+                    // Clamped at 0: the new item takes the node's index, so a node at index 3
+                    // gets it at 3 and the node itself moves down one.
+                    index = Math.Max(index, 0);
                     GetParentList(node).Insert(index, value);
                     nodes = (node == null || node.Parent == null) ? this.Nodes : node.Parent.Nodes;
                     break;
@@ -741,10 +741,10 @@ namespace Obvobex.Altrix.Common.Lite.Controls
                 TreeNodesCollection nodos = (dest.Parent == null) ? this.Nodes : dest.Parent.Nodes;
                 sourceList.Insert(destIndex, sourceValue);
 
-                // Only the moved node and the target node are saved, so other siblings keep their
-                // stored positions.
+                // Every node in the sibling list is saved, so all siblings store their new
+                // positions.
                 foreach (UltraTreeNode node in nodos)
-                    if (node.ListObject == sourceValue || node.ListObject == destValue) Save(node, false);
+                    Save(node, false);
 
                 newNode = nodos[destIndex];
             }
@@ -855,8 +855,9 @@ namespace Obvobex.Altrix.Common.Lite.Controls
             get { return bindingSource; }
             set
             {
-                // The binding source is created only by the Entity setter in design mode, so at
-                // run time this needs it to exist already.
+                // The binding source is created by the Entity setter in design mode, or here when
+                // it does not exist yet.
+                if (bindingSource == null) bindingSource = new BindingSource();
                 bindingSource.DataSource = value;
             }
         }
