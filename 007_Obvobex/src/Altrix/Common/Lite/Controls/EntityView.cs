@@ -1735,10 +1735,13 @@ namespace Obvobex.Altrix.Common.Lite.Controls
       string[] keyParts = keyPath.Split(new char[] { '.' });
       TabControlEx tab = Card;
       bool found = true;
-      foreach (string keyTab in keyParts)
+      for (int i = 0; i < keyParts.Length; i++)
       {
+        string keyTab = keyParts[i];
         if (tab.Tabs.Exists(keyTab))
         {
+          if (i == keyParts.Length - 1)
+            break;
           foreach (Control c in tab.Tabs[keyTab].TabPage.Controls) //esto es para subtabs por si acaso
             if (c is TabControlEx)
             {
