@@ -45,7 +45,7 @@ namespace Obvobex.Altrix.Common.Lite.Controls
             Type controlType = GetControlType(field);
 
             // ImageField is returned only if GetControlType gives that type; the Campo branch
-            // below returns UltraPictureBox for TipoDato 6, which then ends up as TextField here.
+            // below gives it for TipoDato 6.
             if (controlType == typeof(ListField)) return new ListField();
             else if (controlType == typeof(CheckBoxField)) return new CheckBoxField();
             else if (controlType == typeof(DateTimeField)) return new DateTimeField();
@@ -139,7 +139,7 @@ namespace Obvobex.Altrix.Common.Lite.Controls
                     case 2:
                         return typeof (DateTimeField);
                     case 6:
-                        return typeof (UltraPictureBox);
+                        return typeof (ImageField);
                 }
                 return typeof (TextField);
             }
