@@ -168,8 +168,9 @@ namespace Obvobex.Altrix.Common.Lite.Controls
                 // 8pt becomes 10pt.
                 SizeF size = g.MeasureString(Text, Font);
 
-                // Empty text measures with zero width, so wZoom becomes infinity and the smaller
-                // ratio then comes from the height alone.
+                // Text that measures with no width or no height leaves the font as it is.
+                if (size.Width <= 0 || size.Height <= 0)
+                    return;
                 float hZoom = (Height / size.Height);
                 float wZoom = (Width / size.Width);
                 float minZoom = hZoom < wZoom ? hZoom : wZoom; //Coge el menor de los ratios que tiene entre texto y control
