@@ -109,7 +109,7 @@ namespace Obvobex.Altrix.Common.Lite.Controls
             }
             set
             {
-                base.Visible = value;
+                base.Visible = value && visibleAuthorization;
                 visibleByDesign = value;
             }
         }
