@@ -112,7 +112,7 @@ namespace Obvobex.Altrix.Common.Lite.Controls {
 			// The covered control's form may already be gone when the mask closes; window
 			// transitions are disabled only from Windows Vista onward, where the desktop window
 			// manager exists.
-			if( !Owner.IsDisposed && Environment.OSVersion.Version.Major >= 6 ) {
+			if( Owner != null && !Owner.IsDisposed && Environment.OSVersion.Version.Major >= 6 ) {
 				int Off = 1;
 				DwmSetWindowAttribute( Owner.Handle, DWMWA_TRANSITIONS_FORCEDISABLED, ref Off, 4 );
 			}
@@ -123,7 +123,12 @@ namespace Obvobex.Altrix.Common.Lite.Controls {
 		protected override void OnActivated( EventArgs e ) {
 			// Deferred so focus goes back to the owner after activation finishes, keeping the
 			// covered window usable for input.
-			this.BeginInvoke( new Action( () => this.Owner.Activate() ) );
+			this.BeginInvoke( new Action( () => {
+				Form target = this.Owner ?? parent.FindForm();
+				if( target != null ) {
+					target.Activate();
+				}
+			} ) );
 		}
 
 		public delegate void Action();
