@@ -54,7 +54,7 @@ namespace Obvobex.Altrix.Common.Lite.Controls {
 			// bottom image.
 			Rectangle rect = new Rectangle( 0, 0, this.Width, this.Height - Resources.NavigatorBottom.Height );
 			e.Graphics.DrawImage( Resources.NavigatorInner, rect, 0, 0, this.Width, 1, GraphicsUnit.Pixel, attr );
-			e.Graphics.DrawImageUnscaled( Resources.NavigatorBottom, 0, 0 );
+			e.Graphics.DrawImageUnscaled( Resources.NavigatorBottom, 0, rect.Bottom );
 			// Items start 90 pixels down, below the header art.
 			int y = 90;
 			DrawNavigationItems( e.Graphics, items, 0, ref y );
