@@ -75,9 +75,10 @@ namespace Obvobex.Altrix.Common.Lite.Controls
                 else
                 {
                     // When leading parts are equal, the version with more parts is larger, e.g.
-                    // "2.1" > "2". Two single-part versions that are equal still return -1, not 0.
+                    // "2.1" > "2". Two single-part versions that are equal return 0.
                     if (xa.Length > 1) return 1;
-                    return -1;
+                    if (ya.Length > 1) return -1;
+                    return 0;
                 }
                 if (!xr || !yr) return string.Compare(xs, ys);
                 if (xi == yi)
@@ -89,7 +90,7 @@ namespace Obvobex.Altrix.Common.Lite.Controls
                     }
                     else
                     {
-                        if (xa.Length > 2) return 1; return -1;
+                        if (xa.Length > 2) return 1; if (ya.Length > 2) return -1; return 0;
                     }
                 }
                 if (!xr || !yr) return string.Compare(xs, ys);
@@ -102,7 +103,7 @@ namespace Obvobex.Altrix.Common.Lite.Controls
                     }
                     else
                     {
-                        if (xa.Length > 3) return 1; return -1;
+                        if (xa.Length > 3) return 1; if (ya.Length > 3) return -1; return 0;
                     }
                 }
                 if (!xr || !yr) return string.Compare(xs, ys);
@@ -205,7 +206,7 @@ namespace Obvobex.Altrix.Common.Lite.Controls
             }
             // If all chunks compared equal, the shorter string comes first, e.g. "ab" before
             // "ab1".
-            return len2 - len1;
+            return len1 - len2;
         }
     }
 }
