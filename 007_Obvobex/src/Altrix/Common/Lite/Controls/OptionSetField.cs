@@ -81,8 +81,8 @@ namespace Obvobex.Altrix.Common.Lite.Controls
         [Browsable(false)]
         public bool ReadOnly
         {
-            get { return this.Enabled; }
-            set { this.Enabled = value; }
+            get { return !this.Enabled; }
+            set { this.Enabled = !value; }
         }
 
         [DefaultValue(false)]
