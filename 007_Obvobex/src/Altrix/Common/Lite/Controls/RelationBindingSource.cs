@@ -333,11 +333,12 @@ namespace Obvobex.Altrix.Common.Lite.Controls
                 //Los campos obligatorios para el binding y los de filtro local + campos de coste adicionales
                 if (!selectFields.Equals("*"))
                 {
-                    // The presence checks are substring matches, so a name inside a longer one
-                    // such as "Id" in "IdPais" counts as present and is not added.
-                    if (fieldSettings.ValueField != null && (selectFields).IndexOf(fieldSettings.ValueField) < 0)
+                    // The value and display checks compare whole column names; the other presence
+                    // checks are substring matches, so a name inside a longer one such as "Id" in
+                    // "IdPais" counts as present and is not added.
+                    if (fieldSettings.ValueField != null && !ContainsField(selectFields, fieldSettings.ValueField))
                         extraFields = "," + fieldSettings.ValueField;
-                    if (!string.IsNullOrEmpty(fieldSettings.DisplayField) && (selectFields + extraFields).IndexOf(fieldSettings.DisplayField) < 0)
+                    if (!string.IsNullOrEmpty(fieldSettings.DisplayField) && !ContainsField(selectFields + extraFields, fieldSettings.DisplayField))
                         extraFields += "," + fieldSettings.DisplayField;
 
                     if (fieldSettings.RelationFilter != null)
@@ -403,7 +404,7 @@ namespace Obvobex.Altrix.Common.Lite.Controls
                     localMembers += AltrixApp.Repository.GetCamposLocalizados(Table, localMembers == null ? selectFields : extraFields, ',');
             }
 
-            string filter = !string.IsNullOrEmpty(fieldSettings.WhereFilter) ? " WHERE " + fieldSettings.WhereFilter : string.Empty;
+            string filter = !string.IsNullOrEmpty(fieldSettings.WhereFilter) ? " WHERE (" + fieldSettings.WhereFilter + ")" : string.Empty;
             string sort = !string.IsNullOrEmpty(fieldSettings.OrderBy) ? " ORDER BY " + fieldSettings.OrderBy : string.Empty;
 
             //Añadimos el filtro de seguridad
@@ -440,11 +441,20 @@ namespace Obvobex.Altrix.Common.Lite.Controls
         {
             // Runs on the thread that started the worker. A query with no tables leaves Result
             // null, which clears the list.
-            DataSource = e.Result;
+            if (e.Error == null)
+                DataSource = e.Result;
 
             BackgroundWorker bgw = sender as BackgroundWorker;
             //Descarga la clase
             bgw.Dispose();
+        }
+
+        private static bool ContainsField(string list, string field)
+        {
+            foreach (string item in list.Split(','))
+                if (string.Equals(item.Trim().Trim('[', ']'), field.Trim().Trim('[', ']'), StringComparison.OrdinalIgnoreCase))
+                    return true;
+            return false;
         }
 
         private void OnBackDoWork(object sender, DoWorkEventArgs e)
