@@ -1108,7 +1108,7 @@ namespace Obvobex.Altrix.Common.Lite.Controls
                 if (this.Value != null && bindingRelation.DataSource != null)
                 {
                     GetRelationData();
-                    if (bindingRelation.Position >= 0) return bindingRelation.Current;
+                    if (IsValidBindingListItem() && bindingRelation.Position >= 0) return bindingRelation.Current;
                 }
                 return null;
             }
