@@ -339,11 +339,11 @@ namespace Obvobex.Altrix.Common.Lite.Controls
 
             Month lastMonth = this.ultraMonthViewMulti1.VisibleMonths[this.ultraMonthViewMulti1.VisibleMonths.Count - 1].Month;            
             DateTime date1 = new DateTime(lastMonth.Year.YearNumber, lastMonth.MonthNumber, lastMonth.DaysInMonth);
-            this.MaxDate = date1;
             MonthViewMulti.VisibleMonth visibleMonth = this.ultraMonthViewMulti1.VisibleMonths[this.ultraMonthViewMulti1.VisibleMonths.Count - 1];
             // In the same way, the maximum is only raised and never lowered.
             if (maxDateVisible < visibleMonth.Weeks[visibleMonth.Weeks.Length - 1].LastDate)
                 maxDateVisible = visibleMonth.Weeks[visibleMonth.Weeks.Length - 1].LastDate; 
+            this.MaxDate = date1;
         }
 
         /// <summary>
@@ -956,6 +956,7 @@ namespace Obvobex.Altrix.Common.Lite.Controls
             this.dayView.BeforeAppointmentEdited += new Infragistics.Win.UltraWinSchedule.BeforeAppointmentEditedEventHandler(this.dayView_BeforeAppointmentEdited);
             this.dayView.AfterAppointmentResized += new Infragistics.Win.UltraWinSchedule.AfterAppointmentResizedEventHandler(this.dayView_AfterAppointmentResized);
             this.dayView.AppointmentsDragComplete += new Infragistics.Win.UltraWinSchedule.AppointmentsDragCompleteEventHandler(this.dayView_AppointmentsDragComplete);
+            this.dayView.BeforeActivitiesDeleted += new Infragistics.Win.UltraWinSchedule.BeforeActivitiesDeletedEventHandler(this.OnAppointmentDeleted);
             this.dayView.MouseClick += new System.Windows.Forms.MouseEventHandler(this.dayView_MouseClick);
             // 
             // panel2
