@@ -122,6 +122,8 @@ namespace Obvobex.Altrix.Common.Lite.Controls
         /// so RemoveCaret never destroys a caret it did not create.
         /// </summary>
         private bool destroyCaret = false;
+
+        private IntPtr caretBitmap = IntPtr.Zero;
         
         private void RemoveCaret()
         {
@@ -130,6 +132,11 @@ namespace Obvobex.Altrix.Common.Lite.Controls
             if (destroyCaret)
             {
                 if (DestroyCaret() != 0) destroyCaret = false;
+            }
+            if (!destroyCaret && caretBitmap != IntPtr.Zero)
+            {
+                DeleteObject(caretBitmap);
+                caretBitmap = IntPtr.Zero;
             }
         }
 
@@ -141,7 +148,12 @@ namespace Obvobex.Altrix.Common.Lite.Controls
             // With a bitmap the caret takes the bitmap's size; without one a solid caret one pixel
             // wide and as tall as the client area is created.
             if (bmpCaret != null)
-                destroyCaret = CreateCaret(hWnd, bmpCaret.GetHbitmap(), bmpCaret.Width, bmpCaret.Height) != 0;
+            {
+                IntPtr hBitmap = bmpCaret.GetHbitmap();
+                destroyCaret = CreateCaret(hWnd, hBitmap, bmpCaret.Width, bmpCaret.Height) != 0;
+                if (caretBitmap != IntPtr.Zero) DeleteObject(caretBitmap);
+                caretBitmap = hBitmap;
+            }
             else
                 destroyCaret = CreateCaret(hWnd, IntPtr.Zero, 1, ClientSize.Height) != 0;
             // ShowCaret is called only when CreateCaret succeeded, since a caret that was never
@@ -375,7 +387,7 @@ namespace Obvobex.Altrix.Common.Lite.Controls
                 decimal aux;
                 // With TreatAsNumeric the value is returned as a decimal when it parses, otherwise
                 // the raw Value comes back unchanged, so callers may receive either type.
-                if (TreatAsNumeric && decimal.TryParse(this.Value.ToString(), out aux))
+                if (TreatAsNumeric && this.Value != null && decimal.TryParse(this.Value.ToString(), out aux))
                     return aux;
                 return this.Value;
             }
@@ -633,9 +645,12 @@ namespace Obvobex.Altrix.Common.Lite.Controls
         private string GetFormatValue(object value)
         {
             decimal aux;
-            // A comma is treated as the decimal separator regardless of culture before parsing, so
+            // Text already in the display format is kept; otherwise a comma is treated as the
+            // decimal separator regardless of culture before parsing, so
             // "3,5" reads as 3.5 in a culture whose separator is the period. Unparsable input
             // formats as zero.
+            if (decimal.TryParse(value.ToString(), out aux) && String.Format("{0:" + (this.FormatString ?? "N2") + "}", aux) == value.ToString())
+                return value.ToString();
             if (decimal.TryParse(value.ToString().Replace(",", CultureInfo.CurrentCulture.NumberFormat.CurrencyDecimalSeparator), out aux))
                 return String.Format("{0:" + (this.FormatString ?? "N2") + "}", aux);
             return String.Format("{0:" + (this.FormatString ?? "N2") + "}", 0);
@@ -821,7 +836,7 @@ namespace Obvobex.Altrix.Common.Lite.Controls
                 }
                 if (localizable)
                 {
-                    if (showLoalizedButton)
+                    if (showLoalizedButton && !ButtonsRight.Exists("Localized"))
                     {
                         EditorButton loc = new EditorButton("Localized");
                         loc.Text = "I";                        
@@ -1099,5 +1114,8 @@ namespace Obvobex.Altrix.Common.Lite.Controls
 
         [DllImport("user32.dll", CharSet = CharSet.Auto)]
         private static extern int DestroyCaret();
+
+        [DllImport("gdi32.dll")]
+        private static extern bool DeleteObject(IntPtr hObject);
     }
 }
