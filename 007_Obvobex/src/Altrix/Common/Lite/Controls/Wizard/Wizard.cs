@@ -299,7 +299,7 @@ namespace Obvobex.Altrix.Common.Lite.Controls.Wizard
                 _activePage.Visible = true;
                 _activePage.BringToFront();
                 _activePage.Invalidate();
-                if(wizardType == WizardType.Vertical && !DesignMode)
+                if(wizardType == WizardType.Vertical && !DesignMode && treePages.Nodes.Exists(_activePage.Name))
                     treePages.Nodes[_activePage.Name].Selected = true;
             }
             else
