@@ -169,9 +169,9 @@ namespace Obvobex.Altrix.Common.Lite.Services
                 {
                     fieldNames = tabla.ListaCamposPorDefecto;
                     if (String.IsNullOrEmpty(fieldNames)) fieldNames = String.Join(";", tabla.GetFieldNames(true));
-                    // The key field is appended so the chosen row can be identified; a substring
-                    // match, such as "Id" inside "IdActivo", counts as present.
-                    if (fieldNames.IndexOf(pKName) < 0) fieldNames += ";" + pKName;
+                    // The key field is appended so the chosen row can be identified; only a whole
+                    // field name in the list counts as present.
+                    if (!Array.Exists(fieldNames.Split(';'), f => f.Trim() == pKName)) fieldNames += ";" + pKName;
                 }
                 // A table without a service shows no form and Execute returns null.
                 IEntityServiceModel service = BusinessServiceLocator.GetService(tabla.Tabla);
