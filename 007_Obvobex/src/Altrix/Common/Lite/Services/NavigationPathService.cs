@@ -93,7 +93,14 @@ namespace Obvobex.Altrix.Common.Lite.Services
             NavigationPathItem item = links[index];
             // Removes the target too; running its command is expected to add it again.
             this.links.RemoveRange(index, links.Count - index);
-            // Only the list is trimmed here; path and text still hold the removed names.
+            // Path and text are rebuilt from the remaining links.
+            path = null;
+            text = null;
+            foreach (NavigationPathItem l in links)
+            {
+                path = path == null ? l.Name : path + "/" + l.Name;
+                text = text == null ? l.Name : text + " > " + l.Name;
+            }
             OnNavigationPathChanged();
 
             if (item.Link != null)
