@@ -182,7 +182,8 @@ namespace Obvobex.Altrix.Common.Lite.Services
             T value; 
             try
             {
-                value = (T)this.Get(idUser, name);
+                object raw = this.Get(idUser, name);
+                value = (raw is string && !(raw is T)) ? (T)Convert.ChangeType(raw, typeof(T)) : (T)raw;
             }
             catch (Exception ex)
             {
