@@ -241,9 +241,9 @@ namespace Obvobex.Altrix.Common.Lite.Services
 		{
 			foreach(KeyValuePair<object, UICommandInstance> instancePair in this.instances) 
 			{
-				// Throws a NullReferenceException for items that were registered with a null
-				// command.
-				instancePair.Value.Remove();
+				// Items that were registered with a null command have no instance to remove.
+				if (instancePair.Value != null)
+					instancePair.Value.Remove();
 				if (instancePair.Key is IDisposable)
 					((IDisposable)instancePair.Key).Dispose();
 			}
@@ -337,8 +337,9 @@ namespace Obvobex.Altrix.Common.Lite.Services
 
 			if (this.toolbarManager != null) 
 			{
-				// Only ToolClick is unhooked here; ToolValueChanged stays attached.
+				// Both ToolClick and ToolValueChanged are unhooked here.
 				this.toolbarManager.ToolClick -= new Infragistics.Win.UltraWinToolbars.ToolClickEventHandler(this.OnToolBarAction);
+				this.toolbarManager.ToolValueChanged -= new Infragistics.Win.UltraWinToolbars.ToolEventHandler(this.OnToolBarAction);
 				this.toolbarManager.ActiveTool = null;
 				toolbarManager.Toolbars.Clear();
 				toolbarManager.Tools.Clear();
@@ -450,7 +451,7 @@ namespace Obvobex.Altrix.Common.Lite.Services
 		private void OnLinkAction(object sender, EventArgs e)
 		{
 			UICommandInstance cmd = null;
-			if (this.instances.TryGetValue(sender, out cmd))
+			if (this.instances.TryGetValue(sender, out cmd) && cmd != null)
 				cmd.Execute();
 		}
 		#endregion
