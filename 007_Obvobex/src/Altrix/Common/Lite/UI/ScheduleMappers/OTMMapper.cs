@@ -205,7 +205,9 @@ namespace Obvobex.Altrix.Common.Lite.UI.ScheduleMappers
                 filter = parameters.GetParameter("filter");
                 long? idtarea = parameters.Get<long?>("idtarea");
                 if (idtarea != null)
-                    filter = "(" + filter + ") AND (coalesce(idotmserie,idotm)=" + idtarea.Value.ToString() + ")";
+                    filter = string.IsNullOrEmpty(filter)
+                        ? "(coalesce(idotmserie,idotm)=" + idtarea.Value.ToString() + ")"
+                        : "(" + filter + ") AND (coalesce(idotmserie,idotm)=" + idtarea.Value.ToString() + ")";
             }
             // The line authorization filter is ANDed in front of any existing filter, or used on
             // its own when there is none.
