@@ -341,7 +341,7 @@ namespace Obvobex.Altrix.Common.Lite.UI.ScheduleMappers
             }
 
             // Writes the full date and time from the calendar, not only the date part.
-            entity.SetPropertyValue(beginDateField, appointment.StartDateTime);
+            entity.SetPropertyValue(beginDateField.IndexOf(".") > 0 ? beginDateField.Substring(beginDateField.IndexOf(".") + 1) : beginDateField, appointment.StartDateTime);
 
             // A failure writing the end field is logged and the save still goes ahead with the new
             // start.
