@@ -202,10 +202,10 @@ namespace Obvobex.Altrix.Common.Lite.UI.Views
             // first activation still apply.
             this.filterView.Fields = this.fields;
 
-            // Next is removed when this is the only page or the first page. The change is kept in
+            // Back is removed when this is the only page or the first page. The change is kept in
             // the buttons field.
             if ( this.GetWizard().Pages.Count == 1 || this.GetWizard().Pages[0] == this )
-                this.buttons &= ~(Obvobex.Altrix.Common.Lite.Controls.Wizard.WizardButtons.Next);
+                this.buttons &= ~(Obvobex.Altrix.Common.Lite.Controls.Wizard.WizardButtons.Back);
 
 			this.SetWizardButtons( this.buttons );
         }
