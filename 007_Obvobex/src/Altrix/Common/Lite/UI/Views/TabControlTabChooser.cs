@@ -106,7 +106,10 @@ namespace Obvobex.Altrix.Common.Lite.UI.Views
             // Removing the item drops its check state, so it is set again after the insert.
             list.Items.RemoveAt(oldPos);
             list.Items.Insert(newPos, item);
+            bool wasInCheckbox = clickInCheckbox;
+            clickInCheckbox = true;
             list.SetItemChecked(newPos, check);
+            clickInCheckbox = wasInCheckbox;
             list.SelectedIndex = newPos;
         }
 
