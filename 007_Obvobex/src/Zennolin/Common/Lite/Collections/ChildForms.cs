@@ -82,7 +82,7 @@ namespace Obvobex.Zennolin.Common.Lite.Collections
 
         /// <summary>
         /// FormTypeName takes precedence over FormID when creating the control. Load errors are
-        /// logged and swallowed, so the form may stay in Loaded without a view.
+        /// logged and swallowed; a form that gets no view is taken out of Loaded again.
         /// </summary>
         public void InitializeChildView(ChildForm form)
         {
@@ -96,8 +96,11 @@ namespace Obvobex.Zennolin.Common.Lite.Collections
                     else
                         control = ZennolinApp.Services.Get<IAppService>().GetFormControl(form.FormID, null);
 
+                    // Added before SetView, so the new view finds its form while it loads.
                     this.loaded.Add(form);
                     form.SetView(control as EntityView, entityView);
+                    if (form.View == null)
+                        this.loaded.Remove(form);
                 }
                 catch (Exception ex)
                 {
@@ -156,6 +159,8 @@ namespace Obvobex.Zennolin.Common.Lite.Collections
                 if (!loaded.Contains(form))
                 {
                     this.InitializeChildView(form);
+                    if (form.View == null)
+                        continue;
                     Type type = form.View.Entity;
                     if (type != null && (type == childViewType || type.GetInterface(childViewType.Name) != null))
                         return form.View;
