@@ -149,7 +149,10 @@ namespace Obvobex.Zennolin.Common.Lite.Controls
                 // Non-readable fields are shown as indeterminate so the stored value cannot be
                 // seen.
                 if (fieldBindingSecurity == FieldBindingSecurity.NonReadable)
+                {
                     this.CheckState = CheckState.Indeterminate;
+                    return;
+                }
 
                 // A null value leaves the checked state unchanged, and so does text that does not
                 // parse as a boolean.
@@ -220,7 +223,9 @@ namespace Obvobex.Zennolin.Common.Lite.Controls
             if (e.Value == null || fieldBindingSecurity == FieldBindingSecurity.NonReadable)
                 return;
             // The bound field must hold a boxed int; any other type makes this cast throw.
-            int valor = (int)e.Value;
+            object actual = bindingSource.Current;
+            PropertyDescriptor campo = bindingSource.GetItemProperties(null)[fieldName];
+            int valor = (int)campo.GetValue(actual);
             int mascara = 1 << bit;
             if (Checked)
             {
@@ -340,7 +345,7 @@ namespace Obvobex.Zennolin.Common.Lite.Controls
                 visibleAuthorization = value;
                 // A control hidden by design stays hidden even when authorization allows it.
                 if (visibleByDesign)
-                    this.Visible = value;
+                    base.Visible = value;
             }
         }
 
