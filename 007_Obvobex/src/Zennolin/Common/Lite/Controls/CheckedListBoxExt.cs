@@ -78,6 +78,8 @@ namespace Obvobex.Zennolin.Common.Lite.Controls
                         // moved.
                         if (reorder && pos != 0)
                             ReorderItem(list, pos, i, item, true, false);
+                        else if (list is CheckedListBoxExt)
+                            ((CheckedListBoxExt)list).SetItemCheck(pos, true);
                         else
                             list.SetItemChecked(pos, true);
                         break;
@@ -94,7 +96,10 @@ namespace Obvobex.Zennolin.Common.Lite.Controls
         public static void ResetCheckList(CheckedListBox list)
         {
             for (int i = 0; i < list.Items.Count; i++)
-                list.SetItemChecked(i, false);
+                if (list is CheckedListBoxExt)
+                    ((CheckedListBoxExt)list).SetItemCheck(i, false);
+                else
+                    list.SetItemChecked(i, false);
         }
 
         public void ReorderItem(int oldPos, int newPos, object item, bool check, bool select)
