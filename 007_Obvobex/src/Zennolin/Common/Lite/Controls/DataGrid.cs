@@ -464,7 +464,7 @@ namespace Obvobex.Zennolin.Common.Lite.Controls
            if (autoCreateEditorControls)
            {
               object dataObject = this.DataSource is BindingSource ? ((BindingSource) this.DataSource).DataSource : this.DataSource;
-              if (dataObject is IEntity) entidad = ((IEntity) this.DataSource).TableName;
+              if (dataObject is IEntity) entidad = ((IEntity) dataObject).TableName;
               else
               {
                  Type[] genericArgs = dataObject.GetType().GetGenericArguments();
@@ -1071,9 +1071,8 @@ namespace Obvobex.Zennolin.Common.Lite.Controls
                             this.DisplayLayout.Bands[0].ColHeadersVisible = bool.Parse(data[1]);
                             break;
                         case "AllowFilterRow":
-                            // A saved "Default" is not a valid bool and makes bool.Parse throw, so
-                            // only True or False round-trip for this key.
-                            this.AllowFilterRow = bool.Parse(data[1]) ? DefaultableBoolean.True : DefaultableBoolean.False;
+                            // The saved value is a DefaultableBoolean name: True, False or Default.
+                            this.AllowFilterRow = (DefaultableBoolean)Enum.Parse(typeof(DefaultableBoolean), data[1], true);
                             break;
                         case "AutoFitStyle":
                             this.DisplayLayout.AutoFitStyle = (AutoFitStyle)Enum.Parse(typeof(AutoFitStyle), data[1]);
@@ -1235,7 +1234,7 @@ namespace Obvobex.Zennolin.Common.Lite.Controls
         public bool IsChecked(UltraGridRow row)
         {
             if (!row.Cells.Exists(SelectColumnKey)) return false;
-            return (bool)row.Cells[SelectColumnKey].Value;
+            return row.Cells[SelectColumnKey].Value is bool && (bool)row.Cells[SelectColumnKey].Value;
         }
 
         public void CheckAll()
@@ -2071,7 +2070,7 @@ namespace Obvobex.Zennolin.Common.Lite.Controls
            else
               filePath = Path.Combine(path, fileName);
 
-           using (FileStream stream = new FileStream(filePath, FileMode.OpenOrCreate, FileAccess.Write))
+           using (FileStream stream = new FileStream(filePath, FileMode.Create, FileAccess.Write))
            {
               // solucion bug del layout cuando trabaja con un EditorControl que no es normal de Infragistics
               UltraGridLayout clonedDisplayLayout = this.DisplayLayout.Clone();
@@ -2179,7 +2178,7 @@ namespace Obvobex.Zennolin.Common.Lite.Controls
                  }
 
               File.Copy(iS.Path, filePath, true);             
-              if (!styles.Styles.ContainsKey(iS.Name)) styles.Styles.Add(iS.Name, iS.Path);
+              if (!styles.Styles.ContainsKey(iS.Name)) styles.Styles.Add(iS.Name, iS.StyleFileName);
               
               SaveStyles();
               UpdateStylesList();
