@@ -370,7 +370,7 @@ namespace Obvobex.Zennolin.Common.Lite.Controls
             // T is removed.
             for (int n = Calendar.Appointments.Count - 1; n >= 0; n--)
             {
-                if (Calendar.Appointments[n].Tag.Equals(oldItem) && Calendar.Appointments[n].Owner.Tag is T)
+                if (Calendar.Appointments[n].Tag != null && Calendar.Appointments[n].Tag.Equals(oldItem) && Calendar.Appointments[n].Owner.Tag is T)
                 {
                     Calendar.Appointments.RemoveAt(n);
                     break;
@@ -403,11 +403,13 @@ namespace Obvobex.Zennolin.Common.Lite.Controls
 
         /// <summary>
         /// Runs on the thread that started the worker, so touching the calendar here is done on the
-        /// UI thread. A null Result, as left by a failed DoWork, does nothing.
+        /// UI thread. A failed DoWork is logged and, like a null Result, does nothing.
         /// </summary>
         void worker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            if (e.Result == null)
+            if (e.Error != null)
+                this.Log.Error(e.Error.Message, e.Error);
+            if (e.Error != null || e.Result == null)
                 return;
 
             Owner owner = null;
