@@ -62,14 +62,16 @@ namespace Obvobex.Zennolin.Common.Lite.Controls
 		}
 
 		/// <summary>
-		/// The description's appearance is the static instance shared by all HeaderLabels, so the
-		/// image and alignment set here apply to each of them.
+		/// The description gets its own copy of the shared appearance here, so the image and
+		/// alignment set apply to this HeaderLabel only.
 		/// </summary>
 		public Image Image
 		{
 			get { return this.lblDescription.Appearance.Image as Image; }
 			set
 			{
+				if (this.lblDescription.Appearance == HeaderLabel.descriptionAppearance)
+					this.lblDescription.Appearance = (Infragistics.Win.Appearance)HeaderLabel.descriptionAppearance.Clone();
 				this.lblDescription.Appearance.Image = value;
 				this.lblDescription.Appearance.ImageHAlign = HAlign.Right;
 				this.lblDescription.Appearance.ImageVAlign = VAlign.Middle;
@@ -161,8 +163,11 @@ namespace Obvobex.Zennolin.Common.Lite.Controls
 				HeaderLabel.descriptionAppearance.ForeColor = ControlsManager.ColorTable.OutlookNavPaneCurrentGroupHeaderForecolor;
 			}
 
+			Image image = this.lblDescription.Appearance == null ? null : this.lblDescription.Appearance.Image as Image;
 			this.lblDescription.Appearance = HeaderLabel.descriptionAppearance;
 			this.lblTitle.Appearance = HeaderLabel.titleAppearance;
+			if (image != null)
+				this.Image = image;
 		}
 	}
 }
