@@ -113,8 +113,8 @@ namespace Obvobex.Zennolin.Common.Lite.Controls
 		[Browsable( false )]
 		public bool ReadOnly
 		{
-			get { return this.Enabled; }
-			set { this.Enabled = value; }
+			get { return !this.Enabled; }
+			set { this.Enabled = !value; }
 		}
 
 		[DefaultValue( false )]
