@@ -37,7 +37,6 @@ namespace Obvobex.Zennolin.Common.Lite.Controls
 			base.OnCreateControl();
 
 			// default values...
-			this.Font = new System.Drawing.Font( "Open Sans", 12F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)) );
 			if (!this.DesignMode)
 			{
 				// Presets replace the font only while its size and name still match the default
@@ -50,6 +49,9 @@ namespace Obvobex.Zennolin.Common.Lite.Controls
 				if (Control.DefaultForeColor == this.ForeColor)
 					this.ForeColor = Label.Presets.ForeColor;
 			}
+			if ( (Control.DefaultFont.Size == this.Font.Size) &&
+				 (Control.DefaultFont.Name == this.Font.Name) )
+				this.Font = new System.Drawing.Font( "Open Sans", 12F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)) );
 		}
 
 		[DesignerSerializationVisibility( DesignerSerializationVisibility.Hidden ), Browsable( false )]
@@ -237,6 +239,8 @@ namespace Obvobex.Zennolin.Common.Lite.Controls
 				float scaleRatio = (heightScaleRatio < widthScaleRatio) ? heightScaleRatio : widthScaleRatio;
 
 				float scaleFontSize = this.Font.Size * scaleRatio;
+				if (scaleFontSize <= 0)
+					return;
 
 				this.Font = new Font( this.Font.FontFamily, scaleFontSize, this.Font.Style );
 			}
