@@ -246,9 +246,8 @@ namespace Obvobex.Zennolin.Common.Lite.Controls
 
         public override object AddNew()
         {
-            // These checks read the field, not the property, so the Table fallback applies only
-            // after EditFormId has been read.
-            if (string.IsNullOrEmpty(editFormId))
+            // This reads EditFormId, so a form id from Table.IdFormulario is used too.
+            if (string.IsNullOrEmpty(EditFormId))
                 return base.AddNew();
             else
             {
@@ -261,7 +260,7 @@ namespace Obvobex.Zennolin.Common.Lite.Controls
 
         public void ViewEntity()
         {
-            if (string.IsNullOrEmpty(editFormId))
+            if (string.IsNullOrEmpty(EditFormId))
                 return;
 
             if (Value == null)
