@@ -26,7 +26,7 @@ namespace Obvobex.Zennolin.Common.Lite.UI.ScheduleMappers
             QueryService.ExecuteNonQuery(String.Format(@"
 UPDATE SeguimientoCampanyaEmpresa 
 SET ProximaAccionFecha = '{0}'
-WHERE {1}", appointment.StartDateTime.ToString("dd/MM/yyyy"), EntityDataUtil.GetFilterExpression(item, findKey)));
+WHERE {1}", appointment.StartDateTime.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), EntityDataUtil.GetFilterExpression(item, findKey)));
 
             appointment.AllDayEvent = true;
             return true;
