@@ -313,6 +313,7 @@ namespace Infragistics.Win.UltraWinGrid
 		private List<UltraGridRow> List { get { return grid.Rows.items.Where(r => r.Selected).ToList(); } }
 		public int Count { get { return List.Count; } }
 		public UltraGridRow this[int index] { get { return List[index]; } }
+		public UltraGridRow[] All { get { return List.ToArray(); } }
 		public void Clear() { grid.view.ClearSelection(); }
 		public void Add(UltraGridRow row) { row.Selected = true; }
 		public void AddRange(UltraGridRow[] rows) { foreach (UltraGridRow r in rows) r.Selected = true; }

@@ -261,7 +261,7 @@ namespace Obvobex.Altrix.Common.UI.Views
                 SelectAllNodes(false);
             else
             {
-                foreach (UltraGridRow row in grid.Selected.Rows)
+                foreach (UltraGridRow row in grid.Selected.Rows.All)
                     row.Selected = false;
             }
         }
@@ -284,9 +284,9 @@ namespace Obvobex.Altrix.Common.UI.Views
             foreach (UltraTreeNode node in tree.Nodes)
             {
                 if (select)
-                    node.CheckedState = node.CheckedState == System.Windows.Forms.CheckState.Checked ? System.Windows.Forms.CheckState.Unchecked : System.Windows.Forms.CheckState.Checked;
+                    node.CheckedState = System.Windows.Forms.CheckState.Checked;
                 else
-                    node.CheckedState = node.CheckedState != System.Windows.Forms.CheckState.Unchecked ? System.Windows.Forms.CheckState.Unchecked : System.Windows.Forms.CheckState.Checked;
+                    node.CheckedState = System.Windows.Forms.CheckState.Unchecked;
             }
         }
     }
