@@ -323,7 +323,7 @@ namespace Obvobex.Zennolin.Common.Lite.UI.Views
         private void document_PrintPage(object sender, PrintPageEventArgs e)
         {
             UltraPrintDocument doc = sender as UltraPrintDocument;
-            Bitmap bitmap = new Bitmap(e.MarginBounds.Width, layout.Height);
+            Bitmap bitmap = new Bitmap(layout.Width, layout.Height);
             layout.DrawToBitmap(bitmap, layout.ClientRectangle);
 
             // PageNumber is 1-based, so the first page starts at offset 0.
