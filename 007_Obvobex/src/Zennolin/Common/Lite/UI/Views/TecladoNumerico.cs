@@ -25,7 +25,11 @@ namespace Obvobex.Zennolin.Common.Lite.UI.Views
 		{
 			// Parses with the current culture, so an empty text or a lone separator gives null.
 			get { return decimal.TryParse(txtEntrada.Text, out var value) ? value : (decimal?)null; }
-			set { txtEntrada.Text = value.HasValue ? value.ToString() : string.Empty; }
+			set
+			{
+				txtEntrada.Text = value.HasValue ? value.ToString() : string.Empty;
+				decimalEntered = txtEntrada.Text.Contains(CultureInfo.CurrentCulture.NumberFormat.CurrencyDecimalSeparator);
+			}
 		}
 
 		protected override void OnLoad(EventArgs e)
