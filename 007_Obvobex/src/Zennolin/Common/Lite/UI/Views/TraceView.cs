@@ -32,7 +32,7 @@ namespace Obvobex.Zennolin.Common.Lite.UI.Views
         {
             if (this.Visible)
             {
-                logText.Append(e.Data);
+                lock (logText) logText.Append(e.Data);
                 if (this.InvokeRequired) this.BeginInvoke(logDelegate);
                 else Log();
             }
@@ -43,7 +43,7 @@ namespace Obvobex.Zennolin.Common.Lite.UI.Views
             switch (e.Tool.Key)
             {
                 case "Clear":
-                    logText.Remove(0,logText.Length);
+                    lock (logText) logText.Remove(0,logText.Length);
                     Log();
                     break;
                 case "Word wrap":
@@ -54,8 +54,10 @@ namespace Obvobex.Zennolin.Common.Lite.UI.Views
 
         public void Log()
         {
-            this.textLog.Text = logText.ToString();
-            this.textLog.SelectionStart = logText.Length;
+            string text;
+            lock (logText) text = logText.ToString();
+            this.textLog.Text = text;
+            this.textLog.SelectionStart = text.Length;
             textLog.ScrollToCaret();
         }
     }
