@@ -109,6 +109,7 @@ namespace Obvobex.Altrix.Services
             // Totals are calculated before the transaction, so a failure here leaves the stamp
             // untouched.
             CalculaContrato(entity);
+            var completed = false;
             try
             {
                 using (var transaction = new AxTransaction(entity, entity.LineasContratosCompraCollection))
@@ -125,7 +126,7 @@ namespace Obvobex.Altrix.Services
                         }
                         ActualizaPrecios(entity);
                     DeepSave(entity, DeepSaveType.IncludeChildren, typeof(TList<LineasContratosCompra>));
-                    transaction.Complete();
+                    completed = transaction.Complete();
                 }
                 // ERP notification runs only after the transaction commits.
                 ERPIntegration.InformaContrato(entity);
@@ -134,7 +135,7 @@ namespace Obvobex.Altrix.Services
             // Se restaura el valor original del stamp, para que si cancelan la edición, por cualquier motivo, se pueda grabar el registro.
             catch (Exception)
             {
-                entity.IdSysStamp = entity.IdSysStampOriginal;
+                if (!completed) entity.IdSysStamp = entity.IdSysStampOriginal;
                 throw;
             }
         }
