@@ -136,6 +136,16 @@ namespace Obvobex.Altrix.Tests
 				Appointment report = SchedulerMappersList.GetMappers(SchedulerMappersList.WorkOrderReportsName).Single().Load(new DateTime(2026, 3, 12), new DateTime(2026, 3, 12)).Single();
 				Assert.Equal(new DateTime(2026, 3, 12, 9, 1, 0), report.EndDateTime);
 				Assert.Equal(SchedulerMappersList.GetMappers(null).Count, SchedulerMappersList.GetMappers().Count);
+
+				// A yearly schedule from 29 February falls on the 28th in other years; a weekly one for line
+				// work on working days keeps its stored weekday once its orders are listed.
+				Model.OTM otm = OTMService.Instance.GetByIdOTM(1);
+				otm.EsLineal = true;
+				Model.Programacion anual = new Model.Programacion { TipoProgramacion = TipoProgramacionEnum.Anual, Intervalo = 1, FechaInicio = new DateTime(2024, 2, 29) };
+				Assert.Equal(new DateTime(2025, 2, 28), new ProgramacionService().ObtieneTareas(otm, anual, new DateTime(2025, 1, 1), new DateTime(2025, 12, 31)).Single().FechaInicio);
+				Model.Programacion semanal = new Model.Programacion { TipoProgramacion = TipoProgramacionEnum.Semanal, Intervalo = 1, Laborable = true, DiasSemana = (int)DiasSemanaEnum.Domingo, FechaInicio = new DateTime(2026, 3, 1) };
+				Assert.Equal(2, new ProgramacionService().ObtieneTareas(otm, semanal, new DateTime(2026, 3, 1), new DateTime(2026, 3, 14)).Count);
+				Assert.Equal((int)DiasSemanaEnum.Domingo, semanal.DiasSemana);
 			}
 			finally
 			{
