@@ -34,8 +34,10 @@ namespace Obvobex.Altrix.Common.Commands
 		
 		public override void Execute(Altrix.Core.Commands.CommandParameters parameters)
 		{
-			// TryGetValue overwrites formId, so it becomes null when there is no "id".
-			parameters.TryGetValue("id", out formId);
+			// An "id" parameter replaces the form id; without it the id from construction stays.
+			string id;
+			if (parameters.TryGetValue("id", out id))
+				formId = id;
 			this.parameters = parameters;
 			Execute();
 		}

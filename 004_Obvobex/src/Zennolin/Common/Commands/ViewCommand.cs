@@ -28,8 +28,9 @@ namespace Obvobex.Altrix.Common.Commands
 
 		public override void Execute(Altrix.Core.Commands.CommandParameters parameters)
 		{
-			// TryGetValue overwrites typeId, so it becomes null when there is no "type".
-			parameters.TryGetValue("type", out typeId);
+			// A "type" parameter replaces the view type; without it the constructor value stays.
+			string type;
+			if (parameters.TryGetValue("type", out type)) typeId = type;
 			this.parameters = parameters;
 			Execute();
 		}
