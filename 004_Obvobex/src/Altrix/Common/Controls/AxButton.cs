@@ -132,7 +132,7 @@ namespace Obvobex.Altrix.Common.Controls
 
 		protected void DrawCircularShape()
 		{
-			if (!isCircular)
+			if (!isCircular || this.Width <= 0 || this.Height <= 0)
 				return;
 
 			// The ellipse is inset by one pixel so its edge stays inside the bitmap; a 40x20
