@@ -477,6 +477,9 @@ namespace Obvobex.Altrix.Common.Controls {
                 appearance18.Image = Obvobex.Altrix.Common.Properties.Resources.Flag_redHS;
             }
 
+            if (manager.Toolbars.Exists("site://Incidencias"))
+                return;
+
             UltraToolbar incidenciasToolbar = new UltraToolbar("site://Incidencias");
             manager.Tools.Add(new ButtonTool("Crear Incidencia"));
             // The tracking tool is created only for top-level views; the same check below decides
@@ -571,8 +574,8 @@ namespace Obvobex.Altrix.Common.Controls {
                     if (Presets.ViewIncidentToolbar && !entityView.OcultaIconoIncidencia) {
                         if ((entityView.Table != null && entityView.Table.AdmiteIncidencias) ||
                             entityView.FuerzaIconoIncidencia) {
-                            // Each call adds a new toolbar and tools with fixed keys, so assigning
-                            // EntityView more than once would try to add them again.
+                            // The toolbar and tools have fixed keys, so a second assignment of
+                            // EntityView finds them in place and adds nothing.
                             CreateIncidenciesToolbar();
                         }
                     }
@@ -752,6 +755,7 @@ namespace Obvobex.Altrix.Common.Controls {
                 oldBindingSource = newBindingSource;
 
                 // Localizacion
+                idiomaTool.ToolValueChanged -= new ToolEventHandler(IdiomaChanged);
                 ILocalizable localizable = newBindingSource as ILocalizable;
                 if (localizable != null && localizable.Localizable) {
                     idiomaTool.SharedProps.Visible = true;
@@ -760,9 +764,8 @@ namespace Obvobex.Altrix.Common.Controls {
                         idiomaTool.ValueList.ValueListItems.Add(idioma.IdIdioma, idioma.Idioma);
                     }
                     idiomaTool.SelectedIndex = 0;
-                    // The handler is attached on every binding source change that qualifies, and
-                    // the list items are appended again each time, so reassigning repeatedly
-                    // duplicates entries and handlers.
+                    // The handler, detached above, is attached once; the list items are appended
+                    // again on every change that qualifies, so reassigning duplicates entries.
                     idiomaTool.ToolValueChanged += new ToolEventHandler(IdiomaChanged);
                 }
 
@@ -1062,6 +1065,9 @@ namespace Obvobex.Altrix.Common.Controls {
         }
 
         private void OnVerEntidadesConIncidencias(bool show) {
+            if (entityView.Table == null)
+                return;
+
             if (show) {
                 // The current list is kept so that unchecking the toggle can put it back; checking
                 // it twice in a row would overwrite the saved list with the incidents list.
