@@ -312,7 +312,9 @@ namespace Obvobex.Altrix.Common.Controls
 							}
 						}
 						else
-							AddDay(day.Date, null, null, fecha);
+							// An inherited day is shadowed by an own row keeping the value not
+							// removed.
+							AddDay(day.Date, holiday ? fecha.IdJornada : null, holiday ? null : fecha.IdTipoFestivo, fecha);
 					}
 				}
 			}
