@@ -182,9 +182,12 @@ namespace Obvobex.Altrix.Common.Controls {
                     newAppereance = (Appearance)newAppereance.Clone();
                     Appearance misPreferencias = TextField.Presets.FocusedAppearance;
 
-                    newAppereance.ForeColor = misPreferencias.ForeColor;
-                    newAppereance.BackColor = misPreferencias.BackColor;
-                    newAppereance.BorderColor = misPreferencias.BorderColor;
+                    if (misPreferencias != null)
+                    {
+                        newAppereance.ForeColor = misPreferencias.ForeColor;
+                        newAppereance.BackColor = misPreferencias.BackColor;
+                        newAppereance.BorderColor = misPreferencias.BorderColor;
+                    }
                     newAppereance.Key = "Focused";
                     textField.Appearances.Insert(0, newAppereance);
                 }
@@ -233,9 +236,12 @@ namespace Obvobex.Altrix.Common.Controls {
                     newAppereance = (Appearance)newAppereance.Clone();
                     Appearance misPreferencias = ListField.Presets.FocusedAppearance;
 
-                    newAppereance.ForeColor = misPreferencias.ForeColor;
-                    newAppereance.BackColor = misPreferencias.BackColor;
-                    newAppereance.BorderColor = misPreferencias.BorderColor;
+                    if (misPreferencias != null)
+                    {
+                        newAppereance.ForeColor = misPreferencias.ForeColor;
+                        newAppereance.BackColor = misPreferencias.BackColor;
+                        newAppereance.BorderColor = misPreferencias.BorderColor;
+                    }
                     newAppereance.Key = "Focused";
                     listField.Appearances.Insert(0, newAppereance);
                 }
