@@ -1051,12 +1051,9 @@ namespace Obvobex.Altrix.Common.Controls
         //Change Position Property to properties nodes 
         foreach (UltraTreeNode node in allNodes)
         {
-          // Only the moved item and the destination get their position stored again; other
-          // siblings whose index shifted keep their old position values.
-          if (node.ListObject == value || node.ListObject == destValue)
-          {
-            Save(node, false);
-          }
+          // Every sibling gets its position stored again, so those whose index shifted keep
+          // their new order.
+          Save(node, false);
         }
 
 
