@@ -59,8 +59,7 @@ namespace Obvobex.Altrix.Common.Controls
                 return null;
             }
 
-            // GetControlType may return UltraPictureBox, which no branch here matches, so image
-            // fields get a TextField.
+            // GetControlType gives ImageField for image fields.
             Type controlType = FieldControlFactory.GetControlType(field);
 
             if (controlType == typeof(ListField))
@@ -220,7 +219,7 @@ namespace Obvobex.Altrix.Common.Controls
                     return typeof(DateTimeField);
 
                 case (int)TipoDato.image:
-                    return typeof(UltraPictureBox);
+                    return typeof(ImageField);
 
                 default:
                     return typeof(TextField);
