@@ -152,6 +152,9 @@ namespace Obvobex.Altrix.Common.Controls
         {
 			using(Graphics graphics = CreateGraphics()){
 	            SizeF textSize = graphics.MeasureString(Text, Font);
+	            // Text that measures with no width or no height leaves the font as it is.
+	            if (textSize.Width <= 0 || textSize.Height <= 0)
+	                return;
 
 	            // The smaller of the two ratios is used so the text fits both ways; for example, a
 	            // 40x20 label and a 100x10 text give ratios 2 and 0.4, so the font shrinks to 0.4
@@ -163,8 +166,6 @@ namespace Obvobex.Altrix.Common.Controls
 
 	            float newSize = Font.Size * scaleRatio;
 	
-	            // An empty Text measures zero in width, which makes the ratio infinite and the new
-	            // font size invalid.
 	            Font = new Font(Font.FontFamily,newSize,Font.Style);
 			}
         }
