@@ -116,7 +116,7 @@ namespace Obvobex.Altrix.Common.Controls
             get { return base.Visible; }
             set
             {
-                base.Visible = value;
+                base.Visible = value && visibleAuthorization;
                 // Remembers the visibility set by design, so that VisibleAuthorization can only
                 // hide controls that were meant to be visible.
                 visibleByDesign = value;

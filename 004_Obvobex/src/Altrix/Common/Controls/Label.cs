@@ -149,7 +149,7 @@ namespace Obvobex.Altrix.Common.Controls
             }
             set
             {
-                base.Visible = value;
+                base.Visible = value && visibleAuthorization;
                 visibleByDesign = value;
             }
         }

@@ -256,7 +256,7 @@ namespace Obvobex.Altrix.Common.Controls
             get { return base.Visible;  }
             // visibleByDesign records the designer's choice so VisibleAuthorization cannot show a
             // control hidden by design.
-            set { base.Visible = value; visibleByDesign = value; }
+            set { base.Visible = value && visibleAuthorization; visibleByDesign = value; }
         }
 
         [DefaultValue(EmbeddableElementDisplayStyle.Default)]

@@ -158,7 +158,7 @@ namespace Obvobex.Altrix.Common.Controls
         public new bool Visible {
             get { return base.Visible; }
             set { 
-                base.Visible = value;
+                base.Visible = value && visibleAuthorization;
                 // Remembers what the designer asked for, so authorization can only hide fields
                 // that were designed to be visible.
                 this.visibleByDesign = value;

@@ -144,7 +144,7 @@ namespace Obvobex.Altrix.Common.Controls
             get { return base.Visible; }
             set
             {
-                base.Visible = value;
+                base.Visible = value && visibleAuthorization;
                 this.visibleByDesign = value;
             }
         }
