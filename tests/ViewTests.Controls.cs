@@ -269,5 +269,55 @@ namespace Obvobex.Altrix.Tests
 			}
 			finally { AltrixPrincipal.Logout(); ConnectionScope.Clear(); }
 		}
+
+		// A branch dragged two places down, past both its siblings, saves the order of each branch it
+		// passed too.
+		[Fact]
+		public void DataTreeBranchMovedPastTwoSiblingsSavesTheirOrder()
+		{
+			AltrixSession.LogIn();
+			try
+			{
+				AltrixSession.Sql("INSERT INTO OrganizacionArticulo (IdNode, IdParentNode, Orden, NodePath, NodeDepth, Descripcion) VALUES (4, 1, 2, '\\1\\4\\', 1, 'Piensos de acabado')");
+				using (Form form = new Form())
+				{
+					DataTree tree = new DataTree { IsBindingList = true, Entity = typeof(OrganizacionArticulo) };
+					tree.NodeMapper.IdPropertyName = "IdNode";
+					tree.NodeMapper.IdParentPropertyName = "IdParentNode";
+					tree.NodeMapper.CollectionProperty = "OrganizacionArticuloCollection";
+					tree.NodeMapper.PositionPropertyName = "Orden";
+					tree.NodeMapper.PathPropertyName = "NodePath";
+					tree.NodeMapper.DepthPropertyName = "NodeDepth";
+					form.Controls.Add(tree);
+					form.Show();
+					tree.SelectMethod = "GetHierarchy()";
+					tree.Nodes[0].Expanded = true;
+					tree.MoveNode(tree.Nodes[0].Nodes[0], tree.Nodes[0].Nodes[2], DoActionNodeEnum.BelowNode);
+					Assert.Equal(new long[] { 3, 4, 2 }, tree.Nodes[0].Nodes.Select(n => Convert.ToInt64(((OrganizacionArticulo)n.ListObject).IdNode)));
+					Assert.Equal(new long[] { 0, 1, 2 }, new[] { 3, 4, 2 }.Select(id => AltrixSession.Scalar("SELECT Orden FROM OrganizacionArticulo WHERE IdNode = " + id)));
+				}
+			}
+			finally { AltrixPrincipal.Logout(); ConnectionScope.Clear(); }
+		}
+
+		// A field that authorization hides stays hidden when code then shows it.
+		[Fact]
+		public void FieldHiddenByAuthorizationStaysHiddenWhenShown()
+		{
+			ListField list = new ListField { VisibleAuthorization = false };
+			TextField text = new TextField { VisibleAuthorization = false };
+			list.Visible = true;
+			text.Visible = true;
+			Assert.False(list.Visible);
+			Assert.False(text.Visible);
+		}
+
+		// A round AxButton that layout leaves with no width resizes without throwing.
+		[Fact]
+		public void RoundButtonResizesToNoWidth()
+		{
+			using (AxButton button = new AxButton { IsCircular = true })
+				button.Width = 0;
+		}
 	}
 }
