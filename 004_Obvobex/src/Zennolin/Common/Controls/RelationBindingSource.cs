@@ -359,7 +359,7 @@ namespace Obvobex.Altrix.Common.Controls {
                 }
             }
 
-            string filter = !string.IsNullOrEmpty(fieldSettings.WhereFilter) ? " WHERE " + fieldSettings.WhereFilter : string.Empty;
+            string filter = !string.IsNullOrEmpty(fieldSettings.WhereFilter) ? " WHERE (" + fieldSettings.WhereFilter + ")" : string.Empty;
 
             string order = !string.IsNullOrEmpty(fieldSettings.OrderBy) ? " ORDER BY " + fieldSettings.OrderBy : string.Empty;
 
