@@ -288,13 +288,14 @@ namespace Obvobex.Altrix.Common.Controls {
                 }
 
                 if (!projection.Equals("*")) {
-                    // Columns already present are found by substring match, so a column whose name
-                    // is inside a longer one is treated as present and is not added.
-                    if (fieldSettings.ValueField != null && projection.IndexOf(fieldSettings.ValueField) < 0) {
+                    // The value and display columns count as present only under their whole name;
+                    // the other columns are found by substring match, so a column whose name is
+                    // inside a longer one is treated as present and is not added.
+                    if (fieldSettings.ValueField != null && !ContainsField(projection, fieldSettings.ValueField)) {
                         extraProjection = "," + fieldSettings.ValueField;
                     }
 
-                    if (!string.IsNullOrEmpty(fieldSettings.DisplayField) && (projection + extraProjection).IndexOf(fieldSettings.DisplayField) < 0) {
+                    if (!string.IsNullOrEmpty(fieldSettings.DisplayField) && !ContainsField(projection + extraProjection, fieldSettings.DisplayField)) {
                         extraProjection = extraProjection + "," + fieldSettings.DisplayField;
                     }
 
@@ -384,6 +385,13 @@ namespace Obvobex.Altrix.Common.Controls {
             // When a localized projection exists it replaces the plain one completely.
             string query = string.Format("SELECT {0} FROM [{1}]{2}{3};{4}", localizedProjection ?? projection, fieldSettings.ForeignTableName, filter, order, Environment.NewLine);
             return query;
+        }
+
+        static bool ContainsField(string list, string field) {
+            foreach (string item in list.Split(','))
+                if (string.Equals(item.Trim().Trim('[', ']'), field.Trim().Trim('[', ']'), StringComparison.OrdinalIgnoreCase))
+                    return true;
+            return false;
         }
 
         void OnBackCompleted(object sender, RunWorkerCompletedEventArgs e) {
