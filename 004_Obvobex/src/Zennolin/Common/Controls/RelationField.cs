@@ -1097,7 +1097,7 @@ namespace Obvobex.Altrix.Common.Controls
                 if ((Value != null) && (bindingRelation.DataSource != null))
                 {
                     GetRelationData();
-                    if (bindingRelation.Position >= 0) return (bindingRelation.Current);
+                    if (IsValidBindingListItem() && bindingRelation.Position >= 0) return (bindingRelation.Current);
                 }
                 return (null);
             }
