@@ -165,6 +165,7 @@ namespace Obvobex.Altrix.Common.Controls
             this.dayView.BeforeAppointmentEdited += new Infragistics.Win.UltraWinSchedule.BeforeAppointmentEditedEventHandler(this.dayView_BeforeAppointmentEdited);
             this.dayView.AfterAppointmentResized += new Infragistics.Win.UltraWinSchedule.AfterAppointmentResizedEventHandler(this.dayView_AfterAppointmentResized);
             this.dayView.AppointmentsDragComplete += new Infragistics.Win.UltraWinSchedule.AppointmentsDragCompleteEventHandler(this.dayView_AppointmentsDragComplete);
+            this.dayView.BeforeActivitiesDeleted += new Infragistics.Win.UltraWinSchedule.BeforeActivitiesDeletedEventHandler(this.OnAppointmentDeleted);
             this.dayView.MouseClick += new System.Windows.Forms.MouseEventHandler(this.dayView_MouseClick);
             // 
             // panel2
