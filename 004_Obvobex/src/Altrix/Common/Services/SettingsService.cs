@@ -91,7 +91,8 @@ namespace Obvobex.Altrix.Common.Services
 		{
 			try
 			{
-				return (T)Get(idUser, name);
+				object raw = Get(idUser, name);
+				return (raw is string && !(raw is T)) ? (T)Convert.ChangeType(raw, typeof(T)) : (T)raw;
 			}
 			catch (Exception ex)
 			{
