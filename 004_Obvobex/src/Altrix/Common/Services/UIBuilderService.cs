@@ -369,13 +369,14 @@ namespace Obvobex.Altrix.Common.Services
         }
 
         /// <summary>
-        /// Every stored command instance must be non-null, because Remove is called on each one.
+        /// Items registered through RegisterUIElement have a null command and no instance to remove.
         /// </summary>
         public virtual void Dispose()
         {
             foreach (var kv in this.instances)
             {
-                kv.Value.Remove();
+                if (kv.Value != null)
+                    kv.Value.Remove();
                 if (kv.Key is IDisposable)
                     (kv.Key as IDisposable).Dispose();
             }
@@ -596,7 +597,7 @@ namespace Obvobex.Altrix.Common.Services
         private void OnLinkAction(object sender, EventArgs e)
         {
             UICommandInstance cinst = null;
-            if (instances.TryGetValue(sender, out cinst))
+            if (instances.TryGetValue(sender, out cinst) && cinst != null)
             {
                 cinst.Execute();
             }
