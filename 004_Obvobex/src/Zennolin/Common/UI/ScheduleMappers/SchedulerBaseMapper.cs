@@ -273,7 +273,7 @@ namespace Obvobex.Altrix.Common.UI.ScheduleMappers
                 entity = list[0] as IEntity;
             }
             
-            EntityUtil.SetPropertyValue(entity, beginDateField, appointment.StartDateTime);
+            EntityUtil.SetPropertyValue(entity, beginDateField.IndexOf(".") > 0 ? beginDateField.Substring(beginDateField.IndexOf(".") + 1) : beginDateField, appointment.StartDateTime);
             // A failure setting the end date is logged but does not stop the save, so the new
             // begin date is still stored.
             try
