@@ -76,6 +76,15 @@ namespace Obvobex.Altrix.Tests
 				Mouse(month, "OnMouseDown", PointWhere(month, p => month.GetAppointmentFromPoint(p) == order));
 				Mouse(month, "OnMouseUp", PointWhere(month, p => month.GetDayFromPoint(p)?.Date == new DateTime(2026, 3, 12)));
 				Assert.Equal(new DateTime(2026, 3, 12, 9, 0, 0), OTMService.Instance.GetByIdOTM(1).FechaInicio);
+
+				// Delete in the day view reports the order to the calendar, as the week and month views do.
+				view.Scheduler.ViewType = ViewType.Day;
+				int deleted = 0;
+				view.Scheduler.AppointmentDeleted += (sender, e) => deleted += e.Appointment == order ? 1 : 0;
+				order.Selected = true;
+				using (ViewTests_Forms.Answer(DialogResult.No))
+					typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Find<UltraDayView>(view.Scheduler), new object[] { new KeyEventArgs(Keys.Delete) });
+				Assert.Equal(1, deleted);
 			}
 			finally
 			{
