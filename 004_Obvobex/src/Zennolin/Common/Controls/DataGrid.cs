@@ -1443,7 +1443,7 @@ namespace Obvobex.Altrix.Common.Controls
                             DisplayLayout.Bands[0].ColHeadersVisible = Boolean.Parse(prop[1]);
                             break;
                         case "AllowFilterRow":
-                            AllowFilterRow = Boolean.Parse(prop[1]) ? DefaultableBoolean.True : DefaultableBoolean.False;
+                            AllowFilterRow = (DefaultableBoolean)Enum.Parse(typeof(DefaultableBoolean), prop[1], true);
                             break;
                         case "AutoFitStyle":
                             DisplayLayout.AutoFitStyle = (AutoFitStyle)Enum.Parse(typeof(AutoFitStyle), prop[1]);
