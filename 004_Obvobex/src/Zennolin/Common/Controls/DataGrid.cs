@@ -2875,9 +2875,7 @@ namespace Obvobex.Altrix.Common.Controls
                 fullFilename = Path.Combine(path, filename);
             }
 
-            // OpenOrCreate does not truncate, so a shorter layout leaves old bytes at the end of
-            // an existing file.
-            using (FileStream f = new FileStream(fullFilename, FileMode.OpenOrCreate, FileAccess.Write))
+            using (FileStream f = new FileStream(fullFilename, FileMode.Create, FileAccess.Write))
             {
                 UltraGridLayout saveLayout = DisplayLayout.Clone();
 
