@@ -153,10 +153,8 @@ namespace Obvobex.Altrix.Common.Controls
         [Browsable(false)]
         public bool ReadOnly
         {
-            // This mirrors Enabled directly: setting true enables the field, and setting false
-            // disables it and blocks SelectImage.
-            get { return (this.Enabled); }
-            set { this.Enabled = value; }
+            get { return !this.Enabled; }
+            set { this.Enabled = !value; }
         }
 
 		/// <summary>
