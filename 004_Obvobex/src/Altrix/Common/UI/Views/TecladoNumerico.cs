@@ -50,6 +50,7 @@ namespace Obvobex.Altrix.Common.UI.Views
             {
                 // This formats with the current culture, so the getter can parse it back.
                 this.txtEntrada.Text = value.HasValue ? value.ToString() : string.Empty;
+                this.decimalEntered = this.txtEntrada.Text.Contains(CultureInfo.CurrentCulture.NumberFormat.CurrencyDecimalSeparator);
             }
         }
 
