@@ -31,14 +31,14 @@ namespace Obvobex.Altrix.Common.UI.ScheduleMappers
 		
 		public override bool UpdateItem(AppointmenChangeAction action, Appointment appointment, object item)
 		{
-			// Only ProximaAccionFecha is saved, taken from the start date as dd/MM/yyyy. The end
-			// date is not written. The row is matched through the filter built from item and
-			// findKey.
+			// Only ProximaAccionFecha is saved, taken from the start date as yyyyMMdd HH:mm:ss, which
+			// the server reads whatever its date order. The end date is not written. The row is
+			// matched through the filter built from item and findKey.
 			QueryService.ExecuteNonQuery(string.Format(@"
 UPDATE SeguimientoCampanyaEmpresa 
 SET ProximaAccionFecha = '{0}'
 WHERE {1}", 
-				appointment.StartDateTime.ToString("dd/MM/yyyy"),
+				appointment.StartDateTime.ToString("yyyyMMdd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture),
 				Obvobex.Altrix.Common.Core.Utilities.EntityDataUtil.GetFilterExpression(item, this.findKey)));
 			appointment.AllDayEvent = true;
 			return true;
