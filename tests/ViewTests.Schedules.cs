@@ -120,6 +120,13 @@ namespace Obvobex.Altrix.Tests
 				Assert.Equal(new[] { "Campaña: Primavera(Granja Norte SL)\nAccion: Llamar\nEstado: Contactado", "OT:1(Revisión caldera)", "POT:71 (Purgar radiadores)" },
 					view.Calendar.Appointments.Cast<Appointment>().Select(a => a.Subject).OrderBy(s => s, StringComparer.Ordinal));
 				Assert.True(view.Calendar.Appointments.Cast<Appointment>().All(a => a.Visible));
+
+				// The follow-up moved to 5 March is saved on that day, not on 3 May.
+				Appointment campanya = view.Calendar.Appointments.Cast<Appointment>().Single(a => a.Subject.StartsWith("Campaña"));
+				campanya.StartDateTime = new DateTime(2026, 3, 5);
+				((ISchedulerAppointmentMapping)campanya.Owner.Tag).UpdateItem(AppointmenChangeAction.Move, campanya, campanya.Tag);
+				ISchedulerAppointmentMapping campanyas = SchedulerMappersList.GetMappers(SchedulerMappersList.CampaignsName).Single();
+				Assert.Equal(new DateTime(2026, 3, 5), campanyas.Load(new DateTime(2026, 3, 1), new DateTime(2026, 3, 31)).Single().StartDateTime);
 			}
 			finally
 			{
