@@ -39,5 +39,17 @@ namespace Obvobex.Altrix.Tests
 				Assert.Contains("ayuda", box.Text);
 			}
 		}
+
+		// Job 47: a read-only image field is disabled, so no image can be chosen; an editable one is not.
+		[Fact]
+		public void ReadOnlyImageFieldIsDisabled()
+		{
+			using (ImageField field = new ImageField { ReadOnly = true })
+			{
+				Assert.False(field.Enabled);
+				field.ReadOnly = false;
+				Assert.True(field.Enabled);
+			}
+		}
 	}
 }
