@@ -345,7 +345,7 @@ namespace Obvobex.Altrix.Services.Utilities
 
             try
             {
-                if (connectionString.IndexOf("PROVIDER=") >= 0)
+                if (connectionString.IndexOf("PROVIDER=", StringComparison.OrdinalIgnoreCase) >= 0)
                 {
 
                     using (OleDbConnection cn = new OleDbConnection(connectionString))
@@ -399,11 +399,11 @@ namespace Obvobex.Altrix.Services.Utilities
 
         /// <summary>
         /// Unlike the scalar and DataSet variants, exceptions propagate to the caller. The provider
-        /// is chosen the same way, by the "PROVIDER=" substring.
+        /// is chosen the same way, by the "PROVIDER=" substring in any case.
         /// </summary>
         public static int ExecuteNonQueryOnServer(string connectionString, string sql, int? defaultConnectionTimeout = null)
         {
-            if (connectionString.IndexOf("PROVIDER=") >= 0)
+            if (connectionString.IndexOf("PROVIDER=", StringComparison.OrdinalIgnoreCase) >= 0)
             {
                 using (OleDbConnection cn = new OleDbConnection(connectionString))
                 {
