@@ -199,7 +199,7 @@ namespace Obvobex.Altrix.Services
 		{
 			// The cast throws InvalidCastException for any object that is not a
 			// NotificacionesItems.
-			base.Save((NotificacionesItems)entity);
+			Save((NotificacionesItems)entity);
 		}
 
 		/// <summary>
