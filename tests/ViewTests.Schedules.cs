@@ -76,6 +76,15 @@ namespace Obvobex.Altrix.Tests
 				Mouse(month, "OnMouseDown", PointWhere(month, p => month.GetAppointmentFromPoint(p) == order));
 				Mouse(month, "OnMouseUp", PointWhere(month, p => month.GetDayFromPoint(p)?.Date == new DateTime(2026, 3, 12)));
 				Assert.Equal(new DateTime(2026, 3, 12, 9, 0, 0), OTMService.Instance.GetByIdOTM(1).FechaInicio);
+
+				// Delete in the day view reports the order to the calendar, as the week and month views do.
+				view.Scheduler.ViewType = ViewType.Day;
+				int deleted = 0;
+				view.Scheduler.AppointmentDeleted += (sender, e) => deleted += e.Appointment == order ? 1 : 0;
+				order.Selected = true;
+				using (ViewTests_Forms.Answer(DialogResult.No))
+					typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Find<UltraDayView>(view.Scheduler), new object[] { new KeyEventArgs(Keys.Delete) });
+				Assert.Equal(1, deleted);
 			}
 			finally
 			{
@@ -111,6 +120,13 @@ namespace Obvobex.Altrix.Tests
 				Assert.Equal(new[] { "Campaña: Primavera(Granja Norte SL)\nAccion: Llamar\nEstado: Contactado", "OT:1(Revisión caldera)", "POT:71 (Purgar radiadores)" },
 					view.Calendar.Appointments.Cast<Appointment>().Select(a => a.Subject).OrderBy(s => s, StringComparer.Ordinal));
 				Assert.True(view.Calendar.Appointments.Cast<Appointment>().All(a => a.Visible));
+
+				// The follow-up moved to 5 March is saved on that day, not on 3 May.
+				Appointment campanya = view.Calendar.Appointments.Cast<Appointment>().Single(a => a.Subject.StartsWith("Campaña"));
+				campanya.StartDateTime = new DateTime(2026, 3, 5);
+				((ISchedulerAppointmentMapping)campanya.Owner.Tag).UpdateItem(AppointmenChangeAction.Move, campanya, campanya.Tag);
+				ISchedulerAppointmentMapping campanyas = SchedulerMappersList.GetMappers(SchedulerMappersList.CampaignsName).Single();
+				Assert.Equal(new DateTime(2026, 3, 5), campanyas.Load(new DateTime(2026, 3, 1), new DateTime(2026, 3, 31)).Single().StartDateTime);
 			}
 			finally
 			{
@@ -136,6 +152,16 @@ namespace Obvobex.Altrix.Tests
 				Appointment report = SchedulerMappersList.GetMappers(SchedulerMappersList.WorkOrderReportsName).Single().Load(new DateTime(2026, 3, 12), new DateTime(2026, 3, 12)).Single();
 				Assert.Equal(new DateTime(2026, 3, 12, 9, 1, 0), report.EndDateTime);
 				Assert.Equal(SchedulerMappersList.GetMappers(null).Count, SchedulerMappersList.GetMappers().Count);
+
+				// A yearly schedule from 29 February falls on the 28th in other years; a weekly one for line
+				// work on working days keeps its stored weekday once its orders are listed.
+				Model.OTM otm = OTMService.Instance.GetByIdOTM(1);
+				otm.EsLineal = true;
+				Model.Programacion anual = new Model.Programacion { TipoProgramacion = TipoProgramacionEnum.Anual, Intervalo = 1, FechaInicio = new DateTime(2024, 2, 29) };
+				Assert.Equal(new DateTime(2025, 2, 28), new ProgramacionService().ObtieneTareas(otm, anual, new DateTime(2025, 1, 1), new DateTime(2025, 12, 31)).Single().FechaInicio);
+				Model.Programacion semanal = new Model.Programacion { TipoProgramacion = TipoProgramacionEnum.Semanal, Intervalo = 1, Laborable = true, DiasSemana = (int)DiasSemanaEnum.Domingo, FechaInicio = new DateTime(2026, 3, 1) };
+				Assert.Equal(2, new ProgramacionService().ObtieneTareas(otm, semanal, new DateTime(2026, 3, 1), new DateTime(2026, 3, 14)).Count);
+				Assert.Equal((int)DiasSemanaEnum.Domingo, semanal.DiasSemana);
 			}
 			finally
 			{
