@@ -1,77 +1,26 @@
-using System;
 using System.Data.SqlClient;
-
+using System.Data.Common;
+using Obvobex.Altrix.Data;
 using Obvobex.Altrix.Model;
+using Obvobex.Altrix.Data.Bases;
 
 namespace Obvobex.Altrix.Data.Bases
-{
-	#region GPDetalleGranulacionFilterBuilder
-
-	/// <summary>
-	/// Class that Builds a Filter for a query.
-	/// </summary>
-	[CLSCompliant(true)]
-	public class GPDetalleGranulacionFilterBuilder : SqlFilterBuilder<GPDetalleGranulacionColumn>
+{	
+	///<summary>
+	/// This class is the base class for any <see cref="GPDetalleGranulacionProviderBase"/> implementation.
+	/// It exposes methods to bring back data from your data source (i.e your tables). 
+	/// It uses the enterprise library to execute stored procedures defined in your database.
+	/// The database connection uses information stored in the [YourApp].config file
+	///</summary>
+	public class GPDetalleGranulacionProviderBase : GPDetalleGranulacionProviderBaseCore
 	{
-		/// <summary>
-		/// Initializes a new instance of the <see cref="GPDetalleGranulacionFilterBuilder"/> class.
-		/// </summary>
-		public GPDetalleGranulacionFilterBuilder()
-		{
-		}
+		#region Contructors
 
-		/// <summary>
-		/// Initializes a new instance of the <see cref="GPDetalleGranulacionFilterBuilder"/> class.
-		/// </summary>
-		/// <param name="ignoreCase">if set to <c>true</c> ignore case.</param>
-		public GPDetalleGranulacionFilterBuilder(bool ignoreCase) : base(ignoreCase)
-		{
-		}
-
-		/// <summary>
-		/// Initializes a new instance of the <see cref="GPDetalleGranulacionFilterBuilder"/> class.
-		/// </summary>
-		/// <param name="ignoreCase">if set to <c>true</c> ignore case.</param>
-		/// <param name="useAnd">if set to <c>true</c> use AND operator.</param>
-		public GPDetalleGranulacionFilterBuilder(bool ignoreCase, bool useAnd) : base(ignoreCase, useAnd)
-		{
-		}
+		///<summary>
+		/// Creates a new <see cref="GPDetalleGranulacionProviderBase"/> instance.
+		///</summary>
+		public GPDetalleGranulacionProviderBase(string connectionString) : base(connectionString){}
+				
+		#endregion
 	}
-	
-	#endregion
-	
-	#region GPDetalleGranulacionParameterBuilder
-	
-	/// <summary>
-	/// Class that Builds a parameterized filter for a query.
-	/// </summary>
-	[CLSCompliant(true)]
-	public class GPDetalleGranulacionParameterBuilder : ParameterizedSqlFilterBuilder<GPDetalleGranulacionColumn>
-	{
-		/// <summary>
-		/// Initializes a new instance of the <see cref="GPDetalleGranulacionParameterBuilder"/> class.
-		/// </summary>
-		public GPDetalleGranulacionParameterBuilder()
-		{
-		}
-		
-		/// <summary>
-		/// Initializes a new instance of the <see cref="GPDetalleGranulacionParameterBuilder"/> class.
-		/// </summary>
-		/// <param name="ignoreCase">if set to <c>true</c> ignore case.</param>
-		public GPDetalleGranulacionParameterBuilder(bool ignoreCase) : base(ignoreCase)
-		{
-		}
-
-		/// <summary>
-		/// Initializes a new instance of the <see cref="GPDetalleGranulacionParameterBuilder"/> class.
-		/// </summary>
-		/// <param name="ignoreCase">if set to <c>true</c> ignore case.</param>
-		/// <param name="useAnd">if set to <c>true</c> use AND operator.</param>
-		public GPDetalleGranulacionParameterBuilder(bool ignoreCase, bool useAnd) : base(ignoreCase, useAnd)
-		{
-		}
-	}
-	
-	#endregion
-}
+} // end namespace

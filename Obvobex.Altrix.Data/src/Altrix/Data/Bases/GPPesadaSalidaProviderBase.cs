@@ -1,97 +1,32 @@
+#region Using Directives
 using System;
+using System.Collections.Generic;
+using System.Data.Common;
 using System.Data.SqlClient;
-using Obvobex.Altrix.Model;
 using Obvobex.Altrix.Data;
+using Obvobex.Altrix.Data.Bases;
+using Obvobex.Altrix.Model;
+#endregion
+
+using KeyValuePair = System.Collections.Generic.KeyValuePair<System.Delegate, object>;
 
 namespace Obvobex.Altrix.Data.Bases
 {
-	/// <summary>
-	/// Represents a strongly typed way to create new instances of the <see cref="Obvobex.Altrix.Model.GPPesadaSalida"/> class, and more.
-	/// Filters the columns collection based on a set of rules.
+	///<summary>
+	/// The class which provides the entire data access for the <see cref="GPPesadaSalida"/> object.
 	/// </summary>
-	/// <remarks>
-	/// A detailed description, with an example on how to use this class can be found in the documentation,
-	/// 3rd Party Tools / How to use the filter builders and sortbuilders.htm
-	/// </remarks>
-	[System.CLSCompliant(true)]
-	public class GPPesadaSalidaFilterBuilder : SqlFilterBuilder<GPPesadaSalidaColumn>
+	public class GPPesadaSalidaProviderBase : GPPesadaSalidaProviderBaseCore
 	{
-		#region Constructors
-		/// <summary>
-		/// Represents a strongly typed way to create new instances of the <see cref="Obvobex.Altrix.Model.GPPesadaSalida"/> class, and more.
-		/// Filters the columns collection based on a set of rules.
-		/// </summary>
-		/// <remarks>
-		/// A detailed description, with an example on how to use this class can be found in the documentation,
-		/// 3rd Party Tools / How to use the filter builders and sortbuilders.htm
-		/// </remarks>
-		public GPPesadaSalidaFilterBuilder() : base() { }
+	    #region Constructor
 
 		/// <summary>
-		/// Represents a strongly typed way to create new instances of the <see cref="Obvobex.Altrix.Model.GPPesadaSalida"/> class, and more.
-		/// Filters the columns collection based on a set of rules.
+		/// Initializes a new instance of the GPPesadaSalidaProviderBase class.
 		/// </summary>
-		/// <remarks>
-		/// A detailed description, with an example on how to use this class can be found in the documentation,
-		/// 3rd Party Tools / How to use the filter builders and sortbuilders.htm
-		/// </remarks>
-		public GPPesadaSalidaFilterBuilder(bool ignoreCase) : base(ignoreCase) { }
+		/// <param name="connectionString"></param>
+		public GPPesadaSalidaProviderBase(string connectionString) : base(connectionString)
+		{
+		}
 
-		/// <summary>
-		/// Represents a strongly typed way to create new instances of the <see cref="Obvobex.Altrix.Model.GPPesadaSalida"/> class, and more.
-		/// Filters the columns collection based on a set of rules.
-		/// </summary>
-		/// <remarks>
-		/// A detailed description, with an example on how to use this class can be found in the documentation,
-		/// 3rd Party Tools / How to use the filter builders and sortbuilders.htm
-		/// </remarks>
-		public GPPesadaSalidaFilterBuilder(bool ignoreCase, bool useAnd) : base(ignoreCase,useAnd) { }
 		#endregion
-		 
-	}
-
-	/// <summary>
-	/// Represents a strongly typed way to create new instances of the <see cref="Obvobex.Altrix.Model.GPPesadaSalida"/> class, and more.
-	/// Filters the columns collection based on a set of rules.
-	/// </summary>
-	/// <remarks>
-	/// A detailed description, with an example on how to use this class can be found in the documentation,
-	/// 3rd Party Tools / How to use the filter builders and sortbuilders.htm
-	/// </remarks>
-	[System.CLSCompliant(true)]
-	public class GPPesadaSalidaParameterBuilder : ParameterizedSqlFilterBuilder<GPPesadaSalidaColumn>
-	{
-		#region Constructors
-		/// <summary>
-		/// Represents a strongly typed way to create new instances of the <see cref="Obvobex.Altrix.Model.GPPesadaSalida"/> class, and more.
-		/// The filter avoid sql injection by generating SqlParameters.
-		/// </summary>
-		/// <remarks>
-		/// A detailed description, with an example on how to use this class can be found in the documentation,
-		/// 3rd Party Tools / How to use the filter builders and sortbuilders.htm
-		/// </remarks>
-		public GPPesadaSalidaParameterBuilder() : base() { }
-		
-		/// <summary>
-		/// Represents a strongly typed way to create new instances of the <see cref="Obvobex.Altrix.Model.GPPesadaSalida"/> class, and more.
-		/// The filter avoid sql injection by generating SqlParameters.
-		/// </summary>
-		/// <remarks>
-		/// A detailed description, with an example on how to use this class can be found in the documentation,
-		/// 3rd Party Tools / How to use the filter builders and sortbuilders.htm
-		/// </remarks>
-		public GPPesadaSalidaParameterBuilder(bool ignoreCase) : base(ignoreCase) { }
-	
-		/// <summary>
-		/// Represents a strongly typed way to create new instances of the <see cref="Obvobex.Altrix.Model.GPPesadaSalida"/> class, and more.
-		/// The filter avoid sql injection by generating SqlParameters.
-		/// </summary>
-		/// <remarks>
-		/// A detailed description, with an example on how to use this class can be found in the documentation,
-		/// 3rd Party Tools / How to use the filter builders and sortbuilders.htm
-		/// </remarks>
-		public GPPesadaSalidaParameterBuilder(bool ignoreCase, bool useAnd) : base(ignoreCase,useAnd) { }
-		#endregion
-		 
 	} // end class
 } // end namespace
