@@ -1,316 +1,503 @@
-#region Using Directives
-
+using Microsoft.Practices.EnterpriseLibrary.Data;
 using Obvobex.Altrix.Data.SqlClient;
 using System;
 using System.Data;
 using System.Data.Common;
-using System.Collections;
 using System.Data.SqlClient;
-
+using Obvobex.Altrix.Data;
+using Obvobex.Altrix.Data.Bases;
 using Obvobex.Altrix.Model;
-#endregion
+
 
 namespace Obvobex.Altrix.Data.Bases
-{
+{		
 	///<summary>
-	/// SqlClient implementation of <see cref="Obvobex.Altrix.Data.UnidadesProvider"/>.
-	///</summary>
+	/// This class is the base provider class for <see cref="UnidadesProvider"/> providers compatible with Microsoft SQL 2000 , Microsoft SQL 2005 .
+	///</summary>	
 	public partial class UnidadesProviderBaseCore : EntityProviderBase<Obvobex.Altrix.Model.Unidades, Obvobex.Altrix.Model.UnidadesKey>
-	{
-		#region Custom Methods
+	{	
+		#region Constructor
+		/// <summary>
+		///  Used internally, to initialize a new <see cref="UnidadesProviderBaseCore"/> instance.
+		/// </summary>
+		/// <param name="connectionString">The connection string to use.</param>		
+		public UnidadesProviderBaseCore(string connectionString)
+		{
+			_connectionString = connectionString;
+		}
+		#endregion
+
+		#region Properties
 		
 		/// <summary>
-		///	Returns the <see cref="Obvobex.Altrix.Model.Unidades"/> objects matching the supplied <see cref="IFilterParameterCollection"/>, sorted by the specified
-		/// order by expression.
+		/// Shared by every call on this instance: each method builds a fresh SqlDatabase from the
+		/// current value, so a change applies to the next call and not to one already running.
 		/// </summary>
-		/// <param name="transactionManager"><see cref="TransactionManager"/> object for this call</param>
-		/// <param name="parameters"><see cref="SqlFilterParameterCollection"/> filter argument with specified SearchString</param>
-		/// <param name="orderBy"><see cref="UnidadesColumn"/> sort order expression</param>
-		/// <returns>All matching <see cref="Obvobex.Altrix.Model.Unidades"/> objects</returns>
-		public override TList<Unidades> Find(TransactionManager transactionManager, IFilterParameterCollection parameters, string orderBy)
+		string _connectionString = null;
+		///<summary>
+		/// Gets or sets the connection string used by this provider.
+		///</summary>
+		public string ConnectionString
 		{
-			SqlFilterParameterCollection filterParams = null;
+			get { return _connectionString; }
+			set { _connectionString = value; }
+		}
+				
+		#endregion Properties
+
+		#region Methods
 		
-			// A null filter collection becomes an empty one, so the dynamic procedure runs with no
-			// criteria instead of failing.
-			if (parameters == null)
-			{
-				filterParams = new SqlFilterParameterCollection();
-			} 
-			else 
-			{
-				filterParams = parameters.GetParameters(); 
-			}
-		
-			SqlDatabase database = new SqlDatabase(_connectionString);
-			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "Unidades_Find_Dynamic", typeof(UnidadesColumn), filterParams, orderBy );
-		
-			SqlFilterParameter param;
-			// Each filter must also be added as an input parameter, in the order of the
-			// collection, because the generated command refers to them by name.
-			for (int i = 0; i < filterParams.Count; i++)
-			{
-				param = filterParams[i];
-				database.AddInParameter(commandWrapper, param.Name, param.DbType, param.GetValue());
-			}
-		
-			TList<Obvobex.Altrix.Model.Unidades> tmp = new TList<Obvobex.Altrix.Model.Unidades>();
-			OnDataRequesting(new CommandEventArgs(commandWrapper, "Find", tmp));
-		
-			IDataReader resultFindReader = null;
+		#region GetAll
+
+		/// <summary>
+		/// Gets all rows from the datasource.
+		/// </summary>
+		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.Unidades objects.</returns>
+		public override TList<Unidades> GetAll(TransactionManager transactionManager)
+		{
+            Database database = new SqlDatabase(_connectionString);
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "Unidades_Get_List");
+
+			IDataReader reader = null;
+			TList<Unidades> rows = new TList<Unidades>();
+
 			try
 			{
-				// With a transaction manager the reader shares its connection and transaction;
-				// without one it runs on a new connection from _connectionString.
-				if (transactionManager != null)
-				{
-					resultFindReader = Obvobex.Altrix.Data.Utility.ExecuteReader(transactionManager, commandWrapper);
-				}
-				else
-				{
-					resultFindReader = Obvobex.Altrix.Data.Utility.ExecuteReader(database, commandWrapper);
-				}
-			
-				Fill(resultFindReader, tmp);
-			
-				OnDataRequested(new CommandEventArgs(commandWrapper, "Find", tmp));
+				this.OnDataRequesting(new CommandEventArgs(commandWrapper, "GetAll", rows));
+                // With a transaction manager the command joins that transaction. Otherwise it runs
+                // on its own against the connection string, so reads outside a transaction do not
+                // see uncommitted work from one.
+                if (transactionManager != null)
+                {
+                    reader = Obvobex.Altrix.Data.Utility.ExecuteReader(transactionManager, commandWrapper);
+                }
+                else
+                {
+                    reader = Obvobex.Altrix.Data.Utility.ExecuteReader(database, commandWrapper);
+                }
+				Fill(reader, rows);
+				this.OnDataRequested(new CommandEventArgs(commandWrapper, "GetAll", rows));
 			}
 			finally
 			{
-				// The reader is closed in finally so the connection is released even when Fill or
-				// the event handler throws.
-				if (resultFindReader != null)
-				{
-					resultFindReader.Close();
-				}
-			
+				// Closing the reader releases the connection even when Fill throws. The reader
+				// stays null if execution itself failed, hence the null check.
+				if (reader != null)
+					reader.Close();
+
 				commandWrapper = null;
 			}
-			return tmp;
-		}
+
+			return rows;
+		} 
+		
 		#endregion
 
-		#region Bulk Insert
+		#region GetByIdUnidadDestino
 
 		/// <summary>
-		///		Bulk Insert all rows specified.
-		///	</summary>
-		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
-		/// <param name="entities">A <see cref="TList&lt;Unidades&gt;"/> instance.</param>
-		public override void BulkInsert(TransactionManager transactionManager, TList<Obvobex.Altrix.Model.Unidades> entities)
+		///       Gets rows from the datasource based on the IX_ConversionUnidades_IdUnidadDestino index.
+		///    </summary>
+		/// <param name="_idUnidadDestino"></param>
+		/// <remarks></remarks>
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.Unidades objects.</returns>
+		public TList<Unidades> GetByIdUnidadDestinoFromConversionUnidades(System.String _idUnidadDestino)
 		{
-			SqlBulkCopy bulkCopy = null;
-			
-			// A transaction is reused only when its manager is also open; a non-null but closed
-			// manager falls through to a fresh connection from _connectionString, so the rows are
-			// then written outside that transaction.
-			if (transactionManager != null && transactionManager.IsOpen)
+			// Passing a null transaction manager runs the query outside any transaction.
+			return GetByIdUnidadDestinoFromConversionUnidades(null, _idUnidadDestino);
+		}
+
+
+		/// <summary>
+		///       Gets rows from the datasource based on the IX_ConversionUnidades_IdUnidadDestino index.
+		///    </summary>
+		/// <param name="_idUnidadDestino"></param>
+		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
+		/// <remarks></remarks>
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.Unidades objects.</returns>
+		public TList<Unidades> GetByIdUnidadDestinoFromConversionUnidades(TransactionManager transactionManager, System.String _idUnidadDestino)
+		{
+		     Database database = new SqlDatabase(this._connectionString);
+		     
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "Unidades_GetByIdUnidadDestinoFromConversionUnidades");
+			TList<Unidades> rows = new TList<Unidades>();
+
+		    // The conversion-table lookups take the unit identifier as a string. Passing null
+		    // sends a null parameter, and what matches is up to the stored procedure.
+		    database.AddInParameter(commandWrapper, "@IdUnidadDestino", System.Data.DbType.String, _idUnidadDestino);
+
+		    // The requesting event is raised before the try block, so a handler exception here
+		    // escapes before any command runs and no reader is opened.
+		    this.OnDataRequesting(new CommandEventArgs(commandWrapper, "GetByIdUnidadDestinoFromConversionUnidades", rows));
+			IDataReader reader = null;
+
+			try 
 			{
-				SqlConnection connection = transactionManager.TransactionObject.Connection as SqlConnection;
-				SqlTransaction transaction = transactionManager.TransactionObject as SqlTransaction;
-				
-				bulkCopy = new SqlBulkCopy(connection, SqlBulkCopyOptions.CheckConstraints, transaction);
-			}
-			else
-			{
-				bulkCopy = new SqlBulkCopy(_connectionString, SqlBulkCopyOptions.CheckConstraints);
-			}
-		
-			// set the timeout and the destination table name
-			bulkCopy.BulkCopyTimeout = 360; 
-			bulkCopy.DestinationTableName = "Unidades";
-			
-			DataTable dataTable = new DataTable();
-			DataColumn column;
-			
-			// Column names here must match both the ColumnMappings and the row assignments below;
-			// a mismatch makes SqlBulkCopy or DataRow indexing throw at run time.
-			column = dataTable.Columns.Add("IdUnidadBase", typeof(System.String));
-			column.AllowDBNull = false;
-			column = dataTable.Columns.Add("Unidad", typeof(System.String));
-			column.AllowDBNull = true;
-			column = dataTable.Columns.Add("Abreviatura", typeof(System.String));
-			column.AllowDBNull = true;
-			column = dataTable.Columns.Add("IdSysObject", typeof(System.Int64));
-			column.AllowDBNull = false;
-			column = dataTable.Columns.Add("IdSysInternal", typeof(System.Boolean));
-			column.AllowDBNull = false;
-			column = dataTable.Columns.Add("IdDominioUnidad", typeof(System.Int32));
-			column.AllowDBNull = true;
-			
-			bulkCopy.ColumnMappings.Add("IdUnidadBase", "IdUnidadBase" );
-			bulkCopy.ColumnMappings.Add("Unidad", "Unidad" );
-			bulkCopy.ColumnMappings.Add("Abreviatura", "Abreviatura" );
-			bulkCopy.ColumnMappings.Add("IdSysObject", "IdSysObject" );
-			bulkCopy.ColumnMappings.Add("IdSysInternal", "IdSysInternal" );
-			bulkCopy.ColumnMappings.Add("IdDominioUnidad", "IdDominioUnidad" );
-			
-			foreach (Obvobex.Altrix.Model.Unidades entity in entities)
-			{
-				// Only entities in the Added state are copied; Unchanged, Modified or Deleted
-				// entries in the same list are skipped without error, so an empty or all-unchanged
-				// list sends an empty table.
-				if (entity.EntityState != Obvobex.Altrix.Model.EntityState.Added) continue;
-				
-				DataRow row = dataTable.NewRow();
-				
-				row["IdUnidadBase"] = entity.IdUnidadBase;
-				row["Unidad"] = entity.Unidad;
-				row["Abreviatura"] = entity.Abreviatura;
-				row["IdSysObject"] = entity.IdSysObject;
-				row["IdSysInternal"] = entity.IdSysInternal;
-				// A null IdDominioUnidad must become DBNull.Value because DataRow and ADO.NET
-				// parameters do not treat a null Nullable as a database null.
-				row["IdDominioUnidad"] = entity.IdDominioUnidad.HasValue ? (object)entity.IdDominioUnidad : System.DBNull.Value;
-				dataTable.Rows.Add(row);
-			}
-			
-			try
-			{
-				bulkCopy.WriteToServer(dataTable);
+                if (transactionManager != null)
+                {
+                    reader = Obvobex.Altrix.Data.Utility.ExecuteReader(transactionManager, commandWrapper);
+                }
+                else
+                {
+                    reader = Obvobex.Altrix.Data.Utility.ExecuteReader(database, commandWrapper);
+                }
+                Fill(reader, rows);
+				this.OnDataRequested(new CommandEventArgs(commandWrapper, "GetByIdUnidadDestinoFromConversionUnidades", rows));
 			}
 			finally
 			{
-				bulkCopy.Close();
+				if (reader != null) 
+					reader.Close();
+				commandWrapper = null;
 			}
-			
-			// AcceptChanges runs only after WriteToServer returns, so if the copy throws, every
-			// entity keeps its Added state and the same list can be submitted again.
-			foreach (Obvobex.Altrix.Model.Unidades entity in entities)
+			return rows;
+		} 
+		#endregion
+		
+		#region GetByIdUnidadOrigen
+
+		/// <summary>
+		///       Gets rows from the datasource based on the IX_ConversionUnidades_IdUnidadOrigen index.
+		///    </summary>
+		/// <param name="_idUnidadOrigen"></param>
+		/// <remarks></remarks>
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.Unidades objects.</returns>
+		public TList<Unidades> GetByIdUnidadOrigenFromConversionUnidades(System.String _idUnidadOrigen)
+		{
+			return GetByIdUnidadOrigenFromConversionUnidades(null, _idUnidadOrigen);
+		}
+
+
+		/// <summary>
+		///       Gets rows from the datasource based on the IX_ConversionUnidades_IdUnidadOrigen index.
+		///    </summary>
+		/// <param name="_idUnidadOrigen"></param>
+		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
+		/// <remarks></remarks>
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.Unidades objects.</returns>
+		public TList<Unidades> GetByIdUnidadOrigenFromConversionUnidades(TransactionManager transactionManager, System.String _idUnidadOrigen)
+		{
+		     Database database = new SqlDatabase(this._connectionString);
+		     
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "Unidades_GetByIdUnidadOrigenFromConversionUnidades");
+			TList<Unidades> rows = new TList<Unidades>();
+
+		    database.AddInParameter(commandWrapper, "@IdUnidadOrigen", System.Data.DbType.String, _idUnidadOrigen);
+
+		    this.OnDataRequesting(new CommandEventArgs(commandWrapper, "GetByIdUnidadOrigenFromConversionUnidades", rows));
+			IDataReader reader = null;
+
+			try 
 			{
-				if (entity.EntityState == Obvobex.Altrix.Model.EntityState.Added)
-				{
-					entity.OriginalIdUnidadBase = entity.IdUnidadBase;
-					entity.AcceptChanges();
-				}
+                if (transactionManager != null)
+                {
+                    reader = Obvobex.Altrix.Data.Utility.ExecuteReader(transactionManager, commandWrapper);
+                }
+                else
+                {
+                    reader = Obvobex.Altrix.Data.Utility.ExecuteReader(database, commandWrapper);
+                }
+                Fill(reader, rows);
+				this.OnDataRequested(new CommandEventArgs(commandWrapper, "GetByIdUnidadOrigenFromConversionUnidades", rows));
 			}
-		}		
+			finally
+			{
+				if (reader != null) 
+					reader.Close();
+				commandWrapper = null;
+			}
+			return rows;
+		} 
+		#endregion
 		
-		#endregion Bulk Insert
+		#region Delete
+
+		/// <summary>
+		/// Delete a row in the DataSource.
+		/// </summary>
+		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
+		/// <param name="key">The unique identifier of the row to delete.</param>
+		/// <returns>Returns true if operation is successful.</returns>
+		public override bool Delete(TransactionManager transactionManager, Obvobex.Altrix.Model.UnidadesKey key)
+		{
+			// The composite key is reduced to IdUnidadBase, its only column used here, so a null
+			// key throws NullReferenceException.
+			return Delete(transactionManager, key.IdUnidadBase);
+		}
+
+		/// <summary>
+		/// 	Deletes a row from the DataSource.
+		/// </summary>
+		/// <param name="_idUnidadBase">. Primary Key.</param>
+		/// <remarks>Deletes based on primary key(s).</remarks>
+		/// <returns>Returns true if operation is successful.</returns>
+		public bool Delete(System.String _idUnidadBase)
+		{
+			return Delete(null, _idUnidadBase);
+		}
+
+		/// <summary>
+		/// 	Deletes a row from the DataSource.
+		/// </summary>
+		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
+		/// <param name="_idUnidadBase">. Primary Key.</param>
+		/// <remarks>Deletes based on primary key(s).</remarks>
+		/// <returns>Returns true if operation is successful.</returns>
+		public bool Delete(TransactionManager transactionManager, System.String _idUnidadBase)
+		{
+		    Database database = new SqlDatabase(this._connectionString);
+		    
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "Unidades_Delete");
+
+			database.AddInParameter(commandWrapper, "@IdUnidadBase", System.Data.DbType.String, _idUnidadBase);
+			
+			this.OnDataRequesting(new CommandEventArgs(commandWrapper, "Delete"));
+			int results = 0;
+
+            if (transactionManager != null)
+            {
+                results = Obvobex.Altrix.Data.Utility.ExecuteNonQuery(transactionManager, commandWrapper);
+            }
+            else
+            {
+                results = Obvobex.Altrix.Data.Utility.ExecuteNonQuery(database, commandWrapper);
+            }
+
+	        // The requested event fires only after the command succeeds. An exception from
+	        // ExecuteNonQuery skips it, and there is no finally here.
+	        this.OnDataRequested(new CommandEventArgs(commandWrapper, "Delete"));
+			
+            // Zero affected rows means nothing was deleted, and the method reports false. Any
+            // non-zero count, including a negative one, converts to true.
+            if(results == 0) return false;
+            commandWrapper = null;
+	        return Convert.ToBoolean(results);
+		} 
 		
-		#region Insert Methods
+		#endregion
+		
+		#region GetByIdDominioUnidad
+
+		/// <summary>
+		///       Gets rows from the datasource based on the IX_Unidades_IdDominioUnidad index.
+		///    </summary>
+		/// <param name="_idDominioUnidad"></param>
+		/// <remarks></remarks>
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.Unidades objects.</returns>
+		public TList<Unidades> GetByIdDominioUnidad(System.Int32? _idDominioUnidad)
+		{
+			return GetByIdDominioUnidad(null, _idDominioUnidad);
+		}
+
+
+		/// <summary>
+		///       Gets rows from the datasource based on the IX_Unidades_IdDominioUnidad index.
+		///    </summary>
+		/// <param name="_idDominioUnidad"></param>
+		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
+		/// <remarks></remarks>
+		/// <returns>Returns a typed collection of Obvobex.Altrix.Model.Unidades objects.</returns>
+		public TList<Unidades> GetByIdDominioUnidad(TransactionManager transactionManager, System.Int32? _idDominioUnidad)
+		{
+		     Database database = new SqlDatabase(this._connectionString);
+		     
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "Unidades_GetByIdDominioUnidad");
+			TList<Unidades> rows = new TList<Unidades>();
+
+		    // A null domain id is passed as a null Int32 parameter, not as zero.
+		    database.AddInParameter(commandWrapper, "@IdDominioUnidad", System.Data.DbType.Int32, _idDominioUnidad);
+
+		    this.OnDataRequesting(new CommandEventArgs(commandWrapper, "GetByIdDominioUnidad", rows));
+			IDataReader reader = null;
+
+			try 
+			{
+                if (transactionManager != null)
+                {
+                    reader = Obvobex.Altrix.Data.Utility.ExecuteReader(transactionManager, commandWrapper);
+                }
+                else
+                {
+                    reader = Obvobex.Altrix.Data.Utility.ExecuteReader(database, commandWrapper);
+                }
+                Fill(reader, rows);
+				this.OnDataRequested(new CommandEventArgs(commandWrapper, "GetByIdDominioUnidad", rows));
+			}
+			finally
+			{
+				if (reader != null) 
+					reader.Close();
+				commandWrapper = null;
+			}
+			return rows;
+		} 
+		#endregion
+		
+		#region GetByIdUnidadBase
+
+		/// <summary>
+		/// 	Gets a row from the DataSource based on its primary key.
+		/// </summary>
+		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
+		/// <param name="key">The unique identifier of the row to retrieve.</param>
+		/// <returns>Returns an instance of the Entity class.</returns>
+		public override Unidades Get(TransactionManager transactionManager, Obvobex.Altrix.Model.UnidadesKey key)
+		{
+			// Get by key delegates to the primary-key lookup, so it returns null rather than
+			// throwing when the unit does not exist.
+			return GetByIdUnidadBase(transactionManager, key.IdUnidadBase);
+		}
+
+		/// <summary>
+		///       Gets a row from the DataSource based on its primary key.
+		///    </summary>
+		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
+		/// <param name="_idUnidadBase">. Primary Key.</param>
+		/// <remarks></remarks>
+		/// <returns>Returns an instance of the <see cref="Obvobex.Altrix.Model.Unidades"/> class, or null if none is found.</returns>
+		public Unidades GetByIdUnidadBase(TransactionManager transactionManager, System.String _idUnidadBase)
+		{
+		     Database database = new SqlDatabase(this._connectionString);
+		     
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "Unidades_GetByIdUnidadBase");
+			TList<Unidades> rows = new TList<Unidades>();
+
+		    database.AddInParameter(commandWrapper, "@IdUnidadBase", System.Data.DbType.String, _idUnidadBase);
+
+		    this.OnDataRequesting(new CommandEventArgs(commandWrapper, "GetByIdUnidadBase", rows));
+			IDataReader reader = null;
+
+			try 
+			{
+                if (transactionManager != null)
+                {
+                    reader = Obvobex.Altrix.Data.Utility.ExecuteReader(transactionManager, commandWrapper);
+                }
+                else
+                {
+                    reader = Obvobex.Altrix.Data.Utility.ExecuteReader(database, commandWrapper);
+                }
+                Fill(reader, rows);
+				this.OnDataRequested(new CommandEventArgs(commandWrapper, "GetByIdUnidadBase", rows));
+			}
+			finally
+			{
+				if (reader != null) 
+					reader.Close();
+				commandWrapper = null;
+			}
+
+			// A primary-key lookup returns null when nothing matches and the single entity on one
+			// match. More than one row means the key is not unique in the source, which is
+			// reported as a DataException.
+			if (rows.Count == 1) 
+				return rows[0];
+		    else if (rows.Count == 0)
+				return null;
+			else
+				throw new DataException("Cannot find the unique instance of the class."); 
+		} 
+		
+		#endregion
+		
+		#endregion
+
+		#region Helper Functions
+		
+		///<summary>
+		/// Fill a TList&lt;Unidades&gt; From a DataReader.
+		///</summary>
+		/// <param name="reader">The data reader to read rows from.</param>
+		/// <param name="rows">The collection to fill.</param>
+		/// <returns>The filled collection.</returns>
+		public static TList<Unidades> Fill(IDataReader reader, TList<Unidades> rows)
+		{
+			// Custom-field definitions are read once per fill, not per row. Each one must name a
+			// column present in the result set, because GetOrdinal fails on a missing name and the
+			// fill aborts partway through.
+			TList<LineaTabla> _tmpLineaTablaCollectionGetByTableName = EntityTypeDescriptorProvider.GetCustomFields(typeof(Unidades));
+			
+			// List-change notifications stay off while rows are added, so bound listeners do not
+			// get one event per row. They are turned back on only after the loop ends, so an
+			// exception while reading leaves them off.
+			rows.RaiseListChangedEvents = false;
+			while (reader.Read())
+			{
+				Unidades c = new Unidades();
+				// Entity events are suppressed while fields are assigned, so loading a row does
+				// not look like a user edit.
+				c.SuppressEntityEvents = true;
+				// IdUnidadBase, IdSysObject and IdSysInternal are cast with no DBNull check, so a
+				// null in any of them throws InvalidCastException. Unidad, Abreviatura and
+				// IdDominioUnidad may be null and map to null.
+				c.IdUnidadBase = (System.String)reader[((int)UnidadesColumn.IdUnidadBase - 1)];
+				// The original key records the value as loaded, so a later change to IdUnidadBase
+				// can still be matched to the stored row.
+				c.OriginalIdUnidadBase = c.IdUnidadBase;
+				c.Unidad = (reader.IsDBNull(((int)UnidadesColumn.Unidad - 1))) ? null : (System.String)reader[((int)UnidadesColumn.Unidad - 1)];
+				c.Abreviatura = (reader.IsDBNull(((int)UnidadesColumn.Abreviatura - 1))) ? null : (System.String)reader[((int)UnidadesColumn.Abreviatura - 1)];
+				c.IdSysObject = (System.Int64)reader[((int)UnidadesColumn.IdSysObject - 1)];
+				c.IdSysInternal = (System.Boolean)reader[((int)UnidadesColumn.IdSysInternal - 1)];
+				c.IdDominioUnidad = (reader.IsDBNull(((int)UnidadesColumn.IdDominioUnidad - 1))) ? null : (System.Int32?)reader[((int)UnidadesColumn.IdDominioUnidad - 1)];
+				if(_tmpLineaTablaCollectionGetByTableName != null)
+				{
+                    foreach(LineaTabla prop in _tmpLineaTablaCollectionGetByTableName)
+                    {
+						// The raw value is stored as returned, so a database null arrives as
+						// DBNull.Value rather than null.
+						c.CustomFields[prop.Campo] = reader.GetValue(reader.GetOrdinal(prop.Campo));
+                    }
+                }
+				// Marks the freshly loaded entity as unchanged, so the assignments above do not
+				// count as pending edits.
+				c.AcceptChanges();
+				c.SuppressEntityEvents = false;
+				rows.Add(c);
+			}
+			rows.RaiseListChangedEvents = true;
+			return rows;
+		}
 		
 		/// <summary>
-		///	Inserts a <see cref="Obvobex.Altrix.Model.Unidades"/> object with the original values from the object.
+		/// Refreshes the <see cref="Obvobex.Altrix.Model.Unidades"/> object from the <see cref="IDataReader"/>.
 		/// </summary>
-		/// <remarks>
-		/// Insert a record into the Unidades table.
-		/// </remarks>
-		/// <param name="transactionManager"><see cref="TransactionManager"/> object for this call</param>
-		/// <param name="entity">The <see cref="Obvobex.Altrix.Model.Unidades"/> object to insert.</param>
-		/// <returns>A <c>bool</c> that indicates whether the object was inserted.</returns>
-		public override bool Insert(TransactionManager transactionManager, Obvobex.Altrix.Model.Unidades entity)
+		public static void RefreshEntity(IDataReader reader, Unidades entity)
 		{
-			SqlDatabase database = new SqlDatabase(_connectionString);
-			System.Data.Common.DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "Unidades_Insert");
-		
-		
-			OnDataRequesting(new CommandEventArgs(commandWrapper, "Insert", entity));
-		
-			database.AddInParameter(commandWrapper, "@IdUnidadBase", DbType.String, entity.IdUnidadBase);
-			database.AddInParameter(commandWrapper, "@Unidad", DbType.String, entity.Unidad);
-			database.AddInParameter(commandWrapper, "@Abreviatura", DbType.String, entity.Abreviatura);
-			database.AddInParameter(commandWrapper, "@IdSysObject", DbType.Int64, entity.IdSysObject);
-			database.AddInParameter(commandWrapper, "@IdSysInternal", DbType.Boolean, entity.IdSysInternal);
-			// Same null handling as in BulkInsert: an empty IdDominioUnidad is sent as DBNull.
-			database.AddInParameter(commandWrapper, "@IdDominioUnidad", DbType.Int32, entity.IdDominioUnidad.HasValue ? (object)entity.IdDominioUnidad : System.DBNull.Value);
-			// Custom fields add one parameter per column named by item.Campo, so the stored
-			// procedure must declare a matching parameter for each of them; the value comes from
-			// the entity's CustomFields hashtable, and a key that is absent yields null.
-			TList<Obvobex.Altrix.Model.LineaTabla> customs = EntityTypeDescriptorProvider.GetCustomFields(typeof(Obvobex.Altrix.Model.Unidades));
-			if (customs != null)
-			{
-				foreach (Obvobex.Altrix.Model.LineaTabla item in customs)
-				{
-					database.AddInParameter(commandWrapper, "@" + item.Campo, Utility.GetDbType(item.IdCampoSource), (entity.CustomFields as Hashtable)[item.Campo]);
-				}
-			}
-		
-			int results = 0;
-			// Execute the command using the current transaction if required
-			if (transactionManager != null)
-			{
-				results = Obvobex.Altrix.Data.Utility.ExecuteNonQuery(transactionManager, commandWrapper);
-			}
-			else
-			{
-				results = Obvobex.Altrix.Data.Utility.ExecuteNonQuery(database, commandWrapper);
-			}
-		
-			// After a successful insert the stored key becomes the new original key, so a later
-			// Update can locate the row by OriginalIdUnidadBase.
-			entity.OriginalIdUnidadBase = entity.IdUnidadBase;
+			// An empty reader leaves the entity untouched, with no error and no AcceptChanges.
+			// Only the first row is read, and any further rows are ignored.
+			if (!reader.Read()) return;
+			entity.IdUnidadBase = (System.String)reader[((int)UnidadesColumn.IdUnidadBase - 1)];
+			// This takes the key by column name while the line above takes it by ordinal. Both
+			// must resolve to the same column for the entity and its original key to agree.
+			entity.OriginalIdUnidadBase = (System.String)reader["IdUnidadBase"];
+			entity.Unidad = (reader.IsDBNull(((int)UnidadesColumn.Unidad - 1))) ? null : (System.String)reader[((int)UnidadesColumn.Unidad - 1)];
+			entity.Abreviatura = (reader.IsDBNull(((int)UnidadesColumn.Abreviatura - 1))) ? null : (System.String)reader[((int)UnidadesColumn.Abreviatura - 1)];
+			entity.IdSysObject = (System.Int64)reader[((int)UnidadesColumn.IdSysObject - 1)];
+			entity.IdSysInternal = (System.Boolean)reader[((int)UnidadesColumn.IdSysInternal - 1)];
+			entity.IdDominioUnidad = (reader.IsDBNull(((int)UnidadesColumn.IdDominioUnidad - 1))) ? null : (System.Int32?)reader[((int)UnidadesColumn.IdDominioUnidad - 1)];
 			entity.AcceptChanges();
-		
-			OnDataRequested(new CommandEventArgs(commandWrapper, "Insert", entity));
-		
-			// The affected row count becomes true for any non-zero count, so one inserted row
-			// returns true and zero returns false.
-			return (System.Convert.ToBoolean(results));
 		}
 		
-		#endregion
-		
-		#region Update Methods
-	
-		///<summary>
-		///	Updates a <see cref="Obvobex.Altrix.Model.Unidades"/> object.
+		/// <summary>
+		/// Refreshes the <see cref="Obvobex.Altrix.Model.Unidades"/> object from the <see cref="DataSet"/>.
 		/// </summary>
-		/// <remarks>
-		/// Updates a record in the 'Unidades' table.
-		/// </remarks>
-		/// <param name="transactionManager"><see cref="TransactionManager"/> object for this call</param>
-		/// <param name="entity">The <see cref="Obvobex.Altrix.Model.Unidades"/> object.</param>
-		/// <returns>A <c>bool</c> that indicates whether the object was updated.</returns>
-		public override bool Update(TransactionManager transactionManager, Obvobex.Altrix.Model.Unidades entity)
+		public static void RefreshEntity(DataSet dataSet, Unidades entity)
 		{
-			SqlDatabase database = new SqlDatabase(_connectionString);
-			System.Data.Common.DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "Unidades_Update");
-		
-		
-			OnDataRequesting(new CommandEventArgs(commandWrapper, "Update", entity));
-		
-			database.AddInParameter(commandWrapper, "@IdUnidadBase", DbType.String, entity.IdUnidadBase);
-			// Both the current and the original key are sent, so the procedure can find the row by
-			// its old key even if IdUnidadBase was changed.
-			database.AddInParameter(commandWrapper, "@OriginalIdUnidadBase", DbType.String, entity.OriginalIdUnidadBase);
-			database.AddInParameter(commandWrapper, "@Unidad", DbType.String, entity.Unidad);
-			database.AddInParameter(commandWrapper, "@Abreviatura", DbType.String, entity.Abreviatura);
-			database.AddInParameter(commandWrapper, "@IdSysObject", DbType.Int64, entity.IdSysObject);
-			database.AddInParameter(commandWrapper, "@IdSysInternal", DbType.Boolean, entity.IdSysInternal);
-			database.AddInParameter(commandWrapper, "@IdDominioUnidad", DbType.Int32, entity.IdDominioUnidad.HasValue ? (object)entity.IdDominioUnidad : System.DBNull.Value);
-			TList<Obvobex.Altrix.Model.LineaTabla> customs = EntityTypeDescriptorProvider.GetCustomFields(typeof(Obvobex.Altrix.Model.Unidades));
-			if (customs != null)
-			{
-				foreach (Obvobex.Altrix.Model.LineaTabla item in customs)
-				{
-					database.AddInParameter(commandWrapper, "@" + item.Campo, Utility.GetDbType(item.IdCampoSource), (entity.CustomFields as Hashtable)[item.Campo]);
-				}
-			}
-		
-			// Execute the command using the current transaction if required
-			int results = 0;
-			if (transactionManager != null)
-			{
-				results = Obvobex.Altrix.Data.Utility.ExecuteNonQuery(transactionManager, commandWrapper);
-			}
-			else
-			{
-				results = Obvobex.Altrix.Data.Utility.ExecuteNonQuery(database, commandWrapper);
-			}
-		
-			// The original key is refreshed whatever the row count, so a zero result still moves
-			// OriginalIdUnidadBase to the new value.
-			entity.OriginalIdUnidadBase = entity.IdUnidadBase;
-		
-			OnDataRequested(new CommandEventArgs(commandWrapper, "Update", entity));
-		
-			// AcceptChanges runs after OnDataRequested, so event handlers still see the entity in
-			// its modified state.
+			// The first row of the first table is assumed to exist. An empty DataSet or table
+			// throws rather than returning. Custom fields are not refreshed by either
+			// RefreshEntity overload.
+			DataRow dataRow = dataSet.Tables[0].Rows[0];
+			
+			entity.IdUnidadBase = (System.String)dataRow["IdUnidadBase"];
+			entity.OriginalIdUnidadBase = (System.String)dataRow["IdUnidadBase"];
+			entity.Unidad = Convert.IsDBNull(dataRow["Unidad"]) ? null : (System.String)dataRow["Unidad"];
+			entity.Abreviatura = Convert.IsDBNull(dataRow["Abreviatura"]) ? null : (System.String)dataRow["Abreviatura"];
+			entity.IdSysObject = (System.Int64)dataRow["IdSysObject"];
+			entity.IdSysInternal = (System.Boolean)dataRow["IdSysInternal"];
+			entity.IdDominioUnidad = Convert.IsDBNull(dataRow["IdDominioUnidad"]) ? null : (System.Int32?)dataRow["IdDominioUnidad"];
 			entity.AcceptChanges();
-			return (System.Convert.ToBoolean(results));
 		}
-		
 		#endregion
-	} // end class
-} // end namespace
+	}
+}
