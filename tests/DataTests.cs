@@ -266,7 +266,7 @@ namespace Obvobex.Altrix.Tests
 		}
 	}
 	/// <summary>
-	/// Issue 17: the data layer's jobs on a logged-in session (admin in DEMO, new catalogs).
+	/// The data layer's jobs on a logged-in session (admin in DEMO, new catalogs).
 	/// </summary>
 	[Collection("AltrixApp")]
 	public class DataJobTests : LoggedInTests
