@@ -74,7 +74,7 @@ namespace Obvobex.Altrix.Tests
 			});
 		}
 
-		// Issue 32 (item 4): a relation field's pick window on a wide table (Proveedor has 74 columns) shows
+		// A relation field's pick window on a wide table (Proveedor has 74 columns) shows
 		// the columns that name a row (Tabla.ListaCamposPorDefecto): its code and its name.
 		[Fact]
 		public void RelationPickWindowShowsTheCodeAndNameOfAWideTable()
@@ -123,10 +123,10 @@ namespace Obvobex.Altrix.Tests
 			typeof(Control).GetMethod("OnKeyUp", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(search, new object[] { new KeyEventArgs(Keys.Z) });
 		}
 
-		// Issue 35 (item 4): clicks on two column headers of a relation field's pick window sort its rows and change
+		// Clicks on two column headers of a relation field's pick window sort its rows and change
 		// no item; a Buscar that matches no row hides every row, and Aceptar then sets nothing.
-		// Issue 38 (item 1): the rows Buscar hid stay hidden after a sort, and Aceptar after a sort sets the chosen row.
-		// Issue 41 (item 1): the field then shows the chosen row's name, and another value its own row's name.
+		// The rows Buscar hid stay hidden after a sort, and Aceptar after a sort sets the chosen row.
+		// The field then shows the chosen row's name, and another value its own row's name.
 		[Fact]
 		public void RelationPickWindowSortsItsRowsAsStoredAndABuscarMatchingNothingLeavesNoRow()
 		{
@@ -173,7 +173,7 @@ namespace Obvobex.Altrix.Tests
 			});
 		}
 
-		// Issue 38 (item 2): a Buscar that matches nothing in a pick window of one row hides that row too, and
+		// A Buscar that matches nothing in a pick window of one row hides that row too, and
 		// Aceptar then sets nothing.
 		[Fact]
 		public void RelationPickWindowOfOneRowLeavesNoRowToABuscarMatchingNothing()

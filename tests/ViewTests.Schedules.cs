@@ -94,7 +94,7 @@ namespace Obvobex.Altrix.Tests
 			}
 		}
 
-		// Issue 27: with no items the calendar runs every mapper; March 2026 shows the work report of the
+		// With no items the calendar runs every mapper; March 2026 shows the work report of the
 		// department's employee (query 64) and the campaign follow-up on its next action (query 65)
 		// beside the order.
 		[Fact]
