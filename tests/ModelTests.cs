@@ -79,7 +79,7 @@ namespace Obvobex.Altrix.Tests
 			copy.Nombre = "Otra";
 			Assert.Equal("Soldadura", entity.Nombre);
 
-			AccionFormativa deep = (AccionFormativa)EntityHelper.Clone(entity);
+			AccionFormativa deep = EntityHelper.Clone(entity);
 			Assert.Equal(12.5m, deep.Duracion);
 		}
 

@@ -65,12 +65,12 @@ namespace Obvobex.Altrix.Tests
 				{
 					rows = list.Grid.Rows.Count;
 					list.Grid.ActiveRow = list.Grid.Rows[1];
-					((IButtonControl)list.AcceptButton).PerformClick();
+					list.AcceptButton.PerformClick();
 				});
 				IListForm chosen = AltrixApp.Services.Get<IListFormService>().ExecuteByTable("Paises");
 				Assert.Null(error());
 				Assert.Equal(3, rows);
-				Assert.Equal("FR", ((ListForm)chosen).Get("IdPais"));
+				Assert.Equal("FR", chosen.Get("IdPais"));
 			});
 		}
 
@@ -142,7 +142,7 @@ namespace Obvobex.Altrix.Tests
 					Search(list, "zzz");
 					ClickHeaders(list, "IdPais");
 					shown = list.Grid.Controls.OfType<DataGridView>().Single().Rows.GetRowCount(DataGridViewElementStates.Visible);
-					((IButtonControl)list.AcceptButton).PerformClick();
+					list.AcceptButton.PerformClick();
 				});
 				using (Form form = new Form())
 				{
@@ -160,7 +160,7 @@ namespace Obvobex.Altrix.Tests
 					{
 						ClickHeaders(list, "IdPais", "IdPais");
 						list.Grid.ActiveRow = list.Grid.Rows.Single(r => r.Cells["Pais"].Text == "Portugal");
-						((IButtonControl)list.AcceptButton).PerformClick();
+						list.AcceptButton.PerformClick();
 					});
 					Application.DoEvents();
 					field.PerformAction(UltraComboAction.Dropdown);
@@ -185,7 +185,7 @@ namespace Obvobex.Altrix.Tests
 				{
 					Search(list, "zzz");
 					shown = list.Grid.Rows.VisibleRowCount;
-					((IButtonControl)list.AcceptButton).PerformClick();
+					list.AcceptButton.PerformClick();
 				});
 				using (Form form = new Form())
 				{
@@ -216,7 +216,7 @@ namespace Obvobex.Altrix.Tests
 					Assert.True(list.Grid.ActiveCell.IsInEditMode);
 					list.Grid.Controls.OfType<DataGridView>().Single().EditingControl.Text = "Spain";
 					list.Grid.PerformAction(UltraGridAction.ExitEditMode);
-					((IButtonControl)list.AcceptButton).PerformClick();
+					list.AcceptButton.PerformClick();
 				});
 				IListForm chosen = AltrixApp.Services.Get<IListFormService>().Execute("EditableListForm", "Países", paises, "IdPais;Pais");
 				Assert.Null(error());
@@ -233,7 +233,7 @@ namespace Obvobex.Altrix.Tests
 				Func<Exception> error = WhenShown<TreeForm>(tree =>
 				{
 					tree.Tree.ActiveNode = tree.Tree.Nodes[0].Nodes[1];
-					((IButtonControl)tree.AcceptButton).PerformClick();
+					tree.AcceptButton.PerformClick();
 				});
 				IListForm chosen = AltrixApp.Services.Get<IListFormService>().ExecuteByTable("OrganizacionArticulo");
 				Assert.Null(error());

@@ -95,7 +95,7 @@ namespace Obvobex.Altrix.Tests
 				Assert.Null(error());
 				ReportViewer viewer = Assert.IsType<ReportViewer>(AltrixUI.Shell.ActiveView);
 				ToolStripButton imprimir = All(viewer).OfType<ToolStrip>().SelectMany(t => t.Items.OfType<ToolStripButton>()).Single(b => b.Text == "Imprimir");
-				Prints(dialog => ((IButtonControl)dialog.AcceptButton).PerformClick(), imprimir.PerformClick);
+				Prints(dialog => dialog.AcceptButton.PerformClick(), imprimir.PerformClick);
 			});
 		}
 
@@ -109,7 +109,7 @@ namespace Obvobex.Altrix.Tests
 				Func<Exception> error = WhenShown(dialog =>
 				{
 					chosen = (string)All(dialog).OfType<ComboBox>().Single().SelectedItem;
-					((IButtonControl)dialog.AcceptButton).PerformClick();
+					dialog.AcceptButton.PerformClick();
 				});
 				AltrixApp.ExecuteCommand("sys://DefaultPrinterCommand");
 				Assert.Null(error());
