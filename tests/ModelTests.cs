@@ -255,7 +255,7 @@ namespace Obvobex.Altrix.Tests
 		[Fact]
 		public void PeriodicityStepsAndCountsPeriods()
 		{
-			const int mensual = 2;
+			const int mensual = (int)PeriodoRecurrencia.Mensualmente;
 			DateTime enero = new DateTime(2026, 1, 31);
 			Assert.Equal("202601", Periodicity.GetPeriodoFormat(mensual, enero));
 			Assert.Equal(new DateTime(2026, 2, 28), Periodicity.GetNextPeriodo(mensual, enero));
