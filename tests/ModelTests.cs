@@ -141,9 +141,9 @@ namespace Obvobex.Altrix.Tests
 			TList<AccionFormativa> list = new TList<AccionFormativa>();
 			list.Add(Saved(1, "Carretillas"));
 			List<int> changed = new List<int>();
-			list.ListChanged += delegate(object sender, System.ComponentModel.ListChangedEventArgs e)
+			list.ListChanged += delegate(object sender, ListChangedEventArgs e)
 			{
-				if (e.ListChangedType == System.ComponentModel.ListChangedType.ItemChanged)
+				if (e.ListChangedType == ListChangedType.ItemChanged)
 					changed.Add(e.NewIndex);
 			};
 			list[0].Nombre = "Alturas";
