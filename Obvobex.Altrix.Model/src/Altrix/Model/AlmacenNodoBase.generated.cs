@@ -293,16 +293,14 @@ namespace Obvobex.Altrix.Model
 
 			public System.Object Clone()
 			{
-				AlmacenNodoEntityData copy = (AlmacenNodoEntityData)MemberwiseClone();
-				return copy;
+				return MemberwiseClone();
 			}
 
 			public System.Object Clone(IDictionary existingCopies)
 			{
 				if (existingCopies == null)
 					existingCopies = new Hashtable();
-				AlmacenNodoEntityData copy = (AlmacenNodoEntityData)MemberwiseClone();
-				return copy;
+				return MemberwiseClone();
 			}
 
 			[Browsable(false), XmlIgnore]

@@ -51,7 +51,7 @@ namespace Obvobex.Altrix.Model
 		{
 			if (values != null)
 			{
-				IdApunte = values["IdApunte"] != null ? (long)EntityUtil.ChangeType(values["IdApunte"], typeof(long)) : (long)0;
+				IdApunte = values["IdApunte"] != null ? (long)EntityUtil.ChangeType(values["IdApunte"], typeof(long)) : 0;
 			}
 		}
 

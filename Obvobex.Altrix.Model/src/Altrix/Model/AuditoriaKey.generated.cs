@@ -51,7 +51,7 @@ namespace Obvobex.Altrix.Model
 		{
 			if (values != null)
 			{
-				IdAuditoria = values["IdAuditoria"] != null ? (int)EntityUtil.ChangeType(values["IdAuditoria"], typeof(int)) : (int)0;
+				IdAuditoria = values["IdAuditoria"] != null ? (int)EntityUtil.ChangeType(values["IdAuditoria"], typeof(int)) : 0;
 			}
 		}
 

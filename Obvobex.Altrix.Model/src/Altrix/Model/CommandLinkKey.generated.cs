@@ -51,7 +51,7 @@ namespace Obvobex.Altrix.Model
 		{
 			if (values != null)
 			{
-				IdCommandLink = values["IdCommandLink"] != null ? (int)EntityUtil.ChangeType(values["IdCommandLink"], typeof(int)) : (int)0;
+				IdCommandLink = values["IdCommandLink"] != null ? (int)EntityUtil.ChangeType(values["IdCommandLink"], typeof(int)) : 0;
 			}
 		}
 

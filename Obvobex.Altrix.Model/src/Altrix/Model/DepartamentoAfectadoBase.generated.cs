@@ -420,16 +420,14 @@ namespace Obvobex.Altrix.Model
 
 			public System.Object Clone()
 			{
-				DepartamentoAfectadoEntityData copy = (DepartamentoAfectadoEntityData)MemberwiseClone();
-				return copy;
+				return MemberwiseClone();
 			}
 
 			public System.Object Clone(IDictionary existingCopies)
 			{
 				if (existingCopies == null)
 					existingCopies = new Hashtable();
-				DepartamentoAfectadoEntityData copy = (DepartamentoAfectadoEntityData)MemberwiseClone();
-				return copy;
+				return MemberwiseClone();
 			}
 
 			[Browsable(false), XmlIgnore]

@@ -390,16 +390,14 @@ namespace Obvobex.Altrix.Model
 
 			public System.Object Clone()
 			{
-				GPArticuloVarianteEntityData copy = (GPArticuloVarianteEntityData)MemberwiseClone();
-				return copy;
+				return MemberwiseClone();
 			}
 
 			public System.Object Clone(IDictionary existingCopies)
 			{
 				if (existingCopies == null)
 					existingCopies = new Hashtable();
-				GPArticuloVarianteEntityData copy = (GPArticuloVarianteEntityData)MemberwiseClone();
-				return copy;
+				return MemberwiseClone();
 			}
 
 			[Browsable(false), XmlIgnore]

@@ -557,16 +557,14 @@ namespace Obvobex.Altrix.Model
 
 			public System.Object Clone()
 			{
-				GPDetalleBatchEntityData copy = (GPDetalleBatchEntityData)MemberwiseClone();
-				return copy;
+				return MemberwiseClone();
 			}
 
 			public System.Object Clone(IDictionary existingCopies)
 			{
 				if (existingCopies == null)
 					existingCopies = new Hashtable();
-				GPDetalleBatchEntityData copy = (GPDetalleBatchEntityData)MemberwiseClone();
-				return copy;
+				return MemberwiseClone();
 			}
 
 			[Browsable(false), XmlIgnore]

@@ -51,7 +51,7 @@ namespace Obvobex.Altrix.Model
 		{
 			if (values != null)
 			{
-				IdSysSilo = values["IdSysSilo"] != null ? (int)EntityUtil.ChangeType(values["IdSysSilo"], typeof(int)) : (int)0;
+				IdSysSilo = values["IdSysSilo"] != null ? (int)EntityUtil.ChangeType(values["IdSysSilo"], typeof(int)) : 0;
 			}
 		}
 

@@ -303,16 +303,14 @@ namespace Obvobex.Altrix.Model
 
 			public System.Object Clone()
 			{
-				HistoricoActivoNodoEntityData copy = (HistoricoActivoNodoEntityData)MemberwiseClone();
-				return copy;
+				return MemberwiseClone();
 			}
 
 			public System.Object Clone(IDictionary existingCopies)
 			{
 				if (existingCopies == null)
 					existingCopies = new Hashtable();
-				HistoricoActivoNodoEntityData copy = (HistoricoActivoNodoEntityData)MemberwiseClone();
-				return copy;
+				return MemberwiseClone();
 			}
 
 			[Browsable(false), XmlIgnore]

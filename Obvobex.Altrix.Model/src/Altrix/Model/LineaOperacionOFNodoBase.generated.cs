@@ -257,16 +257,14 @@ namespace Obvobex.Altrix.Model
 
 			public System.Object Clone()
 			{
-				LineaOperacionOFNodoEntityData copy = (LineaOperacionOFNodoEntityData)MemberwiseClone();
-				return copy;
+				return MemberwiseClone();
 			}
 
 			public System.Object Clone(IDictionary existingCopies)
 			{
 				if (existingCopies == null)
 					existingCopies = new Hashtable();
-				LineaOperacionOFNodoEntityData copy = (LineaOperacionOFNodoEntityData)MemberwiseClone();
-				return copy;
+				return MemberwiseClone();
 			}
 
 			[Browsable(false), XmlIgnore]

@@ -712,16 +712,14 @@ namespace Obvobex.Altrix.Model
 
 			public System.Object Clone()
 			{
-				LineaTareaMantenimientoEntityData copy = (LineaTareaMantenimientoEntityData)MemberwiseClone();
-				return copy;
+				return MemberwiseClone();
 			}
 
 			public System.Object Clone(IDictionary existingCopies)
 			{
 				if (existingCopies == null)
 					existingCopies = new Hashtable();
-				LineaTareaMantenimientoEntityData copy = (LineaTareaMantenimientoEntityData)MemberwiseClone();
-				return copy;
+				return MemberwiseClone();
 			}
 
 			[Browsable(false), XmlIgnore]

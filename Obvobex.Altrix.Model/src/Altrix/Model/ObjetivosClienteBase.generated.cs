@@ -353,16 +353,14 @@ namespace Obvobex.Altrix.Model
 
 			public System.Object Clone()
 			{
-				ObjetivosClienteEntityData copy = (ObjetivosClienteEntityData)MemberwiseClone();
-				return copy;
+				return MemberwiseClone();
 			}
 
 			public System.Object Clone(IDictionary existingCopies)
 			{
 				if (existingCopies == null)
 					existingCopies = new Hashtable();
-				ObjetivosClienteEntityData copy = (ObjetivosClienteEntityData)MemberwiseClone();
-				return copy;
+				return MemberwiseClone();
 			}
 
 			[Browsable(false), XmlIgnore]

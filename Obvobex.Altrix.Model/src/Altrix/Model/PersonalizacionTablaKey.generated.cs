@@ -51,7 +51,7 @@ namespace Obvobex.Altrix.Model
 		{
 			if (values != null)
 			{
-				IdPersonalizacionTabla = values["IdPersonalizacionTabla"] != null ? (int)EntityUtil.ChangeType(values["IdPersonalizacionTabla"], typeof(int)) : (int)0;
+				IdPersonalizacionTabla = values["IdPersonalizacionTabla"] != null ? (int)EntityUtil.ChangeType(values["IdPersonalizacionTabla"], typeof(int)) : 0;
 			}
 		}
 

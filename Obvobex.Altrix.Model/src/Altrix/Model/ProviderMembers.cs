@@ -470,8 +470,8 @@ namespace Obvobex.Altrix.Model
 		{
 			if (values != null)
 			{
-				this.IdSysAlmacen = values["IdSysAlmacen"] != null ? (int)EntityUtil.ChangeType(values["IdSysAlmacen"], typeof(int)) : (int)0;
-				this.IdNode = values["IdNode"] != null ? (int)EntityUtil.ChangeType(values["IdNode"], typeof(int)) : (int)0;
+				this.IdSysAlmacen = values["IdSysAlmacen"] != null ? (int)EntityUtil.ChangeType(values["IdSysAlmacen"], typeof(int)) : 0;
+				this.IdNode = values["IdNode"] != null ? (int)EntityUtil.ChangeType(values["IdNode"], typeof(int)) : 0;
 			}
 		}
 
@@ -555,7 +555,7 @@ namespace Obvobex.Altrix.Model
 		{
 			if (values != null)
 			{
-				this.IdHistoricoActivoNodo = values["IdHistoricoActivoNodo"] != null ? (long)EntityUtil.ChangeType(values["IdHistoricoActivoNodo"], typeof(long)) : (long)0;
+				this.IdHistoricoActivoNodo = values["IdHistoricoActivoNodo"] != null ? (long)EntityUtil.ChangeType(values["IdHistoricoActivoNodo"], typeof(long)) : 0;
 			}
 		}
 

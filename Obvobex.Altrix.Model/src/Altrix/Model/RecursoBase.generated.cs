@@ -364,16 +364,14 @@ namespace Obvobex.Altrix.Model
 
 			public System.Object Clone()
 			{
-				RecursoEntityData copy = (RecursoEntityData)MemberwiseClone();
-				return copy;
+				return MemberwiseClone();
 			}
 
 			public System.Object Clone(IDictionary existingCopies)
 			{
 				if (existingCopies == null)
 					existingCopies = new Hashtable();
-				RecursoEntityData copy = (RecursoEntityData)MemberwiseClone();
-				return copy;
+				return MemberwiseClone();
 			}
 
 			[Browsable(false), XmlIgnore]

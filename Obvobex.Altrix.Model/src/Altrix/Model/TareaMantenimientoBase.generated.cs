@@ -631,8 +631,7 @@ namespace Obvobex.Altrix.Model
 
 			public System.Object Clone()
 			{
-				TareaMantenimientoEntityData copy = (TareaMantenimientoEntityData)MemberwiseClone();
-				return copy;
+				return MemberwiseClone();
 			}
 
 			public System.Object Clone(IDictionary existingCopies)

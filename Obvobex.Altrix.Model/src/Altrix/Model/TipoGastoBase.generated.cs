@@ -269,16 +269,14 @@ namespace Obvobex.Altrix.Model
 
 			public System.Object Clone()
 			{
-				TipoGastoEntityData copy = (TipoGastoEntityData)MemberwiseClone();
-				return copy;
+				return MemberwiseClone();
 			}
 
 			public System.Object Clone(IDictionary existingCopies)
 			{
 				if (existingCopies == null)
 					existingCopies = new Hashtable();
-				TipoGastoEntityData copy = (TipoGastoEntityData)MemberwiseClone();
-				return copy;
+				return MemberwiseClone();
 			}
 
 			[Browsable(false), XmlIgnore]
