@@ -110,7 +110,7 @@ namespace Obvobex.Altrix.Services
                     producto.TipoArticuloParte = (int)TipoArticuloParte.Generado;
                     producto.IdArticulo = of.IdArticulo;
                     producto.IdLote = of.IdLote;
-                    producto.IdUnidadBase = "kg";
+                    producto.IdUnidadBase = Unidades.KILO;
                     producto.IdSysAlmacen = idSysAlmacenDestino;
                     producto.IdSysFormulaArticulo = of.IdSysFormula;
                     producto.IdTipoMovimientoStock = TipoMovimientoStock.Granulación;
@@ -128,11 +128,11 @@ namespace Obvobex.Altrix.Services
         private TList<LineaParteOF> AddConsumoContinuo(GPOperacionGranulacion granulacion, ParteOF parte, string idArticulo, decimal unidades, int idSysAlmacenOrigen, int idSysAlmacenDestino)
         {
             decimal total;
-            TList<LineaParteOF> consumos = ParteOFService.Instance.ApuntaConsumo(parte.IdParteOF, idArticulo, unidades, idSysAlmacenOrigen, "kg", true, TipoMovimientoStock.Granulación, GPConfiguracionService.Current.EsSiloUnico, out total);
+            TList<LineaParteOF> consumos = ParteOFService.Instance.ApuntaConsumo(parte.IdParteOF, idArticulo, unidades, idSysAlmacenOrigen, Unidades.KILO, true, TipoMovimientoStock.Granulación, GPConfiguracionService.Current.EsSiloUnico, out total);
             long idSysArticulo = ArticulosService.Instance.GetIdSysArticulo(idArticulo);
             foreach (LineaParteOF c in consumos)
             {
-                if (c.IdLote == "---")
+                if (c.IdLote == LotsHelper.UnknownLote)
                     continue;
                 GPDetalleGranulacion detalle = AppService.Create<GPDetalleGranulacion>();
                 detalle.IdGranulacion = granulacion.IdGranulacion;
