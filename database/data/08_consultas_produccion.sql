@@ -1,4 +1,4 @@
--- The stored queries that production runs by number (ConsultasID, Obvobex.Altrix.Services/src/ConsultasId.cs).
+-- The stored queries that production runs by number (ConsultasID, Obvobex.Altrix.Services/src/ConsultasID.cs).
 -- ConsultaService appends the caller's filter as WHERE / AND (...) after the last FROM (so the
 -- ingredient queries read a derived table, Ingredientes, whose columns the filters name unqualified
 -- or as Ingredientes.X); ExecuteWithParameters first puts the node ({0}, a number or NULL) and a
