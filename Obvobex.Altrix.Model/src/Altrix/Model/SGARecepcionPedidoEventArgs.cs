@@ -1,13 +1,40 @@
-using System.Data.SqlClient;
+using System;
+using System.Runtime.CompilerServices;
 
 namespace Obvobex.Altrix.Model
 {
-    #region SGARecepcionPedidoEventArgs
+	///<summary>
+	/// SGARecepcionPedidoEventArgs
+	///</summary>
+	public class SGARecepcionPedidoEventArgs : EventArgs
+	{
+		private SGARecepcionPedidoColumn column;
+		private object value;
 
-    /// <summary>
-    /// Handler signature for change notifications on receptions.
-    /// </summary>
-    public delegate void SGARecepcionPedidoEventHandler(object sender, SGARecepcionPedidoEventArgs e);
+		/// <summary>
+		/// Built with only a column, Value stays null, so a handler cannot tell a null new value
+		/// from one that was never given.
+		/// </summary>
+		public SGARecepcionPedidoEventArgs(SGARecepcionPedidoColumn column)
+		{
+			this.column = column;
+		}
 
-    #endregion
+		public SGARecepcionPedidoEventArgs(SGARecepcionPedidoColumn column, object value)
+		{
+			this.column = column;
+			this.value  = value;
+		}
+
+		public SGARecepcionPedidoColumn Column
+		{
+			get { return column; }
+		}
+
+		public object Value
+		{
+			get { return value; }
+		}
+
+	} // end class SGARecepcionPedidoEventArgs
 }
