@@ -1,9 +1,35 @@
 using System;
-using System.Xml.XPath;
 
-namespace Obvobex.Altrix.Model {
+namespace Obvobex.Altrix.Model
+{
 	/// <summary>
-	/// Gestiona los argumentos de las clases que heredan evntos de <see cref="AxType"/>.
+	/// Carries the column that changed and, when the two-argument constructor is used, its value;
+	/// otherwise Value stays null.
 	/// </summary>
-    public delegate void AxTypeEventHandler(Object sender, AxTypeEventArgs e);
-} // namespace
+	public class AxTypeEventArgs: System.EventArgs
+	{
+		private AxTypeColumn column;
+		private object value; 	
+	
+		public AxTypeEventArgs(AxTypeColumn column)
+		{
+			this.column = column;
+		}
+
+		public AxTypeEventArgs(AxTypeColumn column, object value)
+		{
+			this.column = column;
+			this.value =value;
+		}
+
+		public AxTypeColumn Column
+		{
+		   get { return column; }
+		}
+
+		public object Value
+		{
+			get { return this.value; }
+		}
+	}
+}
