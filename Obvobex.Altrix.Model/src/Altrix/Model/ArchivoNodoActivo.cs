@@ -1,27 +1,27 @@
+#region Using Directives
+
 using System;
+#endregion
 
-namespace Obvobex.Altrix.Model {
-    #region ArchivoNodoActivoColumnsEnum
+namespace Obvobex.Altrix.Model
+{
+	/// <summary>
+	/// This Class compound <b>ArchivoNodoActivo</b> Entity.
+	/// It inherits from ArchivoNodoActivoBase class.
+	/// <seealso cref="ArchivoNodoActivoBase" />
+	/// </summary>
+	[Serializable]
+	[CLSCompliant(true)]
+	public class ArchivoNodoActivo : ArchivoNodoActivoBase
+	{
+		#region Constructors
 
-    /// <summary>
-    /// Link between a file and a node; both columns are marked as key, so the pair forms the key.
-    /// </summary>
-    [Serializable]
-    public enum ArchivoNodoActivoColumn {
-        [EnumTextValue("IdArchivo")]
-        [ColumnEnum("IdArchivo", typeof(System.Int64), System.Data.DbType.Int64, true, false, false)]
-        IdArchivo = 1,
-
-        /// <summary>
-        /// Int32, while IdArchivo is Int64.
-        /// </summary>
-        [EnumTextValue("IdNode")]
-        [ColumnEnum("IdNode", typeof(System.Int32), System.Data.DbType.Int32, true, false, false)]
-        IdNode = 2
-    }
-
-    #endregion
-
-    public delegate void ArchivoNodoActivoEventHandler(object sender, ArchivoNodoActivoEventArgs e);
-
+		/// <summary>
+		/// Initializes a new instance of the <see cref="ArchivoNodoActivo"/> class.
+		/// </summary>
+		public ArchivoNodoActivo() : base()
+		{
+		}
+		#endregion
+	}
 }
