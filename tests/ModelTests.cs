@@ -79,7 +79,7 @@ namespace Obvobex.Altrix.Tests
 			copy.Nombre = "Otra";
 			Assert.Equal("Soldadura", entity.Nombre);
 
-			AccionFormativa deep = (AccionFormativa)EntityHelper.Clone(entity);
+			AccionFormativa deep = EntityHelper.Clone(entity);
 			Assert.Equal(12.5m, deep.Duracion);
 		}
 
@@ -141,9 +141,9 @@ namespace Obvobex.Altrix.Tests
 			TList<AccionFormativa> list = new TList<AccionFormativa>();
 			list.Add(Saved(1, "Carretillas"));
 			List<int> changed = new List<int>();
-			list.ListChanged += delegate(object sender, System.ComponentModel.ListChangedEventArgs e)
+			list.ListChanged += delegate(object sender, ListChangedEventArgs e)
 			{
-				if (e.ListChangedType == System.ComponentModel.ListChangedType.ItemChanged)
+				if (e.ListChangedType == ListChangedType.ItemChanged)
 					changed.Add(e.NewIndex);
 			};
 			list[0].Nombre = "Alturas";
@@ -255,7 +255,7 @@ namespace Obvobex.Altrix.Tests
 		[Fact]
 		public void PeriodicityStepsAndCountsPeriods()
 		{
-			const int mensual = 2;
+			const int mensual = (int)PeriodoRecurrencia.Mensualmente;
 			DateTime enero = new DateTime(2026, 1, 31);
 			Assert.Equal("202601", Periodicity.GetPeriodoFormat(mensual, enero));
 			Assert.Equal(new DateTime(2026, 2, 28), Periodicity.GetNextPeriodo(mensual, enero));

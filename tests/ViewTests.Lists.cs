@@ -65,16 +65,16 @@ namespace Obvobex.Altrix.Tests
 				{
 					rows = list.Grid.Rows.Count;
 					list.Grid.ActiveRow = list.Grid.Rows[1];
-					((IButtonControl)list.AcceptButton).PerformClick();
+					list.AcceptButton.PerformClick();
 				});
 				IListForm chosen = AltrixApp.Services.Get<IListFormService>().ExecuteByTable("Paises");
 				Assert.Null(error());
 				Assert.Equal(3, rows);
-				Assert.Equal("FR", ((ListForm)chosen).Get("IdPais"));
+				Assert.Equal("FR", chosen.Get("IdPais"));
 			});
 		}
 
-		// Issue 32 (item 4): a relation field's pick window on a wide table (Proveedor has 74 columns) shows
+		// A relation field's pick window on a wide table (Proveedor has 74 columns) shows
 		// the columns that name a row (Tabla.ListaCamposPorDefecto): its code and its name.
 		[Fact]
 		public void RelationPickWindowShowsTheCodeAndNameOfAWideTable()
@@ -123,10 +123,10 @@ namespace Obvobex.Altrix.Tests
 			typeof(Control).GetMethod("OnKeyUp", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(search, new object[] { new KeyEventArgs(Keys.Z) });
 		}
 
-		// Issue 35 (item 4): clicks on two column headers of a relation field's pick window sort its rows and change
+		// Clicks on two column headers of a relation field's pick window sort its rows and change
 		// no item; a Buscar that matches no row hides every row, and Aceptar then sets nothing.
-		// Issue 38 (item 1): the rows Buscar hid stay hidden after a sort, and Aceptar after a sort sets the chosen row.
-		// Issue 41 (item 1): the field then shows the chosen row's name, and another value its own row's name.
+		// The rows Buscar hid stay hidden after a sort, and Aceptar after a sort sets the chosen row.
+		// The field then shows the chosen row's name, and another value its own row's name.
 		[Fact]
 		public void RelationPickWindowSortsItsRowsAsStoredAndABuscarMatchingNothingLeavesNoRow()
 		{
@@ -142,7 +142,7 @@ namespace Obvobex.Altrix.Tests
 					Search(list, "zzz");
 					ClickHeaders(list, "IdPais");
 					shown = list.Grid.Controls.OfType<DataGridView>().Single().Rows.GetRowCount(DataGridViewElementStates.Visible);
-					((IButtonControl)list.AcceptButton).PerformClick();
+					list.AcceptButton.PerformClick();
 				});
 				using (Form form = new Form())
 				{
@@ -160,7 +160,7 @@ namespace Obvobex.Altrix.Tests
 					{
 						ClickHeaders(list, "IdPais", "IdPais");
 						list.Grid.ActiveRow = list.Grid.Rows.Single(r => r.Cells["Pais"].Text == "Portugal");
-						((IButtonControl)list.AcceptButton).PerformClick();
+						list.AcceptButton.PerformClick();
 					});
 					Application.DoEvents();
 					field.PerformAction(UltraComboAction.Dropdown);
@@ -173,7 +173,7 @@ namespace Obvobex.Altrix.Tests
 			});
 		}
 
-		// Issue 38 (item 2): a Buscar that matches nothing in a pick window of one row hides that row too, and
+		// A Buscar that matches nothing in a pick window of one row hides that row too, and
 		// Aceptar then sets nothing.
 		[Fact]
 		public void RelationPickWindowOfOneRowLeavesNoRowToABuscarMatchingNothing()
@@ -185,7 +185,7 @@ namespace Obvobex.Altrix.Tests
 				{
 					Search(list, "zzz");
 					shown = list.Grid.Rows.VisibleRowCount;
-					((IButtonControl)list.AcceptButton).PerformClick();
+					list.AcceptButton.PerformClick();
 				});
 				using (Form form = new Form())
 				{
@@ -216,7 +216,7 @@ namespace Obvobex.Altrix.Tests
 					Assert.True(list.Grid.ActiveCell.IsInEditMode);
 					list.Grid.Controls.OfType<DataGridView>().Single().EditingControl.Text = "Spain";
 					list.Grid.PerformAction(UltraGridAction.ExitEditMode);
-					((IButtonControl)list.AcceptButton).PerformClick();
+					list.AcceptButton.PerformClick();
 				});
 				IListForm chosen = AltrixApp.Services.Get<IListFormService>().Execute("EditableListForm", "Países", paises, "IdPais;Pais");
 				Assert.Null(error());
@@ -233,7 +233,7 @@ namespace Obvobex.Altrix.Tests
 				Func<Exception> error = WhenShown<TreeForm>(tree =>
 				{
 					tree.Tree.ActiveNode = tree.Tree.Nodes[0].Nodes[1];
-					((IButtonControl)tree.AcceptButton).PerformClick();
+					tree.AcceptButton.PerformClick();
 				});
 				IListForm chosen = AltrixApp.Services.Get<IListFormService>().ExecuteByTable("OrganizacionArticulo");
 				Assert.Null(error());
