@@ -64,6 +64,32 @@ namespace Obvobex.Altrix.Tests
 			Assert.Equal(string.Empty, entity.Error);
 		}
 
+		// Job 22: a prescription that is no template asks for its prescribed quantity.
+		[Fact]
+		public void PrescriptionAsksForItsQuantity()
+		{
+			GPReceta receta = new GPReceta();
+			receta.NumReceta = "R1";
+			receta.IdSysCliente = 1;
+			receta.FechaReceta = new DateTime(2026, 3, 2);
+			receta.Validate();
+			Assert.Equal("Debe informar la cantidad prescrita en la receta", receta.Error);
+		}
+
+		// Job 22: a record never accepted cancels back to empty data, still Added, and gives its
+		// tracking key before its id is set.
+		[Fact]
+		public void NewRecordCancelsToEmptyDataAndHasATrackingKey()
+		{
+			Palets palet = new Palets();
+			palet.IdPalet = "P1";
+			palet.CancelChanges();
+			Assert.Null(palet.IdPalet);
+			Assert.Equal(EntityState.Added, palet.EntityState);
+
+			Assert.Equal("IndicadoresNC|", new IndicadoresNC().EntityTrackingKey);
+		}
+
 		// Job 22: a copy holds the same values and state but is another object.
 		[Fact]
 		public void CopiesKeepValuesAndStateButNotIdentity()

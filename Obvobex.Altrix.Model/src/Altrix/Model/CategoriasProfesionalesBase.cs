@@ -476,7 +476,7 @@ namespace Obvobex.Altrix.Model
 			get
 			{
 				if (entityTrackingKey == null)
-					entityTrackingKey = new StringBuilder("CategoriasProfesionales").Append("|").Append( this.IdCategoriaProfesional.ToString()).ToString();
+					entityTrackingKey = new StringBuilder("CategoriasProfesionales").Append("|").Append( this.IdCategoriaProfesional).ToString();
 				
 				return entityTrackingKey;
 			}

@@ -903,7 +903,7 @@ namespace Obvobex.Altrix.Model
 			{
 				if (this.entityTrackingKey == null)
 					this.entityTrackingKey = new StringBuilder("ClasificacionCliente").Append("|")
-					   .Append( this.IdClasificacionCliente.ToString()).ToString();
+					   .Append( this.IdClasificacionCliente).ToString();
 
 				return this.entityTrackingKey;
 			}

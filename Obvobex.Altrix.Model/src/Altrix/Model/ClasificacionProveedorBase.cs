@@ -977,9 +977,9 @@ namespace Obvobex.Altrix.Model
                 if (entityTrackingKey == null)
                 {
                     // Format: "ClasificacionProveedor|" followed by the id, for example
-                    // "ClasificacionProveedor|A01". A null id throws here.
+                    // "ClasificacionProveedor|A01". A null id adds nothing.
                     entityTrackingKey = new System.Text.StringBuilder("ClasificacionProveedor")
-                        .Append("|").Append(this.IdClasificacionProveedor.ToString())
+                        .Append("|").Append(this.IdClasificacionProveedor)
                         .ToString();
                 }
 

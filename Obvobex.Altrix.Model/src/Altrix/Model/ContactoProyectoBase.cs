@@ -1170,7 +1170,7 @@ namespace Obvobex.Altrix.Model
 			get
 			{
 				if (this.entityTrackingKey == null)
-					this.entityTrackingKey = new StringBuilder("ContactoProyecto").Append("|").Append(this.IdContacto.ToString()).Append("|").Append(this.IdProyecto.ToString()).ToString();
+					this.entityTrackingKey = new StringBuilder("ContactoProyecto").Append("|").Append(this.IdContacto.ToString()).Append("|").Append(this.IdProyecto).ToString();
 
 				return this.entityTrackingKey;
 			}

@@ -825,8 +825,8 @@ namespace Obvobex.Altrix.Model
 				// even if they change later. For ids "KG" and "G" it is "ConversionUnidades|KG|G".
 				if (entityTrackingKey == null)
 					entityTrackingKey = new System.Text.StringBuilder("ConversionUnidades")
-						.Append("|").Append(this.IdUnidadOrigen.ToString())
-						.Append("|").Append(this.IdUnidadDestino.ToString()).ToString();				
+						.Append("|").Append(this.IdUnidadOrigen)
+						.Append("|").Append(this.IdUnidadDestino).ToString();				
 				return entityTrackingKey;
 			}
 			set

@@ -1731,7 +1731,7 @@ namespace Obvobex.Altrix.Model
 				// IdCuentaBancaria "0001", and then cached. Later changes to the primary key do
 				// not change it.
 				if (this.entityTrackingKey == null)
-					this.entityTrackingKey = new StringBuilder("CuentasBancarias").Append("|").Append( this.IdCuentaBancaria.ToString()).ToString();
+					this.entityTrackingKey = new StringBuilder("CuentasBancarias").Append("|").Append( this.IdCuentaBancaria).ToString();
 					
 				return this.entityTrackingKey; 
 			}

@@ -533,6 +533,10 @@ namespace Obvobex.Altrix.Model
 			 // cancels.
 			 entityData = _originalData.Clone() as DominioPropiedadEntityData;
 			}
+			else
+			{
+			 entityData = new DominioPropiedadEntityData();
+			}
 		}
 		/// <summary>
 		/// This method supports the .NET Framework infrastructure and is not intended to be used from your code.

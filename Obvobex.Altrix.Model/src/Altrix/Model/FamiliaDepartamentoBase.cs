@@ -870,7 +870,7 @@ namespace Obvobex.Altrix.Model
 				// Built once and cached, so later changes to the ids do not change the key. For
 				// example, ids A1 and D2 give FamiliaDepartamento|A1|D2.
 				if(entityTrackingKey == null)
-					entityTrackingKey = new StringBuilder("FamiliaDepartamento").Append("|").Append( this.IdFamilia.ToString()).Append("|").Append( this.IdDepartamento.ToString()).ToString();
+					entityTrackingKey = new StringBuilder("FamiliaDepartamento").Append("|").Append( this.IdFamilia).Append("|").Append( this.IdDepartamento).ToString();
 
 				return entityTrackingKey;
 			}		

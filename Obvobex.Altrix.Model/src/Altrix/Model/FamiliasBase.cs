@@ -998,7 +998,7 @@ namespace Obvobex.Altrix.Model
 				// cached. Changing IdFamilia afterwards does not rebuild it.
 				if(entityTrackingKey == null)
 				entityTrackingKey = new System.Text.StringBuilder("Familias")
-					.Append("|").Append( this.IdFamilia.ToString()).ToString();
+					.Append("|").Append( this.IdFamilia).ToString();
 					
 				return entityTrackingKey;
 			}

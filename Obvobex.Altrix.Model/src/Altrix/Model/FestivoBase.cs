@@ -491,13 +491,16 @@ namespace Obvobex.Altrix.Model
 			// snapshot.
 			IEditableObject obj = this;
 			obj.CancelEdit();
-			// With no accepted snapshot the entity is left with no data, and property access after
-			// that would fail.
+			// With no accepted snapshot the entity goes back to empty data.
 			entityData = null;
 			
 			if(_originalData != null)
 			{
 				entityData = _originalData.Clone() as FestivoEntityData;
+			}
+			else
+			{
+				entityData = new FestivoEntityData();
 			}
 		}
 		

@@ -412,6 +412,10 @@ namespace Obvobex.Altrix.Model
 			{
 				this.entityData = this._originalData.Clone() as FormulaArticuloEmpresaEntityData;
 			}
+			else
+			{
+				this.entityData = new FormulaArticuloEmpresaEntityData();
+			}
 		}
 		
 		#endregion

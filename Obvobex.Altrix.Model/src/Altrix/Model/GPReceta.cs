@@ -61,7 +61,7 @@ namespace Obvobex.Altrix.Model {
 				e.Description = "Debe informar la fecha de prescripción de la receta";
 				return false;
 			};
-			if (!this.IdSysCliente.HasValue) {
+			if (!this.Unidades.HasValue) {
 				e.Description = "Debe informar la cantidad prescrita en la receta";
 				return false;
 			};

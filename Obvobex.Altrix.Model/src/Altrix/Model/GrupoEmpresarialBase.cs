@@ -709,10 +709,10 @@ ValidationRules.AddRule(new Obvobex.Altrix.Model.Validation.ValidationRuleHandle
 			get
 			{
 				// Built once and cached; a later change to IdGrupoEmpresarial does not update it.
-				// With a null id this throws.
+				// A null id adds nothing.
 				if (this.entityTrackingKey == null)
 					this.entityTrackingKey = new StringBuilder("GrupoEmpresarial")
-					.Append("|").Append( this.IdGrupoEmpresarial.ToString()).ToString();
+					.Append("|").Append( this.IdGrupoEmpresarial).ToString();
 				return this.entityTrackingKey;
 			}
 			set

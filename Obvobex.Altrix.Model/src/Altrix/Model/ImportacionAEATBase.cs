@@ -938,7 +938,7 @@ namespace Obvobex.Altrix.Model
 				// The key is built once and cached; later edits to the key columns do not change
 				// it. For example 2015, 3, "ES", "0101" gives "ImportacionAEAT|2015|3|ES|0101".
 				if (entityTrackingKey == null)
-					entityTrackingKey = new StringBuilder("ImportacionAEAT").Append("|").Append( this.Ejercicio.ToString()).Append("|").Append( this.Mes.ToString()).Append("|").Append( this.IdPais.ToString()).Append("|").Append( this.IdArancelario.ToString()).ToString();
+					entityTrackingKey = new StringBuilder("ImportacionAEAT").Append("|").Append( this.Ejercicio.ToString()).Append("|").Append( this.Mes.ToString()).Append("|").Append( this.IdPais).Append("|").Append( this.IdArancelario).ToString();
 				return entityTrackingKey;
 			}
 			

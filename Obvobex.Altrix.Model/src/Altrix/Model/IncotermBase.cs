@@ -977,10 +977,9 @@ namespace Obvobex.Altrix.Model
 			get {					
 					// The key is built from IdIncoterm once and then cached, so a later change to
 					// IdIncoterm does not update it. With IdIncoterm "EXW" the key is
-					// "Incoterm|EXW". A null IdIncoterm throws NullReferenceException on the first
-					// read.
+					// "Incoterm|EXW". A null IdIncoterm adds nothing.
 					if (entityTrackingKey == null)
-						entityTrackingKey = new StringBuilder("Incoterm").Append("|").Append( this.IdIncoterm.ToString()).ToString();
+						entityTrackingKey = new StringBuilder("Incoterm").Append("|").Append( this.IdIncoterm).ToString();
 					
 					return entityTrackingKey; 
 			

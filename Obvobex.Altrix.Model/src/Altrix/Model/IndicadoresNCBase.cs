@@ -864,11 +864,11 @@ namespace Obvobex.Altrix.Model
 			get 
 			{
 				// The tracking key is built once from the id and cached, so a later id change does
-				// not change it. For example, id "A1" gives "IndicadoresNC|A1". A null id throws
-				// here.
+				// not change it. For example, id "A1" gives "IndicadoresNC|A1". A null id adds
+				// nothing.
 				if(this.entityTrackingKey == null)
 					this.entityTrackingKey = new StringBuilder("IndicadoresNC")
-					.Append("|").Append( this.IdIndicadorNC.ToString()).ToString();
+					.Append("|").Append( this.IdIndicadorNC).ToString();
 				return this.entityTrackingKey; 
 			}
 			set 

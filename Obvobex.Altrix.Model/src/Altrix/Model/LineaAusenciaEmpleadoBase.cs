@@ -870,7 +870,7 @@ namespace Obvobex.Altrix.Model
 				// in the current culture.
 				if (this.entityTrackingKey == null)
 				{
-					this.entityTrackingKey = new StringBuilder("LineaAusenciaEmpleado").Append("|").Append(this.IdEmpleado.ToString()).Append("|").Append(this.FechaInicioAusencia.ToString()).ToString();;
+					this.entityTrackingKey = new StringBuilder("LineaAusenciaEmpleado").Append("|").Append(this.IdEmpleado).Append("|").Append(this.FechaInicioAusencia.ToString()).ToString();;
 				}
 				return this.entityTrackingKey;
 			}

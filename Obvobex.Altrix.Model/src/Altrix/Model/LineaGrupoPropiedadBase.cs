@@ -512,11 +512,15 @@ namespace Obvobex.Altrix.Model
 			IEditableObject obj = (this as IEditableObject);
 			obj.CancelEdit();
 		
-			// With no AcceptChanges snapshot, entityData stays null and later property reads fail.
+			// With no AcceptChanges snapshot, the entity goes back to empty data.
 			entityData = null;
 			if (_originalData != null)
 			{
 				entityData = _originalData.Clone() as LineaGrupoPropiedadEntityData;
+			}
+			else
+			{
+				entityData = new LineaGrupoPropiedadEntityData();
 			}
         }
 

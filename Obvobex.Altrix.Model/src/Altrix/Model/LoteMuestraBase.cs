@@ -1110,10 +1110,10 @@ namespace Obvobex.Altrix.Model
 			{ 
 				// Built once from the key columns, for example IdMuestra 7 and IdLote "A1" give
 				// "LoteMuestra|7|A1". It is not rebuilt when a key column changes later. A null
-				// IdLote makes the first read throw.
+				// IdLote adds nothing.
 				if (entityTrackingKey == null)
 					entityTrackingKey = new StringBuilder("LoteMuestra")
-					.Append("|").Append( this.IdMuestra.ToString()).Append("|").Append( this.IdLote.ToString()).ToString();
+					.Append("|").Append( this.IdMuestra.ToString()).Append("|").Append( this.IdLote).ToString();
  
 				return entityTrackingKey;
 			}

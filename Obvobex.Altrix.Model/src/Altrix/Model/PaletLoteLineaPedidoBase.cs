@@ -905,7 +905,7 @@ namespace Obvobex.Altrix.Model
 				// The key text is built on first read and then cached. For example, 12, "L1" and 7
 				// give "PaletLoteLineaPedido|12|L1|7". Later key changes do not rebuild it.
 				if ( this.entityTrackingKey == null )
-					this.entityTrackingKey = new StringBuilder("PaletLoteLineaPedido").Append("|").Append( this.IdLineaPedido.ToString()).Append("|").Append( this.IdLote.ToString()).Append("|").Append( this.IdSysPalet.ToString()).ToString();
+					this.entityTrackingKey = new StringBuilder("PaletLoteLineaPedido").Append("|").Append( this.IdLineaPedido.ToString()).Append("|").Append( this.IdLote).Append("|").Append( this.IdSysPalet.ToString()).ToString();
 			 	return this.entityTrackingKey; 
 			} 
 			set 

@@ -531,12 +531,15 @@ namespace Obvobex.Altrix.Model
 			// data afterwards.
 			IEditableObject iEditable = (IEditableObject) this;
 			iEditable.CancelEdit();
-			// With no accepted original, entityData stays null and later property reads throw
-			// until the data is set again.
+			// With no accepted original, the entity goes back to empty data.
 			entityData = null;
 			if(this._originalData != null)
 			{
 				entityData = this._originalData.Clone() as PaletsEntityData;
+			}
+			else
+			{
+				entityData = new PaletsEntityData();
 			}
 		}
 		
@@ -765,7 +768,7 @@ namespace Obvobex.Altrix.Model
 			get
 			{
 				if (this.entityTrackingKey == null)
-					this.entityTrackingKey = new StringBuilder("Palets").Append("|").Append( this.IdPalet.ToString()).ToString();
+					this.entityTrackingKey = new StringBuilder("Palets").Append("|").Append( this.IdPalet).ToString();
 				return this.entityTrackingKey; 
 			}			
 			set 

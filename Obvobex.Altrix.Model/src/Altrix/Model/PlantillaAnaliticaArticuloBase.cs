@@ -629,7 +629,7 @@ namespace Obvobex.Altrix.Model
 			// Built once and cached, so it keeps the ids present at the first read. For ids 5 and
 			// "A01" it is "PlantillaAnaliticaArticulo|5|A01".
 			if(entityTrackingKey == null)
-			entityTrackingKey = new StringBuilder("PlantillaAnaliticaArticulo").Append("|").Append(this.IdPlantillaAnalitica.ToString()).Append("|").Append(this.IdArticulo.ToString()).ToString();
+			entityTrackingKey = new StringBuilder("PlantillaAnaliticaArticulo").Append("|").Append(this.IdPlantillaAnalitica.ToString()).Append("|").Append(this.IdArticulo).ToString();
 
 			return entityTrackingKey; 
 			

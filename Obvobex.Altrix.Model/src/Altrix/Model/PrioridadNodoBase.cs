@@ -788,7 +788,7 @@ namespace Obvobex.Altrix.Model
                 // update it. Example: an IdArticulo of "A1" with IdNode 5 gives
                 // "PrioridadNodo|A1|5".
                 if ((entityTrackingKey == null))
-                    entityTrackingKey = new StringBuilder("PrioridadNodo").Append("|").Append( this.IdArticulo.ToString()).Append("|").Append( this.IdNode.ToString()).ToString();
+                    entityTrackingKey = new StringBuilder("PrioridadNodo").Append("|").Append( this.IdArticulo).Append("|").Append( this.IdNode.ToString()).ToString();
                 return entityTrackingKey;
             }
             set

@@ -497,12 +497,15 @@ namespace Obvobex.Altrix.Model
 		public override void CancelChanges()
 		{
 			((IEditableObject) this).CancelEdit();
-			// If AcceptChanges was never called, entityData stays null after this and later
-			// property reads throw.
+			// If AcceptChanges was never called, the entity goes back to empty data.
 			entityData = null;
 			if (_originalData != null)
 			{
 				this.entityData = _originalData.Clone() as ProcesoEntityData;
+			}
+			else
+			{
+				this.entityData = new ProcesoEntityData();
 			}
 		}
 

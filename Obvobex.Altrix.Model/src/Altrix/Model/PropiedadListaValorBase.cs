@@ -495,9 +495,11 @@ namespace Obvobex.Altrix.Model
     		obj.CancelEdit();
     		entityData = null;
 
-    		// With no snapshot yet, entityData stays null and later property reads throw.
+    		// With no snapshot yet, the entity goes back to empty data.
     		if (_originalData != null)
     			entityData = _originalData.Clone() as PropiedadListaValorEntityData;
+    		else
+    			entityData = new PropiedadListaValorEntityData();
     	}
 
 		/// <summary>

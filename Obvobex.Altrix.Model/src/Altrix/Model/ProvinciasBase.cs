@@ -722,7 +722,7 @@ namespace Obvobex.Altrix.Model
 			get 
 			{
 				if (this.entityTrackingKey == null)
-					this.entityTrackingKey = new StringBuilder("Provincias").Append("|").Append( this.Provincia.ToString()).Append("|").Append( this.IdPais.ToString()).ToString();
+					this.entityTrackingKey = new StringBuilder("Provincias").Append("|").Append( this.Provincia).Append("|").Append( this.IdPais).ToString();
 				return this.entityTrackingKey;
 			}
 			set

@@ -1763,11 +1763,11 @@ namespace Obvobex.Altrix.Model
 			get
 			{
 				// Built once and cached. For example, IdProyecto "P1" gives "Proyecto|P1". A later
-				// change of IdProyecto does not update the cached key. A null IdProyecto throws
-				// here.
+				// change of IdProyecto does not update the cached key. A null IdProyecto adds
+				// nothing.
 				if(entityTrackingKey == null)
 					entityTrackingKey = new System.Text.StringBuilder("Proyecto")
-					.Append("|").Append( this.IdProyecto.ToString()).ToString();
+					.Append("|").Append( this.IdProyecto).ToString();
 				return entityTrackingKey;
 			}
 			set

@@ -862,9 +862,9 @@ namespace Obvobex.Altrix.Model
 			get 
 			{ 
 				// Built once and cached, so a later IdRegion change does not update it; a null
-				// IdRegion throws here.
+				// IdRegion adds nothing.
 				if (entityTrackingKey == null)
-					entityTrackingKey = new StringBuilder("Regiones").Append("|").Append(this.IdRegion.ToString()).ToString();
+					entityTrackingKey = new StringBuilder("Regiones").Append("|").Append(this.IdRegion).ToString();
 					
 				return entityTrackingKey; 
 			}

@@ -902,9 +902,8 @@ namespace Obvobex.Altrix.Model
 				if (this.entityTrackingKey == null)
 				{
 					StringBuilder currKey = new StringBuilder("Rol");
-					// Throws when IdRol is still null on first read; the result is "Rol|" followed
-					// by IdRol, for example "Rol|ADM".
-					currKey.Append("|").Append(this.IdRol.ToString());
+					// The result is "Rol|" followed by IdRol (nothing while it is null), for example "Rol|ADM".
+					currKey.Append("|").Append(this.IdRol);
 					
 					this.entityTrackingKey = currKey.ToString(); 
 				}

@@ -861,7 +861,7 @@ namespace Obvobex.Altrix.Model
                 // Computed once and cached; later changes to IdUsuario or IdRol do not refresh it.
                 // A null IdUsuario or IdRol throws NullReferenceException on first read.
                 if (this.entityTrackingKey == null)
-                    this.entityTrackingKey = new StringBuilder("RolUsuario").Append("|").Append( this.IdUsuario.ToString()).Append("|").Append( this.IdRol.ToString()).ToString();
+                    this.entityTrackingKey = new StringBuilder("RolUsuario").Append("|").Append( this.IdUsuario).Append("|").Append( this.IdRol).ToString();
 
 				return entityTrackingKey;
             }

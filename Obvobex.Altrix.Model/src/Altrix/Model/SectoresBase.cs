@@ -663,7 +663,7 @@ namespace Obvobex.Altrix.Model
         	get
 			{
 				if (entityTrackingKey == null)
-					entityTrackingKey = new StringBuilder("Sectores").Append("|").Append(this.IdSector.ToString()).ToString();
+					entityTrackingKey = new StringBuilder("Sectores").Append("|").Append(this.IdSector).ToString();
 				return entityTrackingKey;
 			}
 			set

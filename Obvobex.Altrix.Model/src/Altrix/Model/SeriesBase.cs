@@ -1390,7 +1390,7 @@ namespace Obvobex.Altrix.Model
 			get
 			{
 				if(entityTrackingKey == null)
-					entityTrackingKey = new StringBuilder("Series").Append("|").Append(this.IdSerie.ToString()).ToString();
+					entityTrackingKey = new StringBuilder("Series").Append("|").Append(this.IdSerie).ToString();
 				return entityTrackingKey; 
 			}
 			set

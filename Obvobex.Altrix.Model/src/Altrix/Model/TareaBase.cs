@@ -1166,8 +1166,12 @@ namespace Obvobex.Altrix.Model
 			if (_originalData != null)
 			{
 				// Restores from a clone, so the snapshot stays untouched for later comparisons and
-				// repeated cancels. Without an earlier AcceptChanges this branch does not run.
+				// repeated cancels. Without an earlier AcceptChanges the entity goes back to empty data.
 				this.entityData = _originalData.Clone() as TareaEntityData;
+			}
+			else
+			{
+				this.entityData = new TareaEntityData();
 			}
 		}
 		

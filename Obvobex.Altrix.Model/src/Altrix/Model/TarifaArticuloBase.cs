@@ -854,7 +854,7 @@ namespace Obvobex.Altrix.Model
 				// Built once and cached, for example "TarifaArticulo|5|A1"; later key changes do
 				// not alter it.
 				if (this.entityTrackingKey == null)
-					this.entityTrackingKey = new StringBuilder("TarifaArticulo").Append("|").Append(this.IdTarifa.ToString()).Append("|").Append(this.IdArticulo.ToString()).ToString();
+					this.entityTrackingKey = new StringBuilder("TarifaArticulo").Append("|").Append(this.IdTarifa.ToString()).Append("|").Append(this.IdArticulo).ToString();
 				return this.entityTrackingKey;
 			}
 			set

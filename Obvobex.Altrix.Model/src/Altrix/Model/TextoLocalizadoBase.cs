@@ -753,13 +753,13 @@ namespace Obvobex.Altrix.Model
 			get
 			{
 				// The key is computed once and cached, so later changes to the key columns do not
-				// change it. Example: "TextoLocalizado|Nombre|ESP|42". It throws if a key column
-				// is null.
+				// change it. Example: "TextoLocalizado|Nombre|ESP|42". A null key column adds
+				// nothing.
 				if(this.entityTrackingKey == null)	
 					this.entityTrackingKey = new StringBuilder("TextoLocalizado")
-						.Append("|").Append( this.Campo.ToString())
-						.Append("|").Append( this.IdIdioma.ToString())
-						.Append("|").Append( this.IdSysKey.ToString()).ToString();
+						.Append("|").Append( this.Campo)
+						.Append("|").Append( this.IdIdioma)
+						.Append("|").Append( this.IdSysKey).ToString();
 					
 				return this.entityTrackingKey;
 			}

@@ -446,12 +446,15 @@ namespace Obvobex.Altrix.Model
 			// snapshot.
 			obj.CancelEdit();
 			
-			// With no accepted snapshot yet, entityData is left null and later property reads
-			// throw.
+			// With no accepted snapshot yet, the entity goes back to empty data.
 			entityData = null;
 			if ( _originalData != null )
 			{	
 				entityData = _originalData.Clone() as TipoCampoEntityData;
+			}
+			else
+			{
+				entityData = new TipoCampoEntityData();
 			}
 			
 		}

@@ -307,10 +307,9 @@ namespace Obvobex.Altrix.Model
 			get
 			{
 				// Computed once and then cached, so a later change to IdTipoComunicacion does not
-				// change the tracking key. A null IdTipoComunicacion throws here on the first
-				// read.
+				// change the tracking key. A null IdTipoComunicacion adds nothing.
 				if(this.entityTrackingKey == null)
-					this.entityTrackingKey = new StringBuilder("TipoComunicacion").Append("|").Append( this.IdTipoComunicacion.ToString()).ToString();
+					this.entityTrackingKey = new StringBuilder("TipoComunicacion").Append("|").Append( this.IdTipoComunicacion).ToString();
 				
 				return this.entityTrackingKey;
 			}

@@ -775,8 +775,8 @@ namespace Obvobex.Altrix.Model
 		public override string EntityTrackingKey
 		{
 			// The key is built once from the Id, e.g. "TipoProcedimiento|" followed by the Id, and
-			// is cached. Editing the Id later does not update it, and a null Id throws here.
-			get { return entityTrackingKey ?? (entityTrackingKey = new StringBuilder("TipoProcedimiento").Append("|").Append(this.IdTipoProcedimiento.ToString()).ToString()); }
+			// is cached. Editing the Id later does not update it, and a null Id adds nothing.
+			get { return entityTrackingKey ?? (entityTrackingKey = new StringBuilder("TipoProcedimiento").Append("|").Append(this.IdTipoProcedimiento).ToString()); }
 			// A null assignment is ignored, so the cached key cannot be reset by setting it to
 			// null.
 			set { if (value != null) entityTrackingKey = value; }

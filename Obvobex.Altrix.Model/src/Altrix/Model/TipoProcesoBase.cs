@@ -629,14 +629,18 @@ namespace Obvobex.Altrix.Model
 		public override void CancelChanges()
 		{
 			// Undoes any open BeginEdit first so that no backup survives. The current data is then
-			// replaced with a clone of the original. If nothing was ever accepted, entityData is
-			// left null and the property getters throw.
+			// replaced with a clone of the original. If nothing was ever accepted, it goes back to
+			// empty data.
 			System.ComponentModel.IEditableObject obj = this as System.ComponentModel.IEditableObject;
 			obj.CancelEdit();
 			this.entityData = null;
 			if (_originalData != null)
 			{
 				this.entityData = (Altrix.Model.TipoProcesoBase.TipoProcesoEntityData) _originalData.Clone();
+			}
+			else
+			{
+				this.entityData = new TipoProcesoEntityData();
 			}
 
 		}

@@ -717,7 +717,7 @@ namespace Obvobex.Altrix.Model
 				// The key is built once and cached. For id "A1" it is "TipoProyecto|A1". Later id
 				// changes do not rebuild it.
 				if (this.entityTrackingKey == null) this.entityTrackingKey = new StringBuilder("TipoProyecto")
-					.Append("|").Append( this.IdTipoProyecto.ToString()).ToString();
+					.Append("|").Append( this.IdTipoProyecto).ToString();
 				return entityTrackingKey; 
 			}
 			// Null is ignored, so the cached key cannot be cleared through the setter.

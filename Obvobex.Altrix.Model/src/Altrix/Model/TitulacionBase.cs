@@ -857,7 +857,7 @@ namespace Obvobex.Altrix.Model
 			{
 				if (this.entityTrackingKey == null)
 					this.entityTrackingKey = new StringBuilder("Titulacion")
-						.Append("|").Append( this.IdTitulacion.ToString()).ToString();
+						.Append("|").Append( this.IdTitulacion).ToString();
 				return this.entityTrackingKey; 
 			}
 			set

@@ -2117,7 +2117,7 @@ namespace Obvobex.Altrix.Model
 			get
 			{
 				if( this.entityTrackingKey == null )
-					this.entityTrackingKey = new StringBuilder("Transportistas").Append("|").Append( this.IdTransportista.ToString()).ToString();
+					this.entityTrackingKey = new StringBuilder("Transportistas").Append("|").Append( this.IdTransportista).ToString();
 				return this.entityTrackingKey;
 			}
 			// Assigning null is ignored, so the cached key cannot be cleared this way.

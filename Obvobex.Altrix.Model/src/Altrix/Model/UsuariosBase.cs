@@ -2392,7 +2392,7 @@ namespace Obvobex.Altrix.Model
             	// later.
             	if (this.entityTrackingKey == null)
             		this.entityTrackingKey = new System.Text.StringBuilder("Usuarios")
-					.Append("|").Append( this.IdUsuario.ToString()).ToString();
+					.Append("|").Append( this.IdUsuario).ToString();
 					
 				return entityTrackingKey;
             }
