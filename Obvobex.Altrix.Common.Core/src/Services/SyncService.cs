@@ -41,8 +41,8 @@ namespace Obvobex.Altrix.Common.Core.Services
 						SyncMasterService.Instance.Save(sm);
 						continue;
 					}
-					// idDocumento is never assigned, so this lookup is always made with a null
-					// document id.
+					// The document id is the entity's first primary key value, as ItemsDelegacionService keeps it.
+					idDocumento = EntityUtil.GetAnyPropertyValue(entity, tabla.GetPrimaryKeyFieldsList()[0])?.ToString();
 					var itemSyncCollection = ItemsDelegacionService.Instance.GetByIdTablaIdDocumento(tabla.IdTabla, idDocumento);
 					foreach (var itemSync in itemSyncCollection)
 					{
