@@ -51,8 +51,8 @@ namespace Obvobex.Altrix.Services
                 TList<OTM> otms = OTMService.Instance.GetByIdProyecto(entity.IdProyecto);
                 OTMService.Instance.Delete(otms);
 
-                QueryService.ExecuteNonQuery(string.Format("DELETE FROM ContactoProyecto WHERE IdProyecto = '{0}'", entity.IdProyecto));
-                QueryService.ExecuteNonQuery(string.Format("DELETE FROM CosteProyecto WHERE IdProyecto = '{0}'", entity.IdProyecto));
+                QueryService.ExecuteNonQuery(QueryService.CreateCommand("DELETE FROM ContactoProyecto WHERE IdProyecto = @p0", entity.IdProyecto));
+                QueryService.ExecuteNonQuery(QueryService.CreateCommand("DELETE FROM CosteProyecto WHERE IdProyecto = @p0", entity.IdProyecto));
 
                 base.Delete(entity);
                 ax.Complete();
@@ -232,7 +232,7 @@ WHERE IdTabla=48 AND IdEmpleado = '{0}'", EscapeSql(idEmpleado)));
                 return;
             }
 
-            e.Project.IdSysContrato = QueryService.ExecuteScalar<long?>(String.Format("SELECT TOP 1 IdSysContrato FROM Contratos WHERE IdProyecto='{0}'", e.Project.IdProyecto));
+            e.Project.IdSysContrato = QueryService.ExecuteScalar<long?>(QueryService.CreateCommand("SELECT TOP 1 IdSysContrato FROM Contratos WHERE IdProyecto=@p0", e.Project.IdProyecto));
         }
 
         public DateRangeDataTable<Obvobex.Altrix.Model.Mantaining.TaskDayInfo> GetInDateRangeViewEx(DateTime inicio, DateTime fin, string idProyecto, string idEmpleado)
@@ -891,7 +891,7 @@ AND OTM.IdOTM =" + idOTM.ToString();
             total = 0;
             if (!entity.TotalTareas.HasValue)
             {
-                entity.TotalTareas = QueryService.ExecuteScalar<decimal?>(string.Format(@"
+                entity.TotalTareas = QueryService.ExecuteScalar<decimal?>(QueryService.CreateCommand(@"
 		SELECT coalesce(sum(importe),0) Importe
 		from OTM
 		 left join 
@@ -902,7 +902,7 @@ AND OTM.IdOTM =" + idOTM.ToString();
 						),idmoneda
 					)
 				) importe from lineaotm group by idotm) l on l.idotm = otm.idotm
-		WHERE IdProyecto = '{0}' and idotmserie is null
+		WHERE IdProyecto = @p0 and idotmserie is null
 		and not exists
 			(select idotm from otm tree where IdProyecto is not null and idotmserie is null and tree.nodepath like otm.nodepath + '%' and tree.idotm <> otm.idotm)
 ", entity.IdProyecto));

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Text;
 using System.Data;
+using System.Data.Common;
 using System.Data.SqlClient;
 using System.Data.OleDb;
 using System.Globalization;
@@ -129,6 +130,35 @@ namespace Obvobex.Altrix.Services.Utilities
         }
 
         /// <summary>
+        /// Crea una sentencia sql cuyos valores van como parámetros @p0, @p1...
+        /// </summary>
+        public static DbCommand CreateCommand(string query, params object[] values)
+        {
+            DbCommand command = new Obvobex.Altrix.Data.SqlClient.SqlDatabase(ConnectionScope.Current.DataProvider.ConnectionString).GetSqlStringCommand(query);
+            for (int i = 0; i < values.Length; i++)
+            {
+                DbParameter parameter = command.CreateParameter();
+                parameter.ParameterName = "@p" + i;
+                parameter.Value = values[i] ?? DBNull.Value;
+                command.Parameters.Add(parameter);
+            }
+            return command;
+        }
+
+        /// <summary>
+        /// Ejecuta una sentencia sql con parámetros que no devuelve registros
+        /// </summary>
+        public static int ExecuteNonQuery(DbCommand command)
+        {
+            AltrixApp.Logger.DebugFormat("Executing non query: {0}{1}", Environment.NewLine, command.CommandText);
+
+            if (ConnectionScope.Current.HasTransaction)
+                return ConnectionScope.Current.DataProvider.ExecuteNonQuery(ConnectionScope.Current.TransactionManager, command);
+
+            return ConnectionScope.Current.DataProvider.ExecuteNonQuery(command);
+        }
+
+        /// <summary>
         /// Ejecuta una sentencia scalar
         /// </summary>
         /// <param name="query"></param>
@@ -152,6 +182,23 @@ namespace Obvobex.Altrix.Services.Utilities
         public static T ExecuteScalar<T>(string query)
         {
             object result = QueryService.ExecuteScalar(query);
+
+            if (result == DBNull.Value)
+                return default(T);
+
+            return (T)(result);
+        }
+
+        /// <summary>
+        /// Ejecuta una sentencia scalar con parámetros; un NULL de la base de datos da default(T)
+        /// </summary>
+        public static T ExecuteScalar<T>(DbCommand command)
+        {
+            AltrixApp.Logger.DebugFormat("Executing scalar query: {0}{1}", Environment.NewLine, command.CommandText);
+
+            object result = ConnectionScope.Current.HasTransaction
+                ? ConnectionScope.Current.DataProvider.ExecuteScalar(ConnectionScope.Current.TransactionManager, command)
+                : ConnectionScope.Current.DataProvider.ExecuteScalar(command);
 
             if (result == DBNull.Value)
                 return default(T);
