@@ -62,6 +62,13 @@ namespace Obvobex.Altrix.Tests
 			entity.Nombre = new string('x', 75);
 			Assert.True(entity.IsValid);
 			Assert.Equal(string.Empty, entity.Error);
+
+			// A schedule's end may not fall before its start, also a start set after the rules were added.
+			Programacion programacion = new Programacion();
+			Assert.True(programacion.IsValid);
+			programacion.FechaInicio = new DateTime(2026, 3, 10);
+			programacion.FechaFin = new DateTime(2026, 3, 1);
+			Assert.False(programacion.IsValid);
 		}
 
 		// Job 22: a prescription that is no template asks for its prescribed quantity.

@@ -122,10 +122,14 @@ namespace Obvobex.Altrix.Model
         protected override void AddValidationRules()
         {
             base.AddValidationRules();
-            // FechaFin must be on or after FechaInicio; the start date is captured when the rules
-            // are added, so a later change to FechaInicio is not seen by the rule.
-            base.ValidationRules.AddRule(CommonRules.GreaterThanOrEqualToValue<DateTime>,
-                new CommonRules.CompareValueRuleArgs<DateTime>("FechaFin", this.FechaInicio));
+            // FechaFin must be on or after FechaInicio, read each time the rule runs.
+            base.ValidationRules.AddRule(delegate(object target, ValidationRuleArgs e)
+            {
+                CommonRules.CompareValueRuleArgs<DateTime> args = new CommonRules.CompareValueRuleArgs<DateTime>(e.PropertyName, e.FriendlyName, this.FechaInicio);
+                bool valid = CommonRules.GreaterThanOrEqualToValue<DateTime>(target, args);
+                e.Description = args.Description;
+                return valid;
+            }, "FechaFin");
         }
 
         private string FormatDayOfWeek()
