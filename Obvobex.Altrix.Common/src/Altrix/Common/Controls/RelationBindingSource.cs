@@ -397,13 +397,14 @@ namespace Obvobex.Altrix.Common.Controls {
         void OnBackCompleted(object sender, RunWorkerCompletedEventArgs e) {
 
             // The result is null when the query returned no tables; an exception in DoWork also
-            // ends here and leaves the data as it was.
-            if (e.Error == null)
+            // ends here and leaves the data as it was. Only the latest refresh's result is kept.
+            if (e.Error == null && sender == backWorker)
                 DataSource = e.Result;
-            if (backWorker != null) {
-                backWorker.DoWork -= OnBackDoWork;
-                backWorker.RunWorkerCompleted -= OnBackCompleted;
-                backWorker.Dispose();
+            BackgroundWorker worker = (BackgroundWorker)sender;
+            worker.DoWork -= OnBackDoWork;
+            worker.RunWorkerCompleted -= OnBackCompleted;
+            worker.Dispose();
+            if (worker == backWorker) {
                 backWorker = null;
             }
 
