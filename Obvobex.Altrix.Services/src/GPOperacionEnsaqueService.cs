@@ -675,31 +675,32 @@ namespace Obvobex.Altrix.Services
             }
             if (!entity.EnsaqueCompleto)
                 throw new Exception(String.Format("No se han introducido los resultados del ensacado"));
-            // The production report is built from the current bag counts before ActualizaOF can
-            // change Unidades. Its operation comes from the first operation line, which was loaded
-            // above.
-            var parte = CreaParte(entity, of);
-            this.ActualizaOF(entity, of, actualizarUnidades);
-            // Lines without a formula are filled in here. Consumed lines get the formula of the
-            // bagged article, and produced lines get the run's own formula.
-            foreach (var linea in parte.LineaParteOFCollection)
-            {
-                if (!linea.IdSysFormulaArticulo.HasValue)
-                {
-                    if (linea.TipoArticuloParte == (int)TipoArticuloParte.Consumo)
-                    {
-                        linea.IdSysFormulaArticulo = entity.IdSysFormulaAEnsacar;
-                    }
-                    else
-                    {
-                        linea.IdSysFormulaArticulo = entity.IdSysFormula;
-                    }
-                }
-            }
-            // The OF, the report, the run and its detail rows are saved in one transaction so that
-            // they commit together or not at all.
+            // The earlier report is deleted, and the OF, the new report, the run and its detail rows are
+            // saved, in one transaction so that they commit together or not at all.
+            ParteOF parte;
             using (var conn = new AxTransaction())
             {
+                // The production report is built from the current bag counts before ActualizaOF can
+                // change Unidades. Its operation comes from the first operation line, which was loaded
+                // above.
+                parte = CreaParte(entity, of);
+                this.ActualizaOF(entity, of, actualizarUnidades);
+                // Lines without a formula are filled in here. Consumed lines get the formula of the
+                // bagged article, and produced lines get the run's own formula.
+                foreach (var linea in parte.LineaParteOFCollection)
+                {
+                    if (!linea.IdSysFormulaArticulo.HasValue)
+                    {
+                        if (linea.TipoArticuloParte == (int)TipoArticuloParte.Consumo)
+                        {
+                            linea.IdSysFormulaArticulo = entity.IdSysFormulaAEnsacar;
+                        }
+                        else
+                        {
+                            linea.IdSysFormulaArticulo = entity.IdSysFormula;
+                        }
+                    }
+                }
                 OFService.Instance.Save(of);
                 ParteOFService.Instance.Save(parte, GPArticuloService.Instance.EsMedicado(parte.LineaParteOFCollection), null, null);
                 //--

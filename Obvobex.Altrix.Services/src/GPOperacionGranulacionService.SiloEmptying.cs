@@ -478,7 +478,7 @@ namespace Obvobex.Altrix.Services
 					lownextsilodestino.Filter = "";
 					// Comprobamos los silos hemanos.
 					lownextsilodestino = global::Obvobex.Altrix.Services.StockService.Instance.GetByIdSysArticuloIdSysAlmacen(operaciongan.IdSysArticulo, idSiloOrigen, true);
-					if (lownextsilodestino != null || lownextsilodestino.Count >= 1)
+					if (lownextsilodestino != null && lownextsilodestino.Count >= 1)
 					{
 						lownextsilodestino.Filter = "IdSysAlmacen <> " + idSiloOrigen + " and IdSysAlmacen <> " + idsilopadre ;
 						almacenesHermanos.AddRange(lownextsilodestino);

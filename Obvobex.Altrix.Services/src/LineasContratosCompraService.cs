@@ -47,11 +47,11 @@ namespace Obvobex.Altrix.Services
 
                 linea.CantidadPendientePedir = linea.OriginalData.CantidadPendientePedir + deltaUnidades;
                 linea.CantidadPendienteEntregar = linea.OriginalData.CantidadPendienteEntregar + deltaUnidades;
-                
-                if (string.IsNullOrEmpty(linea.IdUnidadPrecio) && linea.IdArticuloSource != null)
-                {
-                    linea.IdUnidadPrecio = linea.IdArticuloSource.IdUnidadPrecio;
-                }
+            }
+
+            if (string.IsNullOrEmpty(linea.IdUnidadPrecio) && linea.IdArticuloSource != null)
+            {
+                linea.IdUnidadPrecio = linea.IdArticuloSource.IdUnidadPrecio;
             }
 
             var iVA = 0m;

@@ -84,11 +84,11 @@ namespace Obvobex.Altrix.Services
             {
                 var diferencia = linea.Unidades - linea.OriginalData.Unidades;
                 linea.CantidadPendienteEntregar = linea.OriginalData.CantidadPendienteEntregar + diferencia;
-
-                // The price unit falls back to the article's only for lines that are not new.
-                if (String.IsNullOrEmpty(linea.IdUnidadPrecio))
-                    linea.IdUnidadPrecio = linea.IdArticuloSource.IdUnidadPrecio;
             }
+
+            // The price unit falls back to the article's.
+            if (String.IsNullOrEmpty(linea.IdUnidadPrecio))
+                linea.IdUnidadPrecio = linea.IdArticuloSource.IdUnidadPrecio;
 
             //Importes
             decimal importeIVA = 0;

@@ -1166,6 +1166,7 @@ AND convert(nvarchar, FechaAlta, 120)>'{3:yyyy-MM-dd HH:mm:ss}' AND IdSysFormula
 	                                    FROM Movimientostock m  WITH (NOLOCK) 
                                         INNER JOIN Articulos WITH (NOLOCK) ON Articulos.IdArticulo = m.IdArticulo " +
 									(queryInfo.ViewAlmacenes ? "INNER JOIN Almacen a WITH (NOLOCK) ON a.IdSysAlmacen = m.IdSysAlmacen " : "") +
+									(filterAlmacen.Length > 0 ? "INNER JOIN Almacen ap WITH (NOLOCK) ON ap.IdSysAlmacen = m.IdSysAlmacen " : "") +
 									(queryInfo.ViewPales || !string.IsNullOrEmpty(queryInfo.IdPale) || !string.IsNullOrEmpty(queryInfo.IdPale) || !string.IsNullOrEmpty(queryInfo.NumPale) || !string.IsNullOrEmpty(queryInfo.IdPale2) ? "INNER JOIN Palet p WITH (NOLOCK) ON p.IdSysPalet = m.IdSysPalet " : "") + @"
                                       LEFT JOIN TipoMovimientoStock WITH (NOLOCK) ON TipoMovimientoStock.IdTipoMovimientoStock = m.IdTipoMovimientoStock " +
 									(filter.Length > 0 ? "WHERE " + filter.ToString() : "") + "" +

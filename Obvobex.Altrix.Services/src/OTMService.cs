@@ -142,8 +142,8 @@ namespace Obvobex.Altrix.Services
 
                 ParteOTMService.Instance.Delete(entity.ParteOTMCollection);
                 LineaOTMService.Instance.Delete(entity.LineaOTMCollection);
-                QueryService.ExecuteNonQuery("DELETE FROM ProgramacionOTM WHERE IdOTM = " + entity.IdOTM.ToString());
                 QueryService.ExecuteNonQuery("DELETE FROM Programacion WHERE IdProgramacion IN (SELECT IdProgramacion FROM ProgramacionOTM WHERE IdOTM = " + entity.IdOTM.ToString() + ")");
+                QueryService.ExecuteNonQuery("DELETE FROM ProgramacionOTM WHERE IdOTM = " + entity.IdOTM.ToString());
                 base.Delete(entity);
                 if (entity.IdIncidencia.HasValue)
                 {
