@@ -1417,6 +1417,8 @@ namespace Obvobex.Altrix.Services
         {
             if (expression.IsCondition)
             {
+                if (!expression.IsAnd)
+                    return IsEqual(item, match, expression.Left) || IsEqual(item, match, expression.Right);
                 if (!IsEqual(item, match, expression.Left))
                 {
                     return false;

@@ -22,12 +22,14 @@ namespace Obvobex.Altrix.Services
 
         public static void Clear()
         {
-            data.Clear();
+            lock (data)
+                data.Clear();
         }
 
         public static void Clear(string key)
         {
-            data.Remove(key);
+            lock (data)
+                data.Remove(key);
         }
 
         public static void Set(string key, object value)

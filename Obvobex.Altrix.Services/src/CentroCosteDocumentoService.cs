@@ -222,10 +222,9 @@ using Obvobex.Altrix.Services.Utilities;
 			TList<CentroCosteDocumento> originCCD = GetByIdTablaIdDocumento(idTablaSource, idDocumentoSource);
 			foreach (CentroCosteDocumento ccd in originCCD)
 			{
-				// Matches on the source document's IdTabla and IdDocumento, not the target's, so
-				// only lines in centrosCoste still carrying the source keys are merged; lines
-				// copied in earlier iterations carry the target keys and never match.
-				CentroCosteDocumento destinoCCD = centrosCoste.Find(match => match.IdTabla == ccd.IdTabla && match.IdDocumento == ccd.IdDocumento);
+				// Matches the target document's line for the same cost centre, so the shares of
+				// several source documents are merged into one line per cost centre.
+				CentroCosteDocumento destinoCCD = centrosCoste.Find(match => match.IdTabla == idTablaTarget && match.IdDocumento == idDocumentoTarget && match.IdCentroCoste == ccd.IdCentroCoste);
 				if (destinoCCD == null)
 				{
 					destinoCCD = ccd.Copy();

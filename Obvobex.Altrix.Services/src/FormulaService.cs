@@ -557,10 +557,10 @@ namespace Obvobex.Altrix.Services
         {
             foreach (LineaFormula item in linea.Items)
             {
-                // A line is a leaf when it has no positive formula ID or is consumed internally.
+                // A line is a leaf when it has no positive sub-formula ID or is consumed internally.
                 // Any other line is replaced by its children. A non-leaf line with no children
                 // contributes nothing.
-                if (item.IdSysFormula <= 0 || item.TipoConsumo == (int)TipoConsumo.Stock)
+                if (item.IdSysFormulaArticulo.GetValueOrDefault() <= 0 || item.TipoConsumo == (int)TipoConsumo.Stock)
                 {
                     lineas.Add(item);
                 }
@@ -1063,10 +1063,9 @@ SET Unidades = CASE WHEN UnidadesAgrupacion = 0 THEN Unidades ELSE {0}/UnidadesA
 
             for (int i = 0; i < lformulas.Count; i++)
             {
-                // This always runs recursive and with article updates, whatever the parameters
-                // say. Both dictionaries are shared, so prices found for one formula are reused by
-                // the next.
-                this.ActualizaCosteFormulaInternal(lformulas[i], true, true, lineasF, precios, dformulas);
+                // Both dictionaries are shared, so prices found for one formula are reused by the
+                // next.
+                this.ActualizaCosteFormulaInternal(lformulas[i], recursive, updateArticulos, lineasF, precios, dformulas);
             }
         }
 

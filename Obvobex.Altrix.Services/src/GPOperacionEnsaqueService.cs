@@ -606,6 +606,7 @@ namespace Obvobex.Altrix.Services
             //---Bultos Consumidos
             bool resultadoCalculado = entity.ResultadoCalculado;
             entity.SuppressEntityEvents = true;
+            entity.IdSysSiloDestino = idSysSiloDestino;
             if (entity.PesoSaco > 0)
             {
                 //bultos reales

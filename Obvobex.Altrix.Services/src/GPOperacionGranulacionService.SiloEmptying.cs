@@ -399,6 +399,7 @@ namespace Obvobex.Altrix.Services
 					long Materialsilo = QueryService.ExecuteScalar<long>(string.Format("SELECT idsysarticulo FROM gpsilo WHERE idsyssilo = {0}",idSiloOrigen));
 					if (lownextsilodestino.Count != 0)
 					{
+						quedaTodo = false;
 						foreach (Stock stock77 in lownextsilodestino)
 						{
 							if (stock77.IdLote == idLoteInicio)
@@ -564,7 +565,7 @@ namespace Obvobex.Altrix.Services
 						long Materialsilo = QueryService.ExecuteScalar<long>(string.Format("SELECT idsysarticulo FROM gpsilo WHERE idsyssilo = {0}",idSiloOrigen));
 						if (lownextsilodestino.Count != 0)
 						{
-						
+							quedaTodo = false;
 							foreach (Stock stock77 in lownextsilodestino)
 							{
 								if (stock77.IdLote == idLoteInicio)

@@ -69,7 +69,7 @@ namespace Obvobex.Altrix.Services
 
                     foreach (LineaDUA line in lines)
                     {
-                        MovimientoStockService.Instance.DeleteByDocumentItem((int)OrigenMovimiento.DUA, entity.IdSysDUASource.DUA, line.IdLineaDUA);
+                        MovimientoStockService.Instance.DeleteByDocumentItem((int)OrigenMovimiento.DUA, (line.IdSysDUA == entity.IdSysDUA ? entity.IdSysDUASource : DUAService.Instance.GetByIdSysDUA(line.IdSysDUA)).DUA, line.IdLineaDUA);
                         base.Delete(line);
                     }
                     DespachaContenedor(entity, false);

@@ -863,7 +863,7 @@ order by o.Nodepath, o.Orden, o.IdOTM";
             if (otm == null) return null;
 
             string queryRaiz = @"select lineaotm.idotm, lineaotm.idempleado, lineaotm.idcargo, lineaotm.idcategoriaprofesional, idotmdependencias, tarea from otm " +
-                               @" left join lineaotm on otm.idotm = lineaotm.idotm where idproyecto = '" + EscapeSql(otm.IdProyecto) + "' and estadoot <> '" + (int)EstadoOT.Finalizada + "' and idotmdependencias like '%;" + otm.IdOTM + ";%' or idotmdependencias like '" + otm.IdOTM + ";%' or idotmdependencias like '%;" + otm.IdOTM + "' or idotmdependencias like '%" + otm.IdOTM + "%'";
+                               @" left join lineaotm on otm.idotm = lineaotm.idotm where idproyecto = '" + EscapeSql(otm.IdProyecto) + "' and estadoot <> '" + (int)EstadoOT.Finalizada + "' and (idotmdependencias like '%;" + otm.IdOTM + ";%' or idotmdependencias like '" + otm.IdOTM + ";%' or idotmdependencias like '%;" + otm.IdOTM + "' or idotmdependencias like '" + otm.IdOTM + "')";
 
             DataSet ds = ConnectionScope.Current.DataProvider.ExecuteDataSet(CommandType.Text, queryRaiz);
 

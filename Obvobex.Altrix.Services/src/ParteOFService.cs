@@ -766,7 +766,7 @@ where p.IdParteOF=" + entity.IdParteOF.ToString());
 
         public TList<LineaParteOF> ApuntaConsumo(long idParteOF, string idArticulo, TList<Stock> lotes, long? idSysFormula, string idLote, decimal unidades, int idSysAlmacenOrigen, string idUnidadConsumo, bool admiteDesconocido, int? tipoMovimiento, bool siloAgrupado, out decimal total)
         {
-            string idUnidadBase = null;
+            string idUnidadBase = string.IsNullOrEmpty(idArticulo) ? null : ArticulosService.Instance.GetIdUnidadBase(idArticulo);
             decimal disponible = 0;
             // Available stock is summed across all given lots.
             foreach (Stock stock in lotes)
@@ -1147,14 +1147,14 @@ where p.IdParteOF=" + entity.IdParteOF.ToString());
             // Only lines with stock left are consumed. The filter stays on the pallet's
             // collection.
             palet.LineaPaletCollection.Filter= "Unidades > 0";
-            // FIFO sorts FechaAlta descending. Any other mode sorts ascending.
+            // FIFO sorts FechaAlta ascending. Any other mode sorts descending.
             if (modoConsumo == ModoConsumoPalet.FIFO)
             {
-                palet.LineaPaletCollection.Sort("FechaAlta DESC");
+                palet.LineaPaletCollection.Sort("FechaAlta");
             }
             else
             {
-                palet.LineaPaletCollection.Sort("FechaAlta");
+                palet.LineaPaletCollection.Sort("FechaAlta DESC");
             }
             TList<LineaParteOF> lines = new TList<LineaParteOF>();
             decimal restantes = unidades, fifo = 0;

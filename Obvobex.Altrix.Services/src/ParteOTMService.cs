@@ -988,7 +988,7 @@ namespace Obvobex.Altrix.Services
             if (idOTM.HasValue)
                 query.AppendEquals(ParteOTMColumn.IdOTM, idOTM.ToString());
             else
-                query.AppendIsNull(ParteOTMColumn.IdNode);
+                query.AppendIsNull(ParteOTMColumn.IdOTM);
 
             return InternalGetByIdEmpleadoIdOperacion(query, idEmpleado, idOperacion, date);
         }

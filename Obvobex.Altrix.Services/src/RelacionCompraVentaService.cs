@@ -33,7 +33,7 @@ namespace Obvobex.Altrix.Services
             								   string idFacturaProveedor, decimal precio, string idMoneda, decimal? factorCambioDivisas)
 		{
 			return this.LiquidacionVentas(idSysAlbaranVenta, idProveedor, fecha, fechaRecepcion, serieProveedor, idFacturaProveedor, null, null, precio, 
-                                          RelacionCompraVentaService.Representante, AltrixApp.Context.Config.IdArticuloComision, "comisiones", true, idMoneda);
+                                          RelacionCompraVentaService.Representante, AltrixApp.Context.Config.IdArticuloComision, "comisiones", true, idMoneda, factorCambioDivisas);
 		}
 
 		public FacturaCompra LiquidaComisiones(long idSysAlbaranVenta, string idProveedor, DateTime fecha,
@@ -41,7 +41,7 @@ namespace Obvobex.Altrix.Services
                                                string idFacturaProveedor, decimal precio, string idMoneda, decimal? factorCambioDivisas, bool generarFactura)
         {
             return this.LiquidacionVentas(idSysAlbaranVenta, idProveedor, fecha, fechaRecepcion, serieProveedor, idFacturaProveedor, null, null, precio,
-                                          RelacionCompraVentaService.Representante, AltrixApp.Context.Config.IdArticuloComision, "comisiones", generarFactura, idMoneda);
+                                          RelacionCompraVentaService.Representante, AltrixApp.Context.Config.IdArticuloComision, "comisiones", generarFactura, idMoneda, factorCambioDivisas);
         }
 		
 		public FacturaCompra LiquidaTransporteVentas(long idSysAlbaranVenta, string idProveedor, DateTime fecha, 
@@ -70,7 +70,7 @@ namespace Obvobex.Altrix.Services
                                                 DateTime? fechaRecepcion,
     											string serieProveedor,
             									string idFacturaProveedor, string numEntrada, string idPaisEnvio, decimal precio, string tipoRelacion,
-                								string idArticulo, string obsObject, bool generarFactura, string idMoneda = null)
+                								string idArticulo, string obsObject, bool generarFactura, string idMoneda = null, decimal? factorCambioDivisas = null)
 		{
 			FacturaCompra rv = null;
 			
@@ -119,6 +119,8 @@ namespace Obvobex.Altrix.Services
                 {
                     albaranCompra.IdSysCentroProductivo = avent.IdSysCentroProductivo;
                 }
+                if (albaranCompra.IsNew && factorCambioDivisas.HasValue)
+                    albaranCompra.FactorCambioDivisas = factorCambioDivisas.Value;
 
                 // The note and its relation row are created only once, on first settlement; later
                 // calls reuse them through the relation lookup and add no duplicate commission or
@@ -161,6 +163,8 @@ namespace Obvobex.Altrix.Services
 					if (rv.IsNew)
 					{
 						rv.IdSysCentroProductivo = albaranCompra.IdSysCentroProductivo;
+						if (factorCambioDivisas.HasValue)
+							rv.FactorCambioDivisas = factorCambioDivisas.Value;
 						FacturaCompraService.Instance.Save(rv);
 					}
 

@@ -54,15 +54,16 @@ namespace Obvobex.Altrix.Services
                 lineaSeguro = GetByIdSysSeguroDivisa(contrato.IdSysSeguroDivisa.Value);
 
             // When the line is unchanged, the contract's previous amount is already counted in
-            // ImporteAsignado, so it is subtracted first to avoid counting it twice. This changes
-            // the line object in memory.
+            // ImporteAsignado, so it is left out to avoid counting it twice. The line object is
+            // not changed.
+            decimal asignado = lineaSeguro.ImporteAsignado;
             if (!contrato.IsNew && !contrato.IsPropertyChanged(Model.ContratosColumn.IdSysSeguroDivisa))
-                lineaSeguro.ImporteAsignado -= contrato.OriginalData.ImporteAsignado.GetValueOrDefault();
+                asignado -= contrato.OriginalData.ImporteAsignado.GetValueOrDefault();
 
             // For example, with a total of 1000, an assigned amount of 700 that includes an old
             // 200, and a new amount of 400: 700 - 200 = 500, and 500 + 400 = 900 is within 1000,
             // so the check passes.
-            return lineaSeguro.ImporteTotal >= lineaSeguro.ImporteAsignado + contrato.ImporteAsignado.GetValueOrDefault();
+            return lineaSeguro.ImporteTotal >= asignado + contrato.ImporteAsignado.GetValueOrDefault();
         }
 
         /// <summary>
@@ -104,9 +105,9 @@ namespace Obvobex.Altrix.Services
 
                 if (lineaSeguro != null)
                 {
-                    // When both variables refer to the same object, the old amount is removed
-                    // before the new one is added. For example, 700 - 200 + 400 = 900.
-                    if (lineaSeguro == lineaSeguroOld)
+                    // When the contract keeps its line, the old amount is removed before the new
+                    // one is added. For example, 700 - 200 + 400 = 900.
+                    if (!contrato.IsNew && !contrato.IsPropertyChanged(Model.ContratosColumn.IdSysSeguroDivisa))
                         lineaSeguro.ImporteAsignado -= contrato.OriginalData.ImporteAsignado.GetValueOrDefault();
 
                     lineaSeguro.ImporteAsignado += contrato.ImporteAsignado.GetValueOrDefault();

@@ -2568,7 +2568,7 @@ from stock s inner join articulos a on a.IdArticulo=s.IdArticulo where s.idartic
             }
 
             // Busco el siguiente lote disponible empezando por el mas antiguo
-            if (stockByAlmacen != null && loteAConsumir == null)
+            if (stockByAlmacen != null && string.IsNullOrEmpty(loteAConsumir))
             {
                 stockByAlmacen.Filter = string.Format("idsysalmacen='{0}'", idSysAlmacen);
                 stockByAlmacen.Sort("FechaAlta asc");

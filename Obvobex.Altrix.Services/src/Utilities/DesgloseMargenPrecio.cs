@@ -183,7 +183,7 @@ namespace Obvobex.Altrix.Services.Utilities
                 if(document is IComisionDocument)
                     fila["ImporteComision"] = -(DesgloseComision.CalculaComision(doc as IComisionDocument, line));
                 else
-				    fila["ImporteComision"] = EntityUtil.GetPropertyValue<decimal?>(document, "ImporteComision") ?? 0.0M;
+				    fila["ImporteComision"] = -(EntityUtil.GetPropertyValue<decimal?>(document, "ImporteComision") ?? 0.0M);
 
 				// PrecioEXW sums the sale price with cost columns that are all stored negative
 				// (financing, transport, freight, insurance, commission, sundry), so adding them

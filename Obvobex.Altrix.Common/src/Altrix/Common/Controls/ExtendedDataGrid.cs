@@ -326,13 +326,14 @@ namespace Obvobex.Altrix.Common.Controls
 
         private decimal GetQuantity(decimal value, string sourceUnit)
         {
-            // With no target unit the quantities are added unconverted, even if their units
-            // differ.
+            // With no target unit the quantities are converted to their domain's base unit, the
+            // one the label shows.
+            string targetUnit = this.targetUnit ?? DominioUnidadService.GetUnidadReferenciaBase(sourceUnit);
             if (sourceUnit == null || targetUnit == null || sourceUnit == targetUnit) return value;
 
             decimal factor = 1;
             // Keyed by source and target unit, for example "kg|g", so each pair is looked up once.
-            string key = sourceUnit + "|" + this.targetUnit;
+            string key = sourceUnit + "|" + targetUnit;
 
             if (!conversionCache.TryGetValue(key, out factor))
             {

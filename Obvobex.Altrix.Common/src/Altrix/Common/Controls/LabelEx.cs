@@ -152,8 +152,9 @@ namespace Obvobex.Altrix.Common.Controls
         {
 			using(Graphics graphics = CreateGraphics()){
 	            SizeF textSize = graphics.MeasureString(Text, Font);
-	            // Text that measures with no width or no height leaves the font as it is.
-	            if (textSize.Width <= 0 || textSize.Height <= 0)
+	            // Text that measures with no width or no height, or a label with none, leaves the
+	            // font as it is.
+	            if (textSize.Width <= 0 || textSize.Height <= 0 || Width <= 0 || Height <= 0)
 	                return;
 
 	            // The smaller of the two ratios is used so the text fits both ways; for example, a

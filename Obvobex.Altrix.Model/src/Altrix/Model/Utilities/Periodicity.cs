@@ -220,6 +220,9 @@ namespace Obvobex.Altrix.Model.Utilities
                                     fecha = fecha.AddDays(1 - ((int)fecha.DayOfWeek));
                                     break;
                             }
+                            // When the 1st of January lies in the previous year's last week, week 1 starts a week later.
+                            if (culturaFechaInfo.Calendar.GetWeekOfYear(new DateTime(yy, 1, 1), culturaFechaInfo.CalendarWeekRule, culturaFechaInfo.FirstDayOfWeek) > 1)
+                                fecha = fecha.AddDays(7);
                         }
                     }
                     break;

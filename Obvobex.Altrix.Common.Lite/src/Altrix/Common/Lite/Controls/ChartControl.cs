@@ -796,7 +796,7 @@ namespace Obvobex.Altrix.Common.Lite.Controls
             {
                 DateTime timeEntryStartTime = (DateTime)sourceRow[GanttChart.Columns.StartTimeColumnIndex];
                 DateTime timeEntryEndTime = (DateTime)sourceRow[GanttChart.Columns.EndTimeColumnIndex];
-                TimeSpan timeEntryLength = timeEntryStartTime.Subtract(timeEntryEndTime);
+                TimeSpan timeEntryLength = timeEntryEndTime.Subtract(timeEntryStartTime);
                 timeEntryStartTime = (DateTime)targetRow[GanttChart.Columns.StartTimeColumnIndex];
                 targetRow[GanttChart.Columns.StartTimeColumnIndex] = timeEntryStartTime.Add(timeEntryLength);
                 (DataSource as DataTable).Rows.Remove(sourceRow);

@@ -168,8 +168,8 @@ namespace Obvobex.Altrix.Common.Lite.Controls
                 // 8pt becomes 10pt.
                 SizeF size = g.MeasureString(Text, Font);
 
-                // Text that measures with no width or no height leaves the font as it is.
-                if (size.Width <= 0 || size.Height <= 0)
+                // Text that measures with no width or no height, or a control with none, leaves the font as it is.
+                if (size.Width <= 0 || size.Height <= 0 || Width <= 0 || Height <= 0)
                     return;
                 float hZoom = (Height / size.Height);
                 float wZoom = (Width / size.Width);

@@ -85,7 +85,7 @@ namespace Obvobex.Zennolin.Common.Lite.Controls
             {
                 string tgUnit = targetUnit;
                 // With no target unit set, the label shows the base reference unit of the first
-                // unit found, though values were added unconverted.
+                // unit found, the unit each value was converted to.
                 if (tgUnit == null && detectedUnitDomain != null)
                 {
                     tgUnit = DominioUnidadService.GetUnidadReferenciaBase(detectedUnitDomain);
@@ -113,6 +113,7 @@ namespace Obvobex.Zennolin.Common.Lite.Controls
 
         decimal GetQuantity(decimal value, string sourceUnit)
         {
+            string targetUnit = this.targetUnit ?? DominioUnidadService.GetUnidadReferenciaBase(sourceUnit);
             if (sourceUnit == null || targetUnit == null || sourceUnit == targetUnit)
                 return value;
 
