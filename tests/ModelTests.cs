@@ -296,6 +296,10 @@ namespace Obvobex.Altrix.Tests
 			Assert.Equal(new DateTime(2026, 3, 1), Periodicity.GetPeriodoDate(mensual, "202603"));
 			Assert.True(Periodicity.IsInPeriodo(mensual, enero, new DateTime(2026, 3, 1), new DateTime(2026, 2, 14)));
 			Assert.Throws<Exception>(() => Periodicity.GetPeriodoDiff(new DateTime(2026, 3, 1), enero, mensual));
+			// 1 January 2027 is a Friday of 2026's last week, so week 1 of 2027 starts on the 4th.
+			const int semanal = (int)PeriodoRecurrencia.Semanalmente;
+			Assert.Equal("202701", Periodicity.GetPeriodoFormat(semanal, new DateTime(2027, 1, 6)));
+			Assert.Equal(new DateTime(2027, 1, 4), Periodicity.GetPeriodoDate(semanal, "202701"));
 		}
 
 		// Job 23: a filter goes where the query marks it, or into a WHERE before GROUP BY.

@@ -312,12 +312,24 @@ namespace Obvobex.Altrix.Tests
 			Assert.False(text.Visible);
 		}
 
-		// A round AxButton that layout leaves with no width resizes without throwing.
+		// A round AxButton, and a LabelEx that scales its font to its text, resize to nothing
+		// without throwing.
 		[Fact]
-		public void RoundButtonResizesToNoWidth()
+		public void ControlsResizeToNoSize()
 		{
 			using (AxButton button = new AxButton { IsCircular = true })
 				button.Width = 0;
+			Exception error = null;
+			System.Threading.ThreadExceptionEventHandler handler = (sender, e) => error = e.Exception;
+			Application.ThreadException += handler;
+			using (LabelEx label = new LabelEx { AutoScaleFont = true })
+			{
+				label.FormatText("Total");
+				label.Height = 1;
+				label.Height = 0;
+			}
+			Application.ThreadException -= handler;
+			Assert.Null(error);
 		}
 	}
 }
