@@ -27,11 +27,13 @@ namespace Obvobex.Altrix.Model
 
 		#region Find
 		/// <summary>
-		/// Reads a property of an item by name; Obvobex path names (A.B) go through their sources.
+		/// Reads a property of an item by name, in any case as a filter names it ("idsysalmacen");
+		/// Obvobex path names (A.B) go through their sources.
 		/// </summary>
 		protected static object GetValue(T item, string propertyName)
 		{
-			return EntityUtil.GetPropertyValue(item, propertyName);
+			PropertyInfo pi = item == null || EntityUtil.IsProperty(item, propertyName) ? null : item.GetType().GetProperty(propertyName, BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase);
+			return pi != null ? pi.GetValue(item, null) : EntityUtil.GetPropertyValue(item, propertyName);
 		}
 
 		protected static bool ValueEquals(object a, object b)
