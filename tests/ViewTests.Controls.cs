@@ -111,6 +111,33 @@ namespace Obvobex.Altrix.Tests
 			{
 				File.Delete(file);
 			}
+
+			// A quantity summary without a target unit adds the rows in their domain's base unit, the one its label shows.
+			AltrixSession.LogIn();
+			try
+			{
+				AltrixSession.Sql("INSERT INTO DominioUnidad (IdDominioUnidad, DominioUnidad, IdUnidadReferenciaBase, IdUnidadReferenciaPrecio, Nombre) VALUES (7, 'Masa', 'KG', 'KG', 'Masa')");
+				AltrixSession.Sql("INSERT INTO Unidades (IdUnidadBase, Unidad, IdSysObject, IdSysInternal, IdDominioUnidad) VALUES ('KG', 'Kilo', 0, 0, 7), ('T', 'Tonelada', 0, 0, 7)");
+				AltrixSession.Sql("INSERT INTO ConversionUnidades (IdUnidadOrigen, IdUnidadDestino, FactorConversionUnidades) VALUES ('T', 'KG', 1000)");
+				TList<LineaDUA> lineas = new TList<LineaDUA> { new LineaDUA { Unidades = 2, IdUnidadBase = "T" }, new LineaDUA { Unidades = 500, IdUnidadBase = "KG" } };
+				using (Form form = new Form())
+				{
+					Common.Controls.DataGrid grid = new Common.Controls.DataGrid();
+					form.Controls.Add(grid);
+					form.Show();
+					grid.DataSource = lineas;
+					Application.DoEvents();
+					UltraGridBand band = grid.DisplayLayout.Bands[0];
+					SummarySettings cantidad = band.Summaries.Add(SummaryType.Custom, new QuantitySummaryCalculator(null, "Unidades", "IdUnidadBase"), band.Columns["Unidades"], SummaryPosition.UseSummaryPositionColumn, band.Columns["Unidades"]);
+					Assert.Equal(2500m, cantidad.Calculate(grid.Rows));
+					Assert.EndsWith("(KG)", cantidad.DisplayFormat);
+				}
+			}
+			finally
+			{
+				AltrixPrincipal.Logout();
+				ConnectionScope.Clear();
+			}
 		}
 
 		// Job 48: the designer's toolbox lists the program's controls by name, takes the controls of
