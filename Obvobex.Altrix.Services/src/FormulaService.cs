@@ -1055,9 +1055,9 @@ SET Unidades = CASE WHEN UnidadesAgrupacion = 0 THEN Unidades ELSE {0}/UnidadesA
             // The cost routine relies on that order to stop scanning once its formula's block has
             // ended.
             TList<LineaFormula> lineasF = LineaFormulaService.Instance.Search("IdOperacion = '" + iMashing.ToString() + "'", "IdSysFormula") as TList<LineaFormula>;
-            // Takes the lowest IdSysFormula per active article. That is not the same formula that
-            // GetDefaultFormula picks, which is the highest.
-            TList<Formula> lformulas = this.Search("IdSysFormula IN (SELECT MIN(IdSysFormula) FROM Formula f INNER JOIN GPArticulo a ON f.IdSysArticulo = a.IdSysArticulo WHERE a.Desactivado = 0 GROUP BY f.IdSysArticulo)", "IdSysFormula") as TList<Formula>;
+            // Takes the highest IdSysFormula per active article, the formula that GetDefaultFormula
+            // picks.
+            TList<Formula> lformulas = this.Search("IdSysFormula IN (SELECT MAX(IdSysFormula) FROM Formula f INNER JOIN GPArticulo a ON f.IdSysArticulo = a.IdSysArticulo WHERE a.Desactivado = 0 GROUP BY f.IdSysArticulo)", "IdSysFormula") as TList<Formula>;
             Dictionary<string, decimal> precios = new Dictionary<string, decimal>();
             Dictionary<long, decimal> dformulas = new Dictionary<long, decimal>();
 

@@ -227,7 +227,7 @@ namespace Obvobex.Altrix.Services
             }
             // The whole quantity becomes a single bag. Example: 500 kg gives PesoSaco 500 and 1
             // bag.
-            decimal? PesoSaco = cantidad;
+            decimal? PesoSaco = ConversionUnidadesService.GetQuantity(cantidad, idUnidadBase, "kg");
             //---
             if (!formula.LineaFormulaCollectionGetByIdSysFormula.IsLoaded)
                 formula.LineaFormulaCollectionGetByIdSysFormula = LineaFormulaService.Instance.GetByIdSysFormula(formula.IdSysFormula);
@@ -682,8 +682,7 @@ namespace Obvobex.Altrix.Services
             using (var conn = new AxTransaction())
             {
                 // The production report is built from the current bag counts before ActualizaOF can
-                // change Unidades. Its operation comes from the first operation line, which was loaded
-                // above.
+                // change Unidades. Its operation is bagging, 90005, whatever lines the OF has yet.
                 parte = CreaParte(entity, of);
                 this.ActualizaOF(entity, of, actualizarUnidades);
                 // Lines without a formula are filled in here. Consumed lines get the formula of the
@@ -779,7 +778,7 @@ namespace Obvobex.Altrix.Services
             parte.IdNode = entity.IdNode;
             parte.FechaInicioOperacion = entity.FechaInicio;
             parte.FechaFinOperacion = entity.FechaFin ?? DateTime.Now;
-            parte.IdOperacion = of.LineaOperacionOFCollection[0].IdOperacion;
+            parte.IdOperacion = 90005;
             //luego del consumo
             if (entity.PesoSaco > 0)
                 parte.UnidadesRealizadas = entity.Bultos ?? (decimal)Math.Floor((entity.UnidadesRealizadas ?? 0m) / entity.PesoSaco);

@@ -151,14 +151,14 @@ namespace Obvobex.Altrix.Services
                     formula.FechaModificacion = DateTime.Now;
                 }
 
+                formula.Unidades = 0;
                 foreach (LineaFormula detalle in formula.LineaFormulaCollectionGetByIdSysFormula)
                 {
                     if (!detalle.IsDeleted)
                     {
                         LineaFormulaService.Instance.Save(detalle);
                         ParametroLineaFormulaService.Instance.Save(detalle.ParametroLineaFormulaCollection);
-                        // Unidades accumulates over the remaining lines on top of the formula's
-                        // current value; it is not reset first.
+                        // Unidades is rebuilt from zero as the sum of the remaining lines.
                         formula.Unidades+=detalle.Unidades;
                     }
                     else
