@@ -397,11 +397,10 @@ namespace Obvobex.Altrix.Services
             {
                 var jornada = this.GetJourney(calendario, computedDate);
                 decimal duracionPrevia = computedDuration;
-                // A day with no workday, including a holiday, still uses up 8 hours here, so
-                // holidays and unassigned weekdays do not stretch the date. For example, 20 hours
-                // at 50% over 8-hour days takes 5 days, and the last day is counted even if only
-                // partly used.
-                computedDuration -= (jornada == null ? 8 : jornada.Duracion) * percDedicacion / 100;
+                // A day with no workday, including a holiday, uses up no hours, so holidays and
+                // unassigned weekdays stretch the date. For example, 20 hours at 50% over 8-hour
+                // days takes 5 working days, and the last day is counted even if only partly used.
+                computedDuration -= (jornada == null ? 0 : jornada.Duracion) * percDedicacion / 100;
 
                 // Once the run of days without progress covers every weekday more times than
                 // there are marked days, no later day can reduce the duration.
@@ -439,8 +438,7 @@ namespace Obvobex.Altrix.Services
             while (iterator.Date <= fechaFin.Date)
             {
                 var jornada = this.GetJourney(calendario, iterator);
-                // Unlike GetDate, a day without a workday, such as a holiday, adds nothing here,
-                // so the two calculations are not exact inverses of each other.
+                // As in GetDate, a day without a workday, such as a holiday, adds nothing here.
                 if (jornada != null)
                 {
                     duracion += jornada.Duracion;

@@ -404,8 +404,8 @@ namespace Obvobex.Altrix.Services
 
                 foreach (LineaOTM item in nueva.LineaOTMCollection)
                 {
-                    item.Unidades = CalendarioService.Instance.ObtieneDuracion(item, fecha, fecha);
-                    if (item.Unidades > duracion)
+                    item.Unidades = ConversionUnidadesService.GetQuantity(CalendarioService.Instance.ObtieneDuracion(item, fecha, fecha), "h", item.IdUnidadBase);
+                    if (ConversionUnidadesService.GetQuantity(item.Unidades, item.IdUnidadBase, "h") > duracion)
                     {
                         duracion = ConversionUnidadesService.GetQuantity(item.Unidades, item.IdUnidadBase, "h");
                     }
@@ -933,8 +933,8 @@ lineaotm inner join organizacionactivo oa on oa.idnode = lineaotm.idnode
                 else if (ot.EsLineal)
                     continue;
                 else
-                    lot.Unidades = CalendarioService.Instance.ObtieneDuracion(lot, fechaRecurrencia, fechaRecurrencia);
-                if (lot.Unidades > duracion)
+                    lot.Unidades = ConversionUnidadesService.GetQuantity(CalendarioService.Instance.ObtieneDuracion(lot, fechaRecurrencia, fechaRecurrencia), "h", lot.IdUnidadBase);
+                if (ConversionUnidadesService.GetQuantity(lot.Unidades, lot.IdUnidadBase, "h") > duracion)
                     duracion = ConversionUnidadesService.GetQuantity(lot.Unidades, lot.IdUnidadBase, "h");
             }
             if (!ot.EsLineal && ot.LineaOTMCollection.Count > 0)
@@ -1376,8 +1376,9 @@ WHERE nodoroot.IdNode={0}", idNodo));
                 tamano = ds.Tables[0].Rows.Count;
             }
 
-            foreach (string val in arValores)
+            foreach (string pieza in arValores)
             {
+                string val = pieza.Trim();
                 bool encontrado = false;
                 long valor;
                 if (long.TryParse(val, out valor))
@@ -1389,7 +1390,7 @@ WHERE nodoroot.IdNode={0}", idNodo));
                             break;
                         }
                     }
-                if (!encontrado)
+                if (!encontrado && val.Length > 0)
                 {
                     if (valoresErroneos == null)
                     {
@@ -1532,7 +1533,7 @@ fechaValida.ToString("yyyyMMdd")));
                 foreach (OTM ex in tarea.OTMCollectionGetByIdOTMSerie)
                 {
                     if (ex.FechaInicio.Value.Date < inicio.Date) continue;
-                    if (ex.FechaInicio.Value > fin.Date) continue;
+                    if (ex.FechaInicio.Value.Date > fin.Date) continue;
 
                     if (ex.IdActivoSource == null)
                     {

@@ -792,7 +792,7 @@ ORDER BY FechaInicio
             {
                 if (task.FechaInicio.Value.Date >= inicio.Date)
                 {
-                    if (task.FechaInicio.Value <= closeDate.Date)
+                    if (task.FechaInicio.Value.Date <= closeDate.Date)
                     {
                         foreach (LineaOTM linea in task.LineaOTMCollection)
                         {

@@ -460,18 +460,18 @@ namespace Obvobex.Altrix.Services.App_Code.Utilities
 
             //Creates a new TList of FechaCalendario where the calendario identifier is any of the calendaries stored
             ///and the date is between the date range 
-            TList<FechaCalendario> exceptions = FechaCalendarioService.Instance.Find(string.Format("idCalendario IN ({0}) AND Fecha BETWEEN '{1}' AND '{2}'", string.Join(",", listStrLineNumbers.ToArray()), start.ToString("yyyyMMdd HH:mm:ss", CultureInfo.InvariantCulture), end.ToString("yyyyMMdd HH:mm:ss", CultureInfo.InvariantCulture)));
+            TList<FechaCalendario> exceptions = FechaCalendarioService.Instance.Find(string.Format("idCalendario IN ({0}) AND Fecha BETWEEN '{1}' AND '{2}'", string.Join(",", listStrLineNumbers.ToArray()), start.Date.ToString("yyyyMMdd HH:mm:ss", CultureInfo.InvariantCulture), end.ToString("yyyyMMdd HH:mm:ss", CultureInfo.InvariantCulture)));
 
             ///This part checks if the date is a exception, if it is a exception it returns 0 if it has no work asignet
             ///or the working hours if there are 
             ///Otherwise it returns the working hours of that day of the week
 
             decimal time = 0m;
-            // Each day is counted in full. Partial first or last days are not prorated against
-            // start and end times.
+            // Each day counts its working hours, at most the hours of that day that lie between
+            // start and end, so a shift or a partial first or last day is not counted in full.
             foreach (DateTime day in EachDay(start, end))
             {
-                time = time + GetDayWorkingHours(day, defaultWeekHours, calendars, exceptions);
+                time = time + Math.Min(GetDayWorkingHours(day, defaultWeekHours, calendars, exceptions), (decimal)((end < day.AddDays(1) ? end : day.AddDays(1)) - (start > day ? start : day)).TotalHours);
             }
 
 
