@@ -861,7 +861,7 @@ AND convert(nvarchar, FechaAlta, 120)>'{3:yyyy-MM-dd HH:mm:ss}' AND IdSysFormula
                                     FROM Movimientostock m  WITH (NOLOCK)
                                     INNER JOIN Articulos WITH (NOLOCK) ON Articulos.IdArticulo = m.IdArticulo 
                                     INNER JOIN Almacen a WITH (NOLOCK) ON a.IdSysAlmacen = m.IdSysAlmacen " +
-                                   (queryInfo.ViewPales ? "INNER JOIN Palet p WITH (NOLOCK) ON p.IdSysPalet = m.IdSysPalet " : "") +
+                                   (queryInfo.ViewPales || !string.IsNullOrEmpty(queryInfo.IdPale) || !string.IsNullOrEmpty(queryInfo.IdPale2) || !string.IsNullOrEmpty(queryInfo.NumPale) || !string.IsNullOrEmpty(queryInfo.NumPale2) ? "INNER JOIN Palet p WITH (NOLOCK) ON p.IdSysPalet = m.IdSysPalet " : "") +
                                    @" LEFT JOIN TipoMovimientoStock WITH (NOLOCK) ON TipoMovimientoStock.IdTipoMovimientoStock = m.IdTipoMovimientoStock " +
                                    (filter.Length > 0 ? "WHERE " + filter.ToString() : "") +
                                    @")t
@@ -1113,7 +1113,7 @@ AND convert(nvarchar, FechaAlta, 120)>'{3:yyyy-MM-dd HH:mm:ss}' AND IdSysFormula
 	                                    FROM Movimientostock m  WITH (NOLOCK) 
                                         INNER JOIN Articulos WITH (NOLOCK) ON Articulos.IdArticulo = m.IdArticulo " +
 											(queryInfo.ViewAlmacenes || queryInfo.ViewUbicaciones ? "INNER JOIN Almacen a WITH (NOLOCK) ON a.IdSysAlmacen = m.IdSysAlmacen " : "") +
-											(queryInfo.ViewPales || !string.IsNullOrEmpty(queryInfo.IdPale) || !string.IsNullOrEmpty(queryInfo.IdPale) || !string.IsNullOrEmpty(queryInfo.NumPale) || !string.IsNullOrEmpty(queryInfo.IdPale2) ? "INNER JOIN Palet p WITH (NOLOCK) ON p.IdSysPalet = m.IdSysPalet " : "") + @"
+											(queryInfo.ViewPales || !string.IsNullOrEmpty(queryInfo.IdPale) || !string.IsNullOrEmpty(queryInfo.NumPale2) || !string.IsNullOrEmpty(queryInfo.NumPale) || !string.IsNullOrEmpty(queryInfo.IdPale2) ? "INNER JOIN Palet p WITH (NOLOCK) ON p.IdSysPalet = m.IdSysPalet " : "") + @"
                                       LEFT JOIN TipoMovimientoStock WITH (NOLOCK) ON TipoMovimientoStock.IdTipoMovimientoStock = m.IdTipoMovimientoStock 
                                             WHERE m.IdSysAlmacen IN (SELECT * FROM AlmacenesConHijos)  " + (filter.Length > 0 ? "AND " + filter.ToString() : "") +
 											@"      GROUP BY " + columns.ToString().Replace("dbo.GetIdSysAlmacenMaster(a.NodePath, @idSysCentroProductivo) AS IdSysAlmacen", "dbo.GetIdSysAlmacenMaster(a.NodePath, @idSysCentroProductivo)").Replace("dbo.GetAlmacenMaster(a.NodePath, @idSysCentroProductivo) AS Almacen", "dbo.GetAlmacenMaster(a.NodePath, @idSysCentroProductivo)").Replace("m.IdSysAlmacen AS IdUbicacion", "m.IdSysAlmacen").Replace("a.Almacen AS Ubicacion", "a.Almacen") +
@@ -1167,7 +1167,7 @@ AND convert(nvarchar, FechaAlta, 120)>'{3:yyyy-MM-dd HH:mm:ss}' AND IdSysFormula
                                         INNER JOIN Articulos WITH (NOLOCK) ON Articulos.IdArticulo = m.IdArticulo " +
 									(queryInfo.ViewAlmacenes ? "INNER JOIN Almacen a WITH (NOLOCK) ON a.IdSysAlmacen = m.IdSysAlmacen " : "") +
 									(filterAlmacen.Length > 0 ? "INNER JOIN Almacen ap WITH (NOLOCK) ON ap.IdSysAlmacen = m.IdSysAlmacen " : "") +
-									(queryInfo.ViewPales || !string.IsNullOrEmpty(queryInfo.IdPale) || !string.IsNullOrEmpty(queryInfo.IdPale) || !string.IsNullOrEmpty(queryInfo.NumPale) || !string.IsNullOrEmpty(queryInfo.IdPale2) ? "INNER JOIN Palet p WITH (NOLOCK) ON p.IdSysPalet = m.IdSysPalet " : "") + @"
+									(queryInfo.ViewPales || !string.IsNullOrEmpty(queryInfo.IdPale) || !string.IsNullOrEmpty(queryInfo.NumPale2) || !string.IsNullOrEmpty(queryInfo.NumPale) || !string.IsNullOrEmpty(queryInfo.IdPale2) ? "INNER JOIN Palet p WITH (NOLOCK) ON p.IdSysPalet = m.IdSysPalet " : "") + @"
                                       LEFT JOIN TipoMovimientoStock WITH (NOLOCK) ON TipoMovimientoStock.IdTipoMovimientoStock = m.IdTipoMovimientoStock " +
 									(filter.Length > 0 ? "WHERE " + filter.ToString() : "") + "" +
 									(filterAlmacen.Length > 0 ? (filter.Length > 0 ? "AND " + filterAlmacen.ToString() : "WHERE " + filterAlmacen.ToString()) : "") + @"

@@ -1164,7 +1164,7 @@ from stock s inner join articulos a on a.IdArticulo=s.IdArticulo where s.idartic
                 }
                 unidadesCalculada = "SUM(CASE WHEN TipoMovimiento = 0                           THEN dbo.GetQuantity(-Unidades2, MovimientoStock.IdUnidadBase2, MovimientoStock.IdUnidadBase)                           ELSE dbo.GetQuantity( Unidades2, MovimientoStock.IdUnidadBase2, MovimientoStock.IdUnidadBase)                    END)";
 
-                if (queryInfo.ViewPales)
+                if (queryInfo.ViewPales || whereClausePaletes.Length > 0)
                 {
                     palletJoin = "INNER JOIN Palet p WITH (NOLOCK) ON p.IdSysPalet = MovimientoStock.IdSysPalet ";
                 }
@@ -1334,7 +1334,7 @@ from stock s inner join articulos a on a.IdArticulo=s.IdArticulo where s.idartic
                     }
                 }
             }
-            else
+            if (datos == null)
             {
                 datos = QueryService.ExecuteQuery(select);
             }
@@ -1764,7 +1764,7 @@ from stock s inner join articulos a on a.IdArticulo=s.IdArticulo where s.idartic
                 }
                 unidadesCalculada = "SUM(CASE WHEN TipoMovimiento = 0                           THEN dbo.GetQuantity(-Unidades2, MovimientoStock.IdUnidadBase2, MovimientoStock.IdUnidadBase)                           ELSE dbo.GetQuantity( Unidades2, MovimientoStock.IdUnidadBase2, MovimientoStock.IdUnidadBase)                    END)";
 
-                if (queryInfo.ViewPales)
+                if (queryInfo.ViewPales || whereClausePaletes.Length > 0)
                 {
                     palletJoin = "INNER JOIN Palet p WITH (NOLOCK) ON p.IdSysPalet = MovimientoStock.IdSysPalet ";
                 }
@@ -2017,7 +2017,7 @@ from stock s inner join articulos a on a.IdArticulo=s.IdArticulo where s.idartic
                     }
                 }
             }
-            else
+            if (datos == null)
             {
                 datos = QueryService.ExecuteQuery(select);
             }
@@ -2100,7 +2100,7 @@ from stock s inner join articulos a on a.IdArticulo=s.IdArticulo where s.idartic
             StringBuilder orderBy = new StringBuilder();
             StringBuilder whereClause = new StringBuilder();
             StringBuilder query = new StringBuilder();
-            StringBuilder forStockAt = new StringBuilder("dbo.GetEvaluatedStockCost(Stock.IdArticulo");
+            StringBuilder forStockAt = new StringBuilder("dbo.GetEvaluatedStockCost(MovimientoStock.IdArticulo");
 
             /* Si se le pide ver el stock por modelos de producto debemos incluirlo */
             if (queryInfo.ViewSuperfamilias)
@@ -2318,8 +2318,8 @@ from stock s inner join articulos a on a.IdArticulo=s.IdArticulo where s.idartic
             if (queryInfo.ViewPrecio)
             {
                 leftStockJoins = string.Format(@", AVG({0}) as Precio, AVG({0}) * SUM(CASE WHEN TipoMovimiento = 0 THEN 
-                                       dbo.GetQuantity(-Unidades2, Stock.IdUnidadBase, {1}) 
-                                       ELSE dbo.GetQuantity(Unidades2, Stock.IdUnidadBase, {1}) END ) AS Importe", modoPrecioString, unidadesPrecio);
+                                       dbo.GetQuantity(-Unidades2, MovimientoStock.IdUnidadBase2, {1}) 
+                                       ELSE dbo.GetQuantity(Unidades2, MovimientoStock.IdUnidadBase2, {1}) END ) AS Importe", modoPrecioString, unidadesPrecio);
             }
 
 

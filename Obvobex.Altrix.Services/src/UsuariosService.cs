@@ -164,7 +164,7 @@ namespace Obvobex.Altrix.Services
             {
                 if (entity.IsNew)
                 {
-                    if (!entity.RolUsuarioCollection.Exists(match => match.IdUsuario == "Usuario"))
+                    if (!entity.RolUsuarioCollection.Exists(match => match.IdRol == "Usuario"))
                     {
                         entity.RolUsuarioCollection.Add(RolUsuarioService.CreateRolUsuarioAltrix(entity.IdUsuario));
                         this.DeepSave(entity, Data.DeepSaveType.IncludeChildren, typeof(TList<RolUsuario>));
@@ -172,7 +172,8 @@ namespace Obvobex.Altrix.Services
                     }
                     else
                     {
-                        result = base.Save(entity);
+                        this.DeepSave(entity, Data.DeepSaveType.IncludeChildren, typeof(TList<RolUsuario>));
+                        result = entity;
                     }
                 }
                 else
