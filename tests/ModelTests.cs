@@ -324,6 +324,7 @@ namespace Obvobex.Altrix.Tests
 			public string Cliente { get; set; }
 			public string Mes { get; set; }
 			public decimal Importe { get; set; }
+			public string Producto { get; set; }
 		}
 
 		// Job 23: rows of a list turn into one row per row field and one column per value of the
@@ -347,6 +348,13 @@ namespace Obvobex.Altrix.Tests
 			// A new source rebuilds the rows from scratch.
 			pivot.DataSource = new List<Venta> { ventas[0] };
 			Assert.Equal(10m, Convert.ToDecimal(pivot.Rows[0][ColumnOf(pivot, "Ene")]));
+
+			// Merged by one row field more than its own, the row takes that field's value and the
+			// merged amounts.
+			pivot.AddPivotTable(new List<Venta> { new Venta { Cliente = "C1", Producto = "P1", Mes = "Mar", Importe = 7m } }, "Mes", new[] { "Cliente", "Producto" }, new[] { "Importe" }, null);
+			Assert.Equal(1, pivot.Rows.Count);
+			Assert.Equal("P1", pivot.Rows[0]["Producto"]);
+			Assert.Equal(7m, Convert.ToDecimal(pivot.Rows[0][ColumnOf(pivot, "Mar")]));
 		}
 
 		// Job 22: custom fields cancel back to their accepted values and an equal value set again is

@@ -312,6 +312,14 @@ namespace Obvobex.Altrix.Model
 
             // Null or empty rowFields reuse the table's own row fields.
             var rowFieldsList = this.GetRowFields(rowFields);
+            // Row fields beyond the table's own become row fields of the table: the rows they
+            // split move down to the new level and take its value.
+            bool hasNewRowFields = rowFieldsList.Count > this.RowFields.Count;
+            for (int i = this.RowFields.Count; i < rowFieldsList.Count; i++)
+            {
+                this.RowFields.Add(rowFieldsList[i]);
+                this.rowTypes.Add(null);
+            }
 
             var valueFieldsList = new List<string>(valueFields.Length);
             valueFieldsList.AddRange(valueFields);
@@ -324,7 +332,7 @@ namespace Obvobex.Altrix.Model
             }
 
             var dataSource = GetEnumerable(newDataSource);
-            BuildRowsTree(rowFieldsList, dataSource);
+            BuildRowsTree(rowFieldsList, dataSource, true, hasNewRowFields);
             CreateStructure();
             // Types here come from typeNames, not from per-item type fields.
             FillData(dataSource, rowFieldsList, valueFieldsList, null, typeNamesList, columnField, suffix);

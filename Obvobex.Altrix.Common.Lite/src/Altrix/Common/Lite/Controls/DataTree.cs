@@ -586,6 +586,7 @@ namespace Obvobex.Altrix.Common.Lite.Controls
             if (node == null) return false;
             object value = GetNodeInfo(node);
             if (value == null) return false;
+            saveFailed = false;
             if (recursive)
             {
                 // Node properties are refreshed for the whole subtree first, so each saved record
@@ -603,12 +604,14 @@ namespace Obvobex.Altrix.Common.Lite.Controls
                 InternalSave(value);
             }
 
-            return true;
+            return !saveFailed;
         }
 
+        private bool saveFailed;
+
         /// <summary>
-        /// A failed save is only traced, never rethrown, so callers see success regardless of the
-        /// outcome.
+        /// A failed save is traced, not rethrown, and reported to the caller through the result of
+        /// Save.
         /// </summary>
         private void InternalSave(object value)
         {
@@ -624,6 +627,7 @@ namespace Obvobex.Altrix.Common.Lite.Controls
             catch (Exception e)
             {
                 Trace.Write(e);
+                saveFailed = true;
             }
             finally
             {
