@@ -72,6 +72,29 @@ namespace Obvobex.Altrix.Services
             LineasPedidos actual = Instance.GetByIdLineaPedido(linea.IdLineaPedido);
             decimal qty = actual != null ? actual.Unidades : 0.0M;
 
+            if (linea.IdArticuloSource == null)
+            {
+                // The article is loaded only once and is needed below for the price unit and the
+                // package size.
+                linea.IdArticuloSource = new ArticulosService().GetByIdArticulo(linea.IdArticulo);
+            }
+
+            if (linea.IdArticuloSource.UnidadesPorBulto.HasValue
+                && linea.IdArticuloSource.UnidadesPorBulto.GetValueOrDefault() > 0)
+            {
+                // If units were edited, packages are rounded up: 25 units at 12 per package give
+                // 3. If packages were edited, units are set to packages times the package size in
+                // the line's unit, before pending, price and totals are worked out from them.
+                if (String.IsNullOrEmpty(propertyName) || propertyName.ToLower() != "bultos")
+                {
+                    linea.Bultos = (int)Math.Ceiling(ConversionUnidadesService.GetQuantity(linea.Unidades, linea.IdUnidadBase, linea.IdArticuloSource.IdUnidadBase) / linea.IdArticuloSource.UnidadesPorBulto.Value);
+                }
+                else
+                {
+                    linea.Unidades = linea.Bultos.GetValueOrDefault(0) * ConversionUnidadesService.GetQuantity(linea.IdArticuloSource.UnidadesPorBulto.Value, linea.IdArticuloSource.IdUnidadBase, linea.IdUnidadBase);
+                }
+            }
+
             Campo field = AltrixContext.Current.Repository.Fields[LineasPedidosColumn.Unidades.ToString()];
             // Units are rounded to the configured decimals of the field, or to 3 if no field is
             // defined.
@@ -100,13 +123,6 @@ namespace Obvobex.Altrix.Services
 
             new LoteLineaPedidoService().ValidaLotes(linea.LoteLineaPedidoCollection, linea);
 
-            if (linea.IdArticuloSource == null)
-            {
-                // The article is loaded only once and is needed below for the price unit and the
-                // package size.
-                linea.IdArticuloSource = new ArticulosService().GetByIdArticulo(linea.IdArticulo);
-            }
-
             if (String.IsNullOrEmpty(linea.IdUnidadPrecio))
             {
                 linea.IdUnidadPrecio = linea.IdArticuloSource.IdUnidadPrecio;
@@ -131,22 +147,6 @@ namespace Obvobex.Altrix.Services
 
             pedido.ImporteDtoProntoPago += dtoPP;
             pedido.ImporteDtoVentas += dtoVentas;
-
-            if (linea.IdArticuloSource.UnidadesPorBulto.HasValue
-                && linea.IdArticuloSource.UnidadesPorBulto.GetValueOrDefault() > 0)
-            {
-                // If units were edited, packages are rounded up: 25 units at 12 per package give
-                // 3. If packages were edited, units are set to packages times the package size in
-                // the line's unit. Price and totals above keep the earlier units.
-                if (String.IsNullOrEmpty(propertyName) || propertyName.ToLower() != "bultos")
-                {
-                    linea.Bultos = (int)Math.Ceiling(ConversionUnidadesService.GetQuantity(linea.Unidades, linea.IdUnidadBase, linea.IdArticuloSource.IdUnidadBase) / linea.IdArticuloSource.UnidadesPorBulto.Value);
-                }
-                else
-                {
-                    linea.Unidades = linea.Bultos.GetValueOrDefault(0) * ConversionUnidadesService.GetQuantity(linea.IdArticuloSource.UnidadesPorBulto.Value, linea.IdArticuloSource.IdUnidadBase, linea.IdUnidadBase);
-                }
-            }
 
             // Exempt orders keep tax at 0 and the subtotal as the base.
             if (pedido.TratamientoIVA != (int)TratamientoIVA.Exento)

@@ -283,7 +283,7 @@ namespace Obvobex.Altrix.Services
                     linea.Medicado = medicado;
                     // Wastage already booked for this line is read before its movements are
                     // deleted, because the deletion would remove it.
-                    mermas = MovimientoStockService.Instance.GetMermas(entity.IdDocument, 3, linea.IdLineaParteOF);
+                    mermas.AddRange(MovimientoStockService.Instance.GetMermas(entity.IdDocument, 3, linea.IdLineaParteOF));
                     EliminaMovimientosStock(linea);
 
                     ILoteStock merma = StockService.Instance.GetMermas(linea, lineas);
@@ -339,6 +339,7 @@ where p.IdParteOF=" + entity.IdParteOF.ToString());
                 {
                     LineaParteOFService.Instance.GeneraMovimientoStock(entity, linea, medicado);
                 }
+                MovimientoStockService.Instance.SaveMermas(mermas, lineas.Count > 0 ? (IDocumentId)lineas[0] : (IDocumentId)entity, (entity.FechaFinOperacion ?? entity.FechaInicioOperacion), 3);
 
                 // Lines are reloaded so the cost written by the SQL update above is seen in
                 // memory.
@@ -360,11 +361,11 @@ where p.IdParteOF=" + entity.IdParteOF.ToString());
                             QueryService.ExecuteNonQuery(string.Format(@"
                                                         UPDATE Stock SET Precio =(SELECT COALESCE((SUM(m.Unidades*m.Precio)/SUM(m.Unidades) ),0)
                                                         FROM movimientostock m
-                                                        INNER JOIN Stock s on s.IdLote=m.IdLote AND m.IdArticulo = m.IdArticulo
+                                                        INNER JOIN Stock s on s.IdLote=m.IdLote AND s.IdArticulo = m.IdArticulo
                                                         WHERE m.idlote = '{0}' and m.IdArticulo ='{1}' AND S.IdSysAlmacen = {2} AND TipoMovimiento = 1
                                                         group by s.IdStock) WHERE IdStock = (SELECT s.IdStock
                                                         FROM movimientostock m
-                                                        INNER JOIN Stock s on s.IdLote=m.IdLote AND m.IdArticulo = m.IdArticulo
+                                                        INNER JOIN Stock s on s.IdLote=m.IdLote AND s.IdArticulo = m.IdArticulo
                                                         WHERE m.idlote = '{0}' and m.IdArticulo ='{1}' AND S.IdSysAlmacen = {2} AND TipoMovimiento = 1
                                                         group by s.IdStock)
                                                         ", SqlQuote(linea.IdLote), SqlQuote(linea.IdArticulo), linea.IdSysAlmacen));
@@ -372,6 +373,7 @@ where p.IdParteOF=" + entity.IdParteOF.ToString());
 					}
 					catch (Exception)
 					{
+						throw;
 					}
 				}
 				

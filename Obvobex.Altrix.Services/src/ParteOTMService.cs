@@ -108,9 +108,9 @@ namespace Obvobex.Altrix.Services
                 if (entity.IdParametroMantenimiento.HasValue && !string.IsNullOrEmpty(entity.Lectura))
                 {
                     // The reading is stored in the parameter history only for a new report or when
-                    // IdUnidadBase changed. Editing only Lectura or FechaFin on an existing report
-                    // leaves the history untouched.
-                    if (entity.IsNew || entity.IsPropertyChanged(ParteOTMColumn.IdUnidadBase))
+                    // Lectura changed. Editing only FechaFin on an existing report leaves the
+                    // history untouched.
+                    if (entity.IsNew || entity.IsPropertyChanged(ParteOTMColumn.Lectura))
                     {
                         HistoricoParametro histoParametro = HistoricoParametroService.Instance.GetByIdParametroMantenimientoFecha(entity.IdParametroMantenimiento.Value, entity.FechaFin);
                         if (histoParametro == null)
