@@ -283,7 +283,7 @@ namespace Obvobex.Altrix.Services
                     linea.Medicado = medicado;
                     // Wastage already booked for this line is read before its movements are
                     // deleted, because the deletion would remove it.
-                    mermas.AddRange(MovimientoStockService.Instance.GetMermas(entity.IdDocument, 3, linea.IdLineaParteOF));
+                    mermas = MovimientoStockService.Instance.GetMermas(entity.IdDocument, 3, linea.IdLineaParteOF);
                     EliminaMovimientosStock(linea);
 
                     ILoteStock merma = StockService.Instance.GetMermas(linea, lineas);
@@ -339,7 +339,6 @@ where p.IdParteOF=" + entity.IdParteOF.ToString());
                 {
                     LineaParteOFService.Instance.GeneraMovimientoStock(entity, linea, medicado);
                 }
-                MovimientoStockService.Instance.SaveMermas(mermas, lineas.Count > 0 ? (IDocumentId)lineas[0] : (IDocumentId)entity, (entity.FechaFinOperacion ?? entity.FechaInicioOperacion), 3);
 
                 // Lines are reloaded so the cost written by the SQL update above is seen in
                 // memory.
