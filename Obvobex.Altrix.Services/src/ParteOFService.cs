@@ -360,11 +360,11 @@ where p.IdParteOF=" + entity.IdParteOF.ToString());
                             QueryService.ExecuteNonQuery(string.Format(@"
                                                         UPDATE Stock SET Precio =(SELECT COALESCE((SUM(m.Unidades*m.Precio)/SUM(m.Unidades) ),0)
                                                         FROM movimientostock m
-                                                        INNER JOIN Stock s on s.IdLote=m.IdLote AND m.IdArticulo = m.IdArticulo
+                                                        INNER JOIN Stock s on s.IdLote=m.IdLote AND s.IdArticulo = m.IdArticulo
                                                         WHERE m.idlote = '{0}' and m.IdArticulo ='{1}' AND S.IdSysAlmacen = {2} AND TipoMovimiento = 1
                                                         group by s.IdStock) WHERE IdStock = (SELECT s.IdStock
                                                         FROM movimientostock m
-                                                        INNER JOIN Stock s on s.IdLote=m.IdLote AND m.IdArticulo = m.IdArticulo
+                                                        INNER JOIN Stock s on s.IdLote=m.IdLote AND s.IdArticulo = m.IdArticulo
                                                         WHERE m.idlote = '{0}' and m.IdArticulo ='{1}' AND S.IdSysAlmacen = {2} AND TipoMovimiento = 1
                                                         group by s.IdStock)
                                                         ", SqlQuote(linea.IdLote), SqlQuote(linea.IdArticulo), linea.IdSysAlmacen));
@@ -372,6 +372,7 @@ where p.IdParteOF=" + entity.IdParteOF.ToString());
 					}
 					catch (Exception)
 					{
+						throw;
 					}
 				}
 				
