@@ -405,9 +405,10 @@ namespace Obvobex.Altrix.Services
                 foreach (LineaOTM item in nueva.LineaOTMCollection)
                 {
                     item.Unidades = ConversionUnidadesService.GetQuantity(CalendarioService.Instance.ObtieneDuracion(item, fecha, fecha), "h", item.IdUnidadBase);
-                    if (ConversionUnidadesService.GetQuantity(item.Unidades, item.IdUnidadBase, "h") > duracion)
+                    decimal horas = ConversionUnidadesService.GetQuantity(item.Unidades, item.IdUnidadBase, "h");
+                    if (horas > duracion)
                     {
-                        duracion = ConversionUnidadesService.GetQuantity(item.Unidades, item.IdUnidadBase, "h");
+                        duracion = horas;
                     }
                 }
                 nueva.Duracion = duracion;
@@ -934,8 +935,9 @@ lineaotm inner join organizacionactivo oa on oa.idnode = lineaotm.idnode
                     continue;
                 else
                     lot.Unidades = ConversionUnidadesService.GetQuantity(CalendarioService.Instance.ObtieneDuracion(lot, fechaRecurrencia, fechaRecurrencia), "h", lot.IdUnidadBase);
-                if (ConversionUnidadesService.GetQuantity(lot.Unidades, lot.IdUnidadBase, "h") > duracion)
-                    duracion = ConversionUnidadesService.GetQuantity(lot.Unidades, lot.IdUnidadBase, "h");
+                decimal horas = ConversionUnidadesService.GetQuantity(lot.Unidades, lot.IdUnidadBase, "h");
+                if (horas > duracion)
+                    duracion = horas;
             }
             if (!ot.EsLineal && ot.LineaOTMCollection.Count > 0)
             {

@@ -167,14 +167,9 @@ namespace Obvobex.Altrix.Services
                     if (!entity.RolUsuarioCollection.Exists(match => match.IdRol == "Usuario"))
                     {
                         entity.RolUsuarioCollection.Add(RolUsuarioService.CreateRolUsuarioAltrix(entity.IdUsuario));
-                        this.DeepSave(entity, Data.DeepSaveType.IncludeChildren, typeof(TList<RolUsuario>));
-                        result = entity;
                     }
-                    else
-                    {
-                        this.DeepSave(entity, Data.DeepSaveType.IncludeChildren, typeof(TList<RolUsuario>));
-                        result = entity;
-                    }
+                    this.DeepSave(entity, Data.DeepSaveType.IncludeChildren, typeof(TList<RolUsuario>));
+                    result = entity;
                 }
                 else
                 {
